@@ -1,0 +1,105 @@
+using System.Windows.Forms;
+using ErpGeneralLibrary;
+using System.Transactions;
+using System.Management;
+using System.Xml.Serialization;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.Data;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors;
+using ErpEntityLibrary;
+using ErpEntityLibrary.DTOModels;
+using DevExpress.XtraEditors.Controls;
+using System.Data.SqlClient;
+using  IWshRuntimeLibrary ;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraPrintingLinks;
+using DevExpress.XtraBars;
+using DevExpress.XtraReports;
+using DevExpress.XtraReports.UI;
+using System.Drawing.Printing;
+using System.Security.Cryptography;
+using DevExpress.Data.Filtering;
+using DevExpress.XtraSpellChecker;
+using hesapkutuphanesi;
+using DevExpress.XtraRichEdit.API.Native;
+using ObroTia.Vipmen;
+using System.Data.Entity;
+using DevExpress.DataProcessing;
+using System.Runtime.CompilerServices;
+using DevExpress.XtraEditors.Popup;
+using DevExpress.XtraLayout;
+using NPOI.Util;
+using System.Net.Mail;
+
+
+namespace ObroTia
+{
+    public partial class FormBelgeYeni : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// One VAT summary row of a document: rate, base amount and tax amount. The setters store
+        /// values as given, so nothing here keeps KdvTutar equal to KdvOran applied to KdvMatrahi.
+        /// </summary>
+        public class KdvMatrah
+        {
+            decimal _KdvOran;
+            decimal _KdvMatrah;
+            decimal _KdvTutar;
+            public decimal KdvOran
+            {
+                get
+                {
+                    return _KdvOran;
+                }
+                set
+                {
+                    _KdvOran = value;
+                }
+            }
+            public decimal KdvTutar
+            {
+                get
+                {
+                    return _KdvTutar;
+                }
+                set
+                {
+                    _KdvTutar = value;
+                }
+            }
+            /// <summary>
+            /// A member cannot share its enclosing type's name in C#, so the base-amount property
+            /// is KdvMatrahi, not KdvMatrah.
+            /// </summary>
+            public decimal KdvMatrahi
+            {
+                get
+                {
+                    return _KdvMatrah;
+                }
+                set
+                {
+                    _KdvMatrah = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// One currency's share of a document's amounts; no checks on these values.
+        /// </summary>
+        public class BelgeDetayDovizParca
+        {
+
+            public int Dovizturu { get; set; }
+            public decimal doviztutar { get; set; }
+            public decimal geneltutar { get; set; }
+        }
+
+        /// <summary>
+        /// Parameterless void signature, usable for passing code to Control.Invoke or BeginInvoke.
+        /// </summary>
+        private delegate void EmptyDelegate();
+    }
+}

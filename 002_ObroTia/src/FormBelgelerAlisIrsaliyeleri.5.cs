@@ -1,0 +1,31 @@
+using DevExpress.Spreadsheet;
+using DevExpress.XtraBars.Docking2010.Views;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraLayout.Utils;
+using ObroTia.AppCode;
+using ObroTia.AppCode.ColumnActions;
+using ObroTia.AppCode.Controls;
+using ObroTia.AppCode.CustomForm;
+using ErpEntityLibrary;
+using Logo_Kutuphanesi;
+using System.Data.Entity;
+using System.Windows.Forms;
+
+namespace ObroTia
+{
+    public partial class FormBelgelerAlisIrsaliyeleri : XtraForm
+    {
+        /// <summary>
+        /// Sharing one holder lets every user see a context assigned to it later.
+        /// </summary>
+        private sealed class EntityContextHolder
+        {
+            /// <summary>
+            /// Not readonly, so it can be replaced; null until assigned.
+            /// </summary>
+            public Erp_EntitiyEntities erp;
+        }
+    }
+}

@@ -1,0 +1,622 @@
+using DevExpress.XtraBars.Docking2010.Customization;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraSpellChecker;
+using ErpEntityLibrary;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia
+{
+    public partial class FormPersonelHareketFisiYeniPuantajli : DevExpress.XtraEditors.XtraForm
+    {
+        private void personellerinMaaşlarınıOtamatikTutarOlarakAtaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Nothing is changed unless the first button ("1") is chosen.
+            if (FormMesaj.ShowBox("Dikkat Tüm Tutarlar Maaş Tutarları Yazılacak.Tutar Bilgileri Değişecek Onaylıyormusunuz?", "Dikkat!", 99999, System.Drawing.Color.Blue, "Onaylıyorum.", "İptal", FormMesaj.MesajTuru.Soru) == "1") 
+            {
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                {
+                    int Row = 0;
+                    while (Row < gridViewKalemler.DataRowCount)
+                    {
+                        // Rows with no code or an empty code are skipped and keep whatever Tutar
+                        // they had.
+                        if (gridViewKalemler.GetRowCellValue(Row, "Kodu") != null && gridViewKalemler.GetRowCellValue(Row, "Kodu").ToString() != "")
+                        {
+                            string personelkodu = gridViewKalemler.GetRowCellValue(Row, "Kodu").ToString();
+                            // The code is looked up only within the active company, so a code from
+                            // another company counts as unknown.
+                            var personel = db.Personel.Where(p => p.Kodu == personelkodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (personel == null)
+                            {
+                                // An unknown code on the last data row is skipped without a
+                                // message. On other rows it is reported, and the row keeps its old
+                                // amount.
+                                if (Row != gridViewKalemler.DataRowCount - 1)
+                                {
+                                    string basariyla_tamamlandı = FormMesaj.ShowBox((Row + 1).ToString() + " Nolu Satıdaki Personel Kodu Hatalıydı Kayıt Yapılmadı.!", "Cari Seçimi Hatalı!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                                }
+                            }
+                            else
+                            {
+                                gridViewKalemler.SetRowCellValue(Row, "Tutar", personel.Maasi);
+                                // When the same person appears on several rows, only the last row
+                                // keeps the amount. Every earlier row with that code is reset to
+                                // 0, so the total is never counted twice.
+                                for (int Rowx = 0; Rowx < Row; Rowx++)
+                                {
+                                    if (gridViewKalemler.GetRowCellValue(Rowx, "Kodu") != null)
+                                    {
+                                        string kodu = gridViewKalemler.GetRowCellValue(Rowx, "Kodu").ToString();
+                                        if (personel.Kodu == kodu)
+                                        {
+                                            gridViewKalemler.SetRowCellValue(Rowx, "Tutar", 0);
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        Row++;
+                    }
+                }
+            }
+        }
+
+        private void personellerinPrimleriniOtomatikTutarOlarakAtaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (FormMesaj.ShowBox("Dikkat Tüm Tutarlara Prim Tutarları Yazılacak.Tutar Bilgileri Değişecek Onaylıyormusunuz?", "Dikkat!", 99999, System.Drawing.Color.Blue, "Onaylıyorum.", "İptal", FormMesaj.MesajTuru.Soru) == "1") 
+            {
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                {
+                    int Row = 0;
+                    while (Row < gridViewKalemler.DataRowCount)
+                    {
+                        if (gridViewKalemler.GetRowCellValue(Row, "Kodu") != null && gridViewKalemler.GetRowCellValue(Row, "Kodu").ToString() != "")
+                        {
+                            string personelkodu = gridViewKalemler.GetRowCellValue(Row, "Kodu").ToString();
+                            var personel = db.Personel.Where(p => p.Kodu == personelkodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (personel == null)
+                            {
+                                if (Row != gridViewKalemler.DataRowCount - 1)
+                                {
+                                    string basariyla_tamamlandı = FormMesaj.ShowBox((Row + 1).ToString() + " Nolu Satıdaki Personel Kodu Hatalıydı Kayıt Yapılmadı.!", "Cari Seçimi Hatalı!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                                }
+                            }
+                            else
+                            {
+                                // A defined bonus with no value throws on .Value. The empty catch
+                                // skips it, so it adds 0.
+                                decimal primtutari = 0;
+                                try
+                                {
+                                    primtutari += personel.TanimliPrim1.Value;
+                                }
+                                catch { }
+                                try
+                                {
+                                    primtutari += personel.TanimliPrim2.Value;
+                                }
+                                catch { }
+                                try
+                                {
+                                    primtutari += personel.TanimliPrim2.Value;
+                                }
+                                catch { }
+                                gridViewKalemler.SetRowCellValue(Row, "Tutar", primtutari);
+                                // Same rule as for salaries: with duplicate codes, only the last
+                                // row keeps the bonus sum and earlier rows get 0.
+                                for (int Rowx = 0; Rowx < Row; Rowx++)
+                                {
+                                    if (gridViewKalemler.GetRowCellValue(Rowx, "Kodu") != null)
+                                    {
+                                        string kodu = gridViewKalemler.GetRowCellValue(Rowx, "Kodu").ToString();
+                                        if (personel.Kodu == kodu)
+                                        {
+                                            gridViewKalemler.SetRowCellValue(Rowx, "Tutar", 0);
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        Row++;
+                    }
+                }
+            }
+        }
+
+        private void personellerinEkÖdemeleriniOtamatikTutarOlarakAtaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (FormMesaj.ShowBox("Dikkat Tüm Tutarlara Ek Ödeme Tutarları Yazılacak.Tutar Bilgileri Değişecek Onaylıyormusunuz?", "Dikkat!", 99999, System.Drawing.Color.Blue, "Onaylıyorum.", "İptal", FormMesaj.MesajTuru.Soru) == "1")
+            {
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                {
+                    int Row = 0;
+                    while (Row < gridViewKalemler.DataRowCount)
+                    {
+                        if (gridViewKalemler.GetRowCellValue(Row, "Kodu") != null && gridViewKalemler.GetRowCellValue(Row, "Kodu").ToString() != "")
+                        {
+                            string personelkodu = gridViewKalemler.GetRowCellValue(Row, "Kodu").ToString();
+                            var personel = db.Personel.Where(p => p.Kodu == personelkodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (personel == null)
+                            {
+                                if (Row != gridViewKalemler.DataRowCount - 1)
+                                {
+                                    string basariyla_tamamlandı = FormMesaj.ShowBox((Row + 1).ToString() + " Nolu Satıdaki Personel Kodu Hatalıydı Kayıt Yapılmadı.!", "Cari Seçimi Hatalı!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                                }
+                            }
+                            else
+                            {
+                                // A defined extra payment with no value throws on .Value. The
+                                // empty catch skips it, so it adds 0.
+                                decimal ekodemetutari = 0;
+                                try
+                                {
+                                    ekodemetutari += personel.TanimliEkOdeme1.Value;
+                                }
+                                catch { }
+                                try
+                                {
+                                    ekodemetutari += personel.TanimliEkOdeme2.Value;
+                                }
+                                catch { }
+                                try
+                                {
+                                    ekodemetutari += personel.TanimliEkOdeme3.Value;
+                                }
+                                catch { }
+                                gridViewKalemler.SetRowCellValue(Row, "Tutar", ekodemetutari);
+                                // Same rule as for salaries: with duplicate codes, only the last
+                                // row keeps the extra-payment sum and earlier rows get 0.
+                                for (int Rowx = 0; Rowx < Row; Rowx++)
+                                {
+                                    if (gridViewKalemler.GetRowCellValue(Rowx, "Kodu") != null)
+                                    {
+                                        string kodu = gridViewKalemler.GetRowCellValue(Rowx, "Kodu").ToString();
+                                        if (personel.Kodu == kodu)
+                                        {
+                                            gridViewKalemler.SetRowCellValue(Rowx, "Tutar", 0);
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        Row++;
+                    }
+                }
+            }
+        }
+
+        private void yeniNumaraVerToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Erp.YeniKayitNumaraArtir(Erp.Modul.Personel, 5);
+            textEditFisno.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.Personel, 5);
+        }
+
+        private void FormPersonelHareketFisiYeni_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2)
+            {
+                simpleButtonKaydet.PerformClick();
+            }
+            else if (e.KeyCode == Keys.F3)
+            {
+                simpleButtonKapat.PerformClick();
+            }
+            else if (e.KeyCode == Keys.F10)
+            {
+                simpleButtonRehberGiris.PerformClick();
+            }
+            else if (e.KeyCode == Keys.Escape)
+            {
+                // Escape closes the form directly instead of going through simpleButtonKapat.
+                this.Close();
+            }
+            // This is a separate check from the keys above. KeyData matches only a bare Enter, so
+            // Enter with Shift or Ctrl does not move focus to the next control.
+            if (e.KeyData == Keys.Return)
+            {
+                SendKeys.Send("{TAB}");
+            }
+        }
+
+        private void PersonelEkle(int PersonelId)
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                // The lookup is by Id alone, and an unknown Id adds nothing.
+                var personel = db.Personel.Where(per => per.PersonelId == PersonelId).FirstOrDefault();
+                if (personel != null)
+                {
+                    // On an empty grid an extra row is added first. The code is then written into
+                    // the last data row.
+                    if (gridViewKalemler.DataRowCount == 0)
+                    {
+                        gridViewKalemler.AddNewRow();
+                    }
+                    gridViewKalemler.AddNewRow();
+                    int newRow = gridViewKalemler.DataRowCount - 1;
+                    gridViewKalemler.SetRowCellValue(newRow, "Kodu", personel.Kodu);
+
+                }
+            }
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            // These are the Win32 clipboard viewer messages WM_DRAWCLIPBOARD and WM_CHANGECBCHAIN.
+            const int Clipboarddegistirildimesaji = 0x308; //776
+            const int Clipboardaesrilemeyadegistirilecekmesaji = 0x30D; //781
+
+            if (m.Msg == Clipboarddegistirildimesaji)
+            {
+                SonClipboard = ClipboardOku();
+
+                // A clipboard viewer must pass each draw message on to the next window in the
+                // chain. Without this, viewers registered after this form stop being notified.
+                SendMessage(SonrakiClipboardOgesi, m.Msg, m.WParam, m.LParam);
+            }
+            else if (m.Msg == Clipboardaesrilemeyadegistirilecekmesaji)
+            {
+                // When the window being removed is the one this form forwards to, this form links
+                // to the window after it. Otherwise the message goes on down the chain, so the
+                // chain stays unbroken.
+                if (m.WParam == SonrakiClipboardOgesi)
+                {
+                    SonrakiClipboardOgesi = m.LParam;
+                }
+                else
+                {
+                    SendMessage(SonrakiClipboardOgesi, m.Msg, m.WParam, m.LParam);
+                }
+            }
+            // The base handler runs for every message, including the two handled above.
+            base.WndProc(ref m);
+        }
+
+        private DataTable ClipboardOku()
+        {
+            IDataObject clipboardData = Clipboard.GetDataObject();
+            if (clipboardData.GetDataPresent(DataFormats.Text))
+            {
+                // The raw text is kept even when converting it to a table fails, in which case
+                // null is returned.
+                try { Sonclipboarddegeri = (string)clipboardData.GetData(DataFormats.Text); return Kutuphanem.stringislem.yazıyı_DataTableDonustur(Sonclipboarddegeri); } catch { return null; }
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        private void gridViewKalemler_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView cstGridListeTipi = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
+            DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hitInfo = cstGridListeTipi.CalcHitInfo(e.Location);
+            // A right click inside a row cell shows the context menu and anywhere else hides it.
+            // Other buttons leave it as it is.
+            if (e.Button == System.Windows.Forms.MouseButtons.Right)
+                if (!hitInfo.InRowCell) { this.contextMenuStrip1.Visible = false; return; }
+                else { this.contextMenuStrip1.Visible = true; return; }
+        }
+
+        private void personelinMaaşHakedişiniGirişÇıkışTarihineGöreToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (FormMesaj.ShowBox("Dikkat Tüm Tutarlar Maaş Tutarları Yazılacak.Tutar Bilgileri Değişecek Onaylıyormusunuz?", "Dikkat!", 99999, System.Drawing.Color.Blue, "Onaylıyorum.", "İptal", FormMesaj.MesajTuru.Soru) == "1")
+            {
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                {
+                    int Row = 0;
+                    while (Row < gridViewKalemler.DataRowCount)
+                    {
+                        if (gridViewKalemler.GetRowCellValue(Row, "Kodu") != null && gridViewKalemler.GetRowCellValue(Row, "Kodu").ToString() != "")
+                        {
+                            string personelkodu = gridViewKalemler.GetRowCellValue(Row, "Kodu").ToString();
+                            var personel = db.Personel.Where(p => p.Kodu == personelkodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (personel == null)
+                            {
+                                if (Row != gridViewKalemler.DataRowCount - 1)
+                                {
+                                    string basariyla_tamamlandı = FormMesaj.ShowBox((Row + 1).ToString() + " Nolu Satıdaki Personel Kodu Hatalıydı Kayıt Yapılmadı.!", "Cari Seçimi Hatalı!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                                }
+                            }
+                            else
+                            {
+                                // This is the first day of the selected month in the current year,
+                                // with SelectedIndex 0 meaning month 1. The string is parsed in
+                                // the current culture, so that culture must read day-month-year,
+                                // and a month has to be selected.
+                                DateTime bas = Convert.ToDateTime("01-" + (comboBoxEditAy.SelectedIndex + 1).ToString() + "-" + DateTime.Today.Year.ToString());
+                                DateTime bit = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(bas).Date;
+                                decimal maas = personel.Maasi.Value;
+                                // The last day's number is the count of days in the month and the
+                                // divisor for the daily rate, for example 31 for a month ending on
+                                // the 31st.
+                                double sure = bit.Day;
+                                // These wide dates stand in for a missing start or leaving date,
+                                // so an unset field counts the whole month. Day and month are both
+                                // 01, so the culture's date order cannot change them.
+                                DateTime isegirisi = Convert.ToDateTime("01-01-1900");
+                                DateTime isecikisi = Convert.ToDateTime("01-01-2100");
+                                try
+                                {
+                                    isegirisi = personel.IseBaslangicTarihi.Value;
+                                }
+                                catch { }
+                                try
+                                {
+                                    isecikisi = personel.AyrilmaTarihi.Value;
+                                }
+                                catch { }
+                                double isgunu = sure;
+                                if (isegirisi > bas)
+                                {
+                                    if (isegirisi > bit)
+                                    {
+                                        isgunu = 0;
+                                    }
+                                    else
+                                    {
+                                        if (isecikisi < bit)
+                                        {
+                                            // Both days are counted, so starting on the 11th and
+                                            // leaving on the 20th gives 9 + 1 = 10 days.
+                                            isgunu = (isecikisi - isegirisi).TotalDays; isgunu++;
+                                        }
+                                        else
+                                        {
+                                            // Starting on the 11th of a 30-day month gives 19 + 1
+                                            // = 20 days.
+                                            isgunu = (bit - isegirisi).TotalDays; isgunu++;
+                                        }
+                                    }
+                                }
+                                else
+                                {
+                                    if (isecikisi < bit)
+                                    {
+                                        // Leaving on the 10th gives 9 + 1 = 10 days, counted from
+                                        // the 1st.
+                                        isgunu = (isecikisi - bas).TotalDays; isgunu++;
+                                    }
+                                    else
+                                    {
+                                        isgunu = sure;
+                                    }
+                                }
+                                // Leaving before the month starts gives a negative count, which is
+                                // clamped to 0 so the amount is 0.
+                                if (isgunu < 0) { isgunu = 0; }
+                                // The daily rate is salary / days in month, times days worked. For
+                                // example, a salary of 3000 in a 30-day month with 20 days worked
+                                // gives 3000 / 30 * 20 = 2000. Decimal keeps the division exact
+                                // enough for money, and a full month leaves the salary unchanged.
+                                maas = maas / (decimal)sure * (decimal)isgunu;
+                                string aciklama = "";
+                                // A full month gets the short description. A partial month gets a
+                                // description showing the day count and the full monthly salary.
+                                if (sure == isgunu)
+                                {
+                                    aciklama = comboBoxEditAy.Text.ToUpper() + " AYI MAAŞ HAKEDİŞ ";
+                                }
+                                else
+                                {
+                                    aciklama = comboBoxEditAy.Text.ToUpper() + " AYI " + isgunu.ToString() + " GÜN ÇALIŞMA BEDELİ (Maaşı : " + personel.Maasi.Value.ToString("N2") + ")";
+                                }
+
+                                gridViewKalemler.SetRowCellValue(Row, "Tutar", maas);
+                                gridViewKalemler.SetRowCellValue(Row, "Aciklama", aciklama);
+                                // Earlier rows with the same code get Tutar 0 but keep the
+                                // description written for them before.
+                                for (int Rowx = 0; Rowx < Row; Rowx++)
+                                {
+                                    if (gridViewKalemler.GetRowCellValue(Rowx, "Kodu") != null)
+                                    {
+                                        string kodu = gridViewKalemler.GetRowCellValue(Rowx, "Kodu").ToString();
+                                        if (personel.Kodu == kodu)
+                                        {
+                                            gridViewKalemler.SetRowCellValue(Rowx, "Tutar", 0);
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        Row++;
+                    }
+                }
+            }
+        }
+
+        private void simpleButtonBelgeAc_Click(object sender, EventArgs e)
+        {
+            if (ımageListBoxControlBelgeler.SelectedItem != null)
+            {
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                {
+                    DevExpress.XtraEditors.Controls.ImageListBoxItem i = ((DevExpress.XtraEditors.Controls.ImageListBoxItem)ımageListBoxControlBelgeler.SelectedItem);
+                    int id = Convert.ToInt32(i.Value);
+                    PersonelHareketFisDokuman pm = db.PersonelHareketFisDokuman.Where(b => b.Id == id).FirstOrDefault();
+                    if (pm != null)
+                    {
+                        System.IO.FileInfo dirinfo = new System.IO.FileInfo(System.IO.Path.GetTempFileName());
+                        // Only the name part of DosyaAdi is used, so the file is always written
+                        // into the temp directory. GetTempFileName is called just to find that
+                        // directory, and it also leaves an empty temp file behind. FileMode.Create
+                        // overwrites an earlier copy with the same name.
+                        string dosyaadi = System.IO.Path.Combine(dirinfo.DirectoryName, System.IO.Path.GetFileName(pm.DosyaAdi));
+                        using (System.IO.FileStream fs = new System.IO.FileStream(dosyaadi, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
+                        {
+                            fs.Write(pm.Belge, 0, pm.Belge.Length);
+                        }
+                        try
+                        {
+                            System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
+                            myProcess.StartInfo.FileName = dosyaadi;
+                            // The file is handed to the shell, which opens it with the application
+                            // linked to its extension.
+                            myProcess.Start();
+                        }
+                        catch
+                        {
+                            // If nothing can open the file, the user picks a place to save it
+                            // instead, and the stored extension Uzanti is appended to the chosen
+                            // name.
+                            SaveFileDialog f = new SaveFileDialog();
+                            f.FileName = dosyaadi;
+                            f.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
+                            f.ShowDialog();
+                            dosyaadi = f.FileName + pm.Uzanti;
+                            using (System.IO.FileStream fs = new System.IO.FileStream(dosyaadi, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
+                            {
+                                fs.Write(pm.Belge, 0, pm.Belge.Length);
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        private void simpleButtonBelgeSil_Click(object sender, EventArgs e)
+        {
+            if (ımageListBoxControlBelgeler.SelectedItem != null)
+            {
+                // Users without admin rights can't delete documents, and no message is shown to
+                // them.
+                if (FormMenu.AktifKullanici.AdminYetki == false) { return; }
+
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                {
+                    DevExpress.XtraEditors.Controls.ImageListBoxItem i = ((DevExpress.XtraEditors.Controls.ImageListBoxItem)ımageListBoxControlBelgeler.SelectedItem);
+                    int id = Convert.ToInt32(i.Value);
+                    PersonelHareketFisDokuman pm = db.PersonelHareketFisDokuman.Where(b => b.Id == id).FirstOrDefault();
+                    if (pm != null)
+                    {
+                        if (FormMesaj.ShowBox(pm.DosyaAdi + "Dosyası Silinsin mi?", "Dikkat!", 9999, System.Drawing.Color.Red, "Sil!", "İptal", FormMesaj.MesajTuru.Soru) == "1")
+                        {
+                            db.PersonelHareketFisDokuman.Remove(pm);
+                            db.SaveChanges();
+                            // The list is reloaded from the database so the removed item
+                            // disappears.
+                            DokumanBelgeleriListele();
+                        }
+                    }
+                }
+            }
+        }
+
+        private void DokumanBelgeleriListele()
+        {
+            ımageListBoxControlBelgeler.Items.Clear();
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                // A saved voucher (gelenid > 0) lists all of its documents. Otherwise only the
+                // documents added in this session are listed.
+                var belgeler = db.PersonelHareketFisDokuman.Where(b => b.BelgeId == gelenid);
+                if (gelenid <= 0)
+                {
+                    belgeler = belgeler.Where(b => b.SessionCode == aktifSession);
+                }
+                foreach (var item in belgeler.ToList())
+                {
+                    // Only all-lowercase or all-uppercase extensions match. Mixed case, like
+                    // ".Pdf", or an unknown type gets image 9.
+                    int imageid = 9;
+                    if (item.Uzanti == ".doc" || item.Uzanti == ".DOC")
+                    {
+                        imageid = 0;
+                    }
+                    else if (item.Uzanti == ".docx" || item.Uzanti == ".DOCX")
+                    {
+                        imageid = 1;
+                    }
+                    else if (item.Uzanti == ".xlsx" || item.Uzanti == ".XLSX")
+                    {
+                        imageid = 2;
+                    }
+                    else if (item.Uzanti == ".xls" || item.Uzanti == ".XLS")
+                    {
+                        imageid = 3;
+                    }
+                    else if (item.Uzanti == ".jpg" || item.Uzanti == ".JPG")
+                    {
+                        imageid = 4;
+                    }
+                    else if (item.Uzanti == ".png" || item.Uzanti == ".PNG")
+                    {
+                        imageid = 5;
+                    }
+                    else if (item.Uzanti == ".pdf" || item.Uzanti == ".PDF")
+                    {
+                        imageid = 6;
+                    }
+                    else if (item.Uzanti == ".zip" || item.Uzanti == ".ZIP")
+                    {
+                        imageid = 7;
+                    }
+                    else if (item.Uzanti == ".rar" || item.Uzanti == ".RAR")
+                    {
+                        imageid = 8;
+                    }
+                    DevExpress.XtraEditors.Controls.ImageListBoxItem i = new DevExpress.XtraEditors.Controls.ImageListBoxItem();
+                    // The item holds the document Id, which the open and delete buttons read back.
+                    i.Value = item.Id;
+                    // The note in brackets is added only when Aciklama is neither null nor empty.
+                    if (item.Aciklama != null)
+                    {
+                        if (item.Aciklama != "")
+                        {
+                            i.Description = item.BelgeTuruYazi + " (" + item.DosyaAdi + " )[" + item.Aciklama.ToString() + "]";
+                        }
+                        else
+                        {
+                            i.Description = item.BelgeTuruYazi + " (" + item.DosyaAdi + " )";
+                        }
+                    }
+                    else
+                    {
+                        i.Description = item.BelgeTuruYazi + " (" + item.DosyaAdi + " )";
+                    }
+                    i.ImageOptions.ImageIndex = imageid;
+                    ımageListBoxControlBelgeler.Items.Add(i);
+                }
+            }
+        }
+        private void simpleButtonExcel_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog f = new SaveFileDialog();
+            f.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
+            f.ShowDialog();
+            f.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            if (f.FileName != null)
+            {
+                try
+                {
+                    DevExpress.XtraPrinting.PrintingSystem slk = new DevExpress.XtraPrinting.PrintingSystem();
+                    DevExpress.XtraPrintingLinks.PrintableComponentLinkBase highakstarih_printer = new DevExpress.XtraPrintingLinks.PrintableComponentLinkBase();
+                    highakstarih_printer.PrintingSystemBase = slk;
+                    highakstarih_printer.RtfReportHeader = this.Text.ToString();
+                    highakstarih_printer.Component = gridControlKalemler;
+                    // TextExportMode.Value exports cell values rather than their displayed text,
+                    // so numbers stay numeric in Excel.
+                    DevExpress.XtraPrinting.XlsxExportOptions xlsxExportOptions1 = new DevExpress.XtraPrinting.XlsxExportOptions(DevExpress.XtraPrinting.TextExportMode.Value, false, false);
+                    xlsxExportOptions1.ExportMode = DevExpress.XtraPrinting.XlsxExportMode.SingleFile;
+                    highakstarih_printer.ExportToXlsx(f.FileName, xlsxExportOptions1);
+                    if (FormMesaj.ShowBox(f.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, System.Drawing.Color.Green, "Dosyayı Aç", "Kapat", FormMesaj.MesajTuru.Ok) == "1")
+                    {
+                        System.Diagnostics.Process.Start(f.FileName);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    // Any export error is shown in full, and no file is opened.
+                    FormMesaj.ShowBox("Dosya Kaydetmesi İptal Edildi!  " + ex.ToString(), "Dosya Kaydetmesi İptal Edildi!", 999, FormMesaj.MesajTuru.Hata);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,391 @@
+namespace ObroTia
+{
+    public partial class FormSiparisYeni : DevExpress.XtraEditors.XtraForm
+    {
+        private void InitializeComponentPart5()
+        {
+            this.textEditBrutkg.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEditBrutkg.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEditBrutkg.Size = new System.Drawing.Size(139, 20);
+            this.textEditBrutkg.TabIndex = 6;
+            this.xtraTabPageMaliyet.Controls.Add(this.panelControlMaliyet);
+            this.xtraTabPageMaliyet.Controls.Add(this.simpleButtonMaliyetHesapla);
+            this.xtraTabPageMaliyet.Name = "xtraTabPageMaliyet";
+            this.xtraTabPageMaliyet.Size = new System.Drawing.Size(806, 96);
+            this.xtraTabPageMaliyet.Text = "Maliyet";
+            this.xtraTabPageMaliyet.Enter += new System.EventHandler(this.xtraTabPageMaliyet_Enter);
+            this.panelControlMaliyet.Controls.Add(this.textEditMaliyetNet);
+            this.panelControlMaliyet.Controls.Add(this.labelControl65);
+            this.panelControlMaliyet.Controls.Add(this.textEditMaliyetKar);
+            this.panelControlMaliyet.Controls.Add(this.labelControl66);
+            this.panelControlMaliyet.Location = new System.Drawing.Point(137, 8);
+            this.panelControlMaliyet.Name = "panelControlMaliyet";
+            this.panelControlMaliyet.Size = new System.Drawing.Size(229, 79);
+            this.panelControlMaliyet.TabIndex = 18;
+            this.panelControlMaliyet.Visible = false;
+
+
+
+            this.textEditMaliyetNet.EditValue = "0,00";
+            this.textEditMaliyetNet.Location = new System.Drawing.Point(75, 15);
+            this.textEditMaliyetNet.Name = "textEditMaliyetNet";
+            this.textEditMaliyetNet.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEditMaliyetNet.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEditMaliyetNet.Size = new System.Drawing.Size(139, 20);
+            this.textEditMaliyetNet.TabIndex = 11;
+            this.labelControl65.Location = new System.Drawing.Point(6, 44);
+            this.labelControl65.Name = "labelControl65";
+            this.labelControl65.Size = new System.Drawing.Size(45, 13);
+            this.labelControl65.TabIndex = 12;
+            this.labelControl65.Text = "K/Z Tutar";
+            this.textEditMaliyetKar.EditValue = "0,00";
+            this.textEditMaliyetKar.Location = new System.Drawing.Point(75, 41);
+            this.textEditMaliyetKar.Name = "textEditMaliyetKar";
+            this.textEditMaliyetKar.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEditMaliyetKar.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEditMaliyetKar.Size = new System.Drawing.Size(139, 20);
+            this.textEditMaliyetKar.TabIndex = 10;
+            this.labelControl66.Location = new System.Drawing.Point(6, 18);
+            this.labelControl66.Name = "labelControl66";
+            this.labelControl66.Size = new System.Drawing.Size(54, 13);
+            this.labelControl66.TabIndex = 13;
+            this.labelControl66.Text = "Net Maliyet";
+            this.simpleButtonMaliyetHesapla.Location = new System.Drawing.Point(6, 8);
+            this.simpleButtonMaliyetHesapla.Name = "simpleButtonMaliyetHesapla";
+            this.simpleButtonMaliyetHesapla.Size = new System.Drawing.Size(125, 35);
+            this.simpleButtonMaliyetHesapla.TabIndex = 17;
+            this.simpleButtonMaliyetHesapla.Text = "Maliyet Hesapla\r\nGöster\r\n";
+            this.simpleButtonMaliyetHesapla.Click += new System.EventHandler(this.simpleButtonMaliyetHesapla_Click);
+            this.xtraTabPage6.Controls.Add(this.textEditOrtalamaVade);
+            this.xtraTabPage6.Controls.Add(this.labelControl33);
+            this.xtraTabPage6.Controls.Add(this.checkEditOdemePlanlandi);
+            this.xtraTabPage6.Controls.Add(this.dateEditOdemePlanlananTarih);
+            this.xtraTabPage6.Controls.Add(this.labelControl62);
+            this.xtraTabPage6.Name = "xtraTabPage6";
+            this.xtraTabPage6.Size = new System.Drawing.Size(806, 96);
+            this.xtraTabPage6.Text = "Ödeme Planlama";
+            this.textEditOrtalamaVade.EditValue = "";
+            this.textEditOrtalamaVade.Location = new System.Drawing.Point(95, 12);
+            this.textEditOrtalamaVade.Name = "textEditOrtalamaVade";
+            this.textEditOrtalamaVade.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEditOrtalamaVade.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEditOrtalamaVade.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.textEditOrtalamaVade.Properties.MaskSettings.Set("mask", "d");
+            this.textEditOrtalamaVade.Properties.ReadOnly = true;
+            this.textEditOrtalamaVade.Size = new System.Drawing.Size(139, 20);
+            this.textEditOrtalamaVade.TabIndex = 20;
+
+            this.labelControl33.Location = new System.Drawing.Point(6, 15);
+            this.labelControl33.Name = "labelControl33";
+            this.labelControl33.Size = new System.Drawing.Size(71, 13);
+            this.labelControl33.TabIndex = 19;
+            this.labelControl33.Text = "Ortalama Vade";
+            this.checkEditOdemePlanlandi.Location = new System.Drawing.Point(254, 12);
+            this.checkEditOdemePlanlandi.Name = "checkEditOdemePlanlandi";
+            this.checkEditOdemePlanlandi.Properties.Caption = "Ödeme Planla";
+            this.checkEditOdemePlanlandi.Size = new System.Drawing.Size(101, 20);
+            this.checkEditOdemePlanlandi.TabIndex = 18;
+            this.checkEditOdemePlanlandi.CheckedChanged += new System.EventHandler(this.checkEditOdemePlanlandi_CheckedChanged);
+            this.dateEditOdemePlanlananTarih.EditValue = null;
+            this.dateEditOdemePlanlananTarih.Enabled = false;
+            this.dateEditOdemePlanlananTarih.Location = new System.Drawing.Point(378, 39);
+            this.dateEditOdemePlanlananTarih.Name = "dateEditOdemePlanlananTarih";
+            this.dateEditOdemePlanlananTarih.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.dateEditOdemePlanlananTarih.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.dateEditOdemePlanlananTarih.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.dateEditOdemePlanlananTarih.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.DateTimeMaskManager));
+            this.dateEditOdemePlanlananTarih.Properties.MaskSettings.Set("mask", "g");
+            this.dateEditOdemePlanlananTarih.Size = new System.Drawing.Size(139, 20);
+            this.dateEditOdemePlanlananTarih.TabIndex = 16;
+            this.labelControl62.Location = new System.Drawing.Point(254, 42);
+            this.labelControl62.Name = "labelControl62";
+            this.labelControl62.Size = new System.Drawing.Size(112, 13);
+            this.labelControl62.TabIndex = 17;
+            this.labelControl62.Text = "Planlanan Ödeme Tarihi";
+            this.xtraOpenFileDialog1.FileName = "xtraOpenFileDialog1";
+            this.xtraOpenFileDialog1.FileOk += new System.ComponentModel.CancelEventHandler(this.xtraOpenFileDialog1_FileOk);
+            this.timerOtoKaydet.Tick += new System.EventHandler(this.timerOtoKaydet_Tick);
+            this.contextMenuStripFiyat.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.buMüşteriSonSatışFiyatıToolStripMenuItem,
+            this.buMüşteridenSonAlışFiyatıToolStripMenuItem,
+            this.sonAlışFiyatıToolStripMenuItem,
+            this.sonSatışFiyatıToolStripMenuItem,
+            this.fifoDeğerAtaToolStripMenuItem,
+            this.tanımlıSatışFiyatıToolStripMenuItem,
+            this.tanımlıAlışFiyatıToolStripMenuItem,
+            this.toolStripSeparator2,
+            this.sonSatışFiyatlarıToolStripMenuItem,
+            this.sonAlışFiyatlarıToolStripMenuItem,
+            this.buMüşteriyeSatışFiyatlarıToolStripMenuItem,
+            this.buMüşteridenAlışFiyatlarıToolStripMenuItem,
+            this.toolStripSeparator8,
+            this.sabitListe1FiyatToolStripMenuItem,
+            this.sabitListe2FiyatToolStripMenuItem,
+            this.sabitListe1FiyatToolStripMenuItem1,
+            this.sabitListe4FiyatToolStripMenuItem,
+            this.sabitListe5FiyatToolStripMenuItem});
+            this.contextMenuStripFiyat.Name = "contextMenuStripFiyat";
+            this.contextMenuStripFiyat.Size = new System.Drawing.Size(228, 368);
+            this.buMüşteriSonSatışFiyatıToolStripMenuItem.Name = "buMüşteriSonSatışFiyatıToolStripMenuItem";
+            this.buMüşteriSonSatışFiyatıToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.buMüşteriSonSatışFiyatıToolStripMenuItem.Text = "Bu Müşteri Son Satış Fiyatı";
+            this.buMüşteriSonSatışFiyatıToolStripMenuItem.Click += new System.EventHandler(this.buMüşteriSonSatışFiyatıToolStripMenuItem_Click);
+            this.buMüşteridenSonAlışFiyatıToolStripMenuItem.Name = "buMüşteridenSonAlışFiyatıToolStripMenuItem";
+            this.buMüşteridenSonAlışFiyatıToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.buMüşteridenSonAlışFiyatıToolStripMenuItem.Text = "Bu Müşteriden Son Alış Fiyatı";
+            this.buMüşteridenSonAlışFiyatıToolStripMenuItem.Click += new System.EventHandler(this.buMüşteridenSonAlışFiyatıToolStripMenuItem_Click);
+            this.sonAlışFiyatıToolStripMenuItem.Name = "sonAlışFiyatıToolStripMenuItem";
+            this.sonAlışFiyatıToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.sonAlışFiyatıToolStripMenuItem.Text = "Son Alış Fiyatı";
+            this.sonAlışFiyatıToolStripMenuItem.Click += new System.EventHandler(this.sonAlışFiyatıToolStripMenuItem_Click);
+            this.sonSatışFiyatıToolStripMenuItem.Name = "sonSatışFiyatıToolStripMenuItem";
+            this.sonSatışFiyatıToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.sonSatışFiyatıToolStripMenuItem.Text = "Son Satış Fiyatı";
+            this.sonSatışFiyatıToolStripMenuItem.Click += new System.EventHandler(this.sonSatışFiyatıToolStripMenuItem_Click);
+            this.fifoDeğerAtaToolStripMenuItem.Name = "fifoDeğerAtaToolStripMenuItem";
+            this.fifoDeğerAtaToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.fifoDeğerAtaToolStripMenuItem.Text = "Fifo Değer Ata";
+            this.fifoDeğerAtaToolStripMenuItem.Click += new System.EventHandler(this.fifoDeğerAtaToolStripMenuItem_Click);
+            this.tanımlıSatışFiyatıToolStripMenuItem.Name = "tanımlıSatışFiyatıToolStripMenuItem";
+            this.tanımlıSatışFiyatıToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.tanımlıSatışFiyatıToolStripMenuItem.Text = "Tanımlı Satış Fiyatı";
+            this.tanımlıSatışFiyatıToolStripMenuItem.Click += new System.EventHandler(this.tanımlıSatışFiyatıToolStripMenuItem_Click);
+            this.tanımlıAlışFiyatıToolStripMenuItem.Name = "tanımlıAlışFiyatıToolStripMenuItem";
+            this.tanımlıAlışFiyatıToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.tanımlıAlışFiyatıToolStripMenuItem.Text = "Tanımlı Alış Fiyatı";
+            this.tanımlıAlışFiyatıToolStripMenuItem.Click += new System.EventHandler(this.tanımlıAlışFiyatıToolStripMenuItem_Click);
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(224, 6);
+
+            this.sonSatışFiyatlarıToolStripMenuItem.Name = "sonSatışFiyatlarıToolStripMenuItem";
+            this.sonSatışFiyatlarıToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.sonSatışFiyatlarıToolStripMenuItem.Text = "Satış Fiyatları";
+            this.sonSatışFiyatlarıToolStripMenuItem.Click += new System.EventHandler(this.sonSatışFiyatlarıToolStripMenuItem_Click);
+            this.sonAlışFiyatlarıToolStripMenuItem.Name = "sonAlışFiyatlarıToolStripMenuItem";
+            this.sonAlışFiyatlarıToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.sonAlışFiyatlarıToolStripMenuItem.Text = "Alış Fiyatları";
+            this.sonAlışFiyatlarıToolStripMenuItem.Click += new System.EventHandler(this.sonAlışFiyatlarıToolStripMenuItem_Click);
+            this.buMüşteriyeSatışFiyatlarıToolStripMenuItem.Name = "buMüşteriyeSatışFiyatlarıToolStripMenuItem";
+            this.buMüşteriyeSatışFiyatlarıToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.buMüşteriyeSatışFiyatlarıToolStripMenuItem.Text = "Bu Müşteriye Satış Fiyatları";
+            this.buMüşteriyeSatışFiyatlarıToolStripMenuItem.Click += new System.EventHandler(this.buMüşteriyeSatışFiyatlarıToolStripMenuItem_Click);
+            this.buMüşteridenAlışFiyatlarıToolStripMenuItem.Name = "buMüşteridenAlışFiyatlarıToolStripMenuItem";
+            this.buMüşteridenAlışFiyatlarıToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.buMüşteridenAlışFiyatlarıToolStripMenuItem.Text = "Bu Müşteriden Alış Fiyatları";
+            this.buMüşteridenAlışFiyatlarıToolStripMenuItem.Click += new System.EventHandler(this.buMüşteridenAlışFiyatlarıToolStripMenuItem_Click);
+            this.toolStripSeparator8.Name = "toolStripSeparator8";
+            this.toolStripSeparator8.Size = new System.Drawing.Size(224, 6);
+            this.sabitListe1FiyatToolStripMenuItem.Name = "sabitListe1FiyatToolStripMenuItem";
+            this.sabitListe1FiyatToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.sabitListe1FiyatToolStripMenuItem.Text = "SabitListe 1.Fiyat";
+            this.sabitListe1FiyatToolStripMenuItem.Click += new System.EventHandler(this.sabitListe1FiyatToolStripMenuItem_Click);
+            this.sabitListe2FiyatToolStripMenuItem.Name = "sabitListe2FiyatToolStripMenuItem";
+            this.sabitListe2FiyatToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.sabitListe2FiyatToolStripMenuItem.Text = "SabitListe 2.Fiyat";
+            this.sabitListe2FiyatToolStripMenuItem.Click += new System.EventHandler(this.sabitListe2FiyatToolStripMenuItem_Click);
+            this.sabitListe1FiyatToolStripMenuItem1.Name = "sabitListe1FiyatToolStripMenuItem1";
+            this.sabitListe1FiyatToolStripMenuItem1.Size = new System.Drawing.Size(227, 22);
+            this.sabitListe1FiyatToolStripMenuItem1.Text = "SabitListe 3.Fiyat";
+            this.sabitListe1FiyatToolStripMenuItem1.Click += new System.EventHandler(this.sabitListe1FiyatToolStripMenuItem1_Click);
+            this.sabitListe4FiyatToolStripMenuItem.Name = "sabitListe4FiyatToolStripMenuItem";
+            this.sabitListe4FiyatToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.sabitListe4FiyatToolStripMenuItem.Text = "SabitListe 4.Fiyat";
+            this.sabitListe4FiyatToolStripMenuItem.Click += new System.EventHandler(this.sabitListe4FiyatToolStripMenuItem_Click);
+            this.sabitListe5FiyatToolStripMenuItem.Name = "sabitListe5FiyatToolStripMenuItem";
+            this.sabitListe5FiyatToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
+            this.sabitListe5FiyatToolStripMenuItem.Text = "SabitListe 5.Fiyat";
+            this.sabitListe5FiyatToolStripMenuItem.Click += new System.EventHandler(this.sabitListe5FiyatToolStripMenuItem_Click);
+            this.backgroundWorkerToplamlariHesaplaMaliyetli.WorkerReportsProgress = true;
+            this.backgroundWorkerToplamlariHesaplaMaliyetli.WorkerSupportsCancellation = true;
+            this.backgroundWorkerToplamlariHesaplaMaliyetli.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerToplamlariHesaplaMaliyetli_DoWork);
+            this.backgroundWorkerToplamlariHesaplaMaliyetli.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerToplamlariHesaplaMaliyetli_RunWorkerCompleted);
+            this.backgroundWorkerStokHesaplaAktifKalem.WorkerReportsProgress = true;
+            this.backgroundWorkerStokHesaplaAktifKalem.WorkerSupportsCancellation = true;
+            this.backgroundWorkerStokHesaplaAktifKalem.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerStokHesaplaAktifKalem_DoWork);
+            this.backgroundWorkerStokHesaplaAktifKalem.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerStokHesaplaAktifKalem_RunWorkerCompleted);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1158, 633);
+            this.Controls.Add(this.splitContainer1);
+            this.KeyPreview = true;
+
+            this.Name = "FormSiparisYeni";
+            this.Tag = "503";
+            this.Text = "Sipariş";
+
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormBelgeYeni_FormClosing);
+            this.Load += new System.EventHandler(this.FormBelgeYeni_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(FormSiparisYeni_KeyDown);
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
+            this.splitContainer1.ResumeLayout(false);
+            this.splitContainer3.Panel1.ResumeLayout(false);
+            this.splitContainer3.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer3)).EndInit();
+            this.splitContainer3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
+            this.groupControl1.ResumeLayout(false);
+            this.groupControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.buttonEditYetkiKodu.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditGizliBelge.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEditTeslimTarihi.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEditTeslimTarihi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEditTarih.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEditTarih.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditBelgeNo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditFisno.Properties)).EndInit();
+
+            this.contextMenuStripYeniNumaraver.ResumeLayout(false);
+            this.splitContainer4.Panel1.ResumeLayout(false);
+            this.splitContainer4.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer4)).EndInit();
+            this.splitContainer4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl2)).EndInit();
+            this.groupControl2.ResumeLayout(false);
+            this.groupControl2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEditCariHesaplar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEditPlasiyer.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.buttonEditCariKodu.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl3)).EndInit();
+            this.groupControl3.ResumeLayout(false);
+            this.groupControl3.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditBelgeDurumu.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEditBolum.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEditAmbar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
+            this.splitContainer2.Panel1.ResumeLayout(false);
+            this.splitContainer2.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).EndInit();
+            this.splitContainer2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
+            this.xtraTabControl1.ResumeLayout(false);
+            this.xtraTabPage1.ResumeLayout(false);
+            this.xtraTabPage1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.popupContainerControlKalemIndirim)).EndInit();
+            this.popupContainerControlKalemIndirim.ResumeLayout(false);
+            this.popupContainerControlKalemIndirim.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditKalemIndirimUygulama.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditKalemIndKdvDahil.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditKalemIndUygIskonto.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditKalemIndIstenilenFiyat.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupContainerControlTopluIskonto)).EndInit();
+            this.popupContainerControlTopluIskonto.ResumeLayout(false);
+            this.popupContainerControlTopluIskonto.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditTopluIskonto6.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditTopluIskonto5.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditTopluIskonto4.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditTopluIskonto3.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditTopluIskonto2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditTopluIskonto1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.popupContainerControl1)).EndInit();
+            this.popupContainerControl1.ResumeLayout(false);
+            this.popupContainerControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditPopupStokA3.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditPopupStokA2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditPopupStokA1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditStokPopupMiktariOnceki.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditStokPopSonStok.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditStokPopBelgeMiktari.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditStokPopKodu.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditStokPopAdi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlKalemler)).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewKalemler)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEditMalzemeKodu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEditMazemeAdi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEdit1View)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCalcEditMiktar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBoxBirimi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCalcEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpAmbar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpGirdiAmbarView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEditOdemeKodu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBoxDovizTuru)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEditMasrafMerkezi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEditProjeKodu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEditIstanimi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEditVaryantSecimi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEditTevkifatKodu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEditSeriler)).EndInit();
+            this.xtraTabPage3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel1)).EndInit();
+            this.splitContainerControl1.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel2)).EndInit();
+            this.splitContainerControl1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
+            this.splitContainerControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl5)).EndInit();
+            this.groupControl5.ResumeLayout(false);
+            this.groupControl5.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditOzelkod.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl6)).EndInit();
+            this.groupControl6.ResumeLayout(false);
+            this.groupControl6.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditDisTicaretTuru.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEditIthaletFisi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEditIhracatFisi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditdisTicaret.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEditSevkSube.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView5)).EndInit();
+            this.xtraTabPage5.ResumeLayout(false);
+            this.xtraTabPage5.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditBelgeAciklama.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ımageListBoxControlBelgeler)).EndInit();
+            this.splitContainer5.Panel1.ResumeLayout(false);
+            this.splitContainer5.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer5)).EndInit();
+            this.splitContainer5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl4)).EndInit();
+            this.groupControl4.ResumeLayout(false);
+            this.groupControl4.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.memoEditAciklama.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditYazdir.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl2)).EndInit();
+            this.xtraTabControl2.ResumeLayout(false);
+            this.xtraTabPage2.ResumeLayout(false);
+            this.xtraTabPage2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditTevfikat.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridLookUpEditDovizSecimi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditDovizliToplam.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditDovizKuru.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditGenelIndirim.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditSatiIndirimTutar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditGenelTutar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditNetTutar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditKdvTutar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditMasraf.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditBrut.Properties)).EndInit();
+            this.xtraTabPage4.ResumeLayout(false);
+            this.xtraTabPage4.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditHacimds.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditnetkg.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditBrutkg.Properties)).EndInit();
+            this.xtraTabPageMaliyet.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlMaliyet)).EndInit();
+            this.panelControlMaliyet.ResumeLayout(false);
+            this.panelControlMaliyet.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditMaliyetNet.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditMaliyetKar.Properties)).EndInit();
+            this.xtraTabPage6.ResumeLayout(false);
+            this.xtraTabPage6.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditOrtalamaVade.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditOdemePlanlandi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEditOdemePlanlananTarih.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEditOdemePlanlananTarih.Properties)).EndInit();
+            this.contextMenuStripFiyat.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Customization;
+using DevExpress.XtraBars.Localization;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Editors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraReports.UI;
+using ObroTia.Correspondence;
+using ObroTia.ErpClassLibraries;
+using ObroTia.Interface;
+using ObroTiaLibraries;
+using ObroTiaLibraries.ErpClassLibraries;
+using Kutuphane;
+using Kutuphane.Siparisler;
+using Kutuphane.Tables;
+using Logo;
+using Logo.Correspondence;
+using System;
+using System.Windows.Forms;
+using static KutuphaneCrm.EntityClassCrm;
+using static System.Net.Mime.MediaTypeNames;
+
+namespace ObroTia
+{
+    public partial class FormUretimRecetesiOrtakReceteYeniRecete : System.Windows.Forms.Form
+    {
+
+
+        /// <summary>
+        /// Click handler for the save button; it runs no checks of its own, so every rule for
+        /// saving the new recipe must be enforced inside Kaydet.
+        /// </summary>
+        private void simpleButtonKaydet_Click(object sender, EventArgs e)
+        {
+            Kaydet();
+        }
+    }
+}

@@ -1,0 +1,777 @@
+namespace ObroTia.ModulCrm
+{
+    partial class FormSozlesmeler
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSozlesmeler));
+            this.ımageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gridControlListe = new DevExpress.XtraGrid.GridControl();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.yeniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.düzenleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.yazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.listeyiKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kaydetPdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.listeyiYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.durumDeğiştirToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.sözleşmeİmzalandıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.onaylanmadıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yeniBekliyorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.rehberDüzeniniSıfırlaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn15 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn16 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn17 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn18 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemComboBox2 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.repositoryItemRatingControl1 = new DevExpress.XtraEditors.Repository.RepositoryItemRatingControl();
+            this.splitContainer3 = new System.Windows.Forms.SplitContainer();
+            this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
+            this.navBarGroup1 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemYeni = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemDuzenle = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemSil = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarGroup2 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItem1 = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarGroupDiger = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemExcel = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemPdfKaydet = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemYazdir = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem6 = new DevExpress.XtraNavBar.NavBarItem();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.checkBoxAktif = new System.Windows.Forms.CheckBox();
+            this.checkBoxPasif = new System.Windows.Forms.CheckBox();
+            this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).BeginInit();
+            this.splitContainer2.Panel1.SuspendLayout();
+            this.splitContainer2.Panel2.SuspendLayout();
+            this.splitContainer2.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRatingControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer3)).BeginInit();
+            this.splitContainer3.Panel1.SuspendLayout();
+            this.splitContainer3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.navBarControl1)).BeginInit();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ımageList1
+            // 
+            this.ımageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ımageList1.ImageStream")));
+            this.ımageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.ımageList1.Images.SetKeyName(0, "edit (2).ico");
+            this.ımageList1.Images.SetKeyName(1, "New.png");
+            this.ımageList1.Images.SetKeyName(2, "Ok-icon.png");
+            this.ımageList1.Images.SetKeyName(3, "source_moc.png");
+            this.ımageList1.Images.SetKeyName(4, "Action-cancel-icon.png");
+            this.ımageList1.Images.SetKeyName(5, "Add-icon.png");
+            this.ımageList1.Images.SetKeyName(6, "App-clean-icon.png");
+            this.ımageList1.Images.SetKeyName(7, "App-kcmdf-cubes-icon.png");
+            this.ımageList1.Images.SetKeyName(8, "New%20File.png");
+            this.ımageList1.Images.SetKeyName(9, "ok-icon-hi.png");
+            this.ımageList1.Images.SetKeyName(10, "rapor.ico");
+            this.ımageList1.Images.SetKeyName(11, "excel.jpg");
+            this.ımageList1.Images.SetKeyName(12, "Inkjet-Printer-icon.png");
+            this.ımageList1.Images.SetKeyName(13, "PDF-icon.png");
+            this.ımageList1.Images.SetKeyName(14, "edit.png");
+            // 
+            // splitContainer2
+            // 
+            this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer2.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer2.Name = "splitContainer2";
+            // 
+            // splitContainer2.Panel1
+            // 
+            this.splitContainer2.Panel1.Controls.Add(this.groupBox1);
+            // 
+            // splitContainer2.Panel2
+            // 
+            this.splitContainer2.Panel2.Controls.Add(this.splitContainer3);
+            this.splitContainer2.Panel2.Controls.Add(this.groupBox2);
+            this.splitContainer2.Size = new System.Drawing.Size(1090, 633);
+            this.splitContainer2.SplitterDistance = 917;
+            this.splitContainer2.TabIndex = 3;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.gridControlListe);
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox1.Location = new System.Drawing.Point(0, 0);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(917, 633);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            // 
+            // gridControlListe
+            // 
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlListe.Location = new System.Drawing.Point(3, 16);
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.gridControlListe.Name = "gridControlListe";
+            this.gridControlListe.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemComboBox2,
+            this.repositoryItemRatingControl1});
+            this.gridControlListe.Size = new System.Drawing.Size(911, 614);
+            this.gridControlListe.TabIndex = 1;
+            this.gridControlListe.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewliste});
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.yeniToolStripMenuItem,
+            this.düzenleToolStripMenuItem,
+            this.silToolStripMenuItem,
+            this.yenileToolStripMenuItem,
+            this.toolStripSeparator2,
+            this.yazdırToolStripMenuItem,
+            this.toolStripSeparator3,
+            this.listeyiKaydetToolStripMenuItem,
+            this.kaydetPdfToolStripMenuItem,
+            this.listeyiYazdırToolStripMenuItem,
+            this.toolStripSeparator1,
+            this.durumDeğiştirToolStripMenuItem,
+            this.toolStripSeparator4,
+            this.rehberDüzeniniSıfırlaToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(193, 248);
+            // 
+            // yeniToolStripMenuItem
+            // 
+            this.yeniToolStripMenuItem.Name = "yeniToolStripMenuItem";
+            this.yeniToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.yeniToolStripMenuItem.Click += new System.EventHandler(this.yeniToolStripMenuItem_Click);
+            // 
+            // düzenleToolStripMenuItem
+            // 
+            this.düzenleToolStripMenuItem.Name = "düzenleToolStripMenuItem";
+            this.düzenleToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.düzenleToolStripMenuItem.Click += new System.EventHandler(this.düzenleToolStripMenuItem_Click);
+            // 
+            // silToolStripMenuItem
+            // 
+            this.silToolStripMenuItem.Name = "silToolStripMenuItem";
+            this.silToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.silToolStripMenuItem.Text = "Sil";
+            this.silToolStripMenuItem.Click += new System.EventHandler(this.silToolStripMenuItem_Click);
+            // 
+            // yenileToolStripMenuItem
+            // 
+            this.yenileToolStripMenuItem.Name = "yenileToolStripMenuItem";
+            this.yenileToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.yenileToolStripMenuItem.Click += new System.EventHandler(this.yenileToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(189, 6);
+            // 
+            // yazdırToolStripMenuItem
+            // 
+            this.yazdırToolStripMenuItem.Name = "yazdırToolStripMenuItem";
+            this.yazdırToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.yazdırToolStripMenuItem.Text = "Yazdır";
+            this.yazdırToolStripMenuItem.Click += new System.EventHandler(this.yazdırToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(189, 6);
+            // 
+            // listeyiKaydetToolStripMenuItem
+            // 
+            this.listeyiKaydetToolStripMenuItem.Name = "listeyiKaydetToolStripMenuItem";
+            this.listeyiKaydetToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.listeyiKaydetToolStripMenuItem.Text = "Kaydet Excel";
+            this.listeyiKaydetToolStripMenuItem.Click += new System.EventHandler(this.listeyiKaydetToolStripMenuItem_Click);
+            // 
+            // kaydetPdfToolStripMenuItem
+            // 
+            this.kaydetPdfToolStripMenuItem.Name = "kaydetPdfToolStripMenuItem";
+            this.kaydetPdfToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.kaydetPdfToolStripMenuItem.Click += new System.EventHandler(this.kaydetPdfToolStripMenuItem_Click);
+            // 
+            // listeyiYazdırToolStripMenuItem
+            // 
+            this.listeyiYazdırToolStripMenuItem.Name = "listeyiYazdırToolStripMenuItem";
+            this.listeyiYazdırToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.listeyiYazdırToolStripMenuItem.Click += new System.EventHandler(this.listeyiYazdırToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(189, 6);
+            // 
+            // durumDeğiştirToolStripMenuItem
+            // 
+            this.durumDeğiştirToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.sözleşmeİmzalandıToolStripMenuItem,
+            this.onaylanmadıToolStripMenuItem,
+            this.yeniBekliyorToolStripMenuItem});
+            this.durumDeğiştirToolStripMenuItem.Name = "durumDeğiştirToolStripMenuItem";
+            this.durumDeğiştirToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.durumDeğiştirToolStripMenuItem.Text = "Durum Değiştir";
+            // 
+            // sözleşmeİmzalandıToolStripMenuItem
+            // 
+            this.sözleşmeİmzalandıToolStripMenuItem.Name = "sözleşmeİmzalandıToolStripMenuItem";
+            this.sözleşmeİmzalandıToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
+            this.sözleşmeİmzalandıToolStripMenuItem.Text = "Sözleşme İmzalandı";
+            this.sözleşmeİmzalandıToolStripMenuItem.Click += new System.EventHandler(this.sözleşmeİmzalandıToolStripMenuItem_Click);
+            // 
+            // onaylanmadıToolStripMenuItem
+            // 
+            this.onaylanmadıToolStripMenuItem.Name = "onaylanmadıToolStripMenuItem";
+            this.onaylanmadıToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
+            this.onaylanmadıToolStripMenuItem.Text = "Onaylanmadı";
+            this.onaylanmadıToolStripMenuItem.Click += new System.EventHandler(this.onaylanmadıToolStripMenuItem_Click);
+            // 
+            // yeniBekliyorToolStripMenuItem
+            // 
+            this.yeniBekliyorToolStripMenuItem.Name = "yeniBekliyorToolStripMenuItem";
+            this.yeniBekliyorToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
+            this.yeniBekliyorToolStripMenuItem.Text = "Yeni Bekliyor";
+            this.yeniBekliyorToolStripMenuItem.Click += new System.EventHandler(this.yeniBekliyorToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(189, 6);
+            // 
+            // rehberDüzeniniSıfırlaToolStripMenuItem
+            // 
+            this.rehberDüzeniniSıfırlaToolStripMenuItem.Name = "rehberDüzeniniSıfırlaToolStripMenuItem";
+            this.rehberDüzeniniSıfırlaToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.rehberDüzeniniSıfırlaToolStripMenuItem.Text = "Rehber Düzenini Sıfırla";
+            this.rehberDüzeniniSıfırlaToolStripMenuItem.Click += new System.EventHandler(this.rehberDüzeniniSıfırlaToolStripMenuItem_Click);
+            // 
+            // gridViewliste
+            // 
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn14,
+            this.gridColumn2,
+            this.gridColumn1,
+            this.gridColumn3,
+            this.gridColumn4,
+            this.gridColumn10,
+            this.gridColumn9,
+            this.gridColumn8,
+            this.gridColumn7,
+            this.gridColumn13,
+            this.gridColumn15,
+            this.gridColumn16,
+            this.gridColumn17,
+            this.gridColumn18,
+            this.gridColumn6,
+            this.gridColumn12,
+            this.gridColumn5,
+            this.gridColumn11});
+            this.gridViewliste.CustomizationFormBounds = new System.Drawing.Rectangle(1049, 589, 210, 172);
+            this.gridViewliste.GridControl = this.gridControlListe;
+            this.gridViewliste.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TUTAR", null, "")});
+            this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
+            this.gridViewliste.OptionsBehavior.Editable = false;
+            this.gridViewliste.OptionsBehavior.ReadOnly = true;
+            this.gridViewliste.OptionsMenu.ShowConditionalFormattingItem = true;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridViewliste.OptionsView.ShowAutoFilterRow = true;
+            this.gridViewliste.OptionsView.ShowFooter = true;
+            this.gridViewliste.OptionsView.ShowGroupPanel = false;
+            this.gridViewliste.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gridViewliste_MouseUp);
+            // 
+            // gridColumn14
+            // 
+            this.gridColumn14.Caption = "Id";
+            this.gridColumn14.FieldName = "Id";
+            this.gridColumn14.Name = "gridColumn14";
+            this.gridColumn14.Width = 61;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "Tarih";
+            this.gridColumn2.FieldName = "Tarih";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 1;
+            this.gridColumn2.Width = 106;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "Cari Adi";
+            this.gridColumn1.FieldName = "CariAdi";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 3;
+            this.gridColumn1.Width = 110;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "CariKodu";
+            this.gridColumn3.FieldName = "CariKodu";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 9;
+            // 
+            // gridColumn4
+            // 
+            this.gridColumn4.Caption = "No";
+            this.gridColumn4.FieldName = "No";
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.Visible = true;
+            this.gridColumn4.VisibleIndex = 0;
+            this.gridColumn4.Width = 145;
+            // 
+            // gridColumn10
+            // 
+            this.gridColumn10.Caption = "Pesinat Tutar Toplami";
+            this.gridColumn10.DisplayFormat.FormatString = "N2";
+            this.gridColumn10.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumn10.FieldName = "PesinatTutarToplami";
+            this.gridColumn10.Name = "gridColumn10";
+            this.gridColumn10.Visible = true;
+            this.gridColumn10.VisibleIndex = 5;
+            // 
+            // gridColumn9
+            // 
+            this.gridColumn9.Caption = "Taksitler Toplami";
+            this.gridColumn9.DisplayFormat.FormatString = "N2";
+            this.gridColumn9.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumn9.FieldName = "VadeliTutarToplami";
+            this.gridColumn9.Name = "gridColumn9";
+            this.gridColumn9.Visible = true;
+            this.gridColumn9.VisibleIndex = 6;
+            // 
+            // gridColumn8
+            // 
+            this.gridColumn8.Caption = "AraOdemeTutarlari";
+            this.gridColumn8.DisplayFormat.FormatString = "N2";
+            this.gridColumn8.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumn8.FieldName = "AraOdemeTutarlari";
+            this.gridColumn8.Name = "gridColumn8";
+            this.gridColumn8.Visible = true;
+            this.gridColumn8.VisibleIndex = 7;
+            // 
+            // gridColumn7
+            // 
+            this.gridColumn7.Caption = "Toplam Sozlesme Tutari";
+            this.gridColumn7.DisplayFormat.FormatString = "N2";
+            this.gridColumn7.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumn7.FieldName = "ToplamSozlesmeTutari";
+            this.gridColumn7.Name = "gridColumn7";
+            this.gridColumn7.Visible = true;
+            this.gridColumn7.VisibleIndex = 8;
+            // 
+            // gridColumn13
+            // 
+            this.gridColumn13.Caption = "Referanslar";
+            this.gridColumn13.FieldName = "Referanslar";
+            this.gridColumn13.Name = "gridColumn13";
+            this.gridColumn13.Visible = true;
+            this.gridColumn13.VisibleIndex = 4;
+            this.gridColumn13.Width = 137;
+            // 
+            // gridColumn15
+            // 
+            this.gridColumn15.Caption = "Meslek";
+            this.gridColumn15.FieldName = "Meslek";
+            this.gridColumn15.Name = "gridColumn15";
+            this.gridColumn15.Visible = true;
+            this.gridColumn15.VisibleIndex = 10;
+            // 
+            // gridColumn16
+            // 
+            this.gridColumn16.Caption = "Tel";
+            this.gridColumn16.FieldName = "Tel";
+            this.gridColumn16.Name = "gridColumn16";
+            this.gridColumn16.Visible = true;
+            this.gridColumn16.VisibleIndex = 11;
+            // 
+            // gridColumn17
+            // 
+            this.gridColumn17.Caption = "E-Posta";
+            this.gridColumn17.FieldName = "Email";
+            this.gridColumn17.Name = "gridColumn17";
+            this.gridColumn17.Visible = true;
+            this.gridColumn17.VisibleIndex = 12;
+            // 
+            // gridColumn18
+            // 
+            this.gridColumn18.Caption = "Durumu";
+            this.gridColumn18.FieldName = "DurumYazi";
+            this.gridColumn18.Name = "gridColumn18";
+            this.gridColumn18.Visible = true;
+            this.gridColumn18.VisibleIndex = 2;
+            // 
+            // gridColumn6
+            // 
+            this.gridColumn6.Caption = "Açıklama";
+            this.gridColumn6.FieldName = "Aciklama";
+            this.gridColumn6.Name = "gridColumn6";
+            this.gridColumn6.Visible = true;
+            this.gridColumn6.VisibleIndex = 13;
+            // 
+            // gridColumn12
+            // 
+            this.gridColumn12.Caption = "Özel Şartlar";
+            this.gridColumn12.FieldName = "OzelSartlar";
+            this.gridColumn12.Name = "gridColumn12";
+            this.gridColumn12.Visible = true;
+            this.gridColumn12.VisibleIndex = 14;
+            // 
+            // gridColumn5
+            // 
+            this.gridColumn5.Caption = "Evrak Duzenleyen Yetkili";
+            this.gridColumn5.FieldName = "EvrakDuzenleyenYetkili";
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.Visible = true;
+            this.gridColumn5.VisibleIndex = 15;
+            // 
+            // gridColumn11
+            // 
+            this.gridColumn11.Caption = "Son Gecerlilik Suresi";
+            this.gridColumn11.FieldName = "SonGecerlilikSuresi";
+            this.gridColumn11.Name = "gridColumn11";
+            this.gridColumn11.Visible = true;
+            this.gridColumn11.VisibleIndex = 16;
+            // 
+            // repositoryItemComboBox2
+            // 
+            this.repositoryItemComboBox2.AutoHeight = false;
+            this.repositoryItemComboBox2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemComboBox2.Name = "repositoryItemComboBox2";
+            // 
+            // repositoryItemRatingControl1
+            // 
+            this.repositoryItemRatingControl1.AutoHeight = false;
+            this.repositoryItemRatingControl1.Name = "repositoryItemRatingControl1";
+            // 
+            // splitContainer3
+            // 
+            this.splitContainer3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer3.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer3.Name = "splitContainer3";
+            this.splitContainer3.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // splitContainer3.Panel1
+            // 
+            this.splitContainer3.Panel1.Controls.Add(this.navBarControl1);
+            this.splitContainer3.Size = new System.Drawing.Size(169, 633);
+            this.splitContainer3.SplitterDistance = 584;
+            this.splitContainer3.TabIndex = 3;
+            // 
+            // navBarControl1
+            // 
+            this.navBarControl1.ActiveGroup = this.navBarGroup1;
+            this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.navBarControl1.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] {
+            this.navBarGroup1,
+            this.navBarGroup2,
+            this.navBarGroupDiger});
+            this.navBarControl1.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {
+            this.navBarItemYazdir,
+            this.navBarItemYeni,
+            this.navBarItemExcel,
+            this.navBarItemDuzenle,
+            this.navBarItemPdfKaydet,
+            this.navBarItem6,
+            this.navBarItemSil,
+            this.navBarItem1});
+            this.navBarControl1.LargeImages = this.ımageList1;
+            this.navBarControl1.Location = new System.Drawing.Point(0, 0);
+            this.navBarControl1.Name = "navBarControl1";
+            this.navBarControl1.OptionsNavPane.ExpandedWidth = 169;
+            this.navBarControl1.Size = new System.Drawing.Size(169, 584);
+            this.navBarControl1.SmallImages = this.ımageList1;
+            this.navBarControl1.StoreDefaultPaintStyleName = true;
+            this.navBarControl1.TabIndex = 1;
+            this.navBarControl1.Text = "navBarControl1";
+            // 
+            // navBarGroup1
+            // 
+            this.navBarGroup1.Caption = "İşlemler";
+            this.navBarGroup1.DragDropFlags = ((DevExpress.XtraNavBar.NavBarDragDrop)((((DevExpress.XtraNavBar.NavBarDragDrop.Default | DevExpress.XtraNavBar.NavBarDragDrop.AllowDrag) 
+            | DevExpress.XtraNavBar.NavBarDragDrop.AllowDrop) 
+            | DevExpress.XtraNavBar.NavBarDragDrop.AllowOuterDrop)));
+            this.navBarGroup1.Expanded = true;
+            this.navBarGroup1.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemYeni),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemDuzenle),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemSil)});
+            this.navBarGroup1.Name = "navBarGroup1";
+            // 
+            // navBarItemYeni
+            // 
+            this.navBarItemYeni.Caption = "Yeni";
+            this.navBarItemYeni.ImageOptions.LargeImageIndex = 8;
+            this.navBarItemYeni.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemYeni.ImageOptions.SmallImage")));
+            this.navBarItemYeni.ImageOptions.SmallImageIndex = 8;
+            this.navBarItemYeni.Name = "navBarItemYeni";
+            this.navBarItemYeni.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemYeni_LinkClicked);
+            // 
+            // navBarItemDuzenle
+            // 
+            this.navBarItemDuzenle.Caption = "Düzenle";
+            this.navBarItemDuzenle.ImageOptions.LargeImageIndex = 14;
+            this.navBarItemDuzenle.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemDuzenle.ImageOptions.SmallImage")));
+            this.navBarItemDuzenle.ImageOptions.SmallImageIndex = 14;
+            this.navBarItemDuzenle.Name = "navBarItemDuzenle";
+            this.navBarItemDuzenle.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemDuzenle_LinkClicked);
+            // 
+            // navBarItemSil
+            // 
+            this.navBarItemSil.Caption = "Sil";
+            this.navBarItemSil.ImageOptions.LargeImageIndex = 4;
+            this.navBarItemSil.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemSil.ImageOptions.SmallImage")));
+            this.navBarItemSil.ImageOptions.SmallImageIndex = 4;
+            this.navBarItemSil.Name = "navBarItemSil";
+            this.navBarItemSil.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemSil_LinkClicked);
+            // 
+            // navBarGroup2
+            // 
+            this.navBarGroup2.Caption = "Bilgi";
+            this.navBarGroup2.Expanded = true;
+            this.navBarGroup2.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem1)});
+            this.navBarGroup2.Name = "navBarGroup2";
+            // 
+            // navBarItem1
+            // 
+            this.navBarItem1.Caption = "Durumu";
+            this.navBarItem1.Name = "navBarItem1";
+            // 
+            // navBarGroupDiger
+            // 
+            this.navBarGroupDiger.Caption = "Diğer";
+            this.navBarGroupDiger.Expanded = true;
+            this.navBarGroupDiger.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemExcel),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemPdfKaydet),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemYazdir)});
+            this.navBarGroupDiger.Name = "navBarGroupDiger";
+            // 
+            // navBarItemExcel
+            // 
+            this.navBarItemExcel.Caption = "Excel Xlsx 2010 Kaydet";
+            this.navBarItemExcel.ImageOptions.LargeImageIndex = 11;
+            this.navBarItemExcel.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemExcel.ImageOptions.SmallImage")));
+            this.navBarItemExcel.ImageOptions.SmallImageIndex = 11;
+            this.navBarItemExcel.Name = "navBarItemExcel";
+            this.navBarItemExcel.LinkPressed += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemExcel_LinkPressed);
+            this.navBarItemExcel.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemExcel_LinkClicked);
+            // 
+            // navBarItemPdfKaydet
+            // 
+            this.navBarItemPdfKaydet.Caption = "Pdf Dosyası Kaydet";
+            this.navBarItemPdfKaydet.ImageOptions.LargeImageIndex = 13;
+            this.navBarItemPdfKaydet.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemPdfKaydet.ImageOptions.SmallImage")));
+            this.navBarItemPdfKaydet.ImageOptions.SmallImageIndex = 13;
+            this.navBarItemPdfKaydet.Name = "navBarItemPdfKaydet";
+            this.navBarItemPdfKaydet.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemPdfKaydet_LinkClicked);
+            // 
+            // navBarItemYazdir
+            // 
+            this.navBarItemYazdir.Caption = "Yazdır";
+            this.navBarItemYazdir.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("navBarItemYazdir.ImageOptions.LargeImage")));
+            this.navBarItemYazdir.ImageOptions.LargeImageIndex = 12;
+            this.navBarItemYazdir.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemYazdir.ImageOptions.SmallImage")));
+            this.navBarItemYazdir.ImageOptions.SmallImageIndex = 12;
+            this.navBarItemYazdir.Name = "navBarItemYazdir";
+            this.navBarItemYazdir.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemYazdir_LinkClicked);
+            // 
+            // navBarItem6
+            // 
+            this.navBarItem6.Caption = "Html Dosya Kaydet";
+            this.navBarItem6.ImageOptions.SmallImageIndex = 13;
+            this.navBarItem6.Name = "navBarItem6";
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox2.Controls.Add(this.checkBoxAktif);
+            this.groupBox2.Controls.Add(this.checkBoxPasif);
+            this.groupBox2.Location = new System.Drawing.Point(3, 443);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(164, 111);
+            this.groupBox2.TabIndex = 0;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Filtreler";
+            // 
+            // checkBoxAktif
+            // 
+            this.checkBoxAktif.AutoSize = true;
+            this.checkBoxAktif.Checked = true;
+            this.checkBoxAktif.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxAktif.Location = new System.Drawing.Point(13, 20);
+            this.checkBoxAktif.Name = "checkBoxAktif";
+            this.checkBoxAktif.Size = new System.Drawing.Size(47, 17);
+            this.checkBoxAktif.TabIndex = 10;
+            this.checkBoxAktif.Text = "Aktif";
+            this.checkBoxAktif.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxPasif
+            // 
+            this.checkBoxPasif.AutoSize = true;
+            this.checkBoxPasif.Location = new System.Drawing.Point(13, 41);
+            this.checkBoxPasif.Name = "checkBoxPasif";
+            this.checkBoxPasif.Size = new System.Drawing.Size(49, 17);
+            this.checkBoxPasif.TabIndex = 10;
+            this.checkBoxPasif.Text = "Pasif";
+            this.checkBoxPasif.UseVisualStyleBackColor = true;
+            // 
+            // repositoryItemComboBox1
+            // 
+            this.repositoryItemComboBox1.AutoHeight = false;
+            this.repositoryItemComboBox1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemComboBox1.Name = "repositoryItemComboBox1";
+            // 
+            // FormSozlesmeler
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1090, 633);
+            this.Controls.Add(this.splitContainer2);
+            this.Name = "FormSozlesmeler";
+            this.Text = "Satış Sözleşmeleri";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormFirmaKrediKarti_FormClosing);
+            this.Load += new System.EventHandler(this.FormFirmaKrediKarti_Load);
+            this.splitContainer2.Panel1.ResumeLayout(false);
+            this.splitContainer2.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).EndInit();
+            this.splitContainer2.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRatingControl1)).EndInit();
+            this.splitContainer3.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer3)).EndInit();
+            this.splitContainer3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.navBarControl1)).EndInit();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.ImageList ımageList1;
+        private System.Windows.Forms.SplitContainer splitContainer2;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private DevExpress.XtraGrid.GridControl gridControlListe;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox2;
+        private System.Windows.Forms.SplitContainer splitContainer3;
+        private DevExpress.XtraNavBar.NavBarControl navBarControl1;
+        private DevExpress.XtraNavBar.NavBarGroup navBarGroup1;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemYeni;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemDuzenle;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemSil;
+        private DevExpress.XtraNavBar.NavBarGroup navBarGroup2;
+        private DevExpress.XtraNavBar.NavBarItem navBarItem1;
+        private DevExpress.XtraNavBar.NavBarGroup navBarGroupDiger;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemExcel;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemPdfKaydet;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemYazdir;
+        private DevExpress.XtraNavBar.NavBarItem navBarItem6;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.CheckBox checkBoxAktif;
+        private System.Windows.Forms.CheckBox checkBoxPasif;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem yeniToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem düzenleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yenileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem listeyiKaydetToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kaydetPdfToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem listeyiYazdırToolStripMenuItem;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraEditors.Repository.RepositoryItemRatingControl repositoryItemRatingControl1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn16;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn17;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
+        private System.Windows.Forms.ToolStripMenuItem durumDeğiştirToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem rehberDüzeniniSıfırlaToolStripMenuItem;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private System.Windows.Forms.ToolStripMenuItem sözleşmeİmzalandıToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem onaylanmadıToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yeniBekliyorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem yazdırToolStripMenuItem;
+    }
+}

@@ -1,0 +1,319 @@
+using DevExpress.XtraReports.UI;
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Kutuphanem;
+using System.ServiceModel;
+using System.IO.Pipes;
+using ErpEntityLibrary;
+using ObroTia.Receteler;
+using ObroTia.Raporlar;
+using Logo_Kutuphanesi;
+using static Logo_Kutuphanesi.LOGOKUTUPHANESI;
+
+namespace ObroTia.ModulDigerEntegrasyonlar
+{
+    public partial class FormLantekEntegrasyon : DevExpress.XtraEditors.XtraForm
+    {
+        public FormLantekEntegrasyon()
+        {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// This runs as a field initializer, before the constructor body. It is null if no form
+        /// named FormMenu is open at that moment.
+        /// </summary>
+        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
+        IniFile dosya_in = new IniFile();
+        _CryptoEngine cr = new _CryptoEngine("CRYPTO_KEY_PLACEHOLDER");
+        SqlConnection baglanti;
+        private int aktifbukumId;
+        private bool toplubukum;
+        private int aktiffasonId;
+        private int[] bukumtoplusatirlar;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private System.Windows.Forms.TextBox textEditSqlVeritabani;
+        private System.Windows.Forms.TextBox textEditSqlKullanici;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private System.Windows.Forms.TextBox textEditSqlName;
+        private System.Windows.Forms.TextBox textEditSqlParola;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.GroupControl groupControl2;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraEditors.LabelControl labelControlBaglantiDurumu;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonListele;
+        private DevExpress.XtraGrid.GridControl gridControlListe;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn31;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
+        private DevExpress.XtraEditors.DateEdit dateEdit2;
+        private DevExpress.XtraEditors.DateEdit dateEdit1;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonCariBagla;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonSacLotBagla;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonYerlesimLotlari;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
+        private System.Windows.Forms.Label label1;
+        private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEditBolum;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn16;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn17;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit repositoryItemGridLookUpEditCariHesap;
+        private DevExpress.XtraGrid.Views.Grid.GridView repositoryItemGridLookUpEdit1View;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDegisikliklerikaydet;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonSiparisOlustur;
+        private DevExpress.XtraBars.FormAssistant formAssistant1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn20;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn21;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn22;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn23;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn24;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn25;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn27;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn26;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonFasonaGonder;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn28;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn29;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn30;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn32;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn33;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn34;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraEditors.PopupContainerControl popupContainerControlBukum;
+        private DevExpress.XtraEditors.CheckEdit checkEditBukumVar;
+        private DevExpress.XtraEditors.TextEdit textEditbukumTutar;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private DevExpress.XtraEditors.TextEdit textEditbukumFiyati;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraEditors.TextEdit textEditBukumKg;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonBukumKapat;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonBukumKaydet;
+        private DevExpress.XtraEditors.MemoEdit memoeditbukumaciklama;
+        private DevExpress.XtraEditors.LabelControl labelControl9;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonLantekBaglan;
+        private DevExpress.XtraEditors.PopupContainerControl popupContainerControlFason;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonFasonKapat;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonFasonKaydet;
+        private DevExpress.XtraEditors.CheckEdit checkEditFasonaGonder;
+        private DevExpress.XtraEditors.TextEdit textEditFasonTutar;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        private DevExpress.XtraEditors.TextEdit textEditFasonKgFiyati;
+        private DevExpress.XtraEditors.LabelControl labelControl12;
+        private DevExpress.XtraEditors.TextEdit textEditFasonToplamKg;
+        private DevExpress.XtraEditors.LabelControl labelControl13;
+        private DevExpress.XtraEditors.TextEdit textEditFasonKg;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+        private DevExpress.XtraEditors.LookUpEdit lookUpEditFasonVerilenFirma;
+        private DevExpress.XtraEditors.DateEdit dateEditFasonGelmeTarihi;
+        private DevExpress.XtraEditors.LabelControl labelControl14;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn35;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn36;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn37;
+        private DevExpress.XtraEditors.LabelControl labelControl15;
+        private DevExpress.XtraEditors.ButtonEdit buttonEditMalzeme;
+        private System.Windows.Forms.Label label2;
+        private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEditAmbar;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn38;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn39;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn41;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn40;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonSiparisAc;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem sparişSilToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem siparişBağlantıKaldırToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem siparişiAçToolStripMenuItem;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn42;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn43;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem fasonGeldiToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fasonGelmediToolStripMenuItem;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn44;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn45;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn46;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn47;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem topluBükümFiyatGirişiToolStripMenuItem;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn49;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn50;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn48;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn51;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonOnaylaIseBagla;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn52;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn53;
+        private System.ComponentModel.IContainer components = null;
+        private void simpleButtonListele_Click(object sender, EventArgs e)
+        {
+            Listele();
+        }
+
+        /// <summary>
+        /// Returns true only when Open succeeds. The opened connection is kept in baglanti for
+        /// later use, and each call replaces it with a new one. On failure the status label turns
+        /// red and the full exception text is shown.
+        /// </summary>
+        private bool LantekBaglan()
+        {
+            try
+            {
+                // Every call overwrites the five saved keys, including the stock code, with the
+                // current box contents. A failure to write is ignored, and the connection is still
+                // attempted.
+                dosya_in.IniWriteValue("DisProgramsqlLantek", "ad", cr.Encrypt(textEditSqlName.Text, true));
+                dosya_in.IniWriteValue("DisProgramsqlLantek", "veritaban", cr.Encrypt(textEditSqlVeritabani.Text, true));
+                dosya_in.IniWriteValue("DisProgramsqlLantek", "kulad", cr.Encrypt(textEditSqlKullanici.Text, true));
+                dosya_in.IniWriteValue("DisProgramsqlLantek", "sifre", cr.Encrypt(textEditSqlParola.Text, true));
+                dosya_in.IniWriteValue("DisProgramsqlLantek", "stokkodu", cr.Encrypt(buttonEditMalzeme.Text, true));
+            }
+            catch (Exception) { }
+            // The connection is built from the text boxes, not from the saved file, so unsaved
+            // edits on screen are what gets tested. The saved values are written first, so they
+            // persist even when the connection then fails.
+            SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder();
+            csb.WorkstationID = "Evrorel";
+            csb.PacketSize = 4096;
+            csb.UserID = textEditSqlKullanici.Text;
+            csb.Password = textEditSqlParola.Text;
+            csb.DataSource = textEditSqlName.Text;
+            // With this false, the password is dropped from baglanti.ConnectionString once the
+            // connection is open.
+            csb.PersistSecurityInfo = false;
+            // A SQL login is used, so the user and password boxes must be filled. Windows
+            // authentication is never tried here.
+            csb.IntegratedSecurity = false;
+            csb.InitialCatalog = textEditSqlVeritabani.Text;
+            // Allows more than one open reader at a time on the single shared connection.
+            csb.MultipleActiveResultSets = true;
+            // Seconds to wait for Open before it throws and the red status is shown.
+            csb.ConnectTimeout = 15;
+            baglanti = new SqlConnection(csb.ConnectionString);
+            try
+            {
+                baglanti.Open();
+                labelControlBaglantiDurumu.Text = "Bağlantı Sağlandı.";
+                labelControlBaglantiDurumu.ForeColor = System.Drawing.Color.Green;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                labelControlBaglantiDurumu.Text = "Bağlantı Hatası!.";
+                labelControlBaglantiDurumu.ForeColor = System.Drawing.Color.Red;
+                FormMesaj.ShowBox(ex.ToString(), "Bağlantı Hatası!", 999, FormMesaj.MesajTuru.Hata);
+                return false;
+            }
+        }
+
+        private void FormLantekEntegrasyon_Load(object sender, EventArgs e)
+        {
+            // The default filter covers one day: from midnight today up to midnight tomorrow.
+            dateEdit1.DateTime = DateTime.Today.Date;
+            dateEdit2.DateTime = DateTime.Today.Date.AddDays(1);
+            // Runs before the saved settings are read, so the current-account list is filled even
+            // when reading the settings fails.
+            CariHesapDoldur();
+            // The path must be set before any IniReadValue or IniWriteValue call. Because
+            // LantekBaglan writes through the same object, it relies on this having run first.
+            dosya_in.path = FormMenu.inifile_path;
+            try
+            {
+                // If any of these four reads or decrypts throws, the boxes stay empty and no
+                // automatic connection is made.
+                string servername = cr.Decrypt(dosya_in.IniReadValue("DisProgramsqlLantek", "ad"), true);
+                string username = cr.Decrypt(dosya_in.IniReadValue("DisProgramsqlLantek", "kulad"), true);
+                string password = cr.Decrypt(dosya_in.IniReadValue("DisProgramsqlLantek", "sifre"), true);
+                string database = cr.Decrypt(dosya_in.IniReadValue("DisProgramsqlLantek", "veritaban"), true);
+                textEditSqlKullanici.Text = username;
+                textEditSqlName.Text = servername;
+                textEditSqlParola.Text = password;
+                textEditSqlVeritabani.Text = database;
+
+                // A missing or undecryptable stock code is tolerated on its own, so it does not
+                // stop the connection attempt below.
+                try
+                {
+                    string stokkodu = cr.Decrypt(dosya_in.IniReadValue("DisProgramsqlLantek", "stokkodu"), true);
+                    buttonEditMalzeme.Text = stokkodu;
+                }
+                catch { }
+
+                // The result is ignored; on failure the status label already shows the error.
+                LantekBaglan();
+            }
+            catch { }
+            DataTable dt22 = new DataTable();
+            // Only departments of the current company are loaded, ordered by code, so row 0 is the
+            // lowest code.
+            Datatable_islem.data_tablo_doldur_sql_d_source_met(dt22, "SELECT ID,BolumKodu,Adi FROM " +
+                " Bolumler  WHERE SirketKodu='" + FormMenu.SirketNo + "' ORDER BY BolumKodu");
+            gridLookUpEditBolum.Properties.DataSource = dt22;
+            gridLookUpEditBolum.Properties.DisplayMember = "Adi";
+            // The department value is BolumKodu, while the warehouse value below is ID. Code
+            // reading either EditValue must expect different keys.
+            gridLookUpEditBolum.Properties.ValueMember = "BolumKodu";
+
+            DataTable dt = new DataTable();
+            Datatable_islem.data_tablo_doldur_sql_d_source_met(dt, "SELECT ID,AmbarKodu,Adi FROM " +
+                " MalzemeAmbarlari where SirketKodu='"+FormMenu.SirketNo+"' ORDER BY AmbarKodu");
+            gridLookUpEditAmbar.Properties.DataSource = dt;
+            gridLookUpEditAmbar.Properties.DisplayMember = "Adi";
+            gridLookUpEditAmbar.Properties.ValueMember = "ID";
+
+            // Only the first row is used, which preselects the lowest warehouse code. An empty
+            // table leaves no warehouse selected.
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                if (i == 0)
+                {
+                    // Column 0 is ID, matching the ValueMember. It is set as a string, so
+                    // EditValue holds text rather than the numeric type.
+                    gridLookUpEditAmbar.EditValue = (dt.Rows[i][0]).ToString();
+                }
+            }
+         
+            try
+            {
+                // Column 1 is BolumKodu. With no departments, Rows[0] throws and is caught, and
+                // the department stays empty.
+                gridLookUpEditBolum.EditValue = (dt22.Rows[0][1]).ToString();
+            }
+            catch { }
+
+            using (Erp_EntitiyEntities DEGISKENLER = new Erp_EntitiyEntities())
+            {
+                try
+                {
+                    // Only active firms of the current company are offered. Kodu is carried along
+                    // but neither shown nor used as the value.
+                    var Firmalist = DEGISKENLER.Cariler.Where(m => m.SirketKodu == FormMenu.SirketNo && m.Aktif == true).Select(m => new { m.Adi, m.CariId, Kodu = m.Kodu }).ToList();
+                    lookUpEditFasonVerilenFirma.Properties.DataSource = Firmalist;
+                    lookUpEditFasonVerilenFirma.Properties.DisplayMember = "Adi";
+                    // The value stored on selection is CariId, not the firm code.
+                    lookUpEditFasonVerilenFirma.Properties.ValueMember = "CariId";
+                }
+                catch { }
+            }
+        }
+    }
+}

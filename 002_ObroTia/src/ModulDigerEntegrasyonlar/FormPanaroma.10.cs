@@ -1,0 +1,361 @@
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraTreeList.Columns;
+using ObroTia.TelreNex;
+using ErpEntityLibrary;
+using PanaromaFatura;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace ObroTia.ModulDigerEntegrasyonlar
+{
+    public partial class FormPanaroma : XtraForm
+    {
+        /// <summary>
+        /// Builds one comparison row per customer record returned by CariBakiyeleriAl. It matches
+        /// each one to the ledger customer in the current company (FormMenu.SirketNo) and flags
+        /// balance differences beyond 5 in either direction.
+        /// </summary>
+        public List<PanaromaBakiyeKontrol> BakiyeleriKontrolEt()
+        {
+            // Replaces the list held by the form on every run, so the previous comparison is
+            // discarded. Rows are added to this list at the end of each loop pass.
+            bakiyeler = new List<PanaromaBakiyeKontrol>();
+            TelreNex.clsDictionaryOfStringObject[][] receipts = CariBakiyeleriAl();
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                List<FaturaKalemiBasit> kk = new List<FaturaKalemiBasit>();
+                for (int i = 0; i < receipts.Count(); i++)
+                {
+                    PanaromaBakiyeKontrol bakiye = new PanaromaBakiyeKontrol();
+                    // Each record is a set of key/value pairs. A key that is absent leaves its
+                    // property at the default, and if a key repeats, the last value wins.
+                    foreach (var item in receipts[i])
+                    {
+                        if (item.Key == "TXTAD")//DistAdi
+                        {
+                            bakiye.DistAdi = item.Value.ToString();
+                        }
+                        if (item.Key == "LNGDISTKOD")//DistKodu
+                        {
+                            bakiye.DistKodu = item.Value.ToString();
+                        }
+                        if (item.Key == "LNGMUSTERIKOD")//Panaroma Tarafındaki Cari Kodu
+                        {
+                            bakiye.LngMusKoduPanaroma = item.Value.ToString();
+                        }
+                        if (item.Key == "TXTERPKOD")
+                        {
+                            bakiye.PanErpKodu = item.Value.ToString();//Panaroma Tarafındaki TXTERPKOD ERpKodu
+                        }
+                        if (item.Key == "TXTUNVAN")//PanErpAdi  
+                        {
+                            bakiye.PanErpAdi = item.Value.ToString();//Ünvanı
+                        }
+                        if (item.Key == "DBLTOPLAMBAKIYE")//PanBakiye 
+                        {
+                            // Convert.ToDecimal parses with the current culture, so the decimal
+                            // separator depends on the machine. A null or unparsable value leaves
+                            // PanBakiye at its default.
+                            try
+                            {
+                                bakiye.PanBakiye = Convert.ToDecimal(item.Value.ToString());
+                            }
+                            catch (Exception)
+                            {
+                                //geç
+                            }
+                        }
+                        if (item.Key == "DBLTOPLAMRISKLIBAKIYE")//PanRiskBakiye   
+                        {
+                            try
+                            {
+                                bakiye.PanRiskBakiye = Convert.ToDecimal(item.Value.ToString());
+                            }
+                            catch (Exception)
+                            {
+                                //geç
+                            }
+
+                        }
+                    }
+                    // The match is on the TXTERPKOD value against Kodu within the current company
+                    // only. A customer with the same code in another company is not considered.
+                    var aktifcari = erp.Cariler.Where(c => c.Kodu == bakiye.PanErpKodu && c.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                    if (aktifcari != null)
+                    {
+                        try
+                        {
+
+                            // Set before the query so that if anything below throws, the empty
+                            // catch leaves the ledger balance at 0 rather than a stale value.
+                            bakiye.ErpBakiye = 0;
+                            // This local list exists only inside the try block. The rows added
+                            // further down go to the list assigned at the start of the method.
+                            var bakiyeler = erp.Cariler.GroupJoin(erp.CariHareketleri.Where(har => har.CariId == aktifcari.CariId && har.SirketKodu == FormMenu.SirketNo),
+                                cari => cari.CariId,
+                                har => har.CariId,
+                                (cari, hrl) => new
+                                {
+                                    cari,
+                                    hareket = hrl.Select(har => har.Borc - har.Alacak).DefaultIfEmpty().Sum()
+                                }
+                                ).Where(h => h.cari.CariId == aktifcari.CariId)
+                                .Select(cari => new { cari.cari.Kodu, Bakiye = cari.hareket }).ToList();
+
+
+                            // If no row comes back or the summed value is null, this throws and
+                            // ErpBakiye stays 0.
+                            bakiye.ErpBakiye = bakiyeler.FirstOrDefault().Bakiye.Value;
+                        }
+                        catch
+                        {
+
+                        }
+                        bakiye.CariKodu = aktifcari.Kodu;
+                        bakiye.CariAdi = aktifcari.Adi;
+                    }
+                    else
+                    {
+                        // For an unmatched customer the difference becomes minus the other
+                        // system's balance. Any balance beyond ±5 is therefore flagged.
+                        bakiye.ErpBakiye = 0;
+                        bakiye.CariKodu = "Bulunamadı!";
+                        bakiye.CariAdi = "Erpde Yok Bulunamadı!";
+                    }
+                    // The tolerance is inclusive. With ErpBakiye 1000, a PanBakiye of 995 gives 5
+                    // and counts as fine. A PanBakiye of 994 gives 6 and is flagged.
+                    bakiye.Fark = bakiye.ErpBakiye - bakiye.PanBakiye;
+                    if (bakiye.Fark > 5)
+                    {
+                        bakiye.KontrolDurumu = "Fark Var(Sorunlu)";
+                    }
+                    else if (bakiye.Fark < -5)
+                    {
+                        bakiye.KontrolDurumu = "Fark Var(Sorunlu)";
+                    }
+                    else
+                    {
+                        bakiye.KontrolDurumu = "Sorunsuz.";
+                    }
+                    bakiyeler.Add(bakiye);
+                }
+
+
+            }
+            return bakiyeler;
+
+
+        }
+        private void simpleButtonBaglan_Click(object sender, EventArgs e)
+        {
+            // Cleared first so a new load doesn't start from the previous run's progress.
+            progressBarControl1.EditValue = 0;
+            // The combo index decides what is loaded, and the string passed to FaturaAlYeni
+            // carries the type codes. Reordering the combo items changes what each index loads.
+            if (comboBoxEditBelgeTuru.SelectedIndex == 0)//Faturalar
+            {
+                //Yeni Aktarma
+                gridControl1.DataSource = FaturaAlYeni("0");
+                gridView1.RefreshData();
+                GridFaturayagoreAyarla();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 1)
+            {
+                gridControl1.DataSource = FaturaAlYeni("1");
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+                GridFaturayagoreAyarla();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 2)
+            {
+                // Two type codes are passed together, so both types come back in one list.
+                gridControl1.DataSource = FaturaAlYeni("2,4");
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+                GridFaturayagoreAyarla();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 3)
+            {
+                gridControl1.DataSource = FaturaAlYeni("3");
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+                GridFaturayagoreAyarla();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 4)//Tahsilatlar
+            {
+                // Columns are cleared so the grid rebuilds them from the new source instead of
+                // keeping the columns of the previous listing.
+                gridView1.Columns.Clear();
+                if (comboBoxEditVersiyon.SelectedIndex == 0)
+                {
+                    gridControl1.DataSource = TahsilatlariAl();
+                }
+                else
+                {
+                    gridControl1.DataSource = TahsilatlariAlV2();
+                }
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+                GridTahsilatagoreAyarla();
+
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 5)//Satış İadeleri
+            {
+                gridControl1.DataSource = FaturaAlYeni("6");
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+                GridFaturayagoreAyarla();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 6)//Alış İadeleri
+            {
+                gridControl1.DataSource = FaturaAlYeni("5");
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+                GridFaturayagoreAyarla();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 7)//Siparişler
+            {
+                gridControl1.DataSource = SiparisleriAl();
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 8)
+            {
+                YeniTest();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 9)//İrsaliyeler
+            {
+                gridControl1.DataSource = IrsaliyeleriAl("0");
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 10)//Depo Fişleri
+            {
+                gridControl1.DataSource = DepoFisiAlYeni();
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 11)//TAHSİLATLAR ERP
+            {
+                Task X_takip_1 = TahsilatListeleErpAsync();
+                // The returned task is not awaited. The click handler returns right away while the
+                // listing continues on its own.
+                Task.WhenAll(X_takip_1);
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 12)
+            {
+                Task X_takip_1 = FaturaListeleErpAsync();
+                Task.WhenAll(X_takip_1);
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 13)
+            {
+                Task X_takip_1 = FaturaListeleErpIadeAsync();
+                Task.WhenAll(X_takip_1);
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 14)//Cariler
+            {
+                gridControl1.DataSource = CarileriAl("");
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+                GridCariyegoreAyarla();
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 15)//Cari Karşılaştır
+            {
+                gridControl1.DataSource = BakiyeleriKontrolEt();
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+                // Columns are looked up by the property names of PanaromaBakiyeKontrol. Renaming a
+                // property makes its lookup throw, which skips every width and format set after
+                // it, since the widths come first.
+                try
+                {
+                    gridView1.Columns["PanErpAdi"].Width = 200;
+                    gridView1.Columns["CariKodu"].Width = 100;
+                    gridView1.Columns["CariAdi"].Width = 200;
+                    gridView1.Columns["DistAdi"].Width = 100;
+                    gridView1.Columns["DistKodu"].Width = 50;
+                    gridView1.Columns["LngMusKoduPanaroma"].Width = 100;
+                    gridView1.Columns["PanErpKodu"].Width = 100;
+                    gridView1.Columns["ErpBakiye"].Width = 100;
+                    gridView1.Columns["PanBakiye"].Width = 100;
+                    gridView1.Columns["Fark"].Width = 100;
+                    gridView1.Columns["PanRiskBakiye"].Width = 100;
+
+
+                    gridView1.Columns["ErpBakiye"].DisplayFormat.FormatType = FormatType.Numeric;
+                    gridView1.Columns["ErpBakiye"].DisplayFormat.FormatString = "N2";
+                    gridView1.Columns["PanBakiye"].DisplayFormat.FormatType = FormatType.Numeric;
+                    gridView1.Columns["PanBakiye"].DisplayFormat.FormatString = "N2";
+                    gridView1.Columns["Fark"].DisplayFormat.FormatType = FormatType.Numeric;
+                    gridView1.Columns["Fark"].DisplayFormat.FormatString = "N2";
+                    gridView1.Columns["PanRiskBakiye"].DisplayFormat.FormatType = FormatType.Numeric;
+                    gridView1.Columns["PanRiskBakiye"].DisplayFormat.FormatString = "N2";
+                }
+                catch (Exception)
+                {
+                    //geç
+
+                }
+
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 16)
+            {
+                gridView1.Columns.Clear();
+                if (comboBoxEditVersiyon.SelectedIndex == 0)
+                {
+                    gridControl1.DataSource = TahsilatlariAlData();
+                }
+                else
+                {
+                    gridControl1.DataSource = TahsilatlariAlV2Data();
+                }
+
+                gridView1.RefreshData();
+                gridView1.BestFitColumns();
+                GridTahsilatagoreAyarlaData();
+
+            }
+            else if (comboBoxEditBelgeTuru.SelectedIndex == 17)//CARİ HAREKET LİSTESİ
+            {
+                Task X_takip_1 = DigerCariHareketListeleErpAsync();
+                Task.WhenAll(X_takip_1);
+            }
+        }
+
+        void GridFaturayagoreAyarla()
+        {
+            // The first missing column ends the block. The columns after it are left with their
+            // default format.
+            try
+            {
+                gridView1.Columns["FarkTutar"].DisplayFormat.FormatType = FormatType.Numeric;
+                gridView1.Columns["FarkTutar"].DisplayFormat.FormatString = "N2";
+                gridView1.Columns["ErpTutar"].DisplayFormat.FormatType = FormatType.Numeric;
+                gridView1.Columns["ErpTutar"].DisplayFormat.FormatString = "N2";
+                gridView1.Columns["ToplamTutar"].DisplayFormat.FormatType = FormatType.Numeric;
+                gridView1.Columns["ToplamTutar"].DisplayFormat.FormatString = "N2";
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+        void GridCariyegoreAyarla()
+        {
+
+        }
+
+    }
+
+}

@@ -1,0 +1,767 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+
+using ErpEntityLibrary;
+using DevExpress.XtraEditors;
+using DevExpress.XtraNavBar;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.Grid;
+
+using DevExpress.XtraEditors.ViewInfo;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Base;
+using System.Speech.Recognition;
+using DevExpress.XtraGrid;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Data.Entity.Validation;
+using System.Xml.XPath;
+using DevExpress.XtraPrinting;
+using ErpModuleFatura;
+using ErpModuleTahsilatOdeme;
+using System.Management;
+using System.Net;
+using System.IO.Ports;
+
+using DevExpress.XtraScheduler;
+using DevExpress.XtraScheduler.Outlook;
+using DevExpress.XtraScheduler.Native;
+using ErpModuleSiparis;
+using ErpModuleDepo;
+
+using ObroTia.TelreNexV2; 
+using ObroTia.TelreNex;
+
+namespace ObroTia.ModulDigerEntegrasyonlar
+{
+    public partial class FormPanaroma : XtraForm
+    {
+        private void AktarCariHareketPanaromayaV2()
+        {
+            try
+            {
+                CookieContainer cookieContainer = new CookieContainer();
+                String result = string.Empty;
+                // This sets the protocol for the whole process, so it applies to every later web
+                // request as well, not only to this service.
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12; 
+                List<ObroTia.TelreNexV2.clsPaketTanim> PaketTanims = new List<ObroTia.TelreNexV2.clsPaketTanim>();
+ 
+
+                try
+                {
+                    ObroTia.TelreNexV2.clsIntegrationWebMethodResult Bulunanlar;
+                    Bulunanlar = PanaromaWs2.IntegrationLogin(textEdikullanicikodu.Text , textEditkullanicisifresi.Text , Convert.ToByte(textEditFirmaKodu.Text), Convert.ToInt32(textEditYil.Text), Convert.ToInt32(textEditDistKodu.Text));
+                }
+                catch
+                {
+                }
+
+                List<ObroTia.TelreNexV2.clsTahsilatGeneric> tahsilatferiler = new List<ObroTia.TelreNexV2.clsTahsilatGeneric>();
+
+
+                using (Erp_EntitiyEntities entities = new Erp_EntitiyEntities())
+                {
+                     
+
+                    for (int i = 0; i < gridView1.DataRowCount; i++)
+                    {
+                        bool Aktarilacak = false;
+
+                        try
+                        {
+                            // A missing or unreadable "Aktarilacak" cell counts as not selected.
+                            Aktarilacak = Convert.ToBoolean(gridView1.GetRowCellValue(i, "Aktarilacak").ToString());
+                        }
+                        catch
+                        {
+                        }
+
+
+                        if (Aktarilacak)
+                        {
+                            // The list is rebuilt for every selected row, so each service call
+                            // carries exactly one collection record, and a failure affects only
+                            // that row.
+                            tahsilatferiler = new List<ObroTia.TelreNexV2.clsTahsilatGeneric>();
+
+                            // An empty or unparsable date falls back to today. The year, all the
+                            // date fields and the approval date are then taken from it.
+                            DateTime Tarih = DateTime.Today;
+                            try
+                            {
+                                Tarih = Convert.ToDateTime(gridView1.GetRowCellValue(i, "Tarih").ToString());
+                            }
+                            catch
+                            {
+                            }
+
+
+                            decimal Borc = 0;
+                            try
+                            {
+                                Borc = Convert.ToDecimal(gridView1.GetRowCellValue(i, "Borc").ToString());
+                            }
+                            catch
+                            {
+                            }
+                            decimal Alacak = 0;
+                            try
+                            {
+                                Alacak = Convert.ToDecimal(gridView1.GetRowCellValue(i, "Alacak").ToString());
+                            }
+                            catch
+                            {
+                            }
+
+                            string CariKodu = "";
+                            try
+                            {
+                                CariKodu = gridView1.GetRowCellValue(i, "CariKodu").ToString();
+                            }
+                            catch
+                            {
+                            }
+                            string PlasiyerKodu = "";
+                            try
+                            {
+                                PlasiyerKodu = gridView1.GetRowCellValue(i, "PlasiyerKodu").ToString();
+                            }
+                            catch
+                            {
+                            }
+
+
+                            // When the row has no salesperson code, the customer's own salesperson
+                            // code is used. The result goes into Stkod, TcpStkod and Tahsilatstkod
+                            // alike.
+                            if (PlasiyerKodu == null || PlasiyerKodu == "")
+                            {
+                                try
+                                {
+                                    PlasiyerKodu = gridView1.GetRowCellValue(i, "CariPlasiyerKodu").ToString();
+                                }
+                                catch
+                                {
+                                }
+                            }
+
+                            string Aciklama = "";
+                            try
+                            {
+                                Aciklama = gridView1.GetRowCellValue(i, "Aciklama").ToString();
+                            }
+                            catch
+                            {
+                            }
+                            string Turu = "";
+                            try
+                            {
+                                Turu = gridView1.GetRowCellValue(i, "Turu").ToString();
+                            }
+                            catch
+                            {
+                            }
+
+                            string Unvan = "";
+                            try
+                            {
+                                Unvan = gridView1.GetRowCellValue(i, "CariAdi").ToString();
+                            }
+                            catch
+                            {
+                            }
+
+
+   
+
+                            string Referans = "";
+
+                            try
+                            {
+                                // The source firm name chosen in the combo is put in front of the
+                                // grid reference to build the remote reference. For example, firm
+                                // "A" and reference 57 give "A_CH_57". The same string is also
+                                // sent as the receipt number. If the Referans cell is null, the
+                                // exception is thrown before the assignment and the reference
+                                // stays empty.
+                                Referans = comboBoxEditKaynakFirmaSecimi.Text + "_CH_" + gridView1.GetRowCellValue(i, "Referans").ToString();
+                            }
+                            catch
+                            {
+                            }
+
+                            string BankaKodu = textEditBankaKodu.Text;
+
+
+                            // Any Borc above zero makes the row type 14 with balance code 1.
+                            // Everything else, including a row where both amounts are zero,
+                            // becomes type 13 with balance code 2.
+                            byte Tipi = 14;
+                            byte BakiyE_Kod = 1;
+                            if (Borc > 0)
+                            {
+                                Tipi = 14;
+                                BakiyE_Kod = 1;
+                            }
+                            else
+                            {
+                                BakiyE_Kod = 2;
+                                Tipi = 13;
+                            }
+                              
+
+                            int CariHarId = 0;
+
+                            try
+                            {
+                                // The local account movement ID is taken from the same Referans
+                                // cell. A reference that is not numeric leaves it at 0, so the
+                                // record is sent but never marked as transferred.
+                                CariHarId =Convert.ToInt32( gridView1.GetRowCellValue(i, "Referans").ToString());
+                            }
+                            catch
+                            {
+                            }
+
+                            tahsilatferiler.Add(new ObroTia.TelreNexV2.clsTahsilatGeneric
+                            {
+                                Distkod = Convert.ToInt32(textEditDistKodu.Text),
+                                Yil = Tarih.Year,
+                                Tip = Tipi,
+                                Musterikod = CariKodu,
+                                Stkod = PlasiyerKodu,
+                                Aciklama = Turu + " " + Aciklama,
+                                Islemtarihi = Tarih,
+                                Vadetarihi = Tarih,
+                                Odemetarihi = Tarih,
+                                Bakiyekod = BakiyE_Kod,
+                                Durum = 0,
+                                Islemtip = 33,
+                                Odendi = 1,
+                                Referans = Referans,
+                                Acikkapali = 0,
+                                TcpStkod = PlasiyerKodu,
+                                Tahsilatstkod = PlasiyerKodu,
+                                Makbuzno = Referans,
+                                Belgeno = "",
+                                Tutar = Borc + Alacak,
+                                Giristip = 6,
+                                Basimdurum = 0,
+                                Banka = "",
+                                Bankasube = "",
+                                Esasborclu = "",
+                                Kesideyeri = "",
+                                Kartno = "",
+                                BankaTextKod = BankaKodu,
+                                MusteriAdi = Unvan,
+                                Ilkislemtarihi = Tarih,
+                                Sonislemtarihi = Tarih,
+                                Onay = 1,
+                                OnayTarihi = Tarih
+                            });
+
+                            ObroTia.TelreNexV2.clsIntegrationWebMethodResult Bulunanlar;
+
+                            ObroTia.TelreNexV2.clsPanoramaIntegrationEntitySet pSet = new ObroTia.TelreNexV2.clsPanoramaIntegrationEntitySet();
+                            pSet.TahsilatGeneric = tahsilatferiler.ToArray();
+
+                            // The send call carries the credentials, firm code, year and
+                            // distributor code itself. Non-numeric firm, year or distributor
+                            // fields throw here and end the whole loop through the outer catch.
+                            Bulunanlar = PanaromaWs2.IntegrationSendEntitySetWithLogin(textEdikullanicikodu.Text , textEditkullanicisifresi.Text, Convert.ToByte(textEditFirmaKodu.Text), Convert.ToInt32(textEditYil.Text), Convert.ToInt32(textEditDistKodu.Text),pSet);
+
+                            // The local movement is marked only after the service reports success.
+                            // Saving row by row keeps earlier marks in place if a later row fails.
+                            if (Bulunanlar.IsSuccess)
+                            {
+                                if (CariHarId > 0)
+                                {
+                                    var Cekler = entities.CariHareketleri.Where(p => p.ID == CariHarId).FirstOrDefault();
+
+                                    if (Cekler != null)
+                                    {
+                                        Cekler.DisProgramaAktarim = true;
+                                        Cekler.DisProgramaAktarimZamani = DateTime.Now;
+                                        Cekler.DisProgramaAktarimYapan = FormMenu.AktifKullanici.AdiSoyadi;
+                                        entities.SaveChanges();
+                                    }
+                                }
+
+                                LogEkleNormal(Referans + " Refereans Kodlu " + Tipi.ToString() + " Belge Panaromaya Aktarıldı.");
+                            }
+                            else
+                            {
+                                LogEkleHata(Bulunanlar.exMes);
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex )
+            {
+                // Any exception not caught per field stops the remaining rows. Rows already sent
+                // keep their marks.
+                FormMesaj.ShowBox(ex.ToString(), "Hata Cari Hareket Gönder", FormMesaj.MesajTuru.Hata);
+            }
+        }
+
+
+        private void FormPanaroma_Load(object sender, EventArgs e)
+        {
+            // The default range covers the seven days before today plus today. Both ends are dates
+            // without a time part.
+            dateEditBaslangic.DateTime = DateTime.Now.Date.AddDays(-7);
+            dateEditBitis.DateTime = DateTime.Now.Date;
+
+       
+
+            using (Erp_EntitiyEntities entities = new Erp_EntitiyEntities())
+            {
+                var list = entities.MalzemeKategorileri.Where(p => p.SirketKodu == FormMenu.SirketNo);
+
+                lookUpEditKategori.Properties.DataSource = list.ToList();
+                lookUpEditKategori.Properties.DisplayMember = "Adi";
+                lookUpEditKategori.Properties.ValueMember = "Kategorikodu";
+
+                // Every parameter row is listed by name. The chosen name later becomes the prefix
+                // of the references sent to the service.
+                var firmalar = entities.PanaromaParametre.Select(p => p);
+
+                foreach (PanaromaParametre item in firmalar)
+                {
+                    comboBoxEditKaynakFirmaSecimi.Properties.Items.Add(item.Adi);
+                }
+
+                // Setting index 0 throws when the document type list has no items. The catch keeps
+                // the form loading in that case.
+                try
+                {
+                    comboBoxEditBelgeTuru.SelectedIndex = 0;
+                }
+                catch
+                {
+                }
+
+            }
+        }
+
+
+        private void simpleButtonYeni_Click(object sender, EventArgs e)
+        {
+            // This starts a fresh, unsaved parameter record. The firm code defaults to "1", and
+            // every other connection field is blanked so that nothing from the previous firm is
+            // carried over.
+            AktifParametre =new PanaromaParametre();
+
+            textEditAdi.ReadOnly = false;
+            textEditAdi.Text = "";
+            textEditAdres.Text = "";
+            textEditDistKodu.Text = "";
+            textEditFirmaKodu.Text = "1";
+            textEditkullanicisifresi.Text = "";
+            textEdikullanicikodu.Text = "";
+        }
+
+        private void simpleButtonSil_Click(object sender, EventArgs e)
+        {
+            using (Erp_EntitiyEntities entities = new Erp_EntitiyEntities())
+            {
+                // Only users with admin rights reach the removal. Everyone else gets only a
+                // message.
+                if (FormMenu.AktifKullanici.AdminYetki == true)
+                {
+                    string Cevap = FormMesaj.ShowBox(textEditAdi.Text + " Tanımlı Firma Parametresi Silinsin mi ?", "Dikkat!", FormMesaj.MesajBtn.EvetHayır, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
+
+                    entities.PanaromaParametre.Remove(AktifParametre);
+                    simpleButtonYeni.PerformClick();
+                }
+                else
+                {
+                    string Cevap = FormMesaj.ShowBox(textEditAdi.Text + " silmek için yetkileriniz Yetersiz!", "Dikkat!", FormMesaj.MesajBtn.Tamam, Color.Red, FormMesaj.MesajTuru.Hata);
+                }
+            }
+        }
+
+        private void simpleButtonAktar_Click(object sender, EventArgs e)
+        {
+            listViewHata.Items.Clear();
+            listViewNormal.Items.Clear();
+
+            // Filters are cleared because DataRowCount and the row handles used by the transfer
+            // loops only cover rows that pass the current filter. AktarFatura also indexes
+            // faturalar by the same handle.
+            gridView1.ClearColumnsFilter();
+            gridView1.ClearFindFilter();
+
+            progressBarControl1.EditValue = 0;
+            try
+            {
+                // The button is disabled before the worker starts. RunWorkerAsync throws if the
+                // worker is already busy, and the empty catch absorbs that.
+                simpleButtonAktar.Enabled = false;
+                backgroundWorker1.RunWorkerAsync();
+            }
+            catch
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// This runs on the background worker thread. Errors end up in the error log list rather
+        /// than in a message box.
+        /// </summary>
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                // Indices 0 to 3, 5 and 6 all go to the invoice transfer. Indices 11 and 17 choose
+                // the first or second service version from comboBoxEditVersiyon. Indices 8, 14, 15
+                // and 16 match no branch and do nothing.
+                if (comboBoxEditBelgeTuru.SelectedIndex <= 3) // Alım Satımlar
+                {
+                    AktarFatura();
+                }
+                else if (comboBoxEditBelgeTuru.SelectedIndex == 4)
+                {
+                    AktarTahsilat();
+                }
+                else if (comboBoxEditBelgeTuru.SelectedIndex == 7) // İşyeri Siparişleri
+                {
+                    AktarSiparis();
+                }
+                else if (comboBoxEditBelgeTuru.SelectedIndex == 9) // irsaliyeler
+                {
+                    AktarIrsaliye();
+                }
+                else if (comboBoxEditBelgeTuru.SelectedIndex == 5) // Fiyat Farkı Faturaları
+                {
+                    AktarFatura();
+                }
+                else if (comboBoxEditBelgeTuru.SelectedIndex == 6)
+                {
+                    AktarFatura();
+                }
+                else if (comboBoxEditBelgeTuru.SelectedIndex == 11) // Banka Aktarım
+                {
+                    if (comboBoxEditVersiyon.SelectedIndex == 0)
+                    {
+                        AktarTahsilatBankaPanaromaya();
+                    }
+                    else { 
+                        AktarTahsilatBankaPanaromayaV2();
+                    }
+                }
+                else if (comboBoxEditBelgeTuru.SelectedIndex == 10) // Depo Mal Fazlası Girdisi
+                {
+                    AktarDepoFisi();
+                }
+                else if (comboBoxEditBelgeTuru.SelectedIndex == 12) // Fatura Aktarım
+                {
+                    AktarFaturaPanaromaya();
+                }
+                else if (comboBoxEditBelgeTuru.SelectedIndex == 13) // IadeFatura Aktarım
+                {
+                    AktarFaturaPanaromayaIade();
+                }
+                else if (comboBoxEditBelgeTuru.SelectedIndex == 17)
+                {
+                    if (comboBoxEditVersiyon.SelectedIndex == 0)
+                    {
+                        AktarCariHareketPanaromaya();
+                    }
+                    else
+                    {
+                        AktarCariHareketPanaromayaV2();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                LogEkleHata("Hata " + ex.ToString());
+            }
+        }
+
+        private void AktarFatura()
+        {
+            try
+            {
+                using (Erp_EntitiyEntities entities = new Erp_EntitiyEntities())
+                {
+                    for (int i = 0; i < gridView1.DataRowCount; i++)
+                    {
+                        bool Aktarilacak = false;
+
+                        try
+                        {
+                            Aktarilacak = Convert.ToBoolean(gridView1.GetRowCellValue(i, "Aktarilacak").ToString());
+                        }
+                        catch
+                        {
+                        }
+                        if (Aktarilacak)
+                        {
+                            // This assumes faturalar holds the invoices in the same order as the
+                            // grid rows, so row i and faturalar[i] are the same document.
+                            PanaromaFatura fatura = faturalar[i];
+
+                            List<ErpModuleFatura.FaturaKalemiBasit> Kalemler = new List<ErpModuleFatura.FaturaKalemiBasit>();
+
+                            // Lines are copied field by field into the ErpModuleFatura type that
+                            // the transfer check expects.
+                            foreach (PanaromaFatura.FaturaKalemiBasit item in fatura.GetKalem())
+                            {
+                                ErpModuleFatura.FaturaKalemiBasit kalem = new ErpModuleFatura.FaturaKalemiBasit();
+
+                                kalem.Brm = item.Brm;
+                                kalem.DovizTuru = item.DovizTuru;
+                                kalem.DovizKuru = item.DovizKuru;
+                                kalem.MalzemeId = item.MalzemeId;
+                                kalem.Miktar = item.Miktar;
+                                kalem.KdvOrani = item.KdvOrani;
+                                kalem.Fiyat = item.Fiyat;
+                                kalem.Brm = item.Brm;
+                                kalem.BrmSira = item.BrmSira;
+                                kalem.Carpan = item.Carpan;
+                                kalem.isk1 = item.isk1;
+                                kalem.isk2 = item.isk2;
+                                kalem.isk3 = item.isk3;
+                                kalem.isk4 = item.isk4;
+                                kalem.isk5 = item.isk5;
+                                kalem.isk6 = item.isk6;
+                                kalem.SatirAciklama = item.SatirAciklama;
+                                kalem.DepoKodu = item.DepoKodu;
+                                kalem.IsTanimId = item.IsTanimId;
+                                kalem.IsTanimKalemDetayId = item.IsTanimKalemDetayId;
+                                kalem.OdemeId = item.OdemeId;
+                                kalem.ProjeId = item.ProjeId;
+                                kalem.KontMalzemeKodu = item.KontMalzemeKodu;
+                                kalem.KontMalzemeAdi = item.KontMalzemeAdi;
+
+                                Kalemler.Add(kalem);
+                            }
+
+
+                            FaturaAktarKontrolEt(fatura.Tarih, fatura.VadeTarihi, fatura.Turu, fatura.No, fatura.MusteriKodu, fatura.SaticiKodu, fatura.Referans, Kalemler, fatura.Açıklama, fatura.MusteriAdi);
+                        }
+
+
+                        // Progress is reported with the row index for every row, selected or not,
+                        // so the bar advances evenly across the grid.
+                        backgroundWorker1.ReportProgress(i);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // The message box is shown through Invoke so it opens on the UI thread, not on the
+                // worker thread.
+                EmptyDelegate ShowMsg = delegate { FormMesaj.ShowBox(ex.ToString(), FormMesaj.MesajTuru.Hata); };
+                Invoke(ShowMsg);
+            }
+        }
+
+
+        /// <summary>
+        /// This creates a local customer account for a code that exists remotely. The details are
+        /// fetched from the service version chosen in comboBoxEditVersiyon. When the remote lookup
+        /// returns nothing, the account is created with only its code, name, project and
+        /// salesperson.
+        /// </summary>
+        public Cari CariAc(string CariKodu, string CariAdi, int ProjeId, int plasiyerid)
+        {
+            string Adres = "";
+            string Telefon = "";
+            string Il = "";
+            string Ilce = "";
+            string VergiNumarasi = "";
+            string VergiDairesi = "";
+            string TcNo = "";
+            string Grup = "";
+            decimal RiskLimit = 0;
+
+            if (comboBoxEditVersiyon.SelectedIndex == 0)
+            {
+                var clit = CarileriAl(CariKodu);
+
+                if (clit.Count > 0)
+                {
+                    // Only the first remote match is used when several customers share the code.
+                    Adres = clit.FirstOrDefault().Adres1 + " " + clit.FirstOrDefault().Adres2;
+                    Telefon = clit.FirstOrDefault().Telefon;
+                    Il = clit.FirstOrDefault().Sehir;
+                    Ilce = clit.FirstOrDefault().Ilce;
+                    VergiNumarasi = clit.FirstOrDefault().VN;
+                    VergiNumarasi = clit.FirstOrDefault().VN;
+                    VergiDairesi = clit.FirstOrDefault().VD;
+                    TcNo = clit.FirstOrDefault().TCKimlikNo;
+                    Grup = clit.FirstOrDefault().GrupAd;
+
+                    try
+                    {
+                        // A null credit limit throws on Value, and the catch leaves RiskLimit at
+                        // 0.
+                        RiskLimit = clit.FirstOrDefault().KrediLimit1.Value;
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+            else
+            {
+                var clit = CarileriAlV2(CariKodu);
+
+                if (clit.Count > 0)
+                {
+                    Adres = clit.FirstOrDefault().Adres1 + " " + clit.FirstOrDefault().Adres2;
+                    Telefon = clit.FirstOrDefault().Telefon;
+                    Il = clit.FirstOrDefault().Sehir;
+                    Il = clit.FirstOrDefault().Sehir;
+                    Ilce = clit.FirstOrDefault().Ilce;
+                    VergiNumarasi = clit.FirstOrDefault().VN;
+                    VergiNumarasi = clit.FirstOrDefault().VN;
+                    VergiDairesi = clit.FirstOrDefault().VD;
+                    TcNo = clit.FirstOrDefault().TCKimlikNo;
+                    Grup = clit.FirstOrDefault().GrupAd;
+
+                    try
+                    {
+                        RiskLimit = clit.FirstOrDefault().KrediLimit1.Value;
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+            using (Erp_EntitiyEntities entities = new Erp_EntitiyEntities())
+            {
+                try
+                {
+                    Cari Cari = new Cari();
+
+                    Cari.Kodu = CariKodu;
+                    Cari.Adi = CariAdi;
+                    Cari.Ilgili = "Pan Aktarım  Oto Eklenen";
+                    Cari.SirketKodu = FormMenu.SirketNo;
+
+                    Cari.TckNo = TcNo;
+                    Cari.VergiNo = VergiNumarasi;
+                    Cari.VergiDaire = VergiDairesi;
+                    Cari.Aktif = true;
+                    Cari.Tel1 = Telefon;
+                    Cari.Efatura = false;
+                    Cari.Adres = Adres;
+                    Cari.AltGrupKodu = "";
+                    Cari.GrupKodu = Grup;
+                    Cari.Risklimit = RiskLimit;
+                    Cari.DevirId = 0;
+                    Cari.EfaturaGbEtiketi = "";
+                    Cari.EfaturaPkEtiketi = "";
+                    Cari.Email = "";
+                    Cari.Facebook = "";
+                    Cari.Fax = "";
+                    Cari.Il = Il;
+                    Cari.Ilce = Ilce;
+                    Cari.IlKodu = "";
+                    Cari.KonumLatitude = 0;
+                    Cari.KonumLongitude = 0;
+                    Cari.Latide = "";
+                    Cari.Longutude = "";
+                    Cari.Not1 = "";
+                    Cari.Not2 = "";
+
+                    Cari.ProjeId = ProjeId;
+
+                    Cari.EklemeZamani = DateTime.Now;
+                    Cari.EkleyenKullaniciAdiSoyadi = "Panaroma Aktarım " + FormMenu.AktifKullanici.AdiSoyadi;
+                    Cari.EkleyenKullaniciId = FormMenu.AktifKullanici.ID;
+                    Cari.Ozelkod2 = "";
+                    Cari.PlasiyerId = plasiyerid;
+
+                    entities.Cariler.Add(Cari);
+
+                    // SaveChanges fills in CariId. That is why the log entry and the notification
+                    // below come after the save.
+                    entities.SaveChanges();
+
+                    Erp.LogEkle("Cari Hesap Ekledi. Cari Adı : " + Cari.Adi, "Cari Hesap Ekledi Cari Adı : " + Cari.Adi + " Kodu" + Cari.Kodu + " Adres: " + Cari.Adres, 2, 0, Cari.CariId, false, false, true);
+                    Erp.BildirimGonder("Panaroma Aktarım Cari Hesap Ekledi. Cari Adı : " + Cari.Adi, "", 2, 2, false);
+
+                    return Cari;
+                }
+                catch
+                {
+                    // If saving the full record fails, a second, minimal record is tried with
+                    // blank address, tax and group fields. In this record the code is also kept in
+                    // Ozelkod1. An empty code gives up and returns null, so callers must handle a
+                    // null account.
+                    if (CariKodu != "")
+                    {
+                        Cari Cari = new Cari();
+
+                        Cari.Kodu = CariKodu;
+                        Cari.Adi = CariAdi;
+                        Cari.Ilgili = "Panaroma Aktarım  Oto Eklenen";
+                        Cari.SirketKodu = FormMenu.SirketNo;
+
+                        Cari.TckNo = "";
+                        Cari.VergiNo = "";
+                        Cari.SirketTuru = 0;
+                        Cari.Aktif = true;
+                        Cari.CepTel = "";
+                        Cari.Efatura = false;
+                        Cari.Adres = "";
+                        Cari.AltGrupKodu = "";
+                        Cari.CepTel = "";
+                        Cari.DevirId = 0;
+                        Cari.EfaturaGbEtiketi = "";
+                        Cari.EfaturaPkEtiketi = "";
+                        Cari.Email = "";
+                        Cari.Facebook = "";
+                        Cari.Fax = "";
+                        Cari.GrupKodu = "";
+                        Cari.Il = "";
+                        Cari.Ilce = "";
+                        Cari.IlceKodu = "";
+                        Cari.IlKodu = "";
+                        Cari.KonumLatitude = 0;
+                        Cari.KonumLongitude = 0;
+                        Cari.Latide = "";
+                        Cari.Longutude = "";
+                        Cari.Not1 = "";
+                        Cari.EklemeZamani = DateTime.Now;
+                        Cari.EkleyenKullaniciAdiSoyadi = "Panaroma Aktarım " + FormMenu.AktifKullanici.AdiSoyadi;
+                        Cari.EkleyenKullaniciId = FormMenu.AktifKullanici.ID;
+                        Cari.ProjeId = ProjeId;
+                        Cari.Not2 = "";
+                        Cari.Ozelkod1 = CariKodu;
+                        Cari.Ozelkod2 = "";
+                        Cari.PlasiyerId = plasiyerid;
+
+                        entities.Cariler.Add(Cari);
+
+                        entities.SaveChanges();
+
+                        Erp.LogEkle("Cari Hesap Ekledi. Cari Adı : " + Cari.Adi, "Cari Hesap Ekledi Cari Adı : " + Cari.Adi + " Kodu" + Cari.Kodu + " Adres: " + Cari.Adres, 2, 0, Cari.CariId, false, false, true);
+                        Erp.BildirimGonder("Panaroma Aktarım Cari Hesap Ekledi. Cari Adı : " + Cari.Adi, "", 2, 2, false);
+
+                        return Cari;
+                    }
+                    else
+                    {
+                        return null;
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,476 @@
+namespace ObroTia.ModulDinamikEntegrasyon
+{
+    partial class FormSerbestRehber
+    {
+		private System.ComponentModel.IContainer components = null;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSerbestRehber));
+            this.ımageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.checkBoxAktif = new System.Windows.Forms.CheckBox();
+            this.checkBoxPasif = new System.Windows.Forms.CheckBox();
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gridControlListe = new DevExpress.XtraGrid.GridControl();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.seçToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.listeyiKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kaydetPdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.listeyiYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.repositoryItemCheckEditGB = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.repositoryItemCheckEditMuh = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.splitContainer3 = new System.Windows.Forms.SplitContainer();
+            this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
+            this.navBarGroupDiger = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemExcel = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemPdfKaydet = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemYazdir = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem6 = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem1 = new DevExpress.XtraNavBar.NavBarItem();
+            this.buttonSecveKapat = new System.Windows.Forms.Button();
+            this.formAssistant1 = new DevExpress.XtraBars.FormAssistant();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).BeginInit();
+            this.splitContainer2.Panel1.SuspendLayout();
+            this.splitContainer2.Panel2.SuspendLayout();
+            this.splitContainer2.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEditGB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEditMuh)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer3)).BeginInit();
+            this.splitContainer3.Panel1.SuspendLayout();
+            this.splitContainer3.Panel2.SuspendLayout();
+            this.splitContainer3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.navBarControl1)).BeginInit();
+            this.SuspendLayout();
+            //
+            // ımageList1
+            //
+            this.ımageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ımageList1.ImageStream")));
+            this.ımageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.ımageList1.Images.SetKeyName(0, "edit (2).ico");
+            this.ımageList1.Images.SetKeyName(1, "New.png");
+            this.ımageList1.Images.SetKeyName(2, "Ok-icon.png");
+            this.ımageList1.Images.SetKeyName(3, "source_moc.png");
+            this.ımageList1.Images.SetKeyName(4, "Action-cancel-icon.png");
+            this.ımageList1.Images.SetKeyName(5, "Add-icon.png");
+            this.ımageList1.Images.SetKeyName(6, "App-clean-icon.png");
+            this.ımageList1.Images.SetKeyName(7, "App-kcmdf-cubes-icon.png");
+            this.ımageList1.Images.SetKeyName(8, "New%20File.png");
+            this.ımageList1.Images.SetKeyName(9, "ok-icon-hi.png");
+            this.ımageList1.Images.SetKeyName(10, "rapor.ico");
+            this.ımageList1.Images.SetKeyName(11, "excel.jpg");
+            this.ımageList1.Images.SetKeyName(12, "Inkjet-Printer-icon.png");
+            this.ımageList1.Images.SetKeyName(13, "PDF-icon.png");
+            this.ımageList1.Images.SetKeyName(14, "edit.png");
+            //
+            // groupBox2
+            //
+            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox2.Controls.Add(this.checkBoxAktif);
+            this.groupBox2.Controls.Add(this.checkBoxPasif);
+            this.groupBox2.Location = new System.Drawing.Point(3, 443);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(186, 338);
+            this.groupBox2.TabIndex = 0;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Filtreler";
+            //
+            // checkBoxAktif
+            //
+            this.checkBoxAktif.AutoSize = true;
+            this.checkBoxAktif.Checked = true;
+            this.checkBoxAktif.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxAktif.Location = new System.Drawing.Point(13, 20);
+            this.checkBoxAktif.Name = "checkBoxAktif";
+            this.checkBoxAktif.Size = new System.Drawing.Size(48, 17);
+            this.checkBoxAktif.TabIndex = 10;
+            this.checkBoxAktif.Text = "Aktif";
+            this.checkBoxAktif.UseVisualStyleBackColor = true;
+            //
+            // checkBoxPasif
+            //
+            this.checkBoxPasif.AutoSize = true;
+            this.checkBoxPasif.Location = new System.Drawing.Point(13, 41);
+            this.checkBoxPasif.Name = "checkBoxPasif";
+            this.checkBoxPasif.Size = new System.Drawing.Size(49, 17);
+            this.checkBoxPasif.TabIndex = 10;
+            this.checkBoxPasif.Text = "Pasif";
+            this.checkBoxPasif.UseVisualStyleBackColor = true;
+            //
+            // yenileToolStripMenuItem
+            //
+            this.yenileToolStripMenuItem.Image = global::ObroTia.Properties.Resources.Button_Reload_icon;
+            this.yenileToolStripMenuItem.Name = "yenileToolStripMenuItem";
+            this.yenileToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.yenileToolStripMenuItem.Click += new System.EventHandler(this.yenileToolStripMenuItem_Click);
+            //
+            // splitContainer2
+            //
+            this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer2.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer2.Name = "splitContainer2";
+            //
+            // splitContainer2.Panel1
+            //
+            this.splitContainer2.Panel1.Controls.Add(this.groupBox1);
+            //
+            // splitContainer2.Panel2
+            //
+            this.splitContainer2.Panel2.Controls.Add(this.splitContainer1);
+            this.splitContainer2.Panel2.Controls.Add(this.groupBox2);
+            this.splitContainer2.Size = new System.Drawing.Size(980, 701);
+            this.splitContainer2.SplitterDistance = 785;
+            this.splitContainer2.TabIndex = 2;
+            //
+            // groupBox1
+            //
+            this.groupBox1.Controls.Add(this.gridControlListe);
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox1.Location = new System.Drawing.Point(0, 0);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(785, 701);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            //
+            // gridControlListe
+            //
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlListe.EmbeddedNavigator.Buttons.Append.Visible = false;
+            this.gridControlListe.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.gridControlListe.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.gridControlListe.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            this.gridControlListe.EmbeddedNavigator.Buttons.Remove.Visible = false;
+            this.gridControlListe.Location = new System.Drawing.Point(3, 17);
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.gridControlListe.Name = "gridControlListe";
+            this.gridControlListe.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemComboBox1,
+            this.repositoryItemCheckEdit1,
+            this.repositoryItemCheckEditGB,
+            this.repositoryItemCheckEditMuh});
+            this.gridControlListe.Size = new System.Drawing.Size(779, 681);
+            this.gridControlListe.TabIndex = 0;
+            this.gridControlListe.UseEmbeddedNavigator = true;
+            this.gridControlListe.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewliste});
+            //
+            // contextMenuStrip1
+            //
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.seçToolStripMenuItem,
+            this.toolStripSeparator5,
+            this.yenileToolStripMenuItem,
+            this.toolStripSeparator2,
+            this.listeyiKaydetToolStripMenuItem,
+            this.kaydetPdfToolStripMenuItem,
+            this.listeyiYazdırToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.ShowImageMargin = false;
+            this.contextMenuStrip1.Size = new System.Drawing.Size(156, 148);
+            //
+            // seçToolStripMenuItem
+            //
+            this.seçToolStripMenuItem.Name = "seçToolStripMenuItem";
+            this.seçToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
+            this.seçToolStripMenuItem.Text = "Seç";
+            this.seçToolStripMenuItem.Click += new System.EventHandler(this.seçToolStripMenuItem_Click);
+            //
+            // toolStripSeparator5
+            //
+            this.toolStripSeparator5.Name = "toolStripSeparator5";
+            this.toolStripSeparator5.Size = new System.Drawing.Size(152, 6);
+            //
+            // toolStripSeparator2
+            //
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(152, 6);
+            //
+            // listeyiKaydetToolStripMenuItem
+            //
+            this.listeyiKaydetToolStripMenuItem.Image = global::ObroTia.Properties.Resources.excel;
+            this.listeyiKaydetToolStripMenuItem.Name = "listeyiKaydetToolStripMenuItem";
+            this.listeyiKaydetToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
+            this.listeyiKaydetToolStripMenuItem.Text = "Kaydet Excel";
+            this.listeyiKaydetToolStripMenuItem.Click += new System.EventHandler(this.listeyiKaydetToolStripMenuItem_Click);
+            //
+            // kaydetPdfToolStripMenuItem
+            //
+            this.kaydetPdfToolStripMenuItem.Image = global::ObroTia.Properties.Resources.PDF_icon;
+            this.kaydetPdfToolStripMenuItem.Name = "kaydetPdfToolStripMenuItem";
+            this.kaydetPdfToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.kaydetPdfToolStripMenuItem.Click += new System.EventHandler(this.kaydetPdfToolStripMenuItem_Click);
+            //
+            // listeyiYazdırToolStripMenuItem
+            //
+            this.listeyiYazdırToolStripMenuItem.Image = global::ObroTia.Properties.Resources.Inkjet_Printer_icon;
+            this.listeyiYazdırToolStripMenuItem.Name = "listeyiYazdırToolStripMenuItem";
+            this.listeyiYazdırToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
+            this.listeyiYazdırToolStripMenuItem.Text = "Liste Yazdır";
+            this.listeyiYazdırToolStripMenuItem.Click += new System.EventHandler(this.listeyiYazdırToolStripMenuItem_Click);
+            //
+            // gridViewliste
+            //
+            this.gridViewliste.GridControl = this.gridControlListe;
+            this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
+            this.gridViewliste.OptionsBehavior.AllowIncrementalSearch = true;
+            this.gridViewliste.OptionsBehavior.Editable = false;
+            this.gridViewliste.OptionsBehavior.ReadOnly = true;
+            this.gridViewliste.OptionsMenu.ShowConditionalFormattingItem = true;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridViewliste.OptionsView.ShowAutoFilterRow = true;
+            this.gridViewliste.OptionsView.ShowFooter = true;
+            this.gridViewliste.OptionsView.ShowGroupPanel = false;
+            this.gridViewliste.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridViewliste_RowStyle);
+            this.gridViewliste.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridViewliste_KeyDown);
+            this.gridViewliste.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gridViewliste_MouseUp);
+            this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
+            //
+            // repositoryItemComboBox1
+            //
+            this.repositoryItemComboBox1.AutoHeight = false;
+            this.repositoryItemComboBox1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemComboBox1.Name = "repositoryItemComboBox1";
+            //
+            // repositoryItemCheckEdit1
+            //
+            this.repositoryItemCheckEdit1.AutoHeight = false;
+            this.repositoryItemCheckEdit1.Caption = "Check";
+            this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
+            //
+            // repositoryItemCheckEditGB
+            //
+            this.repositoryItemCheckEditGB.AutoHeight = false;
+            this.repositoryItemCheckEditGB.CheckBoxOptions.Style = DevExpress.XtraEditors.Controls.CheckBoxStyle.SvgToggle1;
+            this.repositoryItemCheckEditGB.ImageOptions.ImageChecked = ((System.Drawing.Image)(resources.GetObject("repositoryItemCheckEditGB.ImageOptions.ImageChecked")));
+            this.repositoryItemCheckEditGB.Name = "repositoryItemCheckEditGB";
+            //
+            // repositoryItemCheckEditMuh
+            //
+            this.repositoryItemCheckEditMuh.AutoHeight = false;
+            this.repositoryItemCheckEditMuh.CheckBoxOptions.Style = DevExpress.XtraEditors.Controls.CheckBoxStyle.SvgToggle1;
+            this.repositoryItemCheckEditMuh.ImageOptions.ImageChecked = ((System.Drawing.Image)(resources.GetObject("repositoryItemCheckEditMuh.ImageOptions.ImageChecked")));
+            this.repositoryItemCheckEditMuh.Name = "repositoryItemCheckEditMuh";
+            //
+            // splitContainer1
+            //
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            //
+            // splitContainer1.Panel1
+            //
+            this.splitContainer1.Panel1Collapsed = true;
+            this.splitContainer1.Panel1MinSize = 46;
+            //
+            // splitContainer1.Panel2
+            //
+            this.splitContainer1.Panel2.Controls.Add(this.splitContainer3);
+            this.splitContainer1.Size = new System.Drawing.Size(191, 701);
+            this.splitContainer1.SplitterDistance = 57;
+            this.splitContainer1.TabIndex = 1;
+            //
+            // splitContainer3
+            //
+            this.splitContainer3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer3.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer3.Name = "splitContainer3";
+            this.splitContainer3.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            //
+            // splitContainer3.Panel1
+            //
+            this.splitContainer3.Panel1.Controls.Add(this.navBarControl1);
+            //
+            // splitContainer3.Panel2
+            //
+            this.splitContainer3.Panel2.Controls.Add(this.buttonSecveKapat);
+            this.splitContainer3.Size = new System.Drawing.Size(191, 701);
+            this.splitContainer3.SplitterDistance = 603;
+            this.splitContainer3.TabIndex = 0;
+            //
+            // navBarControl1
+            //
+            this.navBarControl1.ActiveGroup = this.navBarGroupDiger;
+            this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.navBarControl1.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] {
+            this.navBarGroupDiger});
+            this.navBarControl1.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {
+            this.navBarItemYazdir,
+            this.navBarItemExcel,
+            this.navBarItemPdfKaydet,
+            this.navBarItem6,
+            this.navBarItem1});
+            this.navBarControl1.LargeImages = this.ımageList1;
+            this.navBarControl1.Location = new System.Drawing.Point(0, 0);
+            this.navBarControl1.Name = "navBarControl1";
+            this.navBarControl1.OptionsNavPane.ExpandedWidth = 191;
+            this.navBarControl1.Size = new System.Drawing.Size(191, 603);
+            this.navBarControl1.SmallImages = this.ımageList1;
+            this.navBarControl1.StoreDefaultPaintStyleName = true;
+            this.navBarControl1.TabIndex = 0;
+            this.navBarControl1.Text = "navBarControl1";
+            //
+            // navBarGroupDiger
+            //
+            this.navBarGroupDiger.Caption = "Diğer";
+            this.navBarGroupDiger.Expanded = true;
+            this.navBarGroupDiger.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemExcel),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemPdfKaydet),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemYazdir)});
+            this.navBarGroupDiger.Name = "navBarGroupDiger";
+            //
+            // navBarItemExcel
+            //
+            this.navBarItemExcel.Caption = "Excel Xlsx 2010 Kaydet";
+            this.navBarItemExcel.ImageOptions.LargeImageIndex = 11;
+            this.navBarItemExcel.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemExcel.ImageOptions.SmallImage")));
+            this.navBarItemExcel.ImageOptions.SmallImageIndex = 11;
+            this.navBarItemExcel.Name = "navBarItemExcel";
+            this.navBarItemExcel.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemExcel_LinkClicked);
+            //
+            // navBarItemPdfKaydet
+            //
+            this.navBarItemPdfKaydet.Caption = "Pdf Dosyası Kaydet";
+            this.navBarItemPdfKaydet.ImageOptions.LargeImageIndex = 13;
+            this.navBarItemPdfKaydet.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemPdfKaydet.ImageOptions.SmallImage")));
+            this.navBarItemPdfKaydet.ImageOptions.SmallImageIndex = 13;
+            this.navBarItemPdfKaydet.Name = "navBarItemPdfKaydet";
+            this.navBarItemPdfKaydet.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemPdfKaydet_LinkClicked);
+            //
+            // navBarItemYazdir
+            //
+            this.navBarItemYazdir.Caption = "Yazdır";
+            this.navBarItemYazdir.ImageOptions.LargeImageIndex = 12;
+            this.navBarItemYazdir.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemYazdir.ImageOptions.SmallImage")));
+            this.navBarItemYazdir.ImageOptions.SmallImageIndex = 12;
+            this.navBarItemYazdir.Name = "navBarItemYazdir";
+            this.navBarItemYazdir.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemYazdir_LinkClicked);
+            //
+            // navBarItem6
+            //
+            this.navBarItem6.Caption = "Html Dosya Kaydet";
+            this.navBarItem6.ImageOptions.SmallImageIndex = 13;
+            this.navBarItem6.Name = "navBarItem6";
+            //
+            // navBarItem1
+            //
+            this.navBarItem1.Caption = "Durumu";
+            this.navBarItem1.Name = "navBarItem1";
+            //
+            // buttonSecveKapat
+            //
+            this.buttonSecveKapat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonSecveKapat.Location = new System.Drawing.Point(68, 49);
+            this.buttonSecveKapat.Name = "buttonSecveKapat";
+            this.buttonSecveKapat.Size = new System.Drawing.Size(97, 33);
+            this.buttonSecveKapat.TabIndex = 2;
+            this.buttonSecveKapat.Text = "Seç (Enter)";
+            this.buttonSecveKapat.UseVisualStyleBackColor = true;
+            this.buttonSecveKapat.Click += new System.EventHandler(this.buttonSecveKapat_Click);
+            //
+            // FormSerbestRehber
+            //
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(980, 701);
+            this.Controls.Add(this.splitContainer2);
+            this.Name = "FormSerbestRehber";
+            this.Tag = "706";
+            this.Text = "Ek Rehber Göster";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormCariler_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormEkRehberGoster_FormClosed);
+            this.Load += new System.EventHandler(this.FormCariler_Load);
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.splitContainer2.Panel1.ResumeLayout(false);
+            this.splitContainer2.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).EndInit();
+            this.splitContainer2.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEditGB)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEditMuh)).EndInit();
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
+            this.splitContainer1.ResumeLayout(false);
+            this.splitContainer3.Panel1.ResumeLayout(false);
+            this.splitContainer3.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer3)).EndInit();
+            this.splitContainer3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.navBarControl1)).EndInit();
+            this.ResumeLayout(false);
+		}
+
+        private System.Windows.Forms.ImageList ımageList1;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.CheckBox checkBoxAktif;
+        private System.Windows.Forms.CheckBox checkBoxPasif;
+        private System.Windows.Forms.ToolStripMenuItem yenileToolStripMenuItem;
+        private System.Windows.Forms.SplitContainer splitContainer2;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private DevExpress.XtraNavBar.NavBarControl navBarControl1;
+        private DevExpress.XtraNavBar.NavBarItem navBarItem1;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemYazdir;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemExcel;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemPdfKaydet;
+        private DevExpress.XtraNavBar.NavBarItem navBarItem6;
+        private DevExpress.XtraGrid.GridControl gridControlListe;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem listeyiKaydetToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kaydetPdfToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem listeyiYazdırToolStripMenuItem;
+        private DevExpress.XtraNavBar.NavBarGroup navBarGroupDiger;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private System.Windows.Forms.SplitContainer splitContainer3;
+        private DevExpress.XtraBars.FormAssistant formAssistant1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEditGB;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEditMuh;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.Button buttonSecveKapat;
+        private System.Windows.Forms.ToolStripMenuItem seçToolStripMenuItem;
+	}
+}

@@ -1,0 +1,747 @@
+namespace ObroTia.ModulEdefter
+{
+    partial class FormEdefterler
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormEdefterler));
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
+            this.ımageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.checkBoxAktif = new System.Windows.Forms.CheckBox();
+            this.checkBoxPasif = new System.Windows.Forms.CheckBox();
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.simpleButtonOnayliBeratIndir = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonBeratImzala = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonDefterImzala = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonDosyaOlustur = new DevExpress.XtraEditors.SimpleButton();
+            this.gridControlListe = new DevExpress.XtraGrid.GridControl();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.yeniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.inceleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.kullanıcıKayıtBilgisiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.listeyiKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kaydetPdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.listeyiYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.onaylaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.rehberDüzeniSıfırlaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnMasraf = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnEkKdv = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.repositoryItemCheckEditGB = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.splitContainer3 = new System.Windows.Forms.SplitContainer();
+            this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
+            this.navBarGroup1 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemYeni = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemSil = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarGroupDiger = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemExcel = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemPdfKaydet = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemYazdir = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem6 = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem1 = new DevExpress.XtraNavBar.NavBarItem();
+            this.formAssistant1 = new DevExpress.XtraBars.FormAssistant();
+            this.gridColumn52 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).BeginInit();
+            this.splitContainer2.Panel1.SuspendLayout();
+            this.splitContainer2.Panel2.SuspendLayout();
+            this.splitContainer2.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEditGB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer3)).BeginInit();
+            this.splitContainer3.Panel1.SuspendLayout();
+            this.splitContainer3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.navBarControl1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ımageList1
+            // 
+            this.ımageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ımageList1.ImageStream")));
+            this.ımageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.ımageList1.Images.SetKeyName(0, "edit (2).ico");
+            this.ımageList1.Images.SetKeyName(1, "New.png");
+            this.ımageList1.Images.SetKeyName(2, "Ok-icon.png");
+            this.ımageList1.Images.SetKeyName(3, "source_moc.png");
+            this.ımageList1.Images.SetKeyName(4, "Action-cancel-icon.png");
+            this.ımageList1.Images.SetKeyName(5, "Add-icon.png");
+            this.ımageList1.Images.SetKeyName(6, "App-clean-icon.png");
+            this.ımageList1.Images.SetKeyName(7, "App-kcmdf-cubes-icon.png");
+            this.ımageList1.Images.SetKeyName(8, "New%20File.png");
+            this.ımageList1.Images.SetKeyName(9, "ok-icon-hi.png");
+            this.ımageList1.Images.SetKeyName(10, "rapor.ico");
+            this.ımageList1.Images.SetKeyName(11, "excel.jpg");
+            this.ımageList1.Images.SetKeyName(12, "Inkjet-Printer-icon.png");
+            this.ımageList1.Images.SetKeyName(13, "PDF-icon.png");
+            this.ımageList1.Images.SetKeyName(14, "edit.png");
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox2.Controls.Add(this.checkBoxAktif);
+            this.groupBox2.Controls.Add(this.checkBoxPasif);
+            this.groupBox2.Location = new System.Drawing.Point(3, 443);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(216, 257);
+            this.groupBox2.TabIndex = 0;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Filtreler";
+            // 
+            // checkBoxAktif
+            // 
+            this.checkBoxAktif.AutoSize = true;
+            this.checkBoxAktif.Checked = true;
+            this.checkBoxAktif.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxAktif.Location = new System.Drawing.Point(13, 20);
+            this.checkBoxAktif.Name = "checkBoxAktif";
+            this.checkBoxAktif.Size = new System.Drawing.Size(48, 17);
+            this.checkBoxAktif.TabIndex = 10;
+            this.checkBoxAktif.Text = "Aktif";
+            this.checkBoxAktif.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxPasif
+            // 
+            this.checkBoxPasif.AutoSize = true;
+            this.checkBoxPasif.Location = new System.Drawing.Point(13, 41);
+            this.checkBoxPasif.Name = "checkBoxPasif";
+            this.checkBoxPasif.Size = new System.Drawing.Size(49, 17);
+            this.checkBoxPasif.TabIndex = 10;
+            this.checkBoxPasif.Text = "Pasif";
+            this.checkBoxPasif.UseVisualStyleBackColor = true;
+            // 
+            // yenileToolStripMenuItem
+            // 
+            this.yenileToolStripMenuItem.Image = global::ObroTia.Properties.Resources.Button_Reload_icon;
+            this.yenileToolStripMenuItem.Name = "yenileToolStripMenuItem";
+            this.yenileToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F5;
+            this.yenileToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.yenileToolStripMenuItem.Click += new System.EventHandler(this.yenileToolStripMenuItem_Click);
+            // 
+            // splitContainer2
+            // 
+            this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer2.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer2.Name = "splitContainer2";
+            this.splitContainer2.Panel1.Controls.Add(this.groupBox1);
+            this.splitContainer2.Panel2.Controls.Add(this.splitContainer1);
+            this.splitContainer2.Panel2.Controls.Add(this.groupBox2);
+            this.splitContainer2.Size = new System.Drawing.Size(1136, 620);
+            this.splitContainer2.SplitterDistance = 911;
+            this.splitContainer2.TabIndex = 2;
+            this.splitContainer2.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.splitContainer2_SplitterMoved);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.simpleButtonOnayliBeratIndir);
+            this.groupBox1.Controls.Add(this.simpleButtonBeratImzala);
+            this.groupBox1.Controls.Add(this.simpleButtonDefterImzala);
+            this.groupBox1.Controls.Add(this.simpleButtonDosyaOlustur);
+            this.groupBox1.Controls.Add(this.gridControlListe);
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox1.Location = new System.Drawing.Point(0, 0);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(911, 620);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            // 
+            // simpleButtonOnayliBeratIndir
+            // 
+            this.simpleButtonOnayliBeratIndir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.simpleButtonOnayliBeratIndir.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("simpleButtonOnayliBeratIndir.ImageOptions.SvgImage")));
+            this.simpleButtonOnayliBeratIndir.Location = new System.Drawing.Point(393, 556);
+            this.simpleButtonOnayliBeratIndir.Name = "simpleButtonOnayliBeratIndir";
+            this.simpleButtonOnayliBeratIndir.Size = new System.Drawing.Size(130, 52);
+            this.simpleButtonOnayliBeratIndir.TabIndex = 1;
+            this.simpleButtonOnayliBeratIndir.Text = "Onaylı Berat İndir";
+            this.simpleButtonOnayliBeratIndir.Click += new System.EventHandler(this.simpleButtonOnayliBeratIndir_Click);
+            // 
+            // simpleButtonBeratImzala
+            // 
+            this.simpleButtonBeratImzala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.simpleButtonBeratImzala.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("simpleButtonBeratImzala.ImageOptions.SvgImage")));
+            this.simpleButtonBeratImzala.Location = new System.Drawing.Point(263, 556);
+            this.simpleButtonBeratImzala.Name = "simpleButtonBeratImzala";
+            this.simpleButtonBeratImzala.Size = new System.Drawing.Size(124, 52);
+            this.simpleButtonBeratImzala.TabIndex = 1;
+            this.simpleButtonBeratImzala.Text = "Berat İmzala";
+            this.simpleButtonBeratImzala.Click += new System.EventHandler(this.simpleButtonBeratImzala_Click);
+            // 
+            // simpleButtonDefterImzala
+            // 
+            this.simpleButtonDefterImzala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.simpleButtonDefterImzala.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("simpleButtonDefterImzala.ImageOptions.SvgImage")));
+            this.simpleButtonDefterImzala.Location = new System.Drawing.Point(133, 556);
+            this.simpleButtonDefterImzala.Name = "simpleButtonDefterImzala";
+            this.simpleButtonDefterImzala.Size = new System.Drawing.Size(124, 52);
+            this.simpleButtonDefterImzala.TabIndex = 1;
+            this.simpleButtonDefterImzala.Text = "Defter İmzala";
+            this.simpleButtonDefterImzala.Click += new System.EventHandler(this.simpleButtonDefterImzala_Click);
+            // 
+            // simpleButtonDosyaOlustur
+            // 
+            this.simpleButtonDosyaOlustur.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.simpleButtonDosyaOlustur.ImageOptions.SvgImage = global::ObroTia.Properties.Resources.aletter;
+            this.simpleButtonDosyaOlustur.Location = new System.Drawing.Point(3, 556);
+            this.simpleButtonDosyaOlustur.Name = "simpleButtonDosyaOlustur";
+            this.simpleButtonDosyaOlustur.Size = new System.Drawing.Size(124, 52);
+            this.simpleButtonDosyaOlustur.TabIndex = 1;
+            this.simpleButtonDosyaOlustur.Text = "Dosya Oluştur";
+            this.simpleButtonDosyaOlustur.Click += new System.EventHandler(this.simpleButtonDosyaOlustur_Click);
+            // 
+            // gridControlListe
+            // 
+            this.gridControlListe.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControlListe.EmbeddedNavigator.Buttons.Append.Visible = false;
+            this.gridControlListe.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.gridControlListe.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.gridControlListe.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            gridLevelNode1.RelationName = "Level1";
+            this.gridControlListe.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[] {
+            gridLevelNode1});
+            this.gridControlListe.Location = new System.Drawing.Point(2, 12);
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.gridControlListe.Name = "gridControlListe";
+            this.gridControlListe.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemComboBox1,
+            this.repositoryItemCheckEdit1,
+            this.repositoryItemCheckEditGB});
+            this.gridControlListe.Size = new System.Drawing.Size(907, 538);
+            this.gridControlListe.TabIndex = 0;
+            this.gridControlListe.UseEmbeddedNavigator = true;
+            this.gridControlListe.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewliste});
+            this.gridControlListe.Click += new System.EventHandler(this.gridControlListe_Click);
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.yeniToolStripMenuItem,
+            this.inceleToolStripMenuItem,
+            this.silToolStripMenuItem,
+            this.yenileToolStripMenuItem,
+            this.toolStripSeparator5,
+            this.kullanıcıKayıtBilgisiToolStripMenuItem,
+            this.toolStripSeparator2,
+            this.listeyiKaydetToolStripMenuItem,
+            this.kaydetPdfToolStripMenuItem,
+            this.listeyiYazdırToolStripMenuItem,
+            this.toolStripSeparator3,
+            this.onaylaToolStripMenuItem,
+            this.toolStripSeparator4,
+            this.rehberDüzeniSıfırlaToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.ShowImageMargin = false;
+            this.contextMenuStrip1.Size = new System.Drawing.Size(158, 248);
+            // 
+            // yeniToolStripMenuItem
+            // 
+            this.yeniToolStripMenuItem.Image = global::ObroTia.Properties.Resources.New_20File;
+            this.yeniToolStripMenuItem.Name = "yeniToolStripMenuItem";
+            this.yeniToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Insert;
+            this.yeniToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.yeniToolStripMenuItem.Click += new System.EventHandler(this.yeniToolStripMenuItem_Click);
+            // 
+            // inceleToolStripMenuItem
+            // 
+            this.inceleToolStripMenuItem.Image = global::ObroTia.Properties.Resources.page_search_icon;
+            this.inceleToolStripMenuItem.Name = "inceleToolStripMenuItem";
+            this.inceleToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.inceleToolStripMenuItem.Text = "İncele";
+            this.inceleToolStripMenuItem.Click += new System.EventHandler(this.inceleToolStripMenuItem_Click);
+            // 
+            // silToolStripMenuItem
+            // 
+            this.silToolStripMenuItem.Image = global::ObroTia.Properties.Resources.Action_cancel_icon;
+            this.silToolStripMenuItem.Name = "silToolStripMenuItem";
+            this.silToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Delete;
+            this.silToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.silToolStripMenuItem.Text = "Sil";
+            this.silToolStripMenuItem.Click += new System.EventHandler(this.silToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator5
+            // 
+            this.toolStripSeparator5.Name = "toolStripSeparator5";
+            this.toolStripSeparator5.Size = new System.Drawing.Size(154, 6);
+            // 
+            // kullanıcıKayıtBilgisiToolStripMenuItem
+            // 
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Name = "kullanıcıKayıtBilgisiToolStripMenuItem";
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Text = "Kullanıcı Kayıt Bilgisi";
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Click += new System.EventHandler(this.kullanıcıKayıtBilgisiToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(154, 6);
+            // 
+            // listeyiKaydetToolStripMenuItem
+            // 
+            this.listeyiKaydetToolStripMenuItem.Image = global::ObroTia.Properties.Resources.excel;
+            this.listeyiKaydetToolStripMenuItem.Name = "listeyiKaydetToolStripMenuItem";
+            this.listeyiKaydetToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.listeyiKaydetToolStripMenuItem.Text = "Kaydet Excel";
+            this.listeyiKaydetToolStripMenuItem.Click += new System.EventHandler(this.listeyiKaydetToolStripMenuItem_Click);
+            // 
+            // kaydetPdfToolStripMenuItem
+            // 
+            this.kaydetPdfToolStripMenuItem.Image = global::ObroTia.Properties.Resources.PDF_icon;
+            this.kaydetPdfToolStripMenuItem.Name = "kaydetPdfToolStripMenuItem";
+            this.kaydetPdfToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.kaydetPdfToolStripMenuItem.Click += new System.EventHandler(this.kaydetPdfToolStripMenuItem_Click);
+            // 
+            // listeyiYazdırToolStripMenuItem
+            // 
+            this.listeyiYazdırToolStripMenuItem.Image = global::ObroTia.Properties.Resources.Inkjet_Printer_icon;
+            this.listeyiYazdırToolStripMenuItem.Name = "listeyiYazdırToolStripMenuItem";
+            this.listeyiYazdırToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.listeyiYazdırToolStripMenuItem.Text = "Liste Yazdır";
+            this.listeyiYazdırToolStripMenuItem.Click += new System.EventHandler(this.listeyiYazdırToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(154, 6);
+            // 
+            // onaylaToolStripMenuItem
+            // 
+            this.onaylaToolStripMenuItem.Name = "onaylaToolStripMenuItem";
+            this.onaylaToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.onaylaToolStripMenuItem.Text = "Onayla";
+            this.onaylaToolStripMenuItem.Click += new System.EventHandler(this.onaylaToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(154, 6);
+            // 
+            // rehberDüzeniSıfırlaToolStripMenuItem
+            // 
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Image = global::ObroTia.Properties.Resources.kexi_kexi___Kopya;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Name = "rehberDüzeniSıfırlaToolStripMenuItem";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Click += new System.EventHandler(this.rehberDüzeniSıfırlaToolStripMenuItem_Click);
+            // 
+            // gridViewliste
+            // 
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn1,
+            this.gridColumn2,
+            this.gridColumn8,
+            this.gridColumn6,
+            this.gridColumn5,
+            this.gridColumnMasraf,
+            this.gridColumnEkKdv,
+            this.gridColumn4,
+            this.gridColumn14,
+            this.gridColumn3,
+            this.gridColumn7});
+            this.gridViewliste.GridControl = this.gridControlListe;
+            this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
+            this.gridViewliste.OptionsBehavior.AllowIncrementalSearch = true;
+            this.gridViewliste.OptionsBehavior.Editable = false;
+            this.gridViewliste.OptionsBehavior.ReadOnly = true;
+            this.gridViewliste.OptionsMenu.ShowConditionalFormattingItem = true;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridViewliste.OptionsView.ShowAutoFilterRow = true;
+            this.gridViewliste.OptionsView.ShowFooter = true;
+            this.gridViewliste.OptionsView.ShowGroupPanel = false;
+            this.gridViewliste.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridViewliste_RowStyle);
+            this.gridViewliste.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridViewliste_KeyDown);
+            this.gridViewliste.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gridViewliste_MouseUp);
+            this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "SiparisId";
+            this.gridColumn1.FieldName = "SiparisId";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Width = 125;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "No";
+            this.gridColumn2.FieldName = "No";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 0;
+            this.gridColumn2.Width = 107;
+            // 
+            // gridColumn8
+            // 
+            this.gridColumn8.Caption = "Olusturma Tarihi";
+            this.gridColumn8.FieldName = "OlusturmaTarihi";
+            this.gridColumn8.Name = "gridColumn8";
+            this.gridColumn8.Visible = true;
+            this.gridColumn8.VisibleIndex = 7;
+            this.gridColumn8.Width = 106;
+            // 
+            // gridColumn6
+            // 
+            this.gridColumn6.Caption = "Durum Kodu";
+            this.gridColumn6.FieldName = "DurumKodu";
+            this.gridColumn6.Name = "gridColumn6";
+            this.gridColumn6.Visible = true;
+            this.gridColumn6.VisibleIndex = 5;
+            this.gridColumn6.Width = 127;
+            // 
+            // gridColumn5
+            // 
+            this.gridColumn5.Caption = "Durum Açıklaması";
+            this.gridColumn5.FieldName = "DurumAciklamasi";
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.Visible = true;
+            this.gridColumn5.VisibleIndex = 6;
+            this.gridColumn5.Width = 169;
+            // 
+            // gridColumnMasraf
+            // 
+            this.gridColumnMasraf.Caption = "Masraf";
+            this.gridColumnMasraf.DisplayFormat.FormatString = "N2";
+            this.gridColumnMasraf.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnMasraf.FieldName = "Masraf";
+            this.gridColumnMasraf.Name = "gridColumnMasraf";
+            // 
+            // gridColumnEkKdv
+            // 
+            this.gridColumnEkKdv.Caption = "EkKdv";
+            this.gridColumnEkKdv.DisplayFormat.FormatString = "N2";
+            this.gridColumnEkKdv.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnEkKdv.FieldName = "EkKdv";
+            this.gridColumnEkKdv.Name = "gridColumnEkKdv";
+            // 
+            // gridColumn4
+            // 
+            this.gridColumn4.Caption = "Ay";
+            this.gridColumn4.FieldName = "Ay";
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.Visible = true;
+            this.gridColumn4.VisibleIndex = 2;
+            this.gridColumn4.Width = 70;
+            // 
+            // gridColumn14
+            // 
+            this.gridColumn14.Caption = "Yıl";
+            this.gridColumn14.FieldName = "Yil";
+            this.gridColumn14.Name = "gridColumn14";
+            this.gridColumn14.Visible = true;
+            this.gridColumn14.VisibleIndex = 1;
+            this.gridColumn14.Width = 83;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "Yevmiye Defter No";
+            this.gridColumn3.FieldName = "KontrolNoYevmiye";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 3;
+            this.gridColumn3.Width = 116;
+            // 
+            // gridColumn7
+            // 
+            this.gridColumn7.Caption = "Kebir Defter No";
+            this.gridColumn7.FieldName = "KontrolNoKebir";
+            this.gridColumn7.Name = "gridColumn7";
+            this.gridColumn7.Visible = true;
+            this.gridColumn7.VisibleIndex = 4;
+            this.gridColumn7.Width = 117;
+            // 
+            // repositoryItemComboBox1
+            // 
+            this.repositoryItemComboBox1.AutoHeight = false;
+            this.repositoryItemComboBox1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemComboBox1.Name = "repositoryItemComboBox1";
+            // 
+            // repositoryItemCheckEdit1
+            // 
+            this.repositoryItemCheckEdit1.AutoHeight = false;
+            this.repositoryItemCheckEdit1.Caption = "Check";
+            this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
+            // 
+            // repositoryItemCheckEditGB
+            // 
+            this.repositoryItemCheckEditGB.AutoHeight = false;
+            this.repositoryItemCheckEditGB.CheckBoxOptions.Style = DevExpress.XtraEditors.Controls.CheckBoxStyle.Custom;
+            this.repositoryItemCheckEditGB.ImageOptions.ImageChecked = ((System.Drawing.Image)(resources.GetObject("repositoryItemCheckEditGB.ImageOptions.ImageChecked")));
+            this.repositoryItemCheckEditGB.Name = "repositoryItemCheckEditGB";
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitContainer1.Panel1Collapsed = true;
+            this.splitContainer1.Panel1MinSize = 46;
+            this.splitContainer1.Panel2.Controls.Add(this.splitContainer3);
+            this.splitContainer1.Size = new System.Drawing.Size(221, 620);
+            this.splitContainer1.SplitterDistance = 73;
+            this.splitContainer1.TabIndex = 1;
+            // 
+            // splitContainer3
+            // 
+            this.splitContainer3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer3.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer3.Name = "splitContainer3";
+            this.splitContainer3.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitContainer3.Panel1.Controls.Add(this.navBarControl1);
+            this.splitContainer3.Size = new System.Drawing.Size(221, 620);
+            this.splitContainer3.SplitterDistance = 540;
+            this.splitContainer3.TabIndex = 0;
+            // 
+            // navBarControl1
+            // 
+            this.navBarControl1.ActiveGroup = this.navBarGroup1;
+            this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.navBarControl1.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] {
+            this.navBarGroup1,
+            this.navBarGroupDiger});
+            this.navBarControl1.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {
+            this.navBarItemYazdir,
+            this.navBarItemYeni,
+            this.navBarItemExcel,
+            this.navBarItemPdfKaydet,
+            this.navBarItem6,
+            this.navBarItemSil,
+            this.navBarItem1});
+            this.navBarControl1.LargeImages = this.ımageList1;
+            this.navBarControl1.Location = new System.Drawing.Point(0, 0);
+            this.navBarControl1.Name = "navBarControl1";
+            this.navBarControl1.OptionsNavPane.ExpandedWidth = 221;
+            this.navBarControl1.Size = new System.Drawing.Size(221, 540);
+            this.navBarControl1.SmallImages = this.ımageList1;
+            this.navBarControl1.StoreDefaultPaintStyleName = true;
+            this.navBarControl1.TabIndex = 0;
+            this.navBarControl1.Text = "navBarControl1";
+            // 
+            // navBarGroup1
+            // 
+            this.navBarGroup1.Caption = "İşlemler";
+            this.navBarGroup1.DragDropFlags = ((DevExpress.XtraNavBar.NavBarDragDrop)((((DevExpress.XtraNavBar.NavBarDragDrop.Default | DevExpress.XtraNavBar.NavBarDragDrop.AllowDrag) 
+            | DevExpress.XtraNavBar.NavBarDragDrop.AllowDrop) 
+            | DevExpress.XtraNavBar.NavBarDragDrop.AllowOuterDrop)));
+            this.navBarGroup1.Expanded = true;
+            this.navBarGroup1.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemYeni),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemSil)});
+            this.navBarGroup1.Name = "navBarGroup1";
+            // 
+            // navBarItemYeni
+            // 
+            this.navBarItemYeni.Caption = "Yeni";
+            this.navBarItemYeni.ImageOptions.LargeImageIndex = 8;
+            this.navBarItemYeni.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemYeni.ImageOptions.SmallImage")));
+            this.navBarItemYeni.ImageOptions.SmallImageIndex = 8;
+            this.navBarItemYeni.Name = "navBarItemYeni";
+            this.navBarItemYeni.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemYeni_LinkClicked);
+            // 
+            // navBarItemSil
+            // 
+            this.navBarItemSil.Caption = "Sil";
+            this.navBarItemSil.ImageOptions.LargeImageIndex = 4;
+            this.navBarItemSil.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemSil.ImageOptions.SmallImage")));
+            this.navBarItemSil.ImageOptions.SmallImageIndex = 4;
+            this.navBarItemSil.Name = "navBarItemSil";
+            this.navBarItemSil.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemSil_LinkClicked);
+            // 
+            // navBarGroupDiger
+            // 
+            this.navBarGroupDiger.Caption = "Diğer";
+            this.navBarGroupDiger.Expanded = true;
+            this.navBarGroupDiger.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemExcel),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemPdfKaydet),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemYazdir)});
+            this.navBarGroupDiger.Name = "navBarGroupDiger";
+            // 
+            // navBarItemExcel
+            // 
+            this.navBarItemExcel.Caption = "Excel Xlsx 2010 Kaydet";
+            this.navBarItemExcel.ImageOptions.LargeImageIndex = 11;
+            this.navBarItemExcel.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemExcel.ImageOptions.SmallImage")));
+            this.navBarItemExcel.ImageOptions.SmallImageIndex = 11;
+            this.navBarItemExcel.Name = "navBarItemExcel";
+            this.navBarItemExcel.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemExcel_LinkClicked);
+            // 
+            // navBarItemPdfKaydet
+            // 
+            this.navBarItemPdfKaydet.Caption = "Pdf Dosyası Kaydet";
+            this.navBarItemPdfKaydet.ImageOptions.LargeImageIndex = 13;
+            this.navBarItemPdfKaydet.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemPdfKaydet.ImageOptions.SmallImage")));
+            this.navBarItemPdfKaydet.ImageOptions.SmallImageIndex = 13;
+            this.navBarItemPdfKaydet.Name = "navBarItemPdfKaydet";
+            this.navBarItemPdfKaydet.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemPdfKaydet_LinkClicked);
+            // 
+            // navBarItemYazdir
+            // 
+            this.navBarItemYazdir.Caption = "Yazdır";
+            this.navBarItemYazdir.ImageOptions.LargeImageIndex = 12;
+            this.navBarItemYazdir.ImageOptions.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemYazdir.ImageOptions.SmallImage")));
+            this.navBarItemYazdir.ImageOptions.SmallImageIndex = 12;
+            this.navBarItemYazdir.Name = "navBarItemYazdir";
+            this.navBarItemYazdir.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItemYazdir_LinkClicked);
+            // 
+            // navBarItem6
+            // 
+            this.navBarItem6.Caption = "Html Dosya Kaydet";
+            this.navBarItem6.ImageOptions.SmallImageIndex = 13;
+            this.navBarItem6.Name = "navBarItem6";
+            // 
+            // navBarItem1
+            // 
+            this.navBarItem1.Caption = "Durumu";
+            this.navBarItem1.Name = "navBarItem1";
+            // 
+            // gridColumn52
+            // 
+            this.gridColumn52.Caption = "G B";
+            this.gridColumn52.ColumnEdit = this.repositoryItemCheckEditGB;
+            this.gridColumn52.FieldName = "GizliBelge";
+            this.gridColumn52.Name = "gridColumn52";
+            this.gridColumn52.Visible = true;
+            this.gridColumn52.VisibleIndex = 0;
+            this.gridColumn52.Width = 37;
+            // 
+            // FormEdefterler
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1136, 620);
+            this.Controls.Add(this.splitContainer2);
+            this.Name = "FormEdefterler";
+            this.Tag = "501";
+            this.Text = "E-Defterler";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormCariler_FormClosing);
+            this.Load += new System.EventHandler(this.FormCariler_Load);
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.splitContainer2.Panel1.ResumeLayout(false);
+            this.splitContainer2.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer2)).EndInit();
+            this.splitContainer2.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEditGB)).EndInit();
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
+            this.splitContainer1.ResumeLayout(false);
+            this.splitContainer3.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer3)).EndInit();
+            this.splitContainer3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.navBarControl1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private System.Windows.Forms.ImageList ımageList1;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.CheckBox checkBoxAktif;
+        private System.Windows.Forms.CheckBox checkBoxPasif;
+        private System.Windows.Forms.ToolStripMenuItem yenileToolStripMenuItem;
+        private System.Windows.Forms.SplitContainer splitContainer2;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem yeniToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private DevExpress.XtraNavBar.NavBarControl navBarControl1;
+        private DevExpress.XtraNavBar.NavBarItem navBarItem1;
+        private DevExpress.XtraNavBar.NavBarGroup navBarGroup1;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemYeni;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemSil;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemYazdir;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemExcel;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemPdfKaydet;
+        private DevExpress.XtraNavBar.NavBarItem navBarItem6;
+        private DevExpress.XtraGrid.GridControl gridControlListe;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnMasraf;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnEkKdv;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem listeyiKaydetToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kaydetPdfToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem listeyiYazdırToolStripMenuItem;
+        private DevExpress.XtraNavBar.NavBarGroup navBarGroupDiger;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private System.Windows.Forms.SplitContainer splitContainer3;
+        private System.Windows.Forms.ToolStripMenuItem inceleToolStripMenuItem;
+        private DevExpress.XtraBars.FormAssistant formAssistant1;
+        private System.Windows.Forms.ToolStripMenuItem rehberDüzeniSıfırlaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kullanıcıKayıtBilgisiToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem onaylaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEditGB;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn52;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDosyaOlustur;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDefterImzala;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonBeratImzala;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonOnayliBeratIndir;
+    }
+}

@@ -1,0 +1,152 @@
+namespace ObroTia.ModulPerakende
+{
+    partial class FormPerakendeYonetim
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private DevExpress.XtraNavBar.NavBarGroup navBarGroup1;
+        private System.Windows.Forms.ImageList ımageList1;
+        private System.Windows.Forms.SplitContainer splitContainer2;
+        private System.Windows.Forms.ImageList ımageList2;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private DevExpress.XtraNavBar.NavBarControl navBarControl1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraBars.FormAssistant formAssistant1;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LookUpEdit lookUpEditAmbarlar;
+        private DevExpress.XtraEditors.DateEdit dateEdit1;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private System.Windows.Forms.SplitContainer splitContainer3;
+        private DevExpress.XtraNavBar.NavBarItem navBarItem1;
+        private DevExpress.XtraEditors.DateEdit dateEdit2;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonxraporu;
+        private DevExpress.XtraEditors.GroupControl groupControl6;
+        private DevExpress.XtraGrid.GridControl gridControlKalemler;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewkalemler;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit2;
+        private DevExpress.XtraEditors.GroupControl groupControl5;
+        private DevExpress.XtraGrid.GridControl gridControlOdemeToplami;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewOdemeToplemlari;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn20;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn17;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox3;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit5;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit6;
+        private DevExpress.XtraEditors.GroupControl groupControl2;
+        private DevExpress.XtraGrid.GridControl gridControlListe;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewbelgeler;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn16;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn21;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn22;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn23;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn25;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn27;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox2;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit3;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn24;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn26;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn28;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemYenFis;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn29;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn30;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn31;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn32;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonOnaylaAktar;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonKasaRaporu;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonMalzemeRaporu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn33;
+        private System.Windows.Forms.ToolStripMenuItem aktarılmadıYapToolStripMenuItem;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemIadeAl;
+        private System.Windows.Forms.ToolStripMenuItem tahsilatDüzeltToolStripMenuItem;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemGunSonu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn34;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn35;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn36;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
+        private System.Windows.Forms.ToolStripMenuItem düzeltToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem ekleToolStripMenuItem;
+        private DevExpress.XtraEditors.PopupContainerControl popupContainerControl1;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonBarkodAl;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonKalemSil;
+        private DevExpress.XtraEditors.SimpleButton simpleButton2;
+        private DevExpress.XtraEditors.CalcEdit calcEditFiyatDovizli;
+        private DevExpress.XtraEditors.CalcEdit calcEditMiktar;
+        private DevExpress.XtraEditors.TextEdit textEditSatirAciklama;
+        private DevExpress.XtraEditors.LabelControl labelControlFiyat;
+        private DevExpress.XtraEditors.LabelControl labelControlBirimi;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEditMalzemeAdi;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridLookUpEdit1View;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditDovizTuru;
+        private DevExpress.XtraEditors.LabelControl labelControl18;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn37;
+        private System.Windows.Forms.ToolStripMenuItem barkodlariGetirToolStripMenuItem;
+        private DevExpress.XtraEditors.PopupContainerControl popupContainerControlTarih;
+        private DevExpress.XtraEditors.DateEdit dateEditTarihBelge;
+        private DevExpress.XtraEditors.LabelControl labelControlFisBilgisi;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonTarihKapat;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonTarihKaydet;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem topluAktarilmadiYapToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem tarihDeğiştirToolStripMenuItem;
+        private DevExpress.XtraNavBar.NavBarItem navBarItem2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn38;
+        private DevExpress.XtraEditors.GroupControl groupControl3;
+        private DevExpress.XtraGrid.GridControl gridControlVardiyalar;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewVardiyalar;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn51;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn53;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn54;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox4;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit7;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn40;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn41;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn42;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn39;
+        private System.Windows.Forms.ToolStripMenuItem aktarılmadıYapTahsilatToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem topluAktarılmadıYapTahsilatToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aktarıldıYapToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem topluAktarıldıYapToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem aktarıldıYapTahsilatToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem topluAktarıldıYapTahsilatToolStripMenuItem;
+    }
+}

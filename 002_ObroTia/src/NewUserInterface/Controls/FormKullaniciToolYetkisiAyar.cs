@@ -1,0 +1,133 @@
+using DevExpress.XtraEditors;
+using ErpEntityLibrary;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia.NewUserInterface.Controls
+{
+    public partial class FormKullaniciToolYetkisiAyar : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Id of the user being configured. It must be set before the form loads, because Load and
+        /// Apply both look the record up by it.
+        /// </summary>
+        public int GelenKullaniciId;
+        public FormKullaniciToolYetkisiAyar()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Copies the thirteen panel flags and their display orders onto the user's tracked record,
+        /// saves, and closes the form.
+        /// </summary>
+        private void simpleButtonAyarUygula_Click(object sender, EventArgs e)
+        {
+            // The record comes from the shared FormMenu context, so changes to it are tracked and
+            // persisted by SaveChanges.
+            Kullanicilar secilenKullanicilarim = FormMenu.erpsistem.Kullanicilar.Where(k => k.ID == GelenKullaniciId).FirstOrDefault();
+
+            // A throw here stops the remaining flag assignments, and the save below still runs
+            // with whatever was set before the throw.
+            try
+            {
+                secilenKullanicilarim.Yeni2025AnaMenuSikKullanilanAktif = checkEditSikKullanilanlar.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuLogAkisAktif = checkEditKullaniciLoglari.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuDurumGostergeAktif = checkEditDurumGosterge.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuSatisGostergeAktif = checkEditSatisGosterge.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuAlimGostergeAktif = checkEditAlimGosterge.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuFinansalHaberAktif = checkEditFinansalHaberler.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuTemsilciRaporuAktif = checkEditTemsilciRapor.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuTop10MalzemeAktif = checkEditTop10Malzeme.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuTop10CariAktif = checkEditTop10Cari.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuKategoriPay = checkEditKategoriPayi.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuSatisAlimDengeAktif = checkEditSatisAlimDenge.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuTahsilatTuruAktif = checkEditTahsilatTuruDagilim.Checked;
+                secilenKullanicilarim.Yeni2025AnaMenuDashboardAktif = checkEditDashboardFavorileri.Checked;
+            }
+            catch { }
+
+            // Each text is parsed in the order listed. If a box holds text that is not a whole
+            // number (for example, the third box holds "x"), the first two orders are stored and
+            // the rest keep their earlier values. Empty text fails the same way.
+            try
+            {
+                secilenKullanicilarim.Yeni2025AnaMenuSikKullanilanSira = Convert.ToInt32(textEditYeni2025AnaMenuSikKullanilanSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuLogAkisSira = Convert.ToInt32(textEditYeni2025AnaMenuLogAkisSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuDurumGostergeSira = Convert.ToInt32(textEditYeni2025AnaMenuDurumGostergeSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuSatisGostergeSira = Convert.ToInt32(textEditYeni2025AnaMenuSatisGostergeSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuAlimGostergeSira = Convert.ToInt32(textEditYeni2025AnaMenuAlimGostergeSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuFinansalHaberSira = Convert.ToInt32(textEditYeni2025AnaMenuFinansalHaberSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuTemsilciRaporSira = Convert.ToInt32(textEditYeni2025AnaMenuTemsilciRaporSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuTop10MalzemeSira = Convert.ToInt32(textEditYeni2025AnaMenuTop10MalzemeSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuTop10CariSira = Convert.ToInt32(textEditYeni2025AnaMenuTop10CariSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuKategoriSira = Convert.ToInt32(textEditYeni2025AnaMenuKategoriSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuSatisAlimSira = Convert.ToInt32(textEditYeni2025AnaMenuSatisAlimSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuTahsilatTuruSira = Convert.ToInt32(textEditYeni2025AnaMenuTahsilatTuruSira.Text);
+                secilenKullanicilarim.Yeni2025AnaMenuDashboardSira = Convert.ToInt32(textEditYeni2025AnaMenuDashboardSira.Text);
+            }
+            catch { }
+
+            // The shared context saves every pending change it tracks, not only this user's.
+            FormMenu.erpsistem.SaveChanges();
+
+            // When the edited user is the one logged in, AktifKullanici is replaced with the
+            // entity just saved, so later reads of it see these settings.
+            if (FormMenu.AktifKullanici.ID == GelenKullaniciId)
+                FormMenu.AktifKullanici = secilenKullanicilarim;
+
+            // The form closes even when some values were not applied.
+            Close();
+        }
+
+        /// <summary>
+        /// Fills the user's name, panel flags and orders from the stored record.
+        /// </summary>
+        private void FormKullaniciToolYetkisiAyar_Load(object sender, EventArgs e)
+        {
+            Kullanicilar secilenKullanicilarim = FormMenu.erpsistem.Kullanicilar.Where(k => k.ID == GelenKullaniciId).FirstOrDefault();
+            labelControlKullanici.Text = secilenKullanicilarim.AdiSoyadi;
+
+            // A null flag on the record stops this block. That box and every box after it keep
+            // their designer state, which is unchecked.
+            try
+            {
+                checkEditSikKullanilanlar.Checked = secilenKullanicilarim.Yeni2025AnaMenuSikKullanilanAktif.Value;
+                checkEditKullaniciLoglari.Checked = secilenKullanicilarim.Yeni2025AnaMenuLogAkisAktif.Value;
+                checkEditDurumGosterge.Checked = secilenKullanicilarim.Yeni2025AnaMenuDurumGostergeAktif.Value;
+                checkEditSatisGosterge.Checked = secilenKullanicilarim.Yeni2025AnaMenuSatisGostergeAktif.Value;
+                checkEditAlimGosterge.Checked = secilenKullanicilarim.Yeni2025AnaMenuAlimGostergeAktif.Value;
+                checkEditFinansalHaberler.Checked = secilenKullanicilarim.Yeni2025AnaMenuFinansalHaberAktif.Value;
+                checkEditTemsilciRapor.Checked = secilenKullanicilarim.Yeni2025AnaMenuTemsilciRaporuAktif.Value;
+                checkEditTop10Malzeme.Checked = secilenKullanicilarim.Yeni2025AnaMenuTop10MalzemeAktif.Value;
+                checkEditTop10Cari.Checked = secilenKullanicilarim.Yeni2025AnaMenuTop10CariAktif.Value;
+                checkEditKategoriPayi.Checked = secilenKullanicilarim.Yeni2025AnaMenuKategoriPay.Value;
+                checkEditSatisAlimDenge.Checked = secilenKullanicilarim.Yeni2025AnaMenuSatisAlimDengeAktif.Value;
+                checkEditTahsilatTuruDagilim.Checked = secilenKullanicilarim.Yeni2025AnaMenuTahsilatTuruAktif.Value;
+                checkEditDashboardFavorileri.Checked = secilenKullanicilarim.Yeni2025AnaMenuDashboardAktif.Value;
+            }
+            catch { }
+
+            // A null order stops this block. That box and the ones after it keep the designer
+            // default of "1".
+            try
+            {
+                textEditYeni2025AnaMenuSikKullanilanSira.Text = secilenKullanicilarim.Yeni2025AnaMenuSikKullanilanSira.Value.ToString();
+                textEditYeni2025AnaMenuLogAkisSira.Text = secilenKullanicilarim.Yeni2025AnaMenuLogAkisSira.Value.ToString();
+                textEditYeni2025AnaMenuDurumGostergeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuDurumGostergeSira.Value.ToString();
+                textEditYeni2025AnaMenuSatisGostergeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuSatisGostergeSira.Value.ToString();
+                textEditYeni2025AnaMenuAlimGostergeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuAlimGostergeSira.Value.ToString();
+                textEditYeni2025AnaMenuFinansalHaberSira.Text = secilenKullanicilarim.Yeni2025AnaMenuFinansalHaberSira.Value.ToString();
+                textEditYeni2025AnaMenuTemsilciRaporSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTemsilciRaporSira.Value.ToString();
+                textEditYeni2025AnaMenuTop10MalzemeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTop10MalzemeSira.Value.ToString();
+                textEditYeni2025AnaMenuTop10CariSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTop10CariSira.Value.ToString();
+                textEditYeni2025AnaMenuKategoriSira.Text = secilenKullanicilarim.Yeni2025AnaMenuKategoriSira.Value.ToString();
+                textEditYeni2025AnaMenuSatisAlimSira.Text = secilenKullanicilarim.Yeni2025AnaMenuSatisAlimSira.Value.ToString();
+                textEditYeni2025AnaMenuTahsilatTuruSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTahsilatTuruSira.Value.ToString();
+                textEditYeni2025AnaMenuDashboardSira.Text = secilenKullanicilarim.Yeni2025AnaMenuDashboardSira.Value.ToString();
+            }
+            catch { }
+        }
+    }
+}

@@ -1,0 +1,236 @@
+namespace ObroTia.TelreNex {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class clsFaturaIrsaliyeBaglantiIntegration : clsEntity {
+        
+        private int yilField;
+        
+        private int distLngKodField;
+        
+        private string distTextKodField;
+        
+        private int faturaLngKodField;
+        
+        private int irsaliyeLngKodField;
+        
+        private byte faturaTurKodField;
+        
+        private string faturaOzelKodField;
+        
+        private string faturaReferansField;
+        
+        private string irsaliyeOzelKodField;
+        
+        private string irsaliyeReferansField;
+        
+        private System.DateTimeOffset sonislemtarihiField;
+        
+        private string distReferansField;
+        
+        private int stLngKodField;
+        
+        private string stTxtKodField;
+        
+        private string stReferansField;
+        
+        private System.Nullable<byte> eBelgeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int Yil {
+            get {
+                return this.yilField;
+            }
+            set {
+                this.yilField = value;
+                this.RaisePropertyChanged("Yil");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int DistLngKod {
+            get {
+                return this.distLngKodField;
+            }
+            set {
+                this.distLngKodField = value;
+                this.RaisePropertyChanged("DistLngKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string DistTextKod {
+            get {
+                return this.distTextKodField;
+            }
+            set {
+                this.distTextKodField = value;
+                this.RaisePropertyChanged("DistTextKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public int FaturaLngKod {
+            get {
+                return this.faturaLngKodField;
+            }
+            set {
+                this.faturaLngKodField = value;
+                this.RaisePropertyChanged("FaturaLngKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public int IrsaliyeLngKod {
+            get {
+                return this.irsaliyeLngKodField;
+            }
+            set {
+                this.irsaliyeLngKodField = value;
+                this.RaisePropertyChanged("IrsaliyeLngKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public byte FaturaTurKod {
+            get {
+                return this.faturaTurKodField;
+            }
+            set {
+                this.faturaTurKodField = value;
+                this.RaisePropertyChanged("FaturaTurKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string FaturaOzelKod {
+            get {
+                return this.faturaOzelKodField;
+            }
+            set {
+                this.faturaOzelKodField = value;
+                this.RaisePropertyChanged("FaturaOzelKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string FaturaReferans {
+            get {
+                return this.faturaReferansField;
+            }
+            set {
+                this.faturaReferansField = value;
+                this.RaisePropertyChanged("FaturaReferans");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string IrsaliyeOzelKod {
+            get {
+                return this.irsaliyeOzelKodField;
+            }
+            set {
+                this.irsaliyeOzelKodField = value;
+                this.RaisePropertyChanged("IrsaliyeOzelKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string IrsaliyeReferans {
+            get {
+                return this.irsaliyeReferansField;
+            }
+            set {
+                this.irsaliyeReferansField = value;
+                this.RaisePropertyChanged("IrsaliyeReferans");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
+        public System.DateTimeOffset Sonislemtarihi {
+            get {
+                return this.sonislemtarihiField;
+            }
+            set {
+                this.sonislemtarihiField = value;
+                this.RaisePropertyChanged("Sonislemtarihi");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string DistReferans {
+            get {
+                return this.distReferansField;
+            }
+            set {
+                this.distReferansField = value;
+                this.RaisePropertyChanged("DistReferans");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public int StLngKod {
+            get {
+                return this.stLngKodField;
+            }
+            set {
+                this.stLngKodField = value;
+                this.RaisePropertyChanged("StLngKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public string StTxtKod {
+            get {
+                return this.stTxtKodField;
+            }
+            set {
+                this.stTxtKodField = value;
+                this.RaisePropertyChanged("StTxtKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string StReferans {
+            get {
+                return this.stReferansField;
+            }
+            set {
+                this.stReferansField = value;
+                this.RaisePropertyChanged("StReferans");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
+        public System.Nullable<byte> EBelge {
+            get {
+                return this.eBelgeField;
+            }
+            set {
+                this.eBelgeField = value;
+                this.RaisePropertyChanged("EBelge");
+            }
+        }
+    }
+}

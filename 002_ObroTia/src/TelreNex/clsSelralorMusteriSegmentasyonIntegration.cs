@@ -1,0 +1,82 @@
+namespace ObroTia.TelreNex {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class clsSelralorMusteriSegmentasyonIntegration : clsMusteri {
+        
+        private string distTextKodField;
+        
+        private string musteriGrupTextKodField;
+        
+        private string musteriEkGrupTextKodField;
+        
+        private string musteriGrupKirilimReferansField;
+        
+        private System.Nullable<int> kodField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string DistTextKod {
+            get {
+                return this.distTextKodField;
+            }
+            set {
+                this.distTextKodField = value;
+                this.RaisePropertyChanged("DistTextKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string MusteriGrupTextKod {
+            get {
+                return this.musteriGrupTextKodField;
+            }
+            set {
+                this.musteriGrupTextKodField = value;
+                this.RaisePropertyChanged("MusteriGrupTextKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string MusteriEkGrupTextKod {
+            get {
+                return this.musteriEkGrupTextKodField;
+            }
+            set {
+                this.musteriEkGrupTextKodField = value;
+                this.RaisePropertyChanged("MusteriEkGrupTextKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string MusteriGrupKirilimReferans {
+            get {
+                return this.musteriGrupKirilimReferansField;
+            }
+            set {
+                this.musteriGrupKirilimReferansField = value;
+                this.RaisePropertyChanged("MusteriGrupKirilimReferans");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public System.Nullable<int> Kod {
+            get {
+                return this.kodField;
+            }
+            set {
+                this.kodField = value;
+                this.RaisePropertyChanged("Kod");
+            }
+        }
+    }
+}

@@ -1,0 +1,96 @@
+namespace ObroTia.TelreNex {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class clsTCPDistSubeEslestirme : clsEntity {
+        
+        private System.Nullable<int> distKodField;
+        
+        private string tCPSubeKodField;
+        
+        private System.DateTimeOffset sonIslemTarihiField;
+        
+        private System.Nullable<int> sonkullanicikodField;
+        
+        private System.DateTimeOffset ilkislemtarihiField;
+        
+        private System.Nullable<int> ilkkullanicikodField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public System.Nullable<int> DistKod {
+            get {
+                return this.distKodField;
+            }
+            set {
+                this.distKodField = value;
+                this.RaisePropertyChanged("DistKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string TCPSubeKod {
+            get {
+                return this.tCPSubeKodField;
+            }
+            set {
+                this.tCPSubeKodField = value;
+                this.RaisePropertyChanged("TCPSubeKod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public System.DateTimeOffset SonIslemTarihi {
+            get {
+                return this.sonIslemTarihiField;
+            }
+            set {
+                this.sonIslemTarihiField = value;
+                this.RaisePropertyChanged("SonIslemTarihi");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public System.Nullable<int> Sonkullanicikod {
+            get {
+                return this.sonkullanicikodField;
+            }
+            set {
+                this.sonkullanicikodField = value;
+                this.RaisePropertyChanged("Sonkullanicikod");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public System.DateTimeOffset Ilkislemtarihi {
+            get {
+                return this.ilkislemtarihiField;
+            }
+            set {
+                this.ilkislemtarihiField = value;
+                this.RaisePropertyChanged("Ilkislemtarihi");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public System.Nullable<int> Ilkkullanicikod {
+            get {
+                return this.ilkkullanicikodField;
+            }
+            set {
+                this.ilkkullanicikodField = value;
+                this.RaisePropertyChanged("Ilkkullanicikod");
+            }
+        }
+    }
+}

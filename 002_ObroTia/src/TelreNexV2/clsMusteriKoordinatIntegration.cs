@@ -1,0 +1,45 @@
+namespace ObroTia.TelreNexV2
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
+    public class clsMusteriKoordinatIntegration : clsMusteri
+    {
+        private string distTextKodField;
+
+        private string distReferansField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public string DistTextKod
+        {
+            get
+            {
+                return this.distTextKodField;
+            }
+            set
+            {
+                this.distTextKodField = value;
+                this.RaisePropertyChanged("DistTextKod");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public string DistReferans
+        {
+            get
+            {
+                return this.distReferansField;
+            }
+            set
+            {
+                this.distReferansField = value;
+                this.RaisePropertyChanged("DistReferans");
+            }
+        }
+    }
+}
