@@ -7,7 +7,7 @@ namespace ObroTia
     /// FIFO stock costing on document lines of the current company, FormMenu.SirketNo. Each method
     /// opens and disposes its own context.
     /// </summary>
-    class Erp
+    partial class Erp
     {
         /// <summary>
         /// Returns the FIFO unit cost of an outgoing quantity of one material as of the end of the

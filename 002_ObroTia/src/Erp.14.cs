@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace ObroTia
 {
-    class Erp
+    partial class Erp
     {
         public static decimal StokSonAlisFiyatliDegeriGetir(int malzemeid, DateTime SonHareketTarihi, string ambarkodu, string bolumkodu)
         {

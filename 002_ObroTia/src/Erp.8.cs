@@ -10,7 +10,7 @@ namespace ObroTia
   /// company in FormMenu.SirketNo as it stands at the time of the call, and each method opens and
   /// disposes its own context.
   /// </summary>
-  internal class Erp
+  internal partial class Erp
   {
 
 

@@ -80,18 +80,5 @@ namespace ObroTia
                 #endregion
             }
         }
-
-        /// <summary>
-        /// Kullanılan tüm kaynakları temizleyin.
-        /// </summary>
-        /// <param name="disposing">yönetilen kaynaklar dispose edilmeliyse doğru; aksi halde yanlış.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -406,24 +406,6 @@ namespace ObroTia
             HizliGirisHesapla();
         }
 
-        /// <summary>
-        /// Tab or Enter in the last discount field adds the line. Handled is set so the key is not
-        /// processed further.
-        /// </summary>
-        private void textEditHizliGirisIsk6_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Tab)
-            {
-                e.Handled = true;
-                HizliKalemEkle();
-            }
-            else if (e.KeyCode == Keys.Enter)
-            {
-                e.Handled = true;
-                HizliKalemEkle();
-            }
-        }
-
         private void textEditHizliGirisMiktarBrm1_KeyDown(object sender, KeyEventArgs e)
         {
         }

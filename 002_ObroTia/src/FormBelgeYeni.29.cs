@@ -38,53 +38,6 @@ namespace ObroTia
 {
     public partial class FormBelgeYeni : DevExpress.XtraEditors.XtraForm
     {
-        /// <summary>
-        /// One VAT summary row of a document: rate, base amount and tax amount. The setters store
-        /// values as given, so nothing here keeps KdvTutar equal to KdvOran applied to KdvMatrahi.
-        /// </summary>
-        public class KdvMatrah
-        {
-            decimal _KdvOran;
-            decimal _KdvMatrah;
-            decimal _KdvTutar;
-            public decimal KdvOran
-            {
-                get
-                {
-                    return _KdvOran;
-                }
-                set
-                {
-                    _KdvOran = value;
-                }
-            }
-            public decimal KdvTutar
-            {
-                get
-                {
-                    return _KdvTutar;
-                }
-                set
-                {
-                    _KdvTutar = value;
-                }
-            }
-            /// <summary>
-            /// A member cannot share its enclosing type's name in C#, so the base-amount property
-            /// is KdvMatrahi, not KdvMatrah.
-            /// </summary>
-            public decimal KdvMatrahi
-            {
-                get
-                {
-                    return _KdvMatrah;
-                }
-                set
-                {
-                    _KdvMatrah = value;
-                }
-            }
-        }
 
         /// <summary>
         /// One currency's share of a document's amounts; no checks on these values.

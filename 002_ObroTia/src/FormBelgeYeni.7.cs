@@ -586,43 +586,6 @@ namespace ObroTia
             }
         }
 
-        private void simpleButtonExcel_Click(object sender, EventArgs e)
-        {
-            SaveFileDialog dialog = new SaveFileDialog();
-            dialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-
-            dialog.ShowDialog();
-            dialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (dialog.FileName != null)
-            {
-                try
-                {
-
-                    PrintingSystem net = new PrintingSystem();
-                    PrintableComponentLinkBase Link = new PrintableComponentLinkBase();
-                    Link.PrintingSystemBase = net;
-                    Link.RtfReportHeader = this.Text;
-                    Link.Component = gridControlKalemler;
-                    // Output Flags
-                    XlsxExportOptions za = new XlsxExportOptions(TextExportMode.Value, false, false);
-                    za.ExportMode = XlsxExportMode.SingleFile;
-                    Link.ExportToXlsx(dialog.FileName, za);
-
-
-                    // "1" is the first button, Dosyayı Aç, which opens the file with its
-                    // associated program.
-                    if (FormMesaj.ShowBox(dialog.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, System.Drawing.Color.Green, "Dosyayı Aç", "Kapat", FormMesaj.MesajTuru.Ok) == "1")
-                    {
-                        Process.Start(dialog.FileName);
-                    }
-                }
-                catch (Exception hata)
-                {
-                    FormMesaj.ShowBox("Dosya Kaydetmesi İptal Edildi!  " + hata.ToString(), "Dosya Kaydetmesi İptal Edildi!", 999, FormMesaj.MesajTuru.Hata);
-                }
-            }
-        }
-
         private void buttonEditCariKodu_KeyDown(object sender, KeyEventArgs e)
         {
             // F4, Enter and F10 all open the picker. Cancelling returns 0 or less and leaves the

@@ -249,56 +249,6 @@ namespace ObroTia
             }
         }
 
-        private void simpleButtonDigerSirketeAktar_Click(object sender, EventArgs e)
-        {
-            // In bulk mode every data row of the view gets a transfer attempt, in row-handle order
-            // from 0 to DataRowCount - 1. The single mode uses AktifAktarilacakId instead.
-            if (CokluTransfer)
-            {
-                for (int i = 0; i < gridViewliste.DataRowCount; i++)
-                {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(i, "Id").ToString());
-                    if (id > 0)
-                    {
-                        using (var db = new ErpEntityLibrary.Erp_EntitiyEntities())
-                        {
-                            MalzemeFisleri fis = db.MalzemeFisleri.Where(b => b.Id == id).FirstOrDefault();
-                            // Only bulk mode skips notes already marked as transferred, and a null
-                            // flag counts as not transferred. The single path does not check this
-                            // flag.
-                            if (fis.SirketAktarildi != true)
-                            {
-                                if (DuzTransfer)
-                                {
-                                    // DuzTransfer picks direct over cross transfer for every row
-                                    // of the batch.
-                                    digerSirketeDuzAktar(id);
-                                }
-                                else
-                                {
-                                    digerSirketeCaprazAktar(id);
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-            else
-            {
-                if (DuzTransfer)
-                {
-                    digerSirketeDuzAktar(AktifAktarilacakId);
-                }
-                else
-                {
-                    digerSirketeCaprazAktar(AktifAktarilacakId);
-                }
-            }
-
-            // Runs once after all transfers, in both modes.
-            listele();
-        }
-
         private void digerSirketeDuzAktar(int AktifAktarilacakIdYeni)
         {
             // Stays 0 when the lookup has no value or a non-numeric one. This leads to the

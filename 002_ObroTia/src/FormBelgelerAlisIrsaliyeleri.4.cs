@@ -76,18 +76,6 @@ namespace ObroTia
             }
         }
 
-        private void checkEditOnizleme_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkEditOnizleme.Checked == true)
-            {
-                splitContainer4.Panel2Collapsed = false;
-            }
-            else
-            {
-                splitContainer4.Panel2Collapsed = true;
-            }
-        }
-
         private void comboBoxEditDurumu_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Changing the status filter reloads the whole list.

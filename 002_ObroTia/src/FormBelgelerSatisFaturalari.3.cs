@@ -63,21 +63,6 @@ namespace ObroTia
             }
         }
 
-        private void gridViewliste_MouseUp(object sender, MouseEventArgs e)
-        {
-            GridView view = (GridView)sender;
-            DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo info = view.CalcHitInfo(e.Location);
-            if (e.Button == MouseButtons.Right)
-            {
-                // Right-clicking outside a data cell hides the context menu, so row actions are
-                // offered only over a row.
-                if (!info.InRowCell)
-                    contextMenuStrip1.Visible = false;
-                else
-                    contextMenuStrip1.Visible = true;
-            }
-        }
-
         private void rehberDüzeniSıfırlaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (Erp_EntitiyEntities saha = new Erp_EntitiyEntities())

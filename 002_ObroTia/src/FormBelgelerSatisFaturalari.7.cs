@@ -14,88 +14,9 @@ namespace ObroTia
 {
     public partial class FormBelgelerSatisFaturalari : DevExpress.XtraEditors.XtraForm
     {      
-        private void hızlıYazdırToolStripMenuItem1_Click(object sender, EventArgs e)
-
-        {
-            int id = -1;
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                // A missing or non-numeric BelgeId ends the handler before any print count is
-                // written.
-                try { id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString()); }
-                catch { return; }
-            }
-            using (var baglanti = new Erp_EntitiyEntities())
-            {
-                var yaz = baglanti.Belgeler.Where(s => s.BelgeId == id).FirstOrDefault();
-                // A null print counter starts at 1, otherwise it goes up by one (4 becomes 5), and
-                // the print time is stamped before the print form opens.
-                yaz.YazdirlimaSayisi = yaz.YazdirlimaSayisi == null ? 1 : ++yaz.YazdirlimaSayisi; yaz.YazdirmaZamani = DateTime.Now;
-                baglanti.SaveChanges();
-            }
-            // Module 3 and type 1 with hizliyazdir set open the print form for the focused
-            // document id.
-            var Form = new FormYazdirDizayn();
-            Form.Gelenmodul = 3;
-            Form.GelenTur = 1;
-            Form.GelenYazdırilacakBelgeFisId = id;
-            Form.hizliyazdir = true;
-            Form.MdiParent = frmana;
-            Form.Show();
-        }
         private void splitContainer2_Panel2_Paint(object sender, PaintEventArgs e)
         {
 
-        }
-
-        private void malAlımFaturasıToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            // Copying into a new document needs add permission, not edit permission.
-            if (!Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1))
-            {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
-                return;
-            }
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                try
-                {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());                           
-                    var Form = new FormBelgeYeni();
-                    Form.gelenid = id;
-                    Form.MdiParent = frmana;
-                    Form.gelenkopya = true;
-                    Form.Kopyaladonustur = true;
-                    // The purchase-invoice item passes target type 1; the other copy items pass 3
-                    // and 8.
-                    Form.KopyalaDonusturulecekgelenbelgeturu = 1;
-                    Form.Show();                    
-                }
-                catch { }
-            }
-        }
-        private void inceleToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            // Opening read-only needs only view permission.
-            if (!Erp.MenuYetkileriniKontrolEt(this.Name, -1))
-            {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
-                return;
-            }
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                try
-                {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
-                    var Form = new FormBelgeYeni();
-                    Form.gelenid = id;
-                    Form.MdiParent = frmana;
-                    Form.geleninceleme = true;
-                    Form.Show();
-                    
-                }
-                catch { }
-            }
         }
 
         private void gridViewliste_MouseUp(object sender, MouseEventArgs e)
@@ -111,61 +32,6 @@ namespace ObroTia
                     contextMenuStrip1.Visible = false;
                 else
                     contextMenuStrip1.Visible = true;
-            }
-        }
-        private void rehberDüzeniSıfırlaToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
-            {
-                // Layouts are only stored per user in SQL when this setting is on. Otherwise the
-                // reset does nothing.
-                if (FormMenu.FormRehberGorunumleriniSqldeSakla)//Farklı kullanıcı görünüm kendi kayıtlarını ayırt edebilmek için .
-                {
-                    try
-                    {
-                        string culture = "";
-                        // Turkish layouts are stored under the bare grid name. Every other culture
-                        // gets its code appended, so each culture resets only its own record.
-                        if (FormMenu.Culture != "tr")
-                        {
-                            culture += FormMenu.Culture;//Farklı kültürdeki kullanıcıların grid görünümü değişikliğini kaydedebilmek için eklendi.
-                        }
-                        string GridNameYeni = gridControlListe.Name + culture;
-                        // Only the newest record (highest Id) for this form, grid and user is
-                        // removed. Older duplicates are left in place.
-                        KullaniciRehberGorunum SilinecekKayit = Db.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == GridNameYeni && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
-                        if (SilinecekKayit != null)
-                        {
-                            Db.KullaniciRehberGorunum.Remove(SilinecekKayit);
-                        }
-                        Db.SaveChanges();
-                        // The flag is set before Close so it is already in place while the form is
-                        // closing.
-                        GridLayoutKaydedilmeyecek = true;
-                        FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, FormMesaj.MesajTuru.Ok);
-                        this.Close();
-                    }
-                    catch (Exception exception)
-                    {
-                        FormMesaj.ShowBox(exception.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
-                    }
-                }
-            }
-        }
-
-        private void kullanıcıKayıtBilgisiToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                // No try here, so a missing BelgeId throws out of the handler.
-                int IDnu = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
-                Erp_EntitiyEntities db = new Erp_EntitiyEntities();
-                // Non-positive ids are not looked up.
-                if (IDnu > 0)
-                {
-                    var Kayit = db.Belgeler.Where(p => p.BelgeId == IDnu).FirstOrDefault();
-                    FormKullaniciBilgisi.ShowBox(Kayit.EkleyenKullaniciAdiSoyadi, Kayit.EklemeZamani, Kayit.DuzeltenKullaniciAdiSoyadi, Kayit.DuzeltmeZamani, 3, 0, Kayit.BelgeId);
-                }
             }
         }
 
@@ -305,56 +171,6 @@ namespace ObroTia
         {
             // Changing the year reloads the list.
             listele();
-        }
-
-       
-
-        private void toptanSatışİadeFaturasıToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (!Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1))
-            {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
-                return;
-            }
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                try
-                {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
-                    var Form = new FormBelgeYeni();
-                    Form.gelenid = id;
-                    Form.MdiParent = frmana;
-                    Form.gelenkopya = true;
-                    Form.Kopyaladonustur = true;
-                    Form.KopyalaDonusturulecekgelenbelgeturu = 3;
-                    Form.Show();
-                }
-                catch { }
-            }
-        }
-
-        private void toptanSatışFaturasıToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (!Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1))
-            {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
-                return;
-            }
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                try
-                {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
-                    var Form = new FormBelgeYeni();
-                    Form.gelenid = id;
-                    Form.MdiParent = frmana;
-                    Form.gelenkopya = true;
-                    Form.Kopyaladonustur = true;
-                    Form.KopyalaDonusturulecekgelenbelgeturu = 8;
-                    Form.Show();
-                }
-                catch { }
-            }
         }
     }
 }

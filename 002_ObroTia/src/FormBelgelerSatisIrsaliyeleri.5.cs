@@ -73,18 +73,6 @@ namespace ObroTia
                 }
             }
         }
-
-        private void checkEditOnizleme_CheckedChanged(object sender, EventArgs e)
-        {
-            if (checkEditOnizleme.Checked)
-            {
-                splitContainer4.Panel2Collapsed = false;
-            }
-            else
-            {
-                splitContainer4.Panel2Collapsed = true;
-            }
-        }  
         #endregion
 
         #region Listele yönet
@@ -126,14 +114,5 @@ namespace ObroTia
             }
         }
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

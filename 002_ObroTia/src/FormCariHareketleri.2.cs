@@ -77,14 +77,5 @@ namespace ObroTia
                 }
             }
         }
-
-        private void hyperlinkLabelControlBekleyen_HyperlinkClick(object sender, DevExpress.Utils.HyperlinkClickEventArgs e)
-        {
-            // Opens the pending tasks for this form's customer, gelencariid.
-            ModulIsTanimlari.FormCariIsler ınstance = new ModulIsTanimlari.FormCariIsler();
-            ınstance.GelenCariId = this.gelencariid;
-            ınstance.MdiParent = (Form)this.frmana;
-            ınstance.Show();
-        }
     }
 }

@@ -7,103 +7,6 @@ namespace ObroTia
 {
     public partial class FormCariYeni : DevExpress.XtraEditors.XtraForm
     {
-        private void textEditEfaturaGb_ButtonClick(object sender, ButtonPressedEventArgs e)
-        {
-            try
-            {
-
-                string vkn = "";
-
-
-                // Prefers the tax number and falls back to the national ID number. If both are
-                // empty, an empty string is passed to the picker.
-                if (textEditVergiNo.Text != "")
-                {
-                    vkn = textEditVergiNo.Text;
-                }
-                else if (textEditTckNo.Text != "")
-                {
-                    vkn = textEditTckNo.Text;
-                }
-                var res = FormEfaturaEtiket.ShowBox("Efatura Etiketi Seçimi", true, vkn, "GB");
-
-                // An empty result leaves the current label unchanged.
-                if (res != "")
-                {
-                    textEditEfaturaGb.Text = res;
-                }
-
-            }
-            catch { }
-        }
-        private void textEditEirsaliyePk_ButtonClick(object sender, ButtonPressedEventArgs e)
-        {
-            try
-            {
-
-                string vkn = "";
-
-
-                if (textEditVergiNo.Text != "")
-                {
-                    vkn = textEditVergiNo.Text;
-                }
-                else if (textEditTckNo.Text != "")
-                {
-                    vkn = textEditTckNo.Text;
-                }
-                var res = FormEirsaliyeEtiket.ShowBox("E-İrsaliye Etiketi Seçimi", true, vkn, "PK");
-
-                if (res != "")
-                {
-                    textEditEirsaliyePk.Text = res;
-                }
-
-            }
-            catch { }
-        }
-
-        private void textEditEirsaliyeGb_ButtonClick(object sender, ButtonPressedEventArgs e)
-        {
-            try
-            {
-
-                string vkn = "";
-
-
-                if (textEditVergiNo.Text != "")
-                {
-                    vkn = textEditVergiNo.Text;
-                }
-                else if (textEditTckNo.Text != "")
-                {
-                    vkn = textEditTckNo.Text;
-                }
-                var res = FormEirsaliyeEtiket.ShowBox("E-İrsaliye Etiketi Seçimi", true, vkn, "GB");
-
-                if (res != "")
-                {
-                    textEditEirsaliyeGb.Text = res;
-                }
-
-            }
-            catch { }
-        }
-
-        private void buttonEditYetkiKodu_ButtonClick(object sender, ButtonPressedEventArgs e)
-        {
-            var res = FormYetkiKodlari.ShowBox("", true);
-            // Both null and empty results leave the current code unchanged.
-            if (res != null)
-            {
-                if (res != "")
-                {
-                    buttonEditYetkiKodu.Text = res;
-
-                }
-            }
-
-        }
 
         private void memoEditAdres_Enter(object sender, EventArgs e)
         {
@@ -136,26 +39,6 @@ namespace ObroTia
         private void memoEditMobilYoneticiNotu_Leave(object sender, EventArgs e)
         {
             memoda = false;
-        }
-
-
-
-        /// <summary>
-        /// Looks up the ledger account by code within the current company on every value change,
-        /// using a new context each time. If no account matches, the name field keeps its previous
-        /// text.
-        /// </summary>
-        private void buttonEditMuhasebeHesabı_EditValueChanged(object sender, EventArgs e)
-        {
-            using (Erp_EntitiyEntities dbErp = new Erp_EntitiyEntities())
-            {
-                string muhkodu = buttonEditMuhasebeHesabı.Text;
-                MuhasebeHesapPlani mh = dbErp.MuhasebeHesapPlani.Where(p => p.SirketKodu == FormMenu.SirketNo && p.Kod == muhkodu).FirstOrDefault();
-                if (mh != null)
-                {
-                    textEditMuhasebeHesabıAdi.Text = mh.Adi;
-                }
-            }
         }
 
         /// <summary>
@@ -201,15 +84,6 @@ namespace ObroTia
                     }
                 }
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

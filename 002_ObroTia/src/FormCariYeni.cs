@@ -178,32 +178,6 @@ namespace ObroTia
             pictureBox2.ImageLocation = resimacfiledylg2.FileName;
         }
 
-        private void buttonEditGrup_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
-        {
-            string sonuc1 = FormCariGruplari.ShowBox("", true);
-            // Null and empty both mean no selection and keep the current group.
-            if (sonuc1 != null)
-            {
-                if (sonuc1 != "")
-                {
-                    buttonEditGrup.Text = sonuc1;
-                }
-            }
-        }
-
-        private void buttonEditAltGrup_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
-        {
-            string sonuc1 = FormCariAltGruplari.ShowBox("", true);
-            // Null and empty both mean no selection and keep the current subgroup.
-            if (sonuc1 != null)
-            {
-                if (sonuc1 != "")
-                {
-                    buttonEditAltGrup.Text = sonuc1;
-                }
-            }
-        }
-
         private void pictureBox1_Click(object sender, EventArgs e)
         {
             FormResimOnizleme.ShowBox(pictureBox1.Image, textEditAdi.Text + " Resimi ");

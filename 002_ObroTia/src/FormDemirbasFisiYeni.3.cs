@@ -326,34 +326,8 @@ namespace ObroTia
             }
         }
 
-        /// <summary>
-        /// F2 and F3 go through the buttons' click handlers, so they use the same save and close
-        /// code as the buttons.
-        /// </summary>
-        private void controlum_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F2)
-            {
-                simpleButtonKaydet.PerformClick();
-            }
-            else if (e.KeyCode == Keys.F3)
-            {
-                simpleButtonKapat.PerformClick();
-            }
-        }
-
         private void xtraTabControl2_Click(object sender, EventArgs e)
         {
-        }
-
-        private void simpleButtonKaydet_Click(object sender, EventArgs e)
-        {
-            //SEARCH BOXI ARAMA KODUN BASINA ya kayıt sonrası ya da SEARCH BOX ARAR KODUN BASI KAYIT ÖNCESİNDE. 
-            gridViewKalemler.ApplyFindFilter("");
-            // Both the find panel text and the column filters are cleared so the view shows every
-            // row when Kaydet runs.
-            gridViewKalemler.ClearColumnsFilter();
-            Kaydet();
         }
 
     }

@@ -39,28 +39,6 @@ namespace ObroTia
 
             }
         }
-        void SatisFaturasiAktarZirve()
-        {
-            MessageBox.Show("Fatura kaydı oluşturulamamıştır !..." + Environment.NewLine + "Not Responsed Errror" + Environment.NewLine, "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
-        private void textEditZirveKlavuzAdı_EditValueChanged(object sender, EventArgs e)
-        {
-            // Each edit rewrites this key at once, encrypted, under the DisProgramAktarimZirve
-            // section. The other setting handlers here follow the same pattern with their own
-            // keys.
-            dosya_in.IniWriteValue("DisProgramAktarimZirve", "KlavuzAdi", cr.Encrypt(textEditZirveKlavuzAdı.Text, true));
-        }
-
-        private void textEditCalismaYili_EditValueChanged(object sender, EventArgs e)
-        {
-            dosya_in.IniWriteValue("DisProgramAktarimZirve", "Yil", cr.Encrypt(textEditCalismaYili.Text, true));
-        }
-
-        private void textEditZirveMusteriNo_EditValueChanged(object sender, EventArgs e)
-        {
-            dosya_in.IniWriteValue("DisProgramAktarimZirve", "MusteriNo", cr.Encrypt(textEditZirveMusteriNo.Text, true));
-        }
 
         private void button6_Click(object sender, EventArgs e)
         {
@@ -75,36 +53,6 @@ namespace ObroTia
         private void button3_Click(object sender, EventArgs e)
         {
   
-        }
-
-        private void textEditZirveKarkasMalzemeKodu_EditValueChanged(object sender, EventArgs e)
-        {
-            dosya_in.IniWriteValue("DisProgramAktarimZirve", "KarkasMalzemeKodu", cr.Encrypt(textEditZirveKarkasMalzemeKodu.Text, true));
-        }
-
-        private void textEditZirveKesimBedeliMalzemeKodu_EditValueChanged(object sender, EventArgs e)
-        {
-            dosya_in.IniWriteValue("DisProgramAktarimZirve", "KesimBedeliMalzemeKodu", cr.Encrypt(textEditZirveKesimBedeliKucukbasMalzemeKodu.Text, true));
-        }
-
-        private void textEditZirveKesimBedeliBuyukMalzemeKodu_EditValueChanged(object sender, EventArgs e)
-        {
-            dosya_in.IniWriteValue("DisProgramAktarimZirve", "KesimBedeliMalzemeKoduBBas", cr.Encrypt(textEditZirveKesimBedeliBuyukMalzemeKodu.Text, true));
-        }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            // Components are released only when disposing is true. On the finalizer path, other
-            // managed objects may already have been finalized.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -8,7 +8,6 @@ namespace ObroTia
 {
     public partial class FormFiltre : XtraForm
     {
-        FormMenu frmana;
 
         static string SqlMetni(string deger)
         {

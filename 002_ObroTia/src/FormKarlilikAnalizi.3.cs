@@ -19,38 +19,6 @@ namespace ObroTia
     public partial class FormKarlilikAnalizi : DevExpress.XtraEditors.XtraForm
     {
 
-        private DateEdit dateEdit2;
-
-        private DateEdit dateEdit1;
-
-        private ProgressBarControl progressBarControl1;
-
-        private PivotGridControl pivotGridControlGiderler;
-
-        private CheckEdit checkEditTumYiliGiderRaporla;
-
-        private TextEdit textEditHizmetBitisi;
-
-        private TextEdit textEditHizmetGrupKodu;
-
-        private TextEdit textEditHizmetBaslangici;
-
-        private CheckEdit checkEditGelirCheceditTumyil;
-
-        private TextEdit textEditHizmetBitisiGelirler;
-
-        private TextEdit textEditHizmetGrupKoduGelirler;
-
-        private TextEdit textEditHizmetBaslangiciGelirler;
-
-        private PivotGridControl pivotGridControlGelirler;
-
-        private TextEdit textEditAylikEnflasyon;
-
-        private PivotGridControl pivotGridControlToptanSatisIade;
-
-        private CheckEdit checkEditIadeToplamlar;
-
         /// <summary>
         /// Returns the inflation difference on Tutar between Tarih and SatisTarihi. It spreads the
         /// monthly rate typed in textEditAylikEnflasyon evenly over 30-day months. Example: Tutar

@@ -71,40 +71,6 @@ namespace ObroTia
         private void comboBoxEditOzelRehber_Enter(object sender, EventArgs e)
         {
         }
-        private void malzemeDurumuVaryantlıToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (Erp.MenuYetkileriniKontrolEt(this.Name, -1) == false)
-            {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
-                return;
-            }
-            // DevExpress uses negative row handles for "no row", group rows and the new-item row,
-            // so this only proceeds on a real data row.
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                try
-                {
-                    FormMalzemeVaryantStoklari frm = new FormMalzemeVaryantStoklari();
-                    // The cast throws if the cell is null or not an int. The empty catch then
-                    // swallows it, so no form opens and no message is shown.
-                    frm.GelenMalzemeId = (int)gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "MalzemeId");
-                    // If the main window is hidden, the form opens as a standalone window instead
-                    // of an MDI child.
-                    if (frmana.Visible)
-                    {
-                        frm.MdiParent = frmana;
-                    }
-
-                    frm.Show();
-                }
-                catch
-                {
-
-                }
-            }
-
-
-        }
         private void görünümüKaydetToolStripMenuItem_Click(object sender, EventArgs e)
         {
             gridlayoutduzenle(true);
@@ -224,36 +190,6 @@ namespace ObroTia
                 }
             }
         }
-        private void işEmriHareketleriToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (Erp.MenuYetkileriniKontrolEt(this.Name, -1) == false)
-            {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
-                return;
-            }
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                try
-                {
-                    FormMalzemeUretimEmirHareketleri frm = new FormMalzemeUretimEmirHareketleri();
-                    frm.gelenmalzemeid = (int)gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "MalzemeId");
-                    if (frmana.Visible)
-                    {
-                        frm.MdiParent = frmana;
-                    }
-
-                    frm.Show();
-                }
-                catch
-                {
-
-                }
-                // When buttonSecveKapat is visible, this form closes after the attempt, even if
-                // opening the other form failed.
-                if (buttonSecveKapat.Visible)
-                    this.Close();
-            }
-        }
         private void kullanılanÜrünAğaçlarınıGösterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (Erp.MenuYetkileriniKontrolEt(this.Name, -1) == false)
@@ -331,33 +267,6 @@ namespace ObroTia
                             }
                         }
                     }
-                }
-                catch
-                {
-
-                }
-            }
-        }
-        private void depoUrunYerlerineGöreStoklarıToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (Erp.MenuYetkileriniKontrolEt(this.Name, -1) == false)
-            {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
-                return;
-            }
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                try
-                {
-                    FormMalzemeUrunYeriDurumu frm = new FormMalzemeUrunYeriDurumu();
-                    frm.GelenMalzemeId = (int)gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "MalzemeId");
-                    frm.GelenDepoUrunYeriId = 0;
-                    if (frmana.Visible)
-                    {
-                        frm.MdiParent = frmana;
-                    }
-
-                    frm.Show();
                 }
                 catch
                 {

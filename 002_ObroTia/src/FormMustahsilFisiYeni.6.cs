@@ -268,26 +268,9 @@ namespace ObroTia
             gridViewKalemler.IndicatorWidth = 30;
         }
 
-        private void controlum_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F2) { simpleButtonKaydet.PerformClick(); }
-            else if (e.KeyCode == Keys.F3) { simpleButtonKapat.PerformClick(); }
-            else if (e.KeyCode == Keys.Escape) { this.Close(); }
-
-        }
-
         private void xtraTabControl2_Click(object sender, EventArgs e)
         {
 
-        }
-
-        private void simpleButtonKaydet_Click(object sender, EventArgs e)
-        {
-            // Clears the find panel and column filters before Kaydet, so no line stays filtered
-            // out of the grid view.
-            gridViewKalemler.ApplyFindFilter("");
-            gridViewKalemler.ClearColumnsFilter();
-            Kaydet();
         }
     }
 

@@ -221,83 +221,12 @@ namespace ObroTia
         }
 
         /// <summary>
-        /// The rate comes from the document date. Types 15 and above follow the company's sales
-        /// rate setting, and lower types follow the purchase setting. Setting 0 takes the buying
-        /// rate and 1 the selling rate. Any other setting leaves the rate at 0.
-        /// </summary>
-        private void gridLookUpEditDovizSecimi_EditValueChanged(object sender, EventArgs e)
-        {
-            decimal dovizkuru = 0;
-            if (gridLookUpEditDovizSecimi.EditValue != null && gridLookUpEditDovizSecimi.EditValue.ToString() != "")
-            {
-                try
-                {
-                    if (gelenbelgeturu >= 15)
-                    {
-                        if (FormMenu.AktifSirket.SatisFaturalariKurTipi == 0)
-                        {
-                            dovizkuru = Erp.KurAlisGetir(dateTimePickerTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
-                        }
-                        else if (FormMenu.AktifSirket.SatisFaturalariKurTipi == 1)
-                        {
-                            //SatışKuruGetiren
-                            dovizkuru = Erp.KurSatisGetir(dateTimePickerTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
-                        }
-                    }
-                    else
-                    {
-                        if (FormMenu.AktifSirket.AlisFaturalariKurTipi == 0)
-                        {
-                            dovizkuru = Erp.KurAlisGetir(dateTimePickerTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
-                        }
-                        else if (FormMenu.AktifSirket.AlisFaturalariKurTipi == 1)
-                        {
-                            dovizkuru = Erp.KurSatisGetir(dateTimePickerTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
-                        }
-                    }
-                }
-                catch (Exception)
-                {
-                    // On failure the lookup is retried with today's date. Only types 16–18 use the
-                    // selling rate here, so type 15 and types above 18 fall back to the buying
-                    // rate whatever the company setting is.
-                    try
-                    {
-                        if (gelenbelgeturu == 18 || gelenbelgeturu == 17 || gelenbelgeturu == 16)
-                        {
-                            dovizkuru = Erp.KurSatisGetir(DateTime.Today.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
-                        }
-                        else
-                        {
-                            dovizkuru = Erp.KurAlisGetir(DateTime.Today.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
-                        }
-                    }
-                    catch
-                    {
-                    }
-                }
-            }
-            // This writes 0 when no currency is selected or both lookups fail. Writing the text
-            // changes the rate editor's value, and that change is what triggers the totals
-            // recalculation.
-            textEditDovizKuru.Text = dovizkuru.ToString();
-        }
-
-        /// <summary>
         /// Every change to the rate recalculates the totals, including a manual edit and a rate
         /// written by the currency handler.
         /// </summary>
         private void textEditDovizKuru_EditValueChanged(object sender, EventArgs e)
         {
             toplamlarihesapla();
-        }
-
-        private void yeniEMakbuzNoVerToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            // The counter is advanced before the number is read, so each click shows a new number
-            // whether or not the receipt is saved.
-            Erp.YeniKayitNumaraArtir(Erp.Modul.Efatura, 12);
-            textEditFisno.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 12);
         }
     }
 

@@ -299,19 +299,6 @@ namespace ObroTia
             }
         }
 
-        private void buttonResim1FarkliKaydet_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                // The dialog's result is not checked. ".png" is always appended to the chosen
-                // name, and an empty picture or a failed save is swallowed silently.
-                save_resim.ShowDialog();
-                string girilenad = save_resim.FileName;
-                pictureBox1.Image.Save(girilenad + ".png", System.Drawing.Imaging.ImageFormat.Png);
-            }
-            catch { }
-        }
-
         private void buttonResim1Yukle_Click(object sender, EventArgs e)
         {
             resimacfiledylg.ShowDialog();
@@ -325,17 +312,6 @@ namespace ObroTia
         private void buttonResim2Yukle_Click(object sender, EventArgs e)
         {
             resimacfiledylg2.ShowDialog();
-        }
-
-        private void buttonResim2FarkliKaydet_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                save_resim.ShowDialog();
-                string girilenad = save_resim.FileName;
-                pictureBox2.Image.Save(girilenad + ".png", System.Drawing.Imaging.ImageFormat.Png);
-            }
-            catch { }
         }
 
         private void buttonResim2Sil_Click(object sender, EventArgs e)

@@ -20,10 +20,6 @@ namespace ObroTia
 {
     public partial class FormSiparislerVerilenler : DevExpress.XtraEditors.XtraForm
     {
-        DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
-        DevExpress.XtraGrid.GridControl gridControlOnizleme;
-        DevExpress.XtraGrid.Views.Grid.GridView gridViewOnizleme;
-        DevExpress.XtraEditors.CheckEdit checkEditOnizleme;
         private void gridViewliste_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             // Negative handles mean no data row is focused, for example a group row or an empty

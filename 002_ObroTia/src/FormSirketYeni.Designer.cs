@@ -1,9 +1,5 @@
 namespace ObroTia {
     public partial class FormSirketYeni : DevExpress.XtraEditors.XtraForm {
-        /// <summary>
-        /// Designer variable used to keep track of non-visual components.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 

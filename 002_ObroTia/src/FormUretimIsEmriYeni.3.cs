@@ -24,26 +24,7 @@ namespace ObroTia
     public partial class FormUretimIsEmriYeni : DevExpress.XtraEditors.XtraForm
     {
         #region Generated Code
-        private DevExpress.XtraGrid.Views.Grid.GridView gridViewKalemler;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonKaydet;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private DevExpress.XtraEditors.TextEdit textEditMiktar;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditBirimi;
-        private DevExpress.XtraPivotGrid.PivotGridControl pivotGridControlBilesenker;
-        private DevExpress.XtraEditors.ImageListBoxControl ımageListBoxControlBelgeler;
-        private DevExpress.XtraGrid.GridControl gridControlresimler;
-        private DevExpress.XtraGrid.Views.WinExplorer.WinExplorerView winExplorerView1;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridViewAsamalar;
         #endregion
-        /// <summary>
-        /// While null, the ordered quantity stays 0 and per-unit component figures are 0.
-        /// </summary>
-        private Malzeme AktifUretilecekMalzeme = null;
-        /// <summary>
-        /// 0 means no stage is focused.
-        /// </summary>
-        private int AktifAsamaId = 0;
         private void FormUretimIsEmriYeni_KeyDown(object sender, KeyEventArgs e)
         {
             // F2 and F3 go through the buttons' own click handlers. Escape closes the form

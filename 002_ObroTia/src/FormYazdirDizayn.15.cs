@@ -21,7 +21,6 @@ namespace ObroTia
 {
     public partial class FormYazdirDizayn : DevExpress.XtraEditors.XtraForm
     {
-        public int GelenYazdırilacakBelgeFisId = 0;
         public string GelenYaziciAdi = "";
 
         /// <summary>

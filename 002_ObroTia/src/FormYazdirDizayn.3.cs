@@ -38,11 +38,6 @@ namespace ObroTia
         public int ReportGelenAy;
         public int ReportGelenYil;
         public int ReportGelenPersonelBordroTuru;
-        /// <summary>
-        /// An empty name sends the job to the default printer. Any other value is passed to Print
-        /// as the printer name.
-        /// </summary>
-        public string GelenYaziciAdi; 
         FormMenu frmana;
         
         /// <summary>

@@ -799,15 +799,6 @@ namespace ObroTia
                 Kutuphanem.messageboxlarım.hata_mesaj("E-posta Göndermek İstediğiniz Rapor Dizaynını Seçiniz!", "Dizayn Seçim Hatası!");
             }
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 
 }

@@ -14,7 +14,7 @@ namespace ObroTia
         /// Lists and edits livestock records for one owner (GelenSicilId) and one working year
         /// (GelenYil), limited to the current SirketNo.
         /// </summary>
-        public class UserControlHayvan : UserControl
+        public partial class UserControlHayvan : UserControl
         {
 			/// <summary>
 			/// GelenSicilId and GelenYil filter every load and copy, and are written onto every
@@ -238,95 +238,6 @@ namespace ObroTia
 				}
 			}
 		}
-		public void Kaydet()
-        {
-			gridlayoutduzenle(true);
-			try
-            {
-                using (ErpEntityLibrary.Erp_EntitiyEntities entities = new ErpEntityLibrary.Erp_EntitiyEntities())
-                {
-					for (int i = 0; i < gridViewHayvanlar.DataRowCount; i++)
-                    {
-                        string Aciklama = gridViewHayvanlar.GetRowCellValue(i, "Aciklama").ToString();
-                        // A missing or non-integer MahalleId is saved as 0. Miktar below follows
-                        // the same rule.
-                        int MahalleId = 0;
-						try
-						{
-							MahalleId = (int)gridViewHayvanlar.GetRowCellValue(i, "MahalleId");
-						}
-						catch 
-						{
-						}
-                   
-						string TurAdi = "";
-						try
-						{
-							TurAdi = gridViewHayvanlar.GetRowCellValue(i, "TurAdi").ToString();
-						}
-						catch
-						{
-						}
-						int TurId = 0;
-						// A row with no type name is saved with TurId 0.
-						if (TurAdi != "")
-						{
-							TurId = entities.ZiraatHayvanTurleri.Where(tur => tur.Adi == TurAdi && tur.SirketKodu == FormMenu.SirketNo).FirstOrDefault().Id;
-						}
-						int Miktar = 0;
-						try
-						{
-							Miktar = Convert.ToInt32(gridViewHayvanlar.GetRowCellValue(i, "Miktar").ToString());
-						}
-						catch
-						{
-						}
-						// An empty Id marks a row entered in the grid and not yet saved, so it is
-						// inserted. Any other row is loaded by its Id and overwritten.
-						if (gridViewHayvanlar.GetRowCellValue(i, "Id").ToString() == "")
-                        {
-                            ErpEntityLibrary.ZiraatHayvanlar yeni = new ErpEntityLibrary.ZiraatHayvanlar();
-                            yeni.SirketKodu = FormMenu.SirketNo;
-                            yeni.MahalleId = MahalleId;
-                            yeni.SahipSicilId = GelenSicilId;
-                            yeni.Aciklama = Aciklama;
-							yeni.TurAdi = TurAdi;
-							yeni.EklemeTarihi = DateTime.Now;
-							yeni.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
-							yeni.TurId = TurId;
-							yeni.Miktar = Miktar;
-							yeni.Yil = GelenYil;
-							entities.ZiraatHayvanlar.Add(yeni);
-                        }
-                        else
-                        {
-                            int Id = (int)gridViewHayvanlar.GetRowCellValue(i, "Id");
-                            ErpEntityLibrary.ZiraatHayvanlar guncelle = entities.ZiraatHayvanlar.Where(p => p.Id == Id).FirstOrDefault();
-                            guncelle.SirketKodu = FormMenu.SirketNo;
-                            guncelle.MahalleId = MahalleId;
-                            guncelle.SahipSicilId = GelenSicilId;
-                            guncelle.Aciklama = Aciklama;
-							guncelle.TurAdi = TurAdi;
-							guncelle.TurId = TurId;
-							// EklemeTarihi and Ekleyen are rewritten on every save of an existing
-							// row, so they hold the latest save rather than the first insert.
-							guncelle.EklemeTarihi = DateTime.Now;
-							guncelle.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
-							guncelle.Yil = GelenYil;
-							guncelle.Miktar = Miktar;
-						}
-						// SaveChanges runs once per row, so rows before a failing one stay saved.
-						// The catch below then reports the error, and Listele is not reached.
-						entities.SaveChanges();
-                    }
-                }
-				Listele();
-            }
-            catch (Exception hata)
-            {
-                string secim = FormMesaj.ShowBox("Hata Oluştu :" + hata.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-        }
         private void UserControlAraziler_Load(object sender, EventArgs e)
         {
 			 
@@ -342,43 +253,6 @@ namespace ObroTia
 				comboBoxEditHesapToplamlariYil.Properties.Items.Add((DateTime.Today.Year + i).ToString());
 			}
 
-		}
-
-		private void silToolStripMenuItem_Click(object sender, EventArgs e)
-		{
-			// Negative handles, such as the new-item row, are ignored.
-			if (gridViewHayvanlar.FocusedRowHandle > -1)
-			{
-				try
-				{
-					int Id = 0;
-					try
-					{
-						Id = Convert.ToInt32(gridViewHayvanlar.GetRowCellValue(gridViewHayvanlar.FocusedRowHandle, "Id").ToString());
-					}
-					catch
-					{
-					}
-					ErpEntityLibrary.Erp_EntitiyEntities entities = new ErpEntityLibrary.Erp_EntitiyEntities();
-					// Id 0 (an unsaved row or an unreadable Id) deletes nothing. A row is removed
-					// only when it belongs to the current SirketNo and the dialog returns "1".
-					if (Id != 0)
-					{
-						ErpEntityLibrary.ZiraatHayvanlar p = entities.ZiraatHayvanlar.Where(j => j.Id == Id && j.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-						string secim = FormMesaj.ShowBox(p.TurAdi + "  İsimli Hayvan Silinsinmi?", "Dikkat ?", 100, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
-						if (secim == "1")
-						{
-							entities.ZiraatHayvanlar.Remove(p);
-							entities.SaveChanges();
-							Listele();
-						}
-					}
-				}
-				catch (Exception hata)
-				{
-					string secim = FormMesaj.ShowBox("Hata Oluştu :" + hata.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-				}
-			}
 		}
 
 		private void gridControl_ProcessGridKey(object sender, KeyEventArgs e)

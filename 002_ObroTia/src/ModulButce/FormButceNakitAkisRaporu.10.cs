@@ -15,50 +15,6 @@ namespace ObroTia.ModulButce
 {
     public partial class FormButceNakitAkisRaporu : DevExpress.XtraEditors.XtraForm
     {
-        public decimal KrediKartiOdemesiGetir(DateTime tarih, string selectedPeriyot = "Haftalık")
-        {
-            using (var db = new Erp_EntitiyEntities())
-            {
-                DateTime startDate, endDate;
-
-                // Periyoda göre hesaplama yap
-                if (selectedPeriyot == "Haftalık")
-                {
-                    // Days back to Monday: Sunday (0) gives 6, Monday (1) gives 0, Wednesday (3)
-                    // gives 2. The +7 keeps the value non-negative before the modulo.
-                    int diff = (7 + (int)tarih.DayOfWeek - 1) % 7;
-                    var monday = tarih.AddDays(-diff);
-                    startDate = monday.Date;
-                    // Only the date part of each statement is compared with this bound, so the
-                    // time added here only needs to reach into the last day of the week.
-                    endDate = monday.AddDays(6).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
-                }
-                else
-                {
-                    startDate = new DateTime(tarih.Year, tarih.Month, 1);
-                    // Monthly window runs from the first to the last day of tarih's month. For
-                    // example, February 2024 gives 1 to 29 February.
-                    endDate = startDate.AddMonths(1).AddDays(-1).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
-                }
-
-                decimal toplamKrediKartiTutari = 0;
-
-                // Mevcut Extreler listesini kullan
-                foreach (var extre in Extreler)
-                {
-                    DateTime extreTarihi = extre.Tarih.Date;
-
-                    if (extreTarihi >= startDate && extreTarihi <= endDate)
-                    {
-                        toplamKrediKartiTutari += extre.ExtreTutar;
-                    }
-                }
-
-                // The total is converted once, as a whole, into the currency selected by
-                // currentDovizTuruIndex.
-                return ConvertToSelectedCurrency(toplamKrediKartiTutari, currentDovizTuruIndex);
-            }
-        }
 
         public decimal BankaTlBakiyeGetir()
         {
@@ -281,59 +237,6 @@ namespace ObroTia.ModulButce
             catch (Exception)
             {
                 return Convert.ToDecimal(0);
-            }
-        }
-
-        private void checkEditCekBirSonrakiIsGunu_CheckedChanged(object sender, EventArgs e)
-        {
-            cekBirSonrakiIsGunu = checkEditCekBirSonrakiIsGunu.Checked;
-            // Any change of the option reloads the whole report.
-            StartBackgroundLoading();
-        }
-
-        private void comboBoxSenetIsGunu_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // Non-numeric or non-positive selections are ignored. In that case senetIsGunu keeps
-            // its previous value and no reload starts.
-            if (comboBoxSenetIsGunu.SelectedItem != null &&
-                int.TryParse(comboBoxSenetIsGunu.SelectedItem.ToString(), out int isGunu) &&
-                isGunu > 0)
-            {
-                senetIsGunu = isGunu;
-                StartBackgroundLoading();
-            }
-        }
-
-        private void simpleButtonExcel_Click(object sender, EventArgs e)
-        {
-            System.Windows.Forms.SaveFileDialog objSaveFile = new System.Windows.Forms.SaveFileDialog();
-            objSaveFile.Filter = @"Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            objSaveFile.ShowDialog();
-            objSaveFile.Title = @"Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (objSaveFile.FileName != null)
-            {
-                try
-                {
-                    DevExpress.XtraPrinting.PrintingSystem ps = new DevExpress.XtraPrinting.PrintingSystem();
-                    DevExpress.XtraPrinting.PrintableComponentLink link1 = new DevExpress.XtraPrinting.PrintableComponentLink(ps);
-                    link1.Component = this.gridControl1;
-                    // The document must be built from the grid before it can be exported.
-                    link1.CreateDocument();
-                    DevExpress.XtraPrinting.XlsxExportOptions options1 = new DevExpress.XtraPrinting.XlsxExportOptions();
-                    options1.ExportMode = DevExpress.XtraPrinting.XlsxExportMode.SingleFile;
-                    options1.ShowGridLines = true;
-                    options1.SheetName = @"Nakit Akış Raporu";
-                    // With RawDataMode off, grid formatting is kept. TextExportMode.Value writes
-                    // cell values rather than their display text.
-                    options1.RawDataMode = false;
-                    options1.TextExportMode = DevExpress.XtraPrinting.TextExportMode.Value;
-                    ps.ExportToXlsx(objSaveFile.FileName, options1);
-                }
-                catch
-                {
-                    // Every export failure ends here with this single message.
-                    MessageBox.Show("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
             }
         }
 

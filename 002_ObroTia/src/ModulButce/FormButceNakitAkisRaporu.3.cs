@@ -13,142 +13,6 @@ namespace ObroTia.ModulButce
 {
     public partial class FormButceNakitAkisRaporu : DevExpress.XtraEditors.XtraForm
     {
-        private void SetupGridColumns()
-        {
-            // ✅ DETACH DataSource
-            try
-            {
-                // Detach the data source before clearing columns so the grid is not bound while
-                // its columns are rebuilt. If this throws, the catch below only tries to detach
-                // again.
-                gridView1.GridControl.DataSource = null;
-                gridView1.Columns.Clear();
-            }
-            catch
-            {
-                try { gridView1.GridControl.DataSource = null; } catch { }
-            }
-
-            // ✅ SELECTION SETTINGS
-            gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
-            gridView1.OptionsSelection.EnableAppearanceFocusedRow = false;
-            gridView1.OptionsSelection.EnableAppearanceHideSelection = false;
-            gridView1.OptionsSelection.MultiSelect = false;
-            gridView1.OptionsSelection.MultiSelectMode = GridMultiSelectMode.RowSelect;
-
-            gridView1.OptionsView.ShowVerticalLines = DevExpress.Utils.DefaultBoolean.False;
-            gridView1.OptionsView.ShowHorizontalLines = DevExpress.Utils.DefaultBoolean.True;
-            gridView1.OptionsView.ShowGroupPanel = false;
-            gridView1.OptionsView.ShowIndicator = false;
-            gridView1.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
-
-            gridView1.Appearance.HorzLine.BackColor = Color.LightGray;
-            gridView1.Appearance.HorzLine.Options.UseBackColor = true;
-
-            gridView1.Appearance.RowSeparator.BackColor = Color.LightGray;
-            gridView1.Appearance.RowSeparator.Options.UseBackColor = true;
-
-            gridView1.Appearance.HeaderPanel.BorderColor = Color.LightGray;
-            gridView1.Appearance.HeaderPanel.Options.UseBorderColor = true;
-
-            gridView1.Appearance.FooterPanel.BorderColor = Color.LightGray;
-            gridView1.Appearance.FooterPanel.Options.UseBorderColor = true;
-
-            gridView1.OptionsView.ShowColumnHeaders = true;
-
-            // ✅ COLUMN 1: Kalem
-            try
-            {
-                var colKalem = new GridColumn();
-                colKalem.Caption = "Açıklama";
-                colKalem.FieldName = "Kalem";
-                colKalem.Name = "colKalem";
-                colKalem.Visible = true;
-                colKalem.VisibleIndex = 0;
-                colKalem.Width = 300;
-                gridView1.Columns.Add(colKalem);
-
-                // ✅ COLUMN 2: Acilis
-                var colAcilis = new GridColumn();
-                colAcilis.Caption = "Açılış";
-                colAcilis.FieldName = "Acilis";
-                colAcilis.Name = "colAcilis";
-                colAcilis.Visible = true;
-                colAcilis.VisibleIndex = 1;
-                colAcilis.Width = 100;
-                colAcilis.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                colAcilis.DisplayFormat.FormatString = "N2";
-                gridView1.Columns.Add(colAcilis);
-
-                // ✅ COLUMNS 3-14: Dynamic period columns
-                string selectedPeriyot = comboBoxPeriyot?.SelectedItem?.ToString() ?? "Haftalık";
-                DateTime baseDate = DateTime.Today;
-
-                // Twelve period columns are always created in both modes. FieldNames Ay1 to Ay12
-                // must match the DataTable columns built in ConvertToDataTable. VisibleIndex runs
-                // from 2 to 13, after Açıklama (0) and Açılış (1).
-                for (int i = 1; i <= 12; i++)
-                {
-                    var columnName = $"colAy{i}";
-                    var column = new GridColumn();
-
-                    if (selectedPeriyot == "Aylık")
-                    {
-                        // i = 1 is the current month and i = 12 is eleven months later, captioned
-                        // with Turkish month names.
-                        var periodDate = baseDate.AddMonths(i - 1);
-                        column.Caption = periodDate.ToString("MMM yyyy",
-                            new System.Globalization.CultureInfo("tr-TR"));
-                    }
-                    else
-                    {
-                        // The week starts from the Monday of today's week: on a Wednesday,
-                        // DayOfWeek is 3, so the offset is -3 + 1 = -2 days. Column i then starts
-                        // (i - 1) * 7 days later. This rule must stay identical to the start date
-                        // in LoadRaporData, or captions and figures fall out of step.
-                        var mondayOfWeek = baseDate.AddDays(-(int)baseDate.DayOfWeek + 1)
-                            .AddDays((i - 1) * 7);
-                        var sundayOfWeek = mondayOfWeek.AddDays(6);
-                        // Caption is Monday/Sunday of the week as day.month, e.g. "03.06/09.06".
-                        column.Caption = $"{mondayOfWeek:dd.MM}/{sundayOfWeek:dd.MM}";
-                    }
-
-                    column.FieldName = $"Ay{i}";
-                    column.Name = columnName;
-                    column.Visible = true;
-                    column.VisibleIndex = i + 1;
-                    column.Width = 100;
-                    column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                    column.DisplayFormat.FormatString = "N2";
-                    gridView1.Columns.Add(column);
-                }
-            }
-            catch
-            {
-                // Silently continue
-            }
-
-            // ✅ COLUMN 15: Toplam
-            try
-            {
-                var colToplam = new GridColumn();
-                colToplam.Caption = "Toplam (Total)";
-                colToplam.DisplayFormat.FormatString = "N2";
-                colToplam.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                colToplam.FieldName = "Toplam";
-                colToplam.Name = "colToplam";
-                colToplam.Visible = true;
-                // Placed after Ay12 (index 13). It has its own try block, so the total column is
-                // still added if the period columns fail.
-                colToplam.VisibleIndex = 14;
-                colToplam.Width = 120;
-                gridView1.Columns.Add(colToplam);
-            }
-            catch
-            {
-                // Silently continue
-            }
-        }
 
         private List<object> LoadRaporData(string selectedPeriyot, int dovizTuruIndex = 0)
         {
@@ -286,29 +150,6 @@ namespace ObroTia.ModulButce
             }
 
             return raporData;
-        }
-
-        private void LoadNakitAkisRaporu()
-        {
-            // Skips a new load while one is already running.
-            if (isLoading) return;
-            StartBackgroundLoading();
-        }
-
-        private void comboBoxPeriyot_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (isLoading) return;
-            // Columns are rebuilt before loading because the captions depend on the chosen period.
-            SetupGridColumns();
-            StartBackgroundLoading();
-        }
-
-        private void comboBoxDovizTuru_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // Set before UpdateKurBilgisi because that method reads the field, not the combo.
-            currentDovizTuruIndex = comboBoxDovizTuru.SelectedIndex;
-            UpdateKurBilgisi();
-            StartBackgroundLoading();
         }
 
         private void UpdateKurBilgisi()
@@ -458,26 +299,6 @@ namespace ObroTia.ModulButce
             }
 
             return convertedValue;
-        }
-
-        /// <summary>
-        /// Maps a type key to its display label. Keys without a case are returned as given.
-        /// </summary>
-        private string GetTurAciklamasi(string tur)
-        {
-            switch (tur)
-            {
-                case "Genel": return "Genel İşlemler";
-                case "Çek": return "Çek İşlemleri";
-                case "Senet": return "Senet İşlemleri";
-                case "Nakit": return "Nakit İşlemler";
-                case "Kredi kartı": return "Kredi Kartı İşlemleri";
-                case "Banka Havale Eft": return "Banka Havale/EFT";
-                case "Kredi": return "Kredi İşlemleri";
-                case "Teminat": return "Teminat İşlemleri";
-                case "Yatırım": return "Yatırım İşlemleri";
-                default: return tur;
-            }
         }
 
         /// <summary>

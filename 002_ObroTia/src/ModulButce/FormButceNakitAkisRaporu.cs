@@ -503,62 +503,6 @@ namespace ObroTia.ModulButce
             }
         }
 
-        /// <summary>
-        /// Raporu DataTable'a çevir
-        /// </summary>
-        private DataTable ConvertToDataTable(List<object> raporData)
-        {
-            // Column names must equal the property names of the anonymous row objects and the grid
-            // FieldNames. Kategori, AltKategori, IsToplam and RowType have no grid column but are
-            // read by gridView1_RowCellStyle.
-            DataTable dataTable = new DataTable();
-
-            // Kolonları oluştur
-            dataTable.Columns.Add("Kategori", typeof(string));
-            dataTable.Columns.Add("AltKategori", typeof(string));
-            dataTable.Columns.Add("Kalem", typeof(string));
-            dataTable.Columns.Add("Acilis", typeof(decimal));
-            // Dinamik ay kolonları (gridden bağımsız olarak 12)
-            for (int i = 1; i <= 12; i++)
-            {
-                dataTable.Columns.Add(string.Format("Ay{0}", i), typeof(decimal));
-            }
-            dataTable.Columns.Add("Toplam", typeof(decimal));
-            dataTable.Columns.Add("IsToplam", typeof(bool));
-            dataTable.Columns.Add("RowType", typeof(string));
-
-            // Satırları ekle
-            foreach (var item in raporData)
-            {
-                DataRow row = dataTable.NewRow();
-
-                // Anonymous type'dan property'leri al
-                var type = item.GetType();
-                var properties = type.GetProperties();
-
-                foreach (var prop in properties)
-                {
-                    // A property with no matching column, for example a misspelled name, is
-                    // skipped silently rather than raising an error.
-                    if (dataTable.Columns.Contains(prop.Name))
-                    {
-                        var value = prop.GetValue(item);
-                        // Null values are not written, so the cell stays DBNull and the grid shows
-                        // it blank.
-                        if (value != null)
-                        {
-                            row[prop.Name] = value;
-                        }
-                    }
-                }
-
-                // Rows are added in list order, which is the order shown in the grid.
-                dataTable.Rows.Add(row);
-            }
-
-            return dataTable;
-        }
-
         #endregion
 
         #region Row Helper Methods

@@ -424,69 +424,6 @@ namespace ObroTia.ModulCrm
             FormCariFinansAksiyonlariYeni newform = new FormCariFinansAksiyonlariYeni();
             newform.Show();
         }
-        private void silToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (gridViewliste.FocusedRowHandle < 0) return;
-
-            // Grid'den ID'yi güvenli al
-            object cellValue = gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id");
-            if (cellValue == null || cellValue == DBNull.Value) return;
-            // Ids of zero or below and non-numeric cell values are ignored without a message.
-            if (!int.TryParse(cellValue.ToString(), out int id) || id <= 0) return;
-
-            try
-            {
-                using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
-                {
-                    var cariAksiyon = erp.CariOdemeTahsilatAksiyonlari.FirstOrDefault(p => p.Id == id);
-                    if (cariAksiyon == null)
-                    {
-                        FormMesaj.ShowBox("Silinecek kayıt bulunamadı.", "Hata", 99, FormMesaj.MesajTuru.Hata);
-                        return;
-                    }
-
-                    // Cari adını banner için çek
-                    string cariAdiBanner = erp.Cariler
-                        .Where(c => c.CariId == cariAksiyon.CariId)
-                        .Select(c => c.Adi)
-                        .FirstOrDefault() ?? "Bilinmeyen";
-
-                    string result = FormMesaj.ShowBox(cariAdiBanner + " carisinin ilgili aksiyonları beraber silinsin mi?","Dikkat",99, System.Drawing.Color.Black, "Evet", "Hayır", FormMesaj.MesajTuru.Soru);
-
-                    // Any result other than "1" leaves the record and its details untouched.
-                    if (result != "1") return;
-
-                    // Alt detayları sil
-                    var altDetaylar = erp.CariOdemeTahsilatAksiyonDetaylari.Where(d => d.OdemeTahsilatAksiyonId == id).ToList();
-                    foreach (var detay in altDetaylar)
-                    {
-                        erp.CariOdemeTahsilatAksiyonDetaylari.Remove(detay);
-                    }
-
-                    erp.CariOdemeTahsilatAksiyonlari.Remove(cariAksiyon);
-                    erp.SaveChanges();
-
-                    // Silme işlemlerini loglama
-                    Erp.LogEkle("Cari Finans Aksiyonu Silindi",
-                                $"Cari: {cariAdiBanner} (CariID: {cariAksiyon.CariId}), " +
-                                $"Kayıt ID: {cariAksiyon.Id}, Tip: {cariAksiyon.AksiyonTipAciklamasi}, " +
-                                $"Tutar: {cariAksiyon.Tutar:N2} TL, Tarih: {cariAksiyon.Tarih:dd.MM.yyyy HH:mm}",
-                                1, 1, id, true, false, false);
-                }
-
-                // The list is refreshed only after the context is disposed and the delete has
-                // succeeded.
-                Listele();
-            }
-            catch (System.Data.Entity.Infrastructure.DbUpdateException dbEx)
-            {
-                FormMesaj.ShowBox("Kayıt silinemedi. Bu kayda bağlı başka kayıtlar olabilir.\n\nDetay:\n" + dbEx.GetBaseException().Message, "Uyarı", 99, FormMesaj.MesajTuru.Hata);
-            }
-            catch (Exception ex)
-            {
-                FormMesaj.ShowBox("Hata Oluştu:\n" + ex?.ToString(), "Hata Oluştu", 99, FormMesaj.MesajTuru.Hata);
-            }
-        }
 
         private void yenileToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -107,34 +107,9 @@ namespace ObroTia.ModulDepo
             }
         }
 
-        private void gridViewliste_RowStyle(object sender, RowStyleEventArgs e)
-        {
-            GridView view = sender as GridView;
-            // Negative handles are group or new-item rows, which have no data.
-            if (e.RowHandle >= 0)
-            {
-                string category = view.GetRowCellValue(e.RowHandle, "YuklemeDurumu").ToString();
-                // The match is exact, including the trailing period.
-                if (category == "Yüklenmiş.")
-                {
-                    e.Appearance.BackColor = Color.Green;
-                    e.Appearance.ForeColor = Color.White;
-                }
-            }
-        }
-
         private void comboBoxEdit1_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 

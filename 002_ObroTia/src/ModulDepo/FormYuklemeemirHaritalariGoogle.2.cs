@@ -309,48 +309,6 @@ namespace ObroTia.ModulDepo
             }
            
         }
-
-        private void CreateGoogleMap()
-        {
-           
-            // mp.html is loaded from the Data folder beside the executable.
-            var mpPath = System.IO.Path.Combine(Application.StartupPath + "\\Data\\", "mp.html");
-            browser = new ChromiumWebBrowser(mpPath);
-            browser.Dock = DockStyle.Fill;
-            splitContainer1.Panel1.Controls.Add(browser);
-            // The page posts an object with lat, lng and title. Seciliid takes the title parsed as
-            // an integer. A non-numeric title leaves it 0, which the map removal button treats as
-            // no selection. If lat or lng can't be cast, the whole message is dropped and Seciliid
-            // keeps its previous value.
-            browser.JavascriptMessageReceived += (sender, args) =>
-            {
-                try
-                {
-                        dynamic msg = args.Message;
-
-                         sontiklanankonumlat = (double)msg.lat;
-                        sontiklanankonumlng = (double)msg.lng;
-                        this.labelControlSonKonum.Text = string.Format("Tıklanan konum:\nLat: {0}\nLng: {1}", (double)msg.lat, (double)msg.lng);
-                        string ss = msg.title;
-                        int iid = 0;
-                        try
-                        {
-                            iid =Convert.ToInt32(ss);
-                        }
-                        catch 
-                        {
-                            
-                        }
-                        Seciliid = iid;
-                }
-                catch
-                {
-
-                }
-                 
-            };
-            browser.FrameLoadEnd += Browser_FrameLoadEnd;
-        }
         private void HaritaListele()
         {
             // Marker ids are YuklemeemirBelgeleri.Id, the same value as the grid's Id column and
@@ -389,25 +347,6 @@ namespace ObroTia.ModulDepo
             // Backslashes are doubled first so the ones added for quotes and line breaks aren't
             // doubled again. For example, a'b\c becomes a\'b\\c.
             return (metin ?? "").Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n");
-        }
-
-        /// <summary>
-        /// Coordinates are written with the invariant culture so the decimal separator is always a
-        /// dot. Under a culture that uses a comma, 41.5 would become "41,5" and split into two
-        /// addMarker arguments. The method is async void, so callers continue before the script
-        /// runs and never see its failures.
-        /// </summary>
-        public async void AddMarker(double lat, double lng, string title, string iconurl, string id)
-        {
-            // Enlem-boylamı JS'ye gönderiyoruz
-            var js = "addMarker(" + lat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + lng.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + JsMetni(title) + "','" + JsMetni(iconurl) + "','" + JsMetni(id) + "');";
-            await browser.EvaluateScriptAsync(js);
-        }
-
-        public async void ClearMarker()
-        {
-            var js = "clearMarkers();";
-            await browser.EvaluateScriptAsync(js);
         }
 
         List<HaritaKonumDizisiZiyaret> HaritaKonumlariListele()

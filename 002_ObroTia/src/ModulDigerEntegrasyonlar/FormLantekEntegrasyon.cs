@@ -47,46 +47,6 @@ namespace ObroTia.ModulDigerEntegrasyonlar
         /// </summary>
         int[] bukumtoplusatirlar;
         /// <summary>
-        /// Writes the entered server, database, user, password and material code to the INI file
-        /// before connecting, so they are kept even when the connection fails. On success, the open
-        /// connection stays in baglanti for LantekKayitlariAl. On failure, the error is shown and
-        /// false is returned.
-        /// </summary>
-        private bool LantekBaglan()
-        {
-            try
-            {
-                dosya_in.IniWriteValue("DisProgramsqlLantek", "ad", cr.Encrypt(textEditSqlName.Text, true));
-
-                dosya_in.IniWriteValue("DisProgramsqlLantek", "veritaban", cr.Encrypt(textEditSqlVeritabani.Text, true));
-
-                dosya_in.IniWriteValue("DisProgramsqlLantek", "kulad", cr.Encrypt(textEditSqlKullanici.Text, true));
-
-                dosya_in.IniWriteValue("DisProgramsqlLantek", "sifre", cr.Encrypt(textEditSqlParola.Text, true));
-                dosya_in.IniWriteValue("DisProgramsqlLantek", "stokkodu", cr.Encrypt(buttonEditMalzeme.Text, true));
-            }
-            catch
-            {
-
-            }
-            // Connect Timeout is in seconds and covers only opening the connection; the queries
-            // set their own timeout.
-            baglanti = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullanici.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlName.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlVeritabani.Text + ";MultipleActiveResultSets=True;Connect Timeout=15");
-            try {baglanti.Open();
-                labelControlBaglantiDurumu.Text = "Bağlantı Sağlandı.";
-                labelControlBaglantiDurumu.ForeColor = Color.Green;
-                return true;
-            }
-            catch (Exception err)
-            {
-                labelControlBaglantiDurumu.Text = "Bağlantı Hatası!.";
-                labelControlBaglantiDurumu.ForeColor = Color.Red;
-                FormMesaj.ShowBox(err.ToString(), "Bağlantı Hatası!", 999, FormMesaj.MesajTuru.Hata);return false;
-            }
-
-
-        }
-        /// <summary>
         /// Imports nest records created in the chosen date range into LantekIsListesi, matched on
         /// RecID: existing rows get their imported fields refreshed, and new rows are inserted with
         /// link and cost fields zeroed. It requires baglanti to be open.

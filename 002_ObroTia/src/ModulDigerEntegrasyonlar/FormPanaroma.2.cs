@@ -223,7 +223,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
         /// Sends each grid row as one master row (Id, IslemTipi, HamTutar) to the ERP upload.
         /// dtdetay has the same columns but stays empty.
         /// </summary>
-        async Task DigerCariHareketListeleErpAsync()
+        async Task DigerCariHareketAktarErpAsync()
         {
             progressBarControl1.EditValue = 0;
 
@@ -299,7 +299,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
         /// distributor and salesperson codes. The detail table is declared with the same columns
         /// but stays empty.
         /// </summary>
-        async Task TahsilatListeleErpAsync()
+        async Task TahsilatAktarErpAsync()
         {
             progressBarControl1.EditValue = 0;
 
@@ -393,7 +393,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
         /// Builds one header row per LGMUHKOD group and one detail row per grid line from the
         /// invoice grid, then uploads both tables.
         /// </summary>
-        async Task FaturaListeleErpAsync()
+        async Task FaturaAktarErpAsync()
         {
             progressBarControl1.EditValue = 0;
             string faturano = "";
@@ -650,11 +650,11 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
 
         /// <summary>
-        /// Uses the same grouping and upload as FaturaListeleErpAsync, for return invoices. The
+        /// Uses the same grouping and upload as FaturaAktarErpAsync, for return invoices. The
         /// header has no order reference or order date. Detail rows carry Barkod, KdvOran, SeriNo
         /// and LotGrubu, but no order number, order date, unit or unit key.
         /// </summary>
-        async Task FaturaListeleErpIadeAsync()
+        async Task FaturaAktarErpIadeAsync()
         {
             progressBarControl1.EditValue = 0;
             string faturano = "";
@@ -858,7 +858,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
                         dtdetay.Rows.Add(drd);
                     }
-                    // Same per-row 'S0' check as in FaturaListeleErpAsync. A failure here also
+                    // Same per-row 'S0' check as in FaturaAktarErpAsync. A failure here also
                     // keeps faturano from advancing.
                     DataSet ds = logocommand.LogoAktif.RunSQLDataSet("SELECT TOP 1 1 FROM LG_001_INTEREST WITH(NOLOCK) WHERE CODE='S0' ");
                     if (ds.Tables[0].Rows.Count == 0)

@@ -429,37 +429,5 @@ namespace ObroTia.ModulEdevlet
             }
 
         }
-
-
-        /// <summary>
-        /// Encodes giris as a QR image at the given version, so the symbol size is fixed by kkDuzey
-        /// rather than by the content length.
-        /// </summary>
-        private Image KareKodOlustur(string giris, int kkDuzey)
-        {
-            string QrcodeContent = giris;
-            QRCodeEncoder encoder = new QRCodeEncoder();
-            encoder.QRCodeEncodeMode = MessagingToolkit.QRCode.Codec.QRCodeEncoder.ENCODE_MODE.BYTE;
-            encoder.QRCodeErrorCorrect = MessagingToolkit.QRCode.Codec.QRCodeEncoder.ERROR_CORRECTION.L;
-            encoder.QRCodeVersion = kkDuzey;
-            Bitmap qrContent = encoder.Encode(QrcodeContent);
-            return qrContent;
-        }
-
-        private void simpleButtonMatbuDizayn_Click(object sender, EventArgs e)
-        {
-            // Nothing to open when no row is focused.
-            if (gridViewliste.FocusedRowHandle < 0) { return; }
-            int bId = 0;
-            try
-            {
-                // If the conversion fails, bId stays 0. No document matches 0, so nothing is
-                // shown.
-                bId = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
-            }
-            catch { }
-            // Opens the draft in the designer, with messages from the UBL step turned on.
-            FaturaBasMatbu(bId, false, false, true, true);
-        }
     }
 }

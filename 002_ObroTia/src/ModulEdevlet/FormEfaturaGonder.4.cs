@@ -39,7 +39,7 @@ namespace ObroTia.ModulEdevlet
         /// Flattened header of one printable document. It carries party, branch, totals, currency
         /// and dispatch fields, with its lines in BelgeDetaylari.
         /// </summary>
-        public class MatbuBelge
+        public partial class MatbuBelge
         {
 
             public List<BelgeDetay> BelgeDetaylari { get; set; }
@@ -167,22 +167,6 @@ namespace ObroTia.ModulEdevlet
             public int BelgeDetayId { get; set; }
             public int MalzemeId { get; set; }
             public int TeknikSeriId { get; set; }
-        }
-
-
-
-        /// <summary>
-        /// Groups one tax rate with its taxable base and its tax amount.
-        /// </summary>
-        public class KdvMatrah
-        {
-
-            decimal _KdvOran;
-            decimal _KdvMatrah;
-            decimal _KdvTutar;
-            public decimal KdvOran { get => _KdvOran; set => _KdvOran = value; }
-            public decimal KdvTutar { get => _KdvTutar; set => _KdvTutar = value; }
-            public decimal KdvMatrahi { get => _KdvMatrah; set => _KdvMatrah = value; }
         }
         private delegate void EmptyDelegate();
 

@@ -72,43 +72,6 @@ namespace ObroTia.ModulEdevlet
         bool ZamanlayiciCalisiyor;
         bool HatalariAnlikGizle;
         bool GridLayoutKaydedilmeyecek = false;
-        private void FormEfaturaGonder_Load(object sender, EventArgs e)
-        {
-            try
-            {
-                // Lets DevExpress deserialization accept MatbuBelge. A failure here is ignored so
-                // the form still loads.
-                DevExpress.Utils.DeserializationSettings.RegisterTrustedClass(typeof(MatbuBelge));
-            }
-            catch { }
-            if (FormMenu.AktifSirket.EfaturalardaBarkodGorunsun == true)
-                checkEditBarkodGorunsun.Checked = true;
-            gibegonderilecekidler = new List<int>();
-            // Only sector 7 shows the lot certificate option.
-            if (FormMenu.AktifSirket.SirketSektor == 7)
-                checkEditLotSertifikasiYaz.Visible = true;
-            else
-                checkEditLotSertifikasiYaz.Visible = false;
-
-            // EarsivGonder must be set before the form loads. It picks the title and the list, and
-            // gives the e-archive instance its own Name.
-            if (EarsivGonder)
-            {
-                Text = "E-Arşiv Fatura Gönder";
-                Name = "FormEfaturaGonderArsiv";
-                listeleEarsiv();
-            }
-            else
-            {
-                Text = "E-Fatura Gönder";
-                listele();
-            }
-            // The saved grid layout is restored unless the global reset flag is set.
-            if (!FormMenu.GridKolonlarınıYenidenAyarla)
-                gridlayoutduzenle(false);
-            if (FormMenu.AktifSirket.EfaturaEarsivGonderilirkenNumaralandirilsin == true)
-                checkEditEfaturaEarsivNumaraGonderirkenverilsin.Checked = true;
-        }
 
         private void simpleButtonTumunuSec_Click(object sender, EventArgs e)
         {
@@ -1369,7 +1332,7 @@ namespace ObroTia.ModulEdevlet
         /// Data holder for printed drafts. Load registers it as a trusted class so DevExpress
         /// deserialization accepts it.
         /// </summary>
-        public class MatbuBelge
+        public partial class MatbuBelge
         {
             public class BelgeSatir
             {

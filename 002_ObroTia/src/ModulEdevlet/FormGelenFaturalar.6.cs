@@ -24,32 +24,6 @@ namespace ObroTia.ModulEdevlet
 {
     public partial class FormGelenFaturalar : DevExpress.XtraEditors.XtraForm
     {
-        
-        public FormGelenFaturalar()
-        {
-            // Admins skip the menu-rights check; every other user needs
-            // Erp.MenuYetkileriniKontrolEt to pass for this form's name with 0 as the second
-            // argument.
-            if(FormMenu.AktifKullanici.AdminYetki == false)
-            {
-                if (Erp.MenuYetkileriniKontrolEt(nameof(FormGelenFaturalar), 0) == false)
-                {
-                    // The form is disposed before InitializeComponent runs, so on this path none
-                    // of its controls or grids are ever created and the constructor returns an
-                    // empty, disposed form.
-                    Dispose();
-                    return;
-                }
-            }
-            // This is a static Control property, so it turns off the cross-thread check for every
-            // control in the application, not only for this form.
-            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
-            InitializeComponent();
-            // InitializeComponent has already run, so the designer resources were loaded with the
-            // culture in effect before this line. Only later resource lookups on this thread use
-            // "tr".
-            Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr");
-        }
         /// <summary>
         /// Holds the last code passed to listele (0, 1, 2 or 3) so that closing the date popup
         /// lists the same view again. It stays 0 until a tile other than tileBarItemTumu is

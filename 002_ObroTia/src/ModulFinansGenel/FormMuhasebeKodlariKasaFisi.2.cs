@@ -211,60 +211,6 @@ namespace ObroTia.ModulFinansGenel
         }
 
         /// <summary>
-        /// Opens the chart-of-accounts browser, which returns a positive account Id when the user
-        /// picks one. An empty code cell on the focused row first adds a new row and moves focus to
-        /// the last data row. The picked code is written to HesapKodu. HesapId is filled through
-        /// CellValueChanged only when HesapKodu is the focused column.
-        /// </summary>
-        void RehberGiris()
-        {
-            int hesapid = 0;
-
-            hesapid = FormMuhasebeHesapPlani.ShowBox("Muhasebe Hesap Planı Rehberi", true);
-            if (hesapid > 0)
-            {
-
-                if (gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapKodu") == null)
-                {
-                    gridViewKalemler.AddNewRow();
-                    try
-                    {
-                        gridViewKalemler.FocusedRowHandle = gridViewKalemler.DataRowCount - 1;
-                    }
-                    catch
-                    { }
-                }
-                else if (gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapKodu").ToString() == "")
-                {
-                    gridViewKalemler.AddNewRow();
-                    try
-                    {
-                        gridViewKalemler.FocusedRowHandle = gridViewKalemler.DataRowCount - 1;
-                    }
-                    catch
-                    { }
-                }
-                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
-                {
-                    var hesapsonuc = db.MuhasebeHesapPlani.Where(p => p.Id == hesapid).FirstOrDefault();
-                    if (gridViewKalemler.FocusedRowHandle >= 0)
-                    {
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapKodu", hesapsonuc.Kod);
-                    }
-                    else
-                    {
-                        // A negative handle, such as a new-item row, falls back to the
-                        // second-to-last data row.
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 2, "HesapKodu", hesapsonuc.Kod);
-                    }
-
-
-                }
-
-            }
-        }
-
-        /// <summary>
         /// KeyPreview is on, so these keys reach the form even while the grid has focus.
         /// </summary>
         private void FormBelgeMuhasebeKodlari_KeyDown(object sender, KeyEventArgs e)

@@ -487,68 +487,6 @@ namespace ObroTia.ModulFinansGenel
         }
 
 
-        private void dashboardViewerRapor_CustomizeDashboardTitle(object sender, DevExpress.DashboardWin.CustomizeDashboardTitleEventArgs e)
-        {
-            // This toolbar item only reloads the dashboard from the last computed rapor. It does
-            // not query the database again.
-            DevExpress.DashboardWin.DashboardToolbarItem hareketRaporButonu = new DevExpress.DashboardWin.DashboardToolbarItem("Raporla", (args) =>
-            {
-
-                LoadNewData();
-
-            });
-            hareketRaporButonu.Caption = "Raporla";
-            e.Items.Add(hareketRaporButonu);
-
-            DevExpress.DashboardWin.DashboardToolbarItem dizaynOluştur = new DevExpress.DashboardWin.DashboardToolbarItem("Dizayn Ayarla", (args) =>
-            {
-
-                DizaynEt();
-
-            });
-            dizaynOluştur.Caption = "Dizayn Et";
-            e.Items.Add(dizaynOluştur);
-        }
-
-
-
-        private void LoadNewData()
-        {
-            // The layout is reloaded from disk on every call, so changes saved by the designer are
-            // picked up.
-            dashboardViewerRapor.LoadDashboard(Application.StartupPath + "\\Data\\DashBoardYaslandirmaRaporu.xml");
-
-
-            foreach (DataTable dt in rapor.Tables)
-            {
-
-                // A layout that lacks the data source still gets an object data source registered
-                // under the table name. DataLoading then fills it.
-                if (dashboardViewerRapor.Dashboard.DataSources[dt.TableName] == null)
-                {
-                    DevExpress.DashboardCommon.DashboardObjectDataSource dataSource = new DevExpress.DashboardCommon.DashboardObjectDataSource(dt.TableName);
-
-                    dashboardViewerRapor.Dashboard.DataSources.Add(dataSource);
-                }
-            }
-
-            // Each call subscribes one more handler. Every handler reads the rapor field, so all
-            // of them supply the latest tables.
-            dashboardViewerRapor.DataLoading += (s, ev) =>
-            {
-                foreach (DataTable dt in rapor.Tables)
-                {
-                    if (ev.DataSourceName == dt.TableName)
-                    {
-
-                        ev.Data = dt;
-                    }
-                }
-            };
-            dashboardViewerRapor.ReloadData();
-        }
-
-
 
         private void DizaynEt()
         {

@@ -22,7 +22,7 @@ namespace ObroTia.ModulKooperatif
     /// one detail plus one portfolio cheque or note and one movement per row, and one credit entry
     /// on the member account.
     /// </summary>
-    public class FormSicilFisiCekSenetGirisi : DevExpress.XtraEditors.XtraForm
+    public partial class FormSicilFisiCekSenetGirisi : DevExpress.XtraEditors.XtraForm
     {
 
         /// <summary>
@@ -1124,27 +1124,6 @@ namespace ObroTia.ModulKooperatif
                 }
             }
             catch { }
-        }
-
-        /// <summary>
-        /// Rebuilds the total from the grid, skipping cells that don't parse. Example: with 2
-        /// decimal digits configured, rows 100 and 250.5 give 350.5 shown as "N2" in the current
-        /// culture.
-        /// </summary>
-        void toplamlarihesapla()
-        {
-            double toplam = 0;
-            for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
-            {
-                // Sorting is disabled, so visible order matches data order.
-                int rowhandle = gridViewKalemler.GetVisibleRowHandle(i);
-                try
-                {
-                    toplam += Convert.ToDouble(gridViewKalemler.GetRowCellValue(rowhandle, "Tutar").ToString());
-                }
-                catch { }
-            }
-            textDovizTutar.Text = toplam.ToString("N"+FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
         }
         private void gridViewKalemler_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {

@@ -26,118 +26,7 @@ namespace ObroTia.ModulMuhasebe
 {
     public partial class FormEnflasyonMuhasebesi : DevExpress.XtraEditors.XtraForm
     {
-
-        bool RehberAciliyor = false;
         public String gelenaramakodu = "";
-        int seciliindexsatiri = 0;
-        private decimal AktifBakiye = 0;
-        private MuhasebeHesapPlani Aktifhspplan;
-        bool GridLayoutKaydedilmeyecek = false;
-        decimal sonfark = 0;
-
-        private System.Windows.Forms.ToolStripMenuItem hareketlerToolStripMenuItem;
-        private System.Windows.Forms.ImageList ımageList1;
-        private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.CheckBox checkBoxAktif;
-        private System.Windows.Forms.CheckBox checkBoxPasif;
-        private System.Windows.Forms.ToolStripMenuItem yenileToolStripMenuItem;
-        private System.Windows.Forms.SplitContainer splitContainer2;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private DevExpress.XtraNavBar.NavBarControl navBarControl1;
-        private DevExpress.XtraNavBar.NavBarItem navBarItemDurumu;
-        private DevExpress.XtraNavBar.NavBarItem navBarItemYazdir;
-        private DevExpress.XtraNavBar.NavBarItem navBarItemExcel;
-        private DevExpress.XtraNavBar.NavBarItem navBarItemPdfKaydet;
-        private DevExpress.XtraNavBar.NavBarItem navBarItem6;
-        private DevExpress.XtraGrid.GridControl gridControlListe;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripMenuItem listeyiKaydetToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem kaydetPdfToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem listeyiYazdırToolStripMenuItem;
-        private DevExpress.XtraNavBar.NavBarGroup navBarGroupDiger;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn30;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn31;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-        private System.Windows.Forms.ToolStripMenuItem hesapExtresiToolStripMenuItem;
-        private System.Windows.Forms.SplitContainer splitContainer1;
-        private DevExpress.XtraBars.FormAssistant formAssistant1;
-        private System.Windows.Forms.ToolStripMenuItem rehberDüzeniSıfırlaToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-        private System.Windows.Forms.Timer timer1;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
-        private System.Windows.Forms.SplitContainer splitContainer3;
-        private DevExpress.XtraEditors.GroupControl groupControl2;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        private DevExpress.XtraEditors.CheckEdit checkEditSadeceAktifler;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit1;
-        private DevExpress.XtraEditors.LabelControl labelControl2;
-        private DevExpress.XtraEditors.DateEdit dateEditBitis;
-        private DevExpress.XtraEditors.DateEdit dateEditBaslangic;
-        private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditDuzeltmeYontemi;
-        private DevExpress.XtraEditors.LabelControl labelControl4;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonListele;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
-        private DevExpress.XtraEditors.LabelControl labelControl5;
-        private DevExpress.XtraEditors.TextEdit textEditBilancoBA;
-        private CurrencyBox.CurrencyBox currencyBoxBilancoDegeri;
-        private DevExpress.XtraEditors.TextEdit textEditAy;
-        private DevExpress.XtraEditors.TextEdit textEditYil;
-        private DevExpress.XtraEditors.LabelControl labelControl6;
-        private CurrencyBox.CurrencyBox currencyBoxDuzeltmeKatSAyisi;
-        private DevExpress.XtraEditors.LabelControl labelControl7;
-        private CurrencyBox.CurrencyBox currencyBoxDuzeltilmisBilancoDegeri;
-        private DevExpress.XtraEditors.LabelControl labelControl8;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonKaydet;
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private DevExpress.XtraEditors.ButtonEdit buttonEditHesapEnflasyonFark;
-        private DevExpress.XtraEditors.ButtonEdit buttonEditHesapEnflasyonDuzeltme;
-        private DevExpress.XtraEditors.LabelControl labelControl10;
-        private DevExpress.XtraEditors.LabelControl labelControl9;
-        private DevExpress.XtraEditors.TextEdit textEditHesapAdiEnflasyonDuzeltme;
-        private DevExpress.XtraEditors.TextEdit textEditHesapAdiEnflasyonFark;
-        private DevExpress.XtraEditors.ButtonEdit buttonEditHesapAsilKodu;
-        private DevExpress.XtraEditors.LabelControl labelControl11;
-        private DevExpress.XtraEditors.TextEdit textEditHesapAdiAsil;
-        private DevExpress.XtraEditors.LabelControl labelControl13;
-        private DevExpress.XtraEditors.LabelControl labelControl12;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
-        private DevExpress.XtraNavBar.NavBarItem navBarItemKapatılacakHesaplar;
-        private DevExpress.XtraNavBar.NavBarItem navBarItemSonucIslemi;
-        private DevExpress.XtraEditors.PopupContainerControl popupContainerControl1;
-        private DevExpress.XtraEditors.TextEdit textEdit570HesapAdi;
-        private DevExpress.XtraEditors.ButtonEdit buttonEditDuzeltmeSonucHesabi;
-        private DevExpress.XtraEditors.LabelControl labelControl14;
-        private DevExpress.XtraEditors.SimpleButton simpleButtonSonucKaydet;
-        private DevExpress.XtraEditors.LabelControl labelControl15;
-        private CurrencyBox.CurrencyBox currencyBox698bakiyesi;
-        private DevExpress.XtraEditors.MemoEdit memoEditAciklama;
-        private DevExpress.XtraEditors.LabelControl labelControl16;
-        private System.Windows.Forms.ToolStripMenuItem enflasyonDüzeltmeleriniSilToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private FormMenu frmana = (FormMenu)System.Windows.Forms.Application.OpenForms["FormMenu"];
-        private System.ComponentModel.IContainer components = null;
-
-        public FormEnflasyonMuhasebesi()
-        {
-            InitializeComponent();
-        
-            // This runs after InitializeComponent, so it affects only resources looked up from
-            // here on.
-            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("tr");
-    
-        }
 
 
         /// <summary>
@@ -281,41 +170,6 @@ namespace ObroTia.ModulMuhasebe
                 gridlayoutduzenle(false);
             }
         }
-
-        public void HesapKontrolleriYap() {
-
-            using (var dbErp = new Erp_EntitiyEntities())
-            {
-                // Only non-monetary accounts with no type yet are classified. An account that
-                // already has a type is never revisited here, even if it gains or loses children
-                // later.
-                var plans = dbErp.MuhasebeHesapPlani.Where(hp => hp.HesapTuru == null && hp.SirketKodu == FormMenu.SirketNo  && hp.ParasalOlmayanHesap==true);
-                foreach (var plan in plans)
-                {
-                    // Codes of three characters or fewer become main accounts without checking for
-                    // children.
-                    if(plan.Kod.Length <= 3)
-                    {
-                        plan.HesapTuru = (int)ErpEntityLibrary.Hesaplar.HesapTuru.AnaHesap;
-                        continue;
-                    }
-                    bool hasChild = false;
-                    // Any other code of the same company that starts with this code counts as a
-                    // child, whether it is monetary or not. "153.01" has a child if "153.01.001"
-                    // exists. A longer code that merely shares the prefix counts too.
-                    var children = dbErp.MuhasebeHesapPlani.Where(h => h.Kod.StartsWith(plan.Kod) && h.Kod != plan.Kod && h.SirketKodu == FormMenu.SirketNo);
-                    if (children.Count() > 0) hasChild = true;
-                    if (hasChild)
-                        plan.HesapTuru = (int)ErpEntityLibrary.Hesaplar.HesapTuru.GrupHesap;
-                    else
-                        plan.HesapTuru = (int)ErpEntityLibrary.Hesaplar.HesapTuru.AltHesap;
-                    
-                }
-                // All classifications are written in one SaveChanges, so a failure saves none of
-                // them.
-                dbErp.SaveChanges();
-            }
-        }
    
         public void listele()
         {
@@ -400,16 +254,6 @@ namespace ObroTia.ModulMuhasebe
 
         }
 
-        private void FormCariler_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // The layout is saved on close unless GridLayoutKaydedilmeyecek has been set.
-            if (!GridLayoutKaydedilmeyecek)
-            {
-                gridlayoutduzenle(true);
-            }
-            FormMenu.frmMuhasebeHesapPlani = null;
-        }
-
       
         private void yenileToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -425,47 +269,9 @@ namespace ObroTia.ModulMuhasebe
             listeyiKaydetToolStripMenuItem.PerformClick();
         }
 
-        private void kaydetPdfToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            SaveFileDialog kaydet = new SaveFileDialog();
-            kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            kaydet.ShowDialog();
-            if (kaydet.FileName != null)
-            {
-                try
-                {
-                    gridControlListe.ExportToPdf(kaydet.FileName);
-                }
-                catch
-                {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
-                }
-            }
-        }
-
         private void listeyiYazdırToolStripMenuItem_Click(object sender, EventArgs e)
         {
             gridControlListe.ShowPrintPreview();
-        }
-
-        private void listeyiKaydetToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            SaveFileDialog kaydet = new SaveFileDialog();
-            kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            kaydet.ShowDialog();
-            if (kaydet.FileName != null)
-            {
-                try
-                {
-                    gridControlListe.ExportToXlsx(kaydet.FileName);
-                }
-                catch
-                {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
-                }
-            }
         }
 
         private void navBarItemPdfKaydet_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -476,40 +282,6 @@ namespace ObroTia.ModulMuhasebe
         private void navBarItemYazdir_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             listeyiYazdırToolStripMenuItem.PerformClick();
-        }
-
-       private void gridViewliste_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Return)
-            {
-
-            }
-            else if (e.KeyCode == Keys.End)
-            {
-                // End and Ctrl+Right both jump to the last row. Handled stops the grid from also
-                // moving the column focus.
-                gridViewliste.MoveLast();
-                e.Handled = true;
-            }
-            else if (e.Control && e.KeyCode == Keys.Right)
-            {
-                gridViewliste.MoveLast();
-                e.Handled = true;
-            }
-            else if (e.KeyCode == Keys.Home)
-            {
-
-                // Home and Ctrl+Left both jump to the first row.
-                gridViewliste.MoveFirst();
-                e.Handled = true;
-            }
-            else if (e.Control && e.KeyCode == Keys.Left)
-            {
-
-                gridViewliste.MoveFirst();
-                e.Handled = true;
-            }
-
         }
 
 

@@ -19,60 +19,6 @@ namespace ObroTia.ModulMuhasebe
 {
     public partial class FormEnflasyonMuhasebesi : DevExpress.XtraEditors.XtraForm
     {
-        private void gridViewliste_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
-        {
-
-            if (FormMenu.Rehberlerde_RenkliSatirUygulamasiVar)
-            {
-                GridView view = sender as GridView;
-                // Negative handles are group and special rows and get no styling.
-                if (e.RowHandle >= 0)
-                {
-                    bool aktif = (bool)view.GetRowCellValue(e.RowHandle, "Aktif");
-                    if (!aktif)
-                    {
-                        e.Appearance.BackColor = Color.LightSalmon;
-                    }
-                    try
-                    {
-                        double mybakiye = 0;
-                        mybakiye = System.Convert.ToDouble(view.GetRowCellValue(e.RowHandle, "Bakiye"));
-                        // Positive balances are red and balances below -0.009999 are blue. Values
-                        // from -0.009999 up to 0 keep the default color. A missing or non-numeric
-                        // balance leaves the row unstyled.
-                        if (mybakiye > 0)
-                        {
-
-                            e.Appearance.ForeColor = Color.Red;
-                        }
-                        else if (mybakiye < -0.009999)
-                        {
-                            e.Appearance.ForeColor = Color.Blue;
-                        }
-                    }
-                    catch
-                    {
-
-                    }
-                    try
-                    {
-                        int myhspturu = 0;
-                        // Rows that have sub-accounts are drawn bold.
-                        myhspturu = System.Convert.ToInt32(view.GetRowCellValue(e.RowHandle, "AltHesapSayisi"));
-                        if (myhspturu > 0)
-                        {
-                            e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, System.Drawing.FontStyle.Bold);
-
-                        }
-
-                    }
-                    catch
-                    {
-
-                    }
-                }
-            }
-        }
         private void gridViewliste_DoubleClick(object sender, EventArgs e)
         {
             if (gridViewliste.FocusedRowHandle > -1)
@@ -331,22 +277,6 @@ namespace ObroTia.ModulMuhasebe
         {
             listele();
         }
-        private void gridViewliste_MouseUp(object sender, MouseEventArgs e)
-        {
-            GridView view = (GridView)sender;
-            GridHitInfo info = view.CalcHitInfo(e.Location);
-            // The context menu appears only when the right click lands on a row cell.
-            if (e.Button == MouseButtons.Right)
-            {
-                if (!info.InRowCell)
-                    contextMenuStrip1.Visible = false;
-                else
-                {
-                    contextMenuStrip1.Visible = true;
-                }
-
-            }
-        }
         private void rehberDüzeniSıfırlaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
@@ -396,93 +326,8 @@ namespace ObroTia.ModulMuhasebe
                 }
             }
         }
-        private void timer1_Tick(object sender, EventArgs e)
-        {
-            // Stopped first so the search runs once. If no row has a matching YeniKod,
-            // LocateByValue returns an invalid handle and no row is focused.
-            timer1.Stop();
-            timer1.Enabled = false;
-            if (gelenaramakodu != "" && gelenaramakodu != null)
-            {
-                gridViewliste.FocusedRowHandle = gridViewliste.LocateByValue("YeniKod", gelenaramakodu);
-
-            }
-        }
         private void gridViewliste_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
         {
-        }
-        private void gridViewliste_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
-        {
-            GridView view = sender as GridView;
-            // Rows with HesapTuru below 2 display a roll-up instead of their own value. It adds
-            // Bakiye of every row in the view whose Kod starts with this row's Kod and whose
-            // HesapTuru is below 2, including the row itself. For example, "153" shows 153 +
-            // 153.01 + 153.01.001. Only rows currently in the view are counted.
-            if (e.Column.FieldName == "Bakiye")
-            {
-                decimal myhesapbakiye;
-                myhesapbakiye = 0;
-                int uretilensayisi = 0;
-                try
-                {
-                    uretilensayisi = Convert.ToInt32(view.GetRowCellValue(e.ListSourceRowIndex, view.Columns["HesapTuru"]));
-                }
-                catch
-                {
-
-                }
-                if (uretilensayisi < 2)
-                {
-                    try
-                    {
-                        string hspkodu = (view.GetRowCellValue(e.ListSourceRowIndex, view.Columns["Kod"])).ToString();
-
-                        for (int i = 0; i < view.RowCount; i++)
-                        {
-                            try
-                            {
-                                if ((view.GetRowCellValue(i, view.Columns["Kod"])).ToString().StartsWith(hspkodu) == true)
-                                {
-                                    int hesapturu = 0;
-                                    try
-                                    {
-                                        hesapturu = Convert.ToInt32(view.GetRowCellValue(i, view.Columns["HesapTuru"]));
-                                    }
-                                    catch
-                                    {
-
-                                    }
-                                    if (hesapturu < 2)
-                                    {
-                                        try
-                                        {
-                                            myhesapbakiye = myhesapbakiye + (decimal)view.GetRowCellValue(i, view.Columns["Bakiye"]);
-
-                                        }
-                                        catch
-                                        {
-
-                                        }
-                                    }
-
-                                }
-                            }
-                            catch
-                            {
-
-                            }
-                        }
-                        // Values that cannot be read are skipped. The total then covers only the
-                        // readable rows.
-                        e.DisplayText = myhesapbakiye.ToString("N2");
-                    }
-                    catch
-                    {
-
-                    }
-                }
-
-            }
         }
         private void comboBoxEditOzelRehber_SelectedIndexChanged(object sender, EventArgs e)
         {

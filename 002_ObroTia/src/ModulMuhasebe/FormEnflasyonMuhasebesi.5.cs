@@ -141,14 +141,6 @@ namespace ObroTia.ModulMuhasebe
 
 
         #region Buton İşlemleri
-
-        private void buttonEditDuzeltmeSonucHesabi_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
-        {
-            int id = FormMuhasebeHesapPlani.ShowBox("570 Hesap Seçiniz.", true);
-            // If the chosen id matches no account, both fields are set to empty.
-            this.buttonEditDuzeltmeSonucHesabi.Text = MuhHesapKoduGetir(id);
-            this.textEdit570HesapAdi.Text = MuhHesapAdiGetir(id);
-        }
         #endregion
 
 
@@ -217,23 +209,6 @@ namespace ObroTia.ModulMuhasebe
             }
         }
 
-        private void comboBoxEditDuzeltmeYontemi_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBoxEditDuzeltmeYontemi.SelectedIndex == 3)
-            {
-                this.labelControl5.Text = "Sermaye Tutarı";
-                this.labelControl6.Text = "Sermaye Giriş Tarihi";
-                this.memoEditAciklama.Text = "Sermaye ";
-            }
-            else
-            {
-                this.labelControl5.Text = "Bilanço Değeri";
-                this.labelControl6.Text = "Bir Önceki Geçici Vergi Yıl Ay";
-            }
-            // Runs after the label switch and overwrites the memo text set above.
-            AciklamaDerle();
-        }
-
         private void enflasyonDüzeltmeleriniSilToolStripMenuItem_Click(object sender, EventArgs e)
         {
             
@@ -278,19 +253,6 @@ namespace ObroTia.ModulMuhasebe
   
 
         #region Windows Form Designer generated code
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
 
 

@@ -26,8 +26,6 @@ namespace ObroTia.ModulMuhasebe;
 public partial class FormEnflasyonMuhasebesi : XtraForm {
    bool RehberAciliyor = false;
 
-   public string gelenaramakodu;
-
    int seciliindexsatiri;
 
    private FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
@@ -154,33 +152,6 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
 
    #region Load, Closing
 
-   private void FormCariler_Load(object sender, EventArgs e) {
-      dateEditBaslangic.DateTime = Kutuphanem.tarihsaatisle.belirli_YilinYilBasi_tarihi(DateTime.Now.Year);
-      dateEditBitis.DateTime = Kutuphanem.tarihsaatisle.belirli_YilinYilSonu_tarihi(DateTime.Now.Year);
-      try {
-         textEditYil.Text = Kutuphanem.regeditislem.reg_oku(@"Software\EvroRel\ErpEntity\EnflasyonMuhasebesi", "EnflasyonYil");
-      } catch {
-      }
-      try {
-         textEditAy.Text = Kutuphanem.regeditislem.reg_oku(@"Software\EvroRel\ErpEntity\EnflasyonMuhasebesi", "EnflasyonAy");
-      } catch {
-      }
-      //HesapKontroller
-      using Erp_EntitiyEntities db = new();
-      var hesaplar = from hp in db.MuhasebeHesapPlani where hp.HesapTuru == null && hp.SirketKodu == FormMenu.SirketNo select hp;
-      // Classification runs only while some account in this company still has no HesapTuru.
-      if (hesaplar.Count() > 0) { HesapKontrolleriYap(); }
-
-
-
-      // The saved grid layout is loaded on open only when FormMenu does not ask for columns to be
-      // reset.
-      if (!FormMenu.GridKolonlarınıYenidenAyarla) {
-         gridlayoutduzenle(false);
-      }
-
-   }
-
    public void HesapKontrolleriYap() {
       using Erp_EntitiyEntities db = new();
       var hesaplar = from hp in db.MuhasebeHesapPlani where hp.HesapTuru == null && hp.SirketKodu == FormMenu.SirketNo 
@@ -207,58 +178,6 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
          }
       }
       db.SaveChanges();
-   }
-
-   public void listele() {
-      try {
-         seciliindexsatiri = gridViewliste.FocusedRowHandle; //o an bulunan satir no
-      } catch {
-      }
-
-      var begintarih = dateEditBaslangic.DateTime;
-      var endtarih = dateEditBitis.DateTime;
-      // ToplamDuzeltme counts adjustments from January 1 of the end date's year up to the end
-      // date. Bakiye uses the full start–end range.
-      var tenflasyontarih = Kutuphanem.tarihsaatisle.belirli_YilinYilBasi_tarihi(dateEditBitis.DateTime.Year);
-
-
-      var sqlStr = $@" SELECT  muhplan.Adi,muhplan.Aciklama,muhplan.Aktif,muhplan.AnaHesap,muhplan.Birimi,muhplan.HesapIsleyisAlacak, ";
-      sqlStr += $@" muhplan.HesapIsleyisBorc,muhplan.Id,muhplan.Kod,muhplan.SirketKodu,YeniKod = muhplan.Kod, ";
-      sqlStr += $@"HesapTuruYazi=(case HesapTuru when 0 then 'Ana Hesap' when 1 then 'Grup Hesap' when 2 then 'Alt Hesap' else 'Bilinmiyor' end  ),";
-      sqlStr += $@"HesapTuru,";
-      sqlStr += $@"SonDuzeltmeTarihi=(select max(Tarih) from MuhasebeEnflasyonDuzeltmeTakibi where MuhasebeEnflasyonDuzeltmeTakibi.HesapId=muhplan.Id  ) , ";
-      sqlStr += $@"ToplamDuzeltme=(select sum(Deger) from MuhasebeEnflasyonDuzeltmeTakibi where MuhasebeEnflasyonDuzeltmeTakibi.HesapId=muhplan.Id ";
-      // Style 103 reads the text as day-month-year. The end bound uses style 20, year-month-day
-      // with 23:59:59, so the whole last day is included, e.g. '2024-12-31 23:59:59'.
-      sqlStr+= " And MuhasebeEnflasyonDuzeltmeTakibi.Tarih>=CONVERT(datetime,'" + tenflasyontarih.Day.ToString() + "-" + tenflasyontarih.Month.ToString() + "-" + tenflasyontarih.Year.ToString() + "',103)";
-       sqlStr+= " And MuhasebeEnflasyonDuzeltmeTakibi.Tarih<=CONVERT(datetime,'" + endtarih.Year.ToString() + "-" + endtarih.Month.ToString() + "-" + endtarih.Day.ToString() + " 23:59:59',20)   ";
-      sqlStr += $@"),";
-      // The company code is placed straight into the SQL text, so single quotes are doubled to
-      // keep the literal intact.
-      sqlStr += $@" Bakiye= (SELECT sum (Borc -Alacak)FROM MuhasebeFisDetaylari where HesapId=muhplan.Id and SirketKodu='" + (FormMenu.SirketNo + "").Replace("'", "''") + "' ";
-      sqlStr+= " And MuhasebeFisDetaylari.Tarih>=CONVERT(datetime,'" + begintarih.Day.ToString() + "-" + begintarih.Month.ToString() + "-" + begintarih.Year.ToString() + "',103)";
-      sqlStr+= " And MuhasebeFisDetaylari.Tarih<=CONVERT(datetime,'" + endtarih.Year.ToString() + "-" + endtarih.Month.ToString() + "-" + endtarih.Day.ToString() + " 23:59:59',20)  ) ";
-      sqlStr += $@" FROM  MuhasebeHesapPlani muhplan  where muhplan.SirketKodu='" + (FormMenu.SirketNo + "").Replace("'", "''") + "'" +
-                $@"  and  muhplan.ParasalOlmayanHesap=1 and muhplan.HesapTuru=2 ";
-      if (checkBoxAktif.Checked) { // aktifleri goster
-         sqlStr +=
-            $@" and muhplan.Aktif=1  "; //aktifleri sorgulama a yanı bu kısım aktif sütunu 1 olanları filtreleme yapıyor
-      }
-      sqlStr += $@" order by Kod ";
-      DataTable dt = new();
-      Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met(dt, sqlStr);
-      gridControlListe.DataSource = dt;
-      // A stored focus row may no longer exist after reloading, so the previous row and then the
-      // last row are tried in turn.
-      try {
-         gridViewliste.FocusedRowHandle = seciliindexsatiri;
-      } catch {
-         try {
-            gridViewliste.FocusedRowHandle = seciliindexsatiri - 1;
-         } catch {
-            gridViewliste.FocusedRowHandle = dt.Rows.Count - 1;
-         }
-      }
    }
 
    private void FormCariler_FormClosing(object sender, FormClosingEventArgs e) {
@@ -355,50 +274,6 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
       }
    }
 
-   private void hareketlerToolStripMenuItem_Click(object sender, EventArgs e) {
-      // A negative handle means no data row is focused.
-      if (gridViewliste.FocusedRowHandle <= -1) return;
-      try {
-         var id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-
-         var altleri = 0;
-         try {
-            altleri = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "AltHesapSayisi"));
-         } catch {
-         }
-
-         // An account with sub-accounts opens movements by its main-account code with Id 0. Any
-         // other account opens them by its own Id.
-         if (altleri > 0) {
-            FormMuhasebeHareketleri hrkf = new();
-            hrkf.gelenhesapid = 0;
-            hrkf.gelenanahesap = true;
-            hrkf.GelenAnaHesap = gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Kod").ToString();
-            hrkf.MdiParent = frmana;
-            hrkf.Show();
-
-         } else {
-            FormMuhasebeHareketleri hrkf = new();
-            hrkf.gelenhesapid = id;
-            hrkf.MdiParent = frmana;
-            hrkf.Show();
-         }
-      } catch {
-      }
-   }
-
-   private void hesapExtresiToolStripMenuItem_Click(object sender, EventArgs e) {
-      if (gridViewliste.FocusedRowHandle <= -1) return;
-      try {
-         var id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-         FormMuhasebeAylikToplamlar asyl = new();
-         asyl.gelenid = id;
-         asyl.MdiParent = frmana;
-         asyl.Show();
-      } catch {
-      }
-   }
-
    private void gridViewliste_MouseUp(object sender, MouseEventArgs e) {
       var view = (GridView)sender;
       var info = view.CalcHitInfo(e.Location);
@@ -412,19 +287,6 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
    #endregion
 
    #endregion
-
-   private void standartHesapPlanıOluşturToolStripMenuItem_Click(object sender, EventArgs e) {
-      if (FormMenu.AktifKullanici.AdminYetki == true) {
-         var dwindow = FormMesaj.ShowBox("Dikkat Standart Hesap Planı Oluşturulacak",
-            "Önemli.", 9999, Color.Black, "Oluştur", "İptal", FormMesaj.MesajTuru.Soru);
-         if (dwindow == "1") {
-            HesapPlaniUtility hst = new();
-            hst.HesapPlaniOlustur();
-            FormMesaj.ShowBox("Hesap Planı Oluşturuldu", "İşlem Tamam.", 4, FormMesaj.MesajTuru.Ok);
-            listele();
-         }
-      }
-   }
 
    /// <summary>
    /// Acts once: the timer stops itself, then focuses the row whose YeniKod matches gelenaramakodu.
@@ -873,62 +735,10 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
       textEditHesapAdiEnflasyonDuzeltme.Text = MuhHesapAdiGetir(itsec);
    }
 
-   /// <summary>
-   /// Returns the Id generated by the database once the new account is saved.
-   /// </summary>
-   private int HesapEkleIdGetir(MuhasebeHesapPlani plan) {
-      int eklenenid = 0;
-      using (Erp_EntitiyEntities db = new()) {
-         db.MuhasebeHesapPlani.Add(plan);
-         db.SaveChanges();
-         eklenenid = plan.Id;
-      }
-      return eklenenid;
-   }
-
    private void buttonEditDuzeltmeSonucHesabi_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
       var itsec = FormMuhasebeHesapPlani.ShowBox($"570 Hesap Seçiniz.", true);
       buttonEditDuzeltmeSonucHesabi.Text = MuhHesapKoduGetir(itsec);
       textEdit570HesapAdi.Text = MuhHesapAdiGetir(itsec);
-   }
-
-   /// <summary>
-   /// Returns an empty string when no account has the given Id.
-   /// </summary>
-   private string MuhHesapKoduGetir(int id) {
-      using (Erp_EntitiyEntities db = new()) {
-         var qwe = db.MuhasebeHesapPlani.Where(p => p.Id == id).FirstOrDefault();
-         if (qwe != null) {
-            return qwe.Kod;
-         }
-      }
-      return "";
-   }
-
-   private string MuhHesapAdiGetir(int id) {
-      using (Erp_EntitiyEntities db = new()) {
-         var qwe = db.MuhasebeHesapPlani.Where(p => p.Id == id).FirstOrDefault();
-         if (qwe != null) {
-            return qwe.Adi;
-         }
-      }
-      return "";
-   }
-
-   private void AciklamaDerle()
-   {
-      using Erp_EntitiyEntities db = new();
-      var kodasil = buttonEditHesapAsilKodu.Text;
-      var hesapbilgi = db.MuhasebeHesapPlani.Where(f => f.Kod == kodasil && f.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-      string hspadi = "";
-      if (hesapbilgi != null) {hspadi = hesapbilgi.Kod + " Kodlu "+hesapbilgi.Adi+" İsimli Hesap "; }
-      // Method 3 is the capital adjustment, so the description names the capital amount and entry
-      // date instead of a balance value.
-      if (comboBoxEditDuzeltmeYontemi.SelectedIndex == 3) {
-         memoEditAciklama.Text = hspadi+"Sermaye Giriş "+textEditAy.Text+"/"+textEditYil.Text+" Sermaye Tutar:"+currencyBoxBilancoDegeri.Text+" Katsayı : "+currencyBoxDuzeltmeKatSAyisi.Text;
-      }else {
-         memoEditAciklama.Text = hspadi+comboBoxEditDuzeltmeYontemi.Text+" "+textEditAy.Text + "/" + textEditYil.Text+" Bilanco Degeri:"+currencyBoxBilancoDegeri.Text + " Katsayı : " + currencyBoxDuzeltmeKatSAyisi.Text;
-      }
    }
 
    private void comboBoxEditDuzeltmeYontemi_SelectedIndexChanged(object sender, EventArgs e) {
@@ -941,31 +751,6 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
          labelControl6.Text = "Bir Önceki Geçici Vergi Yıl Ay";
       }
       AciklamaDerle();
-   }
-
-   private void enflasyonDüzeltmeleriniSilToolStripMenuItem_Click(object sender, EventArgs e) {
-      if (gridViewliste.FocusedRowHandle <= -1) return;
-      try {
-         var id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-         using (Erp_EntitiyEntities db = new()) {
-            var hesap = db.MuhasebeHesapPlani.Where(p => p.Id == id).FirstOrDefault();
-            if (hesap != null) {
-               // A history row is removed only when its voucher was deleted. A row whose voucher
-               // could not be deleted stays linked to that voucher.
-               var rxd = db.MuhasebeEnflasyonDuzeltmeTakibi.Where(d => d.HesapId == id);
-               foreach (var item in rxd) {
-                  var varmi = ErpSil.MuhasebeFisiSil((int)item.IlgiliFisId,true);
-                  if (varmi == true) {
-                     db.MuhasebeEnflasyonDuzeltmeTakibi.Remove(item);
-                  }
-               }
-               db.SaveChanges();
-               listele();
-            }
-         }
-      } catch {
-      }
-
    }
 
    protected override void Dispose(bool disposing) {

@@ -74,55 +74,5 @@ namespace ObroTia.ModulMuhasebe
                 }
             }
         }
-        private void HataYaz(string Hata)
-        {
-            // Set before marshalling, so it is already true when the UI write is queued.
-            HataVar = true;
-
-            EmptyDelegate del = delegate()
-            {
-                // Moves the caret to the end so the red colour applies to the appended text only.
-                this.richTextBoxAktarimLogNorm.SelectionStart = richTextBoxAktarimLogNorm.Text.Length;
-                this.richTextBoxAktarimLogNorm.ScrollToCaret();
-                this.richTextBoxAktarimLogNorm.Select(this.richTextBoxAktarimLogNorm.TextLength, 0);
-                this.richTextBoxAktarimLogNorm.SelectionColor = Color.Red;
-                this.richTextBoxAktarimLogNorm.AppendText("Muhasebeleştirmede Hata :");
-                //hata olarak yaz
-                this.richTextBoxAktarimLogNorm.AppendText(Hata + "\n");
-
-
-                this.richTextBoxAktarimLogNorm.SelectionStart = richTextBoxAktarimLogNorm.Text.Length;
-                this.richTextBoxAktarimLogNorm.ScrollToCaret();
-            };
-            // Invoke blocks the calling thread until the UI thread has written the line.
-            this.Invoke(del);
-        }
-
-       
-
-        private void LogYaz(string Log)
-        {
-            EmptyDelegate del = delegate()
-            {
-                this.richTextBoxAktarimLogNorm.Select(this.richTextBoxAktarimLogNorm.TextLength, 0);
-                this.richTextBoxAktarimLogNorm.SelectionColor = Color.Blue;
-
-                this.richTextBoxAktarimLogNorm.AppendText(Log + "\n");
-
-                this.richTextBoxAktarimLogNorm.SelectionStart = richTextBoxAktarimLogNorm.Text.Length;
-                this.richTextBoxAktarimLogNorm.ScrollToCaret();
-            };
-            this.Invoke(del);
-        }
-
-        private Malzeme MalzemeGetir(int MalzemeId)
-        {
-            using (Erp_EntitiyEntities ent = new Erp_EntitiyEntities())
-            {
-                // Returns null when no material has this id.
-                var Sonuc = ent.Malzemeler.Where(b => b.MalzemeId == MalzemeId).FirstOrDefault();
-                return Sonuc;
-            }
-        }
     }
 }

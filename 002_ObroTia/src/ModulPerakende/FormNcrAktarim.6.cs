@@ -412,31 +412,12 @@ namespace ObroTia.ModulPerakende
             System.Threading.Thread thr = new System.Threading.Thread(MalzemeAktar);
             thr.Start();
         }
-
-        /// <summary>
-        /// Lines of the loaded export. Receipt methods find their header here by IndexOf.
-        /// </summary>
-        List<string> liste;        
        
 
         public string AktifKasaOdemeKodu1="";
         public string AktifKasaOdemeKodu2="";
-        string invoiceNo;
-        DateTime sonAktarimzamani;
-        /// <summary>
-        /// This accumulates items across receipts and is not cleared here.
-        /// </summary>
-        public List<FisKalemi> kalemler;
 
         private string AktifCariVknoTc = "";
-
-        private DevExpress.XtraEditors.DateEdit dateEditKasaSatisTarihi2;
-        private System.Windows.Forms.CheckBox checkBoxCokluAktarim;
-        private System.Windows.Forms.ComboBox comboBoxKasalar;
-        private System.Windows.Forms.RichTextBox richTextBoxAktarimLog;
-        private DevExpress.XtraEditors.TextEdit textEditMalzeme18Kdv;
-        private DevExpress.XtraEditors.TextEdit textEditMalzeme8Kdv;
-        private DevExpress.XtraEditors.TextEdit textEditMalzeme1Kdv;
 
         private void checkBoxCokluAktarim_CheckedChanged(object sender, EventArgs e)
         {

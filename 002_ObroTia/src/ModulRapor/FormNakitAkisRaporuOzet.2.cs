@@ -95,7 +95,6 @@ namespace ObroTia.ModulRapor
         private GridColumn gridColumn20;
         private GridColumn gridColumn21;
         private GridColumn gridColumn22;
-        private System.ComponentModel.IContainer components = null;
 
         private void FormNakitAkisRaporu_Load(object sender, EventArgs e)
         {

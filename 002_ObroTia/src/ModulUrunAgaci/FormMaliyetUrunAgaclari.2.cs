@@ -21,7 +21,7 @@ using Kutuphanem;
 
 namespace ObroTia.ModulUrunAgaci
 {
-    public class FormMaliyetUrunAgaclari : DevExpress.XtraEditors.XtraForm
+    public partial class FormMaliyetUrunAgaclari : DevExpress.XtraEditors.XtraForm
     {
         int seciliindexsatiri = 0;
         public FormMaliyetUrunAgaclari()
@@ -302,24 +302,6 @@ namespace ObroTia.ModulUrunAgaci
             yeniToolStripMenuItem.PerformClick();
         }
 
-        /// <summary>
-        /// Opens an empty editor. GelenId 0 is how the editor is told to create a new tree.
-        /// </summary>
-        private void yeniToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-
-            if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name) == false)
-            {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
-                return;
-            }
-
-            FormMaliyetUrunAgaciYeni fo = new FormMaliyetUrunAgaciYeni();
-            fo.GelenId = 0;
-            fo.MdiParent = frmana;
-            fo.Show();
-        }
-
         private void navBarItemDuzenle_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
 
@@ -454,62 +436,9 @@ namespace ObroTia.ModulUrunAgaci
             listeyiKaydetToolStripMenuItem.PerformClick();
         }
 
-        /// <summary>
-        /// Exports the grid as it is shown, with its current filter, sort and visible columns. A
-        /// failed write is reported as a cancelled save.
-        /// </summary>
-        private void kaydetPdfToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            SaveFileDialog kaydet = new SaveFileDialog();
-            kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            kaydet.ShowDialog();
-            kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-
-            if (kaydet.FileName != null)
-            {
-
-                try
-                {
-                    gridControlListe.ExportToPdf(kaydet.FileName);
-
-                }
-                catch
-                {
-                    hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
-                }
-
-            }
-        }
-
         private void listeyiYazdırToolStripMenuItem_Click(object sender, EventArgs e)
         {
             gridControlListe.ShowPrintPreview();
-        }
-
-        /// <summary>
-        /// Same as the PDF export, but writes an .xlsx file.
-        /// </summary>
-        private void listeyiKaydetToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            SaveFileDialog kaydet = new SaveFileDialog();
-            kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydet.ShowDialog();
-            kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-
-            if (kaydet.FileName != null)
-            {
-
-                try
-                {
-                    gridControlListe.ExportToXlsx(kaydet.FileName);
-
-                }
-                catch
-                {
-                    hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
-                }
-
-            }
         }
 
 

@@ -12,9 +12,6 @@ namespace ObroTia.ModulUrunAgaci
 {
     public partial class FormUrunAgaciOperasyonelUretimler : XtraForm
     {
-        public int GelenIsEmriId;
-        private int seciliindexsatiri;
-        private bool GridLayoutKaydedilmeyecek;
         private System.Windows.Forms.ImageList ımageList1;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.CheckBox checkBoxAktif;
@@ -58,207 +55,27 @@ namespace ObroTia.ModulUrunAgaci
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
-        private FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         private System.ComponentModel.IContainer components = null;
 
-        public FormUrunAgaciOperasyonelUretimler()
-        {
-            InitializeComponent();
-            // UI culture is per thread, so this Turkish setting also applies to every form created
-            // on this thread afterwards.
-            System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr");
-        }
-
 
         #region __Menü_ve_Genel_Kaydetme___________________________________________________________________________________
-
-        /// <summary>
-        /// The list is filled first. The saved grid layout is applied only when
-        /// FormMenu.GridKolonlarınıYenidenAyarla is false; otherwise the designer's column setup
-        /// stays. The call here passes false and the one on closing passes true.
-        /// </summary>
-        private void FormCariler_Load(object sender, EventArgs e)
-        {
-            listele();
-            if (FormMenu.GridKolonlarınıYenidenAyarla == false)
-            {
-                gridlayoutduzenle(false);
-            }
-        }
-
-        /// <summary>
-        /// Setting GridLayoutKaydedilmeyecek skips writing the layout back when the form closes.
-        /// </summary>
-        private void FormCariler_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (GridLayoutKaydedilmeyecek == false) { gridlayoutduzenle(true); }
-        }
-
-        private void kaydetPdfToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            SaveFileDialog dosyayolu = new SaveFileDialog();
-            dosyayolu.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dosyayolu.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            dosyayolu.ShowDialog();
-            if (dosyayolu.FileName != null)
-            {
-                // Any export exception, such as a locked file or a bad path, shows the same
-                // "cancelled" message.
-                try
-                {
-
-                    gridControlListe.ExportToPdf(dosyayolu.FileName);
-                }
-                catch
-                {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
-                }
-            }
-        }
-
-        private void listeyiKaydetToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            SaveFileDialog dosyayolu = new SaveFileDialog();
-            dosyayolu.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosyayolu.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            dosyayolu.ShowDialog();
-            if (dosyayolu.FileName != null)
-            {
-                try
-                {
-                    gridControlListe.ExportToXlsx(dosyayolu.FileName);
-                }
-                catch
-                {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
-
-                }
-            }
-        }
         #endregion //___________________________________________________________________________________
 
 
         #region __Menü_ve_Genel_Kaydetme___________________________________________________________________________________
-
-        private void kopyalaToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            // The permission check runs with this form's Name and -1 before anything else. Without
-            // permission the user only sees the message.
-            if (Erp.MenuEklemeYetkileriniKontrolEt(Name, -1) == false)
-            {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
-                return;
-            }
-
-
-            // Negative handles cover no focus as well as DevExpress's special rows (auto filter,
-            // new item, group rows), so only a real data row is copied.
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                try
-                {
-                    // UretimId is read from the bound row even though no grid column shows it. A
-                    // null or non-numeric cell throws, the catch below takes it, and no form
-                    // opens.
-                    int bilgilenecekid = Convert.ToInt32((gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "UretimId")).ToString());
-
-                    FormUretimYeni yenia = new FormUretimYeni();
-
-                    // gelenid and gelenkopya are both set before Show, so they are already in
-                    // place when the new form's Load runs.
-                    yenia.gelenid = bilgilenecekid;
-
-                    // frmana was looked up by the name "FormMenu" when this form was built. It is
-                    // null if that form was not open then.
-                    yenia.MdiParent = frmana;
-                    yenia.gelenkopya = true;
-                    yenia.Show();
-                }
-                catch
-                {
-
-                }
-            }
-        }
 
         #endregion //___________________________________________________________________________________
 
 
         #region __Menü_ve_Genel_Kaydetme___________________________________________________________________________________
 
-        private void gridViewliste_RowStyle(object sender, RowStyleEventArgs e)
-        {
-            if (FormMenu.Rehberlerde_RenkliSatirUygulamasiVar)
-            {
-                GridView View = sender as GridView;
-                if (e.RowHandle < 0) { return; }
-            }
-        }
-
         #endregion //___________________________________________________________________________________
 
         #region __Menü_ve_Genel_Kaydetme___________________________________________________________________________________
-
-        /// <summary>
-        /// End and Ctrl+Right jump to the last row, and Home and Ctrl+Left jump to the first.
-        /// Handled keeps the grid from also applying its own behaviour for these keys.
-        /// </summary>
-        private void gridViewliste_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.End)
-            {
-                gridViewliste.MoveLast();
-                e.Handled = true;
-            }
-            else if (e.Control && e.KeyCode == Keys.Right)
-            {
-                gridViewliste.MoveLast();
-                e.Handled = true;
-            }
-            else if (e.KeyCode == Keys.Home)
-            {
-                gridViewliste.MoveFirst();
-                e.Handled = true;
-            }
-            else if (e.Control && e.KeyCode == Keys.Left)
-            {
-                gridViewliste.MoveFirst();
-                e.Handled = true;
-            }
-        }
 
         #endregion //___________________________________________________________________________________
 
         #region ____________________Hızlı_Yazdır_________________________________________________________________
-
-        private void hızlıYazdırToolStripMenuItem_Click_1(object sender, EventArgs e)
-        {
-            // If no data row is focused, -1 is passed to the print form unchanged. If reading the
-            // cell fails, nothing is opened.
-            int bilgilenecekid = -1;
-
-            if (gridViewliste.FocusedRowHandle > -1)
-            {
-                try
-                {
-                    // This reads the work order id (IsEmriId), not the production id, so the print
-                    // form gets the work order behind the focused row.
-                    bilgilenecekid = Convert.ToInt32((gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "IsEmriId")).ToString());
-                }
-                catch
-                {
-                    return;
-                }
-            }
-
-            FormYazdirDizayn yazdir = new FormYazdirDizayn();
-            yazdir.Gelenmodul = 9;
-            yazdir.GelenTur = 2;
-            yazdir.GelenYazdırilacakBelgeFisId = bilgilenecekid;
-            yazdir.hizliyazdir = true;
-            yazdir.MdiParent = frmana;
-            yazdir.Show();
-        }
         #endregion //___________________________________________________________________________________
 
         /// <summary>

@@ -24,7 +24,6 @@ namespace ObroTia.NewUserInterface
     public partial class FormMenuYeni2025 : XtraForm
     {
         SikkullanilanlarDikeyYeni sikkullanilanlarDikeyYeni;
-        List<MenuRehberi> listelertum = new List<MenuRehberi>();
         KullaniciAkisYeni kullaniciakisiyeni;
         DurumGostergesiYeni durumGostergesiYeni;
         SatisRaporuAylikYeni satisGostergesiYeni;
@@ -498,33 +497,6 @@ namespace ObroTia.NewUserInterface
 
             }
         }
-        public void SikkullanilanlariListele()
-        {
-            try
-            {
-                flowLayoutPanelSikkullanilanlar.Controls.Clear();
-                var rapors = from mne in FormMenu.erpsistem.KullaniciMenuKullanimi
-                             where mne.KullaniciId == FormMenu.AktifKullanici.ID
-                             orderby mne.AcmaSayisi descending
-                             select mne.MenuAdi;
-
-                int sayac = 0;
-                foreach (var item in rapors)
-                {
-                    if (sayac > 10)
-                    {
-                        break;
-                    }
-                    ControlSikkullanilanMenuItem dd = new ControlSikkullanilanMenuItem();
-                    dd.MenuAdi = item;
-                    flowLayoutPanelSikkullanilanlar.Controls.Add(dd);
-                    sayac++;
-                }
-            }
-            catch (Exception)
-            {
-            }
-        }
         private async void FormMenuYeni2025_Load(object sender, EventArgs e)
         {
             try
@@ -814,113 +786,6 @@ namespace ObroTia.NewUserInterface
             {
                 Arama(rjTextBox1.Texts);
             }
-        }
-        void MenuListele(int KlasorId, string MenuAdi)
-        {
-
-            ZatenAnamenude = true;
-            if (KlasorId == -1)
-            {
-                klasorsirasi = new List<int>();
-                klasorsirasiadi = new List<string>();
-                pictureEditback.Enabled = false;
-                labelControlMenutext.Text = "Ana Menü";
-            }
-            else
-            {
-                pictureEditback.Enabled = true;
-                if (klasorsirasi.Count == 0)
-                {
-                    klasorsirasi.Add(-1);
-                    klasorsirasiadi.Add("Ana Menü");
-                }
-
-                if (klasorsirasi[klasorsirasi.Count - 1] != KlasorId)
-                {
-                    klasorsirasi.Add(KlasorId);
-                    klasorsirasiadi.Add(MenuAdi);
-                }
-
-                labelControlMenutext.Text = "";
-                foreach (var item in klasorsirasiadi)
-                {
-                    labelControlMenutext.Text = labelControlMenutext.Text + ((labelControlMenutext.Text != "") ? " > " : "") + item;
-                }
-            }
-
-
-            List<MenuRehberi> listeler = new List<MenuRehberi>();
-            List<MenuRehberi> gelenlister = new List<MenuRehberi>();
-            if (listelertum != null)
-            {
-                foreach (var item in listelertum.Where(tum => tum.KlasorId == KlasorId).ToList())
-                {
-                    listeler.Add(item);
-                }
-            }
-
-
-            foreach (var item in listeler)
-            {
-                //menülerin resim bilgisi alındı.
-                item.ResimIndex = ResimNoGetir(item.MenuAdi);
-                if (item.ResimIndex == 0)
-                {
-                    if (item.Turu == 1)
-                    {
-                        item.ResimIndex = 57;
-                    }
-                    if (item.Turu == 3)
-                    {
-                        item.ResimIndex = 56;
-                    }
-                }
-                gelenlister.Add(item);
-            }
-
-            gridControl1.DataSource = gelenlister;
-            winExplorerView1.RefreshData();
-
-            if (klasorsirasi.Count > 1)
-            {
-                winExplorerView1.ClearSorting();
-                winExplorerView1.Columns["Sira"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
-                winExplorerView1.Appearance.ViewCaption.Font = new Font(winExplorerView1.Appearance.ViewCaption.Font.FontFamily, 8, FontStyle.Regular);
-            }
-            else
-            {
-                winExplorerView1.ClearSorting();
-                winExplorerView1.Columns["KlasorId"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
-                winExplorerView1.Appearance.ViewCaption.Font = new Font(winExplorerView1.Appearance.ViewCaption.Font.FontFamily, 8, FontStyle.Bold);
-            }
-
-
-        }
-        void Arama(string Aranan)
-        {
-            ZatenAnamenude = false;
-            List<MenuRehberi> listeler = new List<MenuRehberi>();
-            List<MenuRehberi> gelenlister = new List<MenuRehberi>();
-            Aranan = Aranan.ToLower();
-            if (listelertum != null)
-            {
-                foreach (var item in listelertum.Where(tum => tum.MenuAdi.ToLower().Contains(Aranan)).ToList())
-                {
-                    listeler.Add(item);
-                }
-            }
-
-            foreach (var item in listeler)
-            {
-                //menülerin resim bilgisi alındı.
-                item.ResimIndex = ResimNoGetir(item.MenuAdi);
-                gelenlister.Add(item);
-            }
-
-            //resimleri alınmış menüler arama işlemi gösterilecek.
-            gridControl1.DataSource = gelenlister;
-            winExplorerView1.RefreshData();
-
         }
         private void winExplorerView1_ItemDoubleClick(object sender, DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewItemDoubleClickEventArgs e)
         {
@@ -1257,38 +1122,6 @@ namespace ObroTia.NewUserInterface
             {
             }
         }
-
-        private void pictureEditErpTakvimi_Click(object sender, EventArgs e)
-        {
-            if (FormMenu.AktifKullanici.AdminYetki == true || FormMenu.AktifKullanici.AracErpTakvimiAktif == true)
-            {
-                FormUserControlAc frm = new FormUserControlAc();
-                frm.MdiParent = menu;
-                frm.GelenBaslik = "Erp Takvimi";
-                frm.GelenUserControl = new ErpTakvimi();
-                frm.Show();
-            }
-            else
-            {
-                FormMesaj.ShowBox($"Yetkileriniz Yetersiz. \nLütfen Proje Yöneticisinden Erp Takvimi \nYetkilerin Ayarlanmasını İsteyiniz ", FormMesaj.MesajTuru.Hata);
-            }
-        }
-
-        private void pictureEditAkisKonsolu_Click(object sender, EventArgs e)
-        {
-            if (FormMenu.AktifKullanici.AdminYetki == true)
-            {
-                FormUserControlAc frm = new FormUserControlAc();
-                frm.MdiParent = menu;
-                frm.GelenBaslik = "Akış Konsolu";
-                frm.GelenUserControl = new AkisKonsolu();
-                frm.Show();
-            }
-            else
-            {
-                FormMesaj.ShowBox($"Yetkileriniz Yetersiz. \nLütfen Proje Yöneticisinden Admin \nYetkilerin Ayarlanmasını İsteyiniz ", FormMesaj.MesajTuru.Hata);
-            }
-        }
         void ToolAc(string UsControlName)
         {
             if (UsControlName == "TahsilatTuruneGorePaylar")
@@ -1563,22 +1396,6 @@ namespace ObroTia.NewUserInterface
         {
             SikkullanilanlariListele();
 
-        }
-
-        private void pictureEditNakitAkim_Click(object sender, EventArgs e)
-        {
-            if (FormMenu.AktifKullanici.AdminYetki == true)
-            {
-                FormUserControlAc frm = new FormUserControlAc();
-                frm.MdiParent = menu;
-                frm.GelenBaslik = "Nakit Akış (Cash Flow)";
-                frm.GelenUserControl = new CashFlow();
-                frm.Show();
-            }
-            else
-            {
-                FormMesaj.ShowBox($"Yetkileriniz Yetersiz. \nLütfen Proje Yöneticisinden Erp Takvimi \nYetkilerin Ayarlanmasını İsteyiniz ", FormMesaj.MesajTuru.Hata);
-            }
         }
     }
 }

@@ -175,33 +175,6 @@ namespace ObroTia.TeknikServis
             DokumanBelgeleriListele();
             ResimleriListele();
         }
-
-
-   
-        void CariBilgileriDoldur(int Cariid)
-        {
-            using (Erp_EntitiyEntities erpDB = new Erp_EntitiyEntities())
-            {
-                Cari cari = erpDB.Cariler.Where(c => c.CariId == Cariid).FirstOrDefault();
-                if (cari != null)
-                {
-                    textEditCepTel.Text = cari.CepTel;
-                    textEditEmail.Text = cari.Email;
-                    textEditIl.Text = cari.Il;
-                    textEditIlce.Text = cari.Ilce;
-                    textEdittel1.Text = cari.Tel1;
-                    textEditTel2.Text = cari.Tel2;
-                    textEditVergiDaire.Text = cari.VergiDaire;
-                    textEditVergiNo.Text = cari.VergiNo;
-                    memoEditAdres.Text = cari.Adres;
-                    buttonEditCariAdi.Text = cari.Adi;
-                    buttonEditCariKodu.Text = cari.Kodu;
-                    // Aktifcari changes only when the customer is found, so an unknown id keeps
-                    // the previous one.
-                    Aktifcari = cari;
-                }
-            }
-        }
         void YeniCariKaydet()
         {
         }
@@ -241,95 +214,6 @@ namespace ObroTia.TeknikServis
             }
         }
 
-        private void simpleButtonHizmetEkle_Click(object sender, EventArgs e)
-        {
-            int ff = 1;
-            // A labour line's FisId is taken from gelenid, so a job must already be saved before
-            // lines can be added.
-            if (gelenid <= 0)
-            {
-                FormMesaj.ShowBox("Önce Form Girişi Yapılmalıdır.", "Dikkat Form Kaydediniz!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
-
-                return;
-            }
-            using (Erp_EntitiyEntities seriDB = new Erp_EntitiyEntities())
-            {
-                ErpEntityLibrary.TeknikServisFisDetaylari urun = new ErpEntityLibrary.TeknikServisFisDetaylari();
-                urun.Aciklama =textEditKullanilamMalzAciklama.Text; 
-                int gelenMalzemeId = 0;
-                try
-                {
-                    gelenMalzemeId = Convert.ToInt32(gridLookUpEditIscilikHizmet.EditValue.ToString());
-                }
-                catch
-                {
-                    
-                   
-                }
-                // A value of 0 means no service was chosen or the value could not be parsed.
-                if (gelenMalzemeId == 0)
-                {
-                    FormMesaj.ShowBox("Hizmet  Seçimi  Yapılmalıdır.", "Dikkat Hizmet  Seçimi Yapınız !", 999, Color.Red, FormMesaj.MesajTuru.Hata);
-                    return;
-                }
-                urun.Faturalandi = false;
-                urun.FisId = gelenid;
-                urun.MalzemeId = gelenMalzemeId;
-                urun.Aciklama = textEditIscilikvehizmetAciklama.Text;
-                decimal birfiyat = 1;
-                try
-                {
-                    // Parsing uses the current culture's decimal separator. Empty or non-numeric
-                    // text shows the price message and adds nothing.
-                    birfiyat = Convert.ToDecimal(textEditIscilikHizmetTutar.Text);
-                }
-                catch
-                {
-                    FormMesaj.ShowBox("Hizmet Fiyatı Girişi Yapılmalıdır.", "Dikkat Hizmet Fiyatı Girişi  Yapınız !", 999, Color.Red, FormMesaj.MesajTuru.Hata);
-                    return;
-                }
-                urun.BirimFiyat = birfiyat;
-                // Labour lines always have a quantity of 1, so Tutar equals the unit price; a
-                // price of 150 gives Miktar 1 and Tutar 150.
-                urun.Miktar = ff;
-                urun.Tur = 2;
-                urun.Tutar = birfiyat;
-                urun.SektorKodu = 0;
-
-                seriDB.TeknikServisFisDetaylari.Add(urun);
-                textEditIscilikHizmetTutar.Text = "";
-                textEditIscilikvehizmetAciklama.Text = "";
-                seriDB.SaveChanges();
-                KullanilanMalzemeHizmetListele();
-            }
-        }
-
-        private void simpleButtonKullanilanMalzemeSil_Click(object sender, EventArgs e)
-        {
-            // Only a focused data row, one with a handle of 0 or more, can be deleted.
-            if (gridViewKullanilanMalzeme.FocusedRowHandle>-1)
-            {
-                int gelenMalzemeId = Convert.ToInt32(gridViewKullanilanMalzeme.GetRowCellValue(gridViewKullanilanMalzeme.FocusedRowHandle, "Id").ToString());
-                try
-                {
-                    Erp_EntitiyEntities erpDB = new Erp_EntitiyEntities();
-                    if (gelenMalzemeId > 0)
-                    {
-                     // If the row no longer exists, bb is null and Remove throws. The catch below
-                     // swallows it, so nothing is deleted and the grid is not refreshed.
-                     var  bb =erpDB.TeknikServisFisDetaylari.Where(p => p.Id == gelenMalzemeId).FirstOrDefault();
-                        erpDB.TeknikServisFisDetaylari.Remove(bb);
-                        erpDB.SaveChanges();
-                        KullanilanMalzemeHizmetListele();
-                    }
-                   
-                }
-                catch
-                {
-                }
-            }
-        }
-
         private void buttonEditCariKodu_EditValueChanged(object sender, EventArgs e)
         {
 
@@ -340,32 +224,9 @@ namespace ObroTia.TeknikServis
 
         }
 
-        private void buttonEditCariAdi_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
-        {
-
-     
-            // Only a positive id from the customer picker fills the form; any other value keeps
-            // the current customer.
-            int cararid = FormCariler.ShowBox("", true);
-            if (cararid > 0)
-            {
-                CariBilgileriDoldur(cararid);
-            }
-
-        }
-
         private void radioButtonKayitliMusteri_CheckedChanged(object sender, EventArgs e)
         {
 
-        }
-
-        private void buttonEditCariKodu_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
-        {
-            int cararid = FormCariler.ShowBox("", true);
-            if (cararid > 0)
-            {
-                CariBilgileriDoldur(cararid);
-            }
         }
     }
 }

@@ -34,94 +34,6 @@ namespace ObroTia.TeknikServis
             }
         }
 
-        private void buttonEditMalzeme_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
-        {
-            int Malzemeid = FormMalzemeler.ShowBox("", true);
-            try
-            {
-                using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
-                {
-                    // If the picker returns an id with no material, AktifMalzeme and the text stay
-                    // as they were.
-                    Malzeme malzeme = erp.Malzemeler.Where(car => car.MalzemeId == Malzemeid).FirstOrDefault();
-                    if (malzeme != null)
-                    {
-                        AktifMalzeme = malzeme;
-                        buttonEditMalzeme.Text = malzeme.Adi;
-                    }
-                }
-            }
-            catch
-            {
-            }
-        }
-
-        private void checkEditYeniSeriMalzeme_CheckedChanged(object sender, EventArgs e)
-        {
-            // Material can only be picked by hand while the new-serial box is checked.
-            if (checkEditYeniSeriMalzeme.Checked == true)
-            {
-                buttonEditMalzeme.Enabled = true;
-            }
-            else
-            {
-                buttonEditMalzeme.Enabled = false;
-            }
-        }
-
-        private void buttonEditUrunseri_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
-        {
-            int Malzemeid = FormTeknikServisMalzemeleri.ShowBox("", true);
-            try
-            {
-                using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
-                {
-                    // Picking a serial also sets the material from the serial's MalzemeId. If that
-                    // material is not found, the serial changes but the previous AktifMalzeme
-                    // stays.
-                    TeknikServisMalzemeler malzeme = erp.TeknikServisMalzemeler.Where(car => car.Id == Malzemeid).FirstOrDefault();
-                    if (malzeme != null)
-                    {
-                        AktifMalzemeSerisi = malzeme;
-                        buttonEditUrunseri.Text = malzeme.SeriNo;
-                        Malzeme maz = erp.Malzemeler.Where(car => car.MalzemeId == malzeme.MalzemeId).FirstOrDefault();
-                        if (maz != null)
-                        {
-                            AktifMalzeme = maz;
-                            buttonEditMalzeme.Text = maz.Adi;
-                        }
-                    }
-                }
-            }
-            catch
-            {
-            }
-        }
-
-        private void simpleButtonHizmetSil_Click(object sender, EventArgs e)
-        {
-            // A negative row handle means no data row is focused.
-            if (gridViewIscilik.FocusedRowHandle > -1)
-            {
-                int id = Convert.ToInt32(gridViewIscilik.GetRowCellValue(gridViewIscilik.FocusedRowHandle, "Id").ToString());
-                try
-                {
-                    Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
-                    // Only rows with a positive Id are looked up in the database.
-                    if (id > 0)
-                    {
-                        TeknikServisFisDetaylari fs = erp.TeknikServisFisDetaylari.Where(p => p.Id == id).FirstOrDefault();
-                        erp.TeknikServisFisDetaylari.Remove(fs);
-                        erp.SaveChanges();
-                        KullanilanMalzemeHizmetListele();
-                    }
-                }
-                catch
-                {
-                }
-            }
-        }
-
         /// <summary>
         /// Builds one invoice from every unbilled line of the current service form (gelenid), then
         /// marks those same lines as billed.
@@ -204,32 +116,6 @@ namespace ObroTia.TeknikServis
             }
             catch
             {
-            }
-        }
-
-        /// <summary>
-        /// Clears Faturalandi on the focused line so the next invoice picks it up again.
-        /// </summary>
-        private void simpleButtonKullanilanMalzemeFaturalanmadi_Click(object sender, EventArgs e)
-        {
-
-            if (gridViewKullanilanMalzeme.FocusedRowHandle > -1)
-            {
-                int id = Convert.ToInt32(gridViewKullanilanMalzeme.GetRowCellValue(gridViewKullanilanMalzeme.FocusedRowHandle, "Id").ToString());
-                try
-                {
-                    Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
-                    if (id > 0)
-                    {
-                        TeknikServisFisDetaylari fs = erp.TeknikServisFisDetaylari.Where(p => p.Id == id).FirstOrDefault();
-                        fs.Faturalandi = false;
-                        erp.SaveChanges();
-                        KullanilanMalzemeHizmetListele();
-                    }
-                }
-                catch
-                {
-                }
             }
         }
     }

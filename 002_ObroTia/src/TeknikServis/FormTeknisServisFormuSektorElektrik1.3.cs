@@ -6,66 +6,6 @@ namespace ObroTia.TeknikServis
 {
     partial class FormTeknisServisFormuSektorElektrik1
     {
-        private void simpleButtonBelgeAc_Click(object sender, EventArgs e)
-        {
-            if (ımageListBoxControlBelgeler.SelectedItem != null)
-            {
-                // The document row is loaded again by its Id, so a row deleted meanwhile is simply
-                // not opened.
-                using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
-                {
-                    DevExpress.XtraEditors.Controls.ImageListBoxItem item = (DevExpress.XtraEditors.Controls.ImageListBoxItem)ımageListBoxControlBelgeler.SelectedItem;
-                    int ıd = Convert.ToInt32(item.Value);
-                    var insert = db.TeknikServisFisiDokumanBelge.Where(b => b.Id == ıd).FirstOrDefault();
-                    if (insert != null)
-                    {
-                        System.IO.FileInfo f = new System.IO.FileInfo(System.IO.Path.GetTempFileName());
-
-                        // GetTempFileName also creates an empty file; only its folder is used, and
-                        // the document is written there under its stored name.
-                        string pdfpath = f.DirectoryName + "\\" + insert.DosyaAdi;
-                        int ChunkSize = 1024 * 1024;
-                        byte[] contents = new byte[ChunkSize];
-
-                        // FileMode.Create replaces a file of the same name from an earlier open,
-                        // so two documents with the same DosyaAdi share one temp path.
-                        using (System.IO.FileStream fs =
-                            new System.IO.FileStream(pdfpath, System.IO.FileMode.Create,
-                                                     System.IO.FileAccess.Write,
-                                                     System.IO.FileShare.None))
-                        {
-                            fs.Write(insert.Belge, 0, insert.Belge.Length);
-                        }
-                        try
-                        {
-                            // With the .NET Framework default of UseShellExecute = true, the file
-                            // opens in the application associated with its extension; if none is
-                            // registered, Start throws and the catch offers to save it instead.
-                            System.Diagnostics.Process pp = new System.Diagnostics.Process();
-                            pp.StartInfo.FileName = pdfpath;
-                            pp.Start();
-                        }
-                        catch
-                        {
-                            System.Windows.Forms.SaveFileDialog opp = new System.Windows.Forms.SaveFileDialog();
-                            opp.FileName = pdfpath;
-                            opp.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
-
-                            opp.ShowDialog();
-                            pdfpath = opp.FileName + insert.Uzanti;
-
-                            using (System.IO.FileStream fs =
-                                new System.IO.FileStream(pdfpath, System.IO.FileMode.Create,
-                                                         System.IO.FileAccess.Write,
-                                                         System.IO.FileShare.None))
-                            {
-                                fs.Write(insert.Belge, 0, insert.Belge.Length);
-                            }
-                        }
-                    }
-                }
-            }
-        }
         private void simpleButtonBelgeEkle_Click(object sender, EventArgs e)
         {
             // A document row needs the slip id in FisId, so an unsaved slip is saved first; if

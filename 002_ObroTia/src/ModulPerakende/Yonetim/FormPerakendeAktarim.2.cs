@@ -67,15 +67,6 @@ namespace ObroTia.ModulPerakende.Yonetim
         }
 
         /// <summary>
-        /// Both pickers start on today, so the first listing covers only today's documents.
-        /// </summary>
-        private void FormPerakendeAktarim_Load(object sender, EventArgs e)
-        {
-            dtpBAslangic.DateTime = DateTime.Now;
-            dtpBitis.DateTime = DateTime.Now;
-        }
-
-        /// <summary>
         /// Moves the documents in the range into PerakendeSatisDetay and
         /// PerakendeSatis_Raporluk_Tablo inside one database transaction. Any stop or error keeps
         /// nothing from the run.

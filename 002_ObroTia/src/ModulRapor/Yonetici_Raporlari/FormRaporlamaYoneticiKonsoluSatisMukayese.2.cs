@@ -13,13 +13,6 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
 {
     public partial class FormRaporlamaYoneticiKonsoluSatisMukayese : Form
     {
-        private DateEdit dateEdit2;
-        private DateEdit dateEdit1;
-        private DataGridView dataGridViewUrunSatis;
-        private GridLookUpEdit gridLookUpEdit1;
-        private DateEdit dateEdit4;
-        private DateEdit dateEdit3;
-        private DataGridView dataGridViewIlIlce;
 
         /// <summary>
         /// Fills the province-district grid: net sales, active customer points and product variety

@@ -130,20 +130,5 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
         {
             
         }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            // Managed components are released only on an explicit Dispose, not from the finalizer
-            // path.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -120,36 +120,6 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             };
         }
 
-        private void checkEditOtomatikYenileme_CheckedChanged(object sender, EventArgs e)
-        {
-            // Toggling reloads both lists at once and restarts the two-minute window, whether
-            // auto-refresh is being turned on or off.
-            SonGuncelleme = DateTime.Now;
-            EmirListele();
-            AsamaListele();
-            if (checkEditOtomatikYenileme.Checked)
-            {
-                timer1.Enabled = true;
-                timer1.Start();
-            }
-            else
-            {
-                timer1.Enabled = false;
-                timer1.Stop();
-            }
-        }
-
-        private void timer1_Tick(object sender, EventArgs e)
-        {
-            // Refresh only once at least two minutes have passed since SonGuncelleme, so each tick
-            // does not reload the lists.
-            if ((DateTime.Now - SonGuncelleme).TotalMinutes >= 2)
-            {
-                EmirListele();
-                AsamaListele();
-            }
-        }
-
         private void gridViewAsamalar_RowClick(object sender, RowClickEventArgs e)
         {
             // Clicking a stage row restarts the two-minute window, which delays the next automatic

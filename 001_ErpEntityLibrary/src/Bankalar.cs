@@ -1,0 +1,16 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class Bankalar
+    {
+        public int Id { get; set; }
+        public string Adi { get; set; }
+        public Nullable<bool> Aktif { get; set; }
+        public string EntegrasyonId { get; set; }
+        public string Kodu { get; set; }
+        public string SirketKodu { get; set; }
+        public string WebSite { get; set; }
+    }
+}

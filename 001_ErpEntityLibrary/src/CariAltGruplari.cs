@@ -1,0 +1,13 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class CariAltGruplari
+    {
+        public string Adi { get; set; }
+        public string AltGrupKodu { get; set; }
+        public int ID { get; set; }
+        public string SirketKodu { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class CariGruplari
+    {
+        public int Id { get; set; }
+        public string Adi { get; set; }
+        public string GrupKodu { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class Cekler
+    {
+        public string Aciklama { get; set; }
+        public string Banka { get; set; }
+        public string BankaHesapNo { get; set; }
+        public string BankaIBAN { get; set; }
+        public Nullable<int> BankaId { get; set; }
+        public string BankaSubeAdi { get; set; }
+        public string BankaSubeKodu { get; set; }
+        public string BorcluAdi { get; set; }
+        public string BorcluVergiNoTckNo { get; set; }
+        public Nullable<bool> CekCariParcalandi { get; set; }
+        public string CekParcaGuid { get; set; }
+        public Nullable<bool> Ciro { get; set; }
+        public Nullable<decimal> DovizKuru { get; set; }
+        public Nullable<int> DovizTuru { get; set; }
+        public Nullable<decimal> DovizTutari { get; set; }
+        public Nullable<short> Durumu { get; set; }
+        public Nullable<bool> GizliBelge { get; set; }
+        public int Id { get; set; }
+        public string No { get; set; }
+        public string OdemeYeri { get; set; }
+        public string Ozelkod { get; set; }
+        public Nullable<int> ProjeId { get; set; }
+        public string SeriNo { get; set; }
+        public string SirketKodu { get; set; }
+        public Nullable<int> TahsileCikilanBankaHesapId { get; set; }
+        public Nullable<short> Tur { get; set; }
+        public Nullable<decimal> Tutar { get; set; }
+        public Nullable<System.DateTime> Vade { get; set; }
+        public Nullable<int> VerenCariId { get; set; }
+        public Nullable<int> VerilenCariId { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class CiftlikHayvanlar
+    {
+        public int Id { get; set; }
+        public Nullable<decimal> AlimBedeli { get; set; }
+        public Nullable<System.DateTime> AlimTarihi { get; set; }
+        public string DetayNot { get; set; }
+        public Nullable<System.DateTime> DogumTarihi { get; set; }
+        public Nullable<short> Durumu { get; set; }
+        public string Ozelkod1 { get; set; }
+        public string Ozelkod2 { get; set; }
+        public string Ozelkod3 { get; set; }
+        public string Ozelkod4 { get; set; }
+        public string Ozelkod5 { get; set; }
+        public string Resim { get; set; }
+        public string SirketKodu { get; set; }
+        public Nullable<decimal> StopajVergiler { get; set; }
+        public Nullable<int> Tipi { get; set; }
+        public string TipiYazi { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class DemirBasOzellik
+    {
+        public int Id { get; set; }
+        public byte[] Resim { get; set; }
+    }
+}

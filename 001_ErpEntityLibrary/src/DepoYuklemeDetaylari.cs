@@ -1,0 +1,23 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class DepoYuklemeDetaylari
+    {
+        public Nullable<int> BelgeDetayId { get; set; }
+        public Nullable<int> BelgeId { get; set; }
+        public Nullable<int> BelgeTuru { get; set; }
+        public string Brm { get; set; }
+        public Nullable<decimal> BrmCarpani { get; set; }
+        public Nullable<int> BrmSira { get; set; }
+        public Nullable<int> DepoyuklemeFisId { get; set; }
+        public Nullable<int> EmirDetayId { get; set; }
+        public int Id { get; set; }
+        public string SirketKodu { get; set; }
+        public Nullable<decimal> ToplananAnaMiktari { get; set; }
+        public Nullable<decimal> ToplananMiktar { get; set; }
+        public Nullable<decimal> YuklenenAnaMiktari { get; set; }
+        public Nullable<decimal> YuklenenMiktar { get; set; }
+    }
+}

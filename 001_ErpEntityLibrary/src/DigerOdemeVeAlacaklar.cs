@@ -1,0 +1,12 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class DigerOdemeVeAlacaklar
+    {
+        public int Id { get; set; }
+        public string SirketKodu { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class DisTicaretPackingDetails
+    {
+        public int Id { get; set; }
+        public Nullable<decimal> PalettekiBirimMiktari { get; set; }
+    }
+}

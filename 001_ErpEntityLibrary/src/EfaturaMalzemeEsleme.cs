@@ -1,0 +1,13 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class EfaturaMalzemeEsleme
+    {
+        public int Id { get; set; }
+        public Nullable<bool> Demirbas { get; set; }
+        public string MusteriUrunKodu { get; set; }
+        public string SirketKodu { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class EmailEngine
+    {
+        public int Id { get; set; }
+        public Nullable<bool> AcikKuyrukta { get; set; }
+        public Nullable<int> EmailSorguId { get; set; }
+        public string MailKonu { get; set; }
+        public Nullable<int> RaporCiktiTuru { get; set; }
+        public Nullable<System.DateTime> SonCalismaZaman { get; set; }
+        public string SonLog { get; set; }
+    }
+}

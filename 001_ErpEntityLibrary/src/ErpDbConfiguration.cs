@@ -1,0 +1,55 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Data.Common;
+    using System.Data.Entity;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.SQLite;
+    using System.Data.SQLite.EF6;
+    using System.IO;
+
+    /// <summary>
+    /// Entity Framework settings for the SQLite databases, so the config file needs only the
+    /// connection strings (providerName System.Data.SQLite or System.Data.SQLite.EF6).
+    /// Database-first contexts whose model file lies in the program folder load it from there.
+    /// </summary>
+    public class ErpDbConfiguration : DbConfiguration
+    {
+        public ErpDbConfiguration()
+        {
+            var hizmetler = (System.Data.Entity.Core.Common.DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices));
+            SetProviderFactory("System.Data.SQLite", SQLiteFactory.Instance);
+            SetProviderFactory("System.Data.SQLite.EF6", SQLiteProviderFactory.Instance);
+            SetProviderServices("System.Data.SQLite", hizmetler);
+            SetProviderServices("System.Data.SQLite.EF6", hizmetler);
+            SetProviderFactoryResolver(new SQLiteFactoryResolver());
+            SetModelStore(new ModelDosyalari(AppDomain.CurrentDomain.BaseDirectory));
+            SetDatabaseInitializer<Erp_EntitiyEntities>(null);
+        }
+
+        // The netstandard SQLiteConnection names no factory under Mono; an EntityConnection keeps its own.
+        class SQLiteFactoryResolver : IDbProviderFactoryResolver
+        {
+            public DbProviderFactory ResolveProviderFactory(DbConnection connection)
+            {
+                if (connection is SQLiteConnection) return SQLiteFactory.Instance;
+                return DbProviderFactories.GetFactory(connection);
+            }
+        }
+
+        // Loads a shipped "<Namespace>.<Context>.edmx" model and never writes one.
+        class ModelDosyalari : DefaultDbModelStore
+        {
+            public ModelDosyalari(string klasor) : base(klasor) { }
+
+            public override DbCompiledModel TryLoad(Type contextType)
+            {
+                return File.Exists(GetFilePath(contextType)) ? base.TryLoad(contextType) : null;
+            }
+
+            public override void Save(Type contextType, DbModel model)
+            {
+            }
+        }
+    }
+}

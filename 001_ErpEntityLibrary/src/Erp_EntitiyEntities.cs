@@ -1,0 +1,28 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Data.Entity;
+    using System.Data.Entity.ModelConfiguration.Conventions;
+
+    /// <summary>
+    /// The ERP database. Each instance opens the connection string named by
+    /// Baglanti.ConnectionAdi. Tables carry the set names.
+    /// </summary>
+    [DbConfigurationType(typeof(ErpDbConfiguration))]
+    public partial class Erp_EntitiyEntities : DbContext
+    {
+        public Erp_EntitiyEntities()
+            : base("name=" + Baglanti.ConnectionAdi)
+        {
+        }
+
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+            modelBuilder.Conventions.Remove<OneToManyCascadeDeleteConvention>();
+            TablolariEsle(modelBuilder);
+        }
+
+        partial void TablolariEsle(DbModelBuilder modelBuilder);
+    }
+}

@@ -1,0 +1,12 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class FormDizaynlari
+    {
+        public int Id { get; set; }
+        public byte[] Dizayn { get; set; }
+        public string ModulNo { get; set; }
+    }
+}

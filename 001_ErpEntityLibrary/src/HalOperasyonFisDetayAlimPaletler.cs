@@ -1,0 +1,15 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class HalOperasyonFisDetayAlimPaletler
+    {
+        public int Id { get; set; }
+        public Nullable<decimal> BrutKg { get; set; }
+        public Nullable<int> KasaAgirligi { get; set; }
+        public Nullable<decimal> PaletAgirligi { get; set; }
+        public Nullable<decimal> PaletKasaSayisi { get; set; }
+        public Nullable<System.DateTime> TartimTarih { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class IsTanimTipleri
+    {
+        public int Id { get; set; }
+        public string Adi { get; set; }
+        public string HizmetKodu { get; set; }
+        public string Kodu { get; set; }
+        public string SirketKodu { get; set; }
+    }
+}

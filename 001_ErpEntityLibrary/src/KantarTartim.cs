@@ -1,0 +1,32 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class KantarTartim
+    {
+        public Nullable<int> AmbarId { get; set; }
+        public Nullable<int> CariId { get; set; }
+        public Nullable<System.DateTime> DuzenlemeTarihi { get; set; }
+        public int Id { get; set; }
+        public Nullable<decimal> IlkTartimKg { get; set; }
+        public Nullable<int> KantarId { get; set; }
+        public Nullable<decimal> KarsiKantarTartimi { get; set; }
+        public Nullable<System.DateTime> KayitTarihi { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
+        public Nullable<decimal> NakliyeBedelsiz { get; set; }
+        public Nullable<int> NakliyeFaturaId { get; set; }
+        public Nullable<bool> NakliyeFaturalandi { get; set; }
+        public Nullable<decimal> NakliyeFiyati { get; set; }
+        public Nullable<decimal> NakliyeTutari { get; set; }
+        public string No { get; set; }
+        public string SirketKodu { get; set; }
+        public Nullable<decimal> SonTartimKg { get; set; }
+        public Nullable<System.DateTime> SonTartimTarih { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
+        public Nullable<int> TasiyiciFirma { get; set; }
+        public Nullable<int> TasiyiciId { get; set; }
+        public Nullable<System.DateTime> VarisTeslimTarihi { get; set; }
+        public Nullable<int> YerId { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class Kantarlar
+    {
+        public int Id { get; set; }
+        public Nullable<int> KantarTipi { get; set; }
+        public string Parity { get; set; }
+        public string StopBit { get; set; }
+        public Nullable<decimal> Tartim { get; set; }
+        public Nullable<bool> TartimServisiAktif { get; set; }
+        public Nullable<System.DateTime> TartimZamani { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class MakineDurmalari
+    {
+        public int Id { get; set; }
+        public Nullable<System.DateTime> DurmaZamani { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class MalzemeAltKategoriler
+    {
+        public int Id { get; set; }
+        public string Adi { get; set; }
+        public string SirketKodu { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class MalzemeFisiDokuman
+    {
+        public int Id { get; set; }
+        public string Aciklama { get; set; }
+        public byte[] Belge { get; set; }
+        public Nullable<int> BelgeTuru { get; set; }
+        public string BelgeTuruYazi { get; set; }
+        public string DosyaAdi { get; set; }
+        public string DosyaTuru { get; set; }
+        public Nullable<int> FisId { get; set; }
+        public string Uzanti { get; set; }
+    }
+}

@@ -1,0 +1,99 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class MalzemeFisleri
+    {
+        public string Aciklama { get; set; }
+        public Nullable<bool> AcilisKaydi { get; set; }
+        public Nullable<int> AmbarId { get; set; }
+        public string BelgeNo { get; set; }
+        public string BolumKodu { get; set; }
+        public Nullable<decimal> Brut { get; set; }
+        public Nullable<int> CariId { get; set; }
+        public Nullable<int> CariSubeId { get; set; }
+        public Nullable<int> DinamikNumaraSablonuId { get; set; }
+        public string DisProgramAktaran { get; set; }
+        public Nullable<bool> DisTicaret { get; set; }
+        public string DorsePlaka { get; set; }
+        public Nullable<decimal> DovizGenelToplam { get; set; }
+        public Nullable<decimal> DovizKuru { get; set; }
+        public Nullable<int> DovizTuru { get; set; }
+        public Nullable<int> Durumu { get; set; }
+        public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
+        public Nullable<bool> Eirsaliye { get; set; }
+        public Nullable<int> EirsaliyeSenaryo { get; set; }
+        public string EirsaliyeSenaryoText { get; set; }
+        public Nullable<int> EirsaliyeTipi { get; set; }
+        public string EirsaliyeTipiText { get; set; }
+        public Nullable<decimal> EkKdv { get; set; }
+        public Nullable<System.DateTime> EklemeZamani { get; set; }
+        public Nullable<bool> EkleyenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> EkleyenKullaniciId { get; set; }
+        public Nullable<bool> EmanetSevki { get; set; }
+        public Nullable<bool> FaturadanOlusanIrsaiye { get; set; }
+        public Nullable<int> FaturaId { get; set; }
+        public Nullable<int> GenelIsk1 { get; set; }
+        public Nullable<decimal> GenelIskTutar1 { get; set; }
+        public Nullable<decimal> GenelToplam { get; set; }
+        public Nullable<bool> GibeGonderildi { get; set; }
+        public Nullable<bool> GizliBelge { get; set; }
+        public Nullable<int> HedefAmbarId { get; set; }
+        public int Id { get; set; }
+        public Nullable<int> IhracatId { get; set; }
+        public Nullable<decimal> Isk { get; set; }
+        public Nullable<int> IthalatId { get; set; }
+        public Nullable<decimal> KantarDara { get; set; }
+        public Nullable<int> KantarTartimId { get; set; }
+        public Nullable<decimal> KarZarar { get; set; }
+        public Nullable<decimal> Kdv { get; set; }
+        public Nullable<int> MakineId { get; set; }
+        public Nullable<decimal> Maliyet { get; set; }
+        public Nullable<bool> MaliyetHesaplandıKapandi { get; set; }
+        public Nullable<decimal> Masraf { get; set; }
+        public Nullable<decimal> MiktarBrutKg { get; set; }
+        public Nullable<decimal> MiktarHacimDs { get; set; }
+        public Nullable<decimal> MiktarNetKg { get; set; }
+        public Nullable<int> MuhasebeFisId { get; set; }
+        public Nullable<bool> Muhasebelesti { get; set; }
+        public Nullable<bool> NakliyeBedelsiz { get; set; }
+        public Nullable<decimal> NakliyeBrmFiyati { get; set; }
+        public Nullable<decimal> NakliyeMiktari { get; set; }
+        public Nullable<decimal> NakliyeTutari { get; set; }
+        public Nullable<decimal> Net { get; set; }
+        public string No { get; set; }
+        public Nullable<System.DateTime> OdemePlanlananTarih { get; set; }
+        public Nullable<bool> OdemePlanlandi { get; set; }
+        public string Ozelkod { get; set; }
+        public Nullable<int> PersonelId { get; set; }
+        public Nullable<int> PlasiyerId { get; set; }
+        public Nullable<int> ResmiCariId { get; set; }
+        public Nullable<bool> ResmiFarkli { get; set; }
+        public Nullable<bool> SacModulundenKayitli { get; set; }
+        public Nullable<int> SayimFisId { get; set; }
+        public Nullable<int> SerbestUretimId { get; set; }
+        public Nullable<bool> SirketAktarildi { get; set; }
+        public string SirketKodu { get; set; }
+        public string SoforAdi { get; set; }
+        public string SonAktarilanSirket { get; set; }
+        public Nullable<int> SonOlcum { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
+        public Nullable<int> TasiciPersonelId { get; set; }
+        public string TasiyiciAdi { get; set; }
+        public Nullable<int> TasiyiciFirmaId { get; set; }
+        public string TasiyiciPlaka { get; set; }
+        public string TasiyiciVkno { get; set; }
+        public Nullable<int> TaslakUretimId { get; set; }
+        public Nullable<decimal> TevfikatTutar { get; set; }
+        public Nullable<short> Turu { get; set; }
+        public Nullable<decimal> Tutar { get; set; }
+        public Nullable<int> UretimId { get; set; }
+        public Nullable<System.DateTime> Vade { get; set; }
+        public Nullable<System.DateTime> VadeTarihi { get; set; }
+        public Nullable<decimal> YansitilanMasrafTutar { get; set; }
+        public Nullable<int> YazdirlimaSayisi { get; set; }
+        public Nullable<System.DateTime> YazdirmaZamani { get; set; }
+        public Nullable<int> YemDusumId { get; set; }
+    }
+}

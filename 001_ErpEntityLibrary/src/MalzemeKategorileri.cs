@@ -1,0 +1,13 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class MalzemeKategorileri
+    {
+        public int Id { get; set; }
+        public string Adi { get; set; }
+        public string Kategorikodu { get; set; }
+        public string SirketKodu { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class MalzemeOzellikOpsiyonSetleri
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class PerakendeParametre
+    {
+        public int Id { get; set; }
+        public string BellaVexCompanyId { get; set; }
+        public Nullable<System.DateTime> SonPluAktarimZamani { get; set; }
+        public string SqlDatabase1 { get; set; }
+        public string SqlDatabase2 { get; set; }
+        public string SqlName { get; set; }
+        public string SqlUserName { get; set; }
+        public string SqlUserPass { get; set; }
+        public string TartiliUrunlerGrupKodu { get; set; }
+        public Nullable<int> Turu { get; set; }
+        public string WincorPluYolu { get; set; }
+    }
+}

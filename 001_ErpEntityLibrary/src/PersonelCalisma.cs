@@ -1,0 +1,17 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class PersonelCalisma
+    {
+        public int Id { get; set; }
+        public string Aciklama { get; set; }
+        public string CikisSaati { get; set; }
+        public Nullable<int> EksikCalismaSaat { get; set; }
+        public Nullable<int> FazlaCalismaSaat { get; set; }
+        public string GirisSaati { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
+        public Nullable<int> VardiyaId { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class SatisSozlesmeDetaylari
+    {
+        public int Id { get; set; }
+        public Nullable<bool> Faturalandi { get; set; }
+        public Nullable<bool> RezerveEdilsin { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class SicilKartGruplari
+    {
+        public string Adi { get; set; }
+        public string GrupKodu { get; set; }
+        public int Id { get; set; }
+        public string SirketKodu { get; set; }
+    }
+}

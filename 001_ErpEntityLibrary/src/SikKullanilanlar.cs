@@ -1,0 +1,19 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class SikKullanilanlar
+    {
+        public int Id { get; set; }
+        public Nullable<int> ArkaplanRengi { get; set; }
+        public Nullable<bool> Dasboard { get; set; }
+        public Nullable<bool> Excel { get; set; }
+        public string GrupAdi { get; set; }
+        public string Image { get; set; }
+        public string ModuleNo { get; set; }
+        public string Name { get; set; }
+        public string NameProgram { get; set; }
+        public Nullable<int> YaziRengi { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class TasiyiciPersoneller
+    {
+        public int Id { get; set; }
+        public string Adi { get; set; }
+        public Nullable<bool> Aktif { get; set; }
+        public string Plaka { get; set; }
+        public string SirketKodu { get; set; }
+    }
+}

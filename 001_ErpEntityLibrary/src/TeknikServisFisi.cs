@@ -1,0 +1,22 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class TeknikServisFisi
+    {
+        public int Id { get; set; }
+        public Nullable<int> CariId { get; set; }
+        public Nullable<short> DurumKodu { get; set; }
+        public Nullable<bool> GarantiKapsami { get; set; }
+        public Nullable<int> MobilKullaniciId { get; set; }
+        public Nullable<int> ServiseAlanId { get; set; }
+        public Nullable<short> ServisTipiKodu { get; set; }
+        public string SirketKodu { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
+        public Nullable<int> TeknisyenId { get; set; }
+        public Nullable<System.DateTime> TeslimTarihi { get; set; }
+        public Nullable<int> Tur { get; set; }
+        public Nullable<bool> Ucretli { get; set; }
+    }
+}

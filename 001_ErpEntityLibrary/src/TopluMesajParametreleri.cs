@@ -1,0 +1,21 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class TopluMesajParametreleri
+    {
+        public int Id { get; set; }
+        public string FaturalarGonderilecekMail { get; set; }
+        public Nullable<bool> MailSsl { get; set; }
+        public string MailSunucu { get; set; }
+        public Nullable<bool> MailUseDefaultCredentials { get; set; }
+        public Nullable<int> MailZamanAsimiDk { get; set; }
+        public string SiparislerGonderilecekMail { get; set; }
+        public Nullable<int> SmsEntegrasyonTuru { get; set; }
+        public Nullable<bool> TumEklenenFaturalarMailGonderilsin { get; set; }
+        public Nullable<bool> TumEklenenFaturalarYonetimeMailGonderilsin { get; set; }
+        public Nullable<bool> TumEklenenSiparislerMailGonderilsin { get; set; }
+        public Nullable<bool> TumEklenenSiparislerYonetimeMailGonderilsin { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class UretimIsEmriDetaylari
+    {
+        public int Id { get; set; }
+        public Nullable<decimal> AnaMiktari { get; set; }
+        public string Birimi { get; set; }
+        public Nullable<int> BrmCarpani { get; set; }
+        public Nullable<int> BrmSira { get; set; }
+        public Nullable<decimal> FifoBrmMaliyet { get; set; }
+        public Nullable<decimal> FireMiktar { get; set; }
+        public Nullable<decimal> FireOran { get; set; }
+        public string MalzemeKodu { get; set; }
+        public Nullable<decimal> MevcutStok { get; set; }
+        public Nullable<decimal> Miktar { get; set; }
+        public Nullable<decimal> Oran { get; set; }
+        public Nullable<int> ReceteDetayId { get; set; }
+        public Nullable<int> SarfAmbar { get; set; }
+        public Nullable<decimal> SonStok { get; set; }
+        public Nullable<decimal> ToplamRezerveStok { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class UretimKaliteKontrolSonuc
+    {
+        public int Id { get; set; }
+        public Nullable<int> IsEmriId { get; set; }
+        public Nullable<int> KaliteKontrolId { get; set; }
+        public Nullable<int> LotId { get; set; }
+        public Nullable<decimal> Miktar { get; set; }
+        public Nullable<int> UretimId { get; set; }
+        public Nullable<int> UretimSeriLotId { get; set; }
+    }
+}

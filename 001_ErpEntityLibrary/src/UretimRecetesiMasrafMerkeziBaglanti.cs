@@ -1,0 +1,11 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class UretimRecetesiMasrafMerkeziBaglanti
+    {
+        public int Id { get; set; }
+        public Nullable<decimal> Oran { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class UretimSeriLot
+    {
+        public int Id { get; set; }
+        public Nullable<System.DateTime> HazirlikBaslama { get; set; }
+        public Nullable<System.DateTime> HazirlikBitis { get; set; }
+        public Nullable<bool> HazirlikCalisiyor { get; set; }
+        public Nullable<int> IsEmriAsamaId { get; set; }
+        public Nullable<int> KaliteKontrolId { get; set; }
+        public Nullable<decimal> Miktar { get; set; }
+        public Nullable<bool> Tamamlandi { get; set; }
+        public Nullable<decimal> ToplamHazirlikDk { get; set; }
+        public Nullable<decimal> ToplamUretimDk { get; set; }
+        public string UretimBaslama { get; set; }
+        public Nullable<System.DateTime> UretimBitis { get; set; }
+        public Nullable<bool> UretimCalisiyor { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+namespace ErpEntityLibrary
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class UrunAgacIsemirleri
+    {
+        public int Id { get; set; }
+        public Nullable<decimal> AnaMiktari { get; set; }
+        public Nullable<int> AnaUrunAgacId { get; set; }
+        public string Brm { get; set; }
+        public Nullable<decimal> BrmCarpani { get; set; }
+        public Nullable<int> BrmSira { get; set; }
+        public Nullable<int> Durumu { get; set; }
+        public Nullable<System.DateTime> EklemeZamani { get; set; }
+        public Nullable<int> KaliteKontrolDinamikId { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
+        public Nullable<decimal> Miktar { get; set; }
+        public string SirketKodu { get; set; }
+        public Nullable<int> TalepId { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
+        public Nullable<int> UrunAgaciId { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+// Stand-in for DevExpress (not served by any registry): Drawing types, members and options the callers use, as plain settable holders.
+namespace DevExpress.Drawing
+{
+    public partial class DXFont
+    {
+    }
+    public enum DXFontStyle {  }
+    public partial class DXMargins
+    {
+    }
+    public partial class Printing
+    {
+    }
+}
+namespace DevExpress.Drawing.Internal
+{
+    internal static class NamespaceDoc { }
+}
+namespace DevExpress.Drawing.Internal.Fonts
+{
+    internal static class NamespaceDoc { }
+}
+namespace DevExpress.Drawing.Internal.Fonts.Interop
+{
+    internal static class NamespaceDoc { }
+}
+namespace DevExpress.Drawing.Printing.Internal.DXPageSizeInfo
+{
+    internal static class NamespaceDoc { }
+}

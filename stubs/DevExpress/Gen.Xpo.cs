@@ -1,0 +1,11 @@
+// Stand-in for DevExpress (not served by any registry): Xpo types, members and options the callers use, as plain settable holders.
+namespace DevExpress.Xpo
+{
+    public partial class XPDataView
+    {
+    }
+}
+namespace DevExpress.Xpo.DB.DataStoreLongrunnersWatch
+{
+    internal static class NamespaceDoc { }
+}

@@ -1,0 +1,773 @@
+// Stand-in for DevExpress (not served by any registry): grid control and views over a Windows Forms DataGridView.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public partial class GridControl : Control, ISupportInitialize
+    {
+        object dataSource;
+        BaseView mainView;
+        internal readonly FlowLayoutPanel Footer = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, Visible = false };
+
+        public GridControl()
+        {
+            ViewCollection = new ViewRepositoryCollection(this);
+            Controls.Add(Footer);
+            Size = new Size(400, 200);
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; mainView?.OnDataSourceChanged(); }
+        }
+        public string DataMember { get; set; }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                if (mainView != null && mainView.Host != null) Controls.Remove(mainView.Host);
+                mainView = value;
+                if (mainView == null) return;
+                mainView.GridControl = this;
+                if (!ViewCollection.Contains(mainView)) ViewCollection.Add(mainView);
+                if (mainView.Host != null) { Controls.Add(mainView.Host); mainView.Host.BringToFront(); }
+                mainView.OnDataSourceChanged();
+            }
+        }
+        public BaseView DefaultView { get { return mainView; } }
+        public BaseView FocusedView { get { return mainView; } set { } }
+        public ViewRepositoryCollection ViewCollection { get; }
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+
+        public void RefreshDataSource() { mainView?.OnDataSourceChanged(); }
+        public void ForceInitialize() { }
+        public void BeginUpdate() { }
+        public void EndUpdate() { mainView?.RefreshData(); }
+    }
+
+    public partial class ViewRepositoryCollection : CollectionBase
+    {
+        readonly GridControl owner;
+        internal ViewRepositoryCollection(GridControl owner) { this.owner = owner; }
+        public BaseView this[int index] { get { return (BaseView)List[index]; } }
+        public int Add(BaseView view) { view.GridControl = owner; return List.Add(view); }
+        public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
+        public bool Contains(BaseView view) { return List.Contains(view); }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItemCollection : CollectionBase
+    {
+        public RepositoryItem this[int index] { get { return (RepositoryItem)List[index]; } }
+        public int Add(RepositoryItem item) { return List.Add(item); }
+        public void AddRange(RepositoryItem[] items) { foreach (var i in items) List.Add(i); }
+        public bool Contains(RepositoryItem item) { return List.Contains(item); }
+        public void Remove(RepositoryItem item) { List.Remove(item); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public partial class BaseView : Component, ISupportInitialize
+    {
+        GridControl gridControl;
+        public GridControl GridControl { get { return gridControl; } set { gridControl = value; } }
+        public string Name { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        internal virtual Control Host { get { return null; } }
+        internal virtual void OnDataSourceChanged() { }
+        public virtual void RefreshData() { }
+        public void Invalidate() { Host?.Invalidate(); }
+        public void BeginUpdate() { }
+        public void EndUpdate() { RefreshData(); }
+        public void BeginDataUpdate() { }
+        public void EndDataUpdate() { RefreshData(); }
+        public object DataSource { get { return gridControl?.DataSource; } }
+        public bool IsFocusedView { get { return true; } }
+        public event EventHandler Click;
+        public event EventHandler DoubleClick;
+        public event KeyEventHandler KeyDown;
+        public event KeyEventHandler KeyUp;
+        public event KeyPressEventHandler KeyPress;
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+        internal void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
+        internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
+        internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
+        internal void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
+        internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
+        internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
+        internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+    public partial class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+    public partial class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+
+    public partial class ColumnView : BaseView
+    {
+        public const int InvalidRowHandle = -2147483648;
+        public const int NewItemRowHandle = -2147483647;
+        public const int AutoFilterRowHandle = -2147483646;
+
+        internal readonly DataGridView Grid;
+        IList rows = new object[0];
+        List<int> visible = new List<int>();
+        readonly Dictionary<object, Dictionary<string, object>> unbound = new Dictionary<object, Dictionary<string, object>>();
+        int focusedRowHandle = InvalidRowHandle;
+        bool building;
+        string activeFilterString = "";
+
+        public ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+            Grid = new DataGridView
+            {
+                Dock = DockStyle.Fill, VirtualMode = true, AutoGenerateColumns = false, AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false, RowHeadersWidth = 24, SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false, ReadOnly = false, BackgroundColor = SystemColors.Window
+            };
+            Grid.CellValueNeeded += (s, e) =>
+            {
+                var col = ColumnOf(e.ColumnIndex);
+                if (col == null) return;
+                var v = GetRowCellValue(e.RowIndex, col);
+                e.Value = v is bool ? v : GetDisplayText(v, col);
+            };
+            Grid.CellValuePushed += (s, e) =>
+            {
+                var col = ColumnOf(e.ColumnIndex);
+                if (col != null) SetRowCellValue(e.RowIndex, col, e.Value);
+            };
+            Grid.CurrentCellChanged += (s, e) => { if (!building) SetFocusedRowHandleCore(Grid.CurrentCell == null ? InvalidRowHandle : Grid.CurrentCell.RowIndex, false); };
+            Grid.SelectionChanged += (s, e) => { if (!building) OnSelectionChanged(); };
+            Grid.CellClick += (s, e) => { if (e.RowIndex >= 0) OnCellClick(e.RowIndex, ColumnOf(e.ColumnIndex), MouseButtons.Left, 1); };
+            Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) OnCellClick(e.RowIndex, ColumnOf(e.ColumnIndex), MouseButtons.Left, 2); };
+            Grid.Click += (s, e) => RaiseClick(e is MouseEventArgs ? e : EventArgs.Empty);
+            Grid.DoubleClick += (s, e) => RaiseDoubleClick(e);
+            Grid.KeyDown += (s, e) => RaiseKeyDown(e);
+            Grid.KeyUp += (s, e) => RaiseKeyUp(e);
+            Grid.KeyPress += (s, e) => RaiseKeyPress(e);
+            Grid.MouseDown += (s, e) => RaiseMouseDown(e);
+            Grid.MouseUp += (s, e) => RaiseMouseUp(e);
+            Grid.ColumnHeaderMouseClick += (s, e) =>
+            {
+                var col = ColumnOf(e.ColumnIndex);
+                if (col == null) return;
+                var next = col.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+                foreach (GridColumn c in Columns) c.SortOrderCore = ColumnSortOrder.None;
+                col.SortOrder = next;
+            };
+        }
+
+        internal override Control Host { get { return Grid; } }
+        public GridColumnCollection Columns { get; }
+
+        internal GridColumn ColumnOf(int index)
+        {
+            return index >= 0 && index < Grid.Columns.Count ? Grid.Columns[index].Tag as GridColumn : null;
+        }
+
+        internal override void OnDataSourceChanged()
+        {
+            rows = ListSourceHelper.GetRows(GridControl?.DataSource, GridControl?.DataMember);
+            if (Columns.Count == 0 && GridControl != null && GridControl.MainView == this && OptionsBehaviorAutoPopulate) PopulateColumns();
+            RefreshData();
+        }
+
+        protected virtual bool OptionsBehaviorAutoPopulate { get { return true; } }
+
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            foreach (PropertyDescriptor pd in ListSourceHelper.GetProperties(rows))
+            {
+                if (pd.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
+                Columns.Add(new GridColumn { FieldName = pd.Name, Caption = pd.DisplayName, Name = "col" + pd.Name, Visible = true });
+            }
+        }
+        public void PopulateColumns(object dataSource) { rows = ListSourceHelper.GetRows(dataSource); PopulateColumns(); }
+
+        internal void RebuildColumns()
+        {
+            if (building) return;
+            building = true;
+            try
+            {
+                Grid.Columns.Clear();
+                foreach (var c in Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+                {
+                    DataGridViewColumn dc = c.ColumnType == typeof(bool) || c.ColumnType == typeof(bool?) || c.ColumnEdit is RepositoryItemCheckEdit
+                        ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    dc.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
+                    dc.Name = c.Name ?? c.FieldName;
+                    dc.Tag = c;
+                    if (c.Width > 0) dc.Width = c.Width;
+                    dc.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    dc.ReadOnly = !CanEdit(c);
+                    Grid.Columns.Add(dc);
+                }
+            }
+            finally { building = false; }
+            RefreshData();
+        }
+
+        internal virtual bool CanEdit(GridColumn c) { return !(c.OptionsColumn.ReadOnly || !c.OptionsColumn.AllowEdit); }
+
+        public override void RefreshData()
+        {
+            if (building) return;
+            building = true;
+            int prev = focusedRowHandle;
+            try
+            {
+                if (Grid.Columns.Count == 0 && Columns.Count > 0) { building = false; RebuildColumns(); return; }
+                visible = Enumerable.Range(0, rows.Count).Where(i => FilterMatches(rows[i])).ToList();
+                var sorts = Columns.Cast<GridColumn>().Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex).ToList();
+                if (sorts.Count > 0)
+                {
+                    IOrderedEnumerable<int> q = null;
+                    foreach (var c in sorts)
+                    {
+                        var cc = c;
+                        Func<int, object> key = i => GetCellValueByDataIndex(i, cc);
+                        var cmp = Comparer<object>.Create(CompareValues);
+                        if (q == null) q = c.SortOrder == ColumnSortOrder.Ascending ? visible.OrderBy(key, cmp) : visible.OrderByDescending(key, cmp);
+                        else q = c.SortOrder == ColumnSortOrder.Ascending ? q.ThenBy(key, cmp) : q.ThenByDescending(key, cmp);
+                    }
+                    visible = q.ToList();
+                }
+                Grid.RowCount = 0;
+                Grid.RowCount = visible.Count;
+                Grid.Invalidate();
+                focusedRowHandle = visible.Count > 0 ? (prev >= 0 && prev < visible.Count ? prev : 0) : InvalidRowHandle;
+                if (focusedRowHandle >= 0 && Grid.Columns.Count > 0 && Grid.ColumnCount > 0)
+                    try { Grid.CurrentCell = Grid.Rows[focusedRowHandle].Cells[Math.Max(0, FirstVisibleCell())]; } catch { }
+            }
+            finally { building = false; }
+            UpdateFooter();
+            if (prev != focusedRowHandle) OnFocusedRowChanged(prev, focusedRowHandle);
+        }
+
+        int FirstVisibleCell() { return Grid.CurrentCell != null ? Grid.CurrentCell.ColumnIndex : 0; }
+
+        static int CompareValues(object a, object b)
+        {
+            if (a == null) return b == null ? 0 : -1;
+            if (b == null) return 1;
+            if (a is IComparable ca && a.GetType() == b.GetType()) return ca.CompareTo(b);
+            return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCulture);
+        }
+
+        protected virtual void UpdateFooter() { }
+        internal virtual string GetDisplayText(object v, GridColumn col) { return col.DisplayFormat.GetDisplayText(v); }
+
+        // Filters: "[Field] = 'value'" parts joined with And, as set in ActiveFilterString, plus the column filters.
+        public string ActiveFilterString
+        {
+            get { return activeFilterString; }
+            set { activeFilterString = value ?? ""; RefreshData(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
+        }
+        public bool ActiveFilterEnabled { get; set; } = true;
+        public void ClearColumnsFilter() { ActiveFilterString = ""; }
+
+        bool FilterMatches(object row)
+        {
+            if (string.IsNullOrWhiteSpace(activeFilterString) || !ActiveFilterEnabled) return true;
+            foreach (var part in System.Text.RegularExpressions.Regex.Split(activeFilterString, @"\s+And\s+", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+            {
+                var m = System.Text.RegularExpressions.Regex.Match(part.Trim().Trim('(', ')'), @"^\[?([\w\.]+)\]?\s*(=|<>|>=|<=|>|<|Like)\s*(.+)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                if (!m.Success) continue;
+                var v = ListSourceHelper.GetValue(row, m.Groups[1].Value);
+                var lit = m.Groups[3].Value.Trim();
+                object want = lit.StartsWith("'") ? (object)lit.Trim('\'').Replace("''", "'") : lit;
+                var op = m.Groups[2].Value.ToLowerInvariant();
+                if (op == "like")
+                {
+                    var pat = "^" + System.Text.RegularExpressions.Regex.Escape(Convert.ToString(want)).Replace("%", ".*") + "$";
+                    if (!System.Text.RegularExpressions.Regex.IsMatch(Convert.ToString(v) ?? "", pat, System.Text.RegularExpressions.RegexOptions.IgnoreCase)) return false;
+                    continue;
+                }
+                int c = ListSourceHelper.ValuesEqual(v, want) ? 0 : CompareLoose(v, want);
+                if ((op == "=" && c != 0) || (op == "<>" && c == 0) || (op == ">" && c <= 0) || (op == "<" && c >= 0) || (op == ">=" && c < 0) || (op == "<=" && c > 0)) return false;
+            }
+            return true;
+        }
+
+        static int CompareLoose(object a, object b)
+        {
+            try { return Convert.ToDecimal(a).CompareTo(Convert.ToDecimal(b)); } catch { }
+            return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCulture);
+        }
+
+        public int RowCount { get { return visible.Count; } }
+        public int DataRowCount { get { return visible.Count; } }
+
+        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < visible.Count; }
+        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
+        public bool IsGroupRow(int rowHandle) { return false; }
+        public bool IsNewItemRow(int rowHandle) { return rowHandle == NewItemRowHandle; }
+        public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? visible[rowHandle] : -1; }
+        public int GetRowHandle(int dataSourceIndex) { int i = visible.IndexOf(dataSourceIndex); return i >= 0 ? i : InvalidRowHandle; }
+        public int GetVisibleIndex(int rowHandle) { return rowHandle; }
+        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex; }
+
+        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[visible[rowHandle]] : null; }
+        public DataRow GetDataRow(int rowHandle)
+        {
+            var r = GetRow(rowHandle);
+            return r is DataRowView drv ? drv.Row : r as DataRow;
+        }
+        public object GetFocusedRow() { return GetRow(focusedRowHandle); }
+        public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
+
+        object GetCellValueByDataIndex(int dataIndex, GridColumn col)
+        {
+            var row = rows[dataIndex];
+            if (col.UnboundType != UnboundColumnType.Bound || (ListSourceHelper.Find(row, col.FieldName) == null && !(row is DataRowView) && !(row is DataRow)))
+                return unbound.TryGetValue(row, out var d) && d.TryGetValue(col.FieldName ?? "", out var uv) ? uv : null;
+            return ListSourceHelper.GetValue(row, col.FieldName);
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            if (column == null || !IsValidRowHandle(rowHandle)) return null;
+            return GetCellValueByDataIndex(visible[rowHandle], column);
+        }
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            if (!IsValidRowHandle(rowHandle)) return null;
+            var col = Columns[fieldName];
+            if (col != null) return GetRowCellValue(rowHandle, col);
+            return ListSourceHelper.GetValue(rows[visible[rowHandle]], fieldName);
+        }
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : GetDisplayText(GetRowCellValue(rowHandle, column), column); }
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName)); }
+        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
+        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
+        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(focusedRowHandle, column); }
+        public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(focusedRowHandle, fieldName); }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (column == null || !IsValidRowHandle(rowHandle)) return;
+            var row = rows[visible[rowHandle]];
+            if (column.UnboundType != UnboundColumnType.Bound || (ListSourceHelper.Find(row, column.FieldName) == null && !(row is DataRow)))
+            {
+                if (!unbound.TryGetValue(row, out var d)) unbound[row] = d = new Dictionary<string, object>();
+                d[column.FieldName ?? ""] = value;
+            }
+            else ListSourceHelper.SetValue(row, column.FieldName, value);
+            Grid.InvalidateRow(rowHandle);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            UpdateFooter();
+        }
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            var col = Columns[fieldName];
+            if (col != null) { SetRowCellValue(rowHandle, col, value); return; }
+            if (!IsValidRowHandle(rowHandle)) return;
+            ListSourceHelper.SetValue(rows[visible[rowHandle]], fieldName, value);
+            Grid.InvalidateRow(rowHandle);
+        }
+        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
+        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedRowHandle, fieldName, value); }
+
+        public int FocusedRowHandle
+        {
+            get { return focusedRowHandle; }
+            set { SetFocusedRowHandleCore(value, true); }
+        }
+
+        void SetFocusedRowHandleCore(int value, bool moveGrid)
+        {
+            if (value == focusedRowHandle) return;
+            int prev = focusedRowHandle;
+            focusedRowHandle = IsValidRowHandle(value) ? value : (visible.Count > 0 && value >= visible.Count ? visible.Count - 1 : value);
+            if (moveGrid && IsValidRowHandle(focusedRowHandle) && Grid.ColumnCount > 0)
+            {
+                building = true;
+                try
+                {
+                    Grid.CurrentCell = Grid.Rows[focusedRowHandle].Cells[Math.Max(0, FirstVisibleCell())];
+                    if (!MultiSelect) { Grid.ClearSelection(); Grid.Rows[focusedRowHandle].Selected = true; }
+                }
+                catch { }
+                finally { building = false; }
+            }
+            if (prev != focusedRowHandle) OnFocusedRowChanged(prev, focusedRowHandle);
+        }
+
+        protected virtual bool MultiSelect { get { return false; } }
+
+        protected virtual void OnFocusedRowChanged(int prev, int now)
+        {
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
+            FocusedRowObjectChanged?.Invoke(this, EventArgs.Empty);
+        }
+        protected virtual void OnSelectionChanged() { SelectionChanged?.Invoke(this, EventArgs.Empty); }
+        internal virtual void OnCellClick(int rowHandle, GridColumn column, MouseButtons button, int clicks) { }
+
+        public GridColumn FocusedColumn
+        {
+            get { return Grid.CurrentCell != null ? ColumnOf(Grid.CurrentCell.ColumnIndex) : null; }
+            set
+            {
+                if (value == null || !IsValidRowHandle(focusedRowHandle)) return;
+                foreach (DataGridViewColumn dc in Grid.Columns) if (dc.Tag == value) { try { Grid.CurrentCell = Grid.Rows[focusedRowHandle].Cells[dc.Index]; } catch { } }
+            }
+        }
+
+        public int[] GetSelectedRows()
+        {
+            var sel = Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToList();
+            foreach (DataGridViewCell c in Grid.SelectedCells) if (!sel.Contains(c.RowIndex)) sel.Add(c.RowIndex);
+            if (sel.Count == 0 && IsValidRowHandle(focusedRowHandle)) sel.Add(focusedRowHandle);
+            sel.Sort();
+            return sel.ToArray();
+        }
+        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
+        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.Rows[rowHandle].Selected = true; }
+        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.Rows[rowHandle].Selected = false; }
+        public void SelectAll() { Grid.SelectAll(); }
+        public void ClearSelection() { Grid.ClearSelection(); }
+        public bool IsRowSelected(int rowHandle) { return IsValidRowHandle(rowHandle) && Grid.Rows[rowHandle].Selected; }
+
+        public void MoveFirst() { FocusedRowHandle = 0; }
+        public void MoveLast() { FocusedRowHandle = visible.Count - 1; }
+        public void MoveNext() { FocusedRowHandle = focusedRowHandle + 1; }
+        public void MovePrev() { FocusedRowHandle = Math.Max(0, focusedRowHandle - 1); }
+
+        public void DeleteRow(int rowHandle)
+        {
+            if (!IsValidRowHandle(rowHandle)) return;
+            var row = rows[visible[rowHandle]];
+            if (row is DataRowView drv) drv.Delete();
+            else if (!rows.IsReadOnly && !rows.IsFixedSize) rows.Remove(row);
+            RefreshData();
+        }
+        public void DeleteSelectedRows()
+        {
+            var objs = GetSelectedRows().Select(GetRow).ToList();
+            foreach (var row in objs)
+            {
+                if (row is DataRowView drv) drv.Delete();
+                else if (!rows.IsReadOnly && !rows.IsFixedSize) rows.Remove(row);
+            }
+            RefreshData();
+        }
+        public void AddNewRow()
+        {
+            if (rows is IBindingList bl && bl.AllowNew) bl.AddNew();
+            else if (rows is DataView dv) dv.AddNew();
+            else if (!rows.IsFixedSize && !rows.IsReadOnly)
+            {
+                var t = rows.GetType();
+                var et = t.IsGenericType ? t.GetGenericArguments()[0] : null;
+                if (et != null && et.GetConstructor(Type.EmptyTypes) != null) rows.Add(Activator.CreateInstance(et));
+            }
+            RefreshData();
+            FocusedRowHandle = visible.Count - 1;
+            InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(focusedRowHandle));
+        }
+        public bool PostEditor() { Grid.EndEdit(); return true; }
+        public bool UpdateCurrentRow() { Grid.EndEdit(); return true; }
+        public void CloseEditor() { Grid.EndEdit(); }
+        public void ShowEditor() { Grid.BeginEdit(true); }
+        public void HideEditor() { Grid.CancelEdit(); }
+        public void CancelUpdateCurrentRow() { Grid.CancelEdit(); }
+        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.InvalidateRow(rowHandle); }
+        public void BestFitColumns() { Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public void ClearSorting() { foreach (GridColumn c in Columns) c.SortOrderCore = ColumnSortOrder.None; RefreshData(); }
+        public void ClearGrouping() { }
+        public void ShowFindPanel() { }
+        public void HideFindPanel() { }
+
+        public int LocateByValue(string fieldName, object value, params object[] unused)
+        {
+            for (int h = 0; h < visible.Count; h++) if (ListSourceHelper.ValuesEqual(GetRowCellValue(h, fieldName), value)) return h;
+            return InvalidRowHandle;
+        }
+        public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
+        {
+            for (int h = Math.Max(0, startRowHandle); h < visible.Count; h++) if (GetRowCellDisplayText(h, column) == text) return h;
+            return InvalidRowHandle;
+        }
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event EventHandler FocusedRowObjectChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event EventHandler SelectionChanged;
+        public event EventHandler ColumnFilterChanged;
+        public event DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler InitNewRow;
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
+    public partial class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+
+    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+    public partial class RowCellClickEventArgs : MouseEventArgs
+    {
+        public RowCellClickEventArgs(MouseButtons button, int clicks, int rowHandle, GridColumn column, object cellValue) : base(button, clicks, 0, 0, 0)
+        { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+    public partial class RowClickEventArgs : MouseEventArgs
+    {
+        public RowClickEventArgs(MouseButtons button, int clicks, int rowHandle) : base(button, clicks, 0, 0, 0) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+        public bool Handled { get; set; }
+    }
+
+    public partial class GridView : ColumnView
+    {
+        public GridView() { }
+        public GridView(GridControl grid) { GridControl = grid; }
+
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
+        protected override bool MultiSelect { get { return OptionsSelection.MultiSelect; } }
+
+        public override void RefreshData()
+        {
+            Grid.MultiSelect = OptionsSelection.MultiSelect;
+            Grid.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
+            Grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            Grid.RowHeadersVisible = OptionsView.ShowIndicator;
+            Grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            base.RefreshData();
+        }
+
+        internal override void OnCellClick(int rowHandle, GridColumn column, MouseButtons button, int clicks)
+        {
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(button, clicks, rowHandle, column, GetRowCellValue(rowHandle, column)));
+            RowClick?.Invoke(this, new RowClickEventArgs(button, clicks, rowHandle));
+        }
+
+        protected override void UpdateFooter()
+        {
+            var footer = GridControl?.Footer;
+            if (footer == null || GridControl.MainView != this) return;
+            footer.Visible = OptionsView.ShowFooter;
+            if (!footer.Visible) return;
+            footer.Controls.Clear();
+            foreach (GridColumn c in Columns)
+            {
+                if (c.SummaryItem.SummaryType == SummaryItemType.None) continue;
+                footer.Controls.Add(new Label { AutoSize = true, Text = (c.Caption ?? c.FieldName) + ": " + c.SummaryText });
+            }
+        }
+
+        internal object ComputeSummary(GridColumn column, SummaryItemType type, string fieldName)
+        {
+            var field = string.IsNullOrEmpty(fieldName) ? column.FieldName : fieldName;
+            var vals = Enumerable.Range(0, RowCount).Select(h => GetRowCellValue(h, field)).ToList();
+            var nums = vals.Where(v => v != null).Select(v => { try { return (decimal?)Convert.ToDecimal(v); } catch { return null; } }).Where(v => v.HasValue).Select(v => v.Value).ToList();
+            switch (type)
+            {
+                case SummaryItemType.Count: return vals.Count;
+                case SummaryItemType.Sum: return nums.Sum();
+                case SummaryItemType.Average: return nums.Count > 0 ? nums.Average() : 0m;
+                case SummaryItemType.Min: return nums.Count > 0 ? nums.Min() : (object)null;
+                case SummaryItemType.Max: return nums.Count > 0 ? nums.Max() : (object)null;
+                default: return null;
+            }
+        }
+
+        public event RowCellClickEventHandler RowCellClick;
+        public event RowClickEventHandler RowClick;
+    }
+
+    public partial class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowFooter { get; set; }
+        public bool ShowColumnHeaders { get; set; } = true;
+        public bool ShowIndicator { get; set; } = true;
+        public bool ShowAutoFilterRow { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
+    }
+    public partial class GridOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+    }
+    public partial class GridOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+        public bool ReadOnly { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public partial class GridColumn
+    {
+        string fieldName;
+        bool visible;
+        int visibleIndex = -1;
+        ColumnSortOrder sortOrder;
+        internal ColumnView View;
+
+        public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; }
+        public string FieldName { get { return fieldName; } set { fieldName = value; Changed(); } }
+        public string Caption { get; set; }
+        public string Name { get; set; }
+        public int Width { get; set; }
+        public object Tag { get; set; }
+        public Type ColumnType { get { var r = View?.GetRow(0); var pd = ListSourceHelper.Find(r, FieldName); return pd?.PropertyType ?? typeof(object); } }
+        public RepositoryItem ColumnEdit { get; set; }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public UnboundColumnType UnboundType { get; set; }
+        public string UnboundExpression { get; set; }
+        public int SortIndex { get; set; }
+        internal ColumnSortOrder SortOrderCore { set { sortOrder = value; } }
+        public ColumnSortOrder SortOrder { get { return sortOrder; } set { sortOrder = value; View?.RefreshData(); } }
+        public int GroupIndex { get; set; } = -1;
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public GridColumnSummaryItem SummaryItem { get; }
+        public string SummaryText { get { return SummaryItem.GetDisplayText(SummaryItem.SummaryValue); } }
+        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                if (visible == value) return;
+                visible = value;
+                if (value && visibleIndex < 0) visibleIndex = View == null ? 0 : View.Columns.Cast<GridColumn>().Where(c => c != this && c.visible).Select(c => c.visibleIndex + 1).DefaultIfEmpty(0).Max();
+                if (!value) visibleIndex = -1;
+                Changed();
+            }
+        }
+        public int VisibleIndex
+        {
+            get { return visibleIndex; }
+            set { visibleIndex = value; visible = value >= 0; Changed(); }
+        }
+        void Changed() { View?.RebuildColumns(); }
+        public void BestFit() { }
+    }
+
+    public partial class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowFocus { get; set; } = true;
+    }
+
+    public partial class GridColumnSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType type, string fieldName, string displayFormat) { SummaryType = type; FieldName = fieldName; DisplayFormat = displayFormat; }
+        internal GridColumn Column;
+        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+        public object Tag { get; set; }
+        public object SummaryValue { get { return (Column?.View as GridView)?.ComputeSummary(Column, SummaryType, FieldName); } }
+        public string GetDisplayText(object value)
+        {
+            if (value == null) return "";
+            if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
+            return DisplayFormat.Contains("{") ? string.Format(DisplayFormat, value) : ((IFormattable)value).ToString(DisplayFormat, null);
+        }
+    }
+
+    public partial class GridColumnCollection : CollectionBase
+    {
+        readonly ColumnView view;
+        internal GridColumnCollection(ColumnView view) { this.view = view; }
+        public ColumnView View { get { return view; } }
+        public GridColumn this[int index] { get { return (GridColumn)List[index]; } }
+        public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
+        public GridColumn ColumnByFieldName(string fieldName)
+        {
+            foreach (GridColumn c in List) if (string.Equals(c.FieldName, fieldName, StringComparison.Ordinal)) return c;
+            return null;
+        }
+        public GridColumn ColumnByName(string name)
+        {
+            foreach (GridColumn c in List) if (c.Name == name) return c;
+            return null;
+        }
+        public GridColumn Add(GridColumn column) { column.View = view; List.Add(column); return column; }
+        public GridColumn Add() { return Add(new GridColumn()); }
+        public GridColumn AddField(string fieldName) { return Add(new GridColumn { FieldName = fieldName }); }
+        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
+        public GridColumn AddVisible(string fieldName, string caption) { var c = AddField(fieldName); c.Caption = caption; c.Visible = true; return c; }
+        public void AddRange(GridColumn[] columns) { foreach (var c in columns) { c.View = view; List.Add(c); } view.RebuildColumns(); }
+        public void Remove(GridColumn column) { List.Remove(column); }
+        public int IndexOf(GridColumn column) { return List.IndexOf(column); }
+        public bool Contains(GridColumn column) { return List.Contains(column); }
+        protected override void OnInsertComplete(int index, object value) { ((GridColumn)value).View = view; view.RebuildColumns(); }
+        protected override void OnRemoveComplete(int index, object value) { view.RebuildColumns(); }
+        protected override void OnClearComplete() { view.RebuildColumns(); }
+    }
+}
