@@ -6,5 +6,10 @@ namespace ErpEntityLibrary
     public partial class BankaEftHavaleParcalama
     {
         public int Id { get; set; }
+        public int CariId { get; set; }
+        public decimal DovizTutar { get; set; }
+        public Nullable<int> FisId { get; set; }
+        public string Guid { get; set; }
+        public int ProjeId { get; set; }
     }
 }

@@ -5,17 +5,23 @@ namespace ErpEntityLibrary
     
     public partial class BankaFisleri
     {
+        public int ID { get; set; }
         public string Aciklama { get; set; }
+        public Nullable<int> BagliBelgeFaturaId { get; set; }
         public Nullable<int> BankaId { get; set; }
         public string BelgeNo { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<int> Durumu { get; set; }
+        public string DuzeltenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> DuzeltenKullaniciId { get; set; }
         public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
+        public string EkleyenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> EkleyenKullaniciId { get; set; }
         public Nullable<bool> EntegrasyonKaydi { get; set; }
+        public string EskiNo { get; set; }
         public Nullable<bool> FaturaModulu { get; set; }
         public Nullable<bool> GizliBelge { get; set; }
-        public int ID { get; set; }
         public Nullable<int> MuhasebeFisId { get; set; }
         public Nullable<bool> Muhasebelesti { get; set; }
         public string No { get; set; }
@@ -27,5 +33,6 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<short> Turu { get; set; }
         public Nullable<decimal> Tutar { get; set; }
+        public Nullable<int> YazdirilmaSayisi { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class BankaHareketEslemeBaglantisi
     {
         public int Id { get; set; }
+        public Nullable<int> BA { get; set; }
+        public Nullable<int> IslemTuru { get; set; }
     }
 }

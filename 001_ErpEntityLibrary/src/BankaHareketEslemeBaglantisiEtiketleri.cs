@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class BankaHareketEslemeBaglantisiEtiketleri
     {
         public int Id { get; set; }
+        public string Etiket { get; set; }
+        public Nullable<int> HareketEslemeBaglantiId { get; set; }
     }
 }

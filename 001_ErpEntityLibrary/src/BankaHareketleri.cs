@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class BankaHareketleri
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Aciklama { get; set; }
         public Nullable<decimal> Alacak { get; set; }
         public Nullable<int> BankaFisId { get; set; }
@@ -15,14 +15,19 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Borc { get; set; }
         public string CariHesapNo { get; set; }
         public string CariIban { get; set; }
-        public Nullable<int> CariId { get; set; }
+        public int CariId { get; set; }
+        public Nullable<bool> DisProgramaAktarim { get; set; }
+        public string DisProgramaAktarimYapan { get; set; }
+        public Nullable<System.DateTime> DisProgramaAktarimZamani { get; set; }
         public Nullable<decimal> DovizKuru { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<decimal> DovizTutar { get; set; }
         public Nullable<decimal> GirisBankaDovizKuru { get; set; }
+        public Nullable<int> GirisBankaDovizTuru { get; set; }
         public Nullable<decimal> GirisBankaDovizTutar { get; set; }
         public Nullable<int> GirisBankaId { get; set; }
         public Nullable<int> GirisCikisKodu { get; set; }
+        public Nullable<bool> GizliBelge { get; set; }
         public Nullable<int> HareketBelgeId { get; set; }
         public Nullable<int> HareketModul { get; set; }
         public Nullable<int> IslemFisiMuhasebeHesapId { get; set; }
@@ -32,8 +37,14 @@ namespace ErpEntityLibrary
         public Nullable<int> KrediId { get; set; }
         public Nullable<int> KrediKartiId { get; set; }
         public Nullable<int> KrediMasrafOdemeFaturasi { get; set; }
+        public Nullable<int> MuhasebeFisId { get; set; }
+        public Nullable<int> MuhasebeHesapId { get; set; }
+        public Nullable<int> MuhasebeHesapId2 { get; set; }
+        public Nullable<int> MuhasebeHesapId3 { get; set; }
+        public Nullable<bool> Muhasebelesti { get; set; }
         public string No { get; set; }
         public Nullable<int> PersonelFisHareketId { get; set; }
+        public Nullable<int> PersonelFisId { get; set; }
         public Nullable<int> PlasiyerId { get; set; }
         public Nullable<int> ProjeId { get; set; }
         public string SirketKodu { get; set; }
@@ -45,5 +56,6 @@ namespace ErpEntityLibrary
         public Nullable<bool> VirmanSatirHareketi { get; set; }
         public Nullable<bool> VisaPosCozuldu { get; set; }
         public Nullable<int> VisaPosId { get; set; }
+        public Nullable<int> VisaPosVirmanFisId { get; set; }
     }
 }

@@ -5,19 +5,22 @@ namespace ErpEntityLibrary
     
     public partial class BankaHesaplari
     {
+        public int ID { get; set; }
         public Nullable<bool> Aktif { get; set; }
         public Nullable<int> BankaId { get; set; }
         public string BolumKodu { get; set; }
+        public Nullable<decimal> CanliBakiye { get; set; }
         public Nullable<System.DateTime> CanliBakiyeTarihi { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
+        public string EkleyenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> EkleyenKullaniciId { get; set; }
         public string EntegrasyonId { get; set; }
         public string HesapAdi { get; set; }
         public string HesapKodu { get; set; }
         public string HesapNo { get; set; }
         public Nullable<int> HesapTuru { get; set; }
         public string Iban { get; set; }
-        public int ID { get; set; }
         public string Il { get; set; }
         public string Ilce { get; set; }
         public Nullable<decimal> KrediLimiti { get; set; }

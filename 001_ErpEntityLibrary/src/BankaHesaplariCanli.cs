@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class BankaHesaplariCanli
     {
         public int Id { get; set; }
+        public Nullable<System.DateTime> GuncellemeTarihi { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

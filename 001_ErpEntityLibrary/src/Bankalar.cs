@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class Bankalar
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Adi { get; set; }
         public Nullable<bool> Aktif { get; set; }
         public string EntegrasyonId { get; set; }

@@ -5,8 +5,14 @@ namespace ErpEntityLibrary
     
     public partial class BelgeDetaylari
     {
+        public int ID { get; set; }
         public string Aciklama { get; set; }
+        public string Aciklama2 { get; set; }
+        public string Aciklama3 { get; set; }
+        public string Aciklama4 { get; set; }
+        public string Aciklama5 { get; set; }
         public Nullable<bool> AmbarFisAltSatiri { get; set; }
+        public Nullable<int> AmbarFisiUstSatirId { get; set; }
         public string AmbarKodu { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
         public Nullable<int> BedenId { get; set; }
@@ -21,6 +27,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Brut { get; set; }
         public Nullable<int> CariHesapId { get; set; }
         public Nullable<int> CariHesapSubeId { get; set; }
+        public Nullable<int> DekontId { get; set; }
         public Nullable<int> DepoAdresUrunYeriId { get; set; }
         public Nullable<int> DepoAdresUrunYeriIdKarsi { get; set; }
         public string DetayAciklama { get; set; }
@@ -32,13 +39,15 @@ namespace ErpEntityLibrary
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<decimal> EkKdv { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
-        public Nullable<bool> EkleyenKullaniciAdiSoyadi { get; set; }
+        public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }
         public Nullable<decimal> EkVergiKdvOrani { get; set; }
         public string EkVergiKodu { get; set; }
         public Nullable<decimal> EkVergiOrani { get; set; }
         public Nullable<decimal> EkVergiTutari { get; set; }
+        public Nullable<bool> Emanet { get; set; }
         public Nullable<int> EmanetSevkId { get; set; }
+        public Nullable<bool> EmanetStoktanDusulsun { get; set; }
         public Nullable<decimal> FifoMaliyeti { get; set; }
         public Nullable<decimal> GenelIsk1 { get; set; }
         public Nullable<decimal> GenelIsk2 { get; set; }
@@ -53,7 +62,6 @@ namespace ErpEntityLibrary
         public Nullable<decimal> GvStopajOrani { get; set; }
         public Nullable<decimal> GvStopajTutari { get; set; }
         public Nullable<int> HayvanId { get; set; }
-        public int ID { get; set; }
         public Nullable<decimal> IhracKayitliKdv { get; set; }
         public Nullable<int> IrsaliyeId { get; set; }
         public Nullable<decimal> Isk1 { get; set; }
@@ -74,6 +82,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Isk8Tutar { get; set; }
         public Nullable<decimal> IskTutari { get; set; }
         public Nullable<int> IsTanimId { get; set; }
+        public Nullable<int> IsTanimKalemDetayId { get; set; }
         public Nullable<int> KalemDepozito1Id { get; set; }
         public Nullable<decimal> KalemDepozito1Miktar { get; set; }
         public Nullable<int> KalemDepozito2Id { get; set; }
@@ -87,6 +96,10 @@ namespace ErpEntityLibrary
         public Nullable<decimal> KdvOran { get; set; }
         public Nullable<decimal> KgMiktar { get; set; }
         public string KunyeNumarasi { get; set; }
+        public Nullable<decimal> KzAnalizMaliyetiAnaMiktar { get; set; }
+        public Nullable<decimal> KzAnalizMaliyetiMiktar { get; set; }
+        public Nullable<decimal> KzAnalizNetKarKalemToplami { get; set; }
+        public Nullable<System.DateTime> KzAnalizTarihi { get; set; }
         public Nullable<int> LotHareketId { get; set; }
         public Nullable<int> LotId { get; set; }
         public Nullable<decimal> LotMiktar { get; set; }
@@ -101,6 +114,11 @@ namespace ErpEntityLibrary
         public Nullable<decimal> MiktarBrutKg { get; set; }
         public Nullable<decimal> MiktarHacimDs { get; set; }
         public Nullable<decimal> MiktarNetKg { get; set; }
+        public Nullable<int> MuhasebeHesapEkVergiId { get; set; }
+        public Nullable<int> MuhasebeHesapId { get; set; }
+        public Nullable<int> MuhasebeHesapKdvId { get; set; }
+        public Nullable<int> MuhasebeHesapKKEGId { get; set; }
+        public Nullable<int> MuhasebeHesapTevkifatId { get; set; }
         public Nullable<decimal> NavlunTutari { get; set; }
         public Nullable<decimal> Net { get; set; }
         public string No { get; set; }
@@ -135,6 +153,12 @@ namespace ErpEntityLibrary
         public string TevkifatKodu { get; set; }
         public Nullable<int> Turu { get; set; }
         public Nullable<int> VaryantMalzemeTabloId { get; set; }
+        public Nullable<decimal> YansiyanDisTicaretMasraflari { get; set; }
+        public Nullable<decimal> YansiyanDisTicaretMasraflariFiyat { get; set; }
+        public Nullable<decimal> YansiyanFiyatFarkiHizmetBedeliGelirleri { get; set; }
+        public Nullable<decimal> YansiyanFiyatFarkiHizmetBedeliGelirleriFiyat { get; set; }
+        public Nullable<decimal> YansiyanGiderlerNet { get; set; }
+        public Nullable<decimal> YansiyanGiderlerNetFiyat { get; set; }
         public Nullable<int> YemDusumId { get; set; }
     }
 }

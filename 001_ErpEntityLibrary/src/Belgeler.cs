@@ -2,25 +2,28 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class Belgeler
     {
-        public int Id { get; set; }
+        [Key]
+        public int BelgeId { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
         public Nullable<bool> Arsivlendi { get; set; }
         public Nullable<System.DateTime> ArsivlenmeZamani { get; set; }
+        public string Arsivleyen { get; set; }
         public Nullable<bool> Banka { get; set; }
         public Nullable<int> BankaFisId { get; set; }
         public Nullable<bool> BankaFisiVar { get; set; }
         public Nullable<int> BankaHareketId { get; set; }
         public Nullable<int> BankaId { get; set; }
-        public int BelgeId { get; set; }
         public string BelgeNo { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<decimal> BorsaTescilUcretTutari { get; set; }
         public Nullable<decimal> Brut { get; set; }
-        public Nullable<int> CariId { get; set; }
+        public int CariId { get; set; }
         public Nullable<int> CariSubeId { get; set; }
         public Nullable<int> DinamikNumaraSablonuId { get; set; }
         public Nullable<bool> DisTicaret { get; set; }
@@ -30,6 +33,8 @@ namespace ErpEntityLibrary
         public Nullable<decimal> DovizliSigortaTutari { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<int> Durumu { get; set; }
+        public string DuzeltenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> DuzeltenKullaniciId { get; set; }
         public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
         public Nullable<bool> Earsivfatura { get; set; }
         public Nullable<bool> EarsivInternetSatis { get; set; }
@@ -47,7 +52,7 @@ namespace ErpEntityLibrary
         public Nullable<bool> Eirsaliye { get; set; }
         public Nullable<decimal> EkKdv { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
-        public Nullable<bool> EkleyenKullaniciAdiSoyadi { get; set; }
+        public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }
         public Nullable<decimal> EkVergiTutari { get; set; }
         public Nullable<bool> Emanet { get; set; }
@@ -69,6 +74,7 @@ namespace ErpEntityLibrary
         public Nullable<bool> IrsaliyeYerineGecer { get; set; }
         public Nullable<decimal> Isk { get; set; }
         public Nullable<int> IthalatId { get; set; }
+        public Nullable<int> KalemSayisi { get; set; }
         public Nullable<int> KasaHareketId { get; set; }
         public Nullable<decimal> Kdv { get; set; }
         public string KdvMuafiyetKodu { get; set; }
@@ -77,6 +83,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> KomisyonKdvTutari { get; set; }
         public Nullable<decimal> KomisyonOrani { get; set; }
         public Nullable<decimal> KomisyonTutari { get; set; }
+        public string KontrolEden { get; set; }
         public Nullable<bool> KontrolEdildi { get; set; }
         public Nullable<System.DateTime> KontrolTarihi { get; set; }
         public Nullable<int> KrediKartiId { get; set; }
@@ -92,10 +99,13 @@ namespace ErpEntityLibrary
         public Nullable<decimal> MiktarHacimDs { get; set; }
         public Nullable<decimal> MiktarNetKg { get; set; }
         public Nullable<int> MuhasebeFisId { get; set; }
+        public Nullable<int> MuhasebeHesapId { get; set; }
+        public Nullable<int> MuhasebeHesapIhKayId { get; set; }
         public Nullable<bool> Muhasebelesti { get; set; }
         public Nullable<decimal> NavlunTutari { get; set; }
         public Nullable<decimal> Net { get; set; }
         public string No { get; set; }
+        public Nullable<int> OdemeGun { get; set; }
         public string OdemeIban { get; set; }
         public string OdemeNotu { get; set; }
         public Nullable<System.DateTime> OdemePlanlananTarih { get; set; }
@@ -120,6 +130,7 @@ namespace ErpEntityLibrary
         public Nullable<bool> PesinKart { get; set; }
         public Nullable<int> PesinKartHarcamaId { get; set; }
         public Nullable<int> PesinKasaId { get; set; }
+        public Nullable<int> PesinPosFisId { get; set; }
         public Nullable<int> PesinPosId { get; set; }
         public Nullable<bool> PesinVisaPos { get; set; }
         public Nullable<int> PlasiyerId { get; set; }
@@ -127,7 +138,11 @@ namespace ErpEntityLibrary
         public Nullable<bool> ResmiFaturaFarkli { get; set; }
         public Nullable<decimal> SgkPrimKesintisiTutari { get; set; }
         public Nullable<decimal> SigortaTutari { get; set; }
+        public Nullable<bool> SirketAktarildi { get; set; }
         public string SirketKodu { get; set; }
+        public string SonYazdiranKullanici { get; set; }
+        public Nullable<int> SozlesmeDetayId { get; set; }
+        public Nullable<int> SozlesmeId { get; set; }
         public Nullable<bool> Taksitlendirildi { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> TasiciPersonelId { get; set; }

@@ -10,8 +10,11 @@ namespace ErpEntityLibrary
         public Nullable<bool> EmailGonderildi { get; set; }
         public string KeyKode { get; set; }
         public string Konu { get; set; }
+        public string KullaniciAdiSoyadi { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
         public Nullable<bool> MesajGonderildi { get; set; }
         public Nullable<System.DateTime> MesajGonderimZamani { get; set; }
+        public Nullable<int> OlusturanKullanici { get; set; }
         public Nullable<int> OncelikTuru { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }

@@ -5,9 +5,9 @@ namespace ErpEntityLibrary
     
     public partial class CariAltGruplari
     {
+        public int ID { get; set; }
         public string Adi { get; set; }
         public string AltGrupKodu { get; set; }
-        public int ID { get; set; }
         public string SirketKodu { get; set; }
     }
 }

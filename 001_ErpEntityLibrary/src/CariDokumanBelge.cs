@@ -13,6 +13,8 @@ namespace ErpEntityLibrary
         public Nullable<int> CariId { get; set; }
         public string DosyaAdi { get; set; }
         public string DosyaTuru { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
         public string Uzanti { get; set; }
+        public string YuklemeKonumu { get; set; }
     }
 }

@@ -8,5 +8,6 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string Adi { get; set; }
         public string GrupKodu { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

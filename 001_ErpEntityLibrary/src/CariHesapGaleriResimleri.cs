@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class CariHesapGaleriResimleri
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public Nullable<bool> AnaResim { get; set; }
         public Nullable<int> CariId { get; set; }
         public string GrupAdi { get; set; }

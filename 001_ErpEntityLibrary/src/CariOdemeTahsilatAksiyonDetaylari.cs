@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class CariOdemeTahsilatAksiyonDetaylari
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
+        public Nullable<int> OdemeTahsilatAksiyonId { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class CariOzelHesap
     {
         public int Id { get; set; }
+        public Nullable<int> CariHareketAlacakId { get; set; }
+        public Nullable<int> CariHareketBorcId { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class CariSube
     {
-        public int Id { get; set; }
+        public int CariSubeId { get; set; }
         public string Adi { get; set; }
         public string Adres { get; set; }
         public Nullable<bool> Aktif { get; set; }

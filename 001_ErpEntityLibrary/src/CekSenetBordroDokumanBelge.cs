@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class CekSenetBordroDokumanBelge
     {
         public int Id { get; set; }
+        public Nullable<int> BelgeId { get; set; }
+        public string SessionCode { get; set; }
     }
 }

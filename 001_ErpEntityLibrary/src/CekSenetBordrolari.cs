@@ -5,6 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class CekSenetBordrolari
     {
+        public int ID { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> BankaId { get; set; }
         public string BelgeNo { get; set; }
@@ -14,8 +15,9 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> CariOrtVade { get; set; }
         public Nullable<int> Durumu { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
+        public string EkleyenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> EkleyenKullaniciId { get; set; }
         public Nullable<bool> GizliBelge { get; set; }
-        public int ID { get; set; }
         public Nullable<int> IslemBordroTuru { get; set; }
         public Nullable<int> MuhasebeFisId { get; set; }
         public Nullable<bool> Muhasebelesti { get; set; }

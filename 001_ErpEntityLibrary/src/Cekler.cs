@@ -5,6 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class Cekler
     {
+        public int Id { get; set; }
         public string Aciklama { get; set; }
         public string Banka { get; set; }
         public string BankaHesapNo { get; set; }
@@ -17,16 +18,17 @@ namespace ErpEntityLibrary
         public Nullable<bool> CekCariParcalandi { get; set; }
         public string CekParcaGuid { get; set; }
         public Nullable<bool> Ciro { get; set; }
+        public string DisProgramFizikselKod { get; set; }
         public Nullable<decimal> DovizKuru { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<decimal> DovizTutari { get; set; }
         public Nullable<short> Durumu { get; set; }
         public Nullable<bool> GizliBelge { get; set; }
-        public int Id { get; set; }
         public string No { get; set; }
         public string OdemeYeri { get; set; }
         public string Ozelkod { get; set; }
         public Nullable<int> ProjeId { get; set; }
+        public Nullable<System.DateTime> SabitGirisTarihi { get; set; }
         public string SeriNo { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> TahsileCikilanBankaHesapId { get; set; }

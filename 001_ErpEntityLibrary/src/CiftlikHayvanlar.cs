@@ -10,7 +10,7 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> AlimTarihi { get; set; }
         public string DetayNot { get; set; }
         public Nullable<System.DateTime> DogumTarihi { get; set; }
-        public Nullable<short> Durumu { get; set; }
+        public Nullable<int> Durumu { get; set; }
         public string Ozelkod1 { get; set; }
         public string Ozelkod2 { get; set; }
         public string Ozelkod3 { get; set; }
@@ -21,5 +21,6 @@ namespace ErpEntityLibrary
         public Nullable<decimal> StopajVergiler { get; set; }
         public Nullable<int> Tipi { get; set; }
         public string TipiYazi { get; set; }
+        public Nullable<int> TurId { get; set; }
     }
 }

@@ -12,8 +12,11 @@ namespace ErpEntityLibrary
         public Nullable<decimal> BrmCarpani { get; set; }
         public Nullable<decimal> BrmFiyati { get; set; }
         public Nullable<int> BrmSira { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public string SirketKodu { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<decimal> ToplamTutar { get; set; }
+        public Nullable<int> YemDusumId { get; set; }
     }
 }

@@ -6,5 +6,12 @@ namespace ErpEntityLibrary
     public partial class ClientKayitlari
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
+        public Nullable<System.DateTime> EklemeTarihi { get; set; }
+        public string EkleyenKullanici { get; set; }
+        public Nullable<System.DateTime> OturumdanCikarilmaEmirSonu { get; set; }
+        public Nullable<bool> OturumdanCikarilsin { get; set; }
+        public Nullable<System.DateTime> SonOnlineZamani { get; set; }
+        public string TerminalName { get; set; }
     }
 }

@@ -10,6 +10,7 @@ namespace ErpEntityLibrary
         public string Durumu { get; set; }
         public string Email { get; set; }
         public Nullable<System.DateTime> SonDurumZamani { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
         public string Tel { get; set; }
     }
 }

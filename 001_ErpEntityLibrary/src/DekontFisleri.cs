@@ -5,17 +5,20 @@ namespace ErpEntityLibrary
     
     public partial class DekontFisleri
     {
+        public int Id { get; set; }
         public string Aciklama { get; set; }
         public string BelgeNo { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<int> DinamikNumaraSablonuId { get; set; }
         public Nullable<int> Durumu { get; set; }
+        public string DuzeltenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> DuzeltenKullaniciId { get; set; }
         public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
-        public Nullable<bool> EkleyenKullaniciAdiSoyadi { get; set; }
+        public string EkleyenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> EkleyenKullaniciId { get; set; }
         public Nullable<bool> FaturaKaydi { get; set; }
         public Nullable<bool> GizliBelge { get; set; }
-        public int Id { get; set; }
         public Nullable<int> MuhasebeFisId { get; set; }
         public Nullable<bool> Muhasebelesti { get; set; }
         public string No { get; set; }

@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class DemirBasOzellik
     {
         public int Id { get; set; }
+        public Nullable<int> DemirbasId { get; set; }
         public byte[] Resim { get; set; }
     }
 }

@@ -2,12 +2,17 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class DemirbasBelgeDetaylari
     {
-        public int Id { get; set; }
+        [Key]
+        public int DemirbasId { get; set; }
         public Nullable<bool> AmbarFisAltSatiri { get; set; }
+        public string AmbarKodu { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
+        public Nullable<int> BelgeId { get; set; }
         public string BolumKodu { get; set; }
         public string Brm { get; set; }
         public Nullable<decimal> BrmCarpani { get; set; }
@@ -39,10 +44,13 @@ namespace ErpEntityLibrary
         public Nullable<int> Masraf { get; set; }
         public Nullable<int> MasrafMerkeziId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
+        public Nullable<decimal> Net { get; set; }
+        public string No { get; set; }
         public Nullable<int> OdemeId { get; set; }
         public Nullable<int> ProjeId { get; set; }
         public Nullable<int> SiparisId { get; set; }
         public string SirketKodu { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> TeknikServisMalzemeId { get; set; }
         public Nullable<int> Turu { get; set; }
     }

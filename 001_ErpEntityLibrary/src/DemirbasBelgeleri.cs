@@ -19,6 +19,8 @@ namespace ErpEntityLibrary
         public Nullable<int> Durumu { get; set; }
         public Nullable<decimal> EkKdv { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
+        public string EkleyenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> EkleyenKullaniciId { get; set; }
         public Nullable<decimal> EkVergiTutari { get; set; }
         public Nullable<decimal> GenelToplam { get; set; }
         public Nullable<int> Isk { get; set; }
@@ -27,6 +29,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> MiktarBrutKg { get; set; }
         public Nullable<decimal> MiktarHacimDs { get; set; }
         public Nullable<decimal> MiktarNetKg { get; set; }
+        public Nullable<int> MuhasebeFisId { get; set; }
         public Nullable<bool> Muhasebelesti { get; set; }
         public Nullable<decimal> Net { get; set; }
         public string No { get; set; }

@@ -2,10 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class DemirbasResimleri
     {
-        public int Id { get; set; }
+        [Key]
+        public int DemirbasId { get; set; }
         public string img1 { get; set; }
         public string img2 { get; set; }
     }

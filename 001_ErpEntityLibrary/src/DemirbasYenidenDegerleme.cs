@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class DemirbasYenidenDegerleme
     {
         public int Id { get; set; }
+        public string DegerOncesi { get; set; }
+        public Nullable<int> DemirBasId { get; set; }
     }
 }

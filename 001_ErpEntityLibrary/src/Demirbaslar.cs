@@ -5,6 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class Demirbaslar
     {
+        public int Id { get; set; }
         public string Aciklama1 { get; set; }
         public string Aciklama2 { get; set; }
         public string Adi { get; set; }
@@ -19,9 +20,9 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Brm1BrutKg { get; set; }
         public Nullable<decimal> Brm1Hacim { get; set; }
         public Nullable<decimal> Brm1NetKg { get; set; }
-        public int Id { get; set; }
         public Nullable<decimal> Kdv { get; set; }
         public string Kodu { get; set; }
+        public string MuhasebeHesabi { get; set; }
         public Nullable<decimal> NetDegeri { get; set; }
         public string Ozelkod1 { get; set; }
         public string Ozelkod2 { get; set; }

@@ -6,5 +6,8 @@ namespace ErpEntityLibrary
     public partial class DestekTalepleri
     {
         public int Id { get; set; }
+        public Nullable<int> CariId { get; set; }
+        public Nullable<bool> Silindi { get; set; }
+        public Nullable<bool> Tamamlandi { get; set; }
     }
 }

@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class DigerOdemeVeAlacaklar
     {
         public int Id { get; set; }
+        public Nullable<int> DovizTuru { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
     }

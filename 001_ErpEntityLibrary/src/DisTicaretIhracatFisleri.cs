@@ -5,12 +5,15 @@ namespace ErpEntityLibrary
     
     public partial class DisTicaretIhracatFisleri
     {
-        public Nullable<int> CariHesapId { get; set; }
         public int Id { get; set; }
+        public Nullable<int> CariHesapId { get; set; }
+        public Nullable<int> FaturaId { get; set; }
         public Nullable<bool> Kapandi { get; set; }
         public Nullable<int> PlasiyerId { get; set; }
+        public string SirketKodu { get; set; }
         public Nullable<int> SıparisId { get; set; }
         public Nullable<bool> YonetimOnayladi { get; set; }
+        public string YonetimOnaylayan { get; set; }
         public Nullable<System.DateTime> YonetimOnayZamani { get; set; }
     }
 }

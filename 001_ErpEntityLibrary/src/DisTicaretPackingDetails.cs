@@ -6,6 +6,8 @@ namespace ErpEntityLibrary
     public partial class DisTicaretPackingDetails
     {
         public int Id { get; set; }
+        public Nullable<int> DetayId { get; set; }
+        public Nullable<int> IhracatId { get; set; }
         public Nullable<decimal> PalettekiBirimMiktari { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class DisTicaretTasimaTipi
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
+        public string Kodu { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class DisTicaretihracatFisBelgeleri
     {
         public int Id { get; set; }
+        public Nullable<int> FisId { get; set; }
     }
 }

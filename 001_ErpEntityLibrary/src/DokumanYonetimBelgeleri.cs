@@ -16,5 +16,6 @@ namespace ErpEntityLibrary
         public Nullable<int> Modul { get; set; }
         public Nullable<int> ModulNo { get; set; }
         public string Uzanti { get; set; }
+        public string YuklemeKonumu { get; set; }
     }
 }

@@ -7,7 +7,9 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public string KlasorAdi { get; set; }
+        public Nullable<bool> KullanıcıyaKilitli { get; set; }
         public Nullable<int> ModulNo { get; set; }
+        public Nullable<int> SahipKullaniciId { get; set; }
         public Nullable<int> UstKlasorId { get; set; }
     }
 }

@@ -7,6 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<decimal> AlisKuru { get; set; }
+        public Nullable<int> DovizTuru { get; set; }
         public Nullable<System.DateTime> GuncellemeZamani { get; set; }
         public string MerkezBankasiKodu { get; set; }
         public Nullable<decimal> SatisKuru { get; set; }

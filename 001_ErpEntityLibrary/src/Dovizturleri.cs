@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class Dovizturleri
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public int DovizTuru { get; set; }
         public string MerkezBankasıKodu { get; set; }
     }

@@ -5,11 +5,13 @@ namespace ErpEntityLibrary
     
     public partial class EIrsaliyelerGelen
     {
+        public int Id { get; set; }
         public string Aciklamalar { get; set; }
         public Nullable<bool> DosylarVar { get; set; }
+        public string GonderenUnvani { get; set; }
         public string GonderenVkno { get; set; }
         public byte[] Html { get; set; }
-        public int Id { get; set; }
+        public string IrsaliyeNo { get; set; }
         public Nullable<System.DateTime> IssueDate { get; set; }
         public Nullable<bool> Kaydedildi { get; set; }
         public Nullable<bool> Okundu { get; set; }

@@ -6,8 +6,10 @@ namespace ErpEntityLibrary
     public partial class EMustahsilMakbuzu
     {
         public int Id { get; set; }
+        public string AliciUnvani { get; set; }
         public string AliciVkno { get; set; }
         public Nullable<bool> GibeGonderildi { get; set; }
+        public Nullable<System.DateTime> IssueDate { get; set; }
         public string No { get; set; }
         public string ProfileID { get; set; }
         public string SirketKodu { get; set; }

@@ -6,13 +6,16 @@ namespace ErpEntityLibrary
     public partial class Efaturalar
     {
         public int Id { get; set; }
+        public string AliciUnvani { get; set; }
         public string AliciVkno { get; set; }
         public string DurumKodu { get; set; }
+        public string DurumYazi { get; set; }
         public Nullable<bool> Earsiv { get; set; }
         public Nullable<int> EntegratorTipi { get; set; }
         public string FaturaNo { get; set; }
         public Nullable<bool> GibeGonderildi { get; set; }
         public string InvoiceTypeCode { get; set; }
+        public Nullable<System.DateTime> IssueDate { get; set; }
         public string Pdf { get; set; }
         public string ProfileID { get; set; }
         public string SirketKodu { get; set; }

@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class EmailEngineTimer
     {
         public int Id { get; set; }
+        public Nullable<int> EmailEngineId { get; set; }
         public Nullable<System.DateTime> SonBasariliZamani { get; set; }
     }
 }

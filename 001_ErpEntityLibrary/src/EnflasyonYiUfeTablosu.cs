@@ -6,5 +6,8 @@ namespace ErpEntityLibrary
     public partial class EnflasyonYiUfeTablosu
     {
         public int Id { get; set; }
+        public Nullable<int> Ay { get; set; }
+        public Nullable<int> Yil { get; set; }
+        public Nullable<decimal> YiUfe { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace ErpEntityLibrary
     public partial class EntegrasyonEvrimTemp
     {
         public int Id { get; set; }
+        public string FisAciklama { get; set; }
+        public Nullable<int> MuhasebeFisId { get; set; }
+        public Nullable<bool> Muhasebelesiti { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
     }
 }

@@ -7,6 +7,7 @@ namespace ErpEntityLibrary
     using System.Data.SQLite;
     using System.Data.SQLite.EF6;
     using System.IO;
+    using System.Xml;
 
     /// <summary>
     /// Entity Framework settings for the SQLite databases, so the config file needs only the
@@ -17,7 +18,7 @@ namespace ErpEntityLibrary
     {
         public ErpDbConfiguration()
         {
-            var hizmetler = (System.Data.Entity.Core.Common.DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices));
+            var hizmetler = (System.Data.Entity.Core.Common.DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(System.Data.Entity.Core.Common.DbProviderServices));
             SetProviderFactory("System.Data.SQLite", SQLiteFactory.Instance);
             SetProviderFactory("System.Data.SQLite.EF6", SQLiteProviderFactory.Instance);
             SetProviderServices("System.Data.SQLite", hizmetler);
@@ -37,14 +38,19 @@ namespace ErpEntityLibrary
             }
         }
 
-        // Loads a shipped "<Namespace>.<Context>.edmx" model and never writes one.
+        // Loads a shipped "<Namespace>.<Context>.edmx" model, whatever its date, and never writes one.
         class ModelDosyalari : DefaultDbModelStore
         {
             public ModelDosyalari(string klasor) : base(klasor) { }
 
             public override DbCompiledModel TryLoad(Type contextType)
             {
-                return File.Exists(GetFilePath(contextType)) ? base.TryLoad(contextType) : null;
+                var dosya = GetFilePath(contextType);
+                if (!File.Exists(dosya)) return null;
+                using (var okuyucu = XmlReader.Create(dosya))
+                {
+                    return EdmxReader.Read(okuyucu, GetDefaultSchema(contextType));
+                }
             }
 
             public override void Save(Type contextType, DbModel model)

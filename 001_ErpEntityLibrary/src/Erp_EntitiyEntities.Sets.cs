@@ -158,6 +158,7 @@ namespace ErpEntityLibrary
         public virtual DbSet<KantarTartim> KantarTartim { get; set; }
         public virtual DbSet<KantarTartimKarisim> KantarTartimKarisim { get; set; }
         public virtual DbSet<KantarYerleri> KantarYerleri { get; set; }
+        public virtual DbSet<Kantarlar> Kantarlar { get; set; }
         public virtual DbSet<KasaFisi> KasaFisleri { get; set; }
         public virtual DbSet<KasaKarti> KasaKartlari { get; set; }
         public virtual DbSet<KdvIstisnaKodlari> KdvIstisnaKodlari { get; set; }

@@ -6,7 +6,7 @@ namespace ErpEntityLibrary
 
     /// <summary>
     /// The ERP database. Each instance opens the connection string named by
-    /// Baglanti.ConnectionAdi. Tables carry the set names.
+    /// Baglanti.ConnectionAdi. Tables carry the set names (Schema/ErpEntity.sql creates them).
     /// </summary>
     [DbConfigurationType(typeof(ErpDbConfiguration))]
     public partial class Erp_EntitiyEntities : DbContext
@@ -20,9 +20,6 @@ namespace ErpEntityLibrary
         {
             modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
             modelBuilder.Conventions.Remove<OneToManyCascadeDeleteConvention>();
-            TablolariEsle(modelBuilder);
         }
-
-        partial void TablolariEsle(DbModelBuilder modelBuilder);
     }
 }

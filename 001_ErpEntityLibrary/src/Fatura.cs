@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class Fatura
     {
         public int Id { get; set; }
+        public string SatınalmaIrsaliyeNo { get; set; }
     }
 }

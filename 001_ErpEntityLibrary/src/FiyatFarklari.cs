@@ -18,8 +18,10 @@ namespace ErpEntityLibrary
         public Nullable<decimal> FaturaTutari { get; set; }
         public string FisNo { get; set; }
         public Nullable<decimal> FiyatFarki { get; set; }
+        public string FiyatFarkiNo { get; set; }
         public Nullable<int> KesilenFiyatFarkiId { get; set; }
         public Nullable<decimal> KesilenFiyatFarkiTutar { get; set; }
+        public string Olusturan { get; set; }
         public Nullable<System.DateTime> OlusturmaTarihi { get; set; }
         public Nullable<bool> Onay { get; set; }
         public string Onaylayan { get; set; }

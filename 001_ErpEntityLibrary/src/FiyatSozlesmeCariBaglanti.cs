@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class FiyatSozlesmeCariBaglanti
     {
         public int Id { get; set; }
+        public Nullable<int> FıyatSozlesmeId { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace ErpEntityLibrary
     public partial class FiyatSozlesmeleri
     {
         public int Id { get; set; }
+        public Nullable<bool> Onaylandi { get; set; }
+        public string Onaylayan { get; set; }
+        public Nullable<System.DateTime> OnayTarihi { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class Fiyatlar
     {
+        public int ID { get; set; }
         public string Aciklama { get; set; }
         public Nullable<bool> Aktif { get; set; }
         public string AmbarKodu { get; set; }
@@ -21,7 +22,6 @@ namespace ErpEntityLibrary
         public string CariOzelKod5 { get; set; }
         public Nullable<short> DovizTuru { get; set; }
         public Nullable<decimal> Fiyat { get; set; }
-        public int ID { get; set; }
         public Nullable<System.DateTime> KayıtTarihi { get; set; }
         public Nullable<bool> KdvDahil { get; set; }
         public Nullable<int> MalzemeId { get; set; }

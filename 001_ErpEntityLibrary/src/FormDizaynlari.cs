@@ -7,6 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public byte[] Dizayn { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
         public string ModulNo { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace ErpEntityLibrary
     public partial class FİyatSozlesmeDetaylari
     {
         public int Id { get; set; }
+        public Nullable<int> DovizTuru { get; set; }
+        public Nullable<decimal> Fiyat { get; set; }
+        public Nullable<int> FıyatSozlesmeId { get; set; }
     }
 }

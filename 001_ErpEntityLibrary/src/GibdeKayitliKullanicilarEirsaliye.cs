@@ -7,9 +7,11 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<System.DateTime> EfaturaKayitZamani { get; set; }
+        public string Etiket { get; set; }
         public Nullable<System.DateTime> EtiketZamani { get; set; }
         public Nullable<System.DateTime> GuncellemeZamani { get; set; }
         public string Tip { get; set; }
+        public string Unvani { get; set; }
         public string VknoTckNO { get; set; }
     }
 }

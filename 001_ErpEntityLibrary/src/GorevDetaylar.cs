@@ -2,10 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class GorevDetaylar
     {
-        public int Id { get; set; }
+        [Key]
+        public int GorevId { get; set; }
         public string DosyaYol { get; set; }
         public string FtpAdresi { get; set; }
         public Nullable<int> FtpHizmetTuru { get; set; }

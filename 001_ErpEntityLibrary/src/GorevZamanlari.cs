@@ -2,16 +2,18 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class GorevZamanlari
     {
-        public int Id { get; set; }
+        [Key]
+        public int GorevId { get; set; }
         public Nullable<System.DateTime> BaslangicZamani { get; set; }
         public Nullable<System.DateTime> BitisZamani { get; set; }
         public Nullable<bool> Carsamba { get; set; }
         public Nullable<bool> Cuma { get; set; }
         public Nullable<bool> Cumartesi { get; set; }
-        public Nullable<int> GorevId { get; set; }
         public Nullable<int> GunDeger { get; set; }
         public Nullable<bool> Pazar { get; set; }
         public Nullable<bool> Pazartesi { get; set; }

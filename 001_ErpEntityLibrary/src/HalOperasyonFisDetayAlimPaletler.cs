@@ -7,7 +7,9 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<decimal> BrutKg { get; set; }
+        public Nullable<int> DetayId { get; set; }
         public Nullable<int> KasaAgirligi { get; set; }
+        public string Kullanici { get; set; }
         public Nullable<decimal> PaletAgirligi { get; set; }
         public Nullable<decimal> PaletKasaSayisi { get; set; }
         public Nullable<System.DateTime> TartimTarih { get; set; }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class HalOperasyonFisDetaylari
     {
         public int Id { get; set; }
+        public Nullable<int> FaturaId { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class HizmetSozlesmeMalzemeler
     {
         public int Id { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
+        public Nullable<int> SozlesmeId { get; set; }
     }
 }

@@ -10,6 +10,8 @@ namespace ErpEntityLibrary
         public Nullable<int> DurumKodu { get; set; }
         public string Durumu { get; set; }
         public string SirketKodu { get; set; }
+        public string SozlesmeBaslangic { get; set; }
+        public string SozlesmeBitisi { get; set; }
         public Nullable<int> SozlesmePeriyodDegeri { get; set; }
         public Nullable<int> SozlesmePeriyoduTipi { get; set; }
         public Nullable<short> Tur { get; set; }

@@ -6,5 +6,9 @@ namespace ErpEntityLibrary
     public partial class InsaatImalatTurleri
     {
         public int Id { get; set; }
+        public string Adi { get; set; }
+        public string Birim { get; set; }
+        public string Kodu { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

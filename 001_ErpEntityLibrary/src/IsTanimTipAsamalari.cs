@@ -8,6 +8,7 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> DepertmanId { get; set; }
+        public Nullable<int> IsTanimTipId { get; set; }
         public Nullable<int> SureDk { get; set; }
     }
 }

@@ -6,5 +6,13 @@ namespace ErpEntityLibrary
     public partial class IstasyonVardiya
     {
         public int Id { get; set; }
+        public Nullable<System.DateTime> AcilisTarihi { get; set; }
+        public Nullable<int> AmbarId { get; set; }
+        public string BolumKodu { get; set; }
+        public Nullable<bool> Kapandi { get; set; }
+        public Nullable<System.DateTime> KapanisTarihi { get; set; }
+        public Nullable<bool> Onaylandi { get; set; }
+        public string Onaylayan { get; set; }
+        public Nullable<int> SefId { get; set; }
     }
 }

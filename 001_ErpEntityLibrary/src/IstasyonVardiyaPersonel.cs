@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class IstasyonVardiyaPersonel
     {
         public int Id { get; set; }
+        public Nullable<int> VardiyaId { get; set; }
     }
 }

@@ -8,6 +8,7 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string Kriter { get; set; }
         public string OlmasiGerekenDeger { get; set; }
+        public Nullable<int> ReceteId { get; set; }
         public Nullable<int> Sira { get; set; }
     }
 }

@@ -7,6 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public string GozlemlenenDeger { get; set; }
+        public Nullable<int> IsemriId { get; set; }
         public string Kriter { get; set; }
         public string OlmasiGerekenDeger { get; set; }
         public Nullable<int> Sira { get; set; }

@@ -8,6 +8,13 @@ namespace ErpEntityLibrary
     [Table("KasaKartlari")]
     public partial class KasaKarti
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
+        public string Adi { get; set; }
+        public Nullable<bool> Aktif { get; set; }
+        public string BolumKodu { get; set; }
+        public Nullable<int> DovizTuru { get; set; }
+        public string KasaKodu { get; set; }
+        public string OzelKodu { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace ErpEntityLibrary
     public partial class KooperatifOdemeTipleri
     {
         public int Id { get; set; }
+        public Nullable<bool> Gecikme { get; set; }
+        public Nullable<int> OdemeTuru { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

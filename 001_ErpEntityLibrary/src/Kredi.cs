@@ -8,7 +8,10 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<decimal> anaparaTutari { get; set; }
+        public Nullable<int> BankaHareketId { get; set; }
         public Nullable<int> BankaHesapId { get; set; }
+        public string BolumKodu { get; set; }
+        public Nullable<int> DovizTuru { get; set; }
         public Nullable<decimal> faizTutari { get; set; }
         public Nullable<int> HizmetKartiIdFaiz { get; set; }
         public Nullable<int> HizmetKartiIdVergi { get; set; }

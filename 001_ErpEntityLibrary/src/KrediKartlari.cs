@@ -7,5 +7,6 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<int> BankaHesapId { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

@@ -2,10 +2,15 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class KullaniciBolumYetki
     {
-        public int Id { get; set; }
+        [Key]
+        public int KullaniciId { get; set; }
         public string BolumNo { get; set; }
+        public string SirketNo { get; set; }
+        public Nullable<bool> YetkiVar { get; set; }
     }
 }

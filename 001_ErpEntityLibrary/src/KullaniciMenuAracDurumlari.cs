@@ -2,9 +2,14 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class KullaniciMenuAracDurumlari
     {
-        public int Id { get; set; }
+        [Key]
+        public int KullaniciId { get; set; }
+        public Nullable<bool> Aktif { get; set; }
+        public string MenuNo { get; set; }
     }
 }

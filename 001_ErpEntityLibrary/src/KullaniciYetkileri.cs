@@ -2,10 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class KullaniciYetkileri
     {
-        public int Id { get; set; }
+        [Key]
+        public int KullaniciId { get; set; }
         public Nullable<bool> Cikar { get; set; }
         public Nullable<bool> Duzenle { get; set; }
         public Nullable<bool> Ekle { get; set; }

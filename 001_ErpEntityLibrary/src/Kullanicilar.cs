@@ -5,16 +5,17 @@ namespace ErpEntityLibrary
     
     public partial class Kullanicilar
     {
+        public int ID { get; set; }
         public string AdiSoyadi { get; set; }
         public Nullable<bool> AdminYetki { get; set; }
         public string AktifAmbarKodu { get; set; }
         public string AktifBolum { get; set; }
-        public Nullable<bool> AktifSirket { get; set; }
+        public string AktifSirket { get; set; }
         public string AnaKonsolRaporAcik { get; set; }
         public Nullable<bool> AracAylikSatisGrafikAktif { get; set; }
         public Nullable<bool> AracEfaturaDurumlariAktif { get; set; }
         public Nullable<bool> AracErpTakvimiAktif { get; set; }
-        public Nullable<bool> AracKullaniciLoglari { get; set; }
+        public string AracKullaniciLoglari { get; set; }
         public Nullable<bool> AracSistemGostergesiAktif { get; set; }
         public Nullable<bool> AracZararinaSatislarAktif { get; set; }
         public Nullable<bool> BelgedeUrunPopupStokGoster { get; set; }
@@ -27,7 +28,6 @@ namespace ErpEntityLibrary
         public bool FormFiltreleriSakla { get; set; }
         public Nullable<bool> GizliBelgeKullanimi { get; set; }
         public Nullable<bool> GizliBelgeOndeger { get; set; }
-        public int ID { get; set; }
         public Nullable<bool> KarlilikAnalizindeToplamlarKapali { get; set; }
         public Nullable<bool> KilitlemeYetkisi { get; set; }
         public string KullaniciAdi { get; set; }
@@ -35,6 +35,7 @@ namespace ErpEntityLibrary
         public Nullable<bool> MalzemeSinifAgaciniGoster { get; set; }
         public string MasaUstuArkaPlani { get; set; }
         public Nullable<bool> MezbaaBeklemePanelKullanicisi { get; set; }
+        public Nullable<bool> MobilKullanici { get; set; }
         public string Not1 { get; set; }
         public Nullable<bool> OtoBellekTemizlensin { get; set; }
         public Nullable<int> ParamRaporCiktiTuru { get; set; }

@@ -6,5 +6,10 @@ namespace ErpEntityLibrary
     public partial class Languages
     {
         public int Id { get; set; }
+        public Nullable<int> Module { get; set; }
+        public string SirketKodu { get; set; }
+        public Nullable<int> SourceId { get; set; }
+        public Nullable<int> Turu { get; set; }
+        public string UlkeKodu { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class LantekIsListesi
     {
+        public int Id { get; set; }
         public Nullable<int> BelgeDetayId { get; set; }
         public string BukumAciklama { get; set; }
         public Nullable<decimal> BukumFiyati { get; set; }
@@ -33,12 +34,12 @@ namespace ErpEntityLibrary
         public Nullable<decimal> FaizOrani { get; set; }
         public Nullable<bool> Fason { get; set; }
         public Nullable<bool> FasonGeldi { get; set; }
+        public Nullable<bool> FasonGelenSaciKendinden { get; set; }
         public Nullable<System.DateTime> FasonGelmeTarihi { get; set; }
         public Nullable<decimal> FasonKg { get; set; }
         public Nullable<decimal> FasonKgFiyati { get; set; }
         public Nullable<int> FasonVerilenId { get; set; }
         public Nullable<int> FaturaId { get; set; }
-        public int Id { get; set; }
         public string ImageYol { get; set; }
         public Nullable<int> Iorder { get; set; }
         public string IptalEden { get; set; }
@@ -52,6 +53,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> MaliyetMalzeme { get; set; }
         public Nullable<decimal> MaliyetSarf { get; set; }
         public Nullable<int> MalzemeId { get; set; }
+        public Nullable<int> NEST_Count { get; set; }
         public string OrdRef { get; set; }
         public Nullable<int> Origin { get; set; }
         public string PrdName { get; set; }
@@ -63,10 +65,12 @@ namespace ErpEntityLibrary
         public Nullable<int> SiparisDetayId { get; set; }
         public Nullable<int> SiparisId { get; set; }
         public Nullable<bool> Tamamlandi { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> VadeGunu { get; set; }
         public Nullable<decimal> VerilenFiyat { get; set; }
         public Nullable<decimal> VerilenFiyatVadeli { get; set; }
         public Nullable<decimal> Weight { get; set; }
         public string WrkRef { get; set; }
+        public Nullable<int> YerlesimId { get; set; }
     }
 }

@@ -11,6 +11,8 @@ namespace ErpEntityLibrary
         public Nullable<bool> Ekleme { get; set; }
         public string Header { get; set; }
         public Nullable<int> KayitId { get; set; }
+        public string KullaniciAdiSoyadi { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
         public Nullable<int> ModuleNo { get; set; }
         public byte[] OncekiHaliHtml { get; set; }
         public Nullable<int> ProgramNo { get; set; }

@@ -6,7 +6,7 @@ namespace ErpEntityLibrary
     public partial class LogEticaret
     {
         public int Id { get; set; }
-        public Nullable<bool> KullaniciAdiSoyadi { get; set; }
+        public string KullaniciAdiSoyadi { get; set; }
         public string LogPlatformu { get; set; }
         public string LogTuru { get; set; }
         public string Rapor { get; set; }

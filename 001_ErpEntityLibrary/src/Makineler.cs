@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class Makineler
     {
         public int Id { get; set; }
+        public Nullable<bool> Aktif { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

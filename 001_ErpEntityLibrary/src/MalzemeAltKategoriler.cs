@@ -7,6 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public string Adi { get; set; }
+        public string AltKategorikodu { get; set; }
         public string SirketKodu { get; set; }
     }
 }

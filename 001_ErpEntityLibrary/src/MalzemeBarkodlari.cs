@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class MalzemeBarkodlari
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Barkod { get; set; }
         public Nullable<int> BirimSira { get; set; }
         public Nullable<decimal> Fiyat { get; set; }

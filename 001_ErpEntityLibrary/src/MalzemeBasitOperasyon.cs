@@ -2,9 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class MalzemeBasitOperasyon
     {
-        public int Id { get; set; }
+        [Key]
+        public int MalzemeId { get; set; }
+        public Nullable<int> OperasyonId { get; set; }
     }
 }

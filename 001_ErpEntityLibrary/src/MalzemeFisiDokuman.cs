@@ -13,6 +13,7 @@ namespace ErpEntityLibrary
         public string DosyaAdi { get; set; }
         public string DosyaTuru { get; set; }
         public Nullable<int> FisId { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
         public string Uzanti { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class MalzemeFisleri
     {
+        public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<bool> AcilisKaydi { get; set; }
         public Nullable<int> AmbarId { get; set; }
@@ -15,12 +16,17 @@ namespace ErpEntityLibrary
         public Nullable<int> CariSubeId { get; set; }
         public Nullable<int> DinamikNumaraSablonuId { get; set; }
         public string DisProgramAktaran { get; set; }
+        public Nullable<bool> DisProgramAktarildi { get; set; }
+        public Nullable<System.DateTime> DisProgramAktarimTarihi { get; set; }
+        public string DisProgramNo { get; set; }
         public Nullable<bool> DisTicaret { get; set; }
         public string DorsePlaka { get; set; }
         public Nullable<decimal> DovizGenelToplam { get; set; }
         public Nullable<decimal> DovizKuru { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<int> Durumu { get; set; }
+        public string DuzeltenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> DuzeltenKullaniciId { get; set; }
         public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
         public Nullable<bool> Eirsaliye { get; set; }
         public Nullable<int> EirsaliyeSenaryo { get; set; }
@@ -29,7 +35,7 @@ namespace ErpEntityLibrary
         public string EirsaliyeTipiText { get; set; }
         public Nullable<decimal> EkKdv { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
-        public Nullable<bool> EkleyenKullaniciAdiSoyadi { get; set; }
+        public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }
         public Nullable<bool> EmanetSevki { get; set; }
         public Nullable<bool> FaturadanOlusanIrsaiye { get; set; }
@@ -40,11 +46,11 @@ namespace ErpEntityLibrary
         public Nullable<bool> GibeGonderildi { get; set; }
         public Nullable<bool> GizliBelge { get; set; }
         public Nullable<int> HedefAmbarId { get; set; }
-        public int Id { get; set; }
         public Nullable<int> IhracatId { get; set; }
         public Nullable<decimal> Isk { get; set; }
         public Nullable<int> IthalatId { get; set; }
         public Nullable<decimal> KantarDara { get; set; }
+        public Nullable<int> KantarFisId { get; set; }
         public Nullable<int> KantarTartimId { get; set; }
         public Nullable<decimal> KarZarar { get; set; }
         public Nullable<decimal> Kdv { get; set; }
@@ -73,6 +79,7 @@ namespace ErpEntityLibrary
         public Nullable<bool> SacModulundenKayitli { get; set; }
         public Nullable<int> SayimFisId { get; set; }
         public Nullable<int> SerbestUretimId { get; set; }
+        public Nullable<System.DateTime> SevkTarihi { get; set; }
         public Nullable<bool> SirketAktarildi { get; set; }
         public string SirketKodu { get; set; }
         public string SoforAdi { get; set; }

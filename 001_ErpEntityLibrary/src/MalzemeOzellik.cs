@@ -2,9 +2,12 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class MalzemeOzellik
     {
-        public int Id { get; set; }
+        [Key]
+        public int MalzemeId { get; set; }
     }
 }

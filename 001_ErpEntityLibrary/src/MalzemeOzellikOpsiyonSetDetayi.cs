@@ -6,5 +6,8 @@ namespace ErpEntityLibrary
     public partial class MalzemeOzellikOpsiyonSetDetayi
     {
         public int Id { get; set; }
+        public string Ozellik { get; set; }
+        public Nullable<int> OzellikSetId { get; set; }
+        public Nullable<bool> Varsayilan { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class MalzemeOzellikOpsiyonSetleri
     {
         public int Id { get; set; }
+        public Nullable<int> SetGrupId { get; set; }
     }
 }

@@ -2,10 +2,15 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class MalzemeResimleri
     {
-        public int Id { get; set; }
+        [Key]
+        public int MalzemeId { get; set; }
         public string img1 { get; set; }
+        public string img2 { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

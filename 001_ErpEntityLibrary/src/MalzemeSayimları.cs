@@ -5,9 +5,13 @@ namespace ErpEntityLibrary
     
     public partial class MalzemeSayimları
     {
-        public Nullable<int> AmbarId { get; set; }
         public int Id { get; set; }
+        public Nullable<int> AmbarId { get; set; }
+        public string BelgeNo { get; set; }
+        public string BolumKodu { get; set; }
+        public string Ozelkod { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<bool> Sonuclandi { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
     }
 }

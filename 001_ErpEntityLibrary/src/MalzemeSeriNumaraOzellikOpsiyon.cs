@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class MalzemeSeriNumaraOzellikOpsiyon
     {
         public int Id { get; set; }
+        public Nullable<int> MalzemeSeriNoId { get; set; }
+        public string OzellikSecimi { get; set; }
     }
 }

@@ -6,5 +6,14 @@ namespace ErpEntityLibrary
     public partial class MalzemeVaryantTablosu
     {
         public int Id { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
+        public Nullable<int> VaryantBedenDetayId { get; set; }
+        public Nullable<int> VaryantDiger1Id { get; set; }
+        public Nullable<int> VaryantDiger2Id { get; set; }
+        public Nullable<int> VaryantDiger3Id { get; set; }
+        public Nullable<int> VaryantDiger4Id { get; set; }
+        public Nullable<int> VaryantDiger5Id { get; set; }
+        public Nullable<int> VaryantKavalaDetayId { get; set; }
+        public Nullable<int> VaryantRenkDetayId { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace ErpEntityLibrary
     public partial class MarketHizliSatisButonlari
     {
         public int Id { get; set; }
+        public Nullable<int> ButonNo { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
+        public string SirlketNo { get; set; }
     }
 }

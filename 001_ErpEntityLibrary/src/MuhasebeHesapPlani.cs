@@ -5,6 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class MuhasebeHesapPlani
     {
+        public int Id { get; set; }
         public string Aciklama { get; set; }
         public string Adi { get; set; }
         public Nullable<bool> Aktif { get; set; }
@@ -15,7 +16,6 @@ namespace ErpEntityLibrary
         public Nullable<bool> HesapIsleyisAlacak { get; set; }
         public Nullable<bool> HesapIsleyisBorc { get; set; }
         public Nullable<int> HesapTuru { get; set; }
-        public int Id { get; set; }
         public string Kategori { get; set; }
         public Nullable<decimal> KdvOrani { get; set; }
         public string Kod { get; set; }

@@ -17,5 +17,6 @@ namespace ErpEntityLibrary
         public Nullable<bool> GenelAciklamaAktar { get; set; }
         public Nullable<bool> SatirAciklamaAktar { get; set; }
         public Nullable<bool> SifirTutarliSatirlarFiseAktarma { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

@@ -9,6 +9,7 @@ namespace ErpEntityLibrary
         public Nullable<int> BelgeId { get; set; }
         public Nullable<int> CariHareketId { get; set; }
         public Nullable<int> CariId { get; set; }
+        public string DetayAciklama { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<decimal> DovizTutari { get; set; }
         public Nullable<System.DateTime> IslemTarihi { get; set; }
@@ -21,6 +22,7 @@ namespace ErpEntityLibrary
         public string SirketKodu { get; set; }
         public Nullable<bool> Taksit { get; set; }
         public Nullable<int> TaksitNo { get; set; }
+        public Nullable<int> TaksitOdemeKasaFisId { get; set; }
         public string TaksitPayPayda { get; set; }
         public Nullable<decimal> Tutar { get; set; }
         public Nullable<System.DateTime> Vade { get; set; }

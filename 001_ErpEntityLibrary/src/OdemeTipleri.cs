@@ -5,9 +5,9 @@ namespace ErpEntityLibrary
     
     public partial class OdemeTipleri
     {
+        public int ID { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> Gun { get; set; }
-        public int ID { get; set; }
         public string OdemeKodu { get; set; }
         public Nullable<System.DateTime> SabitGun { get; set; }
         public string SirketKodu { get; set; }

@@ -14,6 +14,10 @@ namespace ErpEntityLibrary
         public string EmailAciklama { get; set; }
         public string FirmaNo { get; set; }
         public Nullable<bool> Kilitlendi { get; set; }
+        public Nullable<decimal> KontrolBaAdet { get; set; }
+        public Nullable<decimal> KontrolBaTutar { get; set; }
+        public Nullable<decimal> KontrolBsAdet { get; set; }
+        public Nullable<decimal> KontrolBsTutar { get; set; }
         public Nullable<bool> MailIleMutabakatIste { get; set; }
         public Nullable<decimal> MutabakatBaAdet { get; set; }
         public Nullable<decimal> MutabakatBaTutar { get; set; }

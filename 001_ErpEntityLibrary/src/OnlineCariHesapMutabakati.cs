@@ -5,16 +5,16 @@ namespace ErpEntityLibrary
     
     public partial class OnlineCariHesapMutabakati
     {
+        public int Id { get; set; }
         public string CariAdi { get; set; }
         public string CariAdres { get; set; }
         public string CariKodu { get; set; }
         public string Email { get; set; }
         public string EmailAciklama { get; set; }
-        public string ExtreDosya { get; set; }
+        public byte[] ExtreDosya { get; set; }
         public string ExtreDosyaAdi { get; set; }
         public string FirmaNo { get; set; }
         public Nullable<System.DateTime> GonderimZamani { get; set; }
-        public int Id { get; set; }
         public Nullable<bool> Kilitlendi { get; set; }
         public string MailHatasi { get; set; }
         public Nullable<bool> MailIleMutabakatIste { get; set; }
@@ -22,7 +22,7 @@ namespace ErpEntityLibrary
         public byte[] MutabakatDosya { get; set; }
         public string MutabakatDosyaAdi { get; set; }
         public string MutabakatDosyaAdiOnayli { get; set; }
-        public string MutabakatDosyaOnayli { get; set; }
+        public byte[] MutabakatDosyaOnayli { get; set; }
         public string MutabakatDosyaTuru { get; set; }
         public Nullable<bool> MutabakatDosyaZorunlu { get; set; }
         public string MutabakatMailKey { get; set; }

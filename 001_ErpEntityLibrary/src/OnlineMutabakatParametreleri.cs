@@ -13,6 +13,7 @@ namespace ErpEntityLibrary
         public string MailServer { get; set; }
         public string MailSsl { get; set; }
         public string MailYaziAna { get; set; }
+        public Nullable<int> Turu { get; set; }
         public string UseDefaultCreadential { get; set; }
     }
 }

@@ -6,6 +6,10 @@ namespace ErpEntityLibrary
     public partial class OzelRehber
     {
         public int Id { get; set; }
+        public Nullable<int> KisayolTusNo { get; set; }
+        public string RehberAdi { get; set; }
+        public Nullable<int> RehberTurKodu { get; set; }
+        public string SirketKodu { get; set; }
         public string Sorgu { get; set; }
     }
 }

@@ -2,10 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class PaletKartlari
     {
-        public int Id { get; set; }
+        [Key]
+        public int PaletId { get; set; }
         public string Adi { get; set; }
         public Nullable<decimal> AlisFiyati { get; set; }
         public string Kodu { get; set; }

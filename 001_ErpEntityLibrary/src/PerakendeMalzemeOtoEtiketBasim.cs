@@ -9,6 +9,7 @@ namespace ErpEntityLibrary
         public Nullable<bool> Basildi { get; set; }
         public string BolumNo { get; set; }
         public Nullable<System.DateTime> EklemeTarihi { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
         public string SirketNo { get; set; }
     }
 }

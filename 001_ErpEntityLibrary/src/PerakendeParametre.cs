@@ -6,7 +6,9 @@ namespace ErpEntityLibrary
     public partial class PerakendeParametre
     {
         public int Id { get; set; }
+        public string AmbarKodu { get; set; }
         public string BellaVexCompanyId { get; set; }
+        public string KasaPcAdi { get; set; }
         public Nullable<System.DateTime> SonPluAktarimZamani { get; set; }
         public string SqlDatabase1 { get; set; }
         public string SqlDatabase2 { get; set; }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class PerakendeToplu
     {
         public int Id { get; set; }
+        public Nullable<System.DateTime> Belge_Tarihi { get; set; }
     }
 }

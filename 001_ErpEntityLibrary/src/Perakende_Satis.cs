@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class Perakende_Satis
     {
         public int Id { get; set; }
+        public Nullable<System.DateTime> Belge_Tarihi { get; set; }
+        public string Cari_Kodu { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class PersonelAile
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Adi { get; set; }
         public string Adres { get; set; }
         public Nullable<bool> AdresKarttan { get; set; }
@@ -17,6 +17,7 @@ namespace ErpEntityLibrary
         public string CocukIseDurumu { get; set; }
         public Nullable<System.DateTime> DogumTarihi { get; set; }
         public string DogumYeri { get; set; }
+        public Nullable<int> PersonelId { get; set; }
         public string TckNo { get; set; }
         public string Uyrugu { get; set; }
         public string Yakınligi { get; set; }

@@ -10,6 +10,8 @@ namespace ErpEntityLibrary
         public Nullable<int> Durumu { get; set; }
         public string DurumYazi { get; set; }
         public Nullable<bool> Onay { get; set; }
+        public string Onaylayan { get; set; }
+        public Nullable<System.DateTime> OnayZamani { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> VardiyaId { get; set; }
     }

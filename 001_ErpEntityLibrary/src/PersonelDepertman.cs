@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class PersonelDepertman
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Adi { get; set; }
         public string Kodu { get; set; }
         public string SirketKodu { get; set; }

@@ -13,7 +13,9 @@ namespace ErpEntityLibrary
         public string BelgeTuruYazi { get; set; }
         public string DosyaAdi { get; set; }
         public string DosyaTuru { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
         public string SessionCode { get; set; }
         public string Uzanti { get; set; }
+        public string YuklemeKonumu { get; set; }
     }
 }

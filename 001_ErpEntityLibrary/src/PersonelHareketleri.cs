@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class PersonelHareketleri
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Aciklama { get; set; }
         public Nullable<decimal> AcikTutar { get; set; }
         public Nullable<decimal> AgiTutari { get; set; }
@@ -13,6 +13,7 @@ namespace ErpEntityLibrary
         public string BolumKodu { get; set; }
         public Nullable<decimal> Borc { get; set; }
         public Nullable<decimal> DamgaVergisiTutar { get; set; }
+        public Nullable<int> DekontId { get; set; }
         public Nullable<bool> DisProgramAktarim { get; set; }
         public Nullable<int> DisProgramReferansNo { get; set; }
         public Nullable<decimal> DovizKuru { get; set; }
@@ -22,6 +23,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> GelirVergisiTutar { get; set; }
         public Nullable<decimal> GenelTatilUcret { get; set; }
         public Nullable<int> GirisCikisKodu { get; set; }
+        public Nullable<int> HareketBelgeId { get; set; }
         public Nullable<int> HareketModul { get; set; }
         public Nullable<decimal> IhbarTazminati { get; set; }
         public Nullable<System.DateTime> KayitTarihi { get; set; }
@@ -31,12 +33,15 @@ namespace ErpEntityLibrary
         public Nullable<decimal> KidemTazminati { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<decimal> NetMaasi { get; set; }
+        public string No { get; set; }
+        public Nullable<int> PersonelId { get; set; }
         public Nullable<int> PlasiyerId { get; set; }
         public Nullable<decimal> PrimTutar { get; set; }
         public Nullable<decimal> SgkIssizlikIsveren { get; set; }
         public Nullable<decimal> SgkIsverenTutar { get; set; }
         public Nullable<decimal> SgkTutar { get; set; }
         public string SirketKodu { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> Turu { get; set; }
         public Nullable<decimal> Tutar { get; set; }
         public Nullable<System.DateTime> Vade { get; set; }

@@ -2,13 +2,17 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class PersonelPuantaj
     {
-        public int Id { get; set; }
+        [Key]
+        public int PersonelId { get; set; }
         public Nullable<decimal> AgiOrani { get; set; }
         public Nullable<decimal> AgiTutari { get; set; }
         public string Avans { get; set; }
+        public Nullable<int> Ay { get; set; }
         public string BayramFazlaMesaiSaati { get; set; }
         public string BayramGunu { get; set; }
         public Nullable<int> BelgeTuru { get; set; }
@@ -28,6 +32,7 @@ namespace ErpEntityLibrary
         public string FazlaMesaiUcretleri { get; set; }
         public Nullable<decimal> GelirVergIndTutar { get; set; }
         public string GelirVergisi { get; set; }
+        public Nullable<decimal> GelirVergisiMatrah { get; set; }
         public string GenelTatilUcretleri { get; set; }
         public Nullable<System.DateTime> GirisTarihi { get; set; }
         public string HaftaSonuFazlaMesaiSaati { get; set; }
@@ -46,6 +51,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> OdenecekTutar { get; set; }
         public Nullable<decimal> OdenmisAgiTutar { get; set; }
         public string Prim { get; set; }
+        public Nullable<int> PuantajKaydiId { get; set; }
         public string RaporGunu { get; set; }
         public string ResmiTatil { get; set; }
         public string SakatlikDerecesii { get; set; }
@@ -60,6 +66,7 @@ namespace ErpEntityLibrary
         public string Ucreti { get; set; }
         public string UcretsizIzinGunu { get; set; }
         public Nullable<int> UcretTuru { get; set; }
+        public Nullable<int> Yil { get; set; }
         public string YillikIzin { get; set; }
         public Nullable<bool> ZiraatAileYardimi { get; set; }
         public Nullable<bool> ZiraatBayramYardimi { get; set; }

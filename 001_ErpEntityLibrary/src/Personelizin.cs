@@ -5,6 +5,6 @@ namespace ErpEntityLibrary
     
     public partial class Personelizin
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
     }
 }

@@ -2,9 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class ProjeResimleri
     {
-        public int Id { get; set; }
+        [Key]
+        public int ProjeId { get; set; }
+        public Nullable<bool> AnaResim { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class RSItems
     {
         public int Id { get; set; }
+        public Nullable<int> prj_Ref { get; set; }
     }
 }

@@ -10,6 +10,7 @@ namespace ErpEntityLibrary
         public string FisNo { get; set; }
         public Nullable<decimal> Giris { get; set; }
         public Nullable<decimal> Kalan { get; set; }
+        public string Kullanici { get; set; }
         public Nullable<decimal> Netfiyat { get; set; }
         public string StokAdi { get; set; }
         public string StokKodu { get; set; }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class Rehber
     {
         public int Id { get; set; }
+        public Nullable<System.DateTime> SahisDogumTarihi { get; set; }
     }
 }

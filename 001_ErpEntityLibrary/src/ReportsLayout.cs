@@ -5,11 +5,11 @@ namespace ErpEntityLibrary
     
     public partial class ReportsLayout
     {
+        public int ID { get; set; }
         public string Adi { get; set; }
         public string DirectCopy { get; set; }
         public Nullable<System.DateTime> DuzenlemeTarihi { get; set; }
         public Nullable<bool> EmailStandartDesing { get; set; }
-        public int ID { get; set; }
         public Nullable<System.DateTime> KayitTarihi { get; set; }
         public Nullable<int> KopyaSayisi { get; set; }
         public Nullable<int> Modul { get; set; }

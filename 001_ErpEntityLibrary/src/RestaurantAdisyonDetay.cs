@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class RestaurantAdisyonDetay
     {
         public int Id { get; set; }
+        public Nullable<int> AdisyonId { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
     }
 }

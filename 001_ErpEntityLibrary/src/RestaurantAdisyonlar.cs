@@ -6,5 +6,14 @@ namespace ErpEntityLibrary
     public partial class RestaurantAdisyonlar
     {
         public int Id { get; set; }
+        public Nullable<System.DateTime> AcilisZaman { get; set; }
+        public string EAdisyonSession { get; set; }
+        public string EAdsiyonNo { get; set; }
+        public Nullable<bool> GibeGonderildi { get; set; }
+        public Nullable<int> KapanisBelgeId { get; set; }
+        public Nullable<System.DateTime> KapanisZaman { get; set; }
+        public Nullable<bool> Kapatildi { get; set; }
+        public Nullable<int> MasaId { get; set; }
+        public string OkcSeriNo { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace ErpEntityLibrary
     public partial class RestaurantHizliSatisButonlari
     {
         public int Id { get; set; }
+        public Nullable<int> ButonNo { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
+        public string ResimGoster { get; set; }
+        public string YaziGoster { get; set; }
     }
 }

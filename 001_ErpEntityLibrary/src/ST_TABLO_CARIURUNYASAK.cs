@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class ST_TABLO_CARIURUNYASAK
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public Nullable<int> CARIALANTURU { get; set; }
         public string CARIDEGER { get; set; }
         public Nullable<int> CARIYEOZEL { get; set; }

@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class ST_TABLO_SATISKOSUL
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string ADI { get; set; }
         public Nullable<System.DateTime> BASLANGICTARIHI { get; set; }
         public Nullable<System.DateTime> BITISTARIHI { get; set; }

@@ -5,10 +5,11 @@ namespace ErpEntityLibrary
     
     public partial class SatisSozlesmeleri
     {
+        public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<decimal> AraOdemeTutarlari { get; set; }
         public string CariAdi { get; set; }
-        public Nullable<int> CariId { get; set; }
+        public int CariId { get; set; }
         public Nullable<int> CocukSayisi { get; set; }
         public Nullable<int> Durumu { get; set; }
         public string DurumYazi { get; set; }
@@ -16,7 +17,6 @@ namespace ErpEntityLibrary
         public string EsininAdi { get; set; }
         public string EsininMeslegi { get; set; }
         public string EsininTel { get; set; }
-        public int Id { get; set; }
         public string IkemetgahAdres { get; set; }
         public string Meslek { get; set; }
         public string No { get; set; }

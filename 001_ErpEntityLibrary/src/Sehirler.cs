@@ -6,7 +6,7 @@ namespace ErpEntityLibrary
     public partial class Sehirler
     {
         public int Id { get; set; }
-        public Nullable<byte> PlakaNo { get; set; }
+        public Nullable<int> PlakaNo { get; set; }
         public Nullable<int> RowNumber { get; set; }
         public string SehirAdi { get; set; }
         public Nullable<int> TelefonKodu { get; set; }

@@ -5,6 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class Senetler
     {
+        public int Id { get; set; }
         public string Aciklama { get; set; }
         public string BorcluAdi { get; set; }
         public string BorcluVergiNoTckNo { get; set; }
@@ -13,9 +14,10 @@ namespace ErpEntityLibrary
         public Nullable<decimal> DovizKuru { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<decimal> DovizTutari { get; set; }
-        public Nullable<int> Durumu { get; set; }
+        public Nullable<short> Durumu { get; set; }
         public Nullable<bool> GizliBelge { get; set; }
-        public int Id { get; set; }
+        public string Kefil1 { get; set; }
+        public string Kefil2 { get; set; }
         public string No { get; set; }
         public string OdemeYeri { get; set; }
         public string Ozelkod { get; set; }
@@ -25,10 +27,11 @@ namespace ErpEntityLibrary
         public string SenetParcaGuid { get; set; }
         public string SeriNo { get; set; }
         public string SirketKodu { get; set; }
+        public Nullable<int> TahsileCikilanBankaHesapId { get; set; }
         public Nullable<int> Tur { get; set; }
         public Nullable<decimal> Tutar { get; set; }
         public Nullable<System.DateTime> Vade { get; set; }
-        public Nullable<int> VerenCariId { get; set; }
+        public int VerenCariId { get; set; }
         public Nullable<int> VerilenCariId { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class SerbestRaporSorguParametre
     {
         public int Id { get; set; }
+        public Nullable<int> SerbestSorguId { get; set; }
     }
 }

@@ -6,9 +6,12 @@ namespace ErpEntityLibrary
     public partial class SerbestRaporlar
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
         public string Adi { get; set; }
         public Nullable<System.DateTime> DuzenlemeTarihi { get; set; }
+        public string Duzenleyen { get; set; }
         public Nullable<System.DateTime> EklemeTarihi { get; set; }
+        public string Ekleyen { get; set; }
         public string KlasorAdi { get; set; }
         public Nullable<int> RaporTipi { get; set; }
         public string RaporTipiAdi { get; set; }

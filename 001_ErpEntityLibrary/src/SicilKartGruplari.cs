@@ -5,9 +5,9 @@ namespace ErpEntityLibrary
     
     public partial class SicilKartGruplari
     {
+        public int Id { get; set; }
         public string Adi { get; set; }
         public string GrupKodu { get; set; }
-        public int Id { get; set; }
         public string SirketKodu { get; set; }
     }
 }

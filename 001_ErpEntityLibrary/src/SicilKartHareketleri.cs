@@ -16,8 +16,10 @@ namespace ErpEntityLibrary
         public Nullable<int> CekId { get; set; }
         public Nullable<int> Durumu { get; set; }
         public Nullable<System.DateTime> DuzenlemeTarihi { get; set; }
+        public string Duzenleyen { get; set; }
         public string EkAciklama { get; set; }
         public Nullable<System.DateTime> EklemeTarihi { get; set; }
+        public string Ekleyen { get; set; }
         public Nullable<decimal> FaizOrani { get; set; }
         public Nullable<decimal> FaizTutari { get; set; }
         public Nullable<bool> GecikmeCezasi { get; set; }
@@ -28,6 +30,7 @@ namespace ErpEntityLibrary
         public Nullable<int> Odeme { get; set; }
         public Nullable<int> OdemeSekliTuru { get; set; }
         public Nullable<int> OdemeTipi { get; set; }
+        public string Ozelkod { get; set; }
         public Nullable<int> PlasiyerId { get; set; }
         public Nullable<int> PosId { get; set; }
         public Nullable<int> ProjeId { get; set; }
@@ -36,6 +39,7 @@ namespace ErpEntityLibrary
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public string TopluAtamaId { get; set; }
+        public Nullable<int> TopluOdemeFisId { get; set; }
         public Nullable<decimal> Tutar { get; set; }
     }
 }

@@ -5,8 +5,29 @@ namespace ErpEntityLibrary
     
     public partial class SicilKartlari
     {
-        public Nullable<bool> Aktif { get; set; }
         public int Id { get; set; }
+        public string Adi { get; set; }
+        public string Adres { get; set; }
+        public Nullable<bool> Aktif { get; set; }
+        public string AnneAdi { get; set; }
+        public string BabaAdi { get; set; }
+        public Nullable<System.DateTime> BasvuruTarihi { get; set; }
+        public string CepTel1 { get; set; }
+        public string CepTel2 { get; set; }
+        public Nullable<System.DateTime> CikisTarihi { get; set; }
+        public string DevirBilgisi { get; set; }
+        public Nullable<System.DateTime> DevirTarihi { get; set; }
+        public Nullable<System.DateTime> DogumTarihi { get; set; }
+        public string DogumYeri { get; set; }
+        public string GrupKodu { get; set; }
+        public string Il { get; set; }
+        public string Ilce { get; set; }
+        public string KapiNo { get; set; }
         public string Kodu { get; set; }
+        public string SirketKodu { get; set; }
+        public string Soyadi { get; set; }
+        public string TckNo { get; set; }
+        public string Tel1 { get; set; }
+        public string VergiNo { get; set; }
     }
 }

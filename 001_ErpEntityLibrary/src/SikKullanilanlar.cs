@@ -11,6 +11,7 @@ namespace ErpEntityLibrary
         public Nullable<bool> Excel { get; set; }
         public string GrupAdi { get; set; }
         public string Image { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
         public string ModuleNo { get; set; }
         public string Name { get; set; }
         public string NameProgram { get; set; }

@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class SiparisDetaylari
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Aciklama { get; set; }
         public Nullable<bool> AmbarFisAltSatiri { get; set; }
         public string AmbarKodu { get; set; }
@@ -51,6 +51,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> IskTutari { get; set; }
         public Nullable<int> IsTanimId { get; set; }
         public Nullable<bool> KalemSevkIptal { get; set; }
+        public string KalemSevkIptalEden { get; set; }
         public Nullable<System.DateTime> KalemSevkIptalTarihi { get; set; }
         public Nullable<int> KarmaKoliId { get; set; }
         public Nullable<bool> KarmaKoliKalemi { get; set; }
@@ -65,6 +66,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> MiktarHacimDs { get; set; }
         public Nullable<decimal> MiktarNetKg { get; set; }
         public Nullable<decimal> Net { get; set; }
+        public string No { get; set; }
         public Nullable<int> OdemeId { get; set; }
         public Nullable<decimal> OlcuCuttToler { get; set; }
         public Nullable<decimal> OlcuIInnDim { get; set; }
@@ -75,9 +77,12 @@ namespace ErpEntityLibrary
         public Nullable<decimal> OlcuScrapRate { get; set; }
         public Nullable<decimal> OlcuTh { get; set; }
         public Nullable<decimal> OlcuW { get; set; }
+        public Nullable<int> PlasiyerId { get; set; }
         public Nullable<int> ProjeId { get; set; }
         public Nullable<bool> RezerveEdilsin { get; set; }
+        public Nullable<int> SiparisId { get; set; }
         public string SirketKodu { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> TeklifDetayId { get; set; }
         public Nullable<int> TeknikServisMalzemeId { get; set; }
         public Nullable<decimal> TevfikatPay { get; set; }

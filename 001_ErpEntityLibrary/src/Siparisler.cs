@@ -2,17 +2,23 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class Siparisler
     {
-        public int Id { get; set; }
+        [Key]
+        public int SiparisId { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
         public string BelgeNo { get; set; }
+        public string Birlestirilmis { get; set; }
+        public Nullable<int> BirlestirilmisSiparisId { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<decimal> Brut { get; set; }
-        public Nullable<int> CariId { get; set; }
+        public int CariId { get; set; }
         public Nullable<int> CariSubeId { get; set; }
+        public Nullable<int> CariZiyaretId { get; set; }
         public Nullable<int> DinamikNumaraSablonuId { get; set; }
         public Nullable<bool> DisTicaret { get; set; }
         public Nullable<decimal> DovizGenelToplam { get; set; }
@@ -62,18 +68,20 @@ namespace ErpEntityLibrary
         public Nullable<bool> OdemePlanlandi { get; set; }
         public Nullable<bool> OnayGerekli { get; set; }
         public Nullable<bool> Onaylandi { get; set; }
+        public string Onaylayan { get; set; }
         public Nullable<System.DateTime> OnayTarihi { get; set; }
         public string Ozelkod { get; set; }
         public string PazarYeriId { get; set; }
         public Nullable<int> PazarYeriTipi { get; set; }
         public Nullable<int> PlasiyerId { get; set; }
         public Nullable<bool> RezerveEdilsin { get; set; }
-        public int SiparisId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> TeklifId { get; set; }
+        public string TeslimAciklamasi { get; set; }
         public Nullable<decimal> TevfikatTutar { get; set; }
         public Nullable<short> Turu { get; set; }
+        public string UretimPlanAciklamasi { get; set; }
         public Nullable<System.DateTime> Vade { get; set; }
         public Nullable<int> YazdirlimaSayisi { get; set; }
         public Nullable<System.DateTime> YazdirmaZamani { get; set; }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class TalepTipleri
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
     }
 }

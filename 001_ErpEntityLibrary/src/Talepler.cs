@@ -5,13 +5,13 @@ namespace ErpEntityLibrary
     
     public partial class Talepler
     {
+        public int Id { get; set; }
         public string Aciklama { get; set; }
         public string Birim { get; set; }
         public Nullable<int> BrmCarpan { get; set; }
-        public Nullable<int> BrmSira { get; set; }
+        public Nullable<short> BrmSira { get; set; }
         public string DosyaAdi { get; set; }
         public Nullable<int> FaturaId { get; set; }
-        public int Id { get; set; }
         public Nullable<int> IsteyenCariId { get; set; }
         public Nullable<bool> Kapandi { get; set; }
         public Nullable<int> MalzemeId { get; set; }
@@ -22,6 +22,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> OnayliFiyat { get; set; }
         public Nullable<System.DateTime> OnayZamani { get; set; }
         public string SirketKodu { get; set; }
+        public string TalepEden { get; set; }
         public string TalepEposta { get; set; }
         public Nullable<decimal> TalepFiyat { get; set; }
         public string TalepKanali { get; set; }

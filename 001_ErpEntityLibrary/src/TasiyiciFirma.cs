@@ -10,5 +10,6 @@ namespace ErpEntityLibrary
         public Nullable<bool> Aktif { get; set; }
         public string Kodu { get; set; }
         public string SirketKodu { get; set; }
+        public string VergiNo { get; set; }
     }
 }

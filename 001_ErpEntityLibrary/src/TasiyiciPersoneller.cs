@@ -8,6 +8,7 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string Adi { get; set; }
         public Nullable<bool> Aktif { get; set; }
+        public Nullable<decimal> Dara { get; set; }
         public string Plaka { get; set; }
         public string SirketKodu { get; set; }
     }

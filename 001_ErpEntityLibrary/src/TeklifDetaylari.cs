@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class TeklifDetaylari
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Aciklama { get; set; }
         public string AmbarKodu { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
@@ -43,9 +43,11 @@ namespace ErpEntityLibrary
         public Nullable<int> IsTanimId { get; set; }
         public Nullable<decimal> Kdv { get; set; }
         public Nullable<decimal> KdvOran { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Masraf { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<decimal> Net { get; set; }
+        public string No { get; set; }
         public Nullable<int> OdemeId { get; set; }
         public Nullable<decimal> OlcuCuttToler { get; set; }
         public Nullable<decimal> OlcuIInnDim { get; set; }
@@ -56,8 +58,11 @@ namespace ErpEntityLibrary
         public Nullable<decimal> OlcuScrapRate { get; set; }
         public Nullable<decimal> OlcuTh { get; set; }
         public Nullable<decimal> OlcuW { get; set; }
+        public Nullable<int> PlasiyerId { get; set; }
         public Nullable<int> ProjeId { get; set; }
         public string SirketKodu { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
+        public Nullable<int> TeklifId { get; set; }
         public Nullable<int> TeknikServisMalzemeId { get; set; }
         public Nullable<decimal> TevfikatPay { get; set; }
         public Nullable<decimal> TevfikatPayda { get; set; }

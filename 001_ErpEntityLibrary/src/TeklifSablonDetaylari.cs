@@ -28,6 +28,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> IskTutari { get; set; }
         public Nullable<decimal> Kdv { get; set; }
         public Nullable<decimal> KdvOran { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<decimal> Net { get; set; }
         public Nullable<int> OdemeId { get; set; }

@@ -2,10 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class Teklifler
     {
-        public int Id { get; set; }
+        [Key]
+        public int TeklifId { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
         public string BelgeNo { get; set; }
@@ -19,9 +22,13 @@ namespace ErpEntityLibrary
         public Nullable<decimal> DovizKuru { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<int> Durumu { get; set; }
+        public string DuzeltenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> DuzeltenKullaniciId { get; set; }
         public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
         public Nullable<decimal> EkKdv { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
+        public string EkleyenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> EkleyenKullaniciId { get; set; }
         public Nullable<decimal> GenelIsk1 { get; set; }
         public Nullable<decimal> GenelIskTutar1 { get; set; }
         public Nullable<decimal> GenelToplam { get; set; }
@@ -33,6 +40,14 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Kdv { get; set; }
         public Nullable<decimal> Maliyet { get; set; }
         public Nullable<decimal> Masraf { get; set; }
+        public string MatbaaBaski { get; set; }
+        public string MatbaaCilt { get; set; }
+        public string MatbaaEbat { get; set; }
+        public string MatbaaIsAdi { get; set; }
+        public string MatbaaKagit1 { get; set; }
+        public string MatbaaKagit2 { get; set; }
+        public string MatbaaMiktar { get; set; }
+        public string MatbaaMiktar2 { get; set; }
         public Nullable<decimal> MiktarBrutKg { get; set; }
         public Nullable<decimal> MiktarHacimDs { get; set; }
         public Nullable<decimal> MiktarNetKg { get; set; }
@@ -42,7 +57,6 @@ namespace ErpEntityLibrary
         public Nullable<int> PlasiyerId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
-        public int TeklifId { get; set; }
         public Nullable<decimal> TevfikatTutar { get; set; }
         public Nullable<short> Turu { get; set; }
         public Nullable<System.DateTime> Vade { get; set; }

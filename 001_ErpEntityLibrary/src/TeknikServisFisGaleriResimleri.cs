@@ -5,6 +5,10 @@ namespace ErpEntityLibrary
     
     public partial class TeknikServisFisGaleriResimleri
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
+        public Nullable<int> FisId { get; set; }
+        public string GrupAdi { get; set; }
+        public byte[] img1 { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

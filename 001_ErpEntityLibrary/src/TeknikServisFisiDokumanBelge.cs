@@ -6,5 +6,15 @@ namespace ErpEntityLibrary
     public partial class TeknikServisFisiDokumanBelge
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
+        public byte[] Belge { get; set; }
+        public Nullable<int> BelgeTuru { get; set; }
+        public string BelgeTuruYazi { get; set; }
+        public string DosyaAdi { get; set; }
+        public string DosyaTuru { get; set; }
+        public Nullable<int> FisId { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
+        public string Uzanti { get; set; }
+        public string YuklemeKonumu { get; set; }
     }
 }

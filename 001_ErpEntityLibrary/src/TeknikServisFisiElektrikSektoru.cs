@@ -13,17 +13,16 @@ namespace ErpEntityLibrary
         public string AkuModel { get; set; }
         public string ArizaKodları { get; set; }
         public Nullable<bool> BakimAnlasmasi { get; set; }
+        public Nullable<int> BakimTsMalzemeId { get; set; }
         public Nullable<System.DateTime> BaslangicTarihi { get; set; }
         public Nullable<System.DateTime> BitisTarihi { get; set; }
+        public Nullable<int> CariId { get; set; }
         public string CihazOrtami { get; set; }
-        public Nullable<short> DurumKodu { get; set; }
+        public Nullable<int> DurumKodu { get; set; }
         public string Durumu { get; set; }
         public string FisNo { get; set; }
         public string FormNo { get; set; }
         public Nullable<bool> GarantiKapsami { get; set; }
-        public Nullable<bool> KoıntrolBatarya { get; set; }
-        public Nullable<bool> KoıntrolCikis { get; set; }
-        public Nullable<bool> KoıntrolGiris { get; set; }
         public Nullable<bool> KontrolBakim { get; set; }
         public string KontrolBataryaSarjDesarj { get; set; }
         public string KontrolBataryaVdcDk { get; set; }
@@ -50,6 +49,9 @@ namespace ErpEntityLibrary
         public string KontrolYukR { get; set; }
         public string KontrolYukS { get; set; }
         public string KontrolYukT { get; set; }
+        public Nullable<bool> KoıntrolBatarya { get; set; }
+        public Nullable<bool> KoıntrolCikis { get; set; }
+        public Nullable<bool> KoıntrolGiris { get; set; }
         public string MusteriSikayeti { get; set; }
         public string ServisKonusu { get; set; }
         public string ServisSonrasiDurum { get; set; }

@@ -5,6 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class TeknikServisMalzemeler
     {
+        public int Id { get; set; }
         public string Aciklama { get; set; }
         public string Adi { get; set; }
         public Nullable<bool> Aktif { get; set; }
@@ -18,7 +19,6 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> GarantiBaslangicTarihi { get; set; }
         public Nullable<System.DateTime> GarantiBitisTarihi { get; set; }
         public string GarantiDiger { get; set; }
-        public int Id { get; set; }
         public string Kodu { get; set; }
         public Nullable<int> MalzemeId { get; set; }
         public string Marka { get; set; }

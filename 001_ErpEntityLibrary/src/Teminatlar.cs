@@ -6,5 +6,11 @@ namespace ErpEntityLibrary
     public partial class Teminatlar
     {
         public int Id { get; set; }
+        public Nullable<System.DateTime> Baslangic { get; set; }
+        public Nullable<System.DateTime> Bitis { get; set; }
+        public Nullable<int> Durumu { get; set; }
+        public Nullable<int> TeminatSekli { get; set; }
+        public Nullable<int> VerenCariId { get; set; }
+        public Nullable<int> VerilenCariId { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace ErpEntityLibrary
     public partial class TvPanel
     {
         public int Id { get; set; }
+        public string DosyaYolu { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
+        public Nullable<bool> Ondeger { get; set; }
+        public string PanelAdi { get; set; }
     }
 }

@@ -6,5 +6,13 @@ namespace ErpEntityLibrary
     public partial class UYE
     {
         public int Id { get; set; }
+        public string ACIKLAMA1 { get; set; }
+        public string ADI { get; set; }
+        public string ADRES1 { get; set; }
+        public string BABAADI { get; set; }
+        public Nullable<System.DateTime> DOGUMTARIHI { get; set; }
+        public string GRUBU { get; set; }
+        public string SOYADI { get; set; }
+        public string TC_KIMLIK { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class UretimAgaciMasrafMerkeziBaglanti
     {
         public int Id { get; set; }
+        public Nullable<int> AgacId { get; set; }
+        public Nullable<int> MasrafMerkeziId { get; set; }
     }
 }

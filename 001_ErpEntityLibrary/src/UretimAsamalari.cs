@@ -6,9 +6,16 @@ namespace ErpEntityLibrary
     public partial class UretimAsamalari
     {
         public int Id { get; set; }
+        public Nullable<int> AsamaId { get; set; }
+        public Nullable<int> AsamaIsEmriId { get; set; }
         public Nullable<System.DateTime> BaslamaZamani { get; set; }
         public Nullable<System.DateTime> BitisZamani { get; set; }
-        public Nullable<int> MakineId { get; set; }
+        public Nullable<int> DurumKodu { get; set; }
+        public Nullable<System.DateTime> HazirlikBaslangicZamani { get; set; }
+        public Nullable<System.DateTime> HazirlikBitisZamani { get; set; }
+        public Nullable<decimal> HazirlikToplamDakika { get; set; }
+        public int MakineId { get; set; }
         public Nullable<decimal> ToplamDakika { get; set; }
+        public Nullable<int> UretimSeriLotId { get; set; }
     }
 }

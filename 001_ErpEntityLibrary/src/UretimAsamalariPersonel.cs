@@ -7,6 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<System.DateTime> BaslamaZamani { get; set; }
+        public Nullable<System.DateTime> BitisTarihi { get; set; }
         public Nullable<int> IsEmriAsamaId { get; set; }
         public Nullable<int> PersonelId { get; set; }
         public Nullable<int> SeriLotId { get; set; }

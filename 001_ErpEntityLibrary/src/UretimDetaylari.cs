@@ -2,10 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class UretimDetaylari
     {
-        public int Id { get; set; }
+        [Key]
+        public int UretimId { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
@@ -17,6 +20,7 @@ namespace ErpEntityLibrary
         public string FifoFaturalar { get; set; }
         public Nullable<decimal> FireMiktar { get; set; }
         public Nullable<decimal> FireOran { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> MevcutStok { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<decimal> Oran { get; set; }

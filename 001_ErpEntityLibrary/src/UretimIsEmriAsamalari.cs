@@ -11,6 +11,7 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> HazirlikBaslangicZamani { get; set; }
         public Nullable<System.DateTime> HazirlikBitisZamani { get; set; }
         public Nullable<bool> HazirlikCalisiyor { get; set; }
+        public Nullable<int> IsemriId { get; set; }
         public Nullable<bool> UretimCalisiyor { get; set; }
     }
 }

@@ -6,13 +6,18 @@ namespace ErpEntityLibrary
     public partial class UretimIsEmriDetaylari
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
         public string Birimi { get; set; }
         public Nullable<int> BrmCarpani { get; set; }
         public Nullable<int> BrmSira { get; set; }
         public Nullable<decimal> FifoBrmMaliyet { get; set; }
+        public string FifoFaturalar { get; set; }
         public Nullable<decimal> FireMiktar { get; set; }
         public Nullable<decimal> FireOran { get; set; }
+        public Nullable<int> IsEmriId { get; set; }
+        public string MalzemeAdi { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
         public string MalzemeKodu { get; set; }
         public Nullable<decimal> MevcutStok { get; set; }
         public Nullable<decimal> Miktar { get; set; }

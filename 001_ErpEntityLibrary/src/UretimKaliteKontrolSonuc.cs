@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class UretimKaliteKontrolSonuc
     {
         public int Id { get; set; }
+        public string DetayliNot { get; set; }
         public Nullable<int> IsEmriId { get; set; }
         public Nullable<int> KaliteKontrolId { get; set; }
         public Nullable<int> LotId { get; set; }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class UretimKaliteKontrolSonucDetaylari
     {
         public int Id { get; set; }
+        public Nullable<int> KaliteKontrolSonucId { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class UretimOperasyonlariMaliyet
     {
         public int Id { get; set; }
+        public Nullable<decimal> DkBasiMaliyet { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

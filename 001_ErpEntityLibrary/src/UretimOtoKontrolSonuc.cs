@@ -6,5 +6,8 @@ namespace ErpEntityLibrary
     public partial class UretimOtoKontrolSonuc
     {
         public int Id { get; set; }
+        public Nullable<int> AsamaId { get; set; }
+        public string DetayliNot { get; set; }
+        public Nullable<int> UretimSeriLotId { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class UretimOtoKontrolSonucDetaylari
     {
         public int Id { get; set; }
+        public Nullable<int> OtoKontrolSonucId { get; set; }
     }
 }

@@ -8,7 +8,10 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string Aciklama { get; set; }
         public string AmbalajAdi { get; set; }
+        public Nullable<int> AmbarId { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
+        public string BolumKodu { get; set; }
+        public string Brm { get; set; }
         public Nullable<decimal> BrmCarpani { get; set; }
         public Nullable<decimal> BrmFiyati { get; set; }
         public Nullable<int> BrmSira { get; set; }
@@ -17,7 +20,9 @@ namespace ErpEntityLibrary
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<decimal> KgKullanim { get; set; }
         public Nullable<decimal> KgOran { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
+        public Nullable<int> ReceteId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<bool> ToplamAgirligaEkle { get; set; }
         public Nullable<decimal> ToplamTutar { get; set; }

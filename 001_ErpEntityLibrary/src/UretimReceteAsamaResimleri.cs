@@ -5,6 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class UretimReceteAsamaResimleri
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
+        public Nullable<int> UretimReceteAsamaId { get; set; }
     }
 }

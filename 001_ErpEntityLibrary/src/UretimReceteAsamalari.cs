@@ -6,6 +6,8 @@ namespace ErpEntityLibrary
     public partial class UretimReceteAsamalari
     {
         public int Id { get; set; }
+        public Nullable<bool> Aktif { get; set; }
         public Nullable<int> MakineId { get; set; }
+        public Nullable<int> ReceteId { get; set; }
     }
 }

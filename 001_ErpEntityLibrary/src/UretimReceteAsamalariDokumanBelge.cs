@@ -5,10 +5,11 @@ namespace ErpEntityLibrary
     
     public partial class UretimReceteAsamalariDokumanBelge
     {
-        public string Aciklama { get; set; }
-        public string Belge { get; set; }
-        public string DosyaAdi { get; set; }
         public int Id { get; set; }
+        public string Aciklama { get; set; }
+        public byte[] Belge { get; set; }
+        public string DosyaAdi { get; set; }
+        public Nullable<int> UretimReceteAsamaId { get; set; }
         public string Uzanti { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class UretimReceteDetaylari
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
@@ -16,6 +16,7 @@ namespace ErpEntityLibrary
         public Nullable<int> BrmSira { get; set; }
         public Nullable<decimal> DovizliFiyat { get; set; }
         public Nullable<decimal> DovizliTutar { get; set; }
+        public Nullable<int> DovizTuru { get; set; }
         public Nullable<bool> EskiRecetedenFiyatDegisti { get; set; }
         public Nullable<bool> EskiRecetedenMiktarDegisti { get; set; }
         public Nullable<bool> EskiReceteyeYeniEklendi { get; set; }
@@ -26,6 +27,7 @@ namespace ErpEntityLibrary
         public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<decimal> Oran { get; set; }
+        public Nullable<int> ReceteId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<decimal> ToplamTutar { get; set; }
         public Nullable<int> Turu { get; set; }

@@ -22,6 +22,8 @@ namespace ErpEntityLibrary
         public Nullable<decimal> BrmMaliyet { get; set; }
         public Nullable<decimal> BrmMaliyetDovizli { get; set; }
         public Nullable<int> BrmSira { get; set; }
+        public string Degistiren { get; set; }
+        public string DegistirenAdiSoyadi { get; set; }
         public Nullable<System.DateTime> DegistirmeTarihi { get; set; }
         public Nullable<decimal> Diger1Oran { get; set; }
         public Nullable<decimal> Diger1Tutar { get; set; }
@@ -31,6 +33,8 @@ namespace ErpEntityLibrary
         public Nullable<decimal> DovizliToplam { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<System.DateTime> EklemeTarihi { get; set; }
+        public string Ekleyen { get; set; }
+        public string EkleyenAdiSoyadi { get; set; }
         public Nullable<int> EskiReceteId { get; set; }
         public Nullable<decimal> FireOrani { get; set; }
         public Nullable<decimal> FobMasrafOran { get; set; }

@@ -6,6 +6,8 @@ namespace ErpEntityLibrary
     public partial class UretimRecetesiMasrafMerkeziBaglanti
     {
         public int Id { get; set; }
+        public Nullable<int> MasrafMerkeziId { get; set; }
         public Nullable<decimal> Oran { get; set; }
+        public Nullable<int> ReceteId { get; set; }
     }
 }

@@ -49,8 +49,12 @@ namespace ErpEntityLibrary
         public Nullable<decimal> AmbalajMiktar12 { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<decimal> Oran { get; set; }
+        public Nullable<int> TemelReceteId { get; set; }
+        public string UretilecekUrunAdi { get; set; }
         public string UretilecekUrunBirim { get; set; }
         public Nullable<int> UretilecekUrunId { get; set; }
+        public string UretilecekUrunKodu { get; set; }
+        public Nullable<int> UretimAmbarId { get; set; }
         public string UretimAmbarKodu { get; set; }
     }
 }

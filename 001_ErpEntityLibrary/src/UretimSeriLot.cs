@@ -6,11 +6,14 @@ namespace ErpEntityLibrary
     public partial class UretimSeriLot
     {
         public int Id { get; set; }
+        public Nullable<int> AktifMakineId { get; set; }
         public Nullable<System.DateTime> HazirlikBaslama { get; set; }
         public Nullable<System.DateTime> HazirlikBitis { get; set; }
         public Nullable<bool> HazirlikCalisiyor { get; set; }
         public Nullable<int> IsEmriAsamaId { get; set; }
+        public Nullable<int> IsEmriId { get; set; }
         public Nullable<int> KaliteKontrolId { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<bool> Tamamlandi { get; set; }
         public Nullable<decimal> ToplamHazirlikDk { get; set; }

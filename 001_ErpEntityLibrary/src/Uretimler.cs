@@ -2,18 +2,22 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class Uretimler
     {
-        public int Id { get; set; }
+        [Key]
+        public int UretimId { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
+        public Nullable<decimal> AnaMiktari { get; set; }
         public Nullable<System.DateTime> BaslangicTarihi { get; set; }
         public Nullable<bool> BilesenUretimi { get; set; }
         public Nullable<System.DateTime> BitisTarihi { get; set; }
         public string BolumKodu { get; set; }
         public string Brm { get; set; }
-        public Nullable<int> BrmCarpani { get; set; }
+        public Nullable<decimal> BrmCarpani { get; set; }
         public Nullable<decimal> BrmMaliyet { get; set; }
         public Nullable<int> BrmSira { get; set; }
         public Nullable<int> Durumu { get; set; }
@@ -25,18 +29,18 @@ namespace ErpEntityLibrary
         public Nullable<decimal> KarTutar { get; set; }
         public string KKontDolumPaketNo { get; set; }
         public string KKontTankDepoNo { get; set; }
-        public Nullable<int> MalzemeId { get; set; }
+        public int MalzemeId { get; set; }
         public Nullable<decimal> Masraf1Tutar { get; set; }
         public Nullable<decimal> Masraf2Tutar { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public string No { get; set; }
         public string Ozelkod { get; set; }
         public string PartiNo { get; set; }
+        public Nullable<int> ReceteId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> SktTarihi { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<decimal> ToplamTutar { get; set; }
-        public int UretimId { get; set; }
         public string UretimMuduru { get; set; }
         public string UretimYapan1 { get; set; }
         public string UretimYapan2 { get; set; }

@@ -11,11 +11,15 @@ namespace ErpEntityLibrary
         public string Brm { get; set; }
         public Nullable<decimal> BrmCarpani { get; set; }
         public Nullable<int> BrmSira { get; set; }
+        public Nullable<int> CariId { get; set; }
         public Nullable<int> Durumu { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
+        public string EkleyenKullaniciAdi { get; set; }
+        public Nullable<int> EkleyenKullaniciId { get; set; }
         public Nullable<int> KaliteKontrolDinamikId { get; set; }
         public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
+        public Nullable<int> SiparisId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> TalepId { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }

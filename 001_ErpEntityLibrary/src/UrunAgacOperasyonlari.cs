@@ -8,10 +8,12 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AgacDetayId { get; set; }
+        public Nullable<int> Agacıd { get; set; }
         public Nullable<decimal> BirimIslemSuresiDk { get; set; }
         public Nullable<int> DagitimAgirligi { get; set; }
         public Nullable<bool> Fason { get; set; }
         public Nullable<decimal> HazirlikSuresiDk { get; set; }
+        public Nullable<int> OperasyonId { get; set; }
         public Nullable<bool> OzelMakine { get; set; }
         public Nullable<int> OzelMakineId { get; set; }
         public Nullable<int> SiraNo { get; set; }

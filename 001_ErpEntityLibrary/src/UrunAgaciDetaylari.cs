@@ -9,7 +9,7 @@ namespace ErpEntityLibrary
         public string Aciklama { get; set; }
         public Nullable<int> AgacId { get; set; }
         public string Brm { get; set; }
-        public Nullable<int> BrmCarpan { get; set; }
+        public Nullable<decimal> BrmCarpan { get; set; }
         public Nullable<int> BrmSira { get; set; }
         public Nullable<decimal> BrutMiktar { get; set; }
         public Nullable<decimal> FireMiktar { get; set; }

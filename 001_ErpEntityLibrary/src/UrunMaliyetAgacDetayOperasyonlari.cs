@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class UrunMaliyetAgacDetayOperasyonlari
     {
         public int Id { get; set; }
+        public Nullable<int> DetayId { get; set; }
     }
 }

@@ -6,5 +6,18 @@ namespace ErpEntityLibrary
     public partial class UruniMaliyetAgaclari
     {
         public int Id { get; set; }
+        public Nullable<decimal> AmortismanOrani { get; set; }
+        public Nullable<decimal> EkOran1 { get; set; }
+        public Nullable<decimal> EkOran2 { get; set; }
+        public Nullable<decimal> EkOran3 { get; set; }
+        public Nullable<decimal> GuncelBrmMaliyetiUsd { get; set; }
+        public Nullable<System.DateTime> GuncelBrmMaliyetZamani { get; set; }
+        public Nullable<decimal> KarOrani { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
+        public Nullable<decimal> MalzemeMaliyeti { get; set; }
+        public Nullable<decimal> NetMaliyet { get; set; }
+        public Nullable<decimal> NetMaliyetUsd { get; set; }
+        public Nullable<decimal> OperasyonMaliyeti { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

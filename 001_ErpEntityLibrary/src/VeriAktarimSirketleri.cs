@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class VeriAktarimSirketleri
     {
         public int Id { get; set; }
+        public string SirketAdi { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class YazarKasaPoslar
     {
         public int Id { get; set; }
+        public string OkcSeriNo { get; set; }
+        public string SirketNo { get; set; }
     }
 }

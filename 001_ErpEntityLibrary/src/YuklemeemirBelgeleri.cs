@@ -7,11 +7,13 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public string Aciklama { get; set; }
+        public Nullable<int> BelgeId { get; set; }
         public Nullable<int> BelgeTuru { get; set; }
         public string CariAdi { get; set; }
         public string CariKodu { get; set; }
         public string CariOzelKod1 { get; set; }
         public string CariOzelKod2 { get; set; }
+        public Nullable<int> EmirId { get; set; }
         public string Il { get; set; }
         public string Ilce { get; set; }
         public string Mahalle { get; set; }
@@ -20,5 +22,8 @@ namespace ErpEntityLibrary
         public string SevkSubeKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<decimal> Tutar { get; set; }
+        public Nullable<System.DateTime> YuklemeTarihi { get; set; }
+        public Nullable<bool> Yuklendi { get; set; }
+        public string YukleyenAdiSoyadi { get; set; }
     }
 }

@@ -6,5 +6,11 @@ namespace ErpEntityLibrary
     public partial class YuklemeemirDetaylari
     {
         public int Id { get; set; }
+        public Nullable<decimal> AnaMiktari { get; set; }
+        public Nullable<int> BelgeId { get; set; }
+        public Nullable<int> BelgeTuru { get; set; }
+        public Nullable<int> EmirId { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
+        public Nullable<decimal> YuklenenAnaMiktar { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class ZiraatHayvanTurleri
     {
         public int Id { get; set; }
+        public string Adi { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

@@ -11,6 +11,7 @@ namespace ErpEntityLibrary
         public string Ekleyen { get; set; }
         public Nullable<int> MahalleId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
+        public Nullable<int> SahipSicilId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<decimal> TahakkukEdilenMiktar { get; set; }
         public string TurAdi { get; set; }

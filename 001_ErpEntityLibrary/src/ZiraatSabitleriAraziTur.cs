@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class ZiraatSabitleriAraziTur
     {
         public int Id { get; set; }
+        public Nullable<int> ArzTurId { get; set; }
+        public Nullable<int> Yil { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace ErpEntityLibrary
     public partial class ZiraatSabitleriHayvan
     {
         public int Id { get; set; }
+        public Nullable<int> HayvanId { get; set; }
+        public Nullable<int> MahalleId { get; set; }
+        public Nullable<int> Yil { get; set; }
     }
 }

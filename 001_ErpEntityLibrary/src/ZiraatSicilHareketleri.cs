@@ -11,6 +11,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Borc { get; set; }
         public Nullable<int> Durumu { get; set; }
         public Nullable<System.DateTime> EklemeTarihi { get; set; }
+        public string Ekleyen { get; set; }
         public string No { get; set; }
         public Nullable<int> SicilId { get; set; }
         public string SirketKodu { get; set; }

@@ -14,7 +14,6 @@ using Microsoft.CodeAnalysis.CSharp.Scripting;
 using Microsoft.CodeAnalysis.Scripting;
 using System.Security.Cryptography;
 using System.Text.Json;
-using XmlParsingWithCSharp;
 namespace ObroTia
 {
     partial class EfaturaSmart

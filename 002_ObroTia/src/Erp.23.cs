@@ -1,9 +1,7 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraSpreadsheet.Import.Xls;
 using DevExpress.XtraSpreadsheet.Utils;
-using EntityLibrary;
 using Kutuphanem;
-using static ErpSistemNesneleri.Deger;
 
 namespace ObroTia
 {

@@ -19,9 +19,7 @@ using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Web;
 using ErpEntityLibrary.Administrators.TeknikServis;
-using ets;
 using Kutuphanem;
-using QUARIZA_ALL_PROGRAMS;
 namespace ObroTia
 {
     partial class Erp

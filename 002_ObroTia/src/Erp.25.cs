@@ -26,7 +26,6 @@ using System.IO;
 
 using System.ServiceModel;
 
-using ReportZeroOne.Library;
 
 
 

@@ -4,7 +4,6 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using Kutuphanem;
 using ErpEntityLibrary;
-using LogoKutuphanesi;
 using System.Data;
 using System.Data.Entity;
 using System.Data.Entity.Core;

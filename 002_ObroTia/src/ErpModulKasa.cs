@@ -1,5 +1,4 @@
 using System;
-using ANA;
 using ErpEntityLibrary;
 using System.Drawing;
 using System.Linq;

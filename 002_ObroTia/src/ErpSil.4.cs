@@ -313,7 +313,7 @@ namespace ObroTia
                                 // Logging reads the slip's type, number, date and description, so
                                 // it comes before the slip is removed.
                                 kres = Erp.CekSenetBordro_Turu_SozelGetir(bordrofis.Turu.Value);
-                                Erp.LogEkle("Çek Senet Bordrosu Sildi.Türü:" + kres + "  Fiş No : " + bordrofis.No, "Çek Senet Bordrosu Sildi.Türü:" + kres + "  Fiş No : " + bordrofis.No + " Tarihi :" + bordrofis.Tarih.Value.ToShortDateString() + " Açıklaması:" + bordrofis.Aciklama, (int)Modul.CekSenet, 2, bordrofis.ID, true, false, false);
+                                Erp.LogEkle("Çek Senet Bordrosu Sildi.Türü:" + kres + "  Fiş No : " + bordrofis.No, "Çek Senet Bordrosu Sildi.Türü:" + kres + "  Fiş No : " + bordrofis.No + " Tarihi :" + bordrofis.Tarih.Value.ToShortDateString() + " Açıklaması:" + bordrofis.Aciklama, (int)Erp.Modul.CekSenet, 2, bordrofis.ID, true, false, false);
                                 dgcc.CekSenetBordrolari.Remove(bordrofis);
                                 // This one save applies every change made in this context
                                 // together: the bank movements, cards, movements, current-account

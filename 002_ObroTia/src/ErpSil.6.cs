@@ -18,7 +18,6 @@ using System.Resources;
 using System.Drawing;
 using System.Management;
 using Microsoft.Win32;
-using Logo_Kutuphanesi;
 
 namespace ObroTia
 {

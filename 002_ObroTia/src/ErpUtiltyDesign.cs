@@ -24,7 +24,6 @@ using DevExpress.XtraMap.Native;
 using System.Transactions;
 using ObroTia.Class;
 using DevExpress.Utils.Svg;
-using MessagingToolkit.QRCode.Codec;
 using DevExpress.XtraPrinting.Native;
 using ObroTia.FormOteller.FormEvents;
 

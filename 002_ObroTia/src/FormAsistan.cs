@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using Google.Cloud.Speech.V1;
 using Google.Cloud.TextToSpeech.V1;
-using KutuphaneSondurum;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -13,8 +13,6 @@ using DevExpress.XtraTreeList.Helpers;
 using ErpEntityLibrary;
 using Kutuphanem.HelperClasses;
 using Kutuphanem.UygulamaSabitleri;
-using liste;
-using MessagingToolkit.QRCode.Helper;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using ErpEntityLibrary;
-using MessagingToolkit.QRCode.Codec;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;

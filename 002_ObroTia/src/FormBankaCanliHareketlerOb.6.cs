@@ -20,12 +20,10 @@ using DevExpress.XtraBars.Ribbon;
 using System.Management.Instrumentation;
 using DevExpress.XtraGrid.Views.Base;
 using System.Data.SqlClient;
-using MessagingToolkit.QRCode.Codec;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraLayout.Printing;
 using DevExpress.Utils;
-using MessagingToolkit.QRCode.Codec.Data;
 using System.Web;
 using FirebirdSql.Data.FirebirdClient;
 

@@ -9,7 +9,6 @@ using System.Data.Entity;
 using Kutuphanem;
 using DevExpress.XtraSpellChecker.Dictionaries;
 using System.Resources;
-using Logo_Kutuphanesi;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using Kutuphanem;
 
 namespace ObroTia

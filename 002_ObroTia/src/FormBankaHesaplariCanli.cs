@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Collections.Generic;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using MessagingToolkit.QRCode.Codec;
 using RestSharp;
 using ObroTia.Bankalar_ve_Turmob;
 using ObroTia.ModulSatis.Yazdirmalar;

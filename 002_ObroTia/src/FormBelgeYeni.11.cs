@@ -1,6 +1,3 @@
-using CefSharp;
-using CefSharp.DevTools.Debugger;
-using CefSharp.DevTools.Page;
 using DevExpress.Pdf;
 using DevExpress.XtraEditors;
 using DevExpress.XtraExport;

@@ -14,14 +14,11 @@ using System.Linq;
 using ErpEntityLibrary;
 using System.Drawing.Imaging;
 using System.Threading;
-using Google.Cloud.TextToSpeech.V1;
-using Google.Cloud.Speech.V1;
 using System.Transactions;
 using System.Data.Entity;
 using System.Web;
 using FirebirdSql.Data.FirebirdClient;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Logo_Kutuphanesi;
 
 namespace ObroTia
 {

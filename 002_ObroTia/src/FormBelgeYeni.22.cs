@@ -22,10 +22,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraVerticalGrid.Rows;
-using Entity;
 using ErpEntityLibrary;
-using Yazar;
-using static Google.Cloud.Speech.V1.RecognitionConfig.Types;
 
 
 namespace ObroTia

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Logo_Kutuphanesi;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Kutuphanem;
@@ -12,13 +11,10 @@ using System.Drawing.Printing;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.LookAndFeel;
 using System.Data;
-using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 
 using ErpEntityLibrary;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraSpreadsheet.Model;
-using AxcidvcallerLib;
 
 namespace ObroTia
 {

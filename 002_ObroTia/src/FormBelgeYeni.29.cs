@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ErpGeneralLibrary;
 using System.Transactions;
 using System.Management;
 using System.Xml.Serialization;
@@ -12,7 +11,6 @@ using ErpEntityLibrary;
 using ErpEntityLibrary.DTOModels;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
-using  IWshRuntimeLibrary ;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraBars;
@@ -22,7 +20,6 @@ using System.Drawing.Printing;
 using System.Security.Cryptography;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraSpellChecker;
-using hesapkutuphanesi;
 using DevExpress.XtraRichEdit.API.Native;
 using ObroTia.Vipmen;
 using System.Data.Entity;
@@ -30,7 +27,6 @@ using DevExpress.DataProcessing;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraLayout;
-using NPOI.Util;
 using System.Net.Mail;
 
 

@@ -5,7 +5,6 @@ using System.Data;
 using DevExpress.XtraCharts;
 using System.Data.OleDb;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 
 
 namespace ObroTia

@@ -1,9 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using EvroRel_Library.Kutuphane;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System;
 using System.ComponentModel;
 using System.Drawing;

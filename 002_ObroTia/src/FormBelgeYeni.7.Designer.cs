@@ -1,6 +1,5 @@
 using ObroTia.TemelClasslar;
 using DevExpress.XtraEditors;
-using Logo_Kutuphanesi;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -378,7 +378,7 @@ namespace ObroTia
                         {
                             if (Aktifcari.Aktif == false)
                             {
-                                Kutuphanem.FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!", 9999, Color.Red, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                                ObroTia.FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!", 9999, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                                 return;
                             }
                         }
@@ -415,7 +415,7 @@ namespace ObroTia
             }
             catch (Exception HATAYAKALANDI)
             {
-                string mesaj = Kutuphanem.FormMesaj.ShowBox("Cari Okumada Hata Oluştu!(" + cariId.ToString() + ") Hata Detayı :" + HATAYAKALANDI.ToString(), "Hata.", 3, Color.Red, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                string mesaj = ObroTia.FormMesaj.ShowBox("Cari Okumada Hata Oluştu!(" + cariId.ToString() + ") Hata Detayı :" + HATAYAKALANDI.ToString(), "Hata.", 3, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
 
             }
         }

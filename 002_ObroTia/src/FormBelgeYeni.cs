@@ -6,7 +6,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
-using CurrencyBox;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -23,8 +22,6 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraWaitForm;
 using ErpEntityLibrary;
 using FirebirdSql.Data.FirebirdClient;
-using Google.Cloud.TextToSpeech.V1;
-using MessagingToolkit.QRCode.Codec;
 
 namespace ObroTia
 {

@@ -18,8 +18,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.Data.Filtering;
 using ObroTia;
 
-using MessagingToolkit.QRCode.Codec.Ecc;
-using Logo_Kutuphanesi;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using ErpEntityLibrary.Migrations;

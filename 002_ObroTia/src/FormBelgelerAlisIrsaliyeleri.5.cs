@@ -9,7 +9,6 @@ using ObroTia.AppCode.ColumnActions;
 using ObroTia.AppCode.Controls;
 using ObroTia.AppCode.CustomForm;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System.Data.Entity;
 using System.Windows.Forms;
 

@@ -32,7 +32,6 @@ using DevExpress.XtraPdfViewer;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraSpreadsheet;
 using ErpEntityLibrary;
-using MessagingToolkit.QRCode.Codec;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;

@@ -12,7 +12,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using CurrencyBox;
 using DevExpress.XtraEditors.Repository;
 using ObroTia.ModulEdevlet;
 using DevExpress.XtraBars;

@@ -1,4 +1,3 @@
-using CurrencyBox;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit.Import;

@@ -6,7 +6,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using ErpEntityLibrary;
-using MessagingToolkit.QRCode.Codec;
 using System;
 using System.Data;
 using System.Data.Entity;

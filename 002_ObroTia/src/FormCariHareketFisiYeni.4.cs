@@ -16,7 +16,6 @@ using System.Windows.Forms;
 using ErpEntityLibrary;
 using DevExpress.XtraGrid.Views.Layout;
 using ObroTia.ModulMuhasebe;
-using Formlar;
 using System.Data.SqlClient;
 using System.Drawing;
 using FirebirdSql.Data.FirebirdClient;

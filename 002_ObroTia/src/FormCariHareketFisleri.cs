@@ -18,7 +18,6 @@ using System.Drawing;
 using DevExpress.XtraPrinting;
 using System.Timers;
 using System.Speech.Synthesis;
-using MessagingToolkit.QRCode.Codec;
 using ObroTia.ModulPersonel;
 using ObroTia.ModulSmm;
 using System.Data.OleDb;

@@ -3,7 +3,6 @@ using CefSharp.WinForms;
 using DevExpress.XtraDialogs;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.Win32;
 using System;

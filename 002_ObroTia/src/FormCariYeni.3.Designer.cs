@@ -2,7 +2,6 @@ using ErpEntityLibrary.Daos;
 using ErpEntityLibrary.InterfacesMethod;
 using ErpEntityLibrary.Situations;
 using Kutuphanem;
-using Quantum_Erp.Classlar;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -8,8 +8,6 @@ using ErpEntityLibrary;
 using System.Data.Entity;
 using System.Management;
 using DevExpress.Utils;
-using CefSharp;
-using CefSharp.WinForms;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Customization;

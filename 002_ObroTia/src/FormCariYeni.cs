@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using Microsoft.VisualBasic;
 using Kutuphanem.Stok;
 using DevExpress.XtraBars;

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ErpEntityLibrary;
 using DevExpress.XtraEditors;
-using Google.Cloud.TextToSpeech.V1;
-using Google.Cloud.Speech.V1;
 using Kutuphanem;
 using DevExpress.XtraMap;
 using System.Linq.Expressions;

@@ -1,9 +1,7 @@
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraMap;
-using Florence;
 using Kutuphanem;
 using Kutuphanem.Kontroller;
-using Logo;
 using System;
 using System.Data;
 using System.Data.SqlClient;

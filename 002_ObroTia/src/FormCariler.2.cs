@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ErpEntityLibrary;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

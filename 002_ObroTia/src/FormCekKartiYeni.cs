@@ -19,7 +19,6 @@ using System.Threading;
 using ErpEntityLibrary;
 using System.Data.Entity;
 using System.Linq.Expressions;
-using MessagingToolkit.QRCode.Codec;
 using System.Drawing.Imaging;
 using DevExpress.XtraBars;
 using FirebirdSql.Data.FirebirdClient;

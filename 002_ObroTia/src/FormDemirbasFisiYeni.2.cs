@@ -1,5 +1,4 @@
 using ErpEntityLibrary;
-using MessagingToolkit.QRCode.Codec;
 using RestSharp;
 using System;
 using System.Data.Entity;

@@ -5,8 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ErpEntityLibrary;
 using Kutuphanem;
-using Logo_Kutuphanesi;
-using MessagingToolkit.QRCode.Codec;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -12,8 +12,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using ErpEntityLibrary;
 using Kutuphanem;
-using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using System;
 using System.Data;
 using System.Drawing;

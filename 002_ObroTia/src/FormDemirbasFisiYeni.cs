@@ -9,7 +9,6 @@ using ErpEntityLibrary;
 using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using MessagingToolkit.QRCode.Codec;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Web;
 using DevExpress.Utils.Extensions;

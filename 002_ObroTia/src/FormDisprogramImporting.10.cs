@@ -19,7 +19,6 @@ using MySql.Data.MySqlClient;
 using DevExpress.XtraSpreadsheet;
 using Microsoft.CodeAnalysis.Scripting;
 using DevExpress.XtraPrinting.Export.Pdf;
-using CefSharp;
 using RestSharp;
 using System.Diagnostics;
 using System.Management;

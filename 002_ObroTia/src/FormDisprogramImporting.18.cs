@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using ErpEntityLibrary;
 using FirebirdSql.Data.FirebirdClient;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using System.Linq;
 using DevExpress.Printing.Native;
 

@@ -11,10 +11,8 @@ using DevExpress.XtraEditors.Repository;
 using System.Windows;
 using RestSharp;
 using DevExpress.LookAndFeel;
-using Google.Cloud.Speech.V1;
 using FirebirdSql.Data.FirebirdClient;
 using System.Management;
-using Google.Cloud.TextToSpeech.V1;
 using System.Speech.Synthesis;
 using MySql.Data.MySqlClient;
 

@@ -14,11 +14,9 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraNavBar;
 
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using CurrencyBox;
 
 namespace ObroTia
 {

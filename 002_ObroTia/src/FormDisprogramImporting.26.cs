@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Management;
 using System.Windows.Forms;
 
@@ -12,7 +11,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using ExportHelpers;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
@@ -22,7 +20,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System.Data.OleDb;
 using DevExpress.XtraPrinting;
 using Kutuphanem;
-using KutuphaneVeri;
 namespace ObroTia
 {
     public partial class FormDisprogramImporting : DevExpress.XtraEditors.XtraForm

@@ -8,28 +8,22 @@ using DevExpress.XtraGrid.Views.Base;
 using System.Net.Mail;
 using DevExpress.XtraEditors.Repository;
 using Kutuphanem;
-using CefSharp;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
 using System.Data.Entity;
-using CefSharp.WinForms;
 using RestSharp;
 using MySql.Data.MySqlClient;
 using FirebirdSql.Data.FirebirdClient;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraPrintingLinks;
 using System.Data;
-using MBOSOffice;
 using System.Windows.Forms;
 using System.Management;
 using DevExpress.XtraPrinting;
-using CurrencyBox;
 using System.Web;
 using DevExpress.XtraRichEdit.Commands;
-using Quantum_Erp.SqlDbProviders.ErpProvider;
 using System.Transactions;
 using DevExpress.XtraCharts.Native;
-using AxcidLib;
 
 namespace ObroTia
 { 

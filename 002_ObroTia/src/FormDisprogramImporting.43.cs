@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing.Printing;
-using Logo_Kutuphanesi;
 using Kutuphanem; 
 using ErpEntityLibrary;
 

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
 using Kutuphanem;
-using MessagingToolkit.QRCode.Codec;
 using Microsoft.CodeAnalysis.Scripting;
 using System;
 using System.Collections.Generic;

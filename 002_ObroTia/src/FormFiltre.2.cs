@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using ErpEntityLibrary;
 
-using CurrencyBox;
 
 using System.Web;
 using DevExpress.XtraVerticalGrid.Rows;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using Kutuphanem;
 using System.Data.SqlClient;
 

@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Repository;
 using ErpEntityLibrary;
 using System.Data.Entity;
 using DevExpress.Utils;
-using CurrencyBox;
 using static ObroTia.Erp;
 
 namespace ObroTia
@@ -174,7 +173,7 @@ namespace ObroTia
         }
         private void yeniToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormSicilYeni fm = new FormSicilYeni();
+            ModulKooperatif.FormSicilYeni fm = new ModulKooperatif.FormSicilYeni();
             fm.MdiParent = frmana;
             fm.Show();
         }
@@ -187,7 +186,7 @@ namespace ObroTia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                    FormSicilYeni fm = new FormSicilYeni();
+                    ModulKooperatif.FormSicilYeni fm = new ModulKooperatif.FormSicilYeni();
                     fm.gelenid = id;
                     fm.MdiParent = frmana;
                     fm.Show();
@@ -268,7 +267,7 @@ namespace ObroTia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                    FormSicilYeni fm = new FormSicilYeni();
+                    ModulKooperatif.FormSicilYeni fm = new ModulKooperatif.FormSicilYeni();
                     fm.gelenid = id;
                     // Same as edit, but with gelenkopya set.
                     fm.gelenkopya = true;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraReports.UI;
-using Logo_Kutuphanesi;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

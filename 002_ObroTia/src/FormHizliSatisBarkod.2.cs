@@ -3,7 +3,6 @@ using DevExpress.XtraTreeList.Columns;
 using ObroTia.ModulPerakende;
 using ErpEntityLibrary;
 using Kutuphanem;
-using MessagingToolkit.QRCode.Codec;
 using System;
 using System.ComponentModel;
 using System.Data;

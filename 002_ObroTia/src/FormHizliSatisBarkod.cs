@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Net.Mail;
 using System.Drawing;
-using MessagingToolkit.QRCode.Codec;
 using System.Speech.Synthesis;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraReports.UI;

@@ -13,7 +13,6 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraSpellChecker;
 using ErpEntityLibrary;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using Microsoft.CodeAnalysis.Scripting;
 using System;
 using System.Collections.Generic;

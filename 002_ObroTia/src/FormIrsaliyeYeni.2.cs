@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using CurrencyConverter;
 using DevExpress.XtraEditors;
 using Kutuphanem;
 using ErpEntityLibrary;

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
-using CurrencyBox;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraPrintingLinks;
@@ -23,7 +22,6 @@ using System.Xml.Linq;
 using System.Xml.XPath;
 using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraEditors.Popup;
-using Google.Cloud.TextToSpeech.V1;
 using DevExpress.DataAccess.Native.Excel;
 using System.Data.Entity;
 

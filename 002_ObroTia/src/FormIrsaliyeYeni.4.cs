@@ -11,9 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using System.Diagnostics;
-using Google.Cloud.Speech.V1;
-using Google.Cloud.TextToSpeech.V1;
-using MessagingToolkit.QRCode.Codec;
 
 namespace ObroTia
 {

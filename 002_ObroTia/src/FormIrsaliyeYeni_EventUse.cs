@@ -18,7 +18,6 @@ using DevExpress.XtraPivotGrid.Data;
 using System.Net.NetworkInformation;
 using DevExpress.XtraScheduler;
 using ObroTia.Kutuphanem;
-using Google.Cloud.TextToSpeech.V1;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraCharts;
 using DevExpress.XtraTreeList.Nodes;

@@ -1,6 +1,5 @@
 namespace ObroTia
 {
-    using CurrencyBox;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

@@ -10,8 +10,6 @@ using System.Speech.Synthesis;
 using System.Speech.Recognition.SrgsGrammar;
 using System.Speech.Recognition;
 using System.Linq;
-using Google.Cloud.TextToSpeech.V1;
-using Google.Cloud.Speech.V1;
 using ErpEntityLibrary;
 
 namespace ObroTia

@@ -9,7 +9,6 @@ using DevExpress.XtraPrinting;
 using ObroTia.Entities;
 using ObroTia.Entities.ManagerClass;
 using Kutuphanem;
-using Logo.Pasif;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -14,7 +14,6 @@ using System.Drawing.Drawing2D;
 using DevExpress.XtraGrid;
 using System.Management;
 using System.ServiceModel.Channels;
-using MessagingToolkit.QRCode.Codec;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraMap;
 using MySql.Data.MySqlClient;

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPivotGrid;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -67,7 +67,7 @@ namespace ObroTia
                 this.navBarItemExcel.Caption = Localization.Kaydet_Excel;
                 this.navBarItemPdfKaydet.Caption = Localization.Kaydet_Pdf;
                 this.navBarItemYazdir.Caption = Localization.Yazdır;
-                this.Text = ObroTia.Kutuphanem.ErpDil.Cevir(this.Text);
+                this.Text = ObroTia.ErpDil.Cevir(this.Text);
             }
         }
 
@@ -153,7 +153,7 @@ namespace ObroTia
                         {
                             // Errors are shown and not rethrown, so closing the form goes on even
                             // when the layout could not be stored.
-                            ObroTia.Kutuphanem.FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                            ObroTia.FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, ObroTia.FormMesaj.MesajTuru.Hata);
                         }
                     }
                     else
@@ -374,7 +374,7 @@ namespace ObroTia
         {
             if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1) == false)
             {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
 
@@ -386,7 +386,7 @@ namespace ObroTia
         {
             if (Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name, -1) == false)
             {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
 
@@ -412,7 +412,7 @@ namespace ObroTia
 
             if (Erp.MenuSilmeYetkileriniKontrolEt(this.Name, -1) == false)
             {
-                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
 
@@ -441,7 +441,7 @@ namespace ObroTia
                                 {
 
                                     string cevap = FormMesaj.ShowBox(sil.KasaKodu + " Kodlu " + sil.Adi + " İsimli Kasa Silinsinmi?",
-                                      "Dikkat ?", 100, System.Drawing.Color.Red, "Sil", "İptal", ErpEntityLibrary.FormMesaj.MesajTuru.Soru);
+                                      "Dikkat ?", 100, System.Drawing.Color.Red, "Sil", "İptal", ObroTia.FormMesaj.MesajTuru.Soru);
 
                                     // "1" is the first button, "Sil".
                                     if (cevap == "1")
@@ -455,7 +455,7 @@ namespace ObroTia
                                 else
                                 {
 
-                                    string cvo1 = FormMesaj.ShowBox("Kasa Hesabı " + KasaFisleriCount.Count().ToString() + " Adet Hareket Görmüş Silinemez!", "Kasa Hareket Görmüş!", 100, System.Drawing.Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                                    string cvo1 = FormMesaj.ShowBox("Kasa Hesabı " + KasaFisleriCount.Count().ToString() + " Adet Hareket Görmüş Silinemez!", "Kasa Hareket Görmüş!", 100, System.Drawing.Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                                     listele();
                                     return;
                                 }
@@ -463,7 +463,7 @@ namespace ObroTia
                             }
                             else
                             {
-                                string cvo2 = FormMesaj.ShowBox("Kasa Aktif Silinemez!Lütfen Aktif Değil Yapınız.", "Kasa Hesabı Aktif", 100, System.Drawing.Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                                string cvo2 = FormMesaj.ShowBox("Kasa Aktif Silinemez!Lütfen Aktif Değil Yapınız.", "Kasa Hesabı Aktif", 100, System.Drawing.Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                                 return;
 
                             }
@@ -473,14 +473,14 @@ namespace ObroTia
                     }
                     catch (Exception Ex)
                     {
-                        string cvp = FormMesaj.ShowBox("Hata Oluştu :" + Ex.ToString(), "Hata Oluştu", 100, System.Drawing.Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                        string cvp = FormMesaj.ShowBox("Hata Oluştu :" + Ex.ToString(), "Hata Oluştu", 100, System.Drawing.Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
 
                     }
 
                 }
                 catch (Exception Ex)
                 {
-                    string cvp = FormMesaj.ShowBox("Hata Oluştu :" + Ex.ToString(), "Hata Oluştu", 100, System.Drawing.Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                    string cvp = FormMesaj.ShowBox("Hata Oluştu :" + Ex.ToString(), "Hata Oluştu", 100, System.Drawing.Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -628,12 +628,12 @@ namespace ObroTia
                         // mode; with registry storage the menu item does nothing.
                         this.GridLayoutKaydedilmeyecek = true;
 
-                        FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, ErpEntityLibrary.FormMesaj.MesajTuru.Ok);
+                        FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, ObroTia.FormMesaj.MesajTuru.Ok);
                         this.Close();
                     }
                     catch (Exception hata)
                     {
-                        ObroTia.Kutuphanem.FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                        ObroTia.FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, ObroTia.FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -674,7 +674,7 @@ namespace ObroTia
         private void tümBakiyelerVirmanTutarınaAktarılsınToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string Sorusoranfrm = FormMesaj.ShowBox("Bakiyeler Virman Tutarına Aktarılsın mı ?",
-     "Dikkat", 9999, System.Drawing.Color.Red, "Aktar", "İptal", ErpEntityLibrary.FormMesaj.MesajTuru.Soru);
+     "Dikkat", 9999, System.Drawing.Color.Red, "Aktar", "İptal", ObroTia.FormMesaj.MesajTuru.Soru);
 
             if (Sorusoranfrm == "1")
             {
@@ -745,12 +745,12 @@ namespace ObroTia
 
             if (AktifKasa == null)
             {
-                FormMesaj.ShowBox("Önce Virman Edilecek Kasa Seçilmelidir.!", ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                FormMesaj.ShowBox("Önce Virman Edilecek Kasa Seçilmelidir.!", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
             else if (AktifKasa.DovizTuru != DovizTuru)
             {
-                FormMesaj.ShowBox("Virman Edilecek Kasa Döviz türü Seçimi Hatalı!." + "\n" + "Kasa Dövizleri Aynı Olmalıdır!", ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                FormMesaj.ShowBox("Virman Edilecek Kasa Döviz türü Seçimi Hatalı!." + "\n" + "Kasa Dövizleri Aynı Olmalıdır!", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
 
@@ -761,7 +761,7 @@ namespace ObroTia
                 // The selling rate is taken for the voucher date. Any exception leaves Kur at 1,
                 // and for a currency above 1 that value is then rejected below, so a failed lookup
                 // never saves at rate 1.
-                Kur = ObroTia.Kutuphanem.Erp.KurSatisGetir(dateEditTarih.DateTime.Date, DovizTuru, 20);
+                Kur = ObroTia.Erp.KurSatisGetir(dateEditTarih.DateTime.Date, DovizTuru, 20);
             }
             catch (Exception)
             {
@@ -772,7 +772,7 @@ namespace ObroTia
                 // A rate of 0 or 1 for a foreign currency is taken as a missing rate.
                 if (Kur == 1 || Kur == 0)
                 {
-                    FormMesaj.ShowBox("Kur Bilgisi Hatalı!", ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                    FormMesaj.ShowBox("Kur Bilgisi Hatalı!", ObroTia.FormMesaj.MesajTuru.Hata);
                     return;
                 }
 
@@ -845,7 +845,7 @@ namespace ObroTia
 
             }
 
-            FormMesaj.ShowBox(kayitsayisi.ToString() + " İşlemin " + okkayittamam.ToString() + " Tanesi Başarılı ile Kayıt edildi. ", ErpEntityLibrary.FormMesaj.MesajTuru.Ok);
+            FormMesaj.ShowBox(kayitsayisi.ToString() + " İşlemin " + okkayittamam.ToString() + " Tanesi Başarılı ile Kayıt edildi. ", ObroTia.FormMesaj.MesajTuru.Ok);
 
             this.simpleButton1.PerformClick();
 

@@ -15,7 +15,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -23,8 +23,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraSpellChecker;
 using QRCoder;
-using Google.Cloud.Speech.V1;
-using Google.Cloud.TextToSpeech.V1;
 using AutoCompleteStringCollection = System.Windows.Forms.AutoCompleteStringCollection;
 using System.Management;
 using System.Runtime.InteropServices.ComTypes;

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Transactions;
 using System.Speech.Synthesis;
 using System.Speech.AudioFormat;
-using Logo_Kutuphanesi;
 
 namespace ObroTia
 {

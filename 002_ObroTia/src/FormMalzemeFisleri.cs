@@ -8,7 +8,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using ErpEntityLibrary;
 using Kutuphanem;
-using MessagingToolkit.QRCode.Codec;
 using MySql.Data.MySqlClient;
 using RestSharp;
 using System;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using Quantum;
 using ErpEntityLibrary;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
@@ -20,7 +19,6 @@ using System.Windows;
 using DevExpress.XtraEditors;
 using ErpEntityLibrary.DTO;
 using System.Web;
-using Quantum.Helpers;
 
 
 namespace ObroTia

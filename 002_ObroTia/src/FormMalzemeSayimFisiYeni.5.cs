@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ErpEntityLibrary;
 using DevExpress.XtraEditors.Controls;
-using Logo_Kutuphanesi;
 using ObroTia.ModulDepo;
 using Kutuphanem;
 

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraRichEdit.Commands;
 using ErpEntityLibrary;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 
 namespace ObroTia
 {

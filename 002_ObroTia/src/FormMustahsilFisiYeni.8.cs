@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ErpEntityLibrary;
 using System.Transactions;
-using Logo;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSpellChecker;

@@ -27,7 +27,7 @@ namespace ObroTia
         {
             // Checked here rather than in the callers, so the menu item is the only entry point
             // for adding.
-            if (!Kutuphanem.Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1)) { FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", Kutuphanem.FormMesaj.MesajTuru.Hata); return; }
+            if (!ObroTia.Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1)) { FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata); return; }
             ObroTia.ModulKantar.FormKantarTartimYeni f = new ModulKantar.FormKantarTartimYeni();
             f.Show();
             // Show returns at once, so this refresh runs before the new form has saved anything.
@@ -43,7 +43,7 @@ namespace ObroTia
 
         private void düzenleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!Kutuphanem.Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name, -1)) { FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", Kutuphanem.FormMesaj.MesajTuru.Hata); return; }
+            if (!ObroTia.Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name, -1)) { FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata); return; }
             // Negative handles cover both "no focused row" and group rows, so neither opens the
             // editor.
             if (gridViewliste.FocusedRowHandle > -1)
@@ -362,7 +362,7 @@ namespace ObroTia
                 catch (Exception ex)
                 {
                     // The full exception, inner exception and stack trace are shown to the user.
-                    string hata = Kutuphanem.FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                    string hata = ObroTia.FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                     return;
                 }
             }
@@ -395,7 +395,7 @@ namespace ObroTia
                 }
                 catch (Exception ex)
                 {
-                    string hata = Kutuphanem.FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                    string hata = ObroTia.FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                     return;
                 }
             }
@@ -428,7 +428,7 @@ namespace ObroTia
                 }
                 catch (Exception ex)
                 {
-                    string hata = Kutuphanem.FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                    string hata = ObroTia.FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                     return;
                 }
             }

@@ -12,7 +12,6 @@ using FirebirdSql.Data.FirebirdClient;
 using ErpEntityLibrary;
 using System.ServiceModel.Description;
 using System.Globalization;
-using Google.Cloud.Speech.V1;
 using System.Media;
 using System.Speech.Recognition;
 using DevExpress.XtraSpellChecker;

@@ -43,7 +43,7 @@ namespace ObroTia
             // changes which permission entry is checked.
             if (!Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1))
             {
-                Kutuphanem.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", Kutuphanem.FormMesaj.MesajTuru.Hata);
+                ObroTia.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
 
@@ -61,7 +61,7 @@ namespace ObroTia
             // so an unauthorised user gets the message even with no row selected.
             if (!Erp.MenuSilmeYetkileriniKontrolEt(this.Name, -1))
             {
-                Kutuphanem.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", Kutuphanem.FormMesaj.MesajTuru.Hata);
+                ObroTia.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
 
@@ -254,7 +254,7 @@ namespace ObroTia
 
             if (!Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name, -1))
             {
-                Kutuphanem.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", Kutuphanem.FormMesaj.MesajTuru.Hata);
+                ObroTia.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
 
@@ -343,7 +343,7 @@ namespace ObroTia
             // Yeni.
             if (!Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1))
             {
-                Kutuphanem.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", Kutuphanem.FormMesaj.MesajTuru.Hata);
+                ObroTia.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
 
@@ -417,7 +417,7 @@ namespace ObroTia
         {
             if (!Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name, -1))
             {
-                Kutuphanem.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", Kutuphanem.FormMesaj.MesajTuru.Hata);
+                ObroTia.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
 
@@ -486,7 +486,7 @@ namespace ObroTia
 
             if (!Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name, -1))
             {
-                Kutuphanem.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", Kutuphanem.FormMesaj.MesajTuru.Hata);
+                ObroTia.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
 

@@ -19,9 +19,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using ErpEntityLibrary;
 using ErpEntityLibraryCopyTarget;
-using Google.Cloud.Speech.V1;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using DevExpress.XtraTab;
 
 namespace ObroTia

@@ -20,7 +20,6 @@ using ObroTia.ModulServisFisi;
 using ObroTia.ModulSiparisler;
 using ObroTia.OzelKutuphane;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using Kutuphanem;
 
 namespace ObroTia

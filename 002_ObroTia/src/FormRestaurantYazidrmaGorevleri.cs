@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using MessagingToolkit.QRCode.Codec;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

@@ -24,8 +24,6 @@ using DevExpress.XtraTreeList.Nodes;
 using ErpEntityLibrary;
 using FirebirdSql.Data.FirebirdClient;
 using Kutuphanem;
-using Logo_Kutuphanesi._Logo;
-using MessagingToolkit.QRCode.Codec;
 using Microsoft.SqlServer.Server;
 using System;
 using System.Data;

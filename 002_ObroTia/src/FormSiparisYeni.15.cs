@@ -31,7 +31,7 @@ namespace ObroTia
                 Siparisler belge = null;
         if (this.textEditFisno.Text == "")
                     {
-                        string mesajcik = ErpEntityLibrary.FormMesaj.ShowBox("Fiş No Boş Olamaz", "Boş Alanlar Var.", 5, Color.PowderBlue, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                        string mesajcik = ObroTia.FormMesaj.ShowBox("Fiş No Boş Olamaz", "Boş Alanlar Var.", 5, Color.PowderBlue, ObroTia.FormMesaj.MesajTuru.Hata);
                         this.ActiveControl = this.textEditFisno;
                         this.textEditFisno.Focus();
                         return;
@@ -42,7 +42,7 @@ namespace ObroTia
                 // uses the order date, not today's date.
                 if (ErpEntityLibrary.Erp.ModulKitlimi(ErpEntityLibrary.Erp.Modul.Siparis,dateEditTarih.DateTime)==true)
                 {
-                    string mesajcik = ErpEntityLibrary.FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                    string mesajcik = ObroTia.FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                     return;
                 }
                 
@@ -142,7 +142,7 @@ namespace ObroTia
                 {
                     // "2" is the second button, "Vazgeç", which cancels the save. Any other
                     // answer, including a timeout, continues.
-                    string result124 = ErpEntityLibrary.FormMesaj.ShowBox("Döviz Kurları Uyuşmuyor!Satırdaki Döviz Kuru sorunlu Devam Edilsin mi ? "  ,"Dikkat", 9999, Color.Red, "Devam Et", "Vazgeç", FormMesaj.MesajTuru.Soru);
+                    string result124 = ObroTia.FormMesaj.ShowBox("Döviz Kurları Uyuşmuyor!Satırdaki Döviz Kuru sorunlu Devam Edilsin mi ? "  ,"Dikkat", 9999, Color.Red, "Devam Et", "Vazgeç", FormMesaj.MesajTuru.Soru);
                     if (result124 == "2") { return; };
                 }
 
@@ -169,7 +169,7 @@ namespace ObroTia
                                 if (satirprojeid == 0)
                                 {
                                     string satirkodu = this.gridViewKalemler.GetRowCellValue(ii, "Kodu").ToString();
-                                    ErpEntityLibrary.FormMesaj.ShowBox(satirkodu + " Kodlu Malzemede Proje Kodu Seçilmesi Gerekli ", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
+                                    ObroTia.FormMesaj.ShowBox(satirkodu + " Kodlu Malzemede Proje Kodu Seçilmesi Gerekli ", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
                                     return;
                                 }
                             }
@@ -190,7 +190,7 @@ namespace ObroTia
                     {
                         if (FormMenu.AktifSirket.BelgelerdePlasiyerSecimiZorunlu == true)
                         {
-                            ErpEntityLibrary.FormMesaj.ShowBox("Plasiyer Seçimi Yapılmamış.", "Plasiyer Seçilmemiş", 15, Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                            ObroTia.FormMesaj.ShowBox("Plasiyer Seçimi Yapılmamış.", "Plasiyer Seçilmemiş", 15, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                             this.ActiveControl = this.gridLookUpEditPlasiyer;
                             this.gridLookUpEditPlasiyer.Focus();
                             return;
@@ -242,7 +242,7 @@ namespace ObroTia
                     catch { }
                     if (isk1 > 100 || isk2 > 100 || isk3 > 100 || isk4 > 100 || isk5 > 100 || isk6 > 100)
                     {
-                        ErpEntityLibrary.FormMesaj.ShowBox((ik + 1).ToString() + " Numaralı Satırda İsk % 100 den Fazla", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
+                        ObroTia.FormMesaj.ShowBox((ik + 1).ToString() + " Numaralı Satırda İsk % 100 den Fazla", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
                         return;
                     }
                 }
@@ -273,7 +273,7 @@ namespace ObroTia
                                         // A missing serial only warns. There is no return, so the
                                         // save continues and the line is stored with
                                         // TeknikServisMalzemeId 0.
-                                        ErpEntityLibrary.FormMesaj.ShowBox(malz.Kodu + " Kodlu Malzemede Seri No Seçimi Girişi Gerekli ", "Dikkat!", 999, ErpEntityLibrary.FormMesaj.MesajTuru.Bilinmeyen);
+                                        ObroTia.FormMesaj.ShowBox(malz.Kodu + " Kodlu Malzemede Seri No Seçimi Girişi Gerekli ", "Dikkat!", 999, ObroTia.FormMesaj.MesajTuru.Bilinmeyen);
                                     }
                                     else
                                     {
@@ -283,7 +283,7 @@ namespace ObroTia
                                         // save.
                                         if (tekserinfo.MalzemeId != malz.MalzemeId)
                                         {
-                                            ErpEntityLibrary.FormMesaj.ShowBox(malz.Kodu + " Kodlu Malzemede Seri No Seçimi Hatalı Doğru Serili Malzeme Seçimi Gerekli ", "Dikkat!", 999, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                                            ObroTia.FormMesaj.ShowBox(malz.Kodu + " Kodlu Malzemede Seri No Seçimi Hatalı Doğru Serili Malzeme Seçimi Gerekli ", "Dikkat!", 999, ObroTia.FormMesaj.MesajTuru.Hata);
                                             return;
                                         }
 
@@ -344,7 +344,7 @@ namespace ObroTia
 
                     if (sipdb.Count() != 0)
                     {
-                        var xxx = ErpEntityLibrary.FormMesaj.ShowBox(this.textEditFisno.Text + " Numaralı Kayıtlı Bir Sipariş Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Sipariş Var!.", 5, Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                        var xxx = ObroTia.FormMesaj.ShowBox(this.textEditFisno.Text + " Numaralı Kayıtlı Bir Sipariş Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Sipariş Var!.", 5, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                         this.ActiveControl = this.textEditFisno;
                         this.textEditFisno.Focus();
                         return;
@@ -365,7 +365,7 @@ namespace ObroTia
                     {
                         if (this.Aktifcari.Aktif == false)
                         {
-                            ErpEntityLibrary.FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!", 9999, Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                            ObroTia.FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!", 9999, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                             return;
                         }
                     }
@@ -381,7 +381,7 @@ namespace ObroTia
                 }
                 else
                 {
-                    var xxx = ErpEntityLibrary.FormMesaj.ShowBox("Ambar Seçimi Yapılmamıştır.\nLütfen Ambar Seçimi Yapınız.!", "Ambar Seçilmemiş!.", 5, Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                    var xxx = ObroTia.FormMesaj.ShowBox("Ambar Seçimi Yapılmamıştır.\nLütfen Ambar Seçimi Yapınız.!", "Ambar Seçilmemiş!.", 5, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                     this.ActiveControl = this.gridLookUpEditAmbar;
                     this.gridLookUpEditAmbar.Focus();
                     return;
@@ -394,7 +394,7 @@ namespace ObroTia
                 }
                 else
                 {
-                    var xxx = ErpEntityLibrary.FormMesaj.ShowBox("Şb/Bölüm Seçimi Yapılmamıştır.\nLütfen Şb/Bölüm  Seçimi Yapınız.!", "Şb/Bölüm  Seçilmemiş!.", 5, Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                    var xxx = ObroTia.FormMesaj.ShowBox("Şb/Bölüm Seçimi Yapılmamıştır.\nLütfen Şb/Bölüm  Seçimi Yapınız.!", "Şb/Bölüm  Seçilmemiş!.", 5, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                     this.ActiveControl = this.gridLookUpEditBolum;
                     this.gridLookUpEditBolum.Focus();
                     return;
@@ -421,7 +421,7 @@ namespace ObroTia
                 {
                     if (belge.CariId == null || belge.CariId == 0)
                     {
-                        ErpEntityLibrary.FormMesaj.ShowBox("Cari Hesap Seçilmeden Kayıt Edilemez!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
+                        ObroTia.FormMesaj.ShowBox("Cari Hesap Seçilmeden Kayıt Edilemez!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
                         return;
                     }
                 }
@@ -710,7 +710,7 @@ namespace ObroTia
                         {
                             if (i != this.gridViewKalemler.DataRowCount - 1)
                             {
-                                var xxx = ErpEntityLibrary.FormMesaj.ShowBox((i + 1).ToString() + " Nolu Satıdaki Malzeme Kodu Hatalıydı Kayıt Yapılmadı.!", "Malzeme Seçimi Hatalı!.", 5, Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                                var xxx = ObroTia.FormMesaj.ShowBox((i + 1).ToString() + " Nolu Satıdaki Malzeme Kodu Hatalıydı Kayıt Yapılmadı.!", "Malzeme Seçimi Hatalı!.", 5, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                             }
                                 continue;
                         }
@@ -905,7 +905,7 @@ namespace ObroTia
                             {
                                 if (belgedetay.TevkifatKodu == "" || belgedetay.TevkifatKodu == null)
                                 {
-                                    ErpEntityLibrary.FormMesaj.ShowBox("Satırda Tevkifat Oranı Var  İken Tevkifat Kodu Seçilmelidir.","Dikkat!",999,FormMesaj.MesajTuru.Hata);
+                                    ObroTia.FormMesaj.ShowBox("Satırda Tevkifat Oranı Var  İken Tevkifat Kodu Seçilmelidir.","Dikkat!",999,FormMesaj.MesajTuru.Hata);
                                 }
                             }
                         }
@@ -1194,7 +1194,7 @@ namespace ObroTia
                     db.SaveChanges();
                     // Set only once all writes have succeeded.
                     kayitedildi = true;
-                    ErpEntityLibrary.FormMesaj.ShowBox(belge.No + " Numaralı Sipariş Kayıt Edildi."+"("+belge.SiparisId+")", "Kayıt Başarılı.", 1, ErpEntityLibrary.FormMesaj.MesajTuru.Ok);
+                    ObroTia.FormMesaj.ShowBox(belge.No + " Numaralı Sipariş Kayıt Edildi."+"("+belge.SiparisId+")", "Kayıt Başarılı.", 1, ObroTia.FormMesaj.MesajTuru.Ok);
                     // The order is already stored at this point. Any failure while printing or
                     // refreshing is swallowed and does not stop the form from closing.
                     try

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using System.Data.Entity;
 using ErpEntityLibrary;
-using CurrencyBox;
 using DevExpress.XtraTab;
 using DevExpress.XtraPrinting.Export.Pdf;
 using DevExpress.XtraSpellChecker;

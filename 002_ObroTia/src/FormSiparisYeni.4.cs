@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraSpreadsheet.Commands;
-using EvroRel.Classes;
 using ObroTia.Datasetler;
 using ErpEntityLibrary;
 using Kutuphanem;

@@ -11,7 +11,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using ErpEntityLibrary;
 using FormNumaraSablonlariDinamik;
-using MessagingToolkit.QRCode.Codec;
 using Microsoft.CodeAnalysis.Scripting;
 using Microsoft.CodeAnalysis.Scripting.Hosting;
 using DevExpress.XtraGrid.Views.Base;

@@ -15,7 +15,6 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraScheduler;
 using ObroTia.Resources;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System.Security.Cryptography.X509Certificates;
 using DevExpress.Spreadsheet.Export;
 using DevExpress.Utils;

@@ -6,8 +6,6 @@ using System.Drawing;
 
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
-using EntityLayer;
-using Microsoft.Data.ConnectionUI;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.Odbc;
@@ -18,11 +16,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
 using DevExpress.XtraVerticalGrid;
-using IntegrationAPIUser;
 
-using EfaturaER20;
 using System.Security.Cryptography.X509Certificates;
-using Cloud.Kuryesis.Entegration;
 using QRCoder;
 using Newtonsoft.Json;
 using System.Security.Cryptography;

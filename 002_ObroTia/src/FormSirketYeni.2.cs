@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ErpEntityLibrary.Entities;
-using Logo;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

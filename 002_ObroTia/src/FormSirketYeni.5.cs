@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using ErpEntityLibrary.EntityModel;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using System.Data.Entity;
 using System.Windows.Forms;
 

@@ -3,22 +3,16 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Peldara;
 using Newtonsoft.Json;
 using DevExpress.XtraSpreadsheet.Forms;
-using static Peldara.Global;
 using System.Data.OleDb;
-using Logo_Kutuphanesi;
 using DevExpress.Pdf;
 using System.Diagnostics.Eventing.Reader;
 using System.Web;
 using System.Web.Util;
 using System.Data.Entity.Core.Metadata.Edm;
-using Google.Api;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting.Native;
-using ErpEntity;
-using MessagingToolkit.QRCode.Codec;
 
 namespace ObroTia
 {

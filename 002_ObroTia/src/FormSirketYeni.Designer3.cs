@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Transactions;
 using System.Windows.Forms;
-using CefSharp.WinForms;
-using CurrencyBox;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -20,14 +18,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 using FirebirdSql.Data.FirebirdClient;
-using GeneralTools;
 using Kutuphanem.BarkodVeEtiket;
 using Kutuphanem.Is_Kurali;
 using Kutuphanem.Is_Kurali.ECommerce;
 using Kutuphanem.Yuvarlama;
-using Logo;
 using MySql.Data.MySqlClient;
-using TokenizeApp;
 
 namespace ObroTia
 {

@@ -10,7 +10,6 @@ using ErpEntityLibrary.Personel;
 using ErpEntityLibrary.Shared;
 using ErpEntityLibrary.Stok;
 using Kutuphanem;
-using Logo;
 using System.Data.Entity;
 using System.Data.Entity.Validation;
 using System.Windows.Forms;

@@ -293,7 +293,7 @@ namespace ObroTia
                 try
                 {
                     Int32 tid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                    FormSicilYeni frmsicdef = new FormSicilYeni();
+                    ModulKooperatif.FormSicilYeni frmsicdef = new ModulKooperatif.FormSicilYeni();
                     frmsicdef.gelenid = tid;
                     frmsicdef.MdiParent = frmana;
                     frmsicdef.Show();

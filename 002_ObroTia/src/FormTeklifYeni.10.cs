@@ -12,7 +12,6 @@
   using DErp = DevExpress.Utils;
   using DevExpress.XtraGrid.Columns;
   using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-  using HControls;
   using Kutuphanem;
   using ErpEntityLibrary;
   using DevExpress.XtraCharts;
@@ -27,9 +26,6 @@
   using DevExpress.XtraSpellChecker;
   using System.Speech.Synthesis;
   using DevExpress.XtraTreeList;
-  using CefSharp;
-  using MessagingToolkit.QRCode.Codec;
-  using MessagingToolkit.QRCode.Codec.Data;
   using Kutuphanem;
   using System.Web.UI.WebControls;
   using DevExpress.XtraEditors.DXErrorProvider;

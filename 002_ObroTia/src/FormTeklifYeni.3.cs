@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Tile;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System;
 using System.Drawing;
 using System.Linq;

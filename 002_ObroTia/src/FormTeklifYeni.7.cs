@@ -11,7 +11,6 @@ using dr = System.Data.SqlClient.SqlDataReader;
 using da = System.Data.SqlClient.SqlDataAdapter;
 using Microsoft.CodeAnalysis.Scripting;
 using Microsoft.CodeAnalysis.Scripting.Hosting;
-using MessagingToolkit.QRCode.Codec;
 using System.Data.SqlClient;
 using System.Data.Entity;
 using System.Transactions;
@@ -44,9 +43,7 @@ using System.Data.OleDb;
 using DevExpress.XtraMap;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
-using CefSharp;
 using DevExpress.Utils.Extensions;
-using Google.Cloud.TextToSpeech.V1;
 
 namespace ObroTia
 {

@@ -6,10 +6,8 @@ using DevExpress.XtraBars;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
-using Din;
 using DevExpress.XtraSpellChecker.Parser;
 using DevExpress.XtraLayout.Customization;
-using Performance_Ware;
 using System.Web;
 using System.Speech;
 using ErpEntityLibrary;
@@ -32,8 +30,6 @@ using RestSharp;
 using DevExpress.XtraMap;
 using System.Collections.Concurrent;
 using System.Transactions;
-using CefSharp.DevTools.Audits;
-using Kutuphane;
 using System.Data.Entity.Infrastructure.Interception;
 namespace ObroTia
 {

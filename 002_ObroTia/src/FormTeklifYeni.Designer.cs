@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ErpEntityLibrary.Context;
 using ErpEntityLibrary.Entities;
-using Logo_Kutuphanesi;
 namespace ObroTia;
 
 public partial class FormTeklifYeni : XtraForm

@@ -31,7 +31,6 @@ using System.Runtime.CompilerServices;
 using System.Data.EntityClient;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Validation;
-using MessagingToolkit.QRCode.Codec;
 
 namespace ObroTia
 {

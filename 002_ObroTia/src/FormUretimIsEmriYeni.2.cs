@@ -1,5 +1,4 @@
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System;
 using System.Collections;
 using System.Data.SqlClient;

@@ -7,7 +7,6 @@ namespace ObroTia
     using DevExpress.XtraNavBar;
     using ErpEntityLibrary;
     using Kutuphanem;
-    using MessagingToolkit.QRCode.Codec;
     using System;
     using System.Collections.Generic;
     using System.Data;

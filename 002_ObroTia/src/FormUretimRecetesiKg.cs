@@ -16,7 +16,6 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraBars.Ribbon;
 using Kutuphanem;
 using System.Web;
-using Google.Cloud.TextToSpeech.V1;
 using System.Speech.Synthesis;
 using System.Management;
 using System.ServiceModel;

@@ -10,16 +10,8 @@ using DevExpress.XtraReports.UI;
 using ObroTia.Correspondence;
 using ObroTia.ErpClassLibraries;
 using ObroTia.Interface;
-using ObroTiaLibraries;
-using ObroTiaLibraries.ErpClassLibraries;
-using Kutuphane;
-using Kutuphane.Siparisler;
-using Kutuphane.Tables;
-using Logo;
-using Logo.Correspondence;
 using System;
 using System.Windows.Forms;
-using static KutuphaneCrm.EntityClassCrm;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace ObroTia

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using ErpEntityLibrary;
 using DevExpress.XtraRichEdit.API.Native;
-using Google.Cloud.TextToSpeech.V1;
 using DevExpress.ClipboardSource.SpreadsheetML;
 using System.Drawing.Imaging;
-using MessagingToolkit.QRCode.Codec;
 
 namespace ObroTia
 {

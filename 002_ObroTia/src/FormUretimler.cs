@@ -3,7 +3,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Kutuphanem;
-using MessagingToolkit.QRCode.Codec;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -12,7 +12,6 @@ using System.Web.UI.WebControls;
 using DevExpress.CodeParser;
 using DevExpress.XtraReports.UserDesigner;
 using DevExpress.DataProcessing;
-using Ini;
 using DevExpress.Pdf;
 using ObroTia;
 

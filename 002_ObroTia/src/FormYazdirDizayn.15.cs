@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using ObroTia.Raporlar;
 using ErpEntityLibrary;
-using MessagingToolkit.QRCode.Codec;
 using Microsoft.CodeAnalysis;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.Dashboard.Model;

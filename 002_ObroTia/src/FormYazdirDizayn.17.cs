@@ -1,4 +1,3 @@
-using CefSharp.WinForms;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
 using ErpEntityLibrary;

@@ -2,8 +2,6 @@ using Kutuphanem;
 using System;
 using DevExpress.XtraEditors;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
-using MessagingToolkit.QRCode.Codec;
 using System.Data;
 using System.Linq;
 using System.Linq.Expressions;

@@ -9,7 +9,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Data;
 using Kutuphanem;
-using Google.Cloud.TextToSpeech.V1;
 using System.ServiceModel;
 using System.Drawing.Drawing2D;
 using ObroTia.Raporlar;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UI;
-using Logo;
 using DevExpress.XtraBars;
 using System.Net.NetworkInformation;
 using System.IO;
@@ -22,7 +21,6 @@ using DevExpress.XtraPrinting;
 using ObroTia.Raporlar;
 using DevExpress.DataAccess.Excel;
 using System.Diagnostics.Eventing.Reader;
-using CurrencyBox;
 
 namespace ObroTia
 {

@@ -8,11 +8,8 @@ using DevExpress.XtraPrinting.Drawing;
 using System.Drawing;
 using System.Net.Mail;
 using ErpEntityLibrary;
-using Database;
-using Renksiz_TarihSaat;
 using MySql.Data.MySqlClient;
 using System.Data.Sql;
-using Erp_Yardımcısı;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data.Utils.GroupByEx;
@@ -20,10 +17,7 @@ using DevExpress.XtraReports.UI;
 using System.Data.SqlTypes;
 using DevExpress.DataProcessing.InMemoryDataProcessor;
 using System.Speech.Synthesis;
-using QuantumErp.View_Classes;
 using System.Speech.AudioFormat;
-using CefSharp.DevTools.Emulation;
-using QuantumErp.Erp_Settings;
 
 namespace ObroTia
 {

@@ -15,16 +15,10 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraDashboard;
 using DevExpress.XtraDashboard.Tiles;
 using Kutuphanem;
-using CefSharp;
-using CefSharp.WinForms;
-using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using DevExpress.DashboardCommon;
 using DevExpress.XtraPrinting.ExportConfigurationUI;
 using System.Speech.Synthesis;
 using Google;
-using Google.Cloud.TextToSpeech.V1;
-using Google.Cloud.Speech.V1;
 
 namespace ObroTia
 {

@@ -179,7 +179,7 @@ namespace ObroTia
             {
                 // Every failure ends here as a message box and is not rethrown, so the caller
                 // returns normally.
-                Kutuphanem.FormMesaj.ShowBox(hata.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                ObroTia.FormMesaj.ShowBox(hata.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
         }
     }

@@ -8,7 +8,6 @@ using ObroTia.Raporlar;
 using ObroTia.Raporlar.Musteri;
 using ObroTia.Raporlar.Musteri.AlisVeris;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System;
 using System.Data;
 using System.Drawing;

@@ -26,41 +26,30 @@ using DevExpress.XtraNavBar;
 using System.Data.Entity;
 using ErpEntityLibrary;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using ClosedXML.Excel;
 using ObroTia.Raporlar;
 using DevExpress.XtraReports.UI.PivotGrid;
 using System.Reflection.Emit;
-using Google.Cloud.TextToSpeech.V1;
-using Google.Cloud.Speech.V1;
 using System.Security.Cryptography;
 using System.Data.SqlClient;
 using QRCoder;
-using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using System.Speech.Synthesis;
 using DevExpress.DashboardCommon.Extension;
 using System.Data.OleDb;
-using CurrencyBoxData;
 using System.Data.SqlTypes;
 using DevExpress.XtraReports.Native;
 using FirebirdSql.Data.FirebirdClient;
 using System.Net.Mail;
-using ClosedXML.Excel.Drawings;
 using DevExpress.XtraReports.UserDesigner;
 using RestSharp;
 using System.Management;
-using Excel = Microsoft.Office.Interop.Excel;
 
 using System.Net.NetworkInformation;
-using AxCIDV5CALLERIDLib;
 using DevExpress.XtraMap;
 using MySql.Data.MySqlClient;
 using System.Net.WebSockets;
 
 using DevExpress.XtraMap.Drawing;
 
-using CefSharp;
-using CefSharp.WinForms;
 using DevExpress.XtraSplashScreen;
 
 using System.Web;

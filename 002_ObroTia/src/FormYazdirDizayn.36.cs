@@ -1,6 +1,5 @@
 #region Using Directives
 
-using CefSharp;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;

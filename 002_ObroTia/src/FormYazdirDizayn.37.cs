@@ -16,11 +16,9 @@ using RestSharp.Authenticators;
 using RestSharp;
 using System.Speech.Synthesis;
 using System.Speech.AudioFormat;
-using CallerIdCidV5;
 using System.Data;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler;
-using MessagingToolkit.QRCode.Codec;
 using ObroTia.Class;
 using ObroTia.Raporlar;
 using System.Data.OleDb;
@@ -29,7 +27,6 @@ using System.Net.Mail;
 using DevExpress.Spreadsheet;
 
 using FirebirdSql.Data.FirebirdClient;
-using Google.Cloud.Speech.V1;
 
 namespace ObroTia
 {

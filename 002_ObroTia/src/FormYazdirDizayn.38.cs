@@ -5,14 +5,10 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Views.Base;
 using System.Data.SqlClient;
-using MessagingToolkit.QRCode.Codec;
 using DevExpress.XtraPrinting;
 using DevExpress.Spreadsheet;
-using EvroRel_Core.Core;
-using EvroRel_Core.Core.INTERFACES;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraSpellChecker.Native;
-using EvroRel_Models.UTILS;
 
 namespace ObroTia
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using ErpEntityLibrary;
-using LOGO;
 using DevExpress.XtraPrinting.Drawing;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;

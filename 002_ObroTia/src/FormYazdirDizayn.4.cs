@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using MessagingToolkit.QRCode.Codec;
 using System;
 using ErpEntityLibrary;
 using System.Data;

@@ -30,8 +30,6 @@ using DevExpress.Office.Import.Html;
 using static DevExpress.Utils.Drawing.Helpers.NativeMethods;
 using DevExpress.XtraCharts.Native;
 using DevExpress.XtraCharts.Designer.Native;
-using ZXing.Reporting;
-using Logo;
 using DevExpress.DataAccess.Native.Excel;
 using DevExpress.XtraTreeList.Menu;
 using DevExpress.Drawing.Internal.Fonts.Interop;

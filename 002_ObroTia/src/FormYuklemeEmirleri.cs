@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using Kutuphanem;
 using DevExpress.Utils;
 using System.Security.Cryptography;
-using Logo_Kutuphanesi;
 using DevExpress.XtraPrinting.Export.Pdf;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Export;

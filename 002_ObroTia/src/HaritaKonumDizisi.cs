@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Drawing.Text;
 using System.Drawing.Printing;
 using System.Management;
-using Google.Cloud.TextToSpeech.V1;
 using System.Media;
 using System.Runtime.Remoting.Messaging;
 using System.Web.UI.WebControls;

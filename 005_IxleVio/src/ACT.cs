@@ -13,7 +13,9 @@ namespace IxleVio
         /// COMPANYID sits next to ACTID, so code that looks up an account should supply both values
         /// rather than ACTID alone.
         /// </summary>
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 0)]
         public int COMPANYID { get; set; }
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 1)]
         public int ACTID { get; set; }
         /// <summary>
         /// Nullable value-type columns such as this one read back as null when the database holds

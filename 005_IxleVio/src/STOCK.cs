@@ -12,7 +12,9 @@ namespace IxleVio
         /// COMPANYID comes before STOCKID, so stock lookups should scope by company as well as by
         /// item id.
         /// </summary>
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 0)]
         public int COMPANYID { get; set; }
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 1)]
         public int STOCKID { get; set; }
         public Nullable<short> STOCKTYPE { get; set; }
         public string STOCKNO { get; set; }

@@ -8,8 +8,11 @@ namespace IxleVio
     /// </summary>
     public class STOCKBARCODES
     {
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 0)]
         public int COMPANYID { get; set; }
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 1)]
         public int STOCKID { get; set; }
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 2)]
         public int UNITID { get; set; }
         public Nullable<int> ITEMNO { get; set; }
         public Nullable<int> BARCODETYPE { get; set; }

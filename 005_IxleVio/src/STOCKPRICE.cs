@@ -8,9 +8,13 @@ namespace IxleVio
     /// </summary>
     public class STOCKPRICE
     {
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 0)]
         public int COMPANYID { get; set; }
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 1)]
         public int STOCKID { get; set; }
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 2)]
         public int GRADEID { get; set; }
+        [System.ComponentModel.DataAnnotations.Key, System.ComponentModel.DataAnnotations.Schema.Column(Order = 3)]
         public short STOCKPRICETYPEID { get; set; }
         public string CURRCODE { get; set; }
         public string DESCRIPTION { get; set; }

@@ -4,16 +4,22 @@ namespace DevExpress.DashboardCommon
     public delegate void CustomizeExportDocumentEventHandler(object a0, global::System.EventArgs a1);
     public partial class CustomParametersEventArgs : global::System.EventArgs
     {
+        global::DevExpress.DashboardCommon.ParametersObject _Parameters;
+        public global::DevExpress.DashboardCommon.ParametersObject Parameters { get { return _Parameters ?? (_Parameters = new global::DevExpress.DashboardCommon.ParametersObject()); } set { _Parameters = value; } }
     }
     public delegate void CustomParametersEventHandler(object a0, global::System.EventArgs a1);
     public partial class DashboardConfigureDataConnectionEventArgs : global::System.EventArgs
     {
+        public object ConnectionParameters { get; set; }
     }
     public delegate void DashboardConfigureDataConnectionEventHandler(object a0, global::System.EventArgs a1);
     public partial class DashboardObjectDataSource
     {
     }
     public delegate void DataLoadingEventHandler(object a0, global::System.EventArgs a1);
+    public partial class ParametersObject
+    {
+    }
 }
 namespace DevExpress.DashboardCommon.Extension
 {

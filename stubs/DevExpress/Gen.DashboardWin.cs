@@ -1,18 +1,63 @@
 // Stand-in for DevExpress (not served by any registry): DashboardWin types, members and options the callers use, as plain settable holders.
 namespace DevExpress.DashboardWin
 {
-    public partial class CustomizeDashboardTitleEventArgs : global::System.EventArgs
+    public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
     {
     }
+    public partial class CustomizeDashboardTitleEventArgs : global::System.EventArgs
+    {
+        global::DevExpress.DashboardWin.ItemsObject _Items;
+        public global::DevExpress.DashboardWin.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.DashboardWin.ItemsObject()); } set { _Items = value; } }
+    }
     public delegate void CustomizeDashboardTitleEventHandler(object a0, global::System.EventArgs a1);
+    public partial class DashboardObject
+    {
+        global::DevExpress.DashboardWin.DataSourcesObject _DataSources;
+        public global::DevExpress.DashboardWin.DataSourcesObject DataSources { get { return _DataSources ?? (_DataSources = new global::DevExpress.DashboardWin.DataSourcesObject()); } set { _DataSources = value; } }
+    }
     public partial class DashboardToolbarItem
     {
+        public string Caption { get; set; }
     }
     public partial class DashboardToolbarItemClickEventArgs : global::System.EventArgs
     {
     }
-    public partial class DashboardViewer
+    public partial class DashboardViewer : global::System.Windows.Forms.Control
     {
+        public event global::DevExpress.DashboardCommon.CustomParametersEventHandler CustomParameters;
+        public event global::DevExpress.DashboardCommon.DashboardConfigureDataConnectionEventHandler ConfigureDataConnection;
+        public global::System.Drawing.Size Size { get; set; }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        public bool AsyncMode { get; set; }
+        global::DevExpress.DashboardWin.AppearanceSettings _Appearance;
+        public global::DevExpress.DashboardWin.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.DashboardWin.AppearanceSettings()); } set { _Appearance = value; } }
+      public void LoadDashboard(string a0) { }
+        public int TabIndex { get; set; }
+        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
+        public event global::DevExpress.DashboardCommon.CustomizeExportDocumentEventHandler CustomizeExportDocument;
+        public event global::DevExpress.DashboardWin.CustomizeDashboardTitleEventHandler CustomizeDashboardTitle;
+        public event global::DevExpress.DashboardCommon.DataLoadingEventHandler DataLoading;
+        public global::System.Windows.Forms.DockStyle Dock { get; set; }
+        public bool AllowPrintDashboardItems { get; set; }
+      public void ReloadData() { }
+        global::DevExpress.DashboardWin.DashboardObject _Dashboard;
+        public global::DevExpress.DashboardWin.DashboardObject Dashboard { get { return _Dashboard ?? (_Dashboard = new global::DevExpress.DashboardWin.DashboardObject()); } set { _Dashboard = value; } }
+        global::DevExpress.DashboardWin.DataSourceOptionsObject _DataSourceOptions;
+        public global::DevExpress.DashboardWin.DataSourceOptionsObject DataSourceOptions { get { return _DataSourceOptions ?? (_DataSourceOptions = new global::DevExpress.DashboardWin.DataSourceOptionsObject()); } set { _DataSourceOptions = value; } }
+    }
+    public partial class DataSourceOptionsObject
+    {
+        public global::DevExpress.DataAccess.DocumentLoadingBehavior ObjectDataSourceLoadingBehavior { get; set; }
+    }
+    public partial class DataSourcesObject
+    {
+      public void Add(global::DevExpress.DashboardCommon.DashboardObjectDataSource a0) { }
+        public int Count { get; set; }
+    }
+    public partial class ItemsObject
+    {
+      public void Add(global::DevExpress.DashboardWin.DashboardToolbarItem a0) { }
     }
 }
 namespace DevExpress.DashboardWin.Native

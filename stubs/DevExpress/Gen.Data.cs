@@ -28,19 +28,20 @@ namespace DevExpress.Data.Filtering
 {
     public partial class CriteriaToWhereClauseHelper
     {
+      public static string GetDataSetWhere(object a0) { return default; }
     }
 }
-namespace DevExpress.Data.Filtering.Helpers.SubExprHelper
+namespace DevExpress.Data.Filtering.Helpers
 {
-    internal static class NamespaceDoc { }
+    public partial class SubExprHelper
+    {
+    }
 }
 namespace DevExpress.Data.Helpers
 {
-    internal static class NamespaceDoc { }
-}
-namespace DevExpress.Data.Helpers.ExpressiveSortInfo
-{
-    internal static class NamespaceDoc { }
+    public partial class ExpressiveSortInfo
+    {
+    }
 }
 namespace DevExpress.Data.Linq
 {
@@ -67,7 +68,7 @@ namespace DevExpress.Data.Mask
 }
 namespace DevExpress.Data.PivotGrid
 {
-    public enum PivotSummaryType {  }
+    public enum PivotSummaryType { Custom }
 }
 namespace DevExpress.Data.PLinq
 {

@@ -1,13 +1,18 @@
 // Stand-in for DevExpress (not served by any registry): DataAccess types, members and options the callers use, as plain settable holders.
 namespace DevExpress.DataAccess
 {
-    public enum DocumentLoadingBehavior {  }
+    public enum DocumentLoadingBehavior { LoadAsIs }
 }
 namespace DevExpress.DataAccess.ConnectionParameters
 {
-    public enum MsSqlAuthorizationType {  }
+    public enum MsSqlAuthorizationType { SqlServer, Windows }
     public partial class MsSqlConnectionParameters
     {
+        public global::DevExpress.DataAccess.ConnectionParameters.MsSqlAuthorizationType AuthorizationType { get; set; }
+        public string UserName { get; set; }
+        public string Password { get; set; }
+        public string ServerName { get; set; }
+        public string DatabaseName { get; set; }
     }
 }
 namespace DevExpress.DataAccess.Excel

@@ -4,11 +4,8 @@ namespace DevExpress.Drawing
     public partial class DXFont
     {
     }
-    public enum DXFontStyle {  }
+    public enum DXFontStyle { Bold, Underline }
     public partial class DXMargins
-    {
-    }
-    public partial class Printing
     {
     }
 }
@@ -24,7 +21,9 @@ namespace DevExpress.Drawing.Internal.Fonts.Interop
 {
     internal static class NamespaceDoc { }
 }
-namespace DevExpress.Drawing.Printing.Internal.DXPageSizeInfo
+namespace DevExpress.Drawing.Printing.Internal
 {
-    internal static class NamespaceDoc { }
+    public partial class DXPageSizeInfo
+    {
+    }
 }

@@ -3,5 +3,7 @@ namespace DevExpress.Skins
 {
     public partial class SkinManager
     {
+      public static void EnableMdiFormSkins() { }
+      public static void EnableFormSkins() { }
     }
 }

@@ -3,5 +3,6 @@ namespace DevExpress.UserSkins
 {
     public partial class BonusSkins
     {
+      public static void Register() { }
     }
 }

@@ -3,12 +3,21 @@ namespace DevExpress.Utils
 {
     public partial class Animation
     {
+        static global::DevExpress.Utils.WaitingAnimatorTypeObject _WaitingAnimatorType;
+        public static global::DevExpress.Utils.WaitingAnimatorTypeObject WaitingAnimatorType { get { return _WaitingAnimatorType ?? (_WaitingAnimatorType = new global::DevExpress.Utils.WaitingAnimatorTypeObject()); } set { _WaitingAnimatorType = value; } }
+    }
+    public partial class ColumnsObject
+    {
+        public bool StoreLayout { get; set; }
+        public bool StoreAppearance { get; set; }
+        public bool StoreAllOptions { get; set; }
     }
     public partial class DefaultImage
     {
     }
     public partial class DeserializationSettings
     {
+      public static void RegisterTrustedClass(string a0) { }
     }
     public partial class DPIAwareImageCollection
     {
@@ -16,18 +25,31 @@ namespace DevExpress.Utils
     public partial class DPIAwareImageCollectionStreamer
     {
     }
-    public enum GroupElementLocation {  }
+    public enum GroupElementLocation { AfterText }
     public partial class HyperlinkClickEventArgs : global::System.EventArgs
     {
     }
     public partial class ImageCollection
     {
+        global::DevExpress.Utils.ImagesObject _Images;
+        public global::DevExpress.Utils.ImagesObject Images { get { return _Images ?? (_Images = new global::DevExpress.Utils.ImagesObject()); } set { _Images = value; } }
+      public void InsertImage(global::System.Drawing.Bitmap a0, string a1, global::System.Type a2, int a3) { }
+      public void InsertGalleryImage(string a0, string a1, object a2, int a3) { }
+        global::DevExpress.Utils.ImageCollectionStreamer _ImageStream;
+        public global::DevExpress.Utils.ImageCollectionStreamer ImageStream { get { return _ImageStream ?? (_ImageStream = new global::DevExpress.Utils.ImageCollectionStreamer()); } set { _ImageStream = value; } }
+        public global::System.Drawing.Size ImageSize { get; set; }
+      public void InsertImage(object a0, string a1, global::System.Type a2, int a3, string a4) { }
     }
     public partial class ImageCollectionStreamer
     {
     }
     public partial class ImageOptions
     {
+    }
+    public partial class ImagesObject
+    {
+      public void SetKeyName(int a0, string a1) { }
+      public void Clear() { }
     }
     public partial class KeyShortcut
     {
@@ -36,10 +58,18 @@ namespace DevExpress.Utils
     public partial class LocalImageLocator
     {
     }
-    public enum Locations {  }
-    public enum OptionsLayoutBase {  }
+    public enum Locations { Top }
+    public enum OptionsLayoutBase { FullLayout }
     public partial class OptionsLayoutGrid
     {
+        public bool StoreFormatRules { get; set; }
+        public bool StoreVisualOptions { get; set; }
+        public bool StoreDataSettings { get; set; }
+        public bool StoreAppearance { get; set; }
+        public bool StoreAllOptions { get; set; }
+        global::DevExpress.Utils.ColumnsObject _Columns;
+        public global::DevExpress.Utils.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.Utils.ColumnsObject()); } set { _Columns = value; } }
+      public void Reset() { }
     }
     public partial class PointFloat
     {
@@ -49,17 +79,23 @@ namespace DevExpress.Utils
     }
     public partial class SvgImageCollection
     {
+      public void Add(string a0, object a1) { }
+        public global::System.Drawing.Size ImageSize { get; set; }
     }
-    public enum SvgImageColorizationMode {  }
+    public enum SvgImageColorizationMode { Full }
     public partial class TextOptions
     {
         public global::DevExpress.Utils.WordWrap WordWrap { get; set; }
     }
-    public enum ToolTipAnchor {  }
+    public enum ToolTipAnchor { Default }
     public partial class ToolTipController
     {
     }
-    public enum WordWrap {  }
+    public partial class WaitingAnimatorTypeObject
+    {
+        public object Bars { get; set; }
+    }
+    public enum WordWrap { Wrap, NoWrap }
 }
 namespace DevExpress.Utils.About
 {
@@ -100,16 +136,14 @@ namespace DevExpress.Utils.Drawing
     public partial class FontInfo
     {
     }
-    public enum ImageLayoutMode {  }
-    public enum ProgressAnimationMode {  }
+    public enum ImageLayoutMode { Stretch }
+    public enum ProgressAnimationMode { PingPong, Cycle }
 }
 namespace DevExpress.Utils.Drawing.Helpers
 {
-    internal static class NamespaceDoc { }
-}
-namespace DevExpress.Utils.Drawing.Helpers.NativeMethods
-{
-    internal static class NamespaceDoc { }
+    public partial class NativeMethods
+    {
+    }
 }
 namespace DevExpress.Utils.Extensions
 {
@@ -129,11 +163,26 @@ namespace DevExpress.Utils.Gesture
 }
 namespace DevExpress.Utils.Html
 {
+    public partial class CssVisibilityObject : global::System.Windows.Forms.Control
+    {
+    }
     public partial class DxHtmlElement
+    {
+        public bool Hidden { get; set; }
+        global::DevExpress.Utils.Html.StyleObject _Style;
+        public global::DevExpress.Utils.Html.StyleObject Style { get { return _Style ?? (_Style = new global::DevExpress.Utils.Html.StyleObject()); } set { _Style = value; } }
+    }
+    public partial class HtmlTemplate
     {
     }
     public partial class Internal
     {
+        public static global::DevExpress.Utils.Html.CssVisibilityObject CssVisibility { get; set; }
+    }
+    public partial class StyleObject
+    {
+      public void SetBackgroundColor(string a0) { }
+      public void SetVisibility(bool a0) { }
     }
 }
 namespace DevExpress.Utils.Layout
@@ -170,17 +219,18 @@ namespace DevExpress.Utils.StructuredStringIO
 }
 namespace DevExpress.Utils.Svg
 {
+    public partial class CommonSvgImages
+    {
+    }
     public partial class SvgImage
     {
     }
 }
-namespace DevExpress.Utils.Svg.CommonSvgImages
+namespace DevExpress.Utils.Taskbar.Core
 {
-    internal static class NamespaceDoc { }
-}
-namespace DevExpress.Utils.Taskbar.Core.TaskbarAssistant
-{
-    internal static class NamespaceDoc { }
+    public partial class TaskbarAssistant
+    {
+    }
 }
 namespace DevExpress.Utils.Text
 {

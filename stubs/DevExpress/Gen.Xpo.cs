@@ -5,7 +5,9 @@ namespace DevExpress.Xpo
     {
     }
 }
-namespace DevExpress.Xpo.DB.DataStoreLongrunnersWatch
+namespace DevExpress.Xpo.DB
 {
-    internal static class NamespaceDoc { }
+    public partial class DataStoreLongrunnersWatch
+    {
+    }
 }

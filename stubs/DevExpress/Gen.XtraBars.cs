@@ -3,48 +3,156 @@ namespace DevExpress.XtraBars
 {
     public partial class Bar
     {
+        public string Text { get; set; }
+        public global::DevExpress.XtraBars.BarDockStyle DockStyle { get; set; }
+        public int DockRow { get; set; }
+        public int DockCol { get; set; }
+        public string BarName { get; set; }
+        global::DevExpress.XtraBars.OptionsBarSettings _OptionsBar;
+        public global::DevExpress.XtraBars.OptionsBarSettings OptionsBar { get { return _OptionsBar ?? (_OptionsBar = new global::DevExpress.XtraBars.OptionsBarSettings()); } set { _OptionsBar = value; } }
+        global::DevExpress.XtraBars.LinksPersistInfoObject _LinksPersistInfo;
+        public global::DevExpress.XtraBars.LinksPersistInfoObject LinksPersistInfo { get { return _LinksPersistInfo ?? (_LinksPersistInfo = new global::DevExpress.XtraBars.LinksPersistInfoObject()); } set { _LinksPersistInfo = value; } }
+        public global::DevExpress.XtraBars.BarCanDockStyle CanDockStyle { get; set; }
     }
-    public partial class BarButtonItem
+    public partial class BarButtonItem : global::DevExpress.XtraBars.BarItem
     {
+        public string Caption { get; set; }
+        public global::DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
+        public string Name { get; set; }
+        global::DevExpress.XtraBars.ItemAppearanceObject _ItemAppearance;
+        public global::DevExpress.XtraBars.ItemAppearanceObject ItemAppearance { get { return _ItemAppearance ?? (_ItemAppearance = new global::DevExpress.XtraBars.ItemAppearanceObject()); } set { _ItemAppearance = value; } }
+        global::DevExpress.XtraBars.ImageOptionsObject _ImageOptions;
+        public global::DevExpress.XtraBars.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraBars.ImageOptionsObject()); } set { _ImageOptions = value; } }
+        public int Id { get; set; }
+        public global::DevExpress.XtraBars.BarItemLinkAlignment Alignment { get; set; }
+        public event global::DevExpress.XtraBars.ItemClickEventHandler ItemClick;
+        public string Description { get; set; }
+        public global::DevExpress.XtraBars.BarItemImageToTextAlignment ImageToTextAlignment { get; set; }
     }
-    public enum BarCanDockStyle {  }
-    public partial class BarDockControl
+    public enum BarCanDockStyle { Bottom }
+    public partial class BarDockControl : global::System.Windows.Forms.Control
     {
+        global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager _Manager;
+        public global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager Manager { get { return _Manager ?? (_Manager = new global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager()); } set { _Manager = value; } }
+        public global::System.Drawing.Point Location { get; set; }
+        public global::System.Windows.Forms.DockStyle Dock { get; set; }
+        public bool CausesValidation { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
     }
-    public enum BarDockStyle {  }
-    public partial class BarHeaderItem
+    public enum BarDockStyle { Top, Bottom }
+    public partial class BarHeaderItem : global::DevExpress.XtraBars.BarItem
     {
+        public string Caption { get; set; }
+        public string Name { get; set; }
+        public int Id { get; set; }
     }
     public partial class BarItem
     {
     }
-    public enum BarItemImageToTextAlignment {  }
-    public enum BarItemLinkAlignment {  }
-    public enum BarItemPaintStyle {  }
-    public partial class BarStaticItem
+    public enum BarItemImageToTextAlignment { BeforeText }
+    public enum BarItemLinkAlignment { Right }
+    public enum BarItemPaintStyle { CaptionGlyph }
+    public partial class BarStaticItem : global::DevExpress.XtraBars.BarItem
     {
+        public string Caption { get; set; }
+        public string Name { get; set; }
+        public int Id { get; set; }
+        public global::DevExpress.XtraBars.BarItemLinkAlignment Alignment { get; set; }
+        public global::DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
+        global::DevExpress.XtraBars.ImageOptionsObject _ImageOptions;
+        public global::DevExpress.XtraBars.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraBars.ImageOptionsObject()); } set { _ImageOptions = value; } }
+        global::DevExpress.XtraBars.ItemAppearanceObject _ItemAppearance;
+        public global::DevExpress.XtraBars.ItemAppearanceObject ItemAppearance { get { return _ItemAppearance ?? (_ItemAppearance = new global::DevExpress.XtraBars.ItemAppearanceObject()); } set { _ItemAppearance = value; } }
     }
-    public partial class BarSubItem
+    public partial class BarSubItem : global::DevExpress.XtraBars.BarItem
     {
+        public string Caption { get; set; }
+        public global::DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
+        public string Name { get; set; }
+        global::DevExpress.XtraBars.LinksPersistInfoObject _LinksPersistInfo;
+        public global::DevExpress.XtraBars.LinksPersistInfoObject LinksPersistInfo { get { return _LinksPersistInfo ?? (_LinksPersistInfo = new global::DevExpress.XtraBars.LinksPersistInfoObject()); } set { _LinksPersistInfo = value; } }
+        global::DevExpress.XtraBars.ImageOptionsObject _ImageOptions;
+        public global::DevExpress.XtraBars.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraBars.ImageOptionsObject()); } set { _ImageOptions = value; } }
+        public int Id { get; set; }
+    }
+    public partial class ControlsObject
+    {
+      public void Add(global::DevExpress.XtraEditors.LabelControl a0) { }
     }
     public partial class FormAssistant
+    {
+    }
+    public partial class ImageOptionsObject
+    {
+        global::DevExpress.Utils.Svg.SvgImage _SvgImage;
+        public global::DevExpress.Utils.Svg.SvgImage SvgImage { get { return _SvgImage ?? (_SvgImage = new global::DevExpress.Utils.Svg.SvgImage()); } set { _SvgImage = value; } }
+    }
+    public partial class ItemAppearanceObject
+    {
+        public global::DevExpress.XtraBars.NormalObject Normal { get; set; }
+    }
+    public partial class ItemClickEventArgs : global::System.EventArgs
     {
     }
     public delegate void ItemClickEventHandler(object a0, global::System.EventArgs a1);
     public partial class LinkPersistInfo
     {
     }
-    public partial class PopupControlContainer
+    public partial class LinksPersistInfoObject
     {
+      public void AddRange(global::DevExpress.XtraBars.LinkPersistInfo[] a0) { }
     }
-    public partial class SkinBarSubItem
+    public partial class NormalObject : global::System.Windows.Forms.Control
     {
+        global::DevExpress.XtraBars.OptionsSettings _Options;
+        public global::DevExpress.XtraBars.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraBars.OptionsSettings()); } set { _Options = value; } }
+        public global::System.Drawing.Color ForeColor { get; set; }
     }
-    public partial class SkinDropDownButtonItem
+    public partial class OptionsBarSettings
     {
+        public bool UseWholeRow { get; set; }
+        public bool DrawDragBorder { get; set; }
+        public bool AllowQuickCustomization { get; set; }
     }
-    public partial class SkinPaletteDropDownButtonItem
+    public partial class OptionsSettings
     {
+        public bool UseForeColor { get; set; }
+    }
+    public partial class PopupControlContainer : global::System.Windows.Forms.Control
+    {
+      public void Hide() { }
+      public void Show() { }
+      public void ResumeLayout(bool a0) { }
+      public void PerformLayout() { }
+        public bool Visible { get; set; }
+        public int TabIndex { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
+        public string Name { get; set; }
+        global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager _Manager;
+        public global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager Manager { get { return _Manager ?? (_Manager = new global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager()); } set { _Manager = value; } }
+        public global::System.Drawing.Point Location { get; set; }
+        public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+      public void SuspendLayout() { }
+    }
+    public partial class SkinBarSubItem : global::DevExpress.XtraBars.BarItem
+    {
+        public string Caption { get; set; }
+        public global::DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
+        public string Name { get; set; }
+        global::DevExpress.XtraBars.ImageOptionsObject _ImageOptions;
+        public global::DevExpress.XtraBars.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraBars.ImageOptionsObject()); } set { _ImageOptions = value; } }
+        public int Id { get; set; }
+    }
+    public partial class SkinDropDownButtonItem : global::DevExpress.XtraBars.BarItem
+    {
+        public event global::DevExpress.XtraBars.ItemClickEventHandler ItemClick;
+        public string Name { get; set; }
+        public int Id { get; set; }
+    }
+    public partial class SkinPaletteDropDownButtonItem : global::DevExpress.XtraBars.BarItem
+    {
+        public string Name { get; set; }
+        public int Id { get; set; }
     }
 }
 namespace DevExpress.XtraBars.Alerter
@@ -70,29 +178,114 @@ namespace DevExpress.XtraBars.Customization
 }
 namespace DevExpress.XtraBars.Docking
 {
-    public partial class ControlContainer
+    public partial class ControlContainer : global::System.Windows.Forms.Control
+    {
+        public global::System.Drawing.Size Size { get; set; }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        public int TabIndex { get; set; }
+    }
+    public partial class ControlContainerObject : global::System.Windows.Forms.Control
     {
     }
-    public enum DockingStyle {  }
+    public partial class ControlsObject
+    {
+      public void Add(object a0) { }
+    }
+    public enum DockingStyle { Right, Bottom, Fill, Float, Left, Top }
     public partial class DockManager
     {
+      public void SaveLayoutToStream(global::System.IO.MemoryStream a0) { }
+      public void RestoreLayoutFromStream(global::System.IO.MemoryStream a0) { }
+        global::DevExpress.XtraBars.Docking.TopZIndexControlsObject _TopZIndexControls;
+        public global::DevExpress.XtraBars.Docking.TopZIndexControlsObject TopZIndexControls { get { return _TopZIndexControls ?? (_TopZIndexControls = new global::DevExpress.XtraBars.Docking.TopZIndexControlsObject()); } set { _TopZIndexControls = value; } }
+        global::DevExpress.XtraBars.Docking.RootPanelsObject _RootPanels;
+        public global::DevExpress.XtraBars.Docking.RootPanelsObject RootPanels { get { return _RootPanels ?? (_RootPanels = new global::DevExpress.XtraBars.Docking.RootPanelsObject()); } set { _RootPanels = value; } }
+        public object Form { get; set; }
     }
-    public partial class DockPanel
+    public partial class DockPanel : global::System.Windows.Forms.Control
     {
+      public void Close() { }
+      public void Show() { }
+        public global::DevExpress.XtraBars.Docking.ControlContainerObject ControlContainer { get; set; }
+        public string Text { get; set; }
+      public void ResumeLayout(bool a0) { }
+        public global::System.Drawing.Size Size { get; set; }
+        public global::System.Drawing.Size OriginalSize { get; set; }
+        global::DevExpress.XtraBars.Docking.OptionsSettings _Options;
+        public global::DevExpress.XtraBars.Docking.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraBars.Docking.OptionsSettings()); } set { _Options = value; } }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        public global::System.Guid ID { get; set; }
+        public global::DevExpress.XtraBars.Docking.DockingStyle Dock { get; set; }
+        public bool FloatVertical { get; set; }
+        public bool Tabbed { get; set; }
+        public global::DevExpress.XtraBars.Docking.DockPanel ActiveChild { get; set; }
+        public int SavedMdiDocumentIndex { get; set; }
+        public bool SavedMdiDocument { get; set; }
+        public int SavedIndex { get; set; }
+        public global::System.Drawing.Point FloatLocation { get; set; }
+        public bool DockedAsTabbedDocument { get; set; }
+        global::DevExpress.XtraBars.Docking.ImageOptionsObject _ImageOptions;
+        public global::DevExpress.XtraBars.Docking.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraBars.Docking.ImageOptionsObject()); } set { _ImageOptions = value; } }
+        public event global::DevExpress.XtraBars.Docking2010.ButtonEventHandler CustomButtonClick;
+      public void SuspendLayout() { }
+    }
+    public partial class ImageOptionsObject
+    {
+        global::DevExpress.Utils.Svg.SvgImage _SvgImage;
+        public global::DevExpress.Utils.Svg.SvgImage SvgImage { get { return _SvgImage ?? (_SvgImage = new global::DevExpress.Utils.Svg.SvgImage()); } set { _SvgImage = value; } }
+    }
+    public partial class OptionsSettings
+    {
+        public bool ShowCloseButton { get; set; }
+        public bool ShowMaximizeButton { get; set; }
+    }
+    public partial class RootPanelsObject
+    {
+      public void AddRange(global::DevExpress.XtraBars.Docking.DockPanel[] a0) { }
+    }
+    public partial class TopZIndexControlsObject
+    {
+      public void AddRange(string[] a0) { }
     }
 }
 namespace DevExpress.XtraBars.Docking2010
 {
     public partial class BaseButtonEventArgs : global::System.EventArgs
     {
+        global::DevExpress.XtraBars.Docking2010.ButtonObject _Button;
+        public global::DevExpress.XtraBars.Docking2010.ButtonObject Button { get { return _Button ?? (_Button = new global::DevExpress.XtraBars.Docking2010.ButtonObject()); } set { _Button = value; } }
     }
+    public delegate void BaseButtonEventHandler(object a0, global::DevExpress.XtraBars.Docking2010.BaseButtonEventArgs a1);
     public partial class ButtonEventArgs : global::System.EventArgs
     {
+        global::DevExpress.XtraBars.Docking2010.ButtonObject _Button;
+        public global::DevExpress.XtraBars.Docking2010.ButtonObject Button { get { return _Button ?? (_Button = new global::DevExpress.XtraBars.Docking2010.ButtonObject()); } set { _Button = value; } }
     }
     public delegate void ButtonEventHandler(object a0, global::System.EventArgs a1);
-    public enum ButtonStyle {  }
+    public partial class ButtonObject
+    {
+        global::DevExpress.XtraBars.Docking2010.PropertiesObject _Properties;
+        public global::DevExpress.XtraBars.Docking2010.PropertiesObject Properties { get { return _Properties ?? (_Properties = new global::DevExpress.XtraBars.Docking2010.PropertiesObject()); } set { _Properties = value; } }
+    }
+    public enum ButtonStyle { PushButton }
     public partial class DocumentManager
     {
+        global::DevExpress.XtraBars.Docking2010.ViewCollectionObject _ViewCollection;
+        public global::DevExpress.XtraBars.Docking2010.ViewCollectionObject ViewCollection { get { return _ViewCollection ?? (_ViewCollection = new global::DevExpress.XtraBars.Docking2010.ViewCollectionObject()); } set { _ViewCollection = value; } }
+        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView _View;
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView View { get { return _View ?? (_View = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView()); } set { _View = value; } }
+        public object ContainerControl { get; set; }
+    }
+    public partial class PropertiesObject
+    {
+        public string Caption { get; set; }
+        public object Tag { get; set; }
+    }
+    public partial class ViewCollectionObject
+    {
+      public void AddRange(global::DevExpress.XtraBars.Docking2010.Views.BaseView[] a0) { }
     }
 }
 namespace DevExpress.XtraBars.Docking2010.Customization
@@ -109,7 +302,9 @@ namespace DevExpress.XtraBars.Docking2010.Views
     }
     public partial class QueryControlEventArgs : global::System.EventArgs
     {
+        public global::System.Windows.Forms.Control Control { get; set; }
     }
+    public delegate void QueryControlEventHandler(object a0, global::DevExpress.XtraBars.Docking2010.Views.QueryControlEventArgs a1);
 }
 namespace DevExpress.XtraBars.Docking2010.Views.NativeMdi
 {
@@ -119,17 +314,69 @@ namespace DevExpress.XtraBars.Docking2010.Views.NativeMdi
 }
 namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 {
+    public partial class ControllerObject
+    {
+      public void Close(object a0) { }
+    }
     public partial class DockingContainer
     {
+        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup _Element;
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup Element { get { return _Element ?? (_Element = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup()); } set { _Element = value; } }
     }
-    public partial class Document
+    public partial class Document : global::DevExpress.XtraBars.Docking2010.Views.BaseDocument
     {
+        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.PropertiesObject _Properties;
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.PropertiesObject Properties { get { return _Properties ?? (_Properties = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.PropertiesObject()); } set { _Properties = value; } }
+        public global::System.Drawing.Size FloatSize { get; set; }
+        public global::System.Drawing.Point FloatLocation { get; set; }
+        public string ControlName { get; set; }
+        public string Caption { get; set; }
     }
     public partial class DocumentGroup
     {
+        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ItemsObject _Items;
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ItemsObject()); } set { _Items = value; } }
     }
-    public partial class TabbedView
+    public partial class DocumentGroupsObject
     {
+      public void AddRange(global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup[] a0) { }
+    }
+    public partial class DocumentsObject
+    {
+      public void AddRange(global::DevExpress.XtraBars.Docking2010.Views.BaseDocument[] a0) { }
+    }
+    public partial class ItemsObject
+    {
+      public void AddRange(global::DevExpress.XtraBars.Docking2010.Views.Tabbed.Document[] a0) { }
+    }
+    public partial class NodesObject
+    {
+      public void AddRange(global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DockingContainer[] a0) { }
+    }
+    public partial class PropertiesObject
+    {
+        public global::DevExpress.Utils.DefaultBoolean AllowFloatOnDoubleClick { get; set; }
+        public global::DevExpress.Utils.DefaultBoolean AllowFloat { get; set; }
+        public global::DevExpress.Utils.DefaultBoolean AllowClose { get; set; }
+    }
+    public partial class RootContainerObject
+    {
+        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.NodesObject _Nodes;
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.NodesObject Nodes { get { return _Nodes ?? (_Nodes = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.NodesObject()); } set { _Nodes = value; } }
+    }
+    public partial class TabbedView : global::DevExpress.XtraBars.Docking2010.Views.BaseView
+    {
+        public object ActiveDocument { get; set; }
+        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ControllerObject _Controller;
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ControllerObject Controller { get { return _Controller ?? (_Controller = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ControllerObject()); } set { _Controller = value; } }
+      public void ActivateDocument(global::DevExpress.XtraBars.Docking.DockPanel a0) { }
+        public event global::DevExpress.XtraBars.Docking2010.Views.QueryControlEventHandler QueryControl;
+        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.RootContainerObject _RootContainer;
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.RootContainerObject RootContainer { get { return _RootContainer ?? (_RootContainer = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.RootContainerObject()); } set { _RootContainer = value; } }
+        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentsObject _Documents;
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentsObject Documents { get { return _Documents ?? (_Documents = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentsObject()); } set { _Documents = value; } }
+        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroupsObject _DocumentGroups;
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroupsObject DocumentGroups { get { return _DocumentGroups ?? (_DocumentGroups = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroupsObject()); } set { _DocumentGroups = value; } }
     }
 }
 namespace DevExpress.XtraBars.Docking2010.Views.Widget
@@ -138,7 +385,17 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 }
 namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
 {
-    internal static class NamespaceDoc { }
+    public partial class CommandsObject
+    {
+      public void Add(object a0) { }
+    }
+    public partial class FlyoutAction
+    {
+        global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.CommandsObject _Commands;
+        public global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.CommandsObject Commands { get { return _Commands ?? (_Commands = new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.CommandsObject()); } set { _Commands = value; } }
+        public string Description { get; set; }
+        public string Caption { get; set; }
+    }
 }
 namespace DevExpress.XtraBars.FluentDesignSystem
 {
@@ -154,33 +411,170 @@ namespace DevExpress.XtraBars.Localization
 }
 namespace DevExpress.XtraBars.Navigation
 {
-    public partial class NavElementEventArgs : global::System.EventArgs
+    public partial class AppearanceGroupHighlightingSettings : global::DevExpress.Utils.AppearanceObject
+    {
+        public int MaskOpacity { get; set; }
+        public int HoveredMaskOpacity { get; set; }
+    }
+    public partial class AppearanceItemSettings : global::DevExpress.Utils.AppearanceObject
+    {
+        public global::DevExpress.XtraBars.Navigation.NormalObject Normal { get; set; }
+    }
+    public partial class AppearanceTextSettings : global::DevExpress.Utils.AppearanceObject
     {
     }
-    public partial class TileBar
+    public partial class DropDownOptionsObject
     {
+        public global::System.Drawing.Color BeakColor { get; set; }
+    }
+    public partial class ElementObject
+    {
+        public string Caption { get; set; }
+    }
+    public partial class ElementsObject
+    {
+      public void Add(global::DevExpress.XtraEditors.TileItemElement a0) { }
+    }
+    public partial class GroupsObject
+    {
+      public void Add(global::DevExpress.XtraBars.Navigation.TileBarGroup a0) { }
+    }
+    public partial class ItemsObject
+    {
+      public void Add(object a0) { }
+      public void Clear() { }
+    }
+    public partial class NavButton
+    {
+        public string Caption { get; set; }
+        public string Name { get; set; }
+    }
+    public partial class NavElementEventArgs : global::System.EventArgs
+    {
+        global::DevExpress.XtraBars.Navigation.ElementObject _Element;
+        public global::DevExpress.XtraBars.Navigation.ElementObject Element { get { return _Element ?? (_Element = new global::DevExpress.XtraBars.Navigation.ElementObject()); } set { _Element = value; } }
+    }
+    public partial class NormalObject : global::System.Windows.Forms.Control
+    {
+        global::DevExpress.XtraBars.Navigation.OptionsSettings _Options;
+        public global::DevExpress.XtraBars.Navigation.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraBars.Navigation.OptionsSettings()); } set { _Options = value; } }
+        public global::System.Drawing.Color BackColor { get; set; }
+        public global::System.Drawing.Font Font { get; set; }
+        global::DevExpress.XtraBars.Navigation.TextOptionsObject _TextOptions;
+        public global::DevExpress.XtraBars.Navigation.TextOptionsObject TextOptions { get { return _TextOptions ?? (_TextOptions = new global::DevExpress.XtraBars.Navigation.TextOptionsObject()); } set { _TextOptions = value; } }
+    }
+    public partial class OptionsSettings
+    {
+        public bool UseTextOptions { get; set; }
+        public bool UseFont { get; set; }
+        public bool UseBackColor { get; set; }
+    }
+    public partial class TextOptionsObject
+    {
+        public global::DevExpress.Utils.WordWrap WordWrap { get; set; }
+        public global::DevExpress.Utils.VertAlignment VAlignment { get; set; }
+        public global::DevExpress.Utils.HorzAlignment HAlignment { get; set; }
+    }
+    public partial class TileBar : global::System.Windows.Forms.Control
+    {
+        public string Text { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
+        public bool ShowGroupText { get; set; }
+        public global::DevExpress.XtraEditors.TileControlScrollMode ScrollMode { get; set; }
+        public string Name { get; set; }
+        public int MaxId { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        global::DevExpress.XtraBars.Navigation.GroupsObject _Groups;
+        public global::DevExpress.XtraBars.Navigation.GroupsObject Groups { get { return _Groups ?? (_Groups = new global::DevExpress.XtraBars.Navigation.GroupsObject()); } set { _Groups = value; } }
+        global::DevExpress.XtraBars.Navigation.DropDownOptionsObject _DropDownOptions;
+        public global::DevExpress.XtraBars.Navigation.DropDownOptionsObject DropDownOptions { get { return _DropDownOptions ?? (_DropDownOptions = new global::DevExpress.XtraBars.Navigation.DropDownOptionsObject()); } set { _DropDownOptions = value; } }
+        public global::System.Windows.Forms.DockStyle Dock { get; set; }
+        global::DevExpress.XtraBars.Navigation.AppearanceItemSettings _AppearanceItem;
+        public global::DevExpress.XtraBars.Navigation.AppearanceItemSettings AppearanceItem { get { return _AppearanceItem ?? (_AppearanceItem = new global::DevExpress.XtraBars.Navigation.AppearanceItemSettings()); } set { _AppearanceItem = value; } }
+        public event global::DevExpress.XtraEditors.TileItemClickEventHandler ItemClick;
+        public int TabIndex { get; set; }
+        public global::System.Windows.Forms.Padding ItemPadding { get; set; }
+        public int IndentBetweenItems { get; set; }
+        public int IndentBetweenGroups { get; set; }
+        public int GroupTextToItemsIndent { get; set; }
+        global::DevExpress.XtraBars.Navigation.AppearanceGroupHighlightingSettings _AppearanceGroupHighlighting;
+        public global::DevExpress.XtraBars.Navigation.AppearanceGroupHighlightingSettings AppearanceGroupHighlighting { get { return _AppearanceGroupHighlighting ?? (_AppearanceGroupHighlighting = new global::DevExpress.XtraBars.Navigation.AppearanceGroupHighlightingSettings()); } set { _AppearanceGroupHighlighting = value; } }
+        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
+        public global::System.Windows.Forms.Cursor Cursor { get; set; }
+        global::DevExpress.XtraBars.Navigation.AppearanceTextSettings _AppearanceText;
+        public global::DevExpress.XtraBars.Navigation.AppearanceTextSettings AppearanceText { get { return _AppearanceText ?? (_AppearanceText = new global::DevExpress.XtraBars.Navigation.AppearanceTextSettings()); } set { _AppearanceText = value; } }
     }
     public partial class TileBarGroup
     {
+        public string Name { get; set; }
+        global::DevExpress.XtraBars.Navigation.ItemsObject _Items;
+        public global::DevExpress.XtraBars.Navigation.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.Navigation.ItemsObject()); } set { _Items = value; } }
+        public string Text { get; set; }
     }
     public partial class TileBarItem
     {
+        public event global::DevExpress.XtraEditors.TileItemClickEventHandler ItemClick;
+        public string Name { get; set; }
+        public global::DevExpress.XtraBars.Navigation.TileBarItemSize ItemSize { get; set; }
+        public int Id { get; set; }
+        global::DevExpress.XtraBars.Navigation.ElementsObject _Elements;
+        public global::DevExpress.XtraBars.Navigation.ElementsObject Elements { get { return _Elements ?? (_Elements = new global::DevExpress.XtraBars.Navigation.ElementsObject()); } set { _Elements = value; } }
+        global::DevExpress.XtraBars.Navigation.DropDownOptionsObject _DropDownOptions;
+        public global::DevExpress.XtraBars.Navigation.DropDownOptionsObject DropDownOptions { get { return _DropDownOptions ?? (_DropDownOptions = new global::DevExpress.XtraBars.Navigation.DropDownOptionsObject()); } set { _DropDownOptions = value; } }
+        global::DevExpress.XtraBars.Navigation.AppearanceItemSettings _AppearanceItem;
+        public global::DevExpress.XtraBars.Navigation.AppearanceItemSettings AppearanceItem { get { return _AppearanceItem ?? (_AppearanceItem = new global::DevExpress.XtraBars.Navigation.AppearanceItemSettings()); } set { _AppearanceItem = value; } }
+        public string Text { get; set; }
     }
-    public enum TileBarItemSize {  }
+    public enum TileBarItemSize { Medium, Wide, Large }
 }
 namespace DevExpress.XtraBars.Ribbon
 {
-    public partial class BackstageViewClientControl
+    public partial class BackstageViewClientControl : global::System.Windows.Forms.Control
     {
+      public void ResumeLayout(bool a0) { }
+      public void PerformLayout() { }
+        public int TabIndex { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+      public void SuspendLayout() { }
     }
-    public partial class BackstageViewControl
+    public partial class BackstageViewControl : global::System.Windows.Forms.Control
     {
+        public event global::DevExpress.XtraBars.Ribbon.BackstageViewItemEventHandler SelectedTabChanged;
+        public bool VisibleInDesignTime { get; set; }
+        public string Text { get; set; }
+        public int TabIndex { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
+        public int SelectedTabIndex { get; set; }
+        global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem _SelectedTab;
+        public global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem SelectedTab { get { return _SelectedTab ?? (_SelectedTab = new global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem()); } set { _SelectedTab = value; } }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        public int LeftPaneMinWidth { get; set; }
+        global::DevExpress.XtraBars.Ribbon.ItemsObject _Items;
+        public global::DevExpress.XtraBars.Ribbon.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.Ribbon.ItemsObject()); } set { _Items = value; } }
+        public global::DevExpress.XtraBars.Ribbon.RibbonControlColorScheme ColorScheme { get; set; }
+        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
+      public void SuspendLayout() { }
     }
     public delegate void BackstageViewItemEventHandler(object a0, global::System.EventArgs a1);
     public partial class BackstageViewTabItem
     {
+        public bool Selected { get; set; }
+        public string Name { get; set; }
+        public global::DevExpress.XtraBars.Ribbon.BackstageViewClientControl ContentControl { get; set; }
+        public string Caption { get; set; }
     }
-    public enum RibbonControlColorScheme {  }
+    public partial class ControlsObject
+    {
+      public void Add(global::DevExpress.XtraEditors.TextEdit a0) { }
+    }
+    public partial class ItemsObject
+    {
+      public void Add(global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem a0) { }
+    }
+    public enum RibbonControlColorScheme { Yellow }
 }
 namespace DevExpress.XtraBars.Ribbon.Gallery
 {
@@ -196,19 +590,73 @@ namespace DevExpress.XtraBars.Ribbon.ViewInfo
 }
 namespace DevExpress.XtraBars.ToastNotifications
 {
+    public partial class NotificationsObject
+    {
+      public void Add(global::DevExpress.XtraBars.ToastNotifications.ToastNotification a0) { }
+      public void Clear() { }
+    }
+    public partial class ToastNotification
+    {
+        public global::System.Drawing.Bitmap Image { get; set; }
+        public string AppLogoImagePath { get; set; }
+        public string ID { get; set; }
+        public string Header { get; set; }
+        public string Body { get; set; }
+    }
     public partial class ToastNotificationEventArgs : global::System.EventArgs
     {
+        public object NotificationID { get; set; }
     }
     public partial class ToastNotificationsManager
     {
+      public void ShowNotification(string a0) { }
+        global::DevExpress.XtraBars.ToastNotifications.NotificationsObject _Notifications;
+        public global::DevExpress.XtraBars.ToastNotifications.NotificationsObject Notifications { get { return _Notifications ?? (_Notifications = new global::DevExpress.XtraBars.ToastNotifications.NotificationsObject()); } set { _Notifications = value; } }
+        public event global::System.EventHandler<global::DevExpress.XtraBars.ToastNotifications.ToastNotificationEventArgs> Activated;
+        public string ApplicationName { get; set; }
     }
 }
 namespace DevExpress.XtraBars.ToolbarForm
 {
-    public partial class ToolbarFormControl
+    public partial class BarsObject
     {
+      public void AddRange(global::DevExpress.XtraBars.Bar[] a0) { }
+    }
+    public partial class DockControlsObject
+    {
+      public void Add(global::DevExpress.XtraBars.BarDockControl a0) { }
+    }
+    public partial class ItemsObject
+    {
+      public void AddRange(global::DevExpress.XtraBars.BarItem[] a0) { }
+    }
+    public partial class TitleItemLinksObject
+    {
+      public void Add(object a0) { }
+    }
+    public partial class ToolbarFormControl : global::System.Windows.Forms.Control
+    {
+        public object ToolbarForm { get; set; }
+        global::DevExpress.XtraBars.ToolbarForm.TitleItemLinksObject _TitleItemLinks;
+        public global::DevExpress.XtraBars.ToolbarForm.TitleItemLinksObject TitleItemLinks { get { return _TitleItemLinks ?? (_TitleItemLinks = new global::DevExpress.XtraBars.ToolbarForm.TitleItemLinksObject()); } set { _TitleItemLinks = value; } }
+        public bool TabStop { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
+        public string Name { get; set; }
+        global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager _Manager;
+        public global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager Manager { get { return _Manager ?? (_Manager = new global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager()); } set { _Manager = value; } }
+        public global::System.Drawing.Point Location { get; set; }
     }
     public partial class ToolbarFormManager
     {
+        global::DevExpress.XtraBars.Bar _StatusBar;
+        public global::DevExpress.XtraBars.Bar StatusBar { get { return _StatusBar ?? (_StatusBar = new global::DevExpress.XtraBars.Bar()); } set { _StatusBar = value; } }
+        public int MaxItemId { get; set; }
+        global::DevExpress.XtraBars.ToolbarForm.ItemsObject _Items;
+        public global::DevExpress.XtraBars.ToolbarForm.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.ToolbarForm.ItemsObject()); } set { _Items = value; } }
+        public object Form { get; set; }
+        global::DevExpress.XtraBars.ToolbarForm.DockControlsObject _DockControls;
+        public global::DevExpress.XtraBars.ToolbarForm.DockControlsObject DockControls { get { return _DockControls ?? (_DockControls = new global::DevExpress.XtraBars.ToolbarForm.DockControlsObject()); } set { _DockControls = value; } }
+        global::DevExpress.XtraBars.ToolbarForm.BarsObject _Bars;
+        public global::DevExpress.XtraBars.ToolbarForm.BarsObject Bars { get { return _Bars ?? (_Bars = new global::DevExpress.XtraBars.ToolbarForm.BarsObject()); } set { _Bars = value; } }
     }
 }

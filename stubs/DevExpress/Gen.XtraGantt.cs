@@ -1,7 +1,18 @@
 // Stand-in for DevExpress (not served by any registry): XtraGantt types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraGantt
 {
-    public partial class GanttControl
+    public partial class GanttControl : global::System.Windows.Forms.Control
     {
+        public int SplitterPosition { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
+        global::DevExpress.XtraGantt.OptionsViewSettings _OptionsView;
+        public global::DevExpress.XtraGantt.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraGantt.OptionsViewSettings()); } set { _OptionsView = value; } }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
+    }
+    public partial class OptionsViewSettings
+    {
+        public bool ShowCaption { get; set; }
     }
 }

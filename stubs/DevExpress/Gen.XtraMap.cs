@@ -1,33 +1,154 @@
 // Stand-in for DevExpress (not served by any registry): XtraMap types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraMap
 {
+    public partial class AttributeMappingsObject
+    {
+      public void Add(global::DevExpress.XtraMap.MapItemAttributeMapping a0) { }
+    }
+    public partial class AttributesObject
+    {
+      public void Add(global::DevExpress.XtraMap.MapItemAttribute a0) { }
+    }
     public partial class BingMapDataProvider
     {
+        public string BingKey { get; set; }
+        public object Kind { get; set; }
     }
-    public enum BingMapKind {  }
+    public enum BingMapKind { Road, Area }
     public partial class BingSearchCompletedEventArgs : global::System.EventArgs
     {
+        global::DevExpress.XtraMap.SearchRequestResult _RequestResult;
+        public global::DevExpress.XtraMap.SearchRequestResult RequestResult { get { return _RequestResult ?? (_RequestResult = new global::DevExpress.XtraMap.SearchRequestResult()); } set { _RequestResult = value; } }
+        public bool Cancelled { get; set; }
+        public object Error { get; set; }
     }
+    public delegate void BingSearchCompletedEventHandler(object a0, global::DevExpress.XtraMap.BingSearchCompletedEventArgs a1);
     public partial class BingSearchDataProvider
     {
+      public void Search(string a0) { }
+        public event global::DevExpress.XtraMap.BingSearchCompletedEventHandler SearchCompleted;
+        public bool ShowSearchPanel { get; set; }
+        public string BingKey { get; set; }
     }
     public partial class GeoPoint
     {
+        public object Longitude { get; set; }
+        public object Latitude { get; set; }
     }
     public partial class ImageLayer
     {
+        global::DevExpress.XtraMap.OpenStreetMapDataProvider _DataProvider;
+        public global::DevExpress.XtraMap.OpenStreetMapDataProvider DataProvider { get { return _DataProvider ?? (_DataProvider = new global::DevExpress.XtraMap.OpenStreetMapDataProvider()); } set { _DataProvider = value; } }
     }
     public partial class ImageTilesLayer
     {
+        global::DevExpress.XtraMap.BingMapDataProvider _DataProvider;
+        public global::DevExpress.XtraMap.BingMapDataProvider DataProvider { get { return _DataProvider ?? (_DataProvider = new global::DevExpress.XtraMap.BingMapDataProvider()); } set { _DataProvider = value; } }
     }
     public partial class InformationLayer
     {
+        global::DevExpress.XtraMap.BingSearchDataProvider _DataProvider;
+        public global::DevExpress.XtraMap.BingSearchDataProvider DataProvider { get { return _DataProvider ?? (_DataProvider = new global::DevExpress.XtraMap.BingSearchDataProvider()); } set { _DataProvider = value; } }
     }
-    public partial class MapControl
+    public partial class ItemObject
     {
+        global::DevExpress.XtraMap.AttributesObject _Attributes;
+        public global::DevExpress.XtraMap.AttributesObject Attributes { get { return _Attributes ?? (_Attributes = new global::DevExpress.XtraMap.AttributesObject()); } set { _Attributes = value; } }
+    }
+    public partial class ItemsObject
+    {
+      public void Add(global::DevExpress.XtraMap.MapOverlayTextItem a0) { }
+    }
+    public partial class LayersObject
+    {
+      public void Add(object a0) { }
+      public void Clear() { }
+    }
+    public partial class ListSourceDataAdapter
+    {
+        public object DataSource { get; set; }
+        global::DevExpress.XtraMap.AttributeMappingsObject _AttributeMappings;
+        public global::DevExpress.XtraMap.AttributeMappingsObject AttributeMappings { get { return _AttributeMappings ?? (_AttributeMappings = new global::DevExpress.XtraMap.AttributeMappingsObject()); } set { _AttributeMappings = value; } }
+        global::DevExpress.XtraMap.MappingsObject _Mappings;
+        public global::DevExpress.XtraMap.MappingsObject Mappings { get { return _Mappings ?? (_Mappings = new global::DevExpress.XtraMap.MappingsObject()); } set { _Mappings = value; } }
+    }
+    public partial class LocationInformation : global::System.Windows.Forms.Control
+    {
+        public object Location { get; set; }
+    }
+    public partial class MapCallout
+    {
+    }
+    public partial class MapControl : global::System.Windows.Forms.Control
+    {
+      public object ScreenPointToCoordPoint(object a0) { return default; }
+      public object PointToClient(global::System.Drawing.Point a0) { return default; }
+        public int ZoomLevel { get; set; }
+        global::DevExpress.XtraMap.GeoPoint _CenterPoint;
+        public global::DevExpress.XtraMap.GeoPoint CenterPoint { get { return _CenterPoint ?? (_CenterPoint = new global::DevExpress.XtraMap.GeoPoint()); } set { _CenterPoint = value; } }
+      public global::DevExpress.XtraMap.MapHitInfo CalcHitInfo(global::System.Drawing.Point a0) { return default; }
+        global::DevExpress.XtraMap.LayersObject _Layers;
+        public global::DevExpress.XtraMap.LayersObject Layers { get { return _Layers ?? (_Layers = new global::DevExpress.XtraMap.LayersObject()); } set { _Layers = value; } }
+        global::DevExpress.Utils.ToolTipController _ToolTipController;
+        public global::DevExpress.Utils.ToolTipController ToolTipController { get { return _ToolTipController ?? (_ToolTipController = new global::DevExpress.Utils.ToolTipController()); } set { _ToolTipController = value; } }
+        public global::System.Windows.Forms.ImageList ImageList { get; set; }
+        public event global::System.Windows.Forms.MouseEventHandler MouseMove;
+        public event global::System.Windows.Forms.MouseEventHandler MouseDown;
+        public global::System.Drawing.Size Size { get; set; }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        public global::System.Windows.Forms.DockStyle Dock { get; set; }
+        public global::System.Windows.Forms.ContextMenuStrip ContextMenuStrip { get; set; }
+    }
+    public partial class MapCustomElement : global::DevExpress.XtraMap.MapItem
+    {
+        global::DevExpress.XtraMap.AttributesObject _Attributes;
+        public global::DevExpress.XtraMap.AttributesObject Attributes { get { return _Attributes ?? (_Attributes = new global::DevExpress.XtraMap.AttributesObject()); } set { _Attributes = value; } }
+    }
+    public partial class MapHitInfo
+    {
+        global::DevExpress.XtraMap.MapPushpin _MapPushpin;
+        public global::DevExpress.XtraMap.MapPushpin MapPushpin { get { return _MapPushpin ?? (_MapPushpin = new global::DevExpress.XtraMap.MapPushpin()); } set { _MapPushpin = value; } }
+        public bool InMapPushpin { get; set; }
+    }
+    public partial class MapItem
+    {
+    }
+    public partial class MapItemAttribute
+    {
+    }
+    public partial class MapItemAttributeMapping
+    {
+    }
+    public partial class MapItemClickEventArgs : global::System.EventArgs
+    {
+        global::DevExpress.XtraMap.ItemObject _Item;
+        public global::DevExpress.XtraMap.ItemObject Item { get { return _Item ?? (_Item = new global::DevExpress.XtraMap.ItemObject()); } set { _Item = value; } }
+        global::DevExpress.XtraMap.MouseArgsObject _MouseArgs;
+        public global::DevExpress.XtraMap.MouseArgsObject MouseArgs { get { return _MouseArgs ?? (_MouseArgs = new global::DevExpress.XtraMap.MouseArgsObject()); } set { _MouseArgs = value; } }
     }
     public delegate void MapItemClickEventHandler(object a0, global::System.EventArgs a1);
     public partial class MapItemStorage
+    {
+    }
+    public partial class MapOverlay : global::System.Windows.Forms.Control
+    {
+        global::DevExpress.XtraMap.ItemsObject _Items;
+        public global::DevExpress.XtraMap.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraMap.ItemsObject()); } set { _Items = value; } }
+        public global::System.Windows.Forms.Padding Margin { get; set; }
+        public global::System.Windows.Forms.Orientation JoiningOrientation { get; set; }
+        public global::System.Drawing.ContentAlignment Alignment { get; set; }
+    }
+    public partial class MapOverlayTextItem
+    {
+    }
+    public partial class MappingsObject
+    {
+        public string Text { get; set; }
+        public string Longitude { get; set; }
+        public string Latitude { get; set; }
+    }
+    public partial class MapPushpin
     {
     }
     public partial class MiniMapImageTilesLayer
@@ -36,11 +157,30 @@ namespace DevExpress.XtraMap
     public partial class MiniMapVectorItemsLayer
     {
     }
+    public partial class MouseArgsObject
+    {
+        public global::System.Windows.Forms.MouseButtons Button { get; set; }
+    }
     public partial class OpenStreetMapDataProvider
+    {
+        public string TileUriTemplate { get; set; }
+    }
+    public partial class SearchRequestResult
+    {
+        global::DevExpress.XtraMap.SearchResultsObject _SearchResults;
+        public global::DevExpress.XtraMap.SearchResultsObject SearchResults { get { return _SearchResults ?? (_SearchResults = new global::DevExpress.XtraMap.SearchResultsObject()); } set { _SearchResults = value; } }
+        public global::DevExpress.XtraMap.LocationInformation SearchRegion { get; set; }
+        public object ResultCode { get; set; }
+    }
+    public partial class SearchResultsObject
     {
     }
     public partial class VectorItemsLayer
     {
+        public string ToolTipPattern { get; set; }
+        public int ItemImageIndex { get; set; }
+        global::DevExpress.XtraMap.ListSourceDataAdapter _Data;
+        public global::DevExpress.XtraMap.ListSourceDataAdapter Data { get { return _Data ?? (_Data = new global::DevExpress.XtraMap.ListSourceDataAdapter()); } set { _Data = value; } }
     }
 }
 namespace DevExpress.XtraMap.Drawing

@@ -1,29 +1,145 @@
 // Stand-in for DevExpress (not served by any registry): XtraPivotGrid types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraPivotGrid
 {
-    public enum PivotArea {  }
+    public partial class AppearancePrintSettings : global::DevExpress.Utils.AppearanceObject
+    {
+        public global::DevExpress.XtraPivotGrid.FieldValueObject FieldValue { get; set; }
+    }
+    public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
+    {
+        public global::DevExpress.XtraPivotGrid.CellObject Cell { get; set; }
+    }
+    public partial class CellFormatObject
+    {
+        public global::DevExpress.Utils.FormatType FormatType { get; set; }
+        public string FormatString { get; set; }
+    }
+    public partial class CellObject : global::System.Windows.Forms.Control
+    {
+        global::DevExpress.XtraPivotGrid.OptionsSettings _Options;
+        public global::DevExpress.XtraPivotGrid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraPivotGrid.OptionsSettings()); } set { _Options = value; } }
+        public global::System.Drawing.Color ForeColor { get; set; }
+    }
+    public partial class DataFieldObject
+    {
+        public string FieldName { get; set; }
+    }
+    public partial class FieldsObject
+    {
+      public void AddRange(global::DevExpress.XtraPivotGrid.PivotGridField[] a0) { }
+      public global::DevExpress.XtraPivotGrid.PivotGridField Add(string a0, global::DevExpress.XtraPivotGrid.PivotArea a1) { return default; }
+    }
+    public partial class FieldValueObject : global::System.Windows.Forms.Control
+    {
+        global::DevExpress.XtraPivotGrid.OptionsSettings _Options;
+        public global::DevExpress.XtraPivotGrid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraPivotGrid.OptionsSettings()); } set { _Options = value; } }
+    }
+    public partial class OptionsChartDataSourceSettings
+    {
+        public global::DevExpress.XtraPivotGrid.PivotChartFieldValuesProvideMode FieldValuesProvideMode { get; set; }
+    }
+    public partial class OptionsDataSettings
+    {
+        public global::DevExpress.XtraPivotGrid.PivotDataProcessingEngine DataProcessingEngine { get; set; }
+    }
+    public partial class OptionsPrintSettings
+    {
+        public global::DevExpress.Utils.DefaultBoolean PrintVertLines { get; set; }
+        global::DevExpress.XtraPivotGrid.PageSettingsObject _PageSettings;
+        public global::DevExpress.XtraPivotGrid.PageSettingsObject PageSettings { get { return _PageSettings ?? (_PageSettings = new global::DevExpress.XtraPivotGrid.PageSettingsObject()); } set { _PageSettings = value; } }
+    }
+    public partial class OptionsSettings
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+    }
+    public partial class OptionsViewSettings
+    {
+        public bool ShowRowGrandTotals { get; set; }
+        public bool ShowColumnGrandTotals { get; set; }
+        public bool ShowRowTotals { get; set; }
+        public bool ShowColumnTotals { get; set; }
+    }
+    public partial class PageSettingsObject
+    {
+        public global::System.Drawing.Printing.PaperKind PaperKind { get; set; }
+    }
+    public enum PivotArea { DataArea, RowArea, ColumnArea, FilterArea }
     public partial class PivotCellDisplayTextEventArgs : global::System.EventArgs
     {
+        public string DisplayText { get; set; }
+      public object GetFieldValue(object a0) { return default; }
+        global::DevExpress.XtraPivotGrid.DataFieldObject _DataField;
+        public global::DevExpress.XtraPivotGrid.DataFieldObject DataField { get { return _DataField ?? (_DataField = new global::DevExpress.XtraPivotGrid.DataFieldObject()); } set { _DataField = value; } }
     }
-    public enum PivotChartFieldValuesProvideMode {  }
-    public enum PivotDataProcessingEngine {  }
+    public delegate void PivotCellDisplayTextEventHandler(object a0, global::DevExpress.XtraPivotGrid.PivotCellDisplayTextEventArgs a1);
+    public enum PivotChartFieldValuesProvideMode { DisplayText }
+    public enum PivotDataProcessingEngine { Optimized }
     public partial class PivotDrillDownDataRow
     {
     }
     public partial class PivotDrillDownDataSource
     {
+        public int RowCount { get; set; }
     }
-    public partial class PivotGridControl
+    public partial class PivotGridControl : global::System.Windows.Forms.Control
     {
+        public object DataSource { get; set; }
+      public void ShowRibbonPrintPreview() { }
+        global::DevExpress.XtraPivotGrid.OptionsViewSettings _OptionsView;
+        public global::DevExpress.XtraPivotGrid.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraPivotGrid.OptionsViewSettings()); } set { _OptionsView = value; } }
+        global::DevExpress.XtraPivotGrid.FieldsObject _Fields;
+        public global::DevExpress.XtraPivotGrid.FieldsObject Fields { get { return _Fields ?? (_Fields = new global::DevExpress.XtraPivotGrid.FieldsObject()); } set { _Fields = value; } }
+        public global::System.Drawing.Size Size { get; set; }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
+        public int TabIndex { get; set; }
+        global::DevExpress.XtraPivotGrid.OptionsPrintSettings _OptionsPrint;
+        public global::DevExpress.XtraPivotGrid.OptionsPrintSettings OptionsPrint { get { return _OptionsPrint ?? (_OptionsPrint = new global::DevExpress.XtraPivotGrid.OptionsPrintSettings()); } set { _OptionsPrint = value; } }
+        global::DevExpress.XtraPivotGrid.OptionsChartDataSourceSettings _OptionsChartDataSource;
+        public global::DevExpress.XtraPivotGrid.OptionsChartDataSourceSettings OptionsChartDataSource { get { return _OptionsChartDataSource ?? (_OptionsChartDataSource = new global::DevExpress.XtraPivotGrid.OptionsChartDataSourceSettings()); } set { _OptionsChartDataSource = value; } }
+        global::DevExpress.XtraPivotGrid.AppearancePrintSettings _AppearancePrint;
+        public global::DevExpress.XtraPivotGrid.AppearancePrintSettings AppearancePrint { get { return _AppearancePrint ?? (_AppearancePrint = new global::DevExpress.XtraPivotGrid.AppearancePrintSettings()); } set { _AppearancePrint = value; } }
+        global::DevExpress.XtraPivotGrid.OptionsDataSettings _OptionsData;
+        public global::DevExpress.XtraPivotGrid.OptionsDataSettings OptionsData { get { return _OptionsData ?? (_OptionsData = new global::DevExpress.XtraPivotGrid.OptionsDataSettings()); } set { _OptionsData = value; } }
+        public global::System.Windows.Forms.DockStyle Dock { get; set; }
+        public event global::DevExpress.XtraPivotGrid.PivotGridCustomSummaryEventHandler CustomSummary;
+      public void ExportToXlsx(string a0) { }
+        public event global::DevExpress.XtraPivotGrid.PivotCellDisplayTextEventHandler CustomCellDisplayText;
     }
     public partial class PivotGridCustomSummaryEventArgs : global::System.EventArgs
     {
+        public decimal CustomValue { get; set; }
+      public global::DevExpress.XtraPivotGrid.PivotDrillDownDataSource CreateDrillDownDataSource() { return default; }
+        public string FieldName { get; set; }
     }
     public delegate void PivotGridCustomSummaryEventHandler(object a0, global::System.EventArgs a1);
-    public partial class PivotGridField
+    public partial class PivotGridField : global::System.Windows.Forms.Control
     {
+        global::DevExpress.XtraPivotGrid.CellFormatObject _CellFormat;
+        public global::DevExpress.XtraPivotGrid.CellFormatObject CellFormat { get { return _CellFormat ?? (_CellFormat = new global::DevExpress.XtraPivotGrid.CellFormatObject()); } set { _CellFormat = value; } }
+        public global::DevExpress.Data.PivotGrid.PivotSummaryType SummaryType { get; set; }
+        public global::DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+        public string Caption { get; set; }
+        global::DevExpress.XtraPivotGrid.ValueFormatObject _ValueFormat;
+        public global::DevExpress.XtraPivotGrid.ValueFormatObject ValueFormat { get { return _ValueFormat ?? (_ValueFormat = new global::DevExpress.XtraPivotGrid.ValueFormatObject()); } set { _ValueFormat = value; } }
+        public string Name { get; set; }
+        public string FieldName { get; set; }
+        public int AreaIndex { get; set; }
+        public global::DevExpress.XtraPivotGrid.PivotArea Area { get; set; }
+        public int Width { get; set; }
+        public global::DevExpress.XtraPivotGrid.PivotSortOrder SortOrder { get; set; }
+        public string UnboundExpression { get; set; }
+        global::DevExpress.XtraPivotGrid.AppearanceSettings _Appearance;
+        public global::DevExpress.XtraPivotGrid.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraPivotGrid.AppearanceSettings()); } set { _Appearance = value; } }
     }
-    public enum PivotSortOrder {  }
+    public enum PivotSortOrder { Descending }
+    public partial class ValueFormatObject
+    {
+        public string FormatString { get; set; }
+        public global::DevExpress.Utils.FormatType FormatType { get; set; }
+    }
 }
 namespace DevExpress.XtraPivotGrid.Customization
 {

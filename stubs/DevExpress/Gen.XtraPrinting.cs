@@ -1,34 +1,43 @@
 // Stand-in for DevExpress (not served by any registry): XtraPrinting types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraPrinting
 {
+    public partial class HtmlExportOptions
+    {
+        public bool TableLayout { get; set; }
+        public bool EmbedImagesInHTML { get; set; }
+        public object ExportMode { get; set; }
+    }
     public partial interface IBasePrintable
     {
     }
     public partial class LinkBase
     {
     }
-    public enum MergeCommandBarMode {  }
+    public enum MergeCommandBarMode { Merge }
     public partial class PaddingInfo
-    {
-    }
-    public partial class PrintableComponentLink
     {
     }
     public partial class PrintingSystem
     {
+      public void ExportToXlsx(string a0, global::DevExpress.XtraPrinting.XlsxExportOptions a1) { }
     }
     public partial class PrintingSystemBase
     {
     }
-    public enum TextAlignment {  }
-    public partial class TextExportMode
+    public enum TextAlignment { TopRight, TopCenter, TopLeft, MiddleRight, MiddleLeft, MiddleCenter }
+    public enum TextExportMode { Value, Text }
+    public partial class XlsExportOptions
     {
+        public object ExportMode { get; set; }
     }
-    public partial class XlsxExportMode
-    {
-    }
+    public enum XlsxExportMode { SingleFile }
     public partial class XlsxExportOptions
     {
+        public global::DevExpress.XtraPrinting.XlsxExportMode ExportMode { get; set; }
+        public bool RawDataMode { get; set; }
+        public string SheetName { get; set; }
+        public bool ShowGridLines { get; set; }
+        public object TextExportMode { get; set; }
     }
 }
 namespace DevExpress.XtraPrinting.Barcode
@@ -91,8 +100,15 @@ namespace DevExpress.XtraPrinting.Native
 }
 namespace DevExpress.XtraPrinting.Preview
 {
-    public partial class DocumentViewer
+    public partial class DocumentViewer : global::System.Windows.Forms.Control
     {
+        public global::System.Drawing.Size Size { get; set; }
+        public bool ShowPageMargins { get; set; }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        public bool IsMetric { get; set; }
+        public global::System.Windows.Forms.DockStyle Dock { get; set; }
+        public object DocumentSource { get; set; }
     }
 }
 namespace DevExpress.XtraPrinting.Text

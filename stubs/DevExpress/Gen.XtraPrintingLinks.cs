@@ -3,8 +3,18 @@ namespace DevExpress.XtraPrintingLinks
 {
     public partial class PrintableComponentLink
     {
+      public void CreateDocument() { }
+        public global::DevExpress.XtraGrid.GridControl Component { get; set; }
+      public void ExportToXlsx(string a0, global::DevExpress.XtraPrinting.XlsxExportOptions a1) { }
+        public string RtfReportHeader { get; set; }
     }
     public partial class PrintableComponentLinkBase
     {
+      public void ExportToXlsx(string a0, global::DevExpress.XtraPrinting.XlsxExportOptions a1) { }
+        public global::DevExpress.XtraPivotGrid.PivotGridControl Component { get; set; }
+        public string RtfReportHeader { get; set; }
+        global::DevExpress.XtraPrinting.PrintingSystem _PrintingSystemBase;
+        public global::DevExpress.XtraPrinting.PrintingSystem PrintingSystemBase { get { return _PrintingSystemBase ?? (_PrintingSystemBase = new global::DevExpress.XtraPrinting.PrintingSystem()); } set { _PrintingSystemBase = value; } }
+      public void ExportToXls(string a0, global::DevExpress.XtraPrinting.XlsExportOptions a1) { }
     }
 }

@@ -1,12 +1,30 @@
 // Stand-in for DevExpress (not served by any registry): XtraRichEdit types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraRichEdit
 {
-    public enum DocumentLayoutUnit {  }
-    public enum PrintPreviewFormKind {  }
-    public partial class RichEditControl
+    public enum DocumentLayoutUnit { Pixel }
+    public partial class OptionsSettings
     {
+        global::DevExpress.XtraRichEdit.PrintingObject _Printing;
+        public global::DevExpress.XtraRichEdit.PrintingObject Printing { get { return _Printing ?? (_Printing = new global::DevExpress.XtraRichEdit.PrintingObject()); } set { _Printing = value; } }
     }
-    public enum RichEditViewType {  }
+    public partial class PrintingObject
+    {
+        public global::DevExpress.XtraRichEdit.PrintPreviewFormKind PrintPreviewFormKind { get; set; }
+    }
+    public enum PrintPreviewFormKind { Bars }
+    public partial class RichEditControl : global::System.Windows.Forms.Control
+    {
+        public global::System.Drawing.Size Size { get; set; }
+        global::DevExpress.XtraRichEdit.OptionsSettings _Options;
+        public global::DevExpress.XtraRichEdit.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraRichEdit.OptionsSettings()); } set { _Options = value; } }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        public global::DevExpress.XtraRichEdit.DocumentLayoutUnit LayoutUnit { get; set; }
+        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
+        public global::DevExpress.XtraRichEdit.RichEditViewType ActiveViewType { get; set; }
+        public object Text { get; set; }
+    }
+    public enum RichEditViewType { Simple }
 }
 namespace DevExpress.XtraRichEdit.API
 {

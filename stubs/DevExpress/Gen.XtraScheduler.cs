@@ -1,7 +1,10 @@
 // Stand-in for DevExpress (not served by any registry): XtraScheduler types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraScheduler
 {
-    public enum AppointmentTimeVisibility {  }
+    public partial class AppointmentCustomFieldMapping
+    {
+    }
+    public enum AppointmentTimeVisibility { Never }
     public partial class DateNavigator
     {
     }

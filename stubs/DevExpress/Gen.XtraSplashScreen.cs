@@ -3,6 +3,9 @@ namespace DevExpress.XtraSplashScreen
 {
     public partial class SplashScreenManager
     {
+      public static void CloseForm() { }
+      public static void ShowForm(global::System.Type a0) { }
+      public static void ShowForm(object a0, global::System.Type a1) { }
     }
 }
 namespace DevExpress.XtraSplashScreen.Native

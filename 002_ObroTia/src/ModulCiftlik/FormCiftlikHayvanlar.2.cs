@@ -51,7 +51,6 @@ using System.Data.SqlTypes;
 using DevExpress.CodeParser;
 using System.Runtime.Remoting.Contexts;
 using DevExpress.XtraPivotGrid;
-using LiveCharts.Events;
 
 namespace ObroTia.ModulCiftlik
 {

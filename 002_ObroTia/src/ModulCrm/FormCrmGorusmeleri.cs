@@ -36,7 +36,6 @@ using System.ServiceModel.Channels;
 
 using System.Security.Cryptography;
 using DevExpress.XtraGrid.Views.Base;
-using Google.Cloud.Speech.V1;
 
 
 using System.Net.NetworkInformation;
@@ -45,7 +44,6 @@ using System.Net.NetworkInformation;
 using System.Globalization;
 
 
-using Google.Cloud.TextToSpeech.V1;
 
 
 
@@ -61,14 +59,10 @@ using System.Security.Cryptography.X509Certificates;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using CefSharp;
-using CefSharp.WinForms;
-using Logo_Kutuphanesi;
 using System.Data.Sql;
 using System.Xml.Linq;
 using System.Web;
 using System.Web.UI;
-using MessagingToolkit.QRCode;
 using System.Web.UI.HtmlControls;
 using System.Linq.Expressions;
 using DevExpress.XtraScheduler;
@@ -76,12 +70,10 @@ using DevExpress.XtraPivotGrid;
 
 using DevExpress.XtraCharts;
 using DevExpress.Spreadsheet;
-using SysCall.CidMgr6;
 using Microsoft.CodeAnalysis.Scripting;
 using RestSharp;
 using System.Runtime.Remoting.Messaging;
 
-using CurrencyBox;
 
 
 

@@ -21,7 +21,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Spreadsheet;
 using static Kutuphanem.EntityGerecleri;
-using static Logo_Kutuphanesi.XmlIslemleri;
 
 namespace ObroTia.ModulCrm
 {

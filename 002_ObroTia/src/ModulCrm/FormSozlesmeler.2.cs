@@ -1,4 +1,3 @@
-using CefSharp;
 using DevExpress.XtraEditors;
 using ErpEntityLibrary;
 using System;

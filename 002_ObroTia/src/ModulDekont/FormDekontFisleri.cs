@@ -7,8 +7,6 @@ using System.Diagnostics;
 using Kutuphanem;
 using System.Threading;
 using ErpEntityLibrary;
-using formislemleri;
-using formislemleri.FormYardimcilari;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraGrid.Views.Grid;

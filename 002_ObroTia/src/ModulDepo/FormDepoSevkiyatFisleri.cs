@@ -95,7 +95,7 @@ namespace ObroTia.ModulDepo
                         catch (Exception xx)
                         {
                             // A failed save is reported, but the form still closes.
-                            Kutuphanem.FormMesaj.ShowBox(xx.ToString(), "Hata oluştu ", 99, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                            ObroTia.FormMesaj.ShowBox(xx.ToString(), "Hata oluştu ", 99, ObroTia.FormMesaj.MesajTuru.Hata);
                         }
                     }
                     else
@@ -226,7 +226,7 @@ namespace ObroTia.ModulDepo
         {
             if (!Erp.MenuSilmeYetkileriniKontrolEt(this.Name, -1))
             {
-                Kutuphanem.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", Kutuphanem.FormMesaj.MesajTuru.Hata);
+                ObroTia.FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata);
                 return;
             }
             // The auto filter row and the new item row have negative handles, so only data rows
@@ -245,7 +245,7 @@ namespace ObroTia.ModulDepo
                         if (cid > 0)
                         {
                             var belg = erp.DepoYuklemeFis.Where(p => p.Id == cid).FirstOrDefault();
-                            string dialogSonuc = Kutuphanem.FormMesaj.ShowBox(belg.Id.ToString() + " Numaralı  Yukleme Sevkiyat Fişi Silinecek ? !", " Yukleme Sevkiyat Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal", Kutuphanem.FormMesaj.MesajTuru.Soru);
+                            string dialogSonuc = ObroTia.FormMesaj.ShowBox(belg.Id.ToString() + " Numaralı  Yukleme Sevkiyat Fişi Silinecek ? !", " Yukleme Sevkiyat Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal", ObroTia.FormMesaj.MesajTuru.Soru);
                             // Only "1", the Sil button, proceeds. Any other answer leaves the data
                             // untouched.
                             if (dialogSonuc != "1") return;
@@ -268,12 +268,12 @@ namespace ObroTia.ModulDepo
                     {
                         // This reports database errors. Errors from reading the Id cell are caught
                         // by the outer handler.
-                        string mesaj = Kutuphanem.FormMesaj.ShowBox("Hata Oluştu :" + xexx.ToString() + "\n" + xexx.InnerException + "\n" + xexx.StackTrace, "Hata Oluştu", 100, Color.Red, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                        string mesaj = ObroTia.FormMesaj.ShowBox("Hata Oluştu :" + xexx.ToString() + "\n" + xexx.InnerException + "\n" + xexx.StackTrace, "Hata Oluştu", 100, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                     }
                 }
                 catch (Exception exx)
                 {
-                    string mesaj = Kutuphanem.FormMesaj.ShowBox("Hata Oluştu :" + exx.ToString() + "\n" + exx.InnerException + "\n" + exx.StackTrace, "Hata Oluştu", 100, Color.Red, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                    string mesaj = ObroTia.FormMesaj.ShowBox("Hata Oluştu :" + exx.ToString() + "\n" + exx.InnerException + "\n" + exx.StackTrace, "Hata Oluştu", 100, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -438,12 +438,12 @@ namespace ObroTia.ModulDepo
                         erp.SaveChanges();
                         // This must be set before Close, because the closing handler checks it.
                         GridLayoutKaydedilmeyecek = true;
-                        Kutuphanem.FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, Kutuphanem.FormMesaj.MesajTuru.Ok);
+                        ObroTia.FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, ObroTia.FormMesaj.MesajTuru.Ok);
                         this.Close();
                     }
                     catch (Exception xx)
                     {
-                        Kutuphanem.FormMesaj.ShowBox(xx.ToString(), "Hata oluştu ", 99, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                        ObroTia.FormMesaj.ShowBox(xx.ToString(), "Hata oluştu ", 99, ObroTia.FormMesaj.MesajTuru.Hata);
                     }
                 }
             }

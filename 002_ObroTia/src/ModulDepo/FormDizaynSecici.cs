@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using System.Linq.Dynamic;
 
 using ErpEntityLibrary;
 using System.Data.Entity;
@@ -11,7 +10,6 @@ using Microsoft.CodeAnalysis.CSharp.Scripting;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Security.Cryptography;
-using MessagingToolkit.QRCode.Codec;
 
 using DevExpress.XtraNavBar;
 using DevExpress.XtraDialogs;

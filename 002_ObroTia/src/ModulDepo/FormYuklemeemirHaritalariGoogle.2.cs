@@ -15,16 +15,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraCharts;
-using MessagingToolkit.QRCode.Codec;
 using System.IO;
 using DevExpress.XtraEditors.Controls;
 using ErpEntityLibrary;
 using System.Data;
 using System.Resources;
 using System.Globalization;
-using Google.Cloud.Speech.V1;
 using CefSharp;
-using CefSharp.Handler;
 using CefSharp.WinForms;
 
 namespace ObroTia.ModulDepo

@@ -11,8 +11,6 @@ using System.IO.Pipes;
 using ErpEntityLibrary;
 using ObroTia.Receteler;
 using ObroTia.Raporlar;
-using Logo_Kutuphanesi;
-using static Logo_Kutuphanesi.LOGOKUTUPHANESI;
 
 namespace ObroTia.ModulDigerEntegrasyonlar
 {

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using MsSqlConn;
 using System.Net.NetworkInformation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using EntegrasyonKutuphanesi;
-using MyDateExtension;
-using PingDurumu;
 
 namespace ObroTia.ModulDigerEntegrasyonlar
 {

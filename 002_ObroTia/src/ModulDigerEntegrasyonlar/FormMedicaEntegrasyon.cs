@@ -9,7 +9,6 @@ using System.ServiceModel.Channels;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using ErpEntityLibrary;
-using MessagingToolkit.QRCode.Codec.Data;
 using System.ServiceModel.Dispatcher;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.Parameters;

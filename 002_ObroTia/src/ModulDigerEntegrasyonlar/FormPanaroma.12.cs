@@ -1,4 +1,3 @@
-using CefSharp;
 using DevExpress.CodeParser;
 using DevExpress.Data;
 using DevExpress.Data.DataOperations;
@@ -32,14 +31,12 @@ using QRCoder;
 using static ObroTia.TelreNex.TelreNexClient;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.DocumentView;
-using Google.Cloud.Speech.V1;
 using MySql.Data.MySqlClient;
 using System.Data.Common;
 using System.Net;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
-using FiyatPolitikasi;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
@@ -48,26 +45,20 @@ using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraCharts;
 using System.Net.Mime;
 using DevExpress.XtraReports.Parameters;
-using GrapeCity.Documents.Spreadsheet.PdfSecurity;
 using DevExpress.DataAccess.Sql;
 using DevExpress.XtraTreeList.Configuration;
 using static ObroTia.FormISEmirleri;
 using System.Web.UI.WebControls;
 using DevExpress.Spreadsheet.Import.Xls;
 using DevExpress.Spreadsheet.Import.Xlsx;
-using Google.Cloud.TextToSpeech.V1;
-using CefSharp.WinForms;
 using ObroTia.ModulTrendyol.Modul.Trendyol.Models.Shipment.Package;
 using System.Net.Http;
 using Newtonsoft.Json;
 using RestSharp;
 using DevExpress.XtraGrid.Views.Base;
-using Google.Api;
 using System.Security.Cryptography;
 using Newtonsoft.Json.Linq;
 using System.ServiceModel;
-using TSIZTURK.TSIZTURK.Lotus;
-using TSIZTURK.TSIZTURK;
 
 namespace ObroTia.ModulDigerEntegrasyonlar
 {

@@ -3,8 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraExport;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
 using ErpEntityLibrary;
-using Google.Cloud.TextToSpeech.V1;
-using Logo;
 using System;
 using System.Data;
 using System.Data.Entity;

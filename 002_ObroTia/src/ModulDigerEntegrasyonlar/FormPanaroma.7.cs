@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
 using ErpModulMalzemeFisi;
-using ErpServisler;
 using Kutuphanem;
 using System;
 using System.Collections.Generic;

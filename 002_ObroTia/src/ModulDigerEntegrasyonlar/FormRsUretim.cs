@@ -14,7 +14,6 @@ using DevExpress.XtraReports.Native.ComponentTray;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraSpellChecker.Native;
 using ErpEntityLibrary;
-using Google.Api;
 using Kutuphanem;
 using System;
 using System.Collections.Generic;

@@ -16,7 +16,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Kutuphanem.Yenilikler;
-using Logo_Kutuphanesi;
 using System.Xml;
 using System.Data.OleDb;
 

@@ -1,6 +1,5 @@
 using DevExpress.XtraSpreadsheet.Commands;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System.Data.Entity;
 
 namespace ObroTia.ModulDisTicaret

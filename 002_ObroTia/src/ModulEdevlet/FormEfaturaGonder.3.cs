@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using MessagingToolkit.QRCode.Codec;
 using System.Security.Principal;
-using Renkli_Msgbox;
-using Logo;
 using System.Data;
 using System.Data.SqlClient;
 using FirebirdSql.Data.FirebirdClient;

@@ -1,5 +1,3 @@
-using CefSharp.WinForms;
-using CefSharp;
 using System;
 using System.IO;
 using System.Linq;
@@ -8,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.ServiceModel;
 using System.Net.Mail;
-using MessagingToolkit.QRCode.Codec;
 using System.Drawing.Imaging;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;

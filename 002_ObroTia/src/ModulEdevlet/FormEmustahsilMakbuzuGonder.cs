@@ -3,11 +3,9 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit.Layout;
-using Quantum_Erp.Class.SistemNumaratorFisTuru;
 using ErpEntityLibrary;
 using ErpEntityLibrary.Core.Abstract;
 using ErpEntityLibrary.Dto;
-using LogoKütüphanesi;
 using RestSharp;
 using System;
 using System.Data;
@@ -26,7 +24,6 @@ using FirebirdSql.Data.FirebirdClient;
 using System.Data.SqlTypes;
 using System.Text;
 using System.Xml.Serialization;
-using MessagingToolkit.QRCode.Codec;
 
 namespace ObroTia.ModulEdevlet
 {

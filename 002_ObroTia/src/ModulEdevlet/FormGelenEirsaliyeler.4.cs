@@ -5,7 +5,7 @@ using ErpEntityLibrary;
 using Kutuphanem;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using static FormMesaj;
+using static ObroTia.FormMesaj;
 using System.Data;
 using DevExpress.XtraEditors.Controls;
 using static Cari_Ekstre_Class;

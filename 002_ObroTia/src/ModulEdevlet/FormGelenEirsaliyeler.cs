@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraScheduler.Localization;
-using Google.Cloud.TextToSpeech.V1;
 using ErpEntityLibrary;
 using Kutuphanem;
 using RestSharp;

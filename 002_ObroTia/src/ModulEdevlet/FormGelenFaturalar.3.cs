@@ -12,7 +12,6 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraSpreadsheet.Model;
-using EvroRelEmailSmsFaksOzelServis;
 using Kutuphanem.CodeAnalysisMatematik;
 using System.ServiceModel;
 using System.Linq.Expressions;

@@ -20,7 +20,6 @@ using DevExpress.XtraPrinting.Drawing;
 using System.Net.Http.Headers;
 using System.Net.Http;
 using Microsoft.CodeAnalysis.CSharp.Scripting;
-using System.Net.Http.Json;
 using DevExpress.XtraRichEdit.Export.Rtf;
 using System.Speech.Synthesis;
 using DevExpress.XtraEditors.Frames;

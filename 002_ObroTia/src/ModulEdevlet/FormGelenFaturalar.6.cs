@@ -114,7 +114,7 @@ namespace ObroTia.ModulEdevlet
                         {
                             // The error is shown and not rethrown, so the registry form settings
                             // below are still written after a failed database save.
-                            Kutuphanem.FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                            ObroTia.FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, ObroTia.FormMesaj.MesajTuru.Hata);
                         }
                     }
                     else

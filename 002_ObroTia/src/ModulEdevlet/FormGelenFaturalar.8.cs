@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting.BarCode;
 using ErpEntityLibrary;
-using MessagingToolkit.QRCode.Codec;
 using System.Management;
 using System.Xml.Serialization;
 

@@ -1,6 +1,5 @@
 using ErpEntityLibrary;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using Newtonsoft.Json;
 using RestSharp;
 using System;

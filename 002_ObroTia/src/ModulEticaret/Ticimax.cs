@@ -1,5 +1,4 @@
 using ErpEntityLibrary;
-using MessagingToolkit.QRCode.Codec;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -174,7 +174,7 @@ namespace ObroTia.ModulFinansGenel
 			}
 			catch (Exception ex)
 			{
-				ObroTia.ModulFinansGenel.FormMesaj.ShowBox(ex.ToString(), "Hata", 99, ObroTia.ModulFinansGenel.FormMesaj.MesajTuru.Hata);
+				ObroTia.FormMesaj.ShowBox(ex.ToString(), "Hata", 99, ObroTia.FormMesaj.MesajTuru.Hata);
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace ObroTia.ModulFinansGenel
 					((DevExpress.XtraPrinting.LinkBase)printableComponentLinkBase).ExportToXlsx(saveFileDialog.FileName, xlsxExportOptions2);
 					// Only a "1" answer opens the saved file, using the shell's association for
 					// .xlsx.
-					if (ObroTia.ModulFinansGenel.FormMesaj.ShowBox(saveFileDialog.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, System.Drawing.Color.Green, "Dosyayı Aç", "Kapat", ObroTia.ModulFinansGenel.FormMesaj.MesajTuru.Ok) == "1")
+					if (ObroTia.FormMesaj.ShowBox(saveFileDialog.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, System.Drawing.Color.Green, "Dosyayı Aç", "Kapat", ObroTia.FormMesaj.MesajTuru.Ok) == "1")
 					{
 						Process.Start(saveFileDialog.FileName);
 					}
@@ -234,7 +234,7 @@ namespace ObroTia.ModulFinansGenel
 				{
 					// Failures while exporting or while opening the file both land here. They are
 					// reported as a cancelled save with the full exception text.
-					ObroTia.ModulFinansGenel.FormMesaj.ShowBox("Dosya Kaydetmesi İptal Edildi!  " + ex.ToString(), "Dosya Kaydetmesi İptal Edildi!", 999, FormMesaj.MesajTuru.Hata);
+					ObroTia.FormMesaj.ShowBox("Dosya Kaydetmesi İptal Edildi!  " + ex.ToString(), "Dosya Kaydetmesi İptal Edildi!", 999, FormMesaj.MesajTuru.Hata);
 				}
 			}
 		}

@@ -16,8 +16,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Timers;
 using DevExpress.XtraBars.Docking2010;
-using Google.Cloud.TextToSpeech.V1;
-using Google.Cloud.Speech.V1;
 using System.Runtime.CompilerServices;
 using ErpEntityLibrary;
 

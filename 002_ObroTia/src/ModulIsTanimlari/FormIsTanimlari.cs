@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Data.SqlClient;
 using System.Threading;
-using ObdatecMessageBoxClasses;
 using System.Diagnostics.Contracts;
 using ObroTia.ModulSaha;
 

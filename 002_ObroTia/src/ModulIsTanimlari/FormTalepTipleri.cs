@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using ErpEntityLibrary;
 using FirebirdSql.Data.FirebirdClient;
-using MessagingToolkit.QRCode.Codec;
 namespace ObroTia.ModulIstasyon
 {
     public partial class FormIstasyonVardiyalar : DevExpress.XtraEditors.XtraForm

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using ErpEntityLibrary;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using System;
 using System.Collections.Generic;
 using System.Data;

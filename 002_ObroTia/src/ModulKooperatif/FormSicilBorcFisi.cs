@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Logo;
 using ErpEntityLibrary;
 using DevExpress.XtraEditors;
 using System.Data.Entity;

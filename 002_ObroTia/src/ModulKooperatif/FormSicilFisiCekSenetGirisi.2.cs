@@ -331,7 +331,7 @@ namespace ObroTia.ModulKooperatif
             toplamlarihesapla();
             if (textDovizTutar.Text == "")
             {
-                FormMesaj.ShowBox("Dikkat Tutar Girilmemiş", "Dikkat", 99, System.Drawing.Color.Red, ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                FormMesaj.ShowBox("Dikkat Tutar Girilmemiş", "Dikkat", 99, System.Drawing.Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                 this.ActiveControl = textDovizTutar;
                 textDovizTutar.Focus();
             }
@@ -980,7 +980,7 @@ namespace ObroTia.ModulKooperatif
                 kalemdegisikligivar = false;
                 
 
-                string soru = FormMesaj.ShowBox(kasafis.No + " Numaralı Sicil Fişi Kayıt Edildi.(" + kasafis.Id + ") Kapatılsın mı ? ", "Kayıt Başarılı.", 999, System.Drawing.Color.Red, "Kapat", "Vazgeç", ErpEntityLibrary.FormMesaj.MesajTuru.Soru);
+                string soru = FormMesaj.ShowBox(kasafis.No + " Numaralı Sicil Fişi Kayıt Edildi.(" + kasafis.Id + ") Kapatılsın mı ? ", "Kayıt Başarılı.", 999, System.Drawing.Color.Red, "Kapat", "Vazgeç", ObroTia.FormMesaj.MesajTuru.Soru);
 
                 // Later saves from this same form open update the slip instead of inserting a new
                 // one.
@@ -1051,7 +1051,7 @@ namespace ObroTia.ModulKooperatif
                 }
                 else
                 {
-                    FormMesaj.ShowBox("Sadece Yeni Evraklarda  kullanılabilir!!!", ErpEntityLibrary.FormMesaj.MesajTuru.Hata);
+                    FormMesaj.ShowBox("Sadece Yeni Evraklarda  kullanılabilir!!!", ObroTia.FormMesaj.MesajTuru.Hata);
 
                 }
             }
@@ -1075,7 +1075,7 @@ namespace ObroTia.ModulKooperatif
                 using (var SqlYaz = new Erp_EntitiyEntities())
                 {
                     // Row handles start at 0, so the prompt shows handle + 1.
-                    string sort = FormMesaj.ShowBox((gridViewKalemler.FocusedRowHandle + 1).ToString() + " Numaralı Satır Silinecek  ? !", " Belge Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal", ErpEntityLibrary.FormMesaj.MesajTuru.Soru);
+                    string sort = FormMesaj.ShowBox((gridViewKalemler.FocusedRowHandle + 1).ToString() + " Numaralı Satır Silinecek  ? !", " Belge Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal", ObroTia.FormMesaj.MesajTuru.Soru);
                     if (sort != "1") { return; }
 
                     int KalemId = 0;
@@ -1155,7 +1155,7 @@ namespace ObroTia.ModulKooperatif
         {
             if (kalemdegisikligivar == true)
             {
-                string soru22 = FormMesaj.ShowBox("Toplu Tahsilat Fişi Kapatılamaz  Kalem Değişikliği Var Kayıt Edip Çıkınız !!", "Dikkat", 9999, Color.Red, "Kaydet", "İptal", ErpEntityLibrary.FormMesaj.MesajTuru.Soru);
+                string soru22 = FormMesaj.ShowBox("Toplu Tahsilat Fişi Kapatılamaz  Kalem Değişikliği Var Kayıt Edip Çıkınız !!", "Dikkat", 9999, Color.Red, "Kaydet", "İptal", ObroTia.FormMesaj.MesajTuru.Soru);
                 if (soru22 != "1")
                 {
                     e.Cancel = true;
@@ -1172,7 +1172,7 @@ namespace ObroTia.ModulKooperatif
             // open.
             if (Kayitedildi == false)
             {
-                string soru22 = FormMesaj.ShowBox("Toplu Tahsilat Fişi Kapatılsın mı?", "Dikkat", 9999, Color.Red, "Çık", "İptal", ErpEntityLibrary.FormMesaj.MesajTuru.Soru);
+                string soru22 = FormMesaj.ShowBox("Toplu Tahsilat Fişi Kapatılsın mı?", "Dikkat", 9999, Color.Red, "Çık", "İptal", ObroTia.FormMesaj.MesajTuru.Soru);
                 if (soru22 != "1")
                 {
                     e.Cancel = true;

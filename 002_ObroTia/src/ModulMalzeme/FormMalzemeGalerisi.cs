@@ -1,7 +1,6 @@
 using DevExpress.XtraDialogs.Native;
 using DevExpress.XtraPrinting;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using RestSharp;
 using System;
 using System.Web;

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -12,7 +12,6 @@ using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraCharts;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
-using Quantum_Erp.Logo_Kutuphanesi;
 
 namespace ObroTia.ModulMalzeme
 {

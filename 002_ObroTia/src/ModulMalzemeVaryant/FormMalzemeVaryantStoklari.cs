@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList.Nodes;
 using System.Data.Entity;
-using Logo_Kutuphanesi;
 using Kutuphanem;
 
 using System.Linq.Expressions;

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using System.Data.Entity;
-using Logo_Kutuphanesi;
 using System.Collections.Generic;
 using System.Linq;
 namespace ObroTia.ModulMasrafMerkezi

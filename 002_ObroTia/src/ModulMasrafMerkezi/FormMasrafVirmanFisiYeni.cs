@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Kutuphanem;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 using System.Data.Entity;
 using System.Linq.Expressions;
 using DevExpress.XtraEditors;

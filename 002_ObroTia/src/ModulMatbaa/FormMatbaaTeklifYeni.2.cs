@@ -23,8 +23,6 @@ using DevExpress.XtraGrid.Columns;
 using System.ServiceModel.Configuration;
 using DevExpress.XtraEditors.Repository;
 
-using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using System.Drawing.Imaging;
 
 namespace ObroTia.ModulMatbaa

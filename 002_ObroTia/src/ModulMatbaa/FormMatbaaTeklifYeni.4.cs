@@ -13,7 +13,6 @@ using ObroTia.Formlar.StokMod;
 using ObroTia.RaporSorgulari2024;
 using ErpEntityLibrary;
 using MySql.Data.MySqlClient;
-using EllaRex;
 using RestSharp;
 using System;
 using System.Data;
@@ -21,8 +20,6 @@ using System.Data.Entity;
 using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
-using static IleticimYonetim.Kutuphane.GenelIslemler;
-using static EllaRex.Kutuphane;
 using static System.Windows.Forms.LinkLabel;
 
 namespace ObroTia.ModulMatbaa

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Logo_Kutuphanesi;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraPrinting;

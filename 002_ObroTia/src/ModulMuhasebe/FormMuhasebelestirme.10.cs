@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using ObroTia.ModulMuhasebe;
 using ErpEntityLibrary;
 using Kutuphanem;
-using Quantum_Erp;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -52,7 +51,7 @@ namespace ObroTia.ModulMuhasebe
                 // Tutar starts at 0 and is replaced by the debit total once the lines are added.
                 MuhasebeFisleri mf = new MuhasebeFisleri
                 {
-                    No = YeniKayitNumarasiGetir(Modul.Muhasebe, 1),
+                    No = YeniKayitNumarasiGetir(Erp.Modul.Muhasebe, 1),
                     SirketKodu = FormMenu.SirketNo,
                     Tarih = tarih,
                     Aciklama = (Yil + "," + belgeturu + "," + Ekaciklama).Soldan(500),
@@ -192,7 +191,7 @@ namespace ObroTia.ModulMuhasebe
 
                 // The number read at the start is only consumed here. Any earlier return leaves it
                 // available again.
-                YeniKayitNumaraArtir(Modul.Muhasebe, 1);
+                YeniKayitNumaraArtir(Erp.Modul.Muhasebe, 1);
                 sonuc = true;
                 return sonuc;
             }
@@ -229,7 +228,7 @@ namespace ObroTia.ModulMuhasebe
 
                 MuhasebeFisleri mf = new MuhasebeFisleri
                 {
-                    No = YeniKayitNumarasiGetir(Modul.Muhasebe, 1),
+                    No = YeniKayitNumarasiGetir(Erp.Modul.Muhasebe, 1),
                     Turu = 1,
                     SirketKodu = FormMenu.SirketNo,
                     Tarih = tarih,
@@ -357,7 +356,7 @@ namespace ObroTia.ModulMuhasebe
                 }
 
 
-                YeniKayitNumaraArtir(Modul.Muhasebe, 1);
+                YeniKayitNumaraArtir(Erp.Modul.Muhasebe, 1);
                 sonuc = true;
                 return sonuc;
             }

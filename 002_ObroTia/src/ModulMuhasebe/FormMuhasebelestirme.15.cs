@@ -12,11 +12,9 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Tulpar;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 using MySql.Data.Types;
-using KutuphaneArti;
 using ErpEntityLibraryCopyTarget;
 using ErpEntityLibrary;
 

@@ -1,9 +1,6 @@
-using DataLibrary;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Dovizislemleri;
-using Entity;
 using ErpEntityLibrary;
 using RestSharp;
 using System;

@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using ErpEntityLibrary;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

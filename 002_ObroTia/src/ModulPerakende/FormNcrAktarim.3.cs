@@ -1,4 +1,3 @@
-using Logo;
 using Kutuphanem;
 using System;
 using System.Collections.Generic;

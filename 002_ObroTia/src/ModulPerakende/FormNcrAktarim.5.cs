@@ -11,12 +11,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using PERAKENDE_SATIS.KontrolleriNesneleri;
 using DevExpress.XtraBars;
-using Erp_Vekil;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraPrinting.Native;
-using MessagingToolkit.QRCode.Codec;
 namespace ObroTia.ModulPerakende
 {
     public partial class FormNcrAktarim : DevExpress.XtraEditors.XtraForm
@@ -302,7 +299,7 @@ namespace ObroTia.ModulPerakende
                             aktifscari.BolumKodu = aktifplk.BolumKodu;
                             aktifscari.CariId = aktifplk.CariId;
                             aktifscari.HareketBelgeId = aktifplk.BelgeId;
-                            aktifscari.HareketModul = (short)Modul.FaturaIrsaliye;
+                            aktifscari.HareketModul = (short)Erp.Modul.FaturaIrsaliye;
                             aktifscari.SirketKodu = aktifplk.SirketKodu;
                             // The account entry type is the document type offset by 20.
                             aktifscari.Turu = (short)(20 + (int)aktifplk.Turu);

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ErpEntityLibrary;
 using System.Data.Entity;
-using MessagingToolkit.QRCode;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 namespace ObroTia.ModulProje

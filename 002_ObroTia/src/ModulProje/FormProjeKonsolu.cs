@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using MessagingToolkit.QRCode.Codec;
 using System.Diagnostics;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;

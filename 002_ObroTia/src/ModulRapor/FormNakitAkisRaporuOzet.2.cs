@@ -27,7 +27,6 @@ using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.PivotGrid.QueryMode;
 using static ErpEntityLibrary.Erp_EntitiyEntities;
 using DevExpress.CodeParser;
-using CurrencyBox;
 using static ObroTia.ModulRapor.FormABNakit;
 namespace ObroTia.ModulRapor
 {

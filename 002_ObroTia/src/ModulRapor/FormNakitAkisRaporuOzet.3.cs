@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ErpEntityLibrary;
-using Logo_Kutuphanesi;
 namespace ObroTia.ModulRapor
 {
     public partial class FormNakitAkisRaporuOzet : XtraForm

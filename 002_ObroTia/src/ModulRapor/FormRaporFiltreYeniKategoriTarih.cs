@@ -10,7 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using EntityLibrary;
 using MySql.Data.MySqlClient;
 
 namespace ObroTia.ModulRapor

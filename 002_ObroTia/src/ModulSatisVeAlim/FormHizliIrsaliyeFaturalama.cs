@@ -9,7 +9,6 @@ using DevExpress.Data;
 using ErpEntityLibrary;
 using Kutuphanem;
 using DevExpress.XtraPrinting;
-using Logo_Kutuphanesi;
 using DevExpress.XtraReports.UI;
 
 namespace ObroTia.ModulSatisVeAlim

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using System.Collections.Generic;
-using FormMaliyetlendirmeServisi;
+using static ObroTia.ModulUretim.FormMaliyetlendirmeServisi;
 using DevExpress.Data;
 using ErpEntityLibrary;
 using ObroTia;

@@ -276,7 +276,7 @@ namespace ObroTia.ModulUrunAgaci
                             var model = erp.UruniMaliyetAgaclari.Where(h => h.No == textEditKodu.Text && h.SirketKodu == FormMenu.SirketNo && h.Id != GelenId);
                             if (model.Count() != 0)
                             {
-                                string sonuck = Kutuphanem.FormMesaj.ShowBox(textEditKodu.Text + " UruniMaliyetAgaclari Tanım Kodu Zaten Başka Bir Kartta Kullanılmış.\nLütfen Kodunu Değiştirerek Tekrar Deneyiniz.!", "Bu Kodlu Kayıtlı Bir Banka Hesabı Var!.", 5, Color.Red, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                                string sonuck = ObroTia.FormMesaj.ShowBox(textEditKodu.Text + " UruniMaliyetAgaclari Tanım Kodu Zaten Başka Bir Kartta Kullanılmış.\nLütfen Kodunu Değiştirerek Tekrar Deneyiniz.!", "Bu Kodlu Kayıtlı Bir Banka Hesabı Var!.", 5, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                                 this.ActiveControl = textEditKodu;
                                 textEditKodu.Focus();
                                 return -1;
@@ -397,7 +397,7 @@ namespace ObroTia.ModulUrunAgaci
                         }
                     }
 
-                    FormMesaj.ShowBox(DemirbasKarti.No + " Kodlu  Maliyet Ürün Ağacı Kayıt Edildi.(" + DemirbasKarti.Id.ToString() + ")", "Kayıt Başarılı.", 1, Kutuphanem.FormMesaj.MesajTuru.Ok);
+                    FormMesaj.ShowBox(DemirbasKarti.No + " Kodlu  Maliyet Ürün Ağacı Kayıt Edildi.(" + DemirbasKarti.Id.ToString() + ")", "Kayıt Başarılı.", 1, ObroTia.FormMesaj.MesajTuru.Ok);
                     return DemirbasKarti.Id;
                 }
             }
@@ -415,7 +415,7 @@ namespace ObroTia.ModulUrunAgaci
             // An empty code is rejected here, so Kaydet never runs without one.
             if (textEditKodu.Text == "")
             {
-                string sonuck = Kutuphanem.FormMesaj.ShowBox(" İş Tanım  Kodu Boş Olamaz", "Boş Alanlar Var.", 5, Color.PowderBlue, FormMesaj.MesajTuru.Hata);
+                string sonuck = ObroTia.FormMesaj.ShowBox(" İş Tanım  Kodu Boş Olamaz", "Boş Alanlar Var.", 5, Color.PowderBlue, FormMesaj.MesajTuru.Hata);
                 this.ActiveControl = textEditKodu;
                 textEditKodu.Focus();
                 return;
@@ -583,7 +583,7 @@ namespace ObroTia.ModulUrunAgaci
                 if (SonClipboard == null) return;
                 if (gridViewDetay.FocusedColumn.FieldName == "Aciklama")
                 {
-                    string sonuckk = Kutuphanem.FormMesaj.ShowBox("Panodaki Veriler Aciklama Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "Aciklama", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
+                    string sonuckk = ObroTia.FormMesaj.ShowBox("Panodaki Veriler Aciklama Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "Aciklama", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
                     if (sonuckk == "1")
                     {
                         // Aciklama paste appends new rows when the clipboard has more lines than
@@ -609,7 +609,7 @@ namespace ObroTia.ModulUrunAgaci
                 }
                 if (gridViewDetay.FocusedColumn.FieldName == "Miktar")
                 {
-                    string sonuckk = Kutuphanem.FormMesaj.ShowBox("Panodaki Veriler Miktar Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "Miktar", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
+                    string sonuckk = ObroTia.FormMesaj.ShowBox("Panodaki Veriler Miktar Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "Miktar", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
                     if (sonuckk == "1")
                     {
                         int startrow = gridViewDetay.FocusedRowHandle;
@@ -631,7 +631,7 @@ namespace ObroTia.ModulUrunAgaci
                 }
                 if (gridViewDetay.FocusedColumn.FieldName == "BrmKgMiktar")
                 {
-                    string sonuckk = Kutuphanem.FormMesaj.ShowBox("Panodaki Veriler BrmKgMiktar Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "BrmKgMiktar", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
+                    string sonuckk = ObroTia.FormMesaj.ShowBox("Panodaki Veriler BrmKgMiktar Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "BrmKgMiktar", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
                     if (sonuckk == "1")
                     {
                         int startrow = gridViewDetay.FocusedRowHandle;
@@ -651,7 +651,7 @@ namespace ObroTia.ModulUrunAgaci
                 }
                 if (gridViewDetay.FocusedColumn.FieldName == "MalzemeBirimFiyat")
                 {
-                    string sonuckk = Kutuphanem.FormMesaj.ShowBox("Panodaki Veriler MalzemeBirimFiyat Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "MalzemeBirimFiyat", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
+                    string sonuckk = ObroTia.FormMesaj.ShowBox("Panodaki Veriler MalzemeBirimFiyat Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "MalzemeBirimFiyat", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
                     if (sonuckk == "1")
                     {
                         int startrow = gridViewDetay.FocusedRowHandle;

@@ -61,7 +61,7 @@ namespace ObroTia.ModulUrunAgaci
 
             catch (Exception ex)
             {
-                string cevapal = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, System.Drawing.Color.Red, Kutuphanem.FormMesaj.MesajTuru.Hata);
+                string cevapal = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, System.Drawing.Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                 if (cevapal.Equals("1"))
                 {
                 }
@@ -118,7 +118,7 @@ namespace ObroTia.ModulUrunAgaci
                     catch { }
                     var ii = db.UrunAgacOperasyonlari.Where(d => d.Id == id).FirstOrDefault();
                     // The delete runs only when the answer is "1", the Sil button.
-                    string cevap = Kutuphanem.FormMesaj.ShowBox(ii.Id.ToString() + " Numaralı  Ürun Operasyonu Silinecek ? !", " Ürun Operasyonu Silinecek Dikkat!", 9999, System.Drawing.Color.Red, "Sil", "İptal", Kutuphanem.FormMesaj.MesajTuru.Soru);
+                    string cevap = ObroTia.FormMesaj.ShowBox(ii.Id.ToString() + " Numaralı  Ürun Operasyonu Silinecek ? !", " Ürun Operasyonu Silinecek Dikkat!", 9999, System.Drawing.Color.Red, "Sil", "İptal", ObroTia.FormMesaj.MesajTuru.Soru);
                     if (cevap.Equals("1"))
                     {
                         db.UrunAgacOperasyonlari.Remove(ii);

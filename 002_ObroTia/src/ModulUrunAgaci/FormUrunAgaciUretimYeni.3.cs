@@ -12,7 +12,6 @@ using DevExpress.XtraPrinting;
 using Kutuphanem;
 using DevExpress.XtraEditors;
 using System.Data.Entity;
-using CurrencyBox;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

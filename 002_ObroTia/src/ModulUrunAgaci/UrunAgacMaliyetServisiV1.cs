@@ -10,7 +10,6 @@ using ErpEntityLibrary;
 
 using System.Data.Entity;
 using Kutuphanem;
-using KutuphaneERP;
 namespace ObroTia.ModulUrunAgaci
 {
     public class UrunAgacMaliyetServisiV1

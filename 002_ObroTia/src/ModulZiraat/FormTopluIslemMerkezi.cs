@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using ErpEntityLibrary;
-using MessagingToolkit.QRCode.Codec;
 using System;
 using System.Data.Entity;
 using System.Linq;

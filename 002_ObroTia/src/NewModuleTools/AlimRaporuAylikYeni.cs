@@ -17,7 +17,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraRichEdit;
 using ErpEntityLibrary.Context;
-using Logo_Kutuphanesi.SQl;
 
 namespace ObroTia.NewModuleTools
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary.Others;
-using Logo_Kutuphanesi;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ErpEntityLibrary;
 using RestSharp;
-using CurrencyBox;
 using MySql.Data.MySqlClient;
 using System.Management;
 using DevExpress.Utils.Extensions;

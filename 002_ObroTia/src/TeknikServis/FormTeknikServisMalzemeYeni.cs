@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ErpEntityLibrary;
 using DevExpress.XtraReports.UI;
-using CefSharp;
-using CurrencyBox;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.Entity.Validation;
-using MessagingToolkit.QRCode.Codec;
 using System.Net.Mail;
 namespace ObroTia.TeknikServis
 {

@@ -22,8 +22,6 @@ using Kutuphanem;
 using System.Net.NetworkInformation;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using Google.Cloud.Speech.V1;
-using Google.Cloud.TextToSpeech.V1;
 using RestSharp;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraEditors.ViewInfo;

@@ -23,8 +23,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using System.Drawing;
 using DevExpress.XtraPdfViewer;
-using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 
 
 

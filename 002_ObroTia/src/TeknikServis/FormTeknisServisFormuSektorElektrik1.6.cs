@@ -16,12 +16,8 @@ using DevExpress.XtraRichEdit.Layout.Engine;
 using DevExpress.XtraEditors.Designer;
 using System.Management;
 using DevExpress.Office.History;
-using ErpArgeRkm;
 using DevExpress.XtraNavBar.Designer;
 using DevExpress.XtraEditors.ViewInfo;
-using ErpYazarKasa.Domain.Interfaces.ExternalServices;
-using ErpYazarKasa.ExternalServices.IngenicoExternalDevice;
-using ErpYazarKasa.Domain.Entities;
 
 namespace ObroTia.TeknikServis
 {

@@ -9,7 +9,7 @@ namespace ObroTia.TelreNex
 {
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	public class WSEntitySetIntegrationSoapClient : ClientBase<WSEntitySetIntegrationSoap>, WSEntitySetIntegrationSoap
+	public partial class WSEntitySetIntegrationSoapClient : ClientBase<WSEntitySetIntegrationSoap>, WSEntitySetIntegrationSoap
 	{
 		public TestEnum GetEnum()
 		{

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using ErpEntityLibrary;
 using Kutuphanem;
-using Logo_Kutuphanesi;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;

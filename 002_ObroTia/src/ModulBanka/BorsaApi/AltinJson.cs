@@ -1,4 +1,3 @@
-using Google.Cloud.Speech.V1;
 using RestSharp;
 using System.Net;
 using System.Net.Http;

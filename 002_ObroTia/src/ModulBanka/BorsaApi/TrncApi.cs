@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using ObroTia;
-using Google.Cloud.Speech.V1;
 using RestSharp;
 
 using System.Net.Http;

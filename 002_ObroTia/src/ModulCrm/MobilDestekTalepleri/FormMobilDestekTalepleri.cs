@@ -17,9 +17,7 @@ using MySql.Data.MySqlClient;
 using System.Globalization;
 using System.Threading;
 using System.Management;
-using CurrencyBox;
 using System.Linq.Expressions;
-using Google.Cloud.Speech.V1;
 namespace ObroTia.ModulCrm.MobilDestekTalepleri
 {
     public partial class FormMobilDestekTalepleri : DevExpress.XtraEditors.XtraForm

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ObroTia_Kütüphanesi;
-using ObroTia_FenverelVeri;
 using ErpEntityLibraryCopyTarget;
 using System.Data.Entity;
 using System.Windows.Forms;

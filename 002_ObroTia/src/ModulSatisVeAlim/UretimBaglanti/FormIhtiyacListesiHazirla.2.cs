@@ -26,7 +26,6 @@ namespace ObroTia.ModulSatisVeAlim.UretimBaglanti
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
     using ErpEntityLibrary;
-    using Logo_Kutuphanesi;
     using System;
     using System.Collections.Generic;
     using System.Data;

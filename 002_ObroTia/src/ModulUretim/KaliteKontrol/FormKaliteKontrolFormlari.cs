@@ -16,7 +16,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraLayout.Customization.Controls;
-using Google.Cloud.Speech.V1;
 using DevExpress.XtraSpreadsheet.Import.Xls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Printing;

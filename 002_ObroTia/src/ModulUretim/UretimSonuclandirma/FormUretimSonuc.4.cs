@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using System.Management;
 using System.Xml.Serialization;
-using static Logo_Kutuphanesi.Logo;
 using DevExpress.XtraPrinting;
 
 using System.Diagnostics;

@@ -20,7 +20,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraSplashScreen;
 using System.Data.Entity.Migrations;
 using System.Transactions;
-using Google.Cloud.TextToSpeech.V1;
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Migrations.Model;

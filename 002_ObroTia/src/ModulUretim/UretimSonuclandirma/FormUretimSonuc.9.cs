@@ -33,7 +33,6 @@ using ObroTia.ModulTicariModulleri.Satis;
 using ObroTia.Yonetim;
 using ErpEntityLibrary;
 using Kutuphanem;
-using LogoEntityLibrary;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using ErpEntityLibrary;
-using MessagingToolkit.QRCode.Codec;
 using System;
 using System.Data;
 using System.Drawing;

@@ -1,0 +1,5 @@
+namespace ObroTia
+{
+    /// <summary>Parametresiz arayüz işlemi (Invoke ile çağrılır).</summary>
+    public delegate void EmptyDelegate();
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia
+{
+    /// <summary>
+    /// Holds what its callers set and call.
+    /// </summary>
+    public partial class FormBarkodGirisi : DevExpress.XtraEditors.XtraForm
+    {
+        public int GelenModul;
+        public int GelenTur;
+
+        public FormBarkodGirisi()
+        {
+            InitializeComponent();
+        }
+    }
+}

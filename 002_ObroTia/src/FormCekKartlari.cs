@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ErpEntityLibrary;
+
+namespace ObroTia
+{
+    /// <summary>
+    /// List of Cekler.
+    /// </summary>
+    public partial class FormCekKartlari : DevExpress.XtraEditors.XtraForm
+    {
+        public int GelenCekBankaId;
+
+        public FormCekKartlari()
+        {
+            InitializeComponent();
+        }
+
+        public void listele()
+        {
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                var sorgu = from kayit in erp.Cekler where kayit.SirketKodu == FormMenu.SirketNo orderby kayit.Id select kayit;
+                gridControlListe.DataSource = sorgu.ToList();
+            }
+        }
+
+        private void FormCekKartlari_Load(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        private void simpleButtonYenile_Click(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        private void simpleButtonKapat_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

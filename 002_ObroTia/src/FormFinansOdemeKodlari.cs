@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia
+{
+    /// <summary>
+    /// Holds what its callers set and call.
+    /// </summary>
+    public partial class FormFinansOdemeKodlari : DevExpress.XtraEditors.XtraForm
+    {
+        public FormFinansOdemeKodlari()
+        {
+            InitializeComponent();
+        }
+
+        public static string ShowBox(string text, bool Secmekicinac)
+        {
+            return default(string);
+        }
+    }
+}

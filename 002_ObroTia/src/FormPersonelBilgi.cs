@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia
+{
+    /// <summary>
+    /// Holds what its callers set and call.
+    /// </summary>
+    public partial class FormPersonelBilgi : DevExpress.XtraEditors.XtraForm
+    {
+        public object gelenpersonelid;
+
+        public FormPersonelBilgi()
+        {
+            InitializeComponent();
+        }
+
+        public void PersonelBilgileriGetir()
+        {
+        }
+    }
+}

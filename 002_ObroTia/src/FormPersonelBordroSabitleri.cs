@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ErpEntityLibrary;
+
+namespace ObroTia
+{
+    /// <summary>
+    /// List of PersonelBordroSabitleri.
+    /// </summary>
+    public partial class FormPersonelBordroSabitleri : DevExpress.XtraEditors.XtraForm
+    {
+        public FormPersonelBordroSabitleri()
+        {
+            InitializeComponent();
+        }
+
+        public void listele()
+        {
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                var sorgu = from kayit in erp.PersonelBordroSabitleri where kayit.SirketKodu == FormMenu.SirketNo orderby kayit.Id select kayit;
+                gridControlListe.DataSource = sorgu.ToList();
+            }
+        }
+
+        private void FormPersonelBordroSabitleri_Load(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        private void simpleButtonYenile_Click(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        private void simpleButtonKapat_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ErpEntityLibrary;
+
+namespace ObroTia
+{
+    /// <summary>
+    /// List of Personelizin.
+    /// </summary>
+    public partial class FormPersonelizinleri : DevExpress.XtraEditors.XtraForm
+    {
+        public FormPersonelizinleri()
+        {
+            InitializeComponent();
+        }
+
+        public void listele()
+        {
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                var sorgu = from kayit in erp.Personelizin orderby kayit.ID select kayit;
+                gridControlListe.DataSource = sorgu.ToList();
+            }
+        }
+
+        private void FormPersonelizinleri_Load(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        private void simpleButtonYenile_Click(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        private void simpleButtonKapat_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ErpEntityLibrary;
+
+namespace ObroTia
+{
+    /// <summary>
+    /// List of Senetler.
+    /// </summary>
+    public partial class FormSenetKartlari : DevExpress.XtraEditors.XtraForm
+    {
+        public int GelenSenetBankaId;
+
+        public FormSenetKartlari()
+        {
+            InitializeComponent();
+        }
+
+        public void listele()
+        {
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                var sorgu = from kayit in erp.Senetler where kayit.SirketKodu == FormMenu.SirketNo orderby kayit.Id select kayit;
+                gridControlListe.DataSource = sorgu.ToList();
+            }
+        }
+
+        private void FormSenetKartlari_Load(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        private void simpleButtonYenile_Click(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        private void simpleButtonKapat_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

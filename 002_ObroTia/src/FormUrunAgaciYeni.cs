@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia
+{
+    /// <summary>
+    /// Holds what its callers set and call.
+    /// </summary>
+    public partial class FormUrunAgaciYeni : DevExpress.XtraEditors.XtraForm
+    {
+        public int GelenId;
+        public int GelenMalzemeId;
+
+        public FormUrunAgaciYeni()
+        {
+            InitializeComponent();
+        }
+
+        public void AgacListele()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia
+{
+    /// <summary>
+    /// Holds what its callers set and call.
+    /// </summary>
+    public partial class FormYoneticiKonsolu1 : DevExpress.XtraEditors.XtraForm
+    {
+        public FormYoneticiKonsolu1()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+namespace UblInvoiceType
+{
+    [XmlRoot("Invoice", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:Invoice-2")]
+    public partial class InvoiceType : GibUblInvoice.InvoiceType
+    {
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ErpEntityLibrary;
+
+namespace ObroTia.ModulCiftlik
+{
+    /// <summary>
+    /// Card of one CiftlikHayvanlar row: gelenid 0 opens an empty card, otherwise the row with that key.
+    /// </summary>
+    public partial class FormCiftlikHayvanYeni : DevExpress.XtraEditors.XtraForm
+    {
+        public int gelenid;
+        public bool gelenkopya;
+
+        public FormCiftlikHayvanYeni()
+        {
+            InitializeComponent();
+        }
+
+        CiftlikHayvanlar kayit;
+
+        private void FormCiftlikHayvanYeni_Load(object sender, EventArgs e)
+        {
+            if (gelenid > 0)
+            {
+                using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+                {
+                    kayit = erp.CiftlikHayvanlar.AsNoTracking().Where(k => k.Id == gelenid).FirstOrDefault();
+                }
+            }
+            if (kayit == null)
+            {
+                kayit = new CiftlikHayvanlar();
+                kayit.SirketKodu = FormMenu.SirketNo;
+            }
+            propertyGridKayit.SelectedObject = kayit;
+        }
+
+        private void simpleButtonKaydet_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+                {
+                    if (kayit.Id > 0 && !gelenkopya)
+                    {
+                        erp.CiftlikHayvanlar.Attach(kayit);
+                        erp.Entry(kayit).State = System.Data.Entity.EntityState.Modified;
+                    }
+                    else
+                    {
+                        kayit.Id = 0;
+                        erp.CiftlikHayvanlar.Add(kayit);
+                    }
+                    erp.SaveChanges();
+                }
+                FormMesaj.ShowBox("Kayıt Kaydedildi.", "Kaydedildi", 3, FormMesaj.MesajTuru.Ok);
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 99, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+        }
+
+        private void simpleButtonKapat_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia.ModulDisTicaret
+{
+    /// <summary>
+    /// Holds what its callers set and call.
+    /// </summary>
+    public partial class Formithalatfis : DevExpress.XtraEditors.XtraForm
+    {
+        public int gelenid;
+        public bool gelenkopya;
+        public bool gelenSipariSevkiDondurme;
+
+        public Formithalatfis()
+        {
+            InitializeComponent();
+        }
+    }
+}

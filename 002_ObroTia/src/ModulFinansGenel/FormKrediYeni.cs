@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ErpEntityLibrary;
+
+namespace ObroTia.ModulFinansGenel
+{
+    /// <summary>
+    /// Card of one Kredi row: gelenid 0 opens an empty card, otherwise the row with that key.
+    /// </summary>
+    public partial class FormKrediYeni : DevExpress.XtraEditors.XtraForm
+    {
+        public int GelenId;
+
+        public FormKrediYeni()
+        {
+            InitializeComponent();
+        }
+
+        Kredi kayit;
+
+        private void FormKrediYeni_Load(object sender, EventArgs e)
+        {
+            if (GelenId > 0)
+            {
+                using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+                {
+                    kayit = erp.Kredi.AsNoTracking().Where(k => k.Id == GelenId).FirstOrDefault();
+                }
+            }
+            if (kayit == null)
+            {
+                kayit = new Kredi();
+            }
+            propertyGridKayit.SelectedObject = kayit;
+        }
+
+        private void simpleButtonKaydet_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+                {
+                    if (kayit.Id > 0)
+                    {
+                        erp.Kredi.Attach(kayit);
+                        erp.Entry(kayit).State = System.Data.Entity.EntityState.Modified;
+                    }
+                    else
+                    {
+                        kayit.Id = 0;
+                        erp.Kredi.Add(kayit);
+                    }
+                    erp.SaveChanges();
+                }
+                FormMesaj.ShowBox("Kayıt Kaydedildi.", "Kaydedildi", 3, FormMesaj.MesajTuru.Ok);
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 99, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+        }
+
+        private void simpleButtonKapat_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

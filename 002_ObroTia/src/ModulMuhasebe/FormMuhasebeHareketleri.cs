@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia.ModulMuhasebe
+{
+    /// <summary>
+    /// Holds what its callers set and call.
+    /// </summary>
+    public partial class FormMuhasebeHareketleri : DevExpress.XtraEditors.XtraForm
+    {
+        public int gelenhesapid;
+        public bool gelenanahesap;
+        public string GelenAnaHesap;
+
+        public FormMuhasebeHareketleri()
+        {
+            InitializeComponent();
+        }
+    }
+}

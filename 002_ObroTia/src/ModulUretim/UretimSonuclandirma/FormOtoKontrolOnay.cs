@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia.ModulUretim.UretimSonuclandirma
+{
+    /// <summary>
+    /// Holds what its callers set and call.
+    /// </summary>
+    public partial class FormOtoKontrolOnay : DevExpress.XtraEditors.XtraForm
+    {
+        public object GelenAsamaId;
+        public object GelenIsEmriId;
+        public int GelenSeriOtoKontrolId;
+        public int GelenUretimId;
+
+        public FormOtoKontrolOnay()
+        {
+            InitializeComponent();
+        }
+    }
+}

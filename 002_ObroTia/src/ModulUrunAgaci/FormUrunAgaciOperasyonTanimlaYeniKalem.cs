@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ObroTia.ModulUrunAgaci
+{
+    /// <summary>
+    /// Holds what its callers set and call.
+    /// </summary>
+    public partial class FormUrunAgaciOperasyonTanimlaYeniKalem : DevExpress.XtraEditors.XtraForm
+    {
+        public int AktifKalemId;
+        public int GelenAgacId;
+        public int AktifUstId;
+        public int AktifUstAgacDetayId;
+
+        public FormUrunAgaciOperasyonTanimlaYeniKalem()
+        {
+            InitializeComponent();
+        }
+    }
+}

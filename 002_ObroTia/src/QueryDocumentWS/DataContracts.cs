@@ -1,0 +1,77 @@
+namespace ObroTia.QueryDocumentWS
+{
+    public partial class DocumentQueryResponse
+    {
+        public object[] documents { get; set; }
+
+        public string stateExplanation { get; set; }
+
+        public int documentsCount { get; set; }
+
+    }
+
+    public partial class QueryDocumentWSClient : System.ServiceModel.ClientBase<QueryDocumentWS>, QueryDocumentWS
+    {
+        public QueryDocumentWSClient()
+        {
+        }
+
+        public QueryDocumentWSClient(string endpointConfigurationName) : base(endpointConfigurationName)
+        {
+        }
+
+        public QueryDocumentWSClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : base(binding, remoteAddress)
+        {
+        }
+
+        public global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocument(string p0, string p1, string p2)
+        {
+            return base.Channel.QueryInboxDocument(p0, p1, p2);
+        }
+
+        public global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryOutboxDocument(string p0, string p1, string p2)
+        {
+            return base.Channel.QueryOutboxDocument(p0, p1, p2);
+        }
+
+        public global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithDocumentDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
+        {
+            return base.Channel.QueryInboxDocumentsWithDocumentDate(p0, p1, p2, p3, p4, p5, p6);
+        }
+
+        public global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithReceivedDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
+        {
+            return base.Channel.QueryInboxDocumentsWithReceivedDate(p0, p1, p2, p3, p4, p5, p6);
+        }
+
+    }
+
+    [System.ServiceModel.ServiceContract(Namespace = "http://tempuri.org/")]
+    public interface QueryDocumentWS
+    {
+        [System.ServiceModel.OperationContract]
+        global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocument(string p0, string p1, string p2);
+        [System.ServiceModel.OperationContract]
+        global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryOutboxDocument(string p0, string p1, string p2);
+        [System.ServiceModel.OperationContract]
+        global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithDocumentDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6);
+        [System.ServiceModel.OperationContract]
+        global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithReceivedDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6);
+    }
+
+    public partial class ResponseUser
+    {
+        public System.DateTime ilkKayitZamani { get; set; }
+
+        public string etiket { get; set; }
+
+        public System.DateTime etiketKayitZamani { get; set; }
+
+        public string tip { get; set; }
+
+        public string unvan_ad { get; set; }
+
+        public string vkn_tckn { get; set; }
+
+    }
+}

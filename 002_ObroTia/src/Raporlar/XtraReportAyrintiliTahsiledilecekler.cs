@@ -1,0 +1,14 @@
+// Stand-in report (the report renderer is outside code): holds the data and the fields its callers set.
+using System;
+using System.Data;
+
+namespace ObroTia.Raporlar
+{
+    public class XtraReportAyrintiliTahsiledilecekler : DevExpress.XtraReports.UI.XtraReport
+    {
+
+        public XtraReportAyrintiliTahsiledilecekler()
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in report (the report renderer is outside code): holds the data and the fields its callers set.
+using System;
+using System.Data;
+
+namespace ObroTia
+{
+    public class XtraReportFatura : DevExpress.XtraReports.UI.XtraReport
+    {
+        public ObroTia.DatasetReports.DataSetReport dataSetReport1 = new ObroTia.DatasetReports.DataSetReport();
+
+        public XtraReportFatura()
+        {
+            DataSource = dataSetReport1;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in report (the report renderer is outside code): holds the data and the fields its callers set.
+using System;
+using System.Data;
+
+namespace ObroTia
+{
+    public class XtraReportMalzemeListesi : DevExpress.XtraReports.UI.XtraReport
+    {
+        public ObroTia.DatasetReports.DataSetMalzemeVeStok dataSetMalzemeVeStok1 = new ObroTia.DatasetReports.DataSetMalzemeVeStok();
+
+        public XtraReportMalzemeListesi()
+        {
+            DataSource = dataSetMalzemeVeStok1;
+        }
+    }
+}

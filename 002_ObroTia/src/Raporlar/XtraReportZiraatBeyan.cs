@@ -1,0 +1,16 @@
+// Stand-in report (the report renderer is outside code): holds the data and the fields its callers set.
+using System;
+using System.Data;
+
+namespace ObroTia.Raporlar
+{
+    public class XtraReportZiraatBeyan : DevExpress.XtraReports.UI.XtraReport
+    {
+        public ObroTia.DatasetReports.DataSetZiraat dataSetZiraat1 = new ObroTia.DatasetReports.DataSetZiraat();
+
+        public XtraReportZiraatBeyan()
+        {
+            DataSource = dataSetZiraat1;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace ObroTia.TelreNex
+{
+	public partial class WSEntitySetIntegrationSoapClient
+	{
+		public void IntegrationLogout()
+		{
+			base.Channel.IntegrationLogout();
+		}
+
+		public void Logout()
+		{
+			base.Channel.Logout();
+		}
+	}
+}

@@ -1,0 +1,26 @@
+namespace ObroTia.UyumsoftDespatch
+{
+    public partial class EntityBaseInt
+    {
+    }
+
+    public partial class EntityCreateHistory
+    {
+    }
+
+    public partial class EntityUpdatedHistory
+    {
+    }
+
+    public partial class SystemUser
+    {
+    }
+
+    public partial class SystemUserAlias
+    {
+    }
+
+    public partial class SystemUserDefinition
+    {
+    }
+}
