@@ -18,7 +18,6 @@ using System.Data.Objects;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Web;
-using ErpEntityLibrary.Administrators.TeknikServis;
 using Kutuphanem;
 namespace ObroTia
 {

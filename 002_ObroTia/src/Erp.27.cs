@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.Linq;
 using ErpEntityLibrary;
 using System.Data.Entity.Infrastructure.Interception;
-using ErpEntityLibrary.İnterceptorLog;
 using System.Configuration;
 using ObroTia;
 

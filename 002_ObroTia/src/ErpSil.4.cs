@@ -5,11 +5,9 @@ using System.Linq;
 using ErpEntityLibrary;
 using Microsoft.CodeAnalysis;
 using DevExpress.XtraEditors;
-using static ErpEntityLibrary.Erp;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Mail;
-using static ErpEntityLibrary.ErpClient;
 using Kutuphanem;
 using System.ServiceModel.Dispatcher;
 

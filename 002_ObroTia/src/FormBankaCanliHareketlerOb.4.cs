@@ -11,8 +11,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList.Helpers;
 using ErpEntityLibrary;
-using Kutuphanem.HelperClasses;
-using Kutuphanem.UygulamaSabitleri;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

@@ -7,9 +7,7 @@ using ErpEntityLibrary;
 using System.Linq;
 using DevExpress.XtraGrid.Columns;
 using System.Drawing;
-using ObroTia.Class;
 using DevExpress.XtraReports.UI;
-using ObroTia.Classes;
 using DevExpress.XtraGrid;
 
 using DevExpress.XtraEditors.Repository;

@@ -1,12 +1,7 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using ObroTia.ModulBanka.BankaSablon;
-using ObroTia.ModulCari.CariSablon;
 using ObroTia.ModulDekont;
-using ObroTia.ModulKasa.KasaSablon;
-using ObroTia.ModulKrediKarti.KrediKartiSablon;
 using ObroTia.ModulMuhasebe;
-using ObroTia.ModulSenet.SenetCekSablon;
 using ErpEntityLibrary;
 using System;
 using System.Collections.Generic;

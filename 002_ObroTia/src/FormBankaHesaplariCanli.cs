@@ -9,7 +9,6 @@ using Kutuphanem;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.IO;
-using ObroTia.ModulSatis.Yardimcilar;
 using ErpEntityLibrary;
 using System.Web;
 using DevExpress.XtraScheduler;
@@ -20,8 +19,6 @@ using System.Collections.Generic;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using RestSharp;
-using ObroTia.Bankalar_ve_Turmob;
-using ObroTia.ModulSatis.Yazdirmalar;
 using ObroTia.ModulBanka;
 
 namespace ObroTia

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Filter;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using ObroTia.Forms;
 using ObroTia.NewUserInterface;
 using ErpEntityLibrary;
 using System;

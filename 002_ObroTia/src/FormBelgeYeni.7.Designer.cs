@@ -1,4 +1,3 @@
-using ObroTia.TemelClasslar;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;

@@ -16,7 +16,6 @@ using DevExpress.XtraReports.Native;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraScheduler.Drawing.Diagnostics;
-using ObroTia.ModulCari;
 using ObroTia.ModulMuhasebe;
 using ObroTia.ModulSatisVeAlim;
 using ErpEntityLibrary;

@@ -19,8 +19,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using ObroTia;
 using ObroTia.ModulMuhasebe;
-using ObroTia.ModulFatura;
-using ObroTia.ModulAlim;
 
 namespace ObroTia
 {

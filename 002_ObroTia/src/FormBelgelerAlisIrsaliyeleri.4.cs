@@ -20,7 +20,6 @@ using ObroTia;
 
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using ErpEntityLibrary.Migrations;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraPrinting.Native;

@@ -15,7 +15,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.OleDb;
-using ErpEntityLibrary.Migrations;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;

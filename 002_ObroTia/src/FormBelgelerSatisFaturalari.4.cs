@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using ErpEntityLibrary;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
-using ObroTia.UYGULAMA_KODLARI;
 namespace ObroTia
 {
 	public partial class FormBelgelerSatisFaturalari : DevExpress.XtraEditors.XtraForm

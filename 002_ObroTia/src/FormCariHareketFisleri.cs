@@ -19,7 +19,6 @@ using DevExpress.XtraPrinting;
 using System.Timers;
 using System.Speech.Synthesis;
 using ObroTia.ModulPersonel;
-using ObroTia.ModulSmm;
 using System.Data.OleDb;
 using System.Web;
 

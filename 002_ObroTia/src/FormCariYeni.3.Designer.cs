@@ -1,6 +1,3 @@
-using ErpEntityLibrary.Daos;
-using ErpEntityLibrary.InterfacesMethod;
-using ErpEntityLibrary.Situations;
 using Kutuphanem;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Kutuphanem;
 using Microsoft.VisualBasic;
-using Kutuphanem.Stok;
 using DevExpress.XtraBars;
 using DevExpress.XtraMap.Native;
 using System.Linq.Expressions;
@@ -20,7 +19,6 @@ using DevExpress.DashboardCommon;
 using DevExpress.DataAccess.Sql;
 using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.XtraTab;
-using ObroTia.ModulSatis;
 using System.Diagnostics;
 using System.Xml.Serialization;
 

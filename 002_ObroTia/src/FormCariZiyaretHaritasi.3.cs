@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraMap;
 using Kutuphanem;
-using Kutuphanem.Kontroller;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -14,7 +14,6 @@ using DevExpress.Skins;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Utils;
 using ObroTia;
-using ObroTia.Classlar;
 using System.Threading;
 using ErpEntityLibrary;
 using System.Data.Entity;

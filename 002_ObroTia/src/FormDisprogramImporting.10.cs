@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSpreadsheet.Model;
 using System.Data.SqlClient;
-using ObroTia.Hizmet;
-using ObroTia.Hizmetler;
 using FirebirdSql.Data.FirebirdClient;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraSpreadsheet;

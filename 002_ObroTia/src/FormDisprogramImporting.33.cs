@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraPrinting.Localization;
 using static ObroTia.FormMesaj;
-using static ErpEntityLibrary.EntiyEnums;
 using ErpEntityLibrary;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraPrinting;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Data.SqlClient;
-using ErpEntityLibrary.Providers;
 using System.Linq;
 using ErpEntityLibrary;
 using DevExpress.XtraGrid.Views.Base;

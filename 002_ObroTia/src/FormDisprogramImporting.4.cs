@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using ObroTia.CariHesap;
-using ObroTia.Ayarlar;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Microsoft.Win32;

@@ -2,7 +2,6 @@ using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using ObroTia.Entity;
 using System.Windows.Forms;
 
 namespace ObroTia

@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using ObroTia.Formlar.FaturaYonetim.YeniFatura;
-using ObroTia.Kutuphanem;
 using ErpEntityLibrary;
 using System;
 using System.ComponentModel;

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraScheduler;
-using ObroTia.Utilities;
 using ErpEntityLibrary;
 using Kutuphanem;
 using Microsoft.CodeAnalysis.Scripting;

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPivotGrid.Data;
 using System.Net.NetworkInformation;
 using DevExpress.XtraScheduler;
-using ObroTia.Kutuphanem;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraCharts;
 using DevExpress.XtraTreeList.Nodes;

@@ -6,8 +6,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraPrinting;
-using ObroTia.Entities;
-using ObroTia.Entities.ManagerClass;
 using Kutuphanem;
 using System;
 using System.ComponentModel;

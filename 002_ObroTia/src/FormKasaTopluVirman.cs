@@ -1,4 +1,3 @@
-using ObroTia.Kutuphanem;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
@@ -264,6 +264,10 @@ namespace ObroTia
             }
 
             FormMenu.SqlDatabaseName = cr.Decrypt(dosya_in.IniReadValue("Sqlserver", "veritaban"), true);
+            FormMenu.SqlName = cr.Decrypt(dosya_in.IniReadValue("Sqlserver", "ad"), true);
+            FormMenu.SqlUserName = cr.Decrypt(dosya_in.IniReadValue("Sqlserver", "kulad"), true);
+            FormMenu.SqlUserPass = cr.Decrypt(dosya_in.IniReadValue("Sqlserver", "sifre"), true);
+            FormMenu.SqlSistemDatabaseName = cr.Decrypt(dosya_in.IniReadValue("Sqlserver", "sistemveritaban"), true);
 
 
             if (FormMenu.SqlWindowsUserUse == true)

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
 using DevExpress.XtraEditors;
-using ErpEntityLibrary.Model;
 using System.Speech.Synthesis;
 using DevExpress.XtraPrinting;
 using System.Data.SqlTypes;

@@ -17,7 +17,6 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Validation;
 using System.Windows;
 using DevExpress.XtraEditors;
-using ErpEntityLibrary.DTO;
 using System.Web;
 
 

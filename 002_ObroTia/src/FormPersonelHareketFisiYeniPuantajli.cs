@@ -330,7 +330,7 @@ namespace ObroTia
 
                 this.Text = this.Text + Erp.PersonelFisi_Turu_SozelGetir(5) + " ( Yeni )";
                 comboBoxEditBelgeDurumu.SelectedIndex = 0;
-                textEditFisno.Text = ErpEntityLibrary.Erp.YeniKayitNumarasiGetir(Erp.Modul.Personel, 5);
+                textEditFisno.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.Personel, 5);
                 gridViewKalemler.OptionsBehavior.Editable = true;
                 gridViewKalemler.OptionsBehavior.ReadOnly = false;
             }
@@ -392,7 +392,7 @@ namespace ObroTia
             {
                 gelenid = 0;
                 this.Text = this.Text + " Kopyalanıyor...";
-                textEditFisno.Text = ErpEntityLibrary.Erp.YeniKayitNumarasiGetir(Erp.Modul.Personel, 5);
+                textEditFisno.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.Personel, 5);
             }
 
 

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Linq;
 using ErpEntityLibrary;
-using ErpEntityLibrary.Views;
 using Kutuphanem;
 using System.Data.Entity;
 using System.IO;

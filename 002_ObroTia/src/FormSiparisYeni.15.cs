@@ -40,7 +40,7 @@ namespace ObroTia
 
                 // If the order module is locked for the selected date, nothing is saved. The check
                 // uses the order date, not today's date.
-                if (ErpEntityLibrary.Erp.ModulKitlimi(ErpEntityLibrary.Erp.Modul.Siparis,dateEditTarih.DateTime)==true)
+                if (Erp.ModulKitlimi(Erp.Modul.Siparis,dateEditTarih.DateTime)==true)
                 {
                     string mesajcik = ObroTia.FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                     return;
@@ -257,7 +257,7 @@ namespace ObroTia
                         if (this.gridViewKalemler.GetRowCellValue(i, "Kodu").ToString() != "")
                         {
                             string malzemekodu = this.gridViewKalemler.GetRowCellValue(i, "Kodu").ToString();
-                            var malz = db.Malzemeler.Where(p => p.Kodu == malzemekodu & p.SirketKodu == ErpEntityLibrary.FormMenu.SirketNo).FirstOrDefault();
+                            var malz = db.Malzemeler.Where(p => p.Kodu == malzemekodu & p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                             if (malz != null)
                             {
                                 if (malz.TeknikServisTakipli == true)
@@ -321,7 +321,7 @@ namespace ObroTia
                     // overwrite it. This way it records the old number, date, customer and totals.
                     belge = db.Siparisler.Where(p => p.SiparisId == this.gelenid).FirstOrDefault();
                     //Log için boşaltılmadan önceki değeler
-                    string siptursoz = ErpEntityLibrary.Erp.SiparisFisi_Turu_SozelGetir(belge.Turu.Value);
+                    string siptursoz = Erp.SiparisFisi_Turu_SozelGetir(belge.Turu.Value);
                     string caritanki = "";
                     try
                     {
@@ -329,7 +329,7 @@ namespace ObroTia
                     }
                     catch { }
                     byte[] fisbyte = null;
-                    fisbyte = ErpEntityLibrary.Erp.LogHtmlOlusturByte(siptursoz, new string[] { " No : " + belge.No, " Tarihi :" + belge.Tarih.Value.ToShortDateString(), " Cari Hesap :" + caritanki, " Açıklama :" + belge.Aciklama, " Belge No :" + belge.BelgeNo, " OzelKodu  :" + belge.Ozelkod }, this.OncekiHaliHtml, new string[] { "Eski Brüt Tutar : " + belge.Brut.Value.ToString("N2"), "Eski Net Tutar : " + belge.Net.Value.ToString("N2"), "Eski Kdv Tutar : " + belge.Kdv.Value.ToString("N2"), "Eski Genel Tutar : " + belge.GenelToplam.Value.ToString("N2") });
+                    fisbyte = Erp.LogHtmlOlusturByte(siptursoz, new string[] { " No : " + belge.No, " Tarihi :" + belge.Tarih.Value.ToShortDateString(), " Cari Hesap :" + caritanki, " Açıklama :" + belge.Aciklama, " Belge No :" + belge.BelgeNo, " OzelKodu  :" + belge.Ozelkod }, this.OncekiHaliHtml, new string[] { "Eski Brüt Tutar : " + belge.Brut.Value.ToString("N2"), "Eski Net Tutar : " + belge.Net.Value.ToString("N2"), "Eski Kdv Tutar : " + belge.Kdv.Value.ToString("N2"), "Eski Genel Tutar : " + belge.GenelToplam.Value.ToString("N2") });
                     Erp.LogEkle("Sipariş Değiştirildi.Türü:" + siptursoz + "  Sipariş No : " + belge.No, "Sipariş Değiştirildi. Türü:" + siptursoz + "  Sipariş No : " + belge.No + " Tarihi :" + belge.Tarih.Value.ToShortDateString() + " Eski Tutar : " + belge.GenelToplam.Value.ToString("N2") + " Yeni Tutar : " + this.textEditGenelTutar.Text, 3, 2, belge.SiparisId, false, true, false, fisbyte);
 
                 }
@@ -354,9 +354,9 @@ namespace ObroTia
                     // number. A typed number leaves the counter alone. This happens before the
                     // warehouse, section and customer checks, so a later abort still leaves the
                     // counter advanced.
-                    if (this.textEditFisno.Text == ErpEntityLibrary.Erp.YeniKayitNumarasiGetir(Erp.Modul.Siparis, this.gelenbelgeturu))
+                    if (this.textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Siparis, this.gelenbelgeturu))
                     {
-                        ErpEntityLibrary.Erp.YeniKayitNumaraArtir(Erp.Modul.Siparis, this.gelenbelgeturu);
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.Siparis, this.gelenbelgeturu);
                     }
 
                     this.caribilgilerigetir(true);
@@ -464,7 +464,7 @@ namespace ObroTia
                 belge.Net = Convert.ToDecimal(this.textEditNetTutar.Text);
                 belge.No = this.textEditFisno.Text;
                 belge.Ozelkod = this.textEditOzelkod.Text;
-                belge.SirketKodu = ErpEntityLibrary.FormMenu.SirketNo;
+                belge.SirketKodu = FormMenu.SirketNo;
                 belge.Tarih = this.dateEditTarih.DateTime;
                 belge.Turu = (short)this.gelenbelgeturu;
                     belge.MiktarBrutKg =Convert.ToDecimal(this.textEditBrutkg.Text);
@@ -610,8 +610,8 @@ namespace ObroTia
                     }
                     // The creator fields are set only on insert. Edits fill the Duzelten fields
                     // instead.
-                    belge.EkleyenKullaniciAdiSoyadi = ErpEntityLibrary.FormMenu.AktifKullanici.AdiSoyadi;
-                    belge.EkleyenKullaniciId = ErpEntityLibrary.FormMenu.AktifKullanici.ID;
+                    belge.EkleyenKullaniciAdiSoyadi = FormMenu.AktifKullanici.AdiSoyadi;
+                    belge.EkleyenKullaniciId = FormMenu.AktifKullanici.ID;
                     belge.EklemeZamani = DateTime.Now;
 
                         
@@ -646,7 +646,7 @@ namespace ObroTia
                                   db.SaveChanges();
                               }
                           }
-                          string siptursoz = ErpEntityLibrary.Erp.SiparisFisi_Turu_SozelGetir(belge.Turu.Value);
+                          string siptursoz = Erp.SiparisFisi_Turu_SozelGetir(belge.Turu.Value);
                           Erp.LogEkle("Sipariş Ekledi." +"Türü:"+ siptursoz + "  Sipariş No : " + belge.No, "Sipariş Ekledi. Türü:" +siptursoz + "  Sipariş No : " + belge.No + " Tarihi :" + belge.Tarih.Value.ToShortDateString(), 3, 2, belge.SiparisId, false, false, true);
 
                     }
@@ -655,8 +655,8 @@ namespace ObroTia
                         // Edit path. The links are always re-read from the lookups, and
                         // GelenIhracatId and GelenIthalatId are ignored. A lookup that cannot be
                         // read clears its link to 0.
-                        belge.DuzeltenKullaniciAdiSoyadi = ErpEntityLibrary.FormMenu.AktifKullanici.AdiSoyadi;
-                        belge.DuzeltenKullaniciId = ErpEntityLibrary.FormMenu.AktifKullanici.ID;
+                        belge.DuzeltenKullaniciAdiSoyadi = FormMenu.AktifKullanici.AdiSoyadi;
+                        belge.DuzeltenKullaniciId = FormMenu.AktifKullanici.ID;
                         belge.DuzeltmeZamani = DateTime.Now;
                         try
                         {
@@ -773,14 +773,14 @@ namespace ObroTia
                         // stripped price.
                         if (this.gelenbelgeturu == 2)
                         {
-                            if (ErpEntityLibrary.FormMenu.SatisBelgelerindeFiyatKdvDahil == true)
+                            if (FormMenu.SatisBelgelerindeFiyatKdvDahil == true)
                             {
                                 brmfiyat = brmfiyat / ((1 + kdvoran / 100));
                             }
                         }
                         else
                         {
-                            if (ErpEntityLibrary.FormMenu.AlimBelgelerindeFiyatKdvDahil == true)
+                            if (FormMenu.AlimBelgelerindeFiyatKdvDahil == true)
                             {
                                 brmfiyat = brmfiyat / ((1 + kdvoran / 100));
                             }

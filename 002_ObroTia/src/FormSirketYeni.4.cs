@@ -6,19 +6,11 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ErpEntityLibrary.Entities;
-using ErpEntityLibrary.IFinansRepository;
-using ErpEntityLibrary.IRepository;
-using ErpEntityLibrary.LogoModbus;
-using ErpEntityLibrary.NebimV3DTO;
-using ErpEntityLibrary.Src;
-using ErpEntityLibrary.Src.FaturaRepo;
 using Kutuphanem.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using C = ErpEntityLibrary.Constants.Constants;
 namespace ObroTia
 {
 	public partial class FormSirketYeni : XtraForm

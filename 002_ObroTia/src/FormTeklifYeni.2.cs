@@ -6,9 +6,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using ErpEntityLibrary.Hepsi;
-using ErpEntityLibrary.Hepsi.Model;
-using ErpEntityLibrary.Hepsi.ViewModel;
 
 namespace ObroTia
 {

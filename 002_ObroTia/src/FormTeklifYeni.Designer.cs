@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ErpEntityLibrary.Context;
-using ErpEntityLibrary.Entities;
 namespace ObroTia;
 
 public partial class FormTeklifYeni : XtraForm

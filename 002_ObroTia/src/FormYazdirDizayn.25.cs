@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Kutuphanem;
 using ErpEntityLibrary;
 using static ObroTia.FormFaturaYazdir;
-using static ErpEntityLibrary.enumlar;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using ObroTia.Raporlar;

@@ -32,7 +32,8 @@ namespace DevExpress.XtraDialogs.FileExplorerExtensions
     {
         public global::System.Drawing.Size IconSize { get; set; }
         public string CurrentPath { get; set; }
-        public global::DevExpress.XtraGrid.GridControl Control { get; set; }
+        global::DevExpress.XtraGrid.GridControl _Control;
+        public global::DevExpress.XtraGrid.GridControl Control { get { return _Control ?? (_Control = new global::DevExpress.XtraGrid.GridControl()); } set { _Control = value; } }
     }
 }
 namespace DevExpress.XtraDialogs.Native

@@ -651,6 +651,9 @@ namespace DevExpress.XtraEditors
         public object Maximum { get; set; }
         public object Value { get; set; }
     }
+    public partial class XtraUserControl
+    {
+    }
 }
 namespace DevExpress.XtraEditors.ButtonPanel
 {

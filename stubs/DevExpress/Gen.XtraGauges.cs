@@ -1,9 +1,17 @@
 // Stand-in for DevExpress (not served by any registry): XtraGauges types, members and options the callers use, as plain settable holders.
+namespace DevExpress.XtraGauges.Base
+{
+    internal static class NamespaceDoc { }
+}
 namespace DevExpress.XtraGauges.Core.Base
 {
     public partial class FactorF2D
     {
     }
+}
+namespace DevExpress.XtraGauges.Core.Drawing
+{
+    internal static class NamespaceDoc { }
 }
 namespace DevExpress.XtraGauges.Core.Model
 {
@@ -207,6 +215,10 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
     {
       public void AddRange(global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleSpindleCapComponent[] a0) { }
     }
+}
+namespace DevExpress.XtraGauges.Win.Gauges.Digital
+{
+    internal static class NamespaceDoc { }
 }
 namespace DevExpress.XtraGauges.Win.Gauges.Linear
 {

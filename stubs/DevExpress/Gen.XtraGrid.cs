@@ -633,7 +633,8 @@ namespace DevExpress.XtraGrid.Views.Items
         public string Name { get; set; }
         global::DevExpress.XtraGrid.Views.Items.HtmlTemplateObject _HtmlTemplate;
         public global::DevExpress.XtraGrid.Views.Items.HtmlTemplateObject HtmlTemplate { get { return _HtmlTemplate ?? (_HtmlTemplate = new global::DevExpress.XtraGrid.Views.Items.HtmlTemplateObject()); } set { _HtmlTemplate = value; } }
-        public global::DevExpress.XtraGrid.GridControl GridControl { get; set; }
+        global::DevExpress.XtraGrid.GridControl _GridControl;
+        public global::DevExpress.XtraGrid.GridControl GridControl { get { return _GridControl ?? (_GridControl = new global::DevExpress.XtraGrid.GridControl()); } set { _GridControl = value; } }
         public int DetailHeight { get; set; }
         global::DevExpress.XtraGrid.Views.Items.ColumnsObject _Columns;
         public global::DevExpress.XtraGrid.Views.Items.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.XtraGrid.Views.Items.ColumnsObject()); } set { _Columns = value; } }
@@ -820,7 +821,8 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public global::System.Windows.Forms.ImageList LargeImages { get; set; }
         public global::System.Windows.Forms.ImageList Images { get; set; }
         public global::System.Windows.Forms.ImageList HtmlImages { get; set; }
-        public global::DevExpress.XtraGrid.GridControl GridControl { get; set; }
+        global::DevExpress.XtraGrid.GridControl _GridControl;
+        public global::DevExpress.XtraGrid.GridControl GridControl { get { return _GridControl ?? (_GridControl = new global::DevExpress.XtraGrid.GridControl()); } set { _GridControl = value; } }
         public global::System.Windows.Forms.ImageList ExtraLargeImages { get; set; }
         global::DevExpress.XtraGrid.Views.WinExplorer.ColumnSetObject _ColumnSet;
         public global::DevExpress.XtraGrid.Views.WinExplorer.ColumnSetObject ColumnSet { get { return _ColumnSet ?? (_ColumnSet = new global::DevExpress.XtraGrid.Views.WinExplorer.ColumnSetObject()); } set { _ColumnSet = value; } }

@@ -57,7 +57,8 @@ namespace DevExpress.XtraLayout
         public global::System.Drawing.Size TextSize { get; set; }
         public string Name { get; set; }
         public global::System.Drawing.Point Location { get; set; }
-        public global::DevExpress.XtraEditors.SimpleButton Control { get; set; }
+        global::DevExpress.XtraEditors.SimpleButton _Control;
+        public global::DevExpress.XtraEditors.SimpleButton Control { get { return _Control ?? (_Control = new global::DevExpress.XtraEditors.SimpleButton()); } set { _Control = value; } }
         public global::System.Drawing.Size Size { get; set; }
         public string Text { get; set; }
         global::DevExpress.XtraLayout.Utils.Padding _Padding;

@@ -4,7 +4,8 @@ namespace DevExpress.XtraPrintingLinks
     public partial class PrintableComponentLink
     {
       public void CreateDocument() { }
-        public global::DevExpress.XtraGrid.GridControl Component { get; set; }
+        global::DevExpress.XtraGrid.GridControl _Component;
+        public global::DevExpress.XtraGrid.GridControl Component { get { return _Component ?? (_Component = new global::DevExpress.XtraGrid.GridControl()); } set { _Component = value; } }
       public void ExportToXlsx(string a0, global::DevExpress.XtraPrinting.XlsxExportOptions a1) { }
         public string RtfReportHeader { get; set; }
     }

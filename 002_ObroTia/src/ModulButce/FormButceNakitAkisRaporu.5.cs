@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ErpEntityLibrary;
-using static ObroTia.ModulButce.FormButceCekSenetTakibi;
-using static ObroTia.ModulButce.FormButceFinansalYonetim;
 using System.Linq;
 
 namespace ObroTia.ModulButce

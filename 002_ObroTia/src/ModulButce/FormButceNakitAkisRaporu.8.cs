@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 using System.Data.SqlClient;
 using DevExpress.XtraTreeList.Nodes;
-using static ObroTia.ModulCariHesapTakip.FormGeriOdeme;
 using ErpEntityLibrary;
 using System.Transactions;
 using static ObroTia.FormMenu;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ObroTia.Classlar;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using System.ComponentModel;

@@ -1,6 +1,4 @@
 using DevExpress.Map.Native;
-using ObroTia.ErpClass;
-using ObroTia.SaftKutuphanesi;
 using ErpEntityLibrary;
 using System;
 using System.Data;

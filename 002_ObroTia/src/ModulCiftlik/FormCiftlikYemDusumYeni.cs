@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraRichEdit.Fields;
-using ObroTia.Entitiys;
 using ErpEntityLibrary;
 using Kutuphanem;
 using System;

@@ -9,7 +9,6 @@ using System.Linq;
 using ErpEntityLibrary;
 using System.Data.Entity;
 using System.Collections.Generic;
-using FormMesajlarim;
 using System.Transactions;
 
 namespace ObroTia.ModulCrm

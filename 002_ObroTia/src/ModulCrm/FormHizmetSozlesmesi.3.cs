@@ -11,9 +11,7 @@ using System.Data;
 using ErpEntityLibrary;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
-using ObroTia.Cari;
 using ObroTia.TeknikServis;
-using ObroTia.ModulMalzemeler;
 using DevExpress.XtraReports.UI;
 
 namespace ObroTia.ModulCrm

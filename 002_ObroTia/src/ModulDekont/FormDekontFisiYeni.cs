@@ -15,12 +15,9 @@ using DevExpress.XtraEditors;
 using System.IO;
 using DevExpress.XtraPdfViewer.Commands;
 using DevExpress.XtraPivotGrid.Data;
-using ObroTia.Formlar;
 using System.Globalization;
 using DevExpress.XtraRichEdit.Model;
 using System.Runtime.Remoting.Contexts;
-using ObroTia.ModulFatura;
-using static ObroTia.ModulFatura.FormFaturaYarimCiklyus;
 using System.Runtime.InteropServices;
 
 namespace ObroTia.ModulDekont

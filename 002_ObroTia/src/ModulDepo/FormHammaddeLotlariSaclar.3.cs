@@ -3,7 +3,6 @@ using DevExpress.XtraTreeList;
 using ObroTia;
 using Kutuphanem;
 using ErpEntityLibrary;
-using ErpEntityLibrary.HelperClass;
 using System;
 using System.Data;
 using System.Linq;

@@ -9,7 +9,6 @@ using Kutuphanem;
 using System.ServiceModel;
 using System.IO.Pipes;
 using ErpEntityLibrary;
-using ObroTia.Receteler;
 using ObroTia.Raporlar;
 
 namespace ObroTia.ModulDigerEntegrasyonlar

@@ -11,8 +11,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ObroTia.ModulObjeler.ObjeleFormlar.Tanimlamalar;
-using ObroTia.ModulObjeler.ObjelerSinif;
 using ErpEntityLibrary;
 using FirebirdSql.Data.FirebirdClient;
 using MySql.Data.MySqlClient;

@@ -12,7 +12,6 @@ using ErpEntityLibrary;
 using System.ServiceModel.Dispatcher;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.Parameters;
-using ObroTia.ModuleFiyatlar;
 
 namespace ObroTia.ModulDigerEntegrasyonlar
 {

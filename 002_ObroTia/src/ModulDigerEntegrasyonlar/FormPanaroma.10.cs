@@ -9,7 +9,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.Columns;
 using ObroTia.TelreNex;
 using ErpEntityLibrary;
-using PanaromaFatura;
 using System;
 using System.Collections.Generic;
 using System.Data;

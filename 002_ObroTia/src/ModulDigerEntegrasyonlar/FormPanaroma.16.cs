@@ -15,9 +15,7 @@ using DevExpress.Utils.MVVM;
 using System.Dynamic;
 using DevExpress.Data.PLinq.Helpers;
 using System.Runtime.CompilerServices;
-using ObroTia.ModulFormlar;
 using ObroTia.ModulDigerEntegrasyonlar;
-using ObroTia.ModulSatisIrsaliyeleri;
 
 namespace ObroTia.ModulDigerEntegrasyonlar
 {

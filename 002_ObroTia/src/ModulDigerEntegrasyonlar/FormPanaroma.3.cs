@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using ObroTia.ModulCari;
 using Kutuphanem;
 using System;
 using System.Collections.Generic;

@@ -24,8 +24,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Data.Entity.Validation;
 using System.Xml.XPath;
 using DevExpress.XtraPrinting;
-using ErpModuleFatura;
-using ErpModuleTahsilatOdeme;
 using System.Management;
 using System.Net;
 using System.IO.Ports;
@@ -33,8 +31,6 @@ using System.IO.Ports;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Outlook;
 using DevExpress.XtraScheduler.Native;
-using ErpModuleSiparis;
-using ErpModuleDepo;
 
 using ObroTia.TelreNexV2; 
 using ObroTia.TelreNex;

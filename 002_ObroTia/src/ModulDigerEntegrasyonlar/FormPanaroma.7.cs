@@ -2,7 +2,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
-using ErpModulMalzemeFisi;
 using Kutuphanem;
 using System;
 using System.Collections.Generic;

@@ -15,7 +15,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Kutuphanem.Yenilikler;
 using System.Xml;
 using System.Data.OleDb;
 

@@ -2,8 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using ObroTia.ModulEAyarlar;
-using ObroTia.ModulECari;
 using ErpEntityLibrary;
 using System;
 using System.Data;

@@ -6,7 +6,6 @@ using ObroTia.DespatchQueryWS;
 using ObroTia.InvoiceWsEdm;
 using ObroTia.NewUserInterface;
 using ObroTia.QueryDocumentWS;
-using ObroTia.Uyumsoft;
 using ErpEntityLibrary;
 using System;
 using System.Collections.Generic;

@@ -20,7 +20,6 @@ using ObroTia.efaturaGirik;
 using ObroTia.efaturaGirik2;
 using ObroTia.efaturaGirik3;
 using QRCoder;
-using ObroTia.EIrsaliye;
 using ErpEntityLibrary;
 using System.Data.OleDb;
 using DevExpress.XtraRichEdit.Export.OpenXml;

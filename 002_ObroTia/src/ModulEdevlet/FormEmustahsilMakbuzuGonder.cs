@@ -4,8 +4,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit.Layout;
 using ErpEntityLibrary;
-using ErpEntityLibrary.Core.Abstract;
-using ErpEntityLibrary.Dto;
 using RestSharp;
 using System;
 using System.Data;

@@ -8,7 +8,6 @@ using DevExpress.XtraNavBar;
 using ObroTia.BillingQueryWS;
 using ObroTia.DespatchQueryWS;
 using ObroTia.ModulMuhasebe;
-using ObroTia.ModulStok;
 using ErpEntityLibrary;
 using Kutuphanem;
 using System;

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using static ObroTia.FormMesaj;
 using System.Data;
 using DevExpress.XtraEditors.Controls;
-using static Cari_Ekstre_Class;
 
 namespace ObroTia.ModulEdevlet
 {

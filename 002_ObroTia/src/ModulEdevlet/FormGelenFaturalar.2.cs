@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Xml;
-using ObroTia.Uyumsoft;
 using ErpEntityLibrary;
 
 namespace ObroTia.ModulEdevlet

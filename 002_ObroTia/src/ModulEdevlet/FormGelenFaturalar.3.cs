@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using Kutuphanem;
 using System.Xml;
 using System.IO;
-using Kutuphanem.ModulEdevlet;
 using DevExpress.XtraLayout;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraSpreadsheet.Model;
-using Kutuphanem.CodeAnalysisMatematik;
 using System.ServiceModel;
 using System.Linq.Expressions;
 

@@ -16,7 +16,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ObroTia.Edevlet;
 using DevExpress.XtraPrinting;
 using System.ServiceModel.Configuration;
 using System.Data.Entity;

@@ -1,4 +1,3 @@
-using ObroTia.Models;
 using ErpEntityLibrary;
 using Kutuphanem;
 using System;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPdfViewer;
 using System.Globalization;
 using DevExpress.XtraMap.Native;
-using ObroTia.ModulFirma;
 using System.IO;
 using ErpEntityLibrary;
 using DevExpress.XtraBars;
@@ -26,7 +25,6 @@ using DevExpress.XtraBars.Alerter;
 using DevExpress.Utils.Controls;
 using Kutuphanem;
 using System.Data.Entity.Validation;
-using Kutuphanem.ayarlar;
 
 namespace ObroTia.ModulFirmaKrediKarti
 {

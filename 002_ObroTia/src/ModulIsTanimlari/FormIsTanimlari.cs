@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using System.Data.SqlClient;
 using System.Threading;
 using System.Diagnostics.Contracts;
-using ObroTia.ModulSaha;
 
 namespace ObroTia.ModulIsTanimlari
 {

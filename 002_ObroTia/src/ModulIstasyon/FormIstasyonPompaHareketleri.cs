@@ -9,7 +9,6 @@ using Kutuphanem;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using ObroTia.Ortak;
 using ObroTia;
 
 namespace ObroTia.ModulIstasyon

@@ -8,19 +8,14 @@ using DevExpress.XtraReports.UI;
 using Kutuphanem;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraScheduler;
-using Kutuphanem.CalendarControl;
-using Kutuphanem.DateRange;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Docking;
-using Kutuphanem.AlisSatis;
 using DevExpress.XtraGrid.Views.Base;
 using System.Data.Entity;
 using DevExpress.XtraGrid.Columns;
 using System.Reflection.Emit;
 using DevExpress.XtraEditors.Controls;
-using Kutuphanem.Listeler;
-using Kutuphanem.YeniForm;
 
 namespace ObroTia.ModulIstasyon
 {

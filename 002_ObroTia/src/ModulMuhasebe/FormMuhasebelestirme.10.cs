@@ -9,7 +9,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using static ObroTia.GardalorLib;
-using static ErpEntityLibrary.Erp;
 
 namespace ObroTia.ModulMuhasebe
 {

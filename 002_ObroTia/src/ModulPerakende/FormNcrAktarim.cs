@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Microsoft.Win32;
-using ErpEntityLibrary = global::ErpEntityLibrary;
 using Kutuphanem;
 
 namespace ObroTia.ModulPerakende

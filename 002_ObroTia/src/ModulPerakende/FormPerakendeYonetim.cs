@@ -17,7 +17,6 @@ using DevExpress.XtraRichEdit.API.Native;
 using System.Data.Common;
 using System.Data.SqlClient;
 using Google.Protobuf.WellKnownTypes;
-using ErpEntityLibrary.Report;
 using DevExpress.XtraGauges.Core.Model;
 namespace ObroTia.ModulPerakende
 {

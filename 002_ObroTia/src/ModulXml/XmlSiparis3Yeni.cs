@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using ErpEntityLibrary.Class.Tables;
 using System.IO;
 using System.Transactions;
 using System.Windows.Forms;

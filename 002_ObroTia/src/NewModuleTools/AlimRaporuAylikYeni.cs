@@ -16,7 +16,6 @@ using DevExpress.XtraPrinting;
 
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraRichEdit;
-using ErpEntityLibrary.Context;
 
 namespace ObroTia.NewModuleTools
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using ErpEntityLibrary.Others;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -3,8 +3,6 @@ using DevExpress.XtraTreeList.Internal;
 using ObroTia;
 using ObroTia.NewModuleTools;
 using ObroTia.Utils.Universal;
-using ErpEntityLibrary.Entity;
-using ErpEntityLibrary.Logic.InsertUpdateDelete;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,4 +1,3 @@
-using ErpEntityLibrary.Models;
 using System;
 using System.Data.Entity;
 using System.Data.Entity.Validation;

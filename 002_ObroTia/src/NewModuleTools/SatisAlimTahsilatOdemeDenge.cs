@@ -10,7 +10,6 @@ using System.Management;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraVerticalGrid.Internal;
 using FirebirdSql.Data.FirebirdClient;
-using ErpEntityLibrary.Magazalar_;
 
 namespace ObroTia.NewModuleTools
 {

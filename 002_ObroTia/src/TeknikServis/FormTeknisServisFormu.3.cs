@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using ErpEntityLibrary;
 using DevExpress.Utils.Drawing.Helpers;
 using Kutuphanem;
-using ErpEntityLibrary.EF.MigrationHistory;
 
 namespace ObroTia.TeknikServis
 {

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ObroTia.Log;
 
 namespace ObroTia.ModulCariHesap.YeniModuller
 {

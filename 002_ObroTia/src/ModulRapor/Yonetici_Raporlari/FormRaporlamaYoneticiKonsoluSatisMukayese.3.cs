@@ -13,7 +13,6 @@ using DevExpress.XtraCharts;
 using System.Data.SqlClient;
 using System.Management;
 using Microsoft.Win32;
-using ErpEntityLibrary.Entities;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSpreadsheet;
 

@@ -16,7 +16,6 @@ using System.Runtime.ConstrainedExecution;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraReports.Native;
 using DevExpress.Spreadsheet.Functions;
-using ErpEntityLibrary.Models;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
