@@ -19,9 +19,11 @@ CREATE TABLE "BankaDbsKayitlari" (
 );
 CREATE TABLE "BankaDbsTanimlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "Aktif" bit,
   "BankaId" int,
   "CariId" int NOT NULL,
+  "LimitTutari" decimal,
   "No" nvarchar,
   "SirketKodu" nvarchar,
   "Turu" int
@@ -29,6 +31,7 @@ CREATE TABLE "BankaDbsTanimlari" (
 CREATE TABLE "BankaEftHavaleParcalama" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "CariId" int NOT NULL,
+  "DovizTuru" int,
   "DovizTutar" decimal NOT NULL,
   "FisId" int,
   "Guid" nvarchar,
@@ -61,15 +64,66 @@ CREATE TABLE "BankaFisleri" (
   "SirketKodu" nvarchar,
   "SozlesmeOdemePlaniId" int,
   "Tarih" datetime,
-  "Turu" smallint,
+  "Turu" int,
   "Tutar" decimal,
   "YazdirilmaSayisi" int
 );
 CREATE TABLE "BankaHareketCanliTempOb" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "AboneNo" nvarchar,
+  "Aciklama" nvarchar,
+  "AlacakBorc" nvarchar,
+  "AlacakliVKN" nvarchar,
+  "AliciBankaAdi" nvarchar,
+  "AliciBankaKodu" nvarchar,
+  "AliciSubeAdi" nvarchar,
+  "AmirVKN" nvarchar,
+  "Bakiye" decimal,
+  "BankaAdi" nvarchar,
+  "BankaDriverId" int,
+  "BankaHesapErpId" int,
+  "BorcluVKN" nvarchar,
+  "Bsmv" decimal,
+  "DekontAlacakAciklama" nvarchar,
+  "DekontNo" nvarchar,
+  "Durum" nvarchar,
+  "EftIadeId" nvarchar,
+  "EftIlgiliSorguNumarasi" nvarchar,
+  "EftSorguNumarasi" nvarchar,
+  "EkDetay1" nvarchar,
+  "EslemeTarihi" datetime,
   "Eslendi" bit,
+  "EslenenBankaFisId" int,
+  "EslenenBankaHareketId" int,
+  "EsleyenKullanici" nvarchar,
+  "Faiz" decimal,
+  "FaturaDonem" nvarchar,
+  "FirmaId" int,
+  "HareketId" int,
+  "HareketTabloId" int,
+  "HesapId" int,
+  "HesapNo" nvarchar,
+  "IslemAciklama" nvarchar,
+  "IslemiYapanSube" nvarchar,
+  "IslemNo" nvarchar,
+  "IslemSaati" nvarchar,
+  "IslemSonrasiBakiye" decimal,
+  "IslemTarihi" nvarchar,
+  "IslemZamaniDT" datetime,
+  "KarsiHesapIBAN" nvarchar,
   "KullanilabilirBakiye" decimal,
-  "SirketKodu" nvarchar
+  "LehdarTCKN" nvarchar,
+  "MakbuzNo" nvarchar,
+  "MusteriRef" nvarchar,
+  "ParaBirimi" nvarchar,
+  "ParcaliEftHavale" nvarchar,
+  "ResponseHesapNo" nvarchar,
+  "SirketKodu" nvarchar,
+  "Tutar" decimal,
+  "TutarEksiArti" decimal,
+  "Valor" nvarchar,
+  "VKN" nvarchar,
+  "YanitDurumu" nvarchar
 );
 CREATE TABLE "BankaHareketEslemeBaglantisi" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -126,6 +180,7 @@ CREATE TABLE "BankaHareketleri" (
   "ProjeId" int,
   "SirketKodu" nvarchar,
   "SozlesmeId" int,
+  "SozlesmeOdemePlaniId" int,
   "SozlesmePesinatOdemesi" bit,
   "Tarih" datetime,
   "Turu" int,
@@ -145,7 +200,10 @@ CREATE TABLE "BankaHesaplari" (
   "BolumKodu" nvarchar,
   "CanliBakiye" decimal,
   "CanliBakiyeTarihi" datetime,
+  "DovizCinsi" nvarchar,
   "DovizTuru" int,
+  "DuzeltenKullaniciAdiSoyadi" nvarchar,
+  "DuzeltmeZamani" datetime,
   "EklemeZamani" datetime,
   "EkleyenKullaniciAdiSoyadi" nvarchar,
   "EkleyenKullaniciId" int,
@@ -174,8 +232,15 @@ CREATE TABLE "BankaHesaplari" (
 );
 CREATE TABLE "BankaHesaplariCanli" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Bakiye" decimal,
+  "BankaAdi" nvarchar,
   "GuncellemeTarihi" datetime,
-  "SirketKodu" nvarchar
+  "HesapNo" nvarchar,
+  "IBAN" nvarchar,
+  "KullanilabilirBakiye" decimal,
+  "ParaBirimi" nvarchar,
+  "SirketKodu" nvarchar,
+  "SubeNo" nvarchar
 );
 CREATE TABLE "Bankalar" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -215,16 +280,22 @@ CREATE TABLE "BelgeDetaylari" (
   "AmbarFisiUstSatirId" int,
   "AmbarKodu" nvarchar,
   "AnaMiktari" decimal,
+  "Barkod" nvarchar,
   "BedenId" int,
   "BelgeId" int,
   "BolumKodu" nvarchar,
+  "BorsaTescilUcretKodu" nvarchar,
   "BorsaTescilUcretOrani" decimal,
   "BorsaTescilUcretTutari" decimal,
   "Brm" nvarchar,
   "BrmCarpani" decimal,
   "BrmFiyati" decimal,
+  "BrmFiyatiPesin" decimal,
   "BrmSira" int,
   "Brut" decimal,
+  "ButceHesapGoruldu" nvarchar,
+  "ButceHesapGorulmeTarihi" datetime,
+  "ButceId" int,
   "CariHesapId" int,
   "CariHesapSubeId" int,
   "DekontId" int,
@@ -237,6 +308,9 @@ CREATE TABLE "BelgeDetaylari" (
   "DovizliNavlunTutari" decimal,
   "DovizliSigortaTutari" decimal,
   "DovizTuru" int,
+  "DuzeltenKullaniciAdiSoyadi" nvarchar,
+  "DuzeltenKullaniciId" int,
+  "DuzeltmeZamani" datetime,
   "EkKdv" decimal,
   "EklemeZamani" datetime,
   "EkleyenKullaniciAdiSoyadi" nvarchar,
@@ -249,6 +323,7 @@ CREATE TABLE "BelgeDetaylari" (
   "EmanetSevkId" int,
   "EmanetStoktanDusulsun" bit,
   "FifoMaliyeti" decimal,
+  "FiyatListeTipi" decimal,
   "GenelIsk1" decimal,
   "GenelIsk2" decimal,
   "GenelIsk3" decimal,
@@ -258,6 +333,7 @@ CREATE TABLE "BelgeDetaylari" (
   "GenelTutar" decimal,
   "GirisCikisKodu" int,
   "GizliBelge" bit,
+  "GtipKodu" nvarchar,
   "GvStopajKodu" nvarchar,
   "GvStopajOrani" decimal,
   "GvStopajTutari" decimal,
@@ -295,6 +371,8 @@ CREATE TABLE "BelgeDetaylari" (
   "KdvMuafiyetKodu" nvarchar,
   "KdvOran" decimal,
   "KgMiktar" decimal,
+  "KunyeMalSahibiAdiSoyadiUnvan" nvarchar,
+  "KunyeMalSahibiVknoTck" nvarchar,
   "KunyeNumarasi" nvarchar,
   "KzAnalizMaliyetiAnaMiktar" decimal,
   "KzAnalizMaliyetiMiktar" decimal,
@@ -308,6 +386,7 @@ CREATE TABLE "BelgeDetaylari" (
   "Masraf" decimal,
   "MasrafMerkeziId" int,
   "MasrafMerkeziIdKarsi" int,
+  "MeraFonuKodu" nvarchar,
   "MeraFonuOrani" decimal,
   "MeraFonuTutari" decimal,
   "Miktar" decimal,
@@ -337,12 +416,17 @@ CREATE TABLE "BelgeDetaylari" (
   "ProjeId" int,
   "RenkId" int,
   "SeriYeniOlustu" bit,
+  "SevkKunyeAlan" nvarchar,
+  "SevkKunyeAlindi" nvarchar,
+  "SevkKunyeTarihi" datetime,
+  "SgkPrimKesintisiKodu" nvarchar,
   "SgkPrimKesintisiOrani" decimal,
   "SgkPrimKesintisiTutari" decimal,
   "SigortaTutari" decimal,
   "SiparisId" int,
   "SirketKodu" nvarchar,
   "SktTarihi" datetime,
+  "Stopajli" decimal,
   "Tarih" datetime,
   "TedarikciLotNo" nvarchar,
   "TeklifId" int,
@@ -352,7 +436,10 @@ CREATE TABLE "BelgeDetaylari" (
   "TevfikatTutar" decimal,
   "TevkifatKodu" nvarchar,
   "Turu" int,
+  "VaryantMalzemeBarkodu" nvarchar,
   "VaryantMalzemeTabloId" int,
+  "VirmanAdi" nvarchar,
+  "VirmanKodu" nvarchar,
   "YansiyanDisTicaretMasraflari" decimal,
   "YansiyanDisTicaretMasraflariFiyat" decimal,
   "YansiyanFiyatFarkiHizmetBedeliGelirleri" decimal,
@@ -362,9 +449,10 @@ CREATE TABLE "BelgeDetaylari" (
   "YemDusumId" int
 );
 CREATE TABLE "BelgeDetayVaryantlar" (
-  "BelgeDetayId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "AmbarKodu" nvarchar,
   "AnaMiktar" decimal,
+  "BelgeDetayId" int,
   "BelgeId" int,
   "GirisCikisKodu" int,
   "GuidTemp" nvarchar,
@@ -372,7 +460,8 @@ CREATE TABLE "BelgeDetayVaryantlar" (
   "MalzemeId" int,
   "MalzemeVaryantBagId" int,
   "Miktar" decimal,
-  "SirketKodu" nvarchar
+  "SirketKodu" nvarchar,
+  "VaryantDetayId" int
 );
 CREATE TABLE "BelgeDokuman" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -384,7 +473,9 @@ CREATE TABLE "BelgeDokuman" (
   "DosyaAdi" nvarchar,
   "DosyaTuru" nvarchar,
   "KullaniciId" int,
-  "Uzanti" nvarchar
+  "SessionCode" nvarchar,
+  "Uzanti" nvarchar,
+  "YuklemeKonumu" nvarchar
 );
 CREATE TABLE "Belgeler" (
   "BelgeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -398,6 +489,7 @@ CREATE TABLE "Belgeler" (
   "BankaFisiVar" bit,
   "BankaHareketId" int,
   "BankaId" int,
+  "Belge" nvarchar,
   "BelgeNo" nvarchar,
   "BolumKodu" nvarchar,
   "BorsaTescilUcretTutari" decimal,
@@ -434,6 +526,7 @@ CREATE TABLE "Belgeler" (
   "EkleyenKullaniciAdiSoyadi" nvarchar,
   "EkleyenKullaniciId" int,
   "EkVergiTutari" decimal,
+  "EmailGonderildi" nvarchar,
   "Emanet" bit,
   "EmanetStokEtkisi" int,
   "GenelIsk1" decimal,
@@ -446,14 +539,17 @@ CREATE TABLE "Belgeler" (
   "GibeGonderildi" bit,
   "GizliBelge" bit,
   "GvStopajTutari" decimal,
+  "IadeFaturaNo" nvarchar,
   "IadeFaturaTarihi" datetime,
   "IhracatId" int,
   "IhracKayitli" bit,
   "IhracKayitliKdv" decimal,
+  "IhracKayitMuafiyetKodu" nvarchar,
   "IrsaliyeYerineGecer" bit,
   "Isk" decimal,
   "IthalatId" int,
   "KalemSayisi" int,
+  "KarZarar" nvarchar,
   "KasaHareketId" int,
   "Kdv" decimal,
   "KdvMuafiyetKodu" nvarchar,
@@ -490,7 +586,9 @@ CREATE TABLE "Belgeler" (
   "OdemePlanlananTarih" datetime,
   "OdemePlanlandi" bit,
   "OdemeSorumluVkNo" nvarchar,
+  "OdemeTipId" int,
   "Ozelkod" nvarchar,
+  "OzelMatrahMuafiyetKodu" decimal,
   "PerakendeCariAdi" nvarchar,
   "PerakendeCariAdres" nvarchar,
   "PerakendeCariIl" nvarchar,
@@ -525,6 +623,7 @@ CREATE TABLE "Belgeler" (
   "Taksitlendirildi" bit,
   "Tarih" datetime,
   "TasiciPersonelId" int,
+  "TasiyiciFirmaId" int,
   "TedaviId" int,
   "TevfikatTutar" decimal,
   "TuccarPlasiyerFaturasi" bit,
@@ -581,11 +680,15 @@ CREATE TABLE "ButceOdemeTahsilatTahminleri" (
 );
 CREATE TABLE "ButceTanimlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "Kodu" nvarchar,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "CARI_HRK" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "ACIKLAMA" nvarchar,
+  "BLCHRKKOD" nvarchar,
+  "BLUYEKOD" nvarchar,
   "HAREKETTURU" nvarchar,
   "MAKBUZNO" nvarchar,
   "TARIH" datetime,
@@ -628,8 +731,18 @@ CREATE TABLE "CariGorusmeToplantiZiyaretler" (
   "Bitis" datetime,
   "CariId" int,
   "CariResimId" int,
+  "EklemeZamani" datetime,
+  "GorusmeNotlari" nvarchar,
+  "GorusulenKisi" nvarchar,
+  "Konu" nvarchar,
+  "Latide" nvarchar,
+  "Longutude" nvarchar,
   "PlasiyerId" int,
-  "SirketKodu" nvarchar
+  "SiparisAlamamaNedeni" nvarchar,
+  "SirketKodu" nvarchar,
+  "TahsilatAlamamaNedeni" nvarchar,
+  "ToplamDk" decimal,
+  "TuruYazi" nvarchar
 );
 CREATE TABLE "CariGruplari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -715,6 +828,8 @@ CREATE TABLE "CariHareketleri" (
   "Turu" smallint,
   "Tutar" decimal,
   "Vade" datetime,
+  "VirmanAdi" nvarchar,
+  "VirmanKodu" nvarchar,
   "YuvarlamaTutari" decimal
 );
 CREATE TABLE "CariHesapGaleriResimleri" (
@@ -734,6 +849,7 @@ CREATE TABLE "Cariler" (
   "AltGrupKodu" nvarchar,
   "BildirimGunu" int,
   "BolumKodu" nvarchar,
+  "CariSmsEPostaWhatsappAyar" nvarchar,
   "CepTel" nvarchar,
   "DevirId" int,
   "DinamikNumaraSablonuId" int,
@@ -820,10 +936,12 @@ CREATE TABLE "Cariler" (
   "SahisAdi" nvarchar,
   "SahisCinsiyet" nvarchar,
   "SahisDogumTarihi" datetime,
+  "SahisMeslek" nvarchar,
   "SahisSoyadi" nvarchar,
   "SevkGunu" int,
   "SirketKodu" nvarchar,
   "SirketTuru" int,
+  "Soyadi" nvarchar,
   "TapdkKodu" nvarchar,
   "TckNo" nvarchar,
   "Tel1" nvarchar,
@@ -838,19 +956,37 @@ CREATE TABLE "Cariler" (
   "YetkiKodu" nvarchar
 );
 CREATE TABLE "CariOdemeTahsilatAksiyon" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Alinan" nvarchar,
+  "CariId" int,
+  "GorusulenKisi" nvarchar,
+  "Konu" nvarchar,
+  "Odegin" nvarchar,
+  "OdemeTahsilatAksiyonTipId" int,
+  "Tarih" datetime,
+  "VadeTarihi" datetime
 );
 CREATE TABLE "CariOdemeTahsilatAksiyonDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
-  "OdemeTahsilatAksiyonId" int
+  "KullaniciAdi" nvarchar,
+  "OdemeTahsilatAksiyonId" int,
+  "Tarih" datetime
 );
 CREATE TABLE "CariOdemeTahsilatAksiyonlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "AksiyonTipAciklamasi" nvarchar,
   "AksiyonTipi" int,
   "CariId" int,
+  "DuzenlemeZamani" datetime,
+  "DuzenleyenKullaniciAdi" nvarchar,
+  "EklemeZamani" datetime,
+  "EkleyenKullaniciAdi" nvarchar,
+  "GorusulenKisi" nvarchar,
   "PlanTarihi" datetime,
   "SirketKodu" nvarchar,
+  "Tarih" datetime,
   "Tutar" decimal
 );
 CREATE TABLE "CariOzelHesap" (
@@ -860,8 +996,8 @@ CREATE TABLE "CariOzelHesap" (
 );
 CREATE TABLE "CariResimleri" (
   "CariId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "img1" nvarchar,
-  "img2" nvarchar
+  "img1" blob,
+  "img2" blob
 );
 CREATE TABLE "CariSube" (
   "CariSubeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -874,20 +1010,25 @@ CREATE TABLE "CariSube" (
   "EfaturaGbEtiketi" nvarchar,
   "EfaturaPkEtiketi" nvarchar,
   "EfaturaSenaryo" int,
+  "EfaturaSenaryoText" nvarchar,
   "EIrsaliyeGbEtiketi" nvarchar,
   "EIrsaliyePkEtiketi" nvarchar,
   "EIrsaliyeSenaryo" int,
+  "EIrsaliyeSenaryoText" nvarchar,
   "Email" nvarchar,
   "Facebook" nvarchar,
   "Fax" nvarchar,
   "GrupKodu" nvarchar,
   "Il" nvarchar,
   "Ilce" nvarchar,
+  "IlceKodu" nvarchar,
   "Ilgili" nvarchar,
+  "IlKodu" nvarchar,
   "Kodu" nvarchar,
   "KonumLatitude" decimal,
   "KonumLongitude" decimal,
   "Not1" nvarchar,
+  "Not2" nvarchar,
   "Ozelkod1" nvarchar,
   "Ozelkod2" nvarchar,
   "Ozelkod3" nvarchar,
@@ -928,6 +1069,7 @@ CREATE TABLE "Cekler" (
   "SeriNo" nvarchar,
   "SirketKodu" nvarchar,
   "TahsileCikilanBankaHesapId" int,
+  "tipleri" nvarchar,
   "Tur" smallint,
   "Tutar" decimal,
   "Vade" datetime,
@@ -956,6 +1098,8 @@ CREATE TABLE "CekSenetBordrolari" (
   "CariId" int,
   "CariOrtVade" datetime,
   "Durumu" int,
+  "DuzeltenKullaniciAdiSoyadi" nvarchar,
+  "DuzeltmeZamani" datetime,
   "EklemeZamani" datetime,
   "EkleyenKullaniciAdiSoyadi" nvarchar,
   "EkleyenKullaniciId" int,
@@ -1022,25 +1166,38 @@ CREATE TABLE "CiftlikHayvanGiderYansitmalari" (
 );
 CREATE TABLE "CiftlikHayvanlar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
   "AlimBedeli" decimal,
   "AlimTarihi" datetime,
   "DetayNot" nvarchar,
   "DogumTarihi" datetime,
   "Durumu" int,
+  "DuzeltenKullaniciAdiSoyadi" nvarchar,
+  "DuzeltmeZamani" datetime,
+  "EklemeZamani" datetime,
+  "EkleyenKullaniciAdiSoyadi" nvarchar,
+  "Kodu" nvarchar,
+  "KupeNo" nvarchar,
+  "KupeNoSolKulak" nvarchar,
   "Ozelkod1" nvarchar,
   "Ozelkod2" nvarchar,
   "Ozelkod3" nvarchar,
   "Ozelkod4" nvarchar,
   "Ozelkod5" nvarchar,
   "Resim" nvarchar,
+  "Sigortali" nvarchar,
   "SirketKodu" nvarchar,
+  "SonDurumTarihi" datetime,
   "StopajVergiler" decimal,
   "Tipi" int,
   "TipiYazi" nvarchar,
+  "TurAdi" nvarchar,
   "TurId" int
 );
 CREATE TABLE "CiftlikHayvanTurleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "Kodu" nvarchar,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "CiftlikYemDusumDetaylari" (
@@ -1097,9 +1254,29 @@ CREATE TABLE "CrmGorusmeAksiyon" (
 );
 CREATE TABLE "CrmMusteriGorusme" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklamalar" nvarchar,
+  "CariAdi" nvarchar,
   "CariId" int,
+  "CariKodu" nvarchar,
+  "CiroHedefi" nvarchar,
   "Durumu" nvarchar,
   "Email" nvarchar,
+  "Goruldu" nvarchar,
+  "GorusmeYapan" nvarchar,
+  "GorusulenKisi" nvarchar,
+  "GorusZamani" datetime,
+  "IletiOnayi" nvarchar,
+  "Konu" nvarchar,
+  "KullaniciAdiSoyadi" nvarchar,
+  "KullaniciId" int,
+  "Meslek" nvarchar,
+  "OdemeAlindi" nvarchar,
+  "OdemeTutari" decimal,
+  "Olumlu" nvarchar,
+  "OnemSeviyesi" int,
+  "ReferansTuruYazi" nvarchar,
+  "SiparisAlindi" nvarchar,
+  "SiparisTutari" decimal,
   "SonDurumZamani" datetime,
   "Tarih" datetime,
   "Tel" nvarchar
@@ -1125,6 +1302,7 @@ CREATE TABLE "DekontFisleri" (
   "DuzeltenKullaniciAdiSoyadi" nvarchar,
   "DuzeltenKullaniciId" int,
   "DuzeltmeZamani" datetime,
+  "EkAciklama" nvarchar,
   "EklemeZamani" datetime,
   "EkleyenKullaniciAdiSoyadi" nvarchar,
   "EkleyenKullaniciId" int,
@@ -1142,13 +1320,14 @@ CREATE TABLE "DekontFisleri" (
   "YazdirmaZamani" datetime
 );
 CREATE TABLE "DekontHareketleri" (
-  "DekontId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "Alacak" decimal,
   "BankaId" int,
   "BolumKodu" nvarchar,
   "Borc" decimal,
   "CariId" int NOT NULL,
+  "DekontId" int,
   "DovizKuru" decimal,
   "DovizTuru" int,
   "DovizTutar" decimal,
@@ -1175,15 +1354,20 @@ CREATE TABLE "DekontHareketleri" (
   "Vade" datetime
 );
 CREATE TABLE "DemirbasAmortisman" (
-  "DemirBasId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "Ay" int,
+  "DemirBasId" int,
   "MuhasebeFisId" int,
   "Muhasebelesti" bit,
   "SirketKodu" nvarchar,
   "Tarih" datetime,
+  "Tutar" decimal,
   "Yil" int
 );
 CREATE TABLE "DemirbasBelgeDetaylari" (
-  "DemirbasId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "AmbarFisAltSatiri" bit,
   "AmbarKodu" nvarchar,
   "AnaMiktari" decimal,
@@ -1194,6 +1378,7 @@ CREATE TABLE "DemirbasBelgeDetaylari" (
   "BrmFiyati" decimal,
   "BrmSira" int,
   "Brut" decimal,
+  "DemirbasId" int,
   "DetayAciklama" nvarchar,
   "DovizBirimFiyat" decimal,
   "DovizGenelTutar" decimal,
@@ -1238,8 +1423,8 @@ CREATE TABLE "DemirbasBelgeleri" (
   "BolumKodu" nvarchar,
   "Brut" decimal,
   "CariId" int,
-  "DovizGenelToplam" decimal,
-  "DovizKuru" decimal,
+  "DovizGenelToplam" decimal NOT NULL,
+  "DovizKuru" decimal NOT NULL,
   "DovizTuru" int,
   "Durumu" int,
   "EkKdv" decimal,
@@ -1247,7 +1432,7 @@ CREATE TABLE "DemirbasBelgeleri" (
   "EkleyenKullaniciAdiSoyadi" nvarchar,
   "EkleyenKullaniciId" int,
   "EkVergiTutari" decimal,
-  "GenelToplam" decimal,
+  "GenelToplam" decimal NOT NULL,
   "Isk" int,
   "Kdv" decimal,
   "Masraf" int,
@@ -1280,6 +1465,7 @@ CREATE TABLE "Demirbaslar" (
   "AlimTarihi" datetime,
   "AlisFiyati" decimal,
   "AlisKdv" decimal,
+  "AltKategori" nvarchar,
   "AmortismanOrani" decimal,
   "AmortismanSuresi" decimal,
   "AmortismanTuru" int,
@@ -1287,36 +1473,72 @@ CREATE TABLE "Demirbaslar" (
   "Brm1BrutKg" decimal,
   "Brm1Hacim" decimal,
   "Brm1NetKg" decimal,
+  "Cikis" nvarchar,
+  "Giris" nvarchar,
+  "Grup" nvarchar,
+  "Kategori" nvarchar,
   "Kdv" decimal,
+  "KistAmortismani" bit,
   "Kodu" nvarchar,
+  "MuhasebeAmortismanHesabi" nvarchar,
+  "MuhasebeAmortismanHesabiGideri" nvarchar,
   "MuhasebeHesabi" nvarchar,
+  "MuhasebeHesapAlisKdv" nvarchar,
+  "MuhasebeHesapDiger" nvarchar,
+  "MuhasebeHesapSatisKdv" nvarchar,
   "NetDegeri" decimal,
+  "OmurAy" int,
   "Ozelkod1" nvarchar,
   "Ozelkod2" nvarchar,
+  "Ozelkod3" nvarchar,
+  "Ozelkod4" nvarchar,
+  "Ozelkod5" nvarchar,
   "ProjeId" int,
   "ReelOlmayanFinansmanMaliyeti" decimal,
   "SatisFiyati" decimal,
+  "SeriNo" nvarchar,
   "SirketKodu" nvarchar,
   "Stok" decimal,
+  "TanimliAlan1" nvarchar,
+  "TanimliAlan2" nvarchar,
+  "TanimliAlan4" nvarchar,
+  "TanimliAlan5" nvarchar,
+  "TeknikServisTakipli" nvarchar,
+  "TurFaydaliOmurAdi" nvarchar,
+  "TurFaydaliOmurKodu" nvarchar,
   "Turu" int
 );
 CREATE TABLE "DemirBasOzellik" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "DemirbasId" int,
+  "Ozellik" nvarchar,
+  "OzellikDeger" nvarchar,
   "Resim" blob
 );
 CREATE TABLE "DemirbasResimleri" (
   "DemirbasId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "img1" nvarchar,
-  "img2" nvarchar
+  "img1" blob,
+  "img2" blob
 );
 CREATE TABLE "DemirbasYenidenDegerleme" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "DegerOncesi" nvarchar,
-  "DemirBasId" int
+  "AmortismanOncesi" nvarchar,
+  "AmortismanSonrasi" nvarchar,
+  "DegerOncesi" decimal,
+  "DegerSonrasi" nvarchar,
+  "DemirBasId" int,
+  "Fark" decimal,
+  "FarkAmortisman" decimal,
+  "Gecerli" nvarchar,
+  "Katsayi" nvarchar,
+  "Tarih" datetime,
+  "Yontem" nvarchar
 );
 CREATE TABLE "DepoAdresUrunYerleriListesi" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "Kodu" nvarchar,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "DepoYuklemeDetaylari" (
@@ -1358,16 +1580,24 @@ CREATE TABLE "DepoYuklemeFis" (
   "YukleyenKullaniciId" int
 );
 CREATE TABLE "DestekTalepAksiyonlari" (
-  "DestekTalepId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aksiyon" nvarchar,
   "AksiyonAlanKullanici" nvarchar,
-  "AksiyonZamani" datetime
+  "AksiyonZamani" datetime,
+  "DestekTalepId" int
 );
 CREATE TABLE "DestekTalepleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "CariId" int,
+  "Detay" int,
+  "Konu" nvarchar,
+  "Kullanici" nvarchar,
   "Silindi" bit,
-  "Tamamlandi" bit
+  "SirketKodu" nvarchar,
+  "Tamamlandi" bit,
+  "TamamlanmaZamani" datetime,
+  "TamamlayanKullanici" nvarchar,
+  "Tarih" datetime
 );
 CREATE TABLE "DigerEntegrasyonParametreleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -1377,7 +1607,9 @@ CREATE TABLE "DigerEntegrasyonParametreleri" (
 );
 CREATE TABLE "DigerOdemeVeAlacaklar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Alacak" decimal,
   "DovizTuru" int,
+  "Odeme" nvarchar,
   "SirketKodu" nvarchar,
   "Tarih" datetime
 );
@@ -1387,12 +1619,39 @@ CREATE TABLE "DisTicaretihracatFisBelgeleri" (
 );
 CREATE TABLE "DisTicaretIhracatFisleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama1" nvarchar,
+  "Aciklama2" nvarchar,
+  "BankaAdi" nvarchar,
+  "BankaHesapNo" nvarchar,
+  "CariHesapAdi" nvarchar,
+  "CariHesapAdresi" nvarchar,
   "CariHesapId" int,
+  "CariHesapKodu" nvarchar,
+  "DovizliGenelTutar" decimal,
+  "DovizliKdvTutar" decimal,
+  "DovizliNetTutar" decimal,
+  "DtIntacKuru" decimal,
+  "DtIntacTarihi" datetime,
+  "DTSevkKuru" decimal,
+  "DTSevkTarihi" datetime,
   "FaturaId" int,
+  "GcbNo" nvarchar,
+  "GcbTarihi" datetime,
+  "GenelTutar" decimal,
   "Kapandi" bit,
+  "NetTutar" decimal,
+  "No" nvarchar,
   "PlasiyerId" int,
   "SirketKodu" nvarchar,
   "SıparisId" int,
+  "Tarih" datetime,
+  "TasimaSekli" nvarchar,
+  "TasimaSekliAciklama" nvarchar,
+  "TeslimatSekli" nvarchar,
+  "TeslimatSekliAciklama" nvarchar,
+  "TeslimUlkesi" nvarchar,
+  "TeslimVergiNo" nvarchar,
+  "Ulke" nvarchar,
   "YonetimOnayladi" bit,
   "YonetimOnaylayan" nvarchar,
   "YonetimOnayZamani" datetime
@@ -1403,15 +1662,35 @@ CREATE TABLE "DisTicaretithalatFisBelgeleri" (
 );
 CREATE TABLE "DisTicaretIthalatFisleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama1" nvarchar,
+  "Aciklama2" nvarchar,
+  "BankaAdi" nvarchar,
+  "BankaHesapNo" nvarchar,
+  "CariHesapAdi" nvarchar,
+  "CariHesapAdresi" nvarchar,
   "CariHesapId" int,
+  "CariHesapKodu" nvarchar,
+  "DovizliGenelTutar" decimal,
+  "DovizliKdvTutar" decimal,
+  "DovizliNetTutar" decimal,
   "FaturaId" int,
   "GenelTutar" decimal,
   "Kapandi" bit,
   "MasrafMaliyetHesaplamaZamani" datetime,
   "MasrafMaliyetHesaplandi" bit,
   "MasrafMaliyetYansitmaTuru" nvarchar,
+  "NetTutar" decimal,
+  "No" nvarchar,
   "SirketKodu" nvarchar,
   "SıparisId" int,
+  "Tarih" datetime,
+  "TasimaSekli" nvarchar,
+  "TasimaSekliAciklama" nvarchar,
+  "TeslimatSekli" nvarchar,
+  "TeslimatSekliAciklama" nvarchar,
+  "TeslimUlkesi" nvarchar,
+  "TeslimVergiNo" nvarchar,
+  "Ulke" nvarchar,
   "YonetimOnayladi" bit,
   "YonetimOnaylayan" nvarchar,
   "YonetimOnayZamani" datetime
@@ -1533,17 +1812,25 @@ CREATE TABLE "EfaturalarGelen" (
   "Aciklamalar" nvarchar,
   "AliciUnvani" nvarchar,
   "Arsivlendi" bit,
+  "ArsivleyenKullanici" nvarchar,
+  "ArsivZamani" datetime,
+  "CurrencyCode" nvarchar,
   "destinationUrn" nvarchar,
   "DosylarVar" bit,
+  "EnvelopeUUID" nvarchar,
   "FaturaNo" nvarchar,
+  "GenlTutarYerel" decimal,
   "GonderenUnvani" nvarchar,
   "GonderenVkno" nvarchar,
   "HariciYollaIptalEdildi" bit,
-  "Html" nvarchar,
+  "Html" blob,
   "InvoiceTypeCode" nvarchar,
   "IssueDate" datetime,
   "Kaydedildi" bit,
+  "KdvTutarYerel" decimal,
+  "NetTutarYerel" decimal,
   "Okundu" bit,
+  "OzelNot" nvarchar,
   "PayableAmount" decimal,
   "Pdf" nvarchar,
   "ProfileID" nvarchar,
@@ -1553,8 +1840,12 @@ CREATE TABLE "EfaturalarGelen" (
   "TaxInclusiveAmount" decimal,
   "UUID" nvarchar,
   "XmlUbl" blob,
+  "YanitAciklamasi" nvarchar,
   "YanitTuru" nvarchar,
-  "Yazdirildi" bit
+  "Yazdirildi" bit,
+  "YoneticiOnayi" nvarchar,
+  "YoneticiOnaylayan" nvarchar,
+  "YoneticiOnayTarihi" datetime
 );
 CREATE TABLE "EfaturaMalzemeEsleme" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -1572,14 +1863,19 @@ CREATE TABLE "EIrsaliyeler" (
   "IrsaliyeNo" nvarchar,
   "TarihSaat" datetime,
   "UUID" nvarchar,
-  "XmlUbl" nvarchar
+  "XmlUbl" blob
 );
 CREATE TABLE "EIrsaliyelerGelen" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklamalar" nvarchar,
+  "AliciUnvani" nvarchar,
+  "CurrencyCode" nvarchar,
+  "destinationUrn" nvarchar,
   "DosylarVar" bit,
+  "EnvelopeUUID" nvarchar,
   "GonderenUnvani" nvarchar,
   "GonderenVkno" nvarchar,
+  "HariciYollaIptalEdildi" nvarchar,
   "Html" blob,
   "IrsaliyeNo" nvarchar,
   "IssueDate" datetime,
@@ -1587,12 +1883,16 @@ CREATE TABLE "EIrsaliyelerGelen" (
   "Okundu" bit,
   "PayableAmount" decimal,
   "Pdf" blob,
+  "ProfileID" nvarchar,
   "SirketKodu" nvarchar,
   "TarihSaat" datetime,
   "TaxExclusiveAmount" decimal,
   "TaxInclusiveAmount" decimal,
+  "TypeCode" nvarchar,
   "UUID" nvarchar,
   "XmlUbl" blob,
+  "YanitAciklamasi" nvarchar,
+  "YanitTuru" int,
   "Yazdirildi" bit
 );
 CREATE TABLE "EkVergiKodlari" (
@@ -1607,15 +1907,19 @@ CREATE TABLE "EmailEngine" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "AcikKuyrukta" bit,
   "EmailSorguId" int,
+  "GorevAdi" nvarchar,
+  "MailAlici" nvarchar,
+  "MailCC" nvarchar,
   "MailKonu" nvarchar,
   "RaporCiktiTuru" int,
   "SonCalismaZaman" datetime,
   "SonLog" nvarchar
 );
 CREATE TABLE "EmailEngineSorguParametre" (
-  "EmailEngineId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Caption" nvarchar,
   "Deger" nvarchar,
+  "EmailEngineId" int,
   "Name" nvarchar,
   "Type" nvarchar
 );
@@ -1653,10 +1957,17 @@ CREATE TABLE "EnflasyonYiUfeTablosu" (
 );
 CREATE TABLE "EntegrasyonEvrimTemp" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Alacak" decimal,
+  "Borc" decimal,
+  "FaturaNo" nvarchar,
   "FisAciklama" nvarchar,
+  "FisNo" nvarchar,
+  "HesapNo" nvarchar,
   "MuhasebeFisId" int,
   "Muhasebelesiti" bit,
-  "Tarih" datetime
+  "Tarih" datetime,
+  "Tip" int,
+  "Tipi" int
 );
 CREATE TABLE "EntegrasyonMayaParametre" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -1676,7 +1987,8 @@ CREATE TABLE "ExcelReportEngineOzelFonksiyonlar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
 );
 CREATE TABLE "ExcelReportEngineOzelFonksiyonParametre" (
-  "ExcelReportEngineOzelFonksiyonId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "ExcelReportEngineOzelFonksiyonId" int
 );
 CREATE TABLE "FaizOranlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -1688,16 +2000,47 @@ CREATE TABLE "FaizOranlari" (
 );
 CREATE TABLE "Fatura" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "SatınalmaIrsaliyeNo" nvarchar
+  "Aciklama" nvarchar,
+  "AliciPostaKutusu" nvarchar,
+  "Banka" nvarchar,
+  "CariHareketID" int,
+  "CDKur" decimal,
+  "Efatura" nvarchar,
+  "FaturaGUID" int,
+  "FaturaTuru" nvarchar,
+  "Fisnot" nvarchar,
+  "Fisnox" nvarchar,
+  "Irsaliyeli" nvarchar,
+  "SatınalmaIrsaliyeNo" nvarchar,
+  "Seri" nvarchar,
+  "SiparisGuID" int,
+  "SonDuzenlemeTarihi" datetime NOT NULL,
+  "Tarih2" datetime NOT NULL
 );
 CREATE TABLE "FaturaDetay" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "RECNo" nvarchar NOT NULL,
+  "Aciklama" nvarchar,
+  "CariHareketID" int,
+  "CDBilgi" nvarchar,
+  "CDFiyat" decimal,
+  "CDKur" decimal,
+  "FaturaID" int,
+  "FaturaKodu" nvarchar,
   "FaturaMusteriKodu" nvarchar,
+  "FaturaMusteriUnvan" nvarchar,
   "FaturaTuru" nvarchar,
+  "Fisnox" nvarchar,
+  "Fiyat" decimal,
+  "İrsaliyeNo" nvarchar,
+  "KDV" decimal,
   "Kod2" nvarchar,
+  "KurumVkno" decimal,
   "MalzemeNo" int,
   "SirketKodu" nvarchar,
-  "Tarih2" datetime
+  "Tarih2" datetime,
+  "TCkimlikNo" nvarchar,
+  "Unit" nvarchar,
+  PRIMARY KEY ("RECNo")
 );
 CREATE TABLE "FifoTempTable" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -1740,11 +2083,12 @@ CREATE TABLE "FiyatFarklari" (
   "Tarih" datetime
 );
 CREATE TABLE "FiyatFarklariDetaylari" (
-  "FiyatFarklariId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "BirimFarki" decimal,
   "FaturadakiFiyat" decimal,
   "FaturaDetayId" int,
   "FaturaId" int,
+  "FiyatFarklariId" int,
   "MalzemeAdi" nvarchar,
   "MalzemeKodu" nvarchar,
   "Miktar" decimal,
@@ -1822,7 +2166,7 @@ CREATE TABLE "GibdeKayitliKullanicilarEirsaliye" (
   "VknoTckNO" nvarchar
 );
 CREATE TABLE "GorevDetaylar" (
-  "GorevId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "DosyaYol" nvarchar,
   "FtpAdresi" nvarchar,
   "FtpHizmetTuru" int,
@@ -1830,6 +2174,8 @@ CREATE TABLE "GorevDetaylar" (
   "FtpParola" nvarchar,
   "GoogleDriveKullaniciAdi" nvarchar,
   "GoogleDriveKullaniciSifre" nvarchar,
+  "GorevId" int,
+  "SecenekliVeritabanlari" nvarchar,
   "SkyDriveKlasorAdi" nvarchar,
   "SkyDriveKullaniciAdi" nvarchar,
   "SkyDriveKullaniciSifre" nvarchar,
@@ -1845,17 +2191,19 @@ CREATE TABLE "Gorevler" (
   "KayitTarihi" datetime
 );
 CREATE TABLE "GorevZamanlari" (
-  "GorevId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "BaslangicZamani" datetime,
   "BitisZamani" datetime,
   "Carsamba" bit,
   "Cuma" bit,
   "Cumartesi" bit,
+  "GorevId" int,
   "GunDeger" int,
   "Pazar" bit,
   "Pazartesi" bit,
   "Persembe" bit,
   "Sali" bit,
+  "ZamanDeger" datetime,
   "ZamanFrekans" int
 );
 CREATE TABLE "GtipKodlari" (
@@ -1868,7 +2216,8 @@ CREATE TABLE "HalOperasyonFisDetayAlimPaletler" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "BrutKg" decimal,
   "DetayId" int,
-  "KasaAgirligi" int,
+  "Guid" int,
+  "KasaAgirligi" decimal,
   "Kullanici" nvarchar,
   "PaletAgirligi" decimal,
   "PaletKasaSayisi" decimal,
@@ -1876,7 +2225,8 @@ CREATE TABLE "HalOperasyonFisDetayAlimPaletler" (
 );
 CREATE TABLE "HalOperasyonFisDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "FaturaId" int
+  "FaturaId" int,
+  "Guid" int
 );
 CREATE TABLE "HizliKasaHareketleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -1886,29 +2236,46 @@ CREATE TABLE "HizliKasaHareketleri" (
 );
 CREATE TABLE "HizmetSozlesmeleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "CariId" int,
   "DurumKodu" int,
   "Durumu" nvarchar,
+  "FisNo" nvarchar,
   "SirketKodu" nvarchar,
-  "SozlesmeBaslangic" nvarchar,
-  "SozlesmeBitisi" nvarchar,
+  "SozlesmeBaslangic" datetime,
+  "SozlesmeBitisi" datetime,
   "SozlesmePeriyodDegeri" int,
   "SozlesmePeriyoduTipi" int,
-  "Tur" smallint
+  "SozlesmePeriyoduTipiYazi" nvarchar,
+  "Tarih" datetime,
+  "Tur" smallint,
+  "TurYazi" nvarchar
 );
 CREATE TABLE "HizmetSozlesmeMalzemeler" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "Fiyat" decimal,
+  "Kodu" nvarchar,
   "MalzemeId" int,
+  "Miktar" decimal,
   "SozlesmeId" int
 );
 CREATE TABLE "HizmetSozlesmePeryot" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "FaturaId" int,
   "Faturalandi" bit,
+  "Konu" nvarchar,
+  "Not1" nvarchar,
+  "PersonelId" int,
+  "PeryotAdi" nvarchar,
+  "PeryotTuru" int,
+  "PeryotTuruKodu" nvarchar,
   "SozlesmeId" int,
   "TamamlamaTarihi" datetime,
   "Tamamlandi" bit,
-  "Tarih" datetime
+  "Tarih" datetime,
+  "Tutar" decimal
 );
 CREATE TABLE "HksBelgeTipleri" (
   "HksId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -1945,22 +2312,34 @@ CREATE TABLE "HksBildirimciyeYapilanBildirimler" (
   "UreticiTckVergiNo" nvarchar
 );
 CREATE TABLE "HksBildirimSifatlari" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "HksId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar
 );
 CREATE TABLE "HksBildirimTurleri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "HksId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar
 );
 CREATE TABLE "HksUretimSekilleri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "HksId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar
 );
 CREATE TABLE "HksUrunCinsleri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "HksId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "Ithalmi" bit,
+  "UretimSekliId" int,
+  "UrunCinsiAdi" nvarchar,
+  "UrunId" int,
+  "UrunKodu" nvarchar
 );
 CREATE TABLE "HksUrunler" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "HksId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar
 );
 CREATE TABLE "HksUrunMiktarBirimleri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "HksId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "MiktarBrmAd" nvarchar,
+  "UrunId" int
 );
 CREATE TABLE "Ilceler" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -1976,7 +2355,10 @@ CREATE TABLE "InsaatImalatTurleri" (
   "SirketKodu" nvarchar
 );
 CREATE TABLE "Irsaliyeler" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "CariHareketID" int,
+  "FaturaKodu" nvarchar,
+  "Tarih2" datetime
 );
 CREATE TABLE "IsTakibiBaslaBitir" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -2010,23 +2392,49 @@ CREATE TABLE "IsTanimDetaylari" (
 );
 CREATE TABLE "IsTanimDurumlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "Sira" int,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "IsTanimlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Adi" nvarchar,
+  "Animsatilacak" nvarchar,
+  "AnimsatmaZamani" datetime,
   "BaslamaTarihi" datetime,
   "BitirmeTarihi" datetime,
   "BolumKodu" nvarchar,
+  "CariAdres" nvarchar,
+  "CariEmail" nvarchar,
   "CariHesapId" int,
+  "CariIl" nvarchar,
+  "CariIlce" nvarchar,
+  "CariMahalle" nvarchar,
+  "CariTel" nvarchar,
+  "CariUlke" nvarchar,
+  "CariVknoTck" nvarchar,
+  "DetayliTextNote" nvarchar,
+  "DurumAciklamasi" nvarchar,
   "Durumu" int,
   "FaturaId" int,
   "Faturalandi" bit,
+  "HarcamaButcesi" nvarchar,
+  "IlgiliKisi" nvarchar,
   "KazancButcesi" int,
   "Kodu" nvarchar,
+  "OdemeKodu" nvarchar,
+  "Onaylandi" nvarchar,
+  "Onaylayan" nvarchar,
+  "OnayTarihi" datetime,
+  "Ozelkod" nvarchar,
   "SirketKodu" nvarchar,
   "TalepId" int,
-  "Tipi" int
+  "Teklif" nvarchar,
+  "TerminGun" int,
+  "TipAdi" nvarchar,
+  "Tipi" int,
+  "TurAdi" nvarchar,
+  "Turu" int
 );
 CREATE TABLE "IsTanimTipAsamalari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -2045,20 +2453,33 @@ CREATE TABLE "IsTanimTipleri" (
 CREATE TABLE "IstasyonPompaSerbestHareketler" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
+  "Cpu" nvarchar,
   "FisNo" nvarchar,
   "GirisCikisKodu" int,
   "Miktar" decimal,
   "PompaId" int,
-  "Tarih" datetime
+  "Tarih" datetime,
+  "Tbc" nvarchar
 );
 CREATE TABLE "IstasyonPompaTanimlari" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "Cpu" nvarchar,
+  "MalzemeId" int,
+  "SirketKodu" nvarchar,
+  "Tbc" nvarchar,
+  "YakitTipi" int
 );
 CREATE TABLE "IstasyonVardiya" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "AcilisTarihi" datetime,
   "AmbarId" int,
   "BolumKodu" nvarchar,
+  "DuzenlemeTarihi" datetime,
+  "DuzenleyenKullanici" nvarchar,
+  "EklemeTarihi" datetime,
+  "EkleyenKullanici" nvarchar,
   "Kapandi" bit,
   "KapanisTarihi" datetime,
   "Onaylandi" bit,
@@ -2107,6 +2528,7 @@ CREATE TABLE "IstasyonVardiyaGelirleri" (
 );
 CREATE TABLE "IstasyonVardiyaGiderleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Tutar" decimal,
   "VardiyaId" int
 );
 CREATE TABLE "IstasyonVardiyaPersonel" (
@@ -2185,8 +2607,13 @@ CREATE TABLE "KantarTartim" (
   "NakliyeTutari" decimal,
   "No" nvarchar,
   "Onaylandı" bit,
+  "SerbestCari" nvarchar,
+  "SerbestMalzeme" nvarchar,
+  "SerbestTasiyiciFirma" nvarchar,
+  "SerbestTasiyiciPersonel" nvarchar,
   "SirketAktarildi" bit,
   "SirketKodu" nvarchar,
+  "SonAktarilanSirket" nvarchar,
   "SonTartimKg" decimal,
   "SonTartimTarih" datetime,
   "SonTartimYapan" nvarchar,
@@ -2199,16 +2626,21 @@ CREATE TABLE "KantarTartim" (
   "YerId" int
 );
 CREATE TABLE "KantarTartimKarisim" (
-  "KantarTartimId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "IlkTartim" decimal,
+  "KantarTartimId" int,
+  "MalzemeAdi" nvarchar,
   "MalzemeId" int,
-  "NetKg" nvarchar,
+  "NetKg" decimal,
   "Sira" int,
   "SonTartim" decimal,
   "TartimZamani" datetime
 );
 CREATE TABLE "KantarYerleri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "Aktif" bit,
+  "Kodu" nvarchar
 );
 CREATE TABLE "KasaFisleri" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -2281,14 +2713,23 @@ CREATE TABLE "KdvIstisnaKodlari" (
 );
 CREATE TABLE "Kisayollar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "ArkaplanRengi" int,
+  "BoyutTuru" int,
   "Dasboard" bit,
+  "DosyaKonumu" nvarchar,
   "Excel" bit,
-  "Image" nvarchar,
-  "KullaniciId" int
+  "GrupAdi" nvarchar,
+  "Image" blob,
+  "KullaniciId" int,
+  "ModuleNo" nvarchar,
+  "Name" nvarchar,
+  "NameProgram" nvarchar,
+  "YaziRengi" int
 );
 CREATE TABLE "KooperatifOdemeTipleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Gecikme" bit,
+  "OdemeTipiAciklamasi" nvarchar,
   "OdemeTuru" int,
   "SirketKodu" nvarchar
 );
@@ -2311,16 +2752,22 @@ CREATE TABLE "Kredi" (
   "vergiTutari" decimal
 );
 CREATE TABLE "KrediKartHarcama" (
-  "KrediKartId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "BankaHareketId" int,
   "BolumKodu" nvarchar,
   "CariFisId" int,
   "CariId" int,
+  "DuzeltenKullaniciAdiSoyadi" nvarchar,
+  "DuzeltmeZamani" datetime,
+  "EklemeZamani" datetime,
+  "EkleyenKullaniciAdiSoyadi" nvarchar,
   "ErtelemeSayisi" int,
   "GizliBelge" bit,
   "HarcamaGunu" datetime,
   "HarcamaId" int NOT NULL,
   "IslemFisiMuhasebeHesapId" int,
+  "KrediKartId" int,
   "MuhasebeFisId" int,
   "Muhasebelesti" bit,
   "No" nvarchar,
@@ -2347,7 +2794,14 @@ CREATE TABLE "KrediKartHarcamaDetay" (
 CREATE TABLE "KrediKartlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "BankaHesapId" int,
-  "SirketKodu" nvarchar
+  "CariKodu" nvarchar,
+  "HesapKesimGunu" nvarchar,
+  "KartAdi" nvarchar,
+  "KartSon4No" nvarchar,
+  "Limit" decimal,
+  "OdemeHesapKesimGunSayisi" nvarchar,
+  "SirketKodu" nvarchar,
+  "SktTarihi" datetime
 );
 CREATE TABLE "KrediOdemePlani" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -2363,23 +2817,25 @@ CREATE TABLE "KrediOdemePlani" (
   "VergiTutari" decimal
 );
 CREATE TABLE "KullaniciBolumYetki" (
-  "KullaniciId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "BolumNo" nvarchar,
-  "SirketNo" nvarchar,
-  "YetkiVar" bit
+  "KullaniciId" int NOT NULL,
+  "SirketNo" nvarchar NOT NULL,
+  "BolumNo" nvarchar NOT NULL,
+  "YetkiVar" bit,
+  PRIMARY KEY ("KullaniciId", "SirketNo", "BolumNo")
 );
 CREATE TABLE "Kullanicilar" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
   "AdiSoyadi" nvarchar,
   "AdminYetki" bit,
   "AktifAmbarKodu" nvarchar,
   "AktifBolum" nvarchar,
   "AktifSirket" nvarchar,
-  "AnaKonsolRaporAcik" nvarchar,
+  "AnaKonsolRaporAcik" bit,
   "AracAylikSatisGrafikAktif" bit,
   "AracEfaturaDurumlariAktif" bit,
   "AracErpTakvimiAktif" bit,
-  "AracKullaniciLoglari" nvarchar,
+  "AracKullaniciLoglari" bit,
   "AracSistemGostergesiAktif" bit,
   "AracZararinaSatislarAktif" bit,
   "BelgedeUrunPopupStokGoster" bit,
@@ -2390,14 +2846,17 @@ CREATE TABLE "Kullanicilar" (
   "FaturaIptalYetkisiVar" bit,
   "FaturaTuccarPlasiyerYetkisi" bit,
   "FormFiltreleriSakla" bit NOT NULL,
+  "GetAktifKullaniciAdi" bit,
   "GizliBelgeKullanimi" bit,
   "GizliBelgeOndeger" bit,
+  "K_Adi" nvarchar,
   "KarlilikAnalizindeToplamlarKapali" bit,
   "KilitlemeYetkisi" bit,
   "KullaniciAdi" nvarchar,
-  "MaliyetleriHesaplama" decimal,
+  "KullaniciTable" nvarchar,
+  "MaliyetleriHesaplama" bit,
   "MalzemeSinifAgaciniGoster" bit,
-  "MasaUstuArkaPlani" nvarchar,
+  "MasaUstuArkaPlani" blob,
   "MezbaaBeklemePanelKullanicisi" bit,
   "MobilKullanici" bit,
   "Not1" nvarchar,
@@ -2405,11 +2864,12 @@ CREATE TABLE "Kullanicilar" (
   "ParamRaporCiktiTuru" int,
   "ParamRaporOndegerDizanynKullan" bit,
   "ParolaKey" nvarchar,
-  "PerakendeOdemeDuzeltmeYetkisi" nvarchar,
+  "PerakendeOdemeDuzeltmeYetkisi" bit,
   "SadeceKendiReceteleriniGorebilir" bit,
   "SektorelMezbaaKupeKayitBosKayitlariGoremez" bit,
   "SinifAgaciKategoriyeGoreOlussun" bit,
   "SonOnlineZamani" datetime,
+  "Soyadi" nvarchar,
   "TvPanelKullanicisi" bit,
   "UretimMaliyetGorebilir" bit,
   "UretimPaneliKullanicisi" bit,
@@ -2450,35 +2910,45 @@ CREATE TABLE "Kullanicilar" (
   "YetkiSatisFiyatTanimi" bit
 );
 CREATE TABLE "KullaniciMenuAracDurumlari" (
-  "KullaniciId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aktif" bit,
+  "KullaniciId" int,
   "MenuNo" nvarchar
 );
 CREATE TABLE "KullaniciMenuKullanimi" (
-  "KullaniciId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "AcmaSayisi" nvarchar,
+  "KullaniciId" int,
+  "MenuAdi" nvarchar
 );
 CREATE TABLE "KullaniciRehberGorunum" (
-  "KullaniciId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "FormName" nvarchar,
   "GridName" nvarchar,
+  "KullaniciId" int,
   "LayoutStream" blob,
+  "LayoutXml" nvarchar,
   "Versiyon" nvarchar
 );
 CREATE TABLE "KullaniciYetkiKodlari" (
-  "KullaniciId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "KullaniciId" int,
   "YetkiKodu" nvarchar,
   "YetkiVar" bit
 );
 CREATE TABLE "KullaniciYetkileri" (
-  "KullaniciId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Cikar" bit,
   "Duzenle" bit,
   "Ekle" bit,
+  "KullaniciId" int,
   "Oku" bit,
   "Program" nvarchar
 );
 CREATE TABLE "Languages" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Ceviri" nvarchar,
+  "CevirTxtDat" blob,
   "Module" int,
   "SirketKodu" nvarchar,
   "SourceId" int,
@@ -2498,6 +2968,7 @@ CREATE TABLE "LantekIsListesi" (
   "DIS_CreationM" nvarchar,
   "DIS_CutPerim" decimal,
   "DIS_ExtArea" decimal,
+  "DIS_IsQuote" nvarchar,
   "DIS_JobRef" nvarchar,
   "DIS_Length" decimal,
   "DIS_MatRef" nvarchar,
@@ -2520,19 +2991,25 @@ CREATE TABLE "LantekIsListesi" (
   "FasonKg" decimal,
   "FasonKgFiyati" decimal,
   "FasonVerilenId" int,
+  "FasonVerilmeTarihi" datetime,
   "FaturaId" int,
   "ImageYol" nvarchar,
   "Iorder" int,
   "IptalEden" nvarchar,
   "IptalEdildi" bit,
+  "IptalZamani" datetime,
   "IsTanimId" int,
   "LastDate" datetime,
   "LotId" int,
   "MaliyetBukum" decimal,
   "MaliyetFason" decimal,
+  "MaliyetHurda" decimal,
+  "MaliyetIscilik" decimal,
   "MaliyetMakine" decimal,
   "MaliyetMalzeme" decimal,
+  "MaliyetSac" decimal,
   "MaliyetSarf" decimal,
+  "MaliyetToplam" decimal,
   "MalzemeId" int,
   "NEST_Count" int,
   "OrdRef" nvarchar,
@@ -2543,6 +3020,7 @@ CREATE TABLE "LantekIsListesi" (
   "RecID" int,
   "RQ" decimal,
   "SacMiktari" decimal,
+  "SarfFisiId" int,
   "SiparisDetayId" int,
   "SiparisId" int,
   "Tamamlandi" bit,
@@ -2657,13 +3135,18 @@ CREATE TABLE "LogHataBilgi" (
   "Tarih" datetime
 );
 CREATE TABLE "MakineDurmalari" (
-  "MakineId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "DurmaNedeni" nvarchar,
   "DurmaZamani" datetime,
+  "MakineId" int,
   "Tarih" datetime
 );
 CREATE TABLE "Makineler" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
   "Aktif" bit,
+  "HazirlikSuresiDk" nvarchar,
+  "Kodu" nvarchar,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "MalzemeAltKategoriler" (
@@ -2677,15 +3160,51 @@ CREATE TABLE "MalzemeAmbarlari" (
   "Adi" nvarchar,
   "AmbarKodu" nvarchar,
   "DevirId" int,
+  "MAmbarKodu" nvarchar,
   "MAmbarNo" int,
+  "MIadeHesabi" nvarchar,
+  "MIadeHesabi2" nvarchar,
+  "MIadeHesabi3" nvarchar,
+  "MIadeHesabi4" nvarchar,
+  "MIadeHesabi5" nvarchar,
+  "MIadeHesabi6" nvarchar,
+  "MIadeHesabi7" nvarchar,
+  "MIadeHesabi8" nvarchar,
+  "MIskontoHesabi" decimal,
+  "MIskontoHesabi2" decimal,
+  "MIskontoHesabi3" decimal,
+  "MIskontoHesabi4" decimal,
+  "MIskontoHesabi5" decimal,
+  "MIskontoHesabi6" decimal,
+  "MIskontoHesabi7" decimal,
+  "MIskontoHesabi8" decimal,
+  "MMasrafHesabi" nvarchar,
+  "MMasrafHesabi2" nvarchar,
+  "MMasrafHesabi3" nvarchar,
+  "MMasrafHesabi4" nvarchar,
+  "MMasrafHesabi5" nvarchar,
+  "MMasrafHesabi6" nvarchar,
+  "MMasrafHesabi7" nvarchar,
+  "MMasrafHesabi8" nvarchar,
+  "MSatisHesabi" nvarchar,
+  "MSatisHesabi2" nvarchar,
+  "MSatisHesabi3" nvarchar,
+  "MSatisHesabi4" nvarchar,
+  "MSatisHesabi5" nvarchar,
+  "MSatisHesabi6" nvarchar,
+  "MSatisHesabi7" nvarchar,
+  "MSatisHesabi8" nvarchar,
+  "Ozelkod1" nvarchar,
+  "Ozelkod2" nvarchar,
   "RehberSira" int,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "MalzemeAmbarParametreleri" (
-  "MalzemeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "AmbarId" int,
   "GuvenliStok" decimal,
   "GuvenliStokDurum" int,
+  "MalzemeId" int,
   "NegatifSeviyeDurumu" int
 );
 CREATE TABLE "MalzemeBarkodlari" (
@@ -2698,21 +3217,33 @@ CREATE TABLE "MalzemeBarkodlari" (
   "SirketKodu" nvarchar
 );
 CREATE TABLE "MalzemeBasitOperasyon" (
-  "MalzemeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "HazirlikSuresiDk" nvarchar,
+  "IslemSuresiDk" nvarchar,
+  "MalzemeId" int,
   "OperasyonId" int
 );
 CREATE TABLE "MalzemeBasitRecete" (
-  "MalzemeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "AnaMiktari" decimal,
   "BrmCarpani" decimal,
+  "MalzemeId" int,
   "ReceteMalzemeId" int
 );
 CREATE TABLE "MalzemeBazliHesaplar" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "SHAlisFiyati" decimal,
+  "SHDovizCinsi" bit,
+  "SHDovizTuru" int,
+  "SHKdvTevkifatOran" decimal,
+  "SHMalzemeKodu" nvarchar,
+  "SHOrtalamaMaaliyet" decimal,
+  "SHSatisFiyati" decimal
 );
 CREATE TABLE "MalzemeBilesenBaglantiMiktar" (
-  "MalzemeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "BilesenId" int,
+  "MalzemeId" int,
   "Miktari" decimal
 );
 CREATE TABLE "MalzemeBilesenleri" (
@@ -2724,7 +3255,8 @@ CREATE TABLE "MalzemeBilesenleri" (
   "SirketKodu" nvarchar
 );
 CREATE TABLE "MalzemeDokumanBelge" (
-  "MalzemeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "MalzemeId" int
 );
 CREATE TABLE "MalzemeFisiDokuman" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -2736,7 +3268,9 @@ CREATE TABLE "MalzemeFisiDokuman" (
   "DosyaTuru" nvarchar,
   "FisId" int,
   "KullaniciId" int,
-  "Uzanti" nvarchar
+  "SessionCode" nvarchar,
+  "Uzanti" nvarchar,
+  "YuklemeKonumu" nvarchar
 );
 CREATE TABLE "MalzemeFisleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -2758,6 +3292,8 @@ CREATE TABLE "MalzemeFisleri" (
   "DovizGenelToplam" decimal,
   "DovizKuru" decimal,
   "DovizTuru" int,
+  "DurumKodu" nvarchar,
+  "durumlari" nvarchar,
   "Durumu" int,
   "DuzeltenKullaniciAdiSoyadi" nvarchar,
   "DuzeltenKullaniciId" int,
@@ -2803,6 +3339,7 @@ CREATE TABLE "MalzemeFisleri" (
   "NakliyeTutari" decimal,
   "Net" decimal,
   "No" nvarchar,
+  "OdemeGun" int,
   "OdemePlanlananTarih" datetime,
   "OdemePlanlandi" bit,
   "Ozelkod" nvarchar,
@@ -2827,7 +3364,8 @@ CREATE TABLE "MalzemeFisleri" (
   "TasiyiciVkno" nvarchar,
   "TaslakUretimId" int,
   "TevfikatTutar" decimal,
-  "Turu" smallint,
+  "turleri" nvarchar,
+  "Turu" int,
   "Tutar" decimal,
   "UretimId" int,
   "Vade" datetime,
@@ -2835,7 +3373,8 @@ CREATE TABLE "MalzemeFisleri" (
   "YansitilanMasrafTutar" decimal,
   "YazdirlimaSayisi" int,
   "YazdirmaZamani" datetime,
-  "YemDusumId" int
+  "YemDusumId" int,
+  "YetkiKodu" nvarchar
 );
 CREATE TABLE "MalzemeGruplari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -2844,13 +3383,14 @@ CREATE TABLE "MalzemeGruplari" (
   "SirketKodu" nvarchar
 );
 CREATE TABLE "MalzemeKarmaKoliDetaylari" (
-  "MalzemeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "AnaMiktari" decimal,
   "Brm" nvarchar,
-  "BrmCarpani" int,
+  "BrmCarpani" decimal,
   "BrmSira" int,
   "KarmaKoliMalzemeId" int,
+  "MalzemeId" int,
   "Miktar" decimal,
   "Oran" decimal,
   "SirketKodu" nvarchar
@@ -2871,6 +3411,10 @@ CREATE TABLE "Malzemeler" (
   "Aktif" bit,
   "AlisKdv" decimal,
   "AltKategorikodu" nvarchar,
+  "B2BEticaretEftKartIndirimOrani" decimal,
+  "B2bYayinla" nvarchar,
+  "BinekAracGiderleri" nvarchar,
+  "BinekAracKiralama" nvarchar,
   "BolumKodu" nvarchar,
   "Boy" int,
   "Brm1" nvarchar,
@@ -2884,19 +3428,24 @@ CREATE TABLE "Malzemeler" (
   "Brm2Hacim" decimal,
   "Brm2NetKg" decimal,
   "Brm3" nvarchar,
-  "Brm3Bolen" nvarchar,
+  "Brm3Bolen" decimal,
   "Brm3BrutKg" decimal,
   "Brm3Carpan" decimal,
   "Brm3Hacim" decimal,
   "Brm3NetKg" decimal,
   "Brm4" nvarchar,
-  "Brm4Bolen" nvarchar,
+  "Brm4Bolen" decimal,
   "Brm4BrutKg" decimal,
   "Brm4Carpan" decimal,
   "Brm4Hacim" decimal,
   "Brm4NetKg" decimal,
+  "DepoKonumBlok" nvarchar,
+  "DepoKonumBolum" nvarchar,
+  "DepoKonumKat" nvarchar,
+  "DepoKonumRaf" nvarchar,
   "DepozitoBaglantiId" int,
   "DevirId" int,
+  "DinamikNumaraSablonuId" int,
   "DisCapBoru" decimal,
   "DisProgramFiziksel" nvarchar,
   "DuzeltenKullaniciAdiSoyadi" nvarchar,
@@ -2904,16 +3453,22 @@ CREATE TABLE "Malzemeler" (
   "DuzeltmeZamani" datetime,
   "EkAlan1" nvarchar,
   "EkAlan2" nvarchar,
+  "EkAlan3" nvarchar,
+  "EkAlan4" nvarchar,
+  "EkAlan5" nvarchar,
   "EklemeZamani" datetime,
   "EkleyenKullaniciAdiSoyadi" nvarchar,
   "EkleyenKullaniciId" int,
+  "EkVergiKdvOrani" decimal,
+  "EkVergiKodu" nvarchar,
   "EkVergiOrani" decimal,
   "EkVergiOraniAlis" decimal,
   "En" int,
   "EticaretBarkod1" nvarchar,
   "ETicaretFiyat" decimal,
+  "EticaretHtmlAciklama" nvarchar,
   "ETicaretYayinla" bit,
-  "EtiketBolen" nvarchar,
+  "EtiketBolen" decimal,
   "EtiketCarpan" int,
   "FiyatA1" decimal,
   "FiyatA2" decimal,
@@ -2921,6 +3476,7 @@ CREATE TABLE "Malzemeler" (
   "FiyatA4" decimal,
   "FiyatA5" decimal,
   "FiyatAI1" decimal,
+  "FiyatAI2" decimal,
   "FiyatDovizliMaliyet1" decimal,
   "FiyatDovizliMaliyet1DovizTuru" int,
   "FiyatM1" decimal,
@@ -2932,22 +3488,42 @@ CREATE TABLE "Malzemeler" (
   "FiyatS4" decimal,
   "FiyatS5" decimal,
   "FiyatSI1" decimal,
+  "FiyatSI2" decimal,
   "GiderKategorisi" nvarchar,
   "GiderTuru" nvarchar,
   "GrupKodu" nvarchar,
   "GtipKodu" nvarchar,
+  "HksAnalizeGonderilir" nvarchar,
+  "HksUrunCinsId" int,
+  "HksUrunMiktarBrm1Id" int,
+  "HtmlData" nvarchar,
   "IcCapBoru" decimal,
+  "InsaatBlok" nvarchar,
+  "InsaatKat" nvarchar,
+  "InsaatNo" nvarchar,
   "Kategorikodu" nvarchar,
+  "KaynakSirketMalzemeId" int,
   "Kdv" decimal,
+  "KimyasalAktifMaddeDegeri" bit,
   "Kodu" nvarchar,
   "LotTakibi" bit,
+  "MalFazlasi" nvarchar,
+  "MalFazlasi2" nvarchar,
+  "MalFazlasi3" nvarchar,
+  "MalFazlasiHediyesi" nvarchar,
+  "MalFazlasiHediyesi2" nvarchar,
+  "MalFazlasiHediyesi3" nvarchar,
   "MalzemeSinifId" int,
+  "MalzemeTurleri" nvarchar,
+  "MalzemeTuru" int,
   "Marka" nvarchar,
   "MetalSacUrunu" bit,
   "MuhasebeHesapAlimIade" nvarchar,
   "MuhasebeHesapAlimIadeKdv" nvarchar,
   "MuhasebeHesapAlis" nvarchar,
   "MuhasebeHesapAlisKdv" nvarchar,
+  "MuhasebeHesapDiger" nvarchar,
+  "MuhasebeHesapFire" nvarchar,
   "MuhasebeHesapSarf" nvarchar,
   "MuhasebeHesapSatis" nvarchar,
   "MuhasebeHesapSatisIade" nvarchar,
@@ -2957,6 +3533,8 @@ CREATE TABLE "Malzemeler" (
   "MuhasebeHesapSatisYurtDisi" nvarchar,
   "MuhasebeHesapUretimdenGiris" nvarchar,
   "MuhasebeKKEGHesabi" nvarchar,
+  "MuhasebeSayimEksikHesabi" nvarchar,
+  "MuhasebeSayimFazlasiHesabi" nvarchar,
   "OdemeKodu" nvarchar,
   "OlcuBrm" nvarchar,
   "OlcuDensity_kg_m3" decimal,
@@ -2969,31 +3547,79 @@ CREATE TABLE "Malzemeler" (
   "Ozelkod5" nvarchar,
   "OzellikOpsiyonSetId" int,
   "PazarYeriEntegraId" nvarchar,
+  "PazarYeriFiyatAliexpress" decimal,
+  "PazarYeriFiyatAliexpressBrut" decimal,
   "PazarYeriFiyatAmazon" decimal,
   "PazarYeriFiyatAmazonBrut" decimal,
   "PazarYeriFiyatCicekSepeti" decimal,
+  "PazarYeriFiyatCicekSepetiBrut" decimal,
+  "PazarYeriFiyatEptt" decimal,
+  "PazarYeriFiyatEpttBrut" decimal,
+  "PazarYeriFiyatGittiGidiyor" decimal,
   "PazarYeriFiyatHepsiBurada" decimal,
+  "PazarYeriFiyatHepsiBuradaBrut" decimal,
   "PazarYeriFiyatN11" decimal,
   "PazarYeriFiyatN11Brut" decimal,
+  "PazarYeriFiyatN11Pro" decimal,
+  "PazarYeriFiyatN11ProBrut" decimal,
   "PazarYeriFiyatTrendyol" decimal,
   "PazarYeriFiyatTrendyolBrut" decimal,
+  "PazarYeriGonderAliexpress" nvarchar,
+  "PazarYeriGonderAmazon" nvarchar,
+  "PazarYeriGonderCicekSepeti" nvarchar,
+  "PazarYeriGonderEptt" nvarchar,
+  "PazarYeriGonderGittigidiyor" nvarchar,
   "PazarYeriGonderHepsiburada" bit,
+  "PazarYeriGonderN11" nvarchar,
   "PazarYeriGonderTrendyol" bit,
   "PazarYeriHepsiBuradaSku" nvarchar,
+  "PazarYeriKargoFirmasiCicekSepeti" nvarchar,
+  "PazarYeriKargoFirmasiHepsiburada" nvarchar,
+  "PazarYeriKargoFirmasiTrendyol" nvarchar,
+  "PazarYeriKategoriIdTrendyol" nvarchar,
+  "PazarYeriMarkaiIdTrendyol" nvarchar,
+  "PazarYeriSentosId" int,
   "ProjeId" int,
   "SirketKodu" nvarchar,
   "StokDurmaGunSayisi" int,
   "TaritiliUrun" bit,
   "TasinmazTipi" int,
+  "TedarikTuru" int,
   "TeknikServisTakipli" bit,
+  "TevfikatAlisPay" int,
+  "TevfikatAlisPayda" nvarchar,
+  "TevfikatSatisPay" int,
+  "TevfikatSatisPayda" nvarchar,
   "TevfikatVar" bit,
+  "TevkifatKodu" decimal,
+  "TicimaxUrunId" nvarchar,
   "TicimaxYayinla" bit,
+  "Tipi1" nvarchar,
+  "Tipi2" nvarchar,
+  "Tipi3" nvarchar,
+  "Tipi4" nvarchar,
+  "Tipi5" nvarchar,
   "Turu" int NOT NULL,
+  "UreticiKodu" nvarchar,
+  "UretimKgDaKullanıilanAmbalaj" nvarchar,
   "UretimYeriUlke" nvarchar,
+  "WebBasicFiyat" decimal,
+  "WebBasicFiyatBrut" decimal,
+  "WebKampanyaliUrun" nvarchar,
+  "WebOneCikanUrun" nvarchar,
+  "WebResimYol" nvarchar,
+  "WebResimYol2" nvarchar,
+  "WebResimYol3" nvarchar,
+  "WebResimYol4" nvarchar,
+  "WebResimYol5" nvarchar,
+  "WebStok" nvarchar,
+  "YetkiKodu" nvarchar,
   "Yukseklik" int
 );
 CREATE TABLE "MalzemeOzellik" (
-  "MalzemeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "MalzemeId" int,
+  "OzellikDeger" nvarchar
 );
 CREATE TABLE "MalzemeOzellikOpsiyonSetDetayi" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -3002,40 +3628,53 @@ CREATE TABLE "MalzemeOzellikOpsiyonSetDetayi" (
   "Varsayilan" bit
 );
 CREATE TABLE "MalzemeOzellikOpsiyonSetGrubu" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "GrupAdi" nvarchar
 );
 CREATE TABLE "MalzemeOzellikOpsiyonSetleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "OzellikBaslik" nvarchar,
   "SetGrupId" int
 );
 CREATE TABLE "MalzemeResimleri" (
   "MalzemeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "img1" nvarchar,
+  "img1" blob,
   "img2" nvarchar,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "MalzemeSayimDetaylari" (
-  "MalzemeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Barkodu" nvarchar,
+  "BolumKodu" nvarchar,
   "Brm" nvarchar,
   "BrmCarpani" decimal,
   "BrmSira" int,
+  "MalzemeAdi" nvarchar,
+  "MalzemeId" int,
+  "MalzemeKodu" nvarchar,
+  "No" nvarchar,
   "Sayim1AnaMiktari" decimal,
   "Sayim1Gecerli" bit,
   "SayimAniStokAnaBirim" decimal,
   "SayimId" int,
   "SayimTarihi" datetime,
+  "SayimYapanAdi" nvarchar,
   "SirketKodu" nvarchar,
   "Tarih" datetime
 );
 CREATE TABLE "MalzemeSayimDetayMobilGelen" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "MalzemeKodu" nvarchar,
+  "No" nvarchar,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "MalzemeSayimları" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "AmbarId" int,
   "BelgeNo" nvarchar,
   "BolumKodu" nvarchar,
+  "No" nvarchar,
   "Ozelkod" nvarchar,
   "SirketKodu" nvarchar,
   "Sonuclandi" bit,
@@ -3054,7 +3693,8 @@ CREATE TABLE "MalzemeSeriNumaralari" (
 CREATE TABLE "MalzemeSeriNumaraOzellikOpsiyon" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "MalzemeSeriNoId" int,
-  "OzellikSecimi" nvarchar
+  "OzellikSecimi" nvarchar,
+  "OzellikSoru" nvarchar
 );
 CREATE TABLE "MalzemeUlusalBrmEsleme" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -3064,7 +3704,9 @@ CREATE TABLE "MalzemeUlusalBrmEsleme" (
 );
 CREATE TABLE "MalzemeVaryantTablosu" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Barkod" nvarchar,
   "MalzemeId" int,
+  "VaryandtDetayId" int,
   "VaryantBedenDetayId" int,
   "VaryantDiger1Id" int,
   "VaryantDiger2Id" int,
@@ -3140,13 +3782,18 @@ CREATE TABLE "MasrafMerkezleri" (
   "DevirId" int,
   "Aciklama" nvarchar
 );
+CREATE TABLE "MenuKisaKodlar" (
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "MenuAdi" nvarchar,
+  "KisaKodu" nvarchar
+);
 CREATE TABLE "Mesajlar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Tarih" datetime,
   "GonderenKullId" int,
   "AliciKullId" int,
   "Goruldu" bit,
-  "Begenildi" bit,
+  "Begenildi" bit NOT NULL,
   "Mesaj" nvarchar,
   "DosyaAdi" nvarchar,
   "Dosya" blob,
@@ -3380,7 +4027,7 @@ CREATE TABLE "MuhasebeFisleri" (
   "SirketKodu" nvarchar,
   "SonAktarilanSirket" nvarchar,
   "Tarih" datetime,
-  "Turu" smallint,
+  "Turu" int,
   "Tutar" decimal,
   "YevmiyeNo" int
 );
@@ -3433,7 +4080,9 @@ CREATE TABLE "MuhasebelestirmeAyar" (
   "SirketKodu" nvarchar
 );
 CREATE TABLE "Musteri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "filter" nvarchar,
+  "MusteriKodu" nvarchar
 );
 CREATE TABLE "NumaraSablonu" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -3528,11 +4177,17 @@ CREATE TABLE "OnlineCariHesapMutabakati" (
   "CariKodu" nvarchar,
   "Email" nvarchar,
   "EmailAciklama" nvarchar,
+  "ErisimHost" nvarchar,
+  "ErisimIp" nvarchar,
   "ExtreDosya" blob,
   "ExtreDosyaAdi" nvarchar,
+  "ExtreDosyaTuru" nvarchar,
   "FirmaNo" nvarchar,
   "GonderimZamani" datetime,
   "Kilitlendi" bit,
+  "LinkTiklamaZamani" datetime,
+  "LinkTiklandi" bit,
+  "MailgonderimSayisi" int,
   "MailHatasi" nvarchar,
   "MailIleMutabakatIste" bit,
   "MutabakatBakiye" decimal,
@@ -3541,11 +4196,14 @@ CREATE TABLE "OnlineCariHesapMutabakati" (
   "MutabakatDosyaAdiOnayli" nvarchar,
   "MutabakatDosyaOnayli" blob,
   "MutabakatDosyaTuru" nvarchar,
+  "MutabakatDosyaTuruOnayli" nvarchar,
   "MutabakatDosyaZorunlu" bit,
   "MutabakatMailKey" nvarchar,
   "MutabakatTarihi" datetime,
   "MutabikDegilseExtreZorunlu" bit,
+  "OnayRedAciklamasi" nvarchar,
   "OnayRedDurum" int,
+  "OnayRedZamani" datetime,
   "SonYanitlamaZamani" datetime,
   "Tel" nvarchar,
   "VergiDairesi" nvarchar,
@@ -3559,11 +4217,15 @@ CREATE TABLE "OnlineMutabakatParametreleri" (
   "MailAdresi" nvarchar,
   "MailKullaniciAdi" nvarchar,
   "MailParola" nvarchar,
+  "MailPort" nvarchar,
   "MailServer" nvarchar,
-  "MailSsl" nvarchar,
+  "MailSsl" bit,
   "MailYaziAna" nvarchar,
+  "MutabakatAdresi" nvarchar,
   "Turu" int,
-  "UseDefaultCreadential" nvarchar
+  "UseDefaultCreadential" bit,
+  "WebKullaniciAdi" nvarchar,
+  "WebParola" nvarchar
 );
 CREATE TABLE "OzelRehber" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -3574,9 +4236,10 @@ CREATE TABLE "OzelRehber" (
   "Sorgu" nvarchar
 );
 CREATE TABLE "OzelRehberParametre" (
-  "OzelRehberId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Caption" nvarchar,
   "Name" nvarchar,
+  "OzelRehberId" int,
   "SqlIcParametre" bit,
   "Type" nvarchar
 );
@@ -3593,12 +4256,13 @@ CREATE TABLE "PaletFisleri" (
   "Tutar" decimal
 );
 CREATE TABLE "PaletHareket" (
-  "PaletId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "BrmFiyati" decimal,
   "Brut" decimal,
   "FisId" int,
   "GirisCikisKodu" int,
   "Miktar" decimal,
+  "PaletId" int,
   "Turu" int
 );
 CREATE TABLE "PaletKartlari" (
@@ -3606,6 +4270,7 @@ CREATE TABLE "PaletKartlari" (
   "Adi" nvarchar,
   "AlisFiyati" decimal,
   "Kodu" nvarchar,
+  "Resim" nvarchar,
   "SatisFiyati" decimal,
   "SirketKodu" nvarchar
 );
@@ -3650,8 +4315,14 @@ CREATE TABLE "PerakedenGelenBelgeTahsilati" (
 );
 CREATE TABLE "Perakende_Satis" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Belge_No" nvarchar,
   "Belge_Tarihi" datetime,
-  "Cari_Kodu" nvarchar
+  "Belge_Turu" int,
+  "Cari_Kodu" nvarchar,
+  "Doviz_Turu" int,
+  "Kasa_Kodu" nvarchar,
+  "Odeme_Tipi" int,
+  "Pos_Kodu" nvarchar
 );
 CREATE TABLE "PerakendeGelenBelgeDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -3694,6 +4365,7 @@ CREATE TABLE "PerakendeGelenBelgeler" (
   "GenelTutar" decimal,
   "NetTutar" decimal,
   "No" nvarchar,
+  "OdemeKodu" nvarchar,
   "PerakendeErpBelgeId" int,
   "PlasiyerId" int,
   "PlasiyerKodu" nvarchar,
@@ -3702,17 +4374,28 @@ CREATE TABLE "PerakendeGelenBelgeler" (
   "TemsilciKodu" nvarchar
 );
 CREATE TABLE "PerakendeGunSonu" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "SBelgeTarihi" datetime
 );
 CREATE TABLE "PerakendeKasalar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Adi" nvarchar,
   "AmbarKodu" nvarchar,
   "CariKodu" nvarchar,
+  "FiyatGrubu" nvarchar,
+  "GidenDosyaYolu" nvarchar,
+  "KasaTuru" int,
   "KrediKartiKodu" nvarchar,
+  "LogEncoding" nvarchar,
   "NakitKasaKodu" nvarchar,
+  "NcrDosyaYolu" nvarchar,
   "No" int,
-  "SatisTemsilcisiKodu" nvarchar
+  "OdemeKodu1" nvarchar,
+  "OdemeKodu1Muhasebe" nvarchar,
+  "OdemeKodu2" nvarchar,
+  "OdemeKodu2Muhasebe" nvarchar,
+  "SatisTemsilcisiKodu" nvarchar,
+  "YemelCekiKodu" nvarchar
 );
 CREATE TABLE "PerakendeMalzemeOtoEtiketBasim" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -3798,7 +4481,18 @@ CREATE TABLE "PerakendeSatisDetay" (
 );
 CREATE TABLE "PerakendeToplu" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "Belge_Tarihi" datetime
+  "Belge_No" nvarchar,
+  "Belge_Serino" nvarchar,
+  "Belge_Tarihi" datetime,
+  "Cari_Adi" nvarchar,
+  "Cari_Adres" nvarchar,
+  "Cari_Soyad" nvarchar,
+  "Cari_TC" nvarchar,
+  "Kasa_Cihaz_Kodu" nvarchar,
+  "Odeme_Tipi" int,
+  "PerakendeTopluDetay" int,
+  "Pos_Cihaz_No" nvarchar,
+  "Sozlesme_No" nvarchar
 );
 CREATE TABLE "Personel" (
   "PersonelId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -3848,8 +4542,8 @@ CREATE TABLE "Personel" (
   "OzelKodu" nvarchar,
   "PersonelDerece" nvarchar,
   "PersonelKademe" nvarchar,
-  "Resim1" nvarchar,
-  "Resim2" nvarchar,
+  "Resim1" blob,
+  "Resim2" blob,
   "SigortaBaslangicTarihi" datetime,
   "SirketKodu" nvarchar,
   "SskSicilNo" nvarchar,
@@ -3898,11 +4592,11 @@ CREATE TABLE "PersonelAile" (
 );
 CREATE TABLE "PersonelBordroSabitleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "AsgariGecimIndDonemBasiUcret" nvarchar,
+  "AsgariGecimIndDonemBasiUcret" decimal,
   "AsgariGecimIndTavani" decimal,
   "Ay" int,
   "DamgaVerOran" decimal,
-  "DonemBasi1DilimGelirVergisi" nvarchar,
+  "DonemBasi1DilimGelirVergisi" decimal,
   "GelirVergi1DilimOran" decimal,
   "GelirVergi1DilimTutar" decimal,
   "GelirVergi2DilimOran" decimal,
@@ -3922,13 +4616,17 @@ CREATE TABLE "PersonelBordroSabitleri" (
   "Yil" int
 );
 CREATE TABLE "PersonelCalisma" (
-  "PersonelId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "CikisSaati" nvarchar,
+  "Depertman" nvarchar,
+  "DepertmanAdi" nvarchar,
   "EksikCalismaSaat" int,
   "FazlaCalismaSaat" int,
   "GirisSaati" nvarchar,
+  "GorevAdi" nvarchar,
   "MainId" int,
+  "PersonelId" int,
   "Tarih" datetime,
   "VardiyaId" int
 );
@@ -4048,7 +4746,7 @@ CREATE TABLE "Personelizin" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
 );
 CREATE TABLE "PersonelPuantaj" (
-  "PersonelId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "AgiOrani" decimal,
   "AgiTutari" decimal,
   "Avans" nvarchar,
@@ -4090,6 +4788,7 @@ CREATE TABLE "PersonelPuantaj" (
   "NormalKazanc" nvarchar,
   "OdenecekTutar" decimal,
   "OdenmisAgiTutar" decimal,
+  "PersonelId" int,
   "Prim" nvarchar,
   "PuantajKaydiId" int,
   "RaporGunu" nvarchar,
@@ -4130,13 +4829,15 @@ CREATE TABLE "PersonelPuantajKaydi" (
   "Yil" int
 );
 CREATE TABLE "PersonelVardiya" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar
 );
 CREATE TABLE "Plasiyer" (
   "PlasiyerId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Adi" nvarchar,
   "Aktif" bit,
   "DevirId" int,
+  "EslemeKodu" nvarchar,
   "Kodu" nvarchar,
   "Ozelkod1" nvarchar,
   "SirketKodu" nvarchar,
@@ -4159,14 +4860,24 @@ CREATE TABLE "ProjeKodlari" (
   "DurumAciklamasi" nvarchar,
   "Durumu" int,
   "HarcamaButcesi" int,
+  "InsaatAda" nvarchar,
+  "InsaatIlce" nvarchar,
+  "InsaatMahalle" nvarchar,
+  "InsaatParsel" nvarchar,
+  "InsaatSehir" nvarchar,
+  "InsaatSirket" nvarchar,
+  "InsaatUlke" nvarchar,
   "KazancButcesi" int,
   "Kodu" nvarchar,
+  "Ozelkod" nvarchar,
   "SirketKodu" nvarchar,
+  "TurAdi" nvarchar,
   "Turu" int
 );
 CREATE TABLE "ProjeResimleri" (
   "ProjeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "AnaResim" bit
+  "AnaResim" bit,
+  "img1" blob
 );
 CREATE TABLE "RaporFifoTemp" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -4182,6 +4893,9 @@ CREATE TABLE "RaporFifoTemp" (
 );
 CREATE TABLE "Rehber" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "Ilgili" nvarchar,
+  "Kodu" nvarchar,
   "SahisDogumTarihi" datetime
 );
 CREATE TABLE "ReportsLayout" (
@@ -4199,22 +4913,33 @@ CREATE TABLE "ReportsLayout" (
   "Tur" int
 );
 CREATE TABLE "ReportsPivotLayout" (
-  "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar
 );
 CREATE TABLE "RestaurantAdisyonDetay" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "AdisyonId" int,
-  "MalzemeId" int
+  "Fiyat" decimal,
+  "Genel" decimal,
+  "IndirimTutar" decimal,
+  "KdvOran" decimal,
+  "KdvTutar" decimal,
+  "MalzemeId" int,
+  "Miktar" decimal,
+  "Net" decimal
 );
 CREATE TABLE "RestaurantAdisyonlar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "AcilisZaman" datetime,
+  "AdisyonAcanKullaniciAdi" nvarchar,
   "EAdisyonSession" nvarchar,
   "EAdsiyonNo" nvarchar,
   "GibeGonderildi" bit,
   "KapanisBelgeId" int,
   "KapanisZaman" datetime,
   "Kapatildi" bit,
+  "KisiSayisi" nvarchar,
   "MasaId" int,
   "OkcSeriNo" nvarchar
 );
@@ -4222,11 +4947,13 @@ CREATE TABLE "RestaurantHizliSatisButonlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "ButonNo" int,
   "MalzemeId" int,
-  "ResimGoster" nvarchar,
-  "YaziGoster" nvarchar
+  "ResimGoster" bit,
+  "YaziGoster" bit
 );
 CREATE TABLE "RestaurantMasalar" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "No" nvarchar
 );
 CREATE TABLE "RestaurantYazdirmalari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -4239,11 +4966,16 @@ CREATE TABLE "RestaurantYazdirmalari" (
   "YaziciAdi" nvarchar
 );
 CREATE TABLE "RiskAnalizDetayi" (
-  "RiskAnalizId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "RiskAnalizId" int
 );
 CREATE TABLE "RiskAnalizTakibi" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "SirketKodu" nvarchar
+  "Aciklama" nvarchar,
+  "EklemeZamani" datetime,
+  "Ekleyen" nvarchar,
+  "SirketKodu" nvarchar,
+  "Tarih" datetime
 );
 CREATE TABLE "RsDokuman" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -4265,7 +4997,8 @@ CREATE TABLE "RSItems" (
 CREATE TABLE "RsPos" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "MalzemeId" int,
-  "pos_Quantity" nvarchar,
+  "pos_Number" nvarchar,
+  "pos_Quantity" decimal,
   "prj_Ref" int,
   "UretimDuraklamaZamani" datetime,
   "UretimDuraklatildi" bit,
@@ -4281,13 +5014,16 @@ CREATE TABLE "RsPosUretimler" (
   "IslemTipiAciklamasi" nvarchar,
   "Miktar" decimal,
   "PersonelSayisi" int,
+  "RsPosNo" nvarchar,
   "Rsprj_Ref" int,
   "SonAsama" bit,
   "ToplamDk" decimal
 );
 CREATE TABLE "RsPosUretimPersonel" (
-  "RsPosUretimId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "PersonelId" int
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "PersonelId" int,
+  "RsPosUretimId" int,
+  "SiraNo" nvarchar
 );
 CREATE TABLE "RSProject" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -4297,23 +5033,31 @@ CREATE TABLE "RSProject" (
   "IsEmriVerildi" bit,
   "OncelikDurumu" int,
   "OncelikDurumuYazi" nvarchar,
-  "prj_CurrencyTotal" nvarchar,
+  "prj_Article" nvarchar,
+  "prj_ClientTitle" nvarchar,
+  "prj_CurrencyTotal" float,
   "prj_CustomerTitle" nvarchar,
   "prj_Date" datetime,
   "prj_Ref" int NOT NULL,
-  "prj_Vat" nvarchar,
+  "prj_Vat" float,
   "SiparisId" int,
   "SiparisOlustu" bit,
   "TamamlandiKapandi" bit
 );
 CREATE TABLE "SatisSozlesmeDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "BelgeDetayId" int,
+  "DovizKuru" decimal,
+  "DovizliFiyat" decimal,
+  "DovizliTutar" decimal,
   "DovizTuru" int,
   "FaturaId" int,
   "Faturalandi" bit,
   "MalzemeId" int,
+  "Miktar" decimal,
   "RezerveEdilsin" bit,
-  "SozlesmeId" int
+  "SozlesmeId" int,
+  "Tutar" decimal
 );
 CREATE TABLE "SatisSozlesmeleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -4373,6 +5117,7 @@ CREATE TABLE "Senetler" (
   "SeriNo" nvarchar,
   "SirketKodu" nvarchar,
   "TahsileCikilanBankaHesapId" int,
+  "tipleri" nvarchar,
   "Tur" int,
   "Tutar" decimal,
   "Vade" datetime,
@@ -4390,7 +5135,7 @@ CREATE TABLE "SerbestRaporlar" (
   "KlasorAdi" nvarchar,
   "RaporTipi" int,
   "RaporTipiAdi" nvarchar,
-  "Simge" nvarchar,
+  "Simge" blob,
   "SirketKodu" nvarchar,
   "SorguId" int
 );
@@ -4410,7 +5155,8 @@ CREATE TABLE "SerbestUretimler" (
   "UretimId" int
 );
 CREATE TABLE "SevkiyatTurleri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar
 );
 CREATE TABLE "SicilKartGruplari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -4428,12 +5174,16 @@ CREATE TABLE "SicilKartHareketleri" (
   "Borc" decimal,
   "CekBorclu" nvarchar,
   "CekId" int,
+  "CekNo" nvarchar,
+  "CekOdemeYeri" nvarchar,
+  "CekVade" nvarchar,
   "Durumu" int,
   "DuzenlemeTarihi" datetime,
   "Duzenleyen" nvarchar,
   "EkAciklama" nvarchar,
   "EklemeTarihi" datetime,
   "Ekleyen" nvarchar,
+  "EskiDevirSicilAdi" nvarchar,
   "FaizOrani" decimal,
   "FaizTutari" decimal,
   "GecikmeCezasi" bit,
@@ -4448,42 +5198,70 @@ CREATE TABLE "SicilKartHareketleri" (
   "PlasiyerId" int,
   "PosId" int,
   "ProjeId" int,
+  "SenetBorclu" decimal,
   "SenetId" int,
+  "SenetNo" nvarchar,
+  "SenetOdemeYeri" nvarchar,
+  "SenetVade" nvarchar,
   "SicilId" int,
   "SirketKodu" nvarchar,
   "Tarih" datetime,
   "TopluAtamaId" nvarchar,
   "TopluOdemeFisId" int,
+  "Tur" nvarchar,
   "Tutar" decimal
 );
 CREATE TABLE "SicilKartlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "Adi" nvarchar,
   "Adres" nvarchar,
   "Aktif" bit,
   "AnneAdi" nvarchar,
   "BabaAdi" nvarchar,
+  "BagNo" nvarchar,
+  "BasvuruNo" nvarchar,
   "BasvuruTarihi" datetime,
+  "Bucak" nvarchar,
   "CepTel1" nvarchar,
   "CepTel2" nvarchar,
   "CikisTarihi" datetime,
   "DevirBilgisi" nvarchar,
+  "DevirBilgisiKullanici" nvarchar,
   "DevirTarihi" datetime,
   "DogumTarihi" datetime,
   "DogumYeri" nvarchar,
+  "DuzenlemeTarihi" datetime,
+  "Duzenleyen" nvarchar,
+  "EklemeTarihi" datetime,
+  "Ekleyen" nvarchar,
+  "GirisTarihi" datetime,
   "GrupKodu" nvarchar,
   "Il" nvarchar,
   "Ilce" nvarchar,
+  "IlceId" int,
+  "IlKodu" nvarchar,
   "KapiNo" nvarchar,
+  "KapsamDisi" nvarchar,
   "Kodu" nvarchar,
+  "Ozelkod1" nvarchar,
+  "Ozelkod2" nvarchar,
+  "Ozelkod3" nvarchar,
+  "Ozelkod4" nvarchar,
+  "Ozelkod5" nvarchar,
   "SirketKodu" nvarchar,
+  "SonFaizHesapTarihi" datetime,
+  "SonIhbarTarihi" datetime,
+  "SonTahakkukTarihi" datetime,
   "Soyadi" nvarchar,
   "TckNo" nvarchar,
   "Tel1" nvarchar,
   "VergiNo" nvarchar
 );
 CREATE TABLE "SicilKartlariAile" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "Soyadi" nvarchar
 );
 CREATE TABLE "SicilKartResimleri" (
   "SicilId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -4520,6 +5298,7 @@ CREATE TABLE "SicilKartTopluFisler" (
   "EkleyenKullaniciAdiSoyadi" nvarchar,
   "GizliBelge" bit,
   "No" nvarchar,
+  "Ozelkod" nvarchar,
   "PlasiyerId" int,
   "ProjeId" int,
   "SicilId" int,
@@ -4585,6 +5364,10 @@ CREATE TABLE "SiparisDetaylari" (
   "Isk5Tutar" decimal,
   "Isk6" decimal,
   "Isk6Tutar" decimal,
+  "Isk7" nvarchar,
+  "Isk7Tutar" decimal,
+  "Isk8" nvarchar,
+  "Isk8Tutar" decimal,
   "IskTutari" decimal,
   "IsTanimId" int,
   "KalemSevkIptal" bit,
@@ -4594,6 +5377,7 @@ CREATE TABLE "SiparisDetaylari" (
   "KarmaKoliKalemi" bit,
   "KayitTarihi" datetime,
   "Kdv" decimal,
+  "KdvMuafiyetKodu" decimal,
   "KdvOran" decimal,
   "MalzemeId" int,
   "Masraf" decimal,
@@ -4616,6 +5400,7 @@ CREATE TABLE "SiparisDetaylari" (
   "OlcuW" decimal,
   "PlasiyerId" int,
   "ProjeId" int,
+  "RenkId" int,
   "RezerveEdilsin" bit,
   "SiparisId" int,
   "SirketKodu" nvarchar,
@@ -4645,31 +5430,58 @@ CREATE TABLE "SiparisDokuman" (
   "YuklemeKonumu" nvarchar
 );
 CREATE TABLE "SiparisGenel" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "PlanlamaFisNo" nvarchar,
+  "SiparisGuId" int
 );
 CREATE TABLE "Siparisler" (
   "SiparisId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
+  "Adres" nvarchar,
   "AmbarId" int,
+  "AracId" int,
+  "AracKg" nvarchar,
+  "AracM3" nvarchar,
+  "BankaAdi" nvarchar,
+  "BankaDigerAciklama" nvarchar,
+  "BankaHesapNo" nvarchar,
+  "BankaIbanNo" nvarchar,
+  "BankaSubeNo" nvarchar,
+  "BankaSubesi" nvarchar,
+  "BankaSwiftCode" nvarchar,
   "BelgeNo" nvarchar,
-  "Birlestirilmis" nvarchar,
+  "Birlestirilmis" bit,
   "BirlestirilmisSiparisId" int,
   "BolumKodu" nvarchar,
   "Brut" decimal,
-  "CariId" int NOT NULL,
+  "CariId" int,
   "CariSubeId" int,
   "CariZiyaretId" int,
   "DinamikNumaraSablonuId" int,
   "DisTicaret" bit,
+  "DolulukYuzde" nvarchar,
   "DovizGenelToplam" decimal,
   "DovizKuru" decimal,
   "DovizTuru" int,
   "Durumu" int,
+  "DuzeltenKullaniciAdiSoyadi" nvarchar,
+  "DuzeltenKullaniciId" int,
   "DuzeltmeZamani" datetime,
+  "EkBelge1" nvarchar,
+  "EkBelge2" nvarchar,
+  "EkBelge3" nvarchar,
+  "EkBelge4" nvarchar,
+  "EkBelge5" nvarchar,
   "EkKdv" decimal,
   "EklemeZamani" datetime,
   "EkleyenKullaniciAdiSoyadi" nvarchar,
   "EkleyenKullaniciId" int,
+  "FinansUretilebilir" nvarchar,
+  "FinansUretilebilirOnayZamani" datetime,
+  "FinansYuklenebilir" nvarchar,
+  "FinansYuklenebilirOnayZamani" datetime,
+  "GenelIndirimOran" decimal,
+  "GenelIndirimTutar" decimal,
   "GenelIsk1" int,
   "GenelIsk2" int,
   "GenelIsk3" int,
@@ -4682,12 +5494,17 @@ CREATE TABLE "Siparisler" (
   "Goruntulenmedi" bit,
   "Ihracat" bit,
   "IhracatId" int,
+  "IhracatOlustu" nvarchar,
+  "Ilce" nvarchar,
   "Isk" decimal,
   "IstenilenTeslimTarihi" datetime,
   "Ithalat" bit,
   "IthalatId" int,
+  "IthalatOlustu" nvarchar,
   "KarZarar" decimal,
   "Kdv" decimal,
+  "Latide" nvarchar,
+  "Longutude" nvarchar,
   "MailGonderildi" bit,
   "MailGonderildiYonetim" bit,
   "MailGonderimTarihi" datetime,
@@ -4700,35 +5517,99 @@ CREATE TABLE "Siparisler" (
   "MobilFatura" bit,
   "MobilSiparis" bit,
   "MobilSistemeGelisTarihi" datetime,
+  "NavlunTutar" decimal,
   "Net" decimal,
   "No" nvarchar,
   "OdemeGun" int,
   "OdemeGunu" int,
+  "OdemeOnayGerekli" nvarchar,
+  "OdemeOnayladi" nvarchar,
+  "OdemeOnaylayan" nvarchar,
+  "OdemeOnayZamani" datetime,
   "OdemePlanlananTarih" datetime,
   "OdemePlanlandi" bit,
+  "OdemeSekliDetayi" nvarchar,
+  "OdemeTipi" int,
+  "OdemeTipId" int,
+  "OdemeTipiId" int,
   "OnayGerekli" bit,
   "Onaylandi" bit,
   "Onaylayan" nvarchar,
   "OnayTarihi" datetime,
+  "OncelikDurum" nvarchar,
+  "OncelikDurumTuru" int,
+  "OncelikSira" int,
   "Ozelkod" nvarchar,
   "PazarYeriId" nvarchar,
   "PazarYeriTipi" int,
+  "PlanlananDepoCikisZamani" datetime,
+  "PlanlananGumrukCikisZamani" datetime,
   "PlasiyerId" int,
+  "PostaKodu" nvarchar,
   "RezerveEdilsin" bit,
+  "Sehir" nvarchar,
+  "SevkEdilemez" nvarchar,
+  "SevkEdilemezNotu" nvarchar,
+  "SevkiyatDisTicaretNotu" nvarchar,
+  "SevkPlanlamaZamani" datetime,
+  "SevkPlanlayan" nvarchar,
+  "SigortaTutari" decimal,
+  "SiparisDurumunda" nvarchar,
   "SirketKodu" nvarchar,
+  "SurecDepertman" nvarchar,
+  "SurecDepertmanAdi" nvarchar,
   "Tarih" datetime,
+  "TasimaSekli" nvarchar,
+  "TasimaSekliAciklama" nvarchar,
+  "TeklifDurumunda" nvarchar,
   "TeklifId" int,
+  "Tel" nvarchar,
+  "TerminTarihi" datetime,
   "TeslimAciklamasi" nvarchar,
+  "TeslimAdres" nvarchar,
+  "TeslimatSekli" nvarchar,
+  "TeslimatSekliAciklama" nvarchar,
+  "TeslimCariAdi" nvarchar,
+  "TeslimEdildiKapandi" nvarchar,
+  "TeslimEdilecekGumrukKapisi" nvarchar,
+  "TeslimEdilecekYer" nvarchar,
+  "TeslimTelNo" nvarchar,
+  "TeslimUlke" nvarchar,
+  "TeslimVergiNo" nvarchar,
   "TevfikatTutar" decimal,
+  "TicariProgramAktarildi" nvarchar,
+  "TicariProgramFisNo" nvarchar,
+  "ToplamKg" decimal,
+  "ToplamM3" decimal,
+  "turleri" nvarchar,
   "Turu" smallint,
+  "Ulke" nvarchar,
+  "UretimDurumTuru" int,
+  "UretimDurumu" bit,
   "UretimPlanAciklamasi" nvarchar,
+  "UretimPlanlamaZamani" datetime,
+  "UretimPlanlananBaslama" nvarchar,
+  "UretimPlanlananBitirme" nvarchar,
+  "UretimPlanlandi" nvarchar,
+  "UretimPlanlayan" nvarchar,
+  "UretimTamamlanmaTarihi" datetime,
   "Vade" datetime,
+  "VergiNo" nvarchar,
   "YazdirlimaSayisi" int,
   "YazdirmaZamani" datetime,
-  "YetkiKodu" nvarchar
+  "YeniCariHesap" nvarchar,
+  "YetkiKodu" nvarchar,
+  "YonetimOnayladi" nvarchar,
+  "YonetimOnaylayan" nvarchar,
+  "YonetimOnayZamani" datetime,
+  "YurtDisiSevkiyatFirması" nvarchar,
+  "YurtDisiSevkiyatTutari" decimal,
+  "YurtIciSevkiyatFirması" nvarchar,
+  "YurtIciSevkiyatTutari" decimal
 );
 CREATE TABLE "SirketBankaHesaplari" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "SirketKodu" nvarchar
 );
 CREATE TABLE "Sirketler" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -5120,12 +6001,15 @@ CREATE TABLE "ST_TABLO_ALIMKOSUL" (
 );
 CREATE TABLE "ST_TABLO_CARIURUNYASAK" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "ACIKLAMA" nvarchar,
   "CARIALANTURU" int,
   "CARIDEGER" nvarchar,
   "CARIYEOZEL" int,
   "DONEMNR" nvarchar,
   "FIRMANR" nvarchar,
+  "KOD" nvarchar,
   "STALANTURU" int,
+  "STDEGER" nvarchar,
   "STKODU" nvarchar,
   "TUMCARILER" int
 );
@@ -5161,6 +6045,7 @@ CREATE TABLE "ST_TABLO_TAHSILATDETAY" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "BANKA" nvarchar,
   "BANKAKOD" nvarchar,
+  "FISID" int,
   "HESAPNO" nvarchar,
   "NETSISFISNO" nvarchar,
   "ODEMEYER" nvarchar,
@@ -5174,7 +6059,7 @@ CREATE TABLE "ST_TABLO_TAHSILATDETAY" (
   "VISAONAYKODU" nvarchar
 );
 CREATE TABLE "ST_TABLO_TAHSILATFIS" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "ACIKLAMA" nvarchar,
   "AKTARIMZAMAN" datetime,
   "CARIKOD" nvarchar,
@@ -5191,7 +6076,8 @@ CREATE TABLE "ST_TABLO_TAHSILATFIS" (
   "TOPLAM" decimal
 );
 CREATE TABLE "TalepDegisiklikleri" (
-  "TalepId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "TalepId" int
 );
 CREATE TABLE "TalepDokuman" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -5211,7 +6097,7 @@ CREATE TABLE "Talepler" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "Birim" nvarchar,
-  "BrmCarpan" int,
+  "BrmCarpan" decimal,
   "BrmSira" smallint,
   "DosyaAdi" nvarchar,
   "FaturaId" int,
@@ -5241,13 +6127,17 @@ CREATE TABLE "TalepTipleri" (
   "Aciklama" nvarchar
 );
 CREATE TABLE "TasinmazTipi" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "BrutM2" decimal,
+  "NetM2" nvarchar
 );
 CREATE TABLE "TasiyiciFirma" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Adi" nvarchar,
   "Aktif" bit,
   "Kodu" nvarchar,
+  "OnTanimliTasiciPersonelKodu" nvarchar,
   "SirketKodu" nvarchar,
   "VergiNo" nvarchar
 );
@@ -5256,8 +6146,12 @@ CREATE TABLE "TasiyiciPersoneller" (
   "Adi" nvarchar,
   "Aktif" bit,
   "Dara" decimal,
+  "OnTanimliCariId" int,
   "Plaka" nvarchar,
-  "SirketKodu" nvarchar
+  "SirketKodu" nvarchar,
+  "Soyadi" nvarchar,
+  "TckNo" nvarchar,
+  "Tel" nvarchar
 );
 CREATE TABLE "TBL_DEPO_LOTHAREKET" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -5292,6 +6186,7 @@ CREATE TABLE "TBL_DEPO_LOTHAREKET" (
 CREATE TABLE "TBL_DEPO_LOTURUNYERI" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "ACIKLAMA" nvarchar,
+  "Agirlik" decimal,
   "ANAMIKTAR" decimal,
   "BARKODBASIM" int,
   "BELGENO" nvarchar,
@@ -5299,6 +6194,7 @@ CREATE TABLE "TBL_DEPO_LOTURUNYERI" (
   "BIRIMMIKTARI" decimal,
   "BLOKID" int,
   "BOLUMID" int,
+  "Boy" nvarchar,
   "CARIHESAP" nvarchar,
   "CARPAN" decimal,
   "CIKANANAMIKTAR" decimal,
@@ -5306,8 +6202,10 @@ CREATE TABLE "TBL_DEPO_LOTURUNYERI" (
   "DosyaAdi" nvarchar,
   "DosyaTuru" nvarchar,
   "DURUM" int,
+  "En" nvarchar,
   "FIRMA" nvarchar,
   "GIRENKULLANICI" nvarchar,
+  "GIRENTERMINAL" nvarchar,
   "HACIM" decimal,
   "KALEMSIRANO" int,
   "KAPANDI" bit,
@@ -5315,19 +6213,36 @@ CREATE TABLE "TBL_DEPO_LOTURUNYERI" (
   "LOTNO" nvarchar,
   "LOTYERIID" int,
   "MalzemeID" int,
+  "PALETSIRASI" int,
   "PERSONELADI" nvarchar,
-  "Resim" nvarchar,
+  "PERSONNO" nvarchar,
+  "RAFID" int,
+  "Resim" blob,
+  "SacCinsi" nvarchar,
+  "SacTipi" int,
   "SertifikaNo" nvarchar,
   "SertifikaTarihi" datetime,
   "SKTDATE" datetime,
+  "SONCIKANKULLANICI" nvarchar,
+  "SONCIKANTERMINAL" nvarchar,
+  "TICARIPROGRAMALIMLOGREF" nvarchar,
+  "TICARIPROGRAMGIRISFISINO" nvarchar,
+  "TICARIPROGRAMGIRISFISIOLUSTU" nvarchar,
   "TURU" int,
+  "URETIMBIRIMI" bit,
   "UretimIsEmriId" int,
   "URETIMNO" int,
   "URETIMPARTINO" nvarchar,
   "URETIMSIPARISCARI" nvarchar,
+  "URETIMSIPARISDETAYID" int,
+  "URETIMSIPARISID" int,
   "URETIMTARIHI" datetime,
+  "URETIMTARIHSAAT" datetime,
   "URUNADI" nvarchar,
-  "URUNKODU" nvarchar
+  "URUNKODU" nvarchar,
+  "VARDIYAADI" nvarchar,
+  "VARDIYANO" nvarchar,
+  "Yukseklik" nvarchar
 );
 CREATE TABLE "TeklifDetaylari" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -5453,7 +6368,7 @@ CREATE TABLE "Teklifler" (
   "SirketKodu" nvarchar,
   "Tarih" datetime,
   "TevfikatTutar" decimal,
-  "Turu" smallint,
+  "Turu" int,
   "Vade" datetime,
   "YetkiKodu" nvarchar
 );
@@ -5488,6 +6403,7 @@ CREATE TABLE "TeklifSablonDetaylari" (
   "SirketKodu" nvarchar,
   "Tarih" datetime,
   "TeklifSablonAdi" nvarchar,
+  "TeklifSablonNo" nvarchar,
   "Turu" int
 );
 CREATE TABLE "TeknikServisFisDetaylari" (
@@ -5665,6 +6581,7 @@ CREATE TABLE "Teminatlar" (
   "Bitis" datetime,
   "Durumu" int,
   "TeminatSekli" int,
+  "Tutar" decimal,
   "VerenCariId" int,
   "VerilenCariId" int
 );
@@ -5680,8 +6597,10 @@ CREATE TABLE "TopluMesajParametreleri" (
   "CariMesajDizaynı" nvarchar,
   "FaturalarGonderilecekMail" nvarchar,
   "MailAdresi" nvarchar,
+  "MailBccAdresi" nvarchar,
   "MailKullaniciAdi" nvarchar,
   "MailParola" nvarchar,
+  "MailPort" nvarchar,
   "MailSsl" bit,
   "MailSunucu" nvarchar,
   "MailUseDefaultCredentials" bit,
@@ -5721,11 +6640,14 @@ CREATE TABLE "UretimAsamalari" (
   "AsamaIsEmriId" int,
   "BaslamaZamani" datetime,
   "BitisZamani" datetime,
+  "DetayliNot" nvarchar,
   "DurumKodu" int,
+  "DurumYazi" nvarchar,
   "HazirlikBaslangicZamani" datetime,
   "HazirlikBitisZamani" datetime,
   "HazirlikToplamDakika" decimal,
-  "MakineId" int NOT NULL,
+  "IsEmriId" int,
+  "MakineId" int,
   "ToplamDakika" decimal,
   "UretimSeriLotId" int
 );
@@ -5739,7 +6661,7 @@ CREATE TABLE "UretimAsamalariPersonel" (
   "UretimAsamaId" int
 );
 CREATE TABLE "UretimDetaylari" (
-  "UretimId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "AmbarId" int,
   "AnaMiktari" decimal,
@@ -5759,14 +6681,17 @@ CREATE TABLE "UretimDetaylari" (
   "SirketKodu" nvarchar,
   "SonStok" decimal,
   "ToplamRezerveStok" decimal,
-  "Turu" int
+  "Turu" int,
+  "UretimId" int
 );
 CREATE TABLE "UretimIsEmirleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "AmbarId" int,
+  "AmbarSevkEdildi" nvarchar,
   "AnaBrmOrani" decimal,
   "AnaMiktari" decimal,
+  "BelgeNo" nvarchar,
   "BolumKodu" nvarchar,
   "Brm" nvarchar,
   "BrmCarpani" decimal,
@@ -5776,6 +6701,7 @@ CREATE TABLE "UretimIsEmirleri" (
   "HammaddeTutari" decimal,
   "IscilikTutari" decimal,
   "IsEmriId" int NOT NULL,
+  "KaliteKontrolEdildi" nvarchar,
   "KaliteKontrolId" int,
   "KaliteKontrolSorumlusu" nvarchar,
   "Kapatildi" bit,
@@ -5785,15 +6711,18 @@ CREATE TABLE "UretimIsEmirleri" (
   "Miktar" decimal,
   "MiktarBasinaLotveKaliteKontrololsun" bit,
   "No" nvarchar,
+  "OperasyonDurumu" bit,
   "OrtakRecete" bit,
   "OrtakReceteKalemId" int,
   "Ozelkod" nvarchar,
   "PlanlananBaslangicTarihi" datetime,
   "PlanlananBitisTarihi" datetime,
+  "Planlandi" nvarchar,
   "ReceteId" int,
   "SirketKodu" nvarchar,
   "Tarih" datetime,
   "ToplamTutar" decimal,
+  "Uretildi" nvarchar,
   "UretimMuduru" nvarchar,
   "UretimYapan1" nvarchar,
   "UretimYapan2" nvarchar
@@ -5813,7 +6742,7 @@ CREATE TABLE "UretimIsEmriDetaylari" (
   "Aciklama" nvarchar,
   "AnaMiktari" decimal,
   "Birimi" nvarchar,
-  "BrmCarpani" int,
+  "BrmCarpani" decimal,
   "BrmSira" int,
   "FifoBrmMaliyet" decimal,
   "FifoFaturalar" nvarchar,
@@ -5833,13 +6762,18 @@ CREATE TABLE "UretimIsEmriDetaylari" (
 );
 CREATE TABLE "UretimKaliteKontrolKriterleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "No" nvarchar,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "UretimKaliteKontrolSonuc" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "DetayliNot" nvarchar,
   "IsEmriId" int,
+  "KaliteKontrolGecti" nvarchar,
   "KaliteKontrolId" int,
+  "KontrolEdenKullaniciAdiSoyadi" nvarchar,
+  "KontrolZamani" datetime,
   "LotId" int,
   "Miktar" decimal,
   "UretimId" int,
@@ -5847,7 +6781,12 @@ CREATE TABLE "UretimKaliteKontrolSonuc" (
 );
 CREATE TABLE "UretimKaliteKontrolSonucDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "KaliteKontrolSonucId" int
+  "Aciklama" nvarchar,
+  "Birim" nvarchar,
+  "Deger" nvarchar,
+  "KaliteKontrolSonucId" int,
+  "Txt" nvarchar,
+  "Uygun" int
 );
 CREATE TABLE "Uretimler" (
   "UretimId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -5855,6 +6794,7 @@ CREATE TABLE "Uretimler" (
   "AmbarId" int,
   "AnaMiktari" decimal,
   "BaslangicTarihi" datetime,
+  "BelgeNo" nvarchar,
   "BilesenUretimi" bit,
   "BitisTarihi" datetime,
   "BolumKodu" nvarchar,
@@ -5871,7 +6811,7 @@ CREATE TABLE "Uretimler" (
   "KarTutar" decimal,
   "KKontDolumPaketNo" nvarchar,
   "KKontTankDepoNo" nvarchar,
-  "MalzemeId" int NOT NULL,
+  "MalzemeId" int,
   "Masraf1Tutar" decimal,
   "Masraf2Tutar" decimal,
   "Miktar" decimal,
@@ -5915,7 +6855,9 @@ CREATE TABLE "UretimOperasyonlari" (
 );
 CREATE TABLE "UretimOperasyonlariMaliyet" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
   "DkBasiMaliyet" decimal,
+  "No" nvarchar,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "UretimOperasyonMakineTezgahBaglanti" (
@@ -5931,14 +6873,21 @@ CREATE TABLE "UretimOtoKontrolSonuc" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "AsamaId" int,
   "DetayliNot" nvarchar,
+  "IsEmriId" int,
+  "KontrolEdenKullaniciAdiSoyadi" nvarchar,
   "UretimSeriLotId" int
 );
 CREATE TABLE "UretimOtoKontrolSonucDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "OtoKontrolSonucId" int
+  "Aciklama" nvarchar,
+  "Birim" nvarchar,
+  "Deger" nvarchar,
+  "OtoKontrolSonucId" int,
+  "Txt" nvarchar,
+  "Uygun" int
 );
 CREATE TABLE "UretimReceteAmbalaj" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "AmbalajAdi" nvarchar,
   "AmbarId" int,
@@ -5962,26 +6911,40 @@ CREATE TABLE "UretimReceteAmbalaj" (
 );
 CREATE TABLE "UretimReceteAsamalari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
   "Aktif" bit,
+  "AsamaMiktari" decimal,
+  "AsamaSuresiDk" nvarchar,
+  "BolumKodu" nvarchar,
+  "DetayliYazi" nvarchar,
+  "EkHazirlikSuresiDk" nvarchar,
   "MakineId" int,
-  "ReceteId" int
+  "OzelKodu" nvarchar,
+  "ReceteId" int,
+  "Sira" int,
+  "SirketKodu" nvarchar
 );
 CREATE TABLE "UretimReceteAsamalariDokumanBelge" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "Belge" blob,
+  "BelgeTuruYazi" nvarchar,
   "DosyaAdi" nvarchar,
   "UretimReceteAsamaId" int,
   "Uzanti" nvarchar
 );
 CREATE TABLE "UretimReceteAsamaResimleri" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "GrupAdi" nvarchar,
+  "img1" blob,
   "UretimReceteAsamaId" int
 );
 CREATE TABLE "UretimReceteCikanYanUrunler" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "AmbarId" int,
   "AnaMiktari" decimal,
+  "BolumKodu" nvarchar,
   "Brm" nvarchar,
   "BrmCarpani" decimal,
   "BrmSira" int,
@@ -6020,7 +6983,7 @@ CREATE TABLE "UretimReceteDetaylari" (
   "Turu" int
 );
 CREATE TABLE "UretimReceteGiderleri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "BolumKodu" nvarchar,
   "Brm" nvarchar,
@@ -6081,6 +7044,7 @@ CREATE TABLE "UretimReceteleri" (
   "KomisyonOran" decimal,
   "KomisyonTutar" decimal,
   "Kullanimda" bit,
+  "MAdi" nvarchar,
   "MalzemeId" int,
   "Miktar" decimal,
   "No" nvarchar,
@@ -6162,17 +7126,22 @@ CREATE TABLE "UretimSeriLot" (
   "HazirlikBaslama" datetime,
   "HazirlikBitis" datetime,
   "HazirlikCalisiyor" bit,
+  "HazirlikDurumNotu" nvarchar,
+  "HazirlikTamamlandi" nvarchar,
   "IsEmriAsamaId" int,
   "IsEmriId" int,
+  "KaliteKontrolEdildi" nvarchar,
   "KaliteKontrolId" int,
   "MalzemeId" int,
   "Miktar" decimal,
+  "SeriLotNo" nvarchar,
   "Tamamlandi" bit,
   "ToplamHazirlikDk" decimal,
   "ToplamUretimDk" decimal,
-  "UretimBaslama" nvarchar,
+  "UretimBaslama" datetime,
   "UretimBitis" datetime,
-  "UretimCalisiyor" bit
+  "UretimCalisiyor" bit,
+  "UretimDurumNotu" nvarchar
 );
 CREATE TABLE "UrunAgaciDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -6197,17 +7166,20 @@ CREATE TABLE "UrunAgaciDetaylari" (
   "VaryantMalzemeTabloId" int
 );
 CREATE TABLE "UrunAgaciMaliyetGecmisi" (
-  "UrunAgaciId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "GuncelBrmMaliyeti" decimal,
   "GuncelBrmMaliyetiEur" decimal,
   "GuncelBrmMaliyetiUsd" decimal,
   "GuncelBrmMaliyetZamani" datetime,
   "MaliyetTuru" nvarchar,
   "MalzemeMaliyeti" decimal,
-  "OperasyonMaliyeti" decimal
+  "OperasyonMaliyeti" decimal,
+  "UrunAgaciId" int
 );
 CREATE TABLE "UrunAgacIsemirleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "Acil" nvarchar,
   "AnaMiktari" decimal,
   "AnaUrunAgacId" int,
   "Brm" nvarchar,
@@ -6219,13 +7191,22 @@ CREATE TABLE "UrunAgacIsemirleri" (
   "EkleyenKullaniciAdi" nvarchar,
   "EkleyenKullaniciId" int,
   "KaliteKontrolDinamikId" int,
+  "KaliteKontrolVar" bit,
   "MalzemeId" int,
   "Miktar" decimal,
+  "No" nvarchar,
+  "OnaylamaZamani" datetime,
+  "OnaylayanAdiSoyadi" nvarchar,
+  "OnayliTerminZamani" datetime,
+  "SeriliLotOlusacak" nvarchar,
+  "SiparisDetayId" int,
   "SiparisId" int,
   "SirketKodu" nvarchar,
   "TalepId" int,
   "Tarih" datetime,
-  "UrunAgaciId" int
+  "UrunAgaciId" int,
+  "ZamanAtamasiAciklama" datetime,
+  "ZamanAtamasiTuru" datetime
 );
 CREATE TABLE "UrunAgacIsemirleriOperasyonlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -6243,13 +7224,21 @@ CREATE TABLE "UrunAgacIsemirleriOperasyonlari" (
   "UrunAgaciIsEmriId" int
 );
 CREATE TABLE "UrunAgacIsemirleriOperasyonlariUretimleri" (
-  "UrunAgacIsemirleriOperasyonId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "FireMiktari" decimal,
+  "FireNedeni" nvarchar,
+  "GercekSureDk" nvarchar,
+  "HazirlikSuresiDk" nvarchar,
   "KullaniciId" int,
   "MakineTezgahId" int,
   "OperasyonId" int,
   "PersonelId" int,
   "SirketKodu" nvarchar,
-  "UrunAgaciIsEmriId" int
+  "TamamlananMiktar" decimal,
+  "Tarih" datetime,
+  "UrunAgaciIsEmriId" int,
+  "UrunAgacIsemirleriOperasyonId" int
 );
 CREATE TABLE "UrunAgaclari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -6262,7 +7251,7 @@ CREATE TABLE "UrunAgaclari" (
   "AnaMiktar" decimal,
   "BaslangicTarihi" datetime,
   "Birim" nvarchar,
-  "BirimCarpan" int,
+  "BirimCarpan" decimal,
   "BirimSira" int,
   "BolumKodu" nvarchar,
   "EklemeTarihi" datetime,
@@ -6302,6 +7291,7 @@ CREATE TABLE "UrunAgacOperasyonlari" (
 );
 CREATE TABLE "UruniMaliyetAgaclari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "AmortismanOrani" decimal,
   "EkOran1" decimal,
   "EkOran2" decimal,
@@ -6313,8 +7303,10 @@ CREATE TABLE "UruniMaliyetAgaclari" (
   "MalzemeMaliyeti" decimal,
   "NetMaliyet" decimal,
   "NetMaliyetUsd" decimal,
+  "No" nvarchar,
   "OperasyonMaliyeti" decimal,
-  "SirketKodu" nvarchar
+  "SirketKodu" nvarchar,
+  "Tarih" datetime
 );
 CREATE TABLE "UrunMaliyetAgacDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -6328,11 +7320,16 @@ CREATE TABLE "UrunMaliyetAgacDetaylari" (
   "NetMiktar" decimal,
   "OperasyonMaliyeti" decimal,
   "Sira" int,
-  "ToplamMaliyet" decimal
+  "ToplamMaliyet" decimal,
+  "ToplamOperasyonSure" decimal
 );
 CREATE TABLE "UrunMaliyetAgacDetayOperasyonlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "DetayId" int
+  "AgacId" int,
+  "DetayId" int,
+  "MalzemeId" int,
+  "OperasyonId" int,
+  "SureDk" decimal
 );
 CREATE TABLE "UYE" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -6340,27 +7337,51 @@ CREATE TABLE "UYE" (
   "ADI" nvarchar,
   "ADRES1" nvarchar,
   "BABAADI" nvarchar,
+  "BLUYEKOD" nvarchar,
   "DOGUMTARIHI" datetime,
   "GRUBU" nvarchar,
+  "KAYITTARIHI" datetime,
   "SOYADI" nvarchar,
-  "TC_KIMLIK" nvarchar
+  "TC_KIMLIK" nvarchar,
+  "TELEFON1" nvarchar,
+  "TELEFON2" nvarchar,
+  "UYEKODU" nvarchar,
+  "VERGI_KIMLIK" nvarchar
 );
 CREATE TABLE "VarlikEmtia" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aktif" bit,
   "BankaId" int,
+  "Birimi" bit,
+  "BolumKodu" nvarchar,
   "BorsaBağlantiTuru" int,
+  "DuzeltenKullaniciAdiSoyadi" nvarchar,
+  "DuzeltmeZamani" datetime,
+  "EklemeZamani" datetime,
+  "EkleyenKullaniciAdiSoyadi" nvarchar,
+  "EmtiaAdi" nvarchar,
+  "EmtiaKodu" nvarchar,
+  "EmtiaKoduMerkezBaglanti" nvarchar,
   "GuncelBrmDegeri" decimal,
   "GuncelDegerTarihi" datetime,
+  "HesapNo" nvarchar,
   "HesapTuru" int,
-  "SirketKodu" nvarchar
+  "Iban" nvarchar,
+  "Il" nvarchar,
+  "Ilce" nvarchar,
+  "OzelKodu" nvarchar,
+  "SirketKodu" nvarchar,
+  "Sube" nvarchar,
+  "SubeKodu" nvarchar
 );
 CREATE TABLE "VarlikEmtiaHareketleri" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "BankaFisId" int,
   "Fiyat" decimal,
-  "GirisCikisKodu" nvarchar,
+  "GirisCikisKodu" int,
   "Miktar" decimal,
+  "No" nvarchar,
   "Tarih" datetime,
   "Turu" int,
   "VarlikEmtiaId" int
@@ -6376,11 +7397,14 @@ CREATE TABLE "VarlikEmtiaKurlari" (
   "Yuksek" decimal
 );
 CREATE TABLE "VaryantDetaylari" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "Renk" nvarchar
 );
 CREATE TABLE "VeriAktarimSirketleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "SirketAdi" nvarchar
+  "SirketAdi" nvarchar,
+  "SirketKodu" nvarchar
 );
 CREATE TABLE "VisaPoslar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -6403,6 +7427,7 @@ CREATE TABLE "YuklemeemirBelgeleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "BelgeId" int,
+  "BelgeNo" nvarchar,
   "BelgeTuru" int,
   "CariAdi" nvarchar,
   "CariKodu" nvarchar,
@@ -6414,7 +7439,10 @@ CREATE TABLE "YuklemeemirBelgeleri" (
   "Mahalle" nvarchar,
   "No" nvarchar,
   "SevkSubeAdi" nvarchar,
+  "SevkSubeIl" nvarchar,
+  "SevkSubeIlce" nvarchar,
   "SevkSubeKodu" nvarchar,
+  "SirketKodu" nvarchar,
   "Tarih" datetime,
   "Tutar" decimal,
   "YuklemeTarihi" datetime,
@@ -6424,15 +7452,22 @@ CREATE TABLE "YuklemeemirBelgeleri" (
 CREATE TABLE "YuklemeemirDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "AnaMiktari" decimal,
+  "BelgeDetayId" int,
   "BelgeId" int,
   "BelgeTuru" int,
+  "Brm" nvarchar,
+  "BrmCarpani" decimal,
+  "BrmSira" int,
   "EmirId" int,
   "MalzemeId" int,
+  "Miktar" decimal,
+  "Tarih" datetime,
   "YuklenenAnaMiktar" decimal
 );
 CREATE TABLE "YuklemeEmirleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
+  "BelgeNo" nvarchar,
   "BelgeSayisi" int,
   "BolumKodu" nvarchar,
   "DetayliEmir" bit,
@@ -6442,8 +7477,11 @@ CREATE TABLE "YuklemeEmirleri" (
   "EklemeZamani" datetime,
   "EkleyenKullaniciAdiSoyadi" nvarchar,
   "EkleyenKullaniciId" int,
+  "FaturalanmisSiparisSayisi" nvarchar,
+  "Kapandi" nvarchar,
   "No" nvarchar,
   "NoktaSayisi" int,
+  "Ozelkod" nvarchar,
   "SirketKodu" nvarchar,
   "Tarih" datetime,
   "TasiyiciPersonelId" int,
@@ -6462,6 +7500,8 @@ CREATE TABLE "ZiraatAraziler" (
   "Aciklama" nvarchar,
   "AdaNo" nvarchar,
   "ArzTuru" nvarchar,
+  "DuzenlemeTarihi" datetime,
+  "Duzenleyen" nvarchar,
   "EklemeTarihi" datetime,
   "Ekleyen" nvarchar,
   "HisseDurumu" nvarchar,
@@ -6486,6 +7526,7 @@ CREATE TABLE "ZiraatAraziler" (
 );
 CREATE TABLE "ZiraatAraziSahiplikSekli" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "ZiraatHayvanlar" (
@@ -6543,6 +7584,7 @@ CREATE TABLE "ZiraatMahalle" (
 CREATE TABLE "ZiraatSabitleriAraziTur" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "ArzTurId" int,
+  "DekarBedeli" decimal,
   "Yil" int
 );
 CREATE TABLE "ZiraatSabitleriGenel" (
@@ -6564,12 +7606,13 @@ CREATE TABLE "ZiraatSabitleriGenel" (
   "SabitVade" datetime,
   "SabitVadeGun" int,
   "TahsilatEntegreKasaId" int,
-  "TahsilatlarKasayaEntegreEdilsin" nvarchar,
+  "TahsilatlarKasayaEntegreEdilsin" bit,
   "VadeSekli" int,
   "Yil" int
 );
 CREATE TABLE "ZiraatSabitleriHayvan" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "AdetBedeli" decimal,
   "HayvanId" int,
   "MahalleId" int,
   "Yil" int
@@ -6580,6 +7623,8 @@ CREATE TABLE "ZiraatSicilHareketleri" (
   "Alacak" decimal,
   "Borc" decimal,
   "Durumu" int,
+  "DuzenlemeTarihi" datetime,
+  "Duzenleyen" nvarchar,
   "EklemeTarihi" datetime,
   "Ekleyen" nvarchar,
   "No" nvarchar,
@@ -6598,19 +7643,34 @@ CREATE TABLE "ZiraatSiciller" (
   "BabaAdi" nvarchar,
   "BagNo" nvarchar,
   "Bucak" nvarchar,
+  "CepTel1" nvarchar,
+  "CepTel2" nvarchar,
+  "CikisTarihi" datetime,
   "DogumTarihi" datetime,
   "DogumYeri" nvarchar,
+  "DuzenlemeTarihi" datetime,
+  "Duzenleyen" nvarchar,
   "EklemeTarihi" datetime,
   "Ekleyen" nvarchar,
+  "GirisTarihi" datetime,
   "Il" nvarchar,
   "Ilce" nvarchar,
+  "IlceId" int,
+  "IlKodu" nvarchar,
   "Kodu" nvarchar,
   "Koy" nvarchar,
   "MahalleId" int,
+  "Ozelkod1" nvarchar,
+  "Ozelkod2" nvarchar,
+  "Ozelkod3" nvarchar,
+  "Ozelkod4" nvarchar,
+  "Ozelkod5" nvarchar,
   "SirketKodu" nvarchar,
   "SonIhbarTarihi" datetime,
   "Soyadi" nvarchar,
-  "TckNo" nvarchar
+  "TckNo" nvarchar,
+  "Tel1" nvarchar,
+  "VergiNo" nvarchar
 );
 CREATE TABLE "ZiraatTebligatTakipListesi" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -6689,7 +7749,8 @@ CREATE TABLE "DasboardLayout" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
 );
 CREATE TABLE "DemirBasZimmetleri" (
-  "DemirbasId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "DemirbasId" int,
   "Miktar" decimal,
   "PersonelId" int,
   "Zimmetleyen" nvarchar,

@@ -7,6 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public int CariId { get; set; }
+        public Nullable<int> DovizTuru { get; set; }
         public decimal DovizTutar { get; set; }
         public Nullable<int> FisId { get; set; }
         public string Guid { get; set; }

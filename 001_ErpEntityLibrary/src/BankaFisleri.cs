@@ -31,7 +31,7 @@ namespace ErpEntityLibrary
         public string SirketKodu { get; set; }
         public Nullable<int> SozlesmeOdemePlaniId { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
-        public Nullable<short> Turu { get; set; }
+        public Nullable<int> Turu { get; set; }
         public Nullable<decimal> Tutar { get; set; }
         public Nullable<int> YazdirilmaSayisi { get; set; }
     }

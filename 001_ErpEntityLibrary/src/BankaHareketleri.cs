@@ -49,6 +49,7 @@ namespace ErpEntityLibrary
         public Nullable<int> ProjeId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> SozlesmeId { get; set; }
+        public Nullable<int> SozlesmeOdemePlaniId { get; set; }
         public Nullable<bool> SozlesmePesinatOdemesi { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> Turu { get; set; }

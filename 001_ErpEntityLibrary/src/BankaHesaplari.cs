@@ -11,7 +11,10 @@ namespace ErpEntityLibrary
         public string BolumKodu { get; set; }
         public Nullable<decimal> CanliBakiye { get; set; }
         public Nullable<System.DateTime> CanliBakiyeTarihi { get; set; }
+        public string DovizCinsi { get; set; }
         public Nullable<int> DovizTuru { get; set; }
+        public string DuzeltenKullaniciAdiSoyadi { get; set; }
+        public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
         public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }

@@ -2,15 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class BelgeDetayVaryantlar
     {
-        [Key]
-        public int BelgeDetayId { get; set; }
+        public int Id { get; set; }
         public string AmbarKodu { get; set; }
         public Nullable<decimal> AnaMiktar { get; set; }
+        public Nullable<int> BelgeDetayId { get; set; }
         public Nullable<int> BelgeId { get; set; }
         public Nullable<int> GirisCikisKodu { get; set; }
         public string GuidTemp { get; set; }
@@ -19,5 +17,6 @@ namespace ErpEntityLibrary
         public Nullable<int> MalzemeVaryantBagId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public string SirketKodu { get; set; }
+        public Nullable<int> VaryantDetayId { get; set; }
     }
 }

@@ -15,16 +15,22 @@ namespace ErpEntityLibrary
         public Nullable<int> AmbarFisiUstSatirId { get; set; }
         public string AmbarKodu { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
+        public string Barkod { get; set; }
         public Nullable<int> BedenId { get; set; }
         public Nullable<int> BelgeId { get; set; }
         public string BolumKodu { get; set; }
+        public string BorsaTescilUcretKodu { get; set; }
         public Nullable<decimal> BorsaTescilUcretOrani { get; set; }
         public Nullable<decimal> BorsaTescilUcretTutari { get; set; }
         public string Brm { get; set; }
         public Nullable<decimal> BrmCarpani { get; set; }
         public Nullable<decimal> BrmFiyati { get; set; }
+        public Nullable<decimal> BrmFiyatiPesin { get; set; }
         public Nullable<int> BrmSira { get; set; }
         public Nullable<decimal> Brut { get; set; }
+        public string ButceHesapGoruldu { get; set; }
+        public Nullable<System.DateTime> ButceHesapGorulmeTarihi { get; set; }
+        public Nullable<int> ButceId { get; set; }
         public Nullable<int> CariHesapId { get; set; }
         public Nullable<int> CariHesapSubeId { get; set; }
         public Nullable<int> DekontId { get; set; }
@@ -37,6 +43,9 @@ namespace ErpEntityLibrary
         public Nullable<decimal> DovizliNavlunTutari { get; set; }
         public Nullable<decimal> DovizliSigortaTutari { get; set; }
         public Nullable<int> DovizTuru { get; set; }
+        public string DuzeltenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> DuzeltenKullaniciId { get; set; }
+        public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
         public Nullable<decimal> EkKdv { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
         public string EkleyenKullaniciAdiSoyadi { get; set; }
@@ -49,6 +58,7 @@ namespace ErpEntityLibrary
         public Nullable<int> EmanetSevkId { get; set; }
         public Nullable<bool> EmanetStoktanDusulsun { get; set; }
         public Nullable<decimal> FifoMaliyeti { get; set; }
+        public Nullable<decimal> FiyatListeTipi { get; set; }
         public Nullable<decimal> GenelIsk1 { get; set; }
         public Nullable<decimal> GenelIsk2 { get; set; }
         public Nullable<decimal> GenelIsk3 { get; set; }
@@ -58,6 +68,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> GenelTutar { get; set; }
         public Nullable<int> GirisCikisKodu { get; set; }
         public Nullable<bool> GizliBelge { get; set; }
+        public string GtipKodu { get; set; }
         public string GvStopajKodu { get; set; }
         public Nullable<decimal> GvStopajOrani { get; set; }
         public Nullable<decimal> GvStopajTutari { get; set; }
@@ -95,6 +106,8 @@ namespace ErpEntityLibrary
         public string KdvMuafiyetKodu { get; set; }
         public Nullable<decimal> KdvOran { get; set; }
         public Nullable<decimal> KgMiktar { get; set; }
+        public string KunyeMalSahibiAdiSoyadiUnvan { get; set; }
+        public string KunyeMalSahibiVknoTck { get; set; }
         public string KunyeNumarasi { get; set; }
         public Nullable<decimal> KzAnalizMaliyetiAnaMiktar { get; set; }
         public Nullable<decimal> KzAnalizMaliyetiMiktar { get; set; }
@@ -108,6 +121,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Masraf { get; set; }
         public Nullable<int> MasrafMerkeziId { get; set; }
         public Nullable<int> MasrafMerkeziIdKarsi { get; set; }
+        public string MeraFonuKodu { get; set; }
         public Nullable<decimal> MeraFonuOrani { get; set; }
         public Nullable<decimal> MeraFonuTutari { get; set; }
         public Nullable<decimal> Miktar { get; set; }
@@ -137,12 +151,17 @@ namespace ErpEntityLibrary
         public Nullable<int> ProjeId { get; set; }
         public Nullable<int> RenkId { get; set; }
         public Nullable<bool> SeriYeniOlustu { get; set; }
+        public string SevkKunyeAlan { get; set; }
+        public string SevkKunyeAlindi { get; set; }
+        public Nullable<System.DateTime> SevkKunyeTarihi { get; set; }
+        public string SgkPrimKesintisiKodu { get; set; }
         public Nullable<decimal> SgkPrimKesintisiOrani { get; set; }
         public Nullable<decimal> SgkPrimKesintisiTutari { get; set; }
         public Nullable<decimal> SigortaTutari { get; set; }
         public Nullable<int> SiparisId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> SktTarihi { get; set; }
+        public Nullable<decimal> Stopajli { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public string TedarikciLotNo { get; set; }
         public Nullable<int> TeklifId { get; set; }
@@ -152,7 +171,10 @@ namespace ErpEntityLibrary
         public Nullable<decimal> TevfikatTutar { get; set; }
         public string TevkifatKodu { get; set; }
         public Nullable<int> Turu { get; set; }
+        public string VaryantMalzemeBarkodu { get; set; }
         public Nullable<int> VaryantMalzemeTabloId { get; set; }
+        public string VirmanAdi { get; set; }
+        public string VirmanKodu { get; set; }
         public Nullable<decimal> YansiyanDisTicaretMasraflari { get; set; }
         public Nullable<decimal> YansiyanDisTicaretMasraflariFiyat { get; set; }
         public Nullable<decimal> YansiyanFiyatFarkiHizmetBedeliGelirleri { get; set; }

@@ -19,6 +19,7 @@ namespace ErpEntityLibrary
         public Nullable<bool> BankaFisiVar { get; set; }
         public Nullable<int> BankaHareketId { get; set; }
         public Nullable<int> BankaId { get; set; }
+        public string Belge { get; set; }
         public string BelgeNo { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<decimal> BorsaTescilUcretTutari { get; set; }
@@ -55,6 +56,7 @@ namespace ErpEntityLibrary
         public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }
         public Nullable<decimal> EkVergiTutari { get; set; }
+        public string EmailGonderildi { get; set; }
         public Nullable<bool> Emanet { get; set; }
         public Nullable<int> EmanetStokEtkisi { get; set; }
         public Nullable<decimal> GenelIsk1 { get; set; }
@@ -67,14 +69,17 @@ namespace ErpEntityLibrary
         public Nullable<bool> GibeGonderildi { get; set; }
         public Nullable<bool> GizliBelge { get; set; }
         public Nullable<decimal> GvStopajTutari { get; set; }
+        public string IadeFaturaNo { get; set; }
         public Nullable<System.DateTime> IadeFaturaTarihi { get; set; }
         public Nullable<int> IhracatId { get; set; }
         public Nullable<bool> IhracKayitli { get; set; }
         public Nullable<decimal> IhracKayitliKdv { get; set; }
+        public string IhracKayitMuafiyetKodu { get; set; }
         public Nullable<bool> IrsaliyeYerineGecer { get; set; }
         public Nullable<decimal> Isk { get; set; }
         public Nullable<int> IthalatId { get; set; }
         public Nullable<int> KalemSayisi { get; set; }
+        public string KarZarar { get; set; }
         public Nullable<int> KasaHareketId { get; set; }
         public Nullable<decimal> Kdv { get; set; }
         public string KdvMuafiyetKodu { get; set; }
@@ -111,7 +116,9 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> OdemePlanlananTarih { get; set; }
         public Nullable<bool> OdemePlanlandi { get; set; }
         public string OdemeSorumluVkNo { get; set; }
+        public Nullable<int> OdemeTipId { get; set; }
         public string Ozelkod { get; set; }
+        public Nullable<decimal> OzelMatrahMuafiyetKodu { get; set; }
         public string PerakendeCariAdi { get; set; }
         public string PerakendeCariAdres { get; set; }
         public string PerakendeCariIl { get; set; }
@@ -146,6 +153,7 @@ namespace ErpEntityLibrary
         public Nullable<bool> Taksitlendirildi { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> TasiciPersonelId { get; set; }
+        public Nullable<int> TasiyiciFirmaId { get; set; }
         public Nullable<int> TedaviId { get; set; }
         public Nullable<decimal> TevfikatTutar { get; set; }
         public Nullable<bool> TuccarPlasiyerFaturasi { get; set; }

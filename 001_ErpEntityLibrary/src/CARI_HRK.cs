@@ -7,6 +7,8 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public string ACIKLAMA { get; set; }
+        public string BLCHRKKOD { get; set; }
+        public string BLUYEKOD { get; set; }
         public string HAREKETTURU { get; set; }
         public string MAKBUZNO { get; set; }
         public Nullable<System.DateTime> TARIH { get; set; }

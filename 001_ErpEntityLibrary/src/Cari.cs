@@ -16,6 +16,7 @@ namespace ErpEntityLibrary
         public string AltGrupKodu { get; set; }
         public Nullable<int> BildirimGunu { get; set; }
         public string BolumKodu { get; set; }
+        public string CariSmsEPostaWhatsappAyar { get; set; }
         public string CepTel { get; set; }
         public Nullable<int> DevirId { get; set; }
         public Nullable<int> DinamikNumaraSablonuId { get; set; }
@@ -102,10 +103,12 @@ namespace ErpEntityLibrary
         public string SahisAdi { get; set; }
         public string SahisCinsiyet { get; set; }
         public Nullable<System.DateTime> SahisDogumTarihi { get; set; }
+        public string SahisMeslek { get; set; }
         public string SahisSoyadi { get; set; }
         public Nullable<int> SevkGunu { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> SirketTuru { get; set; }
+        public string Soyadi { get; set; }
         public string TapdkKodu { get; set; }
         public string TckNo { get; set; }
         public string Tel1 { get; set; }

@@ -54,6 +54,8 @@ namespace ErpEntityLibrary
         public Nullable<short> Turu { get; set; }
         public Nullable<decimal> Tutar { get; set; }
         public Nullable<System.DateTime> Vade { get; set; }
+        public string VirmanAdi { get; set; }
+        public string VirmanKodu { get; set; }
         public Nullable<decimal> YuvarlamaTutari { get; set; }
     }
 }

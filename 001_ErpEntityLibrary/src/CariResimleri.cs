@@ -9,7 +9,7 @@ namespace ErpEntityLibrary
     {
         [Key]
         public int CariId { get; set; }
-        public string img1 { get; set; }
-        public string img2 { get; set; }
+        public byte[] img1 { get; set; }
+        public byte[] img2 { get; set; }
     }
 }

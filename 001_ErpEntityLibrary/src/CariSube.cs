@@ -15,20 +15,25 @@ namespace ErpEntityLibrary
         public string EfaturaGbEtiketi { get; set; }
         public string EfaturaPkEtiketi { get; set; }
         public Nullable<int> EfaturaSenaryo { get; set; }
+        public string EfaturaSenaryoText { get; set; }
         public string EIrsaliyeGbEtiketi { get; set; }
         public string EIrsaliyePkEtiketi { get; set; }
         public Nullable<int> EIrsaliyeSenaryo { get; set; }
+        public string EIrsaliyeSenaryoText { get; set; }
         public string Email { get; set; }
         public string Facebook { get; set; }
         public string Fax { get; set; }
         public string GrupKodu { get; set; }
         public string Il { get; set; }
         public string Ilce { get; set; }
+        public string IlceKodu { get; set; }
         public string Ilgili { get; set; }
+        public string IlKodu { get; set; }
         public string Kodu { get; set; }
         public Nullable<decimal> KonumLatitude { get; set; }
         public Nullable<decimal> KonumLongitude { get; set; }
         public string Not1 { get; set; }
+        public string Not2 { get; set; }
         public string Ozelkod1 { get; set; }
         public string Ozelkod2 { get; set; }
         public string Ozelkod3 { get; set; }

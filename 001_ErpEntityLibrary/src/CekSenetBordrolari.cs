@@ -14,6 +14,8 @@ namespace ErpEntityLibrary
         public Nullable<int> CariId { get; set; }
         public Nullable<System.DateTime> CariOrtVade { get; set; }
         public Nullable<int> Durumu { get; set; }
+        public string DuzeltenKullaniciAdiSoyadi { get; set; }
+        public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
         public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }

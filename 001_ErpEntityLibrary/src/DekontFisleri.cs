@@ -14,6 +14,7 @@ namespace ErpEntityLibrary
         public string DuzeltenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> DuzeltenKullaniciId { get; set; }
         public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
+        public string EkAciklama { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
         public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }

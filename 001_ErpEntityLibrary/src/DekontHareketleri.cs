@@ -2,19 +2,17 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class DekontHareketleri
     {
-        [Key]
-        public int DekontId { get; set; }
+        public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<decimal> Alacak { get; set; }
         public Nullable<int> BankaId { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<decimal> Borc { get; set; }
         public int CariId { get; set; }
+        public Nullable<int> DekontId { get; set; }
         public Nullable<decimal> DovizKuru { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<decimal> DovizTutar { get; set; }

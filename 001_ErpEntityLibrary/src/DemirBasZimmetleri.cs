@@ -2,13 +2,11 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class DemirBasZimmetleri
     {
-        [Key]
-        public int DemirbasId { get; set; }
+        public int Id { get; set; }
+        public Nullable<int> DemirbasId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<int> PersonelId { get; set; }
         public string Zimmetleyen { get; set; }

@@ -2,13 +2,11 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class DemirbasBelgeDetaylari
     {
-        [Key]
-        public int DemirbasId { get; set; }
+        public int Id { get; set; }
+        public string Aciklama { get; set; }
         public Nullable<bool> AmbarFisAltSatiri { get; set; }
         public string AmbarKodu { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
@@ -19,6 +17,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> BrmFiyati { get; set; }
         public Nullable<int> BrmSira { get; set; }
         public Nullable<decimal> Brut { get; set; }
+        public Nullable<int> DemirbasId { get; set; }
         public string DetayAciklama { get; set; }
         public Nullable<decimal> DovizBirimFiyat { get; set; }
         public Nullable<decimal> DovizGenelTutar { get; set; }

@@ -2,15 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class DestekTalepAksiyonlari
     {
-        [Key]
-        public int DestekTalepId { get; set; }
+        public int Id { get; set; }
         public string Aksiyon { get; set; }
         public string AksiyonAlanKullanici { get; set; }
         public Nullable<System.DateTime> AksiyonZamani { get; set; }
+        public Nullable<int> DestekTalepId { get; set; }
     }
 }

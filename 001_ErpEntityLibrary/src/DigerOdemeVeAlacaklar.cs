@@ -6,7 +6,9 @@ namespace ErpEntityLibrary
     public partial class DigerOdemeVeAlacaklar
     {
         public int Id { get; set; }
+        public Nullable<decimal> Alacak { get; set; }
         public Nullable<int> DovizTuru { get; set; }
+        public string Odeme { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
     }

@@ -6,15 +6,35 @@ namespace ErpEntityLibrary
     public partial class DisTicaretIthalatFisleri
     {
         public int Id { get; set; }
+        public string Aciklama1 { get; set; }
+        public string Aciklama2 { get; set; }
+        public string BankaAdi { get; set; }
+        public string BankaHesapNo { get; set; }
+        public string CariHesapAdi { get; set; }
+        public string CariHesapAdresi { get; set; }
         public Nullable<int> CariHesapId { get; set; }
+        public string CariHesapKodu { get; set; }
+        public Nullable<decimal> DovizliGenelTutar { get; set; }
+        public Nullable<decimal> DovizliKdvTutar { get; set; }
+        public Nullable<decimal> DovizliNetTutar { get; set; }
         public Nullable<int> FaturaId { get; set; }
         public Nullable<decimal> GenelTutar { get; set; }
         public Nullable<bool> Kapandi { get; set; }
         public Nullable<System.DateTime> MasrafMaliyetHesaplamaZamani { get; set; }
         public Nullable<bool> MasrafMaliyetHesaplandi { get; set; }
         public string MasrafMaliyetYansitmaTuru { get; set; }
+        public Nullable<decimal> NetTutar { get; set; }
+        public string No { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> SıparisId { get; set; }
+        public Nullable<System.DateTime> Tarih { get; set; }
+        public string TasimaSekli { get; set; }
+        public string TasimaSekliAciklama { get; set; }
+        public string TeslimatSekli { get; set; }
+        public string TeslimatSekliAciklama { get; set; }
+        public string TeslimUlkesi { get; set; }
+        public string TeslimVergiNo { get; set; }
+        public string Ulke { get; set; }
         public Nullable<bool> YonetimOnayladi { get; set; }
         public string YonetimOnaylayan { get; set; }
         public Nullable<System.DateTime> YonetimOnayZamani { get; set; }

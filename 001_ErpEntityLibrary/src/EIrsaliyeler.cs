@@ -11,6 +11,6 @@ namespace ErpEntityLibrary
         public string IrsaliyeNo { get; set; }
         public Nullable<System.DateTime> TarihSaat { get; set; }
         public string UUID { get; set; }
-        public string XmlUbl { get; set; }
+        public byte[] XmlUbl { get; set; }
     }
 }

@@ -217,6 +217,7 @@ namespace ErpEntityLibrary
         public virtual DbSet<MarketHizliSatisButonlari> MarketHizliSatisButonlari { get; set; }
         public virtual DbSet<MasrafDagilimFisleri> MasrafDagilimFisleri { get; set; }
         public virtual DbSet<MasrafMerkezleri> MasrafMerkezleri { get; set; }
+        public virtual DbSet<MenuKisaKodlar> MenuKisaKodlar { get; set; }
         public virtual DbSet<Mesajlar> Mesajlar { get; set; }
         public virtual DbSet<MezbaaHayvanTurleri> MezbaaHayvanTurleri { get; set; }
         public virtual DbSet<MezbaaHayvanlar> MezbaaHayvanlar { get; set; }

@@ -16,6 +16,12 @@ namespace ErpEntityLibrary
         {
         }
 
+        /// <summary>Opens the given connection string, or the named one ("name=...").</summary>
+        public Erp_EntitiyEntities(string nameOrConnectionString)
+            : base(nameOrConnectionString)
+        {
+        }
+
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
             modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();

@@ -2,12 +2,10 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class ExcelReportEngineOzelFonksiyonParametre
     {
-        [Key]
-        public int ExcelReportEngineOzelFonksiyonId { get; set; }
+        public int Id { get; set; }
+        public Nullable<int> ExcelReportEngineOzelFonksiyonId { get; set; }
     }
 }

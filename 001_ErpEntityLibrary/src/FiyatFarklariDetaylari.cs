@@ -2,17 +2,15 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class FiyatFarklariDetaylari
     {
-        [Key]
-        public int FiyatFarklariId { get; set; }
+        public int Id { get; set; }
         public Nullable<decimal> BirimFarki { get; set; }
         public Nullable<decimal> FaturadakiFiyat { get; set; }
         public Nullable<int> FaturaDetayId { get; set; }
         public Nullable<int> FaturaId { get; set; }
+        public Nullable<int> FiyatFarklariId { get; set; }
         public string MalzemeAdi { get; set; }
         public string MalzemeKodu { get; set; }
         public Nullable<decimal> Miktar { get; set; }

@@ -2,13 +2,10 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class GorevDetaylar
     {
-        [Key]
-        public int GorevId { get; set; }
+        public int Id { get; set; }
         public string DosyaYol { get; set; }
         public string FtpAdresi { get; set; }
         public Nullable<int> FtpHizmetTuru { get; set; }
@@ -16,6 +13,8 @@ namespace ErpEntityLibrary
         public string FtpParola { get; set; }
         public string GoogleDriveKullaniciAdi { get; set; }
         public string GoogleDriveKullaniciSifre { get; set; }
+        public Nullable<int> GorevId { get; set; }
+        public string SecenekliVeritabanlari { get; set; }
         public string SkyDriveKlasorAdi { get; set; }
         public string SkyDriveKullaniciAdi { get; set; }
         public string SkyDriveKullaniciSifre { get; set; }

@@ -8,7 +8,8 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public Nullable<decimal> BrutKg { get; set; }
         public Nullable<int> DetayId { get; set; }
-        public Nullable<int> KasaAgirligi { get; set; }
+        public Nullable<int> Guid { get; set; }
+        public Nullable<decimal> KasaAgirligi { get; set; }
         public string Kullanici { get; set; }
         public Nullable<decimal> PaletAgirligi { get; set; }
         public Nullable<decimal> PaletKasaSayisi { get; set; }

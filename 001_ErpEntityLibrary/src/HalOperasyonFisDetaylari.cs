@@ -7,5 +7,6 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<int> FaturaId { get; set; }
+        public Nullable<int> Guid { get; set; }
     }
 }

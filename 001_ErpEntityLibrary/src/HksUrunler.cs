@@ -2,9 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class HksUrunler
     {
-        public int Id { get; set; }
+        [Key]
+        public int HksId { get; set; }
+        public string Adi { get; set; }
     }
 }

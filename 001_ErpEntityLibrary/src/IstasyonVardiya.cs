@@ -6,9 +6,14 @@ namespace ErpEntityLibrary
     public partial class IstasyonVardiya
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
         public Nullable<System.DateTime> AcilisTarihi { get; set; }
         public Nullable<int> AmbarId { get; set; }
         public string BolumKodu { get; set; }
+        public Nullable<System.DateTime> DuzenlemeTarihi { get; set; }
+        public string DuzenleyenKullanici { get; set; }
+        public Nullable<System.DateTime> EklemeTarihi { get; set; }
+        public string EkleyenKullanici { get; set; }
         public Nullable<bool> Kapandi { get; set; }
         public Nullable<System.DateTime> KapanisTarihi { get; set; }
         public Nullable<bool> Onaylandi { get; set; }

@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class IstasyonVardiyaGiderleri
     {
         public int Id { get; set; }
+        public Nullable<decimal> Tutar { get; set; }
         public Nullable<int> VardiyaId { get; set; }
     }
 }

@@ -29,8 +29,13 @@ namespace ErpEntityLibrary
         public Nullable<decimal> NakliyeTutari { get; set; }
         public string No { get; set; }
         public Nullable<bool> Onaylandı { get; set; }
+        public string SerbestCari { get; set; }
+        public string SerbestMalzeme { get; set; }
+        public string SerbestTasiyiciFirma { get; set; }
+        public string SerbestTasiyiciPersonel { get; set; }
         public Nullable<bool> SirketAktarildi { get; set; }
         public string SirketKodu { get; set; }
+        public string SonAktarilanSirket { get; set; }
         public Nullable<decimal> SonTartimKg { get; set; }
         public Nullable<System.DateTime> SonTartimTarih { get; set; }
         public string SonTartimYapan { get; set; }

@@ -2,16 +2,15 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class KantarTartimKarisim
     {
-        [Key]
-        public int KantarTartimId { get; set; }
+        public int Id { get; set; }
         public Nullable<decimal> IlkTartim { get; set; }
+        public Nullable<int> KantarTartimId { get; set; }
+        public string MalzemeAdi { get; set; }
         public Nullable<int> MalzemeId { get; set; }
-        public string NetKg { get; set; }
+        public Nullable<decimal> NetKg { get; set; }
         public Nullable<int> Sira { get; set; }
         public Nullable<decimal> SonTartim { get; set; }
         public Nullable<System.DateTime> TartimZamani { get; set; }

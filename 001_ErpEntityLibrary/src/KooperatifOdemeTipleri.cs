@@ -7,6 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<bool> Gecikme { get; set; }
+        public string OdemeTipiAciklamasi { get; set; }
         public Nullable<int> OdemeTuru { get; set; }
         public string SirketKodu { get; set; }
     }

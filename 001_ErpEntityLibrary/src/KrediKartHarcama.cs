@@ -2,22 +2,25 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class KrediKartHarcama
     {
-        [Key]
-        public int KrediKartId { get; set; }
+        public int Id { get; set; }
+        public string Aciklama { get; set; }
         public Nullable<int> BankaHareketId { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<int> CariFisId { get; set; }
         public Nullable<int> CariId { get; set; }
+        public string DuzeltenKullaniciAdiSoyadi { get; set; }
+        public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
+        public Nullable<System.DateTime> EklemeZamani { get; set; }
+        public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> ErtelemeSayisi { get; set; }
         public Nullable<bool> GizliBelge { get; set; }
         public Nullable<System.DateTime> HarcamaGunu { get; set; }
         public int HarcamaId { get; set; }
         public Nullable<int> IslemFisiMuhasebeHesapId { get; set; }
+        public Nullable<int> KrediKartId { get; set; }
         public Nullable<int> MuhasebeFisId { get; set; }
         public Nullable<bool> Muhasebelesti { get; set; }
         public string No { get; set; }

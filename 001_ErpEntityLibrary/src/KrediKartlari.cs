@@ -7,6 +7,13 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<int> BankaHesapId { get; set; }
+        public string CariKodu { get; set; }
+        public string HesapKesimGunu { get; set; }
+        public string KartAdi { get; set; }
+        public string KartSon4No { get; set; }
+        public Nullable<decimal> Limit { get; set; }
+        public string OdemeHesapKesimGunSayisi { get; set; }
         public string SirketKodu { get; set; }
+        public Nullable<System.DateTime> SktTarihi { get; set; }
     }
 }

@@ -7,9 +7,11 @@ namespace ErpEntityLibrary
     
     public partial class KullaniciBolumYetki
     {
-        [Key]
+        [Key, Column(Order = 0)]
         public int KullaniciId { get; set; }
+        [Key, Column(Order = 2)]
         public string BolumNo { get; set; }
+        [Key, Column(Order = 1)]
         public string SirketNo { get; set; }
         public Nullable<bool> YetkiVar { get; set; }
     }

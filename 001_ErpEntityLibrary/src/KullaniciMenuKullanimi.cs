@@ -2,12 +2,12 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class KullaniciMenuKullanimi
     {
-        [Key]
-        public int KullaniciId { get; set; }
+        public int Id { get; set; }
+        public string AcmaSayisi { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
+        public string MenuAdi { get; set; }
     }
 }

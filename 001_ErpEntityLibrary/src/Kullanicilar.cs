@@ -6,16 +6,17 @@ namespace ErpEntityLibrary
     public partial class Kullanicilar
     {
         public int ID { get; set; }
+        public string Adi { get; set; }
         public string AdiSoyadi { get; set; }
         public Nullable<bool> AdminYetki { get; set; }
         public string AktifAmbarKodu { get; set; }
         public string AktifBolum { get; set; }
         public string AktifSirket { get; set; }
-        public string AnaKonsolRaporAcik { get; set; }
+        public Nullable<bool> AnaKonsolRaporAcik { get; set; }
         public Nullable<bool> AracAylikSatisGrafikAktif { get; set; }
         public Nullable<bool> AracEfaturaDurumlariAktif { get; set; }
         public Nullable<bool> AracErpTakvimiAktif { get; set; }
-        public string AracKullaniciLoglari { get; set; }
+        public Nullable<bool> AracKullaniciLoglari { get; set; }
         public Nullable<bool> AracSistemGostergesiAktif { get; set; }
         public Nullable<bool> AracZararinaSatislarAktif { get; set; }
         public Nullable<bool> BelgedeUrunPopupStokGoster { get; set; }
@@ -26,14 +27,17 @@ namespace ErpEntityLibrary
         public Nullable<bool> FaturaIptalYetkisiVar { get; set; }
         public Nullable<bool> FaturaTuccarPlasiyerYetkisi { get; set; }
         public bool FormFiltreleriSakla { get; set; }
+        public Nullable<bool> GetAktifKullaniciAdi { get; set; }
         public Nullable<bool> GizliBelgeKullanimi { get; set; }
         public Nullable<bool> GizliBelgeOndeger { get; set; }
+        public string K_Adi { get; set; }
         public Nullable<bool> KarlilikAnalizindeToplamlarKapali { get; set; }
         public Nullable<bool> KilitlemeYetkisi { get; set; }
         public string KullaniciAdi { get; set; }
-        public Nullable<decimal> MaliyetleriHesaplama { get; set; }
+        public string KullaniciTable { get; set; }
+        public Nullable<bool> MaliyetleriHesaplama { get; set; }
         public Nullable<bool> MalzemeSinifAgaciniGoster { get; set; }
-        public string MasaUstuArkaPlani { get; set; }
+        public byte[] MasaUstuArkaPlani { get; set; }
         public Nullable<bool> MezbaaBeklemePanelKullanicisi { get; set; }
         public Nullable<bool> MobilKullanici { get; set; }
         public string Not1 { get; set; }
@@ -41,11 +45,12 @@ namespace ErpEntityLibrary
         public Nullable<int> ParamRaporCiktiTuru { get; set; }
         public Nullable<bool> ParamRaporOndegerDizanynKullan { get; set; }
         public string ParolaKey { get; set; }
-        public string PerakendeOdemeDuzeltmeYetkisi { get; set; }
+        public Nullable<bool> PerakendeOdemeDuzeltmeYetkisi { get; set; }
         public Nullable<bool> SadeceKendiReceteleriniGorebilir { get; set; }
         public Nullable<bool> SektorelMezbaaKupeKayitBosKayitlariGoremez { get; set; }
         public Nullable<bool> SinifAgaciKategoriyeGoreOlussun { get; set; }
         public Nullable<System.DateTime> SonOnlineZamani { get; set; }
+        public string Soyadi { get; set; }
         public Nullable<bool> TvPanelKullanicisi { get; set; }
         public Nullable<bool> UretimMaliyetGorebilir { get; set; }
         public Nullable<bool> UretimPaneliKullanicisi { get; set; }

@@ -17,6 +17,7 @@ namespace ErpEntityLibrary
         public string DIS_CreationM { get; set; }
         public Nullable<decimal> DIS_CutPerim { get; set; }
         public Nullable<decimal> DIS_ExtArea { get; set; }
+        public string DIS_IsQuote { get; set; }
         public string DIS_JobRef { get; set; }
         public Nullable<decimal> DIS_Length { get; set; }
         public string DIS_MatRef { get; set; }
@@ -39,19 +40,25 @@ namespace ErpEntityLibrary
         public Nullable<decimal> FasonKg { get; set; }
         public Nullable<decimal> FasonKgFiyati { get; set; }
         public Nullable<int> FasonVerilenId { get; set; }
+        public Nullable<System.DateTime> FasonVerilmeTarihi { get; set; }
         public Nullable<int> FaturaId { get; set; }
         public string ImageYol { get; set; }
         public Nullable<int> Iorder { get; set; }
         public string IptalEden { get; set; }
         public Nullable<bool> IptalEdildi { get; set; }
+        public Nullable<System.DateTime> IptalZamani { get; set; }
         public Nullable<int> IsTanimId { get; set; }
         public Nullable<System.DateTime> LastDate { get; set; }
         public Nullable<int> LotId { get; set; }
         public Nullable<decimal> MaliyetBukum { get; set; }
         public Nullable<decimal> MaliyetFason { get; set; }
+        public Nullable<decimal> MaliyetHurda { get; set; }
+        public Nullable<decimal> MaliyetIscilik { get; set; }
         public Nullable<decimal> MaliyetMakine { get; set; }
         public Nullable<decimal> MaliyetMalzeme { get; set; }
+        public Nullable<decimal> MaliyetSac { get; set; }
         public Nullable<decimal> MaliyetSarf { get; set; }
+        public Nullable<decimal> MaliyetToplam { get; set; }
         public Nullable<int> MalzemeId { get; set; }
         public Nullable<int> NEST_Count { get; set; }
         public string OrdRef { get; set; }
@@ -62,6 +69,7 @@ namespace ErpEntityLibrary
         public Nullable<int> RecID { get; set; }
         public Nullable<decimal> RQ { get; set; }
         public Nullable<decimal> SacMiktari { get; set; }
+        public Nullable<int> SarfFisiId { get; set; }
         public Nullable<int> SiparisDetayId { get; set; }
         public Nullable<int> SiparisId { get; set; }
         public Nullable<bool> Tamamlandi { get; set; }

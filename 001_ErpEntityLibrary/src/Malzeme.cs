@@ -17,6 +17,10 @@ namespace ErpEntityLibrary
         public Nullable<bool> Aktif { get; set; }
         public Nullable<decimal> AlisKdv { get; set; }
         public string AltKategorikodu { get; set; }
+        public Nullable<decimal> B2BEticaretEftKartIndirimOrani { get; set; }
+        public string B2bYayinla { get; set; }
+        public string BinekAracGiderleri { get; set; }
+        public string BinekAracKiralama { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<int> Boy { get; set; }
         public string Brm1 { get; set; }
@@ -30,19 +34,24 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Brm2Hacim { get; set; }
         public Nullable<decimal> Brm2NetKg { get; set; }
         public string Brm3 { get; set; }
-        public string Brm3Bolen { get; set; }
+        public Nullable<decimal> Brm3Bolen { get; set; }
         public Nullable<decimal> Brm3BrutKg { get; set; }
         public Nullable<decimal> Brm3Carpan { get; set; }
         public Nullable<decimal> Brm3Hacim { get; set; }
         public Nullable<decimal> Brm3NetKg { get; set; }
         public string Brm4 { get; set; }
-        public string Brm4Bolen { get; set; }
+        public Nullable<decimal> Brm4Bolen { get; set; }
         public Nullable<decimal> Brm4BrutKg { get; set; }
         public Nullable<decimal> Brm4Carpan { get; set; }
         public Nullable<decimal> Brm4Hacim { get; set; }
         public Nullable<decimal> Brm4NetKg { get; set; }
+        public string DepoKonumBlok { get; set; }
+        public string DepoKonumBolum { get; set; }
+        public string DepoKonumKat { get; set; }
+        public string DepoKonumRaf { get; set; }
         public Nullable<int> DepozitoBaglantiId { get; set; }
         public Nullable<int> DevirId { get; set; }
+        public Nullable<int> DinamikNumaraSablonuId { get; set; }
         public Nullable<decimal> DisCapBoru { get; set; }
         public string DisProgramFiziksel { get; set; }
         public string DuzeltenKullaniciAdiSoyadi { get; set; }
@@ -50,16 +59,22 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
         public string EkAlan1 { get; set; }
         public string EkAlan2 { get; set; }
+        public string EkAlan3 { get; set; }
+        public string EkAlan4 { get; set; }
+        public string EkAlan5 { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
         public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }
+        public Nullable<decimal> EkVergiKdvOrani { get; set; }
+        public string EkVergiKodu { get; set; }
         public Nullable<decimal> EkVergiOrani { get; set; }
         public Nullable<decimal> EkVergiOraniAlis { get; set; }
         public Nullable<int> En { get; set; }
         public string EticaretBarkod1 { get; set; }
         public Nullable<decimal> ETicaretFiyat { get; set; }
+        public string EticaretHtmlAciklama { get; set; }
         public Nullable<bool> ETicaretYayinla { get; set; }
-        public string EtiketBolen { get; set; }
+        public Nullable<decimal> EtiketBolen { get; set; }
         public Nullable<int> EtiketCarpan { get; set; }
         public Nullable<decimal> FiyatA1 { get; set; }
         public Nullable<decimal> FiyatA2 { get; set; }
@@ -67,6 +82,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> FiyatA4 { get; set; }
         public Nullable<decimal> FiyatA5 { get; set; }
         public Nullable<decimal> FiyatAI1 { get; set; }
+        public Nullable<decimal> FiyatAI2 { get; set; }
         public Nullable<decimal> FiyatDovizliMaliyet1 { get; set; }
         public Nullable<int> FiyatDovizliMaliyet1DovizTuru { get; set; }
         public Nullable<decimal> FiyatM1 { get; set; }
@@ -78,22 +94,42 @@ namespace ErpEntityLibrary
         public Nullable<decimal> FiyatS4 { get; set; }
         public Nullable<decimal> FiyatS5 { get; set; }
         public Nullable<decimal> FiyatSI1 { get; set; }
+        public Nullable<decimal> FiyatSI2 { get; set; }
         public string GiderKategorisi { get; set; }
         public string GiderTuru { get; set; }
         public string GrupKodu { get; set; }
         public string GtipKodu { get; set; }
+        public string HksAnalizeGonderilir { get; set; }
+        public Nullable<int> HksUrunCinsId { get; set; }
+        public Nullable<int> HksUrunMiktarBrm1Id { get; set; }
+        public string HtmlData { get; set; }
         public Nullable<decimal> IcCapBoru { get; set; }
+        public string InsaatBlok { get; set; }
+        public string InsaatKat { get; set; }
+        public string InsaatNo { get; set; }
         public string Kategorikodu { get; set; }
+        public Nullable<int> KaynakSirketMalzemeId { get; set; }
         public Nullable<decimal> Kdv { get; set; }
+        public Nullable<bool> KimyasalAktifMaddeDegeri { get; set; }
         public string Kodu { get; set; }
         public Nullable<bool> LotTakibi { get; set; }
+        public string MalFazlasi { get; set; }
+        public string MalFazlasi2 { get; set; }
+        public string MalFazlasi3 { get; set; }
+        public string MalFazlasiHediyesi { get; set; }
+        public string MalFazlasiHediyesi2 { get; set; }
+        public string MalFazlasiHediyesi3 { get; set; }
         public Nullable<int> MalzemeSinifId { get; set; }
+        public string MalzemeTurleri { get; set; }
+        public Nullable<int> MalzemeTuru { get; set; }
         public string Marka { get; set; }
         public Nullable<bool> MetalSacUrunu { get; set; }
         public string MuhasebeHesapAlimIade { get; set; }
         public string MuhasebeHesapAlimIadeKdv { get; set; }
         public string MuhasebeHesapAlis { get; set; }
         public string MuhasebeHesapAlisKdv { get; set; }
+        public string MuhasebeHesapDiger { get; set; }
+        public string MuhasebeHesapFire { get; set; }
         public string MuhasebeHesapSarf { get; set; }
         public string MuhasebeHesapSatis { get; set; }
         public string MuhasebeHesapSatisIade { get; set; }
@@ -103,6 +139,8 @@ namespace ErpEntityLibrary
         public string MuhasebeHesapSatisYurtDisi { get; set; }
         public string MuhasebeHesapUretimdenGiris { get; set; }
         public string MuhasebeKKEGHesabi { get; set; }
+        public string MuhasebeSayimEksikHesabi { get; set; }
+        public string MuhasebeSayimFazlasiHesabi { get; set; }
         public string OdemeKodu { get; set; }
         public string OlcuBrm { get; set; }
         public Nullable<decimal> OlcuDensity_kg_m3 { get; set; }
@@ -115,27 +153,73 @@ namespace ErpEntityLibrary
         public string Ozelkod5 { get; set; }
         public Nullable<int> OzellikOpsiyonSetId { get; set; }
         public string PazarYeriEntegraId { get; set; }
+        public Nullable<decimal> PazarYeriFiyatAliexpress { get; set; }
+        public Nullable<decimal> PazarYeriFiyatAliexpressBrut { get; set; }
         public Nullable<decimal> PazarYeriFiyatAmazon { get; set; }
         public Nullable<decimal> PazarYeriFiyatAmazonBrut { get; set; }
         public Nullable<decimal> PazarYeriFiyatCicekSepeti { get; set; }
+        public Nullable<decimal> PazarYeriFiyatCicekSepetiBrut { get; set; }
+        public Nullable<decimal> PazarYeriFiyatEptt { get; set; }
+        public Nullable<decimal> PazarYeriFiyatEpttBrut { get; set; }
+        public Nullable<decimal> PazarYeriFiyatGittiGidiyor { get; set; }
         public Nullable<decimal> PazarYeriFiyatHepsiBurada { get; set; }
+        public Nullable<decimal> PazarYeriFiyatHepsiBuradaBrut { get; set; }
         public Nullable<decimal> PazarYeriFiyatN11 { get; set; }
         public Nullable<decimal> PazarYeriFiyatN11Brut { get; set; }
+        public Nullable<decimal> PazarYeriFiyatN11Pro { get; set; }
+        public Nullable<decimal> PazarYeriFiyatN11ProBrut { get; set; }
         public Nullable<decimal> PazarYeriFiyatTrendyol { get; set; }
         public Nullable<decimal> PazarYeriFiyatTrendyolBrut { get; set; }
+        public string PazarYeriGonderAliexpress { get; set; }
+        public string PazarYeriGonderAmazon { get; set; }
+        public string PazarYeriGonderCicekSepeti { get; set; }
+        public string PazarYeriGonderEptt { get; set; }
+        public string PazarYeriGonderGittigidiyor { get; set; }
         public Nullable<bool> PazarYeriGonderHepsiburada { get; set; }
+        public string PazarYeriGonderN11 { get; set; }
         public Nullable<bool> PazarYeriGonderTrendyol { get; set; }
         public string PazarYeriHepsiBuradaSku { get; set; }
+        public string PazarYeriKargoFirmasiCicekSepeti { get; set; }
+        public string PazarYeriKargoFirmasiHepsiburada { get; set; }
+        public string PazarYeriKargoFirmasiTrendyol { get; set; }
+        public string PazarYeriKategoriIdTrendyol { get; set; }
+        public string PazarYeriMarkaiIdTrendyol { get; set; }
+        public Nullable<int> PazarYeriSentosId { get; set; }
         public Nullable<int> ProjeId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> StokDurmaGunSayisi { get; set; }
         public Nullable<bool> TaritiliUrun { get; set; }
         public Nullable<int> TasinmazTipi { get; set; }
+        public Nullable<int> TedarikTuru { get; set; }
         public Nullable<bool> TeknikServisTakipli { get; set; }
+        public Nullable<int> TevfikatAlisPay { get; set; }
+        public string TevfikatAlisPayda { get; set; }
+        public Nullable<int> TevfikatSatisPay { get; set; }
+        public string TevfikatSatisPayda { get; set; }
         public Nullable<bool> TevfikatVar { get; set; }
+        public Nullable<decimal> TevkifatKodu { get; set; }
+        public string TicimaxUrunId { get; set; }
         public Nullable<bool> TicimaxYayinla { get; set; }
+        public string Tipi1 { get; set; }
+        public string Tipi2 { get; set; }
+        public string Tipi3 { get; set; }
+        public string Tipi4 { get; set; }
+        public string Tipi5 { get; set; }
         public int Turu { get; set; }
+        public string UreticiKodu { get; set; }
+        public string UretimKgDaKullanıilanAmbalaj { get; set; }
         public string UretimYeriUlke { get; set; }
+        public Nullable<decimal> WebBasicFiyat { get; set; }
+        public Nullable<decimal> WebBasicFiyatBrut { get; set; }
+        public string WebKampanyaliUrun { get; set; }
+        public string WebOneCikanUrun { get; set; }
+        public string WebResimYol { get; set; }
+        public string WebResimYol2 { get; set; }
+        public string WebResimYol3 { get; set; }
+        public string WebResimYol4 { get; set; }
+        public string WebResimYol5 { get; set; }
+        public string WebStok { get; set; }
+        public string YetkiKodu { get; set; }
         public Nullable<int> Yukseklik { get; set; }
     }
 }

@@ -2,13 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class MalzemeBasitOperasyon
     {
-        [Key]
-        public int MalzemeId { get; set; }
+        public int Id { get; set; }
+        public string HazirlikSuresiDk { get; set; }
+        public string IslemSuresiDk { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
         public Nullable<int> OperasyonId { get; set; }
     }
 }

@@ -24,6 +24,8 @@ namespace ErpEntityLibrary
         public Nullable<decimal> DovizGenelToplam { get; set; }
         public Nullable<decimal> DovizKuru { get; set; }
         public Nullable<int> DovizTuru { get; set; }
+        public string DurumKodu { get; set; }
+        public string durumlari { get; set; }
         public Nullable<int> Durumu { get; set; }
         public string DuzeltenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> DuzeltenKullaniciId { get; set; }
@@ -69,6 +71,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> NakliyeTutari { get; set; }
         public Nullable<decimal> Net { get; set; }
         public string No { get; set; }
+        public Nullable<int> OdemeGun { get; set; }
         public Nullable<System.DateTime> OdemePlanlananTarih { get; set; }
         public Nullable<bool> OdemePlanlandi { get; set; }
         public string Ozelkod { get; set; }
@@ -93,7 +96,8 @@ namespace ErpEntityLibrary
         public string TasiyiciVkno { get; set; }
         public Nullable<int> TaslakUretimId { get; set; }
         public Nullable<decimal> TevfikatTutar { get; set; }
-        public Nullable<short> Turu { get; set; }
+        public string turleri { get; set; }
+        public Nullable<int> Turu { get; set; }
         public Nullable<decimal> Tutar { get; set; }
         public Nullable<int> UretimId { get; set; }
         public Nullable<System.DateTime> Vade { get; set; }
@@ -102,5 +106,6 @@ namespace ErpEntityLibrary
         public Nullable<int> YazdirlimaSayisi { get; set; }
         public Nullable<System.DateTime> YazdirmaZamani { get; set; }
         public Nullable<int> YemDusumId { get; set; }
+        public string YetkiKodu { get; set; }
     }
 }

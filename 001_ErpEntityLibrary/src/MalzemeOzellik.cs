@@ -2,12 +2,11 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class MalzemeOzellik
     {
-        [Key]
-        public int MalzemeId { get; set; }
+        public int Id { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
+        public string OzellikDeger { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class MalzemeOzellikOpsiyonSetGrubu
     {
         public int Id { get; set; }
+        public string GrupAdi { get; set; }
     }
 }

@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class MalzemeOzellikOpsiyonSetleri
     {
         public int Id { get; set; }
+        public string OzellikBaslik { get; set; }
         public Nullable<int> SetGrupId { get; set; }
     }
 }

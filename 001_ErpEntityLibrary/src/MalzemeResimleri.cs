@@ -9,7 +9,7 @@ namespace ErpEntityLibrary
     {
         [Key]
         public int MalzemeId { get; set; }
-        public string img1 { get; set; }
+        public byte[] img1 { get; set; }
         public string img2 { get; set; }
         public string SirketKodu { get; set; }
     }

@@ -6,6 +6,8 @@ namespace ErpEntityLibrary
     public partial class MalzemeSayimDetayMobilGelen
     {
         public int Id { get; set; }
+        public string MalzemeKodu { get; set; }
+        public string No { get; set; }
         public string SirketKodu { get; set; }
     }
 }

@@ -8,5 +8,6 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public Nullable<int> MalzemeSeriNoId { get; set; }
         public string OzellikSecimi { get; set; }
+        public string OzellikSoru { get; set; }
     }
 }

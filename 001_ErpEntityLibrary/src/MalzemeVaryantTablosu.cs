@@ -6,7 +6,9 @@ namespace ErpEntityLibrary
     public partial class MalzemeVaryantTablosu
     {
         public int Id { get; set; }
+        public string Barkod { get; set; }
         public Nullable<int> MalzemeId { get; set; }
+        public Nullable<int> VaryandtDetayId { get; set; }
         public Nullable<int> VaryantBedenDetayId { get; set; }
         public Nullable<int> VaryantDiger1Id { get; set; }
         public Nullable<int> VaryantDiger2Id { get; set; }

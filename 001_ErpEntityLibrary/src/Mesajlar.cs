@@ -16,7 +16,7 @@ namespace ErpEntityLibrary
         /// Goruldu and GorulmeZamani are independent, so one can be set without the other.
         /// </summary>
         public Nullable<bool> Goruldu { get; set; }
-        public Nullable<bool> Begenildi { get; set; }
+        public bool Begenildi { get; set; }
         public string Mesaj { get; set; }
         public string DosyaAdi { get; set; }
         /// <summary>

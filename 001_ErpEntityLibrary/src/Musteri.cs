@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class Musteri
     {
         public int Id { get; set; }
+        public string filter { get; set; }
+        public string MusteriKodu { get; set; }
     }
 }

@@ -10,10 +10,14 @@ namespace ErpEntityLibrary
         public string MailAdresi { get; set; }
         public string MailKullaniciAdi { get; set; }
         public string MailParola { get; set; }
+        public string MailPort { get; set; }
         public string MailServer { get; set; }
-        public string MailSsl { get; set; }
+        public Nullable<bool> MailSsl { get; set; }
         public string MailYaziAna { get; set; }
+        public string MutabakatAdresi { get; set; }
         public Nullable<int> Turu { get; set; }
-        public string UseDefaultCreadential { get; set; }
+        public Nullable<bool> UseDefaultCreadential { get; set; }
+        public string WebKullaniciAdi { get; set; }
+        public string WebParola { get; set; }
     }
 }

@@ -12,6 +12,7 @@ namespace ErpEntityLibrary
         public string Adi { get; set; }
         public Nullable<decimal> AlisFiyati { get; set; }
         public string Kodu { get; set; }
+        public string Resim { get; set; }
         public Nullable<decimal> SatisFiyati { get; set; }
         public string SirketKodu { get; set; }
     }

@@ -20,6 +20,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> GenelTutar { get; set; }
         public Nullable<decimal> NetTutar { get; set; }
         public string No { get; set; }
+        public string OdemeKodu { get; set; }
         public Nullable<int> PerakendeErpBelgeId { get; set; }
         public Nullable<int> PlasiyerId { get; set; }
         public string PlasiyerKodu { get; set; }

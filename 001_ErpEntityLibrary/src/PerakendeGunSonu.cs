@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class PerakendeGunSonu
     {
         public int Id { get; set; }
+        public Nullable<System.DateTime> SBelgeTarihi { get; set; }
     }
 }

@@ -52,8 +52,8 @@ namespace ErpEntityLibrary
         public string OzelKodu { get; set; }
         public string PersonelDerece { get; set; }
         public string PersonelKademe { get; set; }
-        public string Resim1 { get; set; }
-        public string Resim2 { get; set; }
+        public byte[] Resim1 { get; set; }
+        public byte[] Resim2 { get; set; }
         public Nullable<System.DateTime> SigortaBaslangicTarihi { get; set; }
         public string SirketKodu { get; set; }
         public string SskSicilNo { get; set; }

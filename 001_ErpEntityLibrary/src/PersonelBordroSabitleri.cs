@@ -6,11 +6,11 @@ namespace ErpEntityLibrary
     public partial class PersonelBordroSabitleri
     {
         public int Id { get; set; }
-        public string AsgariGecimIndDonemBasiUcret { get; set; }
+        public Nullable<decimal> AsgariGecimIndDonemBasiUcret { get; set; }
         public Nullable<decimal> AsgariGecimIndTavani { get; set; }
         public Nullable<int> Ay { get; set; }
         public Nullable<decimal> DamgaVerOran { get; set; }
-        public string DonemBasi1DilimGelirVergisi { get; set; }
+        public Nullable<decimal> DonemBasi1DilimGelirVergisi { get; set; }
         public Nullable<decimal> GelirVergi1DilimOran { get; set; }
         public Nullable<decimal> GelirVergi1DilimTutar { get; set; }
         public Nullable<decimal> GelirVergi2DilimOran { get; set; }

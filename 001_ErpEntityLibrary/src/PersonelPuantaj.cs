@@ -2,13 +2,10 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class PersonelPuantaj
     {
-        [Key]
-        public int PersonelId { get; set; }
+        public int ID { get; set; }
         public Nullable<decimal> AgiOrani { get; set; }
         public Nullable<decimal> AgiTutari { get; set; }
         public string Avans { get; set; }
@@ -50,6 +47,7 @@ namespace ErpEntityLibrary
         public string NormalKazanc { get; set; }
         public Nullable<decimal> OdenecekTutar { get; set; }
         public Nullable<decimal> OdenmisAgiTutar { get; set; }
+        public Nullable<int> PersonelId { get; set; }
         public string Prim { get; set; }
         public Nullable<int> PuantajKaydiId { get; set; }
         public string RaporGunu { get; set; }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class PersonelVardiya
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace ErpEntityLibrary
         [Key]
         public int ProjeId { get; set; }
         public Nullable<bool> AnaResim { get; set; }
+        public byte[] img1 { get; set; }
     }
 }

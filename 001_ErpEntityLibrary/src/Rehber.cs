@@ -6,6 +6,9 @@ namespace ErpEntityLibrary
     public partial class Rehber
     {
         public int Id { get; set; }
+        public string Adi { get; set; }
+        public string Ilgili { get; set; }
+        public string Kodu { get; set; }
         public Nullable<System.DateTime> SahisDogumTarihi { get; set; }
     }
 }

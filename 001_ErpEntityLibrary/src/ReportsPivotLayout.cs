@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class ReportsPivotLayout
     {
         public int ID { get; set; }
+        public string Adi { get; set; }
     }
 }

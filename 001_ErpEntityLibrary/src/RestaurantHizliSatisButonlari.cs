@@ -8,7 +8,7 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public Nullable<int> ButonNo { get; set; }
         public Nullable<int> MalzemeId { get; set; }
-        public string ResimGoster { get; set; }
-        public string YaziGoster { get; set; }
+        public Nullable<bool> ResimGoster { get; set; }
+        public Nullable<bool> YaziGoster { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class RestaurantMasalar
     {
         public int Id { get; set; }
+        public string Adi { get; set; }
+        public string No { get; set; }
     }
 }

@@ -2,12 +2,10 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class RiskAnalizDetayi
     {
-        [Key]
-        public int RiskAnalizId { get; set; }
+        public int Id { get; set; }
+        public Nullable<int> RiskAnalizId { get; set; }
     }
 }

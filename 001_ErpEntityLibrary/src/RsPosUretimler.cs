@@ -14,6 +14,7 @@ namespace ErpEntityLibrary
         public string IslemTipiAciklamasi { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<int> PersonelSayisi { get; set; }
+        public string RsPosNo { get; set; }
         public Nullable<int> Rsprj_Ref { get; set; }
         public Nullable<bool> SonAsama { get; set; }
         public Nullable<decimal> ToplamDk { get; set; }

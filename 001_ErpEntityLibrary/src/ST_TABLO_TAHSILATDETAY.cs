@@ -8,6 +8,7 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string BANKA { get; set; }
         public string BANKAKOD { get; set; }
+        public Nullable<int> FISID { get; set; }
         public string HESAPNO { get; set; }
         public string NETSISFISNO { get; set; }
         public string ODEMEYER { get; set; }

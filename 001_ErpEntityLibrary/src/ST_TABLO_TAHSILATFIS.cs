@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class ST_TABLO_TAHSILATFIS
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string ACIKLAMA { get; set; }
         public Nullable<System.DateTime> AKTARIMZAMAN { get; set; }
         public string CARIKOD { get; set; }

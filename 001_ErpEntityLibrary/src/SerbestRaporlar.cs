@@ -15,7 +15,7 @@ namespace ErpEntityLibrary
         public string KlasorAdi { get; set; }
         public Nullable<int> RaporTipi { get; set; }
         public string RaporTipiAdi { get; set; }
-        public string Simge { get; set; }
+        public byte[] Simge { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> SorguId { get; set; }
     }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class SevkiyatTurleri
     {
         public int Id { get; set; }
+        public string Adi { get; set; }
     }
 }

@@ -14,12 +14,16 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Borc { get; set; }
         public string CekBorclu { get; set; }
         public Nullable<int> CekId { get; set; }
+        public string CekNo { get; set; }
+        public string CekOdemeYeri { get; set; }
+        public string CekVade { get; set; }
         public Nullable<int> Durumu { get; set; }
         public Nullable<System.DateTime> DuzenlemeTarihi { get; set; }
         public string Duzenleyen { get; set; }
         public string EkAciklama { get; set; }
         public Nullable<System.DateTime> EklemeTarihi { get; set; }
         public string Ekleyen { get; set; }
+        public string EskiDevirSicilAdi { get; set; }
         public Nullable<decimal> FaizOrani { get; set; }
         public Nullable<decimal> FaizTutari { get; set; }
         public Nullable<bool> GecikmeCezasi { get; set; }
@@ -34,12 +38,17 @@ namespace ErpEntityLibrary
         public Nullable<int> PlasiyerId { get; set; }
         public Nullable<int> PosId { get; set; }
         public Nullable<int> ProjeId { get; set; }
+        public Nullable<decimal> SenetBorclu { get; set; }
         public Nullable<int> SenetId { get; set; }
+        public string SenetNo { get; set; }
+        public string SenetOdemeYeri { get; set; }
+        public string SenetVade { get; set; }
         public Nullable<int> SicilId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public string TopluAtamaId { get; set; }
         public Nullable<int> TopluOdemeFisId { get; set; }
+        public string Tur { get; set; }
         public Nullable<decimal> Tutar { get; set; }
     }
 }

@@ -16,6 +16,7 @@ namespace ErpEntityLibrary
         public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<bool> GizliBelge { get; set; }
         public string No { get; set; }
+        public string Ozelkod { get; set; }
         public Nullable<int> PlasiyerId { get; set; }
         public Nullable<int> ProjeId { get; set; }
         public Nullable<int> SicilId { get; set; }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class SicilKartlariAile
     {
         public int Id { get; set; }
+        public string Adi { get; set; }
+        public string Soyadi { get; set; }
     }
 }

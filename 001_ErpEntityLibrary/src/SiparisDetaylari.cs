@@ -48,6 +48,10 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Isk5Tutar { get; set; }
         public Nullable<decimal> Isk6 { get; set; }
         public Nullable<decimal> Isk6Tutar { get; set; }
+        public string Isk7 { get; set; }
+        public Nullable<decimal> Isk7Tutar { get; set; }
+        public string Isk8 { get; set; }
+        public Nullable<decimal> Isk8Tutar { get; set; }
         public Nullable<decimal> IskTutari { get; set; }
         public Nullable<int> IsTanimId { get; set; }
         public Nullable<bool> KalemSevkIptal { get; set; }
@@ -57,6 +61,7 @@ namespace ErpEntityLibrary
         public Nullable<bool> KarmaKoliKalemi { get; set; }
         public Nullable<System.DateTime> KayitTarihi { get; set; }
         public Nullable<decimal> Kdv { get; set; }
+        public Nullable<decimal> KdvMuafiyetKodu { get; set; }
         public Nullable<decimal> KdvOran { get; set; }
         public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Masraf { get; set; }
@@ -79,6 +84,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> OlcuW { get; set; }
         public Nullable<int> PlasiyerId { get; set; }
         public Nullable<int> ProjeId { get; set; }
+        public Nullable<int> RenkId { get; set; }
         public Nullable<bool> RezerveEdilsin { get; set; }
         public Nullable<int> SiparisId { get; set; }
         public string SirketKodu { get; set; }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class SiparisGenel
     {
         public int Id { get; set; }
+        public string PlanlamaFisNo { get; set; }
+        public Nullable<int> SiparisGuId { get; set; }
     }
 }

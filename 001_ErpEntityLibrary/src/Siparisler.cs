@@ -10,26 +10,51 @@ namespace ErpEntityLibrary
         [Key]
         public int SiparisId { get; set; }
         public string Aciklama { get; set; }
+        public string Adres { get; set; }
         public Nullable<int> AmbarId { get; set; }
+        public Nullable<int> AracId { get; set; }
+        public string AracKg { get; set; }
+        public string AracM3 { get; set; }
+        public string BankaAdi { get; set; }
+        public string BankaDigerAciklama { get; set; }
+        public string BankaHesapNo { get; set; }
+        public string BankaIbanNo { get; set; }
+        public string BankaSubeNo { get; set; }
+        public string BankaSubesi { get; set; }
+        public string BankaSwiftCode { get; set; }
         public string BelgeNo { get; set; }
-        public string Birlestirilmis { get; set; }
+        public Nullable<bool> Birlestirilmis { get; set; }
         public Nullable<int> BirlestirilmisSiparisId { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<decimal> Brut { get; set; }
-        public int CariId { get; set; }
+        public Nullable<int> CariId { get; set; }
         public Nullable<int> CariSubeId { get; set; }
         public Nullable<int> CariZiyaretId { get; set; }
         public Nullable<int> DinamikNumaraSablonuId { get; set; }
         public Nullable<bool> DisTicaret { get; set; }
+        public string DolulukYuzde { get; set; }
         public Nullable<decimal> DovizGenelToplam { get; set; }
         public Nullable<decimal> DovizKuru { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<int> Durumu { get; set; }
+        public string DuzeltenKullaniciAdiSoyadi { get; set; }
+        public Nullable<int> DuzeltenKullaniciId { get; set; }
         public Nullable<System.DateTime> DuzeltmeZamani { get; set; }
+        public string EkBelge1 { get; set; }
+        public string EkBelge2 { get; set; }
+        public string EkBelge3 { get; set; }
+        public string EkBelge4 { get; set; }
+        public string EkBelge5 { get; set; }
         public Nullable<decimal> EkKdv { get; set; }
         public Nullable<System.DateTime> EklemeZamani { get; set; }
         public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }
+        public string FinansUretilebilir { get; set; }
+        public Nullable<System.DateTime> FinansUretilebilirOnayZamani { get; set; }
+        public string FinansYuklenebilir { get; set; }
+        public Nullable<System.DateTime> FinansYuklenebilirOnayZamani { get; set; }
+        public Nullable<decimal> GenelIndirimOran { get; set; }
+        public Nullable<decimal> GenelIndirimTutar { get; set; }
         public Nullable<int> GenelIsk1 { get; set; }
         public Nullable<int> GenelIsk2 { get; set; }
         public Nullable<int> GenelIsk3 { get; set; }
@@ -42,12 +67,17 @@ namespace ErpEntityLibrary
         public Nullable<bool> Goruntulenmedi { get; set; }
         public Nullable<bool> Ihracat { get; set; }
         public Nullable<int> IhracatId { get; set; }
+        public string IhracatOlustu { get; set; }
+        public string Ilce { get; set; }
         public Nullable<decimal> Isk { get; set; }
         public Nullable<System.DateTime> IstenilenTeslimTarihi { get; set; }
         public Nullable<bool> Ithalat { get; set; }
         public Nullable<int> IthalatId { get; set; }
+        public string IthalatOlustu { get; set; }
         public Nullable<decimal> KarZarar { get; set; }
         public Nullable<decimal> Kdv { get; set; }
+        public string Latide { get; set; }
+        public string Longutude { get; set; }
         public Nullable<bool> MailGonderildi { get; set; }
         public Nullable<bool> MailGonderildiYonetim { get; set; }
         public Nullable<System.DateTime> MailGonderimTarihi { get; set; }
@@ -60,31 +90,94 @@ namespace ErpEntityLibrary
         public Nullable<bool> MobilFatura { get; set; }
         public Nullable<bool> MobilSiparis { get; set; }
         public Nullable<System.DateTime> MobilSistemeGelisTarihi { get; set; }
+        public Nullable<decimal> NavlunTutar { get; set; }
         public Nullable<decimal> Net { get; set; }
         public string No { get; set; }
         public Nullable<int> OdemeGun { get; set; }
         public Nullable<int> OdemeGunu { get; set; }
+        public string OdemeOnayGerekli { get; set; }
+        public string OdemeOnayladi { get; set; }
+        public string OdemeOnaylayan { get; set; }
+        public Nullable<System.DateTime> OdemeOnayZamani { get; set; }
         public Nullable<System.DateTime> OdemePlanlananTarih { get; set; }
         public Nullable<bool> OdemePlanlandi { get; set; }
+        public string OdemeSekliDetayi { get; set; }
+        public Nullable<int> OdemeTipi { get; set; }
+        public Nullable<int> OdemeTipId { get; set; }
+        public Nullable<int> OdemeTipiId { get; set; }
         public Nullable<bool> OnayGerekli { get; set; }
         public Nullable<bool> Onaylandi { get; set; }
         public string Onaylayan { get; set; }
         public Nullable<System.DateTime> OnayTarihi { get; set; }
+        public string OncelikDurum { get; set; }
+        public Nullable<int> OncelikDurumTuru { get; set; }
+        public Nullable<int> OncelikSira { get; set; }
         public string Ozelkod { get; set; }
         public string PazarYeriId { get; set; }
         public Nullable<int> PazarYeriTipi { get; set; }
+        public Nullable<System.DateTime> PlanlananDepoCikisZamani { get; set; }
+        public Nullable<System.DateTime> PlanlananGumrukCikisZamani { get; set; }
         public Nullable<int> PlasiyerId { get; set; }
+        public string PostaKodu { get; set; }
         public Nullable<bool> RezerveEdilsin { get; set; }
+        public string Sehir { get; set; }
+        public string SevkEdilemez { get; set; }
+        public string SevkEdilemezNotu { get; set; }
+        public string SevkiyatDisTicaretNotu { get; set; }
+        public Nullable<System.DateTime> SevkPlanlamaZamani { get; set; }
+        public string SevkPlanlayan { get; set; }
+        public Nullable<decimal> SigortaTutari { get; set; }
+        public string SiparisDurumunda { get; set; }
         public string SirketKodu { get; set; }
+        public string SurecDepertman { get; set; }
+        public string SurecDepertmanAdi { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
+        public string TasimaSekli { get; set; }
+        public string TasimaSekliAciklama { get; set; }
+        public string TeklifDurumunda { get; set; }
         public Nullable<int> TeklifId { get; set; }
+        public string Tel { get; set; }
+        public Nullable<System.DateTime> TerminTarihi { get; set; }
         public string TeslimAciklamasi { get; set; }
+        public string TeslimAdres { get; set; }
+        public string TeslimatSekli { get; set; }
+        public string TeslimatSekliAciklama { get; set; }
+        public string TeslimCariAdi { get; set; }
+        public string TeslimEdildiKapandi { get; set; }
+        public string TeslimEdilecekGumrukKapisi { get; set; }
+        public string TeslimEdilecekYer { get; set; }
+        public string TeslimTelNo { get; set; }
+        public string TeslimUlke { get; set; }
+        public string TeslimVergiNo { get; set; }
         public Nullable<decimal> TevfikatTutar { get; set; }
+        public string TicariProgramAktarildi { get; set; }
+        public string TicariProgramFisNo { get; set; }
+        public Nullable<decimal> ToplamKg { get; set; }
+        public Nullable<decimal> ToplamM3 { get; set; }
+        public string turleri { get; set; }
         public Nullable<short> Turu { get; set; }
+        public string Ulke { get; set; }
+        public Nullable<int> UretimDurumTuru { get; set; }
+        public Nullable<bool> UretimDurumu { get; set; }
         public string UretimPlanAciklamasi { get; set; }
+        public Nullable<System.DateTime> UretimPlanlamaZamani { get; set; }
+        public string UretimPlanlananBaslama { get; set; }
+        public string UretimPlanlananBitirme { get; set; }
+        public string UretimPlanlandi { get; set; }
+        public string UretimPlanlayan { get; set; }
+        public Nullable<System.DateTime> UretimTamamlanmaTarihi { get; set; }
         public Nullable<System.DateTime> Vade { get; set; }
+        public string VergiNo { get; set; }
         public Nullable<int> YazdirlimaSayisi { get; set; }
         public Nullable<System.DateTime> YazdirmaZamani { get; set; }
+        public string YeniCariHesap { get; set; }
         public string YetkiKodu { get; set; }
+        public string YonetimOnayladi { get; set; }
+        public string YonetimOnaylayan { get; set; }
+        public Nullable<System.DateTime> YonetimOnayZamani { get; set; }
+        public string YurtDisiSevkiyatFirması { get; set; }
+        public Nullable<decimal> YurtDisiSevkiyatTutari { get; set; }
+        public string YurtIciSevkiyatFirması { get; set; }
+        public Nullable<decimal> YurtIciSevkiyatTutari { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace ErpEntityLibrary
     public partial class SirketBankaHesaplari
     {
         public int Id { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string Aciklama { get; set; }
         public string Birim { get; set; }
-        public Nullable<int> BrmCarpan { get; set; }
+        public Nullable<decimal> BrmCarpan { get; set; }
         public Nullable<short> BrmSira { get; set; }
         public string DosyaAdi { get; set; }
         public Nullable<int> FaturaId { get; set; }

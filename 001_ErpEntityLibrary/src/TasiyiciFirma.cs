@@ -9,6 +9,7 @@ namespace ErpEntityLibrary
         public string Adi { get; set; }
         public Nullable<bool> Aktif { get; set; }
         public string Kodu { get; set; }
+        public string OnTanimliTasiciPersonelKodu { get; set; }
         public string SirketKodu { get; set; }
         public string VergiNo { get; set; }
     }

@@ -58,7 +58,7 @@ namespace ErpEntityLibrary
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<decimal> TevfikatTutar { get; set; }
-        public Nullable<short> Turu { get; set; }
+        public Nullable<int> Turu { get; set; }
         public Nullable<System.DateTime> Vade { get; set; }
         public string YetkiKodu { get; set; }
     }

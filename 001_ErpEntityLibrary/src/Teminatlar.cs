@@ -10,6 +10,7 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> Bitis { get; set; }
         public Nullable<int> Durumu { get; set; }
         public Nullable<int> TeminatSekli { get; set; }
+        public Nullable<decimal> Tutar { get; set; }
         public Nullable<int> VerenCariId { get; set; }
         public Nullable<int> VerilenCariId { get; set; }
     }

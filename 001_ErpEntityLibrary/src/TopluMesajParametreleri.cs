@@ -9,8 +9,10 @@ namespace ErpEntityLibrary
         public string CariMesajDizaynı { get; set; }
         public string FaturalarGonderilecekMail { get; set; }
         public string MailAdresi { get; set; }
+        public string MailBccAdresi { get; set; }
         public string MailKullaniciAdi { get; set; }
         public string MailParola { get; set; }
+        public string MailPort { get; set; }
         public Nullable<bool> MailSsl { get; set; }
         public string MailSunucu { get; set; }
         public Nullable<bool> MailUseDefaultCredentials { get; set; }

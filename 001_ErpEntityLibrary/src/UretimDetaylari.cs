@@ -2,13 +2,10 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class UretimDetaylari
     {
-        [Key]
-        public int UretimId { get; set; }
+        public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
@@ -29,5 +26,6 @@ namespace ErpEntityLibrary
         public Nullable<decimal> SonStok { get; set; }
         public Nullable<decimal> ToplamRezerveStok { get; set; }
         public Nullable<int> Turu { get; set; }
+        public Nullable<int> UretimId { get; set; }
     }
 }

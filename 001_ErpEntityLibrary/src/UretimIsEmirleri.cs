@@ -8,8 +8,10 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
+        public string AmbarSevkEdildi { get; set; }
         public Nullable<decimal> AnaBrmOrani { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
+        public string BelgeNo { get; set; }
         public string BolumKodu { get; set; }
         public string Brm { get; set; }
         public Nullable<decimal> BrmCarpani { get; set; }
@@ -19,6 +21,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> HammaddeTutari { get; set; }
         public Nullable<decimal> IscilikTutari { get; set; }
         public int IsEmriId { get; set; }
+        public string KaliteKontrolEdildi { get; set; }
         public Nullable<int> KaliteKontrolId { get; set; }
         public string KaliteKontrolSorumlusu { get; set; }
         public Nullable<bool> Kapatildi { get; set; }
@@ -28,15 +31,18 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<bool> MiktarBasinaLotveKaliteKontrololsun { get; set; }
         public string No { get; set; }
+        public Nullable<bool> OperasyonDurumu { get; set; }
         public Nullable<bool> OrtakRecete { get; set; }
         public Nullable<int> OrtakReceteKalemId { get; set; }
         public string Ozelkod { get; set; }
         public Nullable<System.DateTime> PlanlananBaslangicTarihi { get; set; }
         public Nullable<System.DateTime> PlanlananBitisTarihi { get; set; }
+        public string Planlandi { get; set; }
         public Nullable<int> ReceteId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<decimal> ToplamTutar { get; set; }
+        public string Uretildi { get; set; }
         public string UretimMuduru { get; set; }
         public string UretimYapan1 { get; set; }
         public string UretimYapan2 { get; set; }

@@ -9,7 +9,7 @@ namespace ErpEntityLibrary
         public string Aciklama { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
         public string Birimi { get; set; }
-        public Nullable<int> BrmCarpani { get; set; }
+        public Nullable<decimal> BrmCarpani { get; set; }
         public Nullable<int> BrmSira { get; set; }
         public Nullable<decimal> FifoBrmMaliyet { get; set; }
         public string FifoFaturalar { get; set; }

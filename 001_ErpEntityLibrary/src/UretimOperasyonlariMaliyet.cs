@@ -6,7 +6,9 @@ namespace ErpEntityLibrary
     public partial class UretimOperasyonlariMaliyet
     {
         public int Id { get; set; }
+        public string Adi { get; set; }
         public Nullable<decimal> DkBasiMaliyet { get; set; }
+        public string No { get; set; }
         public string SirketKodu { get; set; }
     }
 }

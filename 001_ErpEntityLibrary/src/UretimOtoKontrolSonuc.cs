@@ -8,6 +8,8 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public Nullable<int> AsamaId { get; set; }
         public string DetayliNot { get; set; }
+        public Nullable<int> IsEmriId { get; set; }
+        public string KontrolEdenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> UretimSeriLotId { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class UretimReceteAmbalaj
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Aciklama { get; set; }
         public string AmbalajAdi { get; set; }
         public Nullable<int> AmbarId { get; set; }

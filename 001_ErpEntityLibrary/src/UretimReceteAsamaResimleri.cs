@@ -6,6 +6,8 @@ namespace ErpEntityLibrary
     public partial class UretimReceteAsamaResimleri
     {
         public int ID { get; set; }
+        public string GrupAdi { get; set; }
+        public byte[] img1 { get; set; }
         public Nullable<int> UretimReceteAsamaId { get; set; }
     }
 }

@@ -6,8 +6,10 @@ namespace ErpEntityLibrary
     public partial class UretimReceteCikanYanUrunler
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
+        public string BolumKodu { get; set; }
         public string Brm { get; set; }
         public Nullable<decimal> BrmCarpani { get; set; }
         public Nullable<int> BrmSira { get; set; }

@@ -5,7 +5,7 @@ namespace ErpEntityLibrary
     
     public partial class UretimReceteGiderleri
     {
-        public int Id { get; set; }
+        public int ID { get; set; }
         public string Aciklama { get; set; }
         public string BolumKodu { get; set; }
         public string Brm { get; set; }

@@ -49,6 +49,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> KomisyonOran { get; set; }
         public Nullable<decimal> KomisyonTutar { get; set; }
         public Nullable<bool> Kullanimda { get; set; }
+        public string MAdi { get; set; }
         public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public string No { get; set; }

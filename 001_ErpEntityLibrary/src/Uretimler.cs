@@ -13,6 +13,7 @@ namespace ErpEntityLibrary
         public Nullable<int> AmbarId { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
         public Nullable<System.DateTime> BaslangicTarihi { get; set; }
+        public string BelgeNo { get; set; }
         public Nullable<bool> BilesenUretimi { get; set; }
         public Nullable<System.DateTime> BitisTarihi { get; set; }
         public string BolumKodu { get; set; }
@@ -29,7 +30,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> KarTutar { get; set; }
         public string KKontDolumPaketNo { get; set; }
         public string KKontTankDepoNo { get; set; }
-        public int MalzemeId { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Masraf1Tutar { get; set; }
         public Nullable<decimal> Masraf2Tutar { get; set; }
         public Nullable<decimal> Miktar { get; set; }

@@ -2,13 +2,10 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class UrunAgaciMaliyetGecmisi
     {
-        [Key]
-        public int UrunAgaciId { get; set; }
+        public int Id { get; set; }
         public Nullable<decimal> GuncelBrmMaliyeti { get; set; }
         public Nullable<decimal> GuncelBrmMaliyetiEur { get; set; }
         public Nullable<decimal> GuncelBrmMaliyetiUsd { get; set; }
@@ -16,5 +13,6 @@ namespace ErpEntityLibrary
         public string MaliyetTuru { get; set; }
         public Nullable<decimal> MalzemeMaliyeti { get; set; }
         public Nullable<decimal> OperasyonMaliyeti { get; set; }
+        public Nullable<int> UrunAgaciId { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> AnaMiktar { get; set; }
         public Nullable<System.DateTime> BaslangicTarihi { get; set; }
         public string Birim { get; set; }
-        public Nullable<int> BirimCarpan { get; set; }
+        public Nullable<decimal> BirimCarpan { get; set; }
         public Nullable<int> BirimSira { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<System.DateTime> EklemeTarihi { get; set; }

@@ -17,5 +17,6 @@ namespace ErpEntityLibrary
         public Nullable<decimal> OperasyonMaliyeti { get; set; }
         public Nullable<int> Sira { get; set; }
         public Nullable<decimal> ToplamMaliyet { get; set; }
+        public Nullable<decimal> ToplamOperasyonSure { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class VaryantDetaylari
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
+        public string Renk { get; set; }
     }
 }

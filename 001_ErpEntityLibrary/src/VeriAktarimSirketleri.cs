@@ -7,5 +7,6 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public string SirketAdi { get; set; }
+        public string SirketKodu { get; set; }
     }
 }

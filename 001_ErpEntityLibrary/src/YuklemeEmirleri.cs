@@ -7,6 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public string Aciklama { get; set; }
+        public string BelgeNo { get; set; }
         public Nullable<int> BelgeSayisi { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<bool> DetayliEmir { get; set; }
@@ -16,8 +17,11 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> EklemeZamani { get; set; }
         public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }
+        public string FaturalanmisSiparisSayisi { get; set; }
+        public string Kapandi { get; set; }
         public string No { get; set; }
         public Nullable<int> NoktaSayisi { get; set; }
+        public string Ozelkod { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> TasiyiciPersonelId { get; set; }

@@ -8,6 +8,7 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> BelgeId { get; set; }
+        public string BelgeNo { get; set; }
         public Nullable<int> BelgeTuru { get; set; }
         public string CariAdi { get; set; }
         public string CariKodu { get; set; }
@@ -19,7 +20,10 @@ namespace ErpEntityLibrary
         public string Mahalle { get; set; }
         public string No { get; set; }
         public string SevkSubeAdi { get; set; }
+        public string SevkSubeIl { get; set; }
+        public string SevkSubeIlce { get; set; }
         public string SevkSubeKodu { get; set; }
+        public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<decimal> Tutar { get; set; }
         public Nullable<System.DateTime> YuklemeTarihi { get; set; }

@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class ZiraatAraziSahiplikSekli
     {
         public int Id { get; set; }
+        public string Adi { get; set; }
         public string SirketKodu { get; set; }
     }
 }

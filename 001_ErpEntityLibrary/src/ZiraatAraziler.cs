@@ -9,6 +9,8 @@ namespace ErpEntityLibrary
         public string Aciklama { get; set; }
         public string AdaNo { get; set; }
         public string ArzTuru { get; set; }
+        public Nullable<System.DateTime> DuzenlemeTarihi { get; set; }
+        public string Duzenleyen { get; set; }
         public Nullable<System.DateTime> EklemeTarihi { get; set; }
         public string Ekleyen { get; set; }
         public string HisseDurumu { get; set; }

@@ -7,6 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<int> ArzTurId { get; set; }
+        public Nullable<decimal> DekarBedeli { get; set; }
         public Nullable<int> Yil { get; set; }
     }
 }

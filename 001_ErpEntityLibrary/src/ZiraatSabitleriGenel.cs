@@ -23,7 +23,7 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> SabitVade { get; set; }
         public Nullable<int> SabitVadeGun { get; set; }
         public Nullable<int> TahsilatEntegreKasaId { get; set; }
-        public string TahsilatlarKasayaEntegreEdilsin { get; set; }
+        public Nullable<bool> TahsilatlarKasayaEntegreEdilsin { get; set; }
         public Nullable<int> VadeSekli { get; set; }
         public Nullable<int> Yil { get; set; }
     }

@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class ZiraatSabitleriHayvan
     {
         public int Id { get; set; }
+        public Nullable<decimal> AdetBedeli { get; set; }
         public Nullable<int> HayvanId { get; set; }
         public Nullable<int> MahalleId { get; set; }
         public Nullable<int> Yil { get; set; }

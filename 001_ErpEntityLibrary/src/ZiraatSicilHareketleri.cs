@@ -10,6 +10,8 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Alacak { get; set; }
         public Nullable<decimal> Borc { get; set; }
         public Nullable<int> Durumu { get; set; }
+        public Nullable<System.DateTime> DuzenlemeTarihi { get; set; }
+        public string Duzenleyen { get; set; }
         public Nullable<System.DateTime> EklemeTarihi { get; set; }
         public string Ekleyen { get; set; }
         public string No { get; set; }

@@ -14,18 +14,33 @@ namespace ErpEntityLibrary
         public string BabaAdi { get; set; }
         public string BagNo { get; set; }
         public string Bucak { get; set; }
+        public string CepTel1 { get; set; }
+        public string CepTel2 { get; set; }
+        public Nullable<System.DateTime> CikisTarihi { get; set; }
         public Nullable<System.DateTime> DogumTarihi { get; set; }
         public string DogumYeri { get; set; }
+        public Nullable<System.DateTime> DuzenlemeTarihi { get; set; }
+        public string Duzenleyen { get; set; }
         public Nullable<System.DateTime> EklemeTarihi { get; set; }
         public string Ekleyen { get; set; }
+        public Nullable<System.DateTime> GirisTarihi { get; set; }
         public string Il { get; set; }
         public string Ilce { get; set; }
+        public Nullable<int> IlceId { get; set; }
+        public string IlKodu { get; set; }
         public string Kodu { get; set; }
         public string Koy { get; set; }
         public Nullable<int> MahalleId { get; set; }
+        public string Ozelkod1 { get; set; }
+        public string Ozelkod2 { get; set; }
+        public string Ozelkod3 { get; set; }
+        public string Ozelkod4 { get; set; }
+        public string Ozelkod5 { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> SonIhbarTarihi { get; set; }
         public string Soyadi { get; set; }
         public string TckNo { get; set; }
+        public string Tel1 { get; set; }
+        public string VergiNo { get; set; }
     }
 }

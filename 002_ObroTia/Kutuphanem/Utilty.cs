@@ -10,7 +10,7 @@ namespace Kutuphanem
     /// </summary>
     public static class Utilty
     {
-        public static void FormAyarlariniRegeditteSakla(string anahtar, Form form, bool konumBoyut)
+        public static void FormAyarlariniRegeditteSakla(string anahtar, Form form, bool konumBoyut = true)
         {
             string yol = @"Software\" + anahtar + @"\" + form.Name;
             regeditislem.reg_yaz(yol, "WindowState", ((int)form.WindowState).ToString());
@@ -20,7 +20,7 @@ namespace Kutuphanem
         }
 
         /// <summary>Restores what FormAyarlariniRegeditteSakla stored; a form never saved keeps its own settings.</summary>
-        public static void FormAyarlariniRegedittenGetir(string anahtar, Form form, bool konumBoyut)
+        public static void FormAyarlariniRegedittenGetir(string anahtar, Form form, bool konumBoyut = true)
         {
             string yol = @"Software\" + anahtar + @"\" + form.Name;
             string[] b = regeditislem.reg_oku(yol, "Bounds").Split(',');

@@ -17,8 +17,6 @@ using System.IO;
 using System.Windows;
 using System.Xml.Serialization;
 using ErpEntityLibrary;
-using static ObroTia.Stok;
-using static ObroTia.CariHareketler;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraMap;
 using DevExpress.XmlViewer;

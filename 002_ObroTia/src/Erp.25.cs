@@ -828,7 +828,7 @@ namespace ObroTia
                     {
                         // Each link is only marked Deleted here, and all of them are removed by
                         // the single SaveChanges below.
-                        datacontext.Entry(OzelHesap).State = EntityState.Deleted;
+                        datacontext.Entry(OzelHesap).State = System.Data.Entity.EntityState.Deleted;
                     }
                     datacontext.SaveChanges();
                 }

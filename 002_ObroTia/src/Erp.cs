@@ -506,7 +506,7 @@ namespace ObroTia
             return null;
             
         }
-        public static string Fatura_Turu_SozelGetir(Int16 turu)
+        public static string Fatura_Turu_SozelGetir(int turu)
         {
             switch (turu)
             {

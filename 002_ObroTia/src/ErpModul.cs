@@ -21,7 +21,7 @@ namespace ObroTia
         /// <summary>
         /// Turns a cash slip type code into its label. Unlisted codes get an empty label.
         /// </summary>
-        public static string KasaFisi_Turu_SozelGetir(Int16 turu)
+        public static string KasaFisi_Turu_SozelGetir(int turu)
         {
             switch (turu)
             {
@@ -100,7 +100,7 @@ namespace ObroTia
         /// <summary>
         /// Turns a bank slip type code into its label. Unlisted codes get an empty label.
         /// </summary>
-        public static string BankaFisi_Turu_SozelGetir(Int16 turu)
+        public static string BankaFisi_Turu_SozelGetir(int turu)
         {
             switch (turu)
             {
@@ -179,7 +179,7 @@ namespace ObroTia
         #endregion
 
         #region Emtia Fişi İşlemleri
-        public static string EmtiaFisi_Turu_SozelGetir(Int16 turu)
+        public static string EmtiaFisi_Turu_SozelGetir(int turu)
         {
             switch (turu)
             {
@@ -263,7 +263,7 @@ namespace ObroTia
         #endregion
 
         #region Malzeme Fişi İşlemleri
-        public static string MalzemeFisi_Turu_SozelGetir(Int16 turu)
+        public static string MalzemeFisi_Turu_SozelGetir(int turu)
         {
             switch (turu)
             {
@@ -350,7 +350,7 @@ namespace ObroTia
         #endregion
 
         #region Cari Hesap Fişi İşlemleri
-        public static string CariFisi_Turu_SozelGetir(Int16 turu)
+        public static string CariFisi_Turu_SozelGetir(int turu)
         {
             switch (turu)
             {
@@ -388,7 +388,7 @@ namespace ObroTia
         #endregion
 
         #region Sipariş Fişi İşlemleri
-        public static string SiparisFisi_Turu_SozelGetir(Int16 turu)
+        public static string SiparisFisi_Turu_SozelGetir(int turu)
         {
             switch (turu)
             {
@@ -409,7 +409,7 @@ namespace ObroTia
         #endregion
 
         #region Teklif Fişi İşlemleri
-        public static string TeklifFisi_Turu_SozelGetir(Int16 turu)
+        public static string TeklifFisi_Turu_SozelGetir(int turu)
         {
             switch (turu)
             {
@@ -695,7 +695,7 @@ namespace ObroTia
         }
 
 
-        public static string Senet_Turu_SozelGetir(Int16 turu)
+        public static string Senet_Turu_SozelGetir(int turu)
         {
 
             switch (turu)
@@ -993,7 +993,7 @@ namespace ObroTia
         }
         #endregion
         #region Muhasebe Fişi İşlemleri
-        public static string MuhasebeFisi_Turu_SozelGetir(Int16 turu)
+        public static string MuhasebeFisi_Turu_SozelGetir(int turu)
         {
             switch (turu)
             {

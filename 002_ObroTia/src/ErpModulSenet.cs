@@ -314,7 +314,7 @@ namespace ObroTia
                     }
                     Sonuc = cekbordro.ID;
                     // .Value relies on Tutar and Tarih having been set on the slip above.
-                    Erp.LogEkle("Senet Banka Tahsil Bordrosu Ekledi.Api. Fiş No " + cekbordro.No + " Tutar: " + cekbordro.Tutar.Value.ToString("N2") + " Tarih " + cekbordro.Tarih.Value.ToShortDateString(), "", Erp.Modul.CekSenet, Erp.IslemTuru.Bordro, cekbordro.ID);
+                    Erp.LogEkle("Senet Banka Tahsil Bordrosu Ekledi.Api. Fiş No " + cekbordro.No + " Tutar: " + cekbordro.Tutar.Value.ToString("N2") + " Tarih " + cekbordro.Tarih.Value.ToShortDateString(), "", (int)Erp.Modul.CekSenet, (int)Erp.IslemTuru.Bordro, cekbordro.ID);
                 }
             }
             catch (Exception H8)

@@ -62,13 +62,13 @@ namespace ObroTia
                         {
                             // Marked rows are removed by the next SaveChanges, together with the
                             // other pending changes.
-                            db.Entry(detay).State = EntityState.Deleted;
+                            db.Entry(detay).State = System.Data.Entity.EntityState.Deleted;
                         }
 
                         var Detay2 = db.MuhasebeEnflasyonDuzeltmeTakibi.Where(det => det.IlgiliFisId == FisId);
                         foreach (var detay in Detay2.ToList())
                         {
-                            db.Entry(detay).State = EntityState.Deleted;
+                            db.Entry(detay).State = System.Data.Entity.EntityState.Deleted;
                         }
 
                         // Each branch saves at once. That save also commits the line and
@@ -137,13 +137,13 @@ namespace ObroTia
                                 var Detay1 = db.MuhasebeFisDetaylari.Where(det => det.FisId == FisId);
                                 foreach (var detay in Detay1.ToList())
                                 {
-                                    db.Entry(detay).State = EntityState.Deleted;
+                                    db.Entry(detay).State = System.Data.Entity.EntityState.Deleted;
                                 }
 
                                 var Detay2 = db.MuhasebeEnflasyonDuzeltmeTakibi.Where(det => det.IlgiliFisId == FisId);
                                 foreach (var detay in Detay2.ToList())
                                 {
-                                    db.Entry(detay).State = EntityState.Deleted;
+                                    db.Entry(detay).State = System.Data.Entity.EntityState.Deleted;
                                 }
 
                                 Erp.LogEkle("Muhasebe Fişi Sildi. Fiş No " + MuhasebeFisi.No + " Tutar: " + MuhasebeFisi.Tutar.Value.ToString("N2") + " Tarih " + MuhasebeFisi.Tarih.Value.ToShortDateString(), "", 11, 1, MuhasebeFisi.Id, true, false, false);

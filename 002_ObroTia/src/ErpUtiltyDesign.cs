@@ -7,7 +7,6 @@ using System;
 using System.Linq;
 using System.Management;
 using System.Windows.Forms;
-using static ObroTia.FormOteller.FormGelirGidersUpdate.GelirGiderController;
 using static System.Windows.Forms.LinkLabel;
 using DevExpress.XtraEditors.Mask;
 using Microsoft.SqlServer.Server;
@@ -22,10 +21,8 @@ using DevExpress.XtraEditors.Repository;
 using RestSharp;
 using DevExpress.XtraMap.Native;
 using System.Transactions;
-using ObroTia.Class;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraPrinting.Native;
-using ObroTia.FormOteller.FormEvents;
 
 namespace ObroTia
 {

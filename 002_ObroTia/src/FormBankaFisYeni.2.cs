@@ -58,7 +58,7 @@ namespace ObroTia
                 // Alacak 200 give 300.
                 var banks = erp.BankaHesaplari
                                 .Where(bankhesap => bankhesap.SirketKodu == FormMenu.SirketNo
-                       && HesapTurleri.Contains(bankhesap.HesapTuru))
+                       && HesapTurleri.Contains((int)bankhesap.HesapTuru))
                     .SelectMany(bankhesap => erp.BankaHareketleri
                         .Where(har => har.BankaId == bankhesap.ID && har.SirketKodu == FormMenu.SirketNo)
                         .DefaultIfEmpty()

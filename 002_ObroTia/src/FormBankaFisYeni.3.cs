@@ -27,12 +27,12 @@ namespace ObroTia
                                     join har in erp.CariHareketleri on m.CariId equals har.CariId into a
                                     from hareket in a.DefaultIfEmpty()
                                     where m.SirketKodu == FormMenu.SirketNo
-                                    group hareket by m.CariId into grp
+                                    group hareket by new { m.CariId, m.Adi, m.Kodu } into grp
                                     select new
                                     {
 
-                                        m.Adi,
-                                        m.Kodu,
+                                        grp.Key.Adi,
+                                        grp.Key.Kodu,
                                         Bakiye = grp.Sum(x => x.Borc - x.Alacak)
                                     };
 

@@ -9,6 +9,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraTreeList;
+using ErpEntityLibrary;
 using Kutuphanem;
 using RestSharp;
 using System;

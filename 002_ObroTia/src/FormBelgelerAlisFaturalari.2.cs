@@ -331,7 +331,7 @@ namespace ObroTia
                     // is converted into.
                     frm.gelenkopya = true;
                     frm.Kopyaladonustur = true;
-                    frm.KopyalaDonusturulecekgelenbelgeturu = FormBelgeYeni.Belgeler.ToptanSatis_Fatura_Iade;
+                    frm.KopyalaDonusturulecekgelenbelgeturu = 3; // Toptan Satış İade Faturası
                     frm.Show();
                 }
                 catch
@@ -356,7 +356,7 @@ namespace ObroTia
                     frm.MdiParent = frmana;
                     frm.gelenkopya = true;
                     frm.Kopyaladonustur = true;
-                    frm.KopyalaDonusturulecekgelenbelgeturu = FormBelgeYeni.Belgeler.MalAlim_Fatura;
+                    frm.KopyalaDonusturulecekgelenbelgeturu = 1; // Alım Faturası
                     frm.Show();
                 }
                 catch
@@ -381,7 +381,7 @@ namespace ObroTia
                     frm.MdiParent = frmana;
                     frm.gelenkopya = true;
                     frm.Kopyaladonustur = true;
-                    frm.KopyalaDonusturulecekgelenbelgeturu = FormBelgeYeni.Belgeler.MalAlim_Fatura_Iade;
+                    frm.KopyalaDonusturulecekgelenbelgeturu = 6; // Alım İade Faturası
                     frm.Show();
                 }
                 catch
@@ -407,7 +407,7 @@ namespace ObroTia
                     frm.MdiParent = frmana;
                     frm.gelenkopya = true;
                     frm.Kopyaladonustur = true;
-                    frm.KopyalaDonusturulecekgelenbelgeturu = FormBelgeYeni.Belgeler.ToptanSatis_Fatura;
+                    frm.KopyalaDonusturulecekgelenbelgeturu = 8; // Toptan Satış Faturası
                     frm.Show();
                 }
                 catch

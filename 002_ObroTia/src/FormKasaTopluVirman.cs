@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Media;
 using System.Windows.Forms;
+using Kutuphanem;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -163,7 +164,7 @@ namespace ObroTia
 
                     // Window settings always go to the registry, whichever store holds the grid
                     // layout.
-                    ObroTia.Kutuphanem.Utilty.FormAyarlariniRegeditteSakla(@"EvroRel\ErpEntity", this, true);
+                    Kutuphanem.Utilty.FormAyarlariniRegeditteSakla(@"EvroRel\ErpEntity", this, true);
                 }
                 else
                 {
@@ -188,7 +189,7 @@ namespace ObroTia
                         gridViewliste.RestoreLayoutFromRegistry(regkey, lo);
                     }
 
-                    ObroTia.Kutuphanem.Utilty.FormAyarlariniRegedittenGetir(@"EvroRel\ErpEntity", this, true);
+                    Kutuphanem.Utilty.FormAyarlariniRegedittenGetir(@"EvroRel\ErpEntity", this, true);
                 }
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Kutuphanem.digerformlar;
 using ErpEntityLibrary;
 using DevExpress.XtraBars.Ribbon.Gallery;
 using DevExpress.XtraGrid.Columns;
@@ -10,7 +9,6 @@ using Kutuphanem;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Kutuphanem.rapor;
 using System.Data;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Card;

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using ErpEntityLibrary;
 using Kutuphanem;
 using System.Data.Entity;
-using Kutuphanem.Report_Events;
 
 namespace ObroTia
 {    

@@ -10,10 +10,8 @@ using System.Data;
 using ErpEntityLibrary;
 using ObroTia.ModulDepo;
 using ObroTia.ModulDinamikEntegrasyon;
-using ObroTia.ModulRehber;
 using ObroTia.ModulMalzeme;
 using ObroTia.ModulMalzemeVaryant;
-using ObroTia.ModulSirketYonetimi;
 using ObroTia.ModulUrunAgaci;
 using ObroTia.ModulUrunAgaci.MaliyetHesaplama;
 

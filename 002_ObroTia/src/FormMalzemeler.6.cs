@@ -17,7 +17,6 @@ using System.Net.Mime;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraBars;
 using static Kutuphanem.RizaGlobal;
-using ObroTia.ModulCari;
 using ObroTia.ModulMalzeme;
 using ObroTia.ModulMalzemeVaryant;
 using ObroTia.ModulUrunAgaci;

@@ -423,7 +423,7 @@ namespace ObroTia
         ///
         ///Ziraat Modulu
         public static FormAraziSahiplikTuru frmAraziSahiplikSekli;
-        public static FormSiciller frmZiraatSiciller;
+        public static ModulKooperatif.FormSiciller frmZiraatSiciller;
         public static FormAraziArzTurleri frmArzTurleri;
         public static FormMahalle frmMahalle;
         public static ModulZiraat.FormZiraatSabitleri frmZiraatSabitleri;
@@ -889,7 +889,7 @@ namespace ObroTia
             {
                 if (frmZiraatSiciller == null)
                 {
-                    frmZiraatSiciller = new FormSiciller();
+                    frmZiraatSiciller = new ModulKooperatif.FormSiciller();
                 }
                 else
                 {

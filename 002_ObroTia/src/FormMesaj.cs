@@ -86,6 +86,11 @@ namespace ObroTia
             return ShowBox(mesaj, baslik, sure, TurRengi(tur), tur);
         }
 
+        public static string ShowBox(string mesaj, string baslik, int sure)
+        {
+            return ShowBox(mesaj, baslik, sure, MesajTuru.Bilinmeyen);
+        }
+
         public static string ShowBox(string mesaj, string baslik, MesajTuru tur)
         {
             return ShowBox(mesaj, baslik, 0, tur);

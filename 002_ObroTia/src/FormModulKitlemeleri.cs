@@ -16,7 +16,6 @@ using System.Data.Entity;
 using System.Drawing.Imaging;
 using System.IO;
 using Kutuphanem;
-using Kutuphanem.Dashboard;
 
 namespace ObroTia
 {

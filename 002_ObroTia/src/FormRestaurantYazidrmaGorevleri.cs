@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.IO;
-using Kutuphanem.FaturaBilgileri;
 using DevExpress.XtraNavBar;
 using System.Data.Entity;
 using ObroTia.Raporlar;

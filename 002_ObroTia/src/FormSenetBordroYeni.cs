@@ -271,7 +271,7 @@ namespace ObroTia
             // The negation binds to the nullable flag before the null check, so a null setting
             // becomes null and then false, and filters are kept. Only an explicit false clears the
             // active filter before the layout is saved or restored.
-            if (!FormMenu.AktifKullanici.FormFiltreleriSakla ?? false)
+            if (!FormMenu.AktifKullanici.FormFiltreleriSakla)
             {
                 gridViewKalemler.ActiveFilter.Clear();
             }

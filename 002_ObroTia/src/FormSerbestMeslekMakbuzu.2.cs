@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Kutuphanem;
-using Kutuphanem.Veritabani;
 using ErpEntityLibrary;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;

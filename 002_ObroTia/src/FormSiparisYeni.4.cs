@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraSpreadsheet.Commands;
-using ObroTia.Datasetler;
 using ErpEntityLibrary;
 using Kutuphanem;
 using MySql.Data.MySqlClient;
@@ -22,7 +21,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using static DevExpress.Utils.Taskbar.Core.TaskbarAssistant;
-using static ObroTia.KutuphaneSinif;
 using Control = System.Windows.Forms.Control;
 
 namespace ObroTia

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using ErpEntityLibrary;
-using FormNumaraSablonlariDinamik;
 using Microsoft.CodeAnalysis.Scripting;
 using Microsoft.CodeAnalysis.Scripting.Hosting;
 using DevExpress.XtraGrid.Views.Base;
@@ -22,7 +21,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static ObroTia.FormTakipPopup;
 using DevExpress.XtraCharts;
 
 namespace ObroTia

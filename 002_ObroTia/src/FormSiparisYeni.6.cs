@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using ObroTia.ErpEntityProcessor;
 using ErpEntityLibrary;
 
 namespace ObroTia

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraScheduler;
-using ObroTia.Resources;
 using ErpEntityLibrary;
 using System.Security.Cryptography.X509Certificates;
 using DevExpress.Spreadsheet.Export;

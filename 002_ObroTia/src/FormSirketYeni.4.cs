@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Kutuphanem.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;

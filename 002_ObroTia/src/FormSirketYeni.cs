@@ -3,8 +3,6 @@ using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ErpEntityLibrary.Cari;
-using ErpEntityLibrary.Personel;
 using Kutuphanem;
 using System.Data.Entity;
 using System.Data.Entity.Validation;

@@ -24,7 +24,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraBars;
 using DevExpress.Pdf.Native.BouncyCastle.Utilities;
-using ObroTia.Props;
 
 
 namespace ObroTia

@@ -12,12 +12,10 @@ using DevExpress.XtraEditors;
 
 using System.Data.SqlClient;
 using ErpEntityLibrary;
-using ObroTia.ModulOnMuhasebe;
 using Kutuphanem;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Microsoft.CodeAnalysis.Scripting;
-using ObroTia.Helpers;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 

@@ -8,6 +8,7 @@ using System.Threading;
 using System.Web;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
+using ErpEntityLibrary;
 
 namespace ObroTia
 {

@@ -4,8 +4,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using ObroTia.Ortak_Formlar;
-using ObroTia.Ortak_Kodlar;
 using ErpEntityLibrary;
 using Kutuphanem;
 using System.Data;

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using ObroTia.Entity;
 using ObroTia.Üretim;
 using ErpEntityLibrary;
 using System;
@@ -13,7 +12,6 @@ using System.Data;
 using System.Linq;
 using System.Transactions;
 using System.Windows.Forms;
-using static ObroTia.FormAnaForm;
 
 namespace ObroTia
 {

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors;
-using Kutuphanem.Extension;
 using System.Net.Mail;
 
 namespace ObroTia

@@ -35,7 +35,6 @@ using DevExpress.XtraSpellChecker;
 using DevExpress.XtraSpellChecker.Rules;
 using System.Data.Entity.Validation;
 using System.Data.Entity;
-using static ObroTia.FormCihazTanimlama;
 
 namespace ObroTia
 {

@@ -112,7 +112,7 @@ namespace ObroTia
         }
         private void FormVeritabaniBakim_Load(object sender, EventArgs e)
         {
-            System.Threading.Thread.CurrentThread.SetApartmentState(System.Threading.ApartmentState.STA);
+            try { System.Threading.Thread.CurrentThread.SetApartmentState(System.Threading.ApartmentState.STA); } catch { }
 
             string pcismi = "";
             try

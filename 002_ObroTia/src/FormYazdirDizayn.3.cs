@@ -5,8 +5,6 @@ using DevExpress.XtraMap.Drawing;
 using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraScheduler;
 using ObroTia.Raporlar;
-using ObroTia.Raporlar.Musteri;
-using ObroTia.Raporlar.Musteri.AlisVeris;
 using ErpEntityLibrary;
 using System;
 using System.Data;

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
 using System.Data;
 using DevExpress.XtraEditors;
-using ObroTia.Classes;
 using DevExpress.XtraReports.UI;
 using Kutuphanem;
 using System.Data.SqlClient;

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using Kutuphanem;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Kutuphanem.MyControls;
-using Kutuphanem.LinqEntities;
 using DevExpress.XtraPrinting;
 
 namespace ObroTia

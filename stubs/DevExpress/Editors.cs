@@ -606,7 +606,8 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemSpinEdit : RepositoryItemButtonEdit { }
     public partial class RepositoryItemCalcEdit : RepositoryItemButtonEdit { }
     public partial class RepositoryItemDateEdit : RepositoryItemButtonEdit { }
-    public partial class RepositoryItemCheckEdit : RepositoryItem
+    public partial class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit { }
+    public partial class BaseRepositoryItemCheckEdit : RepositoryItem
     {
         string caption = "";
         public string Caption { get { return caption; } set { caption = value; Changed(); } }
@@ -637,11 +638,12 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
     public partial class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase { }
-    public partial class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
+    public partial class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase { }
+    public partial class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
     {
         DevExpress.XtraGrid.Views.Grid.GridView popupView;
         public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get { return popupView ?? (popupView = new DevExpress.XtraGrid.Views.Grid.GridView()); } set { popupView = value; } }
-        public DevExpress.XtraGrid.Views.Grid.GridView View { get { return PopupView; } }
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get { return PopupView; } set { PopupView = value; } }
     }
     public partial class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEdit { }
 }

@@ -7,14 +7,16 @@ namespace DevExpress.DashboardCommon
         global::DevExpress.DashboardCommon.ParametersObject _Parameters;
         public global::DevExpress.DashboardCommon.ParametersObject Parameters { get { return _Parameters ?? (_Parameters = new global::DevExpress.DashboardCommon.ParametersObject()); } set { _Parameters = value; } }
     }
-    public delegate void CustomParametersEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void CustomParametersEventHandler(object a0, global::DevExpress.DashboardCommon.CustomParametersEventArgs a1);
     public partial class DashboardConfigureDataConnectionEventArgs : global::System.EventArgs
     {
         public object ConnectionParameters { get; set; }
     }
-    public delegate void DashboardConfigureDataConnectionEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void DashboardConfigureDataConnectionEventHandler(object a0, global::DevExpress.DashboardCommon.DashboardConfigureDataConnectionEventArgs a1);
     public partial class DashboardObjectDataSource
     {
+        public DashboardObjectDataSource() { }
+        public DashboardObjectDataSource(string a0) { }
     }
     public delegate void DataLoadingEventHandler(object a0, global::System.EventArgs a1);
     public partial class ParametersObject

@@ -3,10 +3,15 @@ namespace DevExpress.Drawing
 {
     public partial class DXFont
     {
+        public DXFont() { }
+        public DXFont(string a0, float a1, global::DevExpress.Drawing.DXFontStyle a2) { }
+        public DXFont(string a0, float a1) { }
     }
     public enum DXFontStyle { Bold, Underline }
     public partial class DXMargins
     {
+        public DXMargins() { }
+        public DXMargins(float a0, float a1, float a2, float a3) { }
     }
 }
 namespace DevExpress.Drawing.Internal

@@ -9,7 +9,7 @@ namespace DevExpress.LookAndFeel
     {
         public bool CompactUIModeForced { get; set; }
         public object ActiveSvgPaletteName { get; set; }
-        public object SkinName { get; set; }
+        public string SkinName { get; set; }
         public global::DevExpress.LookAndFeel.LookAndFeelStyle Style { get; set; }
       public void SetSkinStyle(object a0, string a1) { }
         global::DevExpress.LookAndFeel.ActiveLookAndFeelObject _ActiveLookAndFeel;

@@ -6,6 +6,10 @@ namespace DevExpress.Utils
         static global::DevExpress.Utils.WaitingAnimatorTypeObject _WaitingAnimatorType;
         public static global::DevExpress.Utils.WaitingAnimatorTypeObject WaitingAnimatorType { get { return _WaitingAnimatorType ?? (_WaitingAnimatorType = new global::DevExpress.Utils.WaitingAnimatorTypeObject()); } set { _WaitingAnimatorType = value; } }
     }
+    public partial class AppearanceOptions
+    {
+        public bool UseImage { get; set; }
+    }
     public partial class ColumnsObject
     {
         public bool StoreLayout { get; set; }
@@ -14,13 +18,23 @@ namespace DevExpress.Utils
     }
     public partial class DefaultImage
     {
+        public DefaultImage() { }
+        public DefaultImage(global::DevExpress.Utils.LocalImageLocator a0) { }
     }
     public partial class DeserializationSettings
     {
-      public static void RegisterTrustedClass(string a0) { }
+      public static void RegisterTrustedClass(object a0) { }
     }
     public partial class DPIAwareImageCollection
     {
+        public DPIAwareImageCollection() { }
+        global::DevExpress.Utils.DPIAwareImageCollectionStreamer _Stream;
+        public global::DevExpress.Utils.DPIAwareImageCollectionStreamer Stream { get { return _Stream ?? (_Stream = new global::DevExpress.Utils.DPIAwareImageCollectionStreamer()); } set { _Stream = value; } }
+        public object Owner { get; set; }
+        public global::System.Drawing.Size ImageSize { get; set; }
+        global::DevExpress.Utils.ImagesObject _Images;
+        public global::DevExpress.Utils.ImagesObject Images { get { return _Images ?? (_Images = new global::DevExpress.Utils.ImagesObject()); } set { _Images = value; } }
+        public DPIAwareImageCollection(global::System.ComponentModel.IContainer a0) { }
     }
     public partial class DPIAwareImageCollectionStreamer
     {
@@ -29,8 +43,10 @@ namespace DevExpress.Utils
     public partial class HyperlinkClickEventArgs : global::System.EventArgs
     {
     }
+    public delegate void HyperlinkClickEventHandler(object a0, global::DevExpress.Utils.HyperlinkClickEventArgs a1);
     public partial class ImageCollection
     {
+        public ImageCollection() { }
         global::DevExpress.Utils.ImagesObject _Images;
         public global::DevExpress.Utils.ImagesObject Images { get { return _Images ?? (_Images = new global::DevExpress.Utils.ImagesObject()); } set { _Images = value; } }
       public void InsertImage(global::System.Drawing.Bitmap a0, string a1, global::System.Type a2, int a3) { }
@@ -39,24 +55,31 @@ namespace DevExpress.Utils
         public global::DevExpress.Utils.ImageCollectionStreamer ImageStream { get { return _ImageStream ?? (_ImageStream = new global::DevExpress.Utils.ImageCollectionStreamer()); } set { _ImageStream = value; } }
         public global::System.Drawing.Size ImageSize { get; set; }
       public void InsertImage(object a0, string a1, global::System.Type a2, int a3, string a4) { }
+        public ImageCollection(global::System.ComponentModel.IContainer a0) { }
     }
     public partial class ImageCollectionStreamer
     {
     }
     public partial class ImageOptions
     {
+        public global::System.Drawing.Size SvgImageSize { get; set; }
+        public object SvgImage { get; set; }
     }
-    public partial class ImagesObject
+    public partial class ImagesObject : global::System.Collections.Generic.List<global::System.Drawing.Image>
     {
       public void SetKeyName(int a0, string a1) { }
-      public void Clear() { }
+      public void Add(global::DevExpress.Utils.DefaultImage a0) { }
     }
     public partial class KeyShortcut
     {
+        public KeyShortcut() { }
+        public KeyShortcut(global::System.Windows.Forms.Keys a0) { }
     }
     public delegate void LayoutAllowEventHandler(object a0, global::System.EventArgs a1);
     public partial class LocalImageLocator
     {
+        public LocalImageLocator() { }
+        public LocalImageLocator(string a0) { }
     }
     public enum Locations { Top }
     public enum OptionsLayoutBase { FullLayout }
@@ -73,14 +96,18 @@ namespace DevExpress.Utils
     }
     public partial class PointFloat
     {
+        public PointFloat() { }
+        public PointFloat(float a0, float a1) { }
     }
     public partial class SerializableAppearanceObject
     {
     }
-    public partial class SvgImageCollection
+    public partial class SvgImageCollection : global::System.Collections.Generic.List<object>
     {
+        public SvgImageCollection() { }
       public void Add(string a0, object a1) { }
         public global::System.Drawing.Size ImageSize { get; set; }
+        public SvgImageCollection(global::System.ComponentModel.IContainer a0) { }
     }
     public enum SvgImageColorizationMode { Full }
     public partial class TextOptions
@@ -90,6 +117,9 @@ namespace DevExpress.Utils
     public enum ToolTipAnchor { Default }
     public partial class ToolTipController
     {
+        public ToolTipController() { }
+      public void SetToolTip(object a0, string a1) { }
+        public ToolTipController(global::System.ComponentModel.IContainer a0) { }
     }
     public partial class WaitingAnimatorTypeObject
     {
@@ -105,6 +135,8 @@ namespace DevExpress.Utils.Behaviors
 {
     public partial class BehaviorManager
     {
+        public BehaviorManager() { }
+        public BehaviorManager(global::System.ComponentModel.IContainer a0) { }
     }
 }
 namespace DevExpress.Utils.CommonDialogs
@@ -172,8 +204,10 @@ namespace DevExpress.Utils.Html
         global::DevExpress.Utils.Html.StyleObject _Style;
         public global::DevExpress.Utils.Html.StyleObject Style { get { return _Style ?? (_Style = new global::DevExpress.Utils.Html.StyleObject()); } set { _Style = value; } }
     }
-    public partial class HtmlTemplate
+    public partial class HtmlTemplate : global::DevExpress.XtraGrid.Views.Items.TemplateObject
     {
+        public HtmlTemplate() { }
+        public HtmlTemplate(string a0, string a1) { }
     }
     public partial class Internal
     {

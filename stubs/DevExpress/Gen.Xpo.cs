@@ -3,6 +3,8 @@ namespace DevExpress.Xpo
 {
     public partial class XPDataView
     {
+        public XPDataView() { }
+        public XPDataView(global::System.ComponentModel.IContainer a0) { }
     }
 }
 namespace DevExpress.Xpo.DB

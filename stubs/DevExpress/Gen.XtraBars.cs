@@ -3,30 +3,20 @@ namespace DevExpress.XtraBars
 {
     public partial class Bar
     {
-        public string Text { get; set; }
-        public global::DevExpress.XtraBars.BarDockStyle DockStyle { get; set; }
         public int DockRow { get; set; }
         public int DockCol { get; set; }
-        public string BarName { get; set; }
         global::DevExpress.XtraBars.OptionsBarSettings _OptionsBar;
         public global::DevExpress.XtraBars.OptionsBarSettings OptionsBar { get { return _OptionsBar ?? (_OptionsBar = new global::DevExpress.XtraBars.OptionsBarSettings()); } set { _OptionsBar = value; } }
-        global::DevExpress.XtraBars.LinksPersistInfoObject _LinksPersistInfo;
-        public global::DevExpress.XtraBars.LinksPersistInfoObject LinksPersistInfo { get { return _LinksPersistInfo ?? (_LinksPersistInfo = new global::DevExpress.XtraBars.LinksPersistInfoObject()); } set { _LinksPersistInfo = value; } }
         public global::DevExpress.XtraBars.BarCanDockStyle CanDockStyle { get; set; }
     }
     public partial class BarButtonItem : global::DevExpress.XtraBars.BarItem
     {
-        public string Caption { get; set; }
         public global::DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
-        public string Name { get; set; }
         global::DevExpress.XtraBars.ItemAppearanceObject _ItemAppearance;
         public global::DevExpress.XtraBars.ItemAppearanceObject ItemAppearance { get { return _ItemAppearance ?? (_ItemAppearance = new global::DevExpress.XtraBars.ItemAppearanceObject()); } set { _ItemAppearance = value; } }
         global::DevExpress.XtraBars.ImageOptionsObject _ImageOptions;
         public global::DevExpress.XtraBars.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraBars.ImageOptionsObject()); } set { _ImageOptions = value; } }
-        public int Id { get; set; }
         public global::DevExpress.XtraBars.BarItemLinkAlignment Alignment { get; set; }
-        public event global::DevExpress.XtraBars.ItemClickEventHandler ItemClick;
-        public string Description { get; set; }
         public global::DevExpress.XtraBars.BarItemImageToTextAlignment ImageToTextAlignment { get; set; }
     }
     public enum BarCanDockStyle { Bottom }
@@ -34,29 +24,16 @@ namespace DevExpress.XtraBars
     {
         global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager _Manager;
         public global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager Manager { get { return _Manager ?? (_Manager = new global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager()); } set { _Manager = value; } }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
-        public bool CausesValidation { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
     }
     public enum BarDockStyle { Top, Bottom }
-    public partial class BarHeaderItem : global::DevExpress.XtraBars.BarItem
-    {
-        public string Caption { get; set; }
-        public string Name { get; set; }
-        public int Id { get; set; }
-    }
-    public partial class BarItem
+    public partial class BarHeaderItem
     {
     }
     public enum BarItemImageToTextAlignment { BeforeText }
     public enum BarItemLinkAlignment { Right }
     public enum BarItemPaintStyle { CaptionGlyph }
-    public partial class BarStaticItem : global::DevExpress.XtraBars.BarItem
+    public partial class BarStaticItem
     {
-        public string Caption { get; set; }
-        public string Name { get; set; }
-        public int Id { get; set; }
         public global::DevExpress.XtraBars.BarItemLinkAlignment Alignment { get; set; }
         public global::DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
         global::DevExpress.XtraBars.ImageOptionsObject _ImageOptions;
@@ -64,20 +41,14 @@ namespace DevExpress.XtraBars
         global::DevExpress.XtraBars.ItemAppearanceObject _ItemAppearance;
         public global::DevExpress.XtraBars.ItemAppearanceObject ItemAppearance { get { return _ItemAppearance ?? (_ItemAppearance = new global::DevExpress.XtraBars.ItemAppearanceObject()); } set { _ItemAppearance = value; } }
     }
-    public partial class BarSubItem : global::DevExpress.XtraBars.BarItem
+    public partial class BarSubItem
     {
-        public string Caption { get; set; }
         public global::DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
-        public string Name { get; set; }
-        global::DevExpress.XtraBars.LinksPersistInfoObject _LinksPersistInfo;
-        public global::DevExpress.XtraBars.LinksPersistInfoObject LinksPersistInfo { get { return _LinksPersistInfo ?? (_LinksPersistInfo = new global::DevExpress.XtraBars.LinksPersistInfoObject()); } set { _LinksPersistInfo = value; } }
         global::DevExpress.XtraBars.ImageOptionsObject _ImageOptions;
         public global::DevExpress.XtraBars.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraBars.ImageOptionsObject()); } set { _ImageOptions = value; } }
-        public int Id { get; set; }
     }
-    public partial class ControlsObject
+    public partial class ControlsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.LabelControl>
     {
-      public void Add(global::DevExpress.XtraEditors.LabelControl a0) { }
     }
     public partial class FormAssistant
     {
@@ -89,20 +60,13 @@ namespace DevExpress.XtraBars
     }
     public partial class ItemAppearanceObject
     {
-        public global::DevExpress.XtraBars.NormalObject Normal { get; set; }
+        global::DevExpress.XtraBars.NormalObject _Normal;
+        public global::DevExpress.XtraBars.NormalObject Normal { get { return _Normal ?? (_Normal = new global::DevExpress.XtraBars.NormalObject()); } set { _Normal = value; } }
     }
-    public partial class ItemClickEventArgs : global::System.EventArgs
-    {
-    }
-    public delegate void ItemClickEventHandler(object a0, global::System.EventArgs a1);
     public partial class LinkPersistInfo
     {
     }
-    public partial class LinksPersistInfoObject
-    {
-      public void AddRange(global::DevExpress.XtraBars.LinkPersistInfo[] a0) { }
-    }
-    public partial class NormalObject : global::System.Windows.Forms.Control
+    public partial class NormalObject
     {
         global::DevExpress.XtraBars.OptionsSettings _Options;
         public global::DevExpress.XtraBars.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraBars.OptionsSettings()); } set { _Options = value; } }
@@ -120,39 +84,23 @@ namespace DevExpress.XtraBars
     }
     public partial class PopupControlContainer : global::System.Windows.Forms.Control
     {
-      public void Hide() { }
-      public void Show() { }
-      public void ResumeLayout(bool a0) { }
-      public void PerformLayout() { }
-        public bool Visible { get; set; }
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
+        public PopupControlContainer() { }
         global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager _Manager;
         public global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager Manager { get { return _Manager ?? (_Manager = new global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager()); } set { _Manager = value; } }
-        public global::System.Drawing.Point Location { get; set; }
         public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-      public void SuspendLayout() { }
+        public PopupControlContainer(global::System.ComponentModel.IContainer a0) { }
     }
     public partial class SkinBarSubItem : global::DevExpress.XtraBars.BarItem
     {
-        public string Caption { get; set; }
         public global::DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
-        public string Name { get; set; }
         global::DevExpress.XtraBars.ImageOptionsObject _ImageOptions;
         public global::DevExpress.XtraBars.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraBars.ImageOptionsObject()); } set { _ImageOptions = value; } }
-        public int Id { get; set; }
     }
     public partial class SkinDropDownButtonItem : global::DevExpress.XtraBars.BarItem
     {
-        public event global::DevExpress.XtraBars.ItemClickEventHandler ItemClick;
-        public string Name { get; set; }
-        public int Id { get; set; }
     }
     public partial class SkinPaletteDropDownButtonItem : global::DevExpress.XtraBars.BarItem
     {
-        public string Name { get; set; }
-        public int Id { get; set; }
     }
 }
 namespace DevExpress.XtraBars.Alerter
@@ -180,21 +128,17 @@ namespace DevExpress.XtraBars.Docking
 {
     public partial class ControlContainer : global::System.Windows.Forms.Control
     {
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public int TabIndex { get; set; }
     }
     public partial class ControlContainerObject : global::System.Windows.Forms.Control
     {
     }
-    public partial class ControlsObject
+    public partial class ControlsObject : global::System.Collections.Generic.List<object>
     {
-      public void Add(object a0) { }
     }
     public enum DockingStyle { Right, Bottom, Fill, Float, Left, Top }
     public partial class DockManager
     {
+        public DockManager() { }
       public void SaveLayoutToStream(global::System.IO.MemoryStream a0) { }
       public void RestoreLayoutFromStream(global::System.IO.MemoryStream a0) { }
         global::DevExpress.XtraBars.Docking.TopZIndexControlsObject _TopZIndexControls;
@@ -202,22 +146,17 @@ namespace DevExpress.XtraBars.Docking
         global::DevExpress.XtraBars.Docking.RootPanelsObject _RootPanels;
         public global::DevExpress.XtraBars.Docking.RootPanelsObject RootPanels { get { return _RootPanels ?? (_RootPanels = new global::DevExpress.XtraBars.Docking.RootPanelsObject()); } set { _RootPanels = value; } }
         public object Form { get; set; }
+        public DockManager(global::System.ComponentModel.IContainer a0) { }
     }
     public partial class DockPanel : global::System.Windows.Forms.Control
     {
       public void Close() { }
-      public void Show() { }
         public global::DevExpress.XtraBars.Docking.ControlContainerObject ControlContainer { get; set; }
-        public string Text { get; set; }
-      public void ResumeLayout(bool a0) { }
-        public global::System.Drawing.Size Size { get; set; }
         public global::System.Drawing.Size OriginalSize { get; set; }
         global::DevExpress.XtraBars.Docking.OptionsSettings _Options;
         public global::DevExpress.XtraBars.Docking.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraBars.Docking.OptionsSettings()); } set { _Options = value; } }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
         public global::System.Guid ID { get; set; }
-        public global::DevExpress.XtraBars.Docking.DockingStyle Dock { get; set; }
+        public new global::DevExpress.XtraBars.Docking.DockingStyle Dock { get; set; }
         public bool FloatVertical { get; set; }
         public bool Tabbed { get; set; }
         public global::DevExpress.XtraBars.Docking.DockPanel ActiveChild { get; set; }
@@ -229,7 +168,6 @@ namespace DevExpress.XtraBars.Docking
         global::DevExpress.XtraBars.Docking.ImageOptionsObject _ImageOptions;
         public global::DevExpress.XtraBars.Docking.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraBars.Docking.ImageOptionsObject()); } set { _ImageOptions = value; } }
         public event global::DevExpress.XtraBars.Docking2010.ButtonEventHandler CustomButtonClick;
-      public void SuspendLayout() { }
     }
     public partial class ImageOptionsObject
     {
@@ -241,13 +179,11 @@ namespace DevExpress.XtraBars.Docking
         public bool ShowCloseButton { get; set; }
         public bool ShowMaximizeButton { get; set; }
     }
-    public partial class RootPanelsObject
+    public partial class RootPanelsObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Docking.DockPanel>
     {
-      public void AddRange(global::DevExpress.XtraBars.Docking.DockPanel[] a0) { }
     }
-    public partial class TopZIndexControlsObject
+    public partial class TopZIndexControlsObject : global::System.Collections.Generic.List<string>
     {
-      public void AddRange(string[] a0) { }
     }
 }
 namespace DevExpress.XtraBars.Docking2010
@@ -263,7 +199,7 @@ namespace DevExpress.XtraBars.Docking2010
         global::DevExpress.XtraBars.Docking2010.ButtonObject _Button;
         public global::DevExpress.XtraBars.Docking2010.ButtonObject Button { get { return _Button ?? (_Button = new global::DevExpress.XtraBars.Docking2010.ButtonObject()); } set { _Button = value; } }
     }
-    public delegate void ButtonEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void ButtonEventHandler(object a0, global::DevExpress.XtraBars.Docking2010.ButtonEventArgs a1);
     public partial class ButtonObject
     {
         global::DevExpress.XtraBars.Docking2010.PropertiesObject _Properties;
@@ -272,20 +208,20 @@ namespace DevExpress.XtraBars.Docking2010
     public enum ButtonStyle { PushButton }
     public partial class DocumentManager
     {
+        public DocumentManager() { }
         global::DevExpress.XtraBars.Docking2010.ViewCollectionObject _ViewCollection;
         public global::DevExpress.XtraBars.Docking2010.ViewCollectionObject ViewCollection { get { return _ViewCollection ?? (_ViewCollection = new global::DevExpress.XtraBars.Docking2010.ViewCollectionObject()); } set { _ViewCollection = value; } }
-        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView _View;
-        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView View { get { return _View ?? (_View = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView()); } set { _View = value; } }
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView View { get; set; }
         public object ContainerControl { get; set; }
+        public DocumentManager(global::System.ComponentModel.IContainer a0) { }
     }
     public partial class PropertiesObject
     {
         public string Caption { get; set; }
         public object Tag { get; set; }
     }
-    public partial class ViewCollectionObject
+    public partial class ViewCollectionObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Docking2010.Views.BaseView>
     {
-      public void AddRange(global::DevExpress.XtraBars.Docking2010.Views.BaseView[] a0) { }
     }
 }
 namespace DevExpress.XtraBars.Docking2010.Customization
@@ -320,38 +256,37 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
     }
     public partial class DockingContainer
     {
-        global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup _Element;
-        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup Element { get { return _Element ?? (_Element = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup()); } set { _Element = value; } }
+        public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup Element { get; set; }
     }
     public partial class Document : global::DevExpress.XtraBars.Docking2010.Views.BaseDocument
     {
+        public Document() { }
         global::DevExpress.XtraBars.Docking2010.Views.Tabbed.PropertiesObject _Properties;
         public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.PropertiesObject Properties { get { return _Properties ?? (_Properties = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.PropertiesObject()); } set { _Properties = value; } }
         public global::System.Drawing.Size FloatSize { get; set; }
         public global::System.Drawing.Point FloatLocation { get; set; }
         public string ControlName { get; set; }
         public string Caption { get; set; }
+        public Document(global::System.ComponentModel.IContainer a0) { }
     }
     public partial class DocumentGroup
     {
+        public DocumentGroup() { }
         global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ItemsObject _Items;
         public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ItemsObject()); } set { _Items = value; } }
+        public DocumentGroup(global::System.ComponentModel.IContainer a0) { }
     }
-    public partial class DocumentGroupsObject
+    public partial class DocumentGroupsObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup>
     {
-      public void AddRange(global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup[] a0) { }
     }
-    public partial class DocumentsObject
+    public partial class DocumentsObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Docking2010.Views.BaseDocument>
     {
-      public void AddRange(global::DevExpress.XtraBars.Docking2010.Views.BaseDocument[] a0) { }
     }
-    public partial class ItemsObject
+    public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Docking2010.Views.Tabbed.Document>
     {
-      public void AddRange(global::DevExpress.XtraBars.Docking2010.Views.Tabbed.Document[] a0) { }
     }
-    public partial class NodesObject
+    public partial class NodesObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DockingContainer>
     {
-      public void AddRange(global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DockingContainer[] a0) { }
     }
     public partial class PropertiesObject
     {
@@ -366,6 +301,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
     }
     public partial class TabbedView : global::DevExpress.XtraBars.Docking2010.Views.BaseView
     {
+        public TabbedView() { }
         public object ActiveDocument { get; set; }
         global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ControllerObject _Controller;
         public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ControllerObject Controller { get { return _Controller ?? (_Controller = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ControllerObject()); } set { _Controller = value; } }
@@ -377,6 +313,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentsObject Documents { get { return _Documents ?? (_Documents = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentsObject()); } set { _Documents = value; } }
         global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroupsObject _DocumentGroups;
         public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroupsObject DocumentGroups { get { return _DocumentGroups ?? (_DocumentGroups = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroupsObject()); } set { _DocumentGroups = value; } }
+        public TabbedView(global::System.ComponentModel.IContainer a0) { }
     }
 }
 namespace DevExpress.XtraBars.Docking2010.Views.Widget
@@ -385,9 +322,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 }
 namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
 {
-    public partial class CommandsObject
+    public partial class CommandsObject : global::System.Collections.Generic.List<object>
     {
-      public void Add(object a0) { }
     }
     public partial class FlyoutAction
     {
@@ -418,7 +354,8 @@ namespace DevExpress.XtraBars.Navigation
     }
     public partial class AppearanceItemSettings : global::DevExpress.Utils.AppearanceObject
     {
-        public global::DevExpress.XtraBars.Navigation.NormalObject Normal { get; set; }
+        global::DevExpress.XtraBars.Navigation.NormalObject _Normal;
+        public global::DevExpress.XtraBars.Navigation.NormalObject Normal { get { return _Normal ?? (_Normal = new global::DevExpress.XtraBars.Navigation.NormalObject()); } set { _Normal = value; } }
     }
     public partial class AppearanceTextSettings : global::DevExpress.Utils.AppearanceObject
     {
@@ -431,18 +368,14 @@ namespace DevExpress.XtraBars.Navigation
     {
         public string Caption { get; set; }
     }
-    public partial class ElementsObject
+    public partial class ElementsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.TileItemElement>
     {
-      public void Add(global::DevExpress.XtraEditors.TileItemElement a0) { }
     }
-    public partial class GroupsObject
+    public partial class GroupsObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Navigation.TileBarGroup>
     {
-      public void Add(global::DevExpress.XtraBars.Navigation.TileBarGroup a0) { }
     }
-    public partial class ItemsObject
+    public partial class ItemsObject : global::System.Collections.Generic.List<object>
     {
-      public void Add(object a0) { }
-      public void Clear() { }
     }
     public partial class NavButton
     {
@@ -454,7 +387,7 @@ namespace DevExpress.XtraBars.Navigation
         global::DevExpress.XtraBars.Navigation.ElementObject _Element;
         public global::DevExpress.XtraBars.Navigation.ElementObject Element { get { return _Element ?? (_Element = new global::DevExpress.XtraBars.Navigation.ElementObject()); } set { _Element = value; } }
     }
-    public partial class NormalObject : global::System.Windows.Forms.Control
+    public partial class NormalObject
     {
         global::DevExpress.XtraBars.Navigation.OptionsSettings _Options;
         public global::DevExpress.XtraBars.Navigation.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraBars.Navigation.OptionsSettings()); } set { _Options = value; } }
@@ -475,55 +408,27 @@ namespace DevExpress.XtraBars.Navigation
         public global::DevExpress.Utils.VertAlignment VAlignment { get; set; }
         public global::DevExpress.Utils.HorzAlignment HAlignment { get; set; }
     }
-    public partial class TileBar : global::System.Windows.Forms.Control
+    public partial class TileBar
     {
-        public string Text { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public bool ShowGroupText { get; set; }
-        public global::DevExpress.XtraEditors.TileControlScrollMode ScrollMode { get; set; }
-        public string Name { get; set; }
-        public int MaxId { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        global::DevExpress.XtraBars.Navigation.GroupsObject _Groups;
-        public global::DevExpress.XtraBars.Navigation.GroupsObject Groups { get { return _Groups ?? (_Groups = new global::DevExpress.XtraBars.Navigation.GroupsObject()); } set { _Groups = value; } }
         global::DevExpress.XtraBars.Navigation.DropDownOptionsObject _DropDownOptions;
         public global::DevExpress.XtraBars.Navigation.DropDownOptionsObject DropDownOptions { get { return _DropDownOptions ?? (_DropDownOptions = new global::DevExpress.XtraBars.Navigation.DropDownOptionsObject()); } set { _DropDownOptions = value; } }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
         global::DevExpress.XtraBars.Navigation.AppearanceItemSettings _AppearanceItem;
         public global::DevExpress.XtraBars.Navigation.AppearanceItemSettings AppearanceItem { get { return _AppearanceItem ?? (_AppearanceItem = new global::DevExpress.XtraBars.Navigation.AppearanceItemSettings()); } set { _AppearanceItem = value; } }
-        public event global::DevExpress.XtraEditors.TileItemClickEventHandler ItemClick;
-        public int TabIndex { get; set; }
         public global::System.Windows.Forms.Padding ItemPadding { get; set; }
         public int IndentBetweenItems { get; set; }
-        public int IndentBetweenGroups { get; set; }
         public int GroupTextToItemsIndent { get; set; }
         global::DevExpress.XtraBars.Navigation.AppearanceGroupHighlightingSettings _AppearanceGroupHighlighting;
         public global::DevExpress.XtraBars.Navigation.AppearanceGroupHighlightingSettings AppearanceGroupHighlighting { get { return _AppearanceGroupHighlighting ?? (_AppearanceGroupHighlighting = new global::DevExpress.XtraBars.Navigation.AppearanceGroupHighlightingSettings()); } set { _AppearanceGroupHighlighting = value; } }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
-        public global::System.Windows.Forms.Cursor Cursor { get; set; }
         global::DevExpress.XtraBars.Navigation.AppearanceTextSettings _AppearanceText;
         public global::DevExpress.XtraBars.Navigation.AppearanceTextSettings AppearanceText { get { return _AppearanceText ?? (_AppearanceText = new global::DevExpress.XtraBars.Navigation.AppearanceTextSettings()); } set { _AppearanceText = value; } }
     }
     public partial class TileBarGroup
     {
-        public string Name { get; set; }
-        global::DevExpress.XtraBars.Navigation.ItemsObject _Items;
-        public global::DevExpress.XtraBars.Navigation.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.Navigation.ItemsObject()); } set { _Items = value; } }
-        public string Text { get; set; }
     }
     public partial class TileBarItem
     {
-        public event global::DevExpress.XtraEditors.TileItemClickEventHandler ItemClick;
-        public string Name { get; set; }
-        public global::DevExpress.XtraBars.Navigation.TileBarItemSize ItemSize { get; set; }
-        public int Id { get; set; }
-        global::DevExpress.XtraBars.Navigation.ElementsObject _Elements;
-        public global::DevExpress.XtraBars.Navigation.ElementsObject Elements { get { return _Elements ?? (_Elements = new global::DevExpress.XtraBars.Navigation.ElementsObject()); } set { _Elements = value; } }
         global::DevExpress.XtraBars.Navigation.DropDownOptionsObject _DropDownOptions;
         public global::DevExpress.XtraBars.Navigation.DropDownOptionsObject DropDownOptions { get { return _DropDownOptions ?? (_DropDownOptions = new global::DevExpress.XtraBars.Navigation.DropDownOptionsObject()); } set { _DropDownOptions = value; } }
-        global::DevExpress.XtraBars.Navigation.AppearanceItemSettings _AppearanceItem;
-        public global::DevExpress.XtraBars.Navigation.AppearanceItemSettings AppearanceItem { get { return _AppearanceItem ?? (_AppearanceItem = new global::DevExpress.XtraBars.Navigation.AppearanceItemSettings()); } set { _AppearanceItem = value; } }
-        public string Text { get; set; }
     }
     public enum TileBarItemSize { Medium, Wide, Large }
 }
@@ -531,32 +436,18 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public partial class BackstageViewClientControl : global::System.Windows.Forms.Control
     {
-      public void ResumeLayout(bool a0) { }
-      public void PerformLayout() { }
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-      public void SuspendLayout() { }
     }
     public partial class BackstageViewControl : global::System.Windows.Forms.Control
     {
         public event global::DevExpress.XtraBars.Ribbon.BackstageViewItemEventHandler SelectedTabChanged;
         public bool VisibleInDesignTime { get; set; }
-        public string Text { get; set; }
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
         public int SelectedTabIndex { get; set; }
         global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem _SelectedTab;
         public global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem SelectedTab { get { return _SelectedTab ?? (_SelectedTab = new global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem()); } set { _SelectedTab = value; } }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
         public int LeftPaneMinWidth { get; set; }
         global::DevExpress.XtraBars.Ribbon.ItemsObject _Items;
         public global::DevExpress.XtraBars.Ribbon.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.Ribbon.ItemsObject()); } set { _Items = value; } }
         public global::DevExpress.XtraBars.Ribbon.RibbonControlColorScheme ColorScheme { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
-      public void SuspendLayout() { }
     }
     public delegate void BackstageViewItemEventHandler(object a0, global::System.EventArgs a1);
     public partial class BackstageViewTabItem
@@ -566,13 +457,11 @@ namespace DevExpress.XtraBars.Ribbon
         public global::DevExpress.XtraBars.Ribbon.BackstageViewClientControl ContentControl { get; set; }
         public string Caption { get; set; }
     }
-    public partial class ControlsObject
+    public partial class ControlsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.TextEdit>
     {
-      public void Add(global::DevExpress.XtraEditors.TextEdit a0) { }
     }
-    public partial class ItemsObject
+    public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem>
     {
-      public void Add(global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem a0) { }
     }
     public enum RibbonControlColorScheme { Yellow }
 }
@@ -590,10 +479,8 @@ namespace DevExpress.XtraBars.Ribbon.ViewInfo
 }
 namespace DevExpress.XtraBars.ToastNotifications
 {
-    public partial class NotificationsObject
+    public partial class NotificationsObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.ToastNotifications.ToastNotification>
     {
-      public void Add(global::DevExpress.XtraBars.ToastNotifications.ToastNotification a0) { }
-      public void Clear() { }
     }
     public partial class ToastNotification
     {
@@ -609,54 +496,21 @@ namespace DevExpress.XtraBars.ToastNotifications
     }
     public partial class ToastNotificationsManager
     {
+        public ToastNotificationsManager() { }
       public void ShowNotification(string a0) { }
         global::DevExpress.XtraBars.ToastNotifications.NotificationsObject _Notifications;
         public global::DevExpress.XtraBars.ToastNotifications.NotificationsObject Notifications { get { return _Notifications ?? (_Notifications = new global::DevExpress.XtraBars.ToastNotifications.NotificationsObject()); } set { _Notifications = value; } }
         public event global::System.EventHandler<global::DevExpress.XtraBars.ToastNotifications.ToastNotificationEventArgs> Activated;
         public string ApplicationName { get; set; }
+        public ToastNotificationsManager(global::System.ComponentModel.IContainer a0) { }
     }
 }
 namespace DevExpress.XtraBars.ToolbarForm
 {
-    public partial class BarsObject
+    public partial class ToolbarFormControl
     {
-      public void AddRange(global::DevExpress.XtraBars.Bar[] a0) { }
-    }
-    public partial class DockControlsObject
-    {
-      public void Add(global::DevExpress.XtraBars.BarDockControl a0) { }
-    }
-    public partial class ItemsObject
-    {
-      public void AddRange(global::DevExpress.XtraBars.BarItem[] a0) { }
-    }
-    public partial class TitleItemLinksObject
-    {
-      public void Add(object a0) { }
-    }
-    public partial class ToolbarFormControl : global::System.Windows.Forms.Control
-    {
-        public object ToolbarForm { get; set; }
-        global::DevExpress.XtraBars.ToolbarForm.TitleItemLinksObject _TitleItemLinks;
-        public global::DevExpress.XtraBars.ToolbarForm.TitleItemLinksObject TitleItemLinks { get { return _TitleItemLinks ?? (_TitleItemLinks = new global::DevExpress.XtraBars.ToolbarForm.TitleItemLinksObject()); } set { _TitleItemLinks = value; } }
-        public bool TabStop { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager _Manager;
-        public global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager Manager { get { return _Manager ?? (_Manager = new global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager()); } set { _Manager = value; } }
-        public global::System.Drawing.Point Location { get; set; }
     }
     public partial class ToolbarFormManager
     {
-        global::DevExpress.XtraBars.Bar _StatusBar;
-        public global::DevExpress.XtraBars.Bar StatusBar { get { return _StatusBar ?? (_StatusBar = new global::DevExpress.XtraBars.Bar()); } set { _StatusBar = value; } }
-        public int MaxItemId { get; set; }
-        global::DevExpress.XtraBars.ToolbarForm.ItemsObject _Items;
-        public global::DevExpress.XtraBars.ToolbarForm.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.ToolbarForm.ItemsObject()); } set { _Items = value; } }
-        public object Form { get; set; }
-        global::DevExpress.XtraBars.ToolbarForm.DockControlsObject _DockControls;
-        public global::DevExpress.XtraBars.ToolbarForm.DockControlsObject DockControls { get { return _DockControls ?? (_DockControls = new global::DevExpress.XtraBars.ToolbarForm.DockControlsObject()); } set { _DockControls = value; } }
-        global::DevExpress.XtraBars.ToolbarForm.BarsObject _Bars;
-        public global::DevExpress.XtraBars.ToolbarForm.BarsObject Bars { get { return _Bars ?? (_Bars = new global::DevExpress.XtraBars.ToolbarForm.BarsObject()); } set { _Bars = value; } }
     }
 }

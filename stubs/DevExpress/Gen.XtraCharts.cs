@@ -6,14 +6,17 @@ namespace DevExpress.XtraCharts
     public partial class AxisXObject
     {
         public string VisibleInPanesSerializable { get; set; }
-        public global::DevExpress.XtraCharts.TitleObject Title { get; set; }
+        global::DevExpress.XtraCharts.TitleObject _Title;
+        public global::DevExpress.XtraCharts.TitleObject Title { get { return _Title ?? (_Title = new global::DevExpress.XtraCharts.TitleObject()); } set { _Title = value; } }
         global::DevExpress.XtraCharts.TickmarksObject _Tickmarks;
         public global::DevExpress.XtraCharts.TickmarksObject Tickmarks { get { return _Tickmarks ?? (_Tickmarks = new global::DevExpress.XtraCharts.TickmarksObject()); } set { _Tickmarks = value; } }
-        public global::DevExpress.XtraCharts.LabelObject Label { get; set; }
+        global::DevExpress.XtraCharts.LabelObject _Label;
+        public global::DevExpress.XtraCharts.LabelObject Label { get { return _Label ?? (_Label = new global::DevExpress.XtraCharts.LabelObject()); } set { _Label = value; } }
         global::DevExpress.XtraCharts.VisualRangeObject _VisualRange;
         public global::DevExpress.XtraCharts.VisualRangeObject VisualRange { get { return _VisualRange ?? (_VisualRange = new global::DevExpress.XtraCharts.VisualRangeObject()); } set { _VisualRange = value; } }
         public global::DevExpress.Utils.DefaultBoolean Visibility { get; set; }
-        public global::DevExpress.XtraCharts.GridLinesObject GridLines { get; set; }
+        global::DevExpress.XtraCharts.GridLinesObject _GridLines;
+        public global::DevExpress.XtraCharts.GridLinesObject GridLines { get { return _GridLines ?? (_GridLines = new global::DevExpress.XtraCharts.GridLinesObject()); } set { _GridLines = value; } }
         global::DevExpress.XtraCharts.WholeRangeObject _WholeRange;
         public global::DevExpress.XtraCharts.WholeRangeObject WholeRange { get { return _WholeRange ?? (_WholeRange = new global::DevExpress.XtraCharts.WholeRangeObject()); } set { _WholeRange = value; } }
         global::DevExpress.XtraCharts.QualitativeScaleOptionsObject _QualitativeScaleOptions;
@@ -24,8 +27,10 @@ namespace DevExpress.XtraCharts
     public partial class AxisYObject
     {
         public string VisibleInPanesSerializable { get; set; }
-        public global::DevExpress.XtraCharts.TitleObject Title { get; set; }
-        public global::DevExpress.XtraCharts.LabelObject Label { get; set; }
+        global::DevExpress.XtraCharts.TitleObject _Title;
+        public global::DevExpress.XtraCharts.TitleObject Title { get { return _Title ?? (_Title = new global::DevExpress.XtraCharts.TitleObject()); } set { _Title = value; } }
+        global::DevExpress.XtraCharts.LabelObject _Label;
+        public global::DevExpress.XtraCharts.LabelObject Label { get { return _Label ?? (_Label = new global::DevExpress.XtraCharts.LabelObject()); } set { _Label = value; } }
         global::DevExpress.XtraCharts.WholeRangeObject _WholeRange;
         public global::DevExpress.XtraCharts.WholeRangeObject WholeRange { get { return _WholeRange ?? (_WholeRange = new global::DevExpress.XtraCharts.WholeRangeObject()); } set { _WholeRange = value; } }
         public global::DevExpress.Utils.DefaultBoolean Visibility { get; set; }
@@ -36,44 +41,35 @@ namespace DevExpress.XtraCharts
         public global::DevExpress.Utils.DefaultBoolean Visibility { get; set; }
     }
     public enum ChartAnimationMode { OnDataChanged }
-    public partial class ChartControl : global::DevExpress.XtraEditors.SimpleButton
+    public partial class ChartControl : global::DevExpress.XtraEditors.SimpleButton, global::DevExpress.XtraPrinting.IBasePrintable
     {
         global::DevExpress.XtraCharts.TitlesObject _Titles;
         public global::DevExpress.XtraCharts.TitlesObject Titles { get { return _Titles ?? (_Titles = new global::DevExpress.XtraCharts.TitlesObject()); } set { _Titles = value; } }
-        public global::System.Drawing.Size Size { get; set; }
         global::DevExpress.XtraCharts.SeriesTemplateObject _SeriesTemplate;
         public global::DevExpress.XtraCharts.SeriesTemplateObject SeriesTemplate { get { return _SeriesTemplate ?? (_SeriesTemplate = new global::DevExpress.XtraCharts.SeriesTemplateObject()); } set { _SeriesTemplate = value; } }
         public global::DevExpress.XtraCharts.Series[] SeriesSerializable { get; set; }
         public string PaletteName { get; set; }
-        public global::DevExpress.XtraCharts.PaddingObject Padding { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::DevExpress.XtraCharts.LegendObject Legend { get; set; }
+        public new global::DevExpress.XtraCharts.PaddingObject Padding { get; set; }
+        global::DevExpress.XtraCharts.LegendObject _Legend;
+        public global::DevExpress.XtraCharts.LegendObject Legend { get { return _Legend ?? (_Legend = new global::DevExpress.XtraCharts.LegendObject()); } set { _Legend = value; } }
         public string AppearanceNameSerializable { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
       public void EndInit() { }
       public void BeginInit() { }
         global::DevExpress.XtraCharts.SeriesObject _Series;
         public global::DevExpress.XtraCharts.SeriesObject Series { get { return _Series ?? (_Series = new global::DevExpress.XtraCharts.SeriesObject()); } set { _Series = value; } }
-        public int TabIndex { get; set; }
-        global::DevExpress.XtraCharts.XYDiagram _Diagram;
-        public global::DevExpress.XtraCharts.XYDiagram Diagram { get { return _Diagram ?? (_Diagram = new global::DevExpress.XtraCharts.XYDiagram()); } set { _Diagram = value; } }
+        global::DevExpress.XtraCharts.Diagram _Diagram;
+        public global::DevExpress.XtraCharts.Diagram Diagram { get { return _Diagram ?? (_Diagram = new global::DevExpress.XtraCharts.Diagram()); } set { _Diagram = value; } }
         public bool CacheToMemory { get; set; }
         public global::DevExpress.Utils.DefaultBoolean CrosshairEnabled { get; set; }
         public global::DevExpress.XtraCharts.ChartAnimationMode AnimationStartMode { get; set; }
         public global::DevExpress.Utils.DefaultBoolean ToolTipEnabled { get; set; }
-        global::DevExpress.Utils.ToolTipController _ToolTipController;
-        public global::DevExpress.Utils.ToolTipController ToolTipController { get { return _ToolTipController ?? (_ToolTipController = new global::DevExpress.Utils.ToolTipController()); } set { _ToolTipController = value; } }
+        public global::DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public int PaletteBaseColorNumber { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
     }
     public partial class ChartTitle : global::System.Windows.Forms.Control
     {
         public int TitleID { get; set; }
-        public string Text { get; set; }
-        global::DevExpress.Drawing.DXFont _DXFont;
-        public global::DevExpress.Drawing.DXFont DXFont { get { return _DXFont ?? (_DXFont = new global::DevExpress.Drawing.DXFont()); } set { _DXFont = value; } }
-        public global::System.Drawing.Font Font { get; set; }
+        public global::DevExpress.Drawing.DXFont DXFont { get; set; }
     }
     public partial class DefaultPaneObject
     {
@@ -81,28 +77,24 @@ namespace DevExpress.XtraCharts
         public global::DevExpress.XtraCharts.ScrollBarOptionsObject ScrollBarOptions { get { return _ScrollBarOptions ?? (_ScrollBarOptions = new global::DevExpress.XtraCharts.ScrollBarOptionsObject()); } set { _ScrollBarOptions = value; } }
         public global::DevExpress.Utils.DefaultBoolean EnableAxisXScrolling { get; set; }
     }
-    public partial class Diagram3D
+    public partial class Diagram
+    {
+    }
+    public partial class Diagram3D : global::DevExpress.XtraCharts.Diagram
     {
         public bool RuntimeScrolling { get; set; }
         public bool RuntimeZooming { get; set; }
         public bool RuntimeRotation { get; set; }
     }
-    public partial class Doughnut3DSeriesLabel : global::DevExpress.XtraCharts.SideBySideBarSeriesLabel
+    public partial class Doughnut3DSeriesLabel : global::DevExpress.XtraCharts.PieSeriesLabel
     {
-        public global::DevExpress.Utils.DefaultBoolean LineVisibility { get; set; }
-        public string TextPattern { get; set; }
-        public global::DevExpress.XtraCharts.PieSeriesLabelPosition Position { get; set; }
-        public global::DevExpress.Utils.DefaultBoolean EnableAntialiasing { get; set; }
-        global::DevExpress.Drawing.DXFont _DXFont;
-        public global::DevExpress.Drawing.DXFont DXFont { get { return _DXFont ?? (_DXFont = new global::DevExpress.Drawing.DXFont()); } set { _DXFont = value; } }
-        global::DevExpress.XtraCharts.BorderObject _Border;
-        public global::DevExpress.XtraCharts.BorderObject Border { get { return _Border ?? (_Border = new global::DevExpress.XtraCharts.BorderObject()); } set { _Border = value; } }
+        public global::System.Drawing.Font Font { get; set; }
     }
-    public partial class Doughnut3DSeriesView : global::DevExpress.XtraCharts.LineSeriesView
+    public partial class Doughnut3DSeriesView : global::DevExpress.XtraCharts.SeriesViewBase
     {
         public int HoleRadiusPercent { get; set; }
     }
-    public partial class GridLinesObject : global::System.Windows.Forms.Control
+    public partial class GridLinesObject
     {
         public bool Visible { get; set; }
     }
@@ -118,11 +110,10 @@ namespace DevExpress.XtraCharts
         public object Object { get; set; }
         public object AdditionalObject { get; set; }
     }
-    public partial class LabelObject : global::System.Windows.Forms.Control
+    public partial class LabelObject
     {
         public global::DevExpress.Utils.DefaultBoolean EnableAntialiasing { get; set; }
-        global::DevExpress.Drawing.DXFont _DXFont;
-        public global::DevExpress.Drawing.DXFont DXFont { get { return _DXFont ?? (_DXFont = new global::DevExpress.Drawing.DXFont()); } set { _DXFont = value; } }
+        public global::DevExpress.Drawing.DXFont DXFont { get; set; }
         public string TextPattern { get; set; }
         public bool Staggered { get; set; }
         public int Angle { get; set; }
@@ -132,75 +123,70 @@ namespace DevExpress.XtraCharts
     public enum LegendAlignmentHorizontal { Center, Right }
     public enum LegendAlignmentVertical { BottomOutside }
     public enum LegendDirection { LeftToRight }
-    public partial class LegendObject : global::System.Windows.Forms.Control
+    public partial class LegendObject
     {
         public string Name { get; set; }
         public global::DevExpress.Utils.DefaultBoolean EnableAntialiasing { get; set; }
-        global::DevExpress.Drawing.DXFont _DXFont;
-        public global::DevExpress.Drawing.DXFont DXFont { get { return _DXFont ?? (_DXFont = new global::DevExpress.Drawing.DXFont()); } set { _DXFont = value; } }
+        public global::DevExpress.Drawing.DXFont DXFont { get; set; }
         public global::DevExpress.XtraCharts.LegendAlignmentHorizontal AlignmentHorizontal { get; set; }
         public global::DevExpress.Utils.DefaultBoolean Visibility { get; set; }
-        public global::DevExpress.XtraCharts.MarginsObject Margins { get; set; }
+        global::DevExpress.XtraCharts.MarginsObject _Margins;
+        public global::DevExpress.XtraCharts.MarginsObject Margins { get { return _Margins ?? (_Margins = new global::DevExpress.XtraCharts.MarginsObject()); } set { _Margins = value; } }
         public int HorizontalIndent { get; set; }
         public bool EquallySpacedItems { get; set; }
         public global::DevExpress.XtraCharts.LegendDirection Direction { get; set; }
         public global::DevExpress.XtraCharts.LegendAlignmentVertical AlignmentVertical { get; set; }
         public global::System.Drawing.Font Font { get; set; }
     }
-    public partial class LineSeriesView : global::DevExpress.XtraCharts.PieSeriesView
+    public partial class LineSeriesView : global::DevExpress.XtraCharts.SeriesViewBase
     {
     }
-    public partial class MarginsObject : global::System.Windows.Forms.Control
-    {
-        public int Right { get; set; }
-        public int Left { get; set; }
-        public int Bottom { get; set; }
-        public int Top { get; set; }
-    }
-    public partial class OverlappedRangeBarSeriesView : global::DevExpress.XtraCharts.PieSeriesView
-    {
-    }
-    public partial class PaddingObject : global::System.Windows.Forms.Control
+    public partial class MarginsObject
     {
         public int Right { get; set; }
         public int Left { get; set; }
         public int Bottom { get; set; }
         public int Top { get; set; }
     }
-    public partial class PieSeriesLabel
+    public partial class OverlappedRangeBarSeriesView : global::DevExpress.XtraCharts.SeriesViewBase
+    {
+    }
+    public partial class PaddingObject
+    {
+        public int Right { get; set; }
+        public int Left { get; set; }
+        public int Bottom { get; set; }
+        public int Top { get; set; }
+    }
+    public partial class PieSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase
     {
         public string TextPattern { get; set; }
         public global::DevExpress.XtraCharts.PieSeriesLabelPosition Position { get; set; }
         public global::DevExpress.Utils.DefaultBoolean LineVisibility { get; set; }
         public global::DevExpress.Utils.DefaultBoolean EnableAntialiasing { get; set; }
-        global::DevExpress.Drawing.DXFont _DXFont;
-        public global::DevExpress.Drawing.DXFont DXFont { get { return _DXFont ?? (_DXFont = new global::DevExpress.Drawing.DXFont()); } set { _DXFont = value; } }
+        public global::DevExpress.Drawing.DXFont DXFont { get; set; }
         global::DevExpress.XtraCharts.BorderObject _Border;
         public global::DevExpress.XtraCharts.BorderObject Border { get { return _Border ?? (_Border = new global::DevExpress.XtraCharts.BorderObject()); } set { _Border = value; } }
     }
     public enum PieSeriesLabelPosition { Inside }
-    public partial class PieSeriesView
+    public partial class PieSeriesView : global::DevExpress.XtraCharts.SeriesViewBase
     {
     }
-    public partial class PointSeriesLabel : global::DevExpress.XtraCharts.SideBySideBarSeriesLabel
+    public partial class PointSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase
     {
         public global::DevExpress.Utils.DefaultBoolean LineVisibility { get; set; }
         public string TextPattern { get; set; }
         public global::DevExpress.XtraCharts.ResolveOverlappingMode ResolveOverlappingMode { get; set; }
     }
-    public partial class PointsObject
+    public partial class PointsObject : global::System.Collections.Generic.List<global::DevExpress.XtraCharts.SeriesPoint>
     {
-      public void Insert(int a0, global::DevExpress.XtraCharts.SeriesPoint a1) { }
-      public void Clear() { }
-      public void Add(global::DevExpress.XtraCharts.SeriesPoint a0) { }
-      public int IndexOf(global::DevExpress.XtraCharts.SeriesPoint a0) { return default; }
     }
     public enum PointView { ArgumentAndValues }
     public partial class QualitativeScaleOptionsObject
     {
         public bool AutoGrid { get; set; }
     }
-    public partial class RangeBarSeriesLabel : global::DevExpress.XtraCharts.PieSeriesLabel
+    public partial class RangeBarSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase
     {
         public string TextPattern { get; set; }
     }
@@ -212,13 +198,14 @@ namespace DevExpress.XtraCharts
     }
     public partial class Series
     {
-        global::DevExpress.XtraCharts.PieSeriesView _View;
-        public global::DevExpress.XtraCharts.PieSeriesView View { get { return _View ?? (_View = new global::DevExpress.XtraCharts.PieSeriesView()); } set { _View = value; } }
+        public Series() { }
+        global::DevExpress.XtraCharts.SeriesViewBase _View;
+        public global::DevExpress.XtraCharts.SeriesViewBase View { get { return _View ?? (_View = new global::DevExpress.XtraCharts.SeriesViewBase()); } set { _View = value; } }
         public int SeriesID { get; set; }
         public string Name { get; set; }
         public string LegendTextPattern { get; set; }
-        global::DevExpress.XtraCharts.PieSeriesLabel _Label;
-        public global::DevExpress.XtraCharts.PieSeriesLabel Label { get { return _Label ?? (_Label = new global::DevExpress.XtraCharts.PieSeriesLabel()); } set { _Label = value; } }
+        global::DevExpress.XtraCharts.SeriesLabelBase _Label;
+        public global::DevExpress.XtraCharts.SeriesLabelBase Label { get { return _Label ?? (_Label = new global::DevExpress.XtraCharts.SeriesLabelBase()); } set { _Label = value; } }
         global::DevExpress.XtraCharts.PointsObject _Points;
         public global::DevExpress.XtraCharts.PointsObject Points { get { return _Points ?? (_Points = new global::DevExpress.XtraCharts.PointsObject()); } set { _Points = value; } }
         public global::DevExpress.Utils.DefaultBoolean LabelsVisibility { get; set; }
@@ -231,16 +218,17 @@ namespace DevExpress.XtraCharts
         public string ArgumentDataMember { get; set; }
         public global::System.Data.DataTable DataSource { get; set; }
         public object ValueScaleType { get; set; }
+        public Series(string a0, object a1) { }
     }
-    public partial class SeriesObject
+    public partial class SeriesLabelBase
     {
-      public void AddRange(global::DevExpress.XtraCharts.Series[] a0) { }
-      public void Clear() { }
-      public void Add(global::DevExpress.XtraCharts.Series a0) { }
+    }
+    public partial class SeriesObject : global::System.Collections.Generic.List<global::DevExpress.XtraCharts.Series>
+    {
+        public global::DevExpress.XtraCharts.Series this[string a0] { get { return default; } set { } }
     }
     public partial class SeriesPoint
     {
-        public object Argument { get; set; }
         public object Tag { get; set; }
     }
     public partial class SeriesPointObject
@@ -250,29 +238,33 @@ namespace DevExpress.XtraCharts
     public partial class SeriesTemplateObject
     {
         public global::DevExpress.Utils.DefaultBoolean LabelsVisibility { get; set; }
-        public global::DevExpress.XtraCharts.SideBySideBarSeriesLabel Label { get; set; }
-        global::DevExpress.XtraCharts.LineSeriesView _View;
-        public global::DevExpress.XtraCharts.LineSeriesView View { get { return _View ?? (_View = new global::DevExpress.XtraCharts.LineSeriesView()); } set { _View = value; } }
+        global::DevExpress.XtraCharts.SeriesLabelBase _Label;
+        public global::DevExpress.XtraCharts.SeriesLabelBase Label { get { return _Label ?? (_Label = new global::DevExpress.XtraCharts.SeriesLabelBase()); } set { _Label = value; } }
+        global::DevExpress.XtraCharts.SeriesViewBase _View;
+        public global::DevExpress.XtraCharts.SeriesViewBase View { get { return _View ?? (_View = new global::DevExpress.XtraCharts.SeriesViewBase()); } set { _View = value; } }
       public void ChangeView(global::DevExpress.XtraCharts.ViewType a0) { }
     }
-    public partial class SideBySideBarSeriesLabel : global::System.Windows.Forms.Control
+    public partial class SeriesViewBase
+    {
+    }
+    public partial class SideBySideBarSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase
     {
         public global::DevExpress.Utils.DefaultBoolean LineVisibility { get; set; }
         public string TextPattern { get; set; }
         public global::DevExpress.XtraCharts.BarSeriesLabelPosition Position { get; set; }
         public int LineLength { get; set; }
         public global::DevExpress.Utils.DefaultBoolean EnableAntialiasing { get; set; }
-        global::DevExpress.Drawing.DXFont _DXFont;
-        public global::DevExpress.Drawing.DXFont DXFont { get { return _DXFont ?? (_DXFont = new global::DevExpress.Drawing.DXFont()); } set { _DXFont = value; } }
+        public global::DevExpress.Drawing.DXFont DXFont { get; set; }
         global::DevExpress.XtraCharts.BorderObject _Border;
         public global::DevExpress.XtraCharts.BorderObject Border { get { return _Border ?? (_Border = new global::DevExpress.XtraCharts.BorderObject()); } set { _Border = value; } }
         public global::System.Drawing.Color BackColor { get; set; }
         public global::System.Drawing.Font Font { get; set; }
     }
-    public partial class SideBySideBarSeriesView
+    public partial class SideBySideBarSeriesView : global::DevExpress.XtraCharts.SeriesViewBase
     {
+        public bool ColorEach { get; set; }
     }
-    public partial class SimpleDiagram3D : global::DevExpress.XtraCharts.XYDiagram
+    public partial class SimpleDiagram3D : global::DevExpress.XtraCharts.Diagram
     {
         public bool RuntimeZooming { get; set; }
         public bool RuntimeRotation { get; set; }
@@ -282,26 +274,19 @@ namespace DevExpress.XtraCharts
     {
         public bool MinorVisible { get; set; }
     }
-    public partial class TitleObject : global::System.Windows.Forms.Control
+    public partial class TitleObject
     {
         public string Text { get; set; }
-        global::DevExpress.Drawing.DXFont _DXFont;
-        public global::DevExpress.Drawing.DXFont DXFont { get { return _DXFont ?? (_DXFont = new global::DevExpress.Drawing.DXFont()); } set { _DXFont = value; } }
+        public global::DevExpress.Drawing.DXFont DXFont { get; set; }
         public global::System.Drawing.Font Font { get; set; }
     }
-    public partial class TitlesObject
+    public partial class TitlesObject : global::System.Collections.Generic.List<global::DevExpress.XtraCharts.ChartTitle>
     {
-      public void AddRange(global::DevExpress.XtraCharts.ChartTitle[] a0) { }
     }
-    public partial class ValueDataMembersObject
+    public partial class ValueDataMembersObject : global::System.Collections.Generic.List<string>
     {
-      public void AddRange(string[] a0) { }
     }
-    public partial class ViewType
-    {
-        public static object RangeBar { get; set; }
-        public static object Bar { get; set; }
-    }
+    public enum ViewType { RangeBar, Bar }
     public partial class VisualRangeObject
     {
         public string MinValueSerializable { get; set; }
@@ -315,7 +300,7 @@ namespace DevExpress.XtraCharts
         public bool AlwaysShowZeroLevel { get; set; }
         public object MaxValue { get; set; }
     }
-    public partial class XYDiagram
+    public partial class XYDiagram : global::DevExpress.XtraCharts.Diagram
     {
         public bool EnableAxisYZooming { get; set; }
         public bool EnableAxisYScrolling { get; set; }

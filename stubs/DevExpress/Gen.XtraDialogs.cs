@@ -1,24 +1,24 @@
 // Stand-in for DevExpress (not served by any registry): XtraDialogs types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraDialogs
 {
-    public partial class ExtensionsObject
+    public partial class ExtensionsObject : global::System.Collections.Generic.List<object>
     {
-      public void Add(object a0) { }
     }
     public partial class FileExplorerAssistant
     {
+        public FileExplorerAssistant() { }
         global::DevExpress.XtraDialogs.NavigationBindingsObject _NavigationBindings;
         public global::DevExpress.XtraDialogs.NavigationBindingsObject NavigationBindings { get { return _NavigationBindings ?? (_NavigationBindings = new global::DevExpress.XtraDialogs.NavigationBindingsObject()); } set { _NavigationBindings = value; } }
         public object Form { get; set; }
         global::DevExpress.XtraDialogs.ExtensionsObject _Extensions;
         public global::DevExpress.XtraDialogs.ExtensionsObject Extensions { get { return _Extensions ?? (_Extensions = new global::DevExpress.XtraDialogs.ExtensionsObject()); } set { _Extensions = value; } }
+        public FileExplorerAssistant(global::System.ComponentModel.IContainer a0) { }
     }
     public partial class NavigationBinding
     {
     }
-    public partial class NavigationBindingsObject
+    public partial class NavigationBindingsObject : global::System.Collections.Generic.List<global::DevExpress.XtraDialogs.NavigationBinding>
     {
-      public void Add(global::DevExpress.XtraDialogs.NavigationBinding a0) { }
     }
 }
 namespace DevExpress.XtraDialogs.FileExplorerExtensions
@@ -32,8 +32,7 @@ namespace DevExpress.XtraDialogs.FileExplorerExtensions
     {
         public global::System.Drawing.Size IconSize { get; set; }
         public string CurrentPath { get; set; }
-        global::DevExpress.XtraGrid.GridControl _Control;
-        public global::DevExpress.XtraGrid.GridControl Control { get { return _Control ?? (_Control = new global::DevExpress.XtraGrid.GridControl()); } set { _Control = value; } }
+        public global::DevExpress.XtraGrid.GridControl Control { get; set; }
     }
 }
 namespace DevExpress.XtraDialogs.Native

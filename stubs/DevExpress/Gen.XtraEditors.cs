@@ -6,6 +6,9 @@ namespace DevExpress.XtraEditors
         public global::DevExpress.XtraEditors.NormalObject Normal { get; set; }
         public global::DevExpress.XtraEditors.HoveredObject Hovered { get; set; }
     }
+    public partial class AppearanceReadOnlySettings : global::DevExpress.Utils.AppearanceObject
+    {
+    }
     public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
     {
         public global::System.Drawing.Color InactiveIndicatorColor { get; set; }
@@ -13,30 +16,23 @@ namespace DevExpress.XtraEditors
     }
     public partial class BreadCrumbEdit : global::DevExpress.XtraEditors.TextEdit
     {
-        public object Properties { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
     }
-    public partial class ButtonsObject
+    public partial class ButtonsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.Controls.EditorButton>
     {
       public void Add(global::DevExpress.XtraBars.Navigation.NavButton a0) { }
-      public void AddRange(global::DevExpress.XtraEditors.Controls.EditorButton[] a0) { }
     }
     public partial class CalcEdit
     {
         public bool IsPopupOpen { get; set; }
     }
+    public partial class CaptionImageOptionsObject
+    {
+        public global::System.Drawing.Size SvgImageSize { get; set; }
+        global::DevExpress.Utils.Svg.SvgImage _SvgImage;
+        public global::DevExpress.Utils.Svg.SvgImage SvgImage { get { return _SvgImage ?? (_SvgImage = new global::DevExpress.Utils.Svg.SvgImage()); } set { _SvgImage = value; } }
+    }
     public partial class CheckedComboBoxEdit : global::DevExpress.XtraEditors.TextEdit
     {
-        global::DevExpress.XtraEditors.PropertiesObject _Properties;
-        public global::DevExpress.XtraEditors.PropertiesObject Properties { get { return _Properties ?? (_Properties = new global::DevExpress.XtraEditors.PropertiesObject()); } set { _Properties = value; } }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public string EditValue { get; set; }
-        public int TabIndex { get; set; }
     }
     public partial class CheckEdit
     {
@@ -46,13 +42,9 @@ namespace DevExpress.XtraEditors
     public partial class CheckedListBoxControl : global::DevExpress.XtraEditors.BaseControl
     {
         public string ValueMember { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
         public bool MultiColumn { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
         public string DisplayMember { get; set; }
         public string CheckMember { get; set; }
-        public int TabIndex { get; set; }
         global::System.Collections.Generic.List<object> _CheckedItems;
         public global::System.Collections.Generic.List<object> CheckedItems { get { return _CheckedItems ?? (_CheckedItems = new global::System.Collections.Generic.List<object>()); } set { _CheckedItems = value; } }
         global::DevExpress.XtraEditors.ItemsObject _Items;
@@ -60,24 +52,16 @@ namespace DevExpress.XtraEditors
     }
     public partial class ColorEdit : global::DevExpress.XtraEditors.TextEdit
     {
-        global::DevExpress.XtraEditors.ColorObject _Color;
-        public global::DevExpress.XtraEditors.ColorObject Color { get { return _Color ?? (_Color = new global::DevExpress.XtraEditors.ColorObject()); } set { _Color = value; } }
-        public object Properties { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Drawing.Color EditValue { get; set; }
-        public int TabIndex { get; set; }
+        public object Color { get; set; }
     }
     public partial class ColorObject
     {
       public object ToArgb() { return default; }
     }
-    public partial class ColumnsObject
+    public partial class ColumnsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Columns.GridColumn>
     {
       public void Add(string a0, global::System.Type a1) { }
       public void Add(string a0) { }
-      public void AddRange(global::DevExpress.XtraGrid.Columns.GridColumn[] a0) { }
     }
     public partial class ComboBoxEdit
     {
@@ -87,34 +71,29 @@ namespace DevExpress.XtraEditors
     public partial class ContentBlock1Object
     {
         public string Caption { get; set; }
+        public string Description { get; set; }
     }
     public partial class ContentBlock2Object
     {
         public string Caption { get; set; }
         public string Description { get; set; }
     }
-    public partial class ControlsObject
+    public partial class ControlsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.GridLookUpEdit>
     {
-      public void Add(global::DevExpress.XtraEditors.GridLookUpEdit a0) { }
-        public int Count { get; set; }
-      public void Clear() { }
     }
-    public partial class CustomHeaderButtonsObject
+    public partial class CustomHeaderButtonsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.ButtonPanel.IBaseButton>
     {
-      public void AddRange(global::DevExpress.XtraEditors.ButtonPanel.IBaseButton[] a0) { }
     }
-    public partial class CustomizedItemsObject
+    public partial class CustomizedItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.SvgImageItem>
     {
-      public void Add(global::DevExpress.XtraEditors.SvgImageItem a0) { }
     }
     public partial class DisplayFormatObject
     {
         public string FormatString { get; set; }
         public global::DevExpress.Utils.FormatType FormatType { get; set; }
     }
-    public partial class ElementsObject
+    public partial class ElementsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.TileItemElement>
     {
-      public void Add(global::DevExpress.XtraEditors.TileItemElement a0) { }
     }
     public partial class ErrorImageOptionsObject
     {
@@ -123,18 +102,11 @@ namespace DevExpress.XtraEditors
     public partial class FilterControl : global::DevExpress.XtraEditors.BaseControl
     {
         public string FilterString { get; set; }
-        public string Text { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
         public bool AllowShowPanels { get; set; }
-        public int TabIndex { get; set; }
         global::DevExpress.XtraGrid.Views.Grid.GridView _SourceControl;
         public global::DevExpress.XtraGrid.Views.Grid.GridView SourceControl { get { return _SourceControl ?? (_SourceControl = new global::DevExpress.XtraGrid.Views.Grid.GridView()); } set { _SourceControl = value; } }
         public global::DevExpress.Utils.DefaultBoolean ShowCustomFunctions { get; set; }
         public int NodeSeparatorHeight { get; set; }
-        public global::System.Windows.Forms.Cursor Cursor { get; set; }
       public void ApplyFilter() { }
     }
     public enum FormBorderEffect { Default, None }
@@ -149,12 +121,8 @@ namespace DevExpress.XtraEditors
     {
         global::DevExpress.XtraEditors.ViewCollectionObject _ViewCollection;
         public global::DevExpress.XtraEditors.ViewCollectionObject ViewCollection { get { return _ViewCollection ?? (_ViewCollection = new global::DevExpress.XtraEditors.ViewCollectionObject()); } set { _ViewCollection = value; } }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
         global::DevExpress.XtraEditors.gridViewOnizlemeObject _MainView;
         public global::DevExpress.XtraEditors.gridViewOnizlemeObject MainView { get { return _MainView ?? (_MainView = new global::DevExpress.XtraEditors.gridViewOnizlemeObject()); } set { _MainView = value; } }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
         public global::System.Data.DataTable DataSource { get; set; }
     }
     public partial class gridViewOnizlemeObject
@@ -171,57 +139,34 @@ namespace DevExpress.XtraEditors
     }
     public partial class GroupControl : global::DevExpress.XtraEditors.BaseControl
     {
-      public void ResumeLayout(bool a0) { }
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
-      public void SuspendLayout() { }
-      public void PerformLayout() { }
-        public string Text { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
         global::DevExpress.XtraEditors.AppearanceSettings _Appearance;
         public global::DevExpress.XtraEditors.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.AppearanceSettings()); } set { _Appearance = value; } }
-        public bool Enabled { get; set; }
-        public event global::System.Windows.Forms.PaintEventHandler Paint;
         public global::System.Windows.Forms.AutoSizeMode AutoSizeMode { get; set; }
-        public global::System.Windows.Forms.Padding Margin { get; set; }
-        public bool Visible { get; set; }
         global::DevExpress.XtraEditors.LookAndFeelObject _LookAndFeel;
         public global::DevExpress.XtraEditors.LookAndFeelObject LookAndFeel { get { return _LookAndFeel ?? (_LookAndFeel = new global::DevExpress.XtraEditors.LookAndFeelObject()); } set { _LookAndFeel = value; } }
         public event global::DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
         public global::DevExpress.Utils.GroupElementLocation CustomHeaderButtonsLocation { get; set; }
-        global::DevExpress.XtraEditors.CustomHeaderButtonsObject _CustomHeaderButtons;
-        public global::DevExpress.XtraEditors.CustomHeaderButtonsObject CustomHeaderButtons { get { return _CustomHeaderButtons ?? (_CustomHeaderButtons = new global::DevExpress.XtraEditors.CustomHeaderButtonsObject()); } set { _CustomHeaderButtons = value; } }
-        public string Tag { get; set; }
-        public int Width { get; set; }
-        public int Height { get; set; }
+        public global::DevExpress.XtraEditors.CustomHeaderButtonsObject CustomHeaderButtons { get; set; }
+        public new string Tag { get; set; }
+      public void EndInit() { }
+      public void BeginInit() { }
+        global::DevExpress.XtraEditors.CaptionImageOptionsObject _CaptionImageOptions;
+        public global::DevExpress.XtraEditors.CaptionImageOptionsObject CaptionImageOptions { get { return _CaptionImageOptions ?? (_CaptionImageOptions = new global::DevExpress.XtraEditors.CaptionImageOptionsObject()); } set { _CaptionImageOptions = value; } }
+        public bool ShowCaption { get; set; }
     }
-    public partial class GroupsObject
+    public partial class GroupsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.TileGroup>
     {
-      public void Add(global::DevExpress.XtraEditors.TileGroup a0) { }
     }
     public partial class HoveredObject : global::DevExpress.XtraEditors.BaseControl
     {
         global::DevExpress.XtraEditors.OptionsSettings _Options;
         public global::DevExpress.XtraEditors.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraEditors.OptionsSettings()); } set { _Options = value; } }
-        public global::System.Drawing.Color BackColor { get; set; }
     }
     public partial class HtmlContentControl : global::DevExpress.XtraEditors.BaseControl
     {
-        public event global::System.EventHandler Click;
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Windows.Forms.Padding Margin { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
         global::DevExpress.XtraEditors.HtmlTemplateObject _HtmlTemplate;
         public global::DevExpress.XtraEditors.HtmlTemplateObject HtmlTemplate { get { return _HtmlTemplate ?? (_HtmlTemplate = new global::DevExpress.XtraEditors.HtmlTemplateObject()); } set { _HtmlTemplate = value; } }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
-        public global::System.Windows.Forms.Cursor Cursor { get; set; }
         public bool AutoScroll { get; set; }
-      public void SuspendLayout() { }
     }
     public partial class HtmlContentPopup
     {
@@ -234,8 +179,8 @@ namespace DevExpress.XtraEditors
     }
     public partial class HyperlinkLabelControl : global::DevExpress.XtraEditors.BaseControl
     {
-        public bool Visible { get; set; }
-        public string Text { get; set; }
+        public bool LineVisible { get; set; }
+        public event global::DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
     }
     public partial class IconOptionsObject
     {
@@ -246,39 +191,23 @@ namespace DevExpress.XtraEditors
     public enum ImageAlignToText { LeftCenter, RightCenter }
     public partial class ImageEdit : global::DevExpress.XtraEditors.TextEdit
     {
-        public object Properties { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public object EditValue { get; set; }
-        public int TabIndex { get; set; }
     }
     public partial class ImageListBoxControl : global::DevExpress.XtraEditors.BaseControl
     {
         global::DevExpress.XtraEditors.ItemsObject _Items;
         public global::DevExpress.XtraEditors.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraEditors.ItemsObject()); } set { _Items = value; } }
         public object SelectedItem { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
         public global::System.Windows.Forms.ImageList ImageList { get; set; }
-        public global::System.Windows.Forms.Cursor Cursor { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
-        public int TabIndex { get; set; }
-        public object SelectedIndex { get; set; }
+        public int SelectedIndex { get; set; }
     }
     public enum ImageLocation { MiddleCenter, MiddleLeft, AboveText, TopCenter }
-    public partial class ImageOptionsObject : global::DevExpress.XtraEditors.BaseControl
+    public partial class ImageOptionsObject : global::DevExpress.Utils.ImageOptions
     {
         public global::System.Drawing.Image Image { get; set; }
         public global::DevExpress.XtraEditors.ImageLocation Location { get; set; }
-        public global::System.Drawing.Size SvgImageSize { get; set; }
-        global::DevExpress.Utils.Svg.SvgImage _SvgImage;
-        public global::DevExpress.Utils.Svg.SvgImage SvgImage { get { return _SvgImage ?? (_SvgImage = new global::DevExpress.Utils.Svg.SvgImage()); } set { _SvgImage = value; } }
         public int ImageIndex { get; set; }
         public global::DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
-        global::DevExpress.Utils.ImageCollection _ImageList;
-        public global::DevExpress.Utils.ImageCollection ImageList { get { return _ImageList ?? (_ImageList = new global::DevExpress.Utils.ImageCollection()); } set { _ImageList = value; } }
+        public object ImageList { get; set; }
         public int ImageToTextIndent { get; set; }
         public global::DevExpress.XtraEditors.TileItemImageScaleMode ImageScaleMode { get; set; }
         public global::DevExpress.XtraEditors.TileItemContentAlignment ImageAlignment { get; set; }
@@ -288,13 +217,9 @@ namespace DevExpress.XtraEditors
         public int Id { get; set; }
         public object Tag { get; set; }
     }
-    public partial class ItemsObject
+    public partial class ItemsObject : global::System.Collections.Generic.List<object>
     {
-      public void Add(object a0) { }
-      public void Clear() { }
-      public void AddRange(global::DevExpress.XtraEditors.Controls.ImageListBoxItem[] a0) { }
-      public void RemoveAt(object a0) { }
-        public int Count { get; set; }
+      public void Add(string a0, string a1, global::System.Windows.Forms.CheckState a2, bool a3) { }
     }
     public enum LabelAutoSizeMode { Vertical }
     public partial class LabelControl
@@ -308,15 +233,9 @@ namespace DevExpress.XtraEditors
     }
     public partial class ListBoxControl : global::DevExpress.XtraEditors.BaseControl
     {
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
         global::DevExpress.XtraEditors.ItemsObject _Items;
         public global::DevExpress.XtraEditors.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraEditors.ItemsObject()); } set { _Items = value; } }
         public event global::System.EventHandler SelectedIndexChanged;
-        public int TabIndex { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
-        public global::System.Windows.Forms.Cursor Cursor { get; set; }
         public object SelectedValue { get; set; }
         public int SelectedIndex { get; set; }
     }
@@ -329,41 +248,29 @@ namespace DevExpress.XtraEditors
     {
         public object Properties { get; set; }
         public global::DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
         public int EditValue { get; set; }
-        public int TabIndex { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
-        public bool Enabled { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
     }
-    public partial class MemoExEdit
+    public partial class MemoExEdit : global::DevExpress.XtraEditors.TextEdit
     {
     }
     public partial class NavigatorBase
     {
+        public global::DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
     }
-    public partial class NavigatorButtonBase
+    public partial class NavigatorButtonBase : global::DevExpress.XtraEditors.BaseControl
     {
     }
     public partial class NavigatorButtonClickEventArgs : global::System.EventArgs
     {
     }
-    public delegate void NavigatorButtonClickEventHandler(object a0, global::System.EventArgs a1);
-    public partial class NavigatorButtonsTextLocation
-    {
-        public static object None { get; set; }
-        public static object Center { get; set; }
-    }
+    public delegate void NavigatorButtonClickEventHandler(object a0, global::DevExpress.XtraEditors.NavigatorButtonClickEventArgs a1);
+    public enum NavigatorButtonsTextLocation { None, Center }
     public partial class NormalObject : global::DevExpress.XtraEditors.BaseControl
     {
         global::DevExpress.XtraEditors.OptionsSettings _Options;
         public global::DevExpress.XtraEditors.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraEditors.OptionsSettings()); } set { _Options = value; } }
         public global::System.Drawing.Color BorderColor { get; set; }
-        public global::System.Drawing.Font Font { get; set; }
         public global::System.Drawing.Color BackColor2 { get; set; }
-        public global::System.Drawing.Color BackColor { get; set; }
         global::DevExpress.XtraEditors.TextOptionsObject _TextOptions;
         public global::DevExpress.XtraEditors.TextOptionsObject TextOptions { get { return _TextOptions ?? (_TextOptions = new global::DevExpress.XtraEditors.TextOptionsObject()); } set { _TextOptions = value; } }
     }
@@ -381,78 +288,32 @@ namespace DevExpress.XtraEditors
     }
     public partial class Panel1Object : global::DevExpress.XtraEditors.BaseControl
     {
-        public string Text { get; set; }
-      public void ResumeLayout(bool a0) { }
-      public void PerformLayout() { }
-      public void SuspendLayout() { }
     }
     public partial class Panel2Object : global::DevExpress.XtraEditors.BaseControl
     {
-        public string Text { get; set; }
-      public void ResumeLayout(bool a0) { }
-      public void SuspendLayout() { }
         public int MinSize { get; set; }
         public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
     public partial class PanelControl : global::DevExpress.XtraEditors.BaseControl
     {
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
-      public void SuspendLayout() { }
-      public void ResumeLayout(bool a0) { }
-      public void PerformLayout() { }
-        public bool Visible { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
     }
     public partial class PictureEdit : global::DevExpress.XtraEditors.TextEdit
     {
         public global::System.Drawing.Bitmap Image { get; set; }
-        public bool Visible { get; set; }
-        public object Properties { get; set; }
-        public event global::System.EventHandler Click;
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Drawing.Bitmap EditValue { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
-        public event global::System.EventHandler EditValueChanged;
-        public global::System.Windows.Forms.Cursor Cursor { get; set; }
+        public string ToolTip { get; set; }
     }
     public partial class PopupContainerControl : global::DevExpress.XtraEditors.BaseControl
     {
-      public void Show() { }
-      public void Hide() { }
-      public void ResumeLayout(bool a0) { }
-      public void PerformLayout() { }
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-      public void SuspendLayout() { }
-        public event global::System.Windows.Forms.PaintEventHandler Paint;
         public bool InvertTouchScroll { get; set; }
         public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public bool AutoSize { get; set; }
         public bool AllowTouchScroll { get; set; }
-        public bool AllowDrop { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
+        global::DevExpress.XtraEditors.AppearanceSettings _Appearance;
+        public global::DevExpress.XtraEditors.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.AppearanceSettings()); } set { _Appearance = value; } }
     }
     public enum PopupFilterMode { StartsWith, Contains }
     public enum PopupWidthMode { UseEditorWidth, ContentWidth, UsePreferredWidth }
-    public partial class ProgressBarControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class ProgressBarControl : global::DevExpress.XtraEditors.BaseEdit
     {
-        public object Properties { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public int EditValue { get; set; }
-        public int TabIndex { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
-        public string Text { get; set; }
         public string ErrorText { get; set; }
         global::DevExpress.XtraEditors.ErrorImageOptionsObject _ErrorImageOptions;
         public global::DevExpress.XtraEditors.ErrorImageOptionsObject ErrorImageOptions { get { return _ErrorImageOptions ?? (_ErrorImageOptions = new global::DevExpress.XtraEditors.ErrorImageOptionsObject()); } set { _ErrorImageOptions = value; } }
@@ -465,11 +326,12 @@ namespace DevExpress.XtraEditors
         public global::System.Data.DataTable DataSource { get; set; }
         global::DevExpress.XtraEditors.ItemsObject _Items;
         public global::DevExpress.XtraEditors.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraEditors.ItemsObject()); } set { _Items = value; } }
-        global::DevExpress.XtraEditors.ButtonsObject _Buttons;
-        public global::DevExpress.XtraEditors.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.ButtonsObject()); } set { _Buttons = value; } }
+        public global::DevExpress.XtraEditors.ButtonsObject Buttons { get; set; }
         global::DevExpress.XtraEditors.DisplayFormatObject _DisplayFormat;
         public global::DevExpress.XtraEditors.DisplayFormatObject DisplayFormat { get { return _DisplayFormat ?? (_DisplayFormat = new global::DevExpress.XtraEditors.DisplayFormatObject()); } set { _DisplayFormat = value; } }
         public string KeyMember { get; set; }
+        global::DevExpress.XtraEditors.AppearanceReadOnlySettings _AppearanceReadOnly;
+        public global::DevExpress.XtraEditors.AppearanceReadOnlySettings AppearanceReadOnly { get { return _AppearanceReadOnly ?? (_AppearanceReadOnly = new global::DevExpress.XtraEditors.AppearanceReadOnlySettings()); } set { _AppearanceReadOnly = value; } }
     }
     public partial class RatingControl
     {
@@ -478,12 +340,14 @@ namespace DevExpress.XtraEditors
     public partial class SearchControl
     {
     }
-    public partial class SeparatorControl
+    public partial class SeparatorControl : global::DevExpress.XtraEditors.BaseControl
     {
+        public global::System.Windows.Forms.Orientation LineOrientation { get; set; }
     }
     public partial class SimpleButton
     {
-        public global::DevExpress.XtraEditors.ImageOptionsObject ImageOptions { get; set; }
+        global::DevExpress.XtraEditors.ImageOptionsObject _ImageOptions;
+        public global::DevExpress.XtraEditors.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraEditors.ImageOptionsObject()); } set { _ImageOptions = value; } }
         global::DevExpress.XtraEditors.AppearanceSettings _Appearance;
         public global::DevExpress.XtraEditors.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.AppearanceSettings()); } set { _Appearance = value; } }
         global::DevExpress.XtraEditors.LookAndFeelObject _LookAndFeel;
@@ -495,16 +359,7 @@ namespace DevExpress.XtraEditors
     {
         public global::DevExpress.XtraEditors.Panel2Object Panel2 { get; set; }
         public global::DevExpress.XtraEditors.Panel1Object Panel1 { get; set; }
-        public string Text { get; set; }
-        public int TabIndex { get; set; }
         public int SplitterPosition { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
-      public void ResumeLayout(bool a0) { }
-      public void SuspendLayout() { }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
         public bool Horizontal { get; set; }
         public object PanelVisibility { get; set; }
         public event global::DevExpress.XtraEditors.SplitMovingEventHandler SplitterMoving;
@@ -524,23 +379,17 @@ namespace DevExpress.XtraEditors
     }
     public partial class SvgImageBox : global::DevExpress.XtraEditors.BaseControl
     {
-        public event global::System.EventHandler Click;
-        public string Text { get; set; }
         global::DevExpress.Utils.Svg.SvgImage _SvgImage;
         public global::DevExpress.Utils.Svg.SvgImage SvgImage { get { return _SvgImage ?? (_SvgImage = new global::DevExpress.Utils.Svg.SvgImage()); } set { _SvgImage = value; } }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
-        public int TabIndex { get; set; }
         public global::DevExpress.Utils.SvgImageColorizationMode SvgImageColorizationMode { get; set; }
-        global::DevExpress.XtraEditors.CustomizedItemsObject _CustomizedItems;
-        public global::DevExpress.XtraEditors.CustomizedItemsObject CustomizedItems { get { return _CustomizedItems ?? (_CustomizedItems = new global::DevExpress.XtraEditors.CustomizedItemsObject()); } set { _CustomizedItems = value; } }
+        public global::DevExpress.XtraEditors.CustomizedItemsObject CustomizedItems { get; set; }
     }
     public partial class SvgImageItem
     {
+        public SvgImageItem() { }
         public string ToolTipTitle { get; set; }
         public string ToolTip { get; set; }
+        public SvgImageItem(string a0) { }
     }
     public partial class TextEdit
     {
@@ -551,74 +400,46 @@ namespace DevExpress.XtraEditors
     {
         public global::DevExpress.Utils.HorzAlignment HAlignment { get; set; }
     }
-    public partial class TileControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class TileControl
     {
-        public object BackgroundImage { get; set; }
-        public global::System.Windows.Forms.ImageLayout BackgroundImageLayout { get; set; }
-        public string Text { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
         public bool ShowText { get; set; }
         public bool ShowGroupText { get; set; }
         public int Position { get; set; }
-        public string Name { get; set; }
         public int MaxId { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        global::DevExpress.XtraEditors.GroupsObject _Groups;
-        public global::DevExpress.XtraEditors.GroupsObject Groups { get { return _Groups ?? (_Groups = new global::DevExpress.XtraEditors.GroupsObject()); } set { _Groups = value; } }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
-        public event global::DevExpress.XtraEditors.TileItemClickEventHandler RightItemClick;
-        public event global::DevExpress.XtraEditors.TileItemClickEventHandler ItemClick;
-        public int TabIndex { get; set; }
         public global::DevExpress.XtraEditors.TileControlScrollMode ScrollMode { get; set; }
         public int ItemSize { get; set; }
         public int IndentBetweenGroups { get; set; }
-        public global::System.Windows.Forms.ImeMode ImeMode { get; set; }
-        public global::System.Windows.Forms.ContextMenuStrip ContextMenuStrip { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
         public object LayoutMode { get; set; }
+        public int RowCount { get; set; }
     }
     public enum TileControlScrollMode { ScrollButtons, ScrollBar }
     public partial class TileGroup
     {
-        public string Text { get; set; }
-        public string Name { get; set; }
-        global::DevExpress.XtraEditors.ItemsObject _Items;
-        public global::DevExpress.XtraEditors.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraEditors.ItemsObject()); } set { _Items = value; } }
     }
     public partial class TileItem
     {
         public global::DevExpress.XtraEditors.TileItemSize ItemSize { get; set; }
-        public event global::DevExpress.XtraEditors.TileItemEventHandler ItemClick;
-        public string Name { get; set; }
-        public int Id { get; set; }
-        global::DevExpress.XtraEditors.ElementsObject _Elements;
-        public global::DevExpress.XtraEditors.ElementsObject Elements { get { return _Elements ?? (_Elements = new global::DevExpress.XtraEditors.ElementsObject()); } set { _Elements = value; } }
         global::DevExpress.XtraEditors.AppearanceItemSettings _AppearanceItem;
         public global::DevExpress.XtraEditors.AppearanceItemSettings AppearanceItem { get { return _AppearanceItem ?? (_AppearanceItem = new global::DevExpress.XtraEditors.AppearanceItemSettings()); } set { _AppearanceItem = value; } }
-        public string Tag { get; set; }
         public int RowCount { get; set; }
         public object TextShowMode { get; set; }
-        public string Text { get; set; }
+        public global::System.Drawing.Image Image { get; set; }
     }
-    public delegate void TileItemClickEventHandler(object a0, global::System.EventArgs a1);
     public enum TileItemContentAlignment { BottomRight, MiddleCenter }
     public partial class TileItemElement
     {
         public string Text { get; set; }
-        public global::DevExpress.XtraEditors.ImageOptionsObject ImageOptions { get; set; }
+        global::DevExpress.XtraEditors.ImageOptionsObject _ImageOptions;
+        public global::DevExpress.XtraEditors.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraEditors.ImageOptionsObject()); } set { _ImageOptions = value; } }
         public object TextAlignment { get; set; }
     }
-    public partial class TileItemEventArgs : global::System.EventArgs
+    public partial class TileItemEventArgs
     {
-        global::DevExpress.XtraEditors.ItemObject _Item;
-        public global::DevExpress.XtraEditors.ItemObject Item { get { return _Item ?? (_Item = new global::DevExpress.XtraEditors.ItemObject()); } set { _Item = value; } }
     }
-    public delegate void TileItemEventHandler(object a0, global::DevExpress.XtraEditors.TileItemEventArgs a1);
     public enum TileItemImageScaleMode { Squeeze }
-    public enum TileItemSize { Wide, Medium, Large }
-    public partial class ViewCollectionObject
+    public enum TileItemSize { Wide, Medium, Large, Small }
+    public partial class ViewCollectionObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Views.Base.BaseView>
     {
-      public void AddRange(global::DevExpress.XtraGrid.Views.Base.BaseView[] a0) { }
     }
     public partial class XtraForm
     {
@@ -632,27 +453,20 @@ namespace DevExpress.XtraEditors
     }
     public partial class XtraOpenFileDialog
     {
+        public XtraOpenFileDialog() { }
         public event global::System.ComponentModel.CancelEventHandler FileOk;
         public string FileName { get; set; }
       public void ShowDialog() { }
+        public XtraOpenFileDialog(global::System.ComponentModel.IContainer a0) { }
     }
     public partial class XtraScrollableControl : global::DevExpress.XtraEditors.BaseControl
     {
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
-      public void SuspendLayout() { }
         public object VerticalScroll { get; set; }
     }
     public partial class XtraScrollProperties
     {
         public object Maximum { get; set; }
         public object Value { get; set; }
-    }
-    public partial class XtraUserControl
-    {
     }
 }
 namespace DevExpress.XtraEditors.ButtonPanel
@@ -666,8 +480,10 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
     public partial class ButtonImageOptions
     {
     }
-    public partial class GroupBoxButton
+    public partial class GroupBoxButton : global::DevExpress.XtraEditors.ButtonPanel.IBaseButton
     {
+        public GroupBoxButton() { }
+        public GroupBoxButton(string a0, bool a1, global::DevExpress.XtraEditors.ButtonsPanelControl.ButtonImageOptions a2, global::DevExpress.XtraBars.Docking2010.ButtonStyle a3, string a4, int a5, bool a6, object a7, bool a8, bool a9, bool a10, object a11, int a12) { }
     }
 }
 namespace DevExpress.XtraEditors.Camera
@@ -688,6 +504,12 @@ namespace DevExpress.XtraEditors.Container
 {
     public partial class EditorContainer
     {
+        global::DevExpress.XtraEditors.Container.RepositoryItemsObject _RepositoryItems;
+        public global::DevExpress.XtraEditors.Container.RepositoryItemsObject RepositoryItems { get { return _RepositoryItems ?? (_RepositoryItems = new global::DevExpress.XtraEditors.Container.RepositoryItemsObject()); } set { _RepositoryItems = value; } }
+    }
+    public partial class RepositoryItemsObject
+    {
+      public void AddRange(global::DevExpress.XtraEditors.Repository.RepositoryItem[] a0) { }
     }
 }
 namespace DevExpress.XtraEditors.Controls
@@ -698,24 +520,46 @@ namespace DevExpress.XtraEditors.Controls
     public enum CheckBoxStyle { SvgStar2, Custom, SvgToggle1, UserDefined, SvgToggle3, SvgCheckBox1 }
     public partial class CheckedListBoxItem
     {
+        public CheckedListBoxItem() { }
+        public CheckedListBoxItem(string a0, string a1) { }
+        public CheckedListBoxItem(string a0, string a1, global::System.Windows.Forms.CheckState a2) { }
+        public object Value { get; set; }
+        public global::System.Windows.Forms.CheckState CheckState { get; set; }
     }
     public partial class CheckStateChangedEventArgs
     {
     }
     public delegate void ClosedEventHandler(object a0, global::System.EventArgs a1);
+    public partial class ComboBoxItem
+    {
+        public object Value { get; set; }
+    }
+    public partial class ComboBoxItemCollection
+    {
+      public int Add(int a0, string a1, global::System.Windows.Forms.CheckState a2, bool a3) { return default; }
+      public int Add(string a0, global::System.Windows.Forms.CheckState a1) { return default; }
+    }
+    public partial class EditorButton
+    {
+        public EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines a0, string a1, int a2, bool a3, bool a4, bool a5, global::DevExpress.XtraEditors.Controls.EditorButtonImageOptions a6, global::DevExpress.Utils.KeyShortcut a7, global::DevExpress.Utils.SerializableAppearanceObject a8, global::DevExpress.Utils.SerializableAppearanceObject a9, global::DevExpress.Utils.SerializableAppearanceObject a10, global::DevExpress.Utils.SerializableAppearanceObject a11, string a12, object a13, object a14, global::DevExpress.Utils.ToolTipAnchor a15) { }
+    }
     public partial class EditorButtonImageOptions
     {
     }
     public enum FilterButtonShowMode { Button }
     public partial class ImageComboBoxItem
     {
+        public ImageComboBoxItem() { }
+        public ImageComboBoxItem(string a0, string a1, int a2) { }
     }
     public partial class ImageListBoxItem
     {
+        public ImageListBoxItem() { }
         public object Value { get; set; }
         global::DevExpress.XtraEditors.Controls.ImageOptionsObject _ImageOptions;
         public global::DevExpress.XtraEditors.Controls.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraEditors.Controls.ImageOptionsObject()); } set { _ImageOptions = value; } }
         public string Description { get; set; }
+        public ImageListBoxItem(object a0, string a1, global::DevExpress.XtraEditors.Controls.ImageListBoxItemImageOptions a2, object a3) { }
     }
     public partial class ImageListBoxItemImageOptions
     {
@@ -736,6 +580,8 @@ namespace DevExpress.XtraEditors.Controls
     }
     public partial class LookUpColumnInfo
     {
+        public LookUpColumnInfo() { }
+        public LookUpColumnInfo(string a0, string a1, int a2, global::DevExpress.Utils.FormatType a3, string a4, bool a5, global::DevExpress.Utils.HorzAlignment a6, global::DevExpress.Data.ColumnSortOrder a7, global::DevExpress.Utils.DefaultBoolean a8) { }
     }
     public enum PictureSizeMode { StretchHorizontal, Zoom, Stretch }
     public enum PictureStoreMode { ByteArray }
@@ -814,21 +660,20 @@ namespace DevExpress.XtraEditors.Repository
     public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
     {
     }
-    public partial class BaseRepositoryItemCheckEdit
+    public partial class ButtonsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.Controls.EditorButton>
     {
-    }
-    public partial class ButtonsObject
-    {
-      public void AddRange(global::DevExpress.XtraEditors.Controls.EditorButton[] a0) { }
     }
     public enum CalendarView { Classic }
+    public partial class CaptionObject
+    {
+        public string Text { get; set; }
+    }
     public partial class CheckBoxOptionsObject
     {
         public global::DevExpress.XtraEditors.Controls.CheckBoxStyle Style { get; set; }
     }
-    public partial class ColumnsObject
+    public partial class ColumnsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.Controls.LookUpColumnInfo>
     {
-      public void AddRange(global::DevExpress.XtraEditors.Controls.LookUpColumnInfo[] a0) { }
     }
     public enum GridLookUpSearchMode { AutoSuggest, AutoSearch, FindMode, ContainsCharacters, AutoFilter }
     public partial class ImageOptionsObject
@@ -837,12 +682,10 @@ namespace DevExpress.XtraEditors.Repository
         public global::System.Drawing.Image ImageUnchecked { get; set; }
         public global::System.Drawing.Image ImageGrayed { get; set; }
     }
-    public partial class ItemsObject
+    public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.Controls.CheckedListBoxItem>
     {
-      public void Add(int a0, string a1, global::System.Windows.Forms.CheckState a2, bool a3) { }
-      public void Clear() { }
+      public void Add(object a0, object a1, global::System.Windows.Forms.CheckState a2, bool a3) { }
       public void Add(object a0, global::System.Windows.Forms.CheckState a1) { }
-      public void AddRange(global::DevExpress.XtraEditors.Controls.CheckedListBoxItem[] a0) { }
     }
     public partial class MaskObject
     {
@@ -855,40 +698,44 @@ namespace DevExpress.XtraEditors.Repository
     }
     public partial class MaskSettingsObject
     {
-      public void Set(string a0, string a1) { }
+      public void Set(string a0, object a1) { }
+    }
+    public partial class OptionsSelectionSettings
+    {
+        public bool EnableAppearanceFocusedCell { get; set; }
+    }
+    public partial class OptionsViewSettings
+    {
+        public bool ShowGroupPanel { get; set; }
     }
     public partial class RepositoryItem
     {
         public global::System.Windows.Forms.ContextMenuStrip ContextMenuStrip { get; set; }
+        public bool AutoHeight { get; set; }
+        global::DevExpress.XtraEditors.Repository.AppearanceSettings _Appearance;
+        public global::DevExpress.XtraEditors.Repository.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.Repository.AppearanceSettings()); } set { _Appearance = value; } }
+        public int Maximum { get; set; }
+        public bool ShowTitle { get; set; }
     }
     public partial class RepositoryItemButtonEdit
     {
-        global::DevExpress.XtraEditors.Repository.AppearanceSettings _Appearance;
-        public global::DevExpress.XtraEditors.Repository.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.Repository.AppearanceSettings()); } set { _Appearance = value; } }
-        public bool AutoHeight { get; set; }
         public event global::System.EventHandler Leave;
         public event global::DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonPressed;
         public event global::System.Windows.Forms.KeyEventHandler KeyDown;
         public bool HotTrackItems { get; set; }
+        public event global::System.Windows.Forms.KeyEventHandler KeyUp;
+        public event global::System.EventHandler Click;
     }
     public partial class RepositoryItemCalcEdit
     {
-        public bool AutoHeight { get; set; }
-        public event global::System.Windows.Forms.KeyEventHandler KeyDown;
       public void IsActivateKey(global::System.Windows.Forms.Keys a0) { }
+        public bool ShowCloseButton { get; set; }
     }
     public partial class RepositoryItemCheckedComboBoxEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemComboBox
     {
-        global::DevExpress.XtraEditors.Repository.ItemsObject _Items;
-        public global::DevExpress.XtraEditors.Repository.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraEditors.Repository.ItemsObject()); } set { _Items = value; } }
-        public string Name { get; set; }
-        global::DevExpress.XtraEditors.Repository.ButtonsObject _Buttons;
-        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.Repository.ButtonsObject()); } set { _Buttons = value; } }
-        public bool AutoHeight { get; set; }
     }
     public partial class RepositoryItemCheckEdit
     {
-        public bool AutoHeight { get; set; }
         global::DevExpress.XtraEditors.Repository.ImageOptionsObject _ImageOptions;
         public global::DevExpress.XtraEditors.Repository.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraEditors.Repository.ImageOptionsObject()); } set { _ImageOptions = value; } }
         global::DevExpress.XtraEditors.Repository.CheckBoxOptionsObject _CheckBoxOptions;
@@ -896,60 +743,40 @@ namespace DevExpress.XtraEditors.Repository
         public short ValueUnchecked { get; set; }
         public short ValueChecked { get; set; }
         public global::DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
-        global::DevExpress.XtraEditors.Repository.AppearanceSettings _Appearance;
-        public global::DevExpress.XtraEditors.Repository.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.Repository.AppearanceSettings()); } set { _Appearance = value; } }
+        public string OnText { get; set; }
+        public string OffText { get; set; }
     }
     public partial class RepositoryItemColorEdit : global::DevExpress.XtraEditors.Repository.RepositoryItem
     {
-        public string Name { get; set; }
-        global::DevExpress.XtraEditors.Repository.ButtonsObject _Buttons;
-        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.Repository.ButtonsObject()); } set { _Buttons = value; } }
-        public bool AutoHeight { get; set; }
+        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get; set; }
     }
     public partial class RepositoryItemComboBox
     {
-        public bool AutoHeight { get; set; }
         public global::DevExpress.Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
-        public global::System.Windows.Forms.ContextMenuStrip ContextMenuStrip { get; set; }
         public event global::System.EventHandler SelectedIndexChanged;
         public global::DevExpress.XtraEditors.Controls.ResizeMode PopupResizeMode { get; set; }
-        global::DevExpress.Utils.SvgImageCollection _SmallImages;
-        public global::DevExpress.Utils.SvgImageCollection SmallImages { get { return _SmallImages ?? (_SmallImages = new global::DevExpress.Utils.SvgImageCollection()); } set { _SmallImages = value; } }
-        global::DevExpress.Utils.SvgImageCollection _LargeImages;
-        public global::DevExpress.Utils.SvgImageCollection LargeImages { get { return _LargeImages ?? (_LargeImages = new global::DevExpress.Utils.SvgImageCollection()); } set { _LargeImages = value; } }
+        public global::DevExpress.Utils.SvgImageCollection SmallImages { get; set; }
+        public global::DevExpress.Utils.SvgImageCollection LargeImages { get; set; }
     }
     public partial class RepositoryItemDateEdit
     {
         public object CalendarTimeProperties { get; set; }
         public global::System.DateTime NullDate { get; set; }
-        global::DevExpress.XtraEditors.Repository.MaskObject _Mask;
-        public global::DevExpress.XtraEditors.Repository.MaskObject Mask { get { return _Mask ?? (_Mask = new global::DevExpress.XtraEditors.Repository.MaskObject()); } set { _Mask = value; } }
-        global::DevExpress.XtraEditors.Repository.MaskSettingsObject _MaskSettings;
-        public global::DevExpress.XtraEditors.Repository.MaskSettingsObject MaskSettings { get { return _MaskSettings ?? (_MaskSettings = new global::DevExpress.XtraEditors.Repository.MaskSettingsObject()); } set { _MaskSettings = value; } }
         public bool ValidateOnEnterKey { get; set; }
-        public bool AutoHeight { get; set; }
-        public event global::System.EventHandler Leave;
-        global::DevExpress.XtraEditors.Repository.AppearanceReadOnlySettings _AppearanceReadOnly;
-        public global::DevExpress.XtraEditors.Repository.AppearanceReadOnlySettings AppearanceReadOnly { get { return _AppearanceReadOnly ?? (_AppearanceReadOnly = new global::DevExpress.XtraEditors.Repository.AppearanceReadOnlySettings()); } set { _AppearanceReadOnly = value; } }
         global::DevExpress.XtraEditors.Repository.AppearanceFocusedSettings _AppearanceFocused;
         public global::DevExpress.XtraEditors.Repository.AppearanceFocusedSettings AppearanceFocused { get { return _AppearanceFocused ?? (_AppearanceFocused = new global::DevExpress.XtraEditors.Repository.AppearanceFocusedSettings()); } set { _AppearanceFocused = value; } }
         global::DevExpress.XtraEditors.Repository.AppearanceDisabledSettings _AppearanceDisabled;
         public global::DevExpress.XtraEditors.Repository.AppearanceDisabledSettings AppearanceDisabled { get { return _AppearanceDisabled ?? (_AppearanceDisabled = new global::DevExpress.XtraEditors.Repository.AppearanceDisabledSettings()); } set { _AppearanceDisabled = value; } }
-        global::DevExpress.XtraEditors.Repository.AppearanceSettings _Appearance;
-        public global::DevExpress.XtraEditors.Repository.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.Repository.AppearanceSettings()); } set { _Appearance = value; } }
         public global::DevExpress.XtraEditors.Controls.PopupBorderStyles PopupBorderStyle { get; set; }
-        global::DevExpress.Utils.KeyShortcut _CloseUpKey;
-        public global::DevExpress.Utils.KeyShortcut CloseUpKey { get { return _CloseUpKey ?? (_CloseUpKey = new global::DevExpress.Utils.KeyShortcut()); } set { _CloseUpKey = value; } }
+        public global::DevExpress.Utils.KeyShortcut CloseUpKey { get; set; }
         public global::DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
         public global::DevExpress.XtraEditors.Repository.CalendarView CalendarView { get; set; }
         public global::DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
         global::DevExpress.XtraEditors.Repository.AppearanceDropDownSettings _AppearanceDropDown;
         public global::DevExpress.XtraEditors.Repository.AppearanceDropDownSettings AppearanceDropDown { get { return _AppearanceDropDown ?? (_AppearanceDropDown = new global::DevExpress.XtraEditors.Repository.AppearanceDropDownSettings()); } set { _AppearanceDropDown = value; } }
-        public bool BeepOnError { get; set; }
     }
     public partial class RepositoryItemGridLookUpEdit
     {
-        public bool AutoHeight { get; set; }
         public global::DevExpress.XtraEditors.Repository.GridLookUpSearchMode SearchMode { get; set; }
         public global::DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
         public global::DevExpress.XtraEditors.PopupFilterMode PopupFilterMode { get; set; }
@@ -957,21 +784,26 @@ namespace DevExpress.XtraEditors.Repository
         public global::DevExpress.XtraEditors.Controls.ShowDropDown ShowDropDown { get; set; }
         public bool ImmediatePopup { get; set; }
         public string NullValuePrompt { get; set; }
-        global::DevExpress.XtraEditors.Repository.AppearanceSettings _Appearance;
-        public global::DevExpress.XtraEditors.Repository.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.Repository.AppearanceSettings()); } set { _Appearance = value; } }
         public global::DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         public global::System.Drawing.Size PopupFormMinSize { get; set; }
         public global::System.Drawing.Size PopupFormSize { get; set; }
+        public event global::System.EventHandler ShowPopup;
+        public event global::System.ComponentModel.CancelEventHandler QueryPopUp;
+        global::DevExpress.XtraEditors.Repository.OptionsViewSettings _OptionsView;
+        public global::DevExpress.XtraEditors.Repository.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraEditors.Repository.OptionsViewSettings()); } set { _OptionsView = value; } }
+        global::DevExpress.XtraEditors.Repository.OptionsSelectionSettings _OptionsSelection;
+        public global::DevExpress.XtraEditors.Repository.OptionsSelectionSettings OptionsSelection { get { return _OptionsSelection ?? (_OptionsSelection = new global::DevExpress.XtraEditors.Repository.OptionsSelectionSettings()); } set { _OptionsSelection = value; } }
+        public global::DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
     }
     public partial class RepositoryItemGridLookUpEditBase
     {
+        global::DevExpress.XtraGrid.Views.Base.ColumnView _PopupView;
+        public global::DevExpress.XtraGrid.Views.Base.ColumnView PopupView { get { return _PopupView ?? (_PopupView = new global::DevExpress.XtraGrid.Views.Base.ColumnView()); } set { _PopupView = value; } }
     }
     public partial class RepositoryItemHyperLinkEdit : global::DevExpress.XtraEditors.Repository.RepositoryItem
     {
         public bool SingleClick { get; set; }
-        public string Name { get; set; }
         public global::System.Drawing.Color LinkColor { get; set; }
-        public bool AutoHeight { get; set; }
     }
     public partial class RepositoryItemImageComboBox
     {
@@ -980,66 +812,52 @@ namespace DevExpress.XtraEditors.Repository
     {
         public global::DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
         public global::DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
-        public string Name { get; set; }
-        global::DevExpress.XtraEditors.Repository.ButtonsObject _Buttons;
-        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.Repository.ButtonsObject()); } set { _Buttons = value; } }
-        public bool AutoHeight { get; set; }
+        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get; set; }
     }
     public partial class RepositoryItemLookUpEdit
     {
         public global::DevExpress.XtraEditors.PopupFilterMode PopupFilterMode { get; set; }
-        public bool AutoHeight { get; set; }
         public global::DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
         public int PopupWidth { get; set; }
         public global::DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
-        global::DevExpress.XtraEditors.Repository.ColumnsObject _Columns;
-        public global::DevExpress.XtraEditors.Repository.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.XtraEditors.Repository.ColumnsObject()); } set { _Columns = value; } }
+        public global::DevExpress.XtraEditors.Repository.ColumnsObject Columns { get; set; }
         public event global::System.EventHandler Popup;
         public int DropDownRows { get; set; }
         public bool CaseSensitiveSearch { get; set; }
         public global::System.Drawing.Size PopupFormMinSize { get; set; }
         public global::DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public event global::DevExpress.XtraEditors.Controls.ClosedEventHandler Closed;
+        public global::DevExpress.Utils.DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
     }
     public partial class RepositoryItemMemoEdit
     {
         public global::DevExpress.Utils.DefaultBoolean UseAdvancedMode { get; set; }
         public string NullValuePrompt { get; set; }
-        public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        global::DevExpress.XtraEditors.Repository.AppearanceSettings _Appearance;
-        public global::DevExpress.XtraEditors.Repository.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.Repository.AppearanceSettings()); } set { _Appearance = value; } }
     }
     public partial class RepositoryItemMemoExEdit : global::DevExpress.XtraEditors.Repository.RepositoryItem
     {
-        public string Name { get; set; }
-        global::DevExpress.XtraEditors.Repository.ButtonsObject _Buttons;
-        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.Repository.ButtonsObject()); } set { _Buttons = value; } }
-        public bool AutoHeight { get; set; }
+        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get; set; }
     }
-    public partial class RepositoryItemMRUEdit : global::DevExpress.XtraEditors.Repository.RepositoryItem
+    public partial class RepositoryItemMRUEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemComboBox
     {
-        public string Name { get; set; }
-        global::DevExpress.XtraEditors.Repository.ButtonsObject _Buttons;
-        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.Repository.ButtonsObject()); } set { _Buttons = value; } }
-        public bool AutoHeight { get; set; }
     }
     public partial class RepositoryItemPictureEdit : global::DevExpress.XtraEditors.Repository.RepositoryItem
     {
-        public string Name { get; set; }
     }
     public partial class RepositoryItemProgressBar
     {
     }
     public partial class RepositoryItemRatingControl : global::DevExpress.XtraEditors.Repository.RepositoryItem
     {
-        public string Name { get; set; }
-        public bool AutoHeight { get; set; }
+    }
+    public partial class RepositoryItemSearchLookUpEdit
+    {
+        public string KeyMember { get; set; }
     }
     public partial class RepositoryItemSpinEdit
     {
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
-        public bool AutoHeight { get; set; }
     }
     public partial class RepositoryItemTextEdit
     {
@@ -1047,14 +865,18 @@ namespace DevExpress.XtraEditors.Repository
         public global::DevExpress.XtraEditors.Repository.MaskSettingsObject MaskSettings { get { return _MaskSettings ?? (_MaskSettings = new global::DevExpress.XtraEditors.Repository.MaskSettingsObject()); } set { _MaskSettings = value; } }
         global::DevExpress.XtraEditors.Repository.MaskObject _Mask;
         public global::DevExpress.XtraEditors.Repository.MaskObject Mask { get { return _Mask ?? (_Mask = new global::DevExpress.XtraEditors.Repository.MaskObject()); } set { _Mask = value; } }
-        global::DevExpress.XtraEditors.Repository.AppearanceSettings _Appearance;
-        public global::DevExpress.XtraEditors.Repository.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.Repository.AppearanceSettings()); } set { _Appearance = value; } }
-        public global::System.Windows.Forms.ContextMenuStrip ContextMenuStrip { get; set; }
-        public bool AutoHeight { get; set; }
         global::DevExpress.XtraEditors.Repository.AppearanceReadOnlySettings _AppearanceReadOnly;
         public global::DevExpress.XtraEditors.Repository.AppearanceReadOnlySettings AppearanceReadOnly { get { return _AppearanceReadOnly ?? (_AppearanceReadOnly = new global::DevExpress.XtraEditors.Repository.AppearanceReadOnlySettings()); } set { _AppearanceReadOnly = value; } }
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool BeepOnError { get; set; }
+        public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public global::DevExpress.XtraEditors.Repository.ItemsObject Items { get; set; }
+        global::DevExpress.XtraEditors.Repository.CaptionObject _Caption;
+        public global::DevExpress.XtraEditors.Repository.CaptionObject Caption { get { return _Caption ?? (_Caption = new global::DevExpress.XtraEditors.Repository.CaptionObject()); } set { _Caption = value; } }
+        public global::DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
+        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get; set; }
+        public global::DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public global::System.Drawing.Size SvgImageSize { get; set; }
     }
 }
 namespace DevExpress.XtraEditors.SpellChecker

@@ -4,12 +4,8 @@ namespace DevExpress.XtraGantt
     public partial class GanttControl : global::System.Windows.Forms.Control
     {
         public int SplitterPosition { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
         global::DevExpress.XtraGantt.OptionsViewSettings _OptionsView;
         public global::DevExpress.XtraGantt.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraGantt.OptionsViewSettings()); } set { _OptionsView = value; } }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
     }
     public partial class OptionsViewSettings
     {

@@ -1,17 +1,11 @@
 // Stand-in for DevExpress (not served by any registry): XtraGauges types, members and options the callers use, as plain settable holders.
-namespace DevExpress.XtraGauges.Base
-{
-    internal static class NamespaceDoc { }
-}
 namespace DevExpress.XtraGauges.Core.Base
 {
     public partial class FactorF2D
     {
+        public FactorF2D() { }
+        public FactorF2D(float a0, float a1) { }
     }
-}
-namespace DevExpress.XtraGauges.Core.Drawing
-{
-    internal static class NamespaceDoc { }
 }
 namespace DevExpress.XtraGauges.Core.Model
 {
@@ -22,8 +16,7 @@ namespace DevExpress.XtraGauges.Core.Model
     public partial class AppearanceTextSettings : global::DevExpress.Utils.AppearanceObject
     {
         public global::DevExpress.XtraGauges.Core.Drawing.SolidBrushObject TextBrush { get; set; }
-        global::DevExpress.Drawing.DXFont _DXFont;
-        public global::DevExpress.Drawing.DXFont DXFont { get { return _DXFont ?? (_DXFont = new global::DevExpress.Drawing.DXFont()); } set { _DXFont = value; } }
+        public global::DevExpress.Drawing.DXFont DXFont { get; set; }
     }
     public partial class ArcScaleRange : global::DevExpress.XtraGauges.Core.Model.BaseRange
     {
@@ -34,11 +27,7 @@ namespace DevExpress.XtraGauges.Core.Model
         global::DevExpress.XtraGauges.Core.Model.AppearanceRangeSettings _AppearanceRange;
         public global::DevExpress.XtraGauges.Core.Model.AppearanceRangeSettings AppearanceRange { get { return _AppearanceRange ?? (_AppearanceRange = new global::DevExpress.XtraGauges.Core.Model.AppearanceRangeSettings()); } set { _AppearanceRange = value; } }
     }
-    public partial class BackgroundLayerShapeType
-    {
-        public static object CircularQuarter2 { get; set; }
-        public static object RoundedRectangle { get; set; }
-    }
+    public enum BackgroundLayerShapeType { CircularQuarter2, RoundedRectangle }
     public partial class BaseRange
     {
     }
@@ -66,10 +55,7 @@ namespace DevExpress.XtraGauges.Core.Model
         global::DevExpress.XtraGauges.Core.Model.AppearanceRangeSettings _AppearanceRange;
         public global::DevExpress.XtraGauges.Core.Model.AppearanceRangeSettings AppearanceRange { get { return _AppearanceRange ?? (_AppearanceRange = new global::DevExpress.XtraGauges.Core.Model.AppearanceRangeSettings()); } set { _AppearanceRange = value; } }
     }
-    public partial class NeedleShapeType
-    {
-        public static object Style8 { get; set; }
-    }
+    public enum NeedleShapeType { Style8 }
     public partial class ScaleIndicatorState : global::DevExpress.XtraGauges.Core.Model.IIndicatorState
     {
         public global::DevExpress.XtraGauges.Core.Model.StateIndicatorShapeType ShapeType { get; set; }
@@ -80,9 +66,7 @@ namespace DevExpress.XtraGauges.Core.Model
     public partial class ScaleLabel : global::System.Windows.Forms.Control, global::DevExpress.XtraGauges.Core.Model.ILabel
     {
         public global::DevExpress.XtraGauges.Core.Model.LabelOrientation TextOrientation { get; set; }
-        public string Text { get; set; }
         public global::DevExpress.XtraGauges.Core.Base.PointF2D Position { get; set; }
-        public string Name { get; set; }
         public string FormatString { get; set; }
         global::DevExpress.XtraGauges.Core.Model.AppearanceTextSettings _AppearanceText;
         public global::DevExpress.XtraGauges.Core.Model.AppearanceTextSettings AppearanceText { get { return _AppearanceText ?? (_AppearanceText = new global::DevExpress.XtraGauges.Core.Model.AppearanceTextSettings()); } set { _AppearanceText = value; } }
@@ -96,8 +80,17 @@ namespace DevExpress.XtraGauges.Core.Model
 }
 namespace DevExpress.XtraGauges.Win.Base
 {
-    public partial class LabelComponent
+    public partial class AppearanceTextSettings : global::DevExpress.Utils.AppearanceObject
     {
+        public global::DevExpress.Drawing.DXFont DXFont { get; set; }
+    }
+    public partial class LabelComponent : global::System.Windows.Forms.Control
+    {
+        public int ZOrder { get; set; }
+        public bool UseColorScheme { get; set; }
+        global::DevExpress.XtraGauges.Win.Base.AppearanceTextSettings _AppearanceText;
+        public global::DevExpress.XtraGauges.Win.Base.AppearanceTextSettings AppearanceText { get { return _AppearanceText ?? (_AppearanceText = new global::DevExpress.XtraGauges.Win.Base.AppearanceTextSettings()); } set { _AppearanceText = value; } }
+        public new global::System.Drawing.SizeF Size { get; set; }
     }
 }
 namespace DevExpress.XtraGauges.Win.Gauges.Circular
@@ -112,21 +105,25 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
         public global::DevExpress.XtraGauges.Core.Drawing.SolidBrushObject ContentBrush { get; set; }
         public global::DevExpress.XtraGauges.Core.Drawing.SolidBrushObject BorderBrush { get; set; }
     }
+    public partial class AppearanceScaleSettings : global::DevExpress.Utils.AppearanceObject
+    {
+        public float Width { get; set; }
+        public global::DevExpress.XtraGauges.Core.Drawing.SolidBrushObject Brush { get; set; }
+    }
     public partial class AppearanceTickmarkTextSettings : global::DevExpress.Utils.AppearanceObject
     {
         public global::DevExpress.XtraGauges.Core.Drawing.SolidBrushObject TextBrush { get; set; }
-        global::DevExpress.Drawing.DXFont _DXFont;
-        public global::DevExpress.Drawing.DXFont DXFont { get { return _DXFont ?? (_DXFont = new global::DevExpress.Drawing.DXFont()); } set { _DXFont = value; } }
+        public global::DevExpress.Drawing.DXFont DXFont { get; set; }
     }
     public partial class ArcScaleBackgroundLayerComponent : global::System.Windows.Forms.Control
     {
         public int ZOrder { get; set; }
-        global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType _ShapeType;
-        public global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType ShapeType { get { return _ShapeType ?? (_ShapeType = new global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType()); } set { _ShapeType = value; } }
+        public global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType ShapeType { get; set; }
         public global::DevExpress.XtraGauges.Core.Base.PointF2D ScaleCenterPos { get; set; }
-        public string Name { get; set; }
         global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent _ArcScale;
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent ArcScale { get { return _ArcScale ?? (_ArcScale = new global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent()); } set { _ArcScale = value; } }
+      public void EndInit() { }
+      public void BeginInit() { }
     }
     public partial class ArcScaleComponent
     {
@@ -150,33 +147,45 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
         global::DevExpress.XtraGauges.Win.Gauges.Circular.AppearanceMajorTickmarkSettings _AppearanceMajorTickmark;
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.AppearanceMajorTickmarkSettings AppearanceMajorTickmark { get { return _AppearanceMajorTickmark ?? (_AppearanceMajorTickmark = new global::DevExpress.XtraGauges.Win.Gauges.Circular.AppearanceMajorTickmarkSettings()); } set { _AppearanceMajorTickmark = value; } }
         public float Value { get; set; }
+      public void EndInit() { }
+        global::DevExpress.XtraGauges.Win.Gauges.Circular.RangesObject _Ranges;
+        public global::DevExpress.XtraGauges.Win.Gauges.Circular.RangesObject Ranges { get { return _Ranges ?? (_Ranges = new global::DevExpress.XtraGauges.Win.Gauges.Circular.RangesObject()); } set { _Ranges = value; } }
+        global::DevExpress.XtraGauges.Win.Gauges.Circular.AppearanceScaleSettings _AppearanceScale;
+        public global::DevExpress.XtraGauges.Win.Gauges.Circular.AppearanceScaleSettings AppearanceScale { get { return _AppearanceScale ?? (_AppearanceScale = new global::DevExpress.XtraGauges.Win.Gauges.Circular.AppearanceScaleSettings()); } set { _AppearanceScale = value; } }
+      public void BeginInit() { }
     }
     public partial class ArcScaleNeedleComponent
     {
         public int ZOrder { get; set; }
         public float StartOffset { get; set; }
-        global::DevExpress.XtraGauges.Core.Model.NeedleShapeType _ShapeType;
-        public global::DevExpress.XtraGauges.Core.Model.NeedleShapeType ShapeType { get { return _ShapeType ?? (_ShapeType = new global::DevExpress.XtraGauges.Core.Model.NeedleShapeType()); } set { _ShapeType = value; } }
+        public global::DevExpress.XtraGauges.Core.Model.NeedleShapeType ShapeType { get; set; }
         public string Name { get; set; }
         public float EndOffset { get; set; }
         global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent _ArcScale;
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent ArcScale { get { return _ArcScale ?? (_ArcScale = new global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent()); } set { _ArcScale = value; } }
+      public void EndInit() { }
+      public void BeginInit() { }
     }
     public partial class ArcScaleRangeBarComponent
     {
+        public int ZOrder { get; set; }
+        public float StartOffset { get; set; }
+        public bool ShowBackground { get; set; }
+        public bool RoundedCaps { get; set; }
+        public string Name { get; set; }
+        global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent _ArcScale;
+        public global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent ArcScale { get { return _ArcScale ?? (_ArcScale = new global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent()); } set { _ArcScale = value; } }
     }
     public partial class ArcScaleSpindleCapComponent : global::System.Windows.Forms.Control
     {
         public int ZOrder { get; set; }
         global::DevExpress.XtraGauges.Core.Model.SpindleCapShapeType _ShapeType;
         public global::DevExpress.XtraGauges.Core.Model.SpindleCapShapeType ShapeType { get { return _ShapeType ?? (_ShapeType = new global::DevExpress.XtraGauges.Core.Model.SpindleCapShapeType()); } set { _ShapeType = value; } }
-        public string Name { get; set; }
         global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent _ArcScale;
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent ArcScale { get { return _ArcScale ?? (_ArcScale = new global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent()); } set { _ArcScale = value; } }
     }
-    public partial class BackgroundLayersObject
+    public partial class BackgroundLayersObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleBackgroundLayerComponent>
     {
-      public void AddRange(global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleBackgroundLayerComponent[] a0) { }
     }
     public partial class CircularGauge : global::System.Windows.Forms.Control, global::DevExpress.XtraGauges.Base.IGauge
     {
@@ -186,9 +195,17 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.ScalesObject Scales { get { return _Scales ?? (_Scales = new global::DevExpress.XtraGauges.Win.Gauges.Circular.ScalesObject()); } set { _Scales = value; } }
         global::DevExpress.XtraGauges.Win.Gauges.Circular.NeedlesObject _Needles;
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.NeedlesObject Needles { get { return _Needles ?? (_Needles = new global::DevExpress.XtraGauges.Win.Gauges.Circular.NeedlesObject()); } set { _Needles = value; } }
-        public string Name { get; set; }
         global::DevExpress.XtraGauges.Win.Gauges.Circular.BackgroundLayersObject _BackgroundLayers;
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.BackgroundLayersObject BackgroundLayers { get { return _BackgroundLayers ?? (_BackgroundLayers = new global::DevExpress.XtraGauges.Win.Gauges.Circular.BackgroundLayersObject()); } set { _BackgroundLayers = value; } }
+      public void EndInit() { }
+      public void BeginInit() { }
+        global::DevExpress.XtraGauges.Win.Gauges.Circular.RangeBarsObject _RangeBars;
+        public global::DevExpress.XtraGauges.Win.Gauges.Circular.RangeBarsObject RangeBars { get { return _RangeBars ?? (_RangeBars = new global::DevExpress.XtraGauges.Win.Gauges.Circular.RangeBarsObject()); } set { _RangeBars = value; } }
+        global::DevExpress.XtraGauges.Win.Gauges.Circular.LabelsObject _Labels;
+        public global::DevExpress.XtraGauges.Win.Gauges.Circular.LabelsObject Labels { get { return _Labels ?? (_Labels = new global::DevExpress.XtraGauges.Win.Gauges.Circular.LabelsObject()); } set { _Labels = value; } }
+    }
+    public partial class LabelsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Win.Base.LabelComponent>
+    {
     }
     public partial class MajorTickmarkObject
     {
@@ -202,23 +219,24 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
     public partial class MinorTickmarkObject
     {
         public global::DevExpress.XtraGauges.Core.Model.TickmarkShapeType ShapeType { get; set; }
+        public global::DevExpress.XtraGauges.Core.Base.FactorF2D ShapeScale { get; set; }
+        public float ShapeOffset { get; set; }
     }
-    public partial class NeedlesObject
+    public partial class NeedlesObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleNeedleComponent>
     {
-      public void AddRange(global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleNeedleComponent[] a0) { }
     }
-    public partial class ScalesObject
+    public partial class RangeBarsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleRangeBarComponent>
     {
-      public void AddRange(global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent[] a0) { }
     }
-    public partial class SpindleCapsObject
+    public partial class RangesObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Core.Model.BaseRange>
     {
-      public void AddRange(global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleSpindleCapComponent[] a0) { }
     }
-}
-namespace DevExpress.XtraGauges.Win.Gauges.Digital
-{
-    internal static class NamespaceDoc { }
+    public partial class ScalesObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent>
+    {
+    }
+    public partial class SpindleCapsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleSpindleCapComponent>
+    {
+    }
 }
 namespace DevExpress.XtraGauges.Win.Gauges.Linear
 {
@@ -245,9 +263,8 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
     {
         public global::DevExpress.XtraGauges.Core.Drawing.SolidBrushObject TextBrush { get; set; }
     }
-    public partial class LabelsObject
+    public partial class LabelsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Core.Model.ILabel>
     {
-      public void AddRange(global::DevExpress.XtraGauges.Core.Model.ILabel[] a0) { }
     }
     public partial class LinearGauge : global::System.Windows.Forms.Control, global::DevExpress.XtraGauges.Base.IGauge
     {
@@ -256,14 +273,12 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
         global::DevExpress.XtraGauges.Win.Gauges.Linear.RangeBarsObject _RangeBars;
         public global::DevExpress.XtraGauges.Win.Gauges.Linear.RangeBarsObject RangeBars { get { return _RangeBars ?? (_RangeBars = new global::DevExpress.XtraGauges.Win.Gauges.Linear.RangeBarsObject()); } set { _RangeBars = value; } }
         public global::DevExpress.XtraGauges.Core.Model.ScaleOrientation Orientation { get; set; }
-        public string Name { get; set; }
-        public global::DevExpress.Utils.DefaultBoolean AutoSize { get; set; }
+        public new global::DevExpress.Utils.DefaultBoolean AutoSize { get; set; }
     }
     public partial class LinearScaleBackgroundLayerComponent
     {
         public int ZOrder { get; set; }
-        global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType _ShapeType;
-        public global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType ShapeType { get { return _ShapeType ?? (_ShapeType = new global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType()); } set { _ShapeType = value; } }
+        public global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType ShapeType { get; set; }
         public global::DevExpress.XtraGauges.Core.Base.PointF2D ScaleStartPos { get; set; }
         public global::DevExpress.XtraGauges.Core.Base.PointF2D ScaleEndPos { get; set; }
         public string Name { get; set; }
@@ -312,11 +327,10 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
         public int ZOrder { get; set; }
         global::DevExpress.XtraGauges.Win.Gauges.Linear.StatesObject _States;
         public global::DevExpress.XtraGauges.Win.Gauges.Linear.StatesObject States { get { return _States ?? (_States = new global::DevExpress.XtraGauges.Win.Gauges.Linear.StatesObject()); } set { _States = value; } }
-        public string Name { get; set; }
         global::DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleComponent _IndicatorScale;
         public global::DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleComponent IndicatorScale { get { return _IndicatorScale ?? (_IndicatorScale = new global::DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleComponent()); } set { _IndicatorScale = value; } }
         public global::DevExpress.XtraGauges.Core.Base.PointF2D Center { get; set; }
-        public global::System.Drawing.SizeF Size { get; set; }
+        public new global::System.Drawing.SizeF Size { get; set; }
     }
     public partial class MajorTickmarkObject
     {
@@ -327,8 +341,7 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
         public float ShapeOffset { get; set; }
         public string FormatString { get; set; }
         public global::DevExpress.XtraGauges.Core.Model.LabelOrientation TextOrientation { get; set; }
-        global::DevExpress.XtraGauges.Core.Base.FactorF2D _ShapeScale;
-        public global::DevExpress.XtraGauges.Core.Base.FactorF2D ShapeScale { get { return _ShapeScale ?? (_ShapeScale = new global::DevExpress.XtraGauges.Core.Base.FactorF2D()); } set { _ShapeScale = value; } }
+        public global::DevExpress.XtraGauges.Core.Base.FactorF2D ShapeScale { get; set; }
     }
     public partial class MinorTickmarkObject
     {
@@ -336,21 +349,17 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
         public global::DevExpress.XtraGauges.Core.Model.TickmarkShapeType ShapeType { get; set; }
         public float ShapeOffset { get; set; }
     }
-    public partial class RangeBarsObject
+    public partial class RangeBarsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleRangeBarComponent>
     {
-      public void AddRange(global::DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleRangeBarComponent[] a0) { }
     }
-    public partial class RangesObject
+    public partial class RangesObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Core.Model.IRange>
     {
-      public void AddRange(global::DevExpress.XtraGauges.Core.Model.IRange[] a0) { }
     }
-    public partial class ScalesObject
+    public partial class ScalesObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleComponent>
     {
-      public void AddRange(global::DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleComponent[] a0) { }
     }
-    public partial class StatesObject
+    public partial class StatesObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Core.Model.IIndicatorState>
     {
-      public void AddRange(global::DevExpress.XtraGauges.Core.Model.IIndicatorState[] a0) { }
     }
 }
 namespace DevExpress.XtraGauges.Win.Gauges.Radial

@@ -1,9 +1,8 @@
 // Stand-in for DevExpress (not served by any registry): XtraGrid types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraGrid
 {
-    public partial class AppendObject : global::System.Windows.Forms.Control
+    public partial class AppendObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Visible { get; set; }
     }
     public partial class ButtonsObject
     {
@@ -19,37 +18,34 @@ namespace DevExpress.XtraGrid
         public global::DevExpress.XtraGrid.LastObject Last { get; set; }
         public global::DevExpress.XtraGrid.FirstObject First { get; set; }
     }
-    public partial class CancelEditObject : global::System.Windows.Forms.Control
+    public partial class CancelEditObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Visible { get; set; }
     }
     public enum ColumnGroupInterval { DateMonth }
-    public partial class EditObject : global::System.Windows.Forms.Control
+    public partial class EditObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Enabled { get; set; }
-        public bool Visible { get; set; }
     }
-    public partial class EmbeddedNavigatorObject : global::System.Windows.Forms.Control
+    public partial class EmbeddedNavigatorObject : global::DevExpress.XtraEditors.NavigatorBase
     {
         global::DevExpress.XtraGrid.ButtonsObject _Buttons;
         public global::DevExpress.XtraGrid.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraGrid.ButtonsObject()); } set { _Buttons = value; } }
-        global::DevExpress.XtraEditors.NavigatorButtonsTextLocation _TextLocation;
-        public global::DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get { return _TextLocation ?? (_TextLocation = new global::DevExpress.XtraEditors.NavigatorButtonsTextLocation()); } set { _TextLocation = value; } }
         public global::System.Windows.Forms.Padding Margin { get; set; }
         public event global::System.EventHandler CausesValidationChanged;
         public event global::DevExpress.XtraEditors.NavigatorButtonClickEventHandler ButtonClick;
         public global::System.Windows.Forms.Cursor Cursor { get; set; }
+        public global::System.Windows.Forms.ContextMenuStrip ContextMenuStrip { get; set; }
     }
-    public partial class EndEditObject : global::System.Windows.Forms.Control
+    public partial class EndEditObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Visible { get; set; }
     }
-    public partial class FirstObject : global::System.Windows.Forms.Control
+    public partial class FirstObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Visible { get; set; }
     }
-    public partial class GridColumnSummaryItem
+    public partial class GridColumnSummaryItem : global::DevExpress.XtraGrid.GridSummaryItem
     {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(global::DevExpress.Data.SummaryItemType a0, string a1, string a2) { }
+        public GridColumnSummaryItem(global::DevExpress.Data.SummaryItemType a0) { }
     }
     public partial class GridControl
     {
@@ -69,8 +65,11 @@ namespace DevExpress.XtraGrid
         global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager _MenuManager;
         public global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager MenuManager { get { return _MenuManager ?? (_MenuManager = new global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager()); } set { _MenuManager = value; } }
     }
-    public partial class GridGroupSummaryItem
+    public partial class GridGroupSummaryItem : global::DevExpress.XtraGrid.GridSummaryItem
     {
+        public GridGroupSummaryItem() { }
+        public GridGroupSummaryItem(global::DevExpress.Data.SummaryItemType a0, string a1, global::DevExpress.XtraGrid.Columns.GridColumn a2, string a3) { }
+        public GridGroupSummaryItem(global::DevExpress.Data.SummaryItemType a0, string a1, global::DevExpress.XtraGrid.Columns.GridColumn a2, string a3, string a4) { }
     }
     public partial class GridLevelNode
     {
@@ -82,9 +81,8 @@ namespace DevExpress.XtraGrid
     public partial class GroupSummaryItem
     {
     }
-    public partial class LastObject : global::System.Windows.Forms.Control
+    public partial class LastObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Visible { get; set; }
     }
     public partial class LevelTreeObject
     {
@@ -95,30 +93,23 @@ namespace DevExpress.XtraGrid
     {
         public string SkinName { get; set; }
     }
-    public partial class NextObject : global::System.Windows.Forms.Control
+    public partial class NextObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Visible { get; set; }
     }
-    public partial class NextPageObject : global::System.Windows.Forms.Control
+    public partial class NextPageObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Visible { get; set; }
     }
-    public partial class NodesObject
+    public partial class NodesObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.GridLevelNode>
     {
-      public void AddRange(global::DevExpress.XtraGrid.GridLevelNode[] a0) { }
     }
-    public partial class PrevObject : global::System.Windows.Forms.Control
+    public partial class PrevObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Visible { get; set; }
     }
-    public partial class PrevPageObject : global::System.Windows.Forms.Control
+    public partial class PrevPageObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Visible { get; set; }
     }
-    public partial class RemoveObject : global::System.Windows.Forms.Control
+    public partial class RemoveObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
-        public bool Enabled { get; set; }
-        public bool Visible { get; set; }
     }
 }
 namespace DevExpress.XtraGrid.Blending
@@ -153,9 +144,12 @@ namespace DevExpress.XtraGrid.Columns
         public global::DevExpress.XtraGrid.Columns.FixedStyle Fixed { get; set; }
         public bool ReadOnly { get; set; }
         public bool ShowUnboundExpressionMenu { get; set; }
+        public global::DevExpress.XtraGrid.ColumnGroupInterval GroupInterval { get; set; }
     }
     public partial class GridColumnSortInfo
     {
+        public GridColumnSortInfo() { }
+        public GridColumnSortInfo(global::DevExpress.XtraGrid.Columns.GridColumn a0, global::DevExpress.Data.ColumnSortOrder a1) { }
     }
     public partial class GroupFormatObject
     {
@@ -170,9 +164,8 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowFilter { get; set; }
     }
-    public partial class SummaryObject
+    public partial class SummaryObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.GridSummaryItem>
     {
-      public void AddRange(global::DevExpress.XtraGrid.GridSummaryItem[] a0) { }
     }
     public partial class TileViewColumn
     {
@@ -263,7 +256,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public int DataRowCount { get; set; }
     }
-    public partial class BoundsObject : global::System.Windows.Forms.Control
+    public partial class BoundsObject
     {
         public object Location { get; set; }
     }
@@ -288,7 +281,7 @@ namespace DevExpress.XtraGrid.Views.Base
         global::DevExpress.XtraGrid.Views.Base.ColumnObject _Column;
         public global::DevExpress.XtraGrid.Views.Base.ColumnObject Column { get { return _Column ?? (_Column = new global::DevExpress.XtraGrid.Views.Base.ColumnObject()); } set { _Column = value; } }
     }
-    public delegate void CustomColumnDataEventHandler(object a0, object a1);
+    public delegate void CustomColumnDataEventHandler(object a0, global::DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs a1);
     public partial class CustomColumnDisplayTextEventArgs : global::System.EventArgs
     {
         public string DisplayText { get; set; }
@@ -296,12 +289,16 @@ namespace DevExpress.XtraGrid.Views.Base
         global::DevExpress.XtraGrid.Views.Base.ColumnObject _Column;
         public global::DevExpress.XtraGrid.Views.Base.ColumnObject Column { get { return _Column ?? (_Column = new global::DevExpress.XtraGrid.Views.Base.ColumnObject()); } set { _Column = value; } }
     }
-    public delegate void CustomColumnDisplayTextEventHandler(object a0, object a1);
+    public delegate void CustomColumnDisplayTextEventHandler(object a0, global::DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs a1);
+    public partial class FocusedColumnChangedEventArgs : global::System.EventArgs
+    {
+    }
     public partial class RowCellCustomDrawEventArgs : global::System.EventArgs
     {
         global::DevExpress.XtraGrid.Views.Base.AppearanceSettings _Appearance;
         public global::DevExpress.XtraGrid.Views.Base.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraGrid.Views.Base.AppearanceSettings()); } set { _Appearance = value; } }
-        public global::DevExpress.XtraGrid.Views.Base.BoundsObject Bounds { get; set; }
+        global::DevExpress.XtraGrid.Views.Base.BoundsObject _Bounds;
+        public global::DevExpress.XtraGrid.Views.Base.BoundsObject Bounds { get { return _Bounds ?? (_Bounds = new global::DevExpress.XtraGrid.Views.Base.BoundsObject()); } set { _Bounds = value; } }
         global::DevExpress.XtraGrid.Views.Base.CacheObject _Cache;
         public global::DevExpress.XtraGrid.Views.Base.CacheObject Cache { get { return _Cache ?? (_Cache = new global::DevExpress.XtraGrid.Views.Base.CacheObject()); } set { _Cache = value; } }
       public void DefaultDraw() { }
@@ -311,6 +308,7 @@ namespace DevExpress.XtraGrid.Views.Base
         global::DevExpress.XtraGrid.Views.Base.ColumnObject _Column;
         public global::DevExpress.XtraGrid.Views.Base.ColumnObject Column { get { return _Column ?? (_Column = new global::DevExpress.XtraGrid.Views.Base.ColumnObject()); } set { _Column = value; } }
     }
+    public delegate void RowCellCustomDrawEventHandler(object a0, global::DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs a1);
     public enum ScrollVisibility { Always }
     public enum ShowFilterPanelMode { Never }
 }
@@ -320,10 +318,23 @@ namespace DevExpress.XtraGrid.Views.Base.ViewInfo
 }
 namespace DevExpress.XtraGrid.Views.Card
 {
-    public partial class CardView
+    public partial class CardView : global::DevExpress.XtraGrid.Views.Base.BaseView
     {
       public object GetRowCellValue(object a0, string a1) { return default; }
         public object FocusedRowHandle { get; set; }
+      public void RestoreLayoutFromRegistry(string a0) { }
+      public void SaveLayoutToRegistry(string a0) { }
+        global::DevExpress.XtraGrid.Views.Card.OptionsBehaviorSettings _OptionsBehavior;
+        public global::DevExpress.XtraGrid.Views.Card.OptionsBehaviorSettings OptionsBehavior { get { return _OptionsBehavior ?? (_OptionsBehavior = new global::DevExpress.XtraGrid.Views.Card.OptionsBehaviorSettings()); } set { _OptionsBehavior = value; } }
+        global::DevExpress.XtraGrid.Views.Card.ColumnsObject _Columns;
+        public global::DevExpress.XtraGrid.Views.Card.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.XtraGrid.Views.Card.ColumnsObject()); } set { _Columns = value; } }
+    }
+    public partial class ColumnsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Columns.GridColumn>
+    {
+    }
+    public partial class OptionsBehaviorSettings
+    {
+        public bool Editable { get; set; }
     }
 }
 namespace DevExpress.XtraGrid.Views.Card.ViewInfo
@@ -343,15 +354,18 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
     {
-        public global::DevExpress.XtraGrid.Views.Grid.FocusedRowObject FocusedRow { get; set; }
+        global::DevExpress.XtraGrid.Views.Grid.FocusedRowObject _FocusedRow;
+        public global::DevExpress.XtraGrid.Views.Grid.FocusedRowObject FocusedRow { get { return _FocusedRow ?? (_FocusedRow = new global::DevExpress.XtraGrid.Views.Grid.FocusedRowObject()); } set { _FocusedRow = value; } }
         public global::DevExpress.XtraGrid.Views.Grid.SelectedRowObject SelectedRow { get; set; }
         public global::DevExpress.XtraGrid.Views.Grid.FocusedCellObject FocusedCell { get; set; }
         global::DevExpress.XtraGrid.Views.Grid.FooterPanelObject _FooterPanel;
         public global::DevExpress.XtraGrid.Views.Grid.FooterPanelObject FooterPanel { get { return _FooterPanel ?? (_FooterPanel = new global::DevExpress.XtraGrid.Views.Grid.FooterPanelObject()); } set { _FooterPanel = value; } }
         global::DevExpress.XtraGrid.Views.Grid.HeaderPanelObject _HeaderPanel;
         public global::DevExpress.XtraGrid.Views.Grid.HeaderPanelObject HeaderPanel { get { return _HeaderPanel ?? (_HeaderPanel = new global::DevExpress.XtraGrid.Views.Grid.HeaderPanelObject()); } set { _HeaderPanel = value; } }
-        public global::DevExpress.XtraGrid.Views.Grid.RowSeparatorObject RowSeparator { get; set; }
-        public global::DevExpress.XtraGrid.Views.Grid.HorzLineObject HorzLine { get; set; }
+        global::DevExpress.XtraGrid.Views.Grid.RowSeparatorObject _RowSeparator;
+        public global::DevExpress.XtraGrid.Views.Grid.RowSeparatorObject RowSeparator { get { return _RowSeparator ?? (_RowSeparator = new global::DevExpress.XtraGrid.Views.Grid.RowSeparatorObject()); } set { _RowSeparator = value; } }
+        global::DevExpress.XtraGrid.Views.Grid.HorzLineObject _HorzLine;
+        public global::DevExpress.XtraGrid.Views.Grid.HorzLineObject HorzLine { get { return _HorzLine ?? (_HorzLine = new global::DevExpress.XtraGrid.Views.Grid.HorzLineObject()); } set { _HorzLine = value; } }
         public global::DevExpress.XtraGrid.Views.Grid.ViewCaptionObject ViewCaption { get; set; }
         public global::DevExpress.XtraGrid.Views.Grid.VertLineObject VertLine { get; set; }
         public global::DevExpress.XtraGrid.Views.Grid.RowObject Row { get; set; }
@@ -363,6 +377,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class CustomizationFormSearchEventArgs : global::System.EventArgs
     {
     }
+    public delegate void CustomizationFormSearchEventHandler(object a0, global::DevExpress.XtraGrid.Views.Grid.CustomizationFormSearchEventArgs a1);
     public partial class CustomRowCellEditEventArgs : global::System.EventArgs
     {
         global::DevExpress.XtraGrid.Views.Grid.ColumnObject _Column;
@@ -378,7 +393,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         global::DevExpress.XtraGrid.Views.Grid.OptionsSettings _Options;
         public global::DevExpress.XtraGrid.Views.Grid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.Grid.OptionsSettings()); } set { _Options = value; } }
     }
-    public partial class FocusedRowObject : global::System.Windows.Forms.Control
+    public partial class FocusedRowObject
     {
         global::DevExpress.XtraGrid.Views.Grid.OptionsSettings _Options;
         public global::DevExpress.XtraGrid.Views.Grid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.Grid.OptionsSettings()); } set { _Options = value; } }
@@ -420,6 +435,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public global::DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public global::DevExpress.Utils.DefaultBoolean BestFitUseErrorInfo { get; set; }
         public bool EnableFilterPanelRowEffect { get; set; }
+        public bool ShowGroupedColumns { get; set; }
+        public global::DevExpress.XtraGrid.Views.Grid.GroupDrawMode GroupDrawMode { get; set; }
     }
     public partial class GridView
     {
@@ -429,8 +446,6 @@ namespace DevExpress.XtraGrid.Views.Grid
       public void RestoreLayoutFromStream(global::System.IO.MemoryStream a0, object a1) { }
       public void SaveLayoutToRegistry(string a0, object a1) { }
       public void SaveLayoutToStream(global::System.IO.MemoryStream a0, object a1) { }
-        global::DevExpress.XtraGrid.Views.Grid.ActiveFilterObject _ActiveFilter;
-        public global::DevExpress.XtraGrid.Views.Grid.ActiveFilterObject ActiveFilter { get { return _ActiveFilter ?? (_ActiveFilter = new global::DevExpress.XtraGrid.Views.Grid.ActiveFilterObject()); } set { _ActiveFilter = value; } }
       public global::DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(global::System.Drawing.Point a0) { return default; }
         global::DevExpress.XtraGrid.Views.Grid.GroupSummaryObject _GroupSummary;
         public global::DevExpress.XtraGrid.Views.Grid.GroupSummaryObject GroupSummary { get { return _GroupSummary ?? (_GroupSummary = new global::DevExpress.XtraGrid.Views.Grid.GroupSummaryObject()); } set { _GroupSummary = value; } }
@@ -460,7 +475,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         global::DevExpress.XtraGrid.Views.Grid.FormatConditionsObject _FormatConditions;
         public global::DevExpress.XtraGrid.Views.Grid.FormatConditionsObject FormatConditions { get { return _FormatConditions ?? (_FormatConditions = new global::DevExpress.XtraGrid.Views.Grid.FormatConditionsObject()); } set { _FormatConditions = value; } }
       public void Focus() { }
-        public object ActiveFilterCriteria { get; set; }
         public global::DevExpress.XtraGrid.Views.Base.ScrollVisibility HorzScrollVisibility { get; set; }
         public int PreviewIndent { get; set; }
         global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Columns.GridColumn> _VisibleColumns;
@@ -472,11 +486,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event global::DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler CustomRowCellEdit;
         public event global::DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyle;
         public event global::DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event global::System.EventHandler ShownEditor;
+        public event global::DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler CustomDrawCell;
+        global::DevExpress.XtraGrid.Views.Grid.SortInfoObject _SortInfo;
+        public global::DevExpress.XtraGrid.Views.Grid.SortInfoObject SortInfo { get { return _SortInfo ?? (_SortInfo = new global::DevExpress.XtraGrid.Views.Grid.SortInfoObject()); } set { _SortInfo = value; } }
+        public int GroupCount { get; set; }
+      public void SetRowExpanded(int a0, bool a1) { }
+        public int RowHeight { get; set; }
+        public event global::DevExpress.XtraGrid.Views.Grid.CustomizationFormSearchEventHandler CustomizationFormSearch;
     }
     public enum GroupDrawMode { Office }
-    public partial class GroupSummaryObject
+    public partial class GroupSummaryObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.GridSummaryItem>
     {
-      public void AddRange(global::DevExpress.XtraGrid.GridSummaryItem[] a0) { }
     }
     public partial class HeaderPanelObject
     {
@@ -484,7 +505,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public global::DevExpress.XtraGrid.Views.Grid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.Grid.OptionsSettings()); } set { _Options = value; } }
         public global::System.Drawing.Color BorderColor { get; set; }
     }
-    public partial class HorzLineObject : global::System.Windows.Forms.Control
+    public partial class HorzLineObject
     {
         global::DevExpress.XtraGrid.Views.Grid.OptionsSettings _Options;
         public global::DevExpress.XtraGrid.Views.Grid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.Grid.OptionsSettings()); } set { _Options = value; } }
@@ -542,21 +563,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         global::DevExpress.XtraGrid.Views.Grid.ColumnObject _Column;
         public global::DevExpress.XtraGrid.Views.Grid.ColumnObject Column { get { return _Column ?? (_Column = new global::DevExpress.XtraGrid.Views.Grid.ColumnObject()); } set { _Column = value; } }
     }
-    public delegate void RowCellStyleEventHandler(object a0, object a1);
+    public delegate void RowCellStyleEventHandler(object a0, global::DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs a1);
     public partial class RowIndicatorCustomDrawEventArgs : global::System.EventArgs
     {
         global::DevExpress.XtraGrid.Views.Grid.InfoObject _Info;
         public global::DevExpress.XtraGrid.Views.Grid.InfoObject Info { get { return _Info ?? (_Info = new global::DevExpress.XtraGrid.Views.Grid.InfoObject()); } set { _Info = value; } }
         public int RowHandle { get; set; }
     }
-    public delegate void RowIndicatorCustomDrawEventHandler(object a0, object a1);
+    public delegate void RowIndicatorCustomDrawEventHandler(object a0, global::DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs a1);
     public partial class RowObject : global::System.Windows.Forms.Control
     {
         global::DevExpress.XtraGrid.Views.Grid.OptionsSettings _Options;
         public global::DevExpress.XtraGrid.Views.Grid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.Grid.OptionsSettings()); } set { _Options = value; } }
         public global::System.Drawing.Color BorderColor { get; set; }
     }
-    public partial class RowSeparatorObject : global::System.Windows.Forms.Control
+    public partial class RowSeparatorObject
     {
         global::DevExpress.XtraGrid.Views.Grid.OptionsSettings _Options;
         public global::DevExpress.XtraGrid.Views.Grid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.Grid.OptionsSettings()); } set { _Options = value; } }
@@ -568,11 +589,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public global::DevExpress.XtraGrid.Views.Grid.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraGrid.Views.Grid.AppearanceSettings()); } set { _Appearance = value; } }
         public int RowHandle { get; set; }
     }
-    public delegate void RowStyleEventHandler(object a0, object a1);
+    public delegate void RowStyleEventHandler(object a0, global::DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs a1);
     public partial class SelectedRowObject : global::System.Windows.Forms.Control
     {
         global::DevExpress.XtraGrid.Views.Grid.OptionsSettings _Options;
         public global::DevExpress.XtraGrid.Views.Grid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.Grid.OptionsSettings()); } set { _Options = value; } }
+    }
+    public partial class SortInfoObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Columns.GridColumnSortInfo>
+    {
     }
     public partial class VertLineObject : global::System.Windows.Forms.Control
     {
@@ -583,7 +607,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         global::DevExpress.XtraGrid.Views.Grid.OptionsSettings _Options;
         public global::DevExpress.XtraGrid.Views.Grid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.Grid.OptionsSettings()); } set { _Options = value; } }
-        public global::System.Drawing.Font Font { get; set; }
     }
 }
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
@@ -595,9 +618,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 }
 namespace DevExpress.XtraGrid.Views.Items
 {
-    public partial class ColumnsObject
+    public partial class ColumnsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Columns.GridColumn>
     {
-      public void AddRange(global::DevExpress.XtraGrid.Columns.GridColumn[] a0) { }
     }
     public partial class CustomizeItemArgs
     {
@@ -605,7 +627,7 @@ namespace DevExpress.XtraGrid.Views.Items
         public global::DevExpress.XtraGrid.Views.Items.ElementObject Element { get { return _Element ?? (_Element = new global::DevExpress.XtraGrid.Views.Items.ElementObject()); } set { _Element = value; } }
         public object Row { get; set; }
     }
-    public delegate void CustomizeItemEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void CustomizeItemEventHandler(object a0, global::DevExpress.XtraGrid.Views.Items.CustomizeItemArgs a1);
     public partial class ElementObject
     {
       public global::DevExpress.Utils.Html.DxHtmlElement FindElementById(string a0) { return default; }
@@ -624,17 +646,13 @@ namespace DevExpress.XtraGrid.Views.Items
       public object CalcHitInfo(int a0, int a1) { return default; }
       public void MoveLast() { }
         public int RowCount { get; set; }
-        public object DataSource { get; set; }
         public event global::DevExpress.XtraGrid.Views.Items.ItemsViewHtmlElementMouseEventHandler ElementMouseClick;
         public event global::DevExpress.XtraGrid.Views.Items.CustomizeItemEventHandler CustomizeItem;
         public event global::DevExpress.XtraGrid.Views.Items.QueryItemTemplateEventHandler QueryItemTemplate;
         global::DevExpress.XtraGrid.Views.Items.OptionsSelectionSettings _OptionsSelection;
         public global::DevExpress.XtraGrid.Views.Items.OptionsSelectionSettings OptionsSelection { get { return _OptionsSelection ?? (_OptionsSelection = new global::DevExpress.XtraGrid.Views.Items.OptionsSelectionSettings()); } set { _OptionsSelection = value; } }
-        public string Name { get; set; }
         global::DevExpress.XtraGrid.Views.Items.HtmlTemplateObject _HtmlTemplate;
         public global::DevExpress.XtraGrid.Views.Items.HtmlTemplateObject HtmlTemplate { get { return _HtmlTemplate ?? (_HtmlTemplate = new global::DevExpress.XtraGrid.Views.Items.HtmlTemplateObject()); } set { _HtmlTemplate = value; } }
-        global::DevExpress.XtraGrid.GridControl _GridControl;
-        public global::DevExpress.XtraGrid.GridControl GridControl { get { return _GridControl ?? (_GridControl = new global::DevExpress.XtraGrid.GridControl()); } set { _GridControl = value; } }
         public int DetailHeight { get; set; }
         global::DevExpress.XtraGrid.Views.Items.ColumnsObject _Columns;
         public global::DevExpress.XtraGrid.Views.Items.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.XtraGrid.Views.Items.ColumnsObject()); } set { _Columns = value; } }
@@ -654,7 +672,7 @@ namespace DevExpress.XtraGrid.Views.Items
         public object Row { get; set; }
         public string ElementId { get; set; }
     }
-    public delegate void ItemsViewHtmlElementMouseEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void ItemsViewHtmlElementMouseEventHandler(object a0, global::DevExpress.XtraGrid.Views.Items.ItemsViewHtmlElementMouseEventArgs a1);
     public partial class OptionsSelectionSettings
     {
         public global::DevExpress.Utils.DefaultBoolean AllowContentSelection { get; set; }
@@ -665,7 +683,7 @@ namespace DevExpress.XtraGrid.Views.Items
         public global::DevExpress.XtraGrid.Views.Items.TemplateObject Template { get { return _Template ?? (_Template = new global::DevExpress.XtraGrid.Views.Items.TemplateObject()); } set { _Template = value; } }
         public object Row { get; set; }
     }
-    public delegate void QueryItemTemplateEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void QueryItemTemplateEventHandler(object a0, global::DevExpress.XtraGrid.Views.Items.QueryItemTemplateEventArgs a1);
     public partial class TemplateObject
     {
         public string Template { get; set; }
@@ -720,6 +738,14 @@ namespace DevExpress.XtraGrid.Views.Tile
 }
 namespace DevExpress.XtraGrid.Views.WinExplorer
 {
+    public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
+    {
+        global::DevExpress.XtraGrid.Views.WinExplorer.ViewCaptionObject _ViewCaption;
+        public global::DevExpress.XtraGrid.Views.WinExplorer.ViewCaptionObject ViewCaption { get { return _ViewCaption ?? (_ViewCaption = new global::DevExpress.XtraGrid.Views.WinExplorer.ViewCaptionObject()); } set { _ViewCaption = value; } }
+        public global::DevExpress.XtraGrid.Views.WinExplorer.ItemNormalObject ItemNormal { get; set; }
+        public global::DevExpress.XtraGrid.Views.WinExplorer.ItemDescriptionNormalObject ItemDescriptionNormal { get; set; }
+        public global::DevExpress.XtraGrid.Views.WinExplorer.EmptySpaceObject EmptySpace { get; set; }
+    }
     public partial class ColumnSetObject
     {
         global::DevExpress.XtraGrid.Columns.GridColumn _TextColumn;
@@ -745,24 +771,43 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         global::DevExpress.XtraGrid.Columns.GridColumn _ExtraLargeImageColumn;
         public global::DevExpress.XtraGrid.Columns.GridColumn ExtraLargeImageColumn { get { return _ExtraLargeImageColumn ?? (_ExtraLargeImageColumn = new global::DevExpress.XtraGrid.Columns.GridColumn()); } set { _ExtraLargeImageColumn = value; } }
     }
-    public partial class ColumnsObject
+    public partial class ColumnsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Columns.GridColumn>
     {
-      public void AddRange(global::DevExpress.XtraGrid.Columns.GridColumn[] a0) { }
+        public global::DevExpress.XtraGrid.Columns.GridColumn this[string a0] { get { return default; } set { } }
     }
     public partial class ContentObject
     {
         public int ItemWidth { get; set; }
     }
+    public partial class EmptySpaceObject : global::System.Windows.Forms.Control
+    {
+        global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings _Options;
+        public global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings()); } set { _Options = value; } }
+    }
     public partial class ExtraLargeObject
     {
         public global::System.Drawing.Size ImageSize { get; set; }
     }
+    public partial class FontObject
+    {
+        public object FontFamily { get; set; }
+    }
     public enum IconItemSelectionMode { Click, CheckAndFocused }
+    public partial class ItemDescriptionNormalObject : global::System.Windows.Forms.Control
+    {
+        global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings _Options;
+        public global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings()); } set { _Options = value; } }
+    }
     public partial class ItemInfoObject
     {
         global::DevExpress.XtraGrid.Views.WinExplorer.RowObject _Row;
         public global::DevExpress.XtraGrid.Views.WinExplorer.RowObject Row { get { return _Row ?? (_Row = new global::DevExpress.XtraGrid.Views.WinExplorer.RowObject()); } set { _Row = value; } }
         public string Description { get; set; }
+    }
+    public partial class ItemNormalObject : global::System.Windows.Forms.Control
+    {
+        global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings _Options;
+        public global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings()); } set { _Options = value; } }
     }
     public partial class LargeObject
     {
@@ -777,6 +822,12 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public bool MultiSelect { get; set; }
         public global::DevExpress.XtraGrid.Views.WinExplorer.IconItemSelectionMode ItemSelectionMode { get; set; }
         public bool AllowMarqueeSelection { get; set; }
+    }
+    public partial class OptionsSettings
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseBackColor { get; set; }
     }
     public partial class OptionsViewSettings
     {
@@ -798,16 +849,21 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public object VisibleIndex { get; set; }
         public object RowHandle { get; set; }
     }
-    public partial class SortInfoObject
+    public partial class SortInfoObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Columns.GridColumnSortInfo>
     {
-      public void AddRange(global::DevExpress.XtraGrid.Columns.GridColumnSortInfo[] a0) { }
+    }
+    public partial class ViewCaptionObject
+    {
+        global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings _Options;
+        public global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings()); } set { _Options = value; } }
+        public object Font { get; set; }
     }
     public partial class WinExplorerView : global::DevExpress.XtraGrid.Views.Base.BaseView
     {
       public object GetRowCellValue(object a0, string a1) { return default; }
         public object FocusedRowHandle { get; set; }
         public event global::DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewItemDoubleClickEventHandler ItemDoubleClick;
-        public global::System.Windows.Forms.ImageList SmallImages { get; set; }
+        public object SmallImages { get; set; }
         global::DevExpress.XtraGrid.Views.WinExplorer.OptionsViewStylesSettings _OptionsViewStyles;
         public global::DevExpress.XtraGrid.Views.WinExplorer.OptionsViewStylesSettings OptionsViewStyles { get { return _OptionsViewStyles ?? (_OptionsViewStyles = new global::DevExpress.XtraGrid.Views.WinExplorer.OptionsViewStylesSettings()); } set { _OptionsViewStyles = value; } }
         global::DevExpress.XtraGrid.Views.WinExplorer.OptionsViewSettings _OptionsView;
@@ -816,14 +872,11 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSelectionSettings OptionsSelection { get { return _OptionsSelection ?? (_OptionsSelection = new global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSelectionSettings()); } set { _OptionsSelection = value; } }
         global::DevExpress.XtraGrid.Views.WinExplorer.OptionsBehaviorSettings _OptionsBehavior;
         public global::DevExpress.XtraGrid.Views.WinExplorer.OptionsBehaviorSettings OptionsBehavior { get { return _OptionsBehavior ?? (_OptionsBehavior = new global::DevExpress.XtraGrid.Views.WinExplorer.OptionsBehaviorSettings()); } set { _OptionsBehavior = value; } }
-        public string Name { get; set; }
-        public global::System.Windows.Forms.ImageList MediumImages { get; set; }
-        public global::System.Windows.Forms.ImageList LargeImages { get; set; }
-        public global::System.Windows.Forms.ImageList Images { get; set; }
-        public global::System.Windows.Forms.ImageList HtmlImages { get; set; }
-        global::DevExpress.XtraGrid.GridControl _GridControl;
-        public global::DevExpress.XtraGrid.GridControl GridControl { get { return _GridControl ?? (_GridControl = new global::DevExpress.XtraGrid.GridControl()); } set { _GridControl = value; } }
-        public global::System.Windows.Forms.ImageList ExtraLargeImages { get; set; }
+        public object MediumImages { get; set; }
+        public object LargeImages { get; set; }
+        public object Images { get; set; }
+        public object HtmlImages { get; set; }
+        public object ExtraLargeImages { get; set; }
         global::DevExpress.XtraGrid.Views.WinExplorer.ColumnSetObject _ColumnSet;
         public global::DevExpress.XtraGrid.Views.WinExplorer.ColumnSetObject ColumnSet { get { return _ColumnSet ?? (_ColumnSet = new global::DevExpress.XtraGrid.Views.WinExplorer.ColumnSetObject()); } set { _ColumnSet = value; } }
         global::DevExpress.XtraGrid.Views.WinExplorer.ColumnsObject _Columns;
@@ -832,18 +885,22 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         global::DevExpress.XtraGrid.Views.WinExplorer.SortInfoObject _SortInfo;
         public global::DevExpress.XtraGrid.Views.WinExplorer.SortInfoObject SortInfo { get { return _SortInfo ?? (_SortInfo = new global::DevExpress.XtraGrid.Views.WinExplorer.SortInfoObject()); } set { _SortInfo = value; } }
         public int GroupCount { get; set; }
-      public void RefreshData() { }
+        global::DevExpress.XtraGrid.Views.WinExplorer.AppearanceSettings _Appearance;
+        public global::DevExpress.XtraGrid.Views.WinExplorer.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraGrid.Views.WinExplorer.AppearanceSettings()); } set { _Appearance = value; } }
+      public void ClearSorting() { }
+        public event global::DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewItemClickEventHandler ItemClick;
     }
     public partial class WinExplorerViewItemClickEventArgs : global::System.EventArgs
     {
         global::DevExpress.XtraGrid.Views.WinExplorer.ItemInfoObject _ItemInfo;
         public global::DevExpress.XtraGrid.Views.WinExplorer.ItemInfoObject ItemInfo { get { return _ItemInfo ?? (_ItemInfo = new global::DevExpress.XtraGrid.Views.WinExplorer.ItemInfoObject()); } set { _ItemInfo = value; } }
     }
+    public delegate void WinExplorerViewItemClickEventHandler(object a0, global::DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewItemClickEventArgs a1);
     public partial class WinExplorerViewItemDoubleClickEventArgs : global::System.EventArgs
     {
         global::DevExpress.XtraGrid.Views.WinExplorer.ItemInfoObject _ItemInfo;
         public global::DevExpress.XtraGrid.Views.WinExplorer.ItemInfoObject ItemInfo { get { return _ItemInfo ?? (_ItemInfo = new global::DevExpress.XtraGrid.Views.WinExplorer.ItemInfoObject()); } set { _ItemInfo = value; } }
     }
-    public delegate void WinExplorerViewItemDoubleClickEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void WinExplorerViewItemDoubleClickEventHandler(object a0, global::DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewItemDoubleClickEventArgs a1);
     public enum WinExplorerViewStyle { Large, ExtraLarge }
 }

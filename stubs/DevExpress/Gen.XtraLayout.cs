@@ -1,45 +1,35 @@
 // Stand-in for DevExpress (not served by any registry): XtraLayout types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraLayout
 {
-    public partial class BaseLayoutItem
+    public partial class BaseLayoutItem : global::System.ComponentModel.Component
     {
     }
-    public partial class ControlsObject
+    public partial class ControlsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.ComboBoxEdit>
     {
-      public void Add(global::DevExpress.XtraEditors.ComboBoxEdit a0) { }
     }
-    public partial class EmptySpaceItem : global::System.Windows.Forms.Control
+    public partial class EmptySpaceItem : global::DevExpress.XtraLayout.BaseLayoutItem
     {
         public global::System.Drawing.Size TextSize { get; set; }
         public string Name { get; set; }
         public global::System.Drawing.Point Location { get; set; }
         public bool AllowHotTrack { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
     }
-    public partial class ItemsObject
+    public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraLayout.BaseLayoutItem>
     {
-      public void AddRange(global::DevExpress.XtraLayout.BaseLayoutItem[] a0) { }
     }
     public partial class LayoutControl : global::System.Windows.Forms.Control
     {
-        public string Text { get; set; }
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public global::DevExpress.XtraLayout.LayoutControlGroup Root { get; set; }
+        global::DevExpress.XtraLayout.LayoutControlGroup _Root;
+        public global::DevExpress.XtraLayout.LayoutControlGroup Root { get { return _Root ?? (_Root = new global::DevExpress.XtraLayout.LayoutControlGroup()); } set { _Root = value; } }
         global::DevExpress.XtraLayout.OptionsCustomizationFormSettings _OptionsCustomizationForm;
         public global::DevExpress.XtraLayout.OptionsCustomizationFormSettings OptionsCustomizationForm { get { return _OptionsCustomizationForm ?? (_OptionsCustomizationForm = new global::DevExpress.XtraLayout.OptionsCustomizationFormSettings()); } set { _OptionsCustomizationForm = value; } }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
         public bool AllowCustomization { get; set; }
-      public void SuspendLayout() { }
-      public void ResumeLayout(bool a0) { }
     }
-    public partial class LayoutControlGroup : global::System.Windows.Forms.Control
+    public partial class LayoutControlGroup : global::DevExpress.XtraLayout.BaseLayoutItem
     {
-        global::DevExpress.XtraLayout.Utils.Padding _Spacing;
-        public global::DevExpress.XtraLayout.Utils.Padding Spacing { get { return _Spacing ?? (_Spacing = new global::DevExpress.XtraLayout.Utils.Padding()); } set { _Spacing = value; } }
-        global::DevExpress.XtraLayout.Utils.Padding _Padding;
-        public global::DevExpress.XtraLayout.Utils.Padding Padding { get { return _Padding ?? (_Padding = new global::DevExpress.XtraLayout.Utils.Padding()); } set { _Padding = value; } }
+        public global::DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+        public global::DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public string Name { get; set; }
         public global::System.Drawing.Point Location { get; set; }
         global::DevExpress.XtraLayout.ItemsObject _Items;
@@ -50,19 +40,19 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; }
         public global::System.Drawing.Size Size { get; set; }
         public global::DevExpress.XtraLayout.Utils.LayoutType DefaultLayoutType { get; set; }
+        global::DevExpress.XtraLayout.OptionsTableLayoutItemSettings _OptionsTableLayoutItem;
+        public global::DevExpress.XtraLayout.OptionsTableLayoutItemSettings OptionsTableLayoutItem { get { return _OptionsTableLayoutItem ?? (_OptionsTableLayoutItem = new global::DevExpress.XtraLayout.OptionsTableLayoutItemSettings()); } set { _OptionsTableLayoutItem = value; } }
     }
-    public partial class LayoutControlItem : global::System.Windows.Forms.Control
+    public partial class LayoutControlItem : global::DevExpress.XtraLayout.BaseLayoutItem
     {
         public bool TextVisible { get; set; }
         public global::System.Drawing.Size TextSize { get; set; }
         public string Name { get; set; }
         public global::System.Drawing.Point Location { get; set; }
-        global::DevExpress.XtraEditors.SimpleButton _Control;
-        public global::DevExpress.XtraEditors.SimpleButton Control { get { return _Control ?? (_Control = new global::DevExpress.XtraEditors.SimpleButton()); } set { _Control = value; } }
+        public global::System.Windows.Forms.Control Control { get; set; }
         public global::System.Drawing.Size Size { get; set; }
         public string Text { get; set; }
-        global::DevExpress.XtraLayout.Utils.Padding _Padding;
-        public global::DevExpress.XtraLayout.Utils.Padding Padding { get { return _Padding ?? (_Padding = new global::DevExpress.XtraLayout.Utils.Padding()); } set { _Padding = value; } }
+        public global::DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public string CustomizationFormText { get; set; }
         public int TextToControlDistance { get; set; }
         public global::DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
@@ -72,11 +62,17 @@ namespace DevExpress.XtraLayout
     {
         public global::System.Drawing.Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
-    public partial class SimpleSeparator : global::System.Windows.Forms.Control
+    public partial class OptionsTableLayoutItemSettings
+    {
+        public int ColumnSpan { get; set; }
+        public int RowSpan { get; set; }
+    }
+    public partial class SimpleSeparator : global::DevExpress.XtraLayout.BaseLayoutItem
     {
         public string Name { get; set; }
         public global::System.Drawing.Point Location { get; set; }
         public bool AllowHotTrack { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
     }
     public enum TextAlignModeItem { AutoSize }
 }
@@ -113,5 +109,7 @@ namespace DevExpress.XtraLayout.Utils
     public enum LayoutType { Horizontal }
     public partial class Padding
     {
+        public Padding() { }
+        public Padding(int a0, int a1, int a2, int a3) { }
     }
 }

@@ -1,15 +1,13 @@
 // Stand-in for DevExpress (not served by any registry): XtraMap types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraMap
 {
-    public partial class AttributeMappingsObject
+    public partial class AttributeMappingsObject : global::System.Collections.Generic.List<global::DevExpress.XtraMap.MapItemAttributeMapping>
     {
-      public void Add(global::DevExpress.XtraMap.MapItemAttributeMapping a0) { }
     }
-    public partial class AttributesObject
+    public partial class AttributesObject : global::System.Collections.Generic.List<global::DevExpress.XtraMap.MapItemAttribute>
     {
-      public void Add(global::DevExpress.XtraMap.MapItemAttribute a0) { }
     }
-    public partial class BingMapDataProvider
+    public partial class BingMapDataProvider : global::DevExpress.XtraMap.OpenStreetMapDataProvider
     {
         public string BingKey { get; set; }
         public object Kind { get; set; }
@@ -32,8 +30,10 @@ namespace DevExpress.XtraMap
     }
     public partial class GeoPoint
     {
+        public GeoPoint() { }
         public object Longitude { get; set; }
         public object Latitude { get; set; }
+        public GeoPoint(double a0, double a1) { }
     }
     public partial class ImageLayer
     {
@@ -55,14 +55,11 @@ namespace DevExpress.XtraMap
         global::DevExpress.XtraMap.AttributesObject _Attributes;
         public global::DevExpress.XtraMap.AttributesObject Attributes { get { return _Attributes ?? (_Attributes = new global::DevExpress.XtraMap.AttributesObject()); } set { _Attributes = value; } }
     }
-    public partial class ItemsObject
+    public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraMap.MapOverlayTextItem>
     {
-      public void Add(global::DevExpress.XtraMap.MapOverlayTextItem a0) { }
     }
-    public partial class LayersObject
+    public partial class LayersObject : global::System.Collections.Generic.List<object>
     {
-      public void Add(object a0) { }
-      public void Clear() { }
     }
     public partial class ListSourceDataAdapter
     {
@@ -74,7 +71,6 @@ namespace DevExpress.XtraMap
     }
     public partial class LocationInformation : global::System.Windows.Forms.Control
     {
-        public object Location { get; set; }
     }
     public partial class MapCallout
     {
@@ -82,23 +78,16 @@ namespace DevExpress.XtraMap
     public partial class MapControl : global::System.Windows.Forms.Control
     {
       public object ScreenPointToCoordPoint(object a0) { return default; }
-      public object PointToClient(global::System.Drawing.Point a0) { return default; }
         public int ZoomLevel { get; set; }
-        global::DevExpress.XtraMap.GeoPoint _CenterPoint;
-        public global::DevExpress.XtraMap.GeoPoint CenterPoint { get { return _CenterPoint ?? (_CenterPoint = new global::DevExpress.XtraMap.GeoPoint()); } set { _CenterPoint = value; } }
+        public global::DevExpress.XtraMap.GeoPoint CenterPoint { get; set; }
       public global::DevExpress.XtraMap.MapHitInfo CalcHitInfo(global::System.Drawing.Point a0) { return default; }
         global::DevExpress.XtraMap.LayersObject _Layers;
         public global::DevExpress.XtraMap.LayersObject Layers { get { return _Layers ?? (_Layers = new global::DevExpress.XtraMap.LayersObject()); } set { _Layers = value; } }
-        global::DevExpress.Utils.ToolTipController _ToolTipController;
-        public global::DevExpress.Utils.ToolTipController ToolTipController { get { return _ToolTipController ?? (_ToolTipController = new global::DevExpress.Utils.ToolTipController()); } set { _ToolTipController = value; } }
+        public global::DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public global::System.Windows.Forms.ImageList ImageList { get; set; }
-        public event global::System.Windows.Forms.MouseEventHandler MouseMove;
-        public event global::System.Windows.Forms.MouseEventHandler MouseDown;
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
-        public global::System.Windows.Forms.ContextMenuStrip ContextMenuStrip { get; set; }
+        global::DevExpress.XtraMap.OverlaysObject _Overlays;
+        public global::DevExpress.XtraMap.OverlaysObject Overlays { get { return _Overlays ?? (_Overlays = new global::DevExpress.XtraMap.OverlaysObject()); } set { _Overlays = value; } }
+        public event global::DevExpress.XtraMap.MapItemClickEventHandler MapItemClick;
     }
     public partial class MapCustomElement : global::DevExpress.XtraMap.MapItem
     {
@@ -116,6 +105,7 @@ namespace DevExpress.XtraMap
     }
     public partial class MapItemAttribute
     {
+        public object Value { get; set; }
     }
     public partial class MapItemAttributeMapping
     {
@@ -127,7 +117,7 @@ namespace DevExpress.XtraMap
         global::DevExpress.XtraMap.MouseArgsObject _MouseArgs;
         public global::DevExpress.XtraMap.MouseArgsObject MouseArgs { get { return _MouseArgs ?? (_MouseArgs = new global::DevExpress.XtraMap.MouseArgsObject()); } set { _MouseArgs = value; } }
     }
-    public delegate void MapItemClickEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void MapItemClickEventHandler(object a0, global::DevExpress.XtraMap.MapItemClickEventArgs a1);
     public partial class MapItemStorage
     {
     }
@@ -135,7 +125,6 @@ namespace DevExpress.XtraMap
     {
         global::DevExpress.XtraMap.ItemsObject _Items;
         public global::DevExpress.XtraMap.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraMap.ItemsObject()); } set { _Items = value; } }
-        public global::System.Windows.Forms.Padding Margin { get; set; }
         public global::System.Windows.Forms.Orientation JoiningOrientation { get; set; }
         public global::System.Drawing.ContentAlignment Alignment { get; set; }
     }
@@ -164,6 +153,9 @@ namespace DevExpress.XtraMap
     public partial class OpenStreetMapDataProvider
     {
         public string TileUriTemplate { get; set; }
+    }
+    public partial class OverlaysObject : global::System.Collections.Generic.List<global::DevExpress.XtraMap.MapOverlay>
+    {
     }
     public partial class SearchRequestResult
     {

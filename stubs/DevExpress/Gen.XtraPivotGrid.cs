@@ -7,14 +7,15 @@ namespace DevExpress.XtraPivotGrid
     }
     public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
     {
-        public global::DevExpress.XtraPivotGrid.CellObject Cell { get; set; }
+        global::DevExpress.XtraPivotGrid.CellObject _Cell;
+        public global::DevExpress.XtraPivotGrid.CellObject Cell { get { return _Cell ?? (_Cell = new global::DevExpress.XtraPivotGrid.CellObject()); } set { _Cell = value; } }
     }
     public partial class CellFormatObject
     {
         public global::DevExpress.Utils.FormatType FormatType { get; set; }
         public string FormatString { get; set; }
     }
-    public partial class CellObject : global::System.Windows.Forms.Control
+    public partial class CellObject
     {
         global::DevExpress.XtraPivotGrid.OptionsSettings _Options;
         public global::DevExpress.XtraPivotGrid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraPivotGrid.OptionsSettings()); } set { _Options = value; } }
@@ -24,10 +25,10 @@ namespace DevExpress.XtraPivotGrid
     {
         public string FieldName { get; set; }
     }
-    public partial class FieldsObject
+    public partial class FieldsObject : global::System.Collections.Generic.List<global::DevExpress.XtraPivotGrid.PivotGridField>
     {
-      public void AddRange(global::DevExpress.XtraPivotGrid.PivotGridField[] a0) { }
       public global::DevExpress.XtraPivotGrid.PivotGridField Add(string a0, global::DevExpress.XtraPivotGrid.PivotArea a1) { return default; }
+        public global::DevExpress.XtraPivotGrid.PivotGridField this[string a0] { get { return default; } set { } }
     }
     public partial class FieldValueObject : global::System.Windows.Forms.Control
     {
@@ -78,11 +79,11 @@ namespace DevExpress.XtraPivotGrid
     public partial class PivotDrillDownDataRow
     {
     }
-    public partial class PivotDrillDownDataSource
+    public partial class PivotDrillDownDataSource : global::System.Collections.Generic.List<global::DevExpress.XtraPivotGrid.PivotDrillDownDataRow>
     {
         public int RowCount { get; set; }
     }
-    public partial class PivotGridControl : global::System.Windows.Forms.Control
+    public partial class PivotGridControl : global::System.Windows.Forms.Control, global::DevExpress.XtraPrinting.IBasePrintable
     {
         public object DataSource { get; set; }
       public void ShowRibbonPrintPreview() { }
@@ -90,11 +91,6 @@ namespace DevExpress.XtraPivotGrid
         public global::DevExpress.XtraPivotGrid.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraPivotGrid.OptionsViewSettings()); } set { _OptionsView = value; } }
         global::DevExpress.XtraPivotGrid.FieldsObject _Fields;
         public global::DevExpress.XtraPivotGrid.FieldsObject Fields { get { return _Fields ?? (_Fields = new global::DevExpress.XtraPivotGrid.FieldsObject()); } set { _Fields = value; } }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
-        public int TabIndex { get; set; }
         global::DevExpress.XtraPivotGrid.OptionsPrintSettings _OptionsPrint;
         public global::DevExpress.XtraPivotGrid.OptionsPrintSettings OptionsPrint { get { return _OptionsPrint ?? (_OptionsPrint = new global::DevExpress.XtraPivotGrid.OptionsPrintSettings()); } set { _OptionsPrint = value; } }
         global::DevExpress.XtraPivotGrid.OptionsChartDataSourceSettings _OptionsChartDataSource;
@@ -103,7 +99,6 @@ namespace DevExpress.XtraPivotGrid
         public global::DevExpress.XtraPivotGrid.AppearancePrintSettings AppearancePrint { get { return _AppearancePrint ?? (_AppearancePrint = new global::DevExpress.XtraPivotGrid.AppearancePrintSettings()); } set { _AppearancePrint = value; } }
         global::DevExpress.XtraPivotGrid.OptionsDataSettings _OptionsData;
         public global::DevExpress.XtraPivotGrid.OptionsDataSettings OptionsData { get { return _OptionsData ?? (_OptionsData = new global::DevExpress.XtraPivotGrid.OptionsDataSettings()); } set { _OptionsData = value; } }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
         public event global::DevExpress.XtraPivotGrid.PivotGridCustomSummaryEventHandler CustomSummary;
       public void ExportToXlsx(string a0) { }
         public event global::DevExpress.XtraPivotGrid.PivotCellDisplayTextEventHandler CustomCellDisplayText;
@@ -114,9 +109,10 @@ namespace DevExpress.XtraPivotGrid
       public global::DevExpress.XtraPivotGrid.PivotDrillDownDataSource CreateDrillDownDataSource() { return default; }
         public string FieldName { get; set; }
     }
-    public delegate void PivotGridCustomSummaryEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void PivotGridCustomSummaryEventHandler(object a0, global::DevExpress.XtraPivotGrid.PivotGridCustomSummaryEventArgs a1);
     public partial class PivotGridField : global::System.Windows.Forms.Control
     {
+        public PivotGridField() { }
         global::DevExpress.XtraPivotGrid.CellFormatObject _CellFormat;
         public global::DevExpress.XtraPivotGrid.CellFormatObject CellFormat { get { return _CellFormat ?? (_CellFormat = new global::DevExpress.XtraPivotGrid.CellFormatObject()); } set { _CellFormat = value; } }
         public global::DevExpress.Data.PivotGrid.PivotSummaryType SummaryType { get; set; }
@@ -124,15 +120,14 @@ namespace DevExpress.XtraPivotGrid
         public string Caption { get; set; }
         global::DevExpress.XtraPivotGrid.ValueFormatObject _ValueFormat;
         public global::DevExpress.XtraPivotGrid.ValueFormatObject ValueFormat { get { return _ValueFormat ?? (_ValueFormat = new global::DevExpress.XtraPivotGrid.ValueFormatObject()); } set { _ValueFormat = value; } }
-        public string Name { get; set; }
         public string FieldName { get; set; }
         public int AreaIndex { get; set; }
         public global::DevExpress.XtraPivotGrid.PivotArea Area { get; set; }
-        public int Width { get; set; }
         public global::DevExpress.XtraPivotGrid.PivotSortOrder SortOrder { get; set; }
         public string UnboundExpression { get; set; }
         global::DevExpress.XtraPivotGrid.AppearanceSettings _Appearance;
         public global::DevExpress.XtraPivotGrid.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraPivotGrid.AppearanceSettings()); } set { _Appearance = value; } }
+        public PivotGridField(string a0, global::DevExpress.XtraPivotGrid.PivotArea a1) { }
     }
     public enum PivotSortOrder { Descending }
     public partial class ValueFormatObject

@@ -12,12 +12,33 @@ namespace DevExpress.XtraPrinting
     }
     public partial class LinkBase
     {
+      public void ExportToXlsx(string a0, global::DevExpress.XtraPrinting.XlsxExportOptions a1) { }
+        public string RtfReportHeader { get; set; }
+        global::DevExpress.XtraPrinting.PrintingSystemBase _PrintingSystemBase;
+        public global::DevExpress.XtraPrinting.PrintingSystemBase PrintingSystemBase { get { return _PrintingSystemBase ?? (_PrintingSystemBase = new global::DevExpress.XtraPrinting.PrintingSystemBase()); } set { _PrintingSystemBase = value; } }
     }
     public enum MergeCommandBarMode { Merge }
     public partial class PaddingInfo
     {
+        public PaddingInfo() { }
+        public PaddingInfo(int a0, int a1, int a2, int a3, float a4) { }
     }
-    public partial class PrintingSystem
+    public partial class PrintDocumentEventArgs : global::System.EventArgs
+    {
+        global::DevExpress.XtraPrinting.PrintDocumentObject _PrintDocument;
+        public global::DevExpress.XtraPrinting.PrintDocumentObject PrintDocument { get { return _PrintDocument ?? (_PrintDocument = new global::DevExpress.XtraPrinting.PrintDocumentObject()); } set { _PrintDocument = value; } }
+    }
+    public delegate void PrintDocumentEventHandler(object a0, global::DevExpress.XtraPrinting.PrintDocumentEventArgs a1);
+    public partial class PrintDocumentObject
+    {
+        global::DevExpress.XtraPrinting.PrinterSettingsObject _PrinterSettings;
+        public global::DevExpress.XtraPrinting.PrinterSettingsObject PrinterSettings { get { return _PrinterSettings ?? (_PrinterSettings = new global::DevExpress.XtraPrinting.PrinterSettingsObject()); } set { _PrinterSettings = value; } }
+    }
+    public partial class PrinterSettingsObject
+    {
+        public short Copies { get; set; }
+    }
+    public partial class PrintingSystem : global::DevExpress.XtraPrinting.PrintingSystemBase
     {
       public void ExportToXlsx(string a0, global::DevExpress.XtraPrinting.XlsxExportOptions a1) { }
     }
@@ -28,16 +49,20 @@ namespace DevExpress.XtraPrinting
     public enum TextExportMode { Value, Text }
     public partial class XlsExportOptions
     {
+        public XlsExportOptions() { }
         public object ExportMode { get; set; }
+        public XlsExportOptions(global::DevExpress.XtraPrinting.TextExportMode a0, bool a1, bool a2) { }
     }
     public enum XlsxExportMode { SingleFile }
     public partial class XlsxExportOptions
     {
+        public XlsxExportOptions() { }
         public global::DevExpress.XtraPrinting.XlsxExportMode ExportMode { get; set; }
         public bool RawDataMode { get; set; }
         public string SheetName { get; set; }
         public bool ShowGridLines { get; set; }
         public object TextExportMode { get; set; }
+        public XlsxExportOptions(global::DevExpress.XtraPrinting.TextExportMode a0, bool a1, bool a2) { }
     }
 }
 namespace DevExpress.XtraPrinting.Barcode
@@ -102,12 +127,8 @@ namespace DevExpress.XtraPrinting.Preview
 {
     public partial class DocumentViewer : global::System.Windows.Forms.Control
     {
-        public global::System.Drawing.Size Size { get; set; }
         public bool ShowPageMargins { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
         public bool IsMetric { get; set; }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
         public object DocumentSource { get; set; }
     }
 }

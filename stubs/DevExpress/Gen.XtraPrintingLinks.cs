@@ -1,21 +1,17 @@
 // Stand-in for DevExpress (not served by any registry): XtraPrintingLinks types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraPrintingLinks
 {
-    public partial class PrintableComponentLink
+    public partial class PrintableComponentLink : global::DevExpress.XtraPrintingLinks.PrintableComponentLinkBase
     {
+        public PrintableComponentLink() { }
       public void CreateDocument() { }
-        global::DevExpress.XtraGrid.GridControl _Component;
-        public global::DevExpress.XtraGrid.GridControl Component { get { return _Component ?? (_Component = new global::DevExpress.XtraGrid.GridControl()); } set { _Component = value; } }
-      public void ExportToXlsx(string a0, global::DevExpress.XtraPrinting.XlsxExportOptions a1) { }
-        public string RtfReportHeader { get; set; }
+        public PrintableComponentLink(global::DevExpress.XtraPrinting.PrintingSystem a0) { }
     }
-    public partial class PrintableComponentLinkBase
+    public partial class PrintableComponentLinkBase : global::DevExpress.XtraPrinting.LinkBase
     {
-      public void ExportToXlsx(string a0, global::DevExpress.XtraPrinting.XlsxExportOptions a1) { }
-        public global::DevExpress.XtraPivotGrid.PivotGridControl Component { get; set; }
-        public string RtfReportHeader { get; set; }
-        global::DevExpress.XtraPrinting.PrintingSystem _PrintingSystemBase;
-        public global::DevExpress.XtraPrinting.PrintingSystem PrintingSystemBase { get { return _PrintingSystemBase ?? (_PrintingSystemBase = new global::DevExpress.XtraPrinting.PrintingSystem()); } set { _PrintingSystemBase = value; } }
+        public PrintableComponentLinkBase() { }
+        public global::DevExpress.XtraPrinting.IBasePrintable Component { get; set; }
       public void ExportToXls(string a0, global::DevExpress.XtraPrinting.XlsExportOptions a1) { }
+        public PrintableComponentLinkBase(global::DevExpress.XtraPrinting.PrintingSystem a0) { }
     }
 }

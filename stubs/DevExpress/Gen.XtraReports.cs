@@ -14,10 +14,6 @@ namespace DevExpress.XtraReports.Design.Commands
 {
     internal static class NamespaceDoc { }
 }
-namespace DevExpress.XtraReports.Expressions
-{
-    internal static class NamespaceDoc { }
-}
 namespace DevExpress.XtraReports.Native
 {
     internal static class NamespaceDoc { }
@@ -50,60 +46,56 @@ namespace DevExpress.XtraReports.UI
 {
     public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
     {
-        public global::DevExpress.XtraReports.UI.TotalCellObject TotalCell { get; set; }
-        public global::DevExpress.XtraReports.UI.LinesObject Lines { get; set; }
-        public global::DevExpress.XtraReports.UI.GrandTotalCellObject GrandTotalCell { get; set; }
-        public global::DevExpress.XtraReports.UI.FieldValueTotalObject FieldValueTotal { get; set; }
-        public global::DevExpress.XtraReports.UI.FieldValueGrandTotalObject FieldValueGrandTotal { get; set; }
-        public global::DevExpress.XtraReports.UI.FieldValueObject FieldValue { get; set; }
-        public global::DevExpress.XtraReports.UI.FieldHeaderObject FieldHeader { get; set; }
-        public global::DevExpress.XtraReports.UI.CustomTotalCellObject CustomTotalCell { get; set; }
-        public global::DevExpress.XtraReports.UI.CellObject Cell { get; set; }
+        global::DevExpress.XtraReports.UI.TotalCellObject _TotalCell;
+        public global::DevExpress.XtraReports.UI.TotalCellObject TotalCell { get { return _TotalCell ?? (_TotalCell = new global::DevExpress.XtraReports.UI.TotalCellObject()); } set { _TotalCell = value; } }
+        global::DevExpress.XtraReports.UI.LinesObject _Lines;
+        public global::DevExpress.XtraReports.UI.LinesObject Lines { get { return _Lines ?? (_Lines = new global::DevExpress.XtraReports.UI.LinesObject()); } set { _Lines = value; } }
+        global::DevExpress.XtraReports.UI.GrandTotalCellObject _GrandTotalCell;
+        public global::DevExpress.XtraReports.UI.GrandTotalCellObject GrandTotalCell { get { return _GrandTotalCell ?? (_GrandTotalCell = new global::DevExpress.XtraReports.UI.GrandTotalCellObject()); } set { _GrandTotalCell = value; } }
+        global::DevExpress.XtraReports.UI.FieldValueTotalObject _FieldValueTotal;
+        public global::DevExpress.XtraReports.UI.FieldValueTotalObject FieldValueTotal { get { return _FieldValueTotal ?? (_FieldValueTotal = new global::DevExpress.XtraReports.UI.FieldValueTotalObject()); } set { _FieldValueTotal = value; } }
+        global::DevExpress.XtraReports.UI.FieldValueGrandTotalObject _FieldValueGrandTotal;
+        public global::DevExpress.XtraReports.UI.FieldValueGrandTotalObject FieldValueGrandTotal { get { return _FieldValueGrandTotal ?? (_FieldValueGrandTotal = new global::DevExpress.XtraReports.UI.FieldValueGrandTotalObject()); } set { _FieldValueGrandTotal = value; } }
+        global::DevExpress.XtraReports.UI.FieldValueObject _FieldValue;
+        public global::DevExpress.XtraReports.UI.FieldValueObject FieldValue { get { return _FieldValue ?? (_FieldValue = new global::DevExpress.XtraReports.UI.FieldValueObject()); } set { _FieldValue = value; } }
+        global::DevExpress.XtraReports.UI.FieldHeaderObject _FieldHeader;
+        public global::DevExpress.XtraReports.UI.FieldHeaderObject FieldHeader { get { return _FieldHeader ?? (_FieldHeader = new global::DevExpress.XtraReports.UI.FieldHeaderObject()); } set { _FieldHeader = value; } }
+        global::DevExpress.XtraReports.UI.CustomTotalCellObject _CustomTotalCell;
+        public global::DevExpress.XtraReports.UI.CustomTotalCellObject CustomTotalCell { get { return _CustomTotalCell ?? (_CustomTotalCell = new global::DevExpress.XtraReports.UI.CustomTotalCellObject()); } set { _CustomTotalCell = value; } }
+        global::DevExpress.XtraReports.UI.CellObject _Cell;
+        public global::DevExpress.XtraReports.UI.CellObject Cell { get { return _Cell ?? (_Cell = new global::DevExpress.XtraReports.UI.CellObject()); } set { _Cell = value; } }
     }
-    public partial class Band
+    public partial class BandsObject : global::System.Collections.Generic.List<global::DevExpress.XtraReports.UI.Band>
     {
     }
-    public partial class BandsObject
+    public partial class BottomMarginBand : global::DevExpress.XtraReports.UI.Band
     {
-      public void AddRange(global::DevExpress.XtraReports.UI.Band[] a0) { }
-    }
-    public partial class BottomMarginBand : global::System.Windows.Forms.Control
-    {
-        public string Name { get; set; }
         public global::DevExpress.XtraPrinting.TextAlignment TextAlignment { get; set; }
-        global::DevExpress.XtraPrinting.PaddingInfo _Padding;
-        public global::DevExpress.XtraPrinting.PaddingInfo Padding { get { return _Padding ?? (_Padding = new global::DevExpress.XtraPrinting.PaddingInfo()); } set { _Padding = value; } }
+        public global::DevExpress.XtraPrinting.PaddingInfo Padding { get; set; }
         public float HeightF { get; set; }
     }
-    public partial class CellObject : global::System.Windows.Forms.Control
+    public partial class CellObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class CellsObject
+    public partial class CellsObject : global::System.Collections.Generic.List<global::DevExpress.XtraReports.UI.XRTableCell>
     {
-      public void AddRange(global::DevExpress.XtraReports.UI.XRTableCell[] a0) { }
     }
-    public partial class ControlsObject
+    public partial class ControlsObject : global::System.Collections.Generic.List<global::DevExpress.XtraReports.UI.XRControl>
     {
-      public void AddRange(global::DevExpress.XtraReports.UI.XRControl[] a0) { }
     }
-    public partial class CustomTotalCellObject : global::System.Windows.Forms.Control
+    public partial class CustomTotalCellObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class DataBindingsObject
+    public partial class DataBindingsObject : global::System.Collections.Generic.List<global::DevExpress.XtraReports.UI.XRBinding>
     {
-      public void AddRange(global::DevExpress.XtraReports.UI.XRBinding[] a0) { }
     }
-    public partial class DetailBand : global::System.Windows.Forms.Control
+    public partial class DetailBand : global::DevExpress.XtraReports.UI.Band
     {
-        public string Name { get; set; }
         public float HeightF { get; set; }
         public global::DevExpress.XtraPrinting.TextAlignment TextAlignment { get; set; }
-        global::DevExpress.XtraPrinting.PaddingInfo _Padding;
-        public global::DevExpress.XtraPrinting.PaddingInfo Padding { get { return _Padding ?? (_Padding = new global::DevExpress.XtraPrinting.PaddingInfo()); } set { _Padding = value; } }
+        public global::DevExpress.XtraPrinting.PaddingInfo Padding { get; set; }
         global::DevExpress.XtraReports.UI.StylePriorityObject _StylePriority;
         public global::DevExpress.XtraReports.UI.StylePriorityObject StylePriority { get { return _StylePriority ?? (_StylePriority = new global::DevExpress.XtraReports.UI.StylePriorityObject()); } set { _StylePriority = value; } }
         global::DevExpress.XtraReports.UI.ExpressionBindingsObject _ExpressionBindings;
@@ -111,63 +103,56 @@ namespace DevExpress.XtraReports.UI
     }
     public partial class ExpressionBinding
     {
+        public ExpressionBinding() { }
+        public ExpressionBinding(string a0, string a1, string a2) { }
     }
-    public partial class ExpressionBindingsObject
+    public partial class ExpressionBindingsObject : global::System.Collections.Generic.List<global::DevExpress.XtraReports.UI.ExpressionBinding>
     {
-      public void AddRange(global::DevExpress.XtraReports.UI.ExpressionBinding[] a0) { }
     }
-    public partial class FieldHeaderObject : global::System.Windows.Forms.Control
+    public partial class FieldHeaderObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class FieldsObject
+    public partial class FieldsObject : global::System.Collections.Generic.List<global::DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField>
     {
-      public void AddRange(global::DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField[] a0) { }
     }
-    public partial class FieldValueGrandTotalObject : global::System.Windows.Forms.Control
+    public partial class FieldValueGrandTotalObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class FieldValueObject : global::System.Windows.Forms.Control
+    public partial class FieldValueObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class FieldValueTotalObject : global::System.Windows.Forms.Control
+    public partial class FieldValueTotalObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class GrandTotalCellObject : global::System.Windows.Forms.Control
+    public partial class GrandTotalCellObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
     public partial class GroupField
     {
+        public GroupField() { }
+        public GroupField(string a0, global::DevExpress.XtraReports.UI.XRColumnSortOrder a1) { }
     }
-    public partial class GroupFieldsObject
+    public partial class GroupFieldsObject : global::System.Collections.Generic.List<global::DevExpress.XtraReports.UI.GroupField>
     {
-      public void AddRange(global::DevExpress.XtraReports.UI.GroupField[] a0) { }
     }
-    public partial class GroupFooterBand : global::System.Windows.Forms.Control
+    public partial class GroupFooterBand : global::DevExpress.XtraReports.UI.Band
     {
-        public string Name { get; set; }
         public float HeightF { get; set; }
     }
-    public partial class GroupHeaderBand : global::System.Windows.Forms.Control
+    public partial class GroupHeaderBand : global::DevExpress.XtraReports.UI.Band
     {
-        public string Name { get; set; }
         public float HeightF { get; set; }
         global::DevExpress.XtraReports.UI.GroupFieldsObject _GroupFields;
         public global::DevExpress.XtraReports.UI.GroupFieldsObject GroupFields { get { return _GroupFields ?? (_GroupFields = new global::DevExpress.XtraReports.UI.GroupFieldsObject()); } set { _GroupFields = value; } }
     }
-    public partial class LinesObject : global::System.Windows.Forms.Control
+    public partial class LinesObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
     public partial class OptionsPrintSettings
     {
@@ -186,24 +171,24 @@ namespace DevExpress.XtraReports.UI
     }
     public partial class PrintingSystemObject
     {
+        public event global::DevExpress.XtraPrinting.PrintDocumentEventHandler StartPrint;
     }
-    public partial class ReportFooterBand : global::System.Windows.Forms.Control
+    public partial class ReportFooterBand : global::DevExpress.XtraReports.UI.Band
     {
-        public string Name { get; set; }
         public float HeightF { get; set; }
     }
-    public partial class ReportHeaderBand : global::System.Windows.Forms.Control
+    public partial class ReportHeaderBand : global::DevExpress.XtraReports.UI.Band
     {
-        public string Name { get; set; }
         public float HeightF { get; set; }
     }
     public partial class ReportPrintTool
     {
+        public ReportPrintTool() { }
       public void Print() { }
+        public ReportPrintTool(object a0, bool a1) { }
     }
-    public partial class RowsObject
+    public partial class RowsObject : global::System.Collections.Generic.List<global::DevExpress.XtraReports.UI.XRTableRow>
     {
-      public void AddRange(global::DevExpress.XtraReports.UI.XRTableRow[] a0) { }
     }
     public partial class StylePriorityObject
     {
@@ -213,43 +198,34 @@ namespace DevExpress.XtraReports.UI
         public bool UseFont { get; set; }
     }
     public enum SummaryRunning { Group, Report }
-    public partial class TopMarginBand : global::System.Windows.Forms.Control
+    public partial class TopMarginBand : global::DevExpress.XtraReports.UI.Band
     {
-        public string Name { get; set; }
         public float HeightF { get; set; }
         public global::DevExpress.XtraPrinting.TextAlignment TextAlignment { get; set; }
-        global::DevExpress.XtraPrinting.PaddingInfo _Padding;
-        public global::DevExpress.XtraPrinting.PaddingInfo Padding { get { return _Padding ?? (_Padding = new global::DevExpress.XtraPrinting.PaddingInfo()); } set { _Padding = value; } }
+        public global::DevExpress.XtraPrinting.PaddingInfo Padding { get; set; }
     }
-    public partial class TotalCellObject : global::System.Windows.Forms.Control
+    public partial class TotalCellObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class WatermarksObject
+    public partial class WatermarksObject : global::System.Collections.Generic.List<global::DevExpress.XtraPrinting.Drawing.Watermark>
     {
-      public void AddRange(global::DevExpress.XtraPrinting.Drawing.Watermark[] a0) { }
     }
     public partial class XRBinding
     {
+        public XRBinding() { }
+        public XRBinding(string a0, object a1, string a2) { }
+        public XRBinding(string a0, object a1, string a2, string a3) { }
     }
     public enum XRColumnSortOrder { Ascending }
-    public partial class XRControl
+    public partial class XRLabel : global::DevExpress.XtraReports.UI.XRControl
     {
-    }
-    public partial class XRLabel : global::System.Windows.Forms.Control
-    {
-        public string Text { get; set; }
         global::DevExpress.XtraReports.UI.StylePriorityObject _StylePriority;
         public global::DevExpress.XtraReports.UI.StylePriorityObject StylePriority { get { return _StylePriority ?? (_StylePriority = new global::DevExpress.XtraReports.UI.StylePriorityObject()); } set { _StylePriority = value; } }
         public global::System.Drawing.SizeF SizeF { get; set; }
-        public string Name { get; set; }
-        global::DevExpress.Utils.PointFloat _LocationFloat;
-        public global::DevExpress.Utils.PointFloat LocationFloat { get { return _LocationFloat ?? (_LocationFloat = new global::DevExpress.Utils.PointFloat()); } set { _LocationFloat = value; } }
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
-        global::DevExpress.XtraPrinting.PaddingInfo _Padding;
-        public global::DevExpress.XtraPrinting.PaddingInfo Padding { get { return _Padding ?? (_Padding = new global::DevExpress.XtraPrinting.PaddingInfo()); } set { _Padding = value; } }
+        public global::DevExpress.Utils.PointFloat LocationFloat { get; set; }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
+        public global::DevExpress.XtraPrinting.PaddingInfo Padding { get; set; }
         global::DevExpress.XtraReports.UI.DataBindingsObject _DataBindings;
         public global::DevExpress.XtraReports.UI.DataBindingsObject DataBindings { get { return _DataBindings ?? (_DataBindings = new global::DevExpress.XtraReports.UI.DataBindingsObject()); } set { _DataBindings = value; } }
         public global::DevExpress.XtraPrinting.TextAlignment TextAlignment { get; set; }
@@ -261,28 +237,23 @@ namespace DevExpress.XtraReports.UI
         global::DevExpress.XtraReports.UI.XRSummary _Summary;
         public global::DevExpress.XtraReports.UI.XRSummary Summary { get { return _Summary ?? (_Summary = new global::DevExpress.XtraReports.UI.XRSummary()); } set { _Summary = value; } }
     }
-    public partial class XRLine : global::System.Windows.Forms.Control
+    public partial class XRLine : global::DevExpress.XtraReports.UI.XRControl
     {
         public global::System.Drawing.SizeF SizeF { get; set; }
-        public string Name { get; set; }
-        global::DevExpress.Utils.PointFloat _LocationFloat;
-        public global::DevExpress.Utils.PointFloat LocationFloat { get { return _LocationFloat ?? (_LocationFloat = new global::DevExpress.Utils.PointFloat()); } set { _LocationFloat = value; } }
+        public global::DevExpress.Utils.PointFloat LocationFloat { get; set; }
         global::DevExpress.XtraReports.UI.StylePriorityObject _StylePriority;
         public global::DevExpress.XtraReports.UI.StylePriorityObject StylePriority { get { return _StylePriority ?? (_StylePriority = new global::DevExpress.XtraReports.UI.StylePriorityObject()); } set { _StylePriority = value; } }
+        public global::System.Drawing.Color ForeColor { get; set; }
     }
-    public partial class XRPageInfo : global::System.Windows.Forms.Control
+    public partial class XRPageInfo : global::DevExpress.XtraReports.UI.XRControl
     {
         global::DevExpress.XtraReports.UI.StylePriorityObject _StylePriority;
         public global::DevExpress.XtraReports.UI.StylePriorityObject StylePriority { get { return _StylePriority ?? (_StylePriority = new global::DevExpress.XtraReports.UI.StylePriorityObject()); } set { _StylePriority = value; } }
         public global::System.Drawing.SizeF SizeF { get; set; }
-        public string Name { get; set; }
-        global::DevExpress.Utils.PointFloat _LocationFloat;
-        public global::DevExpress.Utils.PointFloat LocationFloat { get { return _LocationFloat ?? (_LocationFloat = new global::DevExpress.Utils.PointFloat()); } set { _LocationFloat = value; } }
-        global::DevExpress.XtraPrinting.PaddingInfo _Padding;
-        public global::DevExpress.XtraPrinting.PaddingInfo Padding { get { return _Padding ?? (_Padding = new global::DevExpress.XtraPrinting.PaddingInfo()); } set { _Padding = value; } }
+        public global::DevExpress.Utils.PointFloat LocationFloat { get; set; }
+        public global::DevExpress.XtraPrinting.PaddingInfo Padding { get; set; }
         public global::DevExpress.XtraPrinting.TextAlignment TextAlignment { get; set; }
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
         public object PageInfo { get; set; }
     }
     public partial class XRPivotGrid : global::DevExpress.XtraReports.UI.XRControl
@@ -290,9 +261,7 @@ namespace DevExpress.XtraReports.UI
         public global::System.Drawing.SizeF SizeF { get; set; }
         global::DevExpress.XtraReports.UI.OptionsPrintSettings _OptionsPrint;
         public global::DevExpress.XtraReports.UI.OptionsPrintSettings OptionsPrint { get { return _OptionsPrint ?? (_OptionsPrint = new global::DevExpress.XtraReports.UI.OptionsPrintSettings()); } set { _OptionsPrint = value; } }
-        public string Name { get; set; }
-        global::DevExpress.Utils.PointFloat _LocationFloat;
-        public global::DevExpress.Utils.PointFloat LocationFloat { get { return _LocationFloat ?? (_LocationFloat = new global::DevExpress.Utils.PointFloat()); } set { _LocationFloat = value; } }
+        public global::DevExpress.Utils.PointFloat LocationFloat { get; set; }
         global::DevExpress.XtraReports.UI.FieldsObject _Fields;
         public global::DevExpress.XtraReports.UI.FieldsObject Fields { get { return _Fields ?? (_Fields = new global::DevExpress.XtraReports.UI.FieldsObject()); } set { _Fields = value; } }
         public string DataMember { get; set; }
@@ -305,31 +274,28 @@ namespace DevExpress.XtraReports.UI
     {
         public global::DevExpress.XtraReports.UI.SummaryRunning Running { get; set; }
     }
-    public partial class XRTable : global::System.Windows.Forms.Control
+    public partial class XRTable : global::DevExpress.XtraReports.UI.XRControl
     {
         global::DevExpress.XtraReports.UI.StylePriorityObject _StylePriority;
         public global::DevExpress.XtraReports.UI.StylePriorityObject StylePriority { get { return _StylePriority ?? (_StylePriority = new global::DevExpress.XtraReports.UI.StylePriorityObject()); } set { _StylePriority = value; } }
         public global::System.Drawing.SizeF SizeF { get; set; }
         global::DevExpress.XtraReports.UI.RowsObject _Rows;
         public global::DevExpress.XtraReports.UI.RowsObject Rows { get { return _Rows ?? (_Rows = new global::DevExpress.XtraReports.UI.RowsObject()); } set { _Rows = value; } }
-        public string Name { get; set; }
-        global::DevExpress.Utils.PointFloat _LocationFloat;
-        public global::DevExpress.Utils.PointFloat LocationFloat { get { return _LocationFloat ?? (_LocationFloat = new global::DevExpress.Utils.PointFloat()); } set { _LocationFloat = value; } }
+        public global::DevExpress.Utils.PointFloat LocationFloat { get; set; }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class XRTableCell
+    public partial class XRTableCell : global::DevExpress.XtraReports.UI.XRControl
     {
         public double Weight { get; set; }
         public global::DevExpress.XtraPrinting.TextAlignment TextAlignment { get; set; }
         global::DevExpress.XtraReports.UI.StylePriorityObject _StylePriority;
         public global::DevExpress.XtraReports.UI.StylePriorityObject StylePriority { get { return _StylePriority ?? (_StylePriority = new global::DevExpress.XtraReports.UI.StylePriorityObject()); } set { _StylePriority = value; } }
-        public string Name { get; set; }
         global::DevExpress.XtraReports.UI.DataBindingsObject _DataBindings;
         public global::DevExpress.XtraReports.UI.DataBindingsObject DataBindings { get { return _DataBindings ?? (_DataBindings = new global::DevExpress.XtraReports.UI.DataBindingsObject()); } set { _DataBindings = value; } }
     }
-    public partial class XRTableRow
+    public partial class XRTableRow : global::DevExpress.XtraReports.UI.XRControl
     {
         public double Weight { get; set; }
-        public string Name { get; set; }
         global::DevExpress.XtraReports.UI.CellsObject _Cells;
         public global::DevExpress.XtraReports.UI.CellsObject Cells { get { return _Cells ?? (_Cells = new global::DevExpress.XtraReports.UI.CellsObject()); } set { _Cells = value; } }
     }
@@ -342,105 +308,92 @@ namespace DevExpress.XtraReports.UI
         global::DevExpress.XtraReports.UI.PageInfoObject _PageInfo;
         public global::DevExpress.XtraReports.UI.PageInfoObject PageInfo { get { return _PageInfo ?? (_PageInfo = new global::DevExpress.XtraReports.UI.PageInfoObject()); } set { _PageInfo = value; } }
         public string Version { get; set; }
-        global::DevExpress.Drawing.DXMargins _Margins;
-        public global::DevExpress.Drawing.DXMargins Margins { get { return _Margins ?? (_Margins = new global::DevExpress.Drawing.DXMargins()); } set { _Margins = value; } }
-        public string DataMember { get; set; }
-        global::DevExpress.XtraReports.UI.BandsObject _Bands;
-        public global::DevExpress.XtraReports.UI.BandsObject Bands { get { return _Bands ?? (_Bands = new global::DevExpress.XtraReports.UI.BandsObject()); } set { _Bands = value; } }
+        public global::DevExpress.Drawing.DXMargins Margins { get; set; }
         global::DevExpress.XtraReports.UI.WatermarksObject _Watermarks;
         public global::DevExpress.XtraReports.UI.WatermarksObject Watermarks { get { return _Watermarks ?? (_Watermarks = new global::DevExpress.XtraReports.UI.WatermarksObject()); } set { _Watermarks = value; } }
         public int PageWidth { get; set; }
         public int PageHeight { get; set; }
-        protected virtual void Dispose(bool a0) { }
       public static object FromStream(global::System.IO.MemoryStream a0, bool a1) { return default; }
         global::DevExpress.XtraReports.UI.PrintingSystemObject _PrintingSystem;
         public global::DevExpress.XtraReports.UI.PrintingSystemObject PrintingSystem { get { return _PrintingSystem ?? (_PrintingSystem = new global::DevExpress.XtraReports.UI.PrintingSystemObject()); } set { _PrintingSystem = value; } }
       public void Print(string a0) { }
       public void CreateDocument() { }
-        public object DataSource { get; set; }
       public void ExportToXls(global::System.IO.MemoryStream a0) { }
       public void ExportToXlsx(global::System.IO.MemoryStream a0) { }
       public void ExportToPdf(global::System.IO.MemoryStream a0, object a1) { }
       public void ExportToHtml(global::System.IO.MemoryStream a0, global::DevExpress.XtraPrinting.HtmlExportOptions a1) { }
-      public void LoadLayout(string a0) { }
+      public void LoadLayout(object a0) { }
       public void Print() { }
       public void ShowRibbonPreview() { }
       public void ShowRibbonDesigner() { }
       public void SaveLayout(global::System.IO.MemoryStream a0) { }
       public void ShowRibbonDesignerDialog() { }
-      public void FillDataSource() { }
+        public global::DevExpress.Drawing.Printing.DXPaperKind PaperKind { get; set; }
+      public void ExportToPdf(global::System.IO.Stream a0) { }
     }
 }
 namespace DevExpress.XtraReports.UI.PivotGrid
 {
     public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
     {
-        public global::DevExpress.XtraReports.UI.PivotGrid.TotalCellObject TotalCell { get; set; }
-        public global::DevExpress.XtraReports.UI.PivotGrid.GrandTotalCellObject GrandTotalCell { get; set; }
-        public global::DevExpress.XtraReports.UI.PivotGrid.FieldValueTotalObject FieldValueTotal { get; set; }
-        public global::DevExpress.XtraReports.UI.PivotGrid.FieldValueGrandTotalObject FieldValueGrandTotal { get; set; }
-        public global::DevExpress.XtraReports.UI.PivotGrid.FieldHeaderObject FieldHeader { get; set; }
-        public global::DevExpress.XtraReports.UI.PivotGrid.CustomTotalCellObject CustomTotalCell { get; set; }
-        public global::DevExpress.XtraReports.UI.PivotGrid.CellObject Cell { get; set; }
+        global::DevExpress.XtraReports.UI.PivotGrid.TotalCellObject _TotalCell;
+        public global::DevExpress.XtraReports.UI.PivotGrid.TotalCellObject TotalCell { get { return _TotalCell ?? (_TotalCell = new global::DevExpress.XtraReports.UI.PivotGrid.TotalCellObject()); } set { _TotalCell = value; } }
+        global::DevExpress.XtraReports.UI.PivotGrid.GrandTotalCellObject _GrandTotalCell;
+        public global::DevExpress.XtraReports.UI.PivotGrid.GrandTotalCellObject GrandTotalCell { get { return _GrandTotalCell ?? (_GrandTotalCell = new global::DevExpress.XtraReports.UI.PivotGrid.GrandTotalCellObject()); } set { _GrandTotalCell = value; } }
+        global::DevExpress.XtraReports.UI.PivotGrid.FieldValueTotalObject _FieldValueTotal;
+        public global::DevExpress.XtraReports.UI.PivotGrid.FieldValueTotalObject FieldValueTotal { get { return _FieldValueTotal ?? (_FieldValueTotal = new global::DevExpress.XtraReports.UI.PivotGrid.FieldValueTotalObject()); } set { _FieldValueTotal = value; } }
+        global::DevExpress.XtraReports.UI.PivotGrid.FieldValueGrandTotalObject _FieldValueGrandTotal;
+        public global::DevExpress.XtraReports.UI.PivotGrid.FieldValueGrandTotalObject FieldValueGrandTotal { get { return _FieldValueGrandTotal ?? (_FieldValueGrandTotal = new global::DevExpress.XtraReports.UI.PivotGrid.FieldValueGrandTotalObject()); } set { _FieldValueGrandTotal = value; } }
+        global::DevExpress.XtraReports.UI.PivotGrid.FieldHeaderObject _FieldHeader;
+        public global::DevExpress.XtraReports.UI.PivotGrid.FieldHeaderObject FieldHeader { get { return _FieldHeader ?? (_FieldHeader = new global::DevExpress.XtraReports.UI.PivotGrid.FieldHeaderObject()); } set { _FieldHeader = value; } }
+        global::DevExpress.XtraReports.UI.PivotGrid.CustomTotalCellObject _CustomTotalCell;
+        public global::DevExpress.XtraReports.UI.PivotGrid.CustomTotalCellObject CustomTotalCell { get { return _CustomTotalCell ?? (_CustomTotalCell = new global::DevExpress.XtraReports.UI.PivotGrid.CustomTotalCellObject()); } set { _CustomTotalCell = value; } }
+        global::DevExpress.XtraReports.UI.PivotGrid.CellObject _Cell;
+        public global::DevExpress.XtraReports.UI.PivotGrid.CellObject Cell { get { return _Cell ?? (_Cell = new global::DevExpress.XtraReports.UI.PivotGrid.CellObject()); } set { _Cell = value; } }
     }
-    public partial class CellObject : global::System.Windows.Forms.Control
+    public partial class CellObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class CustomTotalCellObject : global::System.Windows.Forms.Control
+    public partial class CustomTotalCellObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class FieldHeaderObject : global::System.Windows.Forms.Control
+    public partial class FieldHeaderObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class FieldValueGrandTotalObject : global::System.Windows.Forms.Control
+    public partial class FieldValueGrandTotalObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class FieldValueTotalObject : global::System.Windows.Forms.Control
+    public partial class FieldValueTotalObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class GrandTotalCellObject : global::System.Windows.Forms.Control
+    public partial class GrandTotalCellObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
-    public partial class TotalCellObject : global::System.Windows.Forms.Control
+    public partial class TotalCellObject
     {
-        global::DevExpress.Drawing.DXFont _Font;
-        public global::DevExpress.Drawing.DXFont Font { get { return _Font ?? (_Font = new global::DevExpress.Drawing.DXFont()); } set { _Font = value; } }
+        public global::DevExpress.Drawing.DXFont Font { get; set; }
     }
     public partial class XRPivotGridField : global::System.Windows.Forms.Control
     {
-        public string Name { get; set; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int AreaIndex { get; set; }
         public global::DevExpress.XtraPivotGrid.PivotArea Area { get; set; }
         global::DevExpress.XtraReports.UI.PivotGrid.AppearanceSettings _Appearance;
         public global::DevExpress.XtraReports.UI.PivotGrid.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraReports.UI.PivotGrid.AppearanceSettings()); } set { _Appearance = value; } }
-        public int Width { get; set; }
     }
 }
 namespace DevExpress.XtraReports.UserDesigner
 {
-    public partial class XRDesignPanel : global::System.Windows.Forms.Control
+    public partial class XRDesignPanel
     {
-      public void AddCommandHandler(object a0) { }
-        public int TabIndex { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
         public global::DevExpress.XtraPrinting.MergeCommandBarMode CommandBarsMenuMergeMode { get; set; }
-        public bool Visible { get; set; }
     }
 }
 namespace DevExpress.XtraReports.UserDesigner.Native

@@ -14,15 +14,10 @@ namespace DevExpress.XtraRichEdit
     public enum PrintPreviewFormKind { Bars }
     public partial class RichEditControl : global::System.Windows.Forms.Control
     {
-        public global::System.Drawing.Size Size { get; set; }
         global::DevExpress.XtraRichEdit.OptionsSettings _Options;
         public global::DevExpress.XtraRichEdit.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraRichEdit.OptionsSettings()); } set { _Options = value; } }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
         public global::DevExpress.XtraRichEdit.DocumentLayoutUnit LayoutUnit { get; set; }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
         public global::DevExpress.XtraRichEdit.RichEditViewType ActiveViewType { get; set; }
-        public object Text { get; set; }
     }
     public enum RichEditViewType { Simple }
 }

@@ -3,10 +3,41 @@ namespace DevExpress.XtraScheduler
 {
     public partial class AppointmentCustomFieldMapping
     {
+        public AppointmentCustomFieldMapping() { }
+        public AppointmentCustomFieldMapping(string a0, string a1) { }
     }
     public enum AppointmentTimeVisibility { Never }
-    public partial class DateNavigator
+    public partial class CalendarTimePropertiesObject
     {
+    }
+    public partial class DateNavigator : global::System.Windows.Forms.Control
+    {
+        public object CalendarTimeProperties { get; set; }
+        public global::System.DayOfWeek FirstDayOfWeek { get; set; }
+        public global::System.DateTime EditValue { get; set; }
+        public global::System.DateTime DateTime { get; set; }
+        public global::System.Windows.Forms.Padding CellPadding { get; set; }
+        global::DevExpress.XtraScheduler.SelectionStartObject _SelectionStart;
+        public global::DevExpress.XtraScheduler.SelectionStartObject SelectionStart { get { return _SelectionStart ?? (_SelectionStart = new global::DevExpress.XtraScheduler.SelectionStartObject()); } set { _SelectionStart = value; } }
+    }
+    public partial class ItemsObject
+    {
+        public int Count { get; set; }
+    }
+    public partial class MenuObject
+    {
+        global::DevExpress.XtraScheduler.ItemsObject _Items;
+        public global::DevExpress.XtraScheduler.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraScheduler.ItemsObject()); } set { _Items = value; } }
+        public object Id { get; set; }
+    }
+    public partial class PreparePopupMenuEventArgs : global::System.EventArgs
+    {
+        global::DevExpress.XtraScheduler.MenuObject _Menu;
+        public global::DevExpress.XtraScheduler.MenuObject Menu { get { return _Menu ?? (_Menu = new global::DevExpress.XtraScheduler.MenuObject()); } set { _Menu = value; } }
+    }
+    public partial class SelectionStartObject
+    {
+        public global::System.DateTime Date { get; set; }
     }
 }
 namespace DevExpress.XtraScheduler.Drawing

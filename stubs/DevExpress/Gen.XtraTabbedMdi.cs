@@ -3,12 +3,13 @@ namespace DevExpress.XtraTabbedMdi
 {
     public partial class XtraTabbedMdiManager
     {
+        public XtraTabbedMdiManager() { }
         public global::DevExpress.Utils.DefaultBoolean UseDocumentSelector { get; set; }
         public global::DevExpress.Utils.DefaultBoolean ShowFloatingDropHint { get; set; }
         public object MdiParent { get; set; }
-        global::DevExpress.XtraTab.TabButtons _HeaderButtons;
-        public global::DevExpress.XtraTab.TabButtons HeaderButtons { get { return _HeaderButtons ?? (_HeaderButtons = new global::DevExpress.XtraTab.TabButtons()); } set { _HeaderButtons = value; } }
+        public global::DevExpress.XtraTab.TabButtons HeaderButtons { get; set; }
         public global::DevExpress.Utils.DefaultBoolean FloatOnDrag { get; set; }
         public global::DevExpress.XtraTab.ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
+        public XtraTabbedMdiManager(global::System.ComponentModel.IContainer a0) { }
     }
 }

@@ -7,47 +7,67 @@ namespace DevExpress.XtraTreeList
         public global::DevExpress.XtraTreeList.FocusedRowObject FocusedRow { get; set; }
         public global::DevExpress.XtraTreeList.FocusedCellObject FocusedCell { get; set; }
     }
-    public partial class CalcHitInfoResultObject
-    {
-        global::DevExpress.XtraTreeList.Nodes.TreeListNode _Node;
-        public global::DevExpress.XtraTreeList.Nodes.TreeListNode Node { get { return _Node ?? (_Node = new global::DevExpress.XtraTreeList.Nodes.TreeListNode()); } set { _Node = value; } }
-    }
-    public partial class ColumnsObject
-    {
-      public void AddRange(global::DevExpress.XtraTreeList.Columns.TreeListColumn[] a0) { }
-    }
     public enum DrawFocusRectStyle { None }
     public partial class FocusedCellObject : global::System.Windows.Forms.Control
     {
         global::DevExpress.XtraTreeList.OptionsSettings _Options;
         public global::DevExpress.XtraTreeList.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraTreeList.OptionsSettings()); } set { _Options = value; } }
-        public global::System.Drawing.Color BackColor { get; set; }
     }
-    public partial class FocusedNodeChangedEventArgs : global::System.EventArgs
+    public partial class FocusedColumnObject
     {
-    }
-    public delegate void FocusedNodeChangedEventHandler(object a0, global::System.EventArgs a1);
-    public partial class FocusedNodeObject
-    {
-      public object GetValue(string a0) { return default; }
-        global::DevExpress.XtraTreeList.ParentNodeObject _ParentNode;
-        public global::DevExpress.XtraTreeList.ParentNodeObject ParentNode { get { return _ParentNode ?? (_ParentNode = new global::DevExpress.XtraTreeList.ParentNodeObject()); } set { _ParentNode = value; } }
-        public int Level { get; set; }
+        public int AbsoluteIndex { get; set; }
     }
     public partial class FocusedRowObject : global::System.Windows.Forms.Control
     {
         global::DevExpress.XtraTreeList.OptionsSettings _Options;
         public global::DevExpress.XtraTreeList.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraTreeList.OptionsSettings()); } set { _Options = value; } }
-        public global::System.Drawing.Color BackColor { get; set; }
     }
+    public partial class GetSelectImageEventArgs : global::System.EventArgs
+    {
+        public int NodeImageIndex { get; set; }
+        public bool FocusedNode { get; set; }
+        global::DevExpress.XtraTreeList.NodeObject _Node;
+        public global::DevExpress.XtraTreeList.NodeObject Node { get { return _Node ?? (_Node = new global::DevExpress.XtraTreeList.NodeObject()); } set { _Node = value; } }
+    }
+    public delegate void GetSelectImageEventHandler(object a0, global::DevExpress.XtraTreeList.GetSelectImageEventArgs a1);
     public enum LineStyle { None }
     public partial class MultiColumnTreeList
     {
+    }
+    public partial class NodeObject
+    {
+      public object GetValue(string a0) { return default; }
     }
     public partial class OptionsBehaviorSettings
     {
         public bool ReadOnly { get; set; }
         public bool Editable { get; set; }
+    }
+    public partial class OptionsCustomizationSettings
+    {
+        public bool ShowBandsInCustomizationForm { get; set; }
+        public bool AllowSort { get; set; }
+        public bool AllowQuickHideColumns { get; set; }
+        public bool AllowFilter { get; set; }
+        public bool AllowColumnResizing { get; set; }
+        public bool AllowColumnMoving { get; set; }
+        public bool AllowBandResizing { get; set; }
+        public bool AllowBandMoving { get; set; }
+    }
+    public partial class OptionsFilterSettings
+    {
+        public global::DevExpress.Utils.DefaultBoolean ShowCustomFunctions { get; set; }
+        public bool AllowFilterEditor { get; set; }
+    }
+    public partial class OptionsFindSettings
+    {
+        public bool AllowFindPanel { get; set; }
+    }
+    public partial class OptionsMenuSettings
+    {
+        public bool ShowAutoFilterRowItem { get; set; }
+        public bool EnableNodeMenu { get; set; }
+        public bool EnableColumnMenu { get; set; }
     }
     public partial class OptionsSettings
     {
@@ -61,59 +81,53 @@ namespace DevExpress.XtraTreeList
         public bool ShowHorzLines { get; set; }
         public global::DevExpress.XtraTreeList.LineStyle TreeLineStyle { get; set; }
         public bool ShowAutoFilterRow { get; set; }
+        public bool ShowSummaryFooter { get; set; }
+        public bool ShowIndicator { get; set; }
+        public global::DevExpress.XtraEditors.Controls.FilterButtonShowMode HeaderFilterButtonShowMode { get; set; }
+        public global::DevExpress.XtraTreeList.DrawFocusRectStyle FocusRectStyle { get; set; }
+        public global::DevExpress.XtraTreeList.TreeListBestFitNodes BestFitNodes { get; set; }
+        public bool AutoWidth { get; set; }
     }
-    public partial class ParentNodeObject
+    public partial class RepositoryItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.Repository.RepositoryItem>
     {
-      public object GetValue(string a0) { return default; }
     }
     public enum ScrollVisibility { Never }
     public partial class SelectedRowObject : global::System.Windows.Forms.Control
     {
         global::DevExpress.XtraTreeList.OptionsSettings _Options;
         public global::DevExpress.XtraTreeList.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraTreeList.OptionsSettings()); } set { _Options = value; } }
-        public global::System.Drawing.Color BackColor { get; set; }
     }
     public partial class SelectedRowsEnumerable
     {
     }
-    public partial class TreeList : global::System.Windows.Forms.Control
+    public partial class TreeList
     {
-        public event global::DevExpress.XtraTreeList.FocusedNodeChangedEventHandler FocusedNodeChanged;
-        public bool TabStop { get; set; }
-        public global::System.Drawing.Size Size { get; set; }
         global::DevExpress.XtraTreeList.OptionsViewSettings _OptionsView;
         public global::DevExpress.XtraTreeList.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraTreeList.OptionsViewSettings()); } set { _OptionsView = value; } }
         global::DevExpress.XtraTreeList.OptionsBehaviorSettings _OptionsBehavior;
         public global::DevExpress.XtraTreeList.OptionsBehaviorSettings OptionsBehavior { get { return _OptionsBehavior ?? (_OptionsBehavior = new global::DevExpress.XtraTreeList.OptionsBehaviorSettings()); } set { _OptionsBehavior = value; } }
-        public string Name { get; set; }
-        public global::System.Drawing.Point Location { get; set; }
-        global::DevExpress.XtraTreeList.ColumnsObject _Columns;
-        public global::DevExpress.XtraTreeList.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.XtraTreeList.ColumnsObject()); } set { _Columns = value; } }
         global::DevExpress.XtraTreeList.AppearanceSettings _Appearance;
         public global::DevExpress.XtraTreeList.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraTreeList.AppearanceSettings()); } set { _Appearance = value; } }
-        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
-        public int TabIndex { get; set; }
         public global::System.Windows.Forms.ImageList StateImageList { get; set; }
         public global::System.Windows.Forms.ImageList SelectImageList { get; set; }
         public global::System.Windows.Forms.ImageList HtmlImages { get; set; }
         public global::System.Windows.Forms.ImageList ColumnsImageList { get; set; }
-        global::DevExpress.XtraTreeList.FocusedNodeObject _FocusedNode;
-        public global::DevExpress.XtraTreeList.FocusedNodeObject FocusedNode { get { return _FocusedNode ?? (_FocusedNode = new global::DevExpress.XtraTreeList.FocusedNodeObject()); } set { _FocusedNode = value; } }
-      public void ExpandAll() { }
-        public global::System.Windows.Forms.ContextMenuStrip ContextMenuStrip { get; set; }
-      public object GetNodeByVisibleIndex(int a0) { return default; }
-        public global::System.Data.DataTable DataSource { get; set; }
-      public object GetRowCellValue(object a0, string a1) { return default; }
-        public event global::System.Windows.Forms.MouseEventHandler MouseDoubleClick;
-      public void EndUnboundLoad() { }
-      public void AppendNode(object[] a0, int a1, int a2, int a3, int a4) { }
-      public void BeginUnboundLoad() { }
-        public global::System.Windows.Forms.DockStyle Dock { get; set; }
-      public global::DevExpress.XtraTreeList.CalcHitInfoResultObject CalcHitInfo(global::System.Drawing.Point a0) { return default; }
-      public void CollapseToLevel(int a0) { }
-      public void CollapseAll() { }
-        public string KeyFieldName { get; set; }
-        public string ParentFieldName { get; set; }
+      public void ExportToXml(string a0) { }
+        public string ActiveFilterString { get; set; }
+      public void ShowPrintPreview() { }
+        global::DevExpress.XtraTreeList.FocusedColumnObject _FocusedColumn;
+        public global::DevExpress.XtraTreeList.FocusedColumnObject FocusedColumn { get { return _FocusedColumn ?? (_FocusedColumn = new global::DevExpress.XtraTreeList.FocusedColumnObject()); } set { _FocusedColumn = value; } }
+        public global::DevExpress.XtraTreeList.RepositoryItemsObject RepositoryItems { get; set; }
+        global::DevExpress.XtraTreeList.OptionsMenuSettings _OptionsMenu;
+        public global::DevExpress.XtraTreeList.OptionsMenuSettings OptionsMenu { get { return _OptionsMenu ?? (_OptionsMenu = new global::DevExpress.XtraTreeList.OptionsMenuSettings()); } set { _OptionsMenu = value; } }
+        global::DevExpress.XtraTreeList.OptionsFindSettings _OptionsFind;
+        public global::DevExpress.XtraTreeList.OptionsFindSettings OptionsFind { get { return _OptionsFind ?? (_OptionsFind = new global::DevExpress.XtraTreeList.OptionsFindSettings()); } set { _OptionsFind = value; } }
+        global::DevExpress.XtraTreeList.OptionsFilterSettings _OptionsFilter;
+        public global::DevExpress.XtraTreeList.OptionsFilterSettings OptionsFilter { get { return _OptionsFilter ?? (_OptionsFilter = new global::DevExpress.XtraTreeList.OptionsFilterSettings()); } set { _OptionsFilter = value; } }
+        global::DevExpress.XtraTreeList.OptionsCustomizationSettings _OptionsCustomization;
+        public global::DevExpress.XtraTreeList.OptionsCustomizationSettings OptionsCustomization { get { return _OptionsCustomization ?? (_OptionsCustomization = new global::DevExpress.XtraTreeList.OptionsCustomizationSettings()); } set { _OptionsCustomization = value; } }
+        public global::DevExpress.XtraTreeList.ScrollVisibility HorzScrollVisibility { get; set; }
+        public event global::DevExpress.XtraTreeList.GetSelectImageEventHandler GetSelectImage;
     }
     public enum TreeListBestFitNodes { All }
 }
@@ -132,21 +146,27 @@ namespace DevExpress.XtraTreeList.Columns
     {
         public bool ReadOnly { get; set; }
         public bool AllowEdit { get; set; }
+        public bool AllowSort { get; set; }
+        public bool AllowMove { get; set; }
     }
-    public partial class TreeListColumn : global::System.Windows.Forms.Control
+    public partial class OptionsFilterSettings
     {
-        public string Name { get; set; }
-        public string FieldName { get; set; }
-        public string Caption { get; set; }
-        public int Width { get; set; }
-        public int VisibleIndex { get; set; }
-        public bool Visible { get; set; }
+        public bool AllowFilter { get; set; }
+    }
+    public partial class TreeListColumn
+    {
         public string FieldNameSort { get; set; }
         public global::System.Windows.Forms.SortOrder SortOrder { get; set; }
         global::DevExpress.XtraTreeList.Columns.FormatObject _Format;
         public global::DevExpress.XtraTreeList.Columns.FormatObject Format { get { return _Format ?? (_Format = new global::DevExpress.XtraTreeList.Columns.FormatObject()); } set { _Format = value; } }
         global::DevExpress.XtraTreeList.Columns.OptionsColumnSettings _OptionsColumn;
         public global::DevExpress.XtraTreeList.Columns.OptionsColumnSettings OptionsColumn { get { return _OptionsColumn ?? (_OptionsColumn = new global::DevExpress.XtraTreeList.Columns.OptionsColumnSettings()); } set { _OptionsColumn = value; } }
+        global::DevExpress.XtraTreeList.Columns.OptionsFilterSettings _OptionsFilter;
+        public global::DevExpress.XtraTreeList.Columns.OptionsFilterSettings OptionsFilter { get { return _OptionsFilter ?? (_OptionsFilter = new global::DevExpress.XtraTreeList.Columns.OptionsFilterSettings()); } set { _OptionsFilter = value; } }
+        public int MinWidth { get; set; }
+        global::DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit _ColumnEdit;
+        public global::DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit ColumnEdit { get { return _ColumnEdit ?? (_ColumnEdit = new global::DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit()); } set { _ColumnEdit = value; } }
+        public global::System.Drawing.Point Location { get; set; }
     }
 }
 namespace DevExpress.XtraTreeList.Configuration
@@ -167,22 +187,8 @@ namespace DevExpress.XtraTreeList.Menu
 }
 namespace DevExpress.XtraTreeList.Nodes
 {
-    public partial class NodesObject
-    {
-    }
-    public partial class ParentNodeObject
-    {
-        public object Id { get; set; }
-    }
     public partial class TreeListNode
     {
-        public int Id { get; set; }
-      public object GetValue(string a0) { return default; }
-        global::DevExpress.XtraTreeList.Nodes.NodesObject _Nodes;
-        public global::DevExpress.XtraTreeList.Nodes.NodesObject Nodes { get { return _Nodes ?? (_Nodes = new global::DevExpress.XtraTreeList.Nodes.NodesObject()); } set { _Nodes = value; } }
-        global::DevExpress.XtraTreeList.Nodes.ParentNodeObject _ParentNode;
-        public global::DevExpress.XtraTreeList.Nodes.ParentNodeObject ParentNode { get { return _ParentNode ?? (_ParentNode = new global::DevExpress.XtraTreeList.Nodes.ParentNodeObject()); } set { _ParentNode = value; } }
-      public void SetValue(int a0, bool a1) { }
     }
 }
 namespace DevExpress.XtraTreeList.Nodes.Operations

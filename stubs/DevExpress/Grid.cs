@@ -21,9 +21,14 @@ namespace DevExpress.Data
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 }
 
+namespace DevExpress.XtraEditors.Container
+{
+    public partial class EditorContainer : Control { }
+}
+
 namespace DevExpress.XtraGrid
 {
-    public partial class GridControl : Control, ISupportInitialize
+    public partial class GridControl : DevExpress.XtraEditors.Container.EditorContainer, ISupportInitialize, DevExpress.XtraPrinting.IBasePrintable
     {
         object dataSource;
         BaseView mainView;
@@ -280,7 +285,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     visible = q.ToList();
                 }
                 Grid.RowCount = 0;
-                Grid.RowCount = visible.Count;
+                if (Grid.Columns.Count > 0) Grid.RowCount = visible.Count;
                 Grid.Invalidate();
                 focusedRowHandle = visible.Count > 0 ? (prev >= 0 && prev < visible.Count ? prev : 0) : InvalidRowHandle;
                 if (focusedRowHandle >= 0 && Grid.Columns.Count > 0 && Grid.ColumnCount > 0)

@@ -18,8 +18,12 @@ namespace ObroTia.BrasarelService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class CheckWsUserRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public ObroTia.BrasarelService.WsUser user;
+
         public CheckWsUserRequestBody()
         {
         }
@@ -28,8 +32,15 @@ namespace ObroTia.BrasarelService
 
     public partial class CheckWsUserResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.BrasarelService.CheckWsUserResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class CheckWsUserResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public ObroTia.BrasarelService.ProcessResult CheckWsUserResult;
     }
 
     public partial class GetCrossProductsRequest
@@ -42,8 +53,15 @@ namespace ObroTia.BrasarelService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class GetCrossProductsRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string customerNo;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public ObroTia.BrasarelService.WsUser user;
+
         public GetCrossProductsRequestBody()
         {
         }
@@ -52,8 +70,15 @@ namespace ObroTia.BrasarelService
 
     public partial class GetCrossProductsResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.BrasarelService.GetCrossProductsResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class GetCrossProductsResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public ObroTia.BrasarelService.ArrayOfString GetCrossProductsResult;
     }
 
     public partial class GetSavedInvoiceAllListWithDateRequest
@@ -66,8 +91,18 @@ namespace ObroTia.BrasarelService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class GetSavedInvoiceAllListWithDateRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string customerNo;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public System.DateTime date;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public ObroTia.BrasarelService.WsUser user;
+
         public GetSavedInvoiceAllListWithDateRequestBody()
         {
         }
@@ -76,8 +111,15 @@ namespace ObroTia.BrasarelService
 
     public partial class GetSavedInvoiceAllListWithDateResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.BrasarelService.GetSavedInvoiceAllListWithDateResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class GetSavedInvoiceAllListWithDateResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public ObroTia.BrasarelService.Invoice[] GetSavedInvoiceAllListWithDateResult;
     }
 
     public partial class GetSavedInvoiceIdsRequest
@@ -90,8 +132,15 @@ namespace ObroTia.BrasarelService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class GetSavedInvoiceIdsRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string customerNo;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public ObroTia.BrasarelService.WsUser user;
+
         public GetSavedInvoiceIdsRequestBody()
         {
         }
@@ -100,8 +149,15 @@ namespace ObroTia.BrasarelService
 
     public partial class GetSavedInvoiceIdsResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.BrasarelService.GetSavedInvoiceIdsResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class GetSavedInvoiceIdsResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public ObroTia.BrasarelService.ArrayOfInt GetSavedInvoiceIdsResult;
     }
 
     public partial class GetSavedInvoiceIdsWithDateRequest
@@ -114,8 +170,18 @@ namespace ObroTia.BrasarelService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class GetSavedInvoiceIdsWithDateRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string customerNo;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public System.DateTime date;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public ObroTia.BrasarelService.WsUser user;
+
         public GetSavedInvoiceIdsWithDateRequestBody()
         {
         }
@@ -124,8 +190,15 @@ namespace ObroTia.BrasarelService
 
     public partial class GetSavedInvoiceIdsWithDateResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.BrasarelService.GetSavedInvoiceIdsWithDateResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class GetSavedInvoiceIdsWithDateResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public ObroTia.BrasarelService.ArrayOfInt GetSavedInvoiceIdsWithDateResult;
     }
 
     public partial class Invoice
@@ -170,13 +243,13 @@ namespace ObroTia.BrasarelService
 
         public int DiscountTotalPrice { get; set; }
 
-        public int GeneralProductVATTotalPrice { get; set; }
+        public decimal GeneralProductVATTotalPrice { get; set; }
 
-        public int GeneralProductTotalPrice { get; set; }
+        public decimal GeneralProductTotalPrice { get; set; }
 
         public int GeneralTotalVATPrice { get; set; }
 
-        public int GeneralTotalPrice { get; set; }
+        public decimal GeneralTotalPrice { get; set; }
 
         public bool IsProvider { get; set; }
 
@@ -210,7 +283,7 @@ namespace ObroTia.BrasarelService
 
         public string CustomFields { get; set; }
 
-        public object InvoiceEntries { get; set; }
+        public System.Collections.Generic.List<global::ObroTia.BrasarelService.InvoiceEntry> InvoiceEntries { get; set; } = new System.Collections.Generic.List<global::ObroTia.BrasarelService.InvoiceEntry>();
 
         public Invoice()
         {
@@ -272,8 +345,15 @@ namespace ObroTia.BrasarelService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class SaveInvoicesRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public ObroTia.BrasarelService.Invoice[] incList;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public ObroTia.BrasarelService.WsUser user;
+
         public SaveInvoicesRequestBody()
         {
         }
@@ -282,8 +362,15 @@ namespace ObroTia.BrasarelService
 
     public partial class SaveInvoicesResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.BrasarelService.SaveInvoicesResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class SaveInvoicesResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public ObroTia.BrasarelService.ProcessResult SaveInvoicesResult;
     }
 
     public partial class WsUser

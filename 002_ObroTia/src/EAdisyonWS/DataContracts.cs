@@ -4,9 +4,15 @@ namespace ObroTia.EAdisyonWS
     {
     }
 
+    public partial class ResponseDocument
+    {
+        public byte[] document_content { get; set; }
+
+    }
+
     public partial class DocumentQueryResponse
     {
-        public object[] documents { get; set; }
+        public global::ObroTia.EAdisyonWS.ResponseDocument[] documents { get; set; }
 
     }
 

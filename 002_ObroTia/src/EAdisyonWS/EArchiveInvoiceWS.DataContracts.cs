@@ -4,9 +4,15 @@ namespace ObroTia.EArchiveInvoiceWS
     {
     }
 
+    public partial class ResponseDocument
+    {
+        public byte[] document_content { get; set; }
+
+    }
+
     public partial class DocumentQueryResponse
     {
-        public object[] documents { get; set; }
+        public global::ObroTia.EArchiveInvoiceWS.ResponseDocument[] documents { get; set; }
 
     }
 

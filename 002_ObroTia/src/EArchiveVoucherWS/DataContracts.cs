@@ -8,9 +8,15 @@ namespace ObroTia.EArchiveVoucherWS
     {
     }
 
+    public partial class ResponseDocument
+    {
+        public byte[] document_content { get; set; }
+
+    }
+
     public partial class DocumentQueryResponse
     {
-        public object[] documents { get; set; }
+        public global::ObroTia.EArchiveVoucherWS.ResponseDocument[] documents { get; set; }
 
     }
 

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 namespace hm.common.Ubltr.Invoice21
 {
+    [XmlType("Invoice21InvoiceType")]
     [XmlRoot("Invoice", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:Invoice-2")]
     public partial class InvoiceType : GibUblInvoice.InvoiceType
     {
@@ -40,6 +41,7 @@ namespace hm.common.Ubltr.Invoice21
         }
     }
 
+    [XmlType("Invoice21IDType")]
     public partial class IDType : GibUblInvoice.IDType
     {
     }

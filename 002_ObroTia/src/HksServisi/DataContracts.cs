@@ -1,5 +1,21 @@
 namespace ObroTia.HksServisi
 {
+    public partial class BildirimTuruDTO
+    {
+        public int Id { get; set; }
+
+        public string BildirimTuruAdi { get; set; }
+
+    }
+
+    public partial class SifatDTO
+    {
+        public int Id { get; set; }
+
+        public string SifatAdi { get; set; }
+
+    }
+
     public partial class BildirimEtiketCevap
     {
     }
@@ -63,7 +79,7 @@ namespace ObroTia.HksServisi
 
     public partial class BildirimTurleriCevap
     {
-        public object[] BildirimTurleri { get; set; }
+        public global::ObroTia.HksServisi.BildirimTuruDTO[] BildirimTurleri { get; set; }
 
     }
 
@@ -89,7 +105,7 @@ namespace ObroTia.HksServisi
 
     public partial class SifatCevap
     {
-        public object[] Sifatlar { get; set; }
+        public global::ObroTia.HksServisi.SifatDTO[] Sifatlar { get; set; }
 
     }
 

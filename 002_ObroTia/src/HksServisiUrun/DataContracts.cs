@@ -1,5 +1,47 @@
 namespace ObroTia.HksServisiUrun
 {
+    public partial class UretimSekliDTO
+    {
+        public int Id { get; set; }
+
+        public string UretimSekliAdi { get; set; }
+
+    }
+
+    public partial class UrunCinsiDTO
+    {
+        public int Id { get; set; }
+
+        public string UrunCinsiAdi { get; set; }
+
+        public string UrunKodu { get; set; }
+
+        public int UrunId { get; set; }
+
+        public int UretimSekliId { get; set; }
+
+        public bool Ithalmi { get; set; }
+
+    }
+
+    public partial class UrunMiktarBirimiDTO
+    {
+        public int MiktarBirimId { get; set; }
+
+        public string MiktarBirimAd { get; set; }
+
+        public int UrunId { get; set; }
+
+    }
+
+    public partial class UrunDTO
+    {
+        public int Id { get; set; }
+
+        public string UrunAdi { get; set; }
+
+    }
+
     public partial class BaseRequestMessageOf_MalinNiteligiIstek
     {
     }
@@ -50,7 +92,7 @@ namespace ObroTia.HksServisiUrun
 
     public partial class UretimSekilleriCevap
     {
-        public object[] UretimSekilleri { get; set; }
+        public global::ObroTia.HksServisiUrun.UretimSekliDTO[] UretimSekilleri { get; set; }
 
     }
 
@@ -64,7 +106,7 @@ namespace ObroTia.HksServisiUrun
 
     public partial class UrunCinsleriCevap
     {
-        public object[] UrunCinsleri { get; set; }
+        public global::ObroTia.HksServisiUrun.UrunCinsiDTO[] UrunCinsleri { get; set; }
 
     }
 
@@ -78,7 +120,7 @@ namespace ObroTia.HksServisiUrun
 
     public partial class UrunMiktarBirimleriCevap
     {
-        public object[] UrunMiktarBirimleri { get; set; }
+        public global::ObroTia.HksServisiUrun.UrunMiktarBirimiDTO[] UrunMiktarBirimleri { get; set; }
 
     }
 
@@ -141,7 +183,7 @@ namespace ObroTia.HksServisiUrun
 
     public partial class UrunlerCevap
     {
-        public object[] Urunler { get; set; }
+        public global::ObroTia.HksServisiUrun.UrunDTO[] Urunler { get; set; }
 
     }
 

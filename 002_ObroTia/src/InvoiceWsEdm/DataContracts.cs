@@ -4,16 +4,12 @@ namespace ObroTia.InvoiceWsEdm
     {
         public global::ObroTia.InvoiceWsEdm.GIBUSER USER { get; set; }
 
-        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType? REQUEST_HEADER { get; set; }
+        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType REQUEST_HEADER { get; set; }
 
         public CheckUserRequest()
         {
         }
 
-    }
-
-    public enum EFaturaEDMPortClient
-    {
     }
 
     public partial class GIBUSER
@@ -44,7 +40,7 @@ namespace ObroTia.InvoiceWsEdm
 
         public global::ObroTia.InvoiceWsEdm.GetInvoiceRequestINVOICE_SEARCH_KEY INVOICE_SEARCH_KEY { get; set; }
 
-        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType? REQUEST_HEADER { get; set; }
+        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType REQUEST_HEADER { get; set; }
 
     }
 
@@ -88,7 +84,7 @@ namespace ObroTia.InvoiceWsEdm
 
     public partial class GetInvoiceStatusRequest
     {
-        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType? REQUEST_HEADER { get; set; }
+        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType REQUEST_HEADER { get; set; }
 
         public global::ObroTia.InvoiceWsEdm.INVOICE INVOICE { get; set; }
 
@@ -136,9 +132,29 @@ namespace ObroTia.InvoiceWsEdm
 
         public string MOBILE { get; set; }
 
+        public string SUPPLIER { get; set; }
+
+        public string PROFILEID { get; set; }
+
+        public System.DateTime ISSUE_DATE { get; set; }
+
+        public global::ObroTia.InvoiceWsEdm.AmountType PAYABLE_AMOUNT { get; set; }
+
+        public string REASON_MESSAGE { get; set; }
+
+        public System.DateTime CDATE { get; set; }
+
         public INVOICEHEADER()
         {
         }
+
+    }
+
+    public partial class AmountType
+    {
+        public string currencyID { get; set; }
+
+        public decimal Value { get; set; }
 
     }
 
@@ -148,17 +164,19 @@ namespace ObroTia.InvoiceWsEdm
 
         public string PASSWORD { get; set; }
 
-        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType? REQUEST_HEADER { get; set; }
+        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType REQUEST_HEADER { get; set; }
 
     }
 
     public partial class LoginResponse
     {
+        public string SESSION_ID { get; set; }
+
     }
 
     public partial class LogoutRequest
     {
-        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType? REQUEST_HEADER { get; set; }
+        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType REQUEST_HEADER { get; set; }
 
         public LogoutRequest()
         {
@@ -174,13 +192,31 @@ namespace ObroTia.InvoiceWsEdm
     {
     }
 
-    public enum REQUEST_HEADERType
+    public partial class REQUEST_HEADERType
     {
+        public string SESSION_ID { get; set; }
+
+        public string CLIENT_TXN_ID { get; set; }
+
+        public string APPLICATION_NAME { get; set; }
+
+        public string CHANNEL_NAME { get; set; }
+
+        public string HOSTNAME { get; set; }
+
+        public System.DateTime ACTION_DATE { get; set; }
+
+        public bool ACTION_DATESpecified { get; set; }
+
+        public string REASON { get; set; }
+
+        public string COMPRESSED { get; set; }
+
     }
 
     public partial class SendInvoiceRequest
     {
-        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType? REQUEST_HEADER { get; set; }
+        public global::ObroTia.InvoiceWsEdm.REQUEST_HEADERType REQUEST_HEADER { get; set; }
 
         public global::ObroTia.InvoiceWsEdm.SendInvoiceRequestRECEIVER RECEIVER { get; set; }
 

@@ -119,6 +119,8 @@ namespace ObroTia.InvoiceWsEdm {
         HTML,
         
         ALL,
+        
+        ZIP,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]

@@ -2,9 +2,133 @@ namespace ObroTia.LisansService
 {
     public partial class BankaHesapListesi
     {
-        public System.Collections.Generic.List<object> Liste { get; set; }
+        public System.Collections.Generic.List<BankaHesap> Liste { get; set; }
 
-        public object[] Hata { get; set; }
+        public string[] Hata { get; set; }
+
+    }
+
+    public partial class BankaHesap
+    {
+        public string BankaAdi { get; set; }
+
+        public string SubeNo { get; set; }
+
+        public string HesapNo { get; set; }
+
+        public string IBAN { get; set; }
+
+        public string ParaBirimi { get; set; }
+
+        public decimal Bakiye { get; set; }
+
+        public decimal KullanilabilirBakiye { get; set; }
+
+        public System.DateTime GuncellemeTarihi { get; set; }
+
+    }
+
+    public partial class BankaHareketleriApi
+    {
+        public System.Collections.Generic.List<BankaHareketListe> Liste { get; set; }
+
+        public string[] Hata { get; set; }
+
+    }
+
+    public partial class BankaHareketListe
+    {
+        public int Id { get; set; }
+
+        public int FirmaId { get; set; }
+
+        public int BankaDriverId { get; set; }
+
+        public int HesapId { get; set; }
+
+        public string IslemNo { get; set; }
+
+        public System.DateTime IslemZamaniDT { get; set; }
+
+        public string Aciklama { get; set; }
+
+        public string AlacakBorc { get; set; }
+
+        public string AlacakliVKN { get; set; }
+
+        public string AmirVKN { get; set; }
+
+        public string IslemAciklama { get; set; }
+
+        public string BorcluVKN { get; set; }
+
+        public string DekontNo { get; set; }
+
+        public string IslemTarihi { get; set; }
+
+        public string IslemSaati { get; set; }
+
+        public decimal KullanilabilirBakiye { get; set; }
+
+        public string LehdarTCKN { get; set; }
+
+        public string ResponseHesapNo { get; set; }
+
+        public string MakbuzNo { get; set; }
+
+        public string ParaBirimi { get; set; }
+
+        public decimal Tutar { get; set; }
+
+        public decimal TutarEksiArti { get; set; }
+
+        public string VKN { get; set; }
+
+        public string Durum { get; set; }
+
+        public int HareketTabloId { get; set; }
+
+        public string AboneNo { get; set; }
+
+        public decimal Bakiye { get; set; }
+
+        public string AliciBankaAdi { get; set; }
+
+        public string AliciBankaKodu { get; set; }
+
+        public string AliciSubeAdi { get; set; }
+
+        public string BankaAdi { get; set; }
+
+        public decimal Bsmv { get; set; }
+
+        public string DekontAlacakAciklama { get; set; }
+
+        public string EftIadeId { get; set; }
+
+        public string EftIlgiliSorguNumarasi { get; set; }
+
+        public string EftSorguNumarasi { get; set; }
+
+        public string EkDetay1 { get; set; }
+
+        public decimal Faiz { get; set; }
+
+        public string FaturaDonem { get; set; }
+
+        public string HesapNo { get; set; }
+
+        public string IslemiYapanSube { get; set; }
+
+        public string MusteriRef { get; set; }
+
+        public string Valor { get; set; }
+
+        public string YanitDurumu { get; set; }
+
+        public string KarsiHesapIBAN { get; set; }
+
+        public decimal IslemSonrasiBakiye { get; set; }
 
     }
 
@@ -240,9 +364,9 @@ namespace ObroTia.LisansService
 
         public string Email { get; set; }
 
-        public string HesapMutabakatTutari { get; set; }
+        public decimal? HesapMutabakatTutari { get; set; }
 
-        public System.DateTime HesapMutabakatTarihi { get; set; }
+        public System.DateTime? HesapMutabakatTarihi { get; set; }
 
         public bool MutabakatTikladi { get; set; }
 
@@ -250,23 +374,23 @@ namespace ObroTia.LisansService
 
         public string MutabakatTuruYazi { get; set; }
 
-        public System.DateTime Tarih { get; set; }
+        public System.DateTime? Tarih { get; set; }
 
         public string Yetkili { get; set; }
 
-        public string MutabakatDosya { get; set; }
+        public byte[] MutabakatDosya { get; set; }
 
         public string MutabakatDosyaAdi { get; set; }
 
         public string MutabakatDosyaTuru { get; set; }
 
-        public System.DateTime SonGecerlilikTarihi { get; set; }
+        public System.DateTime? SonGecerlilikTarihi { get; set; }
 
         public int MailgonderimSayisi { get; set; }
 
-        public bool MutabakatDosyaZorunlu { get; set; }
+        public bool? MutabakatDosyaZorunlu { get; set; }
 
-        public bool MutabikDegilseExtreZorunlu { get; set; }
+        public bool? MutabikDegilseExtreZorunlu { get; set; }
 
         public bool Yanitlandi { get; set; }
 
@@ -278,13 +402,13 @@ namespace ObroTia.LisansService
 
         public System.DateTime MutabakatTikTarihi { get; set; }
 
-        public string YuklenenMutabakatDosya { get; set; }
+        public byte[] YuklenenMutabakatDosya { get; set; }
 
         public string YuklenenMutabakatDosyaAdi { get; set; }
 
         public string YuklenenMutabakatDosyaTuru { get; set; }
 
-        public string ExtreDosya { get; set; }
+        public byte[] ExtreDosya { get; set; }
 
         public string ExtreDosyaAdi { get; set; }
 

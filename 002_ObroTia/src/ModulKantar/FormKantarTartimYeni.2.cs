@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraReports.UI;
-using ObroTia.ModulKantar.Raporlar;
 using ErpEntityLibrary;
 using System;
 using System.IO.Ports;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ObroTia.ModulSatisFaturasi;
 
 namespace ObroTia.ModulKantar
 {

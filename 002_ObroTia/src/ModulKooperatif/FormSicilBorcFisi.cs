@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ErpEntityLibrary;
 using DevExpress.XtraEditors;
 using System.Data.Entity;
-using Kutuphanem.LINQ;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraReports.UI;
 using System.Net.Sockets;

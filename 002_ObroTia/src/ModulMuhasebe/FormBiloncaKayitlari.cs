@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using ObroTia.ModulHelper;
-using ObroTia.ModulModel;
 using ErpEntityLibrary;
 using Kutuphanem;
 using System;

@@ -3,8 +3,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
-using ObroTia.ModulCari;
-using ObroTia.ModulStokTakip;
 using ErpEntityLibrary;
 using Kutuphanem;
 using System;

@@ -1,11 +1,11 @@
 using ErpEntityLibrary;
-using FormMuhasebelestirme;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using static ObroTia.ModulMuhasebe.FormMuhasebelestirme;
 
 namespace ObroTia.ModulMuhasebe
 {

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using ObroTia.MsSQLSINIFLAR;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

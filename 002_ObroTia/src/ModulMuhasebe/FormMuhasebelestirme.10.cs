@@ -8,7 +8,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
-using static ObroTia.GardalorLib;
 
 namespace ObroTia.ModulMuhasebe
 {

@@ -2,8 +2,6 @@ using DevExpress.Spreadsheet;
 using DevExpress.XtraExport;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraVerticalGrid.Rows;
-using ObroTia.Global_Class;
-using ObroTia.Modul_Firma;
 using System;
 using System.Data;
 using System.Linq;

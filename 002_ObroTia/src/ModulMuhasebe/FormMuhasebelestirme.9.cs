@@ -17,7 +17,6 @@ using DevExpress.Spreadsheet;
 using DevExpress.XtraCharts.Native;
 using DevExpress.CodeParser;
 using DevExpress.DataProcessing.InMemoryDataProcessor.ComplexDataAnalysisOperation;
-using System.Activities.Expressions;
 namespace ObroTia.ModulMuhasebe
 {
     public partial class FormMuhasebelestirme : DevExpress.XtraEditors.XtraForm

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using System.Transactions;
 using DevExpress.XtraEditors.Controls;
 using System.Data.Entity.SqlServer;
-using ObroTia.Class;
 using ErpEntityLibrary;
 
 namespace ObroTia.ModulPerakende

@@ -8,7 +8,6 @@ using Kutuphanem;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
 using DevExpress.XtraSpellChecker;
-using ObroTia.MusteriFinansmani;
 using System.Speech.Synthesis;
 using System.Speech.AudioFormat;
 using System.Speech.Recognition;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Kutuphanem;
 using ErpEntityLibrary;
-using Kutuphanem.GenelFormlar;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;

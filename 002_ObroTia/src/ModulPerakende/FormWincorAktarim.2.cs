@@ -12,7 +12,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Channels;
 using System.Net.Mail;
-using Kutuphanem.bigpara;
 using DevExpress.XtraScheduler;
 using System.Speech.Synthesis;
 using System.Security.Cryptography.X509Certificates;

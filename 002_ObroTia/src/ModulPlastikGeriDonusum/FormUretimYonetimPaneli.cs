@@ -5,8 +5,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using ObroTia.ModulMasrafMerkezi;
-using ObroTia.ModulUretim.SerbestUretim;
-using ObroTia.ModulUretim.TaslakUretim;
 
 namespace ObroTia.ModulPlastikGeriDonusum
 {

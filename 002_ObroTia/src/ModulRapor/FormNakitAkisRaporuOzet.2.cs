@@ -21,7 +21,7 @@ using static ObroTia.ModulRapor.FormCariHesapMutabakat;
 using static ObroTia.ModulRapor.FormGenelToplamlar;
 using static Kutuphanem.BaglantiBil;
 
-using static Kutuphanem.Kutuphanem;
+using tarihsaatisle = Kutuphanem.tarihsaatisle;
 using DevExpress.XtraReports.Wizard;
 using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.PivotGrid.QueryMode;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Kutuphanem;
-using ModulRapor;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraPrinting;

@@ -12,12 +12,10 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
-using ObroTia.ModulAyarlar;
 using DevExpress.XtraRichEdit.API.Native;
 using System.Xml.Serialization;
 using DevExpress.XtraGrid.Views.Base;
 using System.Windows.Forms;
-using ObroTia.ModulStok;
 using ErpEntityLibrary;
 namespace ObroTia.ModulSatisVeAlim
 {

@@ -19,8 +19,6 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using static ErpEntityLibrary.Talepler;
-using static ErpModuleFatura;
-using static ErpModuleWhatsappSMTP;
 
 #endregion Imports directives
 

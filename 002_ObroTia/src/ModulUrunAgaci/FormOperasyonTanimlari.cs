@@ -14,7 +14,6 @@ using ErpEntityLibrary;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting.Text;
 using System.IO;
-using Kutuphanem.ReceteCokluEkleme;
 namespace ObroTia.ModulUrunAgaci
 {
     public partial class FormOperasyonTanimlari : DevExpress.XtraEditors.XtraForm

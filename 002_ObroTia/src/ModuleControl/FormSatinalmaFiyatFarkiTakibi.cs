@@ -9,7 +9,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using Kutuphanem;
 using DevExpress.XtraReports.UI;
-using Kutuphanem.Araclar;
 using ErpEntityLibrary;
 
 namespace ObroTia.ModuleControl

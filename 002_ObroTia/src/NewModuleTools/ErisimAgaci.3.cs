@@ -2,7 +2,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Internal;
 using ObroTia;
 using ObroTia.NewModuleTools;
-using ObroTia.Utils.Universal;
 using System.Drawing;
 using System.Windows.Forms;
 

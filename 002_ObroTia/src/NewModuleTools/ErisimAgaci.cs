@@ -12,7 +12,6 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using ObroTia.NewModuleTools;
 using ObroTia.NewUserInterface;
-using ObroTia.UserInterface;
 using ErpEntityLibrary;
 using Kutuphanem;
 

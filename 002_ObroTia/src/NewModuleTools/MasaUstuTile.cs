@@ -5,6 +5,7 @@ using DevExpress.XtraPrinting;
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.Scripting;
 using Microsoft.CodeAnalysis.Text;
+using ErpEntityLibrary;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -17,9 +18,6 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using static DevExpress.XtraTreeList.MultiColumnTreeList;
-using static ObroTia.Base;
-using static ObroTia.NewModuleTools.FormFiyatlarimGrid;
-using static ObroTia.NewModuleTools.FormMail;
 
 namespace ObroTia.NewModuleTools
 {

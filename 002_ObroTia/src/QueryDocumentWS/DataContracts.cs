@@ -1,8 +1,46 @@
 namespace ObroTia.QueryDocumentWS
 {
+    public partial class ResponseDocument
+    {
+        public byte[] document_content { get; set; }
+
+        public string document_uuid { get; set; }
+
+        public string document_id { get; set; }
+
+        public string document_profile { get; set; }
+
+        public string document_type_code { get; set; }
+
+        public string document_issue_date { get; set; }
+
+        public string currency_code { get; set; }
+
+        public string source_urn { get; set; }
+
+        public string source_id { get; set; }
+
+        public string source_title { get; set; }
+
+        public string destination_title { get; set; }
+
+        public string invoice_total { get; set; }
+
+        public string taxExlusiveAmount { get; set; }
+
+        public string taxInclusiveAmount { get; set; }
+
+        public string envelope_uuid { get; set; }
+
+        public string system_creation_time { get; set; }
+
+        public string[] notes { get; set; }
+
+    }
+
     public partial class DocumentQueryResponse
     {
-        public object[] documents { get; set; }
+        public global::ObroTia.QueryDocumentWS.ResponseDocument[] documents { get; set; }
 
         public string stateExplanation { get; set; }
 
@@ -46,7 +84,7 @@ namespace ObroTia.QueryDocumentWS
 
     }
 
-    [System.ServiceModel.ServiceContract(Namespace = "http://tempuri.org/")]
+    [System.ServiceModel.ServiceContract(Namespace = "http://tempuri.org/", ConfigurationName = "QueryDocumentWS.QueryDocumentWS")]
     public interface QueryDocumentWS
     {
         [System.ServiceModel.OperationContract]

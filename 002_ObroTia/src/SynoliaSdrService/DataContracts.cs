@@ -10,8 +10,18 @@ namespace ObroTia.SynoliaSdrService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class CariDataTransferRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string ac_user;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string loginId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public CariTanim_VM[] cari_list;
+
         public CariDataTransferRequestBody()
         {
         }
@@ -20,8 +30,15 @@ namespace ObroTia.SynoliaSdrService
 
     public partial class CariDataTransferResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.SynoliaSdrService.CariDataTransferResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class CariDataTransferResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public string CariDataTransferResult;
     }
 
     public partial class CariTanim_VM
@@ -50,8 +67,18 @@ namespace ObroTia.SynoliaSdrService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class DepoDataTransferRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string ac_user;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string loginId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public DepoTanim_VM[] depo_list;
+
         public DepoDataTransferRequestBody()
         {
         }
@@ -60,8 +87,15 @@ namespace ObroTia.SynoliaSdrService
 
     public partial class DepoDataTransferResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.SynoliaSdrService.DepoDataTransferResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class DepoDataTransferResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public string DepoDataTransferResult;
     }
 
     public partial class DepoTanim_VM
@@ -86,8 +120,18 @@ namespace ObroTia.SynoliaSdrService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class FaturaDataTransferRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string ac_user;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string loginId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public FaturaDetayTanim_VM[] fatura_list;
+
         public FaturaDataTransferRequestBody()
         {
         }
@@ -96,8 +140,15 @@ namespace ObroTia.SynoliaSdrService
 
     public partial class FaturaDataTransferResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.SynoliaSdrService.FaturaDataTransferResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class FaturaDataTransferResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public string FaturaDataTransferResult;
     }
 
     public partial class FaturaDetayTanim_VM
@@ -118,41 +169,41 @@ namespace ObroTia.SynoliaSdrService
 
         public string BIRIM { get; set; }
 
-        public string CEVRIM_DEGERI { get; set; }
+        public decimal CEVRIM_DEGERI { get; set; }
 
-        public string MIKTAR { get; set; }
+        public decimal MIKTAR { get; set; }
 
         public string DEPO_KODU { get; set; }
 
-        public string BRUT_FIYAT { get; set; }
+        public decimal BRUT_FIYAT { get; set; }
 
-        public string NET_FIYAT { get; set; }
+        public decimal NET_FIYAT { get; set; }
 
-        public string KDV_ORAN { get; set; }
+        public decimal KDV_ORAN { get; set; }
 
-        public string ISK1_YUZDE { get; set; }
+        public decimal ISK1_YUZDE { get; set; }
 
-        public string ISK1_TUTAR { get; set; }
+        public decimal ISK1_TUTAR { get; set; }
 
-        public string ISK2_YUZDE { get; set; }
+        public decimal ISK2_YUZDE { get; set; }
 
-        public string ISK2_TUTAR { get; set; }
+        public decimal ISK2_TUTAR { get; set; }
 
-        public string ISK3_YUZDE { get; set; }
+        public decimal ISK3_YUZDE { get; set; }
 
-        public string ISK3_TUTAR { get; set; }
+        public decimal ISK3_TUTAR { get; set; }
 
-        public string ISK4_YUZDE { get; set; }
+        public decimal ISK4_YUZDE { get; set; }
 
-        public string ISK4_TUTAR { get; set; }
+        public decimal ISK4_TUTAR { get; set; }
 
-        public string ISK5_YUZDE { get; set; }
+        public decimal ISK5_YUZDE { get; set; }
 
-        public string ISK5_TUTAR { get; set; }
+        public decimal ISK5_TUTAR { get; set; }
 
-        public string ISK6_YUZDE { get; set; }
+        public decimal ISK6_YUZDE { get; set; }
 
-        public string ISK6_TUTAR { get; set; }
+        public decimal ISK6_TUTAR { get; set; }
 
         public FaturaDetayTanim_VM()
         {
@@ -170,8 +221,15 @@ namespace ObroTia.SynoliaSdrService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class LoginRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string ac_user;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string ac_pass;
+
         public LoginRequestBody()
         {
         }
@@ -180,8 +238,15 @@ namespace ObroTia.SynoliaSdrService
 
     public partial class LoginResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.SynoliaSdrService.LoginResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class LoginResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public string LoginResult;
     }
 
     public partial class PlasiyerDataTransferRequest
@@ -194,8 +259,18 @@ namespace ObroTia.SynoliaSdrService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class PlasiyerDataTransferRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string ac_user;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string loginId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public PlasiyerTanim_VM[] plasiyer_list;
+
         public PlasiyerDataTransferRequestBody()
         {
         }
@@ -204,8 +279,15 @@ namespace ObroTia.SynoliaSdrService
 
     public partial class PlasiyerDataTransferResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.SynoliaSdrService.PlasiyerDataTransferResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class PlasiyerDataTransferResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public string PlasiyerDataTransferResult;
     }
 
     public partial class PlasiyerTanim_VM
@@ -267,8 +349,18 @@ namespace ObroTia.SynoliaSdrService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class StokBakiyeDataTransferRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string ac_user;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string loginId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public StokBakiyeTanim_VM[] bakiye_list;
+
         public StokBakiyeDataTransferRequestBody()
         {
         }
@@ -277,8 +369,15 @@ namespace ObroTia.SynoliaSdrService
 
     public partial class StokBakiyeDataTransferResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.SynoliaSdrService.StokBakiyeDataTransferResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class StokBakiyeDataTransferResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public string StokBakiyeDataTransferResult;
     }
 
     public partial class StokBakiyeTanim_VM
@@ -309,8 +408,18 @@ namespace ObroTia.SynoliaSdrService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class StokDataTransferRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string ac_user;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string loginId;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public StokTanim_VM[] stok_list;
+
         public StokDataTransferRequestBody()
         {
         }
@@ -319,8 +428,15 @@ namespace ObroTia.SynoliaSdrService
 
     public partial class StokDataTransferResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.SynoliaSdrService.StokDataTransferResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class StokDataTransferResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public string StokDataTransferResult;
     }
 
     public partial class StokTanim_VM
@@ -331,13 +447,13 @@ namespace ObroTia.SynoliaSdrService
 
         public string BIRIM_3 { get; set; }
 
-        public string KDV_ORAN { get; set; }
+        public decimal KDV_ORAN { get; set; }
 
-        public string PAYDA_1 { get; set; }
+        public decimal PAYDA_1 { get; set; }
 
         public int PAY_1 { get; set; }
 
-        public string PAYDA_2 { get; set; }
+        public decimal PAYDA_2 { get; set; }
 
         public int PAY_2 { get; set; }
 
@@ -361,8 +477,15 @@ namespace ObroTia.SynoliaSdrService
 
     }
 
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public partial class TransferCompleteRequestBody
     {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public string ac_user;
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string loginId;
+
         public TransferCompleteRequestBody()
         {
         }
@@ -371,7 +494,14 @@ namespace ObroTia.SynoliaSdrService
 
     public partial class TransferCompleteResponse
     {
-        public object Body { get; set; }
+        public global::ObroTia.SynoliaSdrService.TransferCompleteResponseBody Body { get; set; }
 
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
+    public partial class TransferCompleteResponseBody
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
+        public string TransferCompleteResult;
     }
 }

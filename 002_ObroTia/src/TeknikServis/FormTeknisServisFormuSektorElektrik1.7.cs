@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
-using ObroTia.Smtp;
 using ErpEntityLibrary;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static ObroTia.Cari.ucCariSetupListesi;
 using DevExpress.XtraExport;
 
 namespace ObroTia.TeknikServis

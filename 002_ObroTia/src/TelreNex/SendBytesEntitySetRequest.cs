@@ -13,6 +13,9 @@ namespace ObroTia.TelreNex
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] objPanIntEntityListByte;
         
+        public SendBytesEntitySetRequest() {
+        }
+        
         public SendBytesEntitySetRequest(string strSessionID, byte[] objPanIntEntityListByte) {
             this.strSessionID = strSessionID;
             this.objPanIntEntityListByte = objPanIntEntityListByte;

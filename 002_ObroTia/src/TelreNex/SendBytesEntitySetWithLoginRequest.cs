@@ -28,6 +28,9 @@ namespace ObroTia.TelreNex
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=6)]
         public int lngDistributorKod;
         
+        public SendBytesEntitySetWithLoginRequest() {
+        }
+        
         public SendBytesEntitySetWithLoginRequest(clsPaketTanim[] objPaketTanim, byte[] objPanIntEntityListByte, string strUserName, string strPassWord, byte bytFirmaKod, int lngCalismaYili, int lngDistributorKod) {
             this.objPaketTanim = objPaketTanim;
             this.objPanIntEntityListByte = objPanIntEntityListByte;

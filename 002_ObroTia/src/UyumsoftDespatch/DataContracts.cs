@@ -18,6 +18,10 @@ namespace ObroTia.UyumsoftDespatch
 
     public partial class SystemUserAlias
     {
+        public string Alias { get; set; }
+
+        public System.DateTime SystemCreateDate { get; set; }
+
     }
 
     public partial class SystemUserDefinition

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using ObroTia.ModulMuhasebe.VergiDairesi;
 using ErpEntityLibrary;
 using Kutuphanem;
 using System;

@@ -10,7 +10,6 @@ using System.Data.Entity;
 using Kutuphanem;
 using DevExpress.XtraPrinting;
 using static ObroTia.ModulRapor.FormRaporFiltreMuhasebeYeni;
-using static ObroTia.ModulFatura.FormMalzemeKartiStokDetay;
 
 namespace ObroTia.ModulMuhasebe.Beyanname
 {

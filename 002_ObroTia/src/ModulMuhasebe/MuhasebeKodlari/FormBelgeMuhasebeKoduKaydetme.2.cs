@@ -6,8 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 
-using ObroTia.AppCode;
-using ObroTia.Kutuphane;
 using DevExpress.XtraEditors.Repository;
 using ErpEntityLibrary;
 

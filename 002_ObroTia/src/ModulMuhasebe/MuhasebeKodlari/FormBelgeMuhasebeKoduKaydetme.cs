@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using ObroTia.ModulHelper;
 using ErpEntityLibrary;
 using Kutuphanem;
 using System;

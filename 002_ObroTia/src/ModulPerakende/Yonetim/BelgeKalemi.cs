@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using ObroTia.ModulWooCommerce;
-using ObroTia.ModulPerakende.Tanimlamalar;
 
 
 namespace ObroTia.ModulPerakende.Yonetim

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ObroTia.ModulWooCommerce;
 
 namespace ObroTia.ModulPerakende.Yonetim
 {

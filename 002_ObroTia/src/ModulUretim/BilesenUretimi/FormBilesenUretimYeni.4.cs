@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using ErpEntityLibrary;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
-using ObroTia.ModulTemel.IsemriPopup;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.Entity;
 

@@ -23,7 +23,6 @@ using System.Diagnostics;
 using System.Transactions;
 using System.Data.Entity.Validation;
 using DevExpress.XtraSpellChecker.Parser;
-using ObroTia.ModulPersonelIzinHareket;
 using System.Drawing.Imaging;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
@@ -34,12 +33,9 @@ using DevExpress.XtraSpreadsheet.Model;
 using System.Data.Entity;
 using DevExpress.XtraReports.Design;
 using System.Data.Entity.Core.Metadata.Edm;
-using ObroTia.ModulMesaj;
 using ObroTia.ModulPersonel;
 using DevExpress.XtraSpellChecker;
 using DevExpress.Utils.MVVM.Services;
-using Kutuphanem.CheckEditUserControl;
-using Kutuphanem.GlobalTanimlamalar;
 using DevExpress.XtraRichEdit.Import.OpenXml;
 
 

@@ -26,11 +26,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
-using ObroTia.EtiketOku;
-using ObroTia.ModulIKbLIb;
-using ObroTia.ModulTicariModulleri.Satinalma;
-using ObroTia.ModulTicariModulleri.Satis;
-using ObroTia.Yonetim;
 using ErpEntityLibrary;
 using Kutuphanem;
 

@@ -278,7 +278,7 @@ namespace ObroTia.NewUserInterface.Controls
         {
 
             ımageCollectionUsers.Images.Clear();
-            ımageCollectionUsers.InsertImage(Resources.customer_32x322, "User", typeof(Resources), 0, "customer_32x322");
+            ımageCollectionUsers.InsertImage(Properties.Resources.customer_32x322, "User", typeof(Properties.Resources), 0, "customer_32x322");
 
             ımageCollectionUsers.Images.SetKeyName(0, "User");
 

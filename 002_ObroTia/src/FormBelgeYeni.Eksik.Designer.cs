@@ -1,0 +1,7 @@
+namespace ObroTia
+{
+    partial class FormBelgeYeni
+    {
+        public System.ComponentModel.Component components = new System.ComponentModel.Component();
+    }
+}

@@ -1,0 +1,52 @@
+namespace ObroTia
+{
+    partial class FormCariZiyaretHaritasi
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.mapControl1 = new DevExpress.XtraMap.MapControl();
+            this.gridControlSubeListe = new DevExpress.XtraGrid.GridControl();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridLookUpEditPlasiyer = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.mapControl1.Location = new System.Drawing.Point(12, 12);
+            this.mapControl1.Name = "mapControl1";
+            this.gridLookUpEditPlasiyer.Location = new System.Drawing.Point(222, 12);
+            this.gridLookUpEditPlasiyer.Name = "gridLookUpEditPlasiyer";
+            this.gridControlSubeListe.Location = new System.Drawing.Point(12, 42);
+            this.gridControlSubeListe.Size = new System.Drawing.Size(860, 400);
+            this.gridControlSubeListe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.gridControlSubeListe.Name = "gridControlSubeListe";
+            this.gridControl1.Location = new System.Drawing.Point(12, 452);
+            this.gridControl1.Size = new System.Drawing.Size(860, 400);
+            this.gridControl1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.gridControl1.Name = "gridControl1";
+            this.mapControl1.MouseMove += this.mapControl1_MouseMove;
+            this.mapControl1.MouseUp += this.mapControl1_MouseUp;
+            this.Controls.Add(this.mapControl1);
+            this.Controls.Add(this.gridControlSubeListe);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.gridLookUpEditPlasiyer);
+            this.ClientSize = new System.Drawing.Size(884, 874);
+            this.Name = "FormCariZiyaretHaritasi";
+        }
+
+        private DevExpress.XtraMap.MapControl mapControl1;
+        private DevExpress.XtraGrid.GridControl gridControlSubeListe;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEditPlasiyer;
+    
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+    }
+}

@@ -1,0 +1,13 @@
+namespace ObroTia
+{
+    partial class FormDemirBasYeni
+    {
+        public FormDemirBasYeni()
+        {
+            InitializeComponent();
+        }
+
+        private int gelenid;
+        private bool gelenkopya;
+    }
+}

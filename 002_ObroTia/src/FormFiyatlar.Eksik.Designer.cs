@@ -1,0 +1,96 @@
+namespace ObroTia
+{
+    partial class FormFiyatlar
+    {
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.btnDuzenle = new System.Windows.Forms.Button();
+            this.buttonKaydet = new System.Windows.Forms.Button();
+            this.buttonSecVeKapat = new System.Windows.Forms.Button();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.duzenleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.seçVeKapatToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridControlFiyatlar = new DevExpress.XtraGrid.GridControl();
+            this.gridViewFiyatlar = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.gridColumnbrmbiyat = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemCalcEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemGridLookUpEditMalzemeler = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.repositoryItemGridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.formAssistant1 = new DevExpress.XtraBars.FormAssistant();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemCheckEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemComboBoxFiyatDoviz = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.gridColumn15 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn16 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn17 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemGridLookUpEditOdemeKodu = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn18 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn19 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ödemeKoduKaldırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridColumn20 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemCheckEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.rehberDüzeniSıfırlaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridColumn21 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn22 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemLookUpEditVaryantSecimFiyat = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.varyantKaldırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridColumn23 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn24 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn25 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn26 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn27 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn28 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn29 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn30 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemLookUpEditAmbarKodu = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.gridControlFiyatlar.MainView = this.gridViewFiyatlar;
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.silToolStripMenuItem, this.duzenleToolStripMenuItem, this.kaydetToolStripMenuItem, this.seçVeKapatToolStripMenuItem, this.ödemeKoduKaldırToolStripMenuItem, this.rehberDüzeniSıfırlaToolStripMenuItem, this.varyantKaldırToolStripMenuItem });
+            this.btnDuzenle.Location = new System.Drawing.Point(12, 500);
+            this.btnDuzenle.Name = "btnDuzenle";
+            this.buttonKaydet.Location = new System.Drawing.Point(222, 500);
+            this.buttonKaydet.Name = "buttonKaydet";
+            this.buttonSecVeKapat.Location = new System.Drawing.Point(432, 500);
+            this.buttonSecVeKapat.Name = "buttonSecVeKapat";
+            this.gridControlFiyatlar.Location = new System.Drawing.Point(12, 530);
+            this.gridControlFiyatlar.Size = new System.Drawing.Size(860, 400);
+            this.gridControlFiyatlar.Name = "gridControlFiyatlar";
+            this.Controls.Add(this.btnDuzenle);
+            this.Controls.Add(this.buttonKaydet);
+            this.Controls.Add(this.buttonSecVeKapat);
+            this.Controls.Add(this.gridControlFiyatlar);
+            this.ClientSize = new System.Drawing.Size(884, 952);
+            this.Name = "FormFiyatlar";
+        }
+
+    }
+}

@@ -1,0 +1,12 @@
+namespace ObroTia.ModulCariHesap
+{
+    partial class FormMusteriIncele
+    {
+        public FormMusteriIncele()
+        {
+            InitializeComponent();
+        }
+
+        public int CariId;
+    }
+}

@@ -1,0 +1,117 @@
+namespace ObroTia.ModulCrm
+{
+    partial class FormHizmetSozlesmeleri
+    {
+        private void InitializeComponent()
+        {
+            this.ımageList1 = new System.Windows.Forms.ImageList();
+            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gridControlListe = new DevExpress.XtraGrid.GridControl();
+            this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemComboBox2 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.splitContainer3 = new System.Windows.Forms.SplitContainer();
+            this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
+            this.navBarGroup1 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemYeni = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemDuzenle = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemSil = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarGroup2 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItem1 = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarGroupDiger = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemExcel = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemPdfKaydet = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemYazdir = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem6 = new DevExpress.XtraNavBar.NavBarItem();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.checkBoxAktif = new System.Windows.Forms.CheckBox();
+            this.checkBoxPasif = new System.Windows.Forms.CheckBox();
+            this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.yeniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.düzenleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.listeyiKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kaydetPdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.listeyiYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.repositoryItemRatingControl1 = new DevExpress.XtraEditors.Repository.RepositoryItemRatingControl();
+            this.gridColumn16 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn17 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn18 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.durumDeğiştirToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.rehberDüzeniniSıfırlaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.onaylanmadıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yeniBekliyorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.onaylandıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kapandıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.checkEditKapananlarGizle = new DevExpress.XtraEditors.CheckEdit();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn15 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn19 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn20 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridColumn21 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn22 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn23 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn24 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.silToolStripMenuItem, this.yenileToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.durumDeğiştirToolStripMenuItem, this.rehberDüzeniniSıfırlaToolStripMenuItem, this.onaylanmadıToolStripMenuItem, this.yeniBekliyorToolStripMenuItem, this.onaylandıToolStripMenuItem, this.yazdırToolStripMenuItem, this.kapandıToolStripMenuItem, this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem, this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem });
+            this.splitContainer2.Location = new System.Drawing.Point(12, 500);
+            this.splitContainer2.Name = "splitContainer2";
+            this.groupBox1.Location = new System.Drawing.Point(222, 500);
+            this.groupBox1.Name = "groupBox1";
+            this.splitContainer3.Location = new System.Drawing.Point(432, 500);
+            this.splitContainer3.Name = "splitContainer3";
+            this.navBarControl1.Location = new System.Drawing.Point(642, 500);
+            this.navBarControl1.Name = "navBarControl1";
+            this.groupBox2.Location = new System.Drawing.Point(642, 590);
+            this.groupBox2.Name = "groupBox2";
+            this.checkBoxAktif.Location = new System.Drawing.Point(12, 620);
+            this.checkBoxAktif.Name = "checkBoxAktif";
+            this.checkBoxPasif.Location = new System.Drawing.Point(222, 620);
+            this.checkBoxPasif.Name = "checkBoxPasif";
+            this.checkEditKapananlarGizle.Location = new System.Drawing.Point(432, 620);
+            this.checkEditKapananlarGizle.Name = "checkEditKapananlarGizle";
+            this.gridControlListe.Location = new System.Drawing.Point(12, 650);
+            this.gridControlListe.Size = new System.Drawing.Size(860, 400);
+            this.gridControlListe.Name = "gridControlListe";
+            this.Controls.Add(this.splitContainer2);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.gridControlListe);
+            this.Controls.Add(this.splitContainer3);
+            this.Controls.Add(this.navBarControl1);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.checkBoxAktif);
+            this.Controls.Add(this.checkBoxPasif);
+            this.Controls.Add(this.checkEditKapananlarGizle);
+            this.kapandıToolStripMenuItem.Click += this.kapandıToolStripMenuItem_Click;
+            this.onaylandıToolStripMenuItem.Click += this.onaylandıToolStripMenuItem_Click;
+            this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Click += this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem_Click;
+            this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Click += this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem_Click;
+            this.ClientSize = new System.Drawing.Size(884, 1072);
+            this.Name = "FormHizmetSozlesmeleri";
+        }
+
+    }
+}

@@ -1,0 +1,91 @@
+namespace ObroTia.ModulDigerEntegrasyonlar
+{
+    partial class FormEvrimTempTablosu
+    {
+        private void InitializeComponent()
+        {
+            this.ımageList1 = new System.Windows.Forms.ImageList();
+            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gridControlListe = new DevExpress.XtraGrid.GridControl();
+            this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.repositoryItemComboBox2 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.splitContainer3 = new System.Windows.Forms.SplitContainer();
+            this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
+            this.navBarGroupDiger = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemExcel = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemPdfKaydet = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemYazdir = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem6 = new DevExpress.XtraNavBar.NavBarItem();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.checkBoxAktif = new System.Windows.Forms.CheckBox();
+            this.checkBoxPasif = new System.Windows.Forms.CheckBox();
+            this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.listeyiKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kaydetPdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.listeyiYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.muhasebeleştirToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.navBarGroup1 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItem1 = new DevExpress.XtraNavBar.NavBarItem();
+            this.checkEditHesapYoksaEkle = new DevExpress.XtraEditors.CheckEdit();
+            this.kaydıSilToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.topluMuhasebeleştirToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ilgiliMuhasebeFişiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.muhasebeFişiSilToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yenileToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.muhasebeleştirToolStripMenuItem, this.kaydıSilToolStripMenuItem, this.topluMuhasebeleştirToolStripMenuItem, this.ilgiliMuhasebeFişiToolStripMenuItem, this.muhasebeFişiSilToolStripMenuItem });
+            this.splitContainer2.Location = new System.Drawing.Point(12, 500);
+            this.splitContainer2.Name = "splitContainer2";
+            this.groupBox1.Location = new System.Drawing.Point(222, 500);
+            this.groupBox1.Name = "groupBox1";
+            this.splitContainer3.Location = new System.Drawing.Point(432, 500);
+            this.splitContainer3.Name = "splitContainer3";
+            this.navBarControl1.Location = new System.Drawing.Point(642, 500);
+            this.navBarControl1.Name = "navBarControl1";
+            this.groupBox2.Location = new System.Drawing.Point(222, 560);
+            this.groupBox2.Name = "groupBox2";
+            this.checkBoxAktif.Location = new System.Drawing.Point(432, 560);
+            this.checkBoxAktif.Name = "checkBoxAktif";
+            this.checkBoxPasif.Location = new System.Drawing.Point(642, 560);
+            this.checkBoxPasif.Name = "checkBoxPasif";
+            this.checkEditHesapYoksaEkle.Location = new System.Drawing.Point(432, 590);
+            this.checkEditHesapYoksaEkle.Name = "checkEditHesapYoksaEkle";
+            this.gridControlListe.Location = new System.Drawing.Point(12, 620);
+            this.gridControlListe.Size = new System.Drawing.Size(860, 400);
+            this.gridControlListe.Name = "gridControlListe";
+            this.Controls.Add(this.splitContainer2);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.gridControlListe);
+            this.Controls.Add(this.splitContainer3);
+            this.Controls.Add(this.navBarControl1);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.checkBoxAktif);
+            this.Controls.Add(this.checkBoxPasif);
+            this.Controls.Add(this.checkEditHesapYoksaEkle);
+            this.kaydıSilToolStripMenuItem.Click += this.kaydıSilToolStripMenuItem_Click;
+            this.muhasebeFişiSilToolStripMenuItem.Click += this.muhasebeFişiSilToolStripMenuItem_Click;
+            this.ClientSize = new System.Drawing.Size(884, 1042);
+            this.Name = "FormEvrimTempTablosu";
+        }
+
+    }
+}

@@ -1,0 +1,12 @@
+namespace ObroTia.ModulDigerEntegrasyonlar
+{
+    partial class FormLantekIsTakibi
+    {
+        public FormLantekIsTakibi()
+        {
+            InitializeComponent();
+        }
+
+        private int seciliindexsatiri;
+    }
+}

@@ -1,0 +1,90 @@
+namespace ObroTia.ModulHalKS
+{
+    partial class FormHksKunyeler
+    {
+        private void InitializeComponent()
+        {
+            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gridControlListe = new DevExpress.XtraGrid.GridControl();
+            this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemComboBox2 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.splitContainer3 = new System.Windows.Forms.SplitContainer();
+            this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
+            this.navBarGroup1 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarGroupDiger = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemExcel = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemPdfKaydet = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemYazdir = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem6 = new DevExpress.XtraNavBar.NavBarItem();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.checkBoxAktif = new System.Windows.Forms.CheckBox();
+            this.checkBoxPasif = new System.Windows.Forms.CheckBox();
+            this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.listeyiKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kaydetPdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.listeyiYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.formAssistant1 = new DevExpress.XtraBars.FormAssistant();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.navBarItem1 = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem2 = new DevExpress.XtraNavBar.NavBarItem();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn15 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn16 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn17 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn18 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn19 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.simpleButtonSecKapat = new DevExpress.XtraEditors.SimpleButton();
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yenileToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem });
+            this.splitContainer2.Location = new System.Drawing.Point(12, 500);
+            this.splitContainer2.Name = "splitContainer2";
+            this.groupBox1.Location = new System.Drawing.Point(222, 500);
+            this.groupBox1.Name = "groupBox1";
+            this.splitContainer3.Location = new System.Drawing.Point(432, 500);
+            this.splitContainer3.Name = "splitContainer3";
+            this.navBarControl1.Location = new System.Drawing.Point(642, 500);
+            this.navBarControl1.Name = "navBarControl1";
+            this.groupBox2.Location = new System.Drawing.Point(432, 560);
+            this.groupBox2.Name = "groupBox2";
+            this.checkBoxAktif.Location = new System.Drawing.Point(642, 560);
+            this.checkBoxAktif.Name = "checkBoxAktif";
+            this.checkBoxPasif.Location = new System.Drawing.Point(12, 590);
+            this.checkBoxPasif.Name = "checkBoxPasif";
+            this.simpleButtonSecKapat.Location = new System.Drawing.Point(642, 590);
+            this.simpleButtonSecKapat.Name = "simpleButtonSecKapat";
+            this.gridControlListe.Location = new System.Drawing.Point(12, 620);
+            this.gridControlListe.Size = new System.Drawing.Size(860, 400);
+            this.gridControlListe.Name = "gridControlListe";
+            this.Controls.Add(this.splitContainer2);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.gridControlListe);
+            this.Controls.Add(this.splitContainer3);
+            this.Controls.Add(this.navBarControl1);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.checkBoxAktif);
+            this.Controls.Add(this.checkBoxPasif);
+            this.Controls.Add(this.simpleButtonSecKapat);
+            this.simpleButtonSecKapat.Click += this.simpleButtonSecKapat_Click;
+            this.ClientSize = new System.Drawing.Size(884, 1042);
+            this.Name = "FormHksKunyeler";
+        }
+
+    }
+}

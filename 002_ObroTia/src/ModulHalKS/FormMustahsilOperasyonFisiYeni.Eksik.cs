@@ -1,0 +1,14 @@
+namespace ObroTia.ModulHalKS
+{
+    partial class FormMustahsilOperasyonFisiYeni
+    {
+        public FormMustahsilOperasyonFisiYeni()
+        {
+            InitializeComponent();
+        }
+
+        private int aktifkalemid;
+    
+        private int? Guidi;
+    }
+}

@@ -1,0 +1,12 @@
+namespace ObroTia.ModulIstasyon
+{
+    partial class FormIstasyonVardiyalar
+    {
+        public FormIstasyonVardiyalar()
+        {
+            InitializeComponent();
+        }
+
+        private int seciliindexsatiri;
+    }
+}

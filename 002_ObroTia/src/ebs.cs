@@ -1,0 +1,8 @@
+namespace ObroTia
+{
+    // Holds the data context an irsaliye print reads through.
+    public class ebs
+    {
+        public ErpEntityLibrary.Erp_EntitiyEntities erp;
+    }
+}

@@ -1,0 +1,163 @@
+// Stand-in for the e-invoice integrator: keeps each UBL-TR document it is sent (in memory) and lists it back on the outbox query.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using System.Text;
+using System.Xml.Linq;
+
+namespace ServicesStubs
+{
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    public class EfaturaEntegrator : ObroTia.InvoiceWS.InvoiceWS, ObroTia.QueryDocumentWS.QueryDocumentWS
+    {
+        public const int VarsayilanPort = 8732;
+
+        private static readonly XNamespace cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+        private static readonly XNamespace cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
+
+        private class GidenBelge
+        {
+            public string Uuid;
+            public string No;
+            public string Xml;
+            public DateTime Alinma;
+        }
+
+        private readonly List<GidenBelge> giden = new List<GidenBelge>();
+        private ServiceHost hostGonderim;
+        private ServiceHost hostSorgu;
+
+        public string Adres { get; }
+
+        public EfaturaEntegrator(int port)
+        {
+            Adres = "http://127.0.0.1:" + port + "/";
+        }
+
+        public void Baslat()
+        {
+            BasicHttpBinding binding = new BasicHttpBinding();
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+            hostGonderim = new ServiceHost(this, new Uri(Adres + "InvoiceWS"));
+            hostGonderim.AddServiceEndpoint(typeof(ObroTia.InvoiceWS.InvoiceWS), binding, "");
+            hostGonderim.Open();
+            hostSorgu = new ServiceHost(this, new Uri(Adres + "QueryDocumentWS"));
+            hostSorgu.AddServiceEndpoint(typeof(ObroTia.QueryDocumentWS.QueryDocumentWS), binding, "");
+            hostSorgu.Open();
+        }
+
+        public void Durdur()
+        {
+            hostGonderim.Close();
+            hostSorgu.Close();
+        }
+
+        // Each document is read as UBL: its cbc:UUID and cbc:ID are taken from the XML itself. A document
+        // that is not well-formed XML is refused with code 1 and kept nowhere.
+        public ObroTia.InvoiceWS.EntResponse[] sendInvoice(ObroTia.InvoiceWS.InputDocument[] invoiceXMLList)
+        {
+            List<ObroTia.InvoiceWS.EntResponse> cevaplar = new List<ObroTia.InvoiceWS.EntResponse>();
+            foreach (ObroTia.InvoiceWS.InputDocument belge in invoiceXMLList ?? new ObroTia.InvoiceWS.InputDocument[0])
+            {
+                ObroTia.InvoiceWS.EntResponse cevap = new ObroTia.InvoiceWS.EntResponse { documentUUID = belge.documentUUID };
+                try
+                {
+                    XElement kok = XDocument.Parse(belge.xmlContent).Root;
+                    string uuid = (string)kok.Element(cbc + "UUID") ?? belge.documentUUID;
+                    string no = (string)kok.Element(cbc + "ID") ?? belge.localId;
+                    lock (giden)
+                    {
+                        giden.RemoveAll(g => g.Uuid == uuid);
+                        giden.Add(new GidenBelge { Uuid = uuid, No = no, Xml = belge.xmlContent, Alinma = DateTime.Now });
+                    }
+                    cevap.documentUUID = uuid;
+                    cevap.documentID = no;
+                    cevap.code = 0;
+                    cevap.explanation = "Belge alındı: " + no;
+                    Console.WriteLine("Alındı: " + no + " " + uuid);
+                }
+                catch (Exception ex)
+                {
+                    cevap.code = 1;
+                    cevap.explanation = "Belge okunamadı: " + ex.Message;
+                }
+                cevaplar.Add(cevap);
+            }
+            return cevaplar.ToArray();
+        }
+
+        // paramType "Document_UUID" picks one document by UUID, "Document_ID" by number; any other
+        // type lists every document kept. The content is the UBL XML as it was sent.
+        public ObroTia.QueryDocumentWS.DocumentQueryResponse QueryOutboxDocument(string p0, string p1, string p2)
+        {
+            List<GidenBelge> bulunan;
+            lock (giden)
+            {
+                if (p0 == "Document_UUID")
+                    bulunan = giden.Where(g => g.Uuid == p1).ToList();
+                else if (p0 == "Document_ID")
+                    bulunan = giden.Where(g => g.No == p1).ToList();
+                else
+                    bulunan = giden.ToList();
+            }
+            return Cevap(bulunan);
+        }
+
+        // Nothing is ever delivered to this company by the stand-in, so the inbox is always empty.
+        public ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocument(string p0, string p1, string p2)
+        {
+            return Cevap(new List<GidenBelge>());
+        }
+
+        public ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithDocumentDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
+        {
+            return Cevap(new List<GidenBelge>());
+        }
+
+        public ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithReceivedDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
+        {
+            return Cevap(new List<GidenBelge>());
+        }
+
+        private static ObroTia.QueryDocumentWS.DocumentQueryResponse Cevap(List<GidenBelge> belgeler)
+        {
+            return new ObroTia.QueryDocumentWS.DocumentQueryResponse
+            {
+                documentsCount = belgeler.Count,
+                stateExplanation = belgeler.Count + " belge bulundu.",
+                documents = belgeler.Select(Belge).ToArray()
+            };
+        }
+
+        // The listed fields are read back from the kept UBL: number, profile, type, dates, currency,
+        // totals, notes, and the two parties (the supplier is the source of an outgoing document).
+        private static ObroTia.QueryDocumentWS.ResponseDocument Belge(GidenBelge b)
+        {
+            XElement kok = XDocument.Parse(b.Xml).Root;
+            XElement toplam = kok.Element(cac + "LegalMonetaryTotal");
+            XElement satici = kok.Element(cac + "AccountingSupplierParty")?.Element(cac + "Party");
+            XElement alici = kok.Element(cac + "AccountingCustomerParty")?.Element(cac + "Party");
+            return new ObroTia.QueryDocumentWS.ResponseDocument
+            {
+                document_uuid = b.Uuid,
+                document_id = b.No,
+                document_profile = (string)kok.Element(cbc + "ProfileID"),
+                document_type_code = (string)kok.Element(cbc + "InvoiceTypeCode"),
+                document_issue_date = (string)kok.Element(cbc + "IssueDate"),
+                currency_code = (string)kok.Element(cbc + "DocumentCurrencyCode"),
+                invoice_total = (string)toplam?.Element(cbc + "PayableAmount"),
+                taxExlusiveAmount = (string)toplam?.Element(cbc + "TaxExclusiveAmount"),
+                taxInclusiveAmount = (string)toplam?.Element(cbc + "TaxInclusiveAmount"),
+                notes = kok.Elements(cbc + "Note").Select(n => n.Value).ToArray(),
+                source_id = (string)satici?.Elements(cac + "PartyIdentification").Select(p => p.Element(cbc + "ID")).FirstOrDefault(),
+                source_title = (string)satici?.Element(cac + "PartyName")?.Element(cbc + "Name"),
+                destination_title = (string)alici?.Element(cac + "PartyName")?.Element(cbc + "Name"),
+                system_creation_time = b.Alinma.ToString("s"),
+                document_content = Encoding.UTF8.GetBytes(b.Xml)
+            };
+        }
+    }
+}
