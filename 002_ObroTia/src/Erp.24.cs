@@ -14,7 +14,6 @@ using System.ServiceModel;
 using System.Data.Entity.Validation;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
-using System.Data.Objects;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Web;

@@ -56,5 +56,13 @@ namespace ObroTia
                 FormMesaj.ShowBox(hata.ToString(), "Hata oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
             }
         }
+
+        private void vGridControl1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void repositoryItemButtonEditPersonel_ButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+        }
     }
 }

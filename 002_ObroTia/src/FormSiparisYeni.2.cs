@@ -17,7 +17,7 @@ namespace ObroTia
         /// flag set, only stock/last prices and document totals are refreshed. The edited source
         /// field is the one each branch does not write back.
         /// </summary>
-        private async Task satirhesapla(int satirindex, bool fiyattan, bool brutten, bool genelden, bool dovizlifiyattan, bool dovizkurundan)
+        private async Task satirhesapla(int satirindex, bool fiyattan, bool brutten = false, bool genelden = false, bool dovizlifiyattan = false, bool dovizkurundan = false)
         {
             double miktar = 0;
             try

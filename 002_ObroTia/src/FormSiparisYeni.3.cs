@@ -286,7 +286,7 @@ namespace ObroTia
 		/// Sums the row amounts and cost, then shows them on the form. Any cell that is empty or
 		/// cannot be parsed counts as 0. It finishes by running the quantity totals.
 		/// </summary>
-		public async Task Toplamlarihesapla(bool Maliyet)
+		public async Task Toplamlarihesapla(bool Maliyet = false)
 		{
 			decimal brut = 0m;
 			decimal isk = 0m;

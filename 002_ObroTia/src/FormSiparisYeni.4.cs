@@ -504,22 +504,22 @@ namespace ObroTia
                     {
                         if (FormMenu.AktifSirket.SatisFaturalariKurTipi == 0)
                         {
-                            kur = Erp.KurAlisGetir(dateEditTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()));
+                            kur = Erp.KurAlisGetir(dateEditTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
                         }
                         else if (FormMenu.AktifSirket.SatisFaturalariKurTipi == 1)
                         {
-                            kur = Erp.KurSatisGetir(dateEditTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()));
+                            kur = Erp.KurSatisGetir(dateEditTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
                         }
                     }
                     else
                     {
                         if (FormMenu.AktifSirket.AlisFaturalariKurTipi == 0)
                         {
-                            kur = Erp.KurAlisGetir(dateEditTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()));
+                            kur = Erp.KurAlisGetir(dateEditTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
                         }
                         else if (FormMenu.AktifSirket.AlisFaturalariKurTipi == 1)
                         {
-                            kur = Erp.KurSatisGetir(dateEditTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()));
+                            kur = Erp.KurSatisGetir(dateEditTarih.DateTime.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
                         }
                     }
                 }
@@ -530,7 +530,7 @@ namespace ObroTia
                     // rate stays 0.
                     try
                     {
-                        kur = Erp.KurSatisGetir(DateTime.Today.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()));
+                        kur = Erp.KurSatisGetir(DateTime.Today.Date, Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString()), 1);
                     }
                     catch
                     {

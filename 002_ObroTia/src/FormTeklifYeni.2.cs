@@ -18,7 +18,7 @@ namespace ObroTia
         /// the document totals run. In the grid, Brut is the quantity times the VAT-exclusive
         /// price, Net is Brut after discounts, and GenelTutar is Net plus VAT after withholding.
         /// </summary>
-        private async void satirhesapla(int satirindex, bool fiyattan, bool brutten, bool genelden, bool dovizlifiyattan, bool dovizkurundan)
+        private async void satirhesapla(int satirindex, bool fiyattan, bool brutten = false, bool genelden = false, bool dovizlifiyattan = false, bool dovizkurundan = false)
         {
             double miktar = 0;
             try

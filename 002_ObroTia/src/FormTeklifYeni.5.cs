@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Objects.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 

@@ -28,7 +28,6 @@ using DevExpress.Data.Filtering;
 using System.Security.Cryptography;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
-using System.Data.EntityClient;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Validation;
 

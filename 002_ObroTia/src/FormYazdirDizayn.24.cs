@@ -9,7 +9,6 @@ using ErpEntityLibrary;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using ObroTia.DizaynYazdir;
 using System.Data;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraDashboard;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Kutuphanem;
 using ErpEntityLibrary;
-using static ObroTia.FormFaturaYazdir;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using ObroTia.Raporlar;

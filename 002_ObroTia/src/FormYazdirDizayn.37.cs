@@ -19,7 +19,6 @@ using System.Speech.AudioFormat;
 using System.Data;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler;
-using ObroTia.Class;
 using ObroTia.Raporlar;
 using System.Data.OleDb;
 using DevExpress.XtraPrinting.Export;

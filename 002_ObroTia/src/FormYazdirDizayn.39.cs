@@ -9,10 +9,8 @@ using DevExpress.XtraEditors;
 using FirebirdSql.Data.FirebirdClient;
 using System.Dynamic;
 using FirebirdSql.Data.FirebirdClient;
-using ObroTia.ErpWs;
 using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraEditors;
-using ObroTia.RaporlarimNameSpace;
 using DevExpress.XtraVerticalGrid.Rows;
 
 #endregion

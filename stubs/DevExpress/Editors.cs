@@ -545,11 +545,44 @@ namespace DevExpress.XtraEditors.Controls
         public object NewValue { get; set; }
     }
 
+    public partial class ComboBoxItem
+    {
+        public ComboBoxItem() { }
+        public ComboBoxItem(object value) { Value = value; }
+        public object Value { get; set; }
+        public override string ToString() { return Convert.ToString(Value); }
+    }
+
+    public partial class ImageComboBoxItem : ComboBoxItem
+    {
+        public ImageComboBoxItem() { }
+        public ImageComboBoxItem(string description, object value, int imageIndex) : base(value) { Description = description; ImageIndex = imageIndex; }
+        public string Description { get; set; }
+        public int ImageIndex { get; set; }
+        public override string ToString() { return Description ?? base.ToString(); }
+    }
+
+    public partial class CheckedListBoxItem
+    {
+        public CheckedListBoxItem() { }
+        public CheckedListBoxItem(object value) { Value = value; }
+        public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
+        public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
+        public CheckedListBoxItem(object value, string description, CheckState checkState) { Value = value; Description = description; CheckState = checkState; }
+        public CheckedListBoxItem(object value, string description, CheckState checkState, bool enabled) { Value = value; Description = description; CheckState = checkState; Enabled = enabled; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public CheckState CheckState { get; set; }
+        public bool Enabled { get; set; } = true;
+        public override string ToString() { return Description ?? Convert.ToString(Value); }
+    }
+
     public partial class ComboBoxItemCollection : CollectionBase
     {
         internal RepositoryItem Owner;
         public object this[int index] { get { return List[index]; } set { List[index] = value; } }
         public int Add(object item) { return List.Add(item); }
+        public int Add(object value, string description, CheckState checkState, bool enabled) { return List.Add(new CheckedListBoxItem(value, description, checkState, enabled)); }
         public void AddRange(object[] items) { foreach (var i in items) List.Add(i); }
         public void AddRange(ICollection items) { foreach (var i in items) List.Add(i); }
         public void Insert(int index, object item) { List.Insert(index, item); }
@@ -567,6 +600,13 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
+    public partial class ItemsObject : List<CheckedListBoxItem>
+    {
+        public void Add(object value, object description, CheckState checkState, bool enabled) { Add(new CheckedListBoxItem(value, Convert.ToString(description), checkState, enabled)); }
+        public void Add(object value, CheckState checkState) { Add(new CheckedListBoxItem(value, null, checkState)); }
+        public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
+    }
+
     public partial class RepositoryItem : Component, ISupportInitialize
     {
         internal BaseEdit OwnerEdit;

@@ -8,7 +8,7 @@ namespace DevExpress.LookAndFeel
     public partial class DefaultObject
     {
         public bool CompactUIModeForced { get; set; }
-        public object ActiveSvgPaletteName { get; set; }
+        public string ActiveSvgPaletteName { get; set; }
         public string SkinName { get; set; }
         public global::DevExpress.LookAndFeel.LookAndFeelStyle Style { get; set; }
       public void SetSkinStyle(object a0, string a1) { }

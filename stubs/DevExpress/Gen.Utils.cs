@@ -69,6 +69,7 @@ namespace DevExpress.Utils
     {
       public void SetKeyName(int a0, string a1) { }
       public void Add(global::DevExpress.Utils.DefaultImage a0) { }
+      public void AddRange(global::DevExpress.Utils.DefaultImage[] a0) { }
     }
     public partial class KeyShortcut
     {

@@ -65,6 +65,7 @@ namespace DevExpress.XtraBars
     }
     public partial class LinkPersistInfo
     {
+        public LinkPersistInfo() { }
     }
     public partial class NormalObject
     {

@@ -520,11 +520,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum CheckBoxStyle { SvgStar2, Custom, SvgToggle1, UserDefined, SvgToggle3, SvgCheckBox1 }
     public partial class CheckedListBoxItem
     {
-        public CheckedListBoxItem() { }
-        public CheckedListBoxItem(string a0, string a1) { }
-        public CheckedListBoxItem(string a0, string a1, global::System.Windows.Forms.CheckState a2) { }
-        public object Value { get; set; }
-        public global::System.Windows.Forms.CheckState CheckState { get; set; }
     }
     public partial class CheckStateChangedEventArgs
     {
@@ -532,11 +527,9 @@ namespace DevExpress.XtraEditors.Controls
     public delegate void ClosedEventHandler(object a0, global::System.EventArgs a1);
     public partial class ComboBoxItem
     {
-        public object Value { get; set; }
     }
     public partial class ComboBoxItemCollection
     {
-      public int Add(int a0, string a1, global::System.Windows.Forms.CheckState a2, bool a3) { return default; }
       public int Add(string a0, global::System.Windows.Forms.CheckState a1) { return default; }
     }
     public partial class EditorButton
@@ -549,8 +542,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum FilterButtonShowMode { Button }
     public partial class ImageComboBoxItem
     {
-        public ImageComboBoxItem() { }
-        public ImageComboBoxItem(string a0, string a1, int a2) { }
     }
     public partial class ImageListBoxItem
     {
@@ -682,10 +673,8 @@ namespace DevExpress.XtraEditors.Repository
         public global::System.Drawing.Image ImageUnchecked { get; set; }
         public global::System.Drawing.Image ImageGrayed { get; set; }
     }
-    public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.Controls.CheckedListBoxItem>
+    public partial class ItemsObject
     {
-      public void Add(object a0, object a1, global::System.Windows.Forms.CheckState a2, bool a3) { }
-      public void Add(object a0, global::System.Windows.Forms.CheckState a1) { }
     }
     public partial class MaskObject
     {
@@ -870,7 +859,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool BeepOnError { get; set; }
         public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public global::DevExpress.XtraEditors.Repository.ItemsObject Items { get; set; }
+        global::DevExpress.XtraEditors.Repository.ItemsObject _Items;
+        public global::DevExpress.XtraEditors.Repository.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraEditors.Repository.ItemsObject()); } set { _Items = value; } }
         global::DevExpress.XtraEditors.Repository.CaptionObject _Caption;
         public global::DevExpress.XtraEditors.Repository.CaptionObject Caption { get { return _Caption ?? (_Caption = new global::DevExpress.XtraEditors.Repository.CaptionObject()); } set { _Caption = value; } }
         public global::DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }

@@ -51,6 +51,7 @@ namespace DevExpress.XtraNavBar
     }
     public partial class NavBarItemLink
     {
+        public NavBarItemLink() { }
     }
     public partial class NavBarLinkEventArgs
     {

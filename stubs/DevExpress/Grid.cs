@@ -19,6 +19,7 @@ namespace DevExpress.Data
     public enum ColumnSortOrder { None, Ascending, Descending }
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 }
 
 namespace DevExpress.XtraEditors.Container
@@ -452,7 +453,7 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
             FocusedRowObjectChanged?.Invoke(this, EventArgs.Empty);
         }
-        protected virtual void OnSelectionChanged() { SelectionChanged?.Invoke(this, EventArgs.Empty); }
+        protected virtual void OnSelectionChanged() { SelectionChanged?.Invoke(this, new SelectionChangedEventArgs()); }
         internal virtual void OnCellClick(int rowHandle, GridColumn column, MouseButtons button, int clicks) { }
 
         public GridColumn FocusedColumn
@@ -547,7 +548,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler FocusedRowObjectChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
-        public event EventHandler SelectionChanged;
+        public event SelectionChangedEventHandler SelectionChanged;
         public event EventHandler ColumnFilterChanged;
         public event DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler InitNewRow;
     }

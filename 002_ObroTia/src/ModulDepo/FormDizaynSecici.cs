@@ -18,7 +18,6 @@ using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit;
 using System.Transactions;
 using DevExpress.XtraPdfViewer;
-using Kutuphanem.XtraReports;
 using System.Net.Mail;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;

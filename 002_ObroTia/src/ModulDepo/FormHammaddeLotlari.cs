@@ -6,9 +6,7 @@ using DevExpress.XtraEditors;
 using System.Data;
 using ErpEntityLibrary;
 using System.IO;
-using Kutuphanem.Helpers;
 using Kutuphanem;
-using ObroTia.ModulSiparis;
 using System.Data.Entity;
 
 
