@@ -164,7 +164,8 @@ namespace ObroTia
     /// <summary>Malzemeler.Turu.</summary>
     public enum MalzemeTuru
     {
-        Hizmet = 2
+        Hizmet = 2,
+        Karma_Koli = 11
     }
 
     public enum PersonelHareketFisi_Turu

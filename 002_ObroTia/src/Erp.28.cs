@@ -446,12 +446,12 @@ namespace ObroTia
             }
         }
 
-        /// <summary>Alınan siparişlerin (Siparisler.Turu 1) net toplamı; SadeceBekleyenler ise gerçekleşmemiş olanlar.</summary>
+        /// <summary>Alınan siparişlerin (Siparisler.Turu 2, "Alınan Sipariş") net toplamı; SadeceBekleyenler ise gerçekleşmemiş olanlar.</summary>
         public static decimal AlinanSipariNetTutarGetir(int CariId, DateTime Baslangic, DateTime Bitis, string[] bolumkodlari, string[] ambarkodlari, string CariHesapBaslangic, string CariHesapBitis, bool SadeceBekleyenler)
         {
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
-                var siparisler = db.Siparisler.Where(s => s.SirketKodu == FormMenu.SirketNo && s.Turu == 1 && s.Tarih >= Baslangic && s.Tarih <= Bitis);
+                var siparisler = db.Siparisler.Where(s => s.SirketKodu == FormMenu.SirketNo && s.Turu == 2 && s.Tarih >= Baslangic && s.Tarih <= Bitis);
                 if (CariId > 0)
                     siparisler = siparisler.Where(s => s.CariId == CariId);
                 if (SadeceBekleyenler)

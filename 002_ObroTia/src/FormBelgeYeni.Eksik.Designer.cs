@@ -2,6 +2,6 @@ namespace ObroTia
 {
     partial class FormBelgeYeni
     {
-        public System.ComponentModel.Component components = new System.ComponentModel.Component();
+        private System.ComponentModel.IContainer components = null;
     }
 }

@@ -384,7 +384,7 @@ namespace ObroTia
         /// </summary>
         private void simpleButtonDinamikNumara_Click(object sender, EventArgs e)
         {
-            yeninumaraSablonu = FormNumaraSablonlariDinamik.FormNumaraSablonlariDinamik.NumaraSecVeGetir("Sipariş Dinamik Numara Listesi", 5, gelenbelgeturu);
+            yeninumaraSablonu = FormNumaraSablonlariDinamik.NumaraSecVeGetir("Sipariş Dinamik Numara Listesi", 5, gelenbelgeturu);
             if (yeninumaraSablonu != null)
             {
                 textEditFisno.Text = yeninumaraSablonu.Numara;

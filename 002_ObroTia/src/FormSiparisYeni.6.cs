@@ -70,7 +70,7 @@ namespace ObroTia
                         // nothing, or only a bundle, urunum is null. The resulting exception is
                         // caught outside the loop, so that row and all rows after it keep their
                         // old rates.
-                        Malzeme urunum = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && (urun.Turu != (int)Malzeme.MalzemeTuru.Karma_Koli) && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        Malzeme urunum = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && (urun.Turu != (int)MalzemeTuru.Karma_Koli) && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                         
 
                         // Document type 2 takes the product's sales VAT rate (Kdv); every other
@@ -368,7 +368,7 @@ namespace ObroTia
                         // The lookup excludes bundle products. If no product matches, reading
                         // urunum.MalzemeId throws, the catch swallows it, and the price popup does
                         // not open.
-                        Malzeme urunum = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && (urun.Turu != (int)Malzeme.MalzemeTuru.Karma_Koli) && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        Malzeme urunum = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && (urun.Turu != (int)MalzemeTuru.Karma_Koli) && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                         try
                         {
                             FormMalzemeHizliFiyatGuncellePopup fmuyg = new FormMalzemeHizliFiyatGuncellePopup();

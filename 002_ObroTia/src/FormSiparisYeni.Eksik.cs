@@ -118,28 +118,6 @@ namespace ObroTia
 
 
 
-                        // Lot locations of TURU 2 for this product, left-joined to their movements
-                        // grouped by location. Stock weights each movement's ANAMIKTAR by its TUR.
-                        // For example, 10 with TUR 1 and 3 with TUR -1 give 7.
-                        var Sonuclot = from l in erp.TBL_DEPO_LOTURUNYERI
-                                       from hareket in erp.TBL_DEPO_LOTHAREKET.Where(har => har.LOTURUNYERIID == l.ID).DefaultIfEmpty().GroupBy(har => har.LOTURUNYERIID)
-                                       where l.TURU == 2 && l.MalzemeID == sonucurun.MalzemeId
-                                       select new
-                                       {
-                                           LotNo = l.LOTNO,
-                                           BelgeNo = l.BELGENO,
-                                           Aciklama = l.ACIKLAMA,
-                                           ToplamGiris = l.ANAMIKTAR,
-                                           Stok = hareket.Sum(har => har.ANAMIKTAR * har.TUR),
-                                           SertifikaNo = l.SertifikaNo,
-                                           SertifikaTarihi = l.SertifikaTarihi,
-                                           ID = l.ID
-                                       };
-
-
-                        // ToList runs the query now, while the context is still open, and gives
-                        // the lot editor a detached list.
-                        repositoryItemLookUpEditLotno.DataSource = Sonuclot.ToList();
 
 
                         //--------------------------------------
@@ -1216,8 +1194,8 @@ namespace ObroTia
             // swallows the error and no new run starts.
             try
             {
-                backgroundWorkerToplamlariHesapla.CancelAsync();
-                backgroundWorkerToplamlariHesapla.RunWorkerAsync();
+                backgroundWorkerToplamlariHesaplaMaliyetli.CancelAsync();
+                backgroundWorkerToplamlariHesaplaMaliyetli.RunWorkerAsync();
             }
             catch { }
         }
@@ -1296,12 +1274,12 @@ namespace ObroTia
         /// </summary>
         private async void xtraTabPageMaliyet_Enter(object sender, EventArgs e)
         {
-            await ToplamlariHesapla(true);
+            await Toplamlarihesapla(true);
         }
 
-        private void simpleButtonMaliyetHesapla_Click(object sender, EventArgs e)
+        private async void simpleButtonMaliyetHesapla_Click(object sender, EventArgs e)
         {
-            toplamlarihesapla(true);
+            await Toplamlarihesapla(true);
             panelControlMaliyet.Visible = true;
         }
 
@@ -1836,13 +1814,12 @@ namespace ObroTia
         }
 
         /// <summary>
-        /// The two workers differ only in the flag passed to toplamlarihesapla. true is the same
-        /// flag the cost button uses before it shows the cost panel.
+        /// The worker recalculates the totals with costs, as the cost button does.
         /// </summary>
         private void backgroundWorkerToplamlariHesaplaMaliyetli_DoWork(object sender, DoWorkEventArgs e)
         {
             progressPaneltoplamlar.Show();
-            toplamlarihesapla(true);
+            Toplamlarihesapla(true).Wait();
         }
 
         /// <summary>
@@ -1861,7 +1838,7 @@ namespace ObroTia
             catch
             {
             }
-            EmptyDelegate Hesapla = new EmptyDelegate(delegate { SatirStokHesapla(StokrowHandle); });
+            EmptyDelegate Hesapla = new EmptyDelegate(delegate { StokVeSonFiyatlariGuncelle(StokrowHandle); });
             try
             {
                 this.Invoke(Hesapla);
@@ -1871,12 +1848,10 @@ namespace ObroTia
             }
         }
 
-        private void dateEditTarih_EditValueChanged(object sender, EventArgs e)
+        private void dateTimePickerTarih_EditValueChanged(object sender, EventArgs e)
         {
-            // The cost posting date always follows the document date. The planned payment date
-            // follows it only for new documents, so editing an existing document keeps its planned
+            // The planned payment date follows the document date only for new documents, so editing an existing document keeps its planned
             // date.
-            dateEditMasrafYansitmaTarihi.DateTime = dateEditTarih.DateTime;
             if (gelenid <= 0)
             {
                 dateEditOdemePlanlananTarih.DateTime = dateEditTarih.DateTime;
@@ -1888,5 +1863,209 @@ namespace ObroTia
             simpleButtonDinamikNumara_Click(sender, e);
         }
 
+        // Start time of the load; the elapsed-seconds labels are measured from it.
+        private DateTime gecensure;
+
+        /// <summary>
+        /// Fills stock and the last sale/purchase prices of every line after the document is loaded.
+        /// </summary>
+        private async Task StokHesaplaTumu()
+        {
+            for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
+            {
+                StokVeSonFiyatlariGuncelle(i);
+            }
+            await Task.CompletedTask;
+        }
+
+        private void siparişHareketleriToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Order movements of the focused line's product.
+            if (gridViewKalemler.FocusedRowHandle < 0)
+                return;
+            object malzemeId = gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "MalzemeId");
+            if (malzemeId == null || malzemeId.ToString() == "")
+                return;
+            FormMalzemeSiparisHareketleri frm = new FormMalzemeSiparisHareketleri();
+            frm.gelenmalzemeid = Convert.ToInt32(malzemeId.ToString());
+            frm.Show();
+        }
+
+        // The same price pickers are offered in a second menu.
+        private void sonSatışFiyatlarıToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            sonSatışFiyatlarıToolStripMenuItem_Click(sender, e);
+        }
+
+        private void sonAlışFiyatlarıToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            sonAlışFiyatlarıToolStripMenuItem_Click(sender, e);
+        }
+
+        private void gridControlKalemler_ProcessGridKey(object sender, KeyEventArgs e)
+        {
+            if (geleninceleme)
+                return;
+            // Shift+Delete deletes the line, Ctrl+Enter goes to the code column of the next line.
+            if (e.Shift && e.KeyCode == Keys.Delete)
+            {
+                satırSilToolStripMenuItem.PerformClick();
+            }
+            if (e.Control && e.KeyCode == Keys.Return)
+            {
+                gridViewKalemler.FocusedColumn = gridColumnMalzemeKodu;
+                gridViewKalemler.FocusedRowHandle = gridViewKalemler.FocusedRowHandle + 1;
+                e.Handled = true;
+            }
+            // Ctrl+V in the code column adds the copied stock codes (first column of each row) with quantity 1.
+            if (e.Control && e.KeyCode == Keys.V && gridViewKalemler.FocusedColumn.FieldName == "Kodu" && SonClipboard != null && SonClipboard.Rows.Count > 0)
+            {
+                using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+                {
+                    for (Int32 i = 0; i < SonClipboard.Rows.Count; i++)
+                    {
+                        String Kodu1 = SonClipboard.Rows[i][0].ToString();
+                        Malzeme malzemeQ = erp.Malzemeler.Where(malz => malz.Kodu == Kodu1 && malz.Turu != 5 && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        if (malzemeQ != null)
+                        {
+                            UrunBarkodAl(malzemeQ.MalzemeId, 1, false, 1, false, 0);
+                        }
+                    }
+                }
+                e.Handled = true;
+            }
+        }
+
+        private void gridControlKalemler_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// A text dropped on the lines grid is taken as a stock code and added with quantity 1.
+        /// </summary>
+        private void gridControlKalemler_DragDrop(object sender, DragEventArgs e)
+        {
+            string str = e.Data.GetData(DataFormats.Text) as string;
+            if (string.IsNullOrEmpty(str))
+                return;
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                string kodu = str.Trim();
+                Malzeme malzemeQ = erp.Malzemeler.Where(malz => malz.Kodu == kodu && malz.Turu != 5 && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                if (malzemeQ != null)
+                {
+                    UrunBarkodAl(malzemeQ.MalzemeId, 1, false, 1, false, 0);
+                }
+            }
+        }
+
+        private void gridControlKalemler_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = e.AllowedEffect;
+        }
+
+        private async void satırSilToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Deleted saved lines are remembered so the save removes them too.
+            if (gridViewKalemler.FocusedRowHandle < 0)
+                return;
+            try
+            {
+                int id = Convert.ToInt32(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Id").ToString());
+                if (id > 0)
+                    SilinenIdler.Add(id);
+            }
+            catch { }
+            gridViewKalemler.DeleteRow(gridViewKalemler.FocusedRowHandle);
+            await Toplamlarihesapla(false);
+        }
+
+        private void stokSeviyeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            popupContainerControl1.Visible = true;
+            popupContainerControl1.Show();
+        }
+
+        private void simpleButtonRehberGiris_Click(object sender, EventArgs e)
+        {
+            // A product picked from the list is added as a new line.
+            int Malzemeid = FormMalzemeler.ShowBox("", true, new int[] { 0, 1, 2, 3, 4 });
+            if (Malzemeid > 0)
+            {
+                UrunBarkodAl(Malzemeid, 1, false, 1, false, 0);
+            }
+        }
+
+        private void simpleButtonHızlıGiris_Click(object sender, EventArgs e)
+        {
+            gridViewKalemler.AddNewRow();
+            gridViewKalemler.FocusedRowHandle = gridViewKalemler.DataRowCount - 1;
+            FormHizliGiris _FormHizliGiris = new FormHizliGiris();
+            _FormHizliGiris.Gelenmodul = 5;
+            _FormHizliGiris.GelenTur = gelenbelgeturu;
+            _FormHizliGiris.ShowDialog();
+        }
+
+        /// <summary>
+        /// The four price list handlers differ only in which price column pair they read.
+        /// </summary>
+        private void sabitListe1FiyatToolStripMenuItem1_Click(object sender, EventArgs e)//Fiyat Listesi 2
+        {
+            if (this.gridViewKalemler.FocusedRowHandle < 0) return;
+            if (this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "Kodu") == null) return;
+            string urunkodu = this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "Kodu").ToString();
+
+            using (var db = new Erp_EntitiyEntities())
+            {
+                // Rows with Turu 5 are left out, and the lookup only covers the active company's
+                // products.
+                var Aktifurun = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                decimal birimkatsayi = 1;
+                try
+                {
+                    // If BrmCarpani is missing or not a number, the multiplier stays 1. The list
+                    // price is multiplied by it, e.g. list price 10 with a multiplier of 12 gives
+                    // 120.
+                    birimkatsayi = Convert.ToDecimal(this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString());
+                }
+                catch { }
+                decimal fiyat = 0;
+                try
+                {
+                    // Document type 2 reads the S price column; every other type reads the A
+                    // column.
+                    if (gelenbelgeturu == 2)
+                    {
+                        // If no product matched or the price column is null, the cast throws and
+                        // fiyat stays 0, so the row price is set to 0.
+                        fiyat = (decimal)Aktifurun.FiyatS3;
+                    }
+                    else
+                    {
+                        fiyat = (decimal)Aktifurun.FiyatA3;
+                    }
+                }
+                catch { }
+                this.gridViewKalemler.SetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "BrmFiyati", fiyat * birimkatsayi);
+                // The row totals are recalculated after the new unit price is set.
+                satirhesapla(this.gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
+            }
+        }
+
+        private void backgroundWorkerToplamlariHesaplaMaliyetli_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            progressPaneltoplamlar.Hide();
+        }
+
+        private void backgroundWorkerStokHesaplaAktifKalem_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            progressPanelIslemde.Visible = false;
+        }
+
+        private void dateEdit1_EditValueChanged(object sender, EventArgs e)
+        {
+
+        }
     }
 }

@@ -548,7 +548,7 @@ namespace ObroTia
                     db.TeklifDetaylari.Where(det => det.TeklifId == gelenid && det.Turu == belge.Turu).ToList();
                 foreach (TeklifDetaylari det in detaylar)
                 {
-                        db.Entry(det).State = EntityState.Deleted;
+                        db.Entry(det).State = System.Data.Entity.EntityState.Deleted;
                 }
                 db.SaveChanges();
 

@@ -456,7 +456,7 @@ namespace ObroTia
 
                         // The returned price is scaled by the line's unit multiplier, e.g. 2.50 ×
                         // 12 = 30 for a box of 12.
-                        decimal sonsatis = Erp.StokSonSatisFiyatiGetir(mlz.MalzemeId, Aktifcari.CariId);
+                        decimal sonsatis = Erp.StokSonSatisFiyatiGetir(mlz.MalzemeId, Aktifcari.CariId, 0);
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", (sonsatis * carpan));
                         // The row is recalculated so its discounts, VAT and totals follow the new
                         // price.
@@ -493,7 +493,7 @@ namespace ObroTia
                         }
                         catch { }
 
-                        decimal sonalis = Erp.StokSonAlisFiyatiGetir(mlz.MalzemeId, Aktifcari.CariId);
+                        decimal sonalis = Erp.StokSonAlisFiyatiGetir(mlz.MalzemeId, Aktifcari.CariId, 0);
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", (sonalis * carpan));
                         satirhesapla(gridViewKalemler.FocusedRowHandle, true, false);
 
@@ -525,7 +525,7 @@ namespace ObroTia
 
                         // Called with the material id only, so no account filter is applied. The
                         // price is scaled by the unit multiplier as above.
-                        decimal sonalis = Erp.StokSonAlisFiyatiGetir(mlz.MalzemeId);
+                        decimal sonalis = Erp.StokSonAlisFiyatiGetir(mlz.MalzemeId, 0, 0);
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", (sonalis * carpan));
                         satirhesapla(gridViewKalemler.FocusedRowHandle, true, false);
 

@@ -38,7 +38,7 @@ namespace ObroTia
         /// to 4, or 0 to let the company setting choose). miktar is written only when it is above
         /// zero.
         /// </summary>
-        private void satirguncelle(int satirindex, int brmsira, double miktar, bool isimden)
+        private void satirguncelle(int satirindex, int brmsira, double miktar = 0, bool isimden = false)
         {
             // Unit multiplier threshold: a unit counts as larger only when its multiplier is above
             // 1.

@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraMap
 {
-    public enum TextAlignment { Center, Right }
+    public enum TextAlignment { Center, Right, TopRight }
     public enum RequestResultCode { Success }
 }
 

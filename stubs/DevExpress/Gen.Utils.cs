@@ -76,7 +76,10 @@ namespace DevExpress.Utils
         public KeyShortcut() { }
         public KeyShortcut(global::System.Windows.Forms.Keys a0) { }
     }
-    public delegate void LayoutAllowEventHandler(object a0, global::System.EventArgs a1);
+    public partial class LayoutAllowEventArgs : global::System.EventArgs
+    {
+    }
+    public delegate void LayoutAllowEventHandler(object a0, global::DevExpress.Utils.LayoutAllowEventArgs a1);
     public partial class LocalImageLocator
     {
         public LocalImageLocator() { }

@@ -490,6 +490,8 @@ namespace DevExpress.XtraBars.ToastNotifications
         public string ID { get; set; }
         public string Header { get; set; }
         public string Body { get; set; }
+        public global::DevExpress.XtraBars.ToastNotifications.AppLogoCrop AppLogoImageCrop { get; set; }
+        public global::DevExpress.XtraBars.ToastNotifications.ToastNotificationTemplate Template { get; set; }
     }
     public partial class ToastNotificationEventArgs : global::System.EventArgs
     {

@@ -253,7 +253,7 @@ namespace DevExpress.XtraEditors
     public partial class MemoExEdit : global::DevExpress.XtraEditors.TextEdit
     {
     }
-    public partial class NavigatorBase
+    public partial class NavigatorBase : global::System.Windows.Forms.Control
     {
         public global::DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
     }
@@ -285,14 +285,6 @@ namespace DevExpress.XtraEditors
     {
         public bool ShowGroupPanel { get; set; }
         public bool ColumnAutoWidth { get; set; }
-    }
-    public partial class Panel1Object : global::DevExpress.XtraEditors.BaseControl
-    {
-    }
-    public partial class Panel2Object : global::DevExpress.XtraEditors.BaseControl
-    {
-        public int MinSize { get; set; }
-        public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
     public partial class PanelControl : global::DevExpress.XtraEditors.BaseControl
     {
@@ -355,19 +347,13 @@ namespace DevExpress.XtraEditors
         public global::System.Drawing.Image Image { get; set; }
         public global::DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
     }
-    public partial class SplitContainerControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class SplitContainerControl
     {
-        public global::DevExpress.XtraEditors.Panel2Object Panel2 { get; set; }
-        public global::DevExpress.XtraEditors.Panel1Object Panel1 { get; set; }
-        public int SplitterPosition { get; set; }
-        public bool Horizontal { get; set; }
-        public object PanelVisibility { get; set; }
         public event global::DevExpress.XtraEditors.SplitMovingEventHandler SplitterMoving;
         public global::DevExpress.XtraEditors.SplitFixedPanel FixedPanel { get; set; }
     }
     public enum SplitFixedPanel { None }
     public delegate void SplitMovingEventHandler(object a0, global::System.EventArgs a1);
-    public enum SplitPanelVisibility { Panel1, Panel2, Both }
     public partial class StepProgressBarItem
     {
         global::DevExpress.XtraEditors.ContentBlock2Object _ContentBlock2;

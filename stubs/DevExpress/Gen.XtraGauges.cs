@@ -72,9 +72,7 @@ namespace DevExpress.XtraGauges.Core.Model
         public global::DevExpress.XtraGauges.Core.Model.AppearanceTextSettings AppearanceText { get { return _AppearanceText ?? (_AppearanceText = new global::DevExpress.XtraGauges.Core.Model.AppearanceTextSettings()); } set { _AppearanceText = value; } }
     }
     public enum ScaleOrientation { Horizontal }
-    public partial class SpindleCapShapeType
-    {
-    }
+    public enum SpindleCapShapeType {  }
     public enum StateIndicatorShapeType { Rectangle, Triangle, RoundedRectangle, Nail }
     public enum TickmarkShapeType { Circular_Style28_2, Circular_Style28_1, Circular_Style16_2, Circular_Style16_1, Line, Circular4, Circular3, Circular6, Circular5 }
 }
@@ -179,8 +177,7 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
     public partial class ArcScaleSpindleCapComponent : global::System.Windows.Forms.Control
     {
         public int ZOrder { get; set; }
-        global::DevExpress.XtraGauges.Core.Model.SpindleCapShapeType _ShapeType;
-        public global::DevExpress.XtraGauges.Core.Model.SpindleCapShapeType ShapeType { get { return _ShapeType ?? (_ShapeType = new global::DevExpress.XtraGauges.Core.Model.SpindleCapShapeType()); } set { _ShapeType = value; } }
+        public global::DevExpress.XtraGauges.Core.Model.SpindleCapShapeType ShapeType { get; set; }
         global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent _ArcScale;
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent ArcScale { get { return _ArcScale ?? (_ArcScale = new global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent()); } set { _ArcScale = value; } }
     }

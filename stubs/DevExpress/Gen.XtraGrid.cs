@@ -29,11 +29,7 @@ namespace DevExpress.XtraGrid
     {
         global::DevExpress.XtraGrid.ButtonsObject _Buttons;
         public global::DevExpress.XtraGrid.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraGrid.ButtonsObject()); } set { _Buttons = value; } }
-        public global::System.Windows.Forms.Padding Margin { get; set; }
-        public event global::System.EventHandler CausesValidationChanged;
         public event global::DevExpress.XtraEditors.NavigatorButtonClickEventHandler ButtonClick;
-        public global::System.Windows.Forms.Cursor Cursor { get; set; }
-        public global::System.Windows.Forms.ContextMenuStrip ContextMenuStrip { get; set; }
     }
     public partial class EndEditObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
@@ -126,9 +122,6 @@ namespace DevExpress.XtraGrid.Cells
 }
 namespace DevExpress.XtraGrid.Columns
 {
-    public partial class ColumnCollection
-    {
-    }
     public enum FixedStyle { Left }
     public partial class GridColumn
     {

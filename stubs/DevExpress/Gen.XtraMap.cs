@@ -71,6 +71,7 @@ namespace DevExpress.XtraMap
     }
     public partial class LocationInformation : global::System.Windows.Forms.Control
     {
+        public new global::DevExpress.XtraMap.GeoPoint Location { get; set; }
     }
     public partial class MapCallout
     {

@@ -7,27 +7,31 @@ namespace DevExpress.XtraTab
     }
     public enum TabButtons { Default, Close, Next, Prev }
     public enum TabOrientation { Horizontal }
-    public partial class TabPageChangedEventArgs : global::System.EventArgs
+    public partial class XtraTabControl
     {
-    }
-    public delegate void TabPageChangedEventHandler(object a0, global::System.EventArgs a1);
-    public partial class TabPagesObject : global::System.Collections.Generic.List<global::DevExpress.XtraTab.XtraTabPage>
-    {
-    }
-    public partial class XtraTabControl : global::System.Windows.Forms.Control
-    {
-        global::DevExpress.XtraTab.TabPagesObject _TabPages;
-        public global::DevExpress.XtraTab.TabPagesObject TabPages { get { return _TabPages ?? (_TabPages = new global::DevExpress.XtraTab.TabPagesObject()); } set { _TabPages = value; } }
-        public global::DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
-        public int SelectedTabPageIndex { get; set; }
-        public object SelectedPageChanged { get; set; }
+        public int TabIndex { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
+        public string Name { get; set; }
+        public global::System.Drawing.Point Location { get; set; }
+        public global::System.Windows.Forms.AnchorStyles Anchor { get; set; }
+      public void SuspendLayout() { }
+      public void ResumeLayout(bool a0) { }
+        public object Click { get; set; }
+        public global::System.Windows.Forms.DockStyle Dock { get; set; }
         public global::DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
         public global::DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }
     }
-    public partial class XtraTabPage : global::System.Windows.Forms.Control
+    public partial class XtraTabPage
     {
-        public bool PageVisible { get; set; }
-        public bool PageEnabled { get; set; }
+      public void ResumeLayout(bool a0) { }
+      public void PerformLayout() { }
+        public string Text { get; set; }
+        public global::System.Drawing.Size Size { get; set; }
+        public string Name { get; set; }
+      public void SuspendLayout() { }
+        public event global::System.EventHandler Enter;
+        public object Paint { get; set; }
+        public int TabIndex { get; set; }
     }
 }
 namespace DevExpress.XtraTab.Buttons

@@ -61,7 +61,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
     public partial class CategoryRow : global::DevExpress.XtraVerticalGrid.Rows.BaseRow
     {
         public string Name { get; set; }
-        public new global::DevExpress.XtraVerticalGrid.Rows.ChildRowsObject ChildRows { get; set; }
         public bool Visible { get; set; }
         public int Height { get; set; }
     }

@@ -746,7 +746,8 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    public partial class GridColumnCollection : CollectionBase
+    public partial class ColumnCollection : CollectionBase { }
+    public partial class GridColumnCollection : ColumnCollection
     {
         readonly ColumnView view;
         internal GridColumnCollection(ColumnView view) { this.view = view; }

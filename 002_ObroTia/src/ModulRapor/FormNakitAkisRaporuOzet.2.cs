@@ -17,8 +17,6 @@ using System.Data;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using static ObroTia.ModulRapor.FormCariHesapMutabakat;
-using static ObroTia.ModulRapor.FormGenelToplamlar;
 using static Kutuphanem.BaglantiBil;
 
 using tarihsaatisle = Kutuphanem.tarihsaatisle;
@@ -27,7 +25,6 @@ using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.PivotGrid.QueryMode;
 using static ErpEntityLibrary.Erp_EntitiyEntities;
 using DevExpress.CodeParser;
-using static ObroTia.ModulRapor.FormABNakit;
 namespace ObroTia.ModulRapor
 {
     public partial class FormNakitAkisRaporuOzet : DevExpress.XtraEditors.XtraForm

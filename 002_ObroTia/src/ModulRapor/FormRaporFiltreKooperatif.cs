@@ -1,5 +1,6 @@
 using System.Linq;
 using DevExpress.XtraEditors;
+using ObroTia.ModulKooperatif;
 namespace ObroTia.ModulRapor;
 
 public partial class FormRaporFiltreKooperatif :

@@ -1,0 +1,7 @@
+namespace ObroTia
+{
+    partial class FormTeklifYeni
+    {
+        private System.ComponentModel.IContainer components = null;
+    }
+}

@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ErpEntityLibrary;
+using ObroTia;
+
+namespace ErpTests
+{
+    /// <summary>
+    /// One test's surroundings for the main program: a fresh database, the program's shared
+    /// context, and a watcher that answers the dialogs a person would answer. Every message box
+    /// (FormMesaj or a plain MessageBox) is noted and closed; a form the test has work for gets
+    /// that work once it is open; any other modal window is noted and closed so that no test hangs.
+    /// Disposing closes every window and deletes the database.
+    /// </summary>
+    sealed class ObroTiaOrtami : IDisposable
+    {
+        const BindingFlags Uyeler = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        readonly string klasor;
+        readonly System.Windows.Forms.Timer izleyici;
+        readonly Dictionary<Form, DateTime> gorulenFormlar = new Dictionary<Form, DateTime>();
+        readonly Dictionary<Type, Action<Form>> islemler = new Dictionary<Type, Action<Form>>();
+
+        /// <summary>Texts of the messages shown, in order; a modal window closed unasked is noted as [TypeName].</summary>
+        public readonly List<string> Mesajlar = new List<string>();
+
+        public ObroTiaOrtami()
+        {
+            klasor = TestVeritabani.Yeni();
+            Baglanti.ConnectionAdi = "Erp_EntitiyEntities";
+            new Erp_EntitiyEntities().Dispose();
+            FormMenu.erpsistem = new Erp_EntitiyEntities();
+            izleyici = new System.Windows.Forms.Timer { Interval = 100 };
+            izleyici.Tick += Izle;
+            izleyici.Start();
+        }
+
+        /// <summary>What a person does in a window of type T once it opens.</summary>
+        public void Acilinca<T>(Action<T> islem) where T : Form
+        {
+            islemler[typeof(T)] = f => islem((T)f);
+        }
+
+        void Izle(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.IsDisposed || !f.Visible) continue;
+                if (f is FormMesaj)
+                {
+                    Mesajlar.Add(Alan<Label>(f, "labelMesaj").Text);
+                    f.Close();
+                }
+                else if (f.GetType().Name == "MessageBoxForm")
+                {
+                    Mesajlar.Add(f.Text + ": " + Convert.ToString(AlanBul(f.GetType(), "msgbox_text")?.GetValue(f)));
+                    f.Close();
+                }
+                else if (!gorulenFormlar.ContainsKey(f))
+                {
+                    gorulenFormlar[f] = DateTime.Now;
+                    Action<Form> islem = islemler.Where(i => i.Key.IsInstanceOfType(f)).Select(i => i.Value).FirstOrDefault();
+                    if (islem != null)
+                        f.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            try { islem(f); }
+                            catch (Exception hata)
+                            {
+                                Mesajlar.Add("! " + f.GetType().Name + ": " + hata);
+                                if (f.Modal && !f.IsDisposed) f.Close();
+                            }
+                        }));
+                    else if (f.Modal)
+                    {
+                        Mesajlar.Add("[" + f.GetType().Name + "]");
+                        f.Close();
+                    }
+                }
+                else if (f.Modal && DateTime.Now - gorulenFormlar[f] > TimeSpan.FromSeconds(60))
+                {
+                    // A dialog the test's work did not close: closed so the test fails instead of hanging.
+                    Mesajlar.Add("[süre doldu " + f.GetType().Name + "]");
+                    f.Close();
+                }
+            }
+        }
+
+        /// <summary>True when a message containing the text was shown.</summary>
+        public bool MesajVar(string parca)
+        {
+            return Mesajlar.Any(m => m.Contains(parca));
+        }
+
+        /// <summary>The open windows of type T.</summary>
+        public static List<T> Acik<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Where(f => !f.IsDisposed).ToList();
+        }
+
+        /// <summary>Lets the windows work (timers, invokes, workers' completions) until the condition holds.</summary>
+        public static bool Bekle(Func<bool> kosul, int saniye = 30)
+        {
+            DateTime son = DateTime.Now.AddSeconds(saniye);
+            while (!kosul())
+            {
+                if (DateTime.Now > son) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The state the login leaves in FormMenu's statics after a successful entry, for the given
+        /// user and company (the online module list is empty: the licence service refuses).
+        /// </summary>
+        public static void OturumAc(string kullaniciAdi, string sirketKodu)
+        {
+            FormMenu.AktifKullanici = FormMenu.erpsistem.Kullanicilar.Where(k => k.KullaniciAdi == kullaniciAdi).First();
+            FormMenu.SirketNo = sirketKodu;
+            FormMenu.AktifSirket = FormMenu.erpsistem.Sirketler.Where(s => s.SirketKodu == sirketKodu).First();
+            FormMenu.BolumNo = FormMenu.AktifKullanici.AktifBolum ?? "0";
+            FormMenu.KullaniciYetkiliSirketBolumleri = FormMenu.erpsistem.KullaniciBolumYetki.Where(y => y.KullaniciId == FormMenu.AktifKullanici.ID && y.SirketNo == sirketKodu && y.YetkiVar == true).Select(y => y.BolumNo).ToArray();
+            FormMenu.KullaniciYetkiKodlari = FormMenu.erpsistem.KullaniciYetkiKodlari.Where(y => y.KullaniciId == FormMenu.AktifKullanici.ID && y.YetkiVar == true).Select(y => y.YetkiKodu).ToArray();
+            FormMenu.Culture = "tr";
+            FormMenu.ModulListesiEtkin = new List<ObroTia.NewUserInterface.ModuleList>();
+            FormMenu.TerminalAdi = System.Net.Dns.GetHostName() + "-" + SystemInformation.UserName;
+            ErpEntityLibrary.Baglanti.ConnectionAdi = "Erp_EntitiyEntities";
+        }
+
+        /// <summary>An administrator and a company with its central department, saved as the first start leaves them.</summary>
+        public static void YoneticiVeSirket(string kullaniciAdi, string parola, string sirketKodu)
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                erp.Kullanicilar.Add(new Kullanicilar { KullaniciAdi = kullaniciAdi, AdiSoyadi = "Yönetici", AdminYetki = true, ParolaKey = new Kutuphanem._CryptoEngine(kullaniciAdi).Encrypt(parola, true), AktifSirket = sirketKodu, AktifBolum = "0" });
+                erp.Sirketler.Add(new Sirketler { SirketKodu = sirketKodu, Adi = "Deneme Şirketi", TicariUnvani = "Deneme Ticaret A.Ş.", VNo = "1234567890", Vdairesi = "Merkez", Yıl = DateTime.Today.Year, DovizTuru = 1 });
+                erp.Bolumler.Add(new Bolumler { SirketKodu = sirketKodu, BolumKodu = "0", Adi = "Merkez" });
+                erp.SaveChanges();
+            }
+        }
+
+        public static T Alan<T>(object nesne, string ad)
+        {
+            return (T)AlanBul(nesne.GetType(), ad).GetValue(nesne);
+        }
+
+        static FieldInfo AlanBul(Type tur, string ad)
+        {
+            for (; tur != null; tur = tur.BaseType)
+            {
+                FieldInfo alan = tur.GetField(ad, Uyeler | BindingFlags.DeclaredOnly);
+                if (alan != null) return alan;
+            }
+            return null;
+        }
+
+        /// <summary>Calls a (private) method of the window as its control's event would, or a static of a type.</summary>
+        public static object Cagir(object nesne, string ad, params object[] args)
+        {
+            Type tur = nesne as Type ?? nesne.GetType();
+            for (; tur != null; tur = tur.BaseType)
+            {
+                MethodInfo yontem = tur.GetMethods(Uyeler | BindingFlags.DeclaredOnly).Where(m => m.Name == ad && m.GetParameters().Length == args.Length).FirstOrDefault();
+                if (yontem != null)
+                {
+                    try
+                    {
+                        return yontem.Invoke(nesne is Type ? null : nesne, args);
+                    }
+                    catch (TargetInvocationException hata)
+                    {
+                        throw hata.InnerException;
+                    }
+                }
+            }
+            throw new MissingMethodException(nesne.ToString(), ad);
+        }
+
+        /// <summary>A type of the program that the tests cannot name (internal).</summary>
+        public static Type ProgramTuru(string ad)
+        {
+            return typeof(FormMenu).Assembly.GetType("ObroTia." + ad, true);
+        }
+
+        public void Dispose()
+        {
+            izleyici.Stop();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
+            {
+                try { f.Dispose(); } catch { }
+            }
+            Application.DoEvents();
+            FormMenu.erpsistem?.Dispose();
+            FormMenu.erpsistem = null;
+            SQLiteConnection.ClearAllPools();
+            try { Directory.Delete(klasor, true); } catch { }
+        }
+    }
+}
