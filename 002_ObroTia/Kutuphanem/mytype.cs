@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data;
 using System.Data.SQLite;
 using System.Data.SqlClient;
+using System.Text.RegularExpressions;
 using ErpEntityLibrary;
 
 namespace Kutuphanem
@@ -45,7 +46,19 @@ namespace Kutuphanem
 
         internal static SQLiteCommand Komut(SQLiteConnection baglanti, string sql)
         {
-            return new SQLiteCommand(sql, baglanti) { CommandTimeout = KomutZamanAsimi };
+            return new SQLiteCommand(SqliteYazimi(sql), baglanti) { CommandTimeout = KomutZamanAsimi };
+        }
+
+        /// <summary>
+        /// The program's SQL is written for SQL Server; the database is SQLite. Three-part table
+        /// names ([db].dbo.Tablo), "[Ad]=ifade" columns and "+" joining text are written the SQLite way.
+        /// </summary>
+        internal static string SqliteYazimi(string sql)
+        {
+            sql = Regex.Replace(sql, @"(\[[^\]]*\]|\w+)?\.?\bdbo\.", "");
+            sql = Regex.Replace(sql, @"\bSELECT\b(.*?)\bFROM\b", m => "SELECT" + Regex.Replace(m.Groups[1].Value, @"\[(\w+)\]\s*=\s*([^,]+)", "$2 AS [$1]") + "FROM", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            sql = Regex.Replace(sql, @"\+\s*'", "|| '");
+            return Regex.Replace(sql, @"'\s*\+", "' ||");
         }
 
         /// <summary>Carries a SqlCommand's text and parameters over to the program's database.</summary>

@@ -6,28 +6,28 @@ namespace Kutuphanem
     public static class stringislem
     {
         /// <summary>The last <paramref name="uzunluk"/> characters, or the whole text when it is shorter.</summary>
-        public static string Sagdan(string yazi, int uzunluk)
+        public static string Sagdan(this string yazi, int uzunluk)
         {
             yazi = yazi ?? "";
             return yazi.Length <= uzunluk ? yazi : yazi.Substring(yazi.Length - uzunluk);
         }
 
         /// <summary>The first <paramref name="uzunluk"/> characters, or the whole text when it is shorter.</summary>
-        public static string Soldan(string yazi, int uzunluk)
+        public static string Soldan(this string yazi, int uzunluk)
         {
             yazi = yazi ?? "";
             return yazi.Length <= uzunluk ? yazi : yazi.Substring(0, uzunluk);
         }
 
         /// <summary>The text before the first <paramref name="karakter"/> (all of it when absent).</summary>
-        public static string karekterekadar(string yazi, char karakter)
+        public static string karekterekadar(this string yazi, char karakter)
         {
             int yer = yazi.IndexOf(karakter);
             return yer < 0 ? yazi : yazi.Substring(0, yer);
         }
 
         /// <summary>The text after the first <paramref name="karakter"/> (all of it when absent).</summary>
-        public static string karakterdensonrası(string yazi, char karakter)
+        public static string karakterdensonrası(this string yazi, char karakter)
         {
             int yer = yazi.IndexOf(karakter);
             return yer < 0 ? yazi : yazi.Substring(yer + 1);

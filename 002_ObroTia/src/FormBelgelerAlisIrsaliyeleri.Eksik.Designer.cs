@@ -195,6 +195,7 @@ namespace ObroTia
             this.navBarControl1.Name = "navBarControl1";
             this.comboBoxEditTur.Location = new System.Drawing.Point(12, 620);
             this.comboBoxEditTur.Name = "comboBoxEditTur";
+            this.comboBoxEditTur.Properties.Items.AddRange(new object[] { "11-Alım İrsaliyesi", "13-Toptan Satış İade İrsaliyesi" });
             this.splitContainer1.Location = new System.Drawing.Point(222, 620);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer3.Location = new System.Drawing.Point(432, 620);
@@ -219,6 +220,7 @@ namespace ObroTia
             this.checkEditOnizleme.Name = "checkEditOnizleme";
             this.comboBoxEditDurumu.Location = new System.Drawing.Point(12, 710);
             this.comboBoxEditDurumu.Name = "comboBoxEditDurumu";
+            this.comboBoxEditDurumu.Properties.Items.AddRange(new object[] { "Tümü", "Faturalanmamış", "Faturalanmış" });
             this.popupContainerControl2.Location = new System.Drawing.Point(222, 710);
             this.popupContainerControl2.Name = "popupContainerControl2";
             this.checkEditTransferTasiyiciac.Location = new System.Drawing.Point(432, 710);

@@ -223,6 +223,7 @@ namespace ObroTia
             this.navBarControl1.Name = "navBarControl1";
             this.comboBoxEditTur.Location = new System.Drawing.Point(12, 620);
             this.comboBoxEditTur.Name = "comboBoxEditTur";
+            this.comboBoxEditTur.Properties.Items.AddRange(new object[] { "18-Toptan Satış İrsaliyesi", "16-Alım İade İrsaliyesi", "19-Veresiye Fişi" });
             this.splitContainer1.Location = new System.Drawing.Point(222, 620);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer3.Location = new System.Drawing.Point(432, 620);
@@ -295,6 +296,7 @@ namespace ObroTia
             this.labelControlZamanKontrol.Name = "labelControlZamanKontrol";
             this.comboBoxEditDurumu.Location = new System.Drawing.Point(12, 890);
             this.comboBoxEditDurumu.Name = "comboBoxEditDurumu";
+            this.comboBoxEditDurumu.Properties.Items.AddRange(new object[] { "Tümü", "Faturalanmamış", "Faturalanmış" });
             this.checkEditTransferTasiyiciac.Location = new System.Drawing.Point(222, 890);
             this.checkEditTransferTasiyiciac.Name = "checkEditTransferTasiyiciac";
             this.gridControlListe.Location = new System.Drawing.Point(12, 920);

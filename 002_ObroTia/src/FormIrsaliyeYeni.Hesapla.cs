@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -116,7 +117,7 @@ namespace ObroTia
                     try { BirimFiyat = Convert.ToDouble(gridViewKalemler.GetRowCellValue(satirindex, "BrmFiyati").ToString()); } catch { }
                     // Document types 8, 7, 9 and 3 follow the sales-documents VAT-inclusive
                     // setting. All other types follow the purchase setting.
-                    if (gelenbelgeturu == 8 || gelenbelgeturu == 7 || gelenbelgeturu == 9 || gelenbelgeturu == 3)
+                    if (gelenbelgeturu == 18 || gelenbelgeturu == 17 || gelenbelgeturu == 19 || gelenbelgeturu == 13)
                     {
                         if (FormMenu.SatisBelgelerindeFiyatKdvDahil)
                         {
@@ -231,7 +232,7 @@ namespace ObroTia
                     {
                         try
                         {
-                            if (gelenbelgeturu >= 5)
+                            if (gelenbelgeturu >= 15)
                             {
                                 if (FormMenu.AktifSirket.SatisFaturalariKurTipi == 0)
                                 {
@@ -319,7 +320,7 @@ namespace ObroTia
                     // infinity or NaN instead of keeping 0.
                     try { BirimFiyat = brut / miktar; } catch { }
                     
-                    if (gelenbelgeturu == 8 || gelenbelgeturu == 7 || gelenbelgeturu == 9 || gelenbelgeturu == 3)
+                    if (gelenbelgeturu == 18 || gelenbelgeturu == 17 || gelenbelgeturu == 19 || gelenbelgeturu == 13)
                     {
                         if (FormMenu.SatisBelgelerindeFiyatKdvDahil)
                         {
@@ -427,7 +428,7 @@ namespace ObroTia
                     {
                         try
                         {
-                            if (gelenbelgeturu >= 5)
+                            if (gelenbelgeturu >= 15)
                             {
                                 if (FormMenu.AktifSirket.SatisFaturalariKurTipi == 0)
                                 {
@@ -536,7 +537,7 @@ namespace ObroTia
                     // then that gross divided by quantity.
                     brutTutar = netTutar;
                     try { BirimFiyat = brutTutar / miktar; } catch { }
-                    if (gelenbelgeturu == 8 || gelenbelgeturu == 7 || gelenbelgeturu == 9 || gelenbelgeturu == 3)
+                    if (gelenbelgeturu == 18 || gelenbelgeturu == 17 || gelenbelgeturu == 19 || gelenbelgeturu == 13)
                     {
                         if (FormMenu.SatisBelgelerindeFiyatKdvDahil)
                         {
@@ -614,7 +615,7 @@ namespace ObroTia
                     {
                         try
                         {
-                            if (gelenbelgeturu >= 5)
+                            if (gelenbelgeturu >= 15)
                             {
                                 if (FormMenu.AktifSirket.SatisFaturalariKurTipi == 0)
                                 {
@@ -708,7 +709,7 @@ namespace ObroTia
                     {
                         try
                         {
-                            if (gelenbelgeturu >= 5)
+                            if (gelenbelgeturu >= 15)
                             {
                                 if (FormMenu.AktifSirket.SatisFaturalariKurTipi == 0)
                                 {
@@ -752,7 +753,7 @@ namespace ObroTia
                     // zero, it was first looked up as in the other modes.
                     try { BirimFiyat = dovizviBrmFyt * (double)dovizKuru; } catch { BirimFiyat = 0; }
                     
-                    if (gelenbelgeturu == 8 || gelenbelgeturu == 7 || gelenbelgeturu == 9 || gelenbelgeturu == 3)
+                    if (gelenbelgeturu == 18 || gelenbelgeturu == 17 || gelenbelgeturu == 19 || gelenbelgeturu == 13)
                     {
                         if (FormMenu.SatisBelgelerindeFiyatKdvDahil)
                         {
@@ -852,7 +853,7 @@ namespace ObroTia
 
 
                     try { BirimFiyat = kur * (double)dovizKuru; } catch { BirimFiyat = 0; }
-                    if (gelenbelgeturu == 8 || gelenbelgeturu == 7 || gelenbelgeturu == 9 || gelenbelgeturu == 3)
+                    if (gelenbelgeturu == 18 || gelenbelgeturu == 17 || gelenbelgeturu == 19 || gelenbelgeturu == 13)
                     {
                         if (FormMenu.SatisBelgelerindeFiyatKdvDahil)
                         {
@@ -1236,44 +1237,6 @@ namespace ObroTia
                             ortvadehesap += (decimal)(dateTime - this.dateTimePickerTarih.DateTime.Date).TotalDays * num6;
                         }
                     }
-                    int num11 = 1;
-                    // Labels are reset here. The base and amount boxes are written only for slots
-                    // that get a rate.
-                    this.labelControlKdv1.Text = "";
-                    this.labelControlKdv2.Text = "";
-                    this.labelControlKdv3.Text = "";
-                    this.labelControlKdv4.Text = "";
-                    // Groups are shown in ascending rate order, and only the first four fit the
-                    // four slots. Any group past the fourth is summed but not shown.
-                    source = source.OrderBy<FormBelgeYeni.KdvMatrah, decimal>((Func<FormBelgeYeni.KdvMatrah, decimal>)(o => o.KdvOran)).ToList<FormBelgeYeni.KdvMatrah>();
-                    foreach (FormBelgeYeni.KdvMatrah kdvMatrah in source)
-                    {
-                        if (num11 == 1)
-                        {
-                            this.labelControlKdv1.Text = "Kdv " + kdvMatrah.KdvOran.ToString("N0");
-                            this.textEditMatrah1.Text = kdvMatrah.KdvMatrahi.ToString("N2");
-                            this.textEditMatrahKdv1.Text = kdvMatrah.KdvTutar.ToString("N2");
-                        }
-                        if (num11 == 2)
-                        {
-                            this.labelControlKdv2.Text = "Kdv " + kdvMatrah.KdvOran.ToString("N0");
-                            this.textEditMatrah2.Text = kdvMatrah.KdvMatrahi.ToString("N2");
-                            this.textEditMatrahKdv2.Text = kdvMatrah.KdvTutar.ToString("N2");
-                        }
-                        if (num11 == 3)
-                        {
-                            this.labelControlKdv3.Text = "Kdv " + kdvMatrah.KdvOran.ToString("N0");
-                            this.textEditMatrah3.Text = kdvMatrah.KdvMatrahi.ToString("N2");
-                            this.textEditMatrahKdv3.Text = kdvMatrah.KdvTutar.ToString("N2");
-                        }
-                        if (num11 == 4)
-                        {
-                            this.labelControlKdv4.Text = "Kdv " + kdvMatrah.KdvOran.ToString("N0");
-                            this.textEditMatrah4.Text = kdvMatrah.KdvMatrahi.ToString("N2");
-                            this.textEditMatrahKdv4.Text = kdvMatrah.KdvTutar.ToString("N2");
-                        }
-                        ++num11;
-                    }
                 }
             }));
             try
@@ -1282,85 +1245,6 @@ namespace ObroTia
                 // dropped. A failing block leaves its outputs as they were, and the blocks that
                 // follow still run.
                 Invoke(emptyDelegate1);
-            }
-            catch
-            {
-            }
-            EmptyDelegate emptyDelegate2 = new EmptyDelegate((EmptyDelegate)(() =>
-            {
-                decimal num = 0M;
-                try
-                {
-                    num = Convert.ToDecimal(this.textEditYuvarlama.Text);
-                }
-                catch
-                {
-                }
-                // Rounding is applied only when the result stays above zero. Otherwise genel keeps
-                // its unrounded value.
-                if (!(genel + num > 0M))
-                    return;
-                genel += num;
-            }));
-            try
-            {
-                // This order is required. Rounding goes in before commission comes off, and both
-                // happen before the average due date divides by genel.
-                Invoke(emptyDelegate2);
-            }
-            catch
-            {
-            }
-            EmptyDelegate emptyDelegate3 = new EmptyDelegate((EmptyDelegate)(() =>
-            {
-                decimal num1 = 0.0M;
-                try
-                {
-                    num1 = Convert.ToDecimal(this.textEditKomisyonOrani.Text);
-                }
-                catch
-                {
-                }
-                decimal num2 = 0.0M;
-                try
-                {
-                    // Commission is a percentage of net, and its VAT is a percentage of the
-                    // commission. Both come off genel. With net 1000, a rate of 5 and a VAT rate
-                    // of 20, that is 50 + 10 = 60 off.
-                    num2 = net / 100.0M * num1;
-                }
-                catch
-                {
-                }
-                this.textEditKomisyonTutari.Text = num2.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
-                decimal num3 = 0.0M;
-                try
-                {
-                    num3 = Convert.ToDecimal(this.textEditKomisyonKdvOrani.Text);
-                }
-                catch
-                {
-                }
-                decimal result = 0.0M;
-                try
-                {
-                    result = num2 / 100.0M * num3;
-                }
-                catch
-                {
-                }
-                this.textEditKomisyonKdvTutari.Text = result.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
-                try
-                {
-                    genel = genel - num2 - result;
-                }
-                catch
-                {
-                }
-            }));
-            try
-            {
-                Invoke(emptyDelegate3);
             }
             catch
             {
@@ -1387,10 +1271,6 @@ namespace ObroTia
                 this.textEditNetTutar.Text = net.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
                 this.textEditKdvTutar.Text = kdv.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
                 this.textEditTevfikat.Text = tevfikat.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
-                this.textEditDigerVergiler.Text = Ekvergi.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
-                this.textEditDigerVergilerStopaj.Text = Stopaj.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
-                this.textEditNavlunTutari.Text = DovizliNavlunTutari.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
-                this.textEditSigortaTutari.Text = DovizliSigortaTutari.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
                 this.textEditGenelTutar.Text = genel.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
 
                 this.textEditMaliyetNet.Text = maliyet.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
@@ -1501,7 +1381,7 @@ namespace ObroTia
 						{
 							try
 							{
-								if (gelenbelgeturu >= 2)
+								if (gelenbelgeturu >= 15)
 								{
 									if (FormMenu.AktifSirket.SatisFaturalariKurTipi == 0)
 									{
@@ -1612,7 +1492,7 @@ namespace ObroTia
 						{
 							try
 							{
-								if (gelenbelgeturu >= 2)
+								if (gelenbelgeturu >= 15)
 								{
 									if (FormMenu.AktifSirket.SatisFaturalariKurTipi == 0)
 									{
@@ -1842,7 +1722,7 @@ namespace ObroTia
             SortedList Brms = new SortedList();
             try
             {
-                FormBelgeYeni.EmptyDelegate emptyDelegate1 = (FormBelgeYeni.EmptyDelegate)(() =>
+                EmptyDelegate emptyDelegate1 = (EmptyDelegate)(() =>
                 {
                     for (int index = 0; index <= this.gridViewKalemler.DataRowCount; ++index)
                     {
@@ -1977,7 +1857,7 @@ namespace ObroTia
             catch
             {
             }
-            FormBelgeYeni.EmptyDelegate emptyDelegate2 = new FormBelgeYeni.EmptyDelegate((FormBelgeYeni.EmptyDelegate)(() =>
+            EmptyDelegate emptyDelegate2 = new EmptyDelegate((EmptyDelegate)(() =>
             {
                 this.textEditnetkg.Text = Topnetkg.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
                 this.textEditBrutkg.Text = Topbrutkg.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());

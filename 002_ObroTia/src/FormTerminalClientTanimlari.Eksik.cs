@@ -9,7 +9,7 @@ namespace ObroTia
         /// Loads the registered terminals, and shows how many the licence allows against how many
         /// are defined.
         /// </summary>
-        void listele()
+        public void listele()
         {
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {

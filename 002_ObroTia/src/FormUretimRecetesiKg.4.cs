@@ -668,7 +668,7 @@ namespace ObroTia
             if (e.Column.FieldName == "Kodu")
             {
 
-                satirguncelle(e.RowHandle, 1);
+                satirguncelle(e.RowHandle, 1, 0);
 
             }
 

@@ -56,8 +56,9 @@ namespace ObroTia
                 Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 DateTime bas = ReportGelenTarihbas.Date;
                 DateTime bit = ReportGelenTarihbit.Date.AddDays(1).AddSeconds(-1);
+                var hareketler = GizliBelgeSuz(erp.CariHareketleri);
                 var sorgu = from c in SecilenCariler(erp)
-                            from h in GizliBelgeSuz(erp.CariHareketleri).Where(h => h.CariId == c.CariId && h.Tarih <= bit)
+                            from h in hareketler.Where(h => h.CariId == c.CariId && h.Tarih <= bit)
                             orderby c.Kodu, h.Tarih, h.ID
                             select new { CariKodu = c.Kodu, CariAdi = c.Adi, c.Adres, c.Il, c.Ilce, h.Tarih, h.Vade, h.No, h.BelgeNo, h.Turu, h.Aciklama, h.Borc, h.Alacak, h.DovizTuru, h.DovizTutar, Bakiye = 0m };
                 var liste = sorgu.ToList();
@@ -88,8 +89,9 @@ namespace ObroTia
             {
                 Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 DateTime sontarih = ReportGelenSonTarih.Date.AddDays(1).AddSeconds(-1);
+                var tumHareketler = GizliBelgeSuz(erp.CariHareketleri);
                 var sorgu = from c in SecilenCariler(erp)
-                            let hareketler = GizliBelgeSuz(erp.CariHareketleri).Where(h => h.CariId == c.CariId && h.Tarih <= sontarih)
+                            let hareketler = tumHareketler.Where(h => h.CariId == c.CariId && h.Tarih <= sontarih)
                             orderby c.Kodu
                             select new { c.CariId, c.Kodu, c.Adi, c.Adres, c.Il, c.Ilce, c.VergiDaire, c.VergiNo, c.TckNo, MutabakatTarihi = ReportGelenSonTarih, Borc = hareketler.Sum(h => h.Borc) ?? 0, Alacak = hareketler.Sum(h => h.Alacak) ?? 0 };
                 var liste = sorgu.ToList().Select(k => new { k.CariId, k.Kodu, k.Adi, k.Adres, k.Il, k.Ilce, k.VergiDaire, k.VergiNo, k.TckNo, k.MutabakatTarihi, k.Borc, k.Alacak, Bakiye = k.Borc - k.Alacak, BakiyeDurumu = k.Borc - k.Alacak >= 0 ? "B" : "A" });
@@ -112,8 +114,9 @@ namespace ObroTia
                 DateTime bit = ReportGelenTarihbit.Date.AddDays(1).AddSeconds(-1);
                 int fatura = (int)HareketModul_tur.hfatura;
                 // Ba: carinin kestiği (alış) faturalar, Bs: cariye kesilen (satış) faturalar; belge sayısı ve tutarıyla.
+                var tumHareketler = GizliBelgeSuz(erp.CariHareketleri);
                 var sorgu = from c in SecilenCariler(erp)
-                            let faturalar = GizliBelgeSuz(erp.CariHareketleri).Where(h => h.CariId == c.CariId && h.HareketModul == fatura && h.Tarih >= bas && h.Tarih <= bit)
+                            let faturalar = tumHareketler.Where(h => h.CariId == c.CariId && h.HareketModul == fatura && h.Tarih >= bas && h.Tarih <= bit)
                             orderby c.Kodu
                             select new
                             {
@@ -340,8 +343,9 @@ namespace ObroTia
             try
             {
                 Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                var hareketler = DonemMuhasebeHareketleri(erp);
                 var sorgu = from h in SecilenMuhasebeHesaplari(erp)
-                            from d in DonemMuhasebeHareketleri(erp).Where(d => d.HesapId == h.Id)
+                            from d in hareketler.Where(d => d.HesapId == h.Id)
                             from f in erp.MuhasebeFisleri.Where(f => f.Id == d.FisId).DefaultIfEmpty()
                             orderby h.Kod, d.Tarih, d.Id
                             select new { HesapKodu = h.Kod, HesapAdi = h.Adi, d.Tarih, f.YevmiyeNo, FisNo = f.No, f.BelgeNo, d.Aciklama, d.Borc, d.Alacak, Bakiye = 0m };

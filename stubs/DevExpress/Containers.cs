@@ -91,6 +91,7 @@ namespace DevExpress.XtraEditors
 
     public partial class SplitGroupPanel : Panel, ISupportInitialize
     {
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }

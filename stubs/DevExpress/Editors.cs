@@ -48,8 +48,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class BaseEdit : BaseControl
+    public partial class BaseEdit : BaseControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly RepositoryItem properties;
         protected readonly Control Inner;
         object editValue;
@@ -562,15 +564,44 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() { return Description ?? base.ToString(); }
     }
 
-    public partial class CheckedListBoxItem
+    public partial class ListBoxItem
+    {
+        public ListBoxItem() { }
+        public ListBoxItem(object value) { Value = value; }
+        public object Value { get; set; }
+        public override string ToString() { return Convert.ToString(Value); }
+    }
+
+    public partial class ImageListBoxItem : ListBoxItem
+    {
+        public ImageListBoxItem() { }
+        public ImageListBoxItem(object value) : base(value) { }
+        public ImageListBoxItem(object value, string description) : base(value) { Description = description; }
+        public ImageListBoxItem(object value, string description, object imageOptions, object tag) : base(value) { Description = description; Tag = tag; }
+        public string Description { get; set; }
+        public object Tag { get; set; }
+        public override string ToString() { return Description ?? base.ToString(); }
+    }
+
+    public partial class ListBoxItemCollection : CollectionBase
+    {
+        public object this[int index] { get { return List[index]; } set { List[index] = value; } }
+        public int Add(object item) { return List.Add(item); }
+        public void AddRange(object[] items) { foreach (var i in items) List.Add(i); }
+        public void Insert(int index, object item) { List.Insert(index, item); }
+        public void Remove(object item) { List.Remove(item); }
+        public bool Contains(object item) { return List.Contains(item); }
+        public int IndexOf(object item) { return List.IndexOf(item); }
+    }
+
+    public partial class CheckedListBoxItem : ListBoxItem
     {
         public CheckedListBoxItem() { }
-        public CheckedListBoxItem(object value) { Value = value; }
+        public CheckedListBoxItem(object value) : base(value) { }
         public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
         public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
         public CheckedListBoxItem(object value, string description, CheckState checkState) { Value = value; Description = description; CheckState = checkState; }
         public CheckedListBoxItem(object value, string description, CheckState checkState, bool enabled) { Value = value; Description = description; CheckState = checkState; Enabled = enabled; }
-        public object Value { get; set; }
         public string Description { get; set; }
         public CheckState CheckState { get; set; }
         public bool Enabled { get; set; } = true;
@@ -595,6 +626,14 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnRemoveComplete(int index, object value) { Owner?.Changed(); }
         protected override void OnClearComplete() { Owner?.Changed(); }
         protected override void OnSetComplete(int index, object oldValue, object newValue) { Owner?.Changed(); }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public partial class ItemsObject : ListBoxItemCollection
+    {
+        public void Add(object value, string description, CheckState checkState, bool enabled) { Add(new CheckedListBoxItem(value, description, checkState, enabled)); }
     }
 }
 

@@ -24,8 +24,10 @@ namespace DevExpress.DashboardWin
     public partial class DashboardToolbarItemClickEventArgs : global::System.EventArgs
     {
     }
-    public partial class DashboardViewer : global::System.Windows.Forms.Control
+    public partial class DashboardViewer : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DashboardViewer() { }
         public event global::DevExpress.DashboardCommon.CustomParametersEventHandler CustomParameters;
         public event global::DevExpress.DashboardCommon.DashboardConfigureDataConnectionEventHandler ConfigureDataConnection;

@@ -25,8 +25,10 @@ namespace DevExpress.Utils
     {
       public static void RegisterTrustedClass(object a0) { }
     }
-    public partial class DPIAwareImageCollection
+    public partial class DPIAwareImageCollection : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DPIAwareImageCollection() { }
         global::DevExpress.Utils.DPIAwareImageCollectionStreamer _Stream;
         public global::DevExpress.Utils.DPIAwareImageCollectionStreamer Stream { get { return _Stream ?? (_Stream = new global::DevExpress.Utils.DPIAwareImageCollectionStreamer()); } set { _Stream = value; } }
@@ -44,8 +46,10 @@ namespace DevExpress.Utils
     {
     }
     public delegate void HyperlinkClickEventHandler(object a0, global::DevExpress.Utils.HyperlinkClickEventArgs a1);
-    public partial class ImageCollection
+    public partial class ImageCollection : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ImageCollection() { }
         global::DevExpress.Utils.ImagesObject _Images;
         public global::DevExpress.Utils.ImagesObject Images { get { return _Images ?? (_Images = new global::DevExpress.Utils.ImagesObject()); } set { _Images = value; } }
@@ -106,8 +110,10 @@ namespace DevExpress.Utils
     public partial class SerializableAppearanceObject
     {
     }
-    public partial class SvgImageCollection : global::System.Collections.Generic.List<object>
+    public partial class SvgImageCollection : global::System.Collections.Generic.List<object>, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public SvgImageCollection() { }
       public void Add(string a0, object a1) { }
         public global::System.Drawing.Size ImageSize { get; set; }
@@ -124,6 +130,9 @@ namespace DevExpress.Utils
         public ToolTipController() { }
       public void SetToolTip(object a0, string a1) { }
         public ToolTipController(global::System.ComponentModel.IContainer a0) { }
+      public void HideHint() { }
+      public void ShowHint(string a0) { }
+      public void ShowHint(object a0, global::System.Drawing.Point a1) { }
     }
     public partial class WaitingAnimatorTypeObject
     {
@@ -137,8 +146,10 @@ namespace DevExpress.Utils.About
 }
 namespace DevExpress.Utils.Behaviors
 {
-    public partial class BehaviorManager
+    public partial class BehaviorManager : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public BehaviorManager() { }
         public BehaviorManager(global::System.ComponentModel.IContainer a0) { }
     }
@@ -215,7 +226,8 @@ namespace DevExpress.Utils.Html
     }
     public partial class Internal
     {
-        public static global::DevExpress.Utils.Html.CssVisibilityObject CssVisibility { get; set; }
+        static global::DevExpress.Utils.Html.CssVisibilityObject _CssVisibility;
+        public static global::DevExpress.Utils.Html.CssVisibilityObject CssVisibility { get { return _CssVisibility ?? (_CssVisibility = new global::DevExpress.Utils.Html.CssVisibilityObject()); } set { _CssVisibility = value; } }
     }
     public partial class StyleObject
     {

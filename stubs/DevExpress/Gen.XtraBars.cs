@@ -65,7 +65,6 @@ namespace DevExpress.XtraBars
     }
     public partial class LinkPersistInfo
     {
-        public LinkPersistInfo() { }
     }
     public partial class NormalObject
     {
@@ -83,8 +82,10 @@ namespace DevExpress.XtraBars
     {
         public bool UseForeColor { get; set; }
     }
-    public partial class PopupControlContainer : global::System.Windows.Forms.Control
+    public partial class PopupControlContainer : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public PopupControlContainer() { }
         global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager _Manager;
         public global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager Manager { get { return _Manager ?? (_Manager = new global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager()); } set { _Manager = value; } }
@@ -136,9 +137,18 @@ namespace DevExpress.XtraBars.Docking
     public partial class ControlsObject : global::System.Collections.Generic.List<object>
     {
     }
-    public enum DockingStyle { Right, Bottom, Fill, Float, Left, Top }
-    public partial class DockManager
+    public partial class CustomHeaderButton
     {
+    }
+    public partial class CustomHeaderButtonsObject
+    {
+      public void AddRange(global::DevExpress.XtraEditors.ButtonPanel.IBaseButton[] a0) { }
+    }
+    public enum DockingStyle { Right, Bottom, Fill, Float, Left, Top }
+    public partial class DockManager : global::System.ComponentModel.ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DockManager() { }
       public void SaveLayoutToStream(global::System.IO.MemoryStream a0) { }
       public void RestoreLayoutFromStream(global::System.IO.MemoryStream a0) { }
@@ -152,7 +162,8 @@ namespace DevExpress.XtraBars.Docking
     public partial class DockPanel : global::System.Windows.Forms.Control
     {
       public void Close() { }
-        public global::DevExpress.XtraBars.Docking.ControlContainerObject ControlContainer { get; set; }
+        global::DevExpress.XtraBars.Docking.ControlContainerObject _ControlContainer;
+        public global::DevExpress.XtraBars.Docking.ControlContainerObject ControlContainer { get { return _ControlContainer ?? (_ControlContainer = new global::DevExpress.XtraBars.Docking.ControlContainerObject()); } set { _ControlContainer = value; } }
         public global::System.Drawing.Size OriginalSize { get; set; }
         global::DevExpress.XtraBars.Docking.OptionsSettings _Options;
         public global::DevExpress.XtraBars.Docking.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraBars.Docking.OptionsSettings()); } set { _Options = value; } }
@@ -169,6 +180,8 @@ namespace DevExpress.XtraBars.Docking
         global::DevExpress.XtraBars.Docking.ImageOptionsObject _ImageOptions;
         public global::DevExpress.XtraBars.Docking.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraBars.Docking.ImageOptionsObject()); } set { _ImageOptions = value; } }
         public event global::DevExpress.XtraBars.Docking2010.ButtonEventHandler CustomButtonClick;
+        global::DevExpress.XtraBars.Docking.CustomHeaderButtonsObject _CustomHeaderButtons;
+        public global::DevExpress.XtraBars.Docking.CustomHeaderButtonsObject CustomHeaderButtons { get { return _CustomHeaderButtons ?? (_CustomHeaderButtons = new global::DevExpress.XtraBars.Docking.CustomHeaderButtonsObject()); } set { _CustomHeaderButtons = value; } }
     }
     public partial class ImageOptionsObject
     {
@@ -207,8 +220,10 @@ namespace DevExpress.XtraBars.Docking2010
         public global::DevExpress.XtraBars.Docking2010.PropertiesObject Properties { get { return _Properties ?? (_Properties = new global::DevExpress.XtraBars.Docking2010.PropertiesObject()); } set { _Properties = value; } }
     }
     public enum ButtonStyle { PushButton }
-    public partial class DocumentManager
+    public partial class DocumentManager : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DocumentManager() { }
         global::DevExpress.XtraBars.Docking2010.ViewCollectionObject _ViewCollection;
         public global::DevExpress.XtraBars.Docking2010.ViewCollectionObject ViewCollection { get { return _ViewCollection ?? (_ViewCollection = new global::DevExpress.XtraBars.Docking2010.ViewCollectionObject()); } set { _ViewCollection = value; } }
@@ -259,8 +274,10 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
     {
         public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentGroup Element { get; set; }
     }
-    public partial class Document : global::DevExpress.XtraBars.Docking2010.Views.BaseDocument
+    public partial class Document : global::DevExpress.XtraBars.Docking2010.Views.BaseDocument, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Document() { }
         global::DevExpress.XtraBars.Docking2010.Views.Tabbed.PropertiesObject _Properties;
         public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.PropertiesObject Properties { get { return _Properties ?? (_Properties = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.PropertiesObject()); } set { _Properties = value; } }
@@ -270,8 +287,10 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public string Caption { get; set; }
         public Document(global::System.ComponentModel.IContainer a0) { }
     }
-    public partial class DocumentGroup
+    public partial class DocumentGroup : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DocumentGroup() { }
         global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ItemsObject _Items;
         public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ItemsObject()); } set { _Items = value; } }
@@ -300,8 +319,10 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         global::DevExpress.XtraBars.Docking2010.Views.Tabbed.NodesObject _Nodes;
         public global::DevExpress.XtraBars.Docking2010.Views.Tabbed.NodesObject Nodes { get { return _Nodes ?? (_Nodes = new global::DevExpress.XtraBars.Docking2010.Views.Tabbed.NodesObject()); } set { _Nodes = value; } }
     }
-    public partial class TabbedView : global::DevExpress.XtraBars.Docking2010.Views.BaseView
+    public partial class TabbedView : global::DevExpress.XtraBars.Docking2010.Views.BaseView, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public TabbedView() { }
         public object ActiveDocument { get; set; }
         global::DevExpress.XtraBars.Docking2010.Views.Tabbed.ControllerObject _Controller;
@@ -438,8 +459,10 @@ namespace DevExpress.XtraBars.Ribbon
     public partial class BackstageViewClientControl : global::System.Windows.Forms.Control
     {
     }
-    public partial class BackstageViewControl : global::System.Windows.Forms.Control
+    public partial class BackstageViewControl : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public event global::DevExpress.XtraBars.Ribbon.BackstageViewItemEventHandler SelectedTabChanged;
         public bool VisibleInDesignTime { get; set; }
         public int SelectedTabIndex { get; set; }
@@ -497,8 +520,10 @@ namespace DevExpress.XtraBars.ToastNotifications
     {
         public object NotificationID { get; set; }
     }
-    public partial class ToastNotificationsManager
+    public partial class ToastNotificationsManager : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ToastNotificationsManager() { }
       public void ShowNotification(string a0) { }
         global::DevExpress.XtraBars.ToastNotifications.NotificationsObject _Notifications;

@@ -41,7 +41,7 @@ namespace DevExpress.XtraCharts
         public global::DevExpress.Utils.DefaultBoolean Visibility { get; set; }
     }
     public enum ChartAnimationMode { OnDataChanged }
-    public partial class ChartControl : global::DevExpress.XtraEditors.SimpleButton, global::DevExpress.XtraPrinting.IBasePrintable
+    public partial class ChartControl : global::DevExpress.XtraEditors.SimpleButton, global::DevExpress.XtraPrinting.IBasePrintable, global::System.ComponentModel.ISupportInitialize
     {
         global::DevExpress.XtraCharts.TitlesObject _Titles;
         public global::DevExpress.XtraCharts.TitlesObject Titles { get { return _Titles ?? (_Titles = new global::DevExpress.XtraCharts.TitlesObject()); } set { _Titles = value; } }
@@ -65,6 +65,9 @@ namespace DevExpress.XtraCharts
         public global::DevExpress.Utils.DefaultBoolean ToolTipEnabled { get; set; }
         public global::DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public int PaletteBaseColorNumber { get; set; }
+        public string SeriesDataMember { get; set; }
+        public global::DevExpress.XtraPivotGrid.PivotGridControl DataSource { get; set; }
+        public event global::DevExpress.XtraCharts.HotTrackEventHandler ObjectHotTracked;
     }
     public partial class ChartTitle : global::System.Windows.Forms.Control
     {
@@ -86,12 +89,16 @@ namespace DevExpress.XtraCharts
         public bool RuntimeZooming { get; set; }
         public bool RuntimeRotation { get; set; }
     }
-    public partial class Doughnut3DSeriesLabel : global::DevExpress.XtraCharts.PieSeriesLabel
+    public partial class Doughnut3DSeriesLabel : global::DevExpress.XtraCharts.PieSeriesLabel, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public global::System.Drawing.Font Font { get; set; }
     }
-    public partial class Doughnut3DSeriesView : global::DevExpress.XtraCharts.SeriesViewBase
+    public partial class Doughnut3DSeriesView : global::DevExpress.XtraCharts.SeriesViewBase, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public int HoleRadiusPercent { get; set; }
     }
     public partial class GridLinesObject
@@ -110,6 +117,7 @@ namespace DevExpress.XtraCharts
         public object Object { get; set; }
         public object AdditionalObject { get; set; }
     }
+    public delegate void HotTrackEventHandler(object a0, global::DevExpress.XtraCharts.HotTrackEventArgs a1);
     public partial class LabelObject
     {
         public global::DevExpress.Utils.DefaultBoolean EnableAntialiasing { get; set; }
@@ -138,8 +146,14 @@ namespace DevExpress.XtraCharts
         public global::DevExpress.XtraCharts.LegendAlignmentVertical AlignmentVertical { get; set; }
         public global::System.Drawing.Font Font { get; set; }
     }
-    public partial class LineSeriesView : global::DevExpress.XtraCharts.SeriesViewBase
+    public partial class LegendPointOptionsObject
     {
+        public global::DevExpress.XtraCharts.PointView PointView { get; set; }
+    }
+    public partial class LineSeriesView : global::DevExpress.XtraCharts.SeriesViewBase, global::System.ComponentModel.ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
     public partial class MarginsObject
     {
@@ -148,8 +162,10 @@ namespace DevExpress.XtraCharts
         public int Bottom { get; set; }
         public int Top { get; set; }
     }
-    public partial class OverlappedRangeBarSeriesView : global::DevExpress.XtraCharts.SeriesViewBase
+    public partial class OverlappedRangeBarSeriesView : global::DevExpress.XtraCharts.SeriesViewBase, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
     public partial class PaddingObject
     {
@@ -158,8 +174,10 @@ namespace DevExpress.XtraCharts
         public int Bottom { get; set; }
         public int Top { get; set; }
     }
-    public partial class PieSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase
+    public partial class PieSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string TextPattern { get; set; }
         public global::DevExpress.XtraCharts.PieSeriesLabelPosition Position { get; set; }
         public global::DevExpress.Utils.DefaultBoolean LineVisibility { get; set; }
@@ -169,11 +187,15 @@ namespace DevExpress.XtraCharts
         public global::DevExpress.XtraCharts.BorderObject Border { get { return _Border ?? (_Border = new global::DevExpress.XtraCharts.BorderObject()); } set { _Border = value; } }
     }
     public enum PieSeriesLabelPosition { Inside }
-    public partial class PieSeriesView : global::DevExpress.XtraCharts.SeriesViewBase
+    public partial class PieSeriesView : global::DevExpress.XtraCharts.SeriesViewBase, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
-    public partial class PointSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase
+    public partial class PointSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public global::DevExpress.Utils.DefaultBoolean LineVisibility { get; set; }
         public string TextPattern { get; set; }
         public global::DevExpress.XtraCharts.ResolveOverlappingMode ResolveOverlappingMode { get; set; }
@@ -186,8 +208,10 @@ namespace DevExpress.XtraCharts
     {
         public bool AutoGrid { get; set; }
     }
-    public partial class RangeBarSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase
+    public partial class RangeBarSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string TextPattern { get; set; }
     }
     public enum ResolveOverlappingMode { HideOverlapped }
@@ -196,8 +220,10 @@ namespace DevExpress.XtraCharts
     {
         public bool YAxisScrollBarVisible { get; set; }
     }
-    public partial class Series
+    public partial class Series : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Series() { }
         global::DevExpress.XtraCharts.SeriesViewBase _View;
         public global::DevExpress.XtraCharts.SeriesViewBase View { get { return _View ?? (_View = new global::DevExpress.XtraCharts.SeriesViewBase()); } set { _View = value; } }
@@ -243,12 +269,19 @@ namespace DevExpress.XtraCharts
         global::DevExpress.XtraCharts.SeriesViewBase _View;
         public global::DevExpress.XtraCharts.SeriesViewBase View { get { return _View ?? (_View = new global::DevExpress.XtraCharts.SeriesViewBase()); } set { _View = value; } }
       public void ChangeView(global::DevExpress.XtraCharts.ViewType a0) { }
+        global::DevExpress.XtraCharts.LegendPointOptionsObject _LegendPointOptions;
+        public global::DevExpress.XtraCharts.LegendPointOptionsObject LegendPointOptions { get { return _LegendPointOptions ?? (_LegendPointOptions = new global::DevExpress.XtraCharts.LegendPointOptionsObject()); } set { _LegendPointOptions = value; } }
+        global::DevExpress.XtraCharts.ValueDataMembersObject _ValueDataMembers;
+        public global::DevExpress.XtraCharts.ValueDataMembersObject ValueDataMembers { get { return _ValueDataMembers ?? (_ValueDataMembers = new global::DevExpress.XtraCharts.ValueDataMembersObject()); } set { _ValueDataMembers = value; } }
+        public string ArgumentDataMember { get; set; }
     }
     public partial class SeriesViewBase
     {
     }
-    public partial class SideBySideBarSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase
+    public partial class SideBySideBarSeriesLabel : global::DevExpress.XtraCharts.SeriesLabelBase, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public global::DevExpress.Utils.DefaultBoolean LineVisibility { get; set; }
         public string TextPattern { get; set; }
         public global::DevExpress.XtraCharts.BarSeriesLabelPosition Position { get; set; }
@@ -264,8 +297,10 @@ namespace DevExpress.XtraCharts
     {
         public bool ColorEach { get; set; }
     }
-    public partial class SimpleDiagram3D : global::DevExpress.XtraCharts.Diagram
+    public partial class SimpleDiagram3D : global::DevExpress.XtraCharts.Diagram, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool RuntimeZooming { get; set; }
         public bool RuntimeRotation { get; set; }
         public string RotationMatrixSerializable { get; set; }
@@ -286,7 +321,7 @@ namespace DevExpress.XtraCharts
     public partial class ValueDataMembersObject : global::System.Collections.Generic.List<string>
     {
     }
-    public enum ViewType { RangeBar, Bar }
+    public enum ViewType { RangeBar, Bar, Doughnut, Pie, Area, Line }
     public partial class VisualRangeObject
     {
         public string MinValueSerializable { get; set; }
@@ -300,8 +335,10 @@ namespace DevExpress.XtraCharts
         public bool AlwaysShowZeroLevel { get; set; }
         public object MaxValue { get; set; }
     }
-    public partial class XYDiagram : global::DevExpress.XtraCharts.Diagram
+    public partial class XYDiagram : global::DevExpress.XtraCharts.Diagram, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool EnableAxisYZooming { get; set; }
         public bool EnableAxisYScrolling { get; set; }
         public bool EnableAxisXZooming { get; set; }

@@ -4,8 +4,10 @@ namespace DevExpress.XtraDialogs
     public partial class ExtensionsObject : global::System.Collections.Generic.List<object>
     {
     }
-    public partial class FileExplorerAssistant
+    public partial class FileExplorerAssistant : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public FileExplorerAssistant() { }
         global::DevExpress.XtraDialogs.NavigationBindingsObject _NavigationBindings;
         public global::DevExpress.XtraDialogs.NavigationBindingsObject NavigationBindings { get { return _NavigationBindings ?? (_NavigationBindings = new global::DevExpress.XtraDialogs.NavigationBindingsObject()); } set { _NavigationBindings = value; } }
@@ -23,13 +25,17 @@ namespace DevExpress.XtraDialogs
 }
 namespace DevExpress.XtraDialogs.FileExplorerExtensions
 {
-    public partial class BreadCrumbExtension
+    public partial class BreadCrumbExtension : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string CurrentPath { get; set; }
         public global::DevExpress.XtraEditors.BreadCrumbEdit Control { get; set; }
     }
-    public partial class GridControlExtension
+    public partial class GridControlExtension : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public global::System.Drawing.Size IconSize { get; set; }
         public string CurrentPath { get; set; }
         public global::DevExpress.XtraGrid.GridControl Control { get; set; }

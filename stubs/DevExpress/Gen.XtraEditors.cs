@@ -3,8 +3,10 @@ namespace DevExpress.XtraEditors
 {
     public partial class AppearanceItemSettings : global::DevExpress.Utils.AppearanceObject
     {
-        public global::DevExpress.XtraEditors.NormalObject Normal { get; set; }
-        public global::DevExpress.XtraEditors.HoveredObject Hovered { get; set; }
+        global::DevExpress.XtraEditors.NormalObject _Normal;
+        public global::DevExpress.XtraEditors.NormalObject Normal { get { return _Normal ?? (_Normal = new global::DevExpress.XtraEditors.NormalObject()); } set { _Normal = value; } }
+        global::DevExpress.XtraEditors.HoveredObject _Hovered;
+        public global::DevExpress.XtraEditors.HoveredObject Hovered { get { return _Hovered ?? (_Hovered = new global::DevExpress.XtraEditors.HoveredObject()); } set { _Hovered = value; } }
     }
     public partial class AppearanceReadOnlySettings : global::DevExpress.Utils.AppearanceObject
     {
@@ -39,8 +41,10 @@ namespace DevExpress.XtraEditors
         global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager _MenuManager;
         public global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager MenuManager { get { return _MenuManager ?? (_MenuManager = new global::DevExpress.XtraBars.ToolbarForm.ToolbarFormManager()); } set { _MenuManager = value; } }
     }
-    public partial class CheckedListBoxControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class CheckedListBoxControl : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string ValueMember { get; set; }
         public bool MultiColumn { get; set; }
         public string DisplayMember { get; set; }
@@ -133,11 +137,12 @@ namespace DevExpress.XtraEditors
         global::DevExpress.XtraEditors.OptionsViewSettings _OptionsView;
         public global::DevExpress.XtraEditors.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraEditors.OptionsViewSettings()); } set { _OptionsView = value; } }
         public string Name { get; set; }
-        public global::DevExpress.XtraEditors.gridControlOnizlemeObject GridControl { get; set; }
+        global::DevExpress.XtraEditors.gridControlOnizlemeObject _GridControl;
+        public global::DevExpress.XtraEditors.gridControlOnizlemeObject GridControl { get { return _GridControl ?? (_GridControl = new global::DevExpress.XtraEditors.gridControlOnizlemeObject()); } set { _GridControl = value; } }
         global::DevExpress.XtraEditors.ColumnsObject _Columns;
         public global::DevExpress.XtraEditors.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.XtraEditors.ColumnsObject()); } set { _Columns = value; } }
     }
-    public partial class GroupControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class GroupControl : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize
     {
         global::DevExpress.XtraEditors.AppearanceSettings _Appearance;
         public global::DevExpress.XtraEditors.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraEditors.AppearanceSettings()); } set { _Appearance = value; } }
@@ -146,7 +151,8 @@ namespace DevExpress.XtraEditors
         public global::DevExpress.XtraEditors.LookAndFeelObject LookAndFeel { get { return _LookAndFeel ?? (_LookAndFeel = new global::DevExpress.XtraEditors.LookAndFeelObject()); } set { _LookAndFeel = value; } }
         public event global::DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
         public global::DevExpress.Utils.GroupElementLocation CustomHeaderButtonsLocation { get; set; }
-        public global::DevExpress.XtraEditors.CustomHeaderButtonsObject CustomHeaderButtons { get; set; }
+        global::DevExpress.XtraEditors.CustomHeaderButtonsObject _CustomHeaderButtons;
+        public global::DevExpress.XtraEditors.CustomHeaderButtonsObject CustomHeaderButtons { get { return _CustomHeaderButtons ?? (_CustomHeaderButtons = new global::DevExpress.XtraEditors.CustomHeaderButtonsObject()); } set { _CustomHeaderButtons = value; } }
         public new string Tag { get; set; }
       public void EndInit() { }
       public void BeginInit() { }
@@ -162,8 +168,10 @@ namespace DevExpress.XtraEditors
         global::DevExpress.XtraEditors.OptionsSettings _Options;
         public global::DevExpress.XtraEditors.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraEditors.OptionsSettings()); } set { _Options = value; } }
     }
-    public partial class HtmlContentControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class HtmlContentControl : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         global::DevExpress.XtraEditors.HtmlTemplateObject _HtmlTemplate;
         public global::DevExpress.XtraEditors.HtmlTemplateObject HtmlTemplate { get { return _HtmlTemplate ?? (_HtmlTemplate = new global::DevExpress.XtraEditors.HtmlTemplateObject()); } set { _HtmlTemplate = value; } }
         public bool AutoScroll { get; set; }
@@ -192,8 +200,10 @@ namespace DevExpress.XtraEditors
     public partial class ImageEdit : global::DevExpress.XtraEditors.TextEdit
     {
     }
-    public partial class ImageListBoxControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class ImageListBoxControl : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         global::DevExpress.XtraEditors.ItemsObject _Items;
         public global::DevExpress.XtraEditors.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraEditors.ItemsObject()); } set { _Items = value; } }
         public object SelectedItem { get; set; }
@@ -217,10 +227,6 @@ namespace DevExpress.XtraEditors
         public int Id { get; set; }
         public object Tag { get; set; }
     }
-    public partial class ItemsObject : global::System.Collections.Generic.List<object>
-    {
-      public void Add(string a0, string a1, global::System.Windows.Forms.CheckState a2, bool a3) { }
-    }
     public enum LabelAutoSizeMode { Vertical }
     public partial class LabelControl
     {
@@ -231,8 +237,10 @@ namespace DevExpress.XtraEditors
         public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public global::DevExpress.XtraEditors.LabelAutoSizeMode AutoSizeMode { get; set; }
     }
-    public partial class ListBoxControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class ListBoxControl : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         global::DevExpress.XtraEditors.ItemsObject _Items;
         public global::DevExpress.XtraEditors.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraEditors.ItemsObject()); } set { _Items = value; } }
         public event global::System.EventHandler SelectedIndexChanged;
@@ -286,16 +294,20 @@ namespace DevExpress.XtraEditors
         public bool ShowGroupPanel { get; set; }
         public bool ColumnAutoWidth { get; set; }
     }
-    public partial class PanelControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class PanelControl : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
     public partial class PictureEdit : global::DevExpress.XtraEditors.TextEdit
     {
         public global::System.Drawing.Bitmap Image { get; set; }
         public string ToolTip { get; set; }
     }
-    public partial class PopupContainerControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class PopupContainerControl : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool InvertTouchScroll { get; set; }
         public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public bool AllowTouchScroll { get; set; }
@@ -318,7 +330,8 @@ namespace DevExpress.XtraEditors
         public global::System.Data.DataTable DataSource { get; set; }
         global::DevExpress.XtraEditors.ItemsObject _Items;
         public global::DevExpress.XtraEditors.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraEditors.ItemsObject()); } set { _Items = value; } }
-        public global::DevExpress.XtraEditors.ButtonsObject Buttons { get; set; }
+        global::DevExpress.XtraEditors.ButtonsObject _Buttons;
+        public global::DevExpress.XtraEditors.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.ButtonsObject()); } set { _Buttons = value; } }
         global::DevExpress.XtraEditors.DisplayFormatObject _DisplayFormat;
         public global::DevExpress.XtraEditors.DisplayFormatObject DisplayFormat { get { return _DisplayFormat ?? (_DisplayFormat = new global::DevExpress.XtraEditors.DisplayFormatObject()); } set { _DisplayFormat = value; } }
         public string KeyMember { get; set; }
@@ -332,8 +345,10 @@ namespace DevExpress.XtraEditors
     public partial class SearchControl
     {
     }
-    public partial class SeparatorControl : global::DevExpress.XtraEditors.BaseControl
+    public partial class SeparatorControl : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public global::System.Windows.Forms.Orientation LineOrientation { get; set; }
     }
     public partial class SimpleButton
@@ -353,6 +368,10 @@ namespace DevExpress.XtraEditors
         public global::DevExpress.XtraEditors.SplitFixedPanel FixedPanel { get; set; }
     }
     public enum SplitFixedPanel { None }
+    public partial class SplitGroupPanel
+    {
+        public int MinSize { get; set; }
+    }
     public delegate void SplitMovingEventHandler(object a0, global::System.EventArgs a1);
     public partial class StepProgressBarItem
     {
@@ -363,12 +382,15 @@ namespace DevExpress.XtraEditors
         global::DevExpress.XtraEditors.ContentBlock1Object _ContentBlock1;
         public global::DevExpress.XtraEditors.ContentBlock1Object ContentBlock1 { get { return _ContentBlock1 ?? (_ContentBlock1 = new global::DevExpress.XtraEditors.ContentBlock1Object()); } set { _ContentBlock1 = value; } }
     }
-    public partial class SvgImageBox : global::DevExpress.XtraEditors.BaseControl
+    public partial class SvgImageBox : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         global::DevExpress.Utils.Svg.SvgImage _SvgImage;
         public global::DevExpress.Utils.Svg.SvgImage SvgImage { get { return _SvgImage ?? (_SvgImage = new global::DevExpress.Utils.Svg.SvgImage()); } set { _SvgImage = value; } }
         public global::DevExpress.Utils.SvgImageColorizationMode SvgImageColorizationMode { get; set; }
-        public global::DevExpress.XtraEditors.CustomizedItemsObject CustomizedItems { get; set; }
+        global::DevExpress.XtraEditors.CustomizedItemsObject _CustomizedItems;
+        public global::DevExpress.XtraEditors.CustomizedItemsObject CustomizedItems { get { return _CustomizedItems ?? (_CustomizedItems = new global::DevExpress.XtraEditors.CustomizedItemsObject()); } set { _CustomizedItems = value; } }
     }
     public partial class SvgImageItem
     {
@@ -531,12 +553,8 @@ namespace DevExpress.XtraEditors.Controls
     }
     public partial class ImageListBoxItem
     {
-        public ImageListBoxItem() { }
-        public object Value { get; set; }
         global::DevExpress.XtraEditors.Controls.ImageOptionsObject _ImageOptions;
         public global::DevExpress.XtraEditors.Controls.ImageOptionsObject ImageOptions { get { return _ImageOptions ?? (_ImageOptions = new global::DevExpress.XtraEditors.Controls.ImageOptionsObject()); } set { _ImageOptions = value; } }
-        public string Description { get; set; }
-        public ImageListBoxItem(object a0, string a1, global::DevExpress.XtraEditors.Controls.ImageListBoxItemImageOptions a2, object a3) { }
     }
     public partial class ImageListBoxItemImageOptions
     {
@@ -548,11 +566,6 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void InvalidValueExceptionEventHandler(object a0, global::System.EventArgs a1);
     public partial class ListBoxItem
-    {
-        public object Value { get; set; }
-        public global::System.Windows.Forms.CheckState CheckState { get; set; }
-    }
-    public partial class ListBoxItemCollection
     {
     }
     public partial class LookUpColumnInfo
@@ -723,7 +736,8 @@ namespace DevExpress.XtraEditors.Repository
     }
     public partial class RepositoryItemColorEdit : global::DevExpress.XtraEditors.Repository.RepositoryItem
     {
-        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get; set; }
+        global::DevExpress.XtraEditors.Repository.ButtonsObject _Buttons;
+        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.Repository.ButtonsObject()); } set { _Buttons = value; } }
     }
     public partial class RepositoryItemComboBox
     {
@@ -787,7 +801,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public global::DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
         public global::DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
-        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get; set; }
+        global::DevExpress.XtraEditors.Repository.ButtonsObject _Buttons;
+        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.Repository.ButtonsObject()); } set { _Buttons = value; } }
     }
     public partial class RepositoryItemLookUpEdit
     {
@@ -795,7 +810,8 @@ namespace DevExpress.XtraEditors.Repository
         public global::DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
         public int PopupWidth { get; set; }
         public global::DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
-        public global::DevExpress.XtraEditors.Repository.ColumnsObject Columns { get; set; }
+        global::DevExpress.XtraEditors.Repository.ColumnsObject _Columns;
+        public global::DevExpress.XtraEditors.Repository.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.XtraEditors.Repository.ColumnsObject()); } set { _Columns = value; } }
         public event global::System.EventHandler Popup;
         public int DropDownRows { get; set; }
         public bool CaseSensitiveSearch { get; set; }
@@ -811,7 +827,8 @@ namespace DevExpress.XtraEditors.Repository
     }
     public partial class RepositoryItemMemoExEdit : global::DevExpress.XtraEditors.Repository.RepositoryItem
     {
-        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get; set; }
+        global::DevExpress.XtraEditors.Repository.ButtonsObject _Buttons;
+        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.Repository.ButtonsObject()); } set { _Buttons = value; } }
     }
     public partial class RepositoryItemMRUEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemComboBox
     {
@@ -850,7 +867,8 @@ namespace DevExpress.XtraEditors.Repository
         global::DevExpress.XtraEditors.Repository.CaptionObject _Caption;
         public global::DevExpress.XtraEditors.Repository.CaptionObject Caption { get { return _Caption ?? (_Caption = new global::DevExpress.XtraEditors.Repository.CaptionObject()); } set { _Caption = value; } }
         public global::DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
-        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get; set; }
+        global::DevExpress.XtraEditors.Repository.ButtonsObject _Buttons;
+        public global::DevExpress.XtraEditors.Repository.ButtonsObject Buttons { get { return _Buttons ?? (_Buttons = new global::DevExpress.XtraEditors.Repository.ButtonsObject()); } set { _Buttons = value; } }
         public global::DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public global::System.Drawing.Size SvgImageSize { get; set; }
     }

@@ -82,8 +82,10 @@ namespace DevExpress.XtraGauges.Win.Base
     {
         public global::DevExpress.Drawing.DXFont DXFont { get; set; }
     }
-    public partial class LabelComponent : global::System.Windows.Forms.Control
+    public partial class LabelComponent : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public int ZOrder { get; set; }
         public bool UseColorScheme { get; set; }
         global::DevExpress.XtraGauges.Win.Base.AppearanceTextSettings _AppearanceText;
@@ -113,7 +115,7 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
         public global::DevExpress.XtraGauges.Core.Drawing.SolidBrushObject TextBrush { get; set; }
         public global::DevExpress.Drawing.DXFont DXFont { get; set; }
     }
-    public partial class ArcScaleBackgroundLayerComponent : global::System.Windows.Forms.Control
+    public partial class ArcScaleBackgroundLayerComponent : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
         public int ZOrder { get; set; }
         public global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType ShapeType { get; set; }
@@ -123,7 +125,7 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
       public void EndInit() { }
       public void BeginInit() { }
     }
-    public partial class ArcScaleComponent
+    public partial class ArcScaleComponent : global::System.ComponentModel.ISupportInitialize
     {
         public float StartAngle { get; set; }
         public float RadiusY { get; set; }
@@ -152,7 +154,7 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.AppearanceScaleSettings AppearanceScale { get { return _AppearanceScale ?? (_AppearanceScale = new global::DevExpress.XtraGauges.Win.Gauges.Circular.AppearanceScaleSettings()); } set { _AppearanceScale = value; } }
       public void BeginInit() { }
     }
-    public partial class ArcScaleNeedleComponent
+    public partial class ArcScaleNeedleComponent : global::System.ComponentModel.ISupportInitialize
     {
         public int ZOrder { get; set; }
         public float StartOffset { get; set; }
@@ -164,8 +166,10 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
       public void EndInit() { }
       public void BeginInit() { }
     }
-    public partial class ArcScaleRangeBarComponent
+    public partial class ArcScaleRangeBarComponent : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public int ZOrder { get; set; }
         public float StartOffset { get; set; }
         public bool ShowBackground { get; set; }
@@ -174,8 +178,10 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
         global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent _ArcScale;
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent ArcScale { get { return _ArcScale ?? (_ArcScale = new global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent()); } set { _ArcScale = value; } }
     }
-    public partial class ArcScaleSpindleCapComponent : global::System.Windows.Forms.Control
+    public partial class ArcScaleSpindleCapComponent : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public int ZOrder { get; set; }
         public global::DevExpress.XtraGauges.Core.Model.SpindleCapShapeType ShapeType { get; set; }
         global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent _ArcScale;
@@ -184,7 +190,7 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
     public partial class BackgroundLayersObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleBackgroundLayerComponent>
     {
     }
-    public partial class CircularGauge : global::System.Windows.Forms.Control, global::DevExpress.XtraGauges.Base.IGauge
+    public partial class CircularGauge : global::System.Windows.Forms.Control, global::DevExpress.XtraGauges.Base.IGauge, global::System.ComponentModel.ISupportInitialize
     {
         global::DevExpress.XtraGauges.Win.Gauges.Circular.SpindleCapsObject _SpindleCaps;
         public global::DevExpress.XtraGauges.Win.Gauges.Circular.SpindleCapsObject SpindleCaps { get { return _SpindleCaps ?? (_SpindleCaps = new global::DevExpress.XtraGauges.Win.Gauges.Circular.SpindleCapsObject()); } set { _SpindleCaps = value; } }
@@ -263,8 +269,10 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
     public partial class LabelsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGauges.Core.Model.ILabel>
     {
     }
-    public partial class LinearGauge : global::System.Windows.Forms.Control, global::DevExpress.XtraGauges.Base.IGauge
+    public partial class LinearGauge : global::System.Windows.Forms.Control, global::DevExpress.XtraGauges.Base.IGauge, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         global::DevExpress.XtraGauges.Win.Gauges.Linear.ScalesObject _Scales;
         public global::DevExpress.XtraGauges.Win.Gauges.Linear.ScalesObject Scales { get { return _Scales ?? (_Scales = new global::DevExpress.XtraGauges.Win.Gauges.Linear.ScalesObject()); } set { _Scales = value; } }
         global::DevExpress.XtraGauges.Win.Gauges.Linear.RangeBarsObject _RangeBars;
@@ -272,8 +280,10 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
         public global::DevExpress.XtraGauges.Core.Model.ScaleOrientation Orientation { get; set; }
         public new global::DevExpress.Utils.DefaultBoolean AutoSize { get; set; }
     }
-    public partial class LinearScaleBackgroundLayerComponent
+    public partial class LinearScaleBackgroundLayerComponent : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public int ZOrder { get; set; }
         public global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType ShapeType { get; set; }
         public global::DevExpress.XtraGauges.Core.Base.PointF2D ScaleStartPos { get; set; }
@@ -282,8 +292,10 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
         global::DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleComponent _LinearScale;
         public global::DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleComponent LinearScale { get { return _LinearScale ?? (_LinearScale = new global::DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleComponent()); } set { _LinearScale = value; } }
     }
-    public partial class LinearScaleComponent
+    public partial class LinearScaleComponent : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public float Value { get; set; }
         public global::DevExpress.XtraGauges.Core.Base.PointF2D StartPoint { get; set; }
         global::DevExpress.XtraGauges.Win.Gauges.Linear.RangesObject _Ranges;
@@ -308,8 +320,10 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
         global::DevExpress.XtraGauges.Win.Gauges.Linear.LabelsObject _Labels;
         public global::DevExpress.XtraGauges.Win.Gauges.Linear.LabelsObject Labels { get { return _Labels ?? (_Labels = new global::DevExpress.XtraGauges.Win.Gauges.Linear.LabelsObject()); } set { _Labels = value; } }
     }
-    public partial class LinearScaleRangeBarComponent
+    public partial class LinearScaleRangeBarComponent : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public int ZOrder { get; set; }
         public float StartOffset { get; set; }
         public string Name { get; set; }
@@ -319,8 +333,10 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
         global::DevExpress.XtraGauges.Win.Gauges.Linear.AppearanceRangeBarSettings _AppearanceRangeBar;
         public global::DevExpress.XtraGauges.Win.Gauges.Linear.AppearanceRangeBarSettings AppearanceRangeBar { get { return _AppearanceRangeBar ?? (_AppearanceRangeBar = new global::DevExpress.XtraGauges.Win.Gauges.Linear.AppearanceRangeBarSettings()); } set { _AppearanceRangeBar = value; } }
     }
-    public partial class LinearScaleStateIndicatorComponent : global::System.Windows.Forms.Control
+    public partial class LinearScaleStateIndicatorComponent : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public int ZOrder { get; set; }
         global::DevExpress.XtraGauges.Win.Gauges.Linear.StatesObject _States;
         public global::DevExpress.XtraGauges.Win.Gauges.Linear.StatesObject States { get { return _States ?? (_States = new global::DevExpress.XtraGauges.Win.Gauges.Linear.StatesObject()); } set { _States = value; } }

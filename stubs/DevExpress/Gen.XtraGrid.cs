@@ -6,17 +6,28 @@ namespace DevExpress.XtraGrid
     }
     public partial class ButtonsObject
     {
-        public global::DevExpress.XtraGrid.RemoveObject Remove { get; set; }
-        public global::DevExpress.XtraGrid.EndEditObject EndEdit { get; set; }
-        public global::DevExpress.XtraGrid.EditObject Edit { get; set; }
-        public global::DevExpress.XtraGrid.CancelEditObject CancelEdit { get; set; }
-        public global::DevExpress.XtraGrid.AppendObject Append { get; set; }
-        public global::DevExpress.XtraGrid.PrevPageObject PrevPage { get; set; }
-        public global::DevExpress.XtraGrid.PrevObject Prev { get; set; }
-        public global::DevExpress.XtraGrid.NextPageObject NextPage { get; set; }
-        public global::DevExpress.XtraGrid.NextObject Next { get; set; }
-        public global::DevExpress.XtraGrid.LastObject Last { get; set; }
-        public global::DevExpress.XtraGrid.FirstObject First { get; set; }
+        global::DevExpress.XtraGrid.RemoveObject _Remove;
+        public global::DevExpress.XtraGrid.RemoveObject Remove { get { return _Remove ?? (_Remove = new global::DevExpress.XtraGrid.RemoveObject()); } set { _Remove = value; } }
+        global::DevExpress.XtraGrid.EndEditObject _EndEdit;
+        public global::DevExpress.XtraGrid.EndEditObject EndEdit { get { return _EndEdit ?? (_EndEdit = new global::DevExpress.XtraGrid.EndEditObject()); } set { _EndEdit = value; } }
+        global::DevExpress.XtraGrid.EditObject _Edit;
+        public global::DevExpress.XtraGrid.EditObject Edit { get { return _Edit ?? (_Edit = new global::DevExpress.XtraGrid.EditObject()); } set { _Edit = value; } }
+        global::DevExpress.XtraGrid.CancelEditObject _CancelEdit;
+        public global::DevExpress.XtraGrid.CancelEditObject CancelEdit { get { return _CancelEdit ?? (_CancelEdit = new global::DevExpress.XtraGrid.CancelEditObject()); } set { _CancelEdit = value; } }
+        global::DevExpress.XtraGrid.AppendObject _Append;
+        public global::DevExpress.XtraGrid.AppendObject Append { get { return _Append ?? (_Append = new global::DevExpress.XtraGrid.AppendObject()); } set { _Append = value; } }
+        global::DevExpress.XtraGrid.PrevPageObject _PrevPage;
+        public global::DevExpress.XtraGrid.PrevPageObject PrevPage { get { return _PrevPage ?? (_PrevPage = new global::DevExpress.XtraGrid.PrevPageObject()); } set { _PrevPage = value; } }
+        global::DevExpress.XtraGrid.PrevObject _Prev;
+        public global::DevExpress.XtraGrid.PrevObject Prev { get { return _Prev ?? (_Prev = new global::DevExpress.XtraGrid.PrevObject()); } set { _Prev = value; } }
+        global::DevExpress.XtraGrid.NextPageObject _NextPage;
+        public global::DevExpress.XtraGrid.NextPageObject NextPage { get { return _NextPage ?? (_NextPage = new global::DevExpress.XtraGrid.NextPageObject()); } set { _NextPage = value; } }
+        global::DevExpress.XtraGrid.NextObject _Next;
+        public global::DevExpress.XtraGrid.NextObject Next { get { return _Next ?? (_Next = new global::DevExpress.XtraGrid.NextObject()); } set { _Next = value; } }
+        global::DevExpress.XtraGrid.LastObject _Last;
+        public global::DevExpress.XtraGrid.LastObject Last { get { return _Last ?? (_Last = new global::DevExpress.XtraGrid.LastObject()); } set { _Last = value; } }
+        global::DevExpress.XtraGrid.FirstObject _First;
+        public global::DevExpress.XtraGrid.FirstObject First { get { return _First ?? (_First = new global::DevExpress.XtraGrid.FirstObject()); } set { _First = value; } }
     }
     public partial class CancelEditObject : global::DevExpress.XtraEditors.NavigatorButtonBase
     {
@@ -49,7 +60,8 @@ namespace DevExpress.XtraGrid
       public void ExportToPdf(string a0) { }
         public event global::System.Windows.Forms.KeyEventHandler ProcessGridKey;
         public bool UseEmbeddedNavigator { get; set; }
-        public global::DevExpress.XtraGrid.EmbeddedNavigatorObject EmbeddedNavigator { get; set; }
+        global::DevExpress.XtraGrid.EmbeddedNavigatorObject _EmbeddedNavigator;
+        public global::DevExpress.XtraGrid.EmbeddedNavigatorObject EmbeddedNavigator { get { return _EmbeddedNavigator ?? (_EmbeddedNavigator = new global::DevExpress.XtraGrid.EmbeddedNavigatorObject()); } set { _EmbeddedNavigator = value; } }
       public void ShowRibbonPrintPreview() { }
         global::DevExpress.XtraGrid.LookAndFeelObject _LookAndFeel;
         public global::DevExpress.XtraGrid.LookAndFeelObject LookAndFeel { get { return _LookAndFeel ?? (_LookAndFeel = new global::DevExpress.XtraGrid.LookAndFeelObject()); } set { _LookAndFeel = value; } }
@@ -349,8 +361,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         global::DevExpress.XtraGrid.Views.Grid.FocusedRowObject _FocusedRow;
         public global::DevExpress.XtraGrid.Views.Grid.FocusedRowObject FocusedRow { get { return _FocusedRow ?? (_FocusedRow = new global::DevExpress.XtraGrid.Views.Grid.FocusedRowObject()); } set { _FocusedRow = value; } }
-        public global::DevExpress.XtraGrid.Views.Grid.SelectedRowObject SelectedRow { get; set; }
-        public global::DevExpress.XtraGrid.Views.Grid.FocusedCellObject FocusedCell { get; set; }
+        global::DevExpress.XtraGrid.Views.Grid.SelectedRowObject _SelectedRow;
+        public global::DevExpress.XtraGrid.Views.Grid.SelectedRowObject SelectedRow { get { return _SelectedRow ?? (_SelectedRow = new global::DevExpress.XtraGrid.Views.Grid.SelectedRowObject()); } set { _SelectedRow = value; } }
+        global::DevExpress.XtraGrid.Views.Grid.FocusedCellObject _FocusedCell;
+        public global::DevExpress.XtraGrid.Views.Grid.FocusedCellObject FocusedCell { get { return _FocusedCell ?? (_FocusedCell = new global::DevExpress.XtraGrid.Views.Grid.FocusedCellObject()); } set { _FocusedCell = value; } }
         global::DevExpress.XtraGrid.Views.Grid.FooterPanelObject _FooterPanel;
         public global::DevExpress.XtraGrid.Views.Grid.FooterPanelObject FooterPanel { get { return _FooterPanel ?? (_FooterPanel = new global::DevExpress.XtraGrid.Views.Grid.FooterPanelObject()); } set { _FooterPanel = value; } }
         global::DevExpress.XtraGrid.Views.Grid.HeaderPanelObject _HeaderPanel;
@@ -359,9 +373,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public global::DevExpress.XtraGrid.Views.Grid.RowSeparatorObject RowSeparator { get { return _RowSeparator ?? (_RowSeparator = new global::DevExpress.XtraGrid.Views.Grid.RowSeparatorObject()); } set { _RowSeparator = value; } }
         global::DevExpress.XtraGrid.Views.Grid.HorzLineObject _HorzLine;
         public global::DevExpress.XtraGrid.Views.Grid.HorzLineObject HorzLine { get { return _HorzLine ?? (_HorzLine = new global::DevExpress.XtraGrid.Views.Grid.HorzLineObject()); } set { _HorzLine = value; } }
-        public global::DevExpress.XtraGrid.Views.Grid.ViewCaptionObject ViewCaption { get; set; }
-        public global::DevExpress.XtraGrid.Views.Grid.VertLineObject VertLine { get; set; }
-        public global::DevExpress.XtraGrid.Views.Grid.RowObject Row { get; set; }
+        global::DevExpress.XtraGrid.Views.Grid.ViewCaptionObject _ViewCaption;
+        public global::DevExpress.XtraGrid.Views.Grid.ViewCaptionObject ViewCaption { get { return _ViewCaption ?? (_ViewCaption = new global::DevExpress.XtraGrid.Views.Grid.ViewCaptionObject()); } set { _ViewCaption = value; } }
+        global::DevExpress.XtraGrid.Views.Grid.VertLineObject _VertLine;
+        public global::DevExpress.XtraGrid.Views.Grid.VertLineObject VertLine { get { return _VertLine ?? (_VertLine = new global::DevExpress.XtraGrid.Views.Grid.VertLineObject()); } set { _VertLine = value; } }
+        global::DevExpress.XtraGrid.Views.Grid.RowObject _Row;
+        public global::DevExpress.XtraGrid.Views.Grid.RowObject Row { get { return _Row ?? (_Row = new global::DevExpress.XtraGrid.Views.Grid.RowObject()); } set { _Row = value; } }
     }
     public partial class ColumnObject
     {
@@ -735,9 +752,12 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
     {
         global::DevExpress.XtraGrid.Views.WinExplorer.ViewCaptionObject _ViewCaption;
         public global::DevExpress.XtraGrid.Views.WinExplorer.ViewCaptionObject ViewCaption { get { return _ViewCaption ?? (_ViewCaption = new global::DevExpress.XtraGrid.Views.WinExplorer.ViewCaptionObject()); } set { _ViewCaption = value; } }
-        public global::DevExpress.XtraGrid.Views.WinExplorer.ItemNormalObject ItemNormal { get; set; }
-        public global::DevExpress.XtraGrid.Views.WinExplorer.ItemDescriptionNormalObject ItemDescriptionNormal { get; set; }
-        public global::DevExpress.XtraGrid.Views.WinExplorer.EmptySpaceObject EmptySpace { get; set; }
+        global::DevExpress.XtraGrid.Views.WinExplorer.ItemNormalObject _ItemNormal;
+        public global::DevExpress.XtraGrid.Views.WinExplorer.ItemNormalObject ItemNormal { get { return _ItemNormal ?? (_ItemNormal = new global::DevExpress.XtraGrid.Views.WinExplorer.ItemNormalObject()); } set { _ItemNormal = value; } }
+        global::DevExpress.XtraGrid.Views.WinExplorer.ItemDescriptionNormalObject _ItemDescriptionNormal;
+        public global::DevExpress.XtraGrid.Views.WinExplorer.ItemDescriptionNormalObject ItemDescriptionNormal { get { return _ItemDescriptionNormal ?? (_ItemDescriptionNormal = new global::DevExpress.XtraGrid.Views.WinExplorer.ItemDescriptionNormalObject()); } set { _ItemDescriptionNormal = value; } }
+        global::DevExpress.XtraGrid.Views.WinExplorer.EmptySpaceObject _EmptySpace;
+        public global::DevExpress.XtraGrid.Views.WinExplorer.EmptySpaceObject EmptySpace { get { return _EmptySpace ?? (_EmptySpace = new global::DevExpress.XtraGrid.Views.WinExplorer.EmptySpaceObject()); } set { _EmptySpace = value; } }
     }
     public partial class ColumnSetObject
     {

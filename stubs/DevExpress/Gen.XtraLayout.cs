@@ -7,8 +7,10 @@ namespace DevExpress.XtraLayout
     public partial class ControlsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.ComboBoxEdit>
     {
     }
-    public partial class EmptySpaceItem : global::DevExpress.XtraLayout.BaseLayoutItem
+    public partial class EmptySpaceItem : global::DevExpress.XtraLayout.BaseLayoutItem, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public global::System.Drawing.Size TextSize { get; set; }
         public string Name { get; set; }
         public global::System.Drawing.Point Location { get; set; }
@@ -18,16 +20,20 @@ namespace DevExpress.XtraLayout
     public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraLayout.BaseLayoutItem>
     {
     }
-    public partial class LayoutControl : global::System.Windows.Forms.Control
+    public partial class LayoutControl : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         global::DevExpress.XtraLayout.LayoutControlGroup _Root;
         public global::DevExpress.XtraLayout.LayoutControlGroup Root { get { return _Root ?? (_Root = new global::DevExpress.XtraLayout.LayoutControlGroup()); } set { _Root = value; } }
         global::DevExpress.XtraLayout.OptionsCustomizationFormSettings _OptionsCustomizationForm;
         public global::DevExpress.XtraLayout.OptionsCustomizationFormSettings OptionsCustomizationForm { get { return _OptionsCustomizationForm ?? (_OptionsCustomizationForm = new global::DevExpress.XtraLayout.OptionsCustomizationFormSettings()); } set { _OptionsCustomizationForm = value; } }
         public bool AllowCustomization { get; set; }
     }
-    public partial class LayoutControlGroup : global::DevExpress.XtraLayout.BaseLayoutItem
+    public partial class LayoutControlGroup : global::DevExpress.XtraLayout.BaseLayoutItem, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public global::DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
         public global::DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public string Name { get; set; }
@@ -43,8 +49,10 @@ namespace DevExpress.XtraLayout
         global::DevExpress.XtraLayout.OptionsTableLayoutItemSettings _OptionsTableLayoutItem;
         public global::DevExpress.XtraLayout.OptionsTableLayoutItemSettings OptionsTableLayoutItem { get { return _OptionsTableLayoutItem ?? (_OptionsTableLayoutItem = new global::DevExpress.XtraLayout.OptionsTableLayoutItemSettings()); } set { _OptionsTableLayoutItem = value; } }
     }
-    public partial class LayoutControlItem : global::DevExpress.XtraLayout.BaseLayoutItem
+    public partial class LayoutControlItem : global::DevExpress.XtraLayout.BaseLayoutItem, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool TextVisible { get; set; }
         public global::System.Drawing.Size TextSize { get; set; }
         public string Name { get; set; }
@@ -67,8 +75,10 @@ namespace DevExpress.XtraLayout
         public int ColumnSpan { get; set; }
         public int RowSpan { get; set; }
     }
-    public partial class SimpleSeparator : global::DevExpress.XtraLayout.BaseLayoutItem
+    public partial class SimpleSeparator : global::DevExpress.XtraLayout.BaseLayoutItem, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string Name { get; set; }
         public global::System.Drawing.Point Location { get; set; }
         public bool AllowHotTrack { get; set; }

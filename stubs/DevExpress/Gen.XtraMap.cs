@@ -76,8 +76,10 @@ namespace DevExpress.XtraMap
     public partial class MapCallout
     {
     }
-    public partial class MapControl : global::System.Windows.Forms.Control
+    public partial class MapControl : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
       public object ScreenPointToCoordPoint(object a0) { return default; }
         public int ZoomLevel { get; set; }
         public global::DevExpress.XtraMap.GeoPoint CenterPoint { get; set; }

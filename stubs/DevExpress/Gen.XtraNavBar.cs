@@ -51,7 +51,6 @@ namespace DevExpress.XtraNavBar
     }
     public partial class NavBarItemLink
     {
-        public NavBarItemLink() { }
     }
     public partial class NavBarLinkEventArgs
     {

@@ -3,7 +3,8 @@ namespace DevExpress.XtraPivotGrid
 {
     public partial class AppearancePrintSettings : global::DevExpress.Utils.AppearanceObject
     {
-        public global::DevExpress.XtraPivotGrid.FieldValueObject FieldValue { get; set; }
+        global::DevExpress.XtraPivotGrid.FieldValueObject _FieldValue;
+        public global::DevExpress.XtraPivotGrid.FieldValueObject FieldValue { get { return _FieldValue ?? (_FieldValue = new global::DevExpress.XtraPivotGrid.FieldValueObject()); } set { _FieldValue = value; } }
     }
     public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
     {
@@ -21,6 +22,12 @@ namespace DevExpress.XtraPivotGrid
         public global::DevExpress.XtraPivotGrid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraPivotGrid.OptionsSettings()); } set { _Options = value; } }
         public global::System.Drawing.Color ForeColor { get; set; }
     }
+    public partial class CellsObject
+    {
+        global::DevExpress.XtraPivotGrid.MultiSelectionObject _MultiSelection;
+        public global::DevExpress.XtraPivotGrid.MultiSelectionObject MultiSelection { get { return _MultiSelection ?? (_MultiSelection = new global::DevExpress.XtraPivotGrid.MultiSelectionObject()); } set { _MultiSelection = value; } }
+        public int RowCount { get; set; }
+    }
     public partial class DataFieldObject
     {
         public string FieldName { get; set; }
@@ -35,9 +42,16 @@ namespace DevExpress.XtraPivotGrid
         global::DevExpress.XtraPivotGrid.OptionsSettings _Options;
         public global::DevExpress.XtraPivotGrid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraPivotGrid.OptionsSettings()); } set { _Options = value; } }
     }
+    public partial class MultiSelectionObject
+    {
+      public void SetSelection(global::System.Drawing.Point[] a0) { }
+    }
     public partial class OptionsChartDataSourceSettings
     {
         public global::DevExpress.XtraPivotGrid.PivotChartFieldValuesProvideMode FieldValuesProvideMode { get; set; }
+        public bool ProvideColumnGrandTotals { get; set; }
+        public bool ProvideRowGrandTotals { get; set; }
+        public bool SelectionOnly { get; set; }
     }
     public partial class OptionsDataSettings
     {
@@ -83,8 +97,10 @@ namespace DevExpress.XtraPivotGrid
     {
         public int RowCount { get; set; }
     }
-    public partial class PivotGridControl : global::System.Windows.Forms.Control, global::DevExpress.XtraPrinting.IBasePrintable
+    public partial class PivotGridControl : global::System.Windows.Forms.Control, global::DevExpress.XtraPrinting.IBasePrintable, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public object DataSource { get; set; }
       public void ShowRibbonPrintPreview() { }
         global::DevExpress.XtraPivotGrid.OptionsViewSettings _OptionsView;
@@ -102,6 +118,9 @@ namespace DevExpress.XtraPivotGrid
         public event global::DevExpress.XtraPivotGrid.PivotGridCustomSummaryEventHandler CustomSummary;
       public void ExportToXlsx(string a0) { }
         public event global::DevExpress.XtraPivotGrid.PivotCellDisplayTextEventHandler CustomCellDisplayText;
+        global::DevExpress.XtraPivotGrid.CellsObject _Cells;
+        public global::DevExpress.XtraPivotGrid.CellsObject Cells { get { return _Cells ?? (_Cells = new global::DevExpress.XtraPivotGrid.CellsObject()); } set { _Cells = value; } }
+      public void SaveLayoutToXml(string a0, global::DevExpress.Utils.OptionsLayoutBase a1) { }
     }
     public partial class PivotGridCustomSummaryEventArgs : global::System.EventArgs
     {

@@ -274,8 +274,10 @@ namespace DevExpress.XtraReports.UI
     {
         public global::DevExpress.XtraReports.UI.SummaryRunning Running { get; set; }
     }
-    public partial class XRTable : global::DevExpress.XtraReports.UI.XRControl
+    public partial class XRTable : global::DevExpress.XtraReports.UI.XRControl, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         global::DevExpress.XtraReports.UI.StylePriorityObject _StylePriority;
         public global::DevExpress.XtraReports.UI.StylePriorityObject StylePriority { get { return _StylePriority ?? (_StylePriority = new global::DevExpress.XtraReports.UI.StylePriorityObject()); } set { _StylePriority = value; } }
         public global::System.Drawing.SizeF SizeF { get; set; }

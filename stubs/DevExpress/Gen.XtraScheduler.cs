@@ -10,8 +10,10 @@ namespace DevExpress.XtraScheduler
     public partial class CalendarTimePropertiesObject
     {
     }
-    public partial class DateNavigator : global::System.Windows.Forms.Control
+    public partial class DateNavigator : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public object CalendarTimeProperties { get; set; }
         public global::System.DayOfWeek FirstDayOfWeek { get; set; }
         public global::System.DateTime EditValue { get; set; }

@@ -1,8 +1,10 @@
 // Stand-in for DevExpress (not served by any registry): XtraTabbedMdi types, members and options the callers use, as plain settable holders.
 namespace DevExpress.XtraTabbedMdi
 {
-    public partial class XtraTabbedMdiManager
+    public partial class XtraTabbedMdiManager : global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public XtraTabbedMdiManager() { }
         public global::DevExpress.Utils.DefaultBoolean UseDocumentSelector { get; set; }
         public global::DevExpress.Utils.DefaultBoolean ShowFloatingDropHint { get; set; }

@@ -3,9 +3,12 @@ namespace DevExpress.XtraTreeList
 {
     public partial class AppearanceSettings : global::DevExpress.Utils.AppearanceObject
     {
-        public global::DevExpress.XtraTreeList.SelectedRowObject SelectedRow { get; set; }
-        public global::DevExpress.XtraTreeList.FocusedRowObject FocusedRow { get; set; }
-        public global::DevExpress.XtraTreeList.FocusedCellObject FocusedCell { get; set; }
+        global::DevExpress.XtraTreeList.SelectedRowObject _SelectedRow;
+        public global::DevExpress.XtraTreeList.SelectedRowObject SelectedRow { get { return _SelectedRow ?? (_SelectedRow = new global::DevExpress.XtraTreeList.SelectedRowObject()); } set { _SelectedRow = value; } }
+        global::DevExpress.XtraTreeList.FocusedRowObject _FocusedRow;
+        public global::DevExpress.XtraTreeList.FocusedRowObject FocusedRow { get { return _FocusedRow ?? (_FocusedRow = new global::DevExpress.XtraTreeList.FocusedRowObject()); } set { _FocusedRow = value; } }
+        global::DevExpress.XtraTreeList.FocusedCellObject _FocusedCell;
+        public global::DevExpress.XtraTreeList.FocusedCellObject FocusedCell { get { return _FocusedCell ?? (_FocusedCell = new global::DevExpress.XtraTreeList.FocusedCellObject()); } set { _FocusedCell = value; } }
     }
     public enum DrawFocusRectStyle { None }
     public partial class FocusedCellObject : global::System.Windows.Forms.Control
@@ -117,7 +120,8 @@ namespace DevExpress.XtraTreeList
       public void ShowPrintPreview() { }
         global::DevExpress.XtraTreeList.FocusedColumnObject _FocusedColumn;
         public global::DevExpress.XtraTreeList.FocusedColumnObject FocusedColumn { get { return _FocusedColumn ?? (_FocusedColumn = new global::DevExpress.XtraTreeList.FocusedColumnObject()); } set { _FocusedColumn = value; } }
-        public global::DevExpress.XtraTreeList.RepositoryItemsObject RepositoryItems { get; set; }
+        global::DevExpress.XtraTreeList.RepositoryItemsObject _RepositoryItems;
+        public global::DevExpress.XtraTreeList.RepositoryItemsObject RepositoryItems { get { return _RepositoryItems ?? (_RepositoryItems = new global::DevExpress.XtraTreeList.RepositoryItemsObject()); } set { _RepositoryItems = value; } }
         global::DevExpress.XtraTreeList.OptionsMenuSettings _OptionsMenu;
         public global::DevExpress.XtraTreeList.OptionsMenuSettings OptionsMenu { get { return _OptionsMenu ?? (_OptionsMenu = new global::DevExpress.XtraTreeList.OptionsMenuSettings()); } set { _OptionsMenu = value; } }
         global::DevExpress.XtraTreeList.OptionsFindSettings _OptionsFind;

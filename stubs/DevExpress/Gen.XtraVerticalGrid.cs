@@ -10,11 +10,14 @@ namespace DevExpress.XtraVerticalGrid
         public int MinRowAutoHeight { get; set; }
         public global::DevExpress.Utils.DefaultBoolean AllowReadOnlyRowAppearance { get; set; }
     }
-    public partial class PropertyGridControl : global::System.Windows.Forms.Control
+    public partial class PropertyGridControl : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         global::DevExpress.XtraVerticalGrid.RowsObject _Rows;
         public global::DevExpress.XtraVerticalGrid.RowsObject Rows { get { return _Rows ?? (_Rows = new global::DevExpress.XtraVerticalGrid.RowsObject()); } set { _Rows = value; } }
-        public global::DevExpress.XtraVerticalGrid.RepositoryItemsObject RepositoryItems { get; set; }
+        global::DevExpress.XtraVerticalGrid.RepositoryItemsObject _RepositoryItems;
+        public global::DevExpress.XtraVerticalGrid.RepositoryItemsObject RepositoryItems { get { return _RepositoryItems ?? (_RepositoryItems = new global::DevExpress.XtraVerticalGrid.RepositoryItemsObject()); } set { _RepositoryItems = value; } }
         global::DevExpress.XtraVerticalGrid.OptionsViewSettings _OptionsView;
         public global::DevExpress.XtraVerticalGrid.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraVerticalGrid.OptionsViewSettings()); } set { _OptionsView = value; } }
         global::DevExpress.XtraVerticalGrid.DefaultEditorsObject _DefaultEditors;
@@ -28,8 +31,10 @@ namespace DevExpress.XtraVerticalGrid
       public void AddCategoryRow(string a0) { }
         public global::DevExpress.XtraVerticalGrid.Rows.BaseRow this[string a0] { get { return default; } set { } }
     }
-    public partial class VGridControl : global::System.Windows.Forms.Control, global::DevExpress.XtraPrinting.IBasePrintable
+    public partial class VGridControl : global::System.Windows.Forms.Control, global::DevExpress.XtraPrinting.IBasePrintable, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
       public void SetCellValue(global::DevExpress.XtraVerticalGrid.Rows.MultiEditorRow a0, int a1, int a2, object a3) { }
         global::DevExpress.XtraVerticalGrid.RowsObject _Rows;
         public global::DevExpress.XtraVerticalGrid.RowsObject Rows { get { return _Rows ?? (_Rows = new global::DevExpress.XtraVerticalGrid.RowsObject()); } set { _Rows = value; } }
@@ -38,7 +43,8 @@ namespace DevExpress.XtraVerticalGrid
       public object GetCellValue(global::DevExpress.XtraVerticalGrid.Rows.EditorRow a0, int a1) { return default; }
       public object GetCellValue(global::DevExpress.XtraVerticalGrid.Rows.MultiEditorRow a0, int a1, int a2) { return default; }
         public int RowHeaderWidth { get; set; }
-        public global::DevExpress.XtraVerticalGrid.RepositoryItemsObject RepositoryItems { get; set; }
+        global::DevExpress.XtraVerticalGrid.RepositoryItemsObject _RepositoryItems;
+        public global::DevExpress.XtraVerticalGrid.RepositoryItemsObject RepositoryItems { get { return _RepositoryItems ?? (_RepositoryItems = new global::DevExpress.XtraVerticalGrid.RepositoryItemsObject()); } set { _RepositoryItems = value; } }
         public int RecordWidth { get; set; }
         global::DevExpress.XtraVerticalGrid.OptionsViewSettings _OptionsView;
         public global::DevExpress.XtraVerticalGrid.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraVerticalGrid.OptionsViewSettings()); } set { _OptionsView = value; } }
@@ -76,7 +82,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
     public partial class MultiEditorRow : global::DevExpress.XtraVerticalGrid.Rows.BaseRow
     {
         public bool Visible { get; set; }
-        public global::DevExpress.XtraVerticalGrid.Rows.PropertiesCollectionObject PropertiesCollection { get; set; }
+        global::DevExpress.XtraVerticalGrid.Rows.PropertiesCollectionObject _PropertiesCollection;
+        public global::DevExpress.XtraVerticalGrid.Rows.PropertiesCollectionObject PropertiesCollection { get { return _PropertiesCollection ?? (_PropertiesCollection = new global::DevExpress.XtraVerticalGrid.Rows.PropertiesCollectionObject()); } set { _PropertiesCollection = value; } }
         public string Name { get; set; }
         public global::DevExpress.XtraVerticalGrid.Rows.SeparatorKind SeparatorKind { get; set; }
         public string SeparatorString { get; set; }

@@ -30,8 +30,10 @@ namespace DevExpress.XtraWizard
         public global::DevExpress.XtraWizard.PageObject Page { get { return _Page ?? (_Page = new global::DevExpress.XtraWizard.PageObject()); } set { _Page = value; } }
     }
     public delegate void WizardCommandButtonClickEventHandler(object a0, global::DevExpress.XtraWizard.WizardCommandButtonClickEventArgs a1);
-    public partial class WizardControl : global::System.Windows.Forms.Control
+    public partial class WizardControl : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public event global::DevExpress.XtraWizard.WizardCommandButtonClickEventHandler NextClick;
         public event global::System.ComponentModel.CancelEventHandler FinishClick;
         public event global::System.ComponentModel.CancelEventHandler CancelClick;

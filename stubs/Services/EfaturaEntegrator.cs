@@ -22,6 +22,8 @@ namespace ServicesStubs
             public string No;
             public string Xml;
             public DateTime Alinma;
+            public string GondericiEtiketi;
+            public string AliciEtiketi;
         }
 
         private readonly List<GidenBelge> giden = new List<GidenBelge>();
@@ -71,7 +73,7 @@ namespace ServicesStubs
                     lock (giden)
                     {
                         giden.RemoveAll(g => g.Uuid == uuid);
-                        giden.Add(new GidenBelge { Uuid = uuid, No = no, Xml = belge.xmlContent, Alinma = DateTime.Now });
+                        giden.Add(new GidenBelge { Uuid = uuid, No = no, Xml = belge.xmlContent, Alinma = DateTime.Now, GondericiEtiketi = belge.sourceUrn, AliciEtiketi = belge.destinationUrn });
                     }
                     cevap.documentUUID = uuid;
                     cevap.documentID = no;
@@ -120,6 +122,56 @@ namespace ServicesStubs
         public ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithReceivedDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
         {
             return Cevap(new List<GidenBelge>());
+        }
+
+        // The stand-in knows as e-invoice users only the parties of the e-invoices it was sent whose
+        // mailbox label the document named (the sender's source label, the recipient's destination
+        // label; an e-archive invoice names none for its recipient). Each label is one user, first
+        // seen on the earliest issue date of those documents; the user type is not known here.
+        public ObroTia.QueryDocumentWS.UserQueryResponse QueryUsers(string vkn_tckn)
+        {
+            List<GidenBelge> belgeler;
+            lock (giden)
+            {
+                belgeler = giden.ToList();
+            }
+            List<ObroTia.QueryDocumentWS.ResponseUser> kullanicilar = new List<ObroTia.QueryDocumentWS.ResponseUser>();
+            foreach (GidenBelge b in belgeler)
+            {
+                XElement kok = XDocument.Parse(b.Xml).Root;
+                if ((string)kok.Element(cbc + "ProfileID") == "EARSIVFATURA") continue;
+                DateTime tarih;
+                if (!DateTime.TryParse((string)kok.Element(cbc + "IssueDate"), out tarih)) tarih = b.Alinma.Date;
+                Kullanici(kullanicilar, kok.Element(cac + "AccountingSupplierParty")?.Element(cac + "Party"), b.GondericiEtiketi, tarih, vkn_tckn);
+                Kullanici(kullanicilar, kok.Element(cac + "AccountingCustomerParty")?.Element(cac + "Party"), b.AliciEtiketi, tarih, vkn_tckn);
+            }
+            return new ObroTia.QueryDocumentWS.UserQueryResponse
+            {
+                queryState = 0,
+                stateExplanation = kullanicilar.Count + " kullanıcı bulundu.",
+                userCount = kullanicilar.Count,
+                users = kullanicilar.ToArray()
+            };
+        }
+
+        private static void Kullanici(List<ObroTia.QueryDocumentWS.ResponseUser> kullanicilar, XElement taraf, string etiket, DateTime tarih, string vkn_tckn)
+        {
+            if (taraf == null || string.IsNullOrEmpty(etiket)) return;
+            string vkn = taraf.Elements(cac + "PartyIdentification").Select(p => p.Element(cbc + "ID"))
+                .Where(i => i != null && ((string)i.Attribute("schemeID") == "VKN" || (string)i.Attribute("schemeID") == "TCKN"))
+                .Select(i => i.Value.Trim()).FirstOrDefault();
+            if (vkn == null || vkn != (vkn_tckn ?? "").Trim()) return;
+            ObroTia.QueryDocumentWS.ResponseUser kullanici = kullanicilar.FirstOrDefault(k => k.etiket == etiket);
+            if (kullanici != null)
+            {
+                if (tarih < kullanici.ilkKayitZamani) kullanici.ilkKayitZamani = kullanici.etiketKayitZamani = tarih;
+                return;
+            }
+            XElement kisi = taraf.Element(cac + "Person");
+            string unvan = (string)taraf.Element(cac + "PartyName")?.Element(cbc + "Name");
+            if (string.IsNullOrEmpty(unvan) && kisi != null)
+                unvan = ((string)kisi.Element(cbc + "FirstName") + " " + (string)kisi.Element(cbc + "FamilyName")).Trim();
+            kullanicilar.Add(new ObroTia.QueryDocumentWS.ResponseUser { vkn_tckn = vkn, unvan_ad = unvan, etiket = etiket, ilkKayitZamani = tarih, etiketKayitZamani = tarih });
         }
 
         private static ObroTia.QueryDocumentWS.DocumentQueryResponse Cevap(List<GidenBelge> belgeler)

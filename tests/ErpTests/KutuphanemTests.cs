@@ -72,5 +72,21 @@ namespace ErpTests
             Assert.Equal("Şubat", tarihsaatisle.ayı_yazilisina_dondur(2));
             Assert.Equal("02-Şubat", tarihsaatisle.ayı_yazilisina_dondurNumarali(2));
         }
+
+        // The login lists the companies with SQL written for SQL Server; it runs on the SQLite database.
+        [Fact]
+        public void GirisinSirketListesiSorgusuSqliteVeritabanindaCalisir()
+        {
+            TestVeritabani.Yeni();
+            using (var erp = new ErpEntityLibrary.Erp_EntitiyEntities())
+            {
+                erp.Sirketler.Add(new ErpEntityLibrary.Sirketler { SirketKodu = "7", Adi = "Deneme A.Ş.", Yıl = 2026 });
+                erp.SaveChanges();
+            }
+            var dt = new System.Data.DataTable();
+            Datatable_islem.data_tablo_doldur_sql_d_source_met(dt, "SELECT ID,SirketKodu,Adi,[Birlesmis]=SirketKodu+'-'+Adi,Yıl FROM  [Erp_Entitiy].dbo.Sirketler ORDER BY Yıl,Adi");
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal("7-Deneme A.Ş.", dt.Rows[0]["Birlesmis"].ToString());
+        }
     }
 }

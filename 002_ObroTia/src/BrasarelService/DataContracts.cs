@@ -205,7 +205,7 @@ namespace ObroTia.BrasarelService
     {
         public int InvoiceID { get; set; }
 
-        public int AccessKey { get; set; }
+        public string AccessKey { get; set; }
 
         public int Profile { get; set; }
 

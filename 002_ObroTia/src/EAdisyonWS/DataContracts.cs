@@ -18,6 +18,10 @@ namespace ObroTia.EAdisyonWS
 
     public partial class EntResponse
     {
+        public int code { get; set; }
+
+        public string explanation { get; set; }
+
     }
 
     public partial class GetXsltListRequest
@@ -36,6 +40,12 @@ namespace ObroTia.EAdisyonWS
 
     public partial class InputDocument
     {
+        public string documentUUID { get; set; }
+
+        public string xmlContent { get; set; }
+
+        public string localId { get; set; }
+
     }
 
     public enum PrefixCode

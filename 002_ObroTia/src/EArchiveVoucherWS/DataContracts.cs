@@ -22,6 +22,10 @@ namespace ObroTia.EArchiveVoucherWS
 
     public partial class EntResponse
     {
+        public int code { get; set; }
+
+        public string explanation { get; set; }
+
     }
 
     public partial class GetMMXsltListRequest
@@ -54,6 +58,12 @@ namespace ObroTia.EArchiveVoucherWS
 
     public partial class InputDocument
     {
+        public string documentUUID { get; set; }
+
+        public string xmlContent { get; set; }
+
+        public string localId { get; set; }
+
     }
 
     public partial class QueryVouchersRequest

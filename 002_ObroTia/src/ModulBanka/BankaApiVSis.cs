@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using RestSharp;
 using System;
 using System.Net;
+using ErpEntityLibrary;
 
 namespace ObroTia.ModulBanka
 {

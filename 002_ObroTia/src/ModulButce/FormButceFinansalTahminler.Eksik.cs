@@ -111,7 +111,7 @@ namespace ObroTia.ModulButce
 
         private void yenileToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            listele();
+            Listele();
         }
     
 

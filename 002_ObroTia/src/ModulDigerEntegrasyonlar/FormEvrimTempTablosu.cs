@@ -12,7 +12,7 @@ using System.Data.SqlClient;
 using System.Data;
 using ErpEntityLibrary;
 using ObroTia.ModulMuhasebe;
-using ObroTia.ModulMuhasebe.FormMuhasebelestirme;
+using static ObroTia.ModulMuhasebe.FormMuhasebelestirme;
 
 
 namespace ObroTia.ModulDigerEntegrasyonlar

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
-using ObroTia.BillingQueryWS;
 using ObroTia.DespatchQueryWS;
 using ObroTia.ModulMuhasebe;
 using ErpEntityLibrary;

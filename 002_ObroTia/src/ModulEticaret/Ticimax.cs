@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using static ObroTia.FormMesaj;
 using Kutuphanem;
 using ObroTia.TicimaxUrunService;
-using ObroTia.TicimaxStokServis;
 using ObroTia.TicimaxSiparisServis;
 
 

@@ -481,7 +481,7 @@ namespace ObroTia.ModulKooperatif
                         {
                             if (resim.img1 != null)
                             {
-                                pictureBoxUrunResmi.Image = resim.img1.ByteToImage();
+                                pictureBoxUrunResmi.Image = EntityGerecleri.ByteToImage(resim.img1);
                             }
                             else
                             {

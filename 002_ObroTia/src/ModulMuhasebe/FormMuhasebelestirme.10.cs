@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using ObroTia.ModulMuhasebe;
 using ErpEntityLibrary;
 using Kutuphanem;
+using static ObroTia.Erp;
 using System;
 using System.Collections.Generic;
 using System.Data;

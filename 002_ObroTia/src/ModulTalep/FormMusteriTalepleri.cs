@@ -19,6 +19,7 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using static ErpEntityLibrary.Talepler;
+using static ObroTia.ErpModuleFatura;
 
 #endregion Imports directives
 

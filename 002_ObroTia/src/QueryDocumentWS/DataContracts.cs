@@ -82,6 +82,11 @@ namespace ObroTia.QueryDocumentWS
             return base.Channel.QueryInboxDocumentsWithReceivedDate(p0, p1, p2, p3, p4, p5, p6);
         }
 
+        public global::ObroTia.QueryDocumentWS.UserQueryResponse QueryUsers(string vkn_tckn)
+        {
+            return base.Channel.QueryUsers(vkn_tckn);
+        }
+
     }
 
     [System.ServiceModel.ServiceContract(Namespace = "http://tempuri.org/", ConfigurationName = "QueryDocumentWS.QueryDocumentWS")]
@@ -95,6 +100,20 @@ namespace ObroTia.QueryDocumentWS
         global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithDocumentDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6);
         [System.ServiceModel.OperationContract]
         global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithReceivedDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6);
+        [System.ServiceModel.OperationContract]
+        global::ObroTia.QueryDocumentWS.UserQueryResponse QueryUsers(string vkn_tckn);
+    }
+
+    public partial class UserQueryResponse
+    {
+        public int queryState { get; set; }
+
+        public string stateExplanation { get; set; }
+
+        public int userCount { get; set; }
+
+        public global::ObroTia.QueryDocumentWS.ResponseUser[] users { get; set; }
+
     }
 
     public partial class ResponseUser

@@ -67,10 +67,9 @@ namespace ErpTests
                     Assert.Equal("Deneme Şirketi", sirket.Adi);
                     Assert.Equal("1234567890", sirket.VNo);
                     Assert.Contains(erp.Bolumler.ToList(), b => b.SirketKodu == "001" && b.BolumKodu == "0");
+                    // Then the administrator's card opens for the department rights.
+                    Assert.Equal(yonetici.ID, Acik<FormKullaniciYeni>().Single().gelenid);
                 }
-                // Then the administrator's card opens for the department rights.
-                using (var erp = new Erp_EntitiyEntities())
-                    Assert.Equal(erp.Kullanicilar.Single().ID, Acik<FormKullaniciYeni>().Single().gelenid);
 
                 Alan<GridLookUpEdit>(giris, "gridLookUpEdit1").EditValue = "001";
                 Cagir(giris, "simpleButtonGiris_Click", giris, EventArgs.Empty);

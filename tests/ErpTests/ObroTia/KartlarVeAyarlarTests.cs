@@ -59,6 +59,37 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// The picker's result is static: a second picker closed without a choice must give 0, not
+        /// the account picked before.
+        /// </summary>
+        [Fact]
+        public void CariRehberiSecimYapilmadanKapanincaSifirDondurur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Birinci Cari", SirketKodu = "001", Aktif = true });
+                    erp.SaveChanges();
+                }
+                ortam.Acilinca<FormCariler>(rehber =>
+                {
+                    var liste = Alan<GridView>(rehber, "gridViewliste");
+                    Bekle(() => liste.DataRowCount > 0, 10);
+                    liste.FocusedRowHandle = 0;
+                    Cagir(rehber, "gridViewliste_DoubleClick", liste, EventArgs.Empty);
+                    if (!rehber.IsDisposed && rehber.Visible) rehber.Close();
+                });
+                Assert.NotEqual(0, FormCariler.ShowBox("", true));
+
+                ortam.Acilinca<FormCariler>(rehber => rehber.Close());
+                Assert.Equal(0, FormCariler.ShowBox("", true));
+            }
+        }
+
         [Fact]
         public void KullaniciKartindaKaydedilenKullaniciGiristenGecer()
         {
@@ -90,6 +121,50 @@ namespace ErpTests
                 Assert.False(ortam.MesajVar("Şirket Bölüm Yetkiniz Yok"), string.Join(" | ", ortam.Mesajlar));
                 Assert.True(ortam.MesajVar("Hiç Terminal Kaydı Bulunamadı"), string.Join(" | ", ortam.Mesajlar));
                 Assert.Equal("ayse", FormMenu.AktifKullanici.KullaniciAdi);
+            }
+        }
+
+        /// <summary>
+        /// The card refuses a name another user has, a new user without a password, and a renamed
+        /// user without a new password (the stored password is keyed by the name).
+        /// </summary>
+        [Fact]
+        public void KullaniciKartiAyniAdiParolasizYeniKullaniciyiVeParolasizAdDegisikliginiKaydetmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var kullanicilar = new FormKullanicilar();
+                kullanicilar.Show();
+                Cagir(kullanicilar, "simpleButtonYeni_Click", kullanicilar, EventArgs.Empty);
+                var kart = Acik<FormKullaniciYeni>().Single();
+                Alan<TextEdit>(kart, "textEditKullaniciAdi").Text = "yonetici";
+                Alan<TextEdit>(kart, "textEditParola").Text = "baska";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Bu Kullanıcı Adı Kullanılıyor"), string.Join(" | ", ortam.Mesajlar));
+
+                Alan<TextEdit>(kart, "textEditKullaniciAdi").Text = "mehmet";
+                Alan<TextEdit>(kart, "textEditParola").Text = "";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Parola Giriniz"), string.Join(" | ", ortam.Mesajlar));
+                kart.Close();
+
+                // Düzenle on the only user of the list.
+                Alan<GridView>(kullanicilar, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(kullanicilar, "simpleButtonDuzenle_Click", kullanicilar, EventArgs.Empty);
+                var duzenle = Acik<FormKullaniciYeni>().Single();
+                Assert.Equal("yonetici", Alan<TextEdit>(duzenle, "textEditKullaniciAdi").Text);
+                Alan<TextEdit>(duzenle, "textEditKullaniciAdi").Text = "yonetici2";
+                Cagir(duzenle, "simpleButtonKaydet_Click", duzenle, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kullanıcı Adı Değiştiğinde Parola Girilmelidir"), string.Join(" | ", ortam.Mesajlar));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kullanici = erp.Kullanicilar.Single();
+                    Assert.Equal("yonetici", kullanici.KullaniciAdi);
+                    Assert.Equal(new _CryptoEngine("yonetici").Encrypt("parola", true), kullanici.ParolaKey);
+                }
             }
         }
 

@@ -82,7 +82,7 @@ namespace ErpTests
                         f.Close();
                     }
                 }
-                else if (f.Modal && DateTime.Now - gorulenFormlar[f] > TimeSpan.FromSeconds(60))
+                else if (f.Modal && DateTime.Now - gorulenFormlar[f] > TimeSpan.FromSeconds(120))
                 {
                     // A dialog the test's work did not close: closed so the test fails instead of hanging.
                     Mesajlar.Add("[süre doldu " + f.GetType().Name + "]");
@@ -134,14 +134,20 @@ namespace ErpTests
             ErpEntityLibrary.Baglanti.ConnectionAdi = "Erp_EntitiyEntities";
         }
 
-        /// <summary>An administrator and a company with its central department, saved as the first start leaves them.</summary>
+        /// <summary>
+        /// An administrator with the right to the central department of a company, saved as the
+        /// first start and the user card leave them.
+        /// </summary>
         public static void YoneticiVeSirket(string kullaniciAdi, string parola, string sirketKodu)
         {
             using (var erp = new Erp_EntitiyEntities())
             {
-                erp.Kullanicilar.Add(new Kullanicilar { KullaniciAdi = kullaniciAdi, AdiSoyadi = "Yönetici", AdminYetki = true, ParolaKey = new Kutuphanem._CryptoEngine(kullaniciAdi).Encrypt(parola, true), AktifSirket = sirketKodu, AktifBolum = "0" });
+                var yonetici = new Kullanicilar { KullaniciAdi = kullaniciAdi, AdiSoyadi = "Yönetici", AdminYetki = true, ParolaKey = new Kutuphanem._CryptoEngine(kullaniciAdi).Encrypt(parola, true), AktifSirket = sirketKodu, AktifBolum = "0" };
+                erp.Kullanicilar.Add(yonetici);
                 erp.Sirketler.Add(new Sirketler { SirketKodu = sirketKodu, Adi = "Deneme Şirketi", TicariUnvani = "Deneme Ticaret A.Ş.", VNo = "1234567890", Vdairesi = "Merkez", Yıl = DateTime.Today.Year, DovizTuru = 1 });
                 erp.Bolumler.Add(new Bolumler { SirketKodu = sirketKodu, BolumKodu = "0", Adi = "Merkez" });
+                erp.SaveChanges();
+                erp.KullaniciBolumYetki.Add(new KullaniciBolumYetki { KullaniciId = yonetici.ID, SirketNo = sirketKodu, BolumNo = "0", YetkiVar = true });
                 erp.SaveChanges();
             }
         }

@@ -1,0 +1,311 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ErpEntityLibrary;
+
+namespace ObroTia
+{
+    public partial class FormUretimReceteleri
+    {
+        /// <summary>
+        /// Loads the recipes of the current company with their product code and the number of
+        /// cost centre links. Focus goes back to the previously focused row position.
+        /// </summary>
+        public void listele()
+        {
+            int secili = gridViewliste.FocusedRowHandle;
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                var liste = from r in erp.UretimReceteleri
+                            where r.SirketKodu == FormMenu.SirketNo
+                            orderby r.ReceteId
+                            select new
+                            {
+                                r.ReceteId,
+                                r.No,
+                                r.Tarih,
+                                MKodu = erp.Malzemeler.Where(m => m.MalzemeId == r.MalzemeId).Select(m => m.Kodu).FirstOrDefault(),
+                                r.MAdi,
+                                r.Miktar,
+                                r.Brm,
+                                r.Yogunluk,
+                                r.Aciklama,
+                                r.Ozelkod,
+                                r.ToplamTutar,
+                                r.BrmMaliyet,
+                                r.BrmMaliyetDovizli,
+                                r.DovizTuru,
+                                r.DovizKuru,
+                                r.DovizliToplam,
+                                r.Aktif,
+                                r.Kullanimda,
+                                r.Arsivlendi,
+                                r.OrtakRecete,
+                                r.Ekleyen,
+                                r.EkleyenAdiSoyadi,
+                                r.EklemeTarihi,
+                                r.Degistiren,
+                                r.DegistirenAdiSoyadi,
+                                r.DegistirmeTarihi,
+                                r.GuncellemeTarihi,
+                                MasrafMerkeziBaglantiAdeti = erp.UretimRecetesiMasrafMerkeziBaglanti.Count(b => b.ReceteId == r.ReceteId)
+                            };
+                gridControlListe.DataSource = liste.ToList();
+            }
+            try
+            {
+                gridViewliste.FocusedRowHandle = secili;
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Saves the grid layout and the last type and preview choices when save is true, and
+        /// restores them when it is false. The layout goes to the SQL table when that option is on,
+        /// otherwise to the registry.
+        /// </summary>
+        private void gridlayoutduzenle(bool save)
+        {
+            // Runs before the layout is written, so when the user has not chosen to keep filters,
+            // the saved layout carries no active filter.
+            if (FormMenu.AktifKullanici.FormFiltreleriSakla == false)
+            {
+                gridViewliste.ActiveFilter.Clear();
+            }
+            
+            
+            // Reset first so only the options set below decide what is stored. The same object is
+            // used for save and restore, so both sides cover the same parts.
+            DevExpress.Utils.OptionsLayoutGrid ol = new DevExpress.Utils.OptionsLayoutGrid();
+            ol.Reset();
+            ol.Columns.StoreAllOptions = true;
+            ol.Columns.StoreAppearance = true;
+            ol.Columns.StoreLayout = true;
+            ol.StoreAllOptions = true;
+            ol.StoreAppearance = true;
+            ol.StoreDataSettings = true;
+            ol.StoreVisualOptions = true;
+            ol.StoreFormatRules = true;
+            
+            string RegKeyName = @"HKEY_CURRENT_USER\Software\EvroRel\ErpEntity\GridReportLayout\" + this.Name;
+
+
+
+            using (var db = new Erp_EntitiyEntities())
+            {
+                string KulturEki = "";
+                if (FormMenu.Culture != "tr")
+                {
+                    KulturEki += FormMenu.Culture;
+                }
+
+                // Layouts are keyed per culture so each language keeps its own column captions and
+                // order. For example, culture "en" gives "gridControlListeen", while "tr" keeps
+                // plain "gridControlListe".
+                string GridNameYeni = gridControlListe.Name + KulturEki;
+                if (save)
+                {
+                    if (FormMenu.FormRehberGorunumleriniSqldeSakla)
+                    {
+                        try
+                        {
+                            MemoryStream stream = new MemoryStream();
+                            //gridview save
+                            gridViewliste.SaveLayoutToStream(stream, ol);
+
+                            // Several rows may exist for the same form, grid and user. The one
+                            // with the highest Id is the one updated here and the one restored on
+                            // load.
+                            KullaniciRehberGorunum FormLoutYonetim = db.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == GridNameYeni && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
+                            if (FormLoutYonetim != null)
+                            {
+                                FormLoutYonetim.LayoutStream = stream.ToArray();
+                            }
+                            else
+                            {
+                                FormLoutYonetim = new KullaniciRehberGorunum();
+                                FormLoutYonetim.LayoutStream = stream.ToArray();
+                                FormLoutYonetim.KullaniciId = FormMenu.AktifKullanici.ID;
+                                FormLoutYonetim.GridName = GridNameYeni;
+                                FormLoutYonetim.FormName = this.Name;
+                                // Versiyon is stamped only when the row is first created. Later
+                                // saves replace LayoutStream only.
+                                FormLoutYonetim.Versiyon = FormMenu.ProgramVersiyonu;
+                                db.KullaniciRehberGorunum.Add(FormLoutYonetim);
+                            }
+                            db.SaveChanges();
+
+                        }
+                        catch (Exception ex)
+                        {
+                            // A failed SQL save is only shown to the user. The form settings below
+                            // are still written to the registry.
+                            FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                        }
+                    }
+                    else
+                    {
+                        gridViewliste.SaveLayoutToRegistry(RegKeyName, ol);
+                    }
+
+                    // Window settings always go to the registry, whichever store holds the grid
+                    // layout.
+                    Kutuphanem.Utilty.FormAyarlariniRegeditteSakla(@"EvroRel\ErpEntity", this, true);
+                }
+                else
+                {
+
+                    if (FormMenu.FormRehberGorunumleriniSqldeSakla)
+                    {
+                        var FormLoutYonetim = db.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == GridNameYeni && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
+                        // When SQL storage is on but this user has no row yet, the registry layout
+                        // is used instead. A layout saved before the switch to SQL therefore still
+                        // loads.
+                        if (FormLoutYonetim != null)
+                        {
+                            MemoryStream stream2 = new MemoryStream(FormLoutYonetim.LayoutStream);
+                            gridViewliste.RestoreLayoutFromStream(stream2, ol);
+                        }
+                        else
+                        {
+                            gridViewliste.RestoreLayoutFromRegistry(RegKeyName, ol);
+                        }
+                    }
+                    else
+                    {
+                        gridViewliste.RestoreLayoutFromRegistry(RegKeyName, ol);
+                    }
+
+
+
+                    Kutuphanem.Utilty.FormAyarlariniRegedittenGetir(@"EvroRel\ErpEntity", this, true);
+                }
+            }
+        }
+
+        private void rehberDüzeniSıfırlaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var db = new Erp_EntitiyEntities())
+            {
+                if (FormMenu.FormRehberGorunumleriniSqldeSakla)
+                {
+                    try
+                    {
+                        string KulturEki = "";
+                        if (FormMenu.Culture != "tr")
+                        {
+                            KulturEki += FormMenu.Culture;
+                        }
+
+                        string GridNameYeni = gridControlListe.Name + KulturEki;
+                        var FormLoutYonetim = db.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == GridNameYeni && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
+                        if (FormLoutYonetim != null)
+                        { 
+                            db.KullaniciRehberGorunum.Remove(FormLoutYonetim);
+                        }
+                        db.SaveChanges();
+                        // Set before Close so FormClosing does not write the current layout
+                        // straight back over the reset. Only the SQL row is removed, and nothing
+                        // happens here when layouts are kept in the registry.
+                        GridLayoutKaydedilmeyecek = true;
+
+                        FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, FormMesaj.MesajTuru.Ok);
+
+                        this.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                    }
+                }
+            }
+        }
+
+        private void hareketlerToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Movements of the product the focused recipe produces.
+            if (gridViewliste.FocusedRowHandle < 0) return;
+            int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ReceteId").ToString());
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                UretimReceteleri recete = db.UretimReceteleri.Where(p => p.ReceteId == id).FirstOrDefault();
+                if (recete == null || recete.MalzemeId == null) return;
+                FormMalzemeHareketleri frm = new FormMalzemeHareketleri();
+                frm.gelenmalzemeid = recete.MalzemeId.Value;
+                frm.Show();
+            }
+        }
+
+        private void yenileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        private void listeyiYazdırToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            gridControlListe.ShowPrintPreview();
+        }
+
+        private void gridViewliste_DoubleClick(object sender, EventArgs e)
+        {
+            düzenleToolStripMenuItem.PerformClick();
+        }
+
+        private void navBarItemYeni_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            yeniToolStripMenuItem.PerformClick();
+        }
+
+        private void navBarItemYeniOrtak_LinkPressed(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+
+        }
+
+        private void navBarItemYeniOrtak_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            yeniOrtakReçeteToolStripMenuItem.PerformClick();
+        }
+
+        private void navBarItemYeniOrtak_ItemChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void navBarItemDuzenle_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            düzenleToolStripMenuItem.PerformClick();
+        }
+
+        private void navBarItemSil_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            silToolStripMenuItem.PerformClick();
+        }
+
+        private void navBarItemExcel_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            listeyiKaydetToolStripMenuItem.PerformClick();
+        }
+
+        private void navBarItemPdfKaydet_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            kaydetPdfToolStripMenuItem.PerformClick();
+        }
+
+        private void navBarItemYazdir_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            yazdırToolStripMenuItem.PerformClick();
+        }
+
+        private void backgroundWorkerOto_DoWork(object sender, DoWorkEventArgs e)
+        {
+            OtoHesapla();
+        }
+
+        private void backgroundWorkerOto_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            listele();
+        }
+    }
+}
