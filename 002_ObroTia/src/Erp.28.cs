@@ -391,6 +391,53 @@ namespace ObroTia
             return BelgeToplamiGetir(CariId, Baslangic, Bitis, Turler, bolumkodlari, CariHesapBaslangic, CariHesapBitis, false);
         }
 
+        /// <summary>Satış belgelerinin bir projeye bağlı satırlarının net toplamı.</summary>
+        public static decimal SatisNetTutarGetir(int CariId, DateTime Baslangic, DateTime Bitis, int[] Turler, string[] bolumkodlari, string[] ambarkodlari, string CariHesapBaslangic, string CariHesapBitis, int ProjeId)
+        {
+            return ProjeSatirToplamiGetir(CariId, Baslangic, Bitis, Turler, bolumkodlari, CariHesapBaslangic, CariHesapBitis, ProjeId);
+        }
+
+        /// <summary>Alım belgelerinin bir projeye bağlı satırlarının net toplamı.</summary>
+        public static decimal AlimNetTutarGetir(int CariId, DateTime Baslangic, DateTime Bitis, int[] Turler, string[] bolumkodlari, string[] ambarkodlari, string CariHesapBaslangic, string CariHesapBitis, int ProjeId)
+        {
+            return ProjeSatirToplamiGetir(CariId, Baslangic, Bitis, Turler, bolumkodlari, CariHesapBaslangic, CariHesapBitis, ProjeId);
+        }
+
+        static decimal ProjeSatirToplamiGetir(int CariId, DateTime Baslangic, DateTime Bitis, int[] Turler, string[] bolumkodlari, string CariHesapBaslangic, string CariHesapBitis, int ProjeId)
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                var belgeIdleri = BelgeleriSuz(db, CariId, Baslangic, Bitis, Turler, bolumkodlari, CariHesapBaslangic, CariHesapBitis).Select(b => b.BelgeId);
+                decimal toplam = 0;
+                try
+                {
+                    toplam = db.BelgeDetaylari.Where(d => belgeIdleri.Contains((int)d.BelgeId) && d.ProjeId == ProjeId).Sum(d => d.Net) ?? 0;
+                }
+                catch
+                {
+                }
+                return toplam;
+            }
+        }
+
+        /// <summary>Bir plasiyerin satış belgelerinin net toplamı.</summary>
+        public static decimal SatisNetTutarGetir(int CariId, DateTime Baslangic, DateTime Bitis, int[] Turler, string[] bolumkodlari, string[] ambarkodlari, int PlasiyerId)
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                var belgeler = BelgeleriSuz(db, CariId, Baslangic, Bitis, Turler, bolumkodlari, "", "").Where(b => b.PlasiyerId == PlasiyerId);
+                decimal toplam = 0;
+                try
+                {
+                    toplam = belgeler.Sum(b => b.Net) ?? 0;
+                }
+                catch
+                {
+                }
+                return toplam;
+            }
+        }
+
         /// <summary>Satış belgelerinin KDV dahil genel toplamı.</summary>
         public static decimal SatisNetTutarGetirKdvDahil(int CariId, DateTime Baslangic, DateTime Bitis, int[] Turler, string[] bolumkodlari = null, string[] ambarkodlari = null, string CariHesapBaslangic = "", string CariHesapBitis = "")
         {

@@ -234,6 +234,139 @@ namespace ObroTia
                 db.SaveChanges();
             }
         }
+        /// <summary>The latest purchase unit cost up to now.</summary>
+        public static decimal StokSonAlisFiyatiGetir(int malzemeid)
+        {
+            return StokSonAlisFiyatiGetir(malzemeid, DateTime.Now);
+        }
+
+        /// <summary>The latest entry unit cost up to now.</summary>
+        public static decimal StokSonGirisFiyatiGetir(int malzemeid)
+        {
+            return StokSonGirisFiyatiGetir(malzemeid, DateTime.Now);
+        }
+
+        /// <summary>The general purchase price of the item on the date, in any currency.</summary>
+        public static ErpEntityLibrary.Fiyatlar AlisFiyatGetirNesne(int malzemeid, DateTime tarih)
+        {
+            return AlisFiyatGetirNesne(malzemeid, tarih, -1);
+        }
+
+        /// <summary>The general sales price of the item on the date, in any currency.</summary>
+        public static decimal SatisFiyatGetir(int malzemeid, DateTime tarih)
+        {
+            return SatisFiyatGetir(malzemeid, tarih, -1, "", "", "", "", "", "", "", "");
+        }
+
+        /// <summary>The general purchase price of the item on the date, in any currency.</summary>
+        public static decimal AlisFiyatGetir(int malzemeid, DateTime tarih)
+        {
+            return AlisFiyatGetir(malzemeid, tarih, -1, "", "", "", "", "", "", "", "");
+        }
+
+        /// <summary>FIFO unit cost over all entry movements (not only purchase invoices).</summary>
+        public static decimal StokFifoDegeriGetirBrmFiyat(int malzemeid, DateTime SonHareketTarihi, string ambarkodu, string bolumkodu)
+        {
+            return StokFifoDegeriGetirBrmFiyat(malzemeid, SonHareketTarihi, ambarkodu, bolumkodu, false);
+        }
+
+        /// <summary>The invoice numbers behind the FIFO cost over all entry movements.</summary>
+        public static string StokFifoDegeriGetirFaturanolar(int malzemeid, DateTime SonHareketTarihi, string ambarkodu, string bolumkodu)
+        {
+            return StokFifoDegeriGetirFaturanolar(malzemeid, SonHareketTarihi, ambarkodu, bolumkodu, false);
+        }
+
+        /// <summary>
+        /// Number of the module's type 1 records; the accounting callers create type 1 (mahsup)
+        /// vouchers with it.
+        /// </summary>
+        public static string YeniKayitNumarasiGetir(Erp.Modul Modulu)
+        {
+            return YeniKayitNumarasiGetir(Modulu, 1);
+        }
+
+        public static void YeniKayitNumaraArtir(Erp.Modul Modulu)
+        {
+            YeniKayitNumaraArtir(Modulu, 1);
+        }
+
+        /// <summary>A log entry for a record kind; the operation is carried by the three flags.</summary>
+        public static void LogEkle(string Header, string Details, FormMenu.Logislemleri islem, FormMenu.LogKayitTuru KayitTuru, int KayitId, bool Silme, bool Degistirme, bool Ekleme)
+        {
+            LogEkle(Header, Details, (int)KayitTuru, 0, KayitId, Silme, Degistirme, Ekleme);
+        }
+
+        /// <summary>A log entry with no module or program number.</summary>
+        public static void LogEkle(string Header, string Details, int KayitId, bool Silme, bool Degistirme, bool Ekleme)
+        {
+            LogEkle(Header, Details, 0, 0, KayitId, Silme, Degistirme, Ekleme);
+        }
+
+        /// <summary>
+        /// The general purchase price (no customer-specific row) of the item on the date.
+        /// </summary>
+        public static ErpEntityLibrary.Fiyatlar AlisFiyatGetirNesne(int malzemeid, DateTime tarih, int dovizturu)
+        {
+            return AlisFiyatGetirNesne(malzemeid, tarih, dovizturu, "", "", "", "", "", "", "", "");
+        }
+
+        /// <summary>
+        /// Unit cost of the latest purchase entry, as the two-argument form, limited to the given
+        /// warehouse and department (an empty code leaves that side open).
+        /// </summary>
+        public static decimal StokSonAlisFiyatiGetir(int malzemeid, DateTime SonHareketTarihi, string AmbarKodu, string BolumKodu)
+        {
+            decimal cslssm = 0;
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                try
+                {
+                    var StokHareketleri = db.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid
+                                   && stokbakiye.SirketKodu == FormMenu.SirketNo
+                                   && stokbakiye.GirisCikisKodu == 1
+                                   && (stokbakiye.Turu == (int)Sabitler.StokBelgeTuru.AlisFaturasi || stokbakiye.Turu == (int)Sabitler.StokBelgeTuru.DisTicaretCikisBelgesi)
+                                   && stokbakiye.Tarih <= SonHareketTarihi);
+                    if (!string.IsNullOrEmpty(AmbarKodu))
+                        StokHareketleri = StokHareketleri.Where(stokbakiye => stokbakiye.AmbarKodu == AmbarKodu);
+                    if (!string.IsNullOrEmpty(BolumKodu))
+                        StokHareketleri = StokHareketleri.Where(stokbakiye => stokbakiye.BolumKodu == BolumKodu);
+
+                    var hareket = StokHareketleri.OrderByDescending(stokbakiye => stokbakiye.Tarih).FirstOrDefault();
+                    if (hareket != null)
+                    {
+                        cslssm = hareket.Net.Value / hareket.AnaMiktari.Value;
+                        try { cslssm += hareket.YansiyanGiderlerNet.Value / hareket.AnaMiktari.Value; } catch { }
+                        try { cslssm += hareket.YansiyanDisTicaretMasraflari.Value / hareket.AnaMiktari.Value; } catch { }
+                        try { cslssm -= hareket.YansiyanFiyatFarkiHizmetBedeliGelirleri.Value / hareket.AnaMiktari.Value; } catch { }
+                    }
+                }
+                catch
+                {
+                    cslssm = 0;
+                }
+            }
+            return cslssm;
+        }
+
+        /// <summary>
+        /// The form-only checks: the document type code does not take part in the check, so these
+        /// pass -1 as the callers with a form name alone mean.
+        /// </summary>
+        public static bool MenuSilmeYetkileriniKontrolEt(string formName)
+        {
+            return MenuSilmeYetkileriniKontrolEt(formName, -1);
+        }
+
+        public static bool MenuDuzeltmeYetkileriniKontrolEt(string formName)
+        {
+            return MenuDuzeltmeYetkileriniKontrolEt(formName, -1);
+        }
+
+        public static bool MenuEklemeYetkileriniKontrolEt(string formName)
+        {
+            return MenuEklemeYetkileriniKontrolEt(formName, -1);
+        }
+
         /// <summary>
         /// A log entry that marks no deletion, change or addition.
         /// </summary>

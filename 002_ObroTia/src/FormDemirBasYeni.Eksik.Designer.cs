@@ -15,6 +15,71 @@ namespace ObroTia
 
         private void InitializeComponent()
         {
+            this.currencyBoxBrutAgirlik1 = new CurrencyBox.CurrencyBox();
+            this.currencyBoxCarpan1 = new CurrencyBox.CurrencyBox();
+            this.currencyBoxHacim1 = new CurrencyBox.CurrencyBox();
+            this.currencyBoxNetAgirlik1 = new CurrencyBox.CurrencyBox();
+            this.currencyBoxSatisFiyati = new CurrencyBox.CurrencyBox();
+            this.currencyBoxAlisFiyati = new CurrencyBox.CurrencyBox();
+            this.currencyBoxToplamDegeri = new CurrencyBox.CurrencyBox();
+            this.currencyBoxAmortismanOrani = new CurrencyBox.CurrencyBox();
+            this.currencyBoxAmortismanSuresi = new CurrencyBox.CurrencyBox();
+            this.currencyBoxReelOlmayanFinansmanMaliyeti = new CurrencyBox.CurrencyBox();
+            this.currencyBoxKdv = new CurrencyBox.CurrencyBox();
+            this.currencyBoxKdvAlis = new CurrencyBox.CurrencyBox();
+            this.currencyBoxStok = new CurrencyBox.CurrencyBox();
+            this.checkAktif = new System.Windows.Forms.CheckBox();
+            this.save_resim = new System.Windows.Forms.SaveFileDialog();
+            this.resimacfiledylg = new System.Windows.Forms.OpenFileDialog();
+            this.resimacfiledylg2 = new System.Windows.Forms.OpenFileDialog();
+            this.currencyBoxBrutAgirlik1.Location = new System.Drawing.Point(852, 12);
+            this.currencyBoxBrutAgirlik1.Name = "currencyBoxBrutAgirlik1";
+            this.Controls.Add(this.currencyBoxBrutAgirlik1);
+            this.currencyBoxCarpan1.Location = new System.Drawing.Point(1062, 12);
+            this.currencyBoxCarpan1.Name = "currencyBoxCarpan1";
+            this.Controls.Add(this.currencyBoxCarpan1);
+            this.currencyBoxHacim1.Location = new System.Drawing.Point(852, 42);
+            this.currencyBoxHacim1.Name = "currencyBoxHacim1";
+            this.Controls.Add(this.currencyBoxHacim1);
+            this.currencyBoxNetAgirlik1.Location = new System.Drawing.Point(1062, 42);
+            this.currencyBoxNetAgirlik1.Name = "currencyBoxNetAgirlik1";
+            this.Controls.Add(this.currencyBoxNetAgirlik1);
+            this.currencyBoxSatisFiyati.Location = new System.Drawing.Point(852, 72);
+            this.currencyBoxSatisFiyati.Name = "currencyBoxSatisFiyati";
+            this.Controls.Add(this.currencyBoxSatisFiyati);
+            this.currencyBoxAlisFiyati.Location = new System.Drawing.Point(1062, 72);
+            this.currencyBoxAlisFiyati.Name = "currencyBoxAlisFiyati";
+            this.Controls.Add(this.currencyBoxAlisFiyati);
+            this.currencyBoxToplamDegeri.Location = new System.Drawing.Point(852, 102);
+            this.currencyBoxToplamDegeri.Name = "currencyBoxToplamDegeri";
+            this.Controls.Add(this.currencyBoxToplamDegeri);
+            this.currencyBoxAmortismanOrani.Location = new System.Drawing.Point(1062, 102);
+            this.currencyBoxAmortismanOrani.Name = "currencyBoxAmortismanOrani";
+            this.Controls.Add(this.currencyBoxAmortismanOrani);
+            this.currencyBoxAmortismanSuresi.Location = new System.Drawing.Point(852, 132);
+            this.currencyBoxAmortismanSuresi.Name = "currencyBoxAmortismanSuresi";
+            this.Controls.Add(this.currencyBoxAmortismanSuresi);
+            this.currencyBoxReelOlmayanFinansmanMaliyeti.Location = new System.Drawing.Point(1062, 132);
+            this.currencyBoxReelOlmayanFinansmanMaliyeti.Name = "currencyBoxReelOlmayanFinansmanMaliyeti";
+            this.Controls.Add(this.currencyBoxReelOlmayanFinansmanMaliyeti);
+            this.currencyBoxKdv.Location = new System.Drawing.Point(852, 162);
+            this.currencyBoxKdv.Name = "currencyBoxKdv";
+            this.Controls.Add(this.currencyBoxKdv);
+            this.currencyBoxKdvAlis.Location = new System.Drawing.Point(1062, 162);
+            this.currencyBoxKdvAlis.Name = "currencyBoxKdvAlis";
+            this.Controls.Add(this.currencyBoxKdvAlis);
+            this.currencyBoxStok.Location = new System.Drawing.Point(852, 192);
+            this.currencyBoxStok.Name = "currencyBoxStok";
+            this.Controls.Add(this.currencyBoxStok);
+            this.checkAktif.Location = new System.Drawing.Point(852, 222);
+            this.checkAktif.Name = "checkAktif";
+            this.checkAktif.Text = "Aktif";
+            this.Controls.Add(this.checkAktif);
+            this.resimacfiledylg.Filter = "Resim Dosyaları|*.jpg;*.jpeg;*.png;*.bmp;*.gif";
+            this.resimacfiledylg.FileOk += new System.ComponentModel.CancelEventHandler(this.resimacfiledylg_FileOk);
+            this.resimacfiledylg2.Filter = "Resim Dosyaları|*.jpg;*.jpeg;*.png;*.bmp;*.gif";
+            this.resimacfiledylg2.FileOk += new System.ComponentModel.CancelEventHandler(this.resimacfiledylg2_FileOk);
+            this.save_resim.Filter = "Resim Dosyaları|*.jpg;*.png";
             this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dateEditAlımTarihi = new DevExpress.XtraEditors.DateEdit();
             this.comboBoxTuru = new System.Windows.Forms.ComboBox();
@@ -276,5 +341,22 @@ namespace ObroTia
         private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
     
         private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
-    }
+            private CurrencyBox.CurrencyBox currencyBoxBrutAgirlik1;
+        private CurrencyBox.CurrencyBox currencyBoxCarpan1;
+        private CurrencyBox.CurrencyBox currencyBoxHacim1;
+        private CurrencyBox.CurrencyBox currencyBoxNetAgirlik1;
+        private CurrencyBox.CurrencyBox currencyBoxSatisFiyati;
+        private CurrencyBox.CurrencyBox currencyBoxAlisFiyati;
+        private CurrencyBox.CurrencyBox currencyBoxToplamDegeri;
+        private CurrencyBox.CurrencyBox currencyBoxAmortismanOrani;
+        private CurrencyBox.CurrencyBox currencyBoxAmortismanSuresi;
+        private CurrencyBox.CurrencyBox currencyBoxReelOlmayanFinansmanMaliyeti;
+        private CurrencyBox.CurrencyBox currencyBoxKdv;
+        private CurrencyBox.CurrencyBox currencyBoxKdvAlis;
+        private CurrencyBox.CurrencyBox currencyBoxStok;
+        private System.Windows.Forms.CheckBox checkAktif;
+        private System.Windows.Forms.SaveFileDialog save_resim;
+        private System.Windows.Forms.OpenFileDialog resimacfiledylg;
+        private System.Windows.Forms.OpenFileDialog resimacfiledylg2;
+}
 }

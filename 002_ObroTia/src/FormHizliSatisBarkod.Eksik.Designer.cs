@@ -20,6 +20,7 @@ namespace ObroTia
             this.textEditBarkod = new DevExpress.XtraEditors.TextEdit();
             this.timer1 = new System.Windows.Forms.Timer();
             this.dataGridSiparis = new System.Windows.Forms.DataGridView();
+            this.paneKdvIndirim = new DevExpress.XtraEditors.PanelControl();
             this.labelIndirimToplami = new System.Windows.Forms.Label();
             this.checkEditOtoFisYaz = new DevExpress.XtraEditors.CheckEdit();
             this.splitContainerControlGenel1 = new DevExpress.XtraEditors.SplitContainerControl();
@@ -51,6 +52,14 @@ namespace ObroTia
             this.textEditBarkod.Name = "textEditBarkod";
             this.dataGridSiparis.Location = new System.Drawing.Point(222, 12);
             this.dataGridSiparis.Name = "dataGridSiparis";
+            this.dataGridSiparis.AllowUserToAddRows = false;
+            this.dataGridSiparis.Size = new System.Drawing.Size(600, 400);
+            this.dataGridSiparis.Columns.Add("Urunid", "Ürün");
+            this.dataGridSiparis.Columns.Add("miktar", "Miktar");
+            this.dataGridSiparis.Columns.Add("Ad", "Adı");
+            this.dataGridSiparis.Columns.Add("toplam", "Tutar");
+            this.dataGridSiparis.Columns.Add("fiyat", "Fiyat");
+            this.dataGridSiparis.Columns.Add("Birim", "Birim");
             this.labelIndirimToplami.Location = new System.Drawing.Point(432, 12);
             this.labelIndirimToplami.Name = "labelIndirimToplami";
             this.checkEditOtoFisYaz.Location = new System.Drawing.Point(642, 12);
@@ -117,6 +126,10 @@ namespace ObroTia
             this.winExplorerView1.ItemClick += this.winExplorerView1_ItemClick;
             this.Controls.Add(this.textEditBarkod);
             this.Controls.Add(this.dataGridSiparis);
+            this.paneKdvIndirim.Location = new System.Drawing.Point(222, 420);
+            this.paneKdvIndirim.Name = "paneKdvIndirim";
+            this.paneKdvIndirim.Size = new System.Drawing.Size(600, 40);
+            this.Controls.Add(this.paneKdvIndirim);
             this.Controls.Add(this.labelIndirimToplami);
             this.Controls.Add(this.checkEditOtoFisYaz);
             this.Controls.Add(this.splitContainerControlGenel1);
@@ -148,6 +161,7 @@ namespace ObroTia
         private DevExpress.XtraEditors.TextEdit textEditBarkod;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.DataGridView dataGridSiparis;
+        private DevExpress.XtraEditors.PanelControl paneKdvIndirim;
         private System.Windows.Forms.Label labelIndirimToplami;
         private DevExpress.XtraEditors.CheckEdit checkEditOtoFisYaz;
         private DevExpress.XtraEditors.SplitContainerControl splitContainerControlGenel1;

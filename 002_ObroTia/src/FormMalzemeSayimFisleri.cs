@@ -22,6 +22,7 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
+using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 namespace ObroTia
 {
     public partial class FormMalzemeSayimFisleri : DevExpress.XtraEditors.XtraForm

@@ -8,6 +8,25 @@ namespace ObroTia
 {
     public partial class FormMenu
     {
+        /// <summary>The vendor key under HKEY_CURRENT_USER\Software where the forms keep their layouts.</summary>
+        public static string FirmaAdi = "EvroRel";
+
+        /// <summary>The registry path (under Software) of the program's saved form and grid settings.</summary>
+        public static string YerelKayitYolu = FirmaAdi + "\\ErpEntity";
+
+        /// <summary>The operation a log entry records.</summary>
+        public enum Logislemleri
+        {
+            Ekleme,
+            Silme
+        }
+
+        /// <summary>The kind of record a log entry is about; the values are the module numbers.</summary>
+        public enum LogKayitTuru
+        {
+            Cari = (int)Erp.Modul.Cari
+        }
+
         /// <summary>
         /// Runs once the login has set the active company and user. The saved window settings come
         /// back (FormClosing saves them), the caption and the status bar show company, user, server

@@ -26,6 +26,7 @@ using DevExpress.XtraPrinting;
 using System.ComponentModel.Design;
 using System.Timers;
 using System.Web;
+using System.Collections;
 
 namespace ObroTia
 {
@@ -146,7 +147,7 @@ namespace ObroTia
                 {
                     // The combo index is kept per form name under SonIslem so the next opening
                     // shows the same list.
-                    string sbd = Kutuphanem.regeditislem.reg_yaz("Software\\" + "EvroRel" + "\\" + "ErpEntity" + "\\" + "SonIslem", this.Name,comboBoxEditTur.SelectedIndex.ToString());
+                    Kutuphanem.regeditislem.reg_yaz("Software\\" + "EvroRel" + "\\" + "ErpEntity" + "\\" + "SonIslem", this.Name,comboBoxEditTur.SelectedIndex.ToString());
                 }
                 else
                 {

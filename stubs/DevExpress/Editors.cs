@@ -569,6 +569,7 @@ namespace DevExpress.XtraEditors.Controls
         public ListBoxItem() { }
         public ListBoxItem(object value) { Value = value; }
         public object Value { get; set; }
+        public CheckState CheckState { get; set; }
         public override string ToString() { return Convert.ToString(Value); }
     }
 
@@ -603,7 +604,6 @@ namespace DevExpress.XtraEditors.Controls
         public CheckedListBoxItem(object value, string description, CheckState checkState) { Value = value; Description = description; CheckState = checkState; }
         public CheckedListBoxItem(object value, string description, CheckState checkState, bool enabled) { Value = value; Description = description; CheckState = checkState; Enabled = enabled; }
         public string Description { get; set; }
-        public CheckState CheckState { get; set; }
         public bool Enabled { get; set; } = true;
         public override string ToString() { return Description ?? Convert.ToString(Value); }
     }

@@ -163,6 +163,8 @@ namespace ObroTia.ModulBildirimServisleri
     /// </summary>
     public class SmsRequest
     {
+        public string msgheader { get; set; }
+        public List<SmsMessage> messages { get; set; }
 
         public string encoding { get; set; } = "TR";
         public string iysfilter { get; set; } = "0";

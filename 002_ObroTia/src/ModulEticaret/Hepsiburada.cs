@@ -926,10 +926,10 @@ namespace ObroTia.ModulEticaret
                             {
                                 EticaretUtility.LogYaz(etsVirman, EticaretLogKategori.Bilgilendirme, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);
                             }
-                            string log = string.Format(
+                            string siparisLog = string.Format(
                                 "Sunucu Servisi |  Sipariş geldi.Sipariş Eklendi. Sipariş No: {0}, Tarih: {1:dd.MM.yyyy}",
                                 siparisVarMi.No, siparisVarMi.Tarih);
-                            EticaretUtility.LogYaz(log, EticaretLogKategori.Bilgilendirme, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);
+                            EticaretUtility.LogYaz(siparisLog, EticaretLogKategori.Bilgilendirme, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);
                         }
                         // This runs for new and already imported packages alike. Cargo company and
                         // tracking number are refreshed every time the package is fetched again.
@@ -1699,10 +1699,10 @@ namespace ObroTia.ModulEticaret
                             {
                                 EticaretUtility.LogYaz(etsVirman, EticaretLogKategori.Bilgilendirme, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);
                             }
-                            string log = string.Format(
+                            string siparisLog = string.Format(
                                 "Sunucu Servisi |  Sipariş geldi.Sipariş Eklendi. Sipariş No: {0}, Tarih: {1:dd.MM.yyyy}",
                                 siparisVarMi.No, siparisVarMi.Tarih);
-                            EticaretUtility.LogYaz(log, EticaretLogKategori.Bilgilendirme, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);
+                            EticaretUtility.LogYaz(siparisLog, EticaretLogKategori.Bilgilendirme, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);
                         }
                         // As in TumSiparisleriKaydet, this runs for already imported packages too,
                         // refreshing cargo company and tracking number.

@@ -17,7 +17,7 @@ namespace ObroTia.ModulEticaret
     /// Moves orders and products between the web store and the ERP for the active company, using
     /// FormMenu for the company, department and user.
     /// </summary>
-    public class Ticimax
+    public partial class Ticimax
     {
         string _ticimaxuyekodu = "";
         string _ticimaxurl = "";

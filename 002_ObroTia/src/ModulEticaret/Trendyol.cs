@@ -914,8 +914,8 @@ namespace ObroTia.ModulEticaret
                                 EticaretUtility.LogYaz(aciklama, EticaretLogKategori.Bilgilendirme, EticaretPlatformu.Trendyol, FormMenu.AktifSirket, FormMenu.AktifKullanici);
                             }
 
-                            string log = string.Format(" Sunucu Servisi |  Sipariş eklendi. Sipariş No: {0}, Tarih: {1:dd.MM.yyyy}", sipariserp.No, sipariserp.Tarih);
-                            EticaretUtility.LogYaz(log, EticaretLogKategori.Bilgilendirme, EticaretPlatformu.Trendyol, FormMenu.AktifSirket, FormMenu.AktifKullanici);
+                            string siparisLog = string.Format(" Sunucu Servisi |  Sipariş eklendi. Sipariş No: {0}, Tarih: {1:dd.MM.yyyy}", sipariserp.No, sipariserp.Tarih);
+                            EticaretUtility.LogYaz(siparisLog, EticaretLogKategori.Bilgilendirme, EticaretPlatformu.Trendyol, FormMenu.AktifSirket, FormMenu.AktifKullanici);
                         }
                         else
                         {

@@ -10,6 +10,12 @@ namespace ObroTia.NewModuleTools
             listele();
         }
 
+        /// <summary>The main menu calls this after a favourite is added, to rebuild the list.</summary>
+        public void Yenile()
+        {
+            listele();
+        }
+
         /// <summary>Wired by the designer; the items are rebuilt by listele, so a saved layout is
         /// allowed as it is.</summary>
         private void navBarControlSikkullanilanlar_BeforeLoadLayout(object sender, DevExpress.Utils.LayoutAllowEventArgs e)

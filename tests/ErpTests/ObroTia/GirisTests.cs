@@ -32,6 +32,21 @@ namespace ErpTests
             Alan<TextBox>(giris, "text_sifre").Text = parola;
         }
 
+        /// <summary>The arguments of "Next" pressed on the given wizard page.</summary>
+        static WizardCommandButtonClickEventArgs SayfaIleri(WizardPage sayfa)
+        {
+            var args = new WizardCommandButtonClickEventArgs();
+            var ozellik = args.GetType().GetProperty("Page");
+            object deger = sayfa;
+            if (!ozellik.PropertyType.IsInstanceOfType(sayfa))
+            {
+                deger = Activator.CreateInstance(ozellik.PropertyType);
+                deger.GetType().GetProperty("Name").SetValue(deger, sayfa.Name);
+            }
+            ozellik.SetValue(args, deger);
+            return args;
+        }
+
         static string TerminalAdi
         {
             get { return Dns.GetHostName() + "-" + SystemInformation.UserName; }
@@ -47,8 +62,7 @@ namespace ErpTests
                     Alan<TextEdit>(sihirbaz, "textEditAdi").Text = "Deneme Şirketi";
                     Alan<TextEdit>(sihirbaz, "textEditTicariUnvan").Text = "Deneme Ticaret A.Ş.";
                     Alan<TextEdit>(sihirbaz, "textEditVergino").Text = "1234567890";
-                    Cagir(sihirbaz, "wizardControl1_NextClick", Alan<WizardControl>(sihirbaz, "wizardControl1"),
-                        new WizardCommandButtonClickEventArgs { Page = new PageObject { Name = "wizardPage4" } });
+                    Cagir(sihirbaz, "wizardControl1_NextClick", Alan<WizardControl>(sihirbaz, "wizardControl1"), SayfaIleri(Alan<WizardPage>(sihirbaz, "wizardPage4")));
                 });
                 var giris = GirisAc();
                 Yaz(giris, "Quantum", "1");

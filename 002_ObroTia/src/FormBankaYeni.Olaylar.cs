@@ -1,0 +1,10 @@
+namespace ObroTia
+{
+    public partial class FormBankaYeni
+    {
+        private void simpleButtonKapat_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+    }
+}

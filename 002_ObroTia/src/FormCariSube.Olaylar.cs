@@ -1,0 +1,10 @@
+namespace ObroTia
+{
+    public partial class FormCariSube
+    {
+        private void simpleButtonKapat_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+    }
+}

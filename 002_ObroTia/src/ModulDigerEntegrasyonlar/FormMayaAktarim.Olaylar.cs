@@ -1,0 +1,13 @@
+namespace ObroTia.ModulDigerEntegrasyonlar
+{
+    public partial class FormMayaAktarim
+    {
+        private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            // The transfer button, disabled while the worker runs, is given back.
+            simpleButtonAktar.Enabled = true;
+            progressBarControl1.EditValue = 0;
+            FormMesaj.ShowBox("Aktarım Tamamlandı.", "İşlem Tamam", 3, FormMesaj.MesajTuru.Ok);
+        }
+    }
+}
