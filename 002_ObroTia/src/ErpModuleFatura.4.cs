@@ -28,6 +28,8 @@ namespace ObroTia
             public int OdemeId { get; set; }
             public int IsTanimId { get; set; }
             public int IsTanimKalemDetayId { get; set; }
+            public string KontMalzemeKodu { get; set; }
+            public string KontMalzemeAdi { get; set; }
             /// <summary>Sıfırdan büyükse hesaplanan tutarın yerine yazılır.</summary>
             public decimal ManualNetTutar { get; set; }
             public decimal ManualKdvTutar { get; set; }

@@ -341,7 +341,7 @@ namespace ObroTia
         private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
     
         private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
-            private CurrencyBox.CurrencyBox currencyBoxBrutAgirlik1;
+        private CurrencyBox.CurrencyBox currencyBoxBrutAgirlik1;
         private CurrencyBox.CurrencyBox currencyBoxCarpan1;
         private CurrencyBox.CurrencyBox currencyBoxHacim1;
         private CurrencyBox.CurrencyBox currencyBoxNetAgirlik1;
@@ -358,5 +358,5 @@ namespace ObroTia
         private System.Windows.Forms.SaveFileDialog save_resim;
         private System.Windows.Forms.OpenFileDialog resimacfiledylg;
         private System.Windows.Forms.OpenFileDialog resimacfiledylg2;
-}
+    }
 }

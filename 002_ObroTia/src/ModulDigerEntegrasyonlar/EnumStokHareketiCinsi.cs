@@ -1,0 +1,8 @@
+namespace ObroTia
+{
+    /// <summary>Line GirisCikisKodu.</summary>
+    public enum EnumStokHareketiCinsi
+    {
+        Giris = 1
+    }
+}
