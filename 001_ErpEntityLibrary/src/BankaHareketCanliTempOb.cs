@@ -28,6 +28,7 @@ namespace ErpEntityLibrary
         public string EftSorguNumarasi { get; set; }
         public string EkDetay1 { get; set; }
         public Nullable<System.DateTime> EslemeTarihi { get; set; }
+        public Nullable<int> EslemeTuru { get; set; }
         public Nullable<bool> Eslendi { get; set; }
         public Nullable<int> EslenenBankaFisId { get; set; }
         public Nullable<int> EslenenBankaHareketId { get; set; }
@@ -52,7 +53,8 @@ namespace ErpEntityLibrary
         public string MakbuzNo { get; set; }
         public string MusteriRef { get; set; }
         public string ParaBirimi { get; set; }
-        public string ParcaliEftHavale { get; set; }
+        public string ParcaliEftGuid { get; set; }
+        public Nullable<bool> ParcaliEftHavale { get; set; }
         public string ResponseHesapNo { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<decimal> Tutar { get; set; }

@@ -7,7 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<int> CariId { get; set; }
-        public Nullable<int> Detay { get; set; }
+        public string Detay { get; set; }
         public string Konu { get; set; }
         public string Kullanici { get; set; }
         public Nullable<bool> Silindi { get; set; }

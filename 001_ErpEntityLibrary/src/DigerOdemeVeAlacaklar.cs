@@ -8,7 +8,7 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public Nullable<decimal> Alacak { get; set; }
         public Nullable<int> DovizTuru { get; set; }
-        public string Odeme { get; set; }
+        public Nullable<decimal> Odeme { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
     }

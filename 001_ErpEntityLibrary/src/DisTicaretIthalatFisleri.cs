@@ -28,9 +28,9 @@ namespace ErpEntityLibrary
         public string SirketKodu { get; set; }
         public Nullable<int> SıparisId { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
-        public string TasimaSekli { get; set; }
+        public Nullable<int> TasimaSekli { get; set; }
         public string TasimaSekliAciklama { get; set; }
-        public string TeslimatSekli { get; set; }
+        public Nullable<int> TeslimatSekli { get; set; }
         public string TeslimatSekliAciklama { get; set; }
         public string TeslimUlkesi { get; set; }
         public string TeslimVergiNo { get; set; }

@@ -16,10 +16,12 @@ namespace ErpEntityLibrary
         public Nullable<bool> GibeGonderildi { get; set; }
         public string InvoiceTypeCode { get; set; }
         public Nullable<System.DateTime> IssueDate { get; set; }
-        public string Pdf { get; set; }
+        public Nullable<decimal> PayableAmount { get; set; }
+        public byte[] Pdf { get; set; }
         public string ProfileID { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> TarihSaat { get; set; }
+        public Nullable<decimal> TaxExclusiveAmount { get; set; }
         public string UUID { get; set; }
         public byte[] XmlUbl { get; set; }
     }

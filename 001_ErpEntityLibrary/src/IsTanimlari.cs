@@ -37,7 +37,7 @@ namespace ErpEntityLibrary
         public string Ozelkod { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> TalepId { get; set; }
-        public string Teklif { get; set; }
+        public Nullable<bool> Teklif { get; set; }
         public Nullable<int> TerminGun { get; set; }
         public string TipAdi { get; set; }
         public Nullable<int> Tipi { get; set; }

@@ -8,11 +8,11 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public Nullable<int> BankaHesapId { get; set; }
         public string CariKodu { get; set; }
-        public string HesapKesimGunu { get; set; }
+        public Nullable<int> HesapKesimGunu { get; set; }
         public string KartAdi { get; set; }
         public string KartSon4No { get; set; }
         public Nullable<decimal> Limit { get; set; }
-        public string OdemeHesapKesimGunSayisi { get; set; }
+        public Nullable<int> OdemeHesapKesimGunSayisi { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> SktTarihi { get; set; }
     }

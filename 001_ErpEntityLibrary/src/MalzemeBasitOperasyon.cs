@@ -6,8 +6,8 @@ namespace ErpEntityLibrary
     public partial class MalzemeBasitOperasyon
     {
         public int Id { get; set; }
-        public string HazirlikSuresiDk { get; set; }
-        public string IslemSuresiDk { get; set; }
+        public Nullable<decimal> HazirlikSuresiDk { get; set; }
+        public Nullable<decimal> IslemSuresiDk { get; set; }
         public Nullable<int> MalzemeId { get; set; }
         public Nullable<int> OperasyonId { get; set; }
     }

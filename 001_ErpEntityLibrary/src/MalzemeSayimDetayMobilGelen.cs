@@ -8,6 +8,7 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public string MalzemeKodu { get; set; }
         public string No { get; set; }
+        public Nullable<decimal> SayimAnaMiktar { get; set; }
         public string SirketKodu { get; set; }
     }
 }

@@ -121,7 +121,6 @@ namespace ErpEntityLibrary
         public string MalFazlasiHediyesi3 { get; set; }
         public Nullable<int> MalzemeSinifId { get; set; }
         public string MalzemeTurleri { get; set; }
-        public Nullable<int> MalzemeTuru { get; set; }
         public string Marka { get; set; }
         public Nullable<bool> MetalSacUrunu { get; set; }
         public string MuhasebeHesapAlimIade { get; set; }

@@ -7,8 +7,15 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public string AmbarKodu { get; set; }
+        public Nullable<bool> BedelsizIndirimDuzenleGizli { get; set; }
         public string BellaVexCompanyId { get; set; }
+        public Nullable<bool> Ekran2Aktif { get; set; }
         public string KasaPcAdi { get; set; }
+        public Nullable<bool> OzetGorunum { get; set; }
+        public string PerakendeCariKodu { get; set; }
+        public Nullable<bool> SaticiKartOkutmaAktif { get; set; }
+        public Nullable<int> SatisAcilistaDovizOnceligiDovizTuru { get; set; }
+        public Nullable<bool> SatisAcilistaDovizSecimi { get; set; }
         public Nullable<System.DateTime> SonPluAktarimZamani { get; set; }
         public string SqlDatabase1 { get; set; }
         public string SqlDatabase2 { get; set; }

@@ -16,7 +16,7 @@ namespace ErpEntityLibrary
         public Nullable<int> CekId { get; set; }
         public string CekNo { get; set; }
         public string CekOdemeYeri { get; set; }
-        public string CekVade { get; set; }
+        public Nullable<System.DateTime> CekVade { get; set; }
         public Nullable<int> Durumu { get; set; }
         public Nullable<System.DateTime> DuzenlemeTarihi { get; set; }
         public string Duzenleyen { get; set; }
@@ -38,7 +38,7 @@ namespace ErpEntityLibrary
         public Nullable<int> PlasiyerId { get; set; }
         public Nullable<int> PosId { get; set; }
         public Nullable<int> ProjeId { get; set; }
-        public Nullable<decimal> SenetBorclu { get; set; }
+        public string SenetBorclu { get; set; }
         public Nullable<int> SenetId { get; set; }
         public string SenetNo { get; set; }
         public string SenetOdemeYeri { get; set; }

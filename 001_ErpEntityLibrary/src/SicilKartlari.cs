@@ -35,7 +35,7 @@ namespace ErpEntityLibrary
         public Nullable<int> IlceId { get; set; }
         public string IlKodu { get; set; }
         public string KapiNo { get; set; }
-        public string KapsamDisi { get; set; }
+        public Nullable<bool> KapsamDisi { get; set; }
         public string Kodu { get; set; }
         public string Ozelkod1 { get; set; }
         public string Ozelkod2 { get; set; }

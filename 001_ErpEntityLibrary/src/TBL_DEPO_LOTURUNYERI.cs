@@ -15,7 +15,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> BIRIMMIKTARI { get; set; }
         public Nullable<int> BLOKID { get; set; }
         public Nullable<int> BOLUMID { get; set; }
-        public string Boy { get; set; }
+        public Nullable<decimal> Boy { get; set; }
         public string CARIHESAP { get; set; }
         public Nullable<decimal> CARPAN { get; set; }
         public Nullable<decimal> CIKANANAMIKTAR { get; set; }
@@ -23,7 +23,7 @@ namespace ErpEntityLibrary
         public string DosyaAdi { get; set; }
         public string DosyaTuru { get; set; }
         public Nullable<int> DURUM { get; set; }
-        public string En { get; set; }
+        public Nullable<decimal> En { get; set; }
         public string FIRMA { get; set; }
         public string GIRENKULLANICI { get; set; }
         public string GIRENTERMINAL { get; set; }
@@ -40,7 +40,7 @@ namespace ErpEntityLibrary
         public Nullable<int> RAFID { get; set; }
         public byte[] Resim { get; set; }
         public string SacCinsi { get; set; }
-        public Nullable<int> SacTipi { get; set; }
+        public string SacTipi { get; set; }
         public string SertifikaNo { get; set; }
         public Nullable<System.DateTime> SertifikaTarihi { get; set; }
         public Nullable<System.DateTime> SKTDATE { get; set; }
@@ -63,6 +63,6 @@ namespace ErpEntityLibrary
         public string URUNKODU { get; set; }
         public string VARDIYAADI { get; set; }
         public string VARDIYANO { get; set; }
-        public string Yukseklik { get; set; }
+        public Nullable<decimal> Yukseklik { get; set; }
     }
 }

@@ -31,7 +31,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> Miktar { get; set; }
         public Nullable<bool> MiktarBasinaLotveKaliteKontrololsun { get; set; }
         public string No { get; set; }
-        public Nullable<bool> OperasyonDurumu { get; set; }
+        public Nullable<int> OperasyonDurumu { get; set; }
         public Nullable<bool> OrtakRecete { get; set; }
         public Nullable<int> OrtakReceteKalemId { get; set; }
         public string Ozelkod { get; set; }

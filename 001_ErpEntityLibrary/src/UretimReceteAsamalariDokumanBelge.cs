@@ -10,6 +10,7 @@ namespace ErpEntityLibrary
         public byte[] Belge { get; set; }
         public string BelgeTuruYazi { get; set; }
         public string DosyaAdi { get; set; }
+        public Nullable<int> KullaniciId { get; set; }
         public Nullable<int> UretimReceteAsamaId { get; set; }
         public string Uzanti { get; set; }
     }

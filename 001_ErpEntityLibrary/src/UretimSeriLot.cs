@@ -26,5 +26,6 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> UretimBitis { get; set; }
         public Nullable<bool> UretimCalisiyor { get; set; }
         public string UretimDurumNotu { get; set; }
+        public Nullable<int> UretimId { get; set; }
     }
 }

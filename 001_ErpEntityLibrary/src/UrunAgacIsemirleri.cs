@@ -7,7 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public string Aciklama { get; set; }
-        public string Acil { get; set; }
+        public Nullable<bool> Acil { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
         public Nullable<int> AnaUrunAgacId { get; set; }
         public string Brm { get; set; }
@@ -26,14 +26,14 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> OnaylamaZamani { get; set; }
         public string OnaylayanAdiSoyadi { get; set; }
         public Nullable<System.DateTime> OnayliTerminZamani { get; set; }
-        public string SeriliLotOlusacak { get; set; }
+        public Nullable<bool> SeriliLotOlusacak { get; set; }
         public Nullable<int> SiparisDetayId { get; set; }
         public Nullable<int> SiparisId { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> TalepId { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> UrunAgaciId { get; set; }
-        public Nullable<System.DateTime> ZamanAtamasiAciklama { get; set; }
-        public Nullable<System.DateTime> ZamanAtamasiTuru { get; set; }
+        public string ZamanAtamasiAciklama { get; set; }
+        public Nullable<int> ZamanAtamasiTuru { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace ErpEntityLibrary
         public string EkleyenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> EkleyenKullaniciId { get; set; }
         public string FaturalanmisSiparisSayisi { get; set; }
-        public string Kapandi { get; set; }
+        public Nullable<bool> Kapandi { get; set; }
         public string No { get; set; }
         public Nullable<int> NoktaSayisi { get; set; }
         public string Ozelkod { get; set; }

@@ -30,8 +30,8 @@ namespace Kutuphanem
         public static DateTime belirli_tarihin_quarter_bitis_tarihi(this DateTime tarih) { return belirli_tarihin_quarter_bas_tarihi(tarih).AddMonths(3).AddDays(-1); }
         public static DateTime belirli_tarihin_quarter_bitis_tarihi() { return belirli_tarihin_quarter_bitis_tarihi(DateTime.Today); }
 
-        public static DateTime belirli_YilinYilBasi_tarihi(int yil) { return new DateTime(yil, 1, 1); }
-        public static DateTime belirli_YilinYilSonu_tarihi(int yil) { return new DateTime(yil, 12, 31); }
+        public static DateTime belirli_YilinYilBasi_tarihi(this int yil) { return new DateTime(yil, 1, 1); }
+        public static DateTime belirli_YilinYilSonu_tarihi(this int yil) { return new DateTime(yil, 12, 31); }
 
         /// <summary>The date as yyyy-MM-dd.</summary>
         public static string Sqltarihgetir20200101tireli(DateTime tarih) { return tarih.ToString("yyyy-MM-dd"); }

@@ -454,6 +454,37 @@ namespace ObroTia
             }
         }
 
+        /// <summary>
+        /// Satış yapılan farklı cari sayısı; bir plasiyer koduna ve bir malzeme kümesine (MalzemeId
+        /// listesi veren SQL) göre.
+        /// </summary>
+        public static decimal SatisNoktaSayisiGetir(int CariId, DateTime Baslangic, DateTime Bitis, int[] Turler, string[] bolumkodlari, string[] ambarkodlari, string CariHesapBaslangic, string CariHesapBitis, string PlasiyerKodu, string MalzemeIdleri)
+        {
+            System.Data.SqlClient.SqlCommand komut = new System.Data.SqlClient.SqlCommand();
+            komut.CommandText = "SELECT COUNT(DISTINCT B.CariId) FROM Belgeler B WHERE B.SirketKodu=@P1 AND B.Durumu=0 AND B.Tarih>=@P2 AND B.Tarih<=@P3 "
+                + " AND B.Turu IN (" + string.Join(",", Turler) + ") "
+                + " AND B.PlasiyerId IN (SELECT PlasiyerId FROM Plasiyer WHERE SirketKodu=@P1 AND Kodu=@P4) ";
+            if (CariId > 0)
+                komut.CommandText += " AND B.CariId=@P5 ";
+            if (!string.IsNullOrEmpty(MalzemeIdleri))
+                komut.CommandText += " AND B.BelgeId IN (SELECT BelgeId FROM BelgeDetaylari WHERE MalzemeId IN (" + MalzemeIdleri + ")) ";
+            komut.Connection = Kutuphanem.mytype.SqlBaglanti_S;
+            komut.Parameters.AddWithValue("@P1", FormMenu.SirketNo ?? "");
+            komut.Parameters.AddWithValue("@P2", Baslangic);
+            komut.Parameters.AddWithValue("@P3", Bitis);
+            komut.Parameters.AddWithValue("@P4", PlasiyerKodu ?? "");
+            komut.Parameters.AddWithValue("@P5", CariId);
+            decimal sayi = 0;
+            try
+            {
+                sayi = Convert.ToDecimal(Kutuphanem.sqlsorgularım.sqloku_komut_nesne(komut, false));
+            }
+            catch
+            {
+            }
+            return sayi;
+        }
+
         static IQueryable<Belgeler> BelgeleriSuz(Erp_EntitiyEntities db, int CariId, DateTime Baslangic, DateTime Bitis, int[] Turler, string[] bolumkodlari, string CariHesapBaslangic, string CariHesapBitis)
         {
             var belgeler = db.Belgeler.Where(b => b.SirketKodu == FormMenu.SirketNo && b.Durumu == 0 && b.Tarih >= Baslangic && b.Tarih <= Bitis);

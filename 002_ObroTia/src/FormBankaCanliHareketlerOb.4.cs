@@ -12,6 +12,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList.Helpers;
 using ErpEntityLibrary;
 using Microsoft.Win32;
+using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 using System;
 using System.Collections.Generic;
 using System.Data;

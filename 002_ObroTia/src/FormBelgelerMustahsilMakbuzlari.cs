@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Kutuphanem;
 using ErpEntityLibrary;
 using Microsoft.Win32;
+using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid.Views.Grid;

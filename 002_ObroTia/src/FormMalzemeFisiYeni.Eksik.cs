@@ -272,20 +272,6 @@ namespace ObroTia
 
                     if (urunler.Count() > 0)
                     {
-                        // The background worker reads StokrowHandle, so it must be set before the
-                        // worker starts.
-                        StokrowHandle = satisindex;
-                        try
-                        {
-                            // RunWorkerAsync throws while the worker is still busy. The empty
-                            // catch then drops this row's request and the running calculation
-                            // carries on.
-                            backgroundWorkerStokHesaplaAktifKalem.RunWorkerAsync();
-                        }
-                        catch
-                        {
-                        }
-
                         // Each price starts at 0. A lookup that throws is swallowed, so the column
                         // shows zero, e.g. "0.000", formatted with the current culture's
                         // separators.

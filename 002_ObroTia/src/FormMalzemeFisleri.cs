@@ -291,7 +291,7 @@ namespace ObroTia
         /// </summary>
         private void FormCariler_Load(object sender, EventArgs e)
         {
-            if (Erp.MenuYetkileriniKontrolEt(this.Name, 0, null) == false)
+            if (Erp.MenuYetkileriniKontrolEt(this.Name, 0) == false)
             {
                 if (FormMenu.AktifKullanici.AdminYetki == false)
                 {

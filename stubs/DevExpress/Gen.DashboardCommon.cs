@@ -18,7 +18,12 @@ namespace DevExpress.DashboardCommon
         public DashboardObjectDataSource() { }
         public DashboardObjectDataSource(string a0) { }
     }
-    public delegate void DataLoadingEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void DataLoadingEventHandler(object a0, global::DevExpress.DashboardCommon.DataLoadingEventArgs a1);
+    public partial class DataLoadingEventArgs : global::System.EventArgs
+    {
+        public string DataSourceName { get; set; }
+        public object Data { get; set; }
+    }
     public partial class ParametersObject
     {
     }

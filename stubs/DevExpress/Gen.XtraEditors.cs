@@ -56,7 +56,7 @@ namespace DevExpress.XtraEditors
     }
     public partial class ColorEdit : global::DevExpress.XtraEditors.TextEdit
     {
-        public object Color { get; set; }
+        public global::System.Drawing.Color Color { get { return EditValue is global::System.Drawing.Color c ? c : global::System.Drawing.Color.Empty; } set { EditValue = value; } }
     }
     public partial class ColorObject
     {
@@ -254,7 +254,7 @@ namespace DevExpress.XtraEditors
     }
     public partial class MarqueeProgressBarControl : global::DevExpress.XtraEditors.BaseControl
     {
-        public object Properties { get; set; }
+        public new global::DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar Properties { get; } = new global::DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar();
         public global::DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
         public int EditValue { get; set; }
     }
@@ -342,7 +342,7 @@ namespace DevExpress.XtraEditors
     {
         public int EditValue { get; set; }
     }
-    public partial class SearchControl
+    public partial class SearchControl : global::DevExpress.XtraEditors.TextEdit
     {
     }
     public partial class SeparatorControl : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize
@@ -721,6 +721,7 @@ namespace DevExpress.XtraEditors.Repository
     }
     public partial class RepositoryItemCheckedComboBoxEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemComboBox
     {
+        public new global::DevExpress.XtraEditors.Repository.ItemsObject Items { get; } = new global::DevExpress.XtraEditors.Repository.ItemsObject();
     }
     public partial class RepositoryItemCheckEdit
     {
@@ -749,7 +750,8 @@ namespace DevExpress.XtraEditors.Repository
     }
     public partial class RepositoryItemDateEdit
     {
-        public object CalendarTimeProperties { get; set; }
+        global::DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit _CalendarTimeProperties;
+        public global::DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get { return _CalendarTimeProperties ?? (_CalendarTimeProperties = new global::DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit()); } }
         public global::System.DateTime NullDate { get; set; }
         public bool ValidateOnEnterKey { get; set; }
         global::DevExpress.XtraEditors.Repository.AppearanceFocusedSettings _AppearanceFocused;

@@ -172,7 +172,7 @@ namespace DevExpress.XtraGrid.Columns
     public partial class SummaryObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.GridSummaryItem>
     {
     }
-    public partial class TileViewColumn
+    public partial class TileViewColumn : global::DevExpress.XtraGrid.Columns.GridColumn
     {
     }
 }
@@ -276,11 +276,13 @@ namespace DevExpress.XtraGrid.Views.Base
     public partial class ColumnView
     {
         public object ActiveFilterCriteria { get; set; }
-        public object ActiveFilter { get; set; }
+        global::DevExpress.XtraGrid.Views.Base.ViewFilter _ActiveFilter;
+        public global::DevExpress.XtraGrid.Views.Base.ViewFilter ActiveFilter { get { return _ActiveFilter ?? (_ActiveFilter = new global::DevExpress.XtraGrid.Views.Base.ViewFilter(this)); } }
     }
     public partial class CustomColumnDataEventArgs : global::System.EventArgs
     {
-        public decimal Value { get; set; }
+        public object Value { get; set; }
+        public bool IsSetData { get; set; }
         public int ListSourceRowIndex { get; set; }
         public bool IsGetData { get; set; }
         global::DevExpress.XtraGrid.Views.Base.ColumnObject _Column;
@@ -326,7 +328,7 @@ namespace DevExpress.XtraGrid.Views.Card
     public partial class CardView : global::DevExpress.XtraGrid.Views.Base.BaseView
     {
       public object GetRowCellValue(object a0, string a1) { return default; }
-        public object FocusedRowHandle { get; set; }
+        public int FocusedRowHandle { get; set; }
       public void RestoreLayoutFromRegistry(string a0) { }
       public void SaveLayoutToRegistry(string a0) { }
         global::DevExpress.XtraGrid.Views.Card.OptionsBehaviorSettings _OptionsBehavior;
@@ -647,13 +649,21 @@ namespace DevExpress.XtraGrid.Views.Items
         public string Template { get; set; }
         public string Styles { get; set; }
     }
-    public partial class ItemsObject
+    public partial class ItemsViewHitInfo
+    {
+        public int RowHandle { get; set; }
+    }
+    public partial class ItemInfo
+    {
+        public object Item { get; set; }
+    }
+    public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Views.Items.ItemInfo>
     {
     }
     public partial class ItemsView : global::DevExpress.XtraGrid.Views.Base.BaseView
     {
       public object GetRow(object a0) { return default; }
-      public object CalcHitInfo(int a0, int a1) { return default; }
+      public global::DevExpress.XtraGrid.Views.Items.ItemsViewHitInfo CalcHitInfo(int a0, int a1) { return new global::DevExpress.XtraGrid.Views.Items.ItemsViewHitInfo { RowHandle = global::DevExpress.XtraGrid.Views.Base.ColumnView.InvalidRowHandle }; }
       public void MoveLast() { }
         public int RowCount { get; set; }
         public event global::DevExpress.XtraGrid.Views.Items.ItemsViewHtmlElementMouseEventHandler ElementMouseClick;
@@ -730,12 +740,13 @@ namespace DevExpress.XtraGrid.Views.Tile
     {
       public global::DevExpress.Utils.Html.DxHtmlElement FindElementById(string a0) { return default; }
     }
-    public partial class TileView
+    public partial class TileView : global::DevExpress.XtraGrid.Views.Base.ColumnView
     {
-      public object GetRow(object a0) { return default; }
-      public object GetRowCellValue(object a0, string a1) { return default; }
-        public object FocusedRowHandle { get; set; }
+        public event global::DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventHandler ItemClick;
+        public event global::DevExpress.XtraGrid.Views.Tile.TileViewItemCustomizeEventHandler ItemCustomize;
     }
+    public delegate void TileViewItemClickEventHandler(object sender, global::DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs e);
+    public delegate void TileViewItemCustomizeEventHandler(object sender, global::DevExpress.XtraGrid.Views.Tile.TileViewItemCustomizeEventArgs e);
     public partial class TileViewItemClickEventArgs : global::System.EventArgs
     {
     }
@@ -743,7 +754,7 @@ namespace DevExpress.XtraGrid.Views.Tile
     {
         global::DevExpress.XtraGrid.Views.Tile.HtmlElementObject _HtmlElement;
         public global::DevExpress.XtraGrid.Views.Tile.HtmlElementObject HtmlElement { get { return _HtmlElement ?? (_HtmlElement = new global::DevExpress.XtraGrid.Views.Tile.HtmlElementObject()); } set { _HtmlElement = value; } }
-        public object RowHandle { get; set; }
+        public int RowHandle { get; set; }
     }
 }
 namespace DevExpress.XtraGrid.Views.WinExplorer
@@ -869,12 +880,12 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
     {
         global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings _Options;
         public global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings()); } set { _Options = value; } }
-        public object Font { get; set; }
+        public global::System.Drawing.Font Font { get; set; } = global::System.Windows.Forms.Control.DefaultFont;
     }
     public partial class WinExplorerView : global::DevExpress.XtraGrid.Views.Base.BaseView
     {
       public object GetRowCellValue(object a0, string a1) { return default; }
-        public object FocusedRowHandle { get; set; }
+        public int FocusedRowHandle { get; set; }
         public event global::DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewItemDoubleClickEventHandler ItemDoubleClick;
         public object SmallImages { get; set; }
         global::DevExpress.XtraGrid.Views.WinExplorer.OptionsViewStylesSettings _OptionsViewStyles;

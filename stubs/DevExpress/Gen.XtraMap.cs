@@ -165,9 +165,9 @@ namespace DevExpress.XtraMap
         global::DevExpress.XtraMap.SearchResultsObject _SearchResults;
         public global::DevExpress.XtraMap.SearchResultsObject SearchResults { get { return _SearchResults ?? (_SearchResults = new global::DevExpress.XtraMap.SearchResultsObject()); } set { _SearchResults = value; } }
         public global::DevExpress.XtraMap.LocationInformation SearchRegion { get; set; }
-        public object ResultCode { get; set; }
+        public global::DevExpress.XtraMap.RequestResultCode ResultCode { get; set; }
     }
-    public partial class SearchResultsObject
+    public partial class SearchResultsObject : global::System.Collections.Generic.List<global::DevExpress.XtraMap.LocationInformation>
     {
     }
     public partial class VectorItemsLayer

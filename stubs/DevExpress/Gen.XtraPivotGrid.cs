@@ -92,6 +92,8 @@ namespace DevExpress.XtraPivotGrid
     public enum PivotDataProcessingEngine { Optimized }
     public partial class PivotDrillDownDataRow
     {
+        readonly global::System.Collections.Generic.Dictionary<string, object> values = new global::System.Collections.Generic.Dictionary<string, object>();
+        public object this[string fieldName] { get { object v; return values.TryGetValue(fieldName, out v) ? v : null; } set { values[fieldName] = value; } }
     }
     public partial class PivotDrillDownDataSource : global::System.Collections.Generic.List<global::DevExpress.XtraPivotGrid.PivotDrillDownDataRow>
     {

@@ -14,7 +14,8 @@ namespace DevExpress.XtraScheduler
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public object CalendarTimeProperties { get; set; }
+        global::DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit _CalendarTimeProperties;
+        public global::DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get { return _CalendarTimeProperties ?? (_CalendarTimeProperties = new global::DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit()); } }
         public global::System.DayOfWeek FirstDayOfWeek { get; set; }
         public global::System.DateTime EditValue { get; set; }
         public global::System.DateTime DateTime { get; set; }

@@ -43,13 +43,15 @@ namespace ObroTia.ModulDepo
                 if (sayim != null)
                 {
                     textBoxNo.Text = sayim.No;
-                    textBoxAciklama.Text = sayim.Aciklama;
                     if (sayim.Tarih != null)
                     {
                         dateTimeFisTarihi.Value = sayim.Tarih.Value;
                         dateTimePickerStokBaz.Value = sayim.Tarih.Value;
                     }
-                    gridLookUpEditAmbar.EditValue = sayim.AmbarId;
+                    if (sayim.AmbarId != null)
+                    {
+                        gridLookUpEditAmbar.EditValue = sayim.AmbarId.Value;
+                    }
                     gridLookUpEditBolum.EditValue = sayim.BolumKodu;
                 }
             }
@@ -63,11 +65,6 @@ namespace ObroTia.ModulDepo
 
         private void buttonList_Click(object sender, EventArgs e)
         {
-            if (AktifAmbar == null)
-            {
-                Kutuphanem.messageboxlarım.hata_mesaj("Ambar Seçiniz.", "Hata");
-                return;
-            }
             listele();
         }
 
@@ -118,12 +115,6 @@ namespace ObroTia.ModulDepo
 
         private void buttonLotlariDuzelt_Click(object sender, EventArgs e)
         {
-            if (AktifAmbar == null)
-            {
-                Kutuphanem.messageboxlarım.hata_mesaj("Ambar Seçiniz.", "Hata");
-                return;
-            }
-
             // Counted quantities per material and lot of this count.
             DataTable sayilanLotlar = new DataTable();
             SqlCommand komut = new SqlCommand();

@@ -27,6 +27,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows;
 using System.Windows.Forms;
+using Application = System.Windows.Forms.Application;
 using System.Xml.Serialization;
 using DevExpress.XtraSpellChecker.Parser;
 using System.Data.Entity;

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Interop.VBScript_RegExp_55;
 using System.Data.Entity;
 using System.Net.Mail;
 using DevExpress.Mvvm.Native;
