@@ -92,6 +92,7 @@ CREATE TABLE "BankaHareketCanliTempOb" (
   "EftSorguNumarasi" nvarchar,
   "EkDetay1" nvarchar,
   "EslemeTarihi" datetime,
+  "EslemeTuru" int,
   "Eslendi" bit,
   "EslenenBankaFisId" int,
   "EslenenBankaHareketId" int,
@@ -116,7 +117,8 @@ CREATE TABLE "BankaHareketCanliTempOb" (
   "MakbuzNo" nvarchar,
   "MusteriRef" nvarchar,
   "ParaBirimi" nvarchar,
-  "ParcaliEftHavale" nvarchar,
+  "ParcaliEftGuid" nvarchar,
+  "ParcaliEftHavale" bit,
   "ResponseHesapNo" nvarchar,
   "SirketKodu" nvarchar,
   "Tutar" decimal,
@@ -195,6 +197,7 @@ CREATE TABLE "BankaHareketleriCanliTemp" (
 );
 CREATE TABLE "BankaHesaplari" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "accounts" nvarchar,
   "Aktif" bit,
   "BankaId" int,
   "BolumKodu" nvarchar,
@@ -225,6 +228,7 @@ CREATE TABLE "BankaHesaplari" (
   "MuhasebeKoduVisa" nvarchar,
   "OzelKodu" nvarchar,
   "SirketKodu" nvarchar,
+  "status" nvarchar,
   "Sube" nvarchar,
   "SubeKodu" nvarchar,
   "TeminatTutari" decimal,
@@ -958,7 +962,7 @@ CREATE TABLE "Cariler" (
 CREATE TABLE "CariOdemeTahsilatAksiyon" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Alinan" nvarchar,
-  "CariId" int,
+  "CariId" int NOT NULL,
   "GorusulenKisi" nvarchar,
   "Konu" nvarchar,
   "Odegin" nvarchar,
@@ -1085,8 +1089,12 @@ CREATE TABLE "CekParcalama" (
 );
 CREATE TABLE "CekSenetBordroDokumanBelge" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "BelgeId" int,
-  "SessionCode" nvarchar
+  "BelgeTuruYazi" nvarchar,
+  "DosyaAdi" nvarchar,
+  "SessionCode" nvarchar,
+  "Uzanti" nvarchar
 );
 CREATE TABLE "CekSenetBordrolari" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -1589,7 +1597,7 @@ CREATE TABLE "DestekTalepAksiyonlari" (
 CREATE TABLE "DestekTalepleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "CariId" int,
-  "Detay" int,
+  "Detay" nvarchar,
   "Konu" nvarchar,
   "Kullanici" nvarchar,
   "Silindi" bit,
@@ -1609,7 +1617,7 @@ CREATE TABLE "DigerOdemeVeAlacaklar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Alacak" decimal,
   "DovizTuru" int,
-  "Odeme" nvarchar,
+  "Odeme" decimal,
   "SirketKodu" nvarchar,
   "Tarih" datetime
 );
@@ -1645,9 +1653,9 @@ CREATE TABLE "DisTicaretIhracatFisleri" (
   "SirketKodu" nvarchar,
   "SıparisId" int,
   "Tarih" datetime,
-  "TasimaSekli" nvarchar,
+  "TasimaSekli" int,
   "TasimaSekliAciklama" nvarchar,
-  "TeslimatSekli" nvarchar,
+  "TeslimatSekli" int,
   "TeslimatSekliAciklama" nvarchar,
   "TeslimUlkesi" nvarchar,
   "TeslimVergiNo" nvarchar,
@@ -1684,9 +1692,9 @@ CREATE TABLE "DisTicaretIthalatFisleri" (
   "SirketKodu" nvarchar,
   "SıparisId" int,
   "Tarih" datetime,
-  "TasimaSekli" nvarchar,
+  "TasimaSekli" int,
   "TasimaSekliAciklama" nvarchar,
-  "TeslimatSekli" nvarchar,
+  "TeslimatSekli" int,
   "TeslimatSekliAciklama" nvarchar,
   "TeslimUlkesi" nvarchar,
   "TeslimVergiNo" nvarchar,
@@ -1800,10 +1808,12 @@ CREATE TABLE "Efaturalar" (
   "GibeGonderildi" bit,
   "InvoiceTypeCode" nvarchar,
   "IssueDate" datetime,
-  "Pdf" nvarchar,
+  "PayableAmount" decimal,
+  "Pdf" blob,
   "ProfileID" nvarchar,
   "SirketKodu" nvarchar,
   "TarihSaat" datetime,
+  "TaxExclusiveAmount" decimal,
   "UUID" nvarchar,
   "XmlUbl" blob
 );
@@ -2429,7 +2439,7 @@ CREATE TABLE "IsTanimlari" (
   "Ozelkod" nvarchar,
   "SirketKodu" nvarchar,
   "TalepId" int,
-  "Teklif" nvarchar,
+  "Teklif" bit,
   "TerminGun" int,
   "TipAdi" nvarchar,
   "Tipi" int,
@@ -2795,11 +2805,11 @@ CREATE TABLE "KrediKartlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "BankaHesapId" int,
   "CariKodu" nvarchar,
-  "HesapKesimGunu" nvarchar,
+  "HesapKesimGunu" int,
   "KartAdi" nvarchar,
   "KartSon4No" nvarchar,
   "Limit" decimal,
-  "OdemeHesapKesimGunSayisi" nvarchar,
+  "OdemeHesapKesimGunSayisi" int,
   "SirketKodu" nvarchar,
   "SktTarihi" datetime
 );
@@ -2846,7 +2856,6 @@ CREATE TABLE "Kullanicilar" (
   "FaturaIptalYetkisiVar" bit,
   "FaturaTuccarPlasiyerYetkisi" bit,
   "FormFiltreleriSakla" bit NOT NULL,
-  "GetAktifKullaniciAdi" bit,
   "GizliBelgeKullanimi" bit,
   "GizliBelgeOndeger" bit,
   "K_Adi" nvarchar,
@@ -3218,8 +3227,8 @@ CREATE TABLE "MalzemeBarkodlari" (
 );
 CREATE TABLE "MalzemeBasitOperasyon" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "HazirlikSuresiDk" nvarchar,
-  "IslemSuresiDk" nvarchar,
+  "HazirlikSuresiDk" decimal,
+  "IslemSuresiDk" decimal,
   "MalzemeId" int,
   "OperasyonId" int
 );
@@ -3515,7 +3524,6 @@ CREATE TABLE "Malzemeler" (
   "MalFazlasiHediyesi3" nvarchar,
   "MalzemeSinifId" int,
   "MalzemeTurleri" nvarchar,
-  "MalzemeTuru" int,
   "Marka" nvarchar,
   "MetalSacUrunu" bit,
   "MuhasebeHesapAlimIade" nvarchar,
@@ -3666,6 +3674,7 @@ CREATE TABLE "MalzemeSayimDetayMobilGelen" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "MalzemeKodu" nvarchar,
   "No" nvarchar,
+  "SayimAnaMiktar" decimal,
   "SirketKodu" nvarchar
 );
 CREATE TABLE "MalzemeSayimları" (
@@ -4417,8 +4426,15 @@ CREATE TABLE "PerakendeOdemeTipleri" (
 CREATE TABLE "PerakendeParametre" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "AmbarKodu" nvarchar,
+  "BedelsizIndirimDuzenleGizli" bit,
   "BellaVexCompanyId" nvarchar,
+  "Ekran2Aktif" bit,
   "KasaPcAdi" nvarchar,
+  "OzetGorunum" bit,
+  "PerakendeCariKodu" nvarchar,
+  "SaticiKartOkutmaAktif" bit,
+  "SatisAcilistaDovizOnceligiDovizTuru" int,
+  "SatisAcilistaDovizSecimi" bit,
   "SonPluAktarimZamani" datetime,
   "SqlDatabase1" nvarchar,
   "SqlDatabase2" nvarchar,
@@ -5176,7 +5192,7 @@ CREATE TABLE "SicilKartHareketleri" (
   "CekId" int,
   "CekNo" nvarchar,
   "CekOdemeYeri" nvarchar,
-  "CekVade" nvarchar,
+  "CekVade" datetime,
   "Durumu" int,
   "DuzenlemeTarihi" datetime,
   "Duzenleyen" nvarchar,
@@ -5198,7 +5214,7 @@ CREATE TABLE "SicilKartHareketleri" (
   "PlasiyerId" int,
   "PosId" int,
   "ProjeId" int,
-  "SenetBorclu" decimal,
+  "SenetBorclu" nvarchar,
   "SenetId" int,
   "SenetNo" nvarchar,
   "SenetOdemeYeri" nvarchar,
@@ -5242,7 +5258,7 @@ CREATE TABLE "SicilKartlari" (
   "IlceId" int,
   "IlKodu" nvarchar,
   "KapiNo" nvarchar,
-  "KapsamDisi" nvarchar,
+  "KapsamDisi" bit,
   "Kodu" nvarchar,
   "Ozelkod1" nvarchar,
   "Ozelkod2" nvarchar,
@@ -6194,7 +6210,7 @@ CREATE TABLE "TBL_DEPO_LOTURUNYERI" (
   "BIRIMMIKTARI" decimal,
   "BLOKID" int,
   "BOLUMID" int,
-  "Boy" nvarchar,
+  "Boy" decimal,
   "CARIHESAP" nvarchar,
   "CARPAN" decimal,
   "CIKANANAMIKTAR" decimal,
@@ -6202,7 +6218,7 @@ CREATE TABLE "TBL_DEPO_LOTURUNYERI" (
   "DosyaAdi" nvarchar,
   "DosyaTuru" nvarchar,
   "DURUM" int,
-  "En" nvarchar,
+  "En" decimal,
   "FIRMA" nvarchar,
   "GIRENKULLANICI" nvarchar,
   "GIRENTERMINAL" nvarchar,
@@ -6219,7 +6235,7 @@ CREATE TABLE "TBL_DEPO_LOTURUNYERI" (
   "RAFID" int,
   "Resim" blob,
   "SacCinsi" nvarchar,
-  "SacTipi" int,
+  "SacTipi" nvarchar,
   "SertifikaNo" nvarchar,
   "SertifikaTarihi" datetime,
   "SKTDATE" datetime,
@@ -6242,7 +6258,7 @@ CREATE TABLE "TBL_DEPO_LOTURUNYERI" (
   "URUNKODU" nvarchar,
   "VARDIYAADI" nvarchar,
   "VARDIYANO" nvarchar,
-  "Yukseklik" nvarchar
+  "Yukseklik" decimal
 );
 CREATE TABLE "TeklifDetaylari" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -6314,8 +6330,17 @@ CREATE TABLE "TeklifDetaylari" (
 );
 CREATE TABLE "TeklifDokuman" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "Belge" blob,
   "BelgeId" int,
-  "SessionCode" nvarchar
+  "BelgeTuru" int,
+  "BelgeTuruYazi" nvarchar,
+  "DosyaAdi" nvarchar,
+  "DosyaTuru" nvarchar,
+  "KullaniciId" int,
+  "SessionCode" nvarchar,
+  "Uzanti" nvarchar,
+  "YuklemeKonumu" nvarchar
 );
 CREATE TABLE "Teklifler" (
   "TeklifId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -6403,7 +6428,7 @@ CREATE TABLE "TeklifSablonDetaylari" (
   "SirketKodu" nvarchar,
   "Tarih" datetime,
   "TeklifSablonAdi" nvarchar,
-  "TeklifSablonNo" nvarchar,
+  "TeklifSablonNo" int,
   "Turu" int
 );
 CREATE TABLE "TeknikServisFisDetaylari" (
@@ -6711,7 +6736,7 @@ CREATE TABLE "UretimIsEmirleri" (
   "Miktar" decimal,
   "MiktarBasinaLotveKaliteKontrololsun" bit,
   "No" nvarchar,
-  "OperasyonDurumu" bit,
+  "OperasyonDurumu" int,
   "OrtakRecete" bit,
   "OrtakReceteKalemId" int,
   "Ozelkod" nvarchar,
@@ -6874,7 +6899,10 @@ CREATE TABLE "UretimOtoKontrolSonuc" (
   "AsamaId" int,
   "DetayliNot" nvarchar,
   "IsEmriId" int,
+  "KaliteKontrolGecti" nvarchar,
   "KontrolEdenKullaniciAdiSoyadi" nvarchar,
+  "KontrolZamani" datetime,
+  "Miktar" decimal,
   "UretimSeriLotId" int
 );
 CREATE TABLE "UretimOtoKontrolSonucDetaylari" (
@@ -6930,6 +6958,7 @@ CREATE TABLE "UretimReceteAsamalariDokumanBelge" (
   "Belge" blob,
   "BelgeTuruYazi" nvarchar,
   "DosyaAdi" nvarchar,
+  "KullaniciId" int,
   "UretimReceteAsamaId" int,
   "Uzanti" nvarchar
 );
@@ -7141,7 +7170,8 @@ CREATE TABLE "UretimSeriLot" (
   "UretimBaslama" datetime,
   "UretimBitis" datetime,
   "UretimCalisiyor" bit,
-  "UretimDurumNotu" nvarchar
+  "UretimDurumNotu" nvarchar,
+  "UretimId" int
 );
 CREATE TABLE "UrunAgaciDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -7179,7 +7209,7 @@ CREATE TABLE "UrunAgaciMaliyetGecmisi" (
 CREATE TABLE "UrunAgacIsemirleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
-  "Acil" nvarchar,
+  "Acil" bit,
   "AnaMiktari" decimal,
   "AnaUrunAgacId" int,
   "Brm" nvarchar,
@@ -7198,15 +7228,15 @@ CREATE TABLE "UrunAgacIsemirleri" (
   "OnaylamaZamani" datetime,
   "OnaylayanAdiSoyadi" nvarchar,
   "OnayliTerminZamani" datetime,
-  "SeriliLotOlusacak" nvarchar,
+  "SeriliLotOlusacak" bit,
   "SiparisDetayId" int,
   "SiparisId" int,
   "SirketKodu" nvarchar,
   "TalepId" int,
   "Tarih" datetime,
   "UrunAgaciId" int,
-  "ZamanAtamasiAciklama" datetime,
-  "ZamanAtamasiTuru" datetime
+  "ZamanAtamasiAciklama" nvarchar,
+  "ZamanAtamasiTuru" int
 );
 CREATE TABLE "UrunAgacIsemirleriOperasyonlari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -7478,7 +7508,7 @@ CREATE TABLE "YuklemeEmirleri" (
   "EkleyenKullaniciAdiSoyadi" nvarchar,
   "EkleyenKullaniciId" int,
   "FaturalanmisSiparisSayisi" nvarchar,
-  "Kapandi" nvarchar,
+  "Kapandi" bit,
   "No" nvarchar,
   "NoktaSayisi" int,
   "Ozelkod" nvarchar,

@@ -7,7 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public string Alinan { get; set; }
-        public Nullable<int> CariId { get; set; }
+        public int CariId { get; set; }
         public string GorusulenKisi { get; set; }
         public string Konu { get; set; }
         public string Odegin { get; set; }

@@ -16,7 +16,7 @@ namespace ErpEntityLibrary
         public string BolumKodu { get; set; }
         public Nullable<decimal> Borc { get; set; }
         public Nullable<int> CariFisId { get; set; }
-        public Nullable<int> CariId { get; set; }
+        public int CariId { get; set; }
         public Nullable<int> CekSenId { get; set; }
         public Nullable<int> DekontId { get; set; }
         public Nullable<decimal> DovizKuru { get; set; }

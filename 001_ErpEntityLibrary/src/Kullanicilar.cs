@@ -27,7 +27,6 @@ namespace ErpEntityLibrary
         public Nullable<bool> FaturaIptalYetkisiVar { get; set; }
         public Nullable<bool> FaturaTuccarPlasiyerYetkisi { get; set; }
         public bool FormFiltreleriSakla { get; set; }
-        public Nullable<bool> GetAktifKullaniciAdi { get; set; }
         public Nullable<bool> GizliBelgeKullanimi { get; set; }
         public Nullable<bool> GizliBelgeOndeger { get; set; }
         public string K_Adi { get; set; }

@@ -35,7 +35,7 @@ namespace ErpEntityLibrary
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public string TeklifSablonAdi { get; set; }
-        public string TeklifSablonNo { get; set; }
+        public Nullable<int> TeklifSablonNo { get; set; }
         public Nullable<int> Turu { get; set; }
     }
 }

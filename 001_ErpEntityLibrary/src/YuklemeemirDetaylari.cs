@@ -8,7 +8,7 @@ namespace ErpEntityLibrary
         public int Id { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
         public Nullable<int> BelgeDetayId { get; set; }
-        public int BelgeId { get; set; }
+        public Nullable<int> BelgeId { get; set; }
         public Nullable<int> BelgeTuru { get; set; }
         public string Brm { get; set; }
         public Nullable<decimal> BrmCarpani { get; set; }

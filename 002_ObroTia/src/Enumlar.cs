@@ -168,6 +168,30 @@ namespace ObroTia
         Karma_Koli = 11
     }
 
+    /// <summary>Malzemeler.Turu as product card kinds.</summary>
+    public enum MalzemeKarti
+    {
+        Hizmet = 2
+    }
+
+    /// <summary>KasaFisleri.Turu.</summary>
+    public enum KasaHareket_Fis_Giris_Turu
+    {
+        Personel_Odemesi = 80
+    }
+
+    /// <summary>BankaHareketleri.Turu.</summary>
+    public enum Banka_Fis_Hareket_Turu
+    {
+        Personel_Hareketi = 72
+    }
+
+    /// <summary>Currency type of staff movements (1 is Turkish lira).</summary>
+    public enum DovizTuru
+    {
+        TRYTL = 1
+    }
+
     public enum PersonelHareketFisi_Turu
     {
         Puantajlı_Personel_Hareket_Fisi = 5

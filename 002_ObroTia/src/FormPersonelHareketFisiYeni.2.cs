@@ -215,7 +215,7 @@ namespace ObroTia
                         {
                             if (i != gridViewKalemler.DataRowCount - 1)
                             {
-                                var uyari = FormMesaj.ShowBox((i + 1).ToString() + " Nolu Satıdaki Personel Kodu Hatalıydı Kayıt Yapılmadı.!",
+                                FormMesaj.ShowBox((i + 1).ToString() + " Nolu Satıdaki Personel Kodu Hatalıydı Kayıt Yapılmadı.!",
                                   "Cari Seçimi Hatalı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                             }
                         }

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using ObroTia.Üretim;
 using ErpEntityLibrary;
 using System;
 using System.Data;

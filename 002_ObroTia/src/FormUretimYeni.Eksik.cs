@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using Kutuphanem;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -130,6 +132,205 @@ namespace ObroTia
                     Kutuphanem.Utilty.FormAyarlariniRegedittenGetir(@"EvroRel\ErpEntity", this, true);
                 }
             }
+        }
+
+        /// <summary>
+        /// Reads the chosen work order, sets it active and shows its product, recipe and quantity.
+        /// </summary>
+        private void IsemriBilgileriGetir()
+        {
+            int id = Convert.ToInt32(gridLookUpEditIsEmirleri.EditValue.ToString());
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                AktifIsemri = db.UretimIsEmirleri.Where(i => i.IsEmriId == id).FirstOrDefault();
+            }
+            if (AktifIsemri == null) return;
+            gridLookUpEditUretilecekMalzeme.EditValue = AktifIsemri.MalzemeId;
+            gridLookUpEditReceteler.EditValue = AktifIsemri.ReceteId;
+            textEditMiktar.Text = AktifIsemri.Miktar.ToString();
+        }
+
+        /// <summary>Fills the lines from the active work order's material lines.</summary>
+        private void UretimIsEmriDetaylariGetir()
+        {
+            if (AktifIsemri == null) return;
+            DataTable dt = new DataTable();
+            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("Kodu");
+            dt.Columns.Add("Adi");
+            dt.Columns.Add("Aciklama");
+            dt.Columns.Add("MalzemeId", typeof(int));
+            dt.Columns.Add("Miktar", typeof(decimal));
+            dt.Columns.Add("Brm");
+            dt.Columns.Add("BrmCarpani", typeof(decimal));
+            dt.Columns.Add("BrmSira", typeof(int));
+            dt.Columns.Add("AnaMiktari", typeof(decimal));
+            dt.Columns.Add("Oran", typeof(decimal));
+            dt.Columns.Add("FireMiktar", typeof(decimal));
+            dt.Columns.Add("FireOran", typeof(decimal));
+            dt.Columns.Add("AmbarId", typeof(int));
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                int isEmriId = AktifIsemri.IsEmriId;
+                foreach (UretimIsEmriDetaylari d in db.UretimIsEmriDetaylari.Where(d => d.IsEmriId == isEmriId).OrderBy(d => d.Id).ToList())
+                {
+                    dt.Rows.Add(0, d.MalzemeKodu, d.MalzemeAdi, d.Aciklama, Convert.ToInt32(d.MalzemeId ?? 0),
+                        Convert.ToDecimal(d.Miktar ?? 0), d.Birimi, Convert.ToDecimal(d.BrmCarpani ?? 1), Convert.ToInt32(d.BrmSira ?? 1),
+                        Convert.ToDecimal(d.AnaMiktari ?? 0), Convert.ToDecimal(d.Oran ?? 0), Convert.ToDecimal(d.FireMiktar ?? 0),
+                        Convert.ToDecimal(d.FireOran ?? 0), Convert.ToInt32(AktifIsemri.AmbarId ?? 0));
+                }
+            }
+            gridControlKalemler.DataSource = dt;
+        }
+
+        /// <summary>
+        /// Fills the lines from the chosen recipe. Quantities are scaled from the recipe's own
+        /// quantity to the quantity to be produced; AktifRecete and AktifAnaBirimOrani are set.
+        /// </summary>
+        void ReceteDetaylariGetir()
+        {
+            if (gridLookUpEditReceteler.EditValue == null) return;
+            int id = Convert.ToInt32(gridLookUpEditReceteler.EditValue.ToString());
+            decimal uretilecek = 0;
+            try { uretilecek = Convert.ToDecimal(textEditMiktar.Text); } catch { }
+            DataTable dt = new DataTable();
+            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("Kodu");
+            dt.Columns.Add("Adi");
+            dt.Columns.Add("Aciklama");
+            dt.Columns.Add("MalzemeId", typeof(int));
+            dt.Columns.Add("Miktar", typeof(decimal));
+            dt.Columns.Add("Brm");
+            dt.Columns.Add("BrmCarpani", typeof(decimal));
+            dt.Columns.Add("BrmSira", typeof(int));
+            dt.Columns.Add("AnaMiktari", typeof(decimal));
+            dt.Columns.Add("Oran", typeof(decimal));
+            dt.Columns.Add("FireMiktar", typeof(decimal));
+            dt.Columns.Add("FireOran", typeof(decimal));
+            dt.Columns.Add("AmbarId", typeof(int));
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                AktifRecete = erp.UretimReceteleri.Where(r => r.ReceteId == id).FirstOrDefault();
+                if (AktifRecete == null) return;
+                AktifAnaBirimOrani = AktifRecete.Oran ?? 0;
+                decimal receteMiktari = AktifRecete.Miktar ?? 0;
+                decimal katsayi = receteMiktari > 0 && uretilecek > 0 ? uretilecek / receteMiktari : 1;
+                var satirlar = from d in erp.UretimReceteDetaylari
+                               where d.ReceteId == id
+                               orderby d.ID
+                               select new
+                               {
+                                   d.MalzemeId, d.Aciklama, d.Miktar, d.Brm, d.BrmCarpani, d.BrmSira, d.AnaMiktari, d.Oran, d.FireMiktar, d.FireOran, d.AmbarId,
+                                   Kodu = erp.Malzemeler.Where(m => m.MalzemeId == d.MalzemeId).Select(m => m.Kodu).FirstOrDefault(),
+                                   Adi = erp.Malzemeler.Where(m => m.MalzemeId == d.MalzemeId).Select(m => m.Adi).FirstOrDefault()
+                               };
+                foreach (var d in satirlar.ToList())
+                {
+                    dt.Rows.Add(0, d.Kodu, d.Adi, d.Aciklama, Convert.ToInt32(d.MalzemeId ?? 0),
+                        Convert.ToDecimal(d.Miktar ?? 0) * katsayi, d.Brm, Convert.ToDecimal(d.BrmCarpani ?? 1), Convert.ToInt32(d.BrmSira ?? 1),
+                        Convert.ToDecimal(d.AnaMiktari ?? 0) * katsayi, Convert.ToDecimal(d.Oran ?? 0), Convert.ToDecimal(d.FireMiktar ?? 0) * katsayi,
+                        Convert.ToDecimal(d.FireOran ?? 0), Convert.ToInt32(d.AmbarId ?? 0));
+                }
+            }
+            gridControlKalemler.DataSource = dt;
+        }
+
+        void UretimDetaylariGetir()
+        {
+            using (var db = new Erp_EntitiyEntities())
+            {
+                DataSet Tablo = new DataSet();
+
+                string kom = "SELECT ID,[Kodu]=(select Kodu FROM Malzemeler WHERE MalzemeId=DET.MalzemeId),";
+                kom += "[Adi]=(select Adi FROM Malzemeler WHERE MalzemeId=DET.MalzemeId),";
+                kom += "Aciklama,Turu,MalzemeId,Miktar,Brm,BrmCarpani,BrmSira,AnaMiktari,Oran,FireMiktar,FireOran,AmbarId ,";
+                // Joins the unit order and the unit name; BrmSira 2 with Brm KG gives 2.KG.
+                kom += "[BrmYeni]=(CONVERT(VARCHAR,BrmSira ,0)+'.'+Brm), ";
+                // These aliases set the names under which the stock and cost figures appear in the
+                // result table.
+                kom += "FifoMaliyet=FifoBrmMaliyet,Stok=MevcutStok,IsemriRezervleri=ToplamRezerveStok, KullanilabilirStok=SonStok,";
+                // Takes one barcode stored for the same unit order as the line. A BrmSira outside
+                // 1 to 4 gives an empty string.
+                kom += "[Barkod] =(case BrmSira  ";
+                kom += "when 1 then (select TOP 1 Barkod FROM MalzemeBarkodlari WHERE MalzemeId=DET.MalzemeId AND BirimSira=1  ) ";
+                kom += "when 2 then  (select TOP 1 Barkod FROM MalzemeBarkodlari WHERE MalzemeId=DET.MalzemeId AND BirimSira=2  ) ";
+                kom += "when 3 then  (select TOP 1 Barkod FROM MalzemeBarkodlari WHERE MalzemeId=DET.MalzemeId AND BirimSira=3  ) ";
+                kom += "when 4 then  (select TOP 1 Barkod FROM MalzemeBarkodlari WHERE MalzemeId=DET.MalzemeId AND BirimSira=4  ) ";
+                kom += "else '' end),";
+
+                kom += " Faturalar='' ";
+
+
+
+                kom = kom + "  FROM UretimDetaylari DET WHERE UretimId =" + gelenid.ToString() + "     ORDER BY ID";
+
+                string kom2 = "";
+                kom2 = "SELECT Kodu,Adi, Brm1 FROM Malzemeler WHERE Aktif=1  and SirketKodu='" + ("" + FormMenu.SirketNo).Replace("'", "''") + "' ";
+                // This list takes types 0, 1, 2 and 9, while the item to produce is chosen only
+                // from types 2 and 3.
+                kom2 += " AND Turu IN(0,1,2,9) ";
+                kom2 += " ORDER BY Kodu";
+
+                // Both queries fill one DataSet as the tables tablo and tablourunler; only tablo
+                // is bound to the lines grid here.
+                Tablo = Kutuphanem.datasetislem.dataset_tablo_doldur_sql_d_source_met_tablo2(kom, kom2, "tablo", "tablourunler");
+
+
+
+                gridControlKalemler.DataSource = Tablo.Tables["tablo"];
+            }
+
+        }
+
+        /// <summary>
+        /// Fills the unit combo for the chosen product, stores that product in
+        /// AktifUretilecekMalzeme, then reloads its recipes. With a null EditValue the combo is
+        /// only emptied and the recipe list is left as it was.
+        /// </summary>
+        void UretilecekMalzemeBirimleridoldurVeAktifMAlzemeAyarla()
+        {
+            // Cleared first so units of the previously chosen product never remain in the list.
+            comboBoxEditBirimi.Properties.Items.Clear();
+            using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
+            {
+                if (gridLookUpEditUretilecekMalzeme.EditValue != null)
+                {
+                    // EditValue must hold an integer id. Any other text makes Convert.ToInt32
+                    // throw a FormatException.
+                    int UretilecekUrunId = Convert.ToInt32(gridLookUpEditUretilecekMalzeme.EditValue.ToString());
+                    var UretilenLinq = context.Malzemeler.Where(urun=>urun.MalzemeId== UretilecekUrunId);
+
+                    if (UretilenLinq.Count() > 0)
+                    {
+                        AktifUretilecekMalzeme=UretilenLinq.First();
+                        // A unit is added only when every lower-numbered unit is non-empty, so an
+                        // empty Brm2 hides Brm3 and Brm4. This keeps combo index n tied to
+                        // Brm(n+1), which AnaMiktarlarToplami relies on to pick the multiplier.
+                        if (UretilenLinq.First().Brm1 != "")
+                        {
+                            comboBoxEditBirimi.Properties.Items.Add(UretilenLinq.First().Brm1);
+                            if (UretilenLinq.First().Brm2 != "")
+                            {
+
+                                comboBoxEditBirimi.Properties.Items.Add(UretilenLinq.First().Brm2);
+                                if (UretilenLinq.First().Brm3 != "")
+                                {
+                                    comboBoxEditBirimi.Properties.Items.Add(UretilenLinq.First().Brm3);
+                                    if (UretilenLinq.First().Brm4 != "")
+                                    {
+                                        comboBoxEditBirimi.Properties.Items.Add(UretilenLinq.First().Brm4);
+                                    }
+                                }
+                            }
+                        }                        
+                    }
+                    // Runs whenever a value is selected, even if no product row matched. It then
+                    // works with whatever AktifUretilecekMalzeme already holds.
+                    ReceteleriGetir();
+                }
+
+            }
+
         }
     }
 }

@@ -24,7 +24,12 @@ namespace DevExpress.DashboardCommon
         public string DataSourceName { get; set; }
         public object Data { get; set; }
     }
-    public partial class ParametersObject
+    public partial class DashboardParameter
+    {
+        public string Name { get; set; }
+        public object Value { get; set; }
+    }
+    public partial class ParametersObject : global::System.Collections.Generic.List<global::DevExpress.DashboardCommon.DashboardParameter>
     {
     }
 }

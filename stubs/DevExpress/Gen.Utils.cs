@@ -127,6 +127,7 @@ namespace DevExpress.Utils
     public enum ToolTipAnchor { Default }
     public partial class ToolTipController
     {
+        public bool AllowHtmlText { get; set; }
         public ToolTipController() { }
       public void SetToolTip(object a0, string a1) { }
         public ToolTipController(global::System.ComponentModel.IContainer a0) { }

@@ -137,8 +137,9 @@ namespace DevExpress.XtraBars.Docking
     public partial class ControlsObject : global::System.Collections.Generic.List<object>
     {
     }
-    public partial class CustomHeaderButton
+    public partial class CustomHeaderButton : global::DevExpress.XtraEditors.ButtonPanel.IBaseButton
     {
+        public string Caption { get; set; }
     }
     public partial class CustomHeaderButtonsObject
     {
@@ -248,6 +249,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
 {
     public partial class BaseDocument
     {
+        public global::System.Windows.Forms.Control Control { get; set; }
     }
     public partial class BaseView
     {
@@ -344,6 +346,10 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 }
 namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
 {
+    public partial class Page
+    {
+        public global::DevExpress.XtraBars.Docking2010.Views.BaseDocument Document { get; set; }
+    }
     public partial class CommandsObject : global::System.Collections.Generic.List<object>
     {
     }

@@ -176,8 +176,10 @@ namespace DevExpress.XtraEditors
         public global::DevExpress.XtraEditors.HtmlTemplateObject HtmlTemplate { get { return _HtmlTemplate ?? (_HtmlTemplate = new global::DevExpress.XtraEditors.HtmlTemplateObject()); } set { _HtmlTemplate = value; } }
         public bool AutoScroll { get; set; }
     }
-    public partial class HtmlContentPopup
+    public partial class HtmlContentPopup : global::System.ComponentModel.Component
     {
+        public HtmlContentPopup() { }
+        public HtmlContentPopup(global::System.ComponentModel.IContainer container) { container?.Add(this); }
       public void Show(global::DevExpress.XtraGrid.GridControl a0, global::System.Drawing.Rectangle a1) { }
     }
     public partial class HtmlTemplateObject

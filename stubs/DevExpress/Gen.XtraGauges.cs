@@ -117,6 +117,7 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
     }
     public partial class ArcScaleBackgroundLayerComponent : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public new global::System.Drawing.SizeF Size { get; set; }
         public int ZOrder { get; set; }
         public global::DevExpress.XtraGauges.Core.Model.BackgroundLayerShapeType ShapeType { get; set; }
         public global::DevExpress.XtraGauges.Core.Base.PointF2D ScaleCenterPos { get; set; }
@@ -180,6 +181,7 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
     }
     public partial class ArcScaleSpindleCapComponent : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
+        public new global::System.Drawing.SizeF Size { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
         public int ZOrder { get; set; }

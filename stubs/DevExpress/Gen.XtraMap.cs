@@ -31,9 +31,9 @@ namespace DevExpress.XtraMap
     public partial class GeoPoint
     {
         public GeoPoint() { }
-        public object Longitude { get; set; }
-        public object Latitude { get; set; }
-        public GeoPoint(double a0, double a1) { }
+        public double Longitude { get; set; }
+        public double Latitude { get; set; }
+        public GeoPoint(double latitude, double longitude) { Latitude = latitude; Longitude = longitude; }
     }
     public partial class ImageLayer
     {
@@ -73,8 +73,10 @@ namespace DevExpress.XtraMap
     {
         public new global::DevExpress.XtraMap.GeoPoint Location { get; set; }
     }
-    public partial class MapCallout
+    public partial class MapCallout : global::DevExpress.XtraMap.MapItem
     {
+        public string Text { get; set; }
+        public global::DevExpress.XtraMap.GeoPoint Location { get; set; }
     }
     public partial class MapControl : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
@@ -94,6 +96,10 @@ namespace DevExpress.XtraMap
     }
     public partial class MapCustomElement : global::DevExpress.XtraMap.MapItem
     {
+        public string Text { get; set; }
+        public global::DevExpress.XtraMap.GeoPoint Location { get; set; }
+        public int ImageIndex { get; set; }
+        public global::DevExpress.XtraMap.TextAlignment TextAlignment { get; set; }
         global::DevExpress.XtraMap.AttributesObject _Attributes;
         public global::DevExpress.XtraMap.AttributesObject Attributes { get { return _Attributes ?? (_Attributes = new global::DevExpress.XtraMap.AttributesObject()); } set { _Attributes = value; } }
     }
@@ -108,10 +114,14 @@ namespace DevExpress.XtraMap
     }
     public partial class MapItemAttribute
     {
+        public string Name { get; set; }
+        public global::System.Type Type { get; set; }
         public object Value { get; set; }
     }
     public partial class MapItemAttributeMapping
     {
+        public string Member { get; set; }
+        public string Name { get; set; }
     }
     public partial class MapItemClickEventArgs : global::System.EventArgs
     {
@@ -133,6 +143,7 @@ namespace DevExpress.XtraMap
     }
     public partial class MapOverlayTextItem
     {
+        public string Text { get; set; }
     }
     public partial class MappingsObject
     {

@@ -5,8 +5,9 @@ namespace DevExpress.XtraPrinting
     {
         public bool TableLayout { get; set; }
         public bool EmbedImagesInHTML { get; set; }
-        public object ExportMode { get; set; }
+        public global::DevExpress.XtraPrinting.HtmlExportMode ExportMode { get; set; }
     }
+    public enum HtmlExportMode { SingleFile }
     public partial interface IBasePrintable
     {
     }

@@ -23,15 +23,18 @@ namespace DevExpress.XtraScheduler
         global::DevExpress.XtraScheduler.SelectionStartObject _SelectionStart;
         public global::DevExpress.XtraScheduler.SelectionStartObject SelectionStart { get { return _SelectionStart ?? (_SelectionStart = new global::DevExpress.XtraScheduler.SelectionStartObject()); } set { _SelectionStart = value; } }
     }
-    public partial class ItemsObject
+    public partial class MenuItemObject
     {
-        public int Count { get; set; }
+        public string Caption { get; set; }
+    }
+    public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraScheduler.MenuItemObject>
+    {
     }
     public partial class MenuObject
     {
         global::DevExpress.XtraScheduler.ItemsObject _Items;
         public global::DevExpress.XtraScheduler.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraScheduler.ItemsObject()); } set { _Items = value; } }
-        public object Id { get; set; }
+        public global::DevExpress.XtraScheduler.SchedulerMenuItemId Id { get; set; }
     }
     public partial class PreparePopupMenuEventArgs : global::System.EventArgs
     {

@@ -28,3 +28,21 @@ namespace DevExpress.XtraGrid.Views.Base
         protected override void OnClear() { view.ClearColumnsFilter(); }
     }
 }
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public partial class GridView
+    {
+        // Whether preview rows scroll pixel by pixel; derived views may allow it.
+        protected virtual bool IsAllowPixelScrollingPreview { get { return false; } }
+    }
+}
+
+namespace DevExpress.XtraTreeList.Nodes
+{
+    public partial class TreeListNode
+    {
+        public object this[string fieldName] { get { return GetValue(fieldName); } }
+        public object this[DevExpress.XtraTreeList.Columns.TreeListColumn column] { get { return GetValue(column); } }
+    }
+}

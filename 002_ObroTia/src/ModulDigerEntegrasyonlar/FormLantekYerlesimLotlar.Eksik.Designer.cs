@@ -53,7 +53,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit repositoryItemGridLookUpEditCariHesap = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
-        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit repositoryItemGridLookUpEdit1View = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+        private DevExpress.XtraGrid.Views.Grid.GridView repositoryItemGridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn17 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -54,7 +54,7 @@ namespace ObroTia.ModulBanka.DbsDts
 				{
 					radioButton2.Checked = true;
 					gridLookUpEditBelge.EditValue = gelenbelgeid;
-					int cariId = Db.Belgeler.Where(b => b.BelgeId == gelenbelgeid).Select(b => b.CariId).FirstOrDefault();
+					int cariId = Db.Belgeler.Where(b => b.BelgeId == gelenbelgeid).Select(b => (int?)b.CariId).FirstOrDefault() ?? 0;
 					var tanim = Db.BankaDbsTanimlari.Where(d => d.SirketKodu == FormMenu.SirketNo && d.Aktif == true && d.CariId == cariId && (gelenTur == 0 || d.Turu == gelenTur)).FirstOrDefault();
 					if (tanim != null)
 					{

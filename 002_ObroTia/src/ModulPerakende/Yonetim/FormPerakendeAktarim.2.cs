@@ -78,7 +78,7 @@ namespace ObroTia.ModulPerakende.Yonetim
                 DateTime baslangic = dtpBAslangic.DateTime.Date;
                 DateTime bitis = dtpBitis.DateTime.Date;
                 // Compared below with Perakende_Satis.Cari_Kodu, not with a warehouse field.
-                string ambarkodu = colAmbarKodu.Text;
+                string ambarkodu = Convert.ToString(gridView1.GetFocusedRowCellValue(colAmbarKodu));
 
                 // --- Filtreli kaynaktan transfer modeli ---
                 var toplu = erp.PerakendeToplu
@@ -341,7 +341,7 @@ namespace ObroTia.ModulPerakende.Yonetim
                                     Explain1 = item.aciklama1,
                                     Genel_Toplam = item.miktar * item.tldoviztutar,
                                     Olcu_Birimi = item.olcubirimi,
-                                    Odeme_Tipi = colOdemeTipiYazi.GetCurrentValue().ToString()
+                                    Odeme_Tipi = gridView1.GetFocusedRowCellValue(colOdemeTipiYazi).ToString()
                                     
 
 
