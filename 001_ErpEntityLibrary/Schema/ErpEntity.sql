@@ -197,7 +197,6 @@ CREATE TABLE "BankaHareketleriCanliTemp" (
 );
 CREATE TABLE "BankaHesaplari" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "accounts" nvarchar,
   "Aktif" bit,
   "BankaId" int,
   "BolumKodu" nvarchar,
@@ -228,7 +227,6 @@ CREATE TABLE "BankaHesaplari" (
   "MuhasebeKoduVisa" nvarchar,
   "OzelKodu" nvarchar,
   "SirketKodu" nvarchar,
-  "status" nvarchar,
   "Sube" nvarchar,
   "SubeKodu" nvarchar,
   "TeminatTutari" decimal,
@@ -1431,8 +1429,8 @@ CREATE TABLE "DemirbasBelgeleri" (
   "BolumKodu" nvarchar,
   "Brut" decimal,
   "CariId" int,
-  "DovizGenelToplam" decimal NOT NULL,
-  "DovizKuru" decimal NOT NULL,
+  "DovizGenelToplam" decimal,
+  "DovizKuru" decimal,
   "DovizTuru" int,
   "Durumu" int,
   "EkKdv" decimal,
@@ -4118,7 +4116,7 @@ CREATE TABLE "NumaraSablonuDinamik" (
 CREATE TABLE "OdemeHareketleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "BelgeId" int,
-  "CariHareketId" int,
+  "CariHareketId" int NOT NULL,
   "CariId" int,
   "DetayAciklama" nvarchar,
   "DovizTuru" int,
@@ -4384,6 +4382,9 @@ CREATE TABLE "PerakendeGelenBelgeler" (
 );
 CREATE TABLE "PerakendeGunSonu" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "GSDovizKuru" decimal NOT NULL,
+  "GSDovizTutar" decimal NOT NULL,
+  "GSTutar" decimal NOT NULL,
   "SBelgeTarihi" datetime
 );
 CREATE TABLE "PerakendeKasalar" (
@@ -4464,7 +4465,7 @@ CREATE TABLE "PerakendeSatis_Raporluk_Tablo" (
   "Malzeme_Adi" nvarchar,
   "Malzeme_Hizmet_Kodu" nvarchar,
   "Miktar" decimal,
-  "Odeme_Tipi" int,
+  "Odeme_Tipi" nvarchar,
   "Olcu_Birimi" bit,
   "Pos_Cihaz_No" nvarchar,
   "Pos_Cihazindaki_Ed" nvarchar,
@@ -5470,7 +5471,7 @@ CREATE TABLE "Siparisler" (
   "BirlestirilmisSiparisId" int,
   "BolumKodu" nvarchar,
   "Brut" decimal,
-  "CariId" int,
+  "CariId" int NOT NULL,
   "CariSubeId" int,
   "CariZiyaretId" int,
   "DinamikNumaraSablonuId" int,
@@ -7312,7 +7313,7 @@ CREATE TABLE "UrunAgacOperasyonlari" (
   "DagitimAgirligi" int,
   "Fason" bit,
   "HazirlikSuresiDk" decimal,
-  "OperasyonId" int,
+  "OperasyonId" int NOT NULL,
   "OzelMakine" bit,
   "OzelMakineId" int,
   "SiraNo" int,

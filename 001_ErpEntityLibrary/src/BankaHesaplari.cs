@@ -6,7 +6,6 @@ namespace ErpEntityLibrary
     public partial class BankaHesaplari
     {
         public int ID { get; set; }
-        public string accounts { get; set; }
         public Nullable<bool> Aktif { get; set; }
         public Nullable<int> BankaId { get; set; }
         public string BolumKodu { get; set; }
@@ -37,7 +36,6 @@ namespace ErpEntityLibrary
         public string MuhasebeKoduVisa { get; set; }
         public string OzelKodu { get; set; }
         public string SirketKodu { get; set; }
-        public string status { get; set; }
         public string Sube { get; set; }
         public string SubeKodu { get; set; }
         public Nullable<decimal> TeminatTutari { get; set; }

@@ -2,12 +2,9 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class Bolumler
     {
-        [Key]
         public int Id { get; set; }
         public string Aciklama { get; set; }
         public string Adi { get; set; }
@@ -15,7 +12,5 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> BitisTarihi { get; set; }
         public string BolumKodu { get; set; }
         public string SirketKodu { get; set; }
-        [NotMapped]
-        public int ID { get { return Id; } set { Id = value; } }
     }
 }

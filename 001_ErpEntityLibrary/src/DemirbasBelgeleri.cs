@@ -13,8 +13,8 @@ namespace ErpEntityLibrary
         public string BolumKodu { get; set; }
         public Nullable<decimal> Brut { get; set; }
         public Nullable<int> CariId { get; set; }
-        public decimal DovizGenelToplam { get; set; }
-        public decimal DovizKuru { get; set; }
+        public Nullable<decimal> DovizGenelToplam { get; set; }
+        public Nullable<decimal> DovizKuru { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<int> Durumu { get; set; }
         public Nullable<decimal> EkKdv { get; set; }

@@ -7,7 +7,7 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<int> BelgeId { get; set; }
-        public Nullable<int> CariHareketId { get; set; }
+        public int CariHareketId { get; set; }
         public Nullable<int> CariId { get; set; }
         public string DetayAciklama { get; set; }
         public Nullable<int> DovizTuru { get; set; }

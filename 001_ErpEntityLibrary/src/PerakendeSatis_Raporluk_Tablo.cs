@@ -23,7 +23,7 @@ namespace ErpEntityLibrary
         public string Malzeme_Adi { get; set; }
         public string Malzeme_Hizmet_Kodu { get; set; }
         public Nullable<decimal> Miktar { get; set; }
-        public Nullable<int> Odeme_Tipi { get; set; }
+        public string Odeme_Tipi { get; set; }
         public Nullable<bool> Olcu_Birimi { get; set; }
         public string Pos_Cihaz_No { get; set; }
         public string Pos_Cihazindaki_Ed { get; set; }

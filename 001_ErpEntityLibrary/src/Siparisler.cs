@@ -27,7 +27,7 @@ namespace ErpEntityLibrary
         public Nullable<int> BirlestirilmisSiparisId { get; set; }
         public string BolumKodu { get; set; }
         public Nullable<decimal> Brut { get; set; }
-        public Nullable<int> CariId { get; set; }
+        public int CariId { get; set; }
         public Nullable<int> CariSubeId { get; set; }
         public Nullable<int> CariZiyaretId { get; set; }
         public Nullable<int> DinamikNumaraSablonuId { get; set; }

@@ -13,7 +13,7 @@ namespace ErpEntityLibrary
         public Nullable<int> DagitimAgirligi { get; set; }
         public Nullable<bool> Fason { get; set; }
         public Nullable<decimal> HazirlikSuresiDk { get; set; }
-        public Nullable<int> OperasyonId { get; set; }
+        public int OperasyonId { get; set; }
         public Nullable<bool> OzelMakine { get; set; }
         public Nullable<int> OzelMakineId { get; set; }
         public Nullable<int> SiraNo { get; set; }

@@ -521,18 +521,18 @@ namespace ObroTia
             textEditHizligirisAktifCarpan.Text = "1";
             if (gelenbelgeturu == 4 || gelenbelgeturu == 9)
             {
-                Malzemeid = FormMalzemeler.ShowBox("", true, 4);
+                Malzemeid = FormMalzemeler.ShowBox("", true, new int[] { 4 });
             }
             else
             {
                 if (FormMenu.SatisVeAlimBelgelerindeHizmetGirisi)
                 {
-                    Malzemeid = FormMalzemeler.ShowBox("", true, 0, 1, 2, 3, 4, 7, 8, 9);
+                    Malzemeid = FormMalzemeler.ShowBox("", true, new int[] { 0, 1, 2, 3, 4, 7, 8, 9 });
 
                 }
                 else
                 {
-                    Malzemeid = FormMalzemeler.ShowBox("", true, 0, 1, 2, 3, 7, 8, 9);
+                    Malzemeid = FormMalzemeler.ShowBox("", true, new int[] { 0, 1, 2, 3, 7, 8, 9 });
 
                 }
             }

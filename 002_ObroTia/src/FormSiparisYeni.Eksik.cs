@@ -1850,8 +1850,8 @@ namespace ObroTia
 
         private void dateTimePickerTarih_EditValueChanged(object sender, EventArgs e)
         {
-            // The planned payment date follows the document date only for new documents, so editing an existing document keeps its planned
-            // date.
+            // The planned payment date follows the document date only for new documents, so
+            // editing an existing document keeps its planned date.
             if (gelenid <= 0)
             {
                 dateEditOdemePlanlananTarih.DateTime = dateEditTarih.DateTime;

@@ -224,7 +224,10 @@ namespace ObroTia
             {
                 // Concatenating with "" turns a null company number into an empty string before
                 // Replace is called.
-                Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met(dt, "SELECT CariSubeId,Kodu,Adi,Ilgili,Il,Ilce,Tel1,Adres,Not1,Email FROM  CariSube where CariId='" + Aktifcari.CariId.ToString().Replace("'", "''") + "' and SirketKodu='" + ("" + FormMenu.SirketNo).Replace("'", "''") + "'  ORDER BY Adi");
+                SqlCommand komut = new SqlCommand("SELECT CariSubeId,Kodu,Adi,Ilgili,Il,Ilce,Tel1,Adres,Not1,Email FROM  CariSube where CariId=@CariId and SirketKodu=@SirketKodu  ORDER BY Adi");
+                komut.Parameters.AddWithValue("@CariId", Aktifcari.CariId);
+                komut.Parameters.AddWithValue("@SirketKodu", FormMenu.SirketNo);
+                Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met_Command_Nesne(dt, komut, true);
             }
             gridLookUpEditSevkSube.Properties.DataSource = dt;
             gridLookUpEditSevkSube.Properties.DisplayMember = "Adi";
@@ -1041,7 +1044,7 @@ namespace ObroTia
         /// </summary>
         private void simpleButtonDinamikNumara_Click(object sender, EventArgs e)
         {
-            yeninumaraSablonu = FormNumaraSablonlariDinamik.NumaraSecVeGetir("Sipariş Dinamik Numara Listesi", 5, gelenbelgeturu);
+            yeninumaraSablonu = FormNumaraSablonlariDinamik.NumaraSecVeGetir("Teklif Dinamik Numara Listesi", 14, gelenbelgeturu);
             if (yeninumaraSablonu != null)
             {
                 textEditFisno.Text = yeninumaraSablonu.Numara;
@@ -1528,7 +1531,7 @@ namespace ObroTia
             // keeps the form open.
             if (geleninceleme == false && kayitedildi == false)
             {
-                var sec = FormMesaj.ShowBox("Sipariş Kapatılsın mı?", "Dikkat", 9999, Color.Red, "Çık", "İptal", FormMesaj.MesajTuru.Soru);
+                var sec = FormMesaj.ShowBox("Teklif Kapatılsın mı?", "Dikkat", 9999, Color.Red, "Çık", "İptal", FormMesaj.MesajTuru.Soru);
                 if (sec != "1")
                 {
                     e.Cancel = true;
@@ -1696,8 +1699,8 @@ namespace ObroTia
         private void simpleButtonBarkodGiris_Click(object sender, EventArgs e)
         {
             var frm34 = new FormBarkodGirisi();
-            frm34.GelenModul = 5;
-            // The barcode form receives module 5 and this form's document type.
+            frm34.GelenModul = 14;
+            // The barcode form receives module 14 and this form's document type.
             frm34.GelenTur = gelenbelgeturu;
             frm34.ShowDialog();
         }
@@ -1707,7 +1710,7 @@ namespace ObroTia
             gridViewKalemler.AddNewRow();
             gridViewKalemler.FocusedRowHandle = gridViewKalemler.DataRowCount - 1;
             FormHizliGiris _FormHizliGiris = new FormHizliGiris();
-            _FormHizliGiris.Gelenmodul = 5;
+            _FormHizliGiris.Gelenmodul = 14;
             _FormHizliGiris.GelenTur = gelenbelgeturu;
             _FormHizliGiris.ShowDialog();
         }

@@ -239,8 +239,6 @@ namespace ObroTia
         {
             using (var db = new Erp_EntitiyEntities())
             {
-                DataSet Tablo = new DataSet();
-
                 string kom = "SELECT ID,[Kodu]=(select Kodu FROM Malzemeler WHERE MalzemeId=DET.MalzemeId),";
                 kom += "[Adi]=(select Adi FROM Malzemeler WHERE MalzemeId=DET.MalzemeId),";
                 kom += "Aciklama,Turu,MalzemeId,Miktar,Brm,BrmCarpani,BrmSira,AnaMiktari,Oran,FireMiktar,FireOran,AmbarId ,";
@@ -262,22 +260,12 @@ namespace ObroTia
 
 
 
-                kom = kom + "  FROM UretimDetaylari DET WHERE UretimId =" + gelenid.ToString() + "     ORDER BY ID";
-
-                string kom2 = "";
-                kom2 = "SELECT Kodu,Adi, Brm1 FROM Malzemeler WHERE Aktif=1  and SirketKodu='" + ("" + FormMenu.SirketNo).Replace("'", "''") + "' ";
-                // This list takes types 0, 1, 2 and 9, while the item to produce is chosen only
-                // from types 2 and 3.
-                kom2 += " AND Turu IN(0,1,2,9) ";
-                kom2 += " ORDER BY Kodu";
-
-                // Both queries fill one DataSet as the tables tablo and tablourunler; only tablo
-                // is bound to the lines grid here.
-                Tablo = Kutuphanem.datasetislem.dataset_tablo_doldur_sql_d_source_met_tablo2(kom, kom2, "tablo", "tablourunler");
-
-
-
-                gridControlKalemler.DataSource = Tablo.Tables["tablo"];
+                kom = kom + "  FROM UretimDetaylari DET WHERE UretimId = @UretimId ORDER BY ID";
+                System.Data.SqlClient.SqlCommand komut = new System.Data.SqlClient.SqlCommand(kom);
+                komut.Parameters.AddWithValue("@UretimId", gelenid);
+                DataTable satirlar = new DataTable();
+                Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met_Command_Nesne(satirlar, komut, true);
+                gridControlKalemler.DataSource = satirlar;
             }
 
         }
@@ -331,6 +319,27 @@ namespace ObroTia
 
             }
 
+        }
+
+        /// <summary>Lists the active recipes of the product to be produced in the recipe lookup.</summary>
+        private void ReceteleriGetir()
+        {
+            if (AktifUretilecekMalzeme == null)
+            {
+                FormMesaj.ShowBox("Önce Üretilecek Ürünü Seçiniz!", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            int malzemeId = AktifUretilecekMalzeme.MalzemeId;
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                gridLookUpEditReceteler.Properties.DataSource = erp.UretimReceteleri
+                    .Where(r => r.MalzemeId == malzemeId && r.Aktif == true && r.SirketKodu == FormMenu.SirketNo)
+                    .OrderBy(r => r.No)
+                    .Select(r => new { r.ReceteId, r.No, r.MAdi, r.Miktar, r.Brm, r.Aciklama })
+                    .ToList();
+            }
+            gridLookUpEditReceteler.Properties.DisplayMember = "No";
+            gridLookUpEditReceteler.Properties.ValueMember = "ReceteId";
         }
     }
 }

@@ -320,6 +320,7 @@ namespace DevExpress.XtraEditors
     public enum PopupWidthMode { UseEditorWidth, ContentWidth, UsePreferredWidth }
     public partial class ProgressBarControl : global::DevExpress.XtraEditors.BaseEdit
     {
+        public int Position { get { return global::System.Convert.ToInt32(EditValue ?? 0); } set { EditValue = value; } }
         public string ErrorText { get; set; }
         global::DevExpress.XtraEditors.ErrorImageOptionsObject _ErrorImageOptions;
         public global::DevExpress.XtraEditors.ErrorImageOptionsObject ErrorImageOptions { get { return _ErrorImageOptions ?? (_ErrorImageOptions = new global::DevExpress.XtraEditors.ErrorImageOptionsObject()); } set { _ErrorImageOptions = value; } }

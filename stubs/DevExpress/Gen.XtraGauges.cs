@@ -65,6 +65,7 @@ namespace DevExpress.XtraGauges.Core.Model
     }
     public partial class ScaleLabel : global::System.Windows.Forms.Control, global::DevExpress.XtraGauges.Core.Model.ILabel
     {
+        public new global::System.Drawing.SizeF Size { get; set; }
         public global::DevExpress.XtraGauges.Core.Model.LabelOrientation TextOrientation { get; set; }
         public global::DevExpress.XtraGauges.Core.Base.PointF2D Position { get; set; }
         public string FormatString { get; set; }

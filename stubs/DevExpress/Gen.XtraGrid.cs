@@ -418,7 +418,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public global::DevExpress.XtraGrid.Views.Grid.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.Grid.OptionsSettings()); } set { _Options = value; } }
         public global::System.Drawing.Color BorderColor { get; set; }
     }
-    public partial class FormatConditionsObject
+    public partial class FormatConditionsObject : global::System.Collections.Generic.List<object>
     {
     }
     public enum GridMultiSelectMode { CellSelect, RowSelect }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress (not served by any registry): time editor settings, marquee bar settings and the view filter the callers reach through typed members.
+// Stand-in for DevExpress (not served by any registry): editor settings, view filter, step bar, navigation pane and scheduler pieces the callers reach.
 namespace DevExpress.XtraEditors.Repository
 {
     public partial class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -44,5 +44,88 @@ namespace DevExpress.XtraTreeList.Nodes
     {
         public object this[string fieldName] { get { return GetValue(fieldName); } }
         public object this[DevExpress.XtraTreeList.Columns.TreeListColumn column] { get { return GetValue(column); } }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    // A row of steps; each item shows its content blocks.
+    public partial class StepProgressBar : BaseControl
+    {
+        public System.Collections.Generic.List<StepProgressBarItem> Items { get; } = new System.Collections.Generic.List<StepProgressBarItem>();
+    }
+}
+
+namespace DevExpress.XtraBars.Navigation
+{
+    public delegate void NavElementEventHandler(object sender, NavElementEventArgs e);
+
+    // A navigation strip of buttons.
+    public partial class TileNavPane : System.Windows.Forms.Control
+    {
+        public System.Collections.Generic.List<NavButton> Buttons { get; } = new System.Collections.Generic.List<NavButton>();
+        public event NavElementEventHandler ElementClick;
+    }
+}
+
+namespace DevExpress.XtraScheduler
+{
+    public delegate void PreparePopupMenuEventHandler(object sender, PreparePopupMenuEventArgs e);
+
+    public partial class AppointmentMappingInfo
+    {
+        public string Start { get; set; }
+        public string End { get; set; }
+        public string Label { get; set; }
+        public string Subject { get; set; }
+        public string Location { get; set; }
+        public string Description { get; set; }
+    }
+
+    public partial class AppointmentStorage
+    {
+        public object DataSource { get; set; }
+        public AppointmentMappingInfo Mappings { get; } = new AppointmentMappingInfo();
+        public System.Collections.Generic.List<AppointmentCustomFieldMapping> CustomFieldMappings { get; } = new System.Collections.Generic.List<AppointmentCustomFieldMapping>();
+    }
+
+    public partial class SchedulerStorage : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        public SchedulerStorage() { }
+        public SchedulerStorage(System.ComponentModel.IContainer container) { container?.Add(this); }
+        public AppointmentStorage Appointments { get; } = new AppointmentStorage();
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public partial class AppointmentDisplayOptions
+    {
+        public AppointmentTimeVisibility StartTimeVisibility { get; set; }
+        public AppointmentTimeVisibility EndTimeVisibility { get; set; }
+    }
+
+    public partial class SchedulerViewBase
+    {
+        public string DisplayName { get; set; }
+        public AppointmentDisplayOptions AppointmentDisplayOptions { get; } = new AppointmentDisplayOptions();
+    }
+
+    public partial class SchedulerViewRepository
+    {
+        public SchedulerViewBase DayView { get; } = new SchedulerViewBase();
+        public SchedulerViewBase WeekView { get; } = new SchedulerViewBase();
+        public SchedulerViewBase MonthView { get; } = new SchedulerViewBase();
+        public SchedulerViewBase TimelineView { get; } = new SchedulerViewBase();
+    }
+
+    // Calendar view stand-in: holds its views and storage; printing has no engine here.
+    public partial class SchedulerControl : System.Windows.Forms.Control, System.ComponentModel.ISupportInitialize
+    {
+        public SchedulerStorage Storage { get; set; }
+        public SchedulerViewRepository Views { get; } = new SchedulerViewRepository();
+        public event PreparePopupMenuEventHandler PreparePopupMenu;
+        public void ShowPrintPreview() { }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -116,7 +116,7 @@ namespace ObroTia.ModulCrm
             // 
             // dateEditVadeTarihi
             // 
-            this.dateEditVadeTarihi.EditValue = new System.DateOnly(2025, 9, 17);
+            this.dateEditVadeTarihi.EditValue = new System.DateTime(2025, 9, 17);
             this.dateEditVadeTarihi.Location = new System.Drawing.Point(784, 45);
             this.dateEditVadeTarihi.Name = "dateEditVadeTarihi";
             this.dateEditVadeTarihi.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

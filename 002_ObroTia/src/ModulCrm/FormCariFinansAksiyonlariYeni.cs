@@ -621,7 +621,7 @@ namespace ObroTia.ModulCrm
 
                     using (var dbs = new Erp_EntitiyEntities())
                     {
-                        var ut = Kullanicilar.GetAktifKullaniciAdi();
+                        var ut = FormMenu.AktifKullanici.K_Adi;
                         var adSoyad = dbs.Kullanicilar
                                      .Where(u => u.K_Adi == ut)
                                      .Select(u => new { u.Adi, u.Soyadi })
@@ -694,7 +694,7 @@ namespace ObroTia.ModulCrm
                     InitDateTime(dateEditVadeTarihi);
                     using (var dbs = new Erp_EntitiyEntities())
                     {
-                        var ut = Kullanicilar.GetAktifKullaniciAdi();
+                        var ut = FormMenu.AktifKullanici.K_Adi;
                         var adSoyad = dbs.Kullanicilar
                                      .Where(u => u.K_Adi == ut)
                                      .Select(u => new { u.Adi, u.Soyadi })

@@ -197,5 +197,92 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             }
             YerlesimListele();
         }
+
+        private void simpleButtonLotDepoTeslimYaz_Click(object sender, EventArgs e)
+        {
+            int fisId = DepoTeslimKaydet();
+            if (fisId > 0)
+            {
+                TeslimFisiYazdir(fisId);
+            }
+        }
+
+        private void simpleButtonTeslimFisYaz_Click(object sender, EventArgs e)
+        {
+            int id = AktifYerlesimId();
+            if (id <= 0) return;
+            int fisId = 0;
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                fisId = erp.LantekIsYerlesim.Where(y => y.Id == id).Select(y => y.SarfFisId).FirstOrDefault() ?? 0;
+            }
+            if (fisId <= 0)
+            {
+                FormMesaj.ShowBox("Yerleşimin Depo Saç Teslim Fişi Yok!", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            TeslimFisiYazdir(fisId);
+        }
+
+        /// <summary>Prints the delivery slip (a MalzemeFisleri row) through the slip print design.</summary>
+        void TeslimFisiYazdir(int fisId)
+        {
+            FormYazdirDizayn frm = new FormYazdirDizayn();
+            frm.Gelenmodul = 3;
+            frm.GelenTur = 3;
+            frm.GelenYazdırilacakBelgeFisId = fisId;
+            frm.hizliyazdir = false;
+            frm.MdiParent = (FormMenu)Application.OpenForms["FormMenu"];
+            frm.Show();
+        }
+
+        /// <summary>
+        /// Spreads the focused layout's costs over its parts by weight (part weight × nest
+        /// quantity × nest count). The layout totals follow the layout edit form: sheet kg (the
+        /// larger of computed and user kg) × sheet count × kg price, labour quantity × sheet count
+        /// × price, scrap kg × sheet count × kg price, plus subcontract and bending costs. Total =
+        /// sheet + labour + subcontract + bending − scrap.
+        /// </summary>
+        private void simpleButtonAnaliz_Click(object sender, EventArgs e)
+        {
+            int id = AktifYerlesimId();
+            if (id <= 0) return;
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                var y = erp.LantekIsYerlesim.Where(l => l.Id == id).FirstOrDefault();
+                if (y == null) return;
+                decimal sacMiktari = y.SacMiktari ?? 1;
+                decimal kg = Math.Max(y.SacToplamKg ?? 0, y.SacKullaniciKg ?? 0) * sacMiktari;
+                decimal sacTutar = kg * (y.SacKgFiyati ?? 0);
+                decimal iscilikTutar = (y.KesimIscilikHizmetMiktar ?? 0) * sacMiktari * (y.KesimIscilikHizmetFiyat ?? 0);
+                decimal hurdaTutar = (y.HurdaToplamKg ?? 0) * sacMiktari * (y.HurdaKgFiyati ?? 0);
+                decimal fasonTutar = y.FasonMaliyeti ?? 0;
+                decimal bukumTutar = y.BukumMaliyeti ?? 0;
+                var parcalar = erp.LantekIsListesi.Where(p => p.YerlesimId == id).ToList();
+                decimal toplamKg = parcalar.Sum(p => (p.Weight ?? 0) * (p.DIS_Nest_Quantity ?? 0) * (p.NEST_Count ?? 1));
+                if (toplamKg == 0)
+                {
+                    FormMesaj.ShowBox("Parça Ağırlıkları Sıfır, Analiz Yapılamadı!", FormMesaj.MesajTuru.Hata);
+                    return;
+                }
+                foreach (var p in parcalar)
+                {
+                    decimal pay = (p.Weight ?? 0) * (p.DIS_Nest_Quantity ?? 0) * (p.NEST_Count ?? 1) / toplamKg;
+                    p.MaliyetSac = sacTutar * pay;
+                    p.MaliyetIscilik = iscilikTutar * pay;
+                    p.MaliyetHurda = hurdaTutar * pay;
+                    p.MaliyetFason = fasonTutar * pay;
+                    p.MaliyetBukum = bukumTutar * pay;
+                    p.MaliyetToplam = p.MaliyetSac + p.MaliyetIscilik + p.MaliyetFason + p.MaliyetBukum - p.MaliyetHurda;
+                }
+                erp.SaveChanges();
+            }
+            ParcaListele();
+        }
+
+        private void simpleButtonAnalizYazdir_Click(object sender, EventArgs e)
+        {
+            gridControlListe.ShowPrintPreview();
+        }
     }
 }

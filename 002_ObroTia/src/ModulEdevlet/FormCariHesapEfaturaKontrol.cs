@@ -6,6 +6,7 @@ using ObroTia.DespatchQueryWS;
 using ObroTia.InvoiceWsEdm;
 using ObroTia.NewUserInterface;
 using ObroTia.QueryDocumentWS;
+using ObroTia.UyumsoftDespatch;
 using ErpEntityLibrary;
 using System;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ namespace ObroTia.ModulEticaret
         public class LoginKey
         {
             public string access { get; set; }
-            public string refresh { get; set; }
         }
 
         /// <summary>One page of orders.</summary>

@@ -37,26 +37,21 @@ namespace ObroTia.ModulEticaret
     {
         public string turkishIdentityNumber { get; set; }
         public string taxNumber { get; set; }
-        public string taxOffice { get; set; }
         public OrderStatusAddress address { get; set; }
     }
 
     public class OrderStatusAddress
     {
-        public string addressId { get; set; }
         public string name { get; set; }
         public string email { get; set; }
         public string address { get; set; }
         public string district { get; set; }
-        public string town { get; set; }
         public string city { get; set; }
         public string countryCode { get; set; }
-        public string phoneNumber { get; set; }
     }
 
     public class OrderStatusItem
     {
-        public string id { get; set; }
         public string orderId { get; set; }
         public string orderNumber { get; set; }
         public DateTime orderDate { get; set; }
@@ -65,12 +60,10 @@ namespace ObroTia.ModulEticaret
         public string customerId { get; set; }
         public string customerName { get; set; }
         public string sku { get; set; }
-        public string merchantSku { get; set; }
         public string productBarcode { get; set; }
         public string name { get; set; }
         public int quantity { get; set; }
         public double vatRate { get; set; }
-        public HepsiburadaTutar price { get; set; }
         public HepsiburadaTutar unitPrice { get; set; }
         public HepsiburadaTutar totalPrice { get; set; }
         public string cargoCompany { get; set; }
@@ -82,14 +75,12 @@ namespace ObroTia.ModulEticaret
     /// <summary>Amount with its currency.</summary>
     public class HepsiburadaTutar
     {
-        public string currency { get; set; }
         public decimal amount { get; set; }
     }
 
     /// <summary>One package of the packages list.</summary>
     public class PackageOrderRoot
     {
-        public string id { get; set; }
         public string packageNumber { get; set; }
         public DateTime orderDate { get; set; }
         public string barcode { get; set; }
@@ -99,7 +90,6 @@ namespace ObroTia.ModulEticaret
         public string companyName { get; set; }
         public string email { get; set; }
         public string taxNumber { get; set; }
-        public string taxOffice { get; set; }
         public string identityNo { get; set; }
         public string billingAddress { get; set; }
         public string billingDistrict { get; set; }
@@ -109,16 +99,14 @@ namespace ObroTia.ModulEticaret
         public string shippingAddressDetail { get; set; }
         public string shippingDistrict { get; set; }
         public string shippingCity { get; set; }
-        public HepsiburadaTutar totalPrice { get; set; }
+        public decimal totalPrice { get; set; }
         public decimal shippingTotalPrice { get; set; }
         public List<PackageOrderItem> items { get; set; }
     }
 
     public class PackageOrderItem
     {
-        public string orderNumber { get; set; }
         public string hbSku { get; set; }
-        public string merchantSku { get; set; }
         public string productBarcode { get; set; }
         public string productName { get; set; }
         public int quantity { get; set; }
@@ -135,11 +123,9 @@ namespace ObroTia.ModulEticaret
 
     public class HepsiburadaProductData
     {
-        public string merchantSku { get; set; }
         public string barcode { get; set; }
         public string hbSku { get; set; }
         public string productName { get; set; }
-        public string brand { get; set; }
         public string tax { get; set; }
     }
 
@@ -152,7 +138,6 @@ namespace ObroTia.ModulEticaret
     public class HepsiburadaProductListing
     {
         public string hepsiburadaSku { get; set; }
-        public string merchantSku { get; set; }
         public double availableStock { get; set; }
         public bool isLocked { get; set; }
     }

@@ -8,10 +8,6 @@ namespace ObroTia.ModulEticaret
     /// <summary>One page of shipment packages.</summary>
     public class TrendyolSiparis
     {
-        public int totalElements { get; set; }
-        public int totalPages { get; set; }
-        public int page { get; set; }
-        public int size { get; set; }
         public List<Content> content { get; set; }
     }
 
@@ -123,7 +119,6 @@ namespace ObroTia.ModulEticaret
 
     public class BatchUpdateRoot
     {
-        public string batchRequestId { get; set; }
         public List<BatchUpdateItem> items { get; set; }
     }
 

@@ -347,7 +347,7 @@ namespace ObroTia.ModulKooperatif
                         }
                     }
                     FormSicilHareketleri frm_hareket = new FormSicilHareketleri();
-                    frm_hareket.gelensicilId = id;
+                    frm_hareket.gelencariid = id;
                     frm_hareket.MdiParent = frmana;
                     frm_hareket.Show();
                 }

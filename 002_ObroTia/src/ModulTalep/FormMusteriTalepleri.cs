@@ -418,7 +418,7 @@ namespace ObroTia.ModulTalep
                                     // Set to 1 first so that a null BrmSira, whose cast throws,
                                     // leaves 1. Carpan below works the same way.
                                     kalem.BrmSira = 1;
-                                    kalem.BrmSira = (int)talebim.BrmSira;
+                                    kalem.BrmSira = (short)talebim.BrmSira;
                                 }
                                 catch
                                 {

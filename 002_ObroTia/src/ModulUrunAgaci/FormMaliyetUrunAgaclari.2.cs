@@ -255,7 +255,7 @@ namespace ObroTia.ModulUrunAgaci
                 
 
                 tablorapor = new DataTable();
-                tablorapor = LINQToDataTable(sorgu);
+                tablorapor = Kutuphanem.EntityGerecleri.LINQToDataTable(sorgu);
                 // The grid is bound to a DataTable built from the query, so the rows are plain
                 // data, not tracked entities.
                 this.gridControlListe.DataSource = tablorapor;
