@@ -9,7 +9,7 @@ namespace ObroTia
             public string SatirAciklama { get; set; }
             public decimal Miktar { get; set; }
             public string Brm { get; set; }
-            public short BrmSira { get; set; }
+            public int BrmSira { get; set; }
             public decimal Carpan { get; set; }
             public decimal Fiyat { get; set; }
             public decimal KdvOrani { get; set; }

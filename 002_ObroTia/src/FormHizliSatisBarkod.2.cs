@@ -235,7 +235,7 @@ namespace ObroTia
 
             var seciliid = new csx();
             seciliid.Malzemeid = 0;
-            seciliid.Malzemeid = FormMalzemeler.ShowBox("");
+            seciliid.Malzemeid = FormMalzemeler.ShowBox("", true);
             if (seciliid.Malzemeid > 0)
             {
                 using (var ctx = new Erp_EntitiyEntities())

@@ -74,11 +74,11 @@ namespace ObroTia
             }
         }
 
-        public static string ShowBox(string mesaj, string baslik, int sure, Color renk, MesajTuru tur)
+        public static string ShowBox(string mesaj, string baslik, int sure, Color renk, MesajTuru MesajTuru)
         {
-            return tur == MesajTuru.Soru
-                ? ShowBox(mesaj, baslik, sure, renk, "Evet", "Hayır", tur)
-                : ShowBox(mesaj, baslik, sure, renk, "Tamam", "", tur);
+            return MesajTuru == FormMesaj.MesajTuru.Soru
+                ? ShowBox(mesaj, baslik, sure, renk, "Evet", "Hayır", MesajTuru)
+                : ShowBox(mesaj, baslik, sure, renk, "Tamam", "", MesajTuru);
         }
 
         public static string ShowBox(string mesaj, string baslik, int sure, MesajTuru tur)

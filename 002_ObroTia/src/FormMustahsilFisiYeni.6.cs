@@ -110,7 +110,7 @@ namespace ObroTia
 
                     if (kriter1.First().CariId != null)
                     {
-                        cariId = kriter1.First().CariId.Value;
+                        cariId = kriter1.First().CariId;
                         if (cariId > 0)
                         {
                             caribilgilerigetir(false);

@@ -46,7 +46,7 @@ namespace ObroTia.ModulRapor
                 }
                 else if (comboBoxEditDurumu.SelectedIndex == 3)
                 {
-                    siciller = siciller.Where(s => s.KapsamDisi != null && s.KapsamDisi != "");
+                    siciller = siciller.Where(s => s.KapsamDisi == true);
                 }
                 var sorgu = from s in siciller
                             let hareketler = erp.SicilKartHareketleri.Where(h => h.SicilId == s.Id && h.Tarih >= bas && h.Tarih <= bit)

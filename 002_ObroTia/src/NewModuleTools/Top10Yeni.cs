@@ -108,7 +108,7 @@ namespace ObroTia.NewModuleTools
                         var cari_Stokbakiye2 = erp.BelgeDetaylari.Where(
                          stokbakiye =>
                              (stokbakiye.Tarih >= tarihbas) &&
-                          BelgeTurleri.Contains(stokbakiye.Turu) &&
+                          BelgeTurleri.Contains((int)stokbakiye.Turu) &&
                            (stokbakiye.SirketKodu == FormMenu.SirketNo)
                            &&
                           (stokbakiye.Tarih <= tarihbit)).GroupBy(stokbakiye => stokbakiye.CariHesapId);
@@ -169,7 +169,7 @@ namespace ObroTia.NewModuleTools
                         var cari_Stokbakiye22 = erp.BelgeDetaylari.Where(
                           stokbakiye =>
                              ((stokbakiye.Tarih >= tarihbas) &&
-                       BelgeTurleri.Contains(stokbakiye.Turu) &&
+                       BelgeTurleri.Contains((int)stokbakiye.Turu) &&
                           (stokbakiye.SirketKodu == FormMenu.SirketNo) &&
                           (stokbakiye.Tarih <= tarihbit))).GroupBy(stokbakiye => stokbakiye.MalzemeId);
                         var malzeme_kar = cari_Stokbakiye22.Select(g => new

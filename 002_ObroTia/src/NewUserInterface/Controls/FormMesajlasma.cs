@@ -305,7 +305,7 @@ namespace ObroTia.NewUserInterface.Controls
             if (Aktifkullanici != null)
             {
                 Aktifkullanici.SonOnlineZamani = DateTime.Now;
-                labelControlChatKullanici.Text = Aktifkullanici.KullaniciTable.Ad + " " + Aktifkullanici.KullaniciTable.Soyad;
+                labelControlChatKullanici.Text = Aktifkullanici.AdiSoyadi;
                 FormMenu.erpsistem.SaveChanges();
             }
             try
