@@ -32,7 +32,6 @@ namespace ErpEntityLibrary
         public string SeriNo { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> TahsileCikilanBankaHesapId { get; set; }
-        public string tipleri { get; set; }
         public Nullable<short> Tur { get; set; }
         public Nullable<decimal> Tutar { get; set; }
         public Nullable<System.DateTime> Vade { get; set; }

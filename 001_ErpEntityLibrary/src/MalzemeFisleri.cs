@@ -25,7 +25,6 @@ namespace ErpEntityLibrary
         public Nullable<decimal> DovizKuru { get; set; }
         public Nullable<int> DovizTuru { get; set; }
         public string DurumKodu { get; set; }
-        public string durumlari { get; set; }
         public Nullable<int> Durumu { get; set; }
         public string DuzeltenKullaniciAdiSoyadi { get; set; }
         public Nullable<int> DuzeltenKullaniciId { get; set; }
@@ -96,7 +95,6 @@ namespace ErpEntityLibrary
         public string TasiyiciVkno { get; set; }
         public Nullable<int> TaslakUretimId { get; set; }
         public Nullable<decimal> TevfikatTutar { get; set; }
-        public string turleri { get; set; }
         public Nullable<int> Turu { get; set; }
         public Nullable<decimal> Tutar { get; set; }
         public Nullable<int> UretimId { get; set; }

@@ -154,7 +154,6 @@ namespace ErpEntityLibrary
         public string TicariProgramFisNo { get; set; }
         public Nullable<decimal> ToplamKg { get; set; }
         public Nullable<decimal> ToplamM3 { get; set; }
-        public string turleri { get; set; }
         public Nullable<short> Turu { get; set; }
         public string Ulke { get; set; }
         public Nullable<int> UretimDurumTuru { get; set; }

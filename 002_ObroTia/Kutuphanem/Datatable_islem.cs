@@ -13,7 +13,7 @@ namespace Kutuphanem
         /// Fills <paramref name="tablo"/> with the result of <paramref name="sql"/>. A failing query
         /// leaves the table as it was and is shown only when <paramref name="hatamesajigoster"/> is set.
         /// </summary>
-        public static void data_tablo_doldur_sql_d_source_met(DataTable tablo, string sql, bool hatamesajigoster = true)
+        public static void data_tablo_doldur_sql_d_source_met(this DataTable tablo, string sql, bool hatamesajigoster = true)
         {
             try
             {

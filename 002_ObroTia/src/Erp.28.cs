@@ -216,6 +216,7 @@ namespace ObroTia
         public enum CariBelgeTurleri
         {
             Tahsilat = 2,
+            Tediye = 3,
             Odeme_Emri = 11,
             Devir = 90
         }

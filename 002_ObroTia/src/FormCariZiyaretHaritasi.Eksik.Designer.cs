@@ -20,6 +20,9 @@ namespace ObroTia
             this.gridControlSubeListe = new DevExpress.XtraGrid.GridControl();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridLookUpEditPlasiyer = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.stepProgressBar1 = new DevExpress.XtraEditors.StepProgressBar();
+            this.stepProgressBar2 = new DevExpress.XtraEditors.StepProgressBar();
+            this.stepProgressBar3 = new DevExpress.XtraEditors.StepProgressBar();
             this.mapControl1.Location = new System.Drawing.Point(12, 12);
             this.mapControl1.Name = "mapControl1";
             this.gridLookUpEditPlasiyer.Location = new System.Drawing.Point(222, 12);
@@ -38,11 +41,26 @@ namespace ObroTia
             this.Controls.Add(this.gridControlSubeListe);
             this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.gridLookUpEditPlasiyer);
-            this.ClientSize = new System.Drawing.Size(884, 874);
+            this.stepProgressBar1.Location = new System.Drawing.Point(12, 862);
+            this.stepProgressBar1.Size = new System.Drawing.Size(860, 80);
+            this.stepProgressBar1.Name = "stepProgressBar1";
+            this.Controls.Add(this.stepProgressBar1);
+            this.stepProgressBar2.Location = new System.Drawing.Point(12, 952);
+            this.stepProgressBar2.Size = new System.Drawing.Size(860, 80);
+            this.stepProgressBar2.Name = "stepProgressBar2";
+            this.Controls.Add(this.stepProgressBar2);
+            this.stepProgressBar3.Location = new System.Drawing.Point(12, 1042);
+            this.stepProgressBar3.Size = new System.Drawing.Size(860, 80);
+            this.stepProgressBar3.Name = "stepProgressBar3";
+            this.Controls.Add(this.stepProgressBar3);
+            this.ClientSize = new System.Drawing.Size(884, 1144);
             this.Name = "FormCariZiyaretHaritasi";
         }
 
         private DevExpress.XtraMap.MapControl mapControl1;
+        private DevExpress.XtraEditors.StepProgressBar stepProgressBar1;
+        private DevExpress.XtraEditors.StepProgressBar stepProgressBar2;
+        private DevExpress.XtraEditors.StepProgressBar stepProgressBar3;
         private DevExpress.XtraGrid.GridControl gridControlSubeListe;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEditPlasiyer;

@@ -1,9 +1,11 @@
+using ObroTia.ModulKooperatif;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ErpEntityLibrary;
+using ObroTia.ModulKooperatif;
 
 namespace ObroTia
 {

@@ -287,7 +287,7 @@ namespace ObroTia
                             cariHareket.Aciklama = malzemeFisi.Aciklama;
                             cariHareket.DovizTutar = malzemeFisi.DovizGenelToplam;
                             cariHareket.BolumKodu = malzemeFisi.BolumKodu;
-                            cariHareket.CariId = malzemeFisi.CariId;
+                            cariHareket.CariId = (int)malzemeFisi.CariId;
                             cariHareket.HareketBelgeId = malzemeFisi.Id;
                             cariHareket.HareketModul = 3;
                             cariHareket.SirketKodu = FormMenu.SirketNo;

@@ -74,6 +74,11 @@ namespace ObroTia
             }
         }
 
+        public static string ShowBox(string mesaj, string baslik, int sure, Color renk, string buton1, string buton2)
+        {
+            return ShowBox(mesaj, baslik, sure, renk, buton1, buton2, MesajTuru.Soru);
+        }
+
         public static string ShowBox(string mesaj, string baslik, int sure, Color renk, MesajTuru MesajTuru)
         {
             return MesajTuru == FormMesaj.MesajTuru.Soru

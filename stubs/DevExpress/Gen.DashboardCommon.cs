@@ -1,7 +1,10 @@
 // Stand-in for DevExpress (not served by any registry): DashboardCommon types, members and options the callers use, as plain settable holders.
 namespace DevExpress.DashboardCommon
 {
-    public delegate void CustomizeExportDocumentEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void CustomizeExportDocumentEventHandler(object a0, global::DevExpress.DashboardCommon.CustomizeExportDocumentEventArgs a1);
+    public partial class CustomizeExportDocumentEventArgs : global::System.EventArgs
+    {
+    }
     public partial class CustomParametersEventArgs : global::System.EventArgs
     {
         global::DevExpress.DashboardCommon.ParametersObject _Parameters;

@@ -479,7 +479,10 @@ namespace DevExpress.XtraBars.Ribbon
         public global::DevExpress.XtraBars.Ribbon.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.Ribbon.ItemsObject()); } set { _Items = value; } }
         public global::DevExpress.XtraBars.Ribbon.RibbonControlColorScheme ColorScheme { get; set; }
     }
-    public delegate void BackstageViewItemEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void BackstageViewItemEventHandler(object a0, global::DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs a1);
+    public partial class BackstageViewItemEventArgs : global::System.EventArgs
+    {
+    }
     public partial class BackstageViewTabItem
     {
         public bool Selected { get; set; }

@@ -375,7 +375,10 @@ namespace DevExpress.XtraEditors
     {
         public int MinSize { get; set; }
     }
-    public delegate void SplitMovingEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void SplitMovingEventHandler(object a0, global::DevExpress.XtraEditors.SplitMovingEventArgs a1);
+    public partial class SplitMovingEventArgs : global::System.EventArgs
+    {
+    }
     public partial class StepProgressBarItem
     {
         global::DevExpress.XtraEditors.ContentBlock2Object _ContentBlock2;
@@ -535,7 +538,10 @@ namespace DevExpress.XtraEditors.Controls
     public partial class CheckStateChangedEventArgs
     {
     }
-    public delegate void ClosedEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void ClosedEventHandler(object a0, global::DevExpress.XtraEditors.Controls.ClosedEventArgs a1);
+    public partial class ClosedEventArgs : global::System.EventArgs
+    {
+    }
     public partial class ComboBoxItem
     {
     }
@@ -567,7 +573,10 @@ namespace DevExpress.XtraEditors.Controls
     {
         public int ImageIndex { get; set; }
     }
-    public delegate void InvalidValueExceptionEventHandler(object a0, global::System.EventArgs a1);
+    public delegate void InvalidValueExceptionEventHandler(object a0, global::DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs a1);
+    public partial class InvalidValueExceptionEventArgs : global::System.EventArgs
+    {
+    }
     public partial class ListBoxItem
     {
     }

@@ -18,6 +18,19 @@ namespace ObroTia.ModulCariHesap
             this.textBoxCariKod = new System.Windows.Forms.TextBox();
             this.simpleButtonYazdir = new DevExpress.XtraEditors.SimpleButton();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
+            this.currencyBoxAcikhesaptop = new CurrencyBox.CurrencyBox();
+            this.currencyBoxCekRiski = new CurrencyBox.CurrencyBox();
+            this.currencyBoxIrsaliyeRiski = new CurrencyBox.CurrencyBox();
+            this.currencyBoxSenetRiski = new CurrencyBox.CurrencyBox();
+            this.currencyBoxHaftaSiparisi = new CurrencyBox.CurrencyBox();
+            this.currencyBoxTeminat = new CurrencyBox.CurrencyBox();
+            this.currencyBoxTotalRisk = new CurrencyBox.CurrencyBox();
+            this.currencyBoxrRisklimit = new CurrencyBox.CurrencyBox();
+            this.currencyBoxKalanRisk = new CurrencyBox.CurrencyBox();
+            this.currencyBoxDbsLimiti = new CurrencyBox.CurrencyBox();
+            this.currencyBoxDbsLimitiAcik = new CurrencyBox.CurrencyBox();
+            this.schedulerStorage1 = new DevExpress.XtraScheduler.SchedulerStorage();
+            this.schedulerControl1 = new DevExpress.XtraScheduler.SchedulerControl();
             this.textBoxSiparisSayisi.Location = new System.Drawing.Point(12, 12);
             this.textBoxSiparisSayisi.Name = "textBoxSiparisSayisi";
             this.textBoxZiyaretsayisi.Location = new System.Drawing.Point(222, 12);
@@ -51,7 +64,45 @@ namespace ObroTia.ModulCariHesap
             this.Controls.Add(this.textBoxCariKod);
             this.Controls.Add(this.simpleButtonYazdir);
             this.Controls.Add(this.tableLayoutPanel2);
-            this.ClientSize = new System.Drawing.Size(884, 904);
+            this.currencyBoxAcikhesaptop.Location = new System.Drawing.Point(12, 892);
+            this.currencyBoxAcikhesaptop.Name = "currencyBoxAcikhesaptop";
+            this.Controls.Add(this.currencyBoxAcikhesaptop);
+            this.currencyBoxCekRiski.Location = new System.Drawing.Point(222, 892);
+            this.currencyBoxCekRiski.Name = "currencyBoxCekRiski";
+            this.Controls.Add(this.currencyBoxCekRiski);
+            this.currencyBoxIrsaliyeRiski.Location = new System.Drawing.Point(432, 892);
+            this.currencyBoxIrsaliyeRiski.Name = "currencyBoxIrsaliyeRiski";
+            this.Controls.Add(this.currencyBoxIrsaliyeRiski);
+            this.currencyBoxSenetRiski.Location = new System.Drawing.Point(642, 892);
+            this.currencyBoxSenetRiski.Name = "currencyBoxSenetRiski";
+            this.Controls.Add(this.currencyBoxSenetRiski);
+            this.currencyBoxHaftaSiparisi.Location = new System.Drawing.Point(12, 922);
+            this.currencyBoxHaftaSiparisi.Name = "currencyBoxHaftaSiparisi";
+            this.Controls.Add(this.currencyBoxHaftaSiparisi);
+            this.currencyBoxTeminat.Location = new System.Drawing.Point(222, 922);
+            this.currencyBoxTeminat.Name = "currencyBoxTeminat";
+            this.Controls.Add(this.currencyBoxTeminat);
+            this.currencyBoxTotalRisk.Location = new System.Drawing.Point(432, 922);
+            this.currencyBoxTotalRisk.Name = "currencyBoxTotalRisk";
+            this.Controls.Add(this.currencyBoxTotalRisk);
+            this.currencyBoxrRisklimit.Location = new System.Drawing.Point(642, 922);
+            this.currencyBoxrRisklimit.Name = "currencyBoxrRisklimit";
+            this.Controls.Add(this.currencyBoxrRisklimit);
+            this.currencyBoxKalanRisk.Location = new System.Drawing.Point(12, 952);
+            this.currencyBoxKalanRisk.Name = "currencyBoxKalanRisk";
+            this.Controls.Add(this.currencyBoxKalanRisk);
+            this.currencyBoxDbsLimiti.Location = new System.Drawing.Point(222, 952);
+            this.currencyBoxDbsLimiti.Name = "currencyBoxDbsLimiti";
+            this.Controls.Add(this.currencyBoxDbsLimiti);
+            this.currencyBoxDbsLimitiAcik.Location = new System.Drawing.Point(432, 952);
+            this.currencyBoxDbsLimitiAcik.Name = "currencyBoxDbsLimitiAcik";
+            this.Controls.Add(this.currencyBoxDbsLimitiAcik);
+            this.schedulerControl1.Storage = this.schedulerStorage1;
+            this.schedulerControl1.Location = new System.Drawing.Point(12, 984);
+            this.schedulerControl1.Size = new System.Drawing.Size(860, 400);
+            this.schedulerControl1.Name = "schedulerControl1";
+            this.Controls.Add(this.schedulerControl1);
+            this.ClientSize = new System.Drawing.Size(884, 1396);
             this.Name = "FormMusteriIncele";
         }
 
@@ -67,5 +118,18 @@ namespace ObroTia.ModulCariHesap
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
     
         private System.Windows.Forms.DataGridView dataGridextre;
+        private CurrencyBox.CurrencyBox currencyBoxAcikhesaptop;
+        private CurrencyBox.CurrencyBox currencyBoxCekRiski;
+        private CurrencyBox.CurrencyBox currencyBoxIrsaliyeRiski;
+        private CurrencyBox.CurrencyBox currencyBoxSenetRiski;
+        private CurrencyBox.CurrencyBox currencyBoxHaftaSiparisi;
+        private CurrencyBox.CurrencyBox currencyBoxTeminat;
+        private CurrencyBox.CurrencyBox currencyBoxTotalRisk;
+        private CurrencyBox.CurrencyBox currencyBoxrRisklimit;
+        private CurrencyBox.CurrencyBox currencyBoxKalanRisk;
+        private CurrencyBox.CurrencyBox currencyBoxDbsLimiti;
+        private CurrencyBox.CurrencyBox currencyBoxDbsLimitiAcik;
+        private DevExpress.XtraScheduler.SchedulerStorage schedulerStorage1;
+        private DevExpress.XtraScheduler.SchedulerControl schedulerControl1;
     }
 }

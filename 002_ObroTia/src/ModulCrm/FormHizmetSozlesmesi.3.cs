@@ -426,7 +426,7 @@ namespace ObroTia.ModulCrm
         {
             // Returns the chosen material id. When it matches no material, the card and price stay
             // as they were.
-            int Malzemeid = FormMalzemeler.ShowBox("", true, 4);
+            int Malzemeid = FormMalzemeler.ShowBox("", true, new int[] { 4 });
 
             try
             {

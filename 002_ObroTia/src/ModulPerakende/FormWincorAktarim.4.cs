@@ -138,11 +138,11 @@ namespace ObroTia.ModulPerakende
                                 Hareket.PlasiyerId = kasafisi.PlasiyerId;
                                 if (kasafisi.Turu == (int)KasaFisi_Turu.Tediye)
                                 {
-                                    Hareket.Turu = (short)CariBelgeTurleri.Tediye;
+                                    Hareket.Turu = (short)Erp.CariBelgeTurleri.Tediye;
                                 }
                                 else if (kasafisi.Turu == (int)KasaFisi_Turu.Tahsilat)
                                 {
-                                    Hareket.Turu = (short)CariBelgeTurleri.Tahsilat;
+                                    Hareket.Turu = (short)Erp.CariBelgeTurleri.Tahsilat;
                                 }
                                 if (kasafisi.Turu == (int)KasaFisi_Turu.Tediye)
                                 {

@@ -29,5 +29,19 @@ namespace ObroTia.ModulUrunAgaci
         {
             this.Close();
         }
+
+        /// <summary>Ana malzemenin altına bağlı ağaç satırlarını aksesuar sarf tablosuna getirir; Tutar sonradan fiyatlanır.</summary>
+        void AksesuarlariListele(int anaMalzemeId)
+        {
+            using (Erp_EntitiyEntities ent = new Erp_EntitiyEntities())
+            {
+                var liste = (from d in ent.UrunAgaciDetaylari
+                             join m in ent.Malzemeler on d.MalzemeId equals m.MalzemeId
+                             where d.UstMalzemeId == anaMalzemeId
+                             orderby d.Sira
+                             select new { d.Id, AksesuarMalzemeId = m.MalzemeId, MalzemeAdi = m.Adi, d.Brm, Miktar = d.BrutMiktar, Tutar = (decimal)0 }).ToList();
+                gridControlAksesuarSarf.DataSource = Kutuphanem.EntityGerecleri.LINQToDataTable(liste);
+            }
+        }
     }
 }

@@ -1,0 +1,101 @@
+namespace ObroTia.ModulMalzeme
+{
+    partial class FormMalzemeGalerisi
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.formAssistant1 = new DevExpress.XtraBars.FormAssistant();
+            this.treeListColumn1 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn2 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn3 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
+            this.checkEditSinifAgaciKategoriAltKategori = new DevExpress.XtraEditors.CheckEdit();
+            this.treeListSinifAgaci = new DevExpress.XtraTreeList.TreeList();
+            this.treeListColumn4 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn5 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn6 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.buttonSecveKapat = new System.Windows.Forms.Button();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
+            this.comboBoxEditDurumu = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControlZamanKontrol = new DevExpress.XtraEditors.LabelControl();
+            this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
+            this.navBarGroup1 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemYeni = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemDuzenle = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemSil = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarGroup2 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemdurumu = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarGroupDiger = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarItemExcel = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemPdfKaydet = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemYazdir = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItem6 = new DevExpress.XtraNavBar.NavBarItem();
+            this.gridControlMenulerTemplate = new DevExpress.XtraGrid.GridControl();
+            this.winExplorerView1 = new DevExpress.XtraGrid.Views.WinExplorer.WinExplorerView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn20 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn19 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.timerSplashKapat = new System.Windows.Forms.Timer(this.components);
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.yeniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.düzenleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.durumuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hareketleriToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.excelKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pdfKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.listeYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridColumnSecim = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SuspendLayout();
+            this.gridControlMenulerTemplate.MainView = this.winExplorerView1;
+            this.winExplorerView1.GridControl = this.gridControlMenulerTemplate;
+            this.splitContainer2.Name = "splitContainer2";
+            this.groupBox1.Name = "groupBox1";
+            this.splitContainerControl1.Name = "splitContainerControl1";
+            this.checkEditSinifAgaciKategoriAltKategori.Name = "checkEditSinifAgaciKategoriAltKategori";
+            this.treeListSinifAgaci.Name = "treeListSinifAgaci";
+            this.buttonSecveKapat.Name = "buttonSecveKapat";
+            this.splitContainer1.Name = "splitContainer1";
+            this.groupControl1.Name = "groupControl1";
+            this.comboBoxEditDurumu.Name = "comboBoxEditDurumu";
+            this.labelControlZamanKontrol.Name = "labelControlZamanKontrol";
+            this.navBarControl1.Name = "navBarControl1";
+            this.gridControlMenulerTemplate.Name = "gridControlMenulerTemplate";
+            this.Load += this.FormMalzemeGalerisi_Load;
+            this.Controls.Add(this.gridControlMenulerTemplate);
+            this.Controls.Add(this.navBarControl1);
+            this.Controls.Add(this.labelControlZamanKontrol);
+            this.Controls.Add(this.comboBoxEditDurumu);
+            this.Controls.Add(this.groupControl1);
+            this.Controls.Add(this.splitContainer1);
+            this.Controls.Add(this.buttonSecveKapat);
+            this.Controls.Add(this.treeListSinifAgaci);
+            this.Controls.Add(this.checkEditSinifAgaciKategoriAltKategori);
+            this.Controls.Add(this.splitContainerControl1);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.splitContainer2);
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Name = "FormMalzemeGalerisi";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace ObroTia.ModulMuhasebe.MuhasebeKodlari
+{
+    partial class FormBelgeMuhasebeKoduKaydetme
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dateEdit1 = new DevExpress.XtraEditors.DateEdit();
+            this.dateEdit2 = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.progressBarControl1 = new DevExpress.XtraEditors.ProgressBarControl();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.richTextBoxAktarimLogNorm = new System.Windows.Forms.RichTextBox();
+            this.gridControlKalemler = new DevExpress.XtraGrid.GridControl();
+            this.gridViewKalemler = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnSatirId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnhesapkod = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemButtonEditHesapKodu = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.gridColumnHesapAciklama = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemGridLookUpEditHesapAdi = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.repositoryItemGridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnAciklama = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnBORC = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnALACAK = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemLookUpEditProjeKodu = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemLookUpEditMasrafMerkezi = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemComboBoxDoviz = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemButtonEditKarsiHesapKodu = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.repositoryItemLookUpEditHesapAdi = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.SuspendLayout();
+            this.gridControlKalemler.MainView = this.gridViewKalemler;
+            this.gridViewKalemler.GridControl = this.gridControlKalemler;
+            this.dateEdit1.Name = "dateEdit1";
+            this.dateEdit2.Name = "dateEdit2";
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl2.Name = "labelControl2";
+            this.progressBarControl1.Name = "progressBarControl1";
+            this.simpleButton1.Name = "simpleButton1";
+            this.richTextBoxAktarimLogNorm.Name = "richTextBoxAktarimLogNorm";
+            this.gridControlKalemler.Name = "gridControlKalemler";
+            this.simpleButton1.Click += this.simpleButton1_Click;
+            this.Load += this.FormBelgeMuhasebeKoduKaydetme_Load;
+            this.Controls.Add(this.gridControlKalemler);
+            this.Controls.Add(this.richTextBoxAktarimLogNorm);
+            this.Controls.Add(this.simpleButton1);
+            this.Controls.Add(this.progressBarControl1);
+            this.Controls.Add(this.labelControl2);
+            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.dateEdit2);
+            this.Controls.Add(this.dateEdit1);
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Name = "FormBelgeMuhasebeKoduKaydetme";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace ObroTia.ModulPerakende.Yonetim
+{
+    partial class FormPerakendeFisYeni
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.SuspendLayout();
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Name = "FormPerakendeFisYeni";
+            this.ResumeLayout(false);
+        }
+    }
+}
