@@ -200,7 +200,7 @@ namespace ObroTia
             }
 
             DataTable DtSirketler = new DataTable();
-            data_tablo_doldur_sql_d_source_met(DtSirketler, "" +
+            Datatable_islem.data_tablo_doldur_sql_d_source_met(DtSirketler, "" +
                 "SELECT ID,SirketKodu,Adi,[Birlesmis]=SirketKodu+'-'+Adi,Yıl FROM  " +
                 FormMenu.SqlSistemDatabaseName + @".dbo.Sirketler ORDER BY Yıl,Adi");
             gridLookUpEditAktifSirket.Properties.DataSource = DtSirketler;

@@ -180,6 +180,7 @@ namespace ObroTia
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.gridControlListe.MainView = this.gridViewliste;
             this.gridControlOnizleme.MainView = this.gridViewOnizleme;
+            this.gridControlBasim.MainView = this.gridView1;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yenileToolStripMenuItem, this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.silToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.kopyalaToolStripMenuItem, this.yazdırToolStripMenuItem, this.hzlıYazırToolStripMenuItem, this.faturalaştırToolStripMenuItem, this.inceleToolStripMenuItem, this.rehberDüzeniSıfırlaToolStripMenuItem, this.kullanıcıKayıtBilgisiToolStripMenuItem, this.eBelgeGörüntüleToolStripMenuItem, this.topluFaturalaştırToolStripMenuItem, this.iptalEtToolStripMenuItem, this.iptaldenGeriAlToolStripMenuItem, this.kopyalaDönüştürToolStripMenuItem, this.satışİrsaiyesiToolStripMenuItem, this.alımİadeİrsaliyesiToolStripMenuItem, this.alımİrsaiyesiToolStripMenuItem, this.diğerUzakŞirketeTransferEtToolStripMenuItem, this.normalTransferToolStripMenuItem, this.çokluNormalTransferFiltrelilerinTamamıToolStripMenuItem, this.çaprazTransferSatışİseAlımToolStripMenuItem, this.çaprazTransferSatışİseAlımTransferFiltrelilerinTamamıToolStripMenuItem });
             this.groupBox2.Location = new System.Drawing.Point(12, 500);
             this.groupBox2.Name = "groupBox2";

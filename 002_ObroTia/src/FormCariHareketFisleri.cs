@@ -765,7 +765,7 @@ namespace ObroTia
             }
 
             FormYazdirDizayn frm = new FormYazdirDizayn();
-            frm.Gelenmodul = Erp.ModulTipi.ModulCari;
+            frm.Gelenmodul = (int)Erp.ModulTipi.ModulCari;
             frm.GelenTur = (int)Erp.CariHareketFisleriTipi.CariFis;
             frm.GelenYazdırilacakBelgeFisId = id;
             // The same as hızlı yazdır except for this flag, which opens the print form in its
@@ -803,7 +803,7 @@ namespace ObroTia
             }
 
             FormYazdirDizayn frm = new FormYazdirDizayn();
-            frm.Gelenmodul = Erp.ModulTipi.ModulCari;
+            frm.Gelenmodul = (int)Erp.ModulTipi.ModulCari;
             frm.GelenTur = (int)Erp.CariHareketFisleriTipi.CariFis;
             frm.GelenYazdırilacakBelgeFisId = id;
             frm.hizliyazdir = true;

@@ -185,7 +185,7 @@ namespace ObroTia
                 // Only cheques given by this account (Tur 1) in states 0 to 5 count as pending.
                 // The local array becomes an IN list in the SQL query.
                 int[] durumkodlari = { 0, 1, 2, 3, 4, 5 };
-                var bekleyencekler = entities.Cekler.Where(cekim => cekim.VerenCariId == cariId && cekim.Tur == 1 && durumkodlari.Contains(cekim.Durumu));
+                var bekleyencekler = entities.Cekler.Where(cekim => cekim.VerenCariId == cariId && cekim.Tur == 1 && durumkodlari.Contains((int)cekim.Durumu));
                 var bekleyencek = (from cek in bekleyencekler
                                    group cek by new { cek.VerenCariId } into g
                                    select new
@@ -198,7 +198,7 @@ namespace ObroTia
                 }
                 // Promissory notes use a wider state set, 0 to 7, than cheques.
                 int[] durumkodlarisenet = { 0, 1, 2, 3, 4, 5, 6, 7 };
-                var bekleyensenetler = entities.Senetler.Where(sen => sen.VerenCariId == cariId && sen.Tur == 1 && durumkodlarisenet.Contains(sen.Durumu));
+                var bekleyensenetler = entities.Senetler.Where(sen => sen.VerenCariId == cariId && sen.Tur == 1 && durumkodlarisenet.Contains((int)sen.Durumu));
                 var bekleyensenet = (from senet in bekleyensenetler
                                      group senet by new { senet.VerenCariId } into g
                                      select new

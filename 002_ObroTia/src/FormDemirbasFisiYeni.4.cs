@@ -258,7 +258,7 @@ namespace ObroTia
                     CariHareketleri cr = new CariHareketleri();
                     cr.Aciklama = fis.Aciklama;
                     cr.BolumKodu = fis.BolumKodu;
-                    cr.CariId = fis.CariId;
+                    cr.CariId = fis.CariId.Value;
                     cr.HareketBelgeId = fis.BelgeId;
                     cr.HareketModul = (short)10;
                     cr.SirketKodu = FormMenu.SirketNo;

@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using ErpEntityLibrary;
+using Kutuphanem;
 using System;
 using System.ComponentModel;
 using System.Data;

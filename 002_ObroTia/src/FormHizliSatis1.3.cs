@@ -91,8 +91,8 @@ namespace ObroTia
                             return false;
                         }
                     }
-                    decimal toplam = Kutuphanem.Datatable_islem.datatable_sutun_alttopla(TabloSiparis, 3);
-                    decimal kdv = Kutuphanem.Datatable_islem.datatable_sutun_alttopla(TabloSiparis, 4);
+                    decimal toplam = (decimal)Kutuphanem.Datatable_islem.datatable_sutun_alttopla(TabloSiparis, 3);
+                    decimal kdv = (decimal)Kutuphanem.Datatable_islem.datatable_sutun_alttopla(TabloSiparis, 4);
                     belge.GenelToplam = toplam;
                     belge.Brut = toplam - kdv;
                     belge.Isk = 0;

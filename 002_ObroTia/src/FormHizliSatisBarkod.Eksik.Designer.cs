@@ -48,6 +48,18 @@ namespace ObroTia
             this.simpleButton11 = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
             this.winExplorerView1 = new DevExpress.XtraGrid.Views.WinExplorer.WinExplorerView();
+            this.tileNavPane1 = new DevExpress.XtraBars.Navigation.TileNavPane();
+            this.gridControlResimler = new DevExpress.XtraGrid.GridControl();
+            this.tileNavPane1.Location = new System.Drawing.Point(12, 470);
+            this.tileNavPane1.Name = "tileNavPane1";
+            this.tileNavPane1.Size = new System.Drawing.Size(860, 40);
+            this.gridControlResimler.Location = new System.Drawing.Point(12, 515);
+            this.gridControlResimler.Name = "gridControlResimler";
+            this.gridControlResimler.Size = new System.Drawing.Size(860, 300);
+            this.gridControlResimler.MainView = this.winExplorerView1;
+            this.tileNavPane1.ElementClick += this.tileNavPane1_ElementClick;
+            this.Controls.Add(this.tileNavPane1);
+            this.Controls.Add(this.gridControlResimler);
             this.textEditBarkod.Location = new System.Drawing.Point(12, 12);
             this.textEditBarkod.Name = "textEditBarkod";
             this.dataGridSiparis.Location = new System.Drawing.Point(222, 12);
@@ -189,6 +201,8 @@ namespace ObroTia
         private DevExpress.XtraEditors.SimpleButton simpleButton11;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
         private DevExpress.XtraGrid.Views.WinExplorer.WinExplorerView winExplorerView1;
+        private DevExpress.XtraBars.Navigation.TileNavPane tileNavPane1;
+        private DevExpress.XtraGrid.GridControl gridControlResimler;
     
         private DevExpress.XtraEditors.SimpleButton simpleButtonsimgedurumunaindir;
     }

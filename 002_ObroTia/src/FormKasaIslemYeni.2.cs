@@ -260,7 +260,7 @@ namespace ObroTia
                     }
                     if (fis.First().CariId != null)
                     {
-                        cariId = fis.First().CariId.Value;
+                        cariId = fis.First().CariId;
                         if (cariId > 0)
                         {
                             caribilgilerigetir(false, false);

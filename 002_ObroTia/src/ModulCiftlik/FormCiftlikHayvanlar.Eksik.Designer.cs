@@ -95,6 +95,14 @@ namespace ObroTia.ModulCiftlik
             this.Controls.Add(this.comboBoxEditDurumu);
             this.Controls.Add(this.simpleButtonKapat);
             this.Controls.Add(this.simpleButtonKaydet);
+            this.currencyBoxAlimBedeli = new CurrencyBox.CurrencyBox();
+            this.currencyBoxAlimBedeli.Location = new System.Drawing.Point(222, 102);
+            this.currencyBoxAlimBedeli.Name = "currencyBoxAlimBedeli";
+            this.Controls.Add(this.currencyBoxAlimBedeli);
+            this.currencyBoxAlimVergiler = new CurrencyBox.CurrencyBox();
+            this.currencyBoxAlimVergiler.Location = new System.Drawing.Point(432, 102);
+            this.currencyBoxAlimVergiler.Name = "currencyBoxAlimVergiler";
+            this.Controls.Add(this.currencyBoxAlimVergiler);
             this.ClientSize = new System.Drawing.Size(884, 614);
             this.Name = "FormCiftlikHayvanlar";
         }
@@ -102,6 +110,8 @@ namespace ObroTia.ModulCiftlik
         public DevExpress.XtraGrid.GridControl gridControlListe;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private DevExpress.XtraEditors.DateEdit dateEditAlimTarihi;
+        private CurrencyBox.CurrencyBox currencyBoxAlimBedeli;
+        private CurrencyBox.CurrencyBox currencyBoxAlimVergiler;
         private DevExpress.XtraEditors.PopupContainerControl popupContainerControl1;
         private DevExpress.XtraEditors.TextEdit textEditKupeNo;
         private DevExpress.XtraEditors.ButtonEdit buttonEditHayvanTuru;

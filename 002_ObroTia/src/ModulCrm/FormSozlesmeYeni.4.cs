@@ -227,7 +227,7 @@ namespace ObroTia.ModulCrm
                         // details stored on the contract are shown instead.
                         try
                         {
-                            int cariid = Sozlesme2.CariId.Value;
+                            int cariid = Sozlesme2.CariId;
                             aktifcari = db.Cariler.Where(hesabim => hesabim.CariId == cariid).FirstOrDefault<Cari>();
                             buttonEditCariHesap.Text = aktifcari.Kodu;
                             textEditCariAdi.Text = aktifcari.Adi;

@@ -123,7 +123,7 @@ namespace ObroTia.ModulIstasyon
                                         // warehouse, shift and customer codes, for example
                                         // warehouse A1, shift 15 and customer C01 give
                                         // "Z-A1-15-C01".
-                                        int faturaid = f.FaturaKaydet(vardiya.AcilisTarihi.Value, 7, vardiya.AcilisTarihi.Value, "VardiyaAktarım", "Z-" + ambar.AmbarKodu + "-" + vardiya.Id.ToString() + "-" + gc.CariKodu, "Vardiya ID:" + vardiya.Id.ToString() + "\nVardiya Açıklaması:" + vardiya.Aciklama, gc.CariId.Value, 0, 0, ff, 0, false, 0);
+                                        int faturaid = f.FaturaKaydet(vardiya.AcilisTarihi.Value, 7, vardiya.AcilisTarihi.Value, "VardiyaAktarım", "Z-" + ambar.AmbarKodu + "-" + vardiya.Id.ToString() + "-" + gc.CariKodu, "Vardiya ID:" + vardiya.Id.ToString() + "\nVardiya Açıklaması:" + vardiya.Aciklama, gc.CariId, 0, 0, ff, 0, false, 0);
                                         if (faturaid > 0)
                                         {
                                                 // This runs q again against the database. The
@@ -225,7 +225,7 @@ namespace ObroTia.ModulIstasyon
                                         // numbered from the warehouse code and the slip number,
                                         // for example "Z-A1-" followed by FisNo. A null Tarih or
                                         // CariId throws.
-                                        int faturaid = f.FaturaKaydet(kalem.Tarih.Value, 7, kalem.Tarih.Value, "VardiyaAktarım", "Z-" + ambar.AmbarKodu + "-" + kalem.FisNo, "Vardiya ID:" + vardiya.Id.ToString() + "\nVardiya Açıklaması:" + vardiya.Aciklama, kalem.CariId.Value, 0, 0, ff, 0, false, 0);
+                                        int faturaid = f.FaturaKaydet(kalem.Tarih.Value, 7, kalem.Tarih.Value, "VardiyaAktarım", "Z-" + ambar.AmbarKodu + "-" + kalem.FisNo, "Vardiya ID:" + vardiya.Id.ToString() + "\nVardiya Açıklaması:" + vardiya.Aciklama, kalem.CariId, 0, 0, ff, 0, false, 0);
                                         if (faturaid > 0)
                                         {
                                             d.FaturaId = faturaid;

@@ -75,7 +75,7 @@ namespace ObroTia.ModulLantekSacIsleme
                  "Eski Genel Tutar : " + irsaliye.GenelToplam.Value.ToString("N2")});
                     Erp.LogEkle("İrsaliye Değiştirildi." + "Türü:" + irsaliyetip + "  İrsaliye No : " + irsaliye.No, "İrsaliye Değiştirildi." + "Türü:" + irsaliyetip + "  İrsaliye No : " + irsaliye.No + " Tarihi :" + irsaliye.Tarih.Value.ToShortDateString()
                         + " Eski Tutar : " + irsaliye.GenelToplam.Value.ToString("N2") + " Yeni Tutar : " + textEditGenelToplam.Value.ToString("N2")
-                        , Convert.ToInt32(irsaliye.Id), false, true, false, loghtml);
+                        , 3, 1, Convert.ToInt32(irsaliye.Id), false, true, false, loghtml);
                 }
                 catch { }
 

@@ -1,0 +1,59 @@
+using System;
+using System.Data;
+using System.Linq;
+using ErpEntityLibrary;
+using Kutuphanem;
+
+namespace ObroTia
+{
+    public partial class FormBelgelerAlisIrsaliyeleri
+    {
+        /// <summary>
+        /// Waybill types (MalzemeFisleri.Turu) a waybill is copied and converted into.
+        /// </summary>
+        static class belgeTurleri
+        {
+            public const int AlısIrsaliyesi = 11;
+            public const int AlısİadeIrsaliyesi = 16;
+            public const int SatısIrsaliyesi = 18;
+        }
+
+        /// <summary>
+        /// Lists the valid, not yet invoiced waybills of the types in comboBoxEditTur for bulk
+        /// invoicing; Faturala starts unticked.
+        /// </summary>
+        private void TopluFaturayapilacaklariListele()
+        {
+            var turler = comboBoxEditTur.Properties.Items.Cast<object>()
+                .Select(t => (int?)Convert.ToInt32(Kutuphanem.stringislem.karekterekadar(t.ToString(), Convert.ToChar("-")))).ToList();
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                var liste = from f in erp.MalzemeFisleri
+                            where f.SirketKodu == FormMenu.SirketNo && turler.Contains(f.Turu)
+                                  && (f.FaturaId == null || f.FaturaId == 0) && (f.Durumu == null || f.Durumu != 1)
+                            orderby f.Tarih, f.Id
+                            select new
+                            {
+                                f.Id,
+                                f.Tarih,
+                                f.No,
+                                f.BelgeNo,
+                                f.Turu,
+                                f.CariId,
+                                CariKodu = erp.Cariler.Where(c => c.CariId == f.CariId).Select(c => c.Kodu).FirstOrDefault(),
+                                CariAdi = erp.Cariler.Where(c => c.CariId == f.CariId).Select(c => c.Adi).FirstOrDefault(),
+                                f.GenelToplam,
+                                f.Aciklama
+                            };
+                DataTable dt = EntityGerecleri.LINQToDataTable(liste);
+                dt.Columns.Add("Faturala", typeof(bool));
+                foreach (DataRow row in dt.Rows)
+                {
+                    row["Faturala"] = false;
+                }
+                gridControlBasim.DataSource = dt;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace ObroTia.ModulDekont
+{
+    public partial class FormDekontFisleri
+    {
+        /// <summary>
+        /// Restores the saved layout and last chosen type (or the first type when the column reset
+        /// option is on), then lists.
+        /// </summary>
+        private void FormCariler_Load(object sender, EventArgs e)
+        {
+            if (FormMenu.GridKolonlarınıYenidenAyarla == false)
+            {
+                gridlayoutduzenle(false);
+            }
+            else
+            {
+                comboBoxEditTur.SelectedIndex = 0;
+            }
+            if (comboBoxEditTur.SelectedIndex < 0 && comboBoxEditTur.Properties.Items.Count > 0)
+            {
+                comboBoxEditTur.SelectedIndex = 0;
+            }
+            listele();
+        }
+    }
+}
