@@ -1071,7 +1071,6 @@ CREATE TABLE "Cekler" (
   "SeriNo" nvarchar,
   "SirketKodu" nvarchar,
   "TahsileCikilanBankaHesapId" int,
-  "tipleri" nvarchar,
   "Tur" smallint,
   "Tutar" decimal,
   "Vade" datetime,
@@ -3300,7 +3299,6 @@ CREATE TABLE "MalzemeFisleri" (
   "DovizKuru" decimal,
   "DovizTuru" int,
   "DurumKodu" nvarchar,
-  "durumlari" nvarchar,
   "Durumu" int,
   "DuzeltenKullaniciAdiSoyadi" nvarchar,
   "DuzeltenKullaniciId" int,
@@ -3371,7 +3369,6 @@ CREATE TABLE "MalzemeFisleri" (
   "TasiyiciVkno" nvarchar,
   "TaslakUretimId" int,
   "TevfikatTutar" decimal,
-  "turleri" nvarchar,
   "Turu" int,
   "Tutar" decimal,
   "UretimId" int,
@@ -3521,7 +3518,6 @@ CREATE TABLE "Malzemeler" (
   "MalFazlasiHediyesi2" nvarchar,
   "MalFazlasiHediyesi3" nvarchar,
   "MalzemeSinifId" int,
-  "MalzemeTurleri" nvarchar,
   "Marka" nvarchar,
   "MetalSacUrunu" bit,
   "MuhasebeHesapAlimIade" nvarchar,
@@ -4468,7 +4464,7 @@ CREATE TABLE "PerakendeSatis_Raporluk_Tablo" (
   "Odeme_Tipi" nvarchar,
   "Olcu_Birimi" bit,
   "Pos_Cihaz_No" nvarchar,
-  "Pos_Cihazindaki_Ed" nvarchar,
+  "Pos_Cihazindaki_Ed" int,
   "Stok_Kodu" nvarchar
 );
 CREATE TABLE "PerakendeSatisDetay" (
@@ -4507,9 +4503,23 @@ CREATE TABLE "PerakendeToplu" (
   "Cari_TC" nvarchar,
   "Kasa_Cihaz_Kodu" nvarchar,
   "Odeme_Tipi" int,
-  "PerakendeTopluDetay" int,
   "Pos_Cihaz_No" nvarchar,
   "Sozlesme_No" nvarchar
+);
+CREATE TABLE "PerakendeTopluDetay" (
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "PerakendeTopluId" int NOT NULL,
+  "Stok_Kodu" nvarchar,
+  "Malzeme_Adi" nvarchar,
+  "Miktar" decimal,
+  "Olcu_Birimi" nvarchar,
+  "Satis_Tutar" decimal,
+  "Doviz_Tutar" decimal,
+  "Doviz_Kodu" nvarchar,
+  "Ana_Doviz_Tutar" decimal,
+  "Explain1" nvarchar,
+  "Explain2" nvarchar,
+  "Show" bit
 );
 CREATE TABLE "Personel" (
   "PersonelId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -5134,7 +5144,6 @@ CREATE TABLE "Senetler" (
   "SeriNo" nvarchar,
   "SirketKodu" nvarchar,
   "TahsileCikilanBankaHesapId" int,
-  "tipleri" nvarchar,
   "Tur" int,
   "Tutar" decimal,
   "Vade" datetime,
@@ -5598,7 +5607,6 @@ CREATE TABLE "Siparisler" (
   "TicariProgramFisNo" nvarchar,
   "ToplamKg" decimal,
   "ToplamM3" decimal,
-  "turleri" nvarchar,
   "Turu" smallint,
   "Ulke" nvarchar,
   "UretimDurumTuru" int,

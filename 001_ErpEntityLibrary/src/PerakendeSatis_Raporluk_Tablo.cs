@@ -26,7 +26,7 @@ namespace ErpEntityLibrary
         public string Odeme_Tipi { get; set; }
         public Nullable<bool> Olcu_Birimi { get; set; }
         public string Pos_Cihaz_No { get; set; }
-        public string Pos_Cihazindaki_Ed { get; set; }
+        public Nullable<int> Pos_Cihazindaki_Ed { get; set; }
         public string Stok_Kodu { get; set; }
     }
 }

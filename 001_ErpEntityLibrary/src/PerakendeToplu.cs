@@ -15,7 +15,7 @@ namespace ErpEntityLibrary
         public string Cari_TC { get; set; }
         public string Kasa_Cihaz_Kodu { get; set; }
         public Nullable<int> Odeme_Tipi { get; set; }
-        public Nullable<int> PerakendeTopluDetay { get; set; }
+        public virtual ICollection<PerakendeTopluDetay> PerakendeTopluDetay { get; set; } = new HashSet<PerakendeTopluDetay>();
         public string Pos_Cihaz_No { get; set; }
         public string Sozlesme_No { get; set; }
     }

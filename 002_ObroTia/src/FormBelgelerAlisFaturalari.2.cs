@@ -46,8 +46,8 @@ namespace ObroTia
                 context.SaveChanges();
             }
             FormYazdirDizayn frm = new FormYazdirDizayn();
-            frm.Gelenmodul = ObroTia.FormYazdirDizayn.ModulTuru.Belgeler;
-            frm.GelenTur = ObroTia.FormYazdirDizayn.Tur.Fatura;
+            frm.Gelenmodul = 3; // Belgeler
+            frm.GelenTur = 1; // Fatura
             frm.GelenYazdırilacakBelgeFisId = belgeid;
             frm.hizliyazdir = false;
             frm.MdiParent = frmana;
@@ -83,8 +83,8 @@ namespace ObroTia
                 context.SaveChanges();
             }
             FormYazdirDizayn frm = new FormYazdirDizayn();
-            frm.Gelenmodul = ObroTia.FormYazdirDizayn.ModulTuru.Belgeler;
-            frm.GelenTur = ObroTia.FormYazdirDizayn.Tur.Fatura;
+            frm.Gelenmodul = 3; // Belgeler
+            frm.GelenTur = 1; // Fatura
             frm.GelenYazdırilacakBelgeFisId = belgeid;
             // Quick print differs from normal print only in this flag. The counting and form setup
             // are the same.

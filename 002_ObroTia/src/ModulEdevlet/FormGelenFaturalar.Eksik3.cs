@@ -1,0 +1,146 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using ErpEntityLibrary;
+
+namespace ObroTia.ModulEdevlet
+{
+    public partial class FormGelenFaturalar
+    {
+        /// <summary>
+        /// Downloads the XML and HTML of incoming invoice UUID from the integrator and stores them
+        /// on its EfaturalarGelen row; they are stored only when the XML arrives. Returns the
+        /// row as read afterwards (null when there is none).
+        /// </summary>
+        private EfaturalarGelen DosyalariAl(string UUID)
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                EfaturalarGelen gelen = db.EfaturalarGelen.Where(g => g.UUID == UUID).FirstOrDefault();
+                EfaturaSmart efaturaSmart = new EfaturaSmart();
+                byte[] xml = efaturaSmart.GetInvoiceFile(1, UUID, "XML", false);
+                byte[] html = efaturaSmart.GetInvoiceFile(1, UUID, "HTML", false);
+                if (xml != null && gelen != null)
+                {
+                    gelen.DosylarVar = true;
+                    gelen.XmlUbl = xml;
+                    gelen.Html = html;
+                    db.SaveChanges();
+                }
+                return gelen;
+            }
+        }
+
+        /// <summary>
+        /// Reads an incoming e-invoice envelope file; null when it cannot be read as one.
+        /// </summary>
+        private XmlGibUblGelenInvoice.StandardBusinessDocument XmlAc(string dosya)
+        {
+            try
+            {
+                XmlSerializer serializer = new XmlSerializer(typeof(XmlGibUblGelenInvoice.StandardBusinessDocument));
+                using (StreamReader reader = new StreamReader(dosya))
+                {
+                    return (XmlGibUblGelenInvoice.StandardBusinessDocument)serializer.Deserialize(reader);
+                }
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        /// <summary>Fills the product-name lookups of the lines grid with the company's products.</summary>
+        private void UrunLookupDoldur()
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                var urunler = db.Malzemeler.Where(m => m.SirketKodu == FormMenu.SirketNo && m.Turu != 5)
+                    .OrderByDescending(m => m.Aktif).ThenBy(m => m.Adi)
+                    .Select(m => new { m.Kodu, m.Adi, m.Brm1, m.MalzemeId, m.Aktif }).ToList();
+                repositoryItemGridLookUpEditMalzemeAdi.DataSource = urunler;
+                repositoryItemGridLookUpEditMalzemeAdi.DisplayMember = "Adi";
+                repositoryItemGridLookUpEditMalzemeAdi.ValueMember = "Adi";
+                repositoryItemLookUpEditMalzemeAdi.DataSource = urunler;
+                repositoryItemLookUpEditMalzemeAdi.DisplayMember = "Adi";
+                repositoryItemLookUpEditMalzemeAdi.ValueMember = "Adi";
+            }
+        }
+
+        /// <summary>Fills the product-name lookups of the lines grid with the company's fixed assets.</summary>
+        private void UrunLookupDemirbasDoldur()
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                var demirbaslar = db.Demirbaslar.Where(m => m.SirketKodu == FormMenu.SirketNo)
+                    .OrderByDescending(m => m.Aktif).ThenBy(m => m.Adi)
+                    .Select(m => new { m.Kodu, m.Adi, MalzemeId = m.Id, m.Aktif }).ToList();
+                repositoryItemGridLookUpEditMalzemeAdi.DataSource = demirbaslar;
+                repositoryItemGridLookUpEditMalzemeAdi.DisplayMember = "Adi";
+                repositoryItemGridLookUpEditMalzemeAdi.ValueMember = "Adi";
+                repositoryItemLookUpEditMalzemeAdi.DataSource = demirbaslar;
+                repositoryItemLookUpEditMalzemeAdi.DisplayMember = "Adi";
+                repositoryItemLookUpEditMalzemeAdi.ValueMember = "Adi";
+            }
+        }
+
+        /// <summary>
+        /// Refreshes one line from its product (or fixed asset when the asset save button is shown
+        /// or demirbas is set). With isimden the product is found by MalzemeId, else by the name in
+        /// MalzemeAdi; otherwise by the code in Kodu. brmsira picks the unit (1 to 4); miktar is
+        /// written only when above zero.
+        /// </summary>
+        private void satirguncelle(int satirindex, int brmsira, decimal miktar, bool isimden, bool demirbas)
+        {
+            object kod = gridViewKalemler.GetRowCellValue(satirindex, "Kodu");
+            object ad = gridViewKalemler.GetRowCellValue(satirindex, "MalzemeAdi");
+            int id = 0;
+            try { id = Convert.ToInt32(gridViewKalemler.GetRowCellValue(satirindex, "MalzemeId")); } catch { }
+            string urunkodu = kod == null ? "" : kod.ToString();
+            string urunadi = ad == null ? "" : ad.ToString();
+
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                if (demirbas || simpleButtonDemirbasKaydet.Visible)
+                {
+                    var d = db.Demirbaslar.Where(m => m.SirketKodu == FormMenu.SirketNo);
+                    Demirbaslar dem = isimden
+                        ? (id > 0 ? d.Where(m => m.Id == id).FirstOrDefault() : d.Where(m => m.Adi == urunadi).FirstOrDefault())
+                        : d.Where(m => m.Kodu == urunkodu).FirstOrDefault();
+                    if (dem == null) return;
+                    gridViewKalemler.SetRowCellValue(satirindex, "Kodu", dem.Kodu);
+                    gridViewKalemler.SetRowCellValue(satirindex, "MalzemeAdi", dem.Adi);
+                    gridViewKalemler.SetRowCellValue(satirindex, "MalzemeId", dem.Id);
+                    if (miktar > 0) gridViewKalemler.SetRowCellValue(satirindex, "Miktar", miktar);
+                    return;
+                }
+
+                var q = db.Malzemeler.Where(m => m.SirketKodu == FormMenu.SirketNo && m.Turu != 5);
+                Malzeme mal = isimden
+                    ? (id > 0 ? q.Where(m => m.MalzemeId == id).FirstOrDefault() : q.Where(m => m.Adi == urunadi).FirstOrDefault())
+                    : q.Where(m => m.Kodu == urunkodu).FirstOrDefault();
+                if (mal == null) return;
+                gridViewKalemler.SetRowCellValue(satirindex, "Kodu", mal.Kodu);
+                gridViewKalemler.SetRowCellValue(satirindex, "MalzemeAdi", mal.Adi);
+                gridViewKalemler.SetRowCellValue(satirindex, "MalzemeId", mal.MalzemeId);
+
+                // The unit list offers the product's units in rank order and stops at the first
+                // empty one.
+                string[] birimler = { mal.Brm1, mal.Brm2, mal.Brm3, mal.Brm4 };
+                decimal?[] carpanlar = { 1, mal.Brm2Carpan, mal.Brm3Carpan, mal.Brm4Carpan };
+                repositoryItemComboBoxBirimi.Items.Clear();
+                foreach (string b in birimler)
+                {
+                    if (string.IsNullOrEmpty(b)) break;
+                    repositoryItemComboBoxBirimi.Items.Add(b);
+                }
+                if (brmsira < 1 || brmsira > 4 || string.IsNullOrEmpty(birimler[brmsira - 1])) brmsira = 1;
+                gridViewKalemler.SetRowCellValue(satirindex, "BrmSira", brmsira);
+                gridViewKalemler.SetRowCellValue(satirindex, "Brm", birimler[brmsira - 1]);
+                gridViewKalemler.SetRowCellValue(satirindex, "BrmCarpani", carpanlar[brmsira - 1] ?? 1);
+                if (miktar > 0) gridViewKalemler.SetRowCellValue(satirindex, "Miktar", miktar);
+            }
+        }
+    }
+}
