@@ -25,6 +25,8 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> KayıtTarihi { get; set; }
         public Nullable<bool> KdvDahil { get; set; }
         public Nullable<int> MalzemeId { get; set; }
+        public Nullable<int> OdemeId { get; set; }
+        public Nullable<int> VaryantTablosuId { get; set; }
         public string No { get; set; }
         public string OdemeKodu { get; set; }
         public string OzelKodu { get; set; }

@@ -21,7 +21,7 @@ namespace ErpEntityLibrary
         public string Malzeme_Adi { get; set; }
         public string Malzeme_Hizmet_Kodu { get; set; }
         public Nullable<decimal> Miktar { get; set; }
-        public Nullable<bool> Olcu_Birimi { get; set; }
+        public string Olcu_Birimi { get; set; }
         public Nullable<decimal> Ortalama_Maliyet { get; set; }
         public Nullable<bool> Para_Birimi { get; set; }
         public Nullable<decimal> Satir_Tutari { get; set; }

@@ -24,7 +24,7 @@ namespace ErpEntityLibrary
         public string Malzeme_Hizmet_Kodu { get; set; }
         public Nullable<decimal> Miktar { get; set; }
         public string Odeme_Tipi { get; set; }
-        public Nullable<bool> Olcu_Birimi { get; set; }
+        public string Olcu_Birimi { get; set; }
         public string Pos_Cihaz_No { get; set; }
         public Nullable<int> Pos_Cihazindaki_Ed { get; set; }
         public string Stok_Kodu { get; set; }
