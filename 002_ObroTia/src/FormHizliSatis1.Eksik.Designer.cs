@@ -29,8 +29,6 @@ namespace ObroTia
             this.Column1, this.Column2, this.Column3, this.Column4, this.Column5, this.Column6, this.Column7, this.Column8});
             this.dataGridSiparis.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridSiparis.Name = "dataGridSiparis";
-            this.dataGridSiparis.ReadOnly = true;
-            this.dataGridSiparis.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.Column1.HeaderText = "Ürün";
             this.Column1.Name = "Column1";
             this.Column2.HeaderText = "Miktar";

@@ -179,7 +179,7 @@ namespace ObroTia
                 DateTime tarih1 = dateEdit1.DateTime.Date;
                 // End of the last selected day, so documents dated that day are included.
                 DateTime tarih2 = dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
-                // Document types 8 and 7, plus 6 when the box is checked.
+                // Document types 8 and 7.
                 string belgeturu = "8,7";
                 string cumle = " Select  [CARIKODU]=(Select Kodu from Cariler where  CariId=Belgeler.CariId ),";
 

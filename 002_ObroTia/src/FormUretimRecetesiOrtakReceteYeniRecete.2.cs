@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace ObroTia
 {
-    public partial class FormUretimRecetesiOrtakReceteYeniRecete : Form
+    public partial class FormUretimRecetesiOrtakReceteYeniRecete : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
         /// Reloads the material pickers and both recipe grids for the recipe in gelenid, scoped to

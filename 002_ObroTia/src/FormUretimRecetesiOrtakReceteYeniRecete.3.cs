@@ -13,7 +13,7 @@ using static System.Net.Mime.MediaTypeNames;
 
 namespace ObroTia
 {
-    public partial class FormUretimRecetesiOrtakReceteYeniRecete : System.Windows.Forms.Form
+    public partial class FormUretimRecetesiOrtakReceteYeniRecete : DevExpress.XtraEditors.XtraForm
     {
 
 

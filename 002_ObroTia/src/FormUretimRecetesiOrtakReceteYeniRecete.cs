@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace ObroTia
 {
-    public partial class FormUretimRecetesiOrtakReceteYeniRecete : Form
+    public partial class FormUretimRecetesiOrtakReceteYeniRecete : DevExpress.XtraEditors.XtraForm
     {
         public FormUretimRecetesiOrtakReceteYeniRecete()
         {

@@ -83,7 +83,7 @@ namespace DevExpress.XtraMap
         public void BeginInit() { }
         public void EndInit() { }
       public object ScreenPointToCoordPoint(object a0) { return default; }
-        public int ZoomLevel { get; set; }
+        public double ZoomLevel { get; set; }
         public global::DevExpress.XtraMap.GeoPoint CenterPoint { get; set; }
       public global::DevExpress.XtraMap.MapHitInfo CalcHitInfo(global::System.Drawing.Point a0) { return default; }
         global::DevExpress.XtraMap.LayersObject _Layers;
