@@ -299,7 +299,7 @@ namespace ObroTia.BrasarelService
 
         public string Barcode { get; set; }
 
-        public string Quantity { get; set; }
+        public decimal Quantity { get; set; }
 
         public decimal Unit { get; set; }
 
