@@ -120,7 +120,6 @@ namespace ErpEntityLibrary
         public string MalFazlasiHediyesi2 { get; set; }
         public string MalFazlasiHediyesi3 { get; set; }
         public Nullable<int> MalzemeSinifId { get; set; }
-        public string MalzemeTurleri { get; set; }
         public string Marka { get; set; }
         public Nullable<bool> MetalSacUrunu { get; set; }
         public string MuhasebeHesapAlimIade { get; set; }

@@ -410,7 +410,17 @@ namespace DevExpress.XtraEditors
         internal override bool TextEditable { get { return Properties.TextEditStyle == TextEditStyles.Standard; } }
     }
 
-    public partial class ImageComboBoxEdit : ComboBoxEdit { }
+    public partial class ImageComboBoxEdit : ComboBoxEdit
+    {
+        // EditValue is the chosen item's Value, not the item itself.
+        protected override object ValueAt(int index) { var item = base.ValueAt(index) as ImageComboBoxItem; return item != null ? item.Value : base.ValueAt(index); }
+        protected override int IndexOfValue(object v)
+        {
+            for (int i = 0; i < ItemsList.Count; i++)
+                if (ItemsList[i] is ImageComboBoxItem item && (Equals(item.Value, v) || (v != null && Convert.ToString(item.Value) == Convert.ToString(v)))) return i;
+            return base.IndexOfValue(v);
+        }
+    }
 
     public partial class LookUpEditBase : PopupBaseEdit
     {

@@ -269,7 +269,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int prev = focusedRowHandle;
             try
             {
-                if (Grid.Columns.Count == 0 && Columns.Count > 0) { building = false; RebuildColumns(); return; }
+                if (Grid.Columns.Count == 0 && Columns.Cast<GridColumn>().Any(c => c.Visible)) { building = false; RebuildColumns(); return; }
                 visible = Enumerable.Range(0, rows.Count).Where(i => FilterMatches(rows[i])).ToList();
                 var sorts = Columns.Cast<GridColumn>().Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex).ToList();
                 if (sorts.Count > 0)
