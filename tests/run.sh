@@ -15,7 +15,7 @@ python3 - "$out/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:
     a = ET.parse(sys.argv[1]).getroot().findall('assembly')
-    print(f"{sum(int(x.get('passed', 0)) for x in a)} passed, {sum(int(x.get('failed', 0)) for x in a)} failed")
+    print(f"{sum(int(x.get('passed', 0)) for x in a)} passed, {sum(int(x.get('failed', 0)) for x in a)} failed, {sum(int(x.get('skipped', 0)) for x in a)} skipped")
 except Exception:
     print("0 passed, 1 failed")
 PY
