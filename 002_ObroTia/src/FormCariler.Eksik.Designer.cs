@@ -314,6 +314,7 @@ namespace ObroTia
             this.navBarControl1.Name = "navBarControl1";
             this.buttonSecveKapat.Location = new System.Drawing.Point(222, 620);
             this.buttonSecveKapat.Name = "buttonSecveKapat";
+            this.buttonSecveKapat.Click += new System.EventHandler(this.button1_Click);
             this.splitContainer1.Location = new System.Drawing.Point(432, 620);
             this.splitContainer1.Name = "splitContainer1";
             this.groupControl1.Location = new System.Drawing.Point(642, 620);
