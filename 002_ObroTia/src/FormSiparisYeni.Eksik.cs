@@ -1670,146 +1670,45 @@ namespace ObroTia
             }
         }
 
-        private void sabitListe1FiyatToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (gridViewKalemler.FocusedRowHandle < 0)
-                return;
-            string urunkodu = "";
-            if (gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu") == null)
-                return;
+        private void sabitListe1FiyatToolStripMenuItem_Click(object sender, EventArgs e) { SabitListeFiyatAta(1); }
 
-            urunkodu = gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu").ToString();
-            using (var db = new Erp_EntitiyEntities())
-            {
-                var urunal = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                decimal koddegeri = 1;
-                try { koddegeri = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); } catch { }
-                // Any failure in the try below (no product, or no stored list price) leaves fiyat
-                // at 0. That 0 is still written to BrmFiyati.
-                decimal fiyat = 0;
-                try
-                {
-                    // Document type 2 reads FiyatS1, every other type reads FiyatA1.
-                    if (gelenbelgeturu == 2)
-                    { fiyat = (decimal)urunal.FiyatS1.Value; }
-                    else
-                    { fiyat = (decimal)urunal.FiyatA1.Value; }
-                }
-                catch { }
-                gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", fiyat * koddegeri);
-                satirhesapla(gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
-            }
-        }
+        private void sabitListe2FiyatToolStripMenuItem_Click(object sender, EventArgs e) { SabitListeFiyatAta(2); }
+
+        private void sabitListe4FiyatToolStripMenuItem_Click(object sender, EventArgs e) { SabitListeFiyatAta(4); }
+
+        private void sabitListe5FiyatToolStripMenuItem_Click(object sender, EventArgs e) { SabitListeFiyatAta(5); }
 
         /// <summary>
-        /// The four price list handlers differ only in which price column pair they read.
+        /// Writes fixed list price number sira of the focused row's product, times the row's unit
+        /// multiplier (1 when BrmCarpani is missing), into BrmFiyati and recalculates the row.
+        /// Document type 2 reads the sales list (FiyatS), every other type the purchase list
+        /// (FiyatA). With no product or no stored list price the price written is 0.
         /// </summary>
-        private void sabitListe2FiyatToolStripMenuItem_Click(object sender, EventArgs e)//Fiyat Listesi 2
+        private void SabitListeFiyatAta(int sira)
         {
-            if (this.gridViewKalemler.FocusedRowHandle < 0) return;
-            if (this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "Kodu") == null) return;
-            string urunkodu = this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "Kodu").ToString();
-
+            if (gridViewKalemler.FocusedRowHandle < 0 || gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu") == null)
+                return;
+            string urunkodu = gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu").ToString();
             using (var db = new Erp_EntitiyEntities())
             {
-                // Rows with Turu 5 are left out, and the lookup only covers the active company's
-                // products.
-                var Aktifurun = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                decimal birimkatsayi = 1;
-                try
+                var u = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                decimal koddegeri = 1;
+                try { koddegeri = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); } catch { }
+                decimal? liste = null;
+                if (u != null)
                 {
-                    // If BrmCarpani is missing or not a number, the multiplier stays 1. The list
-                    // price is multiplied by it, e.g. list price 10 with a multiplier of 12 gives
-                    // 120.
-                    birimkatsayi = Convert.ToDecimal(this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString());
-                }
-                catch { }
-                decimal fiyat = 0;
-                try
-                {
-                    // Document type 2 reads the S price column; every other type reads the A
-                    // column.
-                    if (gelenbelgeturu == 2)
+                    bool satis = gelenbelgeturu == 2;
+                    switch (sira)
                     {
-                        // If no product matched or the price column is null, the cast throws and
-                        // fiyat stays 0, so the row price is set to 0.
-                        fiyat = (decimal)Aktifurun.FiyatS2;
-                    }
-                    else
-                    {
-                        fiyat = (decimal)Aktifurun.FiyatA2;
+                        case 1: liste = satis ? u.FiyatS1 : u.FiyatA1; break;
+                        case 2: liste = satis ? u.FiyatS2 : u.FiyatA2; break;
+                        case 3: liste = satis ? u.FiyatS3 : u.FiyatA3; break;
+                        case 4: liste = satis ? u.FiyatS4 : u.FiyatA4; break;
+                        default: liste = satis ? u.FiyatS5 : u.FiyatA5; break;
                     }
                 }
-                catch { }
-                this.gridViewKalemler.SetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "BrmFiyati", fiyat * birimkatsayi);
-                // The row totals are recalculated after the new unit price is set.
-                satirhesapla(this.gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
-            }
-        }
-
-        private void sabitListe4FiyatToolStripMenuItem_Click(object sender, EventArgs e)//Fiyat Listesi 4
-        {
-            if (this.gridViewKalemler.FocusedRowHandle < 0) return;
-            if (this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "Kodu") == null) return;
-            string urunkodu = this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "Kodu").ToString();
-
-            using (var db = new Erp_EntitiyEntities())
-            {
-                var Aktifurun = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                decimal birimkatsayi = 1;
-                try
-                {
-                    birimkatsayi = Convert.ToDecimal(this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString());
-                }
-                catch { }
-                decimal fiyat = 0;
-                try
-                {
-                    if (gelenbelgeturu == 2)
-                    {
-                        fiyat = (decimal)Aktifurun.FiyatS4;
-                    }
-                    else
-                    {
-                        fiyat = (decimal)Aktifurun.FiyatA4;
-                    }
-                }
-                catch { }
-                this.gridViewKalemler.SetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "BrmFiyati", fiyat * birimkatsayi);
-                satirhesapla(this.gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
-            }
-        }
-
-        private void sabitListe5FiyatToolStripMenuItem_Click(object sender, EventArgs e)//Fiyat Listesi 5
-        {
-            if (this.gridViewKalemler.FocusedRowHandle < 0) return;
-            if (this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "Kodu") == null) return;
-            string urunkodu = this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "Kodu").ToString();
-
-            using (var db = new Erp_EntitiyEntities())
-            {
-                var Aktifurun = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                decimal birimkatsayi = 1;
-                try
-                {
-                    birimkatsayi = Convert.ToDecimal(this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString());
-                }
-                catch { }
-                decimal fiyat = 0;
-                try
-                {
-                    if (gelenbelgeturu == 2)
-                    {
-                        fiyat = (decimal)Aktifurun.FiyatS5;
-                    }
-                    else
-                    {
-                        fiyat = (decimal)Aktifurun.FiyatA5;
-                    }
-                }
-                catch { }
-                this.gridViewKalemler.SetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "BrmFiyati", fiyat * birimkatsayi);
-                satirhesapla(this.gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
+                gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", (liste ?? 0) * koddegeri);
+                satirhesapla(gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
             }
         }
 
@@ -2007,51 +1906,7 @@ namespace ObroTia
             _FormHizliGiris.ShowDialog();
         }
 
-        /// <summary>
-        /// The four price list handlers differ only in which price column pair they read.
-        /// </summary>
-        private void sabitListe1FiyatToolStripMenuItem1_Click(object sender, EventArgs e)//Fiyat Listesi 2
-        {
-            if (this.gridViewKalemler.FocusedRowHandle < 0) return;
-            if (this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "Kodu") == null) return;
-            string urunkodu = this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "Kodu").ToString();
-
-            using (var db = new Erp_EntitiyEntities())
-            {
-                // Rows with Turu 5 are left out, and the lookup only covers the active company's
-                // products.
-                var Aktifurun = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                decimal birimkatsayi = 1;
-                try
-                {
-                    // If BrmCarpani is missing or not a number, the multiplier stays 1. The list
-                    // price is multiplied by it, e.g. list price 10 with a multiplier of 12 gives
-                    // 120.
-                    birimkatsayi = Convert.ToDecimal(this.gridViewKalemler.GetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString());
-                }
-                catch { }
-                decimal fiyat = 0;
-                try
-                {
-                    // Document type 2 reads the S price column; every other type reads the A
-                    // column.
-                    if (gelenbelgeturu == 2)
-                    {
-                        // If no product matched or the price column is null, the cast throws and
-                        // fiyat stays 0, so the row price is set to 0.
-                        fiyat = (decimal)Aktifurun.FiyatS3;
-                    }
-                    else
-                    {
-                        fiyat = (decimal)Aktifurun.FiyatA3;
-                    }
-                }
-                catch { }
-                this.gridViewKalemler.SetRowCellValue(this.gridViewKalemler.FocusedRowHandle, "BrmFiyati", fiyat * birimkatsayi);
-                // The row totals are recalculated after the new unit price is set.
-                satirhesapla(this.gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
-            }
-        }
+        private void sabitListe1FiyatToolStripMenuItem1_Click(object sender, EventArgs e) { SabitListeFiyatAta(3); }
 
         private void backgroundWorkerToplamlariHesaplaMaliyetli_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
