@@ -13,7 +13,8 @@ namespace Kutuphanem
     {
         /// <summary>
         /// A table with one column per public property of the items (nullable types by their
-        /// underlying type, null as DBNull) and one row per item, in order.
+        /// underlying type, null as DBNull) and one row per item, in order. The columns come from the
+        /// first item, so an empty list gives a table without columns; the callers add theirs.
         /// </summary>
         public static DataTable LINQToDataTable<T>(this IEnumerable<T> liste)
         {
@@ -32,9 +33,6 @@ namespace Kutuphanem
                     satir[o.Name] = o.GetValue(oge, null) ?? DBNull.Value;
                 tablo.Rows.Add(satir);
             }
-            if (ozellikler == null)
-                foreach (PropertyInfo o in typeof(T).GetProperties())
-                    tablo.Columns.Add(o.Name, Nullable.GetUnderlyingType(o.PropertyType) ?? o.PropertyType);
             return tablo;
         }
 

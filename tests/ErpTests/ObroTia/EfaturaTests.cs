@@ -188,7 +188,7 @@ namespace ErpTests
         /// The send button of the menu's "E-Fatura Gönder" window refuses once the version agreement
         /// has ended; the licence service refuses, so no end date is ever set.
         /// </summary>
-        [Fact(Skip = "Open: the image lists of the forms it opens have no images yet (the forms' .resx files are empty), so their InitializeComponent stops at ImageList.SetKeyName")]
+        [Fact]
         public void GuncelVersiyonAnlasmasiBitmisseEfaturaGonderilmez()
         {
             using (var ortam = new ObroTiaOrtami())

@@ -52,7 +52,7 @@ namespace ErpTests
             get { return Dns.GetHostName() + "-" + SystemInformation.UserName; }
         }
 
-        [Fact(Skip = "Open: the image lists of the forms it opens have no images yet (the forms' .resx files are empty), so their InitializeComponent stops at ImageList.SetKeyName")]
+        [Fact]
         public void IlkCalistirmadaYoneticiVeSirketGiristenOlusurGirisTerminalKontrolundeDurur()
         {
             using (var ortam = new ObroTiaOrtami())
@@ -101,7 +101,7 @@ namespace ErpTests
         /// The licence service refuses, so the licensed terminal count stays 0: a terminal can't be
         /// added, and a terminal already in the database is one too many, so the login stops.
         /// </summary>
-        [Fact(Skip = "Open: the image lists of the forms it opens have no images yet (the forms' .resx files are empty), so their InitializeComponent stops at ImageList.SetKeyName")]
+        [Fact]
         public void LisansliTerminalSayisiTerminalEklemeyiVeGirisiDurdurur()
         {
             using (var ortam = new ObroTiaOrtami())
@@ -138,7 +138,7 @@ namespace ErpTests
         /// Refusals before the terminal check: a wrong password; on an empty database any user but
         /// the first-start one; a user without a right to any department of the company.
         /// </summary>
-        [Fact(Skip = "Open: the image lists of the forms it opens have no images yet (the forms' .resx files are empty), so their InitializeComponent stops at ImageList.SetKeyName")]
+        [Fact]
         public void GirisYanlisParolayiIlkKullaniciOlmayaniVeBolumYetkisizKullaniciyiReddeder()
         {
             using (var ortam = new ObroTiaOrtami())
@@ -171,7 +171,7 @@ namespace ErpTests
             }
         }
 
-        [Fact(Skip = "Open: the image lists of the forms it opens have no images yet (the forms' .resx files are empty), so their InitializeComponent stops at ImageList.SetKeyName")]
+        [Fact]
         public void AnaMenuAcilirVeMenuBasligiFormuAltPencereOlarakAcar()
         {
             using (var ortam = new ObroTiaOrtami())

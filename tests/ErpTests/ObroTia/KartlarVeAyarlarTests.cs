@@ -90,7 +90,7 @@ namespace ErpTests
             }
         }
 
-        [Fact(Skip = "Open: the image lists of the forms it opens have no images yet (the forms' .resx files are empty), so their InitializeComponent stops at ImageList.SetKeyName")]
+        [Fact]
         public void KullaniciKartindaKaydedilenKullaniciGiristenGecer()
         {
             using (var ortam = new ObroTiaOrtami())
