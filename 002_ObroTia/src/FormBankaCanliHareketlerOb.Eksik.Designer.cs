@@ -82,6 +82,20 @@ namespace ObroTia
             this.Controls.Add(this.simpleButtonYaslandirmaAnalizi);
             this.ClientSize = new System.Drawing.Size(884, 964);
             this.Name = "FormBankaCanliHareketlerOb";
+            this.simpleButtonYaslandirmaAnalizi.Click += this.simpleButtonYaslandirmaAnalizi_Click;
+            this.FormClosing += this.FormCariler_FormClosing;
+            this.navBarItemDuzenle.LinkClicked += this.navBarItemDuzenle_LinkClicked;
+            this.navBarItemExcel.LinkClicked += this.navBarItemExcel_LinkClicked;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.listeyiYazdırToolStripMenuItem.Click += this.listeyiYazdırToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.navBarItemPdfKaydet.LinkClicked += this.navBarItemPdfKaydet_LinkClicked;
+            this.navBarItemYazdir.LinkClicked += this.navBarItemYazdir_LinkClicked;
+            this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.gridViewliste.DoubleClick += this.gridViewliste_DoubleClick;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.gridViewliste.CustomUnboundColumnData += this.gridViewliste_CustomUnboundColumnData;
         }
 
         private DevExpress.XtraGrid.GridControl gridControlEslestirme;

@@ -83,6 +83,7 @@ namespace ObroTia
             this.Controls.Add(this.comboBoxEditBelgeDurumu);
             this.ClientSize = new System.Drawing.Size(884, 524);
             this.Name = "FormBankaFisYeni";
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
         }
 
         private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit repositoryItemGridLookUpEditCariHesap;

@@ -90,6 +90,19 @@ namespace ObroTia
             this.Controls.Add(this.simpleButtonTumunuSec);
             this.ClientSize = new System.Drawing.Size(884, 934);
             this.Name = "FormBelgelerAlisFaturalari";
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.simpleButtonTumunuSec.Click += this.simpleButtonTumunuSec_Click;
+            this.simpleButtonTemizle.Click += this.simpleButtonTemizle_Click;
+            this.bakımModuFaturaKdvAyırToolStripMenuItem.Click += this.bakımModuFaturaKdvAyırToolStripMenuItem_Click;
+            this.simpleButtonDizaynKopyaAktar.Click += this.simpleButtonDizaynKopyaAktar_Click;
+            this.checkEditOnizleme.CheckedChanged += this.checkEditOnizleme_CheckedChanged;
+            this.gridViewliste.FocusedRowChanged += this.gridViewliste_FocusedRowChanged;
+            this.Load += this.FormCariler_Load;
+            this.FormClosing += this.FormCariler_FormClosing;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
         }
 
         private DevExpress.XtraEditors.CheckEdit checkEditOnizleme;

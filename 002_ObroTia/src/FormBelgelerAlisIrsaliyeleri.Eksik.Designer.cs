@@ -281,6 +281,29 @@ namespace ObroTia
             this.çokluNormalTransferFiltrelilerinTamamıToolStripMenuItem.Click += this.çokluNormalTransferFiltrelilerinTamamıToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(884, 2012);
             this.Name = "FormBelgelerAlisIrsaliyeleri";
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.kopyalaToolStripMenuItem.Click += this.kopyalaToolStripMenuItem_Click;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
+            this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
+            this.inceleToolStripMenuItem.Click += this.inceleToolStripMenuItem_Click;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Click += this.kullanıcıKayıtBilgisiToolStripMenuItem_Click;
+            this.simpleButtonTumunuSec.Click += this.simpleButtonTumunuSec_Click;
+            this.simpleButtonTemizle.Click += this.simpleButtonTemizle_Click;
+            this.simpleButton2.Click += this.simpleButton2_Click;
+            this.iptalEtToolStripMenuItem.Click += this.iptalEtToolStripMenuItem_Click;
+            this.iptaldenGeriAlToolStripMenuItem.Click += this.iptaldenGeriAlToolStripMenuItem_Click;
+            this.checkEditOnizleme.CheckedChanged += this.checkEditOnizleme_CheckedChanged;
+            this.gridViewliste.FocusedRowChanged += this.gridViewliste_FocusedRowChanged;
+            this.comboBoxEditDurumu.SelectedIndexChanged += this.comboBoxEditDurumu_SelectedIndexChanged;
+            this.simpleButtonDigerSirketeAktar.Click += this.simpleButtonDigerSirketeAktar_Click;
+            this.FormClosing += this.FormCariler_FormClosing;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
         }
 
     }

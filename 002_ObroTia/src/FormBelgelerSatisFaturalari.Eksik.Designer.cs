@@ -405,6 +405,40 @@ namespace ObroTia
             this.ödemeGüncelleÖdemeTipiBoşKalemleriToolStripMenuItem.Click += this.ödemeGüncelleÖdemeTipiBoşKalemleriToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(884, 2042);
             this.Name = "FormBelgelerSatisFaturalari";
+            this.Load += this.FormCariler_Load;
+            this.FormClosing += this.FormCariler_FormClosing;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.kopyalaToolStripMenuItem.Click += this.kopyalaToolStripMenuItem_Click;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
+            this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
+            this.hızlıYazdırToolStripMenuItem1.Click += this.hızlıYazdırToolStripMenuItem1_Click;
+            this.inceleToolStripMenuItem.Click += this.inceleToolStripMenuItem_Click;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Click += this.kullanıcıKayıtBilgisiToolStripMenuItem_Click;
+            this.tuccarPlasiyerGeriAlToolStripMenuItem.Click += this.tuccarPlasiyerGeriAlToolStripMenuItem_Click;
+            this.simpleButtonTemizle.Click += this.simpleButtonTemizle_Click;
+            this.simpleButtonTumunuSec.Click += this.simpleButtonTumunuSec_Click;
+            this.muhasebeleştirToolStripMenuItem.Click += this.muhasebeleştirToolStripMenuItem_Click;
+            this.ilgiliMuhasebeFişiToolStripMenuItem.Click += this.ilgiliMuhasebeFişiToolStripMenuItem_Click;
+            this.muhasebeleştiOlarakİşaretleToolStripMenuItem.Click += this.muhasebeleştiOlarakİşaretleToolStripMenuItem_Click;
+            this.tuccarPlasiyerFaturasıYapCariEtkisizStokEtkiliToolStripMenuItem.Click += this.tuccarPlasiyerFaturasıYapCariEtkisizStokEtkiliToolStripMenuItem_Click;
+            this.simpleButtonDizaynKopyaAktar.Click += this.simpleButtonDizaynKopyaAktar_Click;
+            this.muhasebeKodlarıToolStripMenuItem.Click += this.muhasebeKodlarıToolStripMenuItem_Click;
+            this.kontrolEdildiToolStripMenuItem.Click += this.kontrolEdildiToolStripMenuItem_Click;
+            this.arşivleToolStripMenuItem.Click += this.arşivleToolStripMenuItem_Click;
+            this.karlılıkAnaliziToolStripMenuItem.Click += this.karlılıkAnaliziToolStripMenuItem_Click;
+            this.checkEditOnizleme.CheckedChanged += this.checkEditOnizleme_CheckedChanged;
+            this.seçilenleriMuhasebeleştirToolStripMenuItem.Click += this.seçilenleriMuhasebeleştirToolStripMenuItem_Click;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.iptalEtToolStripMenuItem.Click += this.iptalEtToolStripMenuItem_Click;
+            this.iptaldenGeriAlToolStripMenuItem.Click += this.iptaldenGeriAlToolStripMenuItem_Click;
+            this.comboBoxEditYil.SelectedIndexChanged += this.comboBoxEditYil_SelectedIndexChanged;
+            this.gridViewliste.FocusedRowChanged += this.gridViewliste_FocusedRowChanged;
         }
 
     }

@@ -371,6 +371,31 @@ namespace ObroTia
             this.Controls.Add(this.simpleButtonDizaynKopyaAktar);
             this.ClientSize = new System.Drawing.Size(884, 2162);
             this.Name = "FormBelgelerSatisIrsaliyeleri";
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.kopyalaToolStripMenuItem.Click += this.kopyalaToolStripMenuItem_Click;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
+            this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
+            this.hızlıYazdırToolStripMenuItem.Click += this.hızlıYazdırToolStripMenuItem_Click_1;
+            this.inceleToolStripMenuItem.Click += this.inceleToolStripMenuItem_Click;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Click += this.kullanıcıKayıtBilgisiToolStripMenuItem_Click;
+            this.simpleButton2.Click += this.simpleButton2_Click;
+            this.simpleButtonTumunuSec.Click += this.simpleButtonTumunuSec_Click;
+            this.simpleButtonTemizle.Click += this.simpleButtonTemizle_Click;
+            this.simpleButtonDizaynKopyaAktar.Click += this.simpleButtonDizaynKopyaAktar_Click;
+            this.iptalEtToolStripMenuItem.Click += this.iptalEtToolStripMenuItem_Click;
+            this.iptaldenGeriAlToolStripMenuItem.Click += this.iptaldenGeriAlToolStripMenuItem_Click;
+            this.simpleButtonDinamikNumara.Click += this.simpleButtonDinamikNumara_Click;
+            this.hyperlinkLabelNumaraKontrol.Click += this.hyperlinkLabelNumaraKontrol_Click;
+            this.yeniNumaraVerToolStripMenuItem.Click += this.yeniNumaraVerToolStripMenuItem_Click;
+            this.checkEditOnizleme.CheckedChanged += this.checkEditOnizleme_CheckedChanged;
+            this.comboBoxEditDurumu.SelectedIndexChanged += this.comboBoxEditDurumu_SelectedIndexChanged;
+            this.FormClosing += this.FormCariler_FormClosing;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
         }
 
         private DevExpress.XtraEditors.SimpleButton simpleButtonDizaynKopyaAktar;

@@ -223,6 +223,10 @@ namespace ObroTia
             this.Controls.Add(this.groupControl2);
             this.ClientSize = new System.Drawing.Size(884, 1192);
             this.Name = "FormCariHareketFisiYeni";
+            this.Load += this.FormBelgeYeni_Load;
+            this.xtraTabControl2.Click += this.xtraTabControl2_Click;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.groupControl2.Paint += this.groupControl2_Paint;
         }
 
         private DevExpress.XtraEditors.GroupControl groupControl2;

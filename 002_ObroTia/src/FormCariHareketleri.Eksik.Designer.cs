@@ -333,6 +333,28 @@ namespace ObroTia
             this.taksitlendirToolStripMenuItem.Click += this.taksitlendirToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(884, 2982);
             this.Name = "FormCariHareketleri";
+            this.ilgiliMuhasebeFişiToolStripMenuItem.Click += this.ilgiliMuhasebeFişiToolStripMenuItem_Click;
+            this.gridViewliste.FocusedRowChanged += this.gridViewliste_FocusedRowChanged;
+            this.Load += this.FormCariler_Load;
+            this.FormClosing += this.FormCariler_FormClosing;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.yenileToolStripMenuItem.Click += this.yenileToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.inceleToolStripMenuItem.Click += this.inceleToolStripMenuItem_Click;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.gridViewliste.CustomUnboundColumnData += this.gridViewliste_CustomUnboundColumnData;
+            this.tahsilatMakbuzuYazdırToolStripMenuItem.Click += this.tahsilatMakbuzuYazdırToolStripMenuItem_Click;
+            this.simpleButton1.Click += this.simpleButton1_Click;
+            this.simpleButton2.Click += this.simpleButton2_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.gridControlListe.ProcessGridKey += this.gridControlListe_ProcessGridKey;
+            this.kontrolEdildiToolStripMenuItem.Click += this.kontrolEdildiToolStripMenuItem_Click;
+            this.onayİptalToolStripMenuItem.Click += this.onayİptalToolStripMenuItem_Click;
+            this.buttonEditKodu.ButtonClick += this.buttonEditKodu_ButtonClick;
         }
 
     }

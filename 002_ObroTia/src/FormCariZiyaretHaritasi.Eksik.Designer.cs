@@ -55,6 +55,8 @@ namespace ObroTia
             this.Controls.Add(this.stepProgressBar3);
             this.ClientSize = new System.Drawing.Size(884, 1144);
             this.Name = "FormCariZiyaretHaritasi";
+            this.FormClosing += this.FormCariYeni_FormClosing;
+            this.KeyDown += this.FormCariYeni_KeyDown;
         }
 
         private DevExpress.XtraMap.MapControl mapControl1;

@@ -615,6 +615,34 @@ namespace ObroTia
             this.Controls.Add(this.button1);
             this.ClientSize = new System.Drawing.Size(884, 1732);
             this.Name = "FormCariler";
+            this.Load += this.FormCariler_Load;
+            this.FormClosing += this.FormCariler_FormClosing;
+            this.navBarItemYeni.LinkClicked += this.navBarItemYeni_LinkClicked;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.navBarItemDuzenle.LinkClicked += this.navBarItemDuzenle_LinkClicked;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.navBarItemSil.LinkClicked += this.navBarItemSil_LinkClicked;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.yenileToolStripMenuItem.Click += this.yenileToolStripMenuItem_Click;
+            this.navBarItemExcel.LinkClicked += this.navBarItemExcel_LinkClicked;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.listeyiYazdırToolStripMenuItem.Click += this.listeyiYazdırToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.navBarItemPdfKaydet.LinkClicked += this.navBarItemPdfKaydet_LinkClicked;
+            this.navBarItemYazdir.LinkClicked += this.navBarItemYazdir_LinkClicked;
+            this.kopyalaToolStripMenuItem.Click += this.kopyalaToolStripMenuItem_Click;
+            this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.gridViewliste.DoubleClick += this.gridViewliste_DoubleClick;
+            this.hareketlerToolStripMenuItem.Click += this.hareketlerToolStripMenuItem_Click;
+            this.simpleButtonEmailGonder.Click += this.simpleButtonEmailGonder_Click;
+            this.simpleButtonEmailKapat.Click += this.simpleButtonEmailKapat_Click;
+            this.simpleButtonEmailGonderBorclar.Click += this.simpleButtonEmailGonderBorclar_Click;
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Click += this.kullanıcıKayıtBilgisiToolStripMenuItem_Click;
+            this.timer1.Tick += this.timer1_Tick;
+            this.siparişHareketleriToolStripMenuItem.Click += this.siparişHareketleriToolStripMenuItem_Click;
+            this.malzemeHareketleriToolStripMenuItem.Click += this.malzemeHareketleriToolStripMenuItem_Click;
+            this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
         }
 
         private System.Windows.Forms.Button button1;

@@ -331,6 +331,10 @@ namespace ObroTia
             this.repositoryItemButtonEditHesap1.ButtonClick += this.repositoryItemButtonEditHesap1_ButtonClick;
             this.ClientSize = new System.Drawing.Size(884, 1372);
             this.Name = "FormCekBordrosuYeni";
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
+            this.FormClosing += this.FormBankaFisYeni_FormClosing;
+            this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
         }
 
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEditCarikod;

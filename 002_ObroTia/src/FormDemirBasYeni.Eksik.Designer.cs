@@ -288,6 +288,28 @@ namespace ObroTia
             this.Controls.Add(this.xtraTabControl1);
             this.ClientSize = new System.Drawing.Size(884, 1994);
             this.Name = "FormDemirBasYeni";
+            this.Load += this.FormCariYeni_Load;
+            this.buttonResim1FarkliKaydet.Click += this.buttonResim1FarkliKaydet_Click;
+            this.buttonResim1Yukle.Click += this.buttonResim1Yukle_Click;
+            this.buttonResim1Sil.Click += this.buttonResim1Sil_Click;
+            this.buttonResim2Yukle.Click += this.buttonResim2Yukle_Click;
+            this.buttonResim2FarkliKaydet.Click += this.buttonResim2FarkliKaydet_Click;
+            this.buttonResim2Sil.Click += this.buttonResim2Sil_Click;
+            this.buttonEdit1.ButtonClick += this.buttonEdit1_ButtonClick;
+            this.buttonEditGrup.ButtonClick += this.buttonEditGrup_ButtonClick;
+            this.xtraTabControl1.Click += this.xtraTabControl1_Click;
+            this.pictureBox1.Click += this.pictureBox1_Click;
+            this.pictureBox2.Click += this.pictureBox2_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click_1;
+            this.FormClosing += this.FormMalzemeYeni_FormClosing;
+            this.KeyDown += this.FormMalzemeYeni_KeyDown;
+            this.currencyBoxAmortismanOrani.Load += this.currencyBoxAmortismanOrani_Load;
+            this.currencyBoxAmortismanOrani.Leave += this.currencyBoxAmortismanOrani_Leave;
+            this.simpleButtonBelgeAc.Click += this.simpleButtonBelgeAc_Click;
+            this.simpleButtonBelgeEkle.Click += this.simpleButtonBelgeEkle_Click;
+            this.simpleButtonBelgeSil.Click += this.simpleButtonBelgeSil_Click;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
         }
 
         private DevExpress.XtraEditors.DateEdit dateEditAlımTarihi;

@@ -405,6 +405,17 @@ namespace ObroTia
             this.Controls.Add(this.dateTimePickerTarih);
             this.ClientSize = new System.Drawing.Size(884, 1522);
             this.Name = "FormDemirbasFisiYeni";
+            this.buttonEditCariKodu.ButtonClick += this.buttonEditCariKodu_ButtonClick;
+            this.buttonEditCariKodu.Leave += this.buttonEditCariKodu_Leave;
+            this.buttonEditCariAdi.ButtonClick += this.buttonEditCariAdi_ButtonClick;
+            this.gridLookUpEditDovizSecimi.EditValueChanged += this.gridLookUpEditDovizSecimi_EditValueChanged;
+            this.dateTimePickerTarih.Leave += this.dateTimePickerTarih_Leave;
+            this.simpleButtonEfaturabilgileri.Click += this.simpleButtonEfaturabilgileri_Click;
+            this.simpleButtonDinamikNumara.Click += this.simpleButtonDinamikNumara_Click;
+            this.Load += this.FormBelgeYeni_Load;
+            this.xtraTabControl2.Click += this.xtraTabControl2_Click;
+            this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
         }
 
         private System.Windows.Forms.DateTimePicker dateTimePickerTarih;

@@ -90,6 +90,9 @@ namespace ObroTia
             this.Controls.Add(this.gridControlFiyatlar);
             this.ClientSize = new System.Drawing.Size(884, 952);
             this.Name = "FormFiyatlar";
+            this.buttonSecVeKapat.Click += this.buttonSecVeKapat_Click;
+            this.Load += this.FormMalzemeKategorileri_Load;
+            this.btnDuzenle.Click += this.btnDuzenle_Click;
         }
 
     }

@@ -168,6 +168,13 @@ namespace ObroTia
             this.Controls.Add(this.simpleButton1);
             this.ClientSize = new System.Drawing.Size(884, 500);
             this.Name = "FormHizliSatisBarkod";
+            this.simpleButtonDuzenle.Click += this.simpleButtonDuzenle_Click;
+            this.timer1.Tick += this.timer1_Tick;
+            this.simpleButtonTemizle.Click += this.simpleButtonTemizle_Click;
+            this.simpleButtonCari.Click += this.simpleButtonCari_Click;
+            this.simpleButton1.Click += this.simpleButton1_Click_1;
+            this.simpleButtonsimgedurumunaindir.Click += this.simpleButtonsimgedurumunaindir_Click;
+            this.Load += this.FormHizliSatis1_Load;
         }
 
         private DevExpress.XtraEditors.TextEdit textEditBarkod;

@@ -502,6 +502,30 @@ namespace ObroTia
             this.Controls.Add(this.textEditHizmetOzelKodu);
             this.ClientSize = new System.Drawing.Size(884, 1792);
             this.Name = "FormKarlilikAnaliziSiparis";
+            this.Load += this.FormKarlilikAnalizi_Load;
+            this.textEditHizmetBaslangici.EditValueChanged += this.textEditHizmetBaslangici_EditValueChanged;
+            this.textEditHizmetBitisi.EditValueChanged += this.textEditHizmetBitisi_EditValueChanged;
+            this.textEditHizmetOzelKodu.EditValueChanged += this.textEditHizmetOzelKodu_EditValueChanged;
+            this.simpleButtonBelgeExcel.Click += this.simpleButtonBelgeExcel_Click;
+            this.simpleButtonGelirExcel.Click += this.simpleButtonGelirExcel_Click;
+            this.simpleButtonGiderExcel.Click += this.simpleButtonGiderExcel_Click;
+            this.textEditHizmetGrupKoduGelirler.EditValueChanged += this.textEditHizmetGrupKoduGelirler_EditValueChanged;
+            this.textEditHizmetBitisiGelirler.EditValueChanged += this.textEditHizmetBitisiGelirler_EditValueChanged;
+            this.textEditHizmetBaslangiciGelirler.EditValueChanged += this.textEditHizmetBaslangiciGelirler_EditValueChanged;
+            this.simpleButtonPlasiyerKateogriExcel.Click += this.simpleButtonPlasiyerKateogriExcel_Click;
+            this.textEditAylikEnflasyon.EditValueChanged += this.textEditAylikEnflasyon_EditValueChanged;
+            this.simpleButtonIadelerExcel.Click += this.simpleButtonIadelerExcel_Click;
+            this.comboBoxEditRaporlamaTuru.SelectedIndexChanged += this.comboBoxEditRaporlamaTuru_SelectedIndexChanged;
+            this.checkEditMaliyetDepoBagimsiz.CheckedChanged += this.checkEditMaliyetDepoBagimsiz_CheckedChanged;
+            this.checkEditBelgeDetayKalemKaydet.CheckedChanged += this.checkEditBelgeDetayKalemKaydet_CheckedChanged;
+            this.checkEditIadeMaliyetleriGorme.CheckedChanged += this.checkEditIadeMaliyetleriGorme_CheckedChanged;
+            this.backgroundWorker1.ProgressChanged += this.backgroundWorker1_ProgressChanged;
+            this.simpleButtonRaporla.Click += this.simpleButtonRaporla_Click;
+            this.pivotGridControl1.CustomSummary += this.pivotGridControl1_CustomSummary;
+            this.textEditAmbarNo.EditValueChanged += this.textEditAmbarNo_EditValueChanged;
+            this.simpleButtonDetayExcelKaydet.Click += this.simpleButtonDetayExcelKaydet_Click;
+            this.simpleButtonPivot1Excel.Click += this.simpleButtonPivot1Excel_Click;
+            this.backgroundWorker1.DoWork += this.backgroundWorker1_DoWork;
         }
 
         private DevExpress.XtraPivotGrid.PivotGridControl pivotGridControl1;

@@ -162,6 +162,17 @@ namespace ObroTia
             this.tümBakiyelerVirmanTutarınaAktarılsınToolStripMenuItem.Click += this.tümBakiyelerVirmanTutarınaAktarılsınToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(884, 1192);
             this.Name = "FormKasaTopluVirman";
+            this.Load += this.FormCariler_Load;
+            this.FormClosing += this.FormCariler_FormClosing;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.buttonEditKasaKodu.ButtonClick += this.buttonEditKasaKodu_ButtonClick;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.buttonEditKasaAdi.ButtonClick += this.buttonEditKasaAdi_ButtonClick;
         }
 
     }

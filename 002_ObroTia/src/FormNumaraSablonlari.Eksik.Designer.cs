@@ -137,6 +137,7 @@ namespace ObroTia
             this.Name = "FormNumaraSablonlari";
             this.ResumeLayout(false);
             this.PerformLayout();
+            this.fişleriYenidenNumaralandırToolStripMenuItem.Click += this.fişleriYenidenNumaralandırToolStripMenuItem_Click;
         }
     }
 }

@@ -104,6 +104,8 @@ namespace ObroTia.ModulCariHesap
             this.Controls.Add(this.schedulerControl1);
             this.ClientSize = new System.Drawing.Size(884, 1396);
             this.Name = "FormMusteriIncele";
+            this.schedulerControl1.PreparePopupMenu += this.schedulerControl1_PreparePopupMenu;
+            this.simpleButtonYazdir.Click += this.simpleButtonYazdir_Click;
         }
 
         private System.Windows.Forms.TextBox textBoxSiparisSayisi;

@@ -105,6 +105,27 @@ namespace ObroTia.ModulCiftlik
             this.Controls.Add(this.currencyBoxAlimVergiler);
             this.ClientSize = new System.Drawing.Size(884, 614);
             this.Name = "FormCiftlikHayvanlar";
+            this.FormClosing += this.FormCariler_FormClosing;
+            this.navBarItemYeni.LinkClicked += this.navBarItemYeni_LinkClicked;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.navBarItemDuzenle.LinkClicked += this.navBarItemDuzenle_LinkClicked;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.navBarItemSil.LinkClicked += this.navBarItemSil_LinkClicked;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.navBarItemExcel.LinkClicked += this.navBarItemExcel_LinkClicked;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.listeyiYazdırToolStripMenuItem.Click += this.listeyiYazdırToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.navBarItemPdfKaydet.LinkClicked += this.navBarItemPdfKaydet_LinkClicked;
+            this.navBarItemYazdir.LinkClicked += this.navBarItemYazdir_LinkClicked;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
+            this.gridViewliste.DoubleClick += this.gridViewliste_DoubleClick;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.comboBoxEditDurumu.SelectedIndexChanged += this.comboBoxEditDurumu_SelectedIndexChanged;
+            this.popupContainerControl1.Paint += this.popupContainerControl1_Paint;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
         }
 
         public DevExpress.XtraGrid.GridControl gridControlListe;

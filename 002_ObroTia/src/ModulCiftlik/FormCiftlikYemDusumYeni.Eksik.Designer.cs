@@ -224,6 +224,21 @@ namespace ObroTia.ModulCiftlik
             this.Controls.Add(this.xtraTabControl2);
             this.ClientSize = new System.Drawing.Size(884, 1982);
             this.Name = "FormCiftlikYemDusumYeni";
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
+            this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
+            this.repositoryItemComboBoxBirimi.SelectedIndexChanged += this.repositoryItemComboBoxBirimi_SelectedIndexChanged;
+            this.FormClosing += this.FormBelgeYeni_FormClosing;
+            this.groupControl3.Paint += this.groupControl3_Paint;
+            this.gridViewKalemler.KeyPress += this.gridViewKalemler_KeyPress;
+            this.gridViewKalemler.KeyDown += this.gridViewKalemler_KeyDown;
+            this.satırSilToolStripMenuItem.Click += this.satırSilToolStripMenuItem_Click;
+            this.simpleButtonRehberGiris.Click += this.simpleButtonRehberGiris_Click;
+            this.gridControlKalemler.DragDrop += this.gridControlKalemler_DragDrop;
+            this.gridControlKalemler.DragEnter += this.gridControlKalemler_DragEnter;
+            this.groupControl2.Paint += this.groupControl2_Paint;
+            this.Load += this.FormBelgeYeni_Load;
+            this.xtraTabControl2.Click += this.xtraTabControl2_Click;
         }
 
         private DevExpress.XtraEditors.GroupControl groupControl2;

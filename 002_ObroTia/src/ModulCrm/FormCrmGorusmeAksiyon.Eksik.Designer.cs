@@ -69,6 +69,8 @@ namespace ObroTia.ModulCrm
             this.Controls.Add(this.memoEdit1);
             this.ClientSize = new System.Drawing.Size(884, 1012);
             this.Name = "FormCrmGorusmeAksiyon";
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.simpleButtonSil.Click += this.simpleButtonSil_Click;
         }
 
     }

@@ -142,6 +142,14 @@ namespace ObroTia.ModulCrm
             this.topluFaturalaTamamlananlarıToolStripMenuItem.Click += this.topluFaturalaTamamlananlarıToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(884, 1162);
             this.Name = "FormHizmetSozlesmePeryotlari";
+            this.Load += this.FormFirmaKrediKarti_Load;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.FormClosing += this.FormFirmaKrediKarti_FormClosing;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.faturalaToolStripMenuItem.Click += this.faturalaToolStripMenuItem_Click;
+            this.faturaSilToolStripMenuItem.Click += this.faturaSilToolStripMenuItem_Click;
         }
 
     }

@@ -111,6 +111,17 @@ namespace ObroTia.ModulCrm
             this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Click += this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(884, 1072);
             this.Name = "FormHizmetSozlesmeleri";
+            this.Load += this.FormFirmaKrediKarti_Load;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.FormClosing += this.FormFirmaKrediKarti_FormClosing;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.onaylanmadıToolStripMenuItem.Click += this.onaylanmadıToolStripMenuItem_Click;
+            this.yeniBekliyorToolStripMenuItem.Click += this.yeniBekliyorToolStripMenuItem_Click;
+            this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
         }
 
     }

@@ -91,6 +91,10 @@ namespace ObroTia.ModulCrm
             this.Controls.Add(this.simpleButtonKaydet);
             this.ClientSize = new System.Drawing.Size(884, 964);
             this.Name = "FormHizmetSozlesmesi";
+            this.simpleButtonFaturalandir.Click += this.simpleButtonFaturalandir_Click;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
+            this.checkEdit1.CheckedChanged += this.checkEdit1_CheckedChanged;
         }
 
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewBakimperyotlari;

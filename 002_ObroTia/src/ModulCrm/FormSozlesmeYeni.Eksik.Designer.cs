@@ -507,6 +507,12 @@ namespace ObroTia.ModulCrm
             this.Controls.Add(this.gridControl1);
             this.ClientSize = new System.Drawing.Size(884, 2932);
             this.Name = "FormSozlesmeYeni";
+            this.simpleButton1.Click += this.simpleButton1_Click;
+            this.Load += this.FormKrediYeni_Load;
+            this.buttonEditDovizTuru.ButtonClick += this.buttonEditDovizTuru_ButtonClick;
+            this.simpleButtonRezerveIptal.Click += this.simpleButtonRezerveIptal_Click;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
         }
 
         private DevExpress.XtraEditors.ButtonEdit buttonEditBankaHesap;

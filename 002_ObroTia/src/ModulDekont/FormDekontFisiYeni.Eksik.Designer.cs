@@ -208,6 +208,14 @@ namespace ObroTia.ModulDekont
             this.Controls.Add(this.groupControl2);
             this.ClientSize = new System.Drawing.Size(884, 1222);
             this.Name = "FormDekontFisiYeni";
+            this.Load += this.FormBelgeYeni_Load;
+            this.xtraTabControl2.Click += this.xtraTabControl2_Click;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.repositoryItemButtonEdit1.ButtonClick += this.repositoryItemButtonEdit1_ButtonClick;
+            this.textEditFisno.EditValueChanged += this.textEditFisno_EditValueChanged;
+            this.dateTimePickerTarih.Leave += this.dateTimePickerTarih_Leave;
+            this.simpleButtonDinamikNumara.Click += this.simpleButtonDinamikNumara_Click;
+            this.groupControl2.Paint += this.groupControl2_Paint;
         }
 
         private DevExpress.XtraEditors.GroupControl groupControl2;

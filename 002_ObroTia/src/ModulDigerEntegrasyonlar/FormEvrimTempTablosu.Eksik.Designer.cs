@@ -85,6 +85,11 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.muhasebeFişiSilToolStripMenuItem.Click += this.muhasebeFişiSilToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(884, 1042);
             this.Name = "FormEvrimTempTablosu";
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.muhasebeleştirToolStripMenuItem.Click += this.muhasebeleştirToolStripMenuItem_Click;
+            this.ilgiliMuhasebeFişiToolStripMenuItem.Click += this.ilgiliMuhasebeFişiToolStripMenuItem_Click;
         }
 
     }

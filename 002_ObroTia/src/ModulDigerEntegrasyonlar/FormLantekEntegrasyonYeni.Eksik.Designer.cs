@@ -264,6 +264,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.treeListNode.MouseDoubleClick += this.treeListNode_MouseDoubleClick;
             this.ClientSize = new System.Drawing.Size(884, 2482);
             this.Name = "FormLantekEntegrasyonYeni";
+            this.Load += this.FormLantekEntegrasyon_Load;
+            this.simpleButtonTumunuSec.Click += this.simpleButtonTumunuSec_Click;
+            this.timer1.Tick += this.timer1_Tick;
         }
 
     }

@@ -40,6 +40,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.Controls.Add(this.simpleButtonSil);
             this.ClientSize = new System.Drawing.Size(884, 500);
             this.Name = "FormLantekIsTakibi";
+            this.simpleButtonSil.Click += this.simpleButtonSil_Click;
+            this.gridViewliste.FocusedRowChanged += this.gridViewliste_FocusedRowChanged;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.gridControlListe.Click += this.gridControlListe_Click;
         }
 
         private DevExpress.XtraEditors.DateEdit dateEdit1;

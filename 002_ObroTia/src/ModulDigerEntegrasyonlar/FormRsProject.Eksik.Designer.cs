@@ -156,6 +156,11 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.Controls.Add(this.simpleButton2);
             this.ClientSize = new System.Drawing.Size(884, 1892);
             this.Name = "FormRsProject";
+            this.simpleButtonBukumKaydet.Click += this.simpleButtonBukumKaydet_Click;
+            this.simpleButtonBelgeAc.Click += this.simpleButtonBelgeAc_Click;
+            this.xtraOpenFileDialog1.FileOk += this.xtraOpenFileDialog1_FileOk;
+            this.simpleButtonBelgeSil.Click += this.simpleButtonBelgeSil_Click;
+            this.simpleButton2.Click += this.simpleButton2_Click;
         }
 
         private DevExpress.XtraEditors.SimpleButton simpleButton2;

@@ -270,6 +270,14 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.Controls.Add(this.simpleButtonUretimeGonder);
             this.ClientSize = new System.Drawing.Size(884, 1982);
             this.Name = "FormRsUretim";
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.FormClosing += this.FormRsEntegrasyon_FormClosing;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.simpleButtonExcel.Click += this.simpleButtonExcel_Click;
+            this.simpleButtonTamamla.Click += this.simpleButtonTamamla_Click_1;
+            this.simpleButton1.Click += this.simpleButton1_Click;
+            this.simpleButtonSil.Click += this.simpleButtonSil_Click;
+            this.gridViewliste.RowCellStyle += this.gridViewliste_RowCellStyle;
         }
 
         private DevExpress.XtraEditors.SimpleButton simpleButton1;

@@ -130,6 +130,21 @@ namespace ObroTia.ModulDisTicaret
             this.yazdırÇekiListesiToolStripMenuItem.Click += this.yazdırÇekiListesiToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(884, 1072);
             this.Name = "FormihracatFisleri";
+            this.Load += this.FormFirmaKrediKarti_Load;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.FormClosing += this.FormFirmaKrediKarti_FormClosing;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.tileBarIteTumu.ItemClick += this.tileBarIteTumu_ItemClick;
+            this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
+            this.tamamlandıKapandıToolStripMenuItem.Click += this.tamamlandıKapandıToolStripMenuItem_Click;
+            this.kapatmaGeriAlToolStripMenuItem.Click += this.kapatmaGeriAlToolStripMenuItem_Click;
+            this.onaylaToolStripMenuItem.Click += this.onaylaToolStripMenuItem_Click_1;
+            this.onayİptalToolStripMenuItem.Click += this.onayİptalToolStripMenuItem_Click;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
         }
 
     }

@@ -149,6 +149,11 @@ namespace ObroTia.ModulEMutabakat
             this.simpleButtonMailDizayn.Click += this.simpleButtonMailDizayn_Click;
             this.ClientSize = new System.Drawing.Size(884, 1542);
             this.Name = "FormOnlineBaBsMutabakatiYeni";
+            this.simpleButtonEkle.Click += this.simpleButtonEkle_Click;
+            this.simpleButtonCikar.Click += this.simpleButtonCikar_Click;
+            this.simpleButton2.Click += this.simpleButton2_Click;
+            this.Load += this.FormOnlineCariHesapMutabakatiYeni_Load;
+            this.simpleButtonListele.Click += this.simpleButtonListele_Click;
         }
 
     }

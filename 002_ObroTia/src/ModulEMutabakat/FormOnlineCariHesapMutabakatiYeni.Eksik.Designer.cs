@@ -132,6 +132,9 @@ namespace ObroTia.ModulEMutabakat
             this.simpleButtonMailDizayn.Click += this.simpleButtonMailDizayn_Click;
             this.ClientSize = new System.Drawing.Size(884, 1512);
             this.Name = "FormOnlineCariHesapMutabakatiYeni";
+            this.simpleButtonEkle.Click += this.simpleButtonEkle_Click;
+            this.simpleButtonCikar.Click += this.simpleButtonCikar_Click;
+            this.simpleButton2.Click += this.simpleButton2_Click;
         }
 
     }

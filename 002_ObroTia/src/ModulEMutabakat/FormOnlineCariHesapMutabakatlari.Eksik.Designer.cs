@@ -139,6 +139,16 @@ namespace ObroTia.ModulEMutabakat
             this.seçilenleriTopluSilToolStripMenuItem.Click += this.seçilenleriTopluSilToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(884, 1132);
             this.Name = "FormOnlineCariHesapMutabakatlari";
+            this.navBarItem1.LinkClicked += this.navBarItem1_LinkClicked;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.backgroundWorker1.ProgressChanged += this.backgroundWorker1_ProgressChanged;
+            this.backgroundWorker1.RunWorkerCompleted += this.backgroundWorker1_RunWorkerCompleted;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.backgroundWorker2.ProgressChanged += this.backgroundWorker2_ProgressChanged;
+            this.backgroundWorker2.RunWorkerCompleted += this.backgroundWorker2_RunWorkerCompleted;
         }
 
         private System.ComponentModel.BackgroundWorker backgroundWorker2;

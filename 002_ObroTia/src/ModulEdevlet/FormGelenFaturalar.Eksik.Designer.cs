@@ -375,6 +375,19 @@ namespace ObroTia.ModulEdevlet
             this.timerTopluYaz.Tick += this.timerTopluYaz_Tick;
             this.ClientSize = new System.Drawing.Size(884, 1842);
             this.Name = "FormGelenFaturalar";
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
+            this.repositoryItemButtonEditMalzemeKodu.ButtonClick += this.repositoryItemButtonEditMalzemeKodu_ButtonClick;
+            this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
+            this.tileBarItemOkunmayanlar.ItemClick += this.tileBarItemOkunmayanlar_ItemClick;
+            this.tileBarItemYazdirilmayanlar.ItemClick += this.tileBarItemYazdirilmayanlar_ItemClick;
+            this.tileBarItemKayitedilmeyenler.ItemClick += this.tileBarItemKayitedilmeyenler_ItemClick;
+            this.tileBarItemTumu.ItemClick += this.tileBarItemTumu_ItemClick;
+            this.tileBarItemTarihler.ItemClick += this.tileBarItemTarihler_ItemClick;
+            this.simpleButton1.Click += this.simpleButton1_Click;
+            this.tileBarItemYenileYeni.ItemClick += this.tileBarItemYenileYeni_ItemClick;
+            this.Load += this.FormGelenFaturalar_Load;
+            this.tileBarItemYenile.ItemClick += this.tileBarItemYenile_ItemClick;
         }
 
     }

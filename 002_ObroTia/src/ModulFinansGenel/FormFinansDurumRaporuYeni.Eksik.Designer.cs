@@ -137,6 +137,7 @@ namespace ObroTia.ModulFinansGenel
             this.Controls.Add(this.dashboardViewerRapor);
             this.ClientSize = new System.Drawing.Size(884, 752);
             this.Name = "FormFinansDurumRaporuYeni";
+            this.Load += this.FormFinansDurumRaporu_Load;
         }
 
     }

@@ -59,6 +59,9 @@ namespace ObroTia.ModulFinansGenel
             this.Controls.Add(this.labelControl2);
             this.ClientSize = new System.Drawing.Size(884, 982);
             this.Name = "FormMuhasebeKodlariCekSenet";
+            this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
+            this.KeyDown += this.FormBelgeMuhasebeKodlari_KeyDown;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
         }
 
     }

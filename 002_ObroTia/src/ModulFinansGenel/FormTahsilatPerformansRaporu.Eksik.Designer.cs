@@ -93,6 +93,11 @@ namespace ObroTia.ModulFinansGenel
             this.Controls.Add(this.labelControl4);
             this.ClientSize = new System.Drawing.Size(884, 1042);
             this.Name = "FormTahsilatPerformansRaporu";
+            this.backgroundWorker1.DoWork += this.backgroundWorker1_DoWork;
+            this.Load += this.FormYaslandirmaAnalizi_Load;
+            this.backgroundWorker1.ProgressChanged += this.backgroundWorker1_ProgressChanged;
+            this.simpleButtonDetayExcelKaydet.Click += this.simpleButtonDetayExcelKaydet_Click;
+            this.FormClosing += this.FormYaslandirmaAnaliziToplam_FormClosing;
         }
 
     }

@@ -164,6 +164,11 @@ namespace ObroTia.ModulFinansGenel
             this.KeyDown += this.FormTopluTahsilatGirisi_KeyDown;
             this.ClientSize = new System.Drawing.Size(884, 1162);
             this.Name = "FormTopluTahsilatGirisi";
+            this.sıralıEvrakYapToolStripMenuItem.Click += this.sıralıEvrakYapToolStripMenuItem_Click;
+            this.satırSilToolStripMenuItem.Click += this.satırSilToolStripMenuItem_Click;
+            this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
+            this.gridControlKalemler.ProcessGridKey += this.gridControlKalemler_ProcessGridKey;
+            this.simpleButtonExcel.Click += this.simpleButtonExcel_Click;
         }
 
     }

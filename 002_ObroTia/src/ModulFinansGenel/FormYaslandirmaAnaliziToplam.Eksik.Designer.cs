@@ -101,6 +101,10 @@ namespace ObroTia.ModulFinansGenel
             this.FormClosing += this.FormYaslandirmaAnaliziToplam_FormClosing;
             this.ClientSize = new System.Drawing.Size(884, 1042);
             this.Name = "FormYaslandirmaAnaliziToplam";
+            this.simpleButtonRaporla.Click += this.simpleButtonRaporla_Click;
+            this.Load += this.FormYaslandirmaAnalizi_Load;
+            this.backgroundWorker1.ProgressChanged += this.backgroundWorker1_ProgressChanged;
+            this.simpleButtonDetayExcelKaydet.Click += this.simpleButtonDetayExcelKaydet_Click;
         }
 
     }

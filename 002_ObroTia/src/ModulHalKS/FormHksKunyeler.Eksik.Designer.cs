@@ -84,6 +84,11 @@ namespace ObroTia.ModulHalKS
             this.simpleButtonSecKapat.Click += this.simpleButtonSecKapat_Click;
             this.ClientSize = new System.Drawing.Size(884, 1042);
             this.Name = "FormHksKunyeler";
+            this.Load += this.FormFirmaKrediKarti_Load;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
         }
 
     }

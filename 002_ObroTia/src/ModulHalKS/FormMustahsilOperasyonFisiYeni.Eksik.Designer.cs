@@ -158,6 +158,9 @@ namespace ObroTia.ModulHalKS
             this.Controls.Add(this.textEditPaketlemeFiresi);
             this.ClientSize = new System.Drawing.Size(884, 500);
             this.Name = "FormMustahsilOperasyonFisiYeni";
+            this.textEditMiktar.EditValueChanged += this.textEditMiktar_EditValueChanged;
+            this.textEditNetMiktar.EditValueChanged += this.textEditNetMiktar_EditValueChanged;
+            this.simpleButton7.Click += this.simpleButton7_Click;
         }
 
         private DevExpress.XtraEditors.LookUpEdit lookUpEditMalzemeMamul;

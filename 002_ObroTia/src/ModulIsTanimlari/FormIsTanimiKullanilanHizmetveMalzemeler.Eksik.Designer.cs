@@ -233,6 +233,12 @@ namespace ObroTia.ModulIsTanimlari
             this.simpleButtonIsiSil.Click += this.simpleButtonIsiSil_Click;
             this.ClientSize = new System.Drawing.Size(884, 1982);
             this.Name = "FormIsTanimiKullanilanHizmetveMalzemeler";
+            this.simpleButtonKullanilanEkle.Click += this.simpleButtonKullanilanEkle_Click;
+            this.simpleButtonKullanilanMalzemeSil.Click += this.simpleButtonKullanilanMalzemeSil_Click;
+            this.simpleButtonHizmetSil.Click += this.simpleButtonHizmetSil_Click;
+            this.xtraTabControl1.SelectedPageChanged += this.xtraTabControl1_SelectedPageChanged;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.gridViewIscilik.CellValueChanged += this.gridViewIscilik_CellValueChanged;
         }
 
     }

@@ -199,6 +199,14 @@ namespace ObroTia.ModulIstasyon
             this.toolStripMenuItem4.Click += this.toolStripMenuItem4_Click;
             this.ClientSize = new System.Drawing.Size(884, 1632);
             this.Name = "FormIstasyonPompaHareketleri";
+            this.Load += this.FormCariler_Load;
+            this.FormClosing += this.FormCariler_FormClosing;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
         }
 
     }

@@ -92,6 +92,9 @@ namespace ObroTia.ModulIstasyon
             this.textEditDovizTutar.PreviewKeyDown += this.textEditDovizTutar_PreviewKeyDown;
             this.ClientSize = new System.Drawing.Size(884, 1042);
             this.Name = "FormVardiyaTahsilatlari";
+            this.buttonEditKod.Leave += this.buttonEditKod_Leave;
+            this.buttonEditKod.KeyDown += this.buttonEditKod_KeyDown;
+            this.textEditDovizTutar.KeyDown += this.textEditDovizTutar_KeyDown;
         }
 
     }

@@ -148,6 +148,7 @@ namespace ObroTia.ModulMuhasebe
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Name = "FormBiloncaKayitlari";
             this.ResumeLayout(false);
+            this.Load += this.FormMalzemeKategorileri_Load;
         }
     }
 }

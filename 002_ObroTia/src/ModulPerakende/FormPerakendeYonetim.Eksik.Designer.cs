@@ -313,6 +313,8 @@ namespace ObroTia.ModulPerakende
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Name = "FormPerakendeYonetim";
             this.ResumeLayout(false);
+            this.simpleButton1.Click += this.simpleButton1_Click_1;
+            this.simpleButton2.Click += this.simpleButton2_Click_1;
         }
     }
 }

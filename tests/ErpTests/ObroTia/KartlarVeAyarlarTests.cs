@@ -25,7 +25,7 @@ namespace ErpTests
             return FormMenu.frmLogin;
         }
 
-        [Fact(Skip = "Open: FormCariler opened as the picker lists no accounts from the database yet, so ShowBox has nothing to return")]
+        [Fact]
         public void CariRehberiHesaplariListelerVeSecileniDondurur()
         {
             using (var ortam = new ObroTiaOrtami())
@@ -63,7 +63,7 @@ namespace ErpTests
         /// The picker's result is static: a second picker closed without a choice must give 0, not
         /// the account picked before.
         /// </summary>
-        [Fact(Skip = "Open: FormCariler opened as the picker lists no accounts from the database yet, so ShowBox has nothing to return")]
+        [Fact]
         public void CariRehberiSecimYapilmadanKapanincaSifirDondurur()
         {
             using (var ortam = new ObroTiaOrtami())

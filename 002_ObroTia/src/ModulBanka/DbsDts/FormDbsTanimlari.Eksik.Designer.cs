@@ -83,6 +83,14 @@ namespace ObroTia.ModulBanka.DbsDts
             this.dbsKayıtlarıHareketlerToolStripMenuItem.Click += this.dbsKayıtlarıHareketlerToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(884, 1042);
             this.Name = "FormDbsTanimlari";
+            this.Load += this.FormFirmaKrediKarti_Load;
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.FormClosing += this.FormFirmaKrediKarti_FormClosing;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
         }
 
     }

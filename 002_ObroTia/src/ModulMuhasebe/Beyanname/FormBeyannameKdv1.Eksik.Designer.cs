@@ -421,6 +421,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Name = "FormBeyannameKdv1";
             this.ResumeLayout(false);
+            this.simpleButton6.Click += this.simpleButton6_Click_1;
         }
     }
 }
