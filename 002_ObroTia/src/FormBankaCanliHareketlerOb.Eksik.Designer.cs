@@ -74,7 +74,6 @@ namespace ObroTia
             this.Controls.Add(this.popupContainerControlDbsKaydi);
             this.Controls.Add(this.gridControlListe);
             this.Controls.Add(this.labelControlCanliBakiyeDurumu);
-            this.Controls.Add(this.contextMenuStrip1);
             this.Controls.Add(this.popupContainerControl1);
             this.Controls.Add(this.simpleButtonCariHareket);
             this.Controls.Add(this.simpleButtonDbsKaydet);

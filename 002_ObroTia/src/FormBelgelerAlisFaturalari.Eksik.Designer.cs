@@ -76,7 +76,6 @@ namespace ObroTia
             this.tileBarItemTeslimDurumuGuncelle.ItemClick += this.tileBarItemTeslimDurumuGuncelle_ItemClick;
             this.Controls.Add(this.checkEditOnizleme);
             this.Controls.Add(this.splitContainer5);
-            this.Controls.Add(this.contextMenuStrip1);
             this.Controls.Add(this.gridControlListe);
             this.Controls.Add(this.comboBoxEditTur);
             this.Controls.Add(this.gridLookUpEditAktifSirket);

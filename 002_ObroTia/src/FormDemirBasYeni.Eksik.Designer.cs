@@ -271,7 +271,6 @@ namespace ObroTia
             this.Controls.Add(this.gridControlOzellikler);
             this.Controls.Add(this.simpleButtonKaydet);
             this.Controls.Add(this.simpleButtonKapat);
-            this.Controls.Add(this.contextMenuStripOzellik);
             this.Controls.Add(this.labelControlDemirbasTuruFaydaliOmurAdi);
             this.Controls.Add(this.buttonEdit1);
             this.Controls.Add(this.buttonEditMuhasebeHesapAlis);

@@ -275,6 +275,8 @@ namespace DevExpress.Utils.Svg
     }
     public partial class SvgImage
     {
+        public SvgImage() { }
+        public SvgImage(global::System.IO.Stream stream) { }
     }
 }
 namespace DevExpress.Utils.Taskbar.Core

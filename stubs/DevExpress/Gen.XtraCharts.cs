@@ -49,7 +49,8 @@ namespace DevExpress.XtraCharts
         public global::DevExpress.XtraCharts.SeriesTemplateObject SeriesTemplate { get { return _SeriesTemplate ?? (_SeriesTemplate = new global::DevExpress.XtraCharts.SeriesTemplateObject()); } set { _SeriesTemplate = value; } }
         public global::DevExpress.XtraCharts.Series[] SeriesSerializable { get; set; }
         public string PaletteName { get; set; }
-        public new global::DevExpress.XtraCharts.PaddingObject Padding { get; set; }
+        global::DevExpress.XtraCharts.PaddingObject _Padding;
+        public new global::DevExpress.XtraCharts.PaddingObject Padding { get { return _Padding ?? (_Padding = new global::DevExpress.XtraCharts.PaddingObject()); } set { _Padding = value; } }
         global::DevExpress.XtraCharts.LegendObject _Legend;
         public global::DevExpress.XtraCharts.LegendObject Legend { get { return _Legend ?? (_Legend = new global::DevExpress.XtraCharts.LegendObject()); } set { _Legend = value; } }
         public string AppearanceNameSerializable { get; set; }

@@ -80,7 +80,6 @@ namespace ObroTia.ModulCiftlik
             this.gridControlListe.Name = "gridControlListe";
             this.buttonEditHayvanTuru.ButtonClick += this.buttonEditHayvanTuru_ButtonClick;
             this.Controls.Add(this.gridControlListe);
-            this.Controls.Add(this.contextMenuStrip1);
             this.Controls.Add(this.dateEditAlimTarihi);
             this.Controls.Add(this.popupContainerControl1);
             this.Controls.Add(this.textEditKupeNo);
