@@ -7,7 +7,7 @@ dotnet build ErpSuite.sln -c Debug -v q -clp:NoSummary || exit 1
 out=tests/ErpTests/bin/Debug
 gcc -shared -fPIC -o "$out/ptyioctl.so" stubs/Scale/ptyioctl.c -ldl || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-run=(mono "$runner" "$out/ErpTests.dll" -noshadow -parallel none -xml "$out/results.xml")
+run=(mono --debug "$runner" "$out/ErpTests.dll" -noshadow -parallel none -xml "$out/results.xml")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a -s "-screen 0 1280x1024x24" "${run[@]}"); fi
 LD_PRELOAD="$PWD/$out/ptyioctl.so" "${run[@]}"
 rc=$?
