@@ -1,23 +1,17 @@
 using System.Collections.Generic;
-using System.Data;
-using System.Data.Sql;
+using System.Configuration;
+using System.Data.Common;
 
 namespace ObroTia
 {
     public static class SqlBulucu
     {
-        // SQL Server instances visible on the network, as "Sunucu" or "Sunucu\Instance".
+        // The database is a SQLite file, not a server on the network: the program's own data
+        // source is the one entry to choose.
         public static List<string> GetServers()
         {
-            var liste = new List<string>();
-            DataTable tablo = SqlDataSourceEnumerator.Instance.GetDataSources();
-            foreach (DataRow satir in tablo.Rows)
-            {
-                string sunucu = satir["ServerName"].ToString();
-                string instance = satir["InstanceName"].ToString();
-                liste.Add(string.IsNullOrEmpty(instance) ? sunucu : sunucu + "\\" + instance);
-            }
-            return liste;
+            var baglanti = new DbConnectionStringBuilder { ConnectionString = ConfigurationManager.ConnectionStrings["Erp_EntitiyEntities"].ConnectionString };
+            return new List<string> { baglanti["data source"].ToString() };
         }
     }
 }
