@@ -210,6 +210,8 @@ namespace ObroTia
             this.SuspendLayout();
             this.gridControlKalemler.MainView = this.gridViewKalemler;
             this.gridViewKalemler.GridControl = this.gridControlKalemler;
+            this.gridColumnDepoUrunYeriKarsi.FieldName = "DepoAdresUrunYeriIdKarsi";
+            this.gridColumnDepoUrunYeriKarsi.ColumnEdit = this.repositoryItemLookUpEditDepoUrunYeriKarsi;
             this.gridLookUpEditTasiyici.Properties.PopupView = this.gridLookUpEditTasiyiciView;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.satırSilToolStripMenuItem, this.yeniNumaraVerToolStripMenuItem, this.toolStripSeparator1, this.rehberDüzeniSıfırlaToolStripMenuItem, this.tümüneTanımlıFiyatlarıYenidenAtaToolStripMenuItem, this.tümüneTanımlıAlışFiyatlarınıYenidenAtaToolStripMenuItem, this.tümüneSonAlışFiyatlarınıAtaNetToolStripMenuItem, this.satışFiyatıAtaToolStripMenuItem, this.alışFiyatıAtaToolStripMenuItem, this.sonAlışFiyatıAtaToolStripMenuItem, this.fifoDeğerAtaToolStripMenuItem, this.tümüneFifoDeğerAtaToolStripMenuItem, this.sonAlışFiyatıToolStripMenuItem, this.sonSatışFiyatıToolStripMenuItem, this.toolStripMenuItem1, this.tanımlıSatışFiyatıToolStripMenuItem, this.tanımlıAlışFiyatıToolStripMenuItem, this.toolStripSeparator2, this.sonSatışFiyatlarıToolStripMenuItem, this.sonAlışFiyatlarıToolStripMenuItem, this.malzemeHareketleriToolStripMenuItem, this.sonSatışFiyatlarıToolStripMenuItem1, this.sonAlışFiyatlarıToolStripMenuItem1, this.toolStripSeparator3, this.toolStripSeparator4, this.toolStripSeparator5, this.satırEkleToolStripMenuItem, this.stokSeviyeGösterToolStripMenuItem });
             this.satırSilToolStripMenuItem.Text = "Satır Sil";

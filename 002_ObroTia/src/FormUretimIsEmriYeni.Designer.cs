@@ -304,6 +304,16 @@ namespace ObroTia
             this.textEditBrutkg.Size = new System.Drawing.Size(160, 20);
             this.textEditBrutkg.Name = "textEditBrutkg";
             this.flowLayoutPanelDuzen.Controls.Add(this.textEditBrutkg);
+            this.listView1 = new ListView();
+            this.columnHeader1 = new ColumnHeader();
+            this.columnHeader2 = new ColumnHeader();
+            this.columnHeader1.Text = "Miktar";
+            this.columnHeader2.Text = "Birimi";
+            this.listView1.Columns.AddRange(new ColumnHeader[] { this.columnHeader1, this.columnHeader2 });
+            this.listView1.View = View.Details;
+            this.listView1.Size = new System.Drawing.Size(251, 90);
+            this.listView1.Name = "listView1";
+            this.flowLayoutPanelDuzen.Controls.Add(this.listView1);
             this.memoEditAciklama.Size = new System.Drawing.Size(200, 60);
             this.memoEditAciklama.Name = "memoEditAciklama";
             this.flowLayoutPanelDuzen.Controls.Add(this.memoEditAciklama);
