@@ -23,7 +23,6 @@ namespace DevExpress.XtraEditors
 
     public partial class LabelControl : BaseControl
     {
-        public LabelControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
