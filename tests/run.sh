@@ -2,7 +2,7 @@
 # Builds the suite and runs the tests under Mono (in Xvfb when there is no display); ends with "N passed, N failed".
 set -uo pipefail
 cd "$(dirname "$0")/.."
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=tr_TR.UTF-8   # the program is written for Turkish regional settings (dates, amounts)
 dotnet build ErpSuite.sln -c Debug -v q -clp:NoSummary || exit 1
 out=tests/ErpTests/bin/Debug
 gcc -shared -fPIC -o "$out/ptyioctl.so" stubs/Scale/ptyioctl.c -ldl || exit 1

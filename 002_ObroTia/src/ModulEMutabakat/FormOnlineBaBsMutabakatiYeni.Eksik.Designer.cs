@@ -93,6 +93,7 @@ namespace ObroTia.ModulEMutabakat
             this.simpleButtonMailDizayn.Name = "simpleButtonMailDizayn";
             this.numericUpDownYear.Location = new System.Drawing.Point(12, 620);
             this.numericUpDownYear.Name = "numericUpDownYear";
+            this.numericUpDownYear.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.label4.Location = new System.Drawing.Point(222, 620);
             this.label4.Name = "label4";
             this.label1.Location = new System.Drawing.Point(432, 620);

@@ -68,6 +68,8 @@ namespace ObroTia.ModulMuhasebe.MuhasebeKodlari
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Name = "FormBelgeMuhasebeKoduKaydetme";
             this.ResumeLayout(false);
+            this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
+            this.backgroundWorker1.WorkerReportsProgress = true;
             this.backgroundWorker1.DoWork += this.backgroundWorker1_DoWork;
             this.backgroundWorker1.ProgressChanged += this.backgroundWorker1_ProgressChanged;
             this.backgroundWorker1.RunWorkerCompleted += this.backgroundWorker1_RunWorkerCompleted;
