@@ -1750,6 +1750,7 @@ CREATE TABLE "DovizKurlari" (
 );
 CREATE TABLE "Dovizturleri" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "DovizTuru" int NOT NULL,
   "MerkezBankasıKodu" nvarchar
 );
@@ -3584,6 +3585,7 @@ CREATE TABLE "Malzemeler" (
   "PazarYeriMarkaiIdTrendyol" nvarchar,
   "PazarYeriSentosId" int,
   "ProjeId" int,
+  "RaporlardaGizle" bit,
   "SirketKodu" nvarchar,
   "StokDurmaGunSayisi" int,
   "TaritiliUrun" bit,
@@ -8179,7 +8181,9 @@ CREATE TABLE "ST_TABLO_PARCALICEKSENET" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
 );
 CREATE TABLE "ST_TABLO_RAPOR_URUNGRUP" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "cumle" nvarchar,
+  "grupadi" nvarchar
 );
 CREATE TABLE "ST_TABLO_RUT" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL

@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class Dovizturleri
     {
         public int ID { get; set; }
+        public string Aciklama { get; set; }
         public int DovizTuru { get; set; }
         public string MerkezBankasıKodu { get; set; }
     }

@@ -6,5 +6,7 @@ namespace ErpEntityLibrary
     public partial class ST_TABLO_RAPOR_URUNGRUP
     {
         public int Id { get; set; }
+        public string cumle { get; set; }
+        public string grupadi { get; set; }
     }
 }
