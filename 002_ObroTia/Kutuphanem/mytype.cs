@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.SQLite;
 using System.Data.SqlClient;
+using System.Text;
 using System.Text.RegularExpressions;
 using ErpEntityLibrary;
 
@@ -17,6 +19,14 @@ namespace Kutuphanem
     {
         public static SqlConnection SqlBaglanti_S = new SqlConnection();
         public static int KomutZamanAsimi = 30;
+
+        static mytype()
+        {
+            SQLiteFunction.RegisterFunction(typeof(SqlConvert));
+            SQLiteFunction.RegisterFunction(typeof(SqlGetDate));
+            SQLiteFunction.RegisterFunction(typeof(SqlDatePart));
+            SQLiteFunction.RegisterFunction(typeof(SqlDateName));
+        }
 
         public static void sqlbaglantiayarla(string sunucu, string kullanici, string parola, string veritabani, string zamanasimi)
         {
@@ -51,14 +61,91 @@ namespace Kutuphanem
 
         /// <summary>
         /// The program's SQL is written for SQL Server; the database is SQLite. Three-part table
-        /// names ([db].dbo.Tablo), "[Ad]=ifade" columns and "+" joining text are written the SQLite way.
+        /// names ([db].dbo.Tablo), "[Ad]=ifade" and "Ad=ifade" columns, "TOP n", ISNULL, the type
+        /// and part names of CONVERT and DATEPART, and "+" joining text are written the SQLite way.
         /// </summary>
         internal static string SqliteYazimi(string sql)
         {
             sql = Regex.Replace(sql, @"(\[[^\]]*\]|\w+)?\.?\bdbo\.", "");
-            sql = Regex.Replace(sql, @"\bSELECT\b(.*?)\bFROM\b", m => "SELECT" + Regex.Replace(m.Groups[1].Value, @"\[(\w+)\]\s*=\s*([^,]+)", "$2 AS [$1]") + "FROM", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\b(CONVERT|DATEPART|DATENAME)\s*\(\s*(\w+)(\s*\(\s*\w+\s*\))?\s*,", "$1('$2',", RegexOptions.IgnoreCase);
+            sql = SecimListeleri(sql);
             sql = Regex.Replace(sql, @"\+\s*'", "|| '");
             return Regex.Replace(sql, @"'\s*\+", "' ||");
+        }
+
+        // One level of parentheses: whether a select list is being read, the column name of its
+        // current "Ad=ifade" item and the row count of its "TOP n".
+        class Seviye { public bool Secim; public string Ad, Limit; }
+
+        static readonly Regex AdEsittir = new Regex(@"\G(\s*)(?:\[([^\]]+)\]|([^\W\d]\w*))\s*=(?!=)");
+        static readonly Regex Top = new Regex(@"\G(\s+DISTINCT)?\s+TOP\s*\(?\s*(\d+)\s*\)?", RegexOptions.IgnoreCase);
+
+        static string SecimListeleri(string sql)
+        {
+            var cikti = new StringBuilder();
+            var ustler = new Stack<Seviye>();
+            var sv = new Seviye();
+            int i = 0;
+            while (i < sql.Length)
+            {
+                char c = sql[i];
+                int son = i + 1;
+                if (c == '\'' || c == '[')
+                {
+                    son = sql.IndexOf(c == '[' ? ']' : '\'', i + 1) + 1;
+                    if (son == 0) son = sql.Length;
+                }
+                else if (char.IsLetter(c) || c == '_')
+                {
+                    while (son < sql.Length && (char.IsLetterOrDigit(sql[son]) || sql[son] == '_')) son++;
+                    string kelime = sql.Substring(i, son - i).ToUpperInvariant();
+                    if (kelime == "FROM" && sv.Secim) { OgeBitir(sv, cikti); sv.Secim = false; }
+                    if (kelime == "SELECT")
+                    {
+                        cikti.Append(sql, i, son - i);
+                        Match top = Top.Match(sql, son);
+                        if (top.Success) { cikti.Append(top.Groups[1].Value + " "); sv.Limit = top.Groups[2].Value; son += top.Length; }
+                        sv.Secim = true;
+                        i = OgeBasla(sql, son, sv, cikti);
+                        continue;
+                    }
+                }
+                else if (c == '(') { ustler.Push(sv); sv = new Seviye(); }
+                else if (c == ')' && ustler.Count > 0) { SeviyeBitir(sv, cikti); sv = ustler.Pop(); }
+                else if (c == ',' && sv.Secim)
+                {
+                    OgeBitir(sv, cikti);
+                    cikti.Append(c);
+                    i = OgeBasla(sql, son, sv, cikti);
+                    continue;
+                }
+                cikti.Append(sql, i, son - i);
+                i = son;
+            }
+            SeviyeBitir(sv, cikti);
+            return cikti.ToString();
+        }
+
+        static int OgeBasla(string sql, int i, Seviye sv, StringBuilder cikti)
+        {
+            Match m = AdEsittir.Match(sql, i);
+            if (!m.Success) return i;
+            cikti.Append(m.Groups[1].Value);
+            sv.Ad = m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value;
+            return i + m.Length;
+        }
+
+        static void OgeBitir(Seviye sv, StringBuilder cikti)
+        {
+            if (sv.Ad != null) cikti.Append(" AS [" + sv.Ad + "] ");
+            sv.Ad = null;
+        }
+
+        static void SeviyeBitir(Seviye sv, StringBuilder cikti)
+        {
+            OgeBitir(sv, cikti);
+            if (sv.Limit != null) cikti.Append(" LIMIT " + sv.Limit);
         }
 
         /// <summary>Carries a SqlCommand's text and parameters over to the program's database.</summary>
