@@ -184,6 +184,7 @@ namespace ErpEntityLibrary
         public string PazarYeriMarkaiIdTrendyol { get; set; }
         public Nullable<int> PazarYeriSentosId { get; set; }
         public Nullable<int> ProjeId { get; set; }
+        public Nullable<bool> RaporlardaGizle { get; set; }
         public string SirketKodu { get; set; }
         public Nullable<int> StokDurmaGunSayisi { get; set; }
         public Nullable<bool> TaritiliUrun { get; set; }
