@@ -26,6 +26,7 @@ namespace ErpEntityLibrary
             SetProviderFactoryResolver(new SQLiteFactoryResolver());
             SetModelStore(new ModelDosyalari(AppDomain.CurrentDomain.BaseDirectory));
             SetDatabaseInitializer<Erp_EntitiyEntities>(null);
+            AddInterceptor(new ApplyKaldirici());
         }
 
         // The netstandard SQLiteConnection names no factory under Mono; an EntityConnection keeps its own.
