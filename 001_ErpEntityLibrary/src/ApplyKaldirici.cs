@@ -9,7 +9,7 @@ namespace ErpEntityLibrary
 
     /// <summary>
     /// SQLite runs no OUTER/CROSS APPLY. An APPLY whose right side gives at most one row (LIMIT 1,
-    /// as FirstOrDefault makes it) is dropped from the store query: its input stays, each column read
+    /// as FirstOrDefault makes it, or one group key) is dropped from the store query: its input stays, each column read
     /// from the right side becomes a correlated scalar subquery (NULL when no row matches, as OUTER
     /// APPLY gives), and a CROSS APPLY keeps only the input rows for which a row exists.
     /// </summary>
@@ -91,9 +91,7 @@ namespace ErpEntityLibrary
             {
                 var giris = VisitExpressionBinding(expression.Input);
                 var uygulama = VisitExpressionBinding(expression.Apply);
-                var sinir = uygulama.Expression as DbLimitExpression;
-                var bir = sinir == null ? null : sinir.Limit as DbConstantExpression;
-                if (bir == null || Convert.ToInt64(bir.Value) != 1)
+                if (!TekSatir(uygulama.Expression))
                 {
                     if (Bul(giris.Expression) != null || Bul(uygulama.Expression) != null) throw new NotSupportedException("APPLY joins are not supported");
                     if (ReferenceEquals(giris, expression.Input) && ReferenceEquals(uygulama, expression.Apply)) return expression;
@@ -102,6 +100,62 @@ namespace ErpEntityLibrary
                 var sonuc = expression.ExpressionKind == DbExpressionKind.CrossApply ? giris.Filter(uygulama.Expression.Exists()) : giris.Expression;
                 eslemeler[sonuc] = new Esleme { Giris = giris.VariableName, Uygulama = uygulama.VariableName, Sag = uygulama.Expression, GirisEslemesi = Bul(giris.Expression), UygulamaEslemesi = Bul(uygulama.Expression) };
                 return sonuc;
+            }
+
+            // At most one row: LIMIT 1, or distinct keys of rows whose filter fixes every key
+            // (rows.Where(r => r.Key == outer.Key).DefaultIfEmpty().GroupBy(r => r.Key)).
+            static bool TekSatir(DbExpression sag)
+            {
+                var sinir = sag as DbLimitExpression;
+                if (sinir != null) return sinir.Limit is DbConstantExpression && Convert.ToInt64(((DbConstantExpression)sinir.Limit).Value) == 1;
+                var ayrik = sag as DbDistinctExpression;
+                var anahtarlar = ayrik == null ? null : ayrik.Argument as DbProjectExpression;
+                var birlesim = anahtarlar == null ? null : anahtarlar.Input.Expression as DbJoinExpression;
+                var satirlar = birlesim == null ? null : birlesim.Right.Expression as DbProjectExpression;
+                var suzgec = satirlar == null ? null : satirlar.Input.Expression as DbFilterExpression;
+                if (suzgec == null || !(birlesim.Left.Expression is DbNewInstanceExpression) || !(anahtarlar.Projection is DbNewInstanceExpression) || !(satirlar.Projection is DbNewInstanceExpression)) return false;
+                var sabitler = new HashSet<string>();
+                Esitlikler(suzgec.Predicate, suzgec.Input.VariableName, sabitler);
+                var kolonlar = (DbNewInstanceExpression)satirlar.Projection;
+                var tip = (RowType)kolonlar.ResultType.EdmType;
+                foreach (var a in ((DbNewInstanceExpression)anahtarlar.Projection).Arguments)
+                {
+                    var k = a as DbPropertyExpression;
+                    var s = k == null ? null : k.Instance as DbPropertyExpression;
+                    if (s == null || s.Property.Name != birlesim.Right.VariableName || Kok(s) != anahtarlar.Input.VariableName) return false;
+                    var kaynak = kolonlar.Arguments[tip.Properties.IndexOf(tip.Properties[k.Property.Name])] as DbPropertyExpression;
+                    if (kaynak == null || Kok(kaynak) != satirlar.Input.VariableName || !(kaynak.Instance is DbVariableReferenceExpression) || !sabitler.Contains(kaynak.Property.Name)) return false;
+                }
+                return true;
+            }
+
+            // Columns of the filtered row that an AND-ed equality ties to a value from outside it.
+            static void Esitlikler(DbExpression kosul, string satir, HashSet<string> sabitler)
+            {
+                var ve = kosul as DbAndExpression;
+                if (ve != null)
+                {
+                    Esitlikler(ve.Left, satir, sabitler);
+                    Esitlikler(ve.Right, satir, sabitler);
+                }
+                var esit = kosul as DbComparisonExpression;
+                if (esit == null || esit.ExpressionKind != DbExpressionKind.Equals) return;
+                foreach (var t in new[] { Tuple.Create(esit.Left, esit.Right), Tuple.Create(esit.Right, esit.Left) })
+                {
+                    var kolon = t.Item1 as DbPropertyExpression;
+                    var diger = Kok(t.Item2);
+                    if (kolon != null && kolon.Instance is DbVariableReferenceExpression && Kok(kolon) == satir
+                        && (t.Item2 is DbParameterReferenceExpression || t.Item2 is DbConstantExpression || (diger != null && diger != satir)))
+                        sabitler.Add(kolon.Property.Name);
+                }
+            }
+
+            // The variable a chain of properties starts from.
+            static string Kok(DbExpression e)
+            {
+                while (e is DbPropertyExpression) e = ((DbPropertyExpression)e).Instance;
+                var v = e as DbVariableReferenceExpression;
+                return v == null ? null : v.VariableName;
             }
 
             // Row-keeping operators pass their input's mapping on.

@@ -15,7 +15,7 @@ namespace ErpTests
         /// The list opened from the menu shows, for the chosen slip type, the company's slips with
         /// the account and bank of their first movement; other types and other companies stay out.
         /// </summary>
-        [Fact(Skip = "Open: the list query reads each slip's first movement with let … FirstOrDefault(), which SQLite's EF provider refuses (APPLY joins)")]
+        [Fact]
         public void BankaFisleriMenudenAcilirVeSecilenTurdekiFisleriGosterir()
         {
             using (var ortam = new ObroTiaOrtami())
