@@ -158,6 +158,20 @@ namespace ErpEntityLibrary
                 return v == null ? null : v.VariableName;
             }
 
+            // A projection over a projection reads the inner columns in place, so the chain of
+            // one-column steps EF builds does not nest deeper than SQLite's parser goes. A computed
+            // column is only moved when it is read once.
+            public override DbExpression Visit(DbProjectExpression expression)
+            {
+                var dis = (DbProjectExpression)base.Visit(expression);
+                var ic = dis.Input.Expression as DbProjectExpression;
+                var satir = ic == null ? null : ic.Projection as DbNewInstanceExpression;
+                if (satir == null || !(satir.ResultType.EdmType is RowType)) return dis;
+                var yerlestirici = new KolonYerlestirici(dis.Input.VariableName, (RowType)satir.ResultType.EdmType, satir.Arguments);
+                var yeni = yerlestirici.Degistir(dis.Projection);
+                return yerlestirici.Uygun ? ic.Input.Project(yeni) : dis;
+            }
+
             // Row-keeping operators pass their input's mapping on.
             public override DbExpression Visit(DbFilterExpression expression) { var r = (DbFilterExpression)base.Visit(expression); return Aktar(r, r.Input.Expression); }
             public override DbExpression Visit(DbSortExpression expression) { var r = (DbSortExpression)base.Visit(expression); return Aktar(r, r.Input.Expression); }
@@ -176,6 +190,33 @@ namespace ErpEntityLibrary
             {
                 Esleme m;
                 return eslemeler.TryGetValue(e, out m) ? m : null;
+            }
+        }
+
+        // Puts the inner projection's column expressions in place of the columns read from it.
+        class KolonYerlestirici : DefaultExpressionVisitor
+        {
+            readonly string ad;
+            readonly RowType tip;
+            readonly IList<DbExpression> degerler;
+            readonly HashSet<string> okunan = new HashSet<string>();
+            public bool Uygun = true;
+            public KolonYerlestirici(string ad, RowType tip, IList<DbExpression> degerler) { this.ad = ad; this.tip = tip; this.degerler = degerler; }
+            public DbExpression Degistir(DbExpression e) { return VisitExpression(e); }
+
+            public override DbExpression Visit(DbPropertyExpression expression)
+            {
+                var v = expression.Instance as DbVariableReferenceExpression;
+                if (v == null || v.VariableName != ad) return base.Visit(expression);
+                var deger = degerler[tip.Properties.IndexOf(tip.Properties[expression.Property.Name])];
+                if (!(deger is DbPropertyExpression || deger is DbConstantExpression || deger is DbNullExpression || deger is DbParameterReferenceExpression) && !okunan.Add(expression.Property.Name)) Uygun = false;
+                return deger;
+            }
+
+            public override DbExpression Visit(DbVariableReferenceExpression expression)
+            {
+                if (expression.VariableName == ad) Uygun = false;
+                return expression;
             }
         }
 
