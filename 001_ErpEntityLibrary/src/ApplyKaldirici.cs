@@ -8,10 +8,10 @@ namespace ErpEntityLibrary
     using System.Data.Entity.Infrastructure.Interception;
 
     /// <summary>
-    /// SQLite runs no OUTER/CROSS APPLY. An APPLY whose right side gives at most one row (LIMIT 1,
-    /// as FirstOrDefault makes it, or one group key) is dropped from the store query: its input stays, each column read
-    /// from the right side becomes a correlated scalar subquery (NULL when no row matches, as OUTER
-    /// APPLY gives), and a CROSS APPLY keeps only the input rows for which a row exists.
+    /// SQLite runs no OUTER/CROSS APPLY. An APPLY whose right side gives at most one row (LIMIT 1, as
+    /// FirstOrDefault makes it, or one group key) is dropped from the store query: its input stays,
+    /// each column read from the right side becomes a correlated scalar subquery (NULL when no row
+    /// matches, as OUTER APPLY gives), and a CROSS APPLY keeps only the input rows with a row there.
     /// </summary>
     public class ApplyKaldirici : IDbCommandTreeInterceptor
     {
@@ -22,6 +22,14 @@ namespace ErpEntityLibrary
             var sorgu = agac.Query.Accept(new Ziyaretci());
             if (!ReferenceEquals(sorgu, agac.Query))
                 interceptionContext.Result = new DbQueryCommandTree(agac.MetadataWorkspace, agac.DataSpace, sorgu, true, agac.UseDatabaseNullSemantics);
+        }
+
+        // The variable a chain of properties starts from.
+        static string Kok(DbExpression e)
+        {
+            while (e is DbPropertyExpression) e = ((DbPropertyExpression)e).Instance;
+            var v = e as DbVariableReferenceExpression;
+            return v == null ? null : v.VariableName;
         }
 
         // What a dropped APPLY left behind: its input's name, its right side's name, the right side itself.
@@ -150,14 +158,6 @@ namespace ErpEntityLibrary
                 }
             }
 
-            // The variable a chain of properties starts from.
-            static string Kok(DbExpression e)
-            {
-                while (e is DbPropertyExpression) e = ((DbPropertyExpression)e).Instance;
-                var v = e as DbVariableReferenceExpression;
-                return v == null ? null : v.VariableName;
-            }
-
             // A projection over a projection reads the inner columns in place, so the chain of
             // one-column steps EF builds does not nest deeper than SQLite's parser goes. A computed
             // column is only moved when it is read once.
@@ -209,7 +209,7 @@ namespace ErpEntityLibrary
                 var v = expression.Instance as DbVariableReferenceExpression;
                 if (v == null || v.VariableName != ad) return base.Visit(expression);
                 var deger = degerler[tip.Properties.IndexOf(tip.Properties[expression.Property.Name])];
-                if (!(deger is DbPropertyExpression || deger is DbConstantExpression || deger is DbNullExpression || deger is DbParameterReferenceExpression) && !okunan.Add(expression.Property.Name)) Uygun = false;
+                if (!(Kok(deger) != null || deger is DbConstantExpression || deger is DbNullExpression || deger is DbParameterReferenceExpression) && !okunan.Add(expression.Property.Name)) Uygun = false;
                 return deger;
             }
 
