@@ -2,7 +2,6 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Data.Entity;
-    using System.Data.Entity.Infrastructure.Interception;
     using System.Data.Entity.ModelConfiguration.Conventions;
 
     /// <summary>
@@ -12,11 +11,6 @@ namespace ErpEntityLibrary
     [DbConfigurationType(typeof(ErpDbConfiguration))]
     public partial class Erp_EntitiyEntities : DbContext
     {
-        static Erp_EntitiyEntities()
-        {
-            DbInterception.Add(new IcIceProjeksiyonlar());
-        }
-
         public Erp_EntitiyEntities()
             : base("name=" + Baglanti.ConnectionAdi)
         {

@@ -34,8 +34,8 @@ namespace DevExpress.XtraPivotGrid
     }
     public partial class FieldsObject : global::System.Collections.Generic.List<global::DevExpress.XtraPivotGrid.PivotGridField>
     {
-      public global::DevExpress.XtraPivotGrid.PivotGridField Add(string a0, global::DevExpress.XtraPivotGrid.PivotArea a1) { return default; }
-        public global::DevExpress.XtraPivotGrid.PivotGridField this[string a0] { get { return default; } set { } }
+      public global::DevExpress.XtraPivotGrid.PivotGridField Add(string a0, global::DevExpress.XtraPivotGrid.PivotArea a1) { var alan = new global::DevExpress.XtraPivotGrid.PivotGridField { FieldName = a0, Area = a1 }; Add(alan); return alan; }
+        public global::DevExpress.XtraPivotGrid.PivotGridField this[string a0] { get { return Find(f => f.FieldName == a0); } }
     }
     public partial class FieldValueObject : global::System.Windows.Forms.Control
     {
