@@ -1207,6 +1207,7 @@ CREATE TABLE "CiftlikHayvanTurleri" (
 );
 CREATE TABLE "CiftlikYemDusumDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "AnaMiktari" decimal,
   "BolumKodu" nvarchar,
   "Brm" nvarchar,
@@ -1417,6 +1418,9 @@ CREATE TABLE "DemirbasBelgeDetaylari" (
   "SirketKodu" nvarchar,
   "Tarih" datetime,
   "TeknikServisMalzemeId" int,
+  "TevfikatPay" decimal,
+  "TevfikatPayda" decimal,
+  "TevfikatTutar" decimal,
   "Turu" int
 );
 CREATE TABLE "DemirbasBelgeleri" (
@@ -5143,6 +5147,7 @@ CREATE TABLE "Senetler" (
   "Ozelkod" nvarchar,
   "ParcaliTahsilati" decimal,
   "ProjeId" int,
+  "Resim" blob,
   "SenetCariParcalandi" bit,
   "SenetParcaGuid" nvarchar,
   "SeriNo" nvarchar,

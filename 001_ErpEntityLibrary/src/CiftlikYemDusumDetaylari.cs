@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class CiftlikYemDusumDetaylari
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
         public string BolumKodu { get; set; }
         public string Brm { get; set; }

@@ -51,6 +51,9 @@ namespace ErpEntityLibrary
         public string SirketKodu { get; set; }
         public Nullable<System.DateTime> Tarih { get; set; }
         public Nullable<int> TeknikServisMalzemeId { get; set; }
+        public Nullable<decimal> TevfikatPay { get; set; }
+        public Nullable<decimal> TevfikatPayda { get; set; }
+        public Nullable<decimal> TevfikatTutar { get; set; }
         public Nullable<int> Turu { get; set; }
     }
 }

@@ -23,6 +23,7 @@ namespace ErpEntityLibrary
         public string Ozelkod { get; set; }
         public Nullable<decimal> ParcaliTahsilati { get; set; }
         public Nullable<int> ProjeId { get; set; }
+        public byte[] Resim { get; set; }
         public Nullable<bool> SenetCariParcalandi { get; set; }
         public string SenetParcaGuid { get; set; }
         public string SeriNo { get; set; }

@@ -100,6 +100,7 @@ namespace ObroTia.ModulEMutabakat
             this.label1.Name = "label1";
             this.comboBoxAy.Location = new System.Drawing.Point(642, 620);
             this.comboBoxAy.Name = "comboBoxAy";
+            this.comboBoxAy.Items.AddRange(new object[] { "Ocak", "Şubat", "Mart", "Nisan", "Mayıs", "Haziran", "Temmuz", "Ağustos", "Eylül", "Ekim", "Kasım", "Aralık" });
             this.textEdit1.Location = new System.Drawing.Point(12, 650);
             this.textEdit1.Name = "textEdit1";
             this.label2.Location = new System.Drawing.Point(222, 650);
