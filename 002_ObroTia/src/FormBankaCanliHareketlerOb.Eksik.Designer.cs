@@ -11,6 +11,12 @@ namespace ObroTia
             this.listeyiKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.kaydetPdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.listeyiYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dbsTahsilatEşleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dbsÖdemeEşleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.parçalıHavaleEftKaydıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rehberDüzeniSıfırlaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.otomatikEntegrasyonHazırlaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gridControlEslestirme = new DevExpress.XtraGrid.GridControl();
             this.gridLookUpEditDbsListesi = new DevExpress.XtraEditors.GridLookUpEdit();
             this.labelControlCekTahsilat = new DevExpress.XtraEditors.LabelControl();
@@ -88,6 +94,12 @@ namespace ObroTia
             this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
             this.listeyiYazdırToolStripMenuItem.Click += this.listeyiYazdırToolStripMenuItem_Click;
             this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.dbsTahsilatEşleToolStripMenuItem.Click += this.dbsTahsilatEşleToolStripMenuItem_Click;
+            this.dbsÖdemeEşleToolStripMenuItem.Click += this.dbsÖdemeEşleToolStripMenuItem_Click;
+            this.parçalıHavaleEftKaydıToolStripMenuItem.Click += this.parçalıHavaleEftKaydıToolStripMenuItem_Click;
+            this.yenileToolStripMenuItem.Click += this.yenileToolStripMenuItem_Click;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.otomatikEntegrasyonHazırlaToolStripMenuItem.Click += this.otomatikEntegrasyonHazırlaToolStripMenuItem_Click;
             this.navBarItemPdfKaydet.LinkClicked += this.navBarItemPdfKaydet_LinkClicked;
             this.navBarItemYazdir.LinkClicked += this.navBarItemYazdir_LinkClicked;
             this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
@@ -95,6 +107,18 @@ namespace ObroTia
             this.gridViewliste.DoubleClick += this.gridViewliste_DoubleClick;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.gridViewliste.CustomUnboundColumnData += this.gridViewliste_CustomUnboundColumnData;
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.dbsTahsilatEşleToolStripMenuItem.Text = "Dbs Tahsilat Eşle";
+            this.dbsÖdemeEşleToolStripMenuItem.Text = "Dbs Ödeme Eşle";
+            this.parçalıHavaleEftKaydıToolStripMenuItem.Text = "Parçalı Havale Eft Kaydı";
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.otomatikEntegrasyonHazırlaToolStripMenuItem.Text = "Otomatik Entegrasyon Hazırla";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.parçalıHavaleEftKaydıToolStripMenuItem, this.yenileToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.rehberDüzeniSıfırlaToolStripMenuItem, this.otomatikEntegrasyonHazırlaToolStripMenuItem, this.dbsÖdemeEşleToolStripMenuItem, this.dbsTahsilatEşleToolStripMenuItem });
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
         private DevExpress.XtraGrid.GridControl gridControlEslestirme;
@@ -124,5 +148,11 @@ namespace ObroTia
         private System.Windows.Forms.ToolStripMenuItem listeyiKaydetToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem kaydetPdfToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem listeyiYazdırToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dbsTahsilatEşleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dbsÖdemeEşleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem parçalıHavaleEftKaydıToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yenileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rehberDüzeniSıfırlaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem otomatikEntegrasyonHazırlaToolStripMenuItem;
     }
 }

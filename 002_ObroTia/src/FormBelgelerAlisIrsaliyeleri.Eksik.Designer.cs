@@ -304,6 +304,34 @@ namespace ObroTia
             this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
             this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
             this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.kopyalaToolStripMenuItem.Text = "Kopyala";
+            this.yazdırToolStripMenuItem.Text = "Yazdır";
+            this.hzlıYazırToolStripMenuItem.Text = "Hzlı Yazır";
+            this.faturalaştırToolStripMenuItem.Text = "Faturalaştır";
+            this.inceleToolStripMenuItem.Text = "İncele";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Text = "Kullanıcı Kayıt Bilgisi";
+            this.eBelgeGörüntüleToolStripMenuItem.Text = "E Belge Görüntüle";
+            this.topluFaturalaştırToolStripMenuItem.Text = "Toplu Faturalaştır";
+            this.iptalEtToolStripMenuItem.Text = "İptal Et";
+            this.iptaldenGeriAlToolStripMenuItem.Text = "İptalden Geri Al";
+            this.kopyalaDönüştürToolStripMenuItem.Text = "Kopyala Dönüştür";
+            this.satışİrsaiyesiToolStripMenuItem.Text = "Satış İrsaiyesi";
+            this.alımİadeİrsaliyesiToolStripMenuItem.Text = "Alım İade İrsaliyesi";
+            this.alımİrsaiyesiToolStripMenuItem.Text = "Alım İrsaiyesi";
+            this.diğerUzakŞirketeTransferEtToolStripMenuItem.Text = "Diğer Uzak Şirkete Transfer Et";
+            this.normalTransferToolStripMenuItem.Text = "Normal Transfer";
+            this.çokluNormalTransferFiltrelilerinTamamıToolStripMenuItem.Text = "Çoklu Normal Transfer Filtrelilerin Tamamı";
+            this.çaprazTransferSatışİseAlımToolStripMenuItem.Text = "Çapraz Transfer Satış İse Alım";
+            this.çaprazTransferSatışİseAlımTransferFiltrelilerinTamamıToolStripMenuItem.Text = "Çapraz Transfer Satış İse Alım Transfer Filtrelilerin Tamamı";
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }

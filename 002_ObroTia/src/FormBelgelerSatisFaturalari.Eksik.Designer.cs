@@ -272,6 +272,7 @@ namespace ObroTia
             this.belgeKalemSayisiGüncelleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bakımModuFaturaKdvAyırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bakımModuTopluFaturaKdvAyırToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.hareketlerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gridColumn109 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn110 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn111 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -437,9 +438,70 @@ namespace ObroTia
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.iptalEtToolStripMenuItem.Click += this.iptalEtToolStripMenuItem_Click;
             this.iptaldenGeriAlToolStripMenuItem.Click += this.iptaldenGeriAlToolStripMenuItem_Click;
+            this.hareketlerToolStripMenuItem.Click += this.hareketlerToolStripMenuItem_Click;
             this.comboBoxEditYil.SelectedIndexChanged += this.comboBoxEditYil_SelectedIndexChanged;
             this.gridViewliste.FocusedRowChanged += this.gridViewliste_FocusedRowChanged;
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.kopyalaToolStripMenuItem.Text = "Kopyala";
+            this.yazdırToolStripMenuItem.Text = "Yazdır";
+            this.hızlıYazdırToolStripMenuItem1.Text = "Hızlı Yazdır";
+            this.dönüştürToolStripMenuItem.Text = "Dönüştür";
+            this.malAlımFaturasıToolStripMenuItem.Text = "Mal Alım Faturası";
+            this.inceleToolStripMenuItem.Text = "İncele";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Text = "Kullanıcı Kayıt Bilgisi";
+            this.iptalEtToolStripMenuItem.Text = "İptal Et";
+            this.iptaldenGeriAlToolStripMenuItem.Text = "İptalden Geri Al";
+            this.toptanSatışİadeFaturasıToolStripMenuItem.Text = "Toptan Satış İade Faturası";
+            this.toptanSatışFaturasıToolStripMenuItem.Text = "Toptan Satış Faturası";
+            this.eGörüntüleToolStripMenuItem.Text = "E Görüntüle";
+            this.tuccarPlasiyerFaturasiYapToolStripMenuItem.Text = "Tuccar Plasiyer Faturasi Yap";
+            this.tuccarPlasiyerGeriAlToolStripMenuItem.Text = "Tuccar Plasiyer Geri Al";
+            this.yazdırılıdıyToolStripMenuItem.Text = "Yazdırılıdıy";
+            this.yazdırılmadıYapToolStripMenuItem.Text = "Yazdırılmadı Yap";
+            this.muhasebeleştirToolStripMenuItem.Text = "Muhasebeleştir";
+            this.ilgiliMuhasebeFişiToolStripMenuItem.Text = "İlgili Muhasebe Fişi";
+            this.muhasebeleştiOlarakİşaretleToolStripMenuItem.Text = "Muhasebeleşti Olarak İşaretle";
+            this.malAlımİadeFaturasıToolStripMenuItem.Text = "Mal Alım İade Faturası";
+            this.tuccarPlasiyerFaturasıYapCariEtkisizStokEtkiliToolStripMenuItem.Text = "Tuccar Plasiyer Faturası Yap Cari Etkisiz Stok Etkili";
+            this.diğerŞirketeTransferEtToolStripMenuItem.Text = "Diğer Şirkete Transfer Et";
+            this.muhasebeKodlarıToolStripMenuItem.Text = "Muhasebe Kodları";
+            this.muhasebeFişiYazYevmiyeKaydıYazToolStripMenuItem.Text = "Muhasebe Fişi Yaz Yevmiye Kaydı Yaz";
+            this.muhasebeFişiYazYevmiyeKaydıYazToolStripMenuItem1.Text = "Muhasebe Fişi Yaz Yevmiye Kaydı Yaz";
+            this.belgeKalemleriBirleştirToolStripMenuItem.Text = "Belge Kalemleri Birleştir";
+            this.tarihguncelleyeninumaraverToolStripMenuItem.Text = "Tarihguncelleyeninumaraver";
+            this.kontrolEdildiToolStripMenuItem.Text = "Kontrol Edildi";
+            this.kontrolEdilmediToolStripMenuItem.Text = "Kontrol Edilmedi";
+            this.arşivleToolStripMenuItem.Text = "Arşivle";
+            this.arşivdenGeriAlToolStripMenuItem.Text = "Arşivden Geri Al";
+            this.ödemeGüncelleToolStripMenuItem.Text = "Ödeme Güncelle";
+            this.tümFaturalarıÖdemeGüncelleToolStripMenuItem.Text = "Tüm Faturaları Ödeme Güncelle";
+            this.ödemeGüncelleÖdemeTipiBoşKalemleriToolStripMenuItem.Text = "Ödeme Güncelle Ödeme Tipi Boş Kalemleri";
+            this.tümFaturalarıÖdemeGüncelleÖdemeTipiBoşKalemleriToolStripMenuItem.Text = "Tüm Faturaları Ödeme Güncelle Ödeme Tipi Boş Kalemleri";
+            this.tüccarPlasiyerFaturasıYapStokEtkisizToolStripMenuItem.Text = "Tüccar Plasiyer Faturası Yap Stok Etkisiz";
+            this.karlılıkAnaliziToolStripMenuItem.Text = "Karlılık Analizi";
+            this.dbsKaydıEkleToolStripMenuItem.Text = "Dbs Kaydı Ekle";
+            this.dbsKaydıSilToolStripMenuItem.Text = "Dbs Kaydı Sil";
+            this.dışTicaretİşlemleriToolStripMenuItem.Text = "Dış Ticaret İşlemleri";
+            this.intaçİşlToolStripMenuItem.Text = "İntaç İşl";
+            this.seçilenleriMuhasebeleştirToolStripMenuItem.Text = "Seçilenleri Muhasebeleştir";
+            this.bakımToolStripMenuItem.Text = "Bakım";
+            this.seçilenleriAlımFaturasınaDönüştürToolStripMenuItem.Text = "Seçilenleri Alım Faturasına Dönüştür";
+            this.belgeKalemSayisiGüncelleToolStripMenuItem.Text = "Belge Kalem Sayisi Güncelle";
+            this.bakımModuFaturaKdvAyırToolStripMenuItem.Text = "Bakım Modu Fatura Kdv Ayır";
+            this.bakımModuTopluFaturaKdvAyırToolStripMenuItem1.Text = "Bakım Modu Toplu Fatura Kdv Ayır";
+            this.hareketlerToolStripMenuItem.Text = "Hareketler";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.hareketlerToolStripMenuItem });
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
+
+        private System.Windows.Forms.ToolStripMenuItem hareketlerToolStripMenuItem;
 
     }
 }

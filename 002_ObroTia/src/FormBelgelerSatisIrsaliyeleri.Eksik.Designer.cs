@@ -396,6 +396,35 @@ namespace ObroTia
             this.comboBoxEditDurumu.SelectedIndexChanged += this.comboBoxEditDurumu_SelectedIndexChanged;
             this.FormClosing += this.FormCariler_FormClosing;
             this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.kopyalaToolStripMenuItem.Text = "Kopyala";
+            this.yazdırToolStripMenuItem.Text = "Yazdır";
+            this.hızlıYazdırToolStripMenuItem.Text = "Hızlı Yazdır";
+            this.faturalaştırToolStripMenuItem.Text = "Faturalaştır";
+            this.inceleToolStripMenuItem.Text = "İncele";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Text = "Kullanıcı Kayıt Bilgisi";
+            this.eBelgeGörüntüleToolStripMenuItem.Text = "E Belge Görüntüle";
+            this.diğerŞirketeTransferEtToolStripMenuItem.Text = "Diğer Şirkete Transfer Et";
+            this.normalTransferToolStripMenuItem.Text = "Normal Transfer";
+            this.çafrazTransferToolStripMenuItem.Text = "Çafraz Transfer";
+            this.topluFaturalaştırmaToolStripMenuItem.Text = "Toplu Faturalaştırma";
+            this.iptalEtToolStripMenuItem.Text = "İptal Et";
+            this.iptaldenGeriAlToolStripMenuItem.Text = "İptalden Geri Al";
+            this.çokluNormalTransferFiltrelilerinTamamıToolStripMenuItem.Text = "Çoklu Normal Transfer Filtrelilerin Tamamı";
+            this.faturalaşmışİrsaliyeBaşlıkDüzenlemeToolStripMenuItem.Text = "Faturalaşmış İrsaliye Başlık Düzenleme";
+            this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
+            this.kopyalaDönüştürToolStripMenuItem.Text = "Kopyala Dönüştür";
+            this.alımİrsaliyesiToolStripMenuItem.Text = "Alım İrsaliyesi";
+            this.tSatışİadeİrsaliyesiToolStripMenuItem.Text = "T Satış İade İrsaliyesi";
+            this.çaprazTransferTransferFiltrelilerinTamamıToolStripMenuItem.Text = "Çapraz Transfer Transfer Filtrelilerin Tamamı";
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
         private DevExpress.XtraEditors.SimpleButton simpleButtonDizaynKopyaAktar;

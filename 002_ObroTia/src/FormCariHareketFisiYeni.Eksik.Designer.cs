@@ -227,6 +227,11 @@ namespace ObroTia
             this.xtraTabControl2.Click += this.xtraTabControl2_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.groupControl2.Paint += this.groupControl2_Paint;
+            this.satırSilToolStripMenuItem.Text = "Satır Sil";
+            this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.satırEkleToolStripMenuItem.Text = "Satır Ekle";
+            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
         }
 
         private DevExpress.XtraEditors.GroupControl groupControl2;

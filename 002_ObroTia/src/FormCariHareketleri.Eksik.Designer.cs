@@ -355,6 +355,27 @@ namespace ObroTia
             this.kontrolEdildiToolStripMenuItem.Click += this.kontrolEdildiToolStripMenuItem_Click;
             this.onayİptalToolStripMenuItem.Click += this.onayİptalToolStripMenuItem_Click;
             this.buttonEditKodu.ButtonClick += this.buttonEditKodu_ButtonClick;
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.inceleToolStripMenuItem.Text = "İncele";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.tahsilatMakbuzuYazdırToolStripMenuItem.Text = "Tahsilat Makbuzu Yazdır";
+            this.taksitlendirToolStripMenuItem.Text = "Taksitlendir";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.bakımToolStripMenuItem.Text = "Bakım";
+            this.kurFarkıFişineDönüştürToolStripMenuItem.Text = "Kur Farkı Fişine Dönüştür";
+            this.fişiFaturaYazdırToolStripMenuItem.Text = "Fişi Fatura Yazdır";
+            this.eBelgeGörüntüleToolStripMenuItem.Text = "E Belge Görüntüle";
+            this.kontrolEdildiToolStripMenuItem.Text = "Kontrol Edildi";
+            this.kontrolEdildiTemizleToolStripMenuItem.Text = "Kontrol Edildi Temizle";
+            this.onaylandıToolStripMenuItem.Text = "Onaylandı";
+            this.onayİptalToolStripMenuItem.Text = "Onay İptal";
+            this.ilgiliMuhasebeFişiToolStripMenuItem.Text = "İlgili Muhasebe Fişi";
+            this.ilgiliMuhasebeFişiYazdırToolStripMenuItem.Text = "İlgili Muhasebe Fişi Yazdır";
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }

@@ -15,6 +15,8 @@ namespace ObroTia
 
         private void InitializeComponent()
         {
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.yeniNumaraVerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.mapControl1 = new DevExpress.XtraMap.MapControl();
             this.gridControlSubeListe = new DevExpress.XtraGrid.GridControl();
@@ -57,6 +59,10 @@ namespace ObroTia
             this.Name = "FormCariZiyaretHaritasi";
             this.FormClosing += this.FormCariYeni_FormClosing;
             this.KeyDown += this.FormCariYeni_KeyDown;
+            this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniNumaraVerToolStripMenuItem });
+            this.gridControlSubeListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.yeniNumaraVerToolStripMenuItem.Click += this.yeniNumaraVerToolStripMenuItem_Click;
         }
 
         private DevExpress.XtraMap.MapControl mapControl1;
@@ -68,5 +74,7 @@ namespace ObroTia
         private DevExpress.XtraEditors.GridLookUpEdit gridLookUpEditPlasiyer;
     
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem yeniNumaraVerToolStripMenuItem;
     }
 }

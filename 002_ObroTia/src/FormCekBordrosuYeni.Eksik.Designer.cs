@@ -146,7 +146,7 @@ namespace ObroTia
             this.comboBoxEditTahsilTeminat = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelTahsilTeminat = new System.Windows.Forms.Label();
             this.gridControlKalemler.MainView = this.gridViewKalemler;
-            this.contextMenuStripYeniNumaraver.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniNumaraVerToolStripMenuItem, this.pörtföydenEkleToolStripMenuItem, this.çıkarToolStripMenuItem, this.rehberDüzeniniSıfırlaToolStripMenuItem, this.satırEkleToolStripMenuItem, this.cekİnceleToolStripMenuItem, this.çekHareketleriToolStripMenuItem, this.sıralıEvrakToolStripMenuItem, this.çekCariProjeParçalaToolStripMenuItem, this.çekCariParçaGörüntüleToolStripMenuItem, this.çekParçalamaKaldırToolStripMenuItem });
+            this.contextMenuStripport.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniNumaraVerToolStripMenuItem, this.pörtföydenEkleToolStripMenuItem, this.çıkarToolStripMenuItem, this.rehberDüzeniniSıfırlaToolStripMenuItem, this.satırEkleToolStripMenuItem, this.cekİnceleToolStripMenuItem, this.çekHareketleriToolStripMenuItem, this.sıralıEvrakToolStripMenuItem, this.çekCariProjeParçalaToolStripMenuItem, this.çekCariParçaGörüntüleToolStripMenuItem, this.çekParçalamaKaldırToolStripMenuItem });
             this.splitContainer1.Location = new System.Drawing.Point(12, 500);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer4.Location = new System.Drawing.Point(222, 500);
@@ -335,6 +335,18 @@ namespace ObroTia
             this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
             this.FormClosing += this.FormBankaFisYeni_FormClosing;
             this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
+            this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
+            this.pörtföydenEkleToolStripMenuItem.Text = "Pörtföyden Ekle";
+            this.çıkarToolStripMenuItem.Text = "Çıkar";
+            this.rehberDüzeniniSıfırlaToolStripMenuItem.Text = "Rehber Düzenini Sıfırla";
+            this.satırEkleToolStripMenuItem.Text = "Satır Ekle";
+            this.cekİnceleToolStripMenuItem.Text = "Cek İncele";
+            this.çekHareketleriToolStripMenuItem.Text = "Çek Hareketleri";
+            this.sıralıEvrakToolStripMenuItem.Text = "Sıralı Evrak";
+            this.çekCariProjeParçalaToolStripMenuItem.Text = "Çek Cari Proje Parçala";
+            this.çekCariParçaGörüntüleToolStripMenuItem.Text = "Çek Cari Parça Görüntüle";
+            this.çekParçalamaKaldırToolStripMenuItem.Text = "Çek Parçalama Kaldır";
+            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStripport;
         }
 
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEditCarikod;

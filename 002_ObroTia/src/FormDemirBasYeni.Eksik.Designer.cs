@@ -81,6 +81,8 @@ namespace ObroTia
             this.resimacfiledylg2.FileOk += new System.ComponentModel.CancelEventHandler(this.resimacfiledylg2_FileOk);
             this.save_resim.Filter = "Resim Dosyaları|*.jpg;*.png";
             this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yeniNumaraVerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.diğerMalzemelereÖzellikleriKopyalaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dateEditAlımTarihi = new DevExpress.XtraEditors.DateEdit();
             this.comboBoxTuru = new System.Windows.Forms.ComboBox();
             this.lookUpEditProje = new DevExpress.XtraEditors.LookUpEdit();
@@ -300,6 +302,8 @@ namespace ObroTia
             this.pictureBox1.Click += this.pictureBox1_Click;
             this.pictureBox2.Click += this.pictureBox2_Click;
             this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click_1;
+            this.yeniNumaraVerToolStripMenuItem.Click += this.yeniNumaraVerToolStripMenuItem_Click;
+            this.diğerMalzemelereÖzellikleriKopyalaToolStripMenuItem.Click += this.diğerMalzemelereÖzellikleriKopyalaToolStripMenuItem_Click;
             this.FormClosing += this.FormMalzemeYeni_FormClosing;
             this.KeyDown += this.FormMalzemeYeni_KeyDown;
             this.currencyBoxAmortismanOrani.Load += this.currencyBoxAmortismanOrani_Load;
@@ -309,6 +313,11 @@ namespace ObroTia
             this.simpleButtonBelgeSil.Click += this.simpleButtonBelgeSil_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
+            this.silToolStripMenuItem.Text = "Sil";
+            this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
+            this.diğerMalzemelereÖzellikleriKopyalaToolStripMenuItem.Text = "Diğer Malzemelere Özellikleri Kopyala";
+            this.contextMenuStripOzellik.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniNumaraVerToolStripMenuItem, this.diğerMalzemelereÖzellikleriKopyalaToolStripMenuItem, this.silToolStripMenuItem });
+            this.gridControlOzellikler.ContextMenuStrip = this.contextMenuStripOzellik;
         }
 
         private DevExpress.XtraEditors.DateEdit dateEditAlımTarihi;
@@ -362,6 +371,8 @@ namespace ObroTia
         private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
     
         private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yeniNumaraVerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem diğerMalzemelereÖzellikleriKopyalaToolStripMenuItem;
         private CurrencyBox.CurrencyBox currencyBoxBrutAgirlik1;
         private CurrencyBox.CurrencyBox currencyBoxCarpan1;
         private CurrencyBox.CurrencyBox currencyBoxHacim1;

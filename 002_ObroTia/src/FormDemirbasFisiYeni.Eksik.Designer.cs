@@ -416,6 +416,10 @@ namespace ObroTia
             this.xtraTabControl2.Click += this.xtraTabControl2_Click;
             this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.satırSilToolStripMenuItem.Text = "Satır Sil";
+            this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
         }
 
         private System.Windows.Forms.DateTimePicker dateTimePickerTarih;

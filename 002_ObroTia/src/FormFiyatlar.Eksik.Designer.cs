@@ -93,6 +93,14 @@ namespace ObroTia
             this.buttonSecVeKapat.Click += this.buttonSecVeKapat_Click;
             this.Load += this.FormMalzemeKategorileri_Load;
             this.btnDuzenle.Click += this.btnDuzenle_Click;
+            this.silToolStripMenuItem.Text = "Sil";
+            this.duzenleToolStripMenuItem.Text = "Duzenle";
+            this.kaydetToolStripMenuItem.Text = "Kaydet";
+            this.seçVeKapatToolStripMenuItem.Text = "Seç Ve Kapat";
+            this.ödemeKoduKaldırToolStripMenuItem.Text = "Ödeme Kodu Kaldır";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.varyantKaldırToolStripMenuItem.Text = "Varyant Kaldır";
+            this.gridControlFiyatlar.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }

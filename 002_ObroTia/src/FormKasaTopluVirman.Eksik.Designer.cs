@@ -66,6 +66,10 @@ namespace ObroTia
             this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.tümBakiyelerVirmanTutarınaAktarılsınToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yeniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.düzenleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kasaHızlıİşlemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dateEditKasaTarihi = new DevExpress.XtraEditors.DateEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.gridControlListe.MainView = this.gridViewliste;
@@ -170,10 +174,31 @@ namespace ObroTia
             this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.kasaHızlıİşlemToolStripMenuItem.Click += this.kasaHızlıİşlemToolStripMenuItem_Click;
             this.buttonEditKasaKodu.ButtonClick += this.buttonEditKasaKodu_ButtonClick;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.buttonEditKasaAdi.ButtonClick += this.buttonEditKasaAdi_ButtonClick;
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.tümBakiyelerVirmanTutarınaAktarılsınToolStripMenuItem.Text = "Tüm Bakiyeler Virman Tutarına Aktarılsın";
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.kasaHızlıİşlemToolStripMenuItem.Text = "Kasa Hızlı İşlem";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.silToolStripMenuItem, this.kasaHızlıİşlemToolStripMenuItem });
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
+
+        private System.Windows.Forms.ToolStripMenuItem yeniToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem düzenleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kasaHızlıİşlemToolStripMenuItem;
 
     }
 }

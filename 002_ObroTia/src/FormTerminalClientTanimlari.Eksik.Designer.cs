@@ -204,6 +204,8 @@ namespace ObroTia
             this.contextMenuStrip1.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.ResumeLayout(false);
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yenileToolStripMenuItem });
         }
     }
 }

@@ -6,6 +6,10 @@ namespace ObroTia.ModulCariHesap
 
         private void InitializeComponent()
         {
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.belgeİnceleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exceleGönderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dataGridextre = new System.Windows.Forms.DataGridView();
             this.Controls.Add(this.dataGridextre);
             this.textBoxSiparisSayisi = new System.Windows.Forms.TextBox();
@@ -106,6 +110,14 @@ namespace ObroTia.ModulCariHesap
             this.Name = "FormMusteriIncele";
             this.schedulerControl1.PreparePopupMenu += this.schedulerControl1_PreparePopupMenu;
             this.simpleButtonYazdir.Click += this.simpleButtonYazdir_Click;
+            this.belgeİnceleToolStripMenuItem.Text = "Belge İncele";
+            this.exceleGönderToolStripMenuItem.Text = "Excele Gönder";
+            this.yazdırToolStripMenuItem.Text = "Yazdır";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.belgeİnceleToolStripMenuItem, this.exceleGönderToolStripMenuItem, this.yazdırToolStripMenuItem });
+            this.gridControlExtre.ContextMenuStrip = this.contextMenuStrip1;
+            this.belgeİnceleToolStripMenuItem.Click += this.belgeİnceleToolStripMenuItem_Click;
+            this.exceleGönderToolStripMenuItem.Click += this.exceleGönderToolStripMenuItem_Click;
+            this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
         }
 
         private System.Windows.Forms.TextBox textBoxSiparisSayisi;
@@ -133,5 +145,9 @@ namespace ObroTia.ModulCariHesap
         private CurrencyBox.CurrencyBox currencyBoxDbsLimitiAcik;
         private DevExpress.XtraScheduler.SchedulerStorage schedulerStorage1;
         private DevExpress.XtraScheduler.SchedulerControl schedulerControl1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem belgeİnceleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exceleGönderToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yazdırToolStripMenuItem;
     }
 }

@@ -22,6 +22,17 @@ namespace ObroTia.ModulCiftlik
             this.listeyiKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.kaydetPdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.listeyiYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kopyalaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hızlıYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.baskıÖnizlemeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dizaynAyarlaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.inceleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rehberDüzeniSıfırlaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kullanıcıKayıtBilgisiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.topluHayvanEkleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.durumDeğiştirNormalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gridControlListe = new DevExpress.XtraGrid.GridControl();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
             this.dateEditAlimTarihi = new DevExpress.XtraEditors.DateEdit();
@@ -115,6 +126,17 @@ namespace ObroTia.ModulCiftlik
             this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
             this.listeyiYazdırToolStripMenuItem.Click += this.listeyiYazdırToolStripMenuItem_Click;
             this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
+            this.yenileToolStripMenuItem.Click += this.yenileToolStripMenuItem_Click;
+            this.kopyalaToolStripMenuItem.Click += this.kopyalaToolStripMenuItem_Click;
+            this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
+            this.hızlıYazdırToolStripMenuItem.Click += this.hızlıYazdırToolStripMenuItem_Click;
+            this.baskıÖnizlemeToolStripMenuItem.Click += this.baskıÖnizlemeToolStripMenuItem_Click;
+            this.dizaynAyarlaToolStripMenuItem.Click += this.dizaynAyarlaToolStripMenuItem_Click;
+            this.inceleToolStripMenuItem.Click += this.inceleToolStripMenuItem_Click;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Click += this.kullanıcıKayıtBilgisiToolStripMenuItem_Click;
+            this.topluHayvanEkleToolStripMenuItem.Click += this.topluHayvanEkleToolStripMenuItem_Click;
+            this.durumDeğiştirNormalToolStripMenuItem.Click += this.durumDeğiştirNormalToolStripMenuItem_Click;
             this.navBarItemPdfKaydet.LinkClicked += this.navBarItemPdfKaydet_LinkClicked;
             this.navBarItemYazdir.LinkClicked += this.navBarItemYazdir_LinkClicked;
             this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
@@ -125,6 +147,26 @@ namespace ObroTia.ModulCiftlik
             this.popupContainerControl1.Paint += this.popupContainerControl1_Paint;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.kopyalaToolStripMenuItem.Text = "Kopyala";
+            this.yazdırToolStripMenuItem.Text = "Yazdır";
+            this.hızlıYazdırToolStripMenuItem.Text = "Hızlı Yazdır";
+            this.baskıÖnizlemeToolStripMenuItem.Text = "Baskı Önizleme";
+            this.dizaynAyarlaToolStripMenuItem.Text = "Dizayn Ayarla";
+            this.inceleToolStripMenuItem.Text = "İncele";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.kullanıcıKayıtBilgisiToolStripMenuItem.Text = "Kullanıcı Kayıt Bilgisi";
+            this.topluHayvanEkleToolStripMenuItem.Text = "Toplu Hayvan Ekle";
+            this.durumDeğiştirNormalToolStripMenuItem.Text = "Durum Değiştir Normal";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.silToolStripMenuItem, this.yenileToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kopyalaToolStripMenuItem, this.yazdırToolStripMenuItem, this.hızlıYazdırToolStripMenuItem, this.baskıÖnizlemeToolStripMenuItem, this.dizaynAyarlaToolStripMenuItem, this.inceleToolStripMenuItem, this.rehberDüzeniSıfırlaToolStripMenuItem, this.kullanıcıKayıtBilgisiToolStripMenuItem, this.topluHayvanEkleToolStripMenuItem, this.durumDeğiştirNormalToolStripMenuItem });
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
         public DevExpress.XtraGrid.GridControl gridControlListe;
@@ -159,5 +201,16 @@ namespace ObroTia.ModulCiftlik
         private System.Windows.Forms.ToolStripMenuItem listeyiKaydetToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem kaydetPdfToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem listeyiYazdırToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yenileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kopyalaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yazdırToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem hızlıYazdırToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem baskıÖnizlemeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dizaynAyarlaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem inceleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rehberDüzeniSıfırlaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kullanıcıKayıtBilgisiToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem topluHayvanEkleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem durumDeğiştirNormalToolStripMenuItem;
     }
 }

@@ -239,6 +239,13 @@ namespace ObroTia.ModulCiftlik
             this.groupControl2.Paint += this.groupControl2_Paint;
             this.Load += this.FormBelgeYeni_Load;
             this.xtraTabControl2.Click += this.xtraTabControl2_Click;
+            this.satırSilToolStripMenuItem.Text = "Satır Sil";
+            this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.tümüneTanımlıFiyatlarıYenidenAtaToolStripMenuItem.Text = "Tümüne Tanımlı Fiyatları Yeniden Ata";
+            this.tümüneTanımlıAlışFiyatlarınıYenidenAtaToolStripMenuItem.Text = "Tümüne Tanımlı Alış Fiyatlarını Yeniden Ata";
+            this.tümüneSonAlışFiyatlarınıAtaNetToolStripMenuItem.Text = "Tümüne Son Alış Fiyatlarını Ata Net";
+            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
         }
 
         private DevExpress.XtraEditors.GroupControl groupControl2;

@@ -80,6 +80,13 @@ namespace ObroTia.ModulCrm
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.faturalanmadıYapToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yeniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.düzenleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.onaylanmadıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yeniBekliyorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.onaylandıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kapandıToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gridControlListe.MainView = this.gridViewliste;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.silToolStripMenuItem, this.yenileToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.rehberDüzeniniSıfırlaToolStripMenuItem, this.tamamlandıToolStripMenuItem, this.tamamlanmadıToolStripMenuItem, this.faturalaToolStripMenuItem, this.topluFaturalaFiltrelileriToolStripMenuItem, this.topluFaturalaTamamlananlarıToolStripMenuItem, this.faturaSilToolStripMenuItem, this.faturalanmadıYapToolStripMenuItem });
             this.splitContainer2.Location = new System.Drawing.Point(12, 500);
@@ -150,7 +157,44 @@ namespace ObroTia.ModulCrm
             this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
             this.faturalaToolStripMenuItem.Click += this.faturalaToolStripMenuItem_Click;
             this.faturaSilToolStripMenuItem.Click += this.faturaSilToolStripMenuItem_Click;
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.onaylanmadıToolStripMenuItem.Click += this.onaylanmadıToolStripMenuItem_Click;
+            this.yeniBekliyorToolStripMenuItem.Click += this.yeniBekliyorToolStripMenuItem_Click;
+            this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
+            this.onaylandıToolStripMenuItem.Click += this.onaylandıToolStripMenuItem_Click;
+            this.kapandıToolStripMenuItem.Click += this.kapandıToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Text = "Sil";
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.rehberDüzeniniSıfırlaToolStripMenuItem.Text = "Rehber Düzenini Sıfırla";
+            this.tamamlandıToolStripMenuItem.Text = "Tamamlandı";
+            this.tamamlanmadıToolStripMenuItem.Text = "Tamamlanmadı";
+            this.faturalaToolStripMenuItem.Text = "Faturala";
+            this.topluFaturalaFiltrelileriToolStripMenuItem.Text = "Toplu Faturala Filtrelileri";
+            this.topluFaturalaTamamlananlarıToolStripMenuItem.Text = "Toplu Faturala Tamamlananları";
+            this.faturaSilToolStripMenuItem.Text = "Fatura Sil";
+            this.faturalanmadıYapToolStripMenuItem.Text = "Faturalanmadı Yap";
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.onaylanmadıToolStripMenuItem.Text = "Onaylanmadı";
+            this.yeniBekliyorToolStripMenuItem.Text = "Yeni Bekliyor";
+            this.yazdırToolStripMenuItem.Text = "Yazdır";
+            this.onaylandıToolStripMenuItem.Text = "Onaylandı";
+            this.kapandıToolStripMenuItem.Text = "Kapandı";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.onaylanmadıToolStripMenuItem, this.yeniBekliyorToolStripMenuItem, this.yazdırToolStripMenuItem, this.onaylandıToolStripMenuItem, this.kapandıToolStripMenuItem });
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
+
+        private System.Windows.Forms.ToolStripMenuItem yeniToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem düzenleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem onaylanmadıToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yeniBekliyorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yazdırToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem onaylandıToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kapandıToolStripMenuItem;
 
     }
 }

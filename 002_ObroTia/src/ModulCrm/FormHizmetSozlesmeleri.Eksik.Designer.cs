@@ -122,6 +122,23 @@ namespace ObroTia.ModulCrm
             this.onaylanmadıToolStripMenuItem.Click += this.onaylanmadıToolStripMenuItem_Click;
             this.yeniBekliyorToolStripMenuItem.Click += this.yeniBekliyorToolStripMenuItem_Click;
             this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.durumDeğiştirToolStripMenuItem.Text = "Durum Değiştir";
+            this.rehberDüzeniniSıfırlaToolStripMenuItem.Text = "Rehber Düzenini Sıfırla";
+            this.onaylanmadıToolStripMenuItem.Text = "Onaylanmadı";
+            this.yeniBekliyorToolStripMenuItem.Text = "Yeni Bekliyor";
+            this.onaylandıToolStripMenuItem.Text = "Onaylandı";
+            this.yazdırToolStripMenuItem.Text = "Yazdır";
+            this.kapandıToolStripMenuItem.Text = "Kapandı";
+            this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Text = "Peryot Kontrol Et Eksik Peryotlar Varsa Ekle";
+            this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Text = "Sözleşme Peryot Kontrol Et Eksik Peryotlar Varsa Ekle";
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }

@@ -513,6 +513,8 @@ namespace ObroTia.ModulCrm
             this.simpleButtonRezerveIptal.Click += this.simpleButtonRezerveIptal_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
+            this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
+            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
         }
 
         private DevExpress.XtraEditors.ButtonEdit buttonEditBankaHesap;

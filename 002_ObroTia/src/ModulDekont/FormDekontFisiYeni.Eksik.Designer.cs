@@ -216,6 +216,11 @@ namespace ObroTia.ModulDekont
             this.dateTimePickerTarih.Leave += this.dateTimePickerTarih_Leave;
             this.simpleButtonDinamikNumara.Click += this.simpleButtonDinamikNumara_Click;
             this.groupControl2.Paint += this.groupControl2_Paint;
+            this.satırSilToolStripMenuItem.Text = "Satır Sil";
+            this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.satırıKopyalaToolStripMenuItem.Text = "Satırı Kopyala";
+            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
         }
 
         private DevExpress.XtraEditors.GroupControl groupControl2;

@@ -90,6 +90,16 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
             this.muhasebeleştirToolStripMenuItem.Click += this.muhasebeleştirToolStripMenuItem_Click;
             this.ilgiliMuhasebeFişiToolStripMenuItem.Click += this.ilgiliMuhasebeFişiToolStripMenuItem_Click;
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.muhasebeleştirToolStripMenuItem.Text = "Muhasebeleştir";
+            this.kaydıSilToolStripMenuItem.Text = "Kaydı Sil";
+            this.topluMuhasebeleştirToolStripMenuItem.Text = "Toplu Muhasebeleştir";
+            this.ilgiliMuhasebeFişiToolStripMenuItem.Text = "İlgili Muhasebe Fişi";
+            this.muhasebeFişiSilToolStripMenuItem.Text = "Muhasebe Fişi Sil";
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }

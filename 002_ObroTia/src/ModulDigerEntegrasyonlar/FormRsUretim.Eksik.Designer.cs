@@ -46,6 +46,11 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.gridColumn29 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn30 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.rehberDüzeniSıfırlaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.siparişiAçToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.çokAcilToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.acilToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.normalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.gridColumn32 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn33 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -273,11 +278,26 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
             this.FormClosing += this.FormRsEntegrasyon_FormClosing;
             this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.siparişiAçToolStripMenuItem.Click += this.siparişiAçToolStripMenuItem_Click;
+            this.çokAcilToolStripMenuItem.Click += this.çokAcilToolStripMenuItem_Click;
+            this.acilToolStripMenuItem.Click += this.acilToolStripMenuItem_Click;
+            this.normalToolStripMenuItem.Click += this.normalToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
             this.simpleButtonExcel.Click += this.simpleButtonExcel_Click;
             this.simpleButtonTamamla.Click += this.simpleButtonTamamla_Click_1;
             this.simpleButton1.Click += this.simpleButton1_Click;
             this.simpleButtonSil.Click += this.simpleButtonSil_Click;
             this.gridViewliste.RowCellStyle += this.gridViewliste_RowCellStyle;
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.yenleToolStripMenuItem.Text = "Yenle";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.siparişiAçToolStripMenuItem.Text = "Siparişi Aç";
+            this.çokAcilToolStripMenuItem.Text = "Çok Acil";
+            this.acilToolStripMenuItem.Text = "Acil";
+            this.normalToolStripMenuItem.Text = "Normal";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.siparişiAçToolStripMenuItem, this.çokAcilToolStripMenuItem, this.acilToolStripMenuItem, this.normalToolStripMenuItem, this.silToolStripMenuItem });
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
@@ -285,5 +305,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
         private DevExpress.XtraEditors.SimpleButton simpleButtonFaturala;
         private DevExpress.XtraEditors.SimpleButton simpleButtonOnayla;
         private DevExpress.XtraEditors.SimpleButton simpleButtonUretimeGonder;
+        private System.Windows.Forms.ToolStripMenuItem siparişiAçToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem çokAcilToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem acilToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem normalToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
     }
 }

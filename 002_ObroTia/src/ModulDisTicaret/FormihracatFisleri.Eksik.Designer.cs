@@ -145,6 +145,28 @@ namespace ObroTia.ModulDisTicaret
             this.onaylaToolStripMenuItem.Click += this.onaylaToolStripMenuItem_Click_1;
             this.onayİptalToolStripMenuItem.Click += this.onayİptalToolStripMenuItem_Click;
             this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.yazdırToolStripMenuItem.Text = "Yazdır";
+            this.yazdırProformaFaturaToolStripMenuItem.Text = "Yazdır Proforma Fatura";
+            this.yazdırÇekiListesiToolStripMenuItem.Text = "Yazdır Çeki Listesi";
+            this.tamamlandıKapandıToolStripMenuItem.Text = "Tamamlandı Kapandı";
+            this.kapatmaGeriAlToolStripMenuItem.Text = "Kapatma Geri Al";
+            this.onaylaToolStripMenuItem.Text = "Onayla";
+            this.onayİptalToolStripMenuItem.Text = "Onay İptal";
+            this.proformaFaturaDüzenleTeklifToolStripMenuItem.Text = "Proforma Fatura Düzenle Teklif";
+            this.commercialInvoiceDüzenleSiparişToolStripMenuItem.Text = "Commercial Invoice Düzenle Sipariş";
+            this.eFaturaGörüntüleToolStripMenuItem.Text = "E Fatura Görüntüle";
+            this.packingDetailsDuzenleToolStripMenuItem.Text = "Packing Details Duzenle";
+            this.eFaturaDüzenleToolStripMenuItem.Text = "E Fatura Düzenle";
+            this.yazdırCommercialInvoiceOneMainOrderToolStripMenuItem.Text = "Yazdır Commercial Invoice One Main Order";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.iNTACİşlemiToolStripMenuItem.Text = "İ NTAC İşlemi";
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }

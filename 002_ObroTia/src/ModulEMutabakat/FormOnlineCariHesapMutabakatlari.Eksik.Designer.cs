@@ -93,6 +93,7 @@ namespace ObroTia.ModulEMutabakat
             this.gridColumn32 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.manualMutabakatYazToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.seçilenleriTopluSilToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tekrarMailGönderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gridControlListe.MainView = this.gridViewliste;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.silToolStripMenuItem, this.yenileToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.mutabakatDosyasınıAçToolStripMenuItem, this.extreDosyasınıAToolStripMenuItem, this.mutabakatYapToolStripMenuItem, this.detaylıHataGörüntüleToolStripMenuItem, this.onaylıMutabakatDosyasınıAçToolStripMenuItem, this.emutabakatyapcomUzerindenGönderilmeyenleriGönderToolStripMenuItem, this.emutabakatyapcomÜzerindenDönüşAlToolStripMenuItem, this.emutabakatyapcomUzerindenDönüşYapılmayanlaraYenidenMailGönderToolStripMenuItem, this.manualMutabakatYazToolStripMenuItem, this.seçilenleriTopluSilToolStripMenuItem });
             this.splitContainer3.Location = new System.Drawing.Point(12, 500);
@@ -147,11 +148,32 @@ namespace ObroTia.ModulEMutabakat
             this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
             this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
             this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.tekrarMailGönderToolStripMenuItem.Click += this.tekrarMailGönderToolStripMenuItem_Click;
             this.backgroundWorker2.ProgressChanged += this.backgroundWorker2_ProgressChanged;
             this.backgroundWorker2.RunWorkerCompleted += this.backgroundWorker2_RunWorkerCompleted;
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.mutabakatDosyasınıAçToolStripMenuItem.Text = "Mutabakat Dosyasını Aç";
+            this.extreDosyasınıAToolStripMenuItem.Text = "Extre Dosyasını A";
+            this.mutabakatYapToolStripMenuItem.Text = "Mutabakat Yap";
+            this.detaylıHataGörüntüleToolStripMenuItem.Text = "Detaylı Hata Görüntüle";
+            this.onaylıMutabakatDosyasınıAçToolStripMenuItem.Text = "Onaylı Mutabakat Dosyasını Aç";
+            this.emutabakatyapcomUzerindenGönderilmeyenleriGönderToolStripMenuItem.Text = "Emutabakatyapcom Uzerinden Gönderilmeyenleri Gönder";
+            this.emutabakatyapcomÜzerindenDönüşAlToolStripMenuItem.Text = "Emutabakatyapcom Üzerinden Dönüş Al";
+            this.emutabakatyapcomUzerindenDönüşYapılmayanlaraYenidenMailGönderToolStripMenuItem.Text = "Emutabakatyapcom Uzerinden Dönüş Yapılmayanlara Yeniden Mail Gönder";
+            this.manualMutabakatYazToolStripMenuItem.Text = "Manual Mutabakat Yaz";
+            this.seçilenleriTopluSilToolStripMenuItem.Text = "Seçilenleri Toplu Sil";
+            this.tekrarMailGönderToolStripMenuItem.Text = "Tekrar Mail Gönder";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tekrarMailGönderToolStripMenuItem });
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
         private System.ComponentModel.BackgroundWorker backgroundWorker2;
         private System.ComponentModel.BackgroundWorker backgroundWorker3;
+        private System.Windows.Forms.ToolStripMenuItem tekrarMailGönderToolStripMenuItem;
     }
 }

@@ -388,6 +388,40 @@ namespace ObroTia.ModulEdevlet
             this.tileBarItemYenileYeni.ItemClick += this.tileBarItemYenileYeni_ItemClick;
             this.Load += this.FormGelenFaturalar_Load;
             this.tileBarItemYenile.ItemClick += this.tileBarItemYenile_ItemClick;
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.görüntüleToolStripMenuItem.Text = "Görüntüle";
+            this.kaydetToolStripMenuItem.Text = "Kaydet";
+            this.kabulEtToolStripMenuItem.Text = "Kabul Et";
+            this.reddetToolStripMenuItem.Text = "Reddet";
+            this.hariciYollaİptalEdildiKepVeyaNoterToolStripMenuItem.Text = "Harici Yolla İptal Edildi Kep Veya Noter";
+            this.tümDosylarıAlProgramaİndirToolStripMenuItem.Text = "Tüm Dosyları Al Programa İndir";
+            this.yazdırToolStripMenuItem.Text = "Yazdır";
+            this.gibŞablonuİleGörüntüleToolStripMenuItem.Text = "Gib Şablonu İle Görüntüle";
+            this.ublGösterToolStripMenuItem.Text = "Ubl Göster";
+            this.seçilenleriHızlıYazdırNonCertToolStripMenuItem.Text = "Seçilenleri Hızlı Yazdır Non Cert";
+            this.erpKaydetDemirbaşFaturasıToolStripMenuItem.Text = "Erp Kaydet Demirbaş Faturası";
+            this.yazdırıldıYapToolStripMenuItem.Text = "Yazdırıldı Yap";
+            this.yazdırılmadıYapToolStripMenuItem.Text = "Yazdırılmadı Yap";
+            this.görüntülenmediYapToolStripMenuItem.Text = "Görüntülenmedi Yap";
+            this.dToolStripMenuItem.Text = "D";
+            this.arşiveGönderToolStripMenuItem.Text = "Arşive Gönder";
+            this.arşivdenGelenKutusunaAlToolStripMenuItem.Text = "Arşivden Gelen Kutusuna Al";
+            this.topluİşlemlerToolStripMenuItem.Text = "Toplu İşlemler";
+            this.seçilenleriArşiveGönderToolStripMenuItem.Text = "Seçilenleri Arşive Gönder";
+            this.seçilenleriArşivdenGelenKutusunaAlToolStripMenuItem.Text = "Seçilenleri Arşivden Gelen Kutusuna Al";
+            this.seçilenleriPdfKaydetToolStripMenuItem.Text = "Seçilenleri Pdf Kaydet";
+            this.seçilenleriTopluErpKaydetToolStripMenuItem.Text = "Seçilenleri Toplu Erp Kaydet";
+            this.malAlımFaturasıToolStripMenuItem.Text = "Mal Alım Faturası";
+            this.alınanHizmetFaturasıToolStripMenuItem.Text = "Alınan Hizmet Faturası";
+            this.özelNotEkleToolStripMenuItem.Text = "Özel Not Ekle";
+            this.yöneticiOnayıToolStripMenuItem.Text = "Yönetici Onayı";
+            this.yöneticiOnayıKaldırToolStripMenuItem.Text = "Yönetici Onayı Kaldır";
+            this.xmlUblİçeriAlToolStripMenuItem.Text = "Xml Ubl İçeri Al";
+            this.seçilenleriHızlıYazdırYeniToolStripMenuItem.Text = "Seçilenleri Hızlı Yazdır Yeni";
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }

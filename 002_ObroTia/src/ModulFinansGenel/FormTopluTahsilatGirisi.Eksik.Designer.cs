@@ -169,6 +169,10 @@ namespace ObroTia.ModulFinansGenel
             this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
             this.gridControlKalemler.ProcessGridKey += this.gridControlKalemler_ProcessGridKey;
             this.simpleButtonExcel.Click += this.simpleButtonExcel_Click;
+            this.satırSilToolStripMenuItem.Text = "Satır Sil";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.sıralıEvrakYapToolStripMenuItem.Text = "Sıralı Evrak Yap";
+            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }

@@ -28,6 +28,7 @@ namespace ObroTia.ModulHalKS
             this.listeyiKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.kaydetPdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.listeyiYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.formAssistant1 = new DevExpress.XtraBars.FormAssistant();
             this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.navBarItem1 = new DevExpress.XtraNavBar.NavBarItem();
@@ -88,8 +89,18 @@ namespace ObroTia.ModulHalKS
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
             this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
             this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.silToolStripMenuItem });
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
+
+        private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
 
     }
 }

@@ -207,6 +207,13 @@ namespace ObroTia.ModulIstasyon
             this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
             this.gridViewliste.KeyDown += this.gridViewliste_KeyDown;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }

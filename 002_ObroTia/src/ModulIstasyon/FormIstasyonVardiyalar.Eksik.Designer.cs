@@ -15,6 +15,8 @@ namespace ObroTia.ModulIstasyon
 
         private void InitializeComponent()
         {
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.onaylaMuhasebeyeAktarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.checkEditKantarTartim = new DevExpress.XtraEditors.CheckEdit();
             this.gridControlListe = new DevExpress.XtraGrid.GridControl();
@@ -28,11 +30,18 @@ namespace ObroTia.ModulIstasyon
             this.Controls.Add(this.gridControlListe);
             this.ClientSize = new System.Drawing.Size(884, 500);
             this.Name = "FormIstasyonVardiyalar";
+            this.onaylaMuhasebeyeAktarToolStripMenuItem.Text = "Onayla Muhasebeye Aktar";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.onaylaMuhasebeyeAktarToolStripMenuItem });
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.onaylaMuhasebeyeAktarToolStripMenuItem.Click += this.onaylaMuhasebeyeAktarToolStripMenuItem_Click;
         }
 
         private DevExpress.XtraEditors.CheckEdit checkEditKantarTartim;
         private DevExpress.XtraGrid.GridControl gridControlListe;
     
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem onaylaMuhasebeyeAktarToolStripMenuItem;
     }
 }

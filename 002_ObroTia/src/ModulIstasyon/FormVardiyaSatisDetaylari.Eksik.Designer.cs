@@ -54,6 +54,8 @@ namespace ObroTia.ModulIstasyon
             this.buttonVeresiyeOnayla.Click += this.buttonVeresiyeOnayla_Click;
             this.ClientSize = new System.Drawing.Size(884, 952);
             this.Name = "FormVardiyaSatisDetaylari";
+            this.veresiyeOnaylaToolStripMenuItem.Text = "Veresiye Onayla";
+            this.gridControl.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }

@@ -149,6 +149,12 @@ namespace ObroTia.ModulMuhasebe
             this.Name = "FormBiloncaKayitlari";
             this.ResumeLayout(false);
             this.Load += this.FormMalzemeKategorileri_Load;
+            this.silToolStripMenuItem.Text = "Sil";
+            this.duzenleToolStripMenuItem.Text = "Duzenle";
+            this.kaydetToolStripMenuItem.Text = "Kaydet";
+            this.seçVeKapatToolStripMenuItem.Text = "Seç Ve Kapat";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.silToolStripMenuItem, this.duzenleToolStripMenuItem, this.kaydetToolStripMenuItem, this.seçVeKapatToolStripMenuItem });
+            this.gridControl1.ContextMenuStrip = this.contextMenuStrip1;
         }
     }
 }

@@ -315,6 +315,25 @@ namespace ObroTia.ModulPerakende
             this.ResumeLayout(false);
             this.simpleButton1.Click += this.simpleButton1_Click_1;
             this.simpleButton2.Click += this.simpleButton2_Click_1;
+            this.silToolStripMenuItem.Text = "Sil";
+            this.aktarılmadıYapToolStripMenuItem.Text = "Aktarılmadı Yap";
+            this.tahsilatDüzeltToolStripMenuItem.Text = "Tahsilat Düzelt";
+            this.düzeltToolStripMenuItem.Text = "Düzelt";
+            this.silToolStripMenuItem1.Text = "Sil";
+            this.ekleToolStripMenuItem.Text = "Ekle";
+            this.barkodlariGetirToolStripMenuItem.Text = "Barkodlari Getir";
+            this.topluAktarilmadiYapToolStripMenuItem.Text = "Toplu Aktarilmadi Yap";
+            this.tarihDeğiştirToolStripMenuItem.Text = "Tarih Değiştir";
+            this.aktarılmadıYapTahsilatToolStripMenuItem.Text = "Aktarılmadı Yap Tahsilat";
+            this.topluAktarılmadıYapTahsilatToolStripMenuItem.Text = "Toplu Aktarılmadı Yap Tahsilat";
+            this.aktarıldıYapToolStripMenuItem.Text = "Aktarıldı Yap";
+            this.topluAktarıldıYapToolStripMenuItem.Text = "Toplu Aktarıldı Yap";
+            this.aktarıldıYapTahsilatToolStripMenuItem.Text = "Aktarıldı Yap Tahsilat";
+            this.topluAktarıldıYapTahsilatToolStripMenuItem.Text = "Toplu Aktarıldı Yap Tahsilat";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.aktarılmadıYapToolStripMenuItem, this.silToolStripMenuItem, this.tahsilatDüzeltToolStripMenuItem, this.barkodlariGetirToolStripMenuItem, this.tarihDeğiştirToolStripMenuItem, this.topluAktarilmadiYapToolStripMenuItem, this.aktarıldıYapToolStripMenuItem, this.topluAktarıldıYapToolStripMenuItem, this.aktarıldıYapTahsilatToolStripMenuItem, this.aktarılmadıYapTahsilatToolStripMenuItem, this.topluAktarılmadıYapTahsilatToolStripMenuItem, this.topluAktarıldıYapTahsilatToolStripMenuItem });
+            this.contextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.silToolStripMenuItem1, this.ekleToolStripMenuItem, this.düzeltToolStripMenuItem });
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip2;
         }
     }
 }

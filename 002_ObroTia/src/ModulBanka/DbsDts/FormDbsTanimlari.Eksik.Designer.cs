@@ -91,6 +91,16 @@ namespace ObroTia.ModulBanka.DbsDts
             this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
             this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
             this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
+            this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";
+            this.listeyiYazdırToolStripMenuItem.Text = "Listeyi Yazdır";
+            this.rehberDüzeniniSıfırlaToolStripMenuItem.Text = "Rehber Düzenini Sıfırla";
+            this.dbsKayıtlarıHareketlerToolStripMenuItem.Text = "Dbs Kayıtları Hareketler";
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
     }
