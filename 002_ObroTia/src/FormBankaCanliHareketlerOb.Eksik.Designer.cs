@@ -67,6 +67,7 @@ namespace ObroTia
             this.gridControlEslestirme.Size = new System.Drawing.Size(860, 400);
             this.gridControlEslestirme.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.gridControlEslestirme.Name = "gridControlEslestirme";
+            this.gridControlEslestirme.MainView = this.gridViewesleme;
             this.gridControlListe.Location = new System.Drawing.Point(12, 542);
             this.gridControlListe.Size = new System.Drawing.Size(860, 400);
             this.gridControlListe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;

@@ -232,6 +232,7 @@ namespace ObroTia
             this.gridControlOzellikler.Size = new System.Drawing.Size(860, 400);
             this.gridControlOzellikler.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.gridControlOzellikler.Name = "gridControlOzellikler";
+            this.gridControlOzellikler.MainView = this.gridViewOzellik;
             this.gridControl1.Location = new System.Drawing.Point(12, 1572);
             this.gridControl1.Size = new System.Drawing.Size(860, 400);
             this.gridControl1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;

@@ -179,6 +179,7 @@ namespace ObroTia.ModulCiftlik
             this.gridControlYemDusulecekHayvanlar.Location = new System.Drawing.Point(12, 1560);
             this.gridControlYemDusulecekHayvanlar.Size = new System.Drawing.Size(860, 400);
             this.gridControlYemDusulecekHayvanlar.Name = "gridControlYemDusulecekHayvanlar";
+            this.gridControlYemDusulecekHayvanlar.MainView = this.gridViewYemdusulecek;
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.splitContainer2);
             this.Controls.Add(this.splitContainer3);

@@ -67,6 +67,7 @@ namespace ObroTia.ModulCrm
             this.gridControlBakimPeryotlari.Size = new System.Drawing.Size(860, 400);
             this.gridControlBakimPeryotlari.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.gridControlBakimPeryotlari.Name = "gridControlBakimPeryotlari";
+            this.gridControlBakimPeryotlari.MainView = this.gridViewBakimperyotlari;
             this.gridControlBakimaTabiMalzeme.Location = new System.Drawing.Point(12, 542);
             this.gridControlBakimaTabiMalzeme.Size = new System.Drawing.Size(860, 400);
             this.gridControlBakimaTabiMalzeme.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;

@@ -377,9 +377,11 @@ namespace ObroTia.ModulCrm
             this.gridControlDiger.Location = new System.Drawing.Point(12, 2100);
             this.gridControlDiger.Size = new System.Drawing.Size(860, 400);
             this.gridControlDiger.Name = "gridControlDiger";
+            this.gridControlDiger.MainView = this.gridViewdigerodemeler;
             this.gridControlPesinatlar.Location = new System.Drawing.Point(12, 2510);
             this.gridControlPesinatlar.Size = new System.Drawing.Size(860, 400);
             this.gridControlPesinatlar.Name = "gridControlPesinatlar";
+            this.gridControlPesinatlar.MainView = this.gridViewPesinatOdemeleri;
             this.Controls.Add(this.simpleButtonOdemePlaniOlustur);
             this.Controls.Add(this.textEditFisno);
             this.Controls.Add(this.labelControl1);

@@ -30,6 +30,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.gridControlListe.Size = new System.Drawing.Size(860, 400);
             this.gridControlListe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.gridControlListe.Name = "gridControlListe";
+            this.gridControlListe.MainView = this.gridViewliste;
             this.Load += new System.EventHandler(this.FormLantekIsTakibi_Load);
             this.simpleButtonBaslat.Click += this.simpleButtonBaslat_Click;
             this.Controls.Add(this.dateEdit1);

@@ -188,9 +188,11 @@ namespace ObroTia.ModulIsTanimlari
             this.gridControlKullanilanMalzemeler.Location = new System.Drawing.Point(12, 740);
             this.gridControlKullanilanMalzemeler.Size = new System.Drawing.Size(860, 400);
             this.gridControlKullanilanMalzemeler.Name = "gridControlKullanilanMalzemeler";
+            this.gridControlKullanilanMalzemeler.MainView = this.gridViewKullanilanMalzeme;
             this.gridControlIscilikHizmet.Location = new System.Drawing.Point(12, 1150);
             this.gridControlIscilikHizmet.Size = new System.Drawing.Size(860, 400);
             this.gridControlIscilikHizmet.Name = "gridControlIscilikHizmet";
+            this.gridControlIscilikHizmet.MainView = this.gridViewIscilik;
             this.gridControlListe.Location = new System.Drawing.Point(12, 1560);
             this.gridControlListe.Size = new System.Drawing.Size(860, 400);
             this.gridControlListe.Name = "gridControlListe";

@@ -162,6 +162,7 @@ namespace ObroTia.ModulIstasyon
             this.gridControl.Location = new System.Drawing.Point(12, 1210);
             this.gridControl.Size = new System.Drawing.Size(860, 400);
             this.gridControl.Name = "gridControl";
+            this.gridControl.MainView = this.gridView1;
             this.Controls.Add(this.splitContainer2);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.navBarControl1);
