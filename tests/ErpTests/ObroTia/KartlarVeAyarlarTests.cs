@@ -149,6 +149,7 @@ namespace ErpTests
                 Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
                 Assert.True(ortam.MesajVar("Parola Giriniz"), string.Join(" | ", ortam.Mesajlar));
                 kart.Close();
+                Bekle(() => kart.IsDisposed);
 
                 // Düzenle on the only user of the list.
                 Alan<GridView>(kullanicilar, "gridViewliste").FocusedRowHandle = 0;
