@@ -131,12 +131,6 @@ namespace ErpTests
             FormMenu.Culture = "tr";
             FormMenu.ModulListesiEtkin = new List<ObroTia.NewUserInterface.ModuleList>();
             FormMenu.TerminalAdi = System.Net.Dns.GetHostName() + "-" + SystemInformation.UserName;
-            // The login lets only a registered terminal in; FormMenu's heartbeat looks for its row.
-            if (!FormMenu.erpsistem.ClientKayitlari.Any(c => c.TerminalName == FormMenu.TerminalAdi))
-            {
-                FormMenu.erpsistem.ClientKayitlari.Add(new ClientKayitlari { TerminalName = FormMenu.TerminalAdi });
-                FormMenu.erpsistem.SaveChanges();
-            }
             ErpEntityLibrary.Baglanti.ConnectionAdi = "Erp_EntitiyEntities";
         }
 
