@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ObroTia
@@ -55,6 +56,11 @@ namespace ObroTia
         /// </summary>
         public static string ShowBox(string mesaj, string baslik, int sure, Color renk, string buton1, string buton2, MesajTuru tur)
         {
+            // Background workers ask too; their dialog is shown on the thread of the open windows,
+            // since a second thread's message loop on Mono's one display connection waits on it.
+            Form acik = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.IsHandleCreated && !o.IsDisposed);
+            if (acik != null && acik.InvokeRequired)
+                return (string)acik.Invoke(new Func<string>(() => ShowBox(mesaj, baslik, sure, renk, buton1, buton2, tur)));
             using (FormMesaj f = new FormMesaj())
             {
                 f.Text = baslik;
