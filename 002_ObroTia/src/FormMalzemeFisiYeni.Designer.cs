@@ -303,6 +303,7 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.Controls.Add(this.simpleButtonBarkodGiris);
             this.comboBoxEditBelgeDurumu.Size = new System.Drawing.Size(160, 20);
             this.comboBoxEditBelgeDurumu.Name = "comboBoxEditBelgeDurumu";
+            this.comboBoxEditBelgeDurumu.Properties.Items.AddRange(new object[] { "Geçerli", "İptal Edildi" });
             this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditBelgeDurumu);
             this.label1.Name = "label1";
             this.flowLayoutPanelDuzen.Controls.Add(this.label1);

@@ -38,6 +38,9 @@ namespace ObroTia
             {
                 kayit = new Malzeme();
                 kayit.SirketKodu = FormMenu.SirketNo;
+                // A new card is active; the service list opens it as a service card (Turu 4).
+                kayit.Aktif = true;
+                kayit.Turu = gelenhizmet ? 4 : 0;
             }
             simpleButtonKaydet.Enabled = !geleninceleme;
             propertyGridKayit.SelectedObject = kayit;
@@ -49,6 +52,12 @@ namespace ObroTia
             {
                 using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                 {
+                    int kendiId = gelenkopya ? 0 : kayit.MalzemeId;
+                    if (erp.Malzemeler.Any(m => m.Kodu == kayit.Kodu && m.SirketKodu == FormMenu.SirketNo && m.MalzemeId != kendiId))
+                    {
+                        FormMesaj.ShowBox(kayit.Kodu + " Malzeme Kodu Zaten Başka Bir Kartta Kullanılmış.\nLütfen Kodunu Değiştirerek Tekrar Deneyiniz.!", "Bu Kodlu Kayıtlı Bir Malzeme Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                        return;
+                    }
                     if (kayit.MalzemeId > 0 && !gelenkopya)
                     {
                         erp.Malzemeler.Attach(kayit);

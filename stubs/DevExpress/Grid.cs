@@ -380,14 +380,20 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
             if (column == null || !IsValidRowHandle(rowHandle)) return null;
-            return GetCellValueByDataIndex(visible[rowHandle], column);
+            return TabloDegeri(rows[visible[rowHandle]], column.FieldName, GetCellValueByDataIndex(visible[rowHandle], column));
         }
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             if (!IsValidRowHandle(rowHandle)) return null;
             var col = Columns[fieldName];
             if (col != null) return GetRowCellValue(rowHandle, col);
-            return ListSourceHelper.GetValue(rows[visible[rowHandle]], fieldName);
+            return TabloDegeri(rows[visible[rowHandle]], fieldName, ListSourceHelper.GetValue(rows[visible[rowHandle]], fieldName));
+        }
+        // An empty cell of a table column reads as DBNull, as the grid gives it for a DataTable source.
+        static object TabloDegeri(object row, string fieldName, object value)
+        {
+            DataRow dr = row is DataRowView drv ? drv.Row : row as DataRow;
+            return value == null && dr != null && dr.Table.Columns.Contains(fieldName ?? "") ? DBNull.Value : value;
         }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : GetDisplayText(GetRowCellValue(rowHandle, column), column); }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName)); }

@@ -1,0 +1,111 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    public class MalzemeTests
+    {
+        /// <summary>Material card opened from the list's Yeni, filled as the user fills it.</summary>
+        static FormMalzemeYeni YeniKart(FormMalzemeler liste, string kodu, string adi, string birim)
+        {
+            Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+            var kart = Acik<FormMalzemeYeni>().Last();
+            var kayit = (Malzeme)Alan<PropertyGrid>(kart, "propertyGridKayit").SelectedObject;
+            kayit.Kodu = kodu;
+            kayit.Adi = adi;
+            kayit.Brm1 = birim;
+            return kart;
+        }
+
+        /// <summary>
+        /// A card saved from the list's Yeni lands in Malzemeler with its code, name and unit; a
+        /// second card with the same code is refused with the card's message and not saved.
+        /// </summary>
+        [Fact]
+        public void MalzemeKartiKaydedilirAyniKodluIkinciKartReddedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                new FormMenu().Show();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Malzemeler", true, false);
+                var liste = Acik<FormMalzemeler>().Single();
+
+                var kart = YeniKart(liste, "M001", "Vida", "ADET");
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+
+                ortam.Mesajlar.Clear();
+                var ikinci = YeniKart(liste, "M001", "Başka Vida", "KG");
+                Cagir(ikinci, "simpleButtonKaydet_Click", ikinci, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("M001 Malzeme Kodu Zaten Başka Bir Kartta Kullanılmış"), string.Join(" | ", ortam.Mesajlar));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var malzeme = erp.Malzemeler.Single();
+                    Assert.Equal("M001", malzeme.Kodu);
+                    Assert.Equal("Vida", malzeme.Adi);
+                    Assert.Equal("ADET", malzeme.Brm1);
+                    Assert.Equal("001", malzeme.SirketKodu);
+                    Assert.True(malzeme.Aktif);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A warehouse receipt (type 21, "Sayım Fazlası Fişi (Depo Girişi)") with one line of 10
+        /// lands in MalzemeFisleri and BelgeDetaylari, and the material list shows a stock of 10.
+        /// </summary>
+        [Fact]
+        public void DepoGirisFisiKaydedilirVeStokOnOlur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "01", Adi = "Merkez Ambar" });
+                    erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Vida", Brm1 = "ADET", Turu = 0, Aktif = true });
+                    erp.SaveChanges();
+                }
+                new FormMenu().Show();
+
+                var fis = new FormMalzemeFisiYeni { gelenbelgeturu = 21 };
+                fis.Show();
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                kalemler.AddNewRow();
+                kalemler.FocusedColumn = kalemler.Columns["Kodu"];
+                kalemler.SetFocusedRowCellValue("Kodu", "M001");
+                kalemler.FocusedColumn = kalemler.Columns["Miktar"];
+                kalemler.SetFocusedRowCellValue("Miktar", 10m);
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Numaralı Malzeme Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var baslik = erp.MalzemeFisleri.Single();
+                    Assert.Equal(21, baslik.Turu);
+                    var satir = erp.BelgeDetaylari.Single();
+                    Assert.Equal(baslik.Id, satir.BelgeId);
+                    Assert.Equal(21, satir.Turu);
+                    Assert.Equal(10m, satir.Miktar);
+                    Assert.Equal(1, satir.GirisCikisKodu);
+                    Assert.Equal("01", satir.AmbarKodu);
+                }
+
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Malzemeler", true, false);
+                var liste = Alan<GridView>(Acik<FormMalzemeler>().Single(), "gridViewliste");
+                Bekle(() => liste.DataRowCount > 0, 10);
+                Assert.Equal(10m, Convert.ToDecimal(liste.GetRowCellValue(liste.LocateByValue("Kodu", "M001"), "Bakiye")));
+            }
+        }
+    }
+}
