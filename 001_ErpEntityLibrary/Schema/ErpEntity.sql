@@ -7898,19 +7898,30 @@ CREATE TABLE "KullaniciSonIslemTuru" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
 );
 CREATE TABLE "MalzemeBeden" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "Adi" nvarchar,
+  "BedenId" int,
+  "Kodu" nvarchar
 );
 CREATE TABLE "MalzemeBedeniliski" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "BedenId" int,
+  "MalzemeId" int
 );
 CREATE TABLE "MalzemelerCokluDiller" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
 );
 CREATE TABLE "MalzemeRenk" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Adi" nvarchar,
+  "Kodu" nvarchar,
+  "RenkId" int
 );
 CREATE TABLE "MalzemeRenkiliski" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "MalzemeId" int,
+  "RenkId" int
 );
 CREATE TABLE "MarketLokasyonMobileKullaniciBaglanti" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
