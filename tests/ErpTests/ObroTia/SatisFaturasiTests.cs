@@ -1,0 +1,103 @@
+using System;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>
+    /// A wholesale sales invoice (type 8) entered and reopened from the sales invoice list, as a
+    /// person does it: the account code and one material line typed in, the form's own line and
+    /// total calculation, the save and what the database and the reopened form then hold.
+    /// </summary>
+    public class SatisFaturasiTests
+    {
+        static void HucreGir(GridView kalemler, int satir, string alan, object deger)
+        {
+            kalemler.FocusedRowHandle = satir;
+            kalemler.FocusedColumn = kalemler.Columns[alan];
+            kalemler.SetRowCellValue(satir, alan, deger);
+        }
+
+        /// <summary>2 × 100 at 20% VAT: net 200, VAT 40, total 240 on the invoice, its line and a 240 debit on the account; the reopened invoice shows the same.</summary>
+        [Fact]
+        public void ToptanSatisFaturasiKaydedilirCariyiBorclandirirVeAyniHaliyleAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int cariId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true };
+                    erp.Cariler.Add(cari);
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                    erp.SaveChanges();
+                    cariId = cari.CariId;
+                }
+
+                // As the main menu opens the list, its type set to the wholesale sales invoice.
+                var faturalar = new FormBelgelerSatisFaturalari();
+                faturalar.Show();
+                var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
+                tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
+                Cagir(faturalar, "yeniToolStripMenuItem_Click", faturalar, EventArgs.Empty);
+                var fatura = Acik<FormBelgeYeni>().Single();
+                // A fresh company has no number template: the number is typed.
+                Alan<TextEdit>(fatura, "textEditFisno").Text = "SF0001";
+                Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
+                var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
+                kalemler.AddNewRow();
+                int satir = kalemler.DataRowCount - 1;
+                HucreGir(kalemler, satir, "Kodu", "M001");
+                HucreGir(kalemler, satir, "Miktar", 2m);
+                HucreGir(kalemler, satir, "BrmFiyati", 100m);
+                Assert.Equal(240m, Convert.ToDecimal(kalemler.GetRowCellValue(satir, "GenelTutar")));
+                Cagir(fatura, "simpleButtonKaydet_Click", fatura, EventArgs.Empty);
+                Assert.True(ortam.Mesajlar.Count == 1 && ortam.MesajVar("SF0001 Numaralı Belge Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+
+                int belgeId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Single();
+                    belgeId = belge.BelgeId;
+                    Assert.Equal("SF0001", belge.No);
+                    Assert.Equal((short)8, belge.Turu);
+                    Assert.Equal(cariId, belge.CariId);
+                    Assert.Equal(new decimal?[] { 200m, 40m, 240m }, new[] { belge.Net, belge.Kdv, belge.GenelToplam });
+                    var detay = erp.BelgeDetaylari.Single();
+                    Assert.Equal(belgeId, detay.BelgeId);
+                    Assert.Equal(8, detay.Turu);
+                    Assert.Equal(new decimal?[] { 2m, 100m, 20m, 200m, 40m, 240m }, new[] { detay.Miktar, detay.BrmFiyati, detay.KdvOran, detay.Net, detay.Kdv, detay.GenelTutar });
+                    var hareket = erp.CariHareketleri.Single();
+                    Assert.Equal(cariId, hareket.CariId);
+                    Assert.Equal(belgeId, hareket.HareketBelgeId);
+                    Assert.Equal((short)28, hareket.Turu);
+                    Assert.Equal(new decimal?[] { 240m, 0m }, new[] { hareket.Borc, hareket.Alacak });
+                }
+
+                // Reopened for editing from the list.
+                Cagir(faturalar, "listele");
+                var liste = Alan<GridView>(faturalar, "gridViewliste");
+                liste.FocusedRowHandle = liste.LocateByValue("BelgeId", belgeId);
+                Cagir(faturalar, "düzenleToolStripMenuItem_Click", faturalar, EventArgs.Empty);
+                var duzenle = Acik<FormBelgeYeni>().Single();
+                Assert.Equal(belgeId, Alan<int>(duzenle, "gelenid"));
+                var acilan = Alan<GridView>(duzenle, "gridViewKalemler");
+                Assert.Equal("120.01", Alan<ButtonEdit>(duzenle, "buttonEditCariKodu").Text);
+                Assert.Equal(new object[] { "M001", 2m, 100m, 240m },
+                    new object[] { acilan.GetRowCellValue(0, "Kodu"), Convert.ToDecimal(acilan.GetRowCellValue(0, "Miktar")), Convert.ToDecimal(acilan.GetRowCellValue(0, "BrmFiyati")), Convert.ToDecimal(acilan.GetRowCellValue(0, "GenelTutar")) });
+                // The totals are worked out once by the form's timer after Load.
+                Func<decimal[]> toplamlar = () => new[] { "textEditNetTutar", "textEditKdvTutar", "textEditGenelTutar" }.Select(a => Convert.ToDecimal(Alan<TextEdit>(duzenle, a).Text)).ToArray();
+                Bekle(() => toplamlar()[2] != 0, 10);
+                Assert.Equal(new[] { 200m, 40m, 240m }, toplamlar());
+            }
+        }
+    }
+}
