@@ -374,7 +374,15 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = rows[dataIndex];
             if (col.UnboundType != UnboundColumnType.Bound || (ListSourceHelper.Find(row, col.FieldName) == null && !(row is DataRowView) && !(row is DataRow)))
                 return unbound.TryGetValue(row, out var d) && d.TryGetValue(col.FieldName ?? "", out var uv) ? uv : null;
-            return ListSourceHelper.GetValue(row, col.FieldName);
+            return VeriDegeri(row, col.FieldName);
+        }
+
+        // An empty cell of a data table reads as DBNull.Value, as the grid gives it.
+        static object VeriDegeri(object row, string fieldName)
+        {
+            object v = ListSourceHelper.GetValue(row, fieldName);
+            if (v == null && (row is DataRow dr ? dr.Table.Columns.Contains(fieldName ?? "") : row is DataRowView && ListSourceHelper.Find(row, fieldName) != null)) return DBNull.Value;
+            return v;
         }
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
@@ -387,7 +395,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsValidRowHandle(rowHandle)) return null;
             var col = Columns[fieldName];
             if (col != null) return GetRowCellValue(rowHandle, col);
-            return ListSourceHelper.GetValue(rows[visible[rowHandle]], fieldName);
+            return VeriDegeri(rows[visible[rowHandle]], fieldName);
         }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : GetDisplayText(GetRowCellValue(rowHandle, column), column); }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName)); }
