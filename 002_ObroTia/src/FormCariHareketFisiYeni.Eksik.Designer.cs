@@ -226,6 +226,7 @@ namespace ObroTia
             this.Load += this.FormBelgeYeni_Load;
             this.xtraTabControl2.Click += this.xtraTabControl2_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
             this.groupControl2.Paint += this.groupControl2_Paint;
             this.satırSilToolStripMenuItem.Text = "Satır Sil";
             this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
