@@ -74,16 +74,20 @@ namespace ObroTia
 
         public class BankaFisleri
         {
-            /// <summary>BankaFisleri.Turu (BankaFisi_Turu_SozelGetir ile aynı numaralar).</summary>
+            /// <summary>
+            /// BankaFisleri.Turu (BankaFisi_Turu_SozelGetir ile aynı numaralar): 1-2 gelen, 3-4 giden
+            /// havale/EFT (cari hareketi 70 + tür: 71-72 tahsilat, 73-74 ödeme), 5-6 hesaplar arası,
+            /// 90 Borç/Alacak sütunlu devir fişi.
+            /// </summary>
             public enum TahsilatEftHavale
             {
                 Tahsilat = 1,
+                PosIslemi = 2,
                 Odeme = 3,
+                Masraf = 4,
                 Virman = 5,
                 DovizliVirman = 6,
-                PosIslemi = 7,
-                Masraf = 12,
-                Siparis = 14
+                Siparis = 90
             }
         }
 

@@ -63,6 +63,7 @@ namespace ObroTia
             this.simpleButtonKaydet.Name = "simpleButtonKaydet";
             this.comboBoxEditBelgeDurumu.Location = new System.Drawing.Point(432, 72);
             this.comboBoxEditBelgeDurumu.Name = "comboBoxEditBelgeDurumu";
+            this.comboBoxEditBelgeDurumu.Properties.Items.AddRange(new object[] { "Geçerli", "İptal Edildi" });
             this.gridControlKalemler.Location = new System.Drawing.Point(12, 102);
             this.gridControlKalemler.Size = new System.Drawing.Size(860, 400);
             this.gridControlKalemler.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;

@@ -168,6 +168,7 @@ namespace ObroTia
             this.groupControl3.Name = "groupControl3";
             this.comboBoxEditBelgeDurumu.Location = new System.Drawing.Point(12, 620);
             this.comboBoxEditBelgeDurumu.Name = "comboBoxEditBelgeDurumu";
+            this.comboBoxEditBelgeDurumu.Properties.Items.AddRange(new object[] { "Geçerli", "İptal Edildi" });
             this.label1.Location = new System.Drawing.Point(222, 620);
             this.label1.Name = "label1";
             this.label2.Location = new System.Drawing.Point(432, 620);
@@ -419,6 +420,9 @@ namespace ObroTia
             this.Controls.Add(this.dateEditTarih);
             this.Controls.Add(this.dateEditValor);
             this.Controls.Add(this.label6);
+            this.simpleButtonKaydet.Click += new System.EventHandler(this.simpleButtonKaydet_Click);
+            this.buttonEditCariKodu.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.buttonEditCariKodu_ButtonClick);
+            this.buttonEditCariKodu.Leave += new System.EventHandler(this.buttonEditCariKodu_Leave);
             this.Load += new System.EventHandler(this.FormKasaIslemYeni_Load);
             this.ClientSize = new System.Drawing.Size(884, 1232);
             this.Name = "FormKasaIslemYeni";

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using ErpEntityLibrary;
 
@@ -121,6 +122,47 @@ namespace ObroTia
                 textEditSenetodemeYeri.Text = senet.OdemeYeri;
                 textEditSenetVade.Text = senet.Vade.HasValue ? senet.Vade.Value.ToShortDateString() : "";
                 textEditSenetBorclu.Text = senet.BorcluAdi;
+            }
+        }
+
+        /// <summary>Kaydet button: the amounts are worked out from the boxes, then the voucher is saved.</summary>
+        private void simpleButtonKaydet_Click(object sender, EventArgs e)
+        {
+            tutarhesapla();
+            Kaydet();
+        }
+
+        /// <summary>
+        /// doviztutar is the amount typed; genel, the cash box amount, is doviztutar × the rate, a
+        /// zero or unreadable rate counting as 1.
+        /// </summary>
+        private void tutarhesapla()
+        {
+            doviztutar = 0;
+            try { doviztutar = Convert.ToDecimal(textDovizTutar.Text); } catch { }
+            decimal kur = 1;
+            try { kur = Convert.ToDecimal(textEditDovizKuru.Text); } catch { }
+            if (kur == 0) kur = 1;
+            genel = doviztutar * kur;
+            textEditTutar.Text = genel.ToString();
+        }
+
+        private void buttonEditCariKodu_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            int secilen = FormCariler.ShowBox("", true);
+            if (secilen > 0)
+            {
+                cariId = secilen;
+                caribilgilerigetir(false, true);
+            }
+        }
+
+        /// <summary>Leaving the code box with text loads the account of that code.</summary>
+        private void buttonEditCariKodu_Leave(object sender, EventArgs e)
+        {
+            if (buttonEditCariKodu.Text != "")
+            {
+                caribilgilerigetir(true, true);
             }
         }
     }

@@ -374,7 +374,16 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = rows[dataIndex];
             if (col.UnboundType != UnboundColumnType.Bound || (ListSourceHelper.Find(row, col.FieldName) == null && !(row is DataRowView) && !(row is DataRow)))
                 return unbound.TryGetValue(row, out var d) && d.TryGetValue(col.FieldName ?? "", out var uv) ? uv : null;
-            return ListSourceHelper.GetValue(row, col.FieldName);
+            return HucreDegeri(row, col.FieldName);
+        }
+
+        /// <summary>A cell of a table row gives DBNull when empty, as the grid returns it; other sources give null.</summary>
+        static object HucreDegeri(object row, string member)
+        {
+            var dr = row as DataRow ?? (row as DataRowView)?.Row;
+            if (dr != null && member != null && dr.Table.Columns.Contains(member))
+                return row is DataRowView drv ? drv[member] : dr[member];
+            return ListSourceHelper.GetValue(row, member);
         }
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
@@ -387,7 +396,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsValidRowHandle(rowHandle)) return null;
             var col = Columns[fieldName];
             if (col != null) return GetRowCellValue(rowHandle, col);
-            return ListSourceHelper.GetValue(rows[visible[rowHandle]], fieldName);
+            return HucreDegeri(rows[visible[rowHandle]], fieldName);
         }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : GetDisplayText(GetRowCellValue(rowHandle, column), column); }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName)); }
@@ -740,7 +749,7 @@ namespace DevExpress.XtraGrid.Columns
         public object SummaryValue { get { return (Column?.View as GridView)?.ComputeSummary(Column, SummaryType, FieldName); } }
         public string GetDisplayText(object value)
         {
-            if (value == null) return "";
+            if (value == null || value is DBNull) return "";
             if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
             return DisplayFormat.Contains("{") ? string.Format(DisplayFormat, value) : ((IFormattable)value).ToString(DisplayFormat, null);
         }
