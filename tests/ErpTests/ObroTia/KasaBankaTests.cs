@@ -26,11 +26,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>
-        /// A cash box saved from its card, then a cash collection of 500 from an account entered
-        /// from the cash box's transactions: the cash slip is a debit of the box, the account gets
-        /// a credit of 500, and both lists show the box's balance as 500.
-        /// </summary>
+        /// <summary>A cash box card saved, then a cash collection of 500: box debit, account credit, balance 500 in both lists.</summary>
         [Fact]
         public void KasaKartiVeNakitCariTahsilatiKasaBakiyesiniVeCariAlacaginiYazar()
         {
@@ -91,11 +87,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>
-        /// A bank account saved from its card, then a "2-Gelen Eft." slip of 1000 from an account:
-        /// the slip header, its line on the bank account (a debit) and the account's credit of 1000
-        /// as a bank collection (type 70 + 2).
-        /// </summary>
+        /// <summary>A bank account card saved, then a "2-Gelen Eft." slip of 1000: header, bank line (debit), account credit (type 72).</summary>
         [Fact]
         public void BankaHesabiVeGelenEftFisiBankaHareketiVeCariAlacagiYazar()
         {
