@@ -748,7 +748,7 @@ namespace DevExpress.XtraGrid.Columns
         public object SummaryValue { get { return (Column?.View as GridView)?.ComputeSummary(Column, SummaryType, FieldName); } }
         public string GetDisplayText(object value)
         {
-            if (value == null) return "";
+            if (value == null || value is DBNull) return "";
             if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
             return DisplayFormat.Contains("{") ? string.Format(DisplayFormat, value) : ((IFormattable)value).ToString(DisplayFormat, null);
         }
