@@ -36,6 +36,10 @@ namespace ErpTests
             Baglanti.ConnectionAdi = "Erp_EntitiyEntities";
             new Erp_EntitiyEntities().Dispose();
             FormMenu.erpsistem = new Erp_EntitiyEntities();
+            // The menu keeps the windows it opened in statics that only their closing clears; a
+            // new run of the program starts without them.
+            foreach (FieldInfo alan in typeof(FormMenu).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static))
+                if (typeof(Form).IsAssignableFrom(alan.FieldType) && !alan.IsInitOnly) alan.SetValue(null, null);
             izleyici = new System.Windows.Forms.Timer { Interval = 100 };
             izleyici.Tick += Izle;
             izleyici.Start();
@@ -197,6 +201,12 @@ namespace ErpTests
 
         public void Dispose()
         {
+            // The windows' timers stop and their background workers finish (their questions still
+            // answered) before the windows go, so no worker asks into the next test.
+            var acik = Application.OpenForms.Cast<Form>().ToList();
+            var alanlar = acik.SelectMany(f => f.GetType().GetFields(Uyeler & ~BindingFlags.Static).Select(a => a.GetValue(f))).ToList();
+            foreach (var zamanlayici in alanlar.OfType<System.Windows.Forms.Timer>()) zamanlayici.Stop();
+            Bekle(() => alanlar.OfType<System.ComponentModel.BackgroundWorker>().All(w => !w.IsBusy));
             izleyici.Stop();
             foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
             {

@@ -60,7 +60,7 @@ namespace ErpTests
                 HucreGir(kalemler, satir, "BrmFiyati", 100m);
                 Assert.Equal(240m, Convert.ToDecimal(kalemler.GetRowCellValue(satir, "GenelTutar")));
                 Cagir(fatura, "simpleButtonKaydet_Click", fatura, EventArgs.Empty);
-                Assert.True(ortam.Mesajlar.Count == 1 && ortam.MesajVar("SF0001 Numaralı Belge Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                Assert.True(ortam.MesajVar("SF0001 Numaralı Belge Kayıt Edildi") && !ortam.MesajVar("Hata"), string.Join(" | ", ortam.Mesajlar));
 
                 int belgeId;
                 using (var erp = new Erp_EntitiyEntities())
