@@ -207,14 +207,16 @@ namespace ErpTests
             var alanlar = acik.SelectMany(f => f.GetType().GetFields(Uyeler & ~BindingFlags.Static).Select(a => a.GetValue(f))).ToList();
             foreach (var zamanlayici in alanlar.OfType<System.Windows.Forms.Timer>()) zamanlayici.Stop();
             Bekle(() => alanlar.OfType<System.ComponentModel.BackgroundWorker>().All(w => !w.IsBusy));
-            izleyici.Stop();
+            // A menu the login built but never showed keeps its heartbeat; without the shared
+            // context it finds nothing to ask about.
+            FormMenu.erpsistem?.Dispose();
+            FormMenu.erpsistem = null;
             foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
             {
                 try { f.Dispose(); } catch { }
             }
             Application.DoEvents();
-            FormMenu.erpsistem?.Dispose();
-            FormMenu.erpsistem = null;
+            izleyici.Stop();
             SQLiteConnection.ClearAllPools();
             try { Directory.Delete(klasor, true); } catch { }
         }
