@@ -18,10 +18,6 @@ namespace ErpTests
     {
         static FormMenu MenuAc()
         {
-            // The menu keeps its list windows in statics that only their closing clears; an earlier
-            // test's windows were disposed unclosed.
-            FormMenu.frmcariler = null;
-            FormMenu.frmCariHareketFisleri = null;
             var menu = new FormMenu();
             menu.Show();
             return menu;
