@@ -7047,7 +7047,7 @@ CREATE TABLE "UretimReceteGiderleri" (
   "ToplamTutar" decimal
 );
 CREATE TABLE "UretimReceteleri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "ReceteId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "Aktif" bit,
   "AmbarCiktiId" int,
@@ -7101,7 +7101,6 @@ CREATE TABLE "UretimReceteleri" (
   "Ozelkod2" nvarchar,
   "Ozelkod3" nvarchar,
   "Ozelkod4" nvarchar,
-  "ReceteId" int NOT NULL,
   "ReceteTuru" int,
   "SirketKodu" nvarchar,
   "Tarih" datetime,
@@ -8122,10 +8121,24 @@ CREATE TABLE "RehberResimleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
 );
 CREATE TABLE "REPORT_TBL_RAPORHEDEF" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "ADI" nvarchar,
+  "URUN_GRUP" nvarchar,
+  "HEDEF_TUR" nvarchar,
+  "HEDEF_TOP" decimal,
+  "TAKIPTE" smallint,
+  "LISTE_DISI" smallint,
+  "ANA_HEDEF" smallint,
+  "TARIH_BAS" datetime,
+  "TARIH_BIT" datetime,
+  "SIRKETNO" nvarchar
 );
 CREATE TABLE "REPORT_TBL_RAPORHEDEFDETAY" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "HEDEF_REF" int,
+  "ST_KOD" nvarchar,
+  "HEDEF" decimal,
+  "PRIMORAN" decimal
 );
 CREATE TABLE "ReportsLayoutWeb" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL

@@ -2,9 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
     
     public partial class UretimReceteleri
     {
+        // The program keys recipes by ReceteId; Id is kept only for the copy-target model (004).
+        [NotMapped]
         public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<bool> Aktif { get; set; }
@@ -59,6 +63,7 @@ namespace ErpEntityLibrary
         public string Ozelkod2 { get; set; }
         public string Ozelkod3 { get; set; }
         public string Ozelkod4 { get; set; }
+        [Key]
         public int ReceteId { get; set; }
         public Nullable<int> ReceteTuru { get; set; }
         public string SirketKodu { get; set; }

@@ -157,10 +157,34 @@ namespace Kutuphanem
             return komut;
         }
 
+        /// <summary>
+        /// SQLite hands INTEGER columns (keys, counts) back as Int64 where SQL Server's int gives
+        /// Int32, and the program unboxes them as int. A table the caller has not shaped gets those
+        /// columns as Int32 when every value fits.
+        /// </summary>
         internal static DataTable Doldur(SQLiteCommand komut, DataTable tablo)
         {
             using (var adaptor = new SQLiteDataAdapter(komut))
-                adaptor.Fill(tablo);
+            {
+                if (tablo.Columns.Count > 0)
+                {
+                    adaptor.Fill(tablo);
+                    return tablo;
+                }
+                DataTable okunan = new DataTable();
+                adaptor.Fill(okunan);
+                foreach (DataColumn sutun in okunan.Columns)
+                {
+                    bool int32 = sutun.DataType == typeof(long);
+                    foreach (DataRow satir in okunan.Rows)
+                        if (int32 && satir[sutun] is long deger && (deger < int.MinValue || deger > int.MaxValue)) int32 = false;
+                    tablo.Columns.Add(sutun.ColumnName, int32 ? typeof(int) : sutun.DataType);
+                }
+                tablo.BeginLoadData();
+                foreach (DataRow satir in okunan.Rows)
+                    tablo.LoadDataRow(satir.ItemArray, true);
+                tablo.EndLoadData();
+            }
             return tablo;
         }
     }

@@ -136,6 +136,9 @@ namespace ObroTia
             this.dateEditAlımTarihi.Name = "dateEditAlımTarihi";
             this.comboBoxTuru.Location = new System.Drawing.Point(222, 12);
             this.comboBoxTuru.Name = "comboBoxTuru";
+            // The stored type is the item's position; the list and report forms name them in this order.
+            this.comboBoxTuru.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxTuru.Items.AddRange(new object[] { "Binalar", "Araziler", "Araçlar", "Ofis Büro Mobilyoları", "Elektronik Malzemeler", "Makinalar", "Diğer", "Binek Araçlar Kıst Amortismana Tabi" });
             this.lookUpEditProje.Location = new System.Drawing.Point(432, 12);
             this.lookUpEditProje.Name = "lookUpEditProje";
             this.textEditAdi.Location = new System.Drawing.Point(642, 12);

@@ -31,7 +31,7 @@ namespace ObroTia
                     // starts with the configured prefix. An empty prefix sends every code down the
                     // plain lookup below.
                     if (textEditBarkod.Text.Length == 13 &&
-                        FormMenu.TartiliUrunBaslangicBarkodu.Length > 0 &&
+                        (FormMenu.TartiliUrunBaslangicBarkodu ?? "").Length > 0 &&
                         textEditBarkod.Text.Substring(0, FormMenu.TartiliUrunBaslangicBarkodu.Length) == FormMenu.TartiliUrunBaslangicBarkodu)
                     {
                         // The product part is always the first 7 characters, whatever the prefix

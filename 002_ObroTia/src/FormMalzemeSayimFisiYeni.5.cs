@@ -116,7 +116,6 @@ namespace ObroTia
 
              
                 gridControlKalemler.DataSource = benzerlermi;
-                gridViewKalemler.AddNewRow();
 
             }
 

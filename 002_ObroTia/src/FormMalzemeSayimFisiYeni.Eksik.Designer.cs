@@ -235,7 +235,13 @@ namespace ObroTia
             this.simpleButtonExcel.Size = new System.Drawing.Size(120, 25);
             this.simpleButtonExcel.Text = "Excel";
             this.panelControlAlt.Controls.Add(this.simpleButtonExcel);
-            this.simpleButtonKaydet.Location = new System.Drawing.Point(635, 38);
+            this.simpleButtonMalzemeListele = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonMalzemeListele.Location = new System.Drawing.Point(635, 38);
+            this.simpleButtonMalzemeListele.Name = "simpleButtonMalzemeListele";
+            this.simpleButtonMalzemeListele.Size = new System.Drawing.Size(120, 25);
+            this.simpleButtonMalzemeListele.Text = "Malzemeleri Listele";
+            this.panelControlAlt.Controls.Add(this.simpleButtonMalzemeListele);
+            this.simpleButtonKaydet.Location = new System.Drawing.Point(760, 38);
             this.simpleButtonKaydet.Name = "simpleButtonKaydet";
             this.simpleButtonKaydet.Size = new System.Drawing.Size(120, 25);
             this.simpleButtonKaydet.Text = "Kaydet";
@@ -307,6 +313,8 @@ namespace ObroTia
             this.simpleButtonPanodanAl.Click += new System.EventHandler(this.simpleButtonPanodanAl_Click);
             this.simpleButtonExcel.Click += new System.EventHandler(this.simpleButtonExcel_Click);
             this.simpleButtonKaydet.Click += new System.EventHandler(this.simpleButtonKaydet_Click);
+            this.simpleButtonMalzemeListele.Click += new System.EventHandler(this.simpleButtonMalzemeListele_Click);
+            this.gridViewKalemler.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridViewKalemler_CellValueChanged);
             this.simpleButtonBarkodEkle.Click += new System.EventHandler(this.simpleButtonBarkodEkle_Click);
             this.simpleButtonBarkodKapat.Click += new System.EventHandler(this.simpleButtonBarkodKapat_Click);
             this.textEditBarkod.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textEditBarkod_KeyDown);
@@ -328,6 +336,7 @@ namespace ObroTia
 
         private DevExpress.XtraEditors.PanelControl panelControlUst;
         private DevExpress.XtraEditors.PanelControl panelControlAlt;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonMalzemeListele;
         private DevExpress.XtraGrid.GridControl gridControlKalemler;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewKalemler;
         private DevExpress.XtraEditors.TextEdit textEditFisno;

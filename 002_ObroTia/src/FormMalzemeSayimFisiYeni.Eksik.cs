@@ -61,6 +61,20 @@ namespace ObroTia
             textEditFark.Text = (fazla - eksik).ToString(bicim);
         }
 
+        /// <summary>Lists the company's materials of the chosen categories with their stock, to be counted.</summary>
+        private void simpleButtonMalzemeListele_Click(object sender, EventArgs e)
+        {
+            MalzemeListele();
+        }
+
+        /// <summary>A count typed into a line gives that line's shortage or surplus and the totals.</summary>
+        private void gridViewKalemler_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (e.Column == null || e.Column.FieldName != "Sayim1AnaMiktari") return;
+            satirhesapla(e.RowHandle);
+            toplamlarihesapla();
+        }
+
         private void simpleButtonKaydet_Click(object sender, EventArgs e)
         {
             if (Kaydet() > 0)

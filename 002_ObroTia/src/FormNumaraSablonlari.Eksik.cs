@@ -8,8 +8,8 @@ namespace ObroTia
     public partial class FormNumaraSablonlari
     {
         /// <summary>
-        /// Reloads this company's templates into the grid. It keeps the focused row position and
-        /// always leaves the grid read-only.
+        /// Reloads this company's templates into the grid. It keeps the focused row position; the
+        /// grid is edited in place (buttonKaydet_Click saves its rows) unless it is opened to pick.
         /// </summary>
         public void listele()
         {
@@ -99,12 +99,13 @@ namespace ObroTia
                     dataTablo.Columns.Add("ModulAdi");
                     dataTablo.Columns.Add("Onek");
                     dataTablo.Columns.Add("BolumKodu");
+                    dataTablo.Columns.Add("Islemtipi", Type.GetType("System.Int32"));
 
                 }
 
                 gridControl.DataSource = dataTablo;
             }
-            gridView1.OptionsBehavior.Editable = false;
+            gridView1.OptionsBehavior.Editable = buttonSecVeKapat.Text != "Seç";
             // Focus goes back to the saved row handle. If that fails it tries the row before, and
             // then the last row.
             try

@@ -2293,15 +2293,15 @@ namespace ObroTia.MobilRaporSistemi
         /// <summary>
         /// Reads the MobilRaporSorgu record with Id GelenSorguId in a fresh context, asks for
         /// confirmation naming its SorguAdi, and stores the layout bytes only when the answer is
-        /// "1". Any other answer returns before SaveChanges, so nothing is written. A missing
-        /// record throws NullReferenceException at the prompt. Since this runs inside the Load try,
-        /// that exception lands in the outer catch.
+        /// "1". Any other answer returns before SaveChanges, so nothing is written. With no record
+        /// (a design opened without a stored query) there is nothing to store the layout in.
         /// </summary>
         private void RaporKaydet(MemoryStream report)
         {
             using (ErpEntityLibrary.Erp_EntitiyEntities cmd = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
                 var report2Design = cmd.MobilRaporSorgu.Where(reportv => reportv.Id == GelenSorguId).FirstOrDefault();
+                if (report2Design == null) return;
                 String sonuc = FormMesaj.ShowBox(report2Design.SorguAdi + "  İsimli Dizayn Değişiklikler Kayıt Edilsinmi ?", "Dikkat ?", 100, Color.Red, "Kaydet", "İptal", FormMesaj.MesajTuru.Soru);
                 if (sonuc == "1")
                 {

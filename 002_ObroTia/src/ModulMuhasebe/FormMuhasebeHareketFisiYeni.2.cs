@@ -56,7 +56,7 @@ namespace ObroTia.ModulMuhasebe
                     {
                         // Numbers must be unique per type and company. The record being edited is
                         // excluded, and the check runs only when its number was changed.
-                        var aramasonuc = db.MuhasebeFisleri.Where(h => h.No.Equals(textEditFisno.Text) && h.Turu.Equals(gelenbelgeturu) && h.SirketKodu.Equals(FormMenu.SirketNo) && !h.Id.Equals(gelenid)).Count();
+                        var aramasonuc = db.MuhasebeFisleri.Where(h => h.No.Equals(textEditFisno.Text) && h.Turu == gelenbelgeturu && h.SirketKodu.Equals(FormMenu.SirketNo) && !h.Id.Equals(gelenid)).Count();
                         if (aramasonuc != 0)
                         {
 
@@ -73,7 +73,7 @@ namespace ObroTia.ModulMuhasebe
                 else
                 {
                     fis = new MuhasebeFisleri();
-                    var aramasonuc = db.MuhasebeFisleri.Where(h => h.No.Equals(textEditFisno.Text) && h.Turu.Equals(gelenbelgeturu) && h.SirketKodu.Equals(FormMenu.SirketNo)).Count();
+                    var aramasonuc = db.MuhasebeFisleri.Where(h => h.No.Equals(textEditFisno.Text) && h.Turu == gelenbelgeturu && h.SirketKodu.Equals(FormMenu.SirketNo)).Count();
                     if (aramasonuc != 0)
                     {
 

@@ -32,6 +32,7 @@ namespace ErpTests
 
         public ObroTiaOrtami()
         {
+            PencereYoneticisi();
             klasor = TestVeritabani.Yeni();
             Baglanti.ConnectionAdi = "Erp_EntitiyEntities";
             new Erp_EntitiyEntities().Dispose();
@@ -43,6 +44,29 @@ namespace ErpTests
             izleyici = new System.Windows.Forms.Timer { Interval = 100 };
             izleyici.Tick += Izle;
             izleyici.Start();
+        }
+
+        static bool pencereYoneticisiVar;
+
+        /// <summary>
+        /// Mono reports the active window (Form.ActiveForm) from the window manager's
+        /// _NET_ACTIVE_WINDOW; a bare Xvfb has none, so the code that reads the active form finds
+        /// null. Once per run a window manager (openbox) is started on the display; where one is
+        /// already running it stops by itself and the running one stays.
+        /// </summary>
+        static void PencereYoneticisi()
+        {
+            if (pencereYoneticisiVar || string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY"))) return;
+            pencereYoneticisiVar = true;
+            string openbox = new[] { "/usr/bin/openbox", "/usr/local/bin/openbox" }.FirstOrDefault(File.Exists);
+            if (openbox == null) return;
+            var baslat = new System.Diagnostics.ProcessStartInfo(openbox, "--sm-disable") { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true };
+            var yonetici = System.Diagnostics.Process.Start(baslat);
+            yonetici.OutputDataReceived += (s, e) => { };
+            yonetici.ErrorDataReceived += (s, e) => { };
+            yonetici.BeginOutputReadLine();
+            yonetici.BeginErrorReadLine();
+            yonetici.WaitForExit(1000);
         }
 
         /// <summary>What a person does in a window of type T once it opens.</summary>

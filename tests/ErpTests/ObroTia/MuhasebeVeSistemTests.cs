@@ -1,0 +1,336 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using ObroTia.ModulButce;
+using ObroTia.ModulMuhasebe;
+using ObroTia.ModulRapor;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>Number templates, accounting slips, recipes, fixed assets, budgets and system jobs.</summary>
+    public class MuhasebeVeSistemTests
+    {
+        static FormMenu Baslat()
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+            var menu = new FormMenu();
+            menu.Show();
+            return menu;
+        }
+
+        static object SqlOku(string sql)
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                var baglanti = erp.Database.Connection;
+                baglanti.Open();
+                using (var komut = baglanti.CreateCommand())
+                {
+                    komut.CommandText = sql;
+                    return komut.ExecuteScalar();
+                }
+            }
+        }
+
+        // ---- Numbering and accounting ----
+
+        /// <summary>
+        /// A template typed into the menu's "Numara Şablonları" grid (accounting module, type 1)
+        /// is saved, and a new voucher of that type opened from the voucher list takes its number.
+        /// </summary>
+        [Fact]
+        public void NumaraSablonuKaydedilirVeYeniFisNumarasiniVerir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var menu = Baslat();
+                Cagir(menu, "barButtonItemNumaraSablon_ItemClick", menu, null);
+                var sablonlar = Acik<FormNumaraSablonlari>().Single();
+                var grid = Alan<GridView>(sablonlar, "gridView1");
+                Assert.True(grid.OptionsBehavior.Editable);
+                grid.AddNewRow();
+                grid.SetFocusedRowCellValue("ModulAdi", "11-Genel Muhasebe");
+                grid.SetFocusedRowCellValue("Islemtipi", 1);
+                grid.SetFocusedRowCellValue("Aciklama", "Mahsup Fişi");
+                grid.SetFocusedRowCellValue("Onek", "MF");
+                grid.SetFocusedRowCellValue("Uzunluk", 8);
+                grid.SetFocusedRowCellValue("No", 0);
+                Cagir(sablonlar, "buttonKaydet_Click", sablonlar, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sablon = erp.NumaraSablonu.Single();
+                    Assert.Equal(11, sablon.ModulNo);
+                    Assert.Equal(1, sablon.Islemtipi);
+                    Assert.Equal("001", sablon.SirketKodu);
+                }
+                Assert.Equal(1, grid.DataRowCount);
+
+                var fis = new FormMuhasebeHareketFisiYeni { gelenbelgeturu = 1 };
+                fis.Show();
+                Assert.Equal("MF000001", Alan<TextEdit>(fis, "textEditFisno").Text);
+                Assert.Empty(ortam.Mesajlar);
+            }
+        }
+
+        static FormMuhasebeHareketFisiYeni MuhasebeFisi(decimal borc, decimal alacak)
+        {
+            var fis = new FormMuhasebeHareketFisiYeni { gelenbelgeturu = 1 };
+            fis.Show();
+            var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+            foreach (var satir in new[] { new { Kod = "100", Borc = borc, Alacak = 0m }, new { Kod = "600", Borc = 0m, Alacak = alacak } })
+            {
+                kalemler.AddNewRow();
+                kalemler.SetFocusedRowCellValue("HesapKodu", satir.Kod);
+                kalemler.SetFocusedRowCellValue("Aciklama", "Satış");
+                kalemler.SetFocusedRowCellValue("Borc", satir.Borc);
+                kalemler.SetFocusedRowCellValue("Alacak", satir.Alacak);
+            }
+            Alan<TextEdit>(fis, "textEditFisno").Text = "MF" + borc;
+            return fis;
+        }
+
+        /// <summary>
+        /// A balanced voucher (100 debit to cash, 100 credit to sales) is saved with its two
+        /// lines; an unbalanced one is refused with the form's message and writes nothing.
+        /// </summary>
+        [Fact]
+        public void DengeliMuhasebeFisiKaydedilirDengesizReddedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { Kod = "100", Adi = "Kasa", SirketKodu = "001" });
+                    erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { Kod = "600", Adi = "Yurtiçi Satışlar", SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+
+                var dengesiz = MuhasebeFisi(100m, 90m);
+                Cagir(dengesiz, "simpleButtonKaydet_Click", dengesiz, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Borç Alacak Toplamları Eşit Değil"), string.Join(" | ", ortam.Mesajlar));
+                dengesiz.Close();
+
+                var fis = MuhasebeFisi(100m, 100m);
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Numaralı Muhasebe Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var baslik = erp.MuhasebeFisleri.Single();
+                    Assert.Equal("MF100", baslik.No);
+                    Assert.Equal(1, baslik.Turu);
+                    var satirlar = erp.MuhasebeFisDetaylari.Where(d => d.FisId == baslik.Id).ToList();
+                    Assert.Equal(2, satirlar.Count);
+                    Assert.Equal(100m, satirlar.Sum(s => s.Borc));
+                    Assert.Equal(100m, satirlar.Sum(s => s.Alacak));
+                }
+            }
+        }
+
+        // ---- Production, materials, targets ----
+
+        /// <summary>
+        /// A recipe for a product (type 2) from one raw material is saved: the product picked from
+        /// the product lookup, the warehouses and the line as the user gives them.
+        /// </summary>
+        [Fact]
+        public void UretimRecetesiKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                int urunId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "01", Adi = "Merkez Ambar" });
+                    var urun = new Malzeme { SirketKodu = "001", Kodu = "U001", Adi = "Masa", Brm1 = "ADET", Turu = 2, Aktif = true };
+                    erp.Malzemeler.Add(urun);
+                    erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "H001", Adi = "Tahta", Brm1 = "KG", Turu = 1, Aktif = true });
+                    erp.SaveChanges();
+                    urunId = urun.MalzemeId;
+                }
+
+                var recete = new FormUretimRecetesiYeni();
+                recete.Show();
+                var urunler = Alan<GridLookUpEdit>(recete, "gridLookUpEditUretilecekMalzeme");
+                var urunSatiri = ((DataTable)urunler.Properties.DataSource).Rows.Cast<DataRow>().Single();
+                urunler.EditValue = urunSatiri["MalzemeId"];
+                Alan<TextEdit>(recete, "textEditMiktar").Text = "1";
+                var cikti = Alan<GridLookUpEdit>(recete, "gridLookUpEditAmbarCikti");
+                cikti.EditValue = ((DataTable)cikti.Properties.DataSource).Rows[0]["ID"];
+                var kalemler = Alan<GridView>(recete, "gridViewKalemler");
+                kalemler.AddNewRow();
+                kalemler.SetFocusedRowCellValue("Kodu", "H001");
+                kalemler.SetFocusedRowCellValue("Miktar", 3m);
+                Cagir(recete, "simpleButtonKaydet_Click", recete, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.UretimReceteleri.Single();
+                    Assert.Equal(urunId, kayit.MalzemeId);
+                    var satir = erp.UretimReceteDetaylari.Single();
+                    Assert.Equal(kayit.ReceteId, satir.ReceteId);
+                    Assert.Equal(3m, satir.Miktar);
+                }
+                Assert.True(recete.IsDisposed, string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
+        /// <summary>
+        /// Two material cards selected in the list are copied to company 002 in one go: the list
+        /// reports both copied and company 002 holds both codes, company 001 keeps its own.
+        /// </summary>
+        [Fact]
+        public void MalzemeKartlariDigerSirketeAktarilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Vida", Brm1 = "ADET", Turu = 0, Aktif = true });
+                    erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "M002", Adi = "Somun", Brm1 = "ADET", Turu = 0, Aktif = true });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Malzemeler", true, false);
+                var liste = Acik<FormMalzemeler>().Single();
+                var grid = Alan<GridView>(liste, "gridViewliste");
+                Bekle(() => grid.DataRowCount == 2, 10);
+                grid.SelectAll();
+                Alan<GridLookUpEdit>(liste, "gridLookUpEditAktifSirket").EditValue = "002";
+                Cagir(liste, "simpleButtonDizaynKopyaAktar_Click", liste, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("2 Adet Malzemeden 2 Adeti Aktarıldı"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(new[] { "M001", "M002" }, erp.Malzemeler.Where(m => m.SirketKodu == "002").OrderBy(m => m.Kodu).Select(m => m.Kodu).ToArray());
+                    Assert.Equal(2, erp.Malzemeler.Count(m => m.SirketKodu == "001"));
+                }
+            }
+        }
+
+        /// <summary>A sales target with its name, type, dates and flags lands in REPORT_TBL_RAPORHEDEF.</summary>
+        [Fact]
+        public void SatisHedefiKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                var hedef = new FormHedefYeni();
+                hedef.Show();
+                Alan<TextBox>(hedef, "TextBox_hedefad").Text = "Ocak Hedefi";
+                Cagir(hedef, "Btn_kaydet_Click", hedef, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("Kayıt Eklendi"), string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal("Ocak Hedefi", SqlOku("SELECT ADI FROM REPORT_TBL_RAPORHEDEF WHERE SIRKETNO='001' AND TAKIPTE=1 AND ANA_HEDEF=1"));
+            }
+        }
+
+        /// <summary>
+        /// A count slip: the first scan of a known barcode adds its line (and no empty one), the
+        /// count typed there gives the surplus, and the save writes the surplus slip (type 21)
+        /// without any "wrong code" warning.
+        /// </summary>
+        [Fact]
+        public void SayimFisiBarkodlaSayilirFazlaFisiYazilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "01", Adi = "Merkez Ambar" });
+                    var malzeme = new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Vida", Brm1 = "ADET", Turu = 0, Aktif = true };
+                    erp.Malzemeler.Add(malzeme);
+                    erp.SaveChanges();
+                    erp.MalzemeBarkodlari.Add(new MalzemeBarkodlari { SirketKodu = "001", MalzemeId = malzeme.MalzemeId, Barkod = "8690000000011", BirimSira = 1 });
+                    erp.SaveChanges();
+                }
+
+                var sayim = new FormMalzemeSayimFisiYeni();
+                sayim.Show();
+                Alan<TextEdit>(sayim, "textEditBarkod").Text = "8690000000011";
+                Cagir(sayim, "simpleButtonBarkodEkle_Click", sayim, EventArgs.Empty);
+                var kalemler = Alan<GridView>(sayim, "gridViewKalemler");
+                Assert.Equal(1, kalemler.DataRowCount);
+                kalemler.SetRowCellValue(0, kalemler.Columns["Sayim1AnaMiktari"], 5m);
+                Assert.Equal(5m, Convert.ToDecimal(kalemler.GetRowCellValue(0, "Fazla")));
+                Cagir(sayim, "simpleButtonKaydet_Click", sayim, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("Numaralı Malzeme Sayım Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                Assert.False(ortam.MesajVar("Hatalıydı"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var fazlaFisi = erp.MalzemeFisleri.Single(f => f.Turu == 21);
+                    Assert.Equal(5m, erp.BelgeDetaylari.Where(d => d.BelgeId == fazlaFisi.Id && d.Turu == 21).Sum(d => d.Miktar));
+                }
+            }
+        }
+
+        /// <summary>
+        /// "Yeni" on the call-records and the sales-contracts lists opens the new record as a child
+        /// of the menu: the run's window manager lets Mono report the active window.
+        /// </summary>
+        [Fact]
+        public void GorusmeVeSozlesmeListelerindenYeniKayitAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var menu = Baslat();
+                var gorusmeler = new ObroTia.ModulCrm.FormCrmGorusmeleri { MdiParent = menu };
+                gorusmeler.Show();
+                Assert.True(Bekle(() => Form.ActiveForm != null, 10));
+                Cagir(gorusmeler, "yeniToolStripMenuItem_Click", gorusmeler, EventArgs.Empty);
+                Assert.Same(menu, Acik<ObroTia.ModulCrm.FormCrmGorusmeYeni>().Single().MdiParent);
+
+                var sozlesmeler = new ObroTia.ModulCrm.FormSozlesmeler { MdiParent = menu };
+                sozlesmeler.Show();
+                Cagir(sozlesmeler, "yeniToolStripMenuItem_Click", sozlesmeler, EventArgs.Empty);
+                Assert.Same(menu, Acik<ObroTia.ModulCrm.FormSozlesmeYeni>().Single().MdiParent);
+            }
+        }
+
+        // ---- Fixed assets ----
+
+        /// <summary>
+        /// A fixed-asset card opened new gets the type list, is saved as "Araçlar" (2), and the
+        /// asset-list report (type 3) lists it with that type's name.
+        /// </summary>
+        [Fact]
+        public void DemirbasKartiTuruyleKaydedilirVeRapordaListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                var kart = new FormDemirBasYeni();
+                kart.Show();
+                var turu = Alan<ComboBox>(kart, "comboBoxTuru");
+                Assert.Equal(0, turu.SelectedIndex);
+                turu.SelectedIndex = 2;
+                Alan<TextEdit>(kart, "textEditKodu").Text = "D001";
+                Alan<TextEdit>(kart, "textEditAdi").Text = "Kamyonet";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("D001 Kodlu Demirbaş Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(2, erp.Demirbaslar.Single().Turu);
+
+                var rapor = new FormRaporFiltreDemirbasYeni { GelenRapoTuru = 3, GelenRaporAdi = "Demirbaş Listesi" };
+                rapor.Show();
+                Cagir(rapor, "simpleButton1_Click", rapor, EventArgs.Empty);
+                var satirlar = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControl1").DataSource;
+                Assert.Equal("Araçlar", satirlar.Rows.Cast<DataRow>().Single()["TurAdi"]);
+            }
+        }
+    }
+}
