@@ -47,12 +47,22 @@ namespace Kutuphanem
             }
         }
 
-        /// <summary>Runs the query on another server's connection given by the caller.</summary>
+        /// <summary>
+        /// Runs the query on another server's connection given by the caller. As the other fillers,
+        /// a failing query (no connection made, server unreachable) is shown and leaves the table empty.
+        /// </summary>
         public static DataTable data_tablo_doldur_sql_d_source_sqlcon_met(string sql, SqlConnection baglanti)
         {
             DataTable tablo = new DataTable();
-            using (var adaptor = new SqlDataAdapter(sql, baglanti))
-                adaptor.Fill(tablo);
+            try
+            {
+                using (var adaptor = new SqlDataAdapter(sql, baglanti))
+                    adaptor.Fill(tablo);
+            }
+            catch (Exception ex)
+            {
+                messageboxlarım.hata_mesaj(ex.Message, "Hata Oluştu!");
+            }
             return tablo;
         }
 

@@ -322,6 +322,84 @@ namespace ObroTia
             this.diğerMalzemelereÖzellikleriKopyalaToolStripMenuItem.Text = "Diğer Malzemelere Özellikleri Kopyala";
             this.contextMenuStripOzellik.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniNumaraVerToolStripMenuItem, this.diğerMalzemelereÖzellikleriKopyalaToolStripMenuItem, this.silToolStripMenuItem });
             this.gridControlOzellikler.ContextMenuStrip = this.contextMenuStripOzellik;
+
+            // Layout: the card's fields, each with its caption, in four columns; the lists (depreciation,
+            // revaluation, properties, documents) and the pictures on tabs filling the rest; Kaydet and
+            // Kapat at the bottom. The category picker is the category field's own button.
+            this.buttonEditKategori.ButtonClick += this.buttonEdit1_ButtonClick;
+            this.buttonEdit1.Visible = false;
+            this.currencyBoxCarpan1.Visible = false;
+            this.checkEditKistAmortisman.Properties.Caption = "Kıst Amortisman";
+            var alanlar = new object[]
+            {
+                "Kodu", this.textEditKodu, "Adı", this.textEditAdi, "Türü", this.comboBoxTuru, "Alım Tarihi", this.dateEditAlımTarihi,
+                "Proje", this.lookUpEditProje, "Seri No", this.textEditSeriNo, "Birim", this.textEditBirim1, "Stok", this.currencyBoxStok,
+                "Grup", this.buttonEditGrup, "Kategori", this.buttonEditKategori, "Alt Kategori", this.buttonEditAltKategori, "Faydalı Ömür Kodu", this.buttonEditFaydaliOmurKodu,
+                "Alış Fiyatı", this.currencyBoxAlisFiyati, "Satış Fiyatı", this.currencyBoxSatisFiyati, "Toplam Değeri", this.currencyBoxToplamDegeri, "Faydalı Ömür", this.labelControlDemirbasTuruFaydaliOmurAdi,
+                "KDV %", this.currencyBoxKdv, "Alış KDV %", this.currencyBoxKdvAlis, "Brüt Ağırlık", this.currencyBoxBrutAgirlik1, "Net Ağırlık", this.currencyBoxNetAgirlik1,
+                "Hacim", this.currencyBoxHacim1, "Amortisman Türü", this.comboBoxEditAmortismanTuru, "Amortisman Oranı", this.currencyBoxAmortismanOrani, "Amortisman Süresi", this.currencyBoxAmortismanSuresi,
+                "Reel Olm. Fin. Maliyeti", this.currencyBoxReelOlmayanFinansmanMaliyeti, "", this.checkEditKistAmortisman, "", this.checkAktif, "Muhasebe Hesabı", this.buttonEditMuhasebeHesabi,
+                "Alış Hesabı", this.buttonEditMuhasebeHesapAlis, "Alış KDV Hesabı", this.buttonEditMuhasebeHesapAlisKdv, "Satış KDV Hesabı", this.buttonEditMuhasebeHesapSatisKdv, "Ek Vergi Hesabı", this.buttonEditMuhasebeHesapEkVergi,
+                "Birikmiş Amort. Hs.", this.buttonEditMuhasebeHesabiBirikmisAmortisman, "Amort. Gider Hs.", this.buttonEditMuhasebeAmortismanHesabiGideri, "Özel Kod 1", this.textEditKod1, "Özel Kod 2", this.textEditKod2,
+                "Özel Kod 3", this.textEditKod3, "Özel Kod 4", this.textEditKod4, "Özel Kod 5", this.textEditKod5, "Açıklama 1", this.memoEditAciklama1,
+                "Açıklama 2", this.memoEditAciklama2,
+            };
+            for (int i = 0; i < alanlar.Length / 2; i++)
+            {
+                int x = 10 + (i % 4) * 315, y = 10 + (i / 4) * 27;
+                var alan = (System.Windows.Forms.Control)alanlar[2 * i + 1];
+                if ((string)alanlar[2 * i] != "")
+                {
+                    var etiket = new DevExpress.XtraEditors.LabelControl();
+                    etiket.Text = (string)alanlar[2 * i];
+                    etiket.Location = new System.Drawing.Point(x, y + 3);
+                    this.Controls.Add(etiket);
+                }
+                alan.Location = new System.Drawing.Point(x + 125, y);
+                alan.Size = new System.Drawing.Size(180, 21);
+                this.Controls.Add(alan);
+            }
+            int ustBitis = 10 + ((alanlar.Length / 2 + 3) / 4) * 27 + 5;
+            var sayfaAmortisman = this.xtraTabControl1.TabPages.Add("Amortisman");
+            var sayfaDegerleme = this.xtraTabControl1.TabPages.Add("Yeniden Değerleme");
+            var sayfaOzellik = this.xtraTabControl1.TabPages.Add("Özellikler");
+            var sayfaBelge = this.xtraTabControl1.TabPages.Add("Belgeler");
+            var sayfaResim = this.xtraTabControl1.TabPages.Add("Resimler");
+            foreach (var grid in new[] { this.gridControlAmortisman, this.gridControlYenidenDegerleme, this.gridControlOzellikler, this.gridControl1 })
+            {
+                grid.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
+                grid.Dock = System.Windows.Forms.DockStyle.Fill;
+            }
+            sayfaAmortisman.Controls.Add(this.gridControlAmortisman);
+            sayfaDegerleme.Controls.Add(this.gridControlYenidenDegerleme);
+            sayfaOzellik.Controls.Add(this.gridControlOzellikler);
+            var belgeDugmeleri = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Bottom, Height = 34 };
+            this.simpleButtonBelgeAc.Text = "Belge Aç";
+            this.simpleButtonBelgeEkle.Text = "Belge Ekle";
+            this.simpleButtonBelgeSil.Text = "Belge Sil";
+            belgeDugmeleri.Controls.AddRange(new System.Windows.Forms.Control[] { this.simpleButtonBelgeEkle, this.simpleButtonBelgeAc, this.simpleButtonBelgeSil });
+            sayfaBelge.Controls.Add(this.gridControl1);
+            sayfaBelge.Controls.Add(belgeDugmeleri);
+            this.pictureBox1.SetBounds(10, 10, 300, 220);
+            this.pictureBox2.SetBounds(330, 10, 300, 220);
+            this.pictureBox1.BorderStyle = this.pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.buttonResim1Yukle.Text = this.buttonResim2Yukle.Text = "Resim Yükle";
+            this.buttonResim1FarkliKaydet.Text = this.buttonResim2FarkliKaydet.Text = "Farklı Kaydet";
+            this.buttonResim1Sil.Text = this.buttonResim2Sil.Text = "Resmi Sil";
+            var resimDugmeleri = new[] { this.buttonResim1Yukle, this.buttonResim1FarkliKaydet, this.buttonResim1Sil, this.buttonResim2Yukle, this.buttonResim2FarkliKaydet, this.buttonResim2Sil };
+            for (int i = 0; i < resimDugmeleri.Length; i++)
+                resimDugmeleri[i].SetBounds(10 + (i / 3) * 320 + (i % 3) * 100, 240, 95, 25);
+            sayfaResim.Controls.AddRange(new System.Windows.Forms.Control[] { this.pictureBox1, this.pictureBox2 });
+            sayfaResim.Controls.AddRange(resimDugmeleri);
+            this.xtraTabControl1.SetBounds(10, ustBitis, 1240, 880 - ustBitis - 45);
+            this.xtraTabControl1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.simpleButtonKaydet.Text = "Kaydet";
+            this.simpleButtonKapat.Text = "Kapat";
+            this.simpleButtonKaydet.SetBounds(1040, 880 - 38, 100, 28);
+            this.simpleButtonKapat.SetBounds(1150, 880 - 38, 100, 28);
+            this.simpleButtonKaydet.Anchor = this.simpleButtonKapat.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.ClientSize = new System.Drawing.Size(1260, 880);
+            this.Text = "Demirbaş";
         }
 
         private DevExpress.XtraEditors.DateEdit dateEditAlımTarihi;

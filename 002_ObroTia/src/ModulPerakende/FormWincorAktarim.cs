@@ -262,8 +262,9 @@ namespace ObroTia.ModulPerakende
             try
             {
                 // This string must stay in step with the ones in Baglan, or the test can pass
-                // while listing fails. Connect Timeout=0 makes Open wait without a time limit.
-                SqlConnection nSqlCon = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlMainDatabase.Text + ";MultipleActiveResultSets=True;Connect Timeout=0");
+                // while listing fails. Connect Timeout=0 (no limit) never returned under Mono,
+                // whose client retries an unreachable server until the limit; 30 seconds it is.
+                SqlConnection nSqlCon = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlMainDatabase.Text + ";MultipleActiveResultSets=True;Connect Timeout=30");
                 nSqlCon.Open();
                 if (nSqlCon.State == System.Data.ConnectionState.Open)
                 {
@@ -275,7 +276,7 @@ namespace ObroTia.ModulPerakende
 
                 // The POS test runs only if the main database opened, because a failed Open throws
                 // straight to the catch.
-                SqlConnection nSqlCon2 = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlPosDatabase.Text + ";MultipleActiveResultSets=True;Connect Timeout=0");
+                SqlConnection nSqlCon2 = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlPosDatabase.Text + ";MultipleActiveResultSets=True;Connect Timeout=30");
                 nSqlCon2.Open();
                 if (nSqlCon2.State == System.Data.ConnectionState.Open)
                 {
@@ -363,10 +364,10 @@ namespace ObroTia.ModulPerakende
             System.Threading.Thread.Sleep(2000);
 
             //Main Database baglanti
-            SqlAnaBaglanti = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlMainDatabase.Text + ";MultipleActiveResultSets=True;Connect Timeout=0");
+            SqlAnaBaglanti = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlMainDatabase.Text + ";MultipleActiveResultSets=True;Connect Timeout=30");
 
             //pos database baglanti
-            SqlPosBaglanti = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlPosDatabase.Text + ";MultipleActiveResultSets=True;Connect Timeout=0");
+            SqlPosBaglanti = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlPosDatabase.Text + ";MultipleActiveResultSets=True;Connect Timeout=30");
 
             // anaDatabase Baglantıyı  test et.
             SqlAnaBaglanti.Open();

@@ -301,6 +301,111 @@ namespace ErpTests
             }
         }
 
+        /// <summary>The budget cash-flow report's background load completes and fills its grid.</summary>
+        [Fact]
+        public void ButceNakitAkisRaporuYuklenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var rapor = new FormButceNakitAkisRaporu();
+                rapor.Show();
+                Assert.True(Bekle(() => !Alan<System.ComponentModel.BackgroundWorker>(rapor, "backgroundWorker").IsBusy, 60), "yükleme bitmedi");
+                Assert.True(Alan<GridView>(rapor, "gridView1").DataRowCount > 0);
+                Assert.False(ortam.MesajVar("Rapor yüklenirken hata"), string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
+        /// <summary>
+        /// Forms that stopped in their load open as their callers open them: the user's panel
+        /// settings from the new menu's settings button, a job's materials and services from the
+        /// job list, and the print designer with no stored query.
+        /// </summary>
+        [Fact]
+        public void AyarVeIsTanimiFormlariCagiraninActigiGibiAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var menu = Baslat();
+                int kullaniciId = FormMenu.AktifKullanici.ID;
+                var ayar = new ObroTia.NewUserInterface.Controls.FormKullaniciToolYetkisiAyar { GelenKullaniciId = kullaniciId };
+                ayar.Show();
+                Assert.Equal("Yönetici", Alan<LabelControl>(ayar, "labelControlKullanici").Text);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.IsTanimlari.Add(new IsTanimlari { Kodu = "IS001", Adi = "Montaj", SirketKodu = "001", BolumKodu = "0" });
+                    erp.SaveChanges();
+                }
+                var isler = new ObroTia.ModulIsTanimlari.FormIsTanimlari { MdiParent = menu };
+                isler.Show();
+                var liste = Alan<GridView>(isler, "gridViewliste");
+                Bekle(() => liste.DataRowCount == 1, 10);
+                liste.FocusedRowHandle = 0;
+                Cagir(isler, "kullanılanMalzemeVeHizmetlerToolStripMenuItem_Click", isler, EventArgs.Empty);
+                var malzemeler = Acik<ObroTia.ModulIsTanimlari.FormIsTanimiKullanilanHizmetveMalzemeler>().Single();
+                Assert.Equal("IS001", Alan<TextEdit>(malzemeler, "textEditKodu").Text);
+
+                var dizayn = new ObroTia.MobilRaporSistemi.FormMobilReportDesingMatbu();
+                dizayn.Show();
+                Bekle(() => dizayn.IsDisposed, 10);
+                Assert.Empty(ortam.Mesajlar);
+            }
+        }
+
+        // ---- Retail ----
+
+        /// <summary>
+        /// The barcode quick sale finds a material by its 13-digit barcode when no weighed-item
+        /// prefix is set, and puts one of it on the sale.
+        /// </summary>
+        [Fact]
+        public void HizliSatistaOnUcHaneliBarkodBulunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                FormMenu.TartiliUrunBaslangicBarkodu = null;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var malzeme = new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Su", Brm1 = "ADET", Turu = 0, Aktif = true };
+                    erp.Malzemeler.Add(malzeme);
+                    erp.SaveChanges();
+                    erp.MalzemeBarkodlari.Add(new MalzemeBarkodlari { SirketKodu = "001", MalzemeId = malzeme.MalzemeId, Barkod = "8690000000028", BirimSira = 1 });
+                    erp.SaveChanges();
+                }
+                var satis = new FormHizliSatisBarkod();
+                satis.Show();
+                Alan<TextEdit>(satis, "textEditBarkod").Text = "8690000000028";
+                Cagir(satis, "MalzemeBarkodBul");
+
+                var satirlar = Alan<DataTable>(satis, "TabloSiparis");
+                Assert.Equal("Su", satirlar.Rows.Cast<DataRow>().Single()["Ad"]);
+                Assert.False(ortam.MesajVar("Bulunamadı"), string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
+        /// <summary>
+        /// The Wincor import's sales list without a POS connection (no parameters saved) shows the
+        /// failure and leaves the program running with an empty list.
+        /// </summary>
+        [Fact]
+        public void WincorSatisListesiBaglantisizHataGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var menu = Baslat();
+                var wincor = new ObroTia.ModulPerakende.FormWincorAktarim { MdiParent = menu };
+                wincor.Show();
+                Assert.True(ortam.MesajVar("Parametreleri Girip Kaydediniz"), string.Join(" | ", ortam.Mesajlar));
+                Cagir(wincor, "simpleButtonSatisListele_Click", wincor, EventArgs.Empty);
+                Bekle(() => ortam.Mesajlar.Count > 1, 5);
+                Assert.Equal(2, ortam.Mesajlar.Count);
+                Assert.False(wincor.IsDisposed);
+            }
+        }
+
         // ---- Fixed assets ----
 
         /// <summary>
