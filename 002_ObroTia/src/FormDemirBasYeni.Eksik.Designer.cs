@@ -326,6 +326,7 @@ namespace ObroTia
             // Layout: the card's fields, each with its caption, in four columns; the lists (depreciation,
             // revaluation, properties, documents) and the pictures on tabs filling the rest; Kaydet and
             // Kapat at the bottom. The category picker is the category field's own button.
+            this.ClientSize = new System.Drawing.Size(1260, 880);
             this.buttonEditKategori.ButtonClick += this.buttonEdit1_ButtonClick;
             this.buttonEdit1.Visible = false;
             this.currencyBoxCarpan1.Visible = false;
@@ -353,6 +354,7 @@ namespace ObroTia
                     var etiket = new DevExpress.XtraEditors.LabelControl();
                     etiket.Text = (string)alanlar[2 * i];
                     etiket.Location = new System.Drawing.Point(x, y + 3);
+                    etiket.Size = new System.Drawing.Size(122, 16);
                     this.Controls.Add(etiket);
                 }
                 alan.Location = new System.Drawing.Point(x + 125, y);
@@ -398,7 +400,6 @@ namespace ObroTia
             this.simpleButtonKaydet.SetBounds(1040, 880 - 38, 100, 28);
             this.simpleButtonKapat.SetBounds(1150, 880 - 38, 100, 28);
             this.simpleButtonKaydet.Anchor = this.simpleButtonKapat.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            this.ClientSize = new System.Drawing.Size(1260, 880);
             this.Text = "Demirbaş";
         }
 

@@ -175,6 +175,69 @@ namespace ObroTia
             this.simpleButton1.Click += this.simpleButton1_Click_1;
             this.simpleButtonsimgedurumunaindir.Click += this.simpleButtonsimgedurumunaindir_Click;
             this.Load += this.FormHizliSatis1_Load;
+
+            // Layout: barcode and quantity at the top, the sale lines on the left, the actions with
+            // their captions on the right, the note and discount total at the bottom. The form holds
+            // no code for taking the payment, deleting a line or the product search button, so those
+            // stay disabled; Kapat closes the window.
+            this.ClientSize = new System.Drawing.Size(1270, 890);
+            this.splitContainer1.Visible = false;
+            this.splitContainerControlGenel1.Visible = false;
+            this.paneKdvIndirim.Visible = false;
+            this.tileNavPane1.Visible = false;
+            this.gridControlResimler.Visible = false;
+            this.simpleButtonKapat.Click += (s, e) => this.Close();
+            this.simpleButtonOdemeAl.Enabled = false;
+            this.simpleButtonSilme.Enabled = false;
+            this.simpleButtonUrunArama.Enabled = false;
+            var ust = new object[] { "Barkod", this.textEditBarkod, "Miktar", this.textBoxMiktar, "Sipariş No", this.textBoxSiparisNo, "Malzeme Ara", this.searchLookUpEditMalzemeArama };
+            for (int i = 0; i < ust.Length / 2; i++)
+            {
+                var etiket = new DevExpress.XtraEditors.LabelControl();
+                etiket.Text = (string)ust[2 * i];
+                etiket.Location = new System.Drawing.Point(12 + i * 300, 15);
+                etiket.Size = new System.Drawing.Size(75, 16);
+                this.Controls.Add(etiket);
+                ((System.Windows.Forms.Control)ust[2 * i + 1]).SetBounds(90 + i * 300, 12, 200, 21);
+            }
+            this.dataGridSiparis.SetBounds(12, 45, 1000, 760);
+            this.dataGridSiparis.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            var dugmeler = new object[]
+            {
+                "Malzeme Seç", this.simpleButton11, "Ürün Ara", this.simpleButtonUrunArama, "Miktar Artır", this.simpleButtonMiktarArtir, "Miktar Azalt", this.simpleButtonMiktarAzalt,
+                "Satırı Düzenle", this.simpleButtonDuzenle, "Satırı Sil", this.simpleButtonSilme, "Bedelsiz", this.simpleButtonBedelsiz, "Satır İndirimi", this.simpleButtonIndirim,
+                "Genel İndirim", this.simpleButton1, "Cari Seç", this.simpleButtonCari, "Beklet / Yeni", this.simpleButtonBekletYeni, "Temizle", this.simpleButtonTemizle,
+                "Ödeme Al", this.simpleButtonOdemeAl, "Simge Durumuna İndir", this.simpleButtonsimgedurumunaindir, "Kapat", this.simpleButtonKapat,
+            };
+            for (int i = 0; i < dugmeler.Length / 2; i++)
+            {
+                var dugme = (DevExpress.XtraEditors.SimpleButton)dugmeler[2 * i + 1];
+                dugme.Text = (string)dugmeler[2 * i];
+                dugme.SetBounds(1025, 45 + i * 40, 230, 34);
+                dugme.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            }
+            var altEtiketler = new object[] { "Fiyat Önceliği", this.comboBoxEditFiyatoncelik, "Ödeme Kodu", this.comboBoxEditOdemekodu };
+            for (int i = 0; i < altEtiketler.Length / 2; i++)
+            {
+                var etiket = new DevExpress.XtraEditors.LabelControl();
+                etiket.Text = (string)altEtiketler[2 * i];
+                etiket.Location = new System.Drawing.Point(1025, 665 + i * 50);
+                etiket.Size = new System.Drawing.Size(230, 16);
+                this.Controls.Add(etiket);
+                ((System.Windows.Forms.Control)altEtiketler[2 * i + 1]).SetBounds(1025, 682 + i * 50, 230, 21);
+            }
+            var aciklamaEtiketi = new DevExpress.XtraEditors.LabelControl();
+            aciklamaEtiketi.Text = "Açıklama";
+            aciklamaEtiketi.Location = new System.Drawing.Point(12, 818);
+            aciklamaEtiketi.Size = new System.Drawing.Size(75, 16);
+            this.Controls.Add(aciklamaEtiketi);
+            this.memoEditAciklama.SetBounds(90, 815, 600, 60);
+            this.checkEditOtoFisYaz.Properties.Caption = "Otomatik Fiş Yazdır";
+            this.checkEditOtoFisYaz.SetBounds(710, 815, 180, 21);
+            this.labelIndirimToplami.SetBounds(710, 845, 300, 21);
+            foreach (var alt in new System.Windows.Forms.Control[] { aciklamaEtiketi, this.memoEditAciklama, this.checkEditOtoFisYaz, this.labelIndirimToplami })
+                alt.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.Text = "Hızlı Satış (Barkod)";
         }
 
         private DevExpress.XtraEditors.TextEdit textEditBarkod;

@@ -331,6 +331,11 @@ namespace ObroTia
             this.Name = "FormMalzemeSayimFisiYeni";
             this.Text = "Stok Sayım Fişi";
             this.Load += new System.EventHandler(this.FormBelgeYeni_Load);
+            // A label gets the room of its caption.
+            foreach (var panel in new[] { this.panelControlUst, this.panelControlAlt })
+                foreach (System.Windows.Forms.Control etiket in panel.Controls)
+                    if (etiket is DevExpress.XtraEditors.LabelControl && etiket.Width == 0) etiket.Size = new System.Drawing.Size(95, 16);
+            this.labelControlbarkoddurum.Size = new System.Drawing.Size(340, 28);
             this.ResumeLayout(false);
         }
 
