@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -14,7 +15,8 @@ namespace Kutuphanem
         /// <summary>
         /// A table with one column per public property of the items (nullable types by their
         /// underlying type, null as DBNull) and one row per item, in order. The columns come from the
-        /// first item, so an empty list gives a table without columns; the callers add theirs.
+        /// first item; an empty list gives the columns of its element type, and a caller that adds a
+        /// column of the same name by hand to that empty table gets its own column in place of it.
         /// </summary>
         public static DataTable LINQToDataTable<T>(this IEnumerable<T> liste)
         {
@@ -32,6 +34,20 @@ namespace Kutuphanem
                 foreach (PropertyInfo o in ozellikler)
                     satir[o.Name] = o.GetValue(oge, null) ?? DBNull.Value;
                 tablo.Rows.Add(satir);
+            }
+            if (ozellikler == null)
+            {
+                List<DataColumn> turdenGelen = new List<DataColumn>();
+                foreach (PropertyInfo o in typeof(T).GetProperties())
+                    turdenGelen.Add(tablo.Columns.Add(o.Name, Nullable.GetUnderlyingType(o.PropertyType) ?? o.PropertyType));
+                CollectionChangeEventHandler elleEklenen = (s, e) =>
+                {
+                    DataColumn yeni = e.Element as DataColumn;
+                    if (e.Action == CollectionChangeAction.Add && yeni != null && tablo.Columns.Contains(yeni.ColumnName) && turdenGelen.Remove(tablo.Columns[yeni.ColumnName]))
+                        tablo.Columns.Remove(yeni.ColumnName);
+                };
+                typeof(DataColumnCollection).GetEvent("CollectionChanging", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetAddMethod(true).Invoke(tablo.Columns, new object[] { elleEklenen });
             }
             return tablo;
         }

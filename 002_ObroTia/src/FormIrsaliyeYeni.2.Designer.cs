@@ -1103,6 +1103,8 @@ namespace ObroTia
             this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridViewKalemler.OptionsView.ShowGroupPanel = false;
             this.gridViewKalemler.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridViewKalemler_CustomDrawRowIndicator);
+            this.gridViewKalemler.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridViewKalemler_CellValueChanged);
+            this.repositoryItemComboBoxBirimi.SelectedIndexChanged += new System.EventHandler(this.repositoryItemComboBoxBirimi_SelectedIndexChanged);
         }
     }
 }

@@ -68,7 +68,7 @@ namespace ObroTia
                                 s.OdemePlanlananTarih,
                                 s.YazdirlimaSayisi,
                                 s.YazdirmaZamani,
-                                Yazdirildi = s.YazdirlimaSayisi > 0,
+                                Yazdirildi = (s.YazdirlimaSayisi ?? 0) > 0,
                                 s.SirketKodu
                             };
                 gridControlListe.DataSource = liste.ToList();

@@ -24,6 +24,11 @@ namespace ObroTia
 {
     public partial class FormTeklifYeni
     {
+        public FormTeklifYeni()
+        {
+            InitializeComponent();
+        }
+
 		/// <summary>
 		/// Sums the row amounts and cost, then shows them on the form. Any cell that is empty or
 		/// cannot be parsed counts as 0. It finishes by running the quantity totals.
