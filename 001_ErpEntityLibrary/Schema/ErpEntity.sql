@@ -6321,6 +6321,8 @@ CREATE TABLE "TeklifDetaylari" (
   "Isk5Tutar" decimal,
   "Isk6" decimal,
   "Isk6Tutar" decimal,
+  "Isk7" int,
+  "Isk8" int,
   "IskTutari" decimal,
   "IsTanimId" int,
   "Kdv" decimal,

@@ -97,8 +97,8 @@ namespace ObroTia
             this.gridColumnToplamBirimMiktar.VisibleIndex = 22;
             // The other line columns, as the sibling order and invoice editors name them; the ones
             // the user enters or reads are shown, the rest stay hidden for the code that reads them.
-            this.gridColumn5.Caption = "Açıklama";
-            this.gridColumn5.FieldName = "MalzemeAdi";
+            this.gridColumn5.Caption = "Malzeme Adı";
+            this.gridColumn5.FieldName = "Adi";
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 1;

@@ -1783,6 +1783,18 @@ namespace ObroTia
                     }
                 }
             }
+            // As Kaydet reads it, an empty or unreadable currency is type 1, and type 1 always uses
+            // rate 1, so the totals never divide by a rate of 0 for it.
+            int secilenDovizTuru = 1;
+            try
+            {
+                secilenDovizTuru = Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString());
+            }
+            catch { }
+            if (secilenDovizTuru == 1)
+            {
+                kur = 1;
+            }
             // A missing rate is still written as 0. This text change starts the totals
             // recalculation below.
             textEditDovizKuru.Text = kur.ToString();

@@ -1,0 +1,239 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>
+    /// Waybills, orders and quotations as a person enters them: one account, one material, a
+    /// line of 2 × 100 at 20% VAT (net 200, VAT 40, total 240) typed into the editor, saved, and
+    /// turned into the next document as the lists offer it.
+    /// </summary>
+    public class IrsaliyeSiparisTests
+    {
+        static int Kurulum()
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true };
+                erp.Cariler.Add(cari);
+                erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                erp.Malzemeler.Add(new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                erp.SaveChanges();
+                return cari.CariId;
+            }
+        }
+
+        static void HucreGir(GridView kalemler, int satir, string alan, object deger)
+        {
+            kalemler.FocusedRowHandle = satir;
+            kalemler.FocusedColumn = kalemler.Columns[alan];
+            kalemler.SetRowCellValue(satir, alan, deger);
+        }
+
+        /// <summary>Number, account and the 2 × 100 line typed into a document editor; the line is worked out by the editor.</summary>
+        static void BelgeyiDoldur(Form belge, string no)
+        {
+            Alan<TextEdit>(belge, "textEditFisno").Text = no;
+            Alan<ButtonEdit>(belge, "buttonEditCariKodu").Text = "120.01";
+            var kalemler = Alan<GridView>(belge, "gridViewKalemler");
+            kalemler.AddNewRow();
+            int satir = kalemler.DataRowCount - 1;
+            HucreGir(kalemler, satir, "Kodu", "M001");
+            HucreGir(kalemler, satir, "Miktar", 2m);
+            HucreGir(kalemler, satir, "BrmFiyati", 100m);
+            Assert.Equal(240m, Convert.ToDecimal(kalemler.GetRowCellValue(satir, "GenelTutar")));
+        }
+
+        static FormIrsaliyeYeni SatisIrsaliyesiGir(FormBelgelerSatisIrsaliyeleri irsaliyeler, string no)
+        {
+            Cagir(irsaliyeler, "yeniToolStripMenuItem_Click", irsaliyeler, EventArgs.Empty);
+            var irsaliye = Acik<FormIrsaliyeYeni>().Last();
+            BelgeyiDoldur(irsaliye, no);
+            Cagir(irsaliye, "simpleButtonKaydet_Click", irsaliye, EventArgs.Empty);
+            return irsaliye;
+        }
+
+        static FormBelgelerSatisIrsaliyeleri SatisIrsaliyeleri()
+        {
+            var irsaliyeler = new FormBelgelerSatisIrsaliyeleri();
+            irsaliyeler.Show();
+            var tur = Alan<ComboBoxEdit>(irsaliyeler, "comboBoxEditTur");
+            tur.SelectedIndex = tur.Properties.Items.IndexOf("18-Toptan Satış İrsaliyesi");
+            return irsaliyeler;
+        }
+
+        [Fact]
+        public void SatisIrsaliyesiKalemleriVeToplamlariylaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                int cariId = Kurulum();
+                SatisIrsaliyesiGir(SatisIrsaliyeleri(), "IR0001");
+                Assert.True(ortam.MesajVar("IR0001 Numaralı İrsaliye Kayıt Edildi") && !ortam.MesajVar("Hata"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var irsaliye = erp.MalzemeFisleri.Single();
+                    Assert.Equal(new object[] { "IR0001", 18, cariId }, new object[] { irsaliye.No, irsaliye.Turu, irsaliye.CariId });
+                    Assert.Equal(new decimal?[] { 200m, 40m, 240m }, new[] { irsaliye.Net, irsaliye.Kdv, irsaliye.GenelToplam });
+                    var kalem = erp.BelgeDetaylari.Single();
+                    Assert.Equal(new object[] { irsaliye.Id, 18 }, new object[] { kalem.BelgeId, kalem.Turu });
+                    Assert.Equal(new decimal?[] { 2m, 100m, 200m, 40m, 240m }, new[] { kalem.Miktar, kalem.BrmFiyati, kalem.Net, kalem.Kdv, kalem.GenelTutar });
+                }
+            }
+        }
+
+        [Fact]
+        public void IrsaliyeFaturalastirilirKalemleriyle()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                var irsaliyeler = SatisIrsaliyeleri();
+                SatisIrsaliyesiGir(irsaliyeler, "IR0001");
+                Cagir(irsaliyeler, "listele");
+                var liste = Alan<GridView>(irsaliyeler, "gridViewliste");
+                liste.FocusedRowHandle = 0;
+                Cagir(irsaliyeler, "faturalaştırToolStripMenuItem_Click", irsaliyeler, EventArgs.Empty);
+                var fatura = Acik<FormBelgeYeni>().Single();
+                Alan<TextEdit>(fatura, "textEditFisno").Text = "SF0001";
+                Assert.Equal(1, Alan<GridView>(fatura, "gridViewKalemler").DataRowCount);
+                Cagir(fatura, "simpleButtonKaydet_Click", fatura, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("SF0001 Numaralı Belge Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Single();
+                    Assert.Equal(new object[] { "SF0001", (short)8 }, new object[] { belge.No, belge.Turu });
+                    Assert.Equal(new decimal?[] { 200m, 40m, 240m }, new[] { belge.Net, belge.Kdv, belge.GenelToplam });
+                    Assert.Equal(240m, erp.BelgeDetaylari.Where(d => d.BelgeId == belge.BelgeId && d.Turu == 8).Sum(d => d.GenelTutar));
+                    Assert.Equal(belge.BelgeId, erp.MalzemeFisleri.Single().FaturaId);
+                }
+            }
+        }
+
+        [Fact]
+        public void TopluFaturalastirmaIkiIrsaliyedenNumaraliFaturaYapar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    // The invoice series of wholesale sales invoices (module 3, type 8).
+                    erp.NumaraSablonu.Add(new NumaraSablonu { SirketKodu = "001", ModulNo = 3, Islemtipi = 8, Onek = "TF", No = 0, Uzunluk = 6 });
+                    erp.SaveChanges();
+                }
+                var irsaliyeler = SatisIrsaliyeleri();
+                SatisIrsaliyesiGir(irsaliyeler, "IR0001");
+                SatisIrsaliyesiGir(irsaliyeler, "IR0002");
+                Cagir(irsaliyeler, "topluFaturalaştırmaToolStripMenuItem_Click", irsaliyeler, EventArgs.Empty);
+                Cagir(irsaliyeler, "simpleButtonTumunuSec_Click", irsaliyeler, EventArgs.Empty);
+                Cagir(irsaliyeler, "simpleButton2_Click", irsaliyeler, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Single();
+                    Assert.Equal(new object[] { "TF0001", (short)8 }, new object[] { belge.No, belge.Turu });
+                    Assert.Equal(new decimal?[] { 400m, 80m, 480m }, new[] { belge.Net, belge.Kdv, belge.GenelToplam });
+                    Assert.Equal(2, erp.BelgeDetaylari.Count(d => d.BelgeId == belge.BelgeId && d.Turu == 8));
+                    Assert.True(erp.MalzemeFisleri.All(f => f.FaturaId == belge.BelgeId));
+                }
+            }
+        }
+
+        [Fact]
+        public void MusteriSiparisiCariIleKalemleriVeToplamlariylaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                int cariId = Kurulum();
+                var siparis = new FormSiparisYeni { gelenbelgeturu = 2, gelenid = 0 };
+                siparis.Show();
+                BelgeyiDoldur(siparis, "SP0001");
+                Cagir(siparis, "simpleButtonKaydet_Click", siparis, EventArgs.Empty);
+                Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.SiparisDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Siparisler.Single();
+                    Assert.Equal(new object[] { "SP0001", (short)2, cariId }, new object[] { belge.No, belge.Turu, belge.CariId });
+                    Assert.Equal(new decimal?[] { 200m, 40m, 240m }, new[] { belge.Net, belge.Kdv, belge.GenelToplam });
+                    var kalem = erp.SiparisDetaylari.Single();
+                    Assert.Equal(new decimal?[] { 2m, 100m, 240m }, new[] { kalem.Miktar, kalem.BrmFiyati, kalem.GenelTutar });
+                }
+            }
+        }
+
+        [Fact]
+        public void VerilenSiparisFaturalanirGerceklesenMiktarYazilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                var siparisler = new FormSiparislerVerilenler();
+                siparisler.Show();
+                Cagir(siparisler, "yeniToolStripMenuItem_Click", siparisler, EventArgs.Empty);
+                var siparis = Acik<FormSiparisYeni>().Single();
+                BelgeyiDoldur(siparis, "VS0001");
+                Cagir(siparis, "simpleButtonKaydet_Click", siparis, EventArgs.Empty);
+                Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.SiparisDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
+
+                Cagir(siparisler, "listele");
+                var liste = Alan<GridView>(siparisler, "gridViewliste");
+                Assert.Equal(1, liste.DataRowCount);
+                liste.FocusedRowHandle = 0;
+                Cagir(siparisler, "sevkEdildiFaturaVeyaİrsaliyeOluşturMalAlımFaturasıToolStripMenuItem_Click", siparisler, EventArgs.Empty);
+                var fatura = Acik<FormBelgeYeni>().Single();
+                Assert.Equal(1, Alan<GridView>(fatura, "gridViewKalemler").DataRowCount);
+                Alan<TextEdit>(fatura, "textEditFisno").Text = "AF0001";
+                Cagir(fatura, "simpleButtonKaydet_Click", fatura, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("AF0001 Numaralı Belge Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Single();
+                    Assert.Equal(new object[] { (short)1, 240m }, new object[] { belge.Turu, belge.GenelToplam });
+                    Assert.Equal(2m, erp.SiparisDetaylari.Single().GerceklesenMiktar);
+                }
+            }
+        }
+
+        [Fact]
+        public void AlinanTeklifKaydedilirListelenirVeSipariseDonusur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                var teklifler = new FormTeklifAlinanlar();
+                teklifler.Show();
+                Cagir(teklifler, "yeniToolStripMenuItem_Click", teklifler, EventArgs.Empty);
+                var teklif = Acik<FormTeklifYeni>().Single();
+                BelgeyiDoldur(teklif, "TK0001");
+                Cagir(teklif, "simpleButtonKaydet_Click", teklif, EventArgs.Empty);
+                Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.TeklifDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
+
+                Cagir(teklifler, "listele");
+                var liste = Alan<GridView>(teklifler, "gridViewliste");
+                Assert.Equal(1, liste.DataRowCount);
+                liste.FocusedRowHandle = 0;
+                Cagir(teklifler, "siparişVerildiToolStripMenuItem_Click", teklifler, EventArgs.Empty);
+                var siparis = Acik<FormSiparisYeni>().Single();
+                Assert.Equal(1, Alan<GridView>(siparis, "gridViewKalemler").DataRowCount);
+                Alan<TextEdit>(siparis, "textEditFisno").Text = "VS0001";
+                Cagir(siparis, "simpleButtonKaydet_Click", siparis, EventArgs.Empty);
+                Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.SiparisDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Siparisler.Single();
+                    Assert.Equal(new object[] { "VS0001", 240m }, new object[] { belge.No, belge.GenelToplam });
+                    Assert.Equal(1, erp.Teklifler.Single().GerceklesmeDurumu);
+                }
+            }
+        }
+    }
+}
