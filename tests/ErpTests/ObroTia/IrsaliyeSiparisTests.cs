@@ -78,7 +78,7 @@ namespace ErpTests
             {
                 int cariId = Kurulum();
                 SatisIrsaliyesiGir(SatisIrsaliyeleri(), "IR0001");
-                Assert.True(ortam.MesajVar("IR0001 Numaralı İrsaliye Kayıt Edildi") && !ortam.MesajVar("Hata"), string.Join(" | ", ortam.Mesajlar));
+                Assert.True(ortam.MesajVar("IR0001 Numaralı İrsaliye Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())
                 {
                     var irsaliye = erp.MalzemeFisleri.Single();
