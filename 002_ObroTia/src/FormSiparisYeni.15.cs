@@ -313,9 +313,9 @@ namespace ObroTia
                 // the weight fields from their textboxes. Without this, the header totals could
                 // disagree with the grid.
                 await Toplamlarihesapla(true);
-                // gelenid > 0 means an existing order is being edited. Otherwise a new order is
-                // created.
-                if (this.gelenid > 0)
+                // gelenid > 0 means an existing order is being edited, unless it is the quotation
+                // being accepted (gelenteklifkabulu). Otherwise a new order is created.
+                if (this.gelenid > 0 && this.gelenteklifkabulu == false)
                 {
                     // The log is built from the stored header before the assignments below
                     // overwrite it. This way it records the old number, date, customer and totals.
@@ -528,7 +528,7 @@ namespace ObroTia
                 }
                 catch { }
 
-                    if (this.gelenid > 0)
+                    if (this.gelenid > 0 && this.gelenteklifkabulu == false)
                     {
                         var detaylar = db.SiparisDetaylari.Where(det => det.SiparisId == this.gelenid & det.Turu == belge.Turu).ToList();
                         foreach (var item in detaylar)
@@ -571,7 +571,7 @@ namespace ObroTia
                 // New order path. An order opened from an export file links to that file;
                 // otherwise, if opened from an import file, it links to that one. Export wins if
                 // both ids are set. Failing both, the links come from the lookups.
-                if (!(this.gelenid > 0))
+                if (!(this.gelenid > 0) || this.gelenteklifkabulu == true)
                     {
                         
                     if (this.GelenIhracatId>0)
