@@ -732,8 +732,9 @@ namespace ObroTia
 
 
 
+                        // The order grid has no previous-year columns, so these two are skipped here.
                         decimal cariye_son_satis_fiyatigecenyil = 0;
-                        if (gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYil"].Visible)
+                        if (gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYil"] != null && gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYil"].Visible)
                         {
                             try
                             {
@@ -746,7 +747,7 @@ namespace ObroTia
                         }
 
                         decimal cariye_son_satis_fiyatigecenyilbrut = 0;
-                        if (gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYilBrut"].Visible)
+                        if (gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYilBrut"] != null && gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYilBrut"].Visible)
                         {
                             try
                             {
