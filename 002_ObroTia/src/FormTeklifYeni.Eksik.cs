@@ -24,6 +24,11 @@ namespace ObroTia
 {
     public partial class FormTeklifYeni
     {
+        public FormTeklifYeni()
+        {
+            InitializeComponent();
+        }
+
 		/// <summary>
 		/// Sums the row amounts and cost, then shows them on the form. Any cell that is empty or
 		/// cannot be parsed counts as 0. It finishes by running the quantity totals.
@@ -1222,8 +1227,9 @@ namespace ObroTia
 
 
 
+                        // The quotation grid has no previous-year columns, so these two are skipped here.
                         decimal cariye_son_satis_fiyatigecenyil = 0;
-                        if (gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYil"].Visible)
+                        if (gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYil"] != null && gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYil"].Visible)
                         {
                             try
                             {
@@ -1236,7 +1242,7 @@ namespace ObroTia
                         }
 
                         decimal cariye_son_satis_fiyatigecenyilbrut = 0;
-                        if (gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYilBrut"].Visible)
+                        if (gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYilBrut"] != null && gridViewKalemler.Columns["MusteriyeSonSatisFiyatiGecenYilBrut"].Visible)
                         {
                             try
                             {
@@ -1777,6 +1783,18 @@ namespace ObroTia
 
                     }
                 }
+            }
+            // As Kaydet reads it, an empty or unreadable currency is type 1, and type 1 always uses
+            // rate 1, so the totals never divide by a rate of 0 for it.
+            int secilenDovizTuru = 1;
+            try
+            {
+                secilenDovizTuru = Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue.ToString());
+            }
+            catch { }
+            if (secilenDovizTuru == 1)
+            {
+                kur = 1;
             }
             // A missing rate is still written as 0. This text change starts the totals
             // recalculation below.
