@@ -35,7 +35,7 @@ namespace ObroTia.ModulFinansGenel
                        TRYTutar = k.DovizTuru > 1 ? k.DovizTutari : k.Tutar,
                        k.Tutar,
                        k.DovizTutari,
-                       DovizCinsi = erp.Dovizturleri.Where(d => Convert.ToInt32(d.DovizTuru) == k.DovizTuru).FirstOrDefault().MerkezBankasıKodu,
+                       DovizCinsi = erp.Dovizturleri.Where(d => d.DovizTuru == k.DovizTuru).FirstOrDefault().MerkezBankasıKodu,
                        k.DovizTuru
                    });
                 foreach (var cek in sonuc)
@@ -122,7 +122,7 @@ namespace ObroTia.ModulFinansGenel
                        TRYTutar = k.DovizTuru > 1 ? k.DovizTutari : k.Tutar,
                        k.Tutar,
                        k.DovizTutari,
-                       DovizCinsi = erp.Dovizturleri.Where(d => Convert.ToInt32(d.DovizTuru) == k.DovizTuru).FirstOrDefault().MerkezBankasıKodu,
+                       DovizCinsi = erp.Dovizturleri.Where(d => d.DovizTuru == k.DovizTuru).FirstOrDefault().MerkezBankasıKodu,
                        k.DovizTuru
                    });
                  

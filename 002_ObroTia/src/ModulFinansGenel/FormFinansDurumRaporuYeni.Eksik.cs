@@ -42,5 +42,17 @@ namespace ObroTia.ModulFinansGenel
             });
             dashboardViewerRapor.ReloadData();
         }
+
+        // Load starts timer1, so the report runs once the window is up; Yenile runs it again with the rates on screen.
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            timer1.Stop();
+            Raporla();
+        }
+
+        private void simpleButtonYenle_Click(object sender, EventArgs e)
+        {
+            Raporla();
+        }
     }
 }

@@ -36,5 +36,13 @@ namespace ObroTia.ModulFinansGenel
             }
             gridControlListe.DataSource = tablo;
         }
+
+        /// <summary>
+        /// Raporla runs on the UI thread, as the ageing report's button does; backgroundWorker1_DoWork holds the same call.
+        /// </summary>
+        private void simpleButtonRaporla_Click(object sender, EventArgs e)
+        {
+            Raporla();
+        }
     }
 }

@@ -61,27 +61,13 @@ namespace ObroTia.ModulBanka.DbsDts
             this.gridColumn20 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridControlListe.MainView = this.gridViewliste;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.silToolStripMenuItem, this.yenileToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.rehberDüzeniniSıfırlaToolStripMenuItem, this.dbsKayıtlarıHareketlerToolStripMenuItem });
-            this.splitContainer2.Location = new System.Drawing.Point(12, 500);
             this.splitContainer2.Name = "splitContainer2";
-            this.groupBox1.Location = new System.Drawing.Point(222, 500);
             this.groupBox1.Name = "groupBox1";
-            this.splitContainer3.Location = new System.Drawing.Point(432, 500);
             this.splitContainer3.Name = "splitContainer3";
-            this.navBarControl1.Location = new System.Drawing.Point(642, 500);
             this.navBarControl1.Name = "navBarControl1";
-            this.checkEditAktifleriListele.Location = new System.Drawing.Point(642, 590);
             this.checkEditAktifleriListele.Name = "checkEditAktifleriListele";
-            this.gridControlListe.Location = new System.Drawing.Point(12, 620);
-            this.gridControlListe.Size = new System.Drawing.Size(860, 400);
             this.gridControlListe.Name = "gridControlListe";
-            this.Controls.Add(this.splitContainer2);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.gridControlListe);
-            this.Controls.Add(this.splitContainer3);
-            this.Controls.Add(this.navBarControl1);
-            this.Controls.Add(this.checkEditAktifleriListele);
             this.dbsKayıtlarıHareketlerToolStripMenuItem.Click += this.dbsKayıtlarıHareketlerToolStripMenuItem_Click;
-            this.ClientSize = new System.Drawing.Size(884, 1042);
             this.Name = "FormDbsTanimlari";
             this.Load += this.FormFirmaKrediKarti_Load;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
@@ -101,7 +87,24 @@ namespace ObroTia.ModulBanka.DbsDts
             this.rehberDüzeniniSıfırlaToolStripMenuItem.Text = "Rehber Düzenini Sıfırla";
             this.dbsKayıtlarıHareketlerToolStripMenuItem.Text = "Dbs Kayıtları Hareketler";
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlListe.Size = new System.Drawing.Size(1070, 760);
+            this.Controls.Add(this.gridControlListe);
+            this.panelUst = new System.Windows.Forms.Panel();
+            this.panelUst.Name = "panelUst";
+            this.panelUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelUst.Size = new System.Drawing.Size(1070, 40);
+            this.checkEditAktifleriListele.Location = new System.Drawing.Point(8, 6);
+            this.checkEditAktifleriListele.Size = new System.Drawing.Size(208, 22);
+            this.panelUst.Controls.Add(this.checkEditAktifleriListele);
+            this.Controls.Add(this.panelUst);
+            this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.navBarControl1.Size = new System.Drawing.Size(170, 800);
+            this.Controls.Add(this.navBarControl1);
+            this.ClientSize = new System.Drawing.Size(1240, 800);
+            this.checkEditAktifleriListele.Text = "Sadece Aktifleri Listele";
         }
 
+        private System.Windows.Forms.Panel panelUst;
     }
 }
