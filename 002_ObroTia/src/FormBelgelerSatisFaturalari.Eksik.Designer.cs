@@ -438,23 +438,23 @@ namespace ObroTia
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.hareketlerToolStripMenuItem });
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
             this.splitContainer5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer5.Size = new System.Drawing.Size(1060, 688);
+            this.splitContainer5.Size = new System.Drawing.Size(1240, 668);
             this.splitContainer5.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer5.SplitterDistance = 480;
             this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridControlListe.Size = new System.Drawing.Size(1060, 480);
+            this.gridControlListe.Size = new System.Drawing.Size(1240, 480);
             this.splitContainer5.Panel1.Controls.Add(this.gridControlListe);
             this.gridControlOnizleme.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridControlOnizleme.Size = new System.Drawing.Size(1060, 204);
+            this.gridControlOnizleme.Size = new System.Drawing.Size(1240, 184);
             this.splitContainer5.Panel2.Controls.Add(this.gridControlOnizleme);
             this.Controls.Add(this.splitContainer5);
             this.tileBar1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.tileBar1.Size = new System.Drawing.Size(1060, 70);
+            this.tileBar1.Size = new System.Drawing.Size(1240, 90);
             this.Controls.Add(this.tileBar1);
             this.panelUst = new System.Windows.Forms.Panel();
             this.panelUst.Name = "panelUst";
             this.panelUst.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelUst.Size = new System.Drawing.Size(1060, 42);
+            this.panelUst.Size = new System.Drawing.Size(1240, 42);
             this.labelTur = new System.Windows.Forms.Label();
             this.labelTur.Name = "labelTur";
             this.labelTur.Text = "Fatura Türü";
@@ -486,9 +486,6 @@ namespace ObroTia
             this.simpleButtonDizaynKopyaAktar.Size = new System.Drawing.Size(136, 26);
             this.panelUst.Controls.Add(this.simpleButtonDizaynKopyaAktar);
             this.Controls.Add(this.panelUst);
-            this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Left;
-            this.navBarControl1.Size = new System.Drawing.Size(180, 800);
-            this.Controls.Add(this.navBarControl1);
             this.popupContainerControl1.Location = new System.Drawing.Point(250, 150);
             this.popupContainerControl1.Size = new System.Drawing.Size(700, 400);
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -627,6 +624,9 @@ namespace ObroTia
             this.gridColumnAciklama.Name = "gridColumnAciklama";
             this.gridColumnAciklama.VisibleIndex = 21;
             this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnBelgeId, this.gridColumnTarih, this.gridColumnNo, this.gridColumnBelgeNo, this.gridColumnTurAdi, this.gridColumnCariKodu, this.gridColumnCariAdi, this.gridColumnBolum, this.gridColumnPlasiyerAdi, this.gridColumnBrut, this.gridColumnIsk, this.gridColumnGenelIskTutar1, this.gridColumnNet, this.gridColumnKdv, this.gridColumnEkKdv, this.gridColumnMasraf, this.gridColumnGenel, this.gridColumnDovizTuruYazi, this.gridColumnDovizKuru, this.gridColumnDovizliToplam, this.gridColumnDurumuYazi, this.gridColumnOzelkod, this.gridColumnAciklama });
+            this.tileBarItemTeslimDurumuGuncelle.Text = "Teslim Durumu Güncelle";
+            this.tileBarGroup3.Items.Add(this.tileBarItemTeslimDurumuGuncelle);
+            this.tileBar1.Groups.Add(this.tileBarGroup3);
         }
 
         private System.Windows.Forms.ToolStripMenuItem hareketlerToolStripMenuItem;

@@ -75,20 +75,10 @@ namespace ObroTia
             this.repositoryItemLookUpEditAmbarKodu = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.gridControlFiyatlar.MainView = this.gridViewFiyatlar;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.silToolStripMenuItem, this.duzenleToolStripMenuItem, this.kaydetToolStripMenuItem, this.seçVeKapatToolStripMenuItem, this.ödemeKoduKaldırToolStripMenuItem, this.rehberDüzeniSıfırlaToolStripMenuItem, this.varyantKaldırToolStripMenuItem });
-            this.btnDuzenle.Location = new System.Drawing.Point(12, 500);
             this.btnDuzenle.Name = "btnDuzenle";
-            this.buttonKaydet.Location = new System.Drawing.Point(222, 500);
             this.buttonKaydet.Name = "buttonKaydet";
-            this.buttonSecVeKapat.Location = new System.Drawing.Point(432, 500);
             this.buttonSecVeKapat.Name = "buttonSecVeKapat";
-            this.gridControlFiyatlar.Location = new System.Drawing.Point(12, 530);
-            this.gridControlFiyatlar.Size = new System.Drawing.Size(860, 400);
             this.gridControlFiyatlar.Name = "gridControlFiyatlar";
-            this.Controls.Add(this.btnDuzenle);
-            this.Controls.Add(this.buttonKaydet);
-            this.Controls.Add(this.buttonSecVeKapat);
-            this.Controls.Add(this.gridControlFiyatlar);
-            this.ClientSize = new System.Drawing.Size(884, 952);
             this.Name = "FormFiyatlar";
             this.buttonSecVeKapat.Click += this.buttonSecVeKapat_Click;
             this.Load += this.FormMalzemeKategorileri_Load;
@@ -101,7 +91,29 @@ namespace ObroTia
             this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
             this.varyantKaldırToolStripMenuItem.Text = "Varyant Kaldır";
             this.gridControlFiyatlar.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControlFiyatlar.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlFiyatlar.Size = new System.Drawing.Size(1240, 758);
+            this.Controls.Add(this.gridControlFiyatlar);
+            this.panelUst = new System.Windows.Forms.Panel();
+            this.panelUst.Name = "panelUst";
+            this.panelUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelUst.Size = new System.Drawing.Size(1240, 42);
+            this.btnDuzenle.Location = new System.Drawing.Point(8, 6);
+            this.btnDuzenle.Size = new System.Drawing.Size(90, 26);
+            this.panelUst.Controls.Add(this.btnDuzenle);
+            this.buttonKaydet.Location = new System.Drawing.Point(106, 6);
+            this.buttonKaydet.Size = new System.Drawing.Size(90, 26);
+            this.panelUst.Controls.Add(this.buttonKaydet);
+            this.buttonSecVeKapat.Location = new System.Drawing.Point(204, 6);
+            this.buttonSecVeKapat.Size = new System.Drawing.Size(114, 26);
+            this.panelUst.Controls.Add(this.buttonSecVeKapat);
+            this.Controls.Add(this.panelUst);
+            this.ClientSize = new System.Drawing.Size(1240, 800);
+            this.btnDuzenle.Text = "Düzenle";
+            this.buttonKaydet.Text = "Kaydet";
+            this.buttonSecVeKapat.Text = "Seç ve Kapat";
         }
 
+        private System.Windows.Forms.Panel panelUst;
     }
 }

@@ -134,10 +134,10 @@ namespace ObroTia
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.silToolStripMenuItem, this.kasaHızlıİşlemToolStripMenuItem });
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
             this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridControlListe.Size = new System.Drawing.Size(1080, 586);
+            this.gridControlListe.Size = new System.Drawing.Size(1240, 586);
             this.Controls.Add(this.gridControlListe);
             this.groupControl3.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.groupControl3.Size = new System.Drawing.Size(1080, 88);
+            this.groupControl3.Size = new System.Drawing.Size(1240, 88);
             this.groupControl3.Text = "Açıklama";
             this.labelControl7.Text = "Açıklama";
             this.labelControl7.Location = new System.Drawing.Point(8, 28);
@@ -151,7 +151,7 @@ namespace ObroTia
             this.groupControl3.Controls.Add(this.simpleButtonKaydet);
             this.Controls.Add(this.groupControl3);
             this.groupControl2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupControl2.Size = new System.Drawing.Size(1080, 64);
+            this.groupControl2.Size = new System.Drawing.Size(1240, 64);
             this.groupControl2.Text = "Virman Yapılacak Kasa";
             this.labelControl10.Text = "Kasa Kodu";
             this.labelControl10.Location = new System.Drawing.Point(8, 28);
@@ -179,7 +179,7 @@ namespace ObroTia
             this.groupControl2.Controls.Add(this.simpleButton1);
             this.Controls.Add(this.groupControl2);
             this.groupControl1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupControl1.Size = new System.Drawing.Size(1080, 62);
+            this.groupControl1.Size = new System.Drawing.Size(1240, 62);
             this.groupControl1.Text = "Virman Bilgileri";
             this.labelControl1.Text = "Belge No";
             this.labelControl1.Location = new System.Drawing.Point(8, 28);
@@ -214,9 +214,6 @@ namespace ObroTia
             this.checkEditGizliBelge.Size = new System.Drawing.Size(115, 22);
             this.groupControl1.Controls.Add(this.checkEditGizliBelge);
             this.Controls.Add(this.groupControl1);
-            this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Left;
-            this.navBarControl1.Size = new System.Drawing.Size(160, 800);
-            this.Controls.Add(this.navBarControl1);
             this.ClientSize = new System.Drawing.Size(1240, 800);
             this.simpleButtonKaydet.Text = "Kaydet";
             this.simpleButton1.Text = "Listele";

@@ -88,19 +88,16 @@ namespace ObroTia.ModulBanka.DbsDts
             this.dbsKayıtlarıHareketlerToolStripMenuItem.Text = "Dbs Kayıtları Hareketler";
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
             this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridControlListe.Size = new System.Drawing.Size(1070, 760);
+            this.gridControlListe.Size = new System.Drawing.Size(1240, 760);
             this.Controls.Add(this.gridControlListe);
             this.panelUst = new System.Windows.Forms.Panel();
             this.panelUst.Name = "panelUst";
             this.panelUst.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelUst.Size = new System.Drawing.Size(1070, 40);
+            this.panelUst.Size = new System.Drawing.Size(1240, 40);
             this.checkEditAktifleriListele.Location = new System.Drawing.Point(8, 6);
             this.checkEditAktifleriListele.Size = new System.Drawing.Size(208, 22);
             this.panelUst.Controls.Add(this.checkEditAktifleriListele);
             this.Controls.Add(this.panelUst);
-            this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Left;
-            this.navBarControl1.Size = new System.Drawing.Size(170, 800);
-            this.Controls.Add(this.navBarControl1);
             this.ClientSize = new System.Drawing.Size(1240, 800);
             this.checkEditAktifleriListele.Text = "Sadece Aktifleri Listele";
         }
