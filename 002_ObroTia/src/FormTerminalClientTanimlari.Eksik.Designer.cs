@@ -187,6 +187,7 @@ namespace ObroTia
             this.splitContainer2.Name = "splitContainer2";
             this.splitContainer2.Panel1.Controls.Add(this.navBarControl1);
             this.splitContainer2.Panel2.Controls.Add(this.groupBox1);
+            this.splitContainer2.Size = new System.Drawing.Size(900, 560);
             this.splitContainer2.SplitterDistance = 180;
             // 
             // FormTerminalClientTanimlari
