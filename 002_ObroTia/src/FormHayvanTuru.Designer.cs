@@ -63,7 +63,7 @@ namespace ObroTia
             // 
             // simpleButtonKaydet
             // 
-            this.simpleButtonKaydet.Location = new System.Drawing.Point(358, 10);
+            this.simpleButtonKaydet.Location = new System.Drawing.Point(348, 10);
             this.simpleButtonKaydet.Name = "simpleButtonKaydet";
             this.simpleButtonKaydet.Size = new System.Drawing.Size(90, 24);
             this.simpleButtonKaydet.TabIndex = 10;
