@@ -23,16 +23,354 @@ namespace ObroTia.ModulIsTanimlari
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.panelControlUst = new DevExpress.XtraEditors.PanelControl();
+            this.simpleButtonKaydet = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonKapat = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControlBilgi = new DevExpress.XtraEditors.PanelControl();
+            this.textEditKodu = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlKodu = new DevExpress.XtraEditors.LabelControl();
+            this.textEditAdi = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlAdi = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpEditBolumKodu = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControlBolumKodu = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpEditCariHesapId = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControlCariHesapId = new DevExpress.XtraEditors.LabelControl();
+            this.textEditIlgiliKisi = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlIlgiliKisi = new DevExpress.XtraEditors.LabelControl();
+            this.textEditOzelkod = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlOzelkod = new DevExpress.XtraEditors.LabelControl();
+            this.textEditTurAdi = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlTurAdi = new DevExpress.XtraEditors.LabelControl();
+            this.textEditTipAdi = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlTipAdi = new DevExpress.XtraEditors.LabelControl();
+            this.textEditDurumu = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlDurumu = new DevExpress.XtraEditors.LabelControl();
+            this.textEditDurumAciklamasi = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlDurumAciklamasi = new DevExpress.XtraEditors.LabelControl();
+            this.dateEditBaslamaTarihi = new DevExpress.XtraEditors.DateEdit();
+            this.labelControlBaslamaTarihi = new DevExpress.XtraEditors.LabelControl();
+            this.dateEditBitirmeTarihi = new DevExpress.XtraEditors.DateEdit();
+            this.labelControlBitirmeTarihi = new DevExpress.XtraEditors.LabelControl();
+            this.textEditTerminGun = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlTerminGun = new DevExpress.XtraEditors.LabelControl();
+            this.textEditHarcamaButcesi = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlHarcamaButcesi = new DevExpress.XtraEditors.LabelControl();
+            this.textEditKazancButcesi = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlKazancButcesi = new DevExpress.XtraEditors.LabelControl();
+            this.memoEditDetayliTextNote = new DevExpress.XtraEditors.MemoEdit();
+            this.labelControlDetayliTextNote = new DevExpress.XtraEditors.LabelControl();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBilgi)).BeginInit();
+            this.panelControlUst.SuspendLayout();
+            this.panelControlBilgi.SuspendLayout();
             this.SuspendLayout();
+            this.panelControlUst.Controls.Add(this.simpleButtonKaydet);
+            this.panelControlUst.Controls.Add(this.simpleButtonKapat);
+            this.panelControlBilgi.Controls.Add(this.labelControlKodu);
+            this.panelControlBilgi.Controls.Add(this.textEditKodu);
+            this.panelControlBilgi.Controls.Add(this.labelControlAdi);
+            this.panelControlBilgi.Controls.Add(this.textEditAdi);
+            this.panelControlBilgi.Controls.Add(this.labelControlBolumKodu);
+            this.panelControlBilgi.Controls.Add(this.lookUpEditBolumKodu);
+            this.panelControlBilgi.Controls.Add(this.labelControlCariHesapId);
+            this.panelControlBilgi.Controls.Add(this.lookUpEditCariHesapId);
+            this.panelControlBilgi.Controls.Add(this.labelControlIlgiliKisi);
+            this.panelControlBilgi.Controls.Add(this.textEditIlgiliKisi);
+            this.panelControlBilgi.Controls.Add(this.labelControlOzelkod);
+            this.panelControlBilgi.Controls.Add(this.textEditOzelkod);
+            this.panelControlBilgi.Controls.Add(this.labelControlTurAdi);
+            this.panelControlBilgi.Controls.Add(this.textEditTurAdi);
+            this.panelControlBilgi.Controls.Add(this.labelControlTipAdi);
+            this.panelControlBilgi.Controls.Add(this.textEditTipAdi);
+            this.panelControlBilgi.Controls.Add(this.labelControlDurumu);
+            this.panelControlBilgi.Controls.Add(this.textEditDurumu);
+            this.panelControlBilgi.Controls.Add(this.labelControlDurumAciklamasi);
+            this.panelControlBilgi.Controls.Add(this.textEditDurumAciklamasi);
+            this.panelControlBilgi.Controls.Add(this.labelControlBaslamaTarihi);
+            this.panelControlBilgi.Controls.Add(this.dateEditBaslamaTarihi);
+            this.panelControlBilgi.Controls.Add(this.labelControlBitirmeTarihi);
+            this.panelControlBilgi.Controls.Add(this.dateEditBitirmeTarihi);
+            this.panelControlBilgi.Controls.Add(this.labelControlTerminGun);
+            this.panelControlBilgi.Controls.Add(this.textEditTerminGun);
+            this.panelControlBilgi.Controls.Add(this.labelControlHarcamaButcesi);
+            this.panelControlBilgi.Controls.Add(this.textEditHarcamaButcesi);
+            this.panelControlBilgi.Controls.Add(this.labelControlKazancButcesi);
+            this.panelControlBilgi.Controls.Add(this.textEditKazancButcesi);
+            this.panelControlBilgi.Controls.Add(this.labelControlDetayliTextNote);
+            this.panelControlBilgi.Controls.Add(this.memoEditDetayliTextNote);
+            // 
+            // panelControlUst
+            // 
+            this.panelControlUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControlUst.Name = "panelControlUst";
+            this.panelControlUst.Size = new System.Drawing.Size(860, 40);
+            this.panelControlUst.TabIndex = 0;
+            // 
+            // simpleButtonKaydet
+            // 
+            this.simpleButtonKaydet.Location = new System.Drawing.Point(8, 8);
+            this.simpleButtonKaydet.Name = "simpleButtonKaydet";
+            this.simpleButtonKaydet.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonKaydet.TabIndex = 1;
+            this.simpleButtonKaydet.Text = "Kaydet";
+            this.simpleButtonKaydet.Click += new System.EventHandler(this.simpleButtonKaydet_Click);
+            // 
+            // simpleButtonKapat
+            // 
+            this.simpleButtonKapat.Location = new System.Drawing.Point(106, 8);
+            this.simpleButtonKapat.Name = "simpleButtonKapat";
+            this.simpleButtonKapat.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonKapat.TabIndex = 2;
+            this.simpleButtonKapat.Text = "Kapat";
+            this.simpleButtonKapat.Click += new System.EventHandler(this.simpleButtonKapat_Click);
+            // 
+            // panelControlBilgi
+            // 
+            this.panelControlBilgi.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelControlBilgi.Name = "panelControlBilgi";
+            this.panelControlBilgi.Size = new System.Drawing.Size(860, 300);
+            this.panelControlBilgi.TabIndex = 3;
+            // 
+            // labelControlKodu
+            // 
+            this.labelControlKodu.Location = new System.Drawing.Point(12, 15);
+            this.labelControlKodu.Name = "labelControlKodu";
+            this.labelControlKodu.Size = new System.Drawing.Size(120, 13);
+            this.labelControlKodu.Text = "İş Kodu";
+            // 
+            // textEditKodu
+            // 
+            this.textEditKodu.Location = new System.Drawing.Point(152, 12);
+            this.textEditKodu.Name = "textEditKodu";
+            this.textEditKodu.Size = new System.Drawing.Size(250, 20);
+            this.textEditKodu.TabIndex = 1;
+            // 
+            // labelControlAdi
+            // 
+            this.labelControlAdi.Location = new System.Drawing.Point(12, 43);
+            this.labelControlAdi.Name = "labelControlAdi";
+            this.labelControlAdi.Size = new System.Drawing.Size(120, 13);
+            this.labelControlAdi.Text = "İş Adı";
+            // 
+            // textEditAdi
+            // 
+            this.textEditAdi.Location = new System.Drawing.Point(152, 40);
+            this.textEditAdi.Name = "textEditAdi";
+            this.textEditAdi.Size = new System.Drawing.Size(250, 20);
+            this.textEditAdi.TabIndex = 2;
+            // 
+            // labelControlBolumKodu
+            // 
+            this.labelControlBolumKodu.Location = new System.Drawing.Point(12, 71);
+            this.labelControlBolumKodu.Name = "labelControlBolumKodu";
+            this.labelControlBolumKodu.Size = new System.Drawing.Size(120, 13);
+            this.labelControlBolumKodu.Text = "Bölüm";
+            // 
+            // lookUpEditBolumKodu
+            // 
+            this.lookUpEditBolumKodu.Location = new System.Drawing.Point(152, 68);
+            this.lookUpEditBolumKodu.Name = "lookUpEditBolumKodu";
+            this.lookUpEditBolumKodu.Size = new System.Drawing.Size(250, 20);
+            this.lookUpEditBolumKodu.TabIndex = 3;
+            // 
+            // labelControlCariHesapId
+            // 
+            this.labelControlCariHesapId.Location = new System.Drawing.Point(12, 99);
+            this.labelControlCariHesapId.Name = "labelControlCariHesapId";
+            this.labelControlCariHesapId.Size = new System.Drawing.Size(120, 13);
+            this.labelControlCariHesapId.Text = "Cari Hesap";
+            // 
+            // lookUpEditCariHesapId
+            // 
+            this.lookUpEditCariHesapId.Location = new System.Drawing.Point(152, 96);
+            this.lookUpEditCariHesapId.Name = "lookUpEditCariHesapId";
+            this.lookUpEditCariHesapId.Size = new System.Drawing.Size(250, 20);
+            this.lookUpEditCariHesapId.TabIndex = 4;
+            // 
+            // labelControlIlgiliKisi
+            // 
+            this.labelControlIlgiliKisi.Location = new System.Drawing.Point(12, 127);
+            this.labelControlIlgiliKisi.Name = "labelControlIlgiliKisi";
+            this.labelControlIlgiliKisi.Size = new System.Drawing.Size(120, 13);
+            this.labelControlIlgiliKisi.Text = "İlgili Kişi";
+            // 
+            // textEditIlgiliKisi
+            // 
+            this.textEditIlgiliKisi.Location = new System.Drawing.Point(152, 124);
+            this.textEditIlgiliKisi.Name = "textEditIlgiliKisi";
+            this.textEditIlgiliKisi.Size = new System.Drawing.Size(250, 20);
+            this.textEditIlgiliKisi.TabIndex = 5;
+            // 
+            // labelControlOzelkod
+            // 
+            this.labelControlOzelkod.Location = new System.Drawing.Point(12, 155);
+            this.labelControlOzelkod.Name = "labelControlOzelkod";
+            this.labelControlOzelkod.Size = new System.Drawing.Size(120, 13);
+            this.labelControlOzelkod.Text = "Özel Kod";
+            // 
+            // textEditOzelkod
+            // 
+            this.textEditOzelkod.Location = new System.Drawing.Point(152, 152);
+            this.textEditOzelkod.Name = "textEditOzelkod";
+            this.textEditOzelkod.Size = new System.Drawing.Size(250, 20);
+            this.textEditOzelkod.TabIndex = 6;
+            // 
+            // labelControlTurAdi
+            // 
+            this.labelControlTurAdi.Location = new System.Drawing.Point(12, 183);
+            this.labelControlTurAdi.Name = "labelControlTurAdi";
+            this.labelControlTurAdi.Size = new System.Drawing.Size(120, 13);
+            this.labelControlTurAdi.Text = "Tür Adı";
+            // 
+            // textEditTurAdi
+            // 
+            this.textEditTurAdi.Location = new System.Drawing.Point(152, 180);
+            this.textEditTurAdi.Name = "textEditTurAdi";
+            this.textEditTurAdi.Size = new System.Drawing.Size(250, 20);
+            this.textEditTurAdi.TabIndex = 7;
+            // 
+            // labelControlTipAdi
+            // 
+            this.labelControlTipAdi.Location = new System.Drawing.Point(12, 211);
+            this.labelControlTipAdi.Name = "labelControlTipAdi";
+            this.labelControlTipAdi.Size = new System.Drawing.Size(120, 13);
+            this.labelControlTipAdi.Text = "Tip Adı";
+            // 
+            // textEditTipAdi
+            // 
+            this.textEditTipAdi.Location = new System.Drawing.Point(152, 208);
+            this.textEditTipAdi.Name = "textEditTipAdi";
+            this.textEditTipAdi.Size = new System.Drawing.Size(250, 20);
+            this.textEditTipAdi.TabIndex = 8;
+            // 
+            // labelControlDurumu
+            // 
+            this.labelControlDurumu.Location = new System.Drawing.Point(432, 15);
+            this.labelControlDurumu.Name = "labelControlDurumu";
+            this.labelControlDurumu.Size = new System.Drawing.Size(120, 13);
+            this.labelControlDurumu.Text = "Durumu";
+            // 
+            // textEditDurumu
+            // 
+            this.textEditDurumu.Location = new System.Drawing.Point(572, 12);
+            this.textEditDurumu.Name = "textEditDurumu";
+            this.textEditDurumu.Size = new System.Drawing.Size(250, 20);
+            this.textEditDurumu.TabIndex = 9;
+            // 
+            // labelControlDurumAciklamasi
+            // 
+            this.labelControlDurumAciklamasi.Location = new System.Drawing.Point(432, 43);
+            this.labelControlDurumAciklamasi.Name = "labelControlDurumAciklamasi";
+            this.labelControlDurumAciklamasi.Size = new System.Drawing.Size(120, 13);
+            this.labelControlDurumAciklamasi.Text = "Durum Açıklaması";
+            // 
+            // textEditDurumAciklamasi
+            // 
+            this.textEditDurumAciklamasi.Location = new System.Drawing.Point(572, 40);
+            this.textEditDurumAciklamasi.Name = "textEditDurumAciklamasi";
+            this.textEditDurumAciklamasi.Size = new System.Drawing.Size(250, 20);
+            this.textEditDurumAciklamasi.TabIndex = 10;
+            // 
+            // labelControlBaslamaTarihi
+            // 
+            this.labelControlBaslamaTarihi.Location = new System.Drawing.Point(432, 71);
+            this.labelControlBaslamaTarihi.Name = "labelControlBaslamaTarihi";
+            this.labelControlBaslamaTarihi.Size = new System.Drawing.Size(120, 13);
+            this.labelControlBaslamaTarihi.Text = "Başlama Tarihi";
+            // 
+            // dateEditBaslamaTarihi
+            // 
+            this.dateEditBaslamaTarihi.Location = new System.Drawing.Point(572, 68);
+            this.dateEditBaslamaTarihi.Name = "dateEditBaslamaTarihi";
+            this.dateEditBaslamaTarihi.Size = new System.Drawing.Size(250, 20);
+            this.dateEditBaslamaTarihi.TabIndex = 11;
+            // 
+            // labelControlBitirmeTarihi
+            // 
+            this.labelControlBitirmeTarihi.Location = new System.Drawing.Point(432, 99);
+            this.labelControlBitirmeTarihi.Name = "labelControlBitirmeTarihi";
+            this.labelControlBitirmeTarihi.Size = new System.Drawing.Size(120, 13);
+            this.labelControlBitirmeTarihi.Text = "Bitirme Tarihi";
+            // 
+            // dateEditBitirmeTarihi
+            // 
+            this.dateEditBitirmeTarihi.Location = new System.Drawing.Point(572, 96);
+            this.dateEditBitirmeTarihi.Name = "dateEditBitirmeTarihi";
+            this.dateEditBitirmeTarihi.Size = new System.Drawing.Size(250, 20);
+            this.dateEditBitirmeTarihi.TabIndex = 12;
+            // 
+            // labelControlTerminGun
+            // 
+            this.labelControlTerminGun.Location = new System.Drawing.Point(432, 127);
+            this.labelControlTerminGun.Name = "labelControlTerminGun";
+            this.labelControlTerminGun.Size = new System.Drawing.Size(120, 13);
+            this.labelControlTerminGun.Text = "Termin Gün";
+            // 
+            // textEditTerminGun
+            // 
+            this.textEditTerminGun.Location = new System.Drawing.Point(572, 124);
+            this.textEditTerminGun.Name = "textEditTerminGun";
+            this.textEditTerminGun.Size = new System.Drawing.Size(250, 20);
+            this.textEditTerminGun.TabIndex = 13;
+            // 
+            // labelControlHarcamaButcesi
+            // 
+            this.labelControlHarcamaButcesi.Location = new System.Drawing.Point(432, 155);
+            this.labelControlHarcamaButcesi.Name = "labelControlHarcamaButcesi";
+            this.labelControlHarcamaButcesi.Size = new System.Drawing.Size(120, 13);
+            this.labelControlHarcamaButcesi.Text = "Harcama Bütçesi";
+            // 
+            // textEditHarcamaButcesi
+            // 
+            this.textEditHarcamaButcesi.Location = new System.Drawing.Point(572, 152);
+            this.textEditHarcamaButcesi.Name = "textEditHarcamaButcesi";
+            this.textEditHarcamaButcesi.Size = new System.Drawing.Size(250, 20);
+            this.textEditHarcamaButcesi.TabIndex = 14;
+            // 
+            // labelControlKazancButcesi
+            // 
+            this.labelControlKazancButcesi.Location = new System.Drawing.Point(432, 183);
+            this.labelControlKazancButcesi.Name = "labelControlKazancButcesi";
+            this.labelControlKazancButcesi.Size = new System.Drawing.Size(120, 13);
+            this.labelControlKazancButcesi.Text = "Kazanç Bütçesi";
+            // 
+            // textEditKazancButcesi
+            // 
+            this.textEditKazancButcesi.Location = new System.Drawing.Point(572, 180);
+            this.textEditKazancButcesi.Name = "textEditKazancButcesi";
+            this.textEditKazancButcesi.Size = new System.Drawing.Size(250, 20);
+            this.textEditKazancButcesi.TabIndex = 15;
+            // 
+            // labelControlDetayliTextNote
+            // 
+            this.labelControlDetayliTextNote.Location = new System.Drawing.Point(432, 211);
+            this.labelControlDetayliTextNote.Name = "labelControlDetayliTextNote";
+            this.labelControlDetayliTextNote.Size = new System.Drawing.Size(120, 13);
+            this.labelControlDetayliTextNote.Text = "Detaylı Not";
+            // 
+            // memoEditDetayliTextNote
+            // 
+            this.memoEditDetayliTextNote.Location = new System.Drawing.Point(572, 208);
+            this.memoEditDetayliTextNote.Name = "memoEditDetayliTextNote";
+            this.memoEditDetayliTextNote.Size = new System.Drawing.Size(250, 78);
+            this.memoEditDetayliTextNote.TabIndex = 16;
             // 
             // FormIsTanimiYeni
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.ClientSize = new System.Drawing.Size(860, 348);
+            this.Controls.Add(this.panelControlBilgi);
+            this.Controls.Add(this.panelControlUst);
             this.Name = "FormIsTanimiYeni";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Is Tanimi Yeni";
+            this.Text = "İş Tanımı";
+            this.Load += new System.EventHandler(this.FormIsTanimiYeni_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBilgi)).EndInit();
+            this.panelControlUst.ResumeLayout(false);
+            this.panelControlBilgi.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -40,5 +378,41 @@ namespace ObroTia.ModulIsTanimlari
 
         #endregion
 
+        private DevExpress.XtraEditors.PanelControl panelControlUst;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonKaydet;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
+        private DevExpress.XtraEditors.PanelControl panelControlBilgi;
+        private DevExpress.XtraEditors.TextEdit textEditKodu;
+        private DevExpress.XtraEditors.LabelControl labelControlKodu;
+        private DevExpress.XtraEditors.TextEdit textEditAdi;
+        private DevExpress.XtraEditors.LabelControl labelControlAdi;
+        private DevExpress.XtraEditors.LookUpEdit lookUpEditBolumKodu;
+        private DevExpress.XtraEditors.LabelControl labelControlBolumKodu;
+        private DevExpress.XtraEditors.LookUpEdit lookUpEditCariHesapId;
+        private DevExpress.XtraEditors.LabelControl labelControlCariHesapId;
+        private DevExpress.XtraEditors.TextEdit textEditIlgiliKisi;
+        private DevExpress.XtraEditors.LabelControl labelControlIlgiliKisi;
+        private DevExpress.XtraEditors.TextEdit textEditOzelkod;
+        private DevExpress.XtraEditors.LabelControl labelControlOzelkod;
+        private DevExpress.XtraEditors.TextEdit textEditTurAdi;
+        private DevExpress.XtraEditors.LabelControl labelControlTurAdi;
+        private DevExpress.XtraEditors.TextEdit textEditTipAdi;
+        private DevExpress.XtraEditors.LabelControl labelControlTipAdi;
+        private DevExpress.XtraEditors.TextEdit textEditDurumu;
+        private DevExpress.XtraEditors.LabelControl labelControlDurumu;
+        private DevExpress.XtraEditors.TextEdit textEditDurumAciklamasi;
+        private DevExpress.XtraEditors.LabelControl labelControlDurumAciklamasi;
+        private DevExpress.XtraEditors.DateEdit dateEditBaslamaTarihi;
+        private DevExpress.XtraEditors.LabelControl labelControlBaslamaTarihi;
+        private DevExpress.XtraEditors.DateEdit dateEditBitirmeTarihi;
+        private DevExpress.XtraEditors.LabelControl labelControlBitirmeTarihi;
+        private DevExpress.XtraEditors.TextEdit textEditTerminGun;
+        private DevExpress.XtraEditors.LabelControl labelControlTerminGun;
+        private DevExpress.XtraEditors.TextEdit textEditHarcamaButcesi;
+        private DevExpress.XtraEditors.LabelControl labelControlHarcamaButcesi;
+        private DevExpress.XtraEditors.TextEdit textEditKazancButcesi;
+        private DevExpress.XtraEditors.LabelControl labelControlKazancButcesi;
+        private DevExpress.XtraEditors.MemoEdit memoEditDetayliTextNote;
+        private DevExpress.XtraEditors.LabelControl labelControlDetayliTextNote;
     }
 }

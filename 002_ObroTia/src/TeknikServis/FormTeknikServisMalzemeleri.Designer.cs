@@ -23,16 +23,225 @@ namespace ObroTia.TeknikServis
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.gridControlListe = new DevExpress.XtraGrid.GridControl();
+            this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.yeniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.düzenleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.panelControlAlt = new DevExpress.XtraEditors.PanelControl();
+            this.simpleButtonSec = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlAlt)).BeginInit();
+            this.panelControlAlt.SuspendLayout();
+            this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
+            this.panelControlAlt.Controls.Add(this.simpleButtonSec);
+            // 
+            // gridControlListe
+            // 
+            this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.gridControlListe.Name = "gridControlListe";
+            this.gridControlListe.TabIndex = 1;
+            this.gridControlListe.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewliste});
+            // 
+            // gridViewliste
+            // 
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn1,
+            this.gridColumn2,
+            this.gridColumn3,
+            this.gridColumn4,
+            this.gridColumn5,
+            this.gridColumn6,
+            this.gridColumn7,
+            this.gridColumn8,
+            this.gridColumn9,
+            this.gridColumn10,
+            this.gridColumn11});
+            this.gridViewliste.GridControl = this.gridControlListe;
+            this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.OptionsBehavior.Editable = false;
+            this.gridViewliste.OptionsBehavior.ReadOnly = true;
+            this.gridViewliste.OptionsView.ShowGroupPanel = false;
+            this.gridViewliste.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridViewliste_KeyDown);
+            this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "Id";
+            this.gridColumn1.FieldName = "Id";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = false;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "Kodu";
+            this.gridColumn2.FieldName = "Kodu";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 1;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "Adı";
+            this.gridColumn3.FieldName = "Adi";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 2;
+            // 
+            // gridColumn4
+            // 
+            this.gridColumn4.Caption = "Marka";
+            this.gridColumn4.FieldName = "Marka";
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.Visible = true;
+            this.gridColumn4.VisibleIndex = 3;
+            // 
+            // gridColumn5
+            // 
+            this.gridColumn5.Caption = "Model";
+            this.gridColumn5.FieldName = "Model";
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.Visible = true;
+            this.gridColumn5.VisibleIndex = 4;
+            // 
+            // gridColumn6
+            // 
+            this.gridColumn6.Caption = "Seri No";
+            this.gridColumn6.FieldName = "SeriNo";
+            this.gridColumn6.Name = "gridColumn6";
+            this.gridColumn6.Visible = true;
+            this.gridColumn6.VisibleIndex = 5;
+            // 
+            // gridColumn7
+            // 
+            this.gridColumn7.Caption = "Cari Kodu";
+            this.gridColumn7.FieldName = "CariKodu";
+            this.gridColumn7.Name = "gridColumn7";
+            this.gridColumn7.Visible = true;
+            this.gridColumn7.VisibleIndex = 6;
+            // 
+            // gridColumn8
+            // 
+            this.gridColumn8.Caption = "Cari Adı";
+            this.gridColumn8.FieldName = "CariAdi";
+            this.gridColumn8.Name = "gridColumn8";
+            this.gridColumn8.Visible = true;
+            this.gridColumn8.VisibleIndex = 7;
+            // 
+            // gridColumn9
+            // 
+            this.gridColumn9.Caption = "Garanti Bitiş";
+            this.gridColumn9.FieldName = "GarantiBitisTarihi";
+            this.gridColumn9.Name = "gridColumn9";
+            this.gridColumn9.Visible = true;
+            this.gridColumn9.VisibleIndex = 8;
+            // 
+            // gridColumn10
+            // 
+            this.gridColumn10.Caption = "Servis Durumu";
+            this.gridColumn10.FieldName = "ServisTakipDurumuAciklama";
+            this.gridColumn10.Name = "gridColumn10";
+            this.gridColumn10.Visible = true;
+            this.gridColumn10.VisibleIndex = 9;
+            // 
+            // gridColumn11
+            // 
+            this.gridColumn11.Caption = "Aktif";
+            this.gridColumn11.FieldName = "Aktif";
+            this.gridColumn11.Name = "gridColumn11";
+            this.gridColumn11.Visible = true;
+            this.gridColumn11.VisibleIndex = 10;
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.yeniToolStripMenuItem,
+            this.düzenleToolStripMenuItem,
+            this.silToolStripMenuItem,
+            this.yenileToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(158, 92);
+            // 
+            // yeniToolStripMenuItem
+            // 
+            this.yeniToolStripMenuItem.Name = "yeniToolStripMenuItem";
+            this.yeniToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.yeniToolStripMenuItem.Click += new System.EventHandler(this.yeniToolStripMenuItem_Click);
+            // 
+            // düzenleToolStripMenuItem
+            // 
+            this.düzenleToolStripMenuItem.Name = "düzenleToolStripMenuItem";
+            this.düzenleToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.düzenleToolStripMenuItem.Click += new System.EventHandler(this.düzenleToolStripMenuItem_Click);
+            // 
+            // silToolStripMenuItem
+            // 
+            this.silToolStripMenuItem.Name = "silToolStripMenuItem";
+            this.silToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.silToolStripMenuItem.Text = "Sil";
+            this.silToolStripMenuItem.Click += new System.EventHandler(this.silToolStripMenuItem_Click);
+            // 
+            // yenileToolStripMenuItem
+            // 
+            this.yenileToolStripMenuItem.Name = "yenileToolStripMenuItem";
+            this.yenileToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.yenileToolStripMenuItem.Click += new System.EventHandler(this.yenileToolStripMenuItem_Click);
+            // 
+            // panelControlAlt
+            // 
+            this.panelControlAlt.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelControlAlt.Name = "panelControlAlt";
+            this.panelControlAlt.Size = new System.Drawing.Size(1000, 40);
+            this.panelControlAlt.TabIndex = 2;
+            // 
+            // simpleButtonSec
+            // 
+            this.simpleButtonSec.Location = new System.Drawing.Point(8, 8);
+            this.simpleButtonSec.Name = "simpleButtonSec";
+            this.simpleButtonSec.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonSec.TabIndex = 0;
+            this.simpleButtonSec.Text = "Seç";
+            this.simpleButtonSec.Visible = false;
+            this.simpleButtonSec.Click += new System.EventHandler(this.simpleButtonSec_Click);
             // 
             // FormTeknikServisMalzemeleri
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.ClientSize = new System.Drawing.Size(1000, 560);
+            this.Controls.Add(this.gridControlListe);
+            this.Controls.Add(this.panelControlAlt);
             this.Name = "FormTeknikServisMalzemeleri";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Teknik Servis Malzemeleri";
+            this.Load += new System.EventHandler(this.FormTeknikServisMalzemeleri_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlAlt)).EndInit();
+            this.panelControlAlt.ResumeLayout(false);
+            this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -40,5 +249,25 @@ namespace ObroTia.TeknikServis
 
         #endregion
 
+        private DevExpress.XtraGrid.GridControl gridControlListe;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private System.Windows.Forms.ToolStripMenuItem yeniToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem düzenleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yenileToolStripMenuItem;
+        private DevExpress.XtraEditors.PanelControl panelControlAlt;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonSec;
     }
 }

@@ -1,0 +1,232 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>
+    /// Forms that were empty holders, each used as its module reaches it: a list opened, a record
+    /// made through its editor and seen in the list.
+    /// </summary>
+    public class TutucuFormTests
+    {
+        static void Cari()
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                erp.SaveChanges();
+            }
+        }
+
+        static object Hucre(Form liste, int satir, string alan)
+        {
+            return Alan<GridView>(liste, "gridViewliste").GetRowCellValue(satir, alan);
+        }
+
+        /// <summary>A pallet sales slip from the slip list: type 8, the account, the pallet line going out (-1), and the pallet's stock down by 5 in FormPaletDurumu.</summary>
+        [Fact]
+        public void PaletSatisFisiTurunuCariyiVeCikanPaletSatiriniYazar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                Cari();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.PaletKartlari.Add(new PaletKartlari { Kodu = "P1", Adi = "Euro Palet", AlisFiyati = 10, SatisFiyati = 12, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+
+                var fisler = new FormPaletFisleri();
+                fisler.Show();
+                Alan<ComboBoxEdit>(fisler, "comboBoxEditTur").SelectedIndex = 3;
+                Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
+                var fis = Acik<FormPaletFisiYeni>().Single();
+                Alan<LookUpEdit>(fis, "lookUpEditCariId").EditValue = 1;
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                kalemler.SetRowCellValue(0, "PaletKodu", "P1");
+                kalemler.SetRowCellValue(0, "Miktar", 5m);
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Palet Fişi Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.PaletFisleri.Single();
+                    Assert.Equal(8, (int)kayit.Turu);
+                    Assert.Equal(1, kayit.CariId);
+                    Assert.Equal(kayit.Id, kayit.FisId);
+                    Assert.Equal(60m, kayit.Tutar);
+                    var hareket = erp.PaletHareket.Single();
+                    Assert.Equal(kayit.FisId, hareket.FisId);
+                    Assert.Equal(8, hareket.Turu);
+                    Assert.Equal(-1, hareket.GirisCikisKodu);
+                    Assert.Equal(5m, hareket.Miktar);
+                }
+                Assert.Equal(1, Alan<GridView>(fisler, "gridViewliste").RowCount);
+                var durum = new FormPaletDurumu();
+                durum.Show();
+                Assert.Equal(-5d, Convert.ToDouble(Hucre(durum, 0, "Stok")));
+            }
+        }
+
+        /// <summary>An animal type typed above the farm definition list is saved for the company and listed.</summary>
+        [Fact]
+        public void HayvanTuruListeninUstundenKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+
+                var liste = new FormHayvanTuru();
+                liste.Show();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                Alan<TextEdit>(liste, "textEditAdi").Text = "Koyun";
+                Cagir(liste, "simpleButtonKaydet_Click", liste, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal("001", erp.ZiraatHayvanTurleri.Single(t => t.Adi == "Koyun").SirketKodu);
+                Assert.Equal("Koyun", Hucre(liste, 0, "Adi"));
+            }
+        }
+
+        /// <summary>A project made from the project list with its department is saved for the company and listed; a second one with the same code is refused.</summary>
+        [Fact]
+        public void ProjeKartiKaydedilirAyniKodReddedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+
+                var projeler = new ObroTia.ModulProje.FormProjeler();
+                projeler.Show();
+                for (int i = 0; i < 2; i++)
+                {
+                    Cagir(projeler, "yeniToolStripMenuItem_Click", projeler, EventArgs.Empty);
+                    var kart = Acik<ObroTia.ModulProje.FormProjeYeni>().Single();
+                    Alan<TextEdit>(kart, "textEditKodu").Text = "P01";
+                    Alan<TextEdit>(kart, "textEditAdi").Text = "Depo İnşaatı";
+                    Alan<LookUpEdit>(kart, "lookUpEditBolumKodu").EditValue = "0";
+                    Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                    kart.Close();
+                }
+                Assert.True(ortam.MesajVar("P01 Kodlu Proje Zaten Var"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal("001", erp.ProjeKodlari.Single().SirketKodu);
+                Assert.Equal("P01", Hucre(projeler, 0, "Kodu"));
+            }
+        }
+
+        /// <summary>A risk analysis made from its list is saved with its author for the company and listed.</summary>
+        [Fact]
+        public void RiskAnaliziKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+
+                var liste = new ObroTia.ModulRiskYonetimi.FormRiskAnalizleri();
+                liste.Show();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var kart = Acik<ObroTia.ModulRiskYonetimi.FormRiskAnaliziYeni>().Single();
+                Alan<MemoEdit>(kart, "memoEditAciklama").Text = "Yangın riski";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.RiskAnalizTakibi.Single();
+                    Assert.Equal("001", kayit.SirketKodu);
+                    Assert.Equal(FormMenu.AktifKullanici.AdiSoyadi, kayit.Ekleyen);
+                }
+                Assert.Equal("Yangın riski", Hucre(liste, 0, "Aciklama"));
+            }
+        }
+
+        /// <summary>A customer meeting card saved with an account carries the account's code and name and the user.</summary>
+        [Fact]
+        public void CrmGorusmesiCarisiVeKullanicisiyleKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                Cari();
+
+                var kart = new ObroTia.ModulCrm.FormCrmGorusmeYeni { gelenid = 0 };
+                kart.Show();
+                Alan<LookUpEdit>(kart, "lookUpEditCariId").EditValue = 1;
+                Alan<TextEdit>(kart, "textEditKonu").Text = "Tanışma";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.CrmMusteriGorusme.Single();
+                    Assert.Equal("120.01", kayit.CariKodu);
+                    Assert.Equal("Alıcı Cari", kayit.CariAdi);
+                    Assert.Equal(FormMenu.AktifKullanici.ID, kayit.KullaniciId);
+                }
+            }
+        }
+
+        /// <summary>A payment code typed above its list is saved; the account card's picker returns its code.</summary>
+        [Fact]
+        public void OdemeKoduKaydedilirVeRehberKodunuDondurur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+
+                var liste = new FormFinansOdemeKodlari();
+                liste.Show();
+                Alan<TextEdit>(liste, "textEditOdemeKodu").Text = "V30";
+                Alan<TextEdit>(liste, "textEditGun").Text = "30";
+                Cagir(liste, "simpleButtonKaydet_Click", liste, EventArgs.Empty);
+                liste.Close();
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(30, erp.OdemeTipleri.Single(o => o.OdemeKodu == "V30").Gun);
+
+                ortam.Acilinca<FormFinansOdemeKodlari>(rehber =>
+                {
+                    Alan<GridView>(rehber, "gridViewliste").FocusedRowHandle = 0;
+                    Cagir(rehber, "simpleButtonSec_Click", rehber, EventArgs.Empty);
+                });
+                Assert.Equal("V30", FormFinansOdemeKodlari.ShowBox("", true));
+            }
+        }
+
+        /// <summary>The material movements of a material: its in and out lines with the running balance.</summary>
+        [Fact]
+        public void MalzemeHareketleriGirisCikisVeBakiyeGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { MalzemeId = 7, SirketKodu = "001", AnaMiktari = 10, GirisCikisKodu = 1, Tarih = new DateTime(2026, 1, 1) });
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { MalzemeId = 7, SirketKodu = "001", AnaMiktari = 4, GirisCikisKodu = -1, Tarih = new DateTime(2026, 1, 2) });
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { MalzemeId = 8, SirketKodu = "001", AnaMiktari = 3, GirisCikisKodu = 1, Tarih = new DateTime(2026, 1, 2) });
+                    erp.SaveChanges();
+                }
+
+                var liste = new FormMalzemeHareketleri { gelenmalzemeid = 7 };
+                liste.Show();
+                Assert.Equal(2, Alan<GridView>(liste, "gridViewliste").RowCount);
+                Assert.Equal(4m, Convert.ToDecimal(Hucre(liste, 1, "Cikis")));
+                Assert.Equal(6m, Convert.ToDecimal(Hucre(liste, 1, "Bakiye")));
+            }
+        }
+    }
+}
