@@ -8586,3 +8586,9 @@ CREATE TABLE "SentosAyarlari" (
 CREATE TABLE "UretimDetaylariMasraflar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
 );
+-- Overtime records kept by FormPersonelFazlaMesailer (one row per person, day and hours).
+ALTER TABLE "PersonelFazlaMesai" ADD COLUMN "SirketKodu" nvarchar;
+ALTER TABLE "PersonelFazlaMesai" ADD COLUMN "PersonelId" int;
+ALTER TABLE "PersonelFazlaMesai" ADD COLUMN "Tarih" datetime;
+ALTER TABLE "PersonelFazlaMesai" ADD COLUMN "Saat" decimal;
+ALTER TABLE "PersonelFazlaMesai" ADD COLUMN "Aciklama" nvarchar;

@@ -267,6 +267,7 @@ namespace ErpEntityLibrary
         public virtual DbSet<PersonelDepertman> PersonelDepertman { get; set; }
         public virtual DbSet<PersonelDepertmanGorevleri> PersonelDepertmanGorevleri { get; set; }
         public virtual DbSet<PersonelDokumanBelge> PersonelDokumanBelge { get; set; }
+        public virtual DbSet<PersonelFazlaMesai> PersonelFazlaMesai { get; set; }
         public virtual DbSet<PersonelHareketFisDokuman> PersonelHareketFisDokuman { get; set; }
         public virtual DbSet<PersonelHareketFisleri> PersonelHareketFisleri { get; set; }
         public virtual DbSet<PersonelHareketleri> PersonelHareketleri { get; set; }
