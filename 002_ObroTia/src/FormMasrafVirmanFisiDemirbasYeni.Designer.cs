@@ -23,16 +23,260 @@ namespace ObroTia
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.panelControlUst = new DevExpress.XtraEditors.PanelControl();
+            this.simpleButtonKaydet = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonKapat = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControlBilgi = new DevExpress.XtraEditors.PanelControl();
+            this.textEditNo = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlNo = new DevExpress.XtraEditors.LabelControl();
+            this.dateEditTarih = new DevExpress.XtraEditors.DateEdit();
+            this.labelControlTarih = new DevExpress.XtraEditors.LabelControl();
+            this.textEditBelgeNo = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlBelgeNo = new DevExpress.XtraEditors.LabelControl();
+            this.textEditOzelkod = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlOzelkod = new DevExpress.XtraEditors.LabelControl();
+            this.textEditAciklama = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlAciklama = new DevExpress.XtraEditors.LabelControl();
+            this.textEditTutar = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlTutar = new DevExpress.XtraEditors.LabelControl();
+            this.gridControlKalemler = new DevExpress.XtraGrid.GridControl();
+            this.gridViewKalemler = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlKalemler)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewKalemler)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBilgi)).BeginInit();
+            this.panelControlUst.SuspendLayout();
+            this.panelControlBilgi.SuspendLayout();
             this.SuspendLayout();
+            this.panelControlUst.Controls.Add(this.simpleButtonKaydet);
+            this.panelControlUst.Controls.Add(this.simpleButtonKapat);
+            this.panelControlBilgi.Controls.Add(this.labelControlNo);
+            this.panelControlBilgi.Controls.Add(this.textEditNo);
+            this.panelControlBilgi.Controls.Add(this.labelControlTarih);
+            this.panelControlBilgi.Controls.Add(this.dateEditTarih);
+            this.panelControlBilgi.Controls.Add(this.labelControlBelgeNo);
+            this.panelControlBilgi.Controls.Add(this.textEditBelgeNo);
+            this.panelControlBilgi.Controls.Add(this.labelControlOzelkod);
+            this.panelControlBilgi.Controls.Add(this.textEditOzelkod);
+            this.panelControlBilgi.Controls.Add(this.labelControlAciklama);
+            this.panelControlBilgi.Controls.Add(this.textEditAciklama);
+            this.panelControlBilgi.Controls.Add(this.labelControlTutar);
+            this.panelControlBilgi.Controls.Add(this.textEditTutar);
+            // 
+            // panelControlUst
+            // 
+            this.panelControlUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControlUst.Name = "panelControlUst";
+            this.panelControlUst.Size = new System.Drawing.Size(900, 40);
+            this.panelControlUst.TabIndex = 0;
+            // 
+            // simpleButtonKaydet
+            // 
+            this.simpleButtonKaydet.Location = new System.Drawing.Point(8, 8);
+            this.simpleButtonKaydet.Name = "simpleButtonKaydet";
+            this.simpleButtonKaydet.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonKaydet.TabIndex = 1;
+            this.simpleButtonKaydet.Text = "Kaydet";
+            this.simpleButtonKaydet.Click += new System.EventHandler(this.simpleButtonKaydet_Click);
+            // 
+            // simpleButtonKapat
+            // 
+            this.simpleButtonKapat.Location = new System.Drawing.Point(106, 8);
+            this.simpleButtonKapat.Name = "simpleButtonKapat";
+            this.simpleButtonKapat.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonKapat.TabIndex = 2;
+            this.simpleButtonKapat.Text = "Kapat";
+            this.simpleButtonKapat.Click += new System.EventHandler(this.simpleButtonKapat_Click);
+            // 
+            // panelControlBilgi
+            // 
+            this.panelControlBilgi.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControlBilgi.Name = "panelControlBilgi";
+            this.panelControlBilgi.Size = new System.Drawing.Size(900, 184);
+            this.panelControlBilgi.TabIndex = 3;
+            // 
+            // labelControlNo
+            // 
+            this.labelControlNo.Location = new System.Drawing.Point(12, 15);
+            this.labelControlNo.Name = "labelControlNo";
+            this.labelControlNo.Size = new System.Drawing.Size(120, 13);
+            this.labelControlNo.Text = "Fiş No";
+            // 
+            // textEditNo
+            // 
+            this.textEditNo.Location = new System.Drawing.Point(152, 12);
+            this.textEditNo.Name = "textEditNo";
+            this.textEditNo.Size = new System.Drawing.Size(250, 20);
+            this.textEditNo.TabIndex = 1;
+            // 
+            // labelControlTarih
+            // 
+            this.labelControlTarih.Location = new System.Drawing.Point(12, 43);
+            this.labelControlTarih.Name = "labelControlTarih";
+            this.labelControlTarih.Size = new System.Drawing.Size(120, 13);
+            this.labelControlTarih.Text = "Tarih";
+            // 
+            // dateEditTarih
+            // 
+            this.dateEditTarih.Location = new System.Drawing.Point(152, 40);
+            this.dateEditTarih.Name = "dateEditTarih";
+            this.dateEditTarih.Size = new System.Drawing.Size(250, 20);
+            this.dateEditTarih.TabIndex = 2;
+            // 
+            // labelControlBelgeNo
+            // 
+            this.labelControlBelgeNo.Location = new System.Drawing.Point(12, 71);
+            this.labelControlBelgeNo.Name = "labelControlBelgeNo";
+            this.labelControlBelgeNo.Size = new System.Drawing.Size(120, 13);
+            this.labelControlBelgeNo.Text = "Belge No";
+            // 
+            // textEditBelgeNo
+            // 
+            this.textEditBelgeNo.Location = new System.Drawing.Point(152, 68);
+            this.textEditBelgeNo.Name = "textEditBelgeNo";
+            this.textEditBelgeNo.Size = new System.Drawing.Size(250, 20);
+            this.textEditBelgeNo.TabIndex = 3;
+            // 
+            // labelControlOzelkod
+            // 
+            this.labelControlOzelkod.Location = new System.Drawing.Point(12, 99);
+            this.labelControlOzelkod.Name = "labelControlOzelkod";
+            this.labelControlOzelkod.Size = new System.Drawing.Size(120, 13);
+            this.labelControlOzelkod.Text = "Özel Kod";
+            // 
+            // textEditOzelkod
+            // 
+            this.textEditOzelkod.Location = new System.Drawing.Point(152, 96);
+            this.textEditOzelkod.Name = "textEditOzelkod";
+            this.textEditOzelkod.Size = new System.Drawing.Size(250, 20);
+            this.textEditOzelkod.TabIndex = 4;
+            // 
+            // labelControlAciklama
+            // 
+            this.labelControlAciklama.Location = new System.Drawing.Point(12, 127);
+            this.labelControlAciklama.Name = "labelControlAciklama";
+            this.labelControlAciklama.Size = new System.Drawing.Size(120, 13);
+            this.labelControlAciklama.Text = "Açıklama";
+            // 
+            // textEditAciklama
+            // 
+            this.textEditAciklama.Location = new System.Drawing.Point(152, 124);
+            this.textEditAciklama.Name = "textEditAciklama";
+            this.textEditAciklama.Size = new System.Drawing.Size(250, 20);
+            this.textEditAciklama.TabIndex = 5;
+            // 
+            // labelControlTutar
+            // 
+            this.labelControlTutar.Location = new System.Drawing.Point(12, 155);
+            this.labelControlTutar.Name = "labelControlTutar";
+            this.labelControlTutar.Size = new System.Drawing.Size(120, 13);
+            this.labelControlTutar.Text = "Toplam Tutar";
+            // 
+            // textEditTutar
+            // 
+            this.textEditTutar.Location = new System.Drawing.Point(152, 152);
+            this.textEditTutar.Name = "textEditTutar";
+            this.textEditTutar.Size = new System.Drawing.Size(250, 20);
+            this.textEditTutar.TabIndex = 6;
+            // 
+            // gridControlKalemler
+            // 
+            this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlKalemler.MainView = this.gridViewKalemler;
+            this.gridControlKalemler.Name = "gridControlKalemler";
+            this.gridControlKalemler.TabIndex = 4;
+            this.gridControlKalemler.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewKalemler});
+            // 
+            // gridViewKalemler
+            // 
+            this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn1,
+            this.gridColumn2,
+            this.gridColumn3,
+            this.gridColumn4,
+            this.gridColumn5,
+            this.gridColumn6});
+            this.gridViewKalemler.GridControl = this.gridControlKalemler;
+            this.gridViewKalemler.Name = "gridViewKalemler";
+            this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridViewKalemler.OptionsView.ShowGroupPanel = false;
+            this.gridViewKalemler.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridViewKalemler_CellValueChanged);
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "Demirbaş Kodu";
+            this.gridColumn1.FieldName = "DemirbasKodu";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 0;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "Demirbaş Adı";
+            this.gridColumn2.FieldName = "DemirbasAdi";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.OptionsColumn.AllowEdit = false;
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 1;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "Tutar";
+            this.gridColumn3.FieldName = "Tutar";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 2;
+            // 
+            // gridColumn4
+            // 
+            this.gridColumn4.Caption = "Kaynak Masraf Merkezi Kodu";
+            this.gridColumn4.FieldName = "KaynakMasrafMerkezi";
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.Visible = true;
+            this.gridColumn4.VisibleIndex = 3;
+            // 
+            // gridColumn5
+            // 
+            this.gridColumn5.Caption = "Hedef Masraf Merkezi Kodu";
+            this.gridColumn5.FieldName = "HedefMasrafMerkezi";
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.Visible = true;
+            this.gridColumn5.VisibleIndex = 4;
+            // 
+            // gridColumn6
+            // 
+            this.gridColumn6.Caption = "Açıklama";
+            this.gridColumn6.FieldName = "Aciklama";
+            this.gridColumn6.Name = "gridColumn6";
+            this.gridColumn6.Visible = true;
+            this.gridColumn6.VisibleIndex = 5;
             // 
             // FormMasrafVirmanFisiDemirbasYeni
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.ClientSize = new System.Drawing.Size(900, 620);
+            this.Controls.Add(this.gridControlKalemler);
+            this.Controls.Add(this.panelControlBilgi);
+            this.Controls.Add(this.panelControlUst);
             this.Name = "FormMasrafVirmanFisiDemirbasYeni";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Masraf Virman Fisi Demirbas Yeni";
+            this.Text = "Demirbaş Masraf Dağılım Fişi (Demirbaş Virman)";
+            this.Load += new System.EventHandler(this.FormMasrafVirmanFisiDemirbasYeni_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlKalemler)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewKalemler)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBilgi)).EndInit();
+            this.panelControlUst.ResumeLayout(false);
+            this.panelControlBilgi.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -40,5 +284,29 @@ namespace ObroTia
 
         #endregion
 
+        private DevExpress.XtraEditors.PanelControl panelControlUst;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonKaydet;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
+        private DevExpress.XtraEditors.PanelControl panelControlBilgi;
+        private DevExpress.XtraEditors.TextEdit textEditNo;
+        private DevExpress.XtraEditors.LabelControl labelControlNo;
+        private DevExpress.XtraEditors.DateEdit dateEditTarih;
+        private DevExpress.XtraEditors.LabelControl labelControlTarih;
+        private DevExpress.XtraEditors.TextEdit textEditBelgeNo;
+        private DevExpress.XtraEditors.LabelControl labelControlBelgeNo;
+        private DevExpress.XtraEditors.TextEdit textEditOzelkod;
+        private DevExpress.XtraEditors.LabelControl labelControlOzelkod;
+        private DevExpress.XtraEditors.TextEdit textEditAciklama;
+        private DevExpress.XtraEditors.LabelControl labelControlAciklama;
+        private DevExpress.XtraEditors.TextEdit textEditTutar;
+        private DevExpress.XtraEditors.LabelControl labelControlTutar;
+        private DevExpress.XtraGrid.GridControl gridControlKalemler;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewKalemler;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
     }
 }

@@ -228,5 +228,129 @@ namespace ErpTests
                 Assert.Equal(6m, Convert.ToDecimal(Hucre(liste, 1, "Bakiye")));
             }
         }
+        /// <summary>A card spend of 1000 in 3 instalments from the card slip list: its instalments, the account debit (HareketModul 8, Turu 11); a card payment of 400 from the bank slip list closes the first instalments.</summary>
+        [Fact]
+        public void KrediKartiHarcamasiTaksitleriniVeCariBorcunuYazarBankadanOdemeTaksitleriKapatir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                Cari();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 1, Aciklama = "Türk Lirası", MerkezBankasıKodu = "TL" });
+                    erp.BankaHesaplari.Add(new BankaHesaplari { HesapKodu = "102.01", HesapAdi = "Ziraat TL", SirketKodu = "001", DovizTuru = 1 });
+                    erp.SaveChanges();
+                    erp.KrediKartlari.Add(new KrediKartlari { KartAdi = "Kurumsal Kart", SirketKodu = "001", BankaHesapId = erp.BankaHesaplari.Single().ID });
+                    erp.SaveChanges();
+                }
+
+                var fisler = new ObroTia.ModulFirmaKrediKarti.FormFirmaKrediKartiFisleri();
+                fisler.Show();
+                Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
+                var fis = Acik<ObroTia.ModulFirmaKrediKarti.FormFirmaKrediKartiFisiYeni>().Single();
+                Alan<LookUpEdit>(fis, "lookUpEditKrediKartId").EditValue = 1;
+                Alan<LookUpEdit>(fis, "lookUpEditCariId").EditValue = 1;
+                Alan<TextEdit>(fis, "textEditTutar").Text = "1000";
+                Alan<TextEdit>(fis, "textEditTaksitSayisi").Text = "3";
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kayıt Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var harcama = erp.KrediKartHarcama.Single();
+                    Assert.Equal(harcama.Id, harcama.HarcamaId);
+                    Assert.Equal(new[] { 333.33m, 333.33m, 333.34m }, erp.KrediKartHarcamaDetay.OrderBy(d => d.TaksitNo).Select(d => d.Tutar.Value).ToArray());
+                    var hareket = erp.CariHareketleri.Single();
+                    Assert.Equal(8, hareket.HareketModul);
+                    Assert.Equal(11, (int)hareket.Turu);
+                    Assert.Equal(harcama.HarcamaId, hareket.HareketBelgeId);
+                    Assert.Equal(1000m, hareket.Borc);
+                }
+                Assert.Equal(1, Alan<GridView>(fisler, "gridViewliste").RowCount);
+
+                var bankaFisleri = new FormBankaFisleri();
+                bankaFisleri.Show();
+                var tur = Alan<ComboBoxEdit>(bankaFisleri, "comboBoxEditTur");
+                tur.SelectedIndex = tur.Properties.Items.IndexOf("13-Hesaptan Kredi Kartı Ödeme. ");
+                Cagir(bankaFisleri, "yeniToolStripMenuItem_Click", bankaFisleri, EventArgs.Empty);
+                var odeme = Acik<FormBankaOdemeFisi>().Single();
+                Alan<LookUpEdit>(odeme, "lookUpEditBankaHesapId").EditValue = 1;
+                Alan<LookUpEdit>(odeme, "lookUpEditKrediKartId").EditValue = 1;
+                Alan<TextEdit>(odeme, "textEditTutar").Text = "400";
+                Cagir(odeme, "simpleButtonKaydet_Click", odeme, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Banka Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(13, (int)erp.BankaFisleri.Single().Turu);
+                    Assert.Equal(400m, erp.BankaHareketleri.Where(h => h.KrediKartiId == 1).Sum(h => h.Alacak));
+                    Assert.Equal(new bool?[] { true, true, false }, erp.KrediKartHarcamaDetay.OrderBy(d => d.TaksitNo).Select(d => d.Odendi).ToArray());
+                }
+            }
+        }
+
+        /// <summary>The farm constants of the year: the land type's fee per decare and the animal type's fee per head as the fee calculation reads them.</summary>
+        [Fact]
+        public void ZiraatSabitleriYilinArziVeHayvanBedeleriniYazar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.ZiraatAraziArzTurleri.Add(new ZiraatAraziArzTurleri { Adi = "Tarla", SirketKodu = "001" });
+                    erp.ZiraatHayvanTurleri.Add(new ZiraatHayvanTurleri { Adi = "Koyun", SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+
+                var sabitler = new ObroTia.ModulZiraat.FormZiraatSabitleri();
+                sabitler.Show();
+                var bedeller = Alan<GridView>(sabitler, "gridViewKalemler");
+                bedeller.SetRowCellValue(0, "Bedel", 25m);
+                bedeller.SetRowCellValue(1, "Bedel", 3m);
+                Cagir(sabitler, "simpleButtonKaydet_Click", sabitler, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Ziraat Sabitleri Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+
+                int yil = DateTime.Today.Year;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(2, erp.ZiraatSabitleriGenel.Single(g => g.Yil == yil).VadeSekli);
+                    int tarla = erp.ZiraatAraziArzTurleri.Single().Id;
+                    Assert.Equal(25m, erp.ZiraatSabitleriAraziTur.Single(t => t.Yil == yil && t.ArzTurId == tarla).DekarBedeli);
+                    Assert.Equal(3m, erp.ZiraatSabitleriHayvan.Single(t => t.Yil == yil && t.MahalleId == null).AdetBedeli);
+                }
+            }
+        }
+
+        /// <summary>An overtime record typed above the list is saved for the company with its person and hours and listed.</summary>
+        [Fact]
+        public void FazlaMesaiKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Personel.Add(new Personel { Kodu = "P01", Adi = "Ali Veli", SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+
+                var liste = new FormPersonelFazlaMesailer();
+                liste.Show();
+                Alan<LookUpEdit>(liste, "lookUpEditPersonelId").EditValue = 1;
+                Alan<TextEdit>(liste, "textEditSaat").Text = "3,5";
+                Cagir(liste, "simpleButtonKaydet_Click", liste, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.PersonelFazlaMesai.Single();
+                    Assert.Equal("001", kayit.SirketKodu);
+                    Assert.Equal(3.5m, kayit.Saat);
+                }
+                Assert.Equal("Ali Veli", Hucre(liste, 0, "PersonelAdi"));
+            }
+        }
     }
 }
