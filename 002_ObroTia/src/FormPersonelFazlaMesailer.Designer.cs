@@ -267,7 +267,6 @@ namespace ObroTia
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Personel Fazla Mesaileri";
             this.Load += new System.EventHandler(this.FormPersonelFazlaMesailer_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormPersonelFazlaMesailer_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).EndInit();

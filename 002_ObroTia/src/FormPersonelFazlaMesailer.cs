@@ -186,9 +186,5 @@ namespace ObroTia
                 this.Close();
             }
         }
-        private void FormPersonelFazlaMesailer_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            FormMenu.frmPersonelMesai = null;
-        }
     }
 }
