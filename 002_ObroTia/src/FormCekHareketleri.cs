@@ -14,8 +14,6 @@ namespace ObroTia
     /// </summary>
     public partial class FormCekHareketleri : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
-
         public FormCekHareketleri()
         {
             InitializeComponent();

@@ -14,7 +14,6 @@ namespace ObroTia
     /// </summary>
     public partial class FormEmanetMalzemeler : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelencariıd;
         public int gelenmalzemeid;
 

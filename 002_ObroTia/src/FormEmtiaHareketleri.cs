@@ -14,7 +14,6 @@ namespace ObroTia
     /// </summary>
     public partial class FormEmtiaHareketleri : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenemtiaid;
 
         public FormEmtiaHareketleri()

@@ -14,7 +14,6 @@ namespace ObroTia
     /// </summary>
     public partial class FormEmtiaYeni : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenid;
         public bool gelenkopya;
         VarlikEmtia kayit;

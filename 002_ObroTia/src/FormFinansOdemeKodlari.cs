@@ -14,7 +14,6 @@ namespace ObroTia
     /// </summary>
     public partial class FormFinansOdemeKodlari : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         static string RehberDonen;
         static FormFinansOdemeKodlari newForm;
         /// <summary>The row being edited in the fields above the list; 0 while a new one is typed.</summary>

@@ -14,7 +14,6 @@ namespace ObroTia
     /// </summary>
     public partial class FormMahalle : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         /// <summary>The row being edited in the fields above the list; 0 while a new one is typed.</summary>
         int duzenlenenId;
 

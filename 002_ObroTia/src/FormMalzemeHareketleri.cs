@@ -14,7 +14,6 @@ namespace ObroTia
     /// </summary>
     public partial class FormMalzemeHareketleri : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenmalzemeid;
         public int gelencariid;
 

@@ -14,7 +14,6 @@ namespace ObroTia
     /// </summary>
     public partial class FormMalzemeSiparisHareketleri : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelencariid;
         public int gelenmalzemeid;
 

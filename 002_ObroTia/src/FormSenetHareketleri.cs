@@ -14,8 +14,6 @@ namespace ObroTia
     /// </summary>
     public partial class FormSenetHareketleri : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
-
         public FormSenetHareketleri()
         {
             InitializeComponent();

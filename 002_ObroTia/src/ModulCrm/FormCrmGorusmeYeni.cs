@@ -14,7 +14,6 @@ namespace ObroTia.ModulCrm
     /// </summary>
     public partial class FormCrmGorusmeYeni : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenid;
         /// <summary>No caller sets it; a saved card is always written back to its own row.</summary>
         bool gelenkopya = false;

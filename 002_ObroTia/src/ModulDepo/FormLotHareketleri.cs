@@ -14,7 +14,6 @@ namespace ObroTia.ModulDepo
     /// </summary>
     public partial class FormLotHareketleri : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int GelenMalzemeId;
         public int GelenLotId;
 

@@ -14,7 +14,6 @@ namespace ObroTia.ModulDisTicaret
     /// </summary>
     public partial class Formithalatfis : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenid;
         public bool gelenkopya;
         public bool gelenSipariSevkiDondurme;

@@ -14,7 +14,6 @@ namespace ObroTia.ModulFirmaKrediKarti
     /// </summary>
     public partial class FormFirmaKrediKartiFisiYeni : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenid;
         public bool gelenkopya;
         public object gelencariid;

@@ -14,7 +14,6 @@ namespace ObroTia.ModulFirmaKrediKarti
     /// </summary>
     public partial class FormFirmaKrediKartiHareketleri : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenkartid;
 
         public FormFirmaKrediKartiHareketleri()

@@ -14,7 +14,6 @@ namespace ObroTia.ModulIsTanimlari
     /// </summary>
     public partial class FormIsTanimiYeni : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenid;
         public int GelenTur;
         public bool gelenkopya;

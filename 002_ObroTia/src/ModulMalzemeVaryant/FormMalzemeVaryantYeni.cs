@@ -14,7 +14,6 @@ namespace ObroTia.ModulMalzemeVaryant
     /// </summary>
     public partial class FormMalzemeVaryantYeni : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int GelenId;
         /// <summary>No caller sets it; a saved card is always written back to its own row.</summary>
         bool gelenkopya = false;

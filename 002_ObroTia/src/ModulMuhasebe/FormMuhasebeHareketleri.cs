@@ -14,7 +14,6 @@ namespace ObroTia.ModulMuhasebe
     /// </summary>
     public partial class FormMuhasebeHareketleri : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenhesapid;
         public bool gelenanahesap;
         public string GelenAnaHesap;

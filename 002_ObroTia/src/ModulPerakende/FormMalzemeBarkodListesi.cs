@@ -14,7 +14,6 @@ namespace ObroTia
     /// </summary>
     public partial class FormMalzemeBarkodListesi : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         static int RehberDonen;
         static FormMalzemeBarkodListesi newForm;
 

@@ -14,7 +14,6 @@ namespace ObroTia.ModulProje
     /// </summary>
     public partial class FormProjeYeni : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenid;
         public bool gelenkopya;
         public bool geleninceleme;

@@ -14,7 +14,6 @@ namespace ObroTia.ModulRiskYonetimi
     /// </summary>
     public partial class FormRiskAnaliziYeni : DevExpress.XtraEditors.XtraForm
     {
-        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         public int gelenid;
         /// <summary>No caller sets it; a saved card is always written back to its own row.</summary>
         bool gelenkopya = false;

@@ -352,5 +352,75 @@ namespace ErpTests
                 Assert.Equal("Ali Veli", Hucre(liste, 0, "PersonelAdi"));
             }
         }
+        /// <summary>A fixed asset cost transfer from the cost distribution list (type 52): the slip and its pair of asset lines out of the source centre and into the target.</summary>
+        [Fact]
+        public void DemirbasMasrafVirmaniKaynaktanCikisVeHedefeGirisSatiriYazar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Demirbaslar.Add(new Demirbaslar { Kodu = "D1", Adi = "Forklift", SirketKodu = "001" });
+                    erp.MasrafMerkezleri.Add(new MasrafMerkezleri { Kodu = "MM1", Adi = "Depo", SirketKodu = "001" });
+                    erp.MasrafMerkezleri.Add(new MasrafMerkezleri { Kodu = "MM2", Adi = "Üretim", SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+
+                var fisler = new ObroTia.ModulMasrafMerkezi.FormMasrafDagilimFisleri();
+                fisler.Show();
+                Alan<ComboBoxEdit>(fisler, "comboBoxEditTur").SelectedIndex = 1;
+                Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
+                var fis = Acik<FormMasrafVirmanFisiDemirbasYeni>().Single();
+                Alan<TextEdit>(fis, "textEditNo").Text = "DV001";
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                kalemler.SetRowCellValue(0, "DemirbasKodu", "D1");
+                kalemler.SetRowCellValue(0, "Tutar", 1500m);
+                kalemler.SetRowCellValue(0, "KaynakMasrafMerkezi", "MM1");
+                kalemler.SetRowCellValue(0, "HedefMasrafMerkezi", "MM2");
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("DV001 Numaralı Fiş Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.MasrafDagilimFisleri.Single();
+                    Assert.Equal(52, (int)kayit.Turu);
+                    var satirlar = erp.DemirbasBelgeDetaylari.Where(d => d.BelgeId == kayit.Id && d.Turu == 52).OrderBy(d => d.GirisCikisKodu).ToList();
+                    Assert.Equal(new int?[] { -1, 1 }, satirlar.Select(d => d.GirisCikisKodu).ToArray());
+                    Assert.Equal(erp.MasrafMerkezleri.Single(m => m.Kodu == "MM1").Id, satirlar[0].MasrafMerkeziId);
+                    Assert.Equal(erp.MasrafMerkezleri.Single(m => m.Kodu == "MM2").Id, satirlar[1].MasrafMerkeziId);
+                }
+                Assert.Equal(1, Alan<GridView>(fisler, "gridViewliste").RowCount);
+            }
+        }
+
+        /// <summary>An import file made from the import list keeps its supplier's code and name and is listed.</summary>
+        [Fact]
+        public void IthalatFisiCarisiyleKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                Cari();
+
+                var liste = new ObroTia.ModulDisTicaret.FormIthalatFisleri();
+                liste.Show();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var fis = Acik<ObroTia.ModulDisTicaret.Formithalatfis>().Single();
+                Alan<TextEdit>(fis, "textEditNo").Text = "ITH001";
+                Alan<LookUpEdit>(fis, "lookUpEditCariHesapId").EditValue = 1;
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.DisTicaretIthalatFisleri.Single();
+                    Assert.Equal("120.01", kayit.CariHesapKodu);
+                    Assert.Equal("001", kayit.SirketKodu);
+                }
+                Assert.Equal("ITH001", Hucre(liste, 0, "No"));
+            }
+        }
     }
 }
