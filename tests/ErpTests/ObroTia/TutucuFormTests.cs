@@ -422,5 +422,51 @@ namespace ErpTests
                 Assert.Equal("ITH001", Hucre(liste, 0, "No"));
             }
         }
+        /// <summary>The weighing list shows the company's weighings and those the weighing form saved without a company, not another company's.</summary>
+        [Fact]
+        public void KantarTartimlariSirketinVeSirketsizTartimlariListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.KantarTartim.Add(new KantarTartim { No = "T1", SirketKodu = "001", IlkTartimKg = 12000 });
+                    erp.KantarTartim.Add(new KantarTartim { No = "T2", IlkTartimKg = 9000 });
+                    erp.KantarTartim.Add(new KantarTartim { No = "T3", SirketKodu = "002", IlkTartimKg = 5000 });
+                    erp.SaveChanges();
+                }
+
+                var liste = new ObroTia.ModulKantar.FormKantarTartimlar();
+                liste.Show();
+                var satirlar = Alan<GridView>(liste, "gridViewliste");
+                Assert.Equal(new[] { "T2", "T1" }, Enumerable.Range(0, satirlar.RowCount).Select(i => Convert.ToString(satirlar.GetRowCellValue(i, "No"))).ToArray());
+            }
+        }
+
+        /// <summary>The fixed asset slip list shows the documents of the type chosen above it.</summary>
+        [Fact]
+        public void DemirbasAlimSatimFisleriSecilenTuruListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.DemirbasBelgeleri.Add(new DemirbasBelgeleri { BelgeId = 1, No = "A1", Turu = 1, SirketKodu = "001", GenelToplam = 100 });
+                    erp.DemirbasBelgeleri.Add(new DemirbasBelgeleri { BelgeId = 2, No = "S1", Turu = 5, SirketKodu = "001", GenelToplam = 80 });
+                    erp.SaveChanges();
+                }
+
+                var liste = new FormDemirbasAlimSatimFisleri();
+                liste.Show();
+                Assert.Equal("A1", Hucre(liste, 0, "No"));
+                Alan<ComboBoxEdit>(liste, "comboBoxEditTur").SelectedIndex = 1;
+                Assert.Equal(1, Alan<GridView>(liste, "gridViewliste").RowCount);
+                Assert.Equal("S1", Hucre(liste, 0, "No"));
+            }
+        }
     }
 }
