@@ -754,10 +754,315 @@ namespace ObroTia
 
         static NewModuleTools.ErisimAgaci MenuAgaci;
 
+        static Func<string, Form> Filtre(int modul, int tur) { return a => new FormFiltre { Gelenmodul = modul, GelenTur = tur }; }
+        static Func<string, Form> FiltreMuhasebe(int tur) { return a => new ModulMuhasebe.FormFiltreMuhasebe { Gelenmodul = 11, GelenTur = tur }; }
+        static Func<string, Form> Rapor(int tur) { return a => new ModulRapor.FormRaporFiltreYeni { GelenRapoTuru = tur, GelenRaporAdi = a }; }
+        static Func<string, Form> StokRaporu(int tur) { return a => new ModulRapor.FormRaporFiltreStokYeni { GelenRapoTuru = tur, GelenRaporAdi = a }; }
+        static Func<string, Form> DemirbasRaporu(int tur) { return a => new ModulRapor.FormRaporFiltreDemirbasYeni { GelenRapoTuru = tur, GelenRaporAdi = a }; }
+        static Func<string, Form> Ac<T>() where T : Form, new() { return a => new T(); }
+
+        /// <summary>
+        /// Başlığı (MenuAdi) MenuKoduGetir ya da "Form" + başlık kuralıyla bulunamayan, kodunu başka
+        /// bir düğümle paylaşan ya da açılırken değer isteyen düğümlerin formları; form, koddaki
+        /// diğer açanları gibi açılır (rapor türü, modül, hizmet/işlem kipi). null: düğümün formu
+        /// kodda yok, paylaştığı koddaki başka form açılmaz.
+        /// </summary>
+        static readonly Dictionary<string, Func<string, Form>> MenuFormlari = new Dictionary<string, Func<string, Form>>
+        {
+            // Malzeme
+            { "Hizmet Kartları", a => new FormMalzemeler { gelenhizmet = true } },
+            { "Malzeme Bileşenleri", Ac<FormMalzemeBilesenleri>() },
+            { "Malzeme Ambar Parametreleri Listesi", Ac<ModulMalzeme.FormMalzemeAmbarParametreleri>() },
+            { "Malzeme Galerisi (Resimli)", Ac<ModulMalzeme.FormMalzemeGalerisi>() },
+            { "Hızlı Fiyat Güncelleme", Ac<FormMalzemeHizliFiyatGuncelleme>() },
+            { "Hızlı Sabit Fiyat Güncelleme", Ac<FormMalzemeHizliFiyatGuncelleme>() },
+            { "Sipariş Kontrol Ve Analiz", Ac<ModulSatisVeAlim.FormStoksiparisAnalizi>() },
+            { "Tüm Malzeme Hareketleri", Ac<FormMalzemeHareketleri>() },
+            { "Malzeme Listeleri", Filtre(1, 100) },
+            { "Malzeme Stok Durum Raporu", Filtre(1, 2) },
+            { "Kategorilere Göre Stok Raporu", Filtre(1, 3) },
+            { "Malzeme Stok Durum Raporu Liste", StokRaporu(1) },
+            { "Malzeme Stok Durum Raporu Pivot Liste", StokRaporu(2) },
+            { "Kategori  Malzeme Stok Durum Raporu Pivot Liste", StokRaporu(3) },
+            { "Malzeme Kategori AltKategori Stok Durum Raporu Pivot Liste", StokRaporu(4) },
+            { "Malzeme Stok Durum Raporu Liste Açılış Devirli", StokRaporu(6) },
+            { "Malzeme Stok Durum Raporu Pivot Liste  Açılış Devirli", StokRaporu(7) },
+            { "Resmi Stok Envanter Raporu", StokRaporu(5) },
+            { "Depozito Raporu Cari Hesap-Malzeme Detaylı", Rapor(16) },
+            { "Depozito Raporu Cari Hesap Toplam", Rapor(17) },
+            { "Malzeme Toplamları Raporu", a => new ModulRapor.FormRaporFiltreYeniKategoriTarih { GelenRapoTuru = 1, GelenRaporAdi = a } },
+            { "Malzeme Toplamları Açılış Kapanış Stoklu Rapor", a => new ModulRapor.FormRaporFiltreYeniKategoriTarih { GelenRapoTuru = 2, GelenRaporAdi = a } },
+            // Satış ve satınalma
+            { "Satış Fiyat Kayıtları", a => new FormFiyatlar { GelenFiyatTuru = 0 } },
+            { "Alış Fiyat Kayıtları", a => new FormFiyatlar { GelenFiyatTuru = 1 } },
+            { "Sevk Türleri", Ac<FormSevkiyatTurleri>() },
+            { "Mobil Cari Ürün Yasakları", Ac<ModulSatisOtomaasyon.FormCariUrunYasaklari>() },
+            { "Fiyat Sözleşmeleri", Ac<ModulSatisVeAlim.ModulFiyatSozlesmeleri.FormFiyatSozlesmeleri>() },
+            { "Satış Bütçesi(Hedefleri)", Ac<ModulButce.FormHedefTanimlamaFiltresi>() },
+            { "Serbest Meslek Makbuzları", Ac<FormSerbestMeslekMakbuzu>() },
+            { "Excel Sipariş Aktarım 3", Ac<ModulDinamikEntegrasyon.FormExcelSiparis>() },
+            { "Sözleşmeler", Ac<ModulCrm.FormHizmetSozlesmeleri>() },
+            { "Sözleşme Peryotları", Ac<ModulCrm.FormHizmetSozlesmePeryotlari>() },
+            { "Satış İade Talepleri", Ac<ModulTalep.FormSatistanIadeTalepleri>() },
+            { "Müşteri İş Talepleri", Ac<ModulTalep.FormMusteriTalepleri>() },
+            { "Parçalı Hızlı İrsaliye Faturalama", Ac<ModulSatisVeAlim.FormHizliIrsaliyeFaturalama>() },
+            { "Dinamik Satış Raporu", Ac<FormRaporDinamikSatisAlis>() },
+            { "Dinamik Alım Raporu", a => new FormRaporDinamikSatisAlis { GelenAlimRaporu = true } },
+            { "Satış Hareketleri Dökümü", Filtre(3, 100) },
+            { "Satınalma Hareketleri Dökümü", Filtre(3, 101) },
+            { "Fatura Dökümü", Filtre(3, 102) },
+            { "Sipariş Sevk Ve Termin Analizi", Ac<ModulRapor.FormSiparisAnalizi>() },
+            { "Malzeme Detaylı Satış Raporu", Rapor(1) },
+            { "Cari Detaylı Satış Raporu", Rapor(2) },
+            { "Kategori Alt Kategori Detaylı Satış Raporu", Rapor(3) },
+            { "Malzeme Satış İade Raporu", Rapor(4) },
+            { "Cari Detaylı Satış İade Raporu", Rapor(5) },
+            { "Cari Satış Hizmet İade Raporu", Rapor(6) },
+            { "Malzeme Detaylı Alım Raporu", Rapor(7) },
+            { "Cari Detaylı Alım Raporu", Rapor(8) },
+            { "Kategori Alt Kategori Alım Raporu", Rapor(9) },
+            { "Alınan Ve Verilen Hizmet Mukayese", Rapor(10) },
+            { "Verilen Hizmet Raporu", Rapor(11) },
+            { "Alınan Hizmet Raporu", Rapor(12) },
+            { "Plasiyer Özet Raporu", Rapor(13) },
+            { "Alınan Sipariş Raporu", Rapor(15) },
+            { "Özet Faaliyet Karı Raporu", Ac<FormOzetFaaliyetKariRaporu>() },
+            { "Satış Siparişleri Stok Analizi", Ac<ModulSatisVeAlim.FormStoksiparisAnalizi>() },
+            { "Alış Koşulları", Ac<ModulSatisVeAlim.FormKosulYeniOzet>() },
+            { "Fiyat Farkı Fişleri", Ac<ModuleControl.FormSatinalmaFiyatFarkiTakibi>() },
+            { "Satınalma Talepleri", Ac<ModulTalep.FormSatinalmaTalepleri>() },
+            { "Satınalma Analizi", Ac<ModulRapor.FormSatinalmaAnalizFormu>() },
+            // Finans: cari, kasa, banka, çek/senet
+            { "Kasa İşlemleri", a =>
+                {
+                    // FormMenu'nün kasa işlemleri düğmesi gibi: kasa listesi işlem kipinde açılır.
+                    if (FormMenu.frmkasalarislemyap == null) FormMenu.frmkasalarislemyap = new FormKasalar();
+                    FormMenu.frmkasalarislemyap.islemleraktif = true;
+                    return FormMenu.frmkasalarislemyap;
+                } },
+            { "Döviz Türleri", Ac<FormDovizTurleri>() },
+            { "Firma Kredi Kartları", Ac<ModulFirmaKrediKarti.FormFirmaKrediKartlari>() },
+            { "Firma Kredi Kartı Hareketleri", Ac<ModulFirmaKrediKarti.FormFirmaKrediKartiHareketleri>() },
+            { "Kredi Kayıtları", Ac<ModulFinansGenel.FormKrediKayitlari>() },
+            { "Varlık Emtia Hesapları", Ac<FormEmtiaHesaplari>() },
+            { "Varlık Emtia Hareketleri", Ac<FormEmtiaHareketleri>() },
+            { "Banka Hesapları Canlı Bakiye(Entegrasyon)", Ac<FormBankaHesaplariCanli>() },
+            { "Dbs Tanımları", Ac<ModulBanka.DbsDts.FormDbsTanimlari>() },
+            { "Dbs Kayıtları (Hareketleri)", Ac<ModulBanka.DbsDts.FormDbsKayitlari>() },
+            { "Cari Hesap İşlem Merkezi", Ac<FormCariHesapIslemMerkezi>() },
+            { "Otomatik Özel Hesap Kapatma", Ac<ModulFinansGenel.FormOzelHesapKapatma>() },
+            { "Serbes Nakit Akış Diğer Ödeme Ve Tahsilat Kayıtları", Ac<ModulFinansGenel.FormDigerOdemeVeAlacaklar>() },
+            { "Cari Hesap Kur Farkı Hesaplama", Ac<ModulFinansGenel.FormKurFarkiFisiOlustur>() },
+            { "Banka Kur Farkı Hesaplama", Ac<ModulFinansGenel.FormBankaKurFarkiFisiOlustur>() },
+            { "Cari Hesap Ziyaret Haritası", Ac<FormCariZiyaretHaritasi>() },
+            { "Toplu Tahsilat Girişi", Ac<ModulFinansGenel.FormTopluTahsilatGirisi>() },
+            { "Şirket Bağımsız Toplu Gelir Gider Girişi Kasa Banka", Ac<ModulMasraflar.FormTopluSirketBagimsizGelirGiderGirisi>() },
+            { "Tüm Cari Hesap Hareketleri", a => new FormCariHareketleri { TumHareketlerilistele = true } },
+            { "Cari Hesap Extresi Toplu Ve Plasiyer", Filtre(2, 1) },
+            { "Cari Hesap Toplam Borç Alacak Durum Raporu", Filtre(2, 2) },
+            { "Cari Hesap Mutabakat", Filtre(2, 3) },
+            { "Cari Hesap Ba Bs Mutabakat", Filtre(2, 4) },
+            { "Ayrıntılı Kapanmamış Borçlu Hesaplar Raporu (Tahsilat Raporu)", Filtre(2, 5) },
+            { "Ayrıntılı Kapanmamış Alacaklı Hesaplar Raporu (Ödeme Raporu)", Filtre(2, 6) },
+            { "Cari Hareket Dökümü", Filtre(2, 9) },
+            { "Detaylı Cari Hesap Ödeme Raporu", Filtre(2, 11) },
+            { "Kasa Durum Raporu (Kasa Extresi)", Filtre(4, 1) },
+            { "Müşteri Çekleri Listesi", Filtre(6, 1) },
+            { "Borç Çekleri Listesi", Filtre(6, 2) },
+            { "Müşteri Senetleri Listesi", Filtre(6, 7) },
+            { "Borç Senetleri Listesi", Filtre(6, 8) },
+            { "Banka Hesap Extresi", Filtre(7, 1) },
+            { "Banka Hesap Durumları", Filtre(7, 2) },
+            { "Cari Hesap Analizi", Rapor(14) },
+            { "Cari Hesap Proje Bazlı Toplamlar Proje Cari Hesap", Rapor(18) },
+            { "Cari Hesap Proje Bazlı Toplamlar Cari Hesap Proje", Rapor(19) },
+            { "Nakit Akış Raporu", Ac<ModulFinansGenel.FormNakitAkisRaporu>() },
+            { "Finans Durum Raporu", Ac<ModulFinansGenel.FormFinansDurumRaporuYeni>() },
+            { "Nakit Akış Raporu Günlük Toplamlar", Ac<ModulRapor.FormNakitAkisRaporuOzet>() },
+            { "Cari Hesap Yaşlandırma Analizi", Ac<ModulFinansGenel.FormYaslandirmaAnaliziDashboard>() },
+            { "Cari Hesap Yaşlandırma Analizi Borçlu Hesaplar Özet", Ac<ModulFinansGenel.FormYaslandirmaAnaliziToplam>() },
+            { "Cari Hesap Yaşlandırma Analizi Özet Valor Raporu", Ac<ModulFinansGenel.FormYaslandirmaAnaliziToplam>() },
+            { "Cari Hesap Yaşlandırma Analizi Detaylı Rapor Borçlu Hesaplar", Ac<ModulFinansGenel.FormYaslandirmaAnaliziDetayli>() },
+            { "Cari Hesap Yaşlandırma Analizi Özet Rapor Borçlu Hesaplar", Ac<ModulFinansGenel.FormYaslandirmaAnaliziToplam>() },
+            // Üretim
+            { "Maliyet Reçeteleri", Ac<FormUretimReceteleriFiyat>() },
+            { "Operasyon Tanımları", Ac<ModulUrunAgaci.FormOperasyonTanimlari>() },
+            { "Maliyet Ürün Ağaçları", Ac<ModulUrunAgaci.FormMaliyetUrunAgaclari>() },
+            { "Üretim Maliyetlendirme Servisi", Ac<ModulUretim.FormMaliyetlendirmeServisi>() },
+            { "Kalite Kontrol Formları", Ac<ModulUretim.KaliteKontrol.FormKaliteKontrolFormlari>() },
+            { "Üretim Serileri", Ac<ModulUretim.UretimSonuclandirma.FormUretimSeriListesi>() },
+            { "Ürün Ağaçları Üretimleri", Ac<ModulUrunAgaci.FormUrunAgaciUretimYeni>() },
+            { "Ürün Ağacı İş emirleri", Ac<ModulUrunAgaci.FormUrunAgaciIsEmriAnalizi>() },
+            { "Ürün Ağacı Operasyonel Üretimler", Ac<ModulUrunAgaci.FormUrunAgaciOperasyonelUretimler>() },
+            { "Üretim Sarf Fişlerini Toplu Miktara Göre Yeniden Oransal Düzenleme", Ac<ModulUretim.FormUretimSarfYenidenDuzenlemeOransal>() },
+            { "Maliyet Reçetesi Fiyat Listesi", Ac<ModulUretim.FormReceteFiyatListesi>() },
+            { "Üretim İş Emri Termin Tedarik Raporu", Rapor(24) },
+            { "Ürün Ağacı Maliyet Hesaplama Aracı", Ac<ModulUrunAgaci.FormUrunAgaclariMaliyetHesaplamaAraci>() },
+            { "İş Emri Üretim Yönetimi", Ac<YeniUretim.FormUretimIsEmriYonetimiYeni>() },
+            { "Lantek Entegrasyon Yönetimi", Ac<ModulDigerEntegrasyonlar.FormLantekEntegrasyon>() },
+            { "Lantek İş Takip Sistemi", Ac<ModulDigerEntegrasyonlar.FormLantekIsTakibi>() },
+            { "Lantek Depo Saç Teslimi", Ac<ModulDepo.FormHammaddeLotlariSaclar>() },
+            { "Rs Entegrasyonu", Ac<ModulDigerEntegrasyonlar.FormRsProject>() },
+            { "Rs Üretim", Ac<ModulDigerEntegrasyonlar.FormRsUretim>() },
+            // Restoran, personel, ziraat, perakende
+            { "Yemek Çeki Türleri", Ac<FormYemekCekiTurleri>() },
+            { "Yemek Çeki Hareketleri", Ac<FormYemekCekHareketleri>() },
+            { "Depertmanlar", Ac<FormPersonelDepartmanlari>() },
+            { "Genel Parametreler ve Sabit Değerler", Ac<FormPersonelBordroSabitleri>() },
+            { "Çalışma Planı", Ac<FormPersonelCalismaPlanlari>() },
+            { "Çalışma Hareketleri", Ac<FormPersonelCalismaHareketleri>() },
+            { "Pdks Liper Aktarım", Ac<ModulPersonel.FormPdksLiperAktarim>() },
+            { "Personel Extresi", Filtre(18, 1) },
+            { "Personel Bordrosu", Filtre(18, 5) },
+            { "Arazi Arz Türleri", Ac<FormAraziArzTurleri>() },
+            { "Arazi Sahiplik Şekilleri", Ac<FormAraziSahiplikTuru>() },
+            { "Toplu İşlem Merkezi", Ac<ModulZiraat.FormTopluIslemMerkezi>() },
+            { "Ziraat Tahsilat Bordrosu", Ac<ModulZiraat.FormZiraatTahsilat>() },
+            { "Tebligat Takip Listesi", Ac<FormTebligatTakip>() },
+            { "Ncr Pos Aktarım", Ac<ModulPerakende.FormNcrAktarim>() },
+            { "Muhtelif Satış", Ac<FormHizliSatis1>() },
+            { "Perakende Satış Fişleri", Ac<FormPerakendeSatisFisleri>() },
+            { "Perakende Pos Ekranı", Ac<FormHizliSatisBarkod>() },
+            { "Wincor Pos Aktarim", Ac<ModulPerakende.FormWincorAktarim>() },
+            { "BellaVex Pos Aktarım", Ac<ModulPerakende.FormBellaVexAktarim>() },
+            { "Perakende Gün Sonları", Ac<ModulPerakende.FormPerakendeYonetim>() },
+            { "Perakende Yönetimi Gelen Belgeler", Ac<ModulPerakende.FormPerakendeYonetim>() },
+            { "Restaurant Yazdırma Görevleri", Ac<FormRestaurantYazidrmaGorevleri>() },
+            // Demirbaş, muhasebe
+            { "Demirbaş Yeniden Değerleme Tablosu", Ac<FormDemirBasYenidenDegerlemeTablosu>() },
+            { "Demirbaş Listesi", DemirbasRaporu(3) },
+            { "Amortisman Detaylı Liste Dökümü", DemirbasRaporu(2) },
+            { "Amortisman Analitik Rapor(Pivot)", DemirbasRaporu(1) },
+            { "Masraf Merkezi Kartları", Ac<FormMasrafMerkezleri>() },
+            { "Muhasebe Bağlantı Kodları", Ac<FormMuhasebeBaglantiKodlari>() },
+            { "Belge Muhasebe Kodları Kaydetme", Ac<ModulMuhasebe.MuhasebeKodlari.FormBelgeMuhasebeKoduKaydetme>() },
+            { "Yevmiye Defteri", FiltreMuhasebe(3) },
+            { "Büyük Defter", FiltreMuhasebe(4) },
+            { "Tarih Aralıklı Mizan", FiltreMuhasebe(2) },
+            { "Kdv Raporu", FiltreMuhasebe(5) },
+            { "Genel Mizan", FiltreMuhasebe(6) },
+            { "Bilanço", FiltreMuhasebe(7) },
+            { "Tarih Aralıklı Mizan 2", FiltreMuhasebe(8) },
+            { "Bilanço (Enflasyon Hesapları Hariç) ", FiltreMuhasebe(9) },
+            { "Hızlı Tarih Aralıklı Mizan Raporu", Rapor(25) },
+            { "Hızlı Tarih Aralıklı Mizan Raporu (Enflasyon Hesapları Hariç)", Rapor(26) },
+            { "İndirilecek Kdv Listesi", a => new ModulRapor.FormRaporFiltreMuhasebeYeni { GelenRapoTuru = 4, GelenRaporAdi = a } },
+            { "Fatura Matrah Raporu", a => new ModulRapor.FormRaporFiltreMuhasebeYeni { GelenRaporAdi = a } },
+            { "Hizmet Kartları Ön Muhasebe Toplamları", Rapor(21) },
+            { "Ön Muhasebe Mizan Kontrolü", Rapor(22) },
+            { "Masraf Dağılım Fişleri", Ac<ModulMasrafMerkezi.FormMasrafDagilimFisleri>() },
+            // Sektörel
+            { "Matbaa Teklif Ve Maliyet Fişleri", Ac<ModulMatbaa.FormMatbaaTeklifVerilenler>() },
+            { "Hayvan Kayıtları", Ac<ModulMezbaa.FormHayvanKayitlari>() },
+            { "Hayvan Etiket Basımı", Ac<ModulMezbaa.FormHayvanKayitlariEtiketBasim>() },
+            { "Plastik Geri Dönüşüm Üretim Yönetim Paneli", Ac<ModulPlastikGeriDonusum.FormUretimYonetimPaneli>() },
+            { "Satış Sözleşmeleri", Ac<ModulCrm.FormSozlesmeler>() },
+            { "İnşaat İmalat Türleri", Ac<ModulInsaat.FormInsaatImalatTurleri>() },
+            { "Hal Mal Alımları Müstahsil veya Diğer Girişler", Ac<ModulHalKS.FormMustahsilOperasyonFisiYeni>() },
+            { "Hal Künye Kayıtları", Ac<ModulHalKS.FormHksKunyeler>() },
+            { "Ülke Ve Şehirler", Ac<FormUlkeler>() },
+            // E-dönüşüm: 16-6-1 ve 16-6-2 kodları e-irsaliye ile e-adisyon düğümlerinde ortak.
+            { "E-Arşiv Gönder", a => new ModulEdevlet.FormEfaturaGonder { EarsivGonder = true } },
+            { "Gönderilen E-Defterler", Ac<ModulEdefter.FormEdefterler>() },
+            { "E-Defter Hazırla Ve Gönder", Ac<ModulEdefter.FormEdefterler>() },
+            { "E-Müstahsil Makbuzu Gönder", Ac<ModulEdevlet.FormEmustahsilMakbuzuGonder>() },
+            { "E-Fatura Test Araçları", Ac<ModulEdevlet.FormETestModulu>() },
+            { "Malzeme Ulusal Birim Eşleştirmesi", Ac<FormMalzemeUlusalBrmKarsiligi>() },
+            { "Giden E-Adisyonlar", null },
+            { "E-Adisyon Gönder", Ac<ModulEdevlet.FormEadisyonGonder>() },
+            // Depo, dış ticaret
+            { "Hammadde Lotları", Ac<ModulDepo.FormHammaddeLotlari>() },
+            { "Yükleme Emirleri", Ac<FormYuklemeEmirleri>() },
+            { "Depo Sevkiyat Yükleme Fişleri", Ac<ModulDepo.FormDepoSevkiyatFisleri>() },
+            { "Nakliye Takip Listesi", Ac<FormNakliyeTakip>() },
+            { "Gtip Kodu", Ac<ModulDisTicaret.FormGtipKodListesi>() },
+            { "Müşteri Görüşme Kayıtları", Ac<ModulCrm.FormCrmGorusmeleri>() },
+            { "İthalat Fişleri", Ac<ModulDisTicaret.FormIthalatFisleri>() },
+            // Raporlama, CRM, sistem, araçlar
+            { "Döküman Yönetim Sistemi", Ac<FormDokumanYonetimSistemi>() },
+            { "Dashboard Raporlar", Ac<FormDashBoardList>() },
+            { "Dashboard Geliştirici", Ac<FormDashboardDesinger>() },
+            { "Yönetici Konsolu Satış Stok", Ac<FormYoneticiKonsolu1>() },
+            { "Satış Mukayese Konsolu", Ac<ModulRapor.Yonetici_Raporlari.FormRaporlamaYoneticiKonsoluSatisMukayeseYeni>() },
+            { "Tv (Ekran) Gösterim Paneli", Ac<FormTvPanel>() },
+            { "Hizmet Analizi (Hizmet Analitik Rapor)", Rapor(20) },
+            { "Serbest Rapor Sorguları", Ac<ModulDinamikEntegrasyon.FormSerbestRaporSorguListesi>() },
+            { "Cari Hesap Mutabakatları Online", Ac<ModulEMutabakat.FormOnlineCariHesapMutabakatlari>() },
+            { "Ba Bs Mutabakatları Online", Ac<ModulEMutabakat.FormOnlineBaBsMutabakatlari>() },
+            { "Kişiler-İletişim Rehberi", Ac<FormRehber>() },
+            { "İletişim Rehberi", Ac<FormRehber>() },
+            { "Müşteri DÖF Kayıtları (Müşteri Mobil Destek Sorun Giderme)", Ac<ModulCrm.MobilDestekTalepleri.FormMobilDestekTalepleri>() },
+            { "Cari Hesap Finansal Ödeme Planlama Aksiyonları", Ac<ModulCrm.FormCariFinansAksiyonlari>() },
+            { "Kullanıcılar", Ac<FormKullanicilar>() },
+            { "Şirketler", Ac<FormSirketler>() },
+            { "Email Ve Sms Servisi Ayarları", Ac<FormTopluMesajAyarlari>() },
+            { "Ülke Ve Şehir Tanımları", Ac<FormUlkeler>() },
+            { "Döviz Kurları", Ac<FormDovizKurlari>() },
+            { "Modül Kilitleme (Fiş Kilitleme)", Ac<FormModulKitlemeleri>() },
+            { "Posta Kodları", Ac<FormPostaKodlari>() },
+            { "Hata Ve Bilgi Logları", Ac<FormLoglama>() },
+            { "Dizayn Yönetimi", Ac<FormDizaynListesi>() },
+            { "Yetki Kodları", Ac<FormYetkiKodlari>() },
+            { "İlçe Kayıtları", Ac<FormIlceler>() },
+            { "Excelden Veri Al", Ac<FormExceldenImport>() },
+            { "Dış Programdan Veri Al", Ac<FormDisprogramImporting>() },
+            { "Dış Programa Aktarım", Ac<FormDisprogramExporting>() },
+            { "Xml Veri Al", Ac<FormXmlimportMenu>() },
+            { "Görevlerim", Ac<FormGorevYeni>() },
+            { "Toplu Mesajlaşma", Ac<FormTopluMesajGonderme>() },
+            { "Dış Programdan Anlık Veri Alma Servisi", Ac<FormDisprogramImportingService>() },
+            { "Rapor Geliştirme", Ac<FormDinamikRaporTasarim>() },
+            { "Excel Rapor Geliştirme", Ac<FormExcel>() },
+            { "Xml Dışarı Veri Aktarımı", Ac<FormXmlExportMenu>() },
+            { "Evrim Dekont Entegrasyonu", Ac<ModulDigerEntegrasyonlar.FormEvrimEntegrasyonu>() },
+            { "Açılım Sdr Entegrasyonu", Ac<ModulDigerEntegrasyonlar.FormSynoliaSdrEntegrasyon>() },
+            { "Panaroma Entegrasyonu", Ac<ModulDigerEntegrasyonlar.FormPanaroma>() },
+            { "Maya Selralor Entegrasyonu", Ac<ModulDigerEntegrasyonlar.FormMayaAktarim>() },
+            { "Elektra Entegrasyonu", Ac<ModulDigerEntegrasyonlar.FormElectraFaturaaktarimi>() },
+            { "Brasarel Web Servis Entegrasyonu", Ac<FormBrasarelWebServiceEntegrasyon>() },
+            { "Medica Simple Entegrasyonu", Ac<ModulDigerEntegrasyonlar.FormMedicaEntegrasyon>() },
+            { "Ek Rehberler", Ac<ModulDinamikEntegrasyon.FormEkRehberListesi>() },
+            { "Ticimax Eticaret Entegrasyonu", Ac<ModulEticaret.FormTicimaxEntegrasyon>() },
+            { "Pazaryeri Senkronizasyon", Ac<ModulEticaret.FormPazarYeriEntegrasyon>() },
+            { "Mobil Raporlar", Ac<MobilRaporSistemi.FormMobilReportDesingMatbu>() },
+            { "Çiftlik Hayvan Türleri", Ac<ModulCiftlik.FormCiftlikHayvanTurleri>() },
+            { "Çiftlik Hayvanlar", Ac<ModulCiftlik.FormCiftlikHayvanlar>() },
+            { "Yem Düşüm Kayıtları", Ac<ModulCiftlik.FormCiftlikYemDusumYeni>() },
+            { "Finansal Bütçe Planlama (Tahminler)", Ac<ModulButce.FormButceFinansalTahminler>() },
+            { "Nakit Akış Konsolu Toplamlar", Ac<ModulButce.FormButceNakitAkisRaporu>() },
+            { "Nakit Akış Aylık Haftalık Finansal Tahmin Değerlendirme Raporu", Ac<ModulButce.FormButceNakitAkisRaporu>() },
+            { "Mail Rapor Görevleri", Ac<MailEngine.FormMailGonderici>() },
+            { "Excel Ozel Fonksiyonlar", Ac<ModulDinamikEntegrasyon.FormExcelEngineOzelFonksiyonListesi>() },
+            { "Sabit Satış Modülü İş Akışı", Ac<ModuleWorkflow.FormWorkFlowSales>() },
+            { "İş Tanım Tipleri", Ac<ModulBanka.ModulIsTanimlari.FormIsTanimTipYeni>() },
+            { "İş Tanım Kayıtları", Ac<ModulIsTanimlari.FormIsTanimlari>() },
+            { "İş Teklifleri Lantek-Saç İşleme", Ac<ModulIsTanimlari.FormIsTanimiKullanilanHizmetveMalzemeler>() },
+            { "Sicil Kartları", Ac<ModulKooperatif.FormSiciller>() },
+            { "SicilKart Hareketleri", Ac<FormSicilHareketleri>() },
+            { "SicilKart Grup Tanımları", Ac<ModulKooperatif.FormSicilGruplari>() },
+            { "Sicil Toplu Borçlandırma", Ac<ModulKooperatif.FormSicilTopluBorclandirma>() },
+            { "Sicil Listeleri", Filtre(39, 2) },
+            { "Sicil Borç ALacak Toplamları", Filtre(39, 3) },
+            { "Sicil Pivot Analitik Hareket Raporu", Rapor(23) },
+            { "Sicil Toplu Ceza Faiz Ataması", Ac<ModulKooperatif.FormSicilTopluFaizAtamasi>() },
+            { "Toplu Sicil Alacak (Tahsilat) Fişleri", Ac<ModulKooperatif.FormSicilFisi>() },
+            { "İstasyon Vardiyaları", Ac<ModulIstasyon.FormIstasyonVardiyalar>() },
+            { "İstasyon Pompa Sayaçları", Ac<ModulIstasyon.FormIstasyonPompaSayaclari>() },
+            { "Risk Analizi Kayıtları", Ac<ModulRiskYonetimi.FormRiskAnalizleri>() },
+            { "Qua AI Genel Yapay Zeka Asistanı", Ac<FormAsistan>() },
+            { "E-Beyannameler", Ac<ModulMuhasebe.Beyanname.FormMuhasebeBeyannameler>() },
+            { "İndirilecek Kdv Raporu Resmi Liste", Ac<ModulMuhasebe.Beyanname.FormIndirilecekKdvListesiResmi>() },
+        };
+
+        /// <summary>Tablodan açılan formlar başlıklarıyla; açık olan öne getirilir.</summary>
+        static readonly Dictionary<string, Form> MenudenAcilanlar = new Dictionary<string, Form>();
+
         /// <summary>
         /// Menü başlığına (ErisimAgaci MenuAdi) karşılık gelen formu FormMenu içinde MDI alt form
-        /// olarak açar. Menü numarası MenuKoduGetir ile formun adına bağlanır; bağlanamayan
-        /// başlıklarda "Form" + boşluksuz başlık adı aranır. Açık olan form öne getirilir.
+        /// olarak açar. Önce MenuFormlari tablosuna bakılır; tabloda olmayan başlıkta menü numarası
+        /// MenuKoduGetir ile formun adına bağlanır, bağlanamayan başlıklarda "Form" + boşluksuz
+        /// başlık adı aranır. Açık olan form öne getirilir. FormMenu'nün kendi düğmeleri gibi
+        /// hızlı satış ekranları modal açılır.
         /// </summary>
         public static void MenuAc(string MenuAdi, bool Menuden, bool Kisayoldan)
         {
@@ -766,12 +1071,35 @@ namespace ObroTia
                 if (MenuAgaci == null) MenuAgaci = new NewModuleTools.ErisimAgaci();
                 var menu = MenuAgaci.GetMenuListesiEski().Where(m => m.MenuAdi == MenuAdi || m.MenuKodu == MenuAdi).FirstOrDefault();
                 string menuKodu = menu != null ? menu.MenuKodu : MenuAdi;
-                string adaGore = "Form" + new string((menu != null ? menu.MenuAdi : MenuAdi).Where(char.IsLetterOrDigit).ToArray());
+                string baslik = menu != null ? menu.MenuAdi : MenuAdi;
+                FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
+                Func<string, Form> olustur;
+                if (MenuFormlari.TryGetValue(baslik, out olustur))
+                {
+                    if (olustur == null) return;
+                    Form onceki;
+                    if (MenudenAcilanlar.TryGetValue(baslik, out onceki) && !onceki.IsDisposed)
+                    {
+                        onceki.BringToFront();
+                        onceki.Show();
+                        return;
+                    }
+                    Form yeni = olustur(baslik);
+                    if (yeni is FormHizliSatis1 || yeni is FormHizliSatisBarkod)
+                    {
+                        yeni.ShowDialog();
+                        return;
+                    }
+                    MenudenAcilanlar[baslik] = yeni;
+                    yeni.MdiParent = frmana;
+                    yeni.Show();
+                    return;
+                }
+                string adaGore = "Form" + new string(baslik.Where(char.IsLetterOrDigit).ToArray());
                 var formTurleri = typeof(Erp).Assembly.GetTypes().Where(t => typeof(Form).IsAssignableFrom(t) && !t.IsAbstract);
                 Type formTuru = formTurleri.Where(t => MenuKoduGetir(t.Name) == menuKodu).FirstOrDefault()
                     ?? formTurleri.Where(t => string.Equals(t.Name, adaGore, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
                 if (formTuru == null) return;
-                FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
                 Form acik = Application.OpenForms.Cast<Form>().Where(f => f.GetType() == formTuru).FirstOrDefault();
                 if (acik != null)
                 {

@@ -16,6 +16,8 @@ namespace ObroTia
         bool secimModu;
         object secilenDeger;
 
+        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
+
         public FormDemirbaslar()
         {
             InitializeComponent();
@@ -43,6 +45,18 @@ namespace ObroTia
         private void simpleButtonKapat_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        private void simpleButtonYeni_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            FormDemirBasYeni yeni = new FormDemirBasYeni();
+            yeni.MdiParent = frmana;
+            yeni.Show();
         }
 
         private void gridViewliste_DoubleClick(object sender, EventArgs e)

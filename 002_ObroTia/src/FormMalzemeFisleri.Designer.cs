@@ -123,6 +123,8 @@ namespace ObroTia
             this.yenileToolStripMenuItem.Text = "Yenile";
             this.yeniToolStripMenuItem.Text = "Yeni";
             this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.yeniToolStripMenuItem.Click += new System.EventHandler(this.yeniToolStripMenuItem_Click);
+            this.düzenleToolStripMenuItem.Click += new System.EventHandler(this.düzenleToolStripMenuItem_Click);
             this.silToolStripMenuItem.Text = "Sil";
             this.toolStripSeparator2.Text = "Tool Strip Separator2";
             this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
@@ -160,6 +162,8 @@ namespace ObroTia
             this.navBarGroup1.ItemLinks.Add(this.navBarItemYeni);
             this.navBarItemDuzenle.Caption = "Duzenle";
             this.navBarGroup1.ItemLinks.Add(this.navBarItemDuzenle);
+            this.navBarItemYeni.LinkClicked += (s, e) => yeniToolStripMenuItem.PerformClick();
+            this.navBarItemDuzenle.LinkClicked += (s, e) => düzenleToolStripMenuItem.PerformClick();
             this.navBarItemSil.Caption = "Sil";
             this.navBarGroup1.ItemLinks.Add(this.navBarItemSil);
             this.navBarItemYazdir.Caption = "Yazdir";
@@ -180,6 +184,15 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.Controls.Add(this.checkBoxPasif);
             this.comboBoxEditTur.Size = new System.Drawing.Size(160, 20);
             this.comboBoxEditTur.Name = "comboBoxEditTur";
+            this.comboBoxEditTur.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comboBoxEditTur.Properties.Items.AddRange(new object[] {
+            "20-Ambar Depolar Arası Transfer Fişi",
+            "21-Sayım Fazlası Fişi (Depo Girişi)",
+            "22-Sayım Eksiği Fişi (Depo Çıkışı)",
+            "25-Sarf Fişi",
+            "26-Üretimden Giriş Fişi",
+            "27-Fire Fişi",
+            "90-Devir Fişi"});
             this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditTur);
             this.checkEditPerformansModu.Properties.Caption = "Performans Modu";
             this.checkEditPerformansModu.Size = new System.Drawing.Size(180, 20);
@@ -191,6 +204,7 @@ namespace ObroTia
             this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.gridControlListe);
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridViewliste.DoubleClick += new System.EventHandler(this.düzenleToolStripMenuItem_Click);
             this.Controls.Add(this.flowLayoutPanelDuzen);
             this.Controls.Add(this.navBarControl1);
             this.Load += this.FormCariler_Load;

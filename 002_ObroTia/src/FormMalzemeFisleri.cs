@@ -321,5 +321,36 @@ namespace ObroTia
             }
             listele();
         }
+
+        /// <summary>Yeni fiş, Tür listesinde seçili fiş türüyle ("-" öncesindeki numara) açılır.</summary>
+        private void yeniToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            FormMalzemeFisiYeni frm = new FormMalzemeFisiYeni();
+            frm.gelenbelgeturu = Convert.ToInt32(stringislem.karekterekadar(comboBoxEditTur.SelectedItem.ToString(), Convert.ToChar("-")));
+            frm.gelenid = 0;
+            frm.MdiParent = (Form)frmana;
+            frm.Show();
+        }
+
+        private void düzenleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name, -1) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            if (gridViewliste.FocusedRowHandle > -1)
+            {
+                FormMalzemeFisiYeni frm = new FormMalzemeFisiYeni();
+                frm.gelenid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id"));
+                frm.MdiParent = (Form)frmana;
+                frm.Show();
+            }
+        }
     }
 }

@@ -28,6 +28,10 @@ namespace ObroTia
             this.panelControlUst = new DevExpress.XtraEditors.PanelControl();
             this.simpleButtonYenile = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonKapat = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonYeni = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonDuzenle = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControlTur = new DevExpress.XtraEditors.LabelControl();
+            this.comboBoxEditTur = new DevExpress.XtraEditors.ComboBoxEdit();
             this.panelControlUst.SuspendLayout();
             this.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).BeginInit();
@@ -35,6 +39,10 @@ namespace ObroTia
             ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).BeginInit();
             this.panelControlUst.Controls.Add(this.simpleButtonYenile);
             this.panelControlUst.Controls.Add(this.simpleButtonKapat);
+            this.panelControlUst.Controls.Add(this.simpleButtonYeni);
+            this.panelControlUst.Controls.Add(this.simpleButtonDuzenle);
+            this.panelControlUst.Controls.Add(this.labelControlTur);
+            this.panelControlUst.Controls.Add(this.comboBoxEditTur);
             // 
             // gridControlListe
             // 
@@ -51,6 +59,7 @@ namespace ObroTia
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 
             // panelControlUst
             // 
@@ -76,6 +85,57 @@ namespace ObroTia
             this.simpleButtonKapat.TabIndex = 4;
             this.simpleButtonKapat.Text = "Kapat";
             this.simpleButtonKapat.Click += new System.EventHandler(this.simpleButtonKapat_Click);
+            // 
+            // simpleButtonYeni
+            // 
+            this.simpleButtonYeni.Location = new System.Drawing.Point(204, 8);
+            this.simpleButtonYeni.Name = "simpleButtonYeni";
+            this.simpleButtonYeni.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonYeni.TabIndex = 5;
+            this.simpleButtonYeni.Text = "Yeni";
+            this.simpleButtonYeni.Click += new System.EventHandler(this.simpleButtonYeni_Click);
+            // 
+            // simpleButtonDuzenle
+            // 
+            this.simpleButtonDuzenle.Location = new System.Drawing.Point(302, 8);
+            this.simpleButtonDuzenle.Name = "simpleButtonDuzenle";
+            this.simpleButtonDuzenle.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonDuzenle.TabIndex = 6;
+            this.simpleButtonDuzenle.Text = "Düzenle";
+            this.simpleButtonDuzenle.Click += new System.EventHandler(this.simpleButtonDuzenle_Click);
+            // 
+            // labelControlTur
+            // 
+            this.labelControlTur.Location = new System.Drawing.Point(404, 12);
+            this.labelControlTur.Name = "labelControlTur";
+            this.labelControlTur.Text = "Fiş Türü";
+            // 
+            // comboBoxEditTur
+            // 
+            this.comboBoxEditTur.Location = new System.Drawing.Point(456, 9);
+            this.comboBoxEditTur.Name = "comboBoxEditTur";
+            this.comboBoxEditTur.Size = new System.Drawing.Size(290, 20);
+            this.comboBoxEditTur.TabIndex = 7;
+            this.comboBoxEditTur.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comboBoxEditTur.Properties.Items.AddRange(new object[] {
+            "6-Personel Maaş Hakedişi (Alacak)",
+            "7-Personel Prim Hakedişi (Alacak)",
+            "8-Personel EkÖdeme Hakedişi (Alacak)",
+            "9-Personel Muhtelif Alacak Fişi",
+            "10-Personel Nakit Maaş Ödemesi",
+            "11-Personel Nakit Avans Ödemesi",
+            "12-Personel Banka Hesaba Maaş Yatırma",
+            "13-Personel Banka Hesaba Avans Yatırma",
+            "16-Personel Muhtelif Borç Fişi",
+            "1-Nakit Fazla Ödeme Tahsilatı",
+            "2-Personelden Maaş Avans İadesi Kasa Tahsilatı",
+            "3-Bankadan Personel Maaş Avans İadesi",
+            "19-Personel Diğer Fiş",
+            "21-Personele Gönderilen Havale Eft",
+            "22-Personelden Gelen Havale Eft",
+            "90-Devirden Fişi",
+            "91-Virman Fişi"});
+            this.comboBoxEditTur.SelectedIndex = 0;
             // 
             // FormPersonelHareketFisleri
             // 
@@ -104,5 +164,9 @@ namespace ObroTia
         private DevExpress.XtraEditors.PanelControl panelControlUst;
         private DevExpress.XtraEditors.SimpleButton simpleButtonYenile;
         private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonYeni;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDuzenle;
+        private DevExpress.XtraEditors.LabelControl labelControlTur;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditTur;
     }
 }

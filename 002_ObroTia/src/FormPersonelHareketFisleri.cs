@@ -13,6 +13,8 @@ namespace ObroTia
     /// </summary>
     public partial class FormPersonelHareketFisleri : DevExpress.XtraEditors.XtraForm
     {
+        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
+
         public FormPersonelHareketFisleri()
         {
             InitializeComponent();
@@ -40,6 +42,43 @@ namespace ObroTia
         private void simpleButtonKapat_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        /// <summary>Seçili fiş türünde (Tür listesinde "-" öncesindeki numara) yeni fiş açar.</summary>
+        private void simpleButtonYeni_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            FormPersonelHareketFisiYeni yeni = new FormPersonelHareketFisiYeni();
+            yeni.gelenbelgeturu = Convert.ToInt32(Kutuphanem.stringislem.karekterekadar(comboBoxEditTur.SelectedItem.ToString(), Convert.ToChar("-")));
+            yeni.gelenid = 0;
+            yeni.MdiParent = frmana;
+            yeni.Show();
+        }
+
+        private void simpleButtonDuzenle_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            if (gridViewliste.FocusedRowHandle > -1)
+            {
+                FormPersonelHareketFisiYeni yeni = new FormPersonelHareketFisiYeni();
+                yeni.gelenid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID"));
+                yeni.gelenbelgeturu = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Turu"));
+                yeni.MdiParent = frmana;
+                yeni.Show();
+            }
+        }
+
+        private void gridViewliste_DoubleClick(object sender, EventArgs e)
+        {
+            simpleButtonDuzenle_Click(sender, e);
         }
     }
 }

@@ -28,6 +28,8 @@ namespace ObroTia
             this.panelControlUst = new DevExpress.XtraEditors.PanelControl();
             this.simpleButtonYenile = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonKapat = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonYeni = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonDuzenle = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonSec = new DevExpress.XtraEditors.SimpleButton();
             this.panelControlUst.SuspendLayout();
             this.SuspendLayout();
@@ -36,6 +38,8 @@ namespace ObroTia
             ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).BeginInit();
             this.panelControlUst.Controls.Add(this.simpleButtonYenile);
             this.panelControlUst.Controls.Add(this.simpleButtonKapat);
+            this.panelControlUst.Controls.Add(this.simpleButtonYeni);
+            this.panelControlUst.Controls.Add(this.simpleButtonDuzenle);
             this.panelControlUst.Controls.Add(this.simpleButtonSec);
             // 
             // gridControlListe
@@ -90,6 +94,24 @@ namespace ObroTia
             this.simpleButtonSec.Visible = false;
             this.simpleButtonSec.Click += new System.EventHandler(this.simpleButtonSec_Click);
             // 
+            // simpleButtonYeni
+            // 
+            this.simpleButtonYeni.Location = new System.Drawing.Point(302, 8);
+            this.simpleButtonYeni.Name = "simpleButtonYeni";
+            this.simpleButtonYeni.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonYeni.TabIndex = 6;
+            this.simpleButtonYeni.Text = "Yeni";
+            this.simpleButtonYeni.Click += new System.EventHandler(this.simpleButtonYeni_Click);
+            // 
+            // simpleButtonDuzenle
+            // 
+            this.simpleButtonDuzenle.Location = new System.Drawing.Point(400, 8);
+            this.simpleButtonDuzenle.Name = "simpleButtonDuzenle";
+            this.simpleButtonDuzenle.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonDuzenle.TabIndex = 7;
+            this.simpleButtonDuzenle.Text = "Düzenle";
+            this.simpleButtonDuzenle.Click += new System.EventHandler(this.simpleButtonDuzenle_Click);
+            // 
             // FormPersoneller
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -117,6 +139,8 @@ namespace ObroTia
         private DevExpress.XtraEditors.PanelControl panelControlUst;
         private DevExpress.XtraEditors.SimpleButton simpleButtonYenile;
         private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonYeni;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDuzenle;
         private DevExpress.XtraEditors.SimpleButton simpleButtonSec;
     }
 }

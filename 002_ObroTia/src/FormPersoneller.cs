@@ -16,6 +16,8 @@ namespace ObroTia
         bool secimModu;
         object secilenDeger;
 
+        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
+
         public FormPersoneller()
         {
             InitializeComponent();
@@ -45,11 +47,45 @@ namespace ObroTia
             this.Close();
         }
 
+        private void simpleButtonYeni_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            FormPersonelYeni yeni = new FormPersonelYeni();
+            yeni.gelenid = 0;
+            yeni.MdiParent = frmana;
+            yeni.Show();
+        }
+
+        private void simpleButtonDuzenle_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            if (gridViewliste.FocusedRowHandle > -1)
+            {
+                int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "PersonelId"));
+                FormPersonelYeni yeni = new FormPersonelYeni();
+                yeni.gelenid = id;
+                yeni.MdiParent = frmana;
+                yeni.Show();
+            }
+        }
+
         private void gridViewliste_DoubleClick(object sender, EventArgs e)
         {
             if (secimModu)
             {
                 simpleButtonSec_Click(sender, e);
+            }
+            else
+            {
+                simpleButtonDuzenle_Click(sender, e);
             }
         }
 

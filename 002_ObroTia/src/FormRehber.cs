@@ -13,6 +13,8 @@ namespace ObroTia
     /// </summary>
     public partial class FormRehber : DevExpress.XtraEditors.XtraForm
     {
+        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
+
         public FormRehber()
         {
             InitializeComponent();
@@ -40,6 +42,41 @@ namespace ObroTia
         private void simpleButtonKapat_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        private void simpleButtonYeni_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            FormRehberYeni yeni = new FormRehberYeni();
+            yeni.gelenid = 0;
+            yeni.MdiParent = frmana;
+            yeni.Show();
+        }
+
+        private void simpleButtonDuzenle_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            if (gridViewliste.FocusedRowHandle > -1)
+            {
+                int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id"));
+                FormRehberYeni yeni = new FormRehberYeni();
+                yeni.gelenid = id;
+                yeni.MdiParent = frmana;
+                yeni.Show();
+            }
+        }
+
+        private void gridViewliste_DoubleClick(object sender, EventArgs e)
+        {
+            simpleButtonDuzenle_Click(sender, e);
         }
     }
 }

@@ -13,6 +13,8 @@ namespace ObroTia
     /// </summary>
     public partial class FormSiparislerAlinanlar : DevExpress.XtraEditors.XtraForm
     {
+        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
+
         public FormSiparislerAlinanlar()
         {
             InitializeComponent();
@@ -22,7 +24,7 @@ namespace ObroTia
         {
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
-                var sorgu = from kayit in erp.Siparisler where kayit.SirketKodu == FormMenu.SirketNo orderby kayit.CariId select kayit;
+                var sorgu = from kayit in erp.Siparisler where kayit.SirketKodu == FormMenu.SirketNo && kayit.Turu == 2 orderby kayit.CariId select kayit;
                 gridControlListe.DataSource = sorgu.ToList();
             }
         }
@@ -40,6 +42,42 @@ namespace ObroTia
         private void simpleButtonKapat_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        private void simpleButtonYeni_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            FormSiparisYeni yeni = new FormSiparisYeni();
+            yeni.gelenbelgeturu = 2;
+            yeni.gelenid = 0;
+            yeni.MdiParent = frmana;
+            yeni.Show();
+        }
+
+        private void simpleButtonDuzenle_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            if (gridViewliste.FocusedRowHandle > -1)
+            {
+                int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId"));
+                FormSiparisYeni yeni = new FormSiparisYeni();
+                yeni.gelenid = id;
+                yeni.MdiParent = frmana;
+                yeni.Show();
+            }
+        }
+
+        private void gridViewliste_DoubleClick(object sender, EventArgs e)
+        {
+            simpleButtonDuzenle_Click(sender, e);
         }
     }
 }

@@ -28,6 +28,8 @@ namespace ObroTia
             this.panelControlUst = new DevExpress.XtraEditors.PanelControl();
             this.simpleButtonYenile = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonKapat = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonYeni = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonDuzenle = new DevExpress.XtraEditors.SimpleButton();
             this.panelControlUst.SuspendLayout();
             this.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).BeginInit();
@@ -35,6 +37,8 @@ namespace ObroTia
             ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).BeginInit();
             this.panelControlUst.Controls.Add(this.simpleButtonYenile);
             this.panelControlUst.Controls.Add(this.simpleButtonKapat);
+            this.panelControlUst.Controls.Add(this.simpleButtonYeni);
+            this.panelControlUst.Controls.Add(this.simpleButtonDuzenle);
             // 
             // gridControlListe
             // 
@@ -51,6 +55,7 @@ namespace ObroTia
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 
             // panelControlUst
             // 
@@ -76,6 +81,24 @@ namespace ObroTia
             this.simpleButtonKapat.TabIndex = 4;
             this.simpleButtonKapat.Text = "Kapat";
             this.simpleButtonKapat.Click += new System.EventHandler(this.simpleButtonKapat_Click);
+            // 
+            // simpleButtonYeni
+            // 
+            this.simpleButtonYeni.Location = new System.Drawing.Point(204, 8);
+            this.simpleButtonYeni.Name = "simpleButtonYeni";
+            this.simpleButtonYeni.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonYeni.TabIndex = 6;
+            this.simpleButtonYeni.Text = "Yeni";
+            this.simpleButtonYeni.Click += new System.EventHandler(this.simpleButtonYeni_Click);
+            // 
+            // simpleButtonDuzenle
+            // 
+            this.simpleButtonDuzenle.Location = new System.Drawing.Point(302, 8);
+            this.simpleButtonDuzenle.Name = "simpleButtonDuzenle";
+            this.simpleButtonDuzenle.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonDuzenle.TabIndex = 7;
+            this.simpleButtonDuzenle.Text = "Düzenle";
+            this.simpleButtonDuzenle.Click += new System.EventHandler(this.simpleButtonDuzenle_Click);
             // 
             // FormTeklifVerilenler
             // 
@@ -104,5 +127,7 @@ namespace ObroTia
         private DevExpress.XtraEditors.PanelControl panelControlUst;
         private DevExpress.XtraEditors.SimpleButton simpleButtonYenile;
         private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonYeni;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDuzenle;
     }
 }

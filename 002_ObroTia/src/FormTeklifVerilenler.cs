@@ -13,6 +13,8 @@ namespace ObroTia
     /// </summary>
     public partial class FormTeklifVerilenler : DevExpress.XtraEditors.XtraForm
     {
+        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
+
         public FormTeklifVerilenler()
         {
             InitializeComponent();
@@ -22,7 +24,7 @@ namespace ObroTia
         {
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
-                var sorgu = from kayit in erp.Teklifler where kayit.SirketKodu == FormMenu.SirketNo orderby kayit.TeklifId select kayit;
+                var sorgu = from kayit in erp.Teklifler where kayit.SirketKodu == FormMenu.SirketNo && kayit.Turu == 2 orderby kayit.TeklifId select kayit;
                 gridControlListe.DataSource = sorgu.ToList();
             }
         }
@@ -40,6 +42,42 @@ namespace ObroTia
         private void simpleButtonKapat_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        private void simpleButtonYeni_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            FormTeklifYeni yeni = new FormTeklifYeni();
+            yeni.gelenbelgeturu = 2;
+            yeni.gelenid = 0;
+            yeni.MdiParent = frmana;
+            yeni.Show();
+        }
+
+        private void simpleButtonDuzenle_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            if (gridViewliste.FocusedRowHandle > -1)
+            {
+                int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "TeklifId"));
+                FormTeklifYeni yeni = new FormTeklifYeni();
+                yeni.gelenid = id;
+                yeni.MdiParent = frmana;
+                yeni.Show();
+            }
+        }
+
+        private void gridViewliste_DoubleClick(object sender, EventArgs e)
+        {
+            simpleButtonDuzenle_Click(sender, e);
         }
     }
 }

@@ -20,6 +20,8 @@ namespace ObroTia
             this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.panelControlUst = new DevExpress.XtraEditors.PanelControl();
             this.comboBoxEditIsEmriTuru = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.simpleButtonYeni = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonDuzenle = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
             this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlListe.MainView = this.gridViewliste;
@@ -38,6 +40,19 @@ namespace ObroTia
             this.comboBoxEditIsEmriTuru.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEditIsEmriTuru.Properties.Items.AddRange(new object[] { "Açık İş Emirleri", "Kapatılanlar", "Tümü" });
             this.comboBoxEditIsEmriTuru.SelectedIndex = 0;
+            this.panelControlUst.Controls.Add(this.simpleButtonYeni);
+            this.panelControlUst.Controls.Add(this.simpleButtonDuzenle);
+            this.simpleButtonYeni.Location = new System.Drawing.Point(216, 5);
+            this.simpleButtonYeni.Name = "simpleButtonYeni";
+            this.simpleButtonYeni.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonYeni.Text = "Yeni";
+            this.simpleButtonYeni.Click += new System.EventHandler(this.simpleButtonYeni_Click);
+            this.simpleButtonDuzenle.Location = new System.Drawing.Point(314, 5);
+            this.simpleButtonDuzenle.Name = "simpleButtonDuzenle";
+            this.simpleButtonDuzenle.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonDuzenle.Text = "Düzenle";
+            this.simpleButtonDuzenle.Click += new System.EventHandler(this.simpleButtonDuzenle_Click);
+            this.gridViewliste.DoubleClick += new System.EventHandler(this.simpleButtonDuzenle_Click);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 600);
@@ -52,5 +67,7 @@ namespace ObroTia
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
         private DevExpress.XtraEditors.PanelControl panelControlUst;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditIsEmriTuru;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonYeni;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDuzenle;
     }
 }

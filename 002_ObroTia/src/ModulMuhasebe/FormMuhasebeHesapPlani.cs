@@ -16,6 +16,8 @@ namespace ObroTia.ModulMuhasebe
         bool secimModu;
         object secilenDeger;
 
+        FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
+
         public FormMuhasebeHesapPlani()
         {
             InitializeComponent();
@@ -45,11 +47,45 @@ namespace ObroTia.ModulMuhasebe
             this.Close();
         }
 
+        private void simpleButtonYeni_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            FormMuhasebeHesapPlanYeni yeni = new FormMuhasebeHesapPlanYeni();
+            yeni.gelenid = 0;
+            yeni.MdiParent = frmana;
+            yeni.Show();
+        }
+
+        private void simpleButtonDuzenle_Click(object sender, EventArgs e)
+        {
+            if (Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
+            if (gridViewliste.FocusedRowHandle > -1)
+            {
+                int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id"));
+                FormMuhasebeHesapPlanYeni yeni = new FormMuhasebeHesapPlanYeni();
+                yeni.gelenid = id;
+                yeni.MdiParent = frmana;
+                yeni.Show();
+            }
+        }
+
         private void gridViewliste_DoubleClick(object sender, EventArgs e)
         {
             if (secimModu)
             {
                 simpleButtonSec_Click(sender, e);
+            }
+            else
+            {
+                simpleButtonDuzenle_Click(sender, e);
             }
         }
 
