@@ -957,6 +957,7 @@ namespace ObroTia
             { "Hayvan Etiket Basımı", Ac<ModulMezbaa.FormHayvanKayitlariEtiketBasim>() },
             { "Plastik Geri Dönüşüm Üretim Yönetim Paneli", Ac<ModulPlastikGeriDonusum.FormUretimYonetimPaneli>() },
             { "Satış Sözleşmeleri", Ac<ModulCrm.FormSozlesmeler>() },
+            { "Potansiyel Müşteriler", Ac<ModulCrm.FormCrmGorusmeleri>() },
             { "İnşaat İmalat Türleri", Ac<ModulInsaat.FormInsaatImalatTurleri>() },
             { "Hal Mal Alımları Müstahsil veya Diğer Girişler", Ac<ModulHalKS.FormMustahsilOperasyonFisiYeni>() },
             { "Hal Künye Kayıtları", Ac<ModulHalKS.FormHksKunyeler>() },

@@ -108,6 +108,7 @@ namespace ObroTia
             // 
             this.labelControlTur.Location = new System.Drawing.Point(404, 12);
             this.labelControlTur.Name = "labelControlTur";
+            this.labelControlTur.Size = new System.Drawing.Size(48, 13);
             this.labelControlTur.Text = "Fiş Türü";
             // 
             // comboBoxEditTur

@@ -212,5 +212,22 @@ namespace ErpTests
                 Assert.True(Alan<DevExpress.XtraGrid.Views.Grid.GridView>(liste, "gridViewliste").LocateByValue("TurAdi", "Sayım Fazlası Fişi (Depo Girişi)") >= 0);
             }
         }
+        /// <summary>Fixed assets: a card made from the asset list's Yeni is listed with its code.</summary>
+        [Fact]
+        public void DemirbaslarYenidenKartKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Demirbaşlar", true, false);
+                var liste = Acik<FormDemirbaslar>().Single();
+                Cagir(liste, "simpleButtonYeni_Click", liste, EventArgs.Empty);
+                var kart = Acik<FormDemirBasYeni>().Single();
+                Doldur(kart, "textEditKodu", "D001", "textEditAdi", "Forklift");
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+
+                Assert.True(ListedekiSatir(liste, "Kodu", "D001") >= 0, string.Join(" | ", ortam.Mesajlar));
+            }
+        }
     }
 }
