@@ -840,6 +840,8 @@ namespace ObroTia
                     FormMenu.frmkasalarislemyap.islemleraktif = true;
                     return FormMenu.frmkasalarislemyap;
                 } },
+            // Kasa kartları kendi penceresinde; işlem kipindeki kasa listesi öne getirilmez.
+            { "Kasa Kartları", Ac<FormKasalar>() },
             { "Döviz Türleri", Ac<FormDovizTurleri>() },
             { "Firma Kredi Kartları", Ac<ModulFirmaKrediKarti.FormFirmaKrediKartlari>() },
             { "Firma Kredi Kartı Hareketleri", Ac<ModulFirmaKrediKarti.FormFirmaKrediKartiHareketleri>() },
