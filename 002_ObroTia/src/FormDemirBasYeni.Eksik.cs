@@ -7,7 +7,7 @@ namespace ObroTia
             InitializeComponent();
         }
 
-        private int gelenid;
+        public int gelenid;
         private bool gelenkopya;
     }
 }

@@ -30,6 +30,7 @@ namespace ObroTia
             this.simpleButtonKapat = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonYeni = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonSec = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonDuzenle = new DevExpress.XtraEditors.SimpleButton();
             this.panelControlUst.SuspendLayout();
             this.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).BeginInit();
@@ -39,6 +40,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.simpleButtonKapat);
             this.panelControlUst.Controls.Add(this.simpleButtonYeni);
             this.panelControlUst.Controls.Add(this.simpleButtonSec);
+            this.panelControlUst.Controls.Add(this.simpleButtonDuzenle);
             // 
             // gridControlListe
             // 
@@ -101,6 +103,15 @@ namespace ObroTia
             this.simpleButtonYeni.Text = "Yeni";
             this.simpleButtonYeni.Click += new System.EventHandler(this.simpleButtonYeni_Click);
             // 
+            // simpleButtonDuzenle
+            // 
+            this.simpleButtonDuzenle.Location = new System.Drawing.Point(400, 8);
+            this.simpleButtonDuzenle.Name = "simpleButtonDuzenle";
+            this.simpleButtonDuzenle.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonDuzenle.TabIndex = 7;
+            this.simpleButtonDuzenle.Text = "Düzenle";
+            this.simpleButtonDuzenle.Click += new System.EventHandler(this.simpleButtonDuzenle_Click);
+            // 
             // FormDemirbaslar
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -130,5 +141,6 @@ namespace ObroTia
         private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
         private DevExpress.XtraEditors.SimpleButton simpleButtonYeni;
         private DevExpress.XtraEditors.SimpleButton simpleButtonSec;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDuzenle;
     }
 }

@@ -59,11 +59,28 @@ namespace ObroTia
             yeni.Show();
         }
 
+        private void simpleButtonDuzenle_Click(object sender, EventArgs e)
+        {
+            Demirbaslar secili = gridViewliste.GetFocusedRow() as Demirbaslar;
+            if (secili == null)
+            {
+                return;
+            }
+            FormDemirBasYeni duzenle = new FormDemirBasYeni();
+            duzenle.gelenid = secili.Id;
+            duzenle.MdiParent = frmana;
+            duzenle.Show();
+        }
+
         private void gridViewliste_DoubleClick(object sender, EventArgs e)
         {
             if (secimModu)
             {
                 simpleButtonSec_Click(sender, e);
+            }
+            else
+            {
+                simpleButtonDuzenle_Click(sender, e);
             }
         }
 
