@@ -454,6 +454,14 @@ namespace ObroTia
             this.gridControlKalemler.DragDrop += this.gridControlKalemler_DragDrop;
             this.simpleButtonHızlıGiris.Click += this.simpleButtonHızlıGiris_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.FormClosing += this.FormBelgeYeni_FormClosing;
+            this.KeyDown += this.controlum_KeyDown;
+            this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
+            this.gridControlKalemler.ProcessGridKey += this.gridControlKalemler_ProcessGridKey;
+            this.repositoryItemComboBoxBirimi.SelectedIndexChanged += this.repositoryItemComboBoxBirimi_SelectedIndexChanged;
+            this.simpleButtonBarkodGiris.Click += this.simpleButtonBarkodGiris_Click;
+            this.simpleButtonRehberGiris.Click += this.simpleButtonRehberGiris_Click;
+            this.satırSilToolStripMenuItem.Click += this.satırSilToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormMalzemeFisiYeni";
             this.ResumeLayout(false);

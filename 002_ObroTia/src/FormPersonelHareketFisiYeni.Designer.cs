@@ -200,6 +200,7 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.Controls.Add(this.simpleButtonRehberGiris);
             this.comboBoxEditBelgeDurumu.Size = new System.Drawing.Size(160, 20);
             this.comboBoxEditBelgeDurumu.Name = "comboBoxEditBelgeDurumu";
+            this.comboBoxEditBelgeDurumu.Properties.Items.AddRange(new object[] { "Geçerli", "İptal Edildi" });
             this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditBelgeDurumu);
             this.label1.Name = "label1";
             this.flowLayoutPanelDuzen.Controls.Add(this.label1);
@@ -210,6 +211,7 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.Controls.Add(this.gridLookUpEditBolum);
             this.comboBoxEditAy.Size = new System.Drawing.Size(160, 20);
             this.comboBoxEditAy.Name = "comboBoxEditAy";
+            this.comboBoxEditAy.Properties.Items.AddRange(new object[] { "Ocak", "Şubat", "Mart", "Nisan", "Mayıs", "Haziran", "Temmuz", "Ağustos", "Eylül", "Ekim", "Kasım", "Aralık" });
             this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditAy);
             this.label3.Name = "label3";
             this.flowLayoutPanelDuzen.Controls.Add(this.label3);
@@ -286,6 +288,10 @@ namespace ObroTia
             this.netÜcretToolStripMenuItem.Click += this.netÜcretToolStripMenuItem_Click;
             this.netÜcretAgiDahilToolStripMenuItem.Click += this.netÜcretAgiDahilToolStripMenuItem_Click;
             this.brütMaaşToolStripMenuItem.Click += this.brütMaaşToolStripMenuItem_Click;
+            this.Load += this.FormBelgeYeni_Load;
+            this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormPersonelHareketFisiYeni";
             this.ResumeLayout(false);

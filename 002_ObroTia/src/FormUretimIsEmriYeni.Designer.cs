@@ -41,6 +41,9 @@ namespace ObroTia
             this.gridColumn1 = new GridColumn();
             this.gridColumn2 = new GridColumn();
             this.repositoryItemGridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.repositoryItemGridLookUpEditUrun = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.repositoryItemGridLookUpEditUrun.PopupView = this.repositoryItemGridLookUpEdit1View;
+            this.gridControlKalemler.RepositoryItems.Add(this.repositoryItemGridLookUpEditUrun);
             this.gridColumn28 = new GridColumn();
             this.gridColumn29 = new GridColumn();
             this.gridColumn30 = new GridColumn();
@@ -590,6 +593,7 @@ namespace ObroTia
             this.tümünüFifoMaliyeteGöreGüncelleToolStripMenuItem.Click += this.tümünüFifoMaliyeteGöreGüncelleToolStripMenuItem_Click;
             this.simpleButtonRecetedenGuncelle.Click += this.simpleButtonRecetedenGuncelle_Click;
             this.Load += this.FormBelgeYeni_Load;
+            this.gridLookUpEditUretilecekMalzeme.EditValueChanged += this.gridLookUpEditUretilecekMalzeme_EditValueChanged;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormUretimIsEmriYeni";
             this.ResumeLayout(false);

@@ -8,6 +8,11 @@ namespace ObroTia
 {
     public partial class FormUretimIsEmriYeni
     {
+        private void gridLookUpEditUretilecekMalzeme_EditValueChanged(object sender, EventArgs e)
+        {
+            UretilecekMalzemeBirimleridoldurVeAktifMAlzemeAyarla();
+        }
+
         /// <summary>
         /// Saves the grid layout and the last type and preview choices when save is true, and
         /// restores them when it is false. The layout goes to the SQL table when that option is on,

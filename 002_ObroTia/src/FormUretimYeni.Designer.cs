@@ -591,6 +591,8 @@ namespace ObroTia
             this.tanımlıSatışFiyatıToolStripMenuItem.Click += this.tanımlıSatışFiyatıToolStripMenuItem_Click;
             this.sonSatışFiyatlarıToolStripMenuItem.Click += this.sonSatışFiyatlarıToolStripMenuItem_Click;
             this.Load += this.FormBelgeYeni_Load;
+            this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.simpleButtonYenidenHesapla.Click += this.simpleButton1_Click;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormUretimYeni";
             this.ResumeLayout(false);

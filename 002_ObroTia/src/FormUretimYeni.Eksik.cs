@@ -11,6 +11,15 @@ namespace ObroTia
     public partial class FormUretimYeni
     {
         /// <summary>
+        /// Save button click handler; all saving work is delegated to Kaydet (the auto-save timer
+        /// presses this button).
+        /// </summary>
+        private void simpleButtonKaydet_Click(object sender, EventArgs e)
+        {
+            Kaydet();
+        }
+
+        /// <summary>
         /// Saves the grid layout and the last type and preview choices when save is true, and
         /// restores them when it is false. The layout goes to the SQL table when that option is on,
         /// otherwise to the registry.

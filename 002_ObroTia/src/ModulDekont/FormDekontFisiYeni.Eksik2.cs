@@ -4,6 +4,11 @@ namespace ObroTia.ModulDekont
 {
     partial class FormDekontFisiYeni
     {
+        /// <summary>Every edited amount recalculates the totals, so the difference check sees the lines as typed.</summary>
+        private void gridViewKalemler_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            toplamlarihesapla();
+        }
         /// <summary>
         /// Sums debit and credit of the visible lines: the debit total is the voucher amount, the
         /// debit minus credit is the difference that blocks the save.

@@ -8,6 +8,11 @@ namespace ObroTia.ModulKantar
 {
     public partial class FormKantarTartimYeni
     {
+        public FormKantarTartimYeni()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>The weighing opened for editing; 0 for a new one.</summary>
         public int gelenid;
         /// <summary>

@@ -326,6 +326,8 @@ namespace ObroTia.ModulUretim.BilesenUretimi
             this.simpleButtonMiktarHesapla.Name = "simpleButtonMiktarHesapla";
             this.simpleButtonBilesenYazdir.Name = "simpleButtonBilesenYazdir";
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.Load += this.FormBelgeYeni_Load;
+            this.FormClosing += this.FormBelgeYeni_FormClosing;
             this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
             this.satırSilToolStripMenuItem.Click += this.satırSilToolStripMenuItem_Click;
             this.gridControlKalemler.DragDrop += this.gridControlKalemler_DragDrop;
