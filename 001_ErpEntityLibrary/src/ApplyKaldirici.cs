@@ -44,11 +44,16 @@ namespace ErpEntityLibrary
         {
             readonly Dictionary<DbExpression, Esleme> eslemeler = new Dictionary<DbExpression, Esleme>();
             readonly Dictionary<string, Tuple<DbVariableReferenceExpression, Esleme>> degiskenler = new Dictionary<string, Tuple<DbVariableReferenceExpression, Esleme>>();
+            // A join whose side is a dropped APPLY: its row reads that side by the side's name.
+            readonly Dictionary<DbExpression, Dictionary<string, Esleme>> birlesimler = new Dictionary<DbExpression, Dictionary<string, Esleme>>();
+            readonly Dictionary<string, Tuple<DbVariableReferenceExpression, Dictionary<string, Esleme>>> birlesimDegiskenleri = new Dictionary<string, Tuple<DbVariableReferenceExpression, Dictionary<string, Esleme>>>();
 
             protected override DbExpressionBinding VisitExpressionBinding(DbExpressionBinding binding)
             {
                 var yeni = base.VisitExpressionBinding(binding);
                 degiskenler[binding.VariableName] = Tuple.Create(yeni.Variable, Bul(yeni.Expression));
+                Dictionary<string, Esleme> taraflar;
+                birlesimDegiskenleri[binding.VariableName] = Tuple.Create(yeni.Variable, birlesimler.TryGetValue(yeni.Expression, out taraflar) ? taraflar : null);
                 return yeni;
             }
 
@@ -79,6 +84,9 @@ namespace ErpEntityLibrary
                 Tuple<DbVariableReferenceExpression, Esleme> d;
                 if (v != null && degiskenler.TryGetValue(v.VariableName, out d) && d.Item2 != null)
                     return Coz(d.Item2, d.Item1, yol, 0);
+                Tuple<DbVariableReferenceExpression, Dictionary<string, Esleme>> b;
+                if (v != null && yol.Count > 1 && birlesimDegiskenleri.TryGetValue(v.VariableName, out b) && b.Item2 != null && b.Item2.ContainsKey(yol[0]))
+                    return Coz(b.Item2[yol[0]], b.Item1.Property(yol[0]), yol, 1);
                 return base.Visit(expression);
             }
 
@@ -183,7 +191,19 @@ namespace ErpEntityLibrary
             {
                 var m = Bul(girdi);
                 if (m != null) eslemeler[sonuc] = m;
+                Dictionary<string, Esleme> taraflar;
+                if (birlesimler.TryGetValue(girdi, out taraflar)) birlesimler[sonuc] = taraflar;
                 return sonuc;
+            }
+
+            public override DbExpression Visit(DbJoinExpression expression)
+            {
+                var r = (DbJoinExpression)base.Visit(expression);
+                var taraflar = new Dictionary<string, Esleme>();
+                foreach (var taraf in new[] { r.Left, r.Right })
+                    if (Bul(taraf.Expression) != null) taraflar[taraf.VariableName] = Bul(taraf.Expression);
+                if (taraflar.Count > 0) birlesimler[r] = taraflar;
+                return r;
             }
 
             Esleme Bul(DbExpression e)

@@ -355,7 +355,9 @@ namespace ObroTia
             this.Controls.Add(this.gridControlKalemler);
             this.groupControl1.Text = "Bordro Bilgileri";
             this.groupControl1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupControl1.AutoSize = true;
+            this.groupControl1.Height = 190;
+            this.checkEditGizliBelge.Properties.Caption = "Gizli Belge";
+            this.tableLayoutPanelBaslik.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupControl1.Controls.Add(this.tableLayoutPanelBaslik);
             this.Controls.Add(this.flowLayoutPanelDugmeler);
             this.Controls.Add(this.groupControl1);

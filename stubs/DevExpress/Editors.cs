@@ -623,6 +623,8 @@ namespace DevExpress.XtraEditors.Controls
         internal RepositoryItem Owner;
         public object this[int index] { get { return List[index]; } set { List[index] = value; } }
         public int Add(object item) { return List.Add(item); }
+        // DevExpress keeps what it is given; the program adds unit names that may be null.
+        protected override void OnValidate(object value) { }
         public int Add(object value, string description, CheckState checkState, bool enabled) { return List.Add(new CheckedListBoxItem(value, description, checkState, enabled)); }
         public void AddRange(object[] items) { foreach (var i in items) List.Add(i); }
         public void AddRange(ICollection items) { foreach (var i in items) List.Add(i); }

@@ -222,7 +222,8 @@ namespace ObroTia.ModulDekont
             this.Controls.Add(this.gridControlKalemler);
             this.groupControl1.Text = "Dekont Fişi";
             this.groupControl1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupControl1.AutoSize = true;
+            this.groupControl1.Height = 160;
+            this.tableLayoutPanelBaslik.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupControl1.Controls.Add(this.tableLayoutPanelBaslik);
             this.Controls.Add(this.flowLayoutPanelDugmeler);
             this.Controls.Add(this.groupControl1);
