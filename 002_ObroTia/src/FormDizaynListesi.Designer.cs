@@ -602,6 +602,21 @@ namespace ObroTia
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1101, 619);
             this.Controls.Add(this.splitContainer2);
+            this.yeniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yeniToolStripMenuItem.Name = "yeniToolStripMenuItem";
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.contextMenuStrip1.Items.Insert(0, this.yeniToolStripMenuItem);
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.silToolStripMenuItem.Name = "silToolStripMenuItem";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.contextMenuStrip1.Items.Insert(1, this.silToolStripMenuItem);
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.bordroYazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.bordroYazdırToolStripMenuItem.Name = "bordroYazdırToolStripMenuItem";
+            this.bordroYazdırToolStripMenuItem.Text = "Bordro Yazdır";
+            this.contextMenuStrip1.Items.Insert(2, this.bordroYazdırToolStripMenuItem);
+            this.bordroYazdırToolStripMenuItem.Click += this.bordroYazdırToolStripMenuItem_Click;
             this.Name = "FormDizaynListesi";
             this.Text = "Dizayn Listeleri";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormCariler_FormClosing);
@@ -683,5 +698,8 @@ namespace ObroTia
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
         private DevExpress.XtraEditors.SimpleButton simpleButton2;
+        private System.Windows.Forms.ToolStripMenuItem yeniToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem bordroYazdırToolStripMenuItem;
     }
 }

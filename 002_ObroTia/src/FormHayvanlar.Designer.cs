@@ -443,6 +443,31 @@ namespace ObroTia
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1006, 530);
             this.Controls.Add(this.splitContainer2);
+            this.yeniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yeniToolStripMenuItem.Name = "yeniToolStripMenuItem";
+            this.yeniToolStripMenuItem.Text = "Yeni";
+            this.contextMenuStrip1.Items.Insert(0, this.yeniToolStripMenuItem);
+            this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
+            this.düzenleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.düzenleToolStripMenuItem.Name = "düzenleToolStripMenuItem";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.contextMenuStrip1.Items.Insert(1, this.düzenleToolStripMenuItem);
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.kopyalaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kopyalaToolStripMenuItem.Name = "kopyalaToolStripMenuItem";
+            this.kopyalaToolStripMenuItem.Text = "Kopyala";
+            this.contextMenuStrip1.Items.Insert(2, this.kopyalaToolStripMenuItem);
+            this.kopyalaToolStripMenuItem.Click += this.kopyalaToolStripMenuItem_Click;
+            this.yenileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yenileToolStripMenuItem.Name = "yenileToolStripMenuItem";
+            this.yenileToolStripMenuItem.Text = "Yenile";
+            this.contextMenuStrip1.Items.Insert(3, this.yenileToolStripMenuItem);
+            this.yenileToolStripMenuItem.Click += this.yenileToolStripMenuItem_Click;
+            this.işlemMerkeziToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.işlemMerkeziToolStripMenuItem.Name = "işlemMerkeziToolStripMenuItem";
+            this.işlemMerkeziToolStripMenuItem.Text = "İşlem Merkezi";
+            this.contextMenuStrip1.Items.Insert(4, this.işlemMerkeziToolStripMenuItem);
+            this.işlemMerkeziToolStripMenuItem.Click += this.işlemMerkeziToolStripMenuItem_Click;
             this.Name = "FormHayvanlar";
             this.Tag = "201";
             this.Text = "Hayvanlar";
@@ -503,5 +528,10 @@ namespace ObroTia
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private System.Windows.Forms.ToolStripMenuItem yeniToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem düzenleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kopyalaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yenileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem işlemMerkeziToolStripMenuItem;
     }
 }

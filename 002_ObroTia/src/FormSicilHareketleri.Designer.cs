@@ -480,6 +480,23 @@ namespace ObroTia
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(876, 363);
             this.Controls.Add(this.splitContainer2);
+            this.düzenleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.düzenleToolStripMenuItem.Name = "düzenleToolStripMenuItem";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.contextMenuStrip1.Items.Insert(0, this.düzenleToolStripMenuItem);
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.navBarItemDuzenle = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemDuzenle.Name = "navBarItemDuzenle";
+            this.navBarItemDuzenle.Caption = "Duzenle";
+            this.navBarControl1.Items.Add(this.navBarItemDuzenle);
+            this.navBarGroupDiger.ItemLinks.Add(this.navBarItemDuzenle);
+            this.navBarItemDuzenle.LinkClicked += this.navBarItemDuzenle_LinkClicked;
+            this.navBarItemIncele = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemIncele.Name = "navBarItemIncele";
+            this.navBarItemIncele.Caption = "Incele";
+            this.navBarControl1.Items.Add(this.navBarItemIncele);
+            this.navBarGroupDiger.ItemLinks.Add(this.navBarItemIncele);
+            this.navBarItemIncele.LinkClicked += this.navBarItemIncele_LinkClicked;
             this.Name = "FormSicilHareketleri";
             this.Tag = "204";
             this.Text = "Sicil Hareketleri";
@@ -541,5 +558,8 @@ namespace ObroTia
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem rehberDüzeniSıfırlaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem düzenleToolStripMenuItem;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemDuzenle;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemIncele;
     }
 }

@@ -517,6 +517,26 @@ namespace ObroTia
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(876, 393);
             this.Controls.Add(this.splitContainer2);
+            this.düzenleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.düzenleToolStripMenuItem.Name = "düzenleToolStripMenuItem";
+            this.düzenleToolStripMenuItem.Text = "Düzenle";
+            this.contextMenuStrip1.Items.Insert(0, this.düzenleToolStripMenuItem);
+            this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
+            this.hareketlerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hareketlerToolStripMenuItem.Name = "hareketlerToolStripMenuItem";
+            this.hareketlerToolStripMenuItem.Text = "Hareketler";
+            this.contextMenuStrip1.Items.Insert(1, this.hareketlerToolStripMenuItem);
+            this.hareketlerToolStripMenuItem.Click += this.hareketlerToolStripMenuItem_Click;
+            this.işlemMerkeziToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.işlemMerkeziToolStripMenuItem.Name = "işlemMerkeziToolStripMenuItem";
+            this.işlemMerkeziToolStripMenuItem.Text = "İşlem Merkezi";
+            this.contextMenuStrip1.Items.Insert(2, this.işlemMerkeziToolStripMenuItem);
+            this.işlemMerkeziToolStripMenuItem.Click += this.işlemMerkeziToolStripMenuItem_Click;
+            this.rehberDüzeniniKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rehberDüzeniniKaydetToolStripMenuItem.Name = "rehberDüzeniniKaydetToolStripMenuItem";
+            this.rehberDüzeniniKaydetToolStripMenuItem.Text = "Rehber Düzenini Kaydet";
+            this.contextMenuStrip1.Items.Insert(3, this.rehberDüzeniniKaydetToolStripMenuItem);
+            this.rehberDüzeniniKaydetToolStripMenuItem.Click += this.rehberDüzeniniKaydetToolStripMenuItem_Click;
             this.Name = "FormTebligatTakip";
             this.Tag = "201";
             this.Text = "Tebligat Takip Listesi";
@@ -586,5 +606,9 @@ namespace ObroTia
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
         private System.Windows.Forms.ToolStripMenuItem tebligatGörüntüleToolStripMenuItem;
         private DevExpress.XtraNavBar.NavBarItem navBarItemtebligatgoruntule;
+        private System.Windows.Forms.ToolStripMenuItem düzenleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem hareketlerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem işlemMerkeziToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rehberDüzeniniKaydetToolStripMenuItem;
     }
 }

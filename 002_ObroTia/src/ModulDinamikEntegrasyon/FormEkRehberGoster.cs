@@ -1067,6 +1067,26 @@ namespace ObroTia.ModulDinamikEntegrasyon
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(980, 701);
             this.Controls.Add(this.splitContainer2);
+            this.kopyalaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kopyalaToolStripMenuItem.Name = "kopyalaToolStripMenuItem";
+            this.kopyalaToolStripMenuItem.Text = "Kopyala";
+            this.contextMenuStrip1.Items.Insert(0, this.kopyalaToolStripMenuItem);
+            this.kopyalaToolStripMenuItem.Click += this.kopyalaToolStripMenuItem_Click;
+            this.silToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.silToolStripMenuItem.Name = "silToolStripMenuItem";
+            this.silToolStripMenuItem.Text = "Sil";
+            this.contextMenuStrip1.Items.Insert(1, this.silToolStripMenuItem);
+            this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.dışarıAktarXmlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dışarıAktarXmlToolStripMenuItem.Name = "dışarıAktarXmlToolStripMenuItem";
+            this.dışarıAktarXmlToolStripMenuItem.Text = "Dışarı Aktar Xml";
+            this.contextMenuStrip1.Items.Insert(2, this.dışarıAktarXmlToolStripMenuItem);
+            this.dışarıAktarXmlToolStripMenuItem.Click += this.dışarıAktarXmlToolStripMenuItem_Click;
+            this.içeriAktarXmlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.içeriAktarXmlToolStripMenuItem.Name = "içeriAktarXmlToolStripMenuItem";
+            this.içeriAktarXmlToolStripMenuItem.Text = "İçeri Aktar Xml";
+            this.contextMenuStrip1.Items.Insert(3, this.içeriAktarXmlToolStripMenuItem);
+            this.içeriAktarXmlToolStripMenuItem.Click += this.içeriAktarXmlToolStripMenuItem_Click;
             this.Name = "FormEkRehberGoster";
             this.Tag = "706";
             this.Text = "Ek Rehber Göster";
@@ -1100,5 +1120,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
         }
 
         #endregion
+        private System.Windows.Forms.ToolStripMenuItem kopyalaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dışarıAktarXmlToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem içeriAktarXmlToolStripMenuItem;
     }
 }

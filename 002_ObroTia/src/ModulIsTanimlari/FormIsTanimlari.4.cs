@@ -917,6 +917,16 @@ namespace ObroTia.ModulIsTanimlari
 			base.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
 			base.ClientSize = new global::System.Drawing.Size(1223, 700);
 			base.Controls.Add(this.splitContainer2);
+			this.hareketlerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.hareketlerToolStripMenuItem.Name = "hareketlerToolStripMenuItem";
+			this.hareketlerToolStripMenuItem.Text = "Hareketler";
+			this.contextMenuStrip1.Items.Insert(0, this.hareketlerToolStripMenuItem);
+			this.hareketlerToolStripMenuItem.Click += this.hareketlerToolStripMenuItem_Click;
+			this.yazdırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.yazdırToolStripMenuItem.Name = "yazdırToolStripMenuItem";
+			this.yazdırToolStripMenuItem.Text = "Yazdır";
+			this.contextMenuStrip1.Items.Insert(1, this.yazdırToolStripMenuItem);
+			this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
 			base.Name = "FormIsTanimlari";
 			this.Text = "İş Tanımları";
 			base.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.FormCariler_FormClosing);
@@ -956,5 +966,7 @@ namespace ObroTia.ModulIsTanimlari
 			((global::System.ComponentModel.ISupportInitialize)this.behaviorManager1).EndInit();
 			base.ResumeLayout(false);
         }
+        private System.Windows.Forms.ToolStripMenuItem hareketlerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yazdırToolStripMenuItem;
     }
 }
