@@ -71,6 +71,7 @@ namespace ObroTia
             this.richEditControlMesaj.KeyUp += this.richEditControlMesaj_KeyUp;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormTicketYeni";
+            this.Load += this.FrmSohbetYeni_Load;
             this.ResumeLayout(false);
             this.PerformLayout();
         }

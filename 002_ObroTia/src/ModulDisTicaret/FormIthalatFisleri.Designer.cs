@@ -248,6 +248,36 @@ namespace ObroTia.ModulDisTicaret
             // 
             this.tileBarGroupTeslimSekilleri.Name = "tileBarGroupTeslimSekilleri";
             this.tileBarGroupTeslimSekilleri.Text = "Teslim Şekilleri";
+            this.tileBarItemKarayolu = new DevExpress.XtraBars.Navigation.TileBarItem();
+            this.tileBarItemKarayolu.Name = "tileBarItemKarayolu";
+            this.tileBarItemKarayolu.Text = "Karayolu";
+            this.tileBarItemKarayolu.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileBarItemKarayolu_ItemClick);
+            this.tileBarGroupTeslimSekilleri.Items.Add(this.tileBarItemKarayolu);
+            this.tileBarItemDenizYolu = new DevExpress.XtraBars.Navigation.TileBarItem();
+            this.tileBarItemDenizYolu.Name = "tileBarItemDenizYolu";
+            this.tileBarItemDenizYolu.Text = "Deniz Yolu";
+            this.tileBarItemDenizYolu.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileBarItemDenizYolu_ItemClick);
+            this.tileBarGroupTeslimSekilleri.Items.Add(this.tileBarItemDenizYolu);
+            this.tileBarItemFob = new DevExpress.XtraBars.Navigation.TileBarItem();
+            this.tileBarItemFob.Name = "tileBarItemFob";
+            this.tileBarItemFob.Text = "FOB";
+            this.tileBarItemFob.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileBarItemFob_ItemClick);
+            this.tileBarGroupTeslimSekilleri.Items.Add(this.tileBarItemFob);
+            this.tileBarItemExwork = new DevExpress.XtraBars.Navigation.TileBarItem();
+            this.tileBarItemExwork.Name = "tileBarItemExwork";
+            this.tileBarItemExwork.Text = "EXW";
+            this.tileBarItemExwork.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileBarItemExwork_ItemClick);
+            this.tileBarGroupTeslimSekilleri.Items.Add(this.tileBarItemExwork);
+            this.tileBarItemCfr = new DevExpress.XtraBars.Navigation.TileBarItem();
+            this.tileBarItemCfr.Name = "tileBarItemCfr";
+            this.tileBarItemCfr.Text = "CFR";
+            this.tileBarItemCfr.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileBarItemCfr_ItemClick);
+            this.tileBarGroupTeslimSekilleri.Items.Add(this.tileBarItemCfr);
+            this.tileBarItemCif = new DevExpress.XtraBars.Navigation.TileBarItem();
+            this.tileBarItemCif.Name = "tileBarItemCif";
+            this.tileBarItemCif.Text = "CIF";
+            this.tileBarItemCif.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileBarItemCif_ItemClick);
+            this.tileBarGroupTeslimSekilleri.Items.Add(this.tileBarItemCif);
             // 
             // popupContainerControl1
             // 
@@ -898,6 +928,17 @@ namespace ObroTia.ModulDisTicaret
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1265, 687);
             this.Controls.Add(this.splitContainer2);
+            this.onaylaToolStripMenuItem.Click += this.onaylaToolStripMenuItem_Click;
+            this.yazdırProformaFaturaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yazdırProformaFaturaToolStripMenuItem.Name = "yazdırProformaFaturaToolStripMenuItem";
+            this.yazdırProformaFaturaToolStripMenuItem.Text = "Yazdır Proforma Fatura";
+            this.contextMenuStrip1.Items.Insert(0, this.yazdırProformaFaturaToolStripMenuItem);
+            this.yazdırProformaFaturaToolStripMenuItem.Click += this.yazdırProformaFaturaToolStripMenuItem_Click;
+            this.yazdırÇekiListesiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yazdırÇekiListesiToolStripMenuItem.Name = "yazdırÇekiListesiToolStripMenuItem";
+            this.yazdırÇekiListesiToolStripMenuItem.Text = "Yazdır Çeki Listesi";
+            this.contextMenuStrip1.Items.Insert(1, this.yazdırÇekiListesiToolStripMenuItem);
+            this.yazdırÇekiListesiToolStripMenuItem.Click += this.yazdırÇekiListesiToolStripMenuItem_Click;
             this.Name = "FormIthalatFisleri";
             this.Text = "İthalat Fişleri";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormFirmaKrediKarti_FormClosing);
@@ -990,6 +1031,12 @@ namespace ObroTia.ModulDisTicaret
         private System.Windows.Forms.ToolStripMenuItem tamamlandıKapandıToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem kapatmaGeriAlToolStripMenuItem;
         private DevExpress.XtraBars.Navigation.TileBarGroup tileBarGroupTeslimSekilleri;
+        private DevExpress.XtraBars.Navigation.TileBarItem tileBarItemKarayolu;
+        private DevExpress.XtraBars.Navigation.TileBarItem tileBarItemDenizYolu;
+        private DevExpress.XtraBars.Navigation.TileBarItem tileBarItemFob;
+        private DevExpress.XtraBars.Navigation.TileBarItem tileBarItemExwork;
+        private DevExpress.XtraBars.Navigation.TileBarItem tileBarItemCfr;
+        private DevExpress.XtraBars.Navigation.TileBarItem tileBarItemCif;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem onaylaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem onayİptalToolStripMenuItem;
@@ -1014,5 +1061,7 @@ namespace ObroTia.ModulDisTicaret
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
         private DevExpress.XtraEditors.TextEdit textEditHizmetleriToplam;
         private DevExpress.XtraEditors.LabelControl labelControl4;
+            private System.Windows.Forms.ToolStripMenuItem yazdırProformaFaturaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yazdırÇekiListesiToolStripMenuItem;
     }
 }

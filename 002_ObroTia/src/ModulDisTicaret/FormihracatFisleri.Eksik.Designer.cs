@@ -88,37 +88,16 @@ namespace ObroTia.ModulDisTicaret
             this.gridColumn23 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridControlListe.MainView = this.gridViewliste;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.silToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.yazdırToolStripMenuItem, this.yazdırProformaFaturaToolStripMenuItem, this.yazdırÇekiListesiToolStripMenuItem, this.tamamlandıKapandıToolStripMenuItem, this.kapatmaGeriAlToolStripMenuItem, this.onaylaToolStripMenuItem, this.onayİptalToolStripMenuItem, this.proformaFaturaDüzenleTeklifToolStripMenuItem, this.commercialInvoiceDüzenleSiparişToolStripMenuItem, this.eFaturaGörüntüleToolStripMenuItem, this.packingDetailsDuzenleToolStripMenuItem, this.eFaturaDüzenleToolStripMenuItem, this.yazdırCommercialInvoiceOneMainOrderToolStripMenuItem, this.rehberDüzeniSıfırlaToolStripMenuItem, this.iNTACİşlemiToolStripMenuItem });
-            this.splitContainer2.Location = new System.Drawing.Point(12, 500);
             this.splitContainer2.Name = "splitContainer2";
-            this.groupBox1.Location = new System.Drawing.Point(222, 500);
             this.groupBox1.Name = "groupBox1";
-            this.splitContainer3.Location = new System.Drawing.Point(432, 500);
             this.splitContainer3.Name = "splitContainer3";
-            this.navBarControl1.Location = new System.Drawing.Point(642, 500);
             this.navBarControl1.Name = "navBarControl1";
-            this.groupBox2.Location = new System.Drawing.Point(222, 590);
             this.groupBox2.Name = "groupBox2";
-            this.checkBoxAktif.Location = new System.Drawing.Point(432, 590);
             this.checkBoxAktif.Name = "checkBoxAktif";
-            this.checkBoxPasif.Location = new System.Drawing.Point(642, 590);
             this.checkBoxPasif.Name = "checkBoxPasif";
-            this.splitContainerControl1.Location = new System.Drawing.Point(12, 620);
             this.splitContainerControl1.Name = "splitContainerControl1";
-            this.tileBar1.Location = new System.Drawing.Point(222, 620);
             this.tileBar1.Name = "tileBar1";
-            this.gridControlListe.Location = new System.Drawing.Point(12, 650);
-            this.gridControlListe.Size = new System.Drawing.Size(860, 400);
             this.gridControlListe.Name = "gridControlListe";
-            this.Controls.Add(this.splitContainer2);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.gridControlListe);
-            this.Controls.Add(this.splitContainer3);
-            this.Controls.Add(this.navBarControl1);
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.checkBoxAktif);
-            this.Controls.Add(this.checkBoxPasif);
-            this.Controls.Add(this.splitContainerControl1);
-            this.Controls.Add(this.tileBar1);
             this.commercialInvoiceDüzenleSiparişToolStripMenuItem.Click += this.commercialInvoiceDüzenleSiparişToolStripMenuItem_Click;
             this.eFaturaDüzenleToolStripMenuItem.Click += this.eFaturaDüzenleToolStripMenuItem_Click;
             this.eFaturaGörüntüleToolStripMenuItem.Click += this.eFaturaGörüntüleToolStripMenuItem_Click;
@@ -128,7 +107,42 @@ namespace ObroTia.ModulDisTicaret
             this.yazdırCommercialInvoiceOneMainOrderToolStripMenuItem.Click += this.yazdırCommercialInvoiceOneMainOrderToolStripMenuItem_Click;
             this.yazdırProformaFaturaToolStripMenuItem.Click += this.yazdırProformaFaturaToolStripMenuItem_Click;
             this.yazdırÇekiListesiToolStripMenuItem.Click += this.yazdırÇekiListesiToolStripMenuItem_Click;
-            this.ClientSize = new System.Drawing.Size(884, 1072);
+            // Plain layout: the header fields with their captions in a table, the buttons in a row,
+            // the lines grid filling the rest of the window.
+            this.tableLayoutPanelBaslik = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanelBaslik.Name = "tableLayoutPanelBaslik";
+            this.tableLayoutPanelBaslik.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tableLayoutPanelBaslik.AutoSize = true;
+            this.tableLayoutPanelBaslik.ColumnCount = 8;
+            this.flowLayoutPanelDugmeler = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanelDugmeler.Name = "flowLayoutPanelDugmeler";
+            this.flowLayoutPanelDugmeler.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flowLayoutPanelDugmeler.AutoSize = true;
+            this.flowLayoutPanelDugmeler.Controls.Add(this.checkBoxAktif);
+            this.flowLayoutPanelDugmeler.Controls.Add(this.checkBoxPasif);
+            this.checkBoxAktif.Text = "Aktif";
+            this.checkBoxPasif.Text = "Pasif";
+            this.checkBoxAktif.AutoSize = true;
+            this.checkBoxPasif.AutoSize = true;
+            this.tileBar1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tileBar1.Height = 110;
+            this.tileBar1.ItemClick += this.tileBar1_ItemClick;
+            this.tileBarGroupGeneldurum.Text = "Genel Durumları";
+            this.tileBarItemAciklar.Text = "Açıklar";
+            this.tileBarItemKapalilar.Text = "Kapalılar";
+            this.tileBarIteTumu.Text = "Tümü";
+            this.tileBarGroupGeneldurum.Items.Add(this.tileBarItemAciklar);
+            this.tileBarGroupGeneldurum.Items.Add(this.tileBarItemKapalilar);
+            this.tileBarGroupGeneldurum.Items.Add(this.tileBarIteTumu);
+            this.tileBarGroupTeslimSekilleri.Text = "Teslim Şekilleri";
+            this.tileBar1.Groups.Add(this.tileBarGroupGeneldurum);
+            this.tileBar1.Groups.Add(this.tileBarGroupTeslimSekilleri);
+            this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.gridControlListe);
+            this.Controls.Add(this.tileBar1);
+            this.Controls.Add(this.flowLayoutPanelDugmeler);
+            this.Controls.Add(this.tableLayoutPanelBaslik);
+            this.ClientSize = new System.Drawing.Size(1200, 800);
             this.Name = "FormihracatFisleri";
             this.Load += this.FormFirmaKrediKarti_Load;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
@@ -169,5 +183,7 @@ namespace ObroTia.ModulDisTicaret
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
         }
 
+            private System.Windows.Forms.TableLayoutPanel tableLayoutPanelBaslik;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDugmeler;
     }
 }

@@ -258,6 +258,15 @@ namespace ObroTia.ModulMatbaa
             this.buttonEditCariKodu.Leave += this.buttonEditCariKodu_Leave;
             this.gridLookUpEditAmbar.Leave += this.gridLookUpEditAmbar_Leave;
             this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
+            this.Load += this.FormBelgeYeni_Load;
+            this.FormClosing += this.FormBelgeYeni_FormClosing;
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.satırSilToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.satırSilToolStripMenuItem.Name = "satırSilToolStripMenuItem";
+            this.satırSilToolStripMenuItem.Text = "Satır Sil";
+            this.satırSilToolStripMenuItem.Click += this.satırSilToolStripMenuItem_Click;
+            this.contextMenuStrip1.Items.Add(this.satırSilToolStripMenuItem);
+            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
             this.repositoryItemComboBoxBirimi.SelectedIndexChanged += this.repositoryItemComboBoxBirimi_SelectedIndexChanged;
             this.simpleButtonBarkodGiris.Click += this.simpleButtonBarkodGiris_Click;
             this.simpleButtonRehberGiris.Click += this.simpleButtonRehberGiris_Click;
