@@ -8,6 +8,11 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 {
     public partial class FormLantekYerlesimLotlar
     {
+        public FormLantekYerlesimLotlar()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>Lot chosen in the depot delivery panel (TBL_DEPO_LOTURUNYERI.ID), 0 when none.</summary>
         int seciliLotId = 0;
 
