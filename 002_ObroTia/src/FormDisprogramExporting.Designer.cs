@@ -890,6 +890,27 @@ namespace ObroTia
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1061, 616);
             this.Controls.Add(this.splitContainer1);
+            this.navBarControlIslemler = new DevExpress.XtraNavBar.NavBarControl();
+            this.navBarControlIslemler.Name = "navBarControlIslemler";
+            this.navBarControlIslemler.Dock = System.Windows.Forms.DockStyle.Left;
+            this.navBarControlIslemler.Width = 140;
+            this.navBarGroupIslemler = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarGroupIslemler.Caption = "İşlemler";
+            this.navBarGroupIslemler.Expanded = true;
+            this.navBarControlIslemler.Groups.Add(this.navBarGroupIslemler);
+            this.Controls.Add(this.navBarControlIslemler);
+            this.navBarItemListele = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemListele.Name = "navBarItemListele";
+            this.navBarItemListele.Caption = "Listele";
+            this.navBarControlIslemler.Items.Add(this.navBarItemListele);
+            this.navBarGroupIslemler.ItemLinks.Add(this.navBarItemListele);
+            this.navBarItemListele.LinkClicked += this.navBarItemListele_LinkClicked;
+            this.navBarItemAktar = new DevExpress.XtraNavBar.NavBarItem();
+            this.navBarItemAktar.Name = "navBarItemAktar";
+            this.navBarItemAktar.Caption = "Aktar";
+            this.navBarControlIslemler.Items.Add(this.navBarItemAktar);
+            this.navBarGroupIslemler.ItemLinks.Add(this.navBarItemAktar);
+            this.navBarItemAktar.LinkClicked += this.navBarItemAktar_LinkClicked;
             this.Name = "FormDisprogramExporting";
             this.Text = "Dış Programa Veri Aktarımı";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormDisprogramExporting_FormClosing);
@@ -1027,5 +1048,9 @@ namespace ObroTia
         private DevExpress.XtraEditors.TextEdit textEditZirveKesimBedeliBuyukMalzemeKodu;
         private DevExpress.XtraEditors.LabelControl labelControl21;
         private DevExpress.XtraEditors.LabelControl labelControl20;
+            private DevExpress.XtraNavBar.NavBarControl navBarControlIslemler;
+        private DevExpress.XtraNavBar.NavBarGroup navBarGroupIslemler;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemListele;
+        private DevExpress.XtraNavBar.NavBarItem navBarItemAktar;
     }
 }
