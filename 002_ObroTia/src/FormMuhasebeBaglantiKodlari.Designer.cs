@@ -80,6 +80,8 @@ namespace ObroTia
             this.buttonKaydet.Click += this.buttonKaydet_Click;
             this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.gridView1.DoubleClick += this.gridView1_DoubleClick;
+            this.gridView1.KeyDown += this.gridView1_KeyDown;
             this.Name = "FormMuhasebeBaglantiKodlari";
             this.ResumeLayout(false);
             this.PerformLayout();

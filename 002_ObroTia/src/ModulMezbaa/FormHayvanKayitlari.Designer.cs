@@ -330,6 +330,8 @@ namespace ObroTia.ModulMezbaa
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(921, 434);
             this.Controls.Add(this.splitContainer2);
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
             this.Name = "FormHayvanKayitlari";
             this.Tag = "903";
             this.Text = "Hayvan Kayıtları";

@@ -474,6 +474,8 @@ namespace ObroTia.ModulMezbaa
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1314, 607);
             this.Controls.Add(this.splitContainer2);
+            this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
+            this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
             this.Name = "FormHayvanKayitlariEtiketBasim";
             this.Tag = "903";
             this.Text = "Etiket Yazdırma";

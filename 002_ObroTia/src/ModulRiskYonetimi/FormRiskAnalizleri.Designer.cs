@@ -495,6 +495,12 @@ namespace ObroTia.ModulRiskYonetimi
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1232, 676);
             this.Controls.Add(this.splitContainer2);
+            this.navBarItemDuzenle.LinkClicked += this.navBarItemDuzenle_LinkClicked;
+            this.navBarItemExcel.LinkClicked += this.navBarItemExcel_LinkClicked;
+            this.navBarItemPdfKaydet.LinkClicked += this.navBarItemPdfKaydet_LinkClicked;
+            this.navBarItemSil.LinkClicked += this.navBarItemSil_LinkClicked;
+            this.navBarItemYazdir.LinkClicked += this.navBarItemYazdir_LinkClicked;
+            this.navBarItemYeni.LinkClicked += this.navBarItemYeni_LinkClicked;
             this.Name = "FormRiskAnalizleri";
             this.Text = "Risk Analizi Kayıtları";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormFirmaKrediKarti_FormClosing);

@@ -225,5 +225,19 @@ namespace ErpTests
                     Assert.Equal(1000m, erp.KantarTartim.Single().IlkTartimKg);
             }
         }
+
+        /// <summary>The animal list's context menu now holds Yeni, which opens a new register card.</summary>
+        [Fact]
+        public void HayvanlarListesindenYeniSicilKartiAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                var liste = new FormHayvanlar();
+                liste.Show();
+                Alan<ToolStripMenuItem>(liste, "yeniToolStripMenuItem").PerformClick();
+                Assert.Single(Acik<ObroTia.ModulKooperatif.FormSicilYeni>());
+            }
+        }
     }
 }

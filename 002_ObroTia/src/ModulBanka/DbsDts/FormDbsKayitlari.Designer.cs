@@ -609,6 +609,11 @@ namespace ObroTia.ModulBanka.DbsDts
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1329, 777);
             this.Controls.Add(this.splitContainer2);
+            this.navBarItemExcel.LinkClicked += this.navBarItemExcel_LinkClicked;
+            this.navBarItemPdfKaydet.LinkClicked += this.navBarItemPdfKaydet_LinkClicked;
+            this.navBarItemSil.LinkClicked += this.navBarItemSil_LinkClicked;
+            this.navBarItemYazdir.LinkClicked += this.navBarItemYazdir_LinkClicked;
+            this.navBarItemYeni.LinkClicked += this.navBarItemYeni_LinkClicked;
             this.Name = "FormDbsKayitlari";
             this.Text = "Dbs Dts Kayıtları";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormFirmaKrediKarti_FormClosing);
