@@ -645,6 +645,26 @@ namespace DevExpress.XtraEditors
     {
         public void Add(object value, string description, CheckState checkState, bool enabled) { Add(new CheckedListBoxItem(value, description, checkState, enabled)); }
     }
+    // A group creates the user controls put in it even while it sits hidden (in a collapsed panel), so they load and can invoke.
+    public partial class GroupControl
+    {
+        static readonly System.Reflection.MethodInfo olustur = typeof(Control).GetMethod("OnCreateControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (Created || !(e.Control is UserControl) || e.Control.Created) return;
+            var form = FindForm();
+            if (form == null || !form.IsHandleCreated) return;
+            IntPtr tutamak = e.Control.Handle;
+            olustur.Invoke(e.Control, null);
+        }
+    }
+    // A popup panel: hidden until the code opens it (Show, Visible = true) and then above the controls it covers; Hide closes it.
+    public partial class PopupContainerControl
+    {
+        public PopupContainerControl() { Visible = false; }
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); if (Visible) BringToFront(); }
+    }
 }
 
 namespace DevExpress.XtraEditors.Repository

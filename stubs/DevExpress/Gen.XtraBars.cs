@@ -162,14 +162,10 @@ namespace DevExpress.XtraBars.Docking
     }
     public partial class DockPanel : global::System.Windows.Forms.Control
     {
-      public void Close() { }
-        global::DevExpress.XtraBars.Docking.ControlContainerObject _ControlContainer;
-        public global::DevExpress.XtraBars.Docking.ControlContainerObject ControlContainer { get { return _ControlContainer ?? (_ControlContainer = new global::DevExpress.XtraBars.Docking.ControlContainerObject()); } set { _ControlContainer = value; } }
         public global::System.Drawing.Size OriginalSize { get; set; }
         global::DevExpress.XtraBars.Docking.OptionsSettings _Options;
         public global::DevExpress.XtraBars.Docking.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraBars.Docking.OptionsSettings()); } set { _Options = value; } }
         public global::System.Guid ID { get; set; }
-        public new global::DevExpress.XtraBars.Docking.DockingStyle Dock { get; set; }
         public bool FloatVertical { get; set; }
         public bool Tabbed { get; set; }
         public global::DevExpress.XtraBars.Docking.DockPanel ActiveChild { get; set; }

@@ -325,16 +325,12 @@ namespace DevExpress.XtraGrid.Views.Base.ViewInfo
 }
 namespace DevExpress.XtraGrid.Views.Card
 {
-    public partial class CardView : global::DevExpress.XtraGrid.Views.Base.BaseView
+    public partial class CardView : global::DevExpress.XtraGrid.Views.Base.ColumnView
     {
-      public object GetRowCellValue(object a0, string a1) { return default; }
-        public int FocusedRowHandle { get; set; }
       public void RestoreLayoutFromRegistry(string a0) { }
       public void SaveLayoutToRegistry(string a0) { }
         global::DevExpress.XtraGrid.Views.Card.OptionsBehaviorSettings _OptionsBehavior;
         public global::DevExpress.XtraGrid.Views.Card.OptionsBehaviorSettings OptionsBehavior { get { return _OptionsBehavior ?? (_OptionsBehavior = new global::DevExpress.XtraGrid.Views.Card.OptionsBehaviorSettings()); } set { _OptionsBehavior = value; } }
-        global::DevExpress.XtraGrid.Views.Card.ColumnsObject _Columns;
-        public global::DevExpress.XtraGrid.Views.Card.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.XtraGrid.Views.Card.ColumnsObject()); } set { _Columns = value; } }
     }
     public partial class ColumnsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Columns.GridColumn>
     {
@@ -882,10 +878,8 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraGrid.Views.WinExplorer.OptionsSettings()); } set { _Options = value; } }
         public global::System.Drawing.Font Font { get; set; } = global::System.Windows.Forms.Control.DefaultFont;
     }
-    public partial class WinExplorerView : global::DevExpress.XtraGrid.Views.Base.BaseView
+    public partial class WinExplorerView : global::DevExpress.XtraGrid.Views.Base.ColumnView
     {
-      public object GetRowCellValue(object a0, string a1) { return default; }
-        public int FocusedRowHandle { get; set; }
         public event global::DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewItemDoubleClickEventHandler ItemDoubleClick;
         public object SmallImages { get; set; }
         global::DevExpress.XtraGrid.Views.WinExplorer.OptionsViewStylesSettings _OptionsViewStyles;
@@ -903,15 +897,12 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         public object ExtraLargeImages { get; set; }
         global::DevExpress.XtraGrid.Views.WinExplorer.ColumnSetObject _ColumnSet;
         public global::DevExpress.XtraGrid.Views.WinExplorer.ColumnSetObject ColumnSet { get { return _ColumnSet ?? (_ColumnSet = new global::DevExpress.XtraGrid.Views.WinExplorer.ColumnSetObject()); } set { _ColumnSet = value; } }
-        global::DevExpress.XtraGrid.Views.WinExplorer.ColumnsObject _Columns;
-        public global::DevExpress.XtraGrid.Views.WinExplorer.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.XtraGrid.Views.WinExplorer.ColumnsObject()); } set { _Columns = value; } }
         public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         global::DevExpress.XtraGrid.Views.WinExplorer.SortInfoObject _SortInfo;
         public global::DevExpress.XtraGrid.Views.WinExplorer.SortInfoObject SortInfo { get { return _SortInfo ?? (_SortInfo = new global::DevExpress.XtraGrid.Views.WinExplorer.SortInfoObject()); } set { _SortInfo = value; } }
         public int GroupCount { get; set; }
         global::DevExpress.XtraGrid.Views.WinExplorer.AppearanceSettings _Appearance;
         public global::DevExpress.XtraGrid.Views.WinExplorer.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraGrid.Views.WinExplorer.AppearanceSettings()); } set { _Appearance = value; } }
-      public void ClearSorting() { }
         public event global::DevExpress.XtraGrid.Views.WinExplorer.WinExplorerViewItemClickEventHandler ItemClick;
     }
     public partial class WinExplorerViewItemClickEventArgs : global::System.EventArgs

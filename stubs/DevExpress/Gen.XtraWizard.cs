@@ -26,8 +26,7 @@ namespace DevExpress.XtraWizard
     }
     public partial class WizardCommandButtonClickEventArgs : global::System.EventArgs
     {
-        global::DevExpress.XtraWizard.PageObject _Page;
-        public global::DevExpress.XtraWizard.PageObject Page { get { return _Page ?? (_Page = new global::DevExpress.XtraWizard.PageObject()); } set { _Page = value; } }
+        public global::DevExpress.XtraWizard.BaseWizardPage Page { get; set; }
     }
     public delegate void WizardCommandButtonClickEventHandler(object a0, global::DevExpress.XtraWizard.WizardCommandButtonClickEventArgs a1);
     public partial class WizardControl : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize

@@ -786,3 +786,55 @@ namespace DevExpress.XtraGrid.Columns
         protected override void OnClearComplete() { view.RebuildColumns(); }
     }
 }
+
+namespace DevExpress.XtraGrid.Views.WinExplorer
+{
+    // The rows shown as items: each item is the row's ColumnSet.TextColumn value under the image its LargeImageIndexColumn picks
+    // from LargeImages; a click focuses the row, a double-click (or Enter) raises ItemDoubleClick for it.
+    public partial class WinExplorerView
+    {
+        readonly ListView ogeler = new ListView { Dock = DockStyle.Fill, View = System.Windows.Forms.View.LargeIcon, MultiSelect = false, HideSelection = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
+
+        public WinExplorerView()
+        {
+            ogeler.SelectedIndexChanged += (s, e) => { if (ogeler.SelectedIndices.Count > 0) FocusedRowHandle = ogeler.SelectedIndices[0]; };
+            ogeler.MouseDoubleClick += (s, e) => { var oge = ogeler.GetItemAt(e.X, e.Y); if (oge != null) OgeCiftTiklandi(oge.Index); };
+            ogeler.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && ogeler.SelectedIndices.Count > 0) OgeCiftTiklandi(ogeler.SelectedIndices[0]); };
+        }
+
+        internal override Control Host { get { return ogeler; } }
+
+        public object GetRowCellValue(object rowHandle, string fieldName) { return base.GetRowCellValue(Convert.ToInt32(rowHandle), fieldName); }
+
+        public override void RefreshData()
+        {
+            base.RefreshData();
+            var resimler = (LargeImages as DevExpress.Utils.ImageCollection)?.Images;
+            if (resimler != null && resimler.Count > 0 && ogeler.LargeImageList == null)
+            {
+                var liste = new ImageList { ColorDepth = ColorDepth.Depth32Bit, ImageSize = new Size(48, 48) };
+                foreach (var r in resimler) liste.Images.Add(r);
+                ogeler.LargeImageList = liste;
+            }
+            string metin = ColumnSet.TextColumn.FieldName, resim = ColumnSet.LargeImageIndexColumn.FieldName;
+            ogeler.BeginUpdate();
+            ogeler.Items.Clear();
+            for (int h = 0; h < RowCount; h++)
+            {
+                int no = -1;
+                if (!string.IsNullOrEmpty(resim)) try { no = Convert.ToInt32(base.GetRowCellValue(h, resim)); } catch { }
+                ogeler.Items.Add(new ListViewItem(Convert.ToString(string.IsNullOrEmpty(metin) ? GetRow(h) : base.GetRowCellValue(h, metin)), no));
+            }
+            ogeler.EndUpdate();
+        }
+
+        void OgeCiftTiklandi(int rowHandle)
+        {
+            FocusedRowHandle = rowHandle;
+            var e = new WinExplorerViewItemDoubleClickEventArgs();
+            e.ItemInfo.Row.RowHandle = rowHandle;
+            e.ItemInfo.Row.VisibleIndex = rowHandle;
+            ItemDoubleClick?.Invoke(this, e);
+        }
+    }
+}

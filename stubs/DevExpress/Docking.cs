@@ -1,0 +1,62 @@
+// Stand-in for DevExpress (not served by any registry): a dock panel as a Windows Forms panel docked to its side of the form,
+// with its Text as a caption above its control container; ControlContainer is that container (the one the designer added, or a
+// new one), so what the code puts in it shows inside the panel.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Docking
+{
+    public partial class DockPanel
+    {
+        const int BaslikYuksekligi = 22;
+        DockingStyle dock = DockingStyle.Float;
+
+        public DockPanel()
+        {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+        }
+
+        public ControlContainer ControlContainer
+        {
+            get
+            {
+                foreach (Control c in Controls) if (c is ControlContainer kap) return kap;
+                var yeni = new ControlContainer();
+                Controls.Add(yeni);
+                return yeni;
+            }
+        }
+
+        public new DockingStyle Dock
+        {
+            get { return dock; }
+            set
+            {
+                dock = value;
+                base.Dock = value == DockingStyle.Left ? DockStyle.Left : value == DockingStyle.Right ? DockStyle.Right : value == DockingStyle.Top ? DockStyle.Top
+                    : value == DockingStyle.Bottom ? DockStyle.Bottom : value == DockingStyle.Fill ? DockStyle.Fill : DockStyle.None;
+            }
+        }
+
+        public void Close() { Visible = false; }
+
+        public override Rectangle DisplayRectangle { get { return new Rectangle(2, BaslikYuksekligi + 2, System.Math.Max(0, Width - 4), System.Math.Max(0, Height - BaslikYuksekligi - 4)); } }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is ControlContainer) e.Control.Dock = DockStyle.Fill;
+        }
+
+        protected override void OnTextChanged(System.EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var baslik = new Rectangle(0, 0, Width, BaslikYuksekligi);
+            e.Graphics.FillRectangle(SystemBrushes.ControlLight, baslik);
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(6, 0, Width - 12, BaslikYuksekligi), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+        }
+    }
+}

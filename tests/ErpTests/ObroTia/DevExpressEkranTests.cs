@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.WinExplorer;
+using DevExpress.XtraWizard;
+using ErpEntityLibrary;
+using ObroTia;
+using ObroTia.NewModuleTools;
+using ObroTia.NewUserInterface;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>
+    /// Screens as a person uses them: the company wizard walked through with its own buttons, the
+    /// main menus with their access tree and items.
+    /// </summary>
+    public class DevExpressEkranTests
+    {
+        /// <summary>The wizard's button with the given text, pressed as a person presses it.</summary>
+        static void Bas(WizardControl sihirbaz, string yazi)
+        {
+            var tumu = new List<Control>();
+            var sira = new Queue<Control>(new[] { (Control)sihirbaz });
+            while (sira.Count > 0) foreach (Control c in sira.Dequeue().Controls) { tumu.Add(c); sira.Enqueue(c); }
+            tumu.OfType<Button>().Single(b => b.Visible && b.Text.Replace("&", "").Trim() == yazi).PerformClick();
+        }
+
+        [Fact]
+        public void SirketSihirbaziIleriIleIlkSirketiTanimlar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Kullanicilar.Add(new Kullanicilar { KullaniciAdi = "Quantum", AdiSoyadi = "Yönetici", AdminYetki = true, AktifSirket = "001", AktifBolum = "0" });
+                    erp.SaveChanges();
+                }
+                ortam.Acilinca<SirketTanimlamaSihirbazi>(sihirbaz =>
+                {
+                    var wizard = Alan<WizardControl>(sihirbaz, "wizardControl1");
+                    Bas(wizard, "İleri >");
+                    Assert.True(Alan<TextEdit>(sihirbaz, "textEditAdi").Visible);
+                    Alan<TextEdit>(sihirbaz, "textEditAdi").Text = "Deneme Şirketi";
+                    Alan<TextEdit>(sihirbaz, "textEditTicariUnvan").Text = "Deneme Ticaret A.Ş.";
+                    Alan<TextEdit>(sihirbaz, "textEditVergino").Text = "1234567890";
+                    // Departments, warehouses, options: the last Next starts the creation.
+                    for (int i = 0; i < 4; i++) Bas(wizard, "İleri >");
+                });
+                // As the login opens it when no company exists.
+                new SirketTanimlamaSihirbazi().ShowDialog();
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sirket = erp.Sirketler.Single();
+                    Assert.Equal("001", sirket.SirketKodu);
+                    Assert.Equal("Deneme Şirketi", sirket.Adi);
+                    Assert.Equal("1234567890", sirket.VNo);
+                    Assert.Contains(erp.Bolumler.ToList(), b => b.SirketKodu == "001" && b.BolumKodu == "0");
+                }
+                Assert.DoesNotContain(ortam.Mesajlar, m => m.StartsWith("!") || m.Contains("Hata"));
+            }
+        }
+
+        [Fact]
+        public void AnaMenuErisimAgaciniYukler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var menu = new FormMenuYeni();
+                menu.Show();
+                var agac = Alan<DevExpress.XtraBars.Docking.DockPanel>(menu, "dockPanelErisim").ControlContainer.Controls.OfType<ErisimAgaci>().Single();
+                Assert.True(Bekle(() => agac.GetMenuListesi() != null), string.Join(" | ", ortam.Mesajlar));
+                Assert.True(agac.Visible && Alan<Control>(agac, "treeList1").Visible);
+                Assert.True(menu.ClientRectangle.Contains(menu.RectangleToClient(agac.RectangleToScreen(agac.ClientRectangle))));
+            }
+        }
+
+        [Fact]
+        public void Menu2025KlasorVeGirisleriListelerCiftTiklamaGirisiAcar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var menu = new FormMenuYeni2025();
+                menu.Show();
+                var gorunum = Alan<WinExplorerView>(menu, "winExplorerView1");
+                Assert.True(Bekle(() => gorunum.RowCount > 0), string.Join(" | ", ortam.Mesajlar));
+                // Into folders until an entry shows, then that entry is opened.
+                string giris = null;
+                for (int adim = 0; adim < 5 && giris == null; adim++)
+                {
+                    int satir = Enumerable.Range(0, gorunum.RowCount).FirstOrDefault(h => !(bool)gorunum.GetRowCellValue(h, "Klasor"));
+                    bool klasor = (bool)gorunum.GetRowCellValue(satir, "Klasor");
+                    if (!klasor) giris = Convert.ToString(gorunum.GetRowCellValue(satir, "MenuAdi"));
+                    CiftTikla(gorunum, satir);
+                }
+                Assert.NotNull(giris);
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f != menu && f.Visible && !(f is FormMesaj));
+            }
+        }
+
+        /// <summary>A double-click on the row's item, where the view shows it.</summary>
+        static void CiftTikla(WinExplorerView gorunum, int satir)
+        {
+            var liste = gorunum.GridControl.Controls.OfType<ListView>().Single();
+            var yer = liste.GetItemRect(satir);
+            typeof(Control).GetMethod("OnMouseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(liste, new object[] { new MouseEventArgs(MouseButtons.Left, 2, yer.X + yer.Width / 2, yer.Y + yer.Height / 2, 0) });
+            Application.DoEvents();
+        }
+    }
+}
