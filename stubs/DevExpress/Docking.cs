@@ -40,7 +40,10 @@ namespace DevExpress.XtraBars.Docking
 
         public void Close() { Visible = false; }
 
-        public override Rectangle DisplayRectangle { get { return new Rectangle(2, BaslikYuksekligi + 2, System.Math.Max(0, Width - 4), System.Math.Max(0, Height - BaslikYuksekligi - 4)); } }
+        // A panel holding other panels (their tabs' container) has no caption of its own.
+        int Baslik { get { foreach (Control c in Controls) if (c is DockPanel) return 0; return BaslikYuksekligi; } }
+
+        public override Rectangle DisplayRectangle { get { return new Rectangle(2, Baslik + 2, System.Math.Max(0, Width - 4), System.Math.Max(0, Height - Baslik - 4)); } }
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
@@ -53,6 +56,7 @@ namespace DevExpress.XtraBars.Docking
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            if (Baslik == 0) return;
             var baslik = new Rectangle(0, 0, Width, BaslikYuksekligi);
             e.Graphics.FillRectangle(SystemBrushes.ControlLight, baslik);
             e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);

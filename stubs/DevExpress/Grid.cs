@@ -789,11 +789,11 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.WinExplorer
 {
-    // The rows shown as items: each item is the row's ColumnSet.TextColumn value under the image its LargeImageIndexColumn picks
+    // The rows shown as items: each item is the row's ColumnSet.TextColumn value beside the image its LargeImageIndexColumn picks
     // from LargeImages; a click focuses the row, a double-click (or Enter) raises ItemDoubleClick for it.
     public partial class WinExplorerView
     {
-        readonly ListView ogeler = new ListView { Dock = DockStyle.Fill, View = System.Windows.Forms.View.LargeIcon, MultiSelect = false, HideSelection = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
+        readonly ListView ogeler = new ListView { Dock = DockStyle.Fill, View = System.Windows.Forms.View.Tile, TileSize = new Size(190, 40), MultiSelect = false, HideSelection = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
 
         public WinExplorerView()
         {

@@ -88,6 +88,8 @@ namespace ErpTests
             {
                 YoneticiVeSirket("yonetici", "parola", "001");
                 OturumAc("yonetici", "001");
+                // The licence grants the stock module.
+                FormMenu.ModulListesiEtkin.Add(new ModuleList { ModulAdi = "Malzeme(Stok)" });
                 var menu = new FormMenuYeni2025();
                 menu.Show();
                 var gorunum = Alan<WinExplorerView>(menu, "winExplorerView1");
