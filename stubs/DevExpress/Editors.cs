@@ -23,6 +23,19 @@ namespace DevExpress.XtraEditors
 
     public partial class LabelControl : BaseControl
     {
+        // Outside Vertical mode a label is at least as wide and high as its text, as the label sizes itself on screen.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (AutoSizeMode != LabelAutoSizeMode.Vertical && !string.IsNullOrEmpty(Text))
+            {
+                var olcu = TextRenderer.MeasureText(Text, Font);
+                width = Math.Max(width, olcu.Width);
+                height = Math.Max(height, olcu.Height);
+            }
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.Size); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.Size); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

@@ -229,7 +229,7 @@ namespace DevExpress.XtraEditors
         public int Id { get; set; }
         public object Tag { get; set; }
     }
-    public enum LabelAutoSizeMode { Vertical }
+    public enum LabelAutoSizeMode { Default, Vertical }
     public partial class LabelControl
     {
         global::DevExpress.XtraEditors.AppearanceSettings _Appearance;

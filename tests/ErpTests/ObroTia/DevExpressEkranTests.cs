@@ -108,6 +108,33 @@ namespace ErpTests
             }
         }
 
+        [Fact]
+        public void TerminalListesindeSeciliTerminalinOturumuKapatilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.ClientKayitlari.Add(new ClientKayitlari { TerminalName = "KASA-1", EklemeTarihi = DateTime.Now, EkleyenKullanici = "yonetici" });
+                    erp.SaveChanges();
+                }
+                var terminaller = new FormTerminalClientTanimlari();
+                terminaller.Show();
+                var kartlar = Alan<DevExpress.XtraGrid.Views.Card.CardView>(terminaller, "cardView1");
+                Assert.True(Bekle(() => kartlar.RowCount == 1), string.Join(" | ", ortam.Mesajlar));
+                kartlar.FocusedRowHandle = 0;
+                Cagir(terminaller, "oturumuKapatToolStripMenuItem_Click", terminaller, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var terminal = erp.ClientKayitlari.Single();
+                    Assert.True(terminal.OturumdanCikarilsin);
+                    Assert.True(terminal.OturumdanCikarilmaEmirSonu > DateTime.Now);
+                }
+            }
+        }
+
         /// <summary>A double-click on the row's item, where the view shows it.</summary>
         static void CiftTikla(WinExplorerView gorunum, int satir)
         {
