@@ -23,19 +23,28 @@ namespace DevExpress.XtraEditors
 
     public partial class LabelControl : BaseControl
     {
-        // Outside Vertical mode a label is at least as wide and high as its text, as the label sizes itself on screen.
+        // Outside Vertical mode a label widens to its text, as the label sizes itself on screen, up to the next control on its row.
+        int verilenGenislik = -1;
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
-            if (AutoSizeMode != LabelAutoSizeMode.Vertical && !string.IsNullOrEmpty(Text))
-            {
-                var olcu = TextRenderer.MeasureText(Text, Font);
-                width = Math.Max(width, olcu.Width);
-                height = Math.Max(height, olcu.Height);
-            }
-            base.SetBoundsCore(x, y, width, height, specified);
+            if ((specified & BoundsSpecified.Width) != 0 || verilenGenislik < 0) verilenGenislik = width;
+            base.SetBoundsCore(x, y, MetneGoreGenislik(x, y, height), height, specified);
         }
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.Size); }
-        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.Size); }
+        int MetneGoreGenislik(int x, int y, int height)
+        {
+            if (AutoSizeMode == LabelAutoSizeMode.Vertical || string.IsNullOrEmpty(Text)) return verilenGenislik;
+            int genislik = TextRenderer.MeasureText(Text, Font).Width;
+            if (genislik <= verilenGenislik) return verilenGenislik;
+            if (Parent != null)
+                foreach (Control komsu in Parent.Controls)
+                    if (komsu != this && komsu.Left >= x + verilenGenislik - 2 && komsu.Top < y + height && komsu.Bottom > y)
+                        genislik = Math.Min(genislik, komsu.Left - x - 2);
+            return Math.Max(verilenGenislik, genislik);
+        }
+        void Genislet(object sender, EventArgs e) { if (verilenGenislik >= 0) base.SetBoundsCore(Left, Top, MetneGoreGenislik(Left, Top, Height), Height, BoundsSpecified.Width); }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); if (Parent != null) { Parent.Layout -= Genislet; Parent.Layout += Genislet; } }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Genislet(this, e); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Genislet(this, e); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
