@@ -23,6 +23,28 @@ namespace DevExpress.XtraEditors
 
     public partial class LabelControl : BaseControl
     {
+        // Outside Vertical mode a label widens to its text, as the label sizes itself on screen, up to the next control on its row.
+        int verilenGenislik = -1;
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if ((specified & BoundsSpecified.Width) != 0 || verilenGenislik < 0) verilenGenislik = width;
+            base.SetBoundsCore(x, y, MetneGoreGenislik(x, y, height), height, specified);
+        }
+        int MetneGoreGenislik(int x, int y, int height)
+        {
+            if (AutoSizeMode == LabelAutoSizeMode.Vertical || string.IsNullOrEmpty(Text)) return verilenGenislik;
+            int genislik = TextRenderer.MeasureText(Text, Font).Width;
+            if (genislik <= verilenGenislik) return verilenGenislik;
+            if (Parent != null)
+                foreach (Control komsu in Parent.Controls)
+                    if (komsu != this && komsu.Left >= x + verilenGenislik - 2 && komsu.Top < y + height && komsu.Bottom > y)
+                        genislik = Math.Min(genislik, komsu.Left - x - 2);
+            return Math.Max(verilenGenislik, genislik);
+        }
+        void Genislet(object sender, EventArgs e) { if (verilenGenislik >= 0) base.SetBoundsCore(Left, Top, MetneGoreGenislik(Left, Top, Height), Height, BoundsSpecified.Width); }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); if (Parent != null) { Parent.Layout -= Genislet; Parent.Layout += Genislet; } }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Genislet(this, e); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Genislet(this, e); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -646,6 +668,26 @@ namespace DevExpress.XtraEditors
     public partial class ItemsObject : ListBoxItemCollection
     {
         public void Add(object value, string description, CheckState checkState, bool enabled) { Add(new CheckedListBoxItem(value, description, checkState, enabled)); }
+    }
+    // A group creates the user controls put in it even while it sits hidden (in a collapsed panel), so they load and can invoke.
+    public partial class GroupControl
+    {
+        static readonly System.Reflection.MethodInfo olustur = typeof(Control).GetMethod("OnCreateControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (Created || !(e.Control is UserControl) || e.Control.Created) return;
+            var form = FindForm();
+            if (form == null || !form.IsHandleCreated) return;
+            IntPtr tutamak = e.Control.Handle;
+            olustur.Invoke(e.Control, null);
+        }
+    }
+    // A popup panel: hidden until the code opens it (Show, Visible = true) and then above the controls it covers; Hide closes it.
+    public partial class PopupContainerControl
+    {
+        public PopupContainerControl() { Visible = false; }
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); if (Visible) BringToFront(); }
     }
 }
 
