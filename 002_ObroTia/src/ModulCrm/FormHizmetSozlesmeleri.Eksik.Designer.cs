@@ -77,39 +77,19 @@ namespace ObroTia.ModulCrm
             this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gridControlListe.MainView = this.gridViewliste;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.silToolStripMenuItem, this.yenileToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.durumDeğiştirToolStripMenuItem, this.rehberDüzeniniSıfırlaToolStripMenuItem, this.onaylanmadıToolStripMenuItem, this.yeniBekliyorToolStripMenuItem, this.onaylandıToolStripMenuItem, this.yazdırToolStripMenuItem, this.kapandıToolStripMenuItem, this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem, this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem });
-            this.splitContainer2.Location = new System.Drawing.Point(12, 500);
             this.splitContainer2.Name = "splitContainer2";
-            this.groupBox1.Location = new System.Drawing.Point(222, 500);
             this.groupBox1.Name = "groupBox1";
-            this.splitContainer3.Location = new System.Drawing.Point(432, 500);
             this.splitContainer3.Name = "splitContainer3";
-            this.navBarControl1.Location = new System.Drawing.Point(642, 500);
             this.navBarControl1.Name = "navBarControl1";
-            this.groupBox2.Location = new System.Drawing.Point(642, 590);
             this.groupBox2.Name = "groupBox2";
-            this.checkBoxAktif.Location = new System.Drawing.Point(12, 620);
             this.checkBoxAktif.Name = "checkBoxAktif";
-            this.checkBoxPasif.Location = new System.Drawing.Point(222, 620);
             this.checkBoxPasif.Name = "checkBoxPasif";
-            this.checkEditKapananlarGizle.Location = new System.Drawing.Point(432, 620);
             this.checkEditKapananlarGizle.Name = "checkEditKapananlarGizle";
-            this.gridControlListe.Location = new System.Drawing.Point(12, 650);
-            this.gridControlListe.Size = new System.Drawing.Size(860, 400);
             this.gridControlListe.Name = "gridControlListe";
-            this.Controls.Add(this.splitContainer2);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.gridControlListe);
-            this.Controls.Add(this.splitContainer3);
-            this.Controls.Add(this.navBarControl1);
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.checkBoxAktif);
-            this.Controls.Add(this.checkBoxPasif);
-            this.Controls.Add(this.checkEditKapananlarGizle);
             this.kapandıToolStripMenuItem.Click += this.kapandıToolStripMenuItem_Click;
             this.onaylandıToolStripMenuItem.Click += this.onaylandıToolStripMenuItem_Click;
             this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Click += this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem_Click;
             this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Click += this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem_Click;
-            this.ClientSize = new System.Drawing.Size(884, 1072);
             this.Name = "FormHizmetSozlesmeleri";
             this.Load += this.FormFirmaKrediKarti_Load;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
@@ -139,7 +119,21 @@ namespace ObroTia.ModulCrm
             this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Text = "Peryot Kontrol Et Eksik Peryotlar Varsa Ekle";
             this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Text = "Sözleşme Peryot Kontrol Et Eksik Peryotlar Varsa Ekle";
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlListe.Size = new System.Drawing.Size(1240, 760);
+            this.Controls.Add(this.gridControlListe);
+            this.panelUst = new System.Windows.Forms.Panel();
+            this.panelUst.Name = "panelUst";
+            this.panelUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelUst.Size = new System.Drawing.Size(1240, 40);
+            this.checkEditKapananlarGizle.Location = new System.Drawing.Point(8, 6);
+            this.checkEditKapananlarGizle.Size = new System.Drawing.Size(150, 22);
+            this.panelUst.Controls.Add(this.checkEditKapananlarGizle);
+            this.Controls.Add(this.panelUst);
+            this.ClientSize = new System.Drawing.Size(1240, 800);
+            this.checkEditKapananlarGizle.Text = "Kapananları Gizle";
         }
 
+        private System.Windows.Forms.Panel panelUst;
     }
 }

@@ -54,36 +54,16 @@ namespace ObroTia.ModulHalKS
             this.simpleButtonSecKapat = new DevExpress.XtraEditors.SimpleButton();
             this.gridControlListe.MainView = this.gridViewliste;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yenileToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem });
-            this.splitContainer2.Location = new System.Drawing.Point(12, 500);
             this.splitContainer2.Name = "splitContainer2";
-            this.groupBox1.Location = new System.Drawing.Point(222, 500);
             this.groupBox1.Name = "groupBox1";
-            this.splitContainer3.Location = new System.Drawing.Point(432, 500);
             this.splitContainer3.Name = "splitContainer3";
-            this.navBarControl1.Location = new System.Drawing.Point(642, 500);
             this.navBarControl1.Name = "navBarControl1";
-            this.groupBox2.Location = new System.Drawing.Point(432, 560);
             this.groupBox2.Name = "groupBox2";
-            this.checkBoxAktif.Location = new System.Drawing.Point(642, 560);
             this.checkBoxAktif.Name = "checkBoxAktif";
-            this.checkBoxPasif.Location = new System.Drawing.Point(12, 590);
             this.checkBoxPasif.Name = "checkBoxPasif";
-            this.simpleButtonSecKapat.Location = new System.Drawing.Point(642, 590);
             this.simpleButtonSecKapat.Name = "simpleButtonSecKapat";
-            this.gridControlListe.Location = new System.Drawing.Point(12, 620);
-            this.gridControlListe.Size = new System.Drawing.Size(860, 400);
             this.gridControlListe.Name = "gridControlListe";
-            this.Controls.Add(this.splitContainer2);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.gridControlListe);
-            this.Controls.Add(this.splitContainer3);
-            this.Controls.Add(this.navBarControl1);
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.checkBoxAktif);
-            this.Controls.Add(this.checkBoxPasif);
-            this.Controls.Add(this.simpleButtonSecKapat);
             this.simpleButtonSecKapat.Click += this.simpleButtonSecKapat_Click;
-            this.ClientSize = new System.Drawing.Size(884, 1042);
             this.Name = "FormHksKunyeler";
             this.Load += this.FormFirmaKrediKarti_Load;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
@@ -98,9 +78,23 @@ namespace ObroTia.ModulHalKS
             this.silToolStripMenuItem.Text = "Sil";
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.silToolStripMenuItem });
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlListe.Size = new System.Drawing.Size(1240, 758);
+            this.Controls.Add(this.gridControlListe);
+            this.panelUst = new System.Windows.Forms.Panel();
+            this.panelUst.Name = "panelUst";
+            this.panelUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelUst.Size = new System.Drawing.Size(1240, 42);
+            this.simpleButtonSecKapat.Location = new System.Drawing.Point(8, 6);
+            this.simpleButtonSecKapat.Size = new System.Drawing.Size(110, 26);
+            this.panelUst.Controls.Add(this.simpleButtonSecKapat);
+            this.Controls.Add(this.panelUst);
+            this.ClientSize = new System.Drawing.Size(1240, 800);
+            this.simpleButtonSecKapat.Text = "Seç ve Kapat";
         }
 
         private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
 
+        private System.Windows.Forms.Panel panelUst;
     }
 }

@@ -166,7 +166,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.panelControlAsamaButonlar.Controls.Add(this.simpleButtonHazirligaBasla);
             this.panelControlAsamaButonlar.Name = "panelControlAsamaButonlar";
             this.panelControlAsamaButonlar.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelControlAsamaButonlar.Size = new System.Drawing.Size(766, 44);
+            this.panelControlAsamaButonlar.Size = new System.Drawing.Size(766, 78);
             // 
             // simpleButtonHazirligaBasla
             // 
@@ -209,7 +209,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             // simpleButtonKaliteKontrol
             // 
             this.simpleButtonKaliteKontrol.Name = "simpleButtonKaliteKontrol";
-            this.simpleButtonKaliteKontrol.Location = new System.Drawing.Point(636, 7);
+            this.simpleButtonKaliteKontrol.Location = new System.Drawing.Point(6, 41);
             this.simpleButtonKaliteKontrol.Size = new System.Drawing.Size(120, 30);
             this.simpleButtonKaliteKontrol.Text = "Kalite Kontrol";
             this.simpleButtonKaliteKontrol.Click += new System.EventHandler(this.simpleButtonKaliteKontrol_Click);
@@ -217,7 +217,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             // gridLookUpEditMakine
             // 
             this.gridLookUpEditMakine.Name = "gridLookUpEditMakine";
-            this.gridLookUpEditMakine.Location = new System.Drawing.Point(762, 12);
+            this.gridLookUpEditMakine.Location = new System.Drawing.Point(132, 46);
             this.gridLookUpEditMakine.Size = new System.Drawing.Size(160, 20);
             this.gridLookUpEditMakine.Properties.NullText = "Makine";
             this.gridLookUpEditMakine.Properties.View = this.gridLookUpEditMakineView;
