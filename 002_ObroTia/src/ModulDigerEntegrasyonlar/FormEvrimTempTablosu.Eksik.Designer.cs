@@ -53,37 +53,17 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.muhasebeFişiSilToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gridControlListe.MainView = this.gridViewliste;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yenileToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.muhasebeleştirToolStripMenuItem, this.kaydıSilToolStripMenuItem, this.topluMuhasebeleştirToolStripMenuItem, this.ilgiliMuhasebeFişiToolStripMenuItem, this.muhasebeFişiSilToolStripMenuItem });
-            this.splitContainer2.Location = new System.Drawing.Point(12, 500);
             this.splitContainer2.Name = "splitContainer2";
-            this.groupBox1.Location = new System.Drawing.Point(222, 500);
             this.groupBox1.Name = "groupBox1";
-            this.splitContainer3.Location = new System.Drawing.Point(432, 500);
             this.splitContainer3.Name = "splitContainer3";
-            this.navBarControl1.Location = new System.Drawing.Point(642, 500);
             this.navBarControl1.Name = "navBarControl1";
-            this.groupBox2.Location = new System.Drawing.Point(222, 560);
             this.groupBox2.Name = "groupBox2";
-            this.checkBoxAktif.Location = new System.Drawing.Point(432, 560);
             this.checkBoxAktif.Name = "checkBoxAktif";
-            this.checkBoxPasif.Location = new System.Drawing.Point(642, 560);
             this.checkBoxPasif.Name = "checkBoxPasif";
-            this.checkEditHesapYoksaEkle.Location = new System.Drawing.Point(432, 590);
             this.checkEditHesapYoksaEkle.Name = "checkEditHesapYoksaEkle";
-            this.gridControlListe.Location = new System.Drawing.Point(12, 620);
-            this.gridControlListe.Size = new System.Drawing.Size(860, 400);
             this.gridControlListe.Name = "gridControlListe";
-            this.Controls.Add(this.splitContainer2);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.gridControlListe);
-            this.Controls.Add(this.splitContainer3);
-            this.Controls.Add(this.navBarControl1);
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.checkBoxAktif);
-            this.Controls.Add(this.checkBoxPasif);
-            this.Controls.Add(this.checkEditHesapYoksaEkle);
             this.kaydıSilToolStripMenuItem.Click += this.kaydıSilToolStripMenuItem_Click;
             this.muhasebeFişiSilToolStripMenuItem.Click += this.muhasebeFişiSilToolStripMenuItem_Click;
-            this.ClientSize = new System.Drawing.Size(884, 1042);
             this.Name = "FormEvrimTempTablosu";
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
@@ -100,7 +80,21 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.ilgiliMuhasebeFişiToolStripMenuItem.Text = "İlgili Muhasebe Fişi";
             this.muhasebeFişiSilToolStripMenuItem.Text = "Muhasebe Fişi Sil";
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlListe.Size = new System.Drawing.Size(1240, 760);
+            this.Controls.Add(this.gridControlListe);
+            this.panelUst = new System.Windows.Forms.Panel();
+            this.panelUst.Name = "panelUst";
+            this.panelUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelUst.Size = new System.Drawing.Size(1240, 40);
+            this.checkEditHesapYoksaEkle.Location = new System.Drawing.Point(8, 6);
+            this.checkEditHesapYoksaEkle.Size = new System.Drawing.Size(140, 22);
+            this.panelUst.Controls.Add(this.checkEditHesapYoksaEkle);
+            this.Controls.Add(this.panelUst);
+            this.ClientSize = new System.Drawing.Size(1240, 800);
+            this.checkEditHesapYoksaEkle.Text = "Hesap Yoksa Ekle";
         }
 
+        private System.Windows.Forms.Panel panelUst;
     }
 }

@@ -20,21 +20,27 @@ namespace ObroTia.ModulIstasyon
             this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.checkEditKantarTartim = new DevExpress.XtraEditors.CheckEdit();
             this.gridControlListe = new DevExpress.XtraGrid.GridControl();
-            this.checkEditKantarTartim.Location = new System.Drawing.Point(12, 12);
             this.checkEditKantarTartim.Name = "checkEditKantarTartim";
-            this.gridControlListe.Location = new System.Drawing.Point(12, 42);
-            this.gridControlListe.Size = new System.Drawing.Size(860, 400);
-            this.gridControlListe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.gridControlListe.Name = "gridControlListe";
-            this.Controls.Add(this.checkEditKantarTartim);
-            this.Controls.Add(this.gridControlListe);
-            this.ClientSize = new System.Drawing.Size(884, 500);
             this.Name = "FormIstasyonVardiyalar";
             this.onaylaMuhasebeyeAktarToolStripMenuItem.Text = "Onayla Muhasebeye Aktar";
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.onaylaMuhasebeyeAktarToolStripMenuItem });
             this.gridControlListe.MainView = this.gridViewliste;
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
             this.onaylaMuhasebeyeAktarToolStripMenuItem.Click += this.onaylaMuhasebeyeAktarToolStripMenuItem_Click;
+            this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlListe.Size = new System.Drawing.Size(1240, 760);
+            this.Controls.Add(this.gridControlListe);
+            this.panelUst = new System.Windows.Forms.Panel();
+            this.panelUst.Name = "panelUst";
+            this.panelUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelUst.Size = new System.Drawing.Size(1240, 40);
+            this.checkEditKantarTartim.Location = new System.Drawing.Point(8, 6);
+            this.checkEditKantarTartim.Size = new System.Drawing.Size(190, 22);
+            this.panelUst.Controls.Add(this.checkEditKantarTartim);
+            this.Controls.Add(this.panelUst);
+            this.ClientSize = new System.Drawing.Size(1240, 800);
+            this.checkEditKantarTartim.Text = "Kapanan Vardiyaları Gizle";
         }
 
         private DevExpress.XtraEditors.CheckEdit checkEditKantarTartim;
@@ -43,5 +49,6 @@ namespace ObroTia.ModulIstasyon
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem onaylaMuhasebeyeAktarToolStripMenuItem;
+        private System.Windows.Forms.Panel panelUst;
     }
 }

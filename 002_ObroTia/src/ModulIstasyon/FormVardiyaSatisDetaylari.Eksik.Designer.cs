@@ -34,29 +34,38 @@ namespace ObroTia.ModulIstasyon
             this.buttonVeresiyeDonustur = new System.Windows.Forms.Button();
             this.gridControl.MainView = this.gridView1;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.veresiyeOnaylaToolStripMenuItem });
-            this.buttonSecVeKapat.Location = new System.Drawing.Point(12, 500);
             this.buttonSecVeKapat.Name = "buttonSecVeKapat";
-            this.labelControlVardiya.Location = new System.Drawing.Point(222, 500);
             this.labelControlVardiya.Name = "labelControlVardiya";
-            this.buttonVeresiyeOnayla.Location = new System.Drawing.Point(432, 500);
             this.buttonVeresiyeOnayla.Name = "buttonVeresiyeOnayla";
-            this.buttonVeresiyeDonustur.Location = new System.Drawing.Point(642, 500);
             this.buttonVeresiyeDonustur.Name = "buttonVeresiyeDonustur";
-            this.gridControl.Location = new System.Drawing.Point(12, 530);
-            this.gridControl.Size = new System.Drawing.Size(860, 400);
             this.gridControl.Name = "gridControl";
-            this.Controls.Add(this.gridControl);
-            this.Controls.Add(this.buttonSecVeKapat);
-            this.Controls.Add(this.labelControlVardiya);
-            this.Controls.Add(this.buttonVeresiyeOnayla);
-            this.Controls.Add(this.buttonVeresiyeDonustur);
             this.Load += new System.EventHandler(this.FormVardiyaSatisDetaylari_Load);
             this.buttonVeresiyeOnayla.Click += this.buttonVeresiyeOnayla_Click;
-            this.ClientSize = new System.Drawing.Size(884, 952);
             this.Name = "FormVardiyaSatisDetaylari";
             this.veresiyeOnaylaToolStripMenuItem.Text = "Veresiye Onayla";
             this.gridControl.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl.Size = new System.Drawing.Size(1240, 758);
+            this.Controls.Add(this.gridControl);
+            this.panelUst = new System.Windows.Forms.Panel();
+            this.panelUst.Name = "panelUst";
+            this.panelUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelUst.Size = new System.Drawing.Size(1240, 42);
+            this.labelControlVardiya.Location = new System.Drawing.Point(8, 6);
+            this.labelControlVardiya.Size = new System.Drawing.Size(300, 22);
+            this.panelUst.Controls.Add(this.labelControlVardiya);
+            this.buttonSecVeKapat.Location = new System.Drawing.Point(318, 6);
+            this.buttonSecVeKapat.Size = new System.Drawing.Size(110, 26);
+            this.panelUst.Controls.Add(this.buttonSecVeKapat);
+            this.buttonVeresiyeOnayla.Location = new System.Drawing.Point(436, 6);
+            this.buttonVeresiyeOnayla.Size = new System.Drawing.Size(120, 26);
+            this.panelUst.Controls.Add(this.buttonVeresiyeOnayla);
+            this.Controls.Add(this.panelUst);
+            this.ClientSize = new System.Drawing.Size(1240, 800);
+            this.buttonSecVeKapat.Text = "Seç ve Kapat";
+            this.buttonVeresiyeOnayla.Text = "Veresiye Onayla";
         }
 
+        private System.Windows.Forms.Panel panelUst;
     }
 }

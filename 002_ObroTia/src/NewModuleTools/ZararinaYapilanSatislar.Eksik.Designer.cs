@@ -61,7 +61,21 @@ namespace ObroTia.NewModuleTools
             // 
             panelUst.Dock = System.Windows.Forms.DockStyle.Top;
             panelUst.Height = 30;
+            System.Windows.Forms.Label labelZaman = new System.Windows.Forms.Label();
+            labelZaman.Text = "Zaman";
+            labelZaman.AutoSize = true;
+            labelZaman.Margin = new System.Windows.Forms.Padding(3, 7, 3, 0);
+            System.Windows.Forms.Label labelMaliyetTuru = new System.Windows.Forms.Label();
+            labelMaliyetTuru.Text = "Maliyet Türü";
+            labelMaliyetTuru.AutoSize = true;
+            labelMaliyetTuru.Margin = new System.Windows.Forms.Padding(3, 7, 3, 0);
+            this.comboBoxEditZaman.Size = new System.Drawing.Size(120, 22);
+            this.comboBoxEditMaliyetTuru.Size = new System.Drawing.Size(140, 22);
+            this.simpleButtonYenile.Size = new System.Drawing.Size(90, 24);
+            this.marqueeProgressBarControl1.Size = new System.Drawing.Size(150, 20);
+            panelUst.Controls.Add(labelZaman);
             panelUst.Controls.Add(this.comboBoxEditZaman);
+            panelUst.Controls.Add(labelMaliyetTuru);
             panelUst.Controls.Add(this.comboBoxEditMaliyetTuru);
             panelUst.Controls.Add(this.simpleButtonYenile);
             panelUst.Controls.Add(this.marqueeProgressBarControl1);

@@ -216,7 +216,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             this.simpleButtonYeniRaporla.Text = "Raporla";
             this.simpleButtonYeniRaporla.Click += new System.EventHandler(this.simpleButtonYeniRaporla_Click);
             this.panelUst.Controls.Add(this.simpleButtonYeniRaporla);
-            this.simpleButtonKapat.Location = new System.Drawing.Point(1263, 8);
+            this.simpleButtonKapat.Location = new System.Drawing.Point(1177, 36);
             this.simpleButtonKapat.Name = "simpleButtonKapat";
             this.simpleButtonKapat.Size = new System.Drawing.Size(70, 22);
             this.simpleButtonKapat.Text = "Kapat";
@@ -423,14 +423,17 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             this.labelControl9.Location = new System.Drawing.Point(110, 26);
             this.labelControl9.Name = "labelControl9";
             this.labelControl9.Text = "Bu Yıl";
+            this.labelControl9.Size = new System.Drawing.Size(100, 16);
             this.labelControl10.Location = new System.Drawing.Point(230, 26);
             this.labelControl10.Name = "labelControl10";
             this.labelControl10.Text = "Geçen Yıl";
+            this.labelControl10.Size = new System.Drawing.Size(100, 16);
             this.groupControl6.Controls.Add(this.labelControl9);
             this.groupControl6.Controls.Add(this.labelControl10);
             this.labelControl4.Location = new System.Drawing.Point(8, 51);
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Text = "Net Satış";
+            this.labelControl4.Size = new System.Drawing.Size(100, 16);
             this.textEditTotalNetsatis.Location = new System.Drawing.Point(110, 48);
             this.textEditTotalNetsatis.Name = "textEditTotalNetsatis";
             this.textEditTotalNetsatis.Size = new System.Drawing.Size(110, 20);
@@ -445,6 +448,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             this.labelControl5.Location = new System.Drawing.Point(8, 77);
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Text = "Kdv Dahil Satış";
+            this.labelControl5.Size = new System.Drawing.Size(100, 16);
             this.textEditTotalDahilSatis.Location = new System.Drawing.Point(110, 74);
             this.textEditTotalDahilSatis.Name = "textEditTotalDahilSatis";
             this.textEditTotalDahilSatis.Size = new System.Drawing.Size(110, 20);
@@ -459,6 +463,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             this.labelControl6.Location = new System.Drawing.Point(8, 103);
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Text = "Nokta";
+            this.labelControl6.Size = new System.Drawing.Size(100, 16);
             this.textEditTotalNokta.Location = new System.Drawing.Point(110, 100);
             this.textEditTotalNokta.Name = "textEditTotalNokta";
             this.textEditTotalNokta.Size = new System.Drawing.Size(110, 20);
@@ -473,6 +478,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             this.labelControl7.Location = new System.Drawing.Point(8, 129);
             this.labelControl7.Name = "labelControl7";
             this.labelControl7.Text = "Ürün Çeşidi";
+            this.labelControl7.Size = new System.Drawing.Size(100, 16);
             this.textEditTotalUruncesidi.Location = new System.Drawing.Point(110, 126);
             this.textEditTotalUruncesidi.Name = "textEditTotalUruncesidi";
             this.textEditTotalUruncesidi.Size = new System.Drawing.Size(110, 20);
