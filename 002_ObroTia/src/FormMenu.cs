@@ -534,7 +534,7 @@ namespace ObroTia
         public static string UrunSeriNo;
         public static string TartiliUrunBaslangicBarkodu;
         public static string MenuSonDurumYazisi;
-        public static string EfaturaEdmAdresi;
+        public static string EfaturaEdmAdresi = System.Configuration.ConfigurationManager.AppSettings["EfaturaEdmAdresi"];
 
         public static int SurumTuru;
         public static string TerminalAdi;

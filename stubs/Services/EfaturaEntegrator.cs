@@ -1,8 +1,10 @@
-// Stand-in for the e-invoice integrator: keeps each UBL-TR document it is sent (in memory) and lists it back on the outbox query.
+// Stand-in for the e-invoice integrator: keeps each UBL-TR document it is sent (in memory) and lists it back on the outbox query;
+// an account's inbox holds the documents that other accounts (another Username header) sent.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.Text;
 using System.Xml.Linq;
 
@@ -24,6 +26,7 @@ namespace ServicesStubs
             public DateTime Alinma;
             public string GondericiEtiketi;
             public string AliciEtiketi;
+            public string Hesap;
         }
 
         private readonly List<GidenBelge> giden = new List<GidenBelge>();
@@ -73,7 +76,7 @@ namespace ServicesStubs
                     lock (giden)
                     {
                         giden.RemoveAll(g => g.Uuid == uuid);
-                        giden.Add(new GidenBelge { Uuid = uuid, No = no, Xml = belge.xmlContent, Alinma = DateTime.Now, GondericiEtiketi = belge.sourceUrn, AliciEtiketi = belge.destinationUrn });
+                        giden.Add(new GidenBelge { Uuid = uuid, No = no, Xml = belge.xmlContent, Alinma = DateTime.Now, GondericiEtiketi = belge.sourceUrn, AliciEtiketi = belge.destinationUrn, Hesap = Hesap() });
                     }
                     cevap.documentUUID = uuid;
                     cevap.documentID = no;
@@ -108,20 +111,52 @@ namespace ServicesStubs
             return Cevap(bulunan);
         }
 
-        // Nothing is ever delivered to this company by the stand-in, so the inbox is always empty.
+        // The inbox of the calling account: what the other accounts sent, picked as on the outbox query.
         public ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocument(string p0, string p1, string p2)
         {
-            return Cevap(new List<GidenBelge>());
+            List<GidenBelge> gelen = Gelen();
+            if (p0 == "Document_UUID")
+                gelen = gelen.Where(g => g.Uuid == p1).ToList();
+            else if (p0 == "Document_ID")
+                gelen = gelen.Where(g => g.No == p1).ToList();
+            return Cevap(gelen);
         }
 
+        // p0 and p1 bound the issue date (yyyy-MM-dd, both days included).
         public ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithDocumentDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
         {
-            return Cevap(new List<GidenBelge>());
+            return Cevap(Gelen().Where(g => Arasinda((string)XDocument.Parse(g.Xml).Root.Element(cbc + "IssueDate"), p0, p1)).ToList());
         }
 
+        // p0 and p1 bound the time the stand-in received the document (yyyy-MM-dd HH:mm:ss).
         public ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithReceivedDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
         {
-            return Cevap(new List<GidenBelge>());
+            return Cevap(Gelen().Where(g => Arasinda(g.Alinma.ToString("yyyy-MM-dd HH:mm:ss"), p0, p1)).ToList());
+        }
+
+        private List<GidenBelge> Gelen()
+        {
+            string hesap = Hesap();
+            lock (giden)
+            {
+                return giden.Where(g => g.Hesap != hesap).ToList();
+            }
+        }
+
+        // The account is the integrator user name the program sends in the "Username" HTTP header.
+        internal static string Hesap()
+        {
+            object ozellik;
+            if (OperationContext.Current != null && OperationContext.Current.IncomingMessageProperties.TryGetValue(HttpRequestMessageProperty.Name, out ozellik))
+                return ((HttpRequestMessageProperty)ozellik).Headers["Username"] ?? "";
+            return "";
+        }
+
+        // Text values in the same fixed-width sortable form compare as their dates do.
+        internal static bool Arasinda(string deger, string bas, string son)
+        {
+            if (string.IsNullOrEmpty(deger)) return false;
+            return string.CompareOrdinal(deger, 0, bas, 0, bas.Length) >= 0 && string.CompareOrdinal(deger, 0, son, 0, son.Length) <= 0;
         }
 
         // The stand-in knows as e-invoice users only the parties of the e-invoices it was sent whose
@@ -179,7 +214,7 @@ namespace ServicesStubs
             return new ObroTia.QueryDocumentWS.DocumentQueryResponse
             {
                 documentsCount = belgeler.Count,
-                stateExplanation = belgeler.Count + " belge bulundu.",
+                stateExplanation = "Sorgulama başarılı.",
                 documents = belgeler.Select(Belge).ToArray()
             };
         }
@@ -204,6 +239,7 @@ namespace ServicesStubs
                 taxExlusiveAmount = (string)toplam?.Element(cbc + "TaxExclusiveAmount"),
                 taxInclusiveAmount = (string)toplam?.Element(cbc + "TaxInclusiveAmount"),
                 notes = kok.Elements(cbc + "Note").Select(n => n.Value).ToArray(),
+                source_urn = b.GondericiEtiketi,
                 source_id = (string)satici?.Elements(cac + "PartyIdentification").Select(p => p.Element(cbc + "ID")).FirstOrDefault(),
                 source_title = (string)satici?.Element(cac + "PartyName")?.Element(cbc + "Name"),
                 destination_title = (string)alici?.Element(cac + "PartyName")?.Element(cbc + "Name"),

@@ -12,6 +12,7 @@ namespace ServicesStubs
             string hangisi = args.Length > 0 ? args[0] : "";
             LisansServisi lisans = null;
             EfaturaEntegrator entegrator = null;
+            EirsaliyeEntegrator irsaliye = null;
             if (hangisi == "" || hangisi == "lisans")
             {
                 lisans = new LisansServisi(args.Length > 1 && hangisi != "" ? int.Parse(args[1]) : LisansServisi.VarsayilanPort);
@@ -22,7 +23,9 @@ namespace ServicesStubs
             {
                 entegrator = new EfaturaEntegrator(args.Length > 1 && hangisi != "" ? int.Parse(args[1]) : EfaturaEntegrator.VarsayilanPort);
                 entegrator.Baslat();
-                Console.WriteLine("E-fatura entegratörü: " + entegrator.Adres + "InvoiceWS, " + entegrator.Adres + "QueryDocumentWS");
+                irsaliye = new EirsaliyeEntegrator(entegrator.Adres);
+                irsaliye.Baslat();
+                Console.WriteLine("E-fatura entegratörü: " + entegrator.Adres + "InvoiceWS, " + entegrator.Adres + "QueryDocumentWS, " + entegrator.Adres + "DespatchWS, " + entegrator.Adres + "QueryDespatchWS");
             }
             if (lisans == null && entegrator == null)
             {
@@ -35,6 +38,7 @@ namespace ServicesStubs
             bitti.WaitOne();
             if (lisans != null) lisans.Durdur();
             if (entegrator != null) entegrator.Durdur();
+            if (irsaliye != null) irsaliye.Durdur();
             return 0;
         }
     }

@@ -89,7 +89,7 @@ namespace ObroTia.DespatchQueryWS
 
     }
 
-    [System.ServiceModel.ServiceContract(Namespace = "http://tempuri.org/")]
+    [System.ServiceModel.ServiceContract(Namespace = "http://tempuri.org/", ConfigurationName = "DespatchQueryWS.QueryDespatchWS")]
     public interface QueryDespatchWS
     {
         [System.ServiceModel.OperationContract]

@@ -23,16 +23,84 @@ namespace ObroTia.ModulEdevlet
 
         private void InitializeComponent()
         {
+            this.gridControlListe = new DevExpress.XtraGrid.GridControl();
+            this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.simpleButtonEirsaliyeGonder = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonTumunuSec = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonTemizle = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonYenile = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
+            // 
+            // gridControlListe
+            // 
+            this.gridControlListe.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.gridControlListe.Location = new System.Drawing.Point(2, 2);
+            this.gridControlListe.MainView = this.gridViewliste;
+            this.gridControlListe.Name = "gridControlListe";
+            this.gridControlListe.Size = new System.Drawing.Size(996, 552);
+            this.gridControlListe.TabIndex = 0;
+            // 
+            // gridViewliste
+            // 
+            this.gridViewliste.GridControl = this.gridControlListe;
+            this.gridViewliste.Name = "gridViewliste";
+            // 
+            // simpleButtonEirsaliyeGonder
+            // 
+            this.simpleButtonEirsaliyeGonder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.simpleButtonEirsaliyeGonder.Location = new System.Drawing.Point(2, 560);
+            this.simpleButtonEirsaliyeGonder.Name = "simpleButtonEirsaliyeGonder";
+            this.simpleButtonEirsaliyeGonder.Size = new System.Drawing.Size(147, 34);
+            this.simpleButtonEirsaliyeGonder.TabIndex = 1;
+            this.simpleButtonEirsaliyeGonder.Text = "Gib'e Gönder";
+            this.simpleButtonEirsaliyeGonder.Click += new System.EventHandler(this.simpleButtonEirsaliyeGonder_Click);
+            // 
+            // simpleButtonTumunuSec
+            // 
+            this.simpleButtonTumunuSec.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.simpleButtonTumunuSec.Location = new System.Drawing.Point(155, 560);
+            this.simpleButtonTumunuSec.Name = "simpleButtonTumunuSec";
+            this.simpleButtonTumunuSec.Size = new System.Drawing.Size(98, 34);
+            this.simpleButtonTumunuSec.TabIndex = 2;
+            this.simpleButtonTumunuSec.Text = "Tümünü Seç";
+            this.simpleButtonTumunuSec.Click += new System.EventHandler(this.simpleButtonTumunuSec_Click);
+            // 
+            // simpleButtonTemizle
+            // 
+            this.simpleButtonTemizle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.simpleButtonTemizle.Location = new System.Drawing.Point(259, 560);
+            this.simpleButtonTemizle.Name = "simpleButtonTemizle";
+            this.simpleButtonTemizle.Size = new System.Drawing.Size(98, 34);
+            this.simpleButtonTemizle.TabIndex = 3;
+            this.simpleButtonTemizle.Text = "Temizle";
+            this.simpleButtonTemizle.Click += new System.EventHandler(this.simpleButtonTemizle_Click);
+            // 
+            // simpleButtonYenile
+            // 
+            this.simpleButtonYenile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.simpleButtonYenile.Location = new System.Drawing.Point(363, 560);
+            this.simpleButtonYenile.Name = "simpleButtonYenile";
+            this.simpleButtonYenile.Size = new System.Drawing.Size(98, 34);
+            this.simpleButtonYenile.TabIndex = 4;
+            this.simpleButtonYenile.Text = "Yenile";
+            this.simpleButtonYenile.Click += new System.EventHandler(this.simpleButtonYenile_Click);
             // 
             // FormEirsaliyeGonder
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Controls.Add(this.simpleButtonEirsaliyeGonder);
+            this.Controls.Add(this.simpleButtonTumunuSec);
+            this.Controls.Add(this.simpleButtonTemizle);
+            this.Controls.Add(this.simpleButtonYenile);
+            this.Controls.Add(this.gridControlListe);
             this.Name = "FormEirsaliyeGonder";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Eirsaliye Gonder";
+            this.Text = "E-İrsaliye Gönder";
+            this.Load += new System.EventHandler(this.FormEirsaliyeGonder_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -40,5 +108,11 @@ namespace ObroTia.ModulEdevlet
 
         #endregion
 
+        private DevExpress.XtraGrid.GridControl gridControlListe;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonEirsaliyeGonder;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonTumunuSec;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonTemizle;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonYenile;
     }
 }

@@ -33,6 +33,31 @@ namespace ObroTia.ModulEdevlet
         }
 
         /// <summary>
+        /// Fetches the new incoming invoices from the company's integrator (EDM and Uyumsoft
+        /// through their own fetches, any other through the query service), as the incoming
+        /// e-waybill list's worker does.
+        /// </summary>
+        private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            if (FormMenu.AktifSirket.EntegratorTuru == 3)
+                KontroletYenileriAlEdm();
+            else if (FormMenu.AktifSirket.EntegratorTuru == 4)
+                KontroletYenileriAlUyum();
+            else
+                KontroletYenileriAl();
+        }
+
+        private void backgroundWorker1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+        {
+            progressBarControlAlmaDurum.EditValue = e.ProgressPercentage;
+        }
+
+        private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            progressBarControlAlmaDurum.EditValue = 0;
+        }
+
+        /// <summary>
         /// Reads an incoming e-invoice envelope file; null when it cannot be read as one.
         /// </summary>
         private XmlGibUblGelenInvoice.StandardBusinessDocument XmlAc(string dosya)

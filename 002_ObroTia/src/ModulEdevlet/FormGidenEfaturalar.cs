@@ -4,17 +4,43 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using ErpEntityLibrary;
 
 namespace ObroTia.ModulEdevlet
 {
     /// <summary>
-    /// Holds what its callers set and call.
+    /// The e-invoices the company sent through "E-Fatura Gönder", as their Efaturalar records keep them.
     /// </summary>
     public partial class FormGidenEfaturalar : DevExpress.XtraEditors.XtraForm
     {
         public FormGidenEfaturalar()
         {
+            // As on the send screens: a non-admin user without the menu permission gets no window.
+            if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (!Erp.MenuYetkileriniKontrolEt("FormGidenEfaturalar", 0)) { Dispose(); return; }
             InitializeComponent();
+        }
+
+        private void FormGidenEfaturalar_Load(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        private void simpleButtonYenile_Click(object sender, EventArgs e)
+        {
+            listele();
+        }
+
+        /// <summary>The Efaturalar rows of the active company (e-invoices), the latest first.</summary>
+        public void listele()
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                gridControlListe.DataSource = db.Efaturalar.Where(f => f.SirketKodu == FormMenu.SirketNo && f.Earsiv != true)
+                    .OrderByDescending(f => f.TarihSaat).ThenByDescending(f => f.Id)
+                    .Select(f => new { f.Id, f.FaturaNo, f.IssueDate, f.AliciUnvani, f.AliciVkno, f.ProfileID, f.InvoiceTypeCode, f.GibeGonderildi, f.DurumKodu, f.DurumYazi, f.UUID, f.TarihSaat })
+                    .ToList();
+            }
         }
     }
 }
