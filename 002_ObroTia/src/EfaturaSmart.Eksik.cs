@@ -577,7 +577,9 @@ namespace ObroTia
             }
             catch (Exception ex)
             {
-                if (mesaj) FormMesaj.ShowBox(ex.Message, "Hata", 9999, FormMesaj.MesajTuru.Hata);
+                // A service fault's own text can be as bare as "System error." (an integrator that
+                // does not answer); the cause it wraps is shown with it.
+                if (mesaj) FormMesaj.ShowBox(ex.InnerException != null ? ex.Message + " " + ex.InnerException.Message : ex.Message, "Hata", 9999, FormMesaj.MesajTuru.Hata);
                 return false;
             }
         }
