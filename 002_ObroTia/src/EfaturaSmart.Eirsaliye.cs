@@ -102,6 +102,8 @@ namespace ObroTia
         /// </summary>
         public bool hizliIrsaliyeGonderQuantum(string senaryo, string documentId, string documentUUID, int IrsaliyeId, bool Mesajgoster)
         {
+            // As in hizliFaturaGonderEfaturaQuantum: the service call does not wait for the window's thread.
+            System.Threading.SynchronizationContext pencere = System.Threading.SynchronizationContext.Current;
             try
             {
                 string xml = CreateUblEirsaliyeQuantum(senaryo, documentId, documentUUID, IrsaliyeId);
@@ -132,7 +134,15 @@ namespace ObroTia
                             localId = documentId,
                             documentDate = (fis.Tarih ?? DateTime.Now).ToString("yyyy-MM-dd")
                         };
-                        cevaplar = client.sendDespatch(new DespatchWS.InputDocument[] { gonderilecek });
+                        System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+                        try
+                        {
+                            cevaplar = client.sendDespatch(new DespatchWS.InputDocument[] { gonderilecek });
+                        }
+                        finally
+                        {
+                            System.Threading.SynchronizationContext.SetSynchronizationContext(pencere);
+                        }
                     }
                     DespatchWS.EntResponse cevap = cevaplar[0];
                     EIrsaliyeler kayit = db.EIrsaliyeler.Where(e => e.UUID == documentUUID).FirstOrDefault();

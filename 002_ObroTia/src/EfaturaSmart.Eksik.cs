@@ -521,6 +521,11 @@ namespace ObroTia
         public bool hizliFaturaGonderEfaturaQuantum(string senaryo, string documentId, string documentUUID, bool HataUpdate, int BelgeId, bool ZamanlayiciCalisiyor, bool Mesajgoster)
         {
             bool mesaj = Mesajgoster && !ZamanlayiciCalisiyor;
+            // Called from a window, the service call must not wait for that window's thread: under
+            // Mono the web request hands parts of its work to the caller's synchronization context,
+            // which waits on the call, and the call times out.
+            System.Threading.SynchronizationContext pencere = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 string xml = CreateUblEfaturaQuantum(senaryo, documentId, documentUUID, BelgeId, mesaj);
@@ -567,6 +572,7 @@ namespace ObroTia
                         ef.DurumYazi = cevap.explanation;
                         db.SaveChanges();
                     }
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(pencere);
                     if (cevap.code != 0)
                     {
                         if (mesaj) FormMesaj.ShowBox(documentId + " : " + cevap.explanation, "Hata", 9999, FormMesaj.MesajTuru.Hata);
@@ -577,10 +583,15 @@ namespace ObroTia
             }
             catch (Exception ex)
             {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(pencere);
                 // A service fault's own text can be as bare as "System error." (an integrator that
                 // does not answer); the cause it wraps is shown with it.
                 if (mesaj) FormMesaj.ShowBox(ex.InnerException != null ? ex.Message + " " + ex.InnerException.Message : ex.Message, "Hata", 9999, FormMesaj.MesajTuru.Hata);
                 return false;
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(pencere);
             }
         }
 

@@ -28,7 +28,6 @@ namespace ErpTests
         public sealed class Entegrator : IDisposable
         {
             readonly Process surec = EntegratorBaslat();
-            public Entegrator() { System.Net.ServicePointManager.DefaultConnectionLimit = 50; }
             public void Dispose() { Durdur(surec); }
         }
 
@@ -120,6 +119,12 @@ namespace ErpTests
             return Acik<T>().Single();
         }
 
+        /// <summary>What the integrator lists back for a UUID, asked off the window thread (as the test's own check).</summary>
+        static object Sorgula(string sorgu, string uuid)
+        {
+            return System.Threading.Tasks.Task.Run(() => Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), sorgu, uuid, false)).Result;
+        }
+
         static int SatirSayisi(System.Windows.Forms.Form form)
         {
             return Alan<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewliste").DataRowCount;
@@ -144,7 +149,7 @@ namespace ErpTests
                     var kayit = new Erp_EntitiyEntities().Efaturalar.Single();
                     Assert.True(kayit.GibeGonderildi == true, string.Join(" | ", ortam.Mesajlar));
                     Assert.Equal("ABC2026000000001", kayit.FaturaNo);
-                    var giden = (ObroTia.QueryDocumentWS.DocumentQueryResponse)Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "GetInvoiceGiden", kayit.UUID, true);
+                    var giden = (ObroTia.QueryDocumentWS.DocumentQueryResponse)Sorgula("GetInvoiceGiden", kayit.UUID);
                     Assert.True(giden != null, string.Join(" | ", ortam.Mesajlar));
                     Assert.Equal("ABC2026000000001", giden.documents.Single().document_id);
 
@@ -202,7 +207,7 @@ namespace ErpTests
                     var erp = new Erp_EntitiyEntities();
                     var kayit = erp.EIrsaliyeler.Single();
                     Assert.True(kayit.GibeGonderildi == true && erp.MalzemeFisleri.Single().GibeGonderildi == true, string.Join(" | ", ortam.Mesajlar));
-                    var giden = (ObroTia.DespatchQueryWS.DocumentQueryResponse)Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "GetGidenEirsaliye", kayit.UUID, false);
+                    var giden = (ObroTia.DespatchQueryWS.DocumentQueryResponse)Sorgula("GetGidenEirsaliye", kayit.UUID);
                     var kok = XDocument.Parse(Encoding.UTF8.GetString(giden.documents.Single().document_content)).Root;
                     Assert.Equal(new[] { "DespatchAdvice", "IRS2026000000001", "TEMELIRSALIYE", "3" },
                         new[] { kok.Name.LocalName, kok.Element(cbc + "ID").Value, kok.Element(cbc + "ProfileID").Value, kok.Descendants(cbc + "DeliveredQuantity").Single().Value });
