@@ -36,7 +36,7 @@ namespace ErpTests
         static Process EntegratorBaslat()
         {
             string exe = Path.Combine(TestVeritabani.Klasor("ErpSuite.sln"), "stubs", "Services", "bin", "Debug", "Services.Stubs.exe");
-            var surec = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" efatura") { UseShellExecute = false });
+            var surec = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" efatura") { UseShellExecute = false, RedirectStandardOutput = true });
             for (int i = 0; i < 150; i++)
             {
                 try { using (new TcpClient("127.0.0.1", 8732)) return surec; }
