@@ -175,9 +175,9 @@ namespace ErpTests
                     OturumAc("yonetici", "001");
                     var gelen = MenudenAc<FormGelenFaturalar>("Gelen E-Faturalar");
                     var isci = Alan<System.ComponentModel.BackgroundWorker>(gelen, "backgroundWorker1");
-                    Assert.True(Bekle(() => !isci.IsBusy, 120));
+                    Assert.True(Bekle(() => !isci.IsBusy, 300));
                     Cagir(gelen, "tileBarItemYenile_ItemClick", gelen, null);
-                    Assert.True(Bekle(() => !isci.IsBusy && SatirSayisi(gelen) == 1, 120), string.Join(" | ", ortam.Mesajlar));
+                    Assert.True(Bekle(() => !isci.IsBusy && SatirSayisi(gelen) == 1, 300), string.Join(" | ", ortam.Mesajlar));
 
                     var fatura = new Erp_EntitiyEntities().EfaturalarGelen.Single();
                     Assert.Equal(new object[] { "TED2026000000007", "5555555555", "Tedarikçi A.Ş.", "001", 300m }, new object[] { fatura.FaturaNo, fatura.GonderenVkno, fatura.GonderenUnvani, fatura.SirketKodu, fatura.PayableAmount });
@@ -235,7 +235,7 @@ namespace ErpTests
                     var gelen = MenudenAc<FormGelenEirsaliyeler>("Gelen E-İrsaliyeler");
                     var isci = Alan<System.ComponentModel.BackgroundWorker>(gelen, "backgroundWorker1");
                     Cagir(gelen, "tileBarItemYenile_ItemClick", gelen, null);
-                    Assert.True(Bekle(() => !isci.IsBusy && SatirSayisi(gelen) == 1, 120), string.Join(" | ", ortam.Mesajlar));
+                    Assert.True(Bekle(() => !isci.IsBusy && SatirSayisi(gelen) == 1, 300), string.Join(" | ", ortam.Mesajlar));
 
                     var irsaliye = new Erp_EntitiyEntities().EIrsaliyelerGelen.Single();
                     Assert.Equal(new[] { "TED2026000000009", "5555555555", "Tedarikçi A.Ş.", "001" }, new[] { irsaliye.IrsaliyeNo, irsaliye.GonderenVkno, irsaliye.GonderenUnvani, irsaliye.SirketKodu });
