@@ -8586,3 +8586,12 @@ CREATE TABLE "SentosAyarlari" (
 CREATE TABLE "UretimDetaylariMasraflar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
 );
+-- Price contracts read by the contract price lookup (Erp.SozlesmeFiyatiGetirSatis) and FormFiyatSozlesmeleri.
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "FıyatSozlesmeId" int;
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "BaslangicTarihi" datetime;
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "BitisTarihi" datetime;
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "Turu" int;
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "Kodu" nvarchar;
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "Aciklama" nvarchar;
+ALTER TABLE "FiyatSozlesmeCariBaglanti" ADD COLUMN "CariId" int;
+ALTER TABLE "FİyatSozlesmeDetaylari" ADD COLUMN "MalzemeId" int;

@@ -7,5 +7,6 @@ namespace ErpEntityLibrary
     {
         public int Id { get; set; }
         public Nullable<int> FıyatSozlesmeId { get; set; }
+        public Nullable<int> CariId { get; set; }
     }
 }

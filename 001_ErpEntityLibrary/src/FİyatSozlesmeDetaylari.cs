@@ -9,5 +9,6 @@ namespace ErpEntityLibrary
         public Nullable<int> DovizTuru { get; set; }
         public Nullable<decimal> Fiyat { get; set; }
         public Nullable<int> FıyatSozlesmeId { get; set; }
+        public Nullable<int> MalzemeId { get; set; }
     }
 }
