@@ -64,5 +64,72 @@ namespace ErpTests
                 Assert.Equal(55m, fiyat.Fiyat);
             }
         }
+        /// <summary>A price contract made from the contract list: its code, dates, sales type, a material price and an account are saved under the contract's key and it is listed.</summary>
+        [Fact]
+        public void FiyatSozlesmesiSatirVeCarisiyleKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true });
+                    erp.SaveChanges();
+                }
+                var liste = new ObroTia.ModulSatisVeAlim.ModulFiyatSozlesmeleri.FormFiyatSozlesmeleri();
+                liste.Show();
+                // As the list's Yeni opens it (its handler asks the active window, which a test run has not).
+                var kart = new ObroTia.ModulSatisVeAlim.ModulFiyatSozlesmeleri.FormFiyatSozlesmesiYeni();
+                kart.GelenId = 0;
+                kart.Show();
+                Alan<TextEdit>(kart, "textEditKodu").Text = "FS1";
+                var kalemler = Alan<GridView>(kart, "gridViewKalemler");
+                kalemler.SetRowCellValue(0, "MalzemeKodu", "M001");
+                kalemler.SetRowCellValue(0, "Fiyat", 70m);
+                Alan<GridView>(kart, "gridViewCariler").SetRowCellValue(0, "CariKodu", "120.01");
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kayıt Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sozlesme = erp.FiyatSozlesmeleri.Single();
+                    Assert.Equal(new object[] { "FS1", 1, sozlesme.Id }, new object[] { sozlesme.Kodu, sozlesme.Turu, sozlesme.FıyatSozlesmeId });
+                    var detay = erp.FİyatSozlesmeDetaylari.Single();
+                    Assert.Equal(new object[] { sozlesme.Id, 1, 70m }, new object[] { detay.FıyatSozlesmeId, detay.MalzemeId, detay.Fiyat });
+                    Assert.Equal(1, erp.FiyatSozlesmeCariBaglanti.Single(b => b.FıyatSozlesmeId == sozlesme.Id).CariId);
+                }
+                Assert.Equal("FS1", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "Kodu"));
+            }
+        }
+
+        /// <summary>An extra guide made from the guide list: its name, SQL and one parameter are saved and it is listed.</summary>
+        [Fact]
+        public void EkRehberSorgusuVeParametresiyleKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var liste = new ObroTia.ModulDinamikEntegrasyon.FormEkRehberListesi();
+                liste.Show();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var kart = Acik<FormEkRehberYeni>().Single();
+                Alan<TextEdit>(kart, "textEditRehberAdi").Text = "Açık Siparişler";
+                Alan<MemoEdit>(kart, "memoEditSorgu").Text = "SELECT * FROM Cariler WHERE Kodu=@Kodu";
+                var parametreler = Alan<GridView>(kart, "gridViewKalemler");
+                parametreler.SetRowCellValue(0, "Name", "@Kodu");
+                parametreler.SetRowCellValue(0, "Caption", "Cari Kodu");
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kayıt Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var rehber = erp.OzelRehber.Single();
+                    Assert.Equal(new object[] { "Açık Siparişler", "001", 0 }, new object[] { rehber.RehberAdi, rehber.SirketKodu, rehber.RehberTurKodu });
+                    Assert.Equal("@Kodu", erp.OzelRehberParametre.Single(p => p.OzelRehberId == rehber.Id).Name);
+                }
+                Assert.Equal("Açık Siparişler", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "RehberAdi"));
+            }
+        }
     }
 }
