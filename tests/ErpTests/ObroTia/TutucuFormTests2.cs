@@ -131,5 +131,70 @@ namespace ErpTests
                 Assert.Equal("Açık Siparişler", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "RehberAdi"));
             }
         }
+        /// <summary>A support request made from the support request list with its subject and account is saved, open, and listed.</summary>
+        [Fact]
+        public void DestekTalebiKonusuVeCarisiyleKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                    erp.SaveChanges();
+                }
+                var liste = new ObroTia.ModulCrm.MobilDestekTalepleri.FormMobilDestekTalepleri();
+                liste.Show();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var kart = Acik<ObroTia.ModulCrm.MobilDestekTalepleri.FormMobilDestekEkle>().Single();
+                Alan<LookUpEdit>(kart, "lookUpEditCariId").EditValue = 1;
+                Alan<TextEdit>(kart, "textEditKonu").Text = "Yazıcı çalışmıyor";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kayıt Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var talep = erp.DestekTalepleri.Single();
+                    Assert.Equal(new object[] { "Yazıcı çalışmıyor", 1, false }, new object[] { talep.Konu, talep.CariId, talep.Tamamlandi });
+                }
+                Assert.Equal("120.01", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "CariKodu"));
+            }
+        }
+
+        /// <summary>A sheet lot saved from its card is a sheet lot (TURU 2) of the material and shows in the sheet lot list.</summary>
+        [Fact]
+        public void SacLotuMalzemesiyleKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "S001", Adi = "DKP Sac", SirketKodu = "001", Turu = 0, Aktif = true });
+                    erp.SaveChanges();
+                }
+                var liste = new ObroTia.ModulDepo.FormHammaddeLotlariSaclar();
+                liste.Show();
+                // The list's Yeni opens the card as a dialog; here it is shown as the dialog would show it.
+                var kart = new ObroTia.ModulDepo.FormSacLotYeni();
+                kart.gelenid = 0;
+                kart.Show();
+                Alan<TextEdit>(kart, "textEditLOTNO").Text = "L-1";
+                Alan<LookUpEdit>(kart, "lookUpEditMalzemeID").EditValue = 1;
+                Alan<TextEdit>(kart, "textEditANAMIKTAR").Text = "250";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kayıt Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var lot = erp.TBL_DEPO_LOTURUNYERI.Single();
+                    Assert.Equal(new object[] { "L-1", 2, 1, 250m, "S001" }, new object[] { lot.LOTNO, lot.TURU, lot.MalzemeID, lot.ANAMIKTAR, lot.URUNKODU });
+                }
+                // A lot with no entry movement yet has no stock, so it shows with "only in stock" off.
+                Alan<CheckEdit>(liste, "checkEditsadeceStoktakiler").Checked = false;
+                Cagir(liste, "listele");
+                Assert.Equal("L-1", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "LOTNO"));
+            }
+        }
     }
 }
