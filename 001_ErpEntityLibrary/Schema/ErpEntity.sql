@@ -8595,3 +8595,11 @@ ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "Kodu" nvarchar;
 ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "Aciklama" nvarchar;
 ALTER TABLE "FiyatSozlesmeCariBaglanti" ADD COLUMN "CariId" int;
 ALTER TABLE "FİyatSozlesmeDetaylari" ADD COLUMN "MalzemeId" int;
+-- Excel engine functions as FormExcelEngineOzelFonksiyonListesi lists them and their card saves them.
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Adi" nvarchar;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Aciklama" nvarchar;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Sorgu" nvarchar;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Ekleyen" nvarchar;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "EklemeTarihi" datetime;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Duzenleyen" nvarchar;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "DuzenlemeTarihi" datetime;

@@ -196,5 +196,30 @@ namespace ErpTests
                 Assert.Equal("L-1", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "LOTNO"));
             }
         }
+        /// <summary>An Excel engine function made from the function list is saved with its SQL and the user who added it, and listed.</summary>
+        [Fact]
+        public void ExcelOzelFonksiyonuKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var liste = new ObroTia.ModulDinamikEntegrasyon.FormExcelEngineOzelFonksiyonListesi();
+                liste.Show();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var kart = Acik<ObroTia.ModulDinamikEntegrasyon.FormExcelEngineOzelFonksiyonYeni>().Single();
+                Alan<TextEdit>(kart, "textEditAdi").Text = "CariBakiye";
+                Alan<MemoEdit>(kart, "memoEditSorgu").Text = "SELECT SUM(Borc-Alacak) FROM CariHareketleri";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kayıt Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var fonksiyon = erp.ExcelReportEngineOzelFonksiyonlar.Single();
+                    Assert.Equal("CariBakiye", fonksiyon.Adi);
+                    Assert.False(string.IsNullOrEmpty(fonksiyon.Ekleyen));
+                }
+                Assert.Equal("CariBakiye", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "Adi"));
+            }
+        }
     }
 }
