@@ -221,5 +221,38 @@ namespace ErpTests
                 Assert.Equal("CariBakiye", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "Adi"));
             }
         }
+        /// <summary>A DBS definition made from the DBS definition list is saved with its kind, account, bank and limit, and listed.</summary>
+        [Fact]
+        public void DbsTanimiCariBankaVeLimitiyleKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                    erp.Bankalar.Add(new Bankalar { Kodu = "B1", Adi = "Banka", SirketKodu = "001", Aktif = true });
+                    erp.SaveChanges();
+                }
+                var liste = new ObroTia.ModulBanka.DbsDts.FormDbsTanimlari();
+                liste.Show();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var kart = Acik<ObroTia.ModulBanka.DbsDts.FormDbsTanimiYeni>().Single();
+                Alan<TextEdit>(kart, "textEditNo").Text = "DBS1";
+                Alan<ComboBoxEdit>(kart, "comboBoxEditTuru").SelectedIndex = 1;
+                Alan<LookUpEdit>(kart, "lookUpEditCariId").EditValue = 1;
+                Alan<LookUpEdit>(kart, "lookUpEditBankaId").EditValue = 1;
+                Alan<TextEdit>(kart, "textEditLimitTutari").Text = "50000";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kayıt Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var dbs = erp.BankaDbsTanimlari.Single();
+                    Assert.Equal(new object[] { "DBS1", 2, 1, 1, 50000m, "001" }, new object[] { dbs.No, dbs.Turu, dbs.CariId, dbs.BankaId, dbs.LimitTutari, dbs.SirketKodu });
+                }
+                Assert.Equal("Dbs Satıcı Verilen Limiti", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "TuruYazi"));
+            }
+        }
     }
 }
