@@ -254,5 +254,35 @@ namespace ErpTests
                 Assert.Equal("Dbs Satıcı Verilen Limiti", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "TuruYazi"));
             }
         }
+        /// <summary>A fuel pump made from the pump counter list is saved with its Tbc, Cpu and fuel material, and listed.</summary>
+        [Fact]
+        public void PompaTbcCpuVeYakitiylaKaydedilirVeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "MOTORIN", Adi = "Motorin", SirketKodu = "001", Turu = 0, Aktif = true });
+                    erp.SaveChanges();
+                }
+                var liste = new ObroTia.ModulIstasyon.FormIstasyonPompaSayaclari();
+                liste.Show();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var kart = Acik<ObroTia.ModulIstasyon.FormIstasyonPompaKaydi>().Single();
+                Alan<TextEdit>(kart, "textEditTbc").Text = "1";
+                Alan<TextEdit>(kart, "textEditCpu").Text = "2";
+                Alan<LookUpEdit>(kart, "lookUpEditMalzemeId").EditValue = 1;
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kayıt Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var pompa = erp.IstasyonPompaTanimlari.Single();
+                    Assert.Equal(new object[] { "1", "2", 1, "001" }, new object[] { pompa.Tbc, pompa.Cpu, pompa.MalzemeId, pompa.SirketKodu });
+                }
+                Assert.Equal("Motorin", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "MalzemeAdi"));
+            }
+        }
     }
 }
