@@ -8621,3 +8621,20 @@ ALTER TABLE "PersonelFazlaMesai" ADD COLUMN "PersonelId" int;
 ALTER TABLE "PersonelFazlaMesai" ADD COLUMN "Tarih" datetime;
 ALTER TABLE "PersonelFazlaMesai" ADD COLUMN "Saat" decimal;
 ALTER TABLE "PersonelFazlaMesai" ADD COLUMN "Aciklama" nvarchar;
+-- Price contracts read by the contract price lookup (Erp.SozlesmeFiyatiGetirSatis) and FormFiyatSozlesmeleri.
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "FıyatSozlesmeId" int;
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "BaslangicTarihi" datetime;
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "BitisTarihi" datetime;
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "Turu" int;
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "Kodu" nvarchar;
+ALTER TABLE "FiyatSozlesmeleri" ADD COLUMN "Aciklama" nvarchar;
+ALTER TABLE "FiyatSozlesmeCariBaglanti" ADD COLUMN "CariId" int;
+ALTER TABLE "FİyatSozlesmeDetaylari" ADD COLUMN "MalzemeId" int;
+-- Excel engine functions as FormExcelEngineOzelFonksiyonListesi lists them and their card saves them.
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Adi" nvarchar;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Aciklama" nvarchar;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Sorgu" nvarchar;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Ekleyen" nvarchar;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "EklemeTarihi" datetime;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Duzenleyen" nvarchar;
+ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "DuzenlemeTarihi" datetime;
