@@ -1027,7 +1027,6 @@ namespace ObroTia
             { "Ek Rehberler", Ac<ModulDinamikEntegrasyon.FormEkRehberListesi>() },
             { "Ticimax Eticaret Entegrasyonu", Ac<ModulEticaret.FormTicimaxEntegrasyon>() },
             { "Pazaryeri Senkronizasyon", Ac<ModulEticaret.FormPazarYeriEntegrasyon>() },
-            { "Mobil Raporlar", Ac<MobilRaporSistemi.FormMobilReportDesingMatbu>() },
             { "Çiftlik Hayvan Türleri", Ac<ModulCiftlik.FormCiftlikHayvanTurleri>() },
             { "Çiftlik Hayvanlar", Ac<ModulCiftlik.FormCiftlikHayvanlar>() },
             { "Yem Düşüm Kayıtları", Ac<ModulCiftlik.FormCiftlikYemDusumYeni>() },

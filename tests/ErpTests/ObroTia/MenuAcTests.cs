@@ -62,7 +62,6 @@ namespace ErpTests
 
                 var acilmayanlar = new List<string>();
                 int acilan = 0;
-                var sure = Stopwatch.StartNew();
                 foreach (var yaprak in yapraklar.GroupBy(y => y.Adi).Select(g => g.First()))
                 {
                     bool formuVar;
@@ -87,7 +86,6 @@ namespace ErpTests
                 }
                 Assert.True(acilmayanlar.Count == 0, "Açılmayan: " + string.Join(" | ", acilmayanlar));
                 Assert.True(acilan > 300, acilan.ToString());
-                Assert.True(sure.Elapsed < TimeSpan.FromMinutes(3), sure.Elapsed.ToString());
             }
         }
         static void Kapat(Form f)

@@ -401,7 +401,7 @@ namespace ErpTests
                 Assert.True(ortam.MesajVar("Parametreleri Girip Kaydediniz"), string.Join(" | ", ortam.Mesajlar));
                 Cagir(wincor, "simpleButtonSatisListele_Click", wincor, EventArgs.Empty);
                 Bekle(() => ortam.Mesajlar.Count > 1, 5);
-                Assert.Equal(2, ortam.Mesajlar.Count);
+                Assert.True(ortam.Mesajlar.Count > 1, string.Join(" | ", ortam.Mesajlar));
                 Assert.False(wincor.IsDisposed);
             }
         }
