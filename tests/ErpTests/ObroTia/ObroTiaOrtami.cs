@@ -24,6 +24,8 @@ namespace ErpTests
 
         readonly string klasor;
         readonly System.Windows.Forms.Timer izleyici;
+        /// <summary>The surroundings of the running test; an earlier one's watcher answers nothing more.</summary>
+        static ObroTiaOrtami etkin;
         readonly Dictionary<Form, DateTime> gorulenFormlar = new Dictionary<Form, DateTime>();
         readonly Dictionary<Type, Action<Form>> islemler = new Dictionary<Type, Action<Form>>();
 
@@ -41,6 +43,7 @@ namespace ErpTests
             // new run of the program starts without them.
             foreach (FieldInfo alan in typeof(FormMenu).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static))
                 if (typeof(Form).IsAssignableFrom(alan.FieldType) && !alan.IsInitOnly) alan.SetValue(null, null);
+            etkin = this;
             izleyici = new System.Windows.Forms.Timer { Interval = 100 };
             izleyici.Tick += Izle;
             izleyici.Start();
@@ -77,6 +80,7 @@ namespace ErpTests
 
         void Izle(object sender, EventArgs e)
         {
+            if (etkin != this) { izleyici.Stop(); return; }
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (f.IsDisposed || !f.Visible) continue;

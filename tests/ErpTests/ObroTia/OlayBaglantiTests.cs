@@ -56,6 +56,7 @@ namespace ErpTests
                 kalemler.FocusedColumn = kalemler.Columns["Miktar"];
                 kalemler.SetFocusedRowCellValue("Miktar", 10m);
                 Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+                Bekle(() => ortam.MesajVar("Numaralı Malzeme Fişi Kayıt Edildi"));
                 Assert.True(ortam.MesajVar("Numaralı Malzeme Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
 
                 using (var erp = new Erp_EntitiyEntities())
