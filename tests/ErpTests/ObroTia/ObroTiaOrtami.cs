@@ -27,6 +27,7 @@ namespace ErpTests
         /// <summary>The surroundings of the running test; an earlier one's watcher answers nothing more.</summary>
         static ObroTiaOrtami etkin;
         readonly Dictionary<Form, DateTime> gorulenFormlar = new Dictionary<Form, DateTime>();
+        readonly HashSet<Form> okunanMesajlar = new HashSet<Form>();
         readonly Dictionary<Type, Action<Form>> islemler = new Dictionary<Type, Action<Form>>();
 
         /// <summary>Texts of the messages shown, in order; a modal window closed unasked is noted as [TypeName].</summary>
@@ -83,13 +84,17 @@ namespace ErpTests
             if (etkin != this) { izleyici.Stop(); return; }
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (f.IsDisposed || !f.Visible) continue;
+                if (f.IsDisposed) continue;
                 if (f is FormMesaj)
                 {
-                    Mesajlar.Add(Alan<Label>(f, "labelMesaj").Text);
-                    f.Close();
+                    // Noted as soon as its window exists: a message that closes itself after a
+                    // second may be gone before it is ever seen visible.
+                    if (okunanMesajlar.Add(f)) Mesajlar.Add(Alan<Label>(f, "labelMesaj").Text);
+                    if (f.Visible) f.Close();
+                    continue;
                 }
-                else if (f.GetType().Name == "MessageBoxForm")
+                if (!f.Visible) continue;
+                if (f.GetType().Name == "MessageBoxForm")
                 {
                     Mesajlar.Add(f.Text + ": " + Convert.ToString(AlanBul(f.GetType(), "msgbox_text")?.GetValue(f)));
                     f.Close();
@@ -126,7 +131,8 @@ namespace ErpTests
         /// <summary>True when a message containing the text was shown.</summary>
         public bool MesajVar(string parca)
         {
-            return Mesajlar.Any(m => m.Contains(parca));
+            // A message shown through the windows' queue may come a moment after the click.
+            return Bekle(() => Mesajlar.Any(m => m.Contains(parca)), 3);
         }
 
         /// <summary>The open windows of type T.</summary>
