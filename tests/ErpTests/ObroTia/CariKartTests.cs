@@ -101,6 +101,8 @@ namespace ErpTests
                 Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
                 var fis = Acik<FormCariHareketFisiYeni>().Single();
                 var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                // The slip's Load lays out its first line once the window is up.
+                Bekle(() => false, 1);
                 kalemler.SetRowCellValue(0, "Kodu", "120.01");
                 kalemler.SetRowCellValue(0, "Tutar", 300m);
                 Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
