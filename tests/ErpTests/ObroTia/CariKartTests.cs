@@ -18,12 +18,7 @@ namespace ErpTests
     {
         static FormMenu MenuAc()
         {
-            // The login registers this terminal before the menu opens; the menu's heartbeat looks for it.
-            using (var erp = new Erp_EntitiyEntities())
-            {
-                erp.ClientKayitlari.Add(new ClientKayitlari { TerminalName = FormMenu.TerminalAdi, EklemeTarihi = DateTime.Now, EkleyenKullanici = FormMenu.AktifKullanici.KullaniciAdi });
-                erp.SaveChanges();
-            }
+            TerminaliKaydet();
             var menu = new FormMenu();
             menu.Show();
             return menu;

@@ -22,12 +22,7 @@ namespace ErpTests
         {
             YoneticiVeSirket("yonetici", "parola", "001");
             OturumAc("yonetici", "001");
-            // The login registers this terminal before the menu opens; the menu's heartbeat looks for it.
-            using (var erp = new Erp_EntitiyEntities())
-            {
-                erp.ClientKayitlari.Add(new ClientKayitlari { TerminalName = FormMenu.TerminalAdi, EklemeTarihi = DateTime.Now, EkleyenKullanici = "yonetici" });
-                erp.SaveChanges();
-            }
+            TerminaliKaydet();
             var menu = new FormMenu();
             menu.Show();
             return menu;

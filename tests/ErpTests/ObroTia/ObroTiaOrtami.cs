@@ -172,6 +172,16 @@ namespace ErpTests
             ErpEntityLibrary.Baglanti.ConnectionAdi = "Erp_EntitiyEntities";
         }
 
+        /// <summary>This terminal registered, as the login does before the menu opens; the menu's heartbeat looks for it.</summary>
+        public static void TerminaliKaydet()
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                erp.ClientKayitlari.Add(new ClientKayitlari { TerminalName = FormMenu.TerminalAdi, EklemeTarihi = DateTime.Now, EkleyenKullanici = FormMenu.AktifKullanici.KullaniciAdi });
+                erp.SaveChanges();
+            }
+        }
+
         /// <summary>
         /// An administrator with the right to the central department of a company, saved as the
         /// first start and the user card leave them.

@@ -34,10 +34,9 @@ namespace ErpTests
                 erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Vida", Brm1 = "ADET", Turu = 0, Aktif = true });
                 erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
                 erp.Cariler.Add(new Cari { Kodu = "320.01", Adi = "Satıcı Cari", SirketKodu = "001", Aktif = true });
-                // The login registers this terminal before the menu opens; the menu's heartbeat looks for it.
-                erp.ClientKayitlari.Add(new ClientKayitlari { TerminalName = FormMenu.TerminalAdi, EklemeTarihi = DateTime.Now, EkleyenKullanici = "yonetici" });
                 erp.SaveChanges();
             }
+            TerminaliKaydet();
             new FormMenu().Show();
         }
 
