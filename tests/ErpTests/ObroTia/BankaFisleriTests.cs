@@ -38,6 +38,7 @@ namespace ErpTests
                     erp.BankaHareketleri.Add(new BankaHareketleri { BankaFisId = gelenEft.ID, BankaId = banka.ID, CariId = cari.CariId, Aciklama = "Ocak tahsilatı", SirketKodu = "001" });
                     erp.SaveChanges();
                 }
+                TerminaliKaydet();
                 var menu = new FormMenu();
                 menu.Show();
 

@@ -113,6 +113,7 @@ namespace ErpTests
 
         static T MenudenAc<T>(string menu) where T : System.Windows.Forms.Form
         {
+            TerminaliKaydet();
             var anaMenu = new FormMenu();
             anaMenu.Show();
             Cagir(ProgramTuru("Erp"), "MenuAc", menu, true, false);

@@ -195,6 +195,7 @@ namespace ErpTests
             {
                 YoneticiVeSirket("yonetici", "parola", "001");
                 OturumAc("yonetici", "001");
+                TerminaliKaydet();
                 var menu = new FormMenu();
                 menu.Show();
                 Cagir(ProgramTuru("Erp"), "MenuAc", "E-Fatura Gönder", true, false);

@@ -178,6 +178,7 @@ namespace ErpTests
             {
                 YoneticiVeSirket("yonetici", "parola", "001");
                 OturumAc("yonetici", "001");
+                TerminaliKaydet();
                 var menu = new FormMenu();
                 menu.Show();
                 Assert.True(Bekle(() => menu.Visible));

@@ -34,6 +34,7 @@ namespace ErpTests
             {
                 YoneticiVeSirket("yonetici", "parola", "001");
                 OturumAc("yonetici", "001");
+                TerminaliKaydet();
                 new FormMenu().Show();
                 Cagir(ProgramTuru("Erp"), "MenuAc", "Malzemeler", true, false);
                 var liste = Acik<FormMalzemeler>().Single();
@@ -76,6 +77,7 @@ namespace ErpTests
                     erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Vida", Brm1 = "ADET", Turu = 0, Aktif = true });
                     erp.SaveChanges();
                 }
+                TerminaliKaydet();
                 new FormMenu().Show();
 
                 var fis = new FormMalzemeFisiYeni { gelenbelgeturu = 21 };

@@ -26,6 +26,7 @@ namespace ErpTests
             foreach (string modul in Dugumler(agac).Select(n => Convert.ToString(n.GetValue("ModulAdiYeni"))).Where(m => m != "").Distinct())
                 FormMenu.ModulListesiEtkin.Add(new ObroTia.NewUserInterface.ModuleList { ModulAdi = modul });
             agac.Dispose();
+            TerminaliKaydet();
             new FormMenu().Show();
         }
 
