@@ -15,8 +15,8 @@ namespace Kutuphanem
         /// <summary>
         /// A table with one column per public property of the items (nullable types by their
         /// underlying type, null as DBNull) and one row per item, in order. The columns come from the
-        /// first item; an empty list gives the columns of its element type, and a caller that adds a
-        /// column of the same name by hand to that empty table gets its own column in place of it.
+        /// first item; an empty list gives the columns of its element type, until a caller adds one of
+        /// those names by hand: then the table is the caller's own, without the type's columns.
         /// </summary>
         public static DataTable LINQToDataTable<T>(this IEnumerable<T> liste)
         {
@@ -43,8 +43,11 @@ namespace Kutuphanem
                 CollectionChangeEventHandler elleEklenen = (s, e) =>
                 {
                     DataColumn yeni = e.Element as DataColumn;
-                    if (e.Action == CollectionChangeAction.Add && yeni != null && tablo.Columns.Contains(yeni.ColumnName) && turdenGelen.Remove(tablo.Columns[yeni.ColumnName]))
-                        tablo.Columns.Remove(yeni.ColumnName);
+                    if (e.Action == CollectionChangeAction.Add && yeni != null && tablo.Columns.Contains(yeni.ColumnName) && turdenGelen.Contains(tablo.Columns[yeni.ColumnName]))
+                    {
+                        foreach (DataColumn c in turdenGelen) tablo.Columns.Remove(c);
+                        turdenGelen.Clear();
+                    }
                 };
                 typeof(DataColumnCollection).GetEvent("CollectionChanging", BindingFlags.NonPublic | BindingFlags.Instance)
                     .GetAddMethod(true).Invoke(tablo.Columns, new object[] { elleEklenen });
