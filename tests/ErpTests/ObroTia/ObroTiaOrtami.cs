@@ -36,6 +36,10 @@ namespace ErpTests
         public ObroTiaOrtami()
         {
             PencereYoneticisi();
+            // Application.Exit (FormMenu's FormClosed, from any thread) posts a quit message to the
+            // thread that first opened a window; a later test on that thread would have its first
+            // dialog end at once, unseen. A pass of the queue takes it.
+            Application.DoEvents();
             klasor = TestVeritabani.Yeni();
             Baglanti.ConnectionAdi = "Erp_EntitiyEntities";
             new Erp_EntitiyEntities().Dispose();
