@@ -29,10 +29,11 @@ namespace ObroTia
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.IsMdiContainer = true;
             this.Name = "FormSatisHavuzu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Satis Havuzu";
+            this.Text = "Satış Havuzu";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -8,7 +8,8 @@ using System.Windows.Forms;
 namespace ObroTia
 {
     /// <summary>
-    /// Holds what its callers set and call.
+    /// Pool of held sales: the barcode sale screen's "Beklet / Yeni" keeps the open sale and opens
+    /// a new one inside this window, so the pool is an MDI container of those sale screens.
     /// </summary>
     public partial class FormSatisHavuzu : DevExpress.XtraEditors.XtraForm
     {
