@@ -324,17 +324,17 @@ namespace ObroTia
             // 
             this.checkEditTumEklenenFaturalarMailGonderilsin.Location = new System.Drawing.Point(152, 404);
             this.checkEditTumEklenenFaturalarMailGonderilsin.Name = "checkEditTumEklenenFaturalarMailGonderilsin";
-            this.checkEditTumEklenenFaturalarMailGonderilsin.Size = new System.Drawing.Size(250, 19);
+            this.checkEditTumEklenenFaturalarMailGonderilsin.Size = new System.Drawing.Size(280, 19);
             this.checkEditTumEklenenFaturalarMailGonderilsin.TabIndex = 15;
-            this.checkEditTumEklenenFaturalarMailGonderilsin.Properties.Caption = "Tüm Eklenen Faturalar Cariye Mail Gönderilsin";
+            this.checkEditTumEklenenFaturalarMailGonderilsin.Properties.Caption = "Eklenen Faturalar Cariye Mail Gönderilsin";
             // 
             // checkEditTumEklenenFaturalarYonetimeMailGonderilsin
             // 
             this.checkEditTumEklenenFaturalarYonetimeMailGonderilsin.Location = new System.Drawing.Point(152, 432);
             this.checkEditTumEklenenFaturalarYonetimeMailGonderilsin.Name = "checkEditTumEklenenFaturalarYonetimeMailGonderilsin";
-            this.checkEditTumEklenenFaturalarYonetimeMailGonderilsin.Size = new System.Drawing.Size(250, 19);
+            this.checkEditTumEklenenFaturalarYonetimeMailGonderilsin.Size = new System.Drawing.Size(280, 19);
             this.checkEditTumEklenenFaturalarYonetimeMailGonderilsin.TabIndex = 16;
-            this.checkEditTumEklenenFaturalarYonetimeMailGonderilsin.Properties.Caption = "Tüm Eklenen Faturalar Yönetime Mail Gönderilsin";
+            this.checkEditTumEklenenFaturalarYonetimeMailGonderilsin.Properties.Caption = "Eklenen Faturalar Yönetime Mail Gönderilsin";
             // 
             // labelControlSiparislerGonderilecekMail
             // 
@@ -354,24 +354,24 @@ namespace ObroTia
             // 
             this.checkEditTumEklenenSiparislerMailGonderilsin.Location = new System.Drawing.Point(572, 40);
             this.checkEditTumEklenenSiparislerMailGonderilsin.Name = "checkEditTumEklenenSiparislerMailGonderilsin";
-            this.checkEditTumEklenenSiparislerMailGonderilsin.Size = new System.Drawing.Size(250, 19);
+            this.checkEditTumEklenenSiparislerMailGonderilsin.Size = new System.Drawing.Size(280, 19);
             this.checkEditTumEklenenSiparislerMailGonderilsin.TabIndex = 18;
-            this.checkEditTumEklenenSiparislerMailGonderilsin.Properties.Caption = "Tüm Eklenen Siparişler Cariye Mail Gönderilsin";
+            this.checkEditTumEklenenSiparislerMailGonderilsin.Properties.Caption = "Eklenen Siparişler Cariye Mail Gönderilsin";
             // 
             // checkEditTumEklenenSiparislerYonetimeMailGonderilsin
             // 
             this.checkEditTumEklenenSiparislerYonetimeMailGonderilsin.Location = new System.Drawing.Point(572, 68);
             this.checkEditTumEklenenSiparislerYonetimeMailGonderilsin.Name = "checkEditTumEklenenSiparislerYonetimeMailGonderilsin";
-            this.checkEditTumEklenenSiparislerYonetimeMailGonderilsin.Size = new System.Drawing.Size(250, 19);
+            this.checkEditTumEklenenSiparislerYonetimeMailGonderilsin.Size = new System.Drawing.Size(280, 19);
             this.checkEditTumEklenenSiparislerYonetimeMailGonderilsin.TabIndex = 19;
-            this.checkEditTumEklenenSiparislerYonetimeMailGonderilsin.Properties.Caption = "Tüm Eklenen Siparişler Yönetime Mail Gönderilsin";
+            this.checkEditTumEklenenSiparislerYonetimeMailGonderilsin.Properties.Caption = "Eklenen Siparişler Yönetime Mail Gönderilsin";
             // 
             // labelControlCariMesajDizaynı
             // 
             this.labelControlCariMesajDizaynı.Location = new System.Drawing.Point(432, 99);
             this.labelControlCariMesajDizaynı.Name = "labelControlCariMesajDizaynı";
             this.labelControlCariMesajDizaynı.Size = new System.Drawing.Size(120, 13);
-            this.labelControlCariMesajDizaynı.Text = "Cari Mutabakat Mesaj Dizaynı";
+            this.labelControlCariMesajDizaynı.Text = "Mutabakat Mesajı";
             // 
             // memoEditCariMesajDizaynı
             // 

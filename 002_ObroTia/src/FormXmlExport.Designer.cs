@@ -71,42 +71,42 @@ namespace ObroTia
             // 
             // dateEditBaslangic
             // 
-            this.dateEditBaslangic.Location = new System.Drawing.Point(70, 12);
+            this.dateEditBaslangic.Location = new System.Drawing.Point(75, 12);
             this.dateEditBaslangic.Name = "dateEditBaslangic";
-            this.dateEditBaslangic.Size = new System.Drawing.Size(100, 20);
+            this.dateEditBaslangic.Size = new System.Drawing.Size(120, 20);
             this.dateEditBaslangic.TabIndex = 0;
             // 
             // labelControlBitis
             // 
-            this.labelControlBitis.Location = new System.Drawing.Point(180, 15);
+            this.labelControlBitis.Location = new System.Drawing.Point(205, 15);
             this.labelControlBitis.Name = "labelControlBitis";
             this.labelControlBitis.Size = new System.Drawing.Size(60, 13);
             this.labelControlBitis.Text = "Bitiş";
             // 
             // dateEditBitis
             // 
-            this.dateEditBitis.Location = new System.Drawing.Point(215, 12);
+            this.dateEditBitis.Location = new System.Drawing.Point(240, 12);
             this.dateEditBitis.Name = "dateEditBitis";
-            this.dateEditBitis.Size = new System.Drawing.Size(100, 20);
+            this.dateEditBitis.Size = new System.Drawing.Size(120, 20);
             this.dateEditBitis.TabIndex = 1;
             // 
             // labelControlDosya
             // 
-            this.labelControlDosya.Location = new System.Drawing.Point(325, 15);
+            this.labelControlDosya.Location = new System.Drawing.Point(372, 15);
             this.labelControlDosya.Name = "labelControlDosya";
             this.labelControlDosya.Size = new System.Drawing.Size(60, 13);
             this.labelControlDosya.Text = "Dosya";
             // 
             // textEditDosya
             // 
-            this.textEditDosya.Location = new System.Drawing.Point(365, 12);
+            this.textEditDosya.Location = new System.Drawing.Point(410, 12);
             this.textEditDosya.Name = "textEditDosya";
-            this.textEditDosya.Size = new System.Drawing.Size(280, 20);
+            this.textEditDosya.Size = new System.Drawing.Size(240, 20);
             this.textEditDosya.TabIndex = 2;
             // 
             // simpleButtonDosya
             // 
-            this.simpleButtonDosya.Location = new System.Drawing.Point(648, 10);
+            this.simpleButtonDosya.Location = new System.Drawing.Point(654, 10);
             this.simpleButtonDosya.Name = "simpleButtonDosya";
             this.simpleButtonDosya.Size = new System.Drawing.Size(30, 24);
             this.simpleButtonDosya.TabIndex = 3;
@@ -115,7 +115,7 @@ namespace ObroTia
             // 
             // simpleButtonListele
             // 
-            this.simpleButtonListele.Location = new System.Drawing.Point(684, 10);
+            this.simpleButtonListele.Location = new System.Drawing.Point(690, 10);
             this.simpleButtonListele.Name = "simpleButtonListele";
             this.simpleButtonListele.Size = new System.Drawing.Size(80, 24);
             this.simpleButtonListele.TabIndex = 4;
@@ -124,7 +124,7 @@ namespace ObroTia
             // 
             // simpleButtonAktar
             // 
-            this.simpleButtonAktar.Location = new System.Drawing.Point(768, 10);
+            this.simpleButtonAktar.Location = new System.Drawing.Point(774, 10);
             this.simpleButtonAktar.Name = "simpleButtonAktar";
             this.simpleButtonAktar.Size = new System.Drawing.Size(100, 24);
             this.simpleButtonAktar.TabIndex = 5;

@@ -173,5 +173,30 @@ namespace ErpTests
                 Assert.Equal(2m, (decimal)kalem.Element("QUANTITY"));
             }
         }
+
+        /// <summary>The sales and stock console shows a material's quantity and net amount sold in the dates and its stock (10 bought, 4 sold: 6).</summary>
+        [Fact]
+        public void YoneticiKonsoluSatisVeStokGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var malzeme = new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET" };
+                    erp.Malzemeler.Add(malzeme);
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { Turu = 1, MalzemeId = malzeme.MalzemeId, Tarih = DateTime.Today, Miktar = 10m, AnaMiktari = 10m, GirisCikisKodu = 1, Net = 80m, SirketKodu = "001" });
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { Turu = 8, MalzemeId = malzeme.MalzemeId, Tarih = DateTime.Today, Miktar = 4m, AnaMiktari = 4m, GirisCikisKodu = -1, Net = 40m, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var konsol = new FormYoneticiKonsolu1();
+                konsol.Show();
+                var gorunum = Alan<GridView>(konsol, "gridViewliste");
+                Assert.Equal(1, gorunum.RowCount);
+                Assert.Equal(new[] { 4m, 40m, 6m }, new[] { "SatisMiktari", "SatisTutari", "Stok" }.Select(a => Convert.ToDecimal(gorunum.GetRowCellValue(0, a))).ToArray());
+            }
+        }
     }
 }
