@@ -26,6 +26,8 @@ namespace ObroTia
             this.stepProgressBar2 = new DevExpress.XtraEditors.StepProgressBar();
             this.stepProgressBar3 = new DevExpress.XtraEditors.StepProgressBar();
             this.mapControl1.Name = "mapControl1";
+            // The map opens on its tile layer, which the mouse-move handler reads as Layers[0].
+            this.mapControl1.Layers.Add(new DevExpress.XtraMap.ImageTilesLayer() { DataProvider = new DevExpress.XtraMap.BingMapDataProvider() });
             this.gridLookUpEditPlasiyer.Name = "gridLookUpEditPlasiyer";
             this.gridControlSubeListe.Name = "gridControlSubeListe";
             this.gridControl1.Name = "gridControl1";

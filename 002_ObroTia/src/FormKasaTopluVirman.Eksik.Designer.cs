@@ -121,6 +121,8 @@ namespace ObroTia
             this.buttonEditKasaKodu.ButtonClick += this.buttonEditKasaKodu_ButtonClick;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.buttonEditKasaAdi.ButtonClick += this.buttonEditKasaAdi_ButtonClick;
+            this.simpleButton1.Click += this.simpleButton1_Click;
+            this.yenileToolStripMenuItem.Click += this.simpleButton1_Click;
             this.yenileToolStripMenuItem.Text = "Yenile";
             this.listeyiKaydetToolStripMenuItem.Text = "Listeyi Kaydet";
             this.kaydetPdfToolStripMenuItem.Text = "Kaydet Pdf";

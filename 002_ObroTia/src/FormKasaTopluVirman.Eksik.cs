@@ -5,6 +5,13 @@ namespace ObroTia
 {
     partial class FormKasaTopluVirman
     {
+        // "Listele" (and the menu's "Yenile") lists the registers; the save presses it again to show
+        // the new balances.
+        private void simpleButton1_Click(object sender, EventArgs e)
+        {
+            listele();
+        }
+
         /// <summary>
         /// Lists the cash boxes of the current company with their balance up to the register date
         /// (Borc minus Alacak) and an empty VirmanTutarı column for the amount to transfer.

@@ -157,6 +157,9 @@ namespace ObroTia.ModulCiftlik
             this.gridViewKalemler.KeyDown += this.gridViewKalemler_KeyDown;
             this.satırSilToolStripMenuItem.Click += this.satırSilToolStripMenuItem_Click;
             this.simpleButtonRehberGiris.Click += this.simpleButtonRehberGiris_Click;
+            this.simpleButton1.Click += this.simpleButton1_Click;
+            this.simpleButtonEkle.Click += this.simpleButtonEkle_Click;
+            this.simpleButtonCikar.Click += this.simpleButtonCikar_Click;
             this.gridControlKalemler.DragDrop += this.gridControlKalemler_DragDrop;
             this.gridControlKalemler.DragEnter += this.gridControlKalemler_DragEnter;
             this.groupControl2.Paint += this.groupControl2_Paint;
@@ -196,6 +199,19 @@ namespace ObroTia.ModulCiftlik
             this.gridControlYemDusulecekHayvanlar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlYemDusulecekHayvanlar.Size = new System.Drawing.Size(656, 545);
             this.groupControl4.Controls.Add(this.gridControlYemDusulecekHayvanlar);
+            this.panelHayvanUst = new System.Windows.Forms.Panel();
+            this.panelHayvanUst.Name = "panelHayvanUst";
+            this.panelHayvanUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelHayvanUst.Size = new System.Drawing.Size(656, 34);
+            this.simpleButtonEkle.Location = new System.Drawing.Point(8, 4);
+            this.simpleButtonEkle.Size = new System.Drawing.Size(90, 26);
+            this.simpleButtonEkle.Text = "Ekle";
+            this.panelHayvanUst.Controls.Add(this.simpleButtonEkle);
+            this.simpleButtonCikar.Location = new System.Drawing.Point(106, 4);
+            this.simpleButtonCikar.Size = new System.Drawing.Size(90, 26);
+            this.simpleButtonCikar.Text = "Çıkar";
+            this.panelHayvanUst.Controls.Add(this.simpleButtonCikar);
+            this.groupControl4.Controls.Add(this.panelHayvanUst);
             this.splitContainer1.Panel2.Controls.Add(this.groupControl4);
             this.xtraTabPage3.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.xtraTabControl1);
@@ -269,6 +285,10 @@ namespace ObroTia.ModulCiftlik
             this.dateTimePickerBitis.Location = new System.Drawing.Point(108, 58);
             this.dateTimePickerBitis.Size = new System.Drawing.Size(150, 22);
             this.groupControl1.Controls.Add(this.dateTimePickerBitis);
+            this.simpleButton1.Location = new System.Drawing.Point(270, 58);
+            this.simpleButton1.Size = new System.Drawing.Size(130, 26);
+            this.simpleButton1.Text = "Hayvanları Listele";
+            this.groupControl1.Controls.Add(this.simpleButton1);
             this.Controls.Add(this.groupControl1);
             this.ClientSize = new System.Drawing.Size(1240, 800);
             this.simpleButtonRehberGiris.Text = "Rehberden Giriş";
@@ -279,5 +299,6 @@ namespace ObroTia.ModulCiftlik
         private DevExpress.XtraEditors.GroupControl groupControl2;
         private DevExpress.XtraTab.XtraTabControl xtraTabControl2;
         private System.Windows.Forms.Label labelAciklama;
+        private System.Windows.Forms.Panel panelHayvanUst;
     }
 }

@@ -272,13 +272,13 @@ namespace ObroTia.ModulCrm
             this.gridControlDiger.MainView = this.gridViewdigerodemeler;
             this.gridControlPesinatlar.Name = "gridControlPesinatlar";
             this.gridControlPesinatlar.MainView = this.gridViewPesinatOdemeleri;
-            this.buttonEditBankaHesap = new DevExpress.XtraEditors.ButtonEdit();
             this.comboBoxEditKrediTuru = new DevExpress.XtraEditors.ComboBoxEdit();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
-            this.buttonEditBankaHesap.Name = "buttonEditBankaHesap";
             this.comboBoxEditKrediTuru.Name = "comboBoxEditKrediTuru";
             this.gridControl1.Name = "gridControl1";
-            this.buttonEditBankaHesap.ButtonClick += this.buttonEditBankaHesap_ButtonClick;
+            this.buttonEditCariHesap.ButtonClick += this.buttonEditBankaHesap_ButtonClick;
+            this.simpleButtonKalemEkle.Click += this.simpleButtonKalemEkle_Click;
+            this.simpleButtonKalemSil.Click += this.simpleButtonKalemSil_Click;
             this.comboBoxEditKrediTuru.SelectedIndexChanged += this.comboBoxEditKrediTuru_SelectedIndexChanged;
             this.simpleButtonFaturalanmadiYap.Click += this.simpleButtonFaturalanmadiYap_Click;
             this.simpleButtonOdemePlanDuzenle.Click += this.simpleButtonOdemePlanDuzenle_Click;
@@ -340,7 +340,7 @@ namespace ObroTia.ModulCrm
             this.panelKalemUst.Controls.Add(this.textEditDovizKuru);
             this.labelFiyat = new System.Windows.Forms.Label();
             this.labelFiyat.Name = "labelFiyat";
-            this.labelFiyat.Text = "Kalemler Toplamı";
+            this.labelFiyat.Text = "Fiyat";
             this.labelFiyat.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelFiyat.Location = new System.Drawing.Point(882, 6);
             this.labelFiyat.Size = new System.Drawing.Size(127, 22);
@@ -354,6 +354,18 @@ namespace ObroTia.ModulCrm
             this.simpleButtonRezerveIptal.Location = new System.Drawing.Point(146, 36);
             this.simpleButtonRezerveIptal.Size = new System.Drawing.Size(110, 26);
             this.panelKalemUst.Controls.Add(this.simpleButtonRezerveIptal);
+            this.simpleButtonKalemEkle.Location = new System.Drawing.Point(264, 36);
+            this.simpleButtonKalemEkle.Size = new System.Drawing.Size(100, 26);
+            this.simpleButtonKalemEkle.Text = "Kalem Ekle";
+            this.panelKalemUst.Controls.Add(this.simpleButtonKalemEkle);
+            this.simpleButtonKalemSil.Location = new System.Drawing.Point(372, 36);
+            this.simpleButtonKalemSil.Size = new System.Drawing.Size(100, 26);
+            this.simpleButtonKalemSil.Text = "Kalem Sil";
+            this.panelKalemUst.Controls.Add(this.simpleButtonKalemSil);
+            this.checkEdit1.Location = new System.Drawing.Point(484, 36);
+            this.checkEdit1.Size = new System.Drawing.Size(130, 22);
+            this.checkEdit1.Text = "Rezerve Edilsin";
+            this.panelKalemUst.Controls.Add(this.checkEdit1);
             this.xtraTabPage1.Controls.Add(this.panelKalemUst);
             this.xtraTabControl1.TabPages.Add(this.xtraTabPage2);
             this.xtraTabPage2.Name = "xtraTabPage2";
@@ -573,16 +585,6 @@ namespace ObroTia.ModulCrm
             this.comboBoxEditKrediTuru.Location = new System.Drawing.Point(667, 28);
             this.comboBoxEditKrediTuru.Size = new System.Drawing.Size(130, 22);
             this.groupControl1.Controls.Add(this.comboBoxEditKrediTuru);
-            this.labelBankaHesap = new System.Windows.Forms.Label();
-            this.labelBankaHesap.Name = "labelBankaHesap";
-            this.labelBankaHesap.Text = "Banka Hesabı";
-            this.labelBankaHesap.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.labelBankaHesap.Location = new System.Drawing.Point(809, 28);
-            this.labelBankaHesap.Size = new System.Drawing.Size(98, 22);
-            this.groupControl1.Controls.Add(this.labelBankaHesap);
-            this.buttonEditBankaHesap.Location = new System.Drawing.Point(909, 28);
-            this.buttonEditBankaHesap.Size = new System.Drawing.Size(150, 22);
-            this.groupControl1.Controls.Add(this.buttonEditBankaHesap);
             this.labelControl8.Text = "Cari Hesap";
             this.labelControl8.Location = new System.Drawing.Point(8, 58);
             this.labelControl8.Size = new System.Drawing.Size(84, 22);
@@ -638,7 +640,6 @@ namespace ObroTia.ModulCrm
             this.gridControlPlan.MainView = this.gridViewKrediodeme;
         }
 
-        private DevExpress.XtraEditors.ButtonEdit buttonEditBankaHesap;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditKrediTuru;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private System.Windows.Forms.Panel panelKalemUst;
@@ -649,6 +650,5 @@ namespace ObroTia.ModulCrm
         private System.Windows.Forms.Panel panelAlt;
         private System.Windows.Forms.Label labelBolum;
         private System.Windows.Forms.Label labelKrediTuru;
-        private System.Windows.Forms.Label labelBankaHesap;
     }
 }

@@ -256,6 +256,7 @@ namespace ObroTia.ModulUrunAgaci
             gridControlListe.Size = new System.Drawing.Size(955, 638);
             gridControlListe.TabIndex = 11;
             gridControlListe.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridViewliste });
+            gridControlListe.ContextMenuStrip = contextMenuStrip1;
             // 
             // gridViewliste
             // 
@@ -267,6 +268,9 @@ namespace ObroTia.ModulUrunAgaci
             gridViewliste.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             gridViewliste.OptionsView.ShowAutoFilterRow = true;
             gridViewliste.OptionsView.ShowGroupPanel = false;
+            gridViewliste.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(gridViewliste_RowStyle);
+            gridViewliste.KeyDown += new System.Windows.Forms.KeyEventHandler(gridViewliste_KeyDown);
+            gridViewliste.DoubleClick += new System.EventHandler(gridViewliste_DoubleClick);
             // 
             // gridColumn3
             // 
