@@ -121,6 +121,8 @@ namespace ObroTia
             this.buttonEditKasaKodu.ButtonClick += this.buttonEditKasaKodu_ButtonClick;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.buttonEditKasaAdi.ButtonClick += this.buttonEditKasaAdi_ButtonClick;
+            this.buttonEditKasaKodu.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
+            this.buttonEditKasaAdi.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             this.simpleButton1.Click += this.simpleButton1_Click;
             this.yenileToolStripMenuItem.Click += this.simpleButton1_Click;
             this.yenileToolStripMenuItem.Text = "Yenile";

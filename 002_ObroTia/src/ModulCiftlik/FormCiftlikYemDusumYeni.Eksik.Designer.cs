@@ -105,6 +105,7 @@ namespace ObroTia.ModulCiftlik
             this.simpleButton2 = new DevExpress.XtraEditors.SimpleButton();
             this.gridControlKalemler.MainView = this.gridViewKalemler;
             this.gridControlListe.MainView = this.gridViewliste;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.satırSilToolStripMenuItem, this.yeniNumaraVerToolStripMenuItem, this.rehberDüzeniSıfırlaToolStripMenuItem, this.tümüneTanımlıFiyatlarıYenidenAtaToolStripMenuItem, this.tümüneTanımlıAlışFiyatlarınıYenidenAtaToolStripMenuItem, this.tümüneSonAlışFiyatlarınıAtaNetToolStripMenuItem });
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer2.Name = "splitContainer2";

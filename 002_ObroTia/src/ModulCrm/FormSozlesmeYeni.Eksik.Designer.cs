@@ -287,6 +287,8 @@ namespace ObroTia.ModulCrm
             this.simpleButton1.Click += this.simpleButton1_Click;
             this.Load += this.FormKrediYeni_Load;
             this.buttonEditDovizTuru.ButtonClick += this.buttonEditDovizTuru_ButtonClick;
+            this.buttonEditCariHesap.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
+            this.buttonEditDovizTuru.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             this.simpleButtonRezerveIptal.Click += this.simpleButtonRezerveIptal_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;

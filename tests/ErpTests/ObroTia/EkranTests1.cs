@@ -86,7 +86,8 @@ namespace ErpTests
                 });
                 var form = new ObroTia.ModulCrm.FormSozlesmeYeni();
                 form.Show();
-                Alan<ButtonEdit>(form, "buttonEditCariHesap").PerformButtonClick(null);
+                var cariKutusu = Alan<ButtonEdit>(form, "buttonEditCariHesap");
+                cariKutusu.PerformButtonClick(cariKutusu.Properties.Buttons[0]);
                 Assert.True(Bekle(() => Alan<TextEdit>(form, "textEditCariAdi").Text == "Alıcı Cari", 10), string.Join(" | ", ortam.Mesajlar));
                 Alan<TextEdit>(form, "textEditFisno").Text = "S001";
                 foreach (string kutu in new[] { "textEditTaksitTutari", "textEditAraOdemelerTutari", "textEditPesinatTutari", "textEditDigerOdemeler" })
