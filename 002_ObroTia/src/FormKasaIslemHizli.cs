@@ -102,17 +102,25 @@ namespace ObroTia
             }
             ErpModulKasa modulKasa = new ErpModulKasa();
             bool odeme = gelenbelgeturu == 2;
+            // A saved line leaves the grid, so a line that fails stays with the unsaved ones after it.
+            int kaydedilen = 0;
             foreach (DataRow satir in satirlar)
             {
                 decimal tutar = Convert.ToDecimal(satir["Tutar"]);
                 int fisId = modulKasa.KasaFisiKaydetCari(odeme, FormMenu.BolumNo, Convert.ToInt32(satir["CariId"]), gelenkasaid, dateEditTarih.DateTime, "", textEditBelgeNo.Text, tutar, tutar, dovizTuru, 1, Convert.ToString(satir["Aciklama"]), true, checkEditGizliBelge.Checked, dateEditTarih.DateTime, FormMenu.SirketNo, 0);
                 if (fisId <= 0)
                 {
-                    return;
+                    break;
                 }
                 satir.Delete();
+                kaydedilen++;
             }
             kalemler.AcceptChanges();
+            gridViewKalemler.RefreshData();
+            if (kaydedilen < satirlar.Count)
+            {
+                return;
+            }
             FormKasaIslemleri liste = Application.OpenForms["FormKasaIslemleri"] as FormKasaIslemleri;
             if (liste != null)
             {
