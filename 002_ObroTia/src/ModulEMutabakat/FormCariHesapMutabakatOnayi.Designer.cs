@@ -77,19 +77,19 @@ namespace ObroTia.ModulEMutabakat
             // 
             this.panelControlUst.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControlUst.Name = "panelControlUst";
-            this.panelControlUst.Size = new System.Drawing.Size(520, 40);
+            this.panelControlUst.Size = new System.Drawing.Size(560, 40);
             this.panelControlUst.TabIndex = 0;
             // 
             // labelControl1
             // 
             this.labelControl1.Location = new System.Drawing.Point(12, 15);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(120, 13);
+            this.labelControl1.Size = new System.Drawing.Size(150, 13);
             this.labelControl1.Text = "Cari Hesap";
             // 
             // labelControlCari
             // 
-            this.labelControlCari.Location = new System.Drawing.Point(140, 15);
+            this.labelControlCari.Location = new System.Drawing.Point(165, 15);
             this.labelControlCari.Name = "labelControlCari";
             this.labelControlCari.Size = new System.Drawing.Size(360, 13);
             this.labelControlCari.Text = "";
@@ -98,12 +98,12 @@ namespace ObroTia.ModulEMutabakat
             // 
             this.labelControl2.Location = new System.Drawing.Point(12, 43);
             this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Size = new System.Drawing.Size(120, 13);
+            this.labelControl2.Size = new System.Drawing.Size(150, 13);
             this.labelControl2.Text = "Mutabakat Tarihi / Bakiye";
             // 
             // labelControlMutabakat
             // 
-            this.labelControlMutabakat.Location = new System.Drawing.Point(140, 43);
+            this.labelControlMutabakat.Location = new System.Drawing.Point(165, 43);
             this.labelControlMutabakat.Name = "labelControlMutabakat";
             this.labelControlMutabakat.Size = new System.Drawing.Size(360, 13);
             this.labelControlMutabakat.Text = "";
@@ -112,12 +112,12 @@ namespace ObroTia.ModulEMutabakat
             // 
             this.labelControl3.Location = new System.Drawing.Point(12, 71);
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new System.Drawing.Size(120, 13);
+            this.labelControl3.Size = new System.Drawing.Size(150, 13);
             this.labelControl3.Text = "Mutabakat Durumu";
             // 
             // comboBoxEditOnayRedDurum
             // 
-            this.comboBoxEditOnayRedDurum.Location = new System.Drawing.Point(140, 68);
+            this.comboBoxEditOnayRedDurum.Location = new System.Drawing.Point(165, 68);
             this.comboBoxEditOnayRedDurum.Name = "comboBoxEditOnayRedDurum";
             this.comboBoxEditOnayRedDurum.Properties.Items.AddRange(new object[] {
             "Mutabıkız",
@@ -130,12 +130,12 @@ namespace ObroTia.ModulEMutabakat
             // 
             this.labelControl4.Location = new System.Drawing.Point(12, 99);
             this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Size = new System.Drawing.Size(120, 13);
+            this.labelControl4.Size = new System.Drawing.Size(150, 13);
             this.labelControl4.Text = "Onay / Red Zamanı";
             // 
             // dateEditOnayRedZamani
             // 
-            this.dateEditOnayRedZamani.Location = new System.Drawing.Point(140, 96);
+            this.dateEditOnayRedZamani.Location = new System.Drawing.Point(165, 96);
             this.dateEditOnayRedZamani.Name = "dateEditOnayRedZamani";
             this.dateEditOnayRedZamani.Size = new System.Drawing.Size(200, 20);
             this.dateEditOnayRedZamani.TabIndex = 2;
@@ -144,12 +144,12 @@ namespace ObroTia.ModulEMutabakat
             // 
             this.labelControl5.Location = new System.Drawing.Point(12, 127);
             this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Size = new System.Drawing.Size(120, 13);
+            this.labelControl5.Size = new System.Drawing.Size(150, 13);
             this.labelControl5.Text = "Açıklama";
             // 
             // memoEditOnayRedAciklamasi
             // 
-            this.memoEditOnayRedAciklamasi.Location = new System.Drawing.Point(140, 124);
+            this.memoEditOnayRedAciklamasi.Location = new System.Drawing.Point(165, 124);
             this.memoEditOnayRedAciklamasi.Name = "memoEditOnayRedAciklamasi";
             this.memoEditOnayRedAciklamasi.Size = new System.Drawing.Size(360, 80);
             this.memoEditOnayRedAciklamasi.TabIndex = 3;
@@ -164,7 +164,7 @@ namespace ObroTia.ModulEMutabakat
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(520, 260);
+            this.ClientSize = new System.Drawing.Size(560, 260);
             this.Controls.Add(this.panelControlBilgi);
             this.Controls.Add(this.panelControlUst);
             this.Name = "FormCariHesapMutabakatOnayi";

@@ -156,5 +156,67 @@ namespace ErpTests
                 Assert.Equal(70d, Convert.ToDouble(gorunum.GetRowCellValue(12, "Fark")));
             }
         }
+
+        static int AcikHareketler()
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true, HesapKapatmaTipi = 1 };
+                erp.Cariler.Add(cari);
+                erp.SaveChanges();
+                erp.CariHareketleri.Add(new CariHareketleri { CariId = cari.CariId, SirketKodu = "001", No = "F1", Tarih = new DateTime(2026, 1, 1), Vade = new DateTime(2026, 1, 1), Borc = 100m, Alacak = 0m, AcikTutar = 100m });
+                erp.CariHareketleri.Add(new CariHareketleri { CariId = cari.CariId, SirketKodu = "001", No = "F2", Tarih = new DateTime(2026, 2, 1), Vade = new DateTime(2026, 2, 1), Borc = 50m, Alacak = 0m, AcikTutar = 50m });
+                erp.CariHareketleri.Add(new CariHareketleri { CariId = cari.CariId, SirketKodu = "001", No = "T1", Tarih = new DateTime(2026, 3, 1), Vade = new DateTime(2026, 3, 1), Borc = 0m, Alacak = 120m, AcikTutar = 120m });
+                erp.SaveChanges();
+                return cari.CariId;
+            }
+        }
+
+        /// <summary>Automatic special account closing: the credit of 120 closes the older debit of 100 and 20 of the next; the pairs are recorded.</summary>
+        [Fact]
+        public void OzelHesapKapatmaAcikBorclariEskidenBaslayarakKapatir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                AcikHareketler();
+                var kapatma = new ObroTia.ModulFinansGenel.FormOzelHesapKapatma();
+                kapatma.Show();
+                Cagir(kapatma, "simpleButtonKapat_Click", kapatma, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(new decimal?[] { 0m, 30m, 0m }, erp.CariHareketleri.OrderBy(h => h.ID).Select(h => h.AcikTutar).ToArray());
+                    Assert.Equal(2, erp.CariOzelHesap.Count());
+                }
+                Assert.Equal(120m, Convert.ToDecimal(Alan<GridView>(kapatma, "gridViewliste").GetRowCellValue(0, "KapananTutar")));
+            }
+        }
+
+        /// <summary>An account's debt tracking: the focused debit closed with the focused credit leaves the rest of the credit open in the lists.</summary>
+        [Fact]
+        public void BorcTakibiSecilenBorcuSecilenAlacaklaKapatir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int cariId = AcikHareketler();
+                var takip = new ObroTia.ModulFinansGenel.FormOzelHesapKapatmaBorcTakibi { GelenCariHesapId = cariId };
+                takip.Show();
+                var borclar = Alan<GridView>(takip, "gridViewBorclar");
+                Assert.Equal(2, borclar.RowCount);
+                borclar.FocusedRowHandle = 1;
+                Alan<GridView>(takip, "gridViewAlacaklar").FocusedRowHandle = 0;
+                Cagir(takip, "simpleButtonSecileniKapat_Click", takip, EventArgs.Empty);
+                Assert.Equal(70m, Convert.ToDecimal(Alan<GridView>(takip, "gridViewAlacaklar").GetRowCellValue(0, "AcikTutar")));
+                Assert.Equal(1, borclar.RowCount);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cift = erp.CariOzelHesap.Single();
+                    Assert.Equal(erp.CariHareketleri.Single(h => h.No == "F2").ID, cift.CariHareketBorcId);
+                }
+            }
+        }
     }
 }
