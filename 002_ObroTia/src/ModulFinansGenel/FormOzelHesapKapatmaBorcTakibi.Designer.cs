@@ -190,7 +190,7 @@ namespace ObroTia.ModulFinansGenel
             // 
             // gridColumnBorcTutar
             // 
-            this.gridColumnBorcTutar.Caption = "Tutar";
+            this.gridColumnBorcTutar.Caption = "Borç Tutarı";
             this.gridColumnBorcTutar.DisplayFormat.FormatString = "n2";
             this.gridColumnBorcTutar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumnBorcTutar.FieldName = "Tutar";
@@ -200,7 +200,7 @@ namespace ObroTia.ModulFinansGenel
             // 
             // gridColumnBorcAcikTutar
             // 
-            this.gridColumnBorcAcikTutar.Caption = "Açık Tutar";
+            this.gridColumnBorcAcikTutar.Caption = "Açık Borç";
             this.gridColumnBorcAcikTutar.DisplayFormat.FormatString = "n2";
             this.gridColumnBorcAcikTutar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumnBorcAcikTutar.FieldName = "AcikTutar";
@@ -277,7 +277,7 @@ namespace ObroTia.ModulFinansGenel
             // 
             // gridColumnAlacakTutar
             // 
-            this.gridColumnAlacakTutar.Caption = "Tutar";
+            this.gridColumnAlacakTutar.Caption = "Alacak Tutarı";
             this.gridColumnAlacakTutar.DisplayFormat.FormatString = "n2";
             this.gridColumnAlacakTutar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumnAlacakTutar.FieldName = "Tutar";
@@ -287,7 +287,7 @@ namespace ObroTia.ModulFinansGenel
             // 
             // gridColumnAlacakAcikTutar
             // 
-            this.gridColumnAlacakAcikTutar.Caption = "Açık Tutar";
+            this.gridColumnAlacakAcikTutar.Caption = "Açık Alacak";
             this.gridColumnAlacakAcikTutar.DisplayFormat.FormatString = "n2";
             this.gridColumnAlacakAcikTutar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumnAlacakAcikTutar.FieldName = "AcikTutar";
