@@ -218,5 +218,36 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>A member's late fee: the unpaid 600 of a due with a monthly rate of 3 for 30 days gives 18, saved as one fee movement, and the last fee date moves to today.</summary>
+        [Fact]
+        public void SicilGecikmeCezasiOdenmemisBorcIcinKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int sicilId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sicil = new SicilKartlari { Kodu = "S001", Adi = "Ali", Soyadi = "Veli", SirketKodu = "001" };
+                    erp.SicilKartlari.Add(sicil);
+                    erp.SaveChanges();
+                    sicilId = sicil.Id;
+                    erp.SicilKartHareketleri.Add(new SicilKartHareketleri { SicilId = sicilId, SirketKodu = "001", Tarih = DateTime.Today.AddDays(-30), Borc = 1000m, Alacak = 0m, FaizOrani = 3m });
+                    erp.SicilKartHareketleri.Add(new SicilKartHareketleri { SicilId = sicilId, SirketKodu = "001", Tarih = DateTime.Today.AddDays(-10), Borc = 0m, Alacak = 400m });
+                    erp.SaveChanges();
+                }
+                var faiz = new ObroTia.ModulKooperatif.FormSicilTopluFaizAtamasi { GelenSicilId = sicilId };
+                faiz.Show();
+                Cagir(faiz, "simpleButtonKaydet_Click", faiz, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var ceza = erp.SicilKartHareketleri.Single(h => h.GecikmeCezasi == true);
+                    Assert.Equal(18m, ceza.FaizTutari);
+                    Assert.Equal(DateTime.Today, erp.SicilKartlari.Single().SonFaizHesapTarihi);
+                }
+            }
+        }
     }
 }
