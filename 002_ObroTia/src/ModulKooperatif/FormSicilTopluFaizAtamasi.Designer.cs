@@ -86,12 +86,12 @@ namespace ObroTia.ModulKooperatif
             // 
             this.labelControl3.Location = new System.Drawing.Point(270, 40);
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new System.Drawing.Size(110, 13);
+            this.labelControl3.Size = new System.Drawing.Size(140, 13);
             this.labelControl3.Text = "Toplam Gecikme Cezası";
             // 
             // labelControlToplam
             // 
-            this.labelControlToplam.Location = new System.Drawing.Point(400, 40);
+            this.labelControlToplam.Location = new System.Drawing.Point(430, 40);
             this.labelControlToplam.Name = "labelControlToplam";
             this.labelControlToplam.Size = new System.Drawing.Size(100, 13);
             this.labelControlToplam.Text = "0,00";
