@@ -8638,3 +8638,7 @@ ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Ekleyen" nvarchar;
 ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "EklemeTarihi" datetime;
 ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "Duzenleyen" nvarchar;
 ALTER TABLE "ExcelReportEngineOzelFonksiyonlar" ADD COLUMN "DuzenlemeTarihi" datetime;
+ALTER TABLE "UretimReceteDetaylari" ADD COLUMN "KontrolFiyati" decimal;
+ALTER TABLE "UretimReceteAmbalaj" ADD COLUMN "KontrolFiyati" decimal;
+ALTER TABLE "UretimReceteGiderleri" ADD COLUMN "AnaMiktari" decimal;
+ALTER TABLE "UretimReceteGiderleri" ADD COLUMN "AmbarId" int;

@@ -288,9 +288,9 @@ namespace ObroTia
 
                             try
                             {
-                                if (gridViewKalemler.GetRowCellValue(rb, "AmbarId") != null)
+                                if (Convert.ToString(gridViewKalemler.GetRowCellValue(rb, "AmbarId")) != "")
                                 {
-                                    sth2.AmbarId = (int)(object)gridViewKalemler.GetRowCellValue(rb, "AmbarId");
+                                    sth2.AmbarId = Convert.ToInt32(gridViewKalemler.GetRowCellValue(rb, "AmbarId"));
                                 }
                                 else
                                 {

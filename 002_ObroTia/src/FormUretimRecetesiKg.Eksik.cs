@@ -10,6 +10,11 @@ namespace ObroTia
 {
     public partial class FormUretimRecetesiKg
     {
+        public FormUretimRecetesiKg()
+        {
+            InitializeComponent();
+        }
+
         // Id of the recipe being edited; 0 for a new one.
         public int gelenid;
         // Recipe this one replaces (a change request); stored as EskiReceteId.
