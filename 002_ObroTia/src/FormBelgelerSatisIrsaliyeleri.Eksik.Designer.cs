@@ -295,6 +295,8 @@ namespace ObroTia
             this.checkEditOnizleme.CheckedChanged += this.checkEditOnizleme_CheckedChanged;
             this.comboBoxEditDurumu.SelectedIndexChanged += this.comboBoxEditDurumu_SelectedIndexChanged;
             this.FormClosing += this.FormCariler_FormClosing;
+            // As the invoice list: the last type and status come back from the registry (first type when none), then the list fills.
+            this.Load += (s, e) => { gridlayoutduzenle(false); listele(); };
             this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
             this.yenileToolStripMenuItem.Text = "Yenile";
             this.yeniToolStripMenuItem.Text = "Yeni";

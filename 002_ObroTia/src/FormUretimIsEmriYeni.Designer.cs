@@ -44,6 +44,9 @@ namespace ObroTia
             this.repositoryItemGridLookUpEditUrun = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
             this.repositoryItemGridLookUpEditUrun.PopupView = this.repositoryItemGridLookUpEdit1View;
             this.gridControlKalemler.RepositoryItems.Add(this.repositoryItemGridLookUpEditUrun);
+            // The lines' unit editor, refilled with the focused line's units.
+            this.repositoryItemComboBoxBirimi = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.gridControlKalemler.RepositoryItems.Add(this.repositoryItemComboBoxBirimi);
             this.gridColumn28 = new GridColumn();
             this.gridColumn29 = new GridColumn();
             this.gridColumn30 = new GridColumn();
@@ -350,6 +353,8 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditBirimi);
             this.comboBoxEditBelgeDurumu.Size = new System.Drawing.Size(160, 20);
             this.comboBoxEditBelgeDurumu.Name = "comboBoxEditBelgeDurumu";
+            // Durumu is the index: 0 "Geçerli", 1 "İptal Edildi", as the work order list shows it.
+            this.comboBoxEditBelgeDurumu.Properties.Items.AddRange(new object[] { "Geçerli", "İptal Edildi" });
             this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditBelgeDurumu);
             this.gridLookUpEditReceteler.Size = new System.Drawing.Size(160, 20);
             this.gridLookUpEditReceteler.Name = "gridLookUpEditReceteler";
@@ -515,6 +520,9 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.Controls.Add(this.labelControl24);
             this.comboBoxEditReceteTuru.Size = new System.Drawing.Size(160, 20);
             this.comboBoxEditReceteTuru.Name = "comboBoxEditReceteTuru";
+            // Index 0: the product's own recipe (UretimReceteleri), 1: a shared recipe (OrtakRecete); a new order starts with its own recipe.
+            this.comboBoxEditReceteTuru.Properties.Items.AddRange(new object[] { "Reçete", "Ortak Reçete" });
+            this.comboBoxEditReceteTuru.SelectedIndex = 0;
             this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditReceteTuru);
             this.label8.Name = "label8";
             this.flowLayoutPanelDuzen.Controls.Add(this.label8);
