@@ -243,6 +243,8 @@ namespace ObroTia
             this.comboBoxEditDurumu.SelectedIndexChanged += this.comboBoxEditDurumu_SelectedIndexChanged;
             this.simpleButtonDigerSirketeAktar.Click += this.simpleButtonDigerSirketeAktar_Click;
             this.FormClosing += this.FormCariler_FormClosing;
+            // As the invoice list: the last type and status come back from the registry (first type when none), then the list fills.
+            this.Load += (s, e) => { gridlayoutduzenle(false); listele(); };
             this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
             this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
             this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;

@@ -10,7 +10,7 @@ namespace ObroTia
         // Lines of the sale: Urunid, Ad, miktar, toplam, kdvtutar, fiyat (VAT included), kdvoran,
         // ekozellik, indirim, FiyatDoviz, DovizTuru, Birim, BirimCarpan, BirimSira (see Load).
         DataTable TabloSiparis = new DataTable();
-        FormSatisHavuzu satishavuz;
+        FormSatisHavuzu satishavuz = new FormSatisHavuzu();
         // Retail settings of this till (PerakendeParametre, Turu 1, by machine name); read in Load.
         PerakendeParametre param;
 
