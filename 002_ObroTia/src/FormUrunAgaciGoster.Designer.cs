@@ -23,16 +23,250 @@ namespace ObroTia
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.panelControlUst = new DevExpress.XtraEditors.PanelControl();
+            this.panelControlAlt = new DevExpress.XtraEditors.PanelControl();
+            this.treeListUrunAgaci = new DevExpress.XtraTreeList.TreeList();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.textEditNo = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.textEditAdi = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.textEditAnaMalzeme = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.textEditAnaMiktar = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.simpleButtonKapat = new DevExpress.XtraEditors.SimpleButton();
+            this.treeListColumn1 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn2 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn3 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn4 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn5 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn6 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn7 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn8 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn9 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumn10 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlAlt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeListUrunAgaci)).BeginInit();
+            this.panelControlUst.SuspendLayout();
+            this.panelControlAlt.SuspendLayout();
+            this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
+            this.panelControlUst.Controls.Add(this.labelControl1);
+            this.panelControlUst.Controls.Add(this.textEditNo);
+            this.panelControlUst.Controls.Add(this.labelControl2);
+            this.panelControlUst.Controls.Add(this.textEditAdi);
+            this.panelControlUst.Controls.Add(this.labelControl3);
+            this.panelControlUst.Controls.Add(this.textEditAnaMalzeme);
+            this.panelControlUst.Controls.Add(this.labelControl4);
+            this.panelControlUst.Controls.Add(this.textEditAnaMiktar);
+            this.panelControlAlt.Controls.Add(this.simpleButtonKapat);
+            // 
+            // panelControlUst
+            // 
+            this.panelControlUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControlUst.Name = "panelControlUst";
+            this.panelControlUst.Size = new System.Drawing.Size(980, 72);
+            this.panelControlUst.TabIndex = 0;
+            // 
+            // panelControlAlt
+            // 
+            this.panelControlAlt.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelControlAlt.Name = "panelControlAlt";
+            this.panelControlAlt.Size = new System.Drawing.Size(980, 42);
+            this.panelControlAlt.TabIndex = 2;
+            // 
+            // treeListUrunAgaci
+            // 
+            this.treeListUrunAgaci.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
+            this.treeListColumn1,
+            this.treeListColumn2,
+            this.treeListColumn3,
+            this.treeListColumn4,
+            this.treeListColumn5,
+            this.treeListColumn6,
+            this.treeListColumn7,
+            this.treeListColumn8,
+            this.treeListColumn9,
+            this.treeListColumn10});
+            this.treeListUrunAgaci.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.treeListUrunAgaci.Name = "treeListUrunAgaci";
+            this.treeListUrunAgaci.OptionsBehavior.Editable = false;
+            this.treeListUrunAgaci.TabIndex = 1;
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            });
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(181, 4);
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(12, 15);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(120, 13);
+            this.labelControl1.Text = "Ürün Ağacı No";
+            // 
+            // textEditNo
+            // 
+            this.textEditNo.Location = new System.Drawing.Point(152, 12);
+            this.textEditNo.Name = "textEditNo";
+            this.textEditNo.Size = new System.Drawing.Size(250, 20);
+            this.textEditNo.TabIndex = 1;
+            this.textEditNo.Properties.ReadOnly = true;
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(432, 15);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(120, 13);
+            this.labelControl2.Text = "Ürün Ağacı İsmi";
+            // 
+            // textEditAdi
+            // 
+            this.textEditAdi.Location = new System.Drawing.Point(572, 12);
+            this.textEditAdi.Name = "textEditAdi";
+            this.textEditAdi.Size = new System.Drawing.Size(250, 20);
+            this.textEditAdi.TabIndex = 2;
+            this.textEditAdi.Properties.ReadOnly = true;
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(12, 43);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(120, 13);
+            this.labelControl3.Text = "Ana Malzeme";
+            // 
+            // textEditAnaMalzeme
+            // 
+            this.textEditAnaMalzeme.Location = new System.Drawing.Point(152, 40);
+            this.textEditAnaMalzeme.Name = "textEditAnaMalzeme";
+            this.textEditAnaMalzeme.Size = new System.Drawing.Size(250, 20);
+            this.textEditAnaMalzeme.TabIndex = 3;
+            this.textEditAnaMalzeme.Properties.ReadOnly = true;
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Location = new System.Drawing.Point(432, 43);
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Size = new System.Drawing.Size(120, 13);
+            this.labelControl4.Text = "Ana Miktar";
+            // 
+            // textEditAnaMiktar
+            // 
+            this.textEditAnaMiktar.Location = new System.Drawing.Point(572, 40);
+            this.textEditAnaMiktar.Name = "textEditAnaMiktar";
+            this.textEditAnaMiktar.Size = new System.Drawing.Size(250, 20);
+            this.textEditAnaMiktar.TabIndex = 4;
+            this.textEditAnaMiktar.Properties.ReadOnly = true;
+            // 
+            // simpleButtonKapat
+            // 
+            this.simpleButtonKapat.Location = new System.Drawing.Point(8, 8);
+            this.simpleButtonKapat.Name = "simpleButtonKapat";
+            this.simpleButtonKapat.Size = new System.Drawing.Size(110, 26);
+            this.simpleButtonKapat.TabIndex = 5;
+            this.simpleButtonKapat.Text = "Kapat";
+            this.simpleButtonKapat.Click += new System.EventHandler(this.simpleButtonKapat_Click);
+            // 
+            // treeListColumn1
+            // 
+            this.treeListColumn1.Caption = "Id";
+            this.treeListColumn1.FieldName = "Id";
+            this.treeListColumn1.Name = "treeListColumn1";
+            this.treeListColumn1.Visible = false;
+            // 
+            // treeListColumn2
+            // 
+            this.treeListColumn2.Caption = "KalemId";
+            this.treeListColumn2.FieldName = "KalemId";
+            this.treeListColumn2.Name = "treeListColumn2";
+            this.treeListColumn2.Visible = false;
+            // 
+            // treeListColumn3
+            // 
+            this.treeListColumn3.Caption = "MalzemeId";
+            this.treeListColumn3.FieldName = "MalzemeId";
+            this.treeListColumn3.Name = "treeListColumn3";
+            this.treeListColumn3.Visible = false;
+            // 
+            // treeListColumn4
+            // 
+            this.treeListColumn4.Caption = "Malzeme Kodu";
+            this.treeListColumn4.FieldName = "Kodu";
+            this.treeListColumn4.Name = "treeListColumn4";
+            this.treeListColumn4.Visible = true;
+            this.treeListColumn4.VisibleIndex = 3;
+            // 
+            // treeListColumn5
+            // 
+            this.treeListColumn5.Caption = "Malzeme Adı";
+            this.treeListColumn5.FieldName = "Adi";
+            this.treeListColumn5.Name = "treeListColumn5";
+            this.treeListColumn5.Visible = true;
+            this.treeListColumn5.VisibleIndex = 4;
+            // 
+            // treeListColumn6
+            // 
+            this.treeListColumn6.Caption = "Birim";
+            this.treeListColumn6.FieldName = "Brm";
+            this.treeListColumn6.Name = "treeListColumn6";
+            this.treeListColumn6.Visible = true;
+            this.treeListColumn6.VisibleIndex = 5;
+            // 
+            // treeListColumn7
+            // 
+            this.treeListColumn7.Caption = "Brüt Miktar";
+            this.treeListColumn7.FieldName = "BrutMiktar";
+            this.treeListColumn7.Name = "treeListColumn7";
+            this.treeListColumn7.Visible = true;
+            this.treeListColumn7.VisibleIndex = 6;
+            // 
+            // treeListColumn8
+            // 
+            this.treeListColumn8.Caption = "Fire Miktar";
+            this.treeListColumn8.FieldName = "FireMiktar";
+            this.treeListColumn8.Name = "treeListColumn8";
+            this.treeListColumn8.Visible = true;
+            this.treeListColumn8.VisibleIndex = 7;
+            // 
+            // treeListColumn9
+            // 
+            this.treeListColumn9.Caption = "Net Miktar";
+            this.treeListColumn9.FieldName = "NetMiktar";
+            this.treeListColumn9.Name = "treeListColumn9";
+            this.treeListColumn9.Visible = true;
+            this.treeListColumn9.VisibleIndex = 8;
+            // 
+            // treeListColumn10
+            // 
+            this.treeListColumn10.Caption = "Açıklama";
+            this.treeListColumn10.FieldName = "Aciklama";
+            this.treeListColumn10.Name = "treeListColumn10";
+            this.treeListColumn10.Visible = true;
+            this.treeListColumn10.VisibleIndex = 9;
             // 
             // FormUrunAgaciGoster
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.ClientSize = new System.Drawing.Size(980, 660);
+            this.Controls.Add(this.treeListUrunAgaci);
+            this.Controls.Add(this.panelControlAlt);
+            this.Controls.Add(this.panelControlUst);
             this.Name = "FormUrunAgaciGoster";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Urun Agaci Goster";
+            this.Text = "Ürün Ağacı";
+            this.Load += new System.EventHandler(this.FormUrunAgaciGoster_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlAlt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeListUrunAgaci)).EndInit();
+            this.panelControlUst.ResumeLayout(false);
+            this.panelControlAlt.ResumeLayout(false);
+            this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -40,5 +274,28 @@ namespace ObroTia
 
         #endregion
 
+        private DevExpress.XtraEditors.PanelControl panelControlUst;
+        private DevExpress.XtraEditors.PanelControl panelControlAlt;
+        private DevExpress.XtraTreeList.TreeList treeListUrunAgaci;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private DevExpress.XtraEditors.TextEdit textEditNo;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.TextEdit textEditAdi;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.TextEdit textEditAnaMalzeme;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.TextEdit textEditAnaMiktar;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn1;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn2;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn3;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn4;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn5;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn6;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn7;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn8;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn9;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn10;
     }
 }
