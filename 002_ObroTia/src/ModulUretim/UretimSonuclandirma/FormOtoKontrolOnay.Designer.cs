@@ -23,16 +23,212 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.panelControlUst = new DevExpress.XtraEditors.PanelControl();
+            this.simpleButtonKaydet = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonKapat = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControlBilgi = new DevExpress.XtraEditors.PanelControl();
+            this.textEditAsama = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlAsama = new DevExpress.XtraEditors.LabelControl();
+            this.textEditMiktar = new DevExpress.XtraEditors.TextEdit();
+            this.labelControlMiktar = new DevExpress.XtraEditors.LabelControl();
+            this.comboBoxEditKaliteKontrolGecti = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControlKaliteKontrolGecti = new DevExpress.XtraEditors.LabelControl();
+            this.memoEditDetayliNot = new DevExpress.XtraEditors.MemoEdit();
+            this.labelControlDetayliNot = new DevExpress.XtraEditors.LabelControl();
+            this.gridControlKalemler = new DevExpress.XtraGrid.GridControl();
+            this.gridViewKalemler = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlKalemler)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewKalemler)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBilgi)).BeginInit();
+            this.panelControlUst.SuspendLayout();
+            this.panelControlBilgi.SuspendLayout();
             this.SuspendLayout();
+            this.panelControlUst.Controls.Add(this.simpleButtonKaydet);
+            this.panelControlUst.Controls.Add(this.simpleButtonKapat);
+            this.panelControlBilgi.Controls.Add(this.labelControlAsama);
+            this.panelControlBilgi.Controls.Add(this.textEditAsama);
+            this.panelControlBilgi.Controls.Add(this.labelControlMiktar);
+            this.panelControlBilgi.Controls.Add(this.textEditMiktar);
+            this.panelControlBilgi.Controls.Add(this.labelControlKaliteKontrolGecti);
+            this.panelControlBilgi.Controls.Add(this.comboBoxEditKaliteKontrolGecti);
+            this.panelControlBilgi.Controls.Add(this.labelControlDetayliNot);
+            this.panelControlBilgi.Controls.Add(this.memoEditDetayliNot);
+            // 
+            // panelControlUst
+            // 
+            this.panelControlUst.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControlUst.Name = "panelControlUst";
+            this.panelControlUst.Size = new System.Drawing.Size(440, 40);
+            this.panelControlUst.TabIndex = 0;
+            // 
+            // simpleButtonKaydet
+            // 
+            this.simpleButtonKaydet.Location = new System.Drawing.Point(8, 8);
+            this.simpleButtonKaydet.Name = "simpleButtonKaydet";
+            this.simpleButtonKaydet.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonKaydet.TabIndex = 1;
+            this.simpleButtonKaydet.Text = "Kaydet";
+            this.simpleButtonKaydet.Click += new System.EventHandler(this.simpleButtonKaydet_Click);
+            // 
+            // simpleButtonKapat
+            // 
+            this.simpleButtonKapat.Location = new System.Drawing.Point(106, 8);
+            this.simpleButtonKapat.Name = "simpleButtonKapat";
+            this.simpleButtonKapat.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonKapat.TabIndex = 2;
+            this.simpleButtonKapat.Text = "Kapat";
+            this.simpleButtonKapat.Click += new System.EventHandler(this.simpleButtonKapat_Click);
+            // 
+            // panelControlBilgi
+            // 
+            this.panelControlBilgi.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControlBilgi.Name = "panelControlBilgi";
+            this.panelControlBilgi.Size = new System.Drawing.Size(440, 188);
+            this.panelControlBilgi.TabIndex = 3;
+            // 
+            // labelControlAsama
+            // 
+            this.labelControlAsama.Location = new System.Drawing.Point(12, 15);
+            this.labelControlAsama.Name = "labelControlAsama";
+            this.labelControlAsama.Size = new System.Drawing.Size(120, 13);
+            this.labelControlAsama.Text = "Aşama";
+            // 
+            // textEditAsama
+            // 
+            this.textEditAsama.Location = new System.Drawing.Point(152, 12);
+            this.textEditAsama.Name = "textEditAsama";
+            this.textEditAsama.Size = new System.Drawing.Size(250, 20);
+            this.textEditAsama.TabIndex = 1;
+            // 
+            // labelControlMiktar
+            // 
+            this.labelControlMiktar.Location = new System.Drawing.Point(12, 43);
+            this.labelControlMiktar.Name = "labelControlMiktar";
+            this.labelControlMiktar.Size = new System.Drawing.Size(120, 13);
+            this.labelControlMiktar.Text = "Miktar";
+            // 
+            // textEditMiktar
+            // 
+            this.textEditMiktar.Location = new System.Drawing.Point(152, 40);
+            this.textEditMiktar.Name = "textEditMiktar";
+            this.textEditMiktar.Size = new System.Drawing.Size(250, 20);
+            this.textEditMiktar.TabIndex = 2;
+            // 
+            // labelControlKaliteKontrolGecti
+            // 
+            this.labelControlKaliteKontrolGecti.Location = new System.Drawing.Point(12, 71);
+            this.labelControlKaliteKontrolGecti.Name = "labelControlKaliteKontrolGecti";
+            this.labelControlKaliteKontrolGecti.Size = new System.Drawing.Size(120, 13);
+            this.labelControlKaliteKontrolGecti.Text = "Kalite Kontrol Geçti";
+            // 
+            // comboBoxEditKaliteKontrolGecti
+            // 
+            this.comboBoxEditKaliteKontrolGecti.Location = new System.Drawing.Point(152, 68);
+            this.comboBoxEditKaliteKontrolGecti.Name = "comboBoxEditKaliteKontrolGecti";
+            this.comboBoxEditKaliteKontrolGecti.Size = new System.Drawing.Size(250, 20);
+            this.comboBoxEditKaliteKontrolGecti.TabIndex = 3;
+            // 
+            // labelControlDetayliNot
+            // 
+            this.labelControlDetayliNot.Location = new System.Drawing.Point(12, 99);
+            this.labelControlDetayliNot.Name = "labelControlDetayliNot";
+            this.labelControlDetayliNot.Size = new System.Drawing.Size(120, 13);
+            this.labelControlDetayliNot.Text = "Detaylı Not";
+            // 
+            // memoEditDetayliNot
+            // 
+            this.memoEditDetayliNot.Location = new System.Drawing.Point(152, 96);
+            this.memoEditDetayliNot.Name = "memoEditDetayliNot";
+            this.memoEditDetayliNot.Size = new System.Drawing.Size(250, 78);
+            this.memoEditDetayliNot.TabIndex = 4;
+            // 
+            // gridControlKalemler
+            // 
+            this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlKalemler.MainView = this.gridViewKalemler;
+            this.gridControlKalemler.Name = "gridControlKalemler";
+            this.gridControlKalemler.TabIndex = 4;
+            this.gridControlKalemler.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewKalemler});
+            // 
+            // gridViewKalemler
+            // 
+            this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn1,
+            this.gridColumn2,
+            this.gridColumn3,
+            this.gridColumn4,
+            this.gridColumn5});
+            this.gridViewKalemler.GridControl = this.gridControlKalemler;
+            this.gridViewKalemler.Name = "gridViewKalemler";
+            this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridViewKalemler.OptionsView.ShowGroupPanel = false;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.Caption = "Kontrol";
+            this.gridColumn1.FieldName = "Aciklama";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 0;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.Caption = "Değer";
+            this.gridColumn2.FieldName = "Deger";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 1;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.Caption = "Birim";
+            this.gridColumn3.FieldName = "Birim";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.Visible = true;
+            this.gridColumn3.VisibleIndex = 2;
+            // 
+            // gridColumn4
+            // 
+            this.gridColumn4.Caption = "Not";
+            this.gridColumn4.FieldName = "Txt";
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.Visible = true;
+            this.gridColumn4.VisibleIndex = 3;
+            // 
+            // gridColumn5
+            // 
+            this.gridColumn5.Caption = "Uygun (1/0)";
+            this.gridColumn5.FieldName = "Uygun";
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.Visible = true;
+            this.gridColumn5.VisibleIndex = 4;
             // 
             // FormOtoKontrolOnay
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.ClientSize = new System.Drawing.Size(440, 536);
+            this.Controls.Add(this.gridControlKalemler);
+            this.Controls.Add(this.panelControlBilgi);
+            this.Controls.Add(this.panelControlUst);
             this.Name = "FormOtoKontrolOnay";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Oto Kontrol Onay";
+            this.Load += new System.EventHandler(this.FormOtoKontrolOnay_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlKalemler)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewKalemler)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlBilgi)).EndInit();
+            this.panelControlUst.ResumeLayout(false);
+            this.panelControlBilgi.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -40,5 +236,24 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
 
         #endregion
 
+        private DevExpress.XtraEditors.PanelControl panelControlUst;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonKaydet;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
+        private DevExpress.XtraEditors.PanelControl panelControlBilgi;
+        private DevExpress.XtraEditors.TextEdit textEditAsama;
+        private DevExpress.XtraEditors.LabelControl labelControlAsama;
+        private DevExpress.XtraEditors.TextEdit textEditMiktar;
+        private DevExpress.XtraEditors.LabelControl labelControlMiktar;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditKaliteKontrolGecti;
+        private DevExpress.XtraEditors.LabelControl labelControlKaliteKontrolGecti;
+        private DevExpress.XtraEditors.MemoEdit memoEditDetayliNot;
+        private DevExpress.XtraEditors.LabelControl labelControlDetayliNot;
+        private DevExpress.XtraGrid.GridControl gridControlKalemler;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewKalemler;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
     }
 }

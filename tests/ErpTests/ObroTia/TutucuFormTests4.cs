@@ -1,0 +1,284 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using ErpEntityLibrary;
+using ObroTia;
+using ObroTia.ModulUretim.UretimSonuclandirma;
+using ObroTia.ModulUrunAgaci;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>
+    /// Product tree, material and production result forms that were empty holders, each opened as
+    /// its caller opens it (the material list, the product tree, the production result screen).
+    /// </summary>
+    public class TutucuFormTests4
+    {
+        static int Malzeme(Erp_EntitiyEntities erp, string kodu, string adi)
+        {
+            var malzeme = new Malzeme { Kodu = kodu, Adi = adi, SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET" };
+            erp.Malzemeler.Add(malzeme);
+            erp.SaveChanges();
+            return malzeme.MalzemeId;
+        }
+
+        static void Oturum()
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+        }
+
+        /// <summary>A new product tree opened for a material from the material list is saved as the material's active tree of the company.</summary>
+        [Fact]
+        public void UrunAgaciMalzemesiIcinKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int malzemeId;
+                using (var erp = new Erp_EntitiyEntities()) malzemeId = Malzeme(erp, "M1", "Masa");
+                var kart = new FormUrunAgaciYeni { GelenId = 0, GelenMalzemeId = malzemeId };
+                kart.Show();
+                Assert.Equal("Masa", Alan<TextEdit>(kart, "textEditAdi").Text);
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("İsimli Ürün Ağacı Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var agac = erp.UrunAgaclari.Single();
+                    Assert.Equal(new object[] { malzemeId, true, "001", "M1" }, new object[] { agac.AnaMalzemeId, agac.Aktif, agac.SirketKodu, agac.No });
+                }
+            }
+        }
+
+        /// <summary>The tree view opened for a material's active tree shows its lines under their parent line.</summary>
+        [Fact]
+        public void UrunAgaciGosterSatirlariAgacOlarakGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int agacId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int masa = Malzeme(erp, "M1", "Masa");
+                    int ayak = Malzeme(erp, "M2", "Ayak");
+                    var agac = new UrunAgaclari { No = "M1", Adi = "Masa", AnaMalzemeId = masa, Aktif = true, SirketKodu = "001" };
+                    erp.UrunAgaclari.Add(agac);
+                    erp.SaveChanges();
+                    var ust = new UrunAgaciDetaylari { AgacId = agac.Id, MalzemeId = ayak, UstAgacDetayId = 0, BrutMiktar = 4 };
+                    erp.UrunAgaciDetaylari.Add(ust);
+                    erp.SaveChanges();
+                    erp.UrunAgaciDetaylari.Add(new UrunAgaciDetaylari { AgacId = agac.Id, MalzemeId = masa, UstAgacDetayId = ust.Id, BrutMiktar = 1 });
+                    erp.SaveChanges();
+                    agacId = agac.Id;
+                }
+                var goster = new FormUrunAgaciGoster { GelenId = agacId };
+                goster.Show();
+                var agacListe = Alan<TreeList>(goster, "treeListUrunAgaci");
+                Assert.Equal("M2", agacListe.Nodes[0].GetValue("Kodu"));
+                Assert.Equal("M1", agacListe.Nodes[0].Nodes[0].GetValue("Kodu"));
+            }
+        }
+
+        /// <summary>An operation added to a product tree is saved on that tree after its last operation.</summary>
+        [Fact]
+        public void UrunAgaciOperasyonuAgacinaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int agacId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var agac = new UrunAgaclari { No = "A1", Adi = "Masa", Aktif = true, SirketKodu = "001" };
+                    erp.UrunAgaclari.Add(agac);
+                    erp.UretimOperasyonlari.Add(new UretimOperasyonlari { No = "OP1", Adi = "Kesim", SirketKodu = "001", Aktif = true });
+                    erp.SaveChanges();
+                    agacId = agac.Id;
+                }
+                // As the operation screen's Operasyon Ekle opens it (as a dialog there).
+                var kart = new FormUrunAgaciOperasyonTanimlaYeniKalem { AktifKalemId = 0, GelenAgacId = agacId };
+                kart.Show();
+                Alan<LookUpEdit>(kart, "lookUpEditOperasyonId").EditValue = 1;
+                Alan<TextEdit>(kart, "textEditBirimIslemSuresiDk").Text = "3";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kayıt Kaydedildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var op = erp.UrunAgacOperasyonlari.Single();
+                    Assert.Equal(new object[] { agacId, 1, 1, 3m, 0 }, new object[] { op.Agacıd, op.OperasyonId, op.SiraNo, op.BirimIslemSuresiDk, op.UstId });
+                }
+            }
+        }
+
+        /// <summary>The material state of a material gives its in, out and balance per warehouse from the document lines.</summary>
+        [Fact]
+        public void MalzemeDurumuAmbarBakiyesiniGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int malzemeId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    malzemeId = Malzeme(erp, "M1", "Masa");
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { MalzemeId = malzemeId, AmbarKodu = "01", AnaMiktari = 10, GirisCikisKodu = 1, SirketKodu = "001" });
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { MalzemeId = malzemeId, AmbarKodu = "01", AnaMiktari = 3, GirisCikisKodu = -1, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var durum = new FormMalzemeDurumu { GelenMalzemeId = malzemeId };
+                durum.Show();
+                var liste = Alan<GridView>(durum, "gridViewliste");
+                Assert.Equal(new object[] { "01", 10m, 3m, 7m }, new object[] { liste.GetRowCellValue(0, "AmbarKodu"), Convert.ToDecimal(liste.GetRowCellValue(0, "Giris")), Convert.ToDecimal(liste.GetRowCellValue(0, "Cikis")), Convert.ToDecimal(liste.GetRowCellValue(0, "Bakiye")) });
+            }
+        }
+
+        /// <summary>The work order movements of a material list the company's work orders that make it, not those of other materials.</summary>
+        [Fact]
+        public void MalzemeIsEmirleriListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int malzemeId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    malzemeId = Malzeme(erp, "M1", "Masa");
+                    erp.UretimIsEmirleri.Add(new UretimIsEmirleri { IsEmriId = 1, No = "IE1", MalzemeId = malzemeId, Miktar = 5, Durumu = 0, SirketKodu = "001" });
+                    erp.UretimIsEmirleri.Add(new UretimIsEmirleri { IsEmriId = 2, No = "IE2", MalzemeId = malzemeId + 1, Miktar = 5, Durumu = 0, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var liste = new FormMalzemeUretimEmirHareketleri { gelenmalzemeid = malzemeId };
+                liste.Show();
+                var grid = Alan<GridView>(liste, "gridViewliste");
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("IE1", grid.GetRowCellValue(0, "No"));
+            }
+        }
+
+        /// <summary>The deposit movements of a deposit material list the rows written for it with their running balance.</summary>
+        [Fact]
+        public void DepozitoHareketleriBakiyesiyleListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int depozitoId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    depozitoId = Malzeme(erp, "D1", "Kasa Depozitosu");
+                    erp.BelgeDetayDepozito.Add(new BelgeDetayDepozito { MalzemeId = depozitoId, Miktar = 10, GirisCikisKodu = 1, SirketKodu = "001", No = "A1", Tarih = new DateTime(2026, 1, 1) });
+                    erp.BelgeDetayDepozito.Add(new BelgeDetayDepozito { MalzemeId = depozitoId, Miktar = 4, GirisCikisKodu = -1, SirketKodu = "001", No = "S1", Tarih = new DateTime(2026, 1, 2) });
+                    erp.SaveChanges();
+                }
+                var liste = new FormDepozitoluMalzemeler { gelenmalzemeid = depozitoId };
+                liste.Show();
+                var grid = Alan<GridView>(liste, "gridViewliste");
+                Assert.Equal(new object[] { "S1", 6m }, new object[] { grid.GetRowCellValue(1, "No"), Convert.ToDecimal(grid.GetRowCellValue(1, "Bakiye")) });
+            }
+        }
+
+        /// <summary>A serial lot made for a work order carries the order's material and quality check; a second lot with the same number is refused.</summary>
+        [Fact]
+        public void SeriLotIsEmriIcinOlusturulurAyniNoReddedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.UretimIsEmirleri.Add(new UretimIsEmirleri { IsEmriId = 7, No = "IE7", MalzemeId = 3, KaliteKontrolId = 2, Miktar = 100, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var kart = new FormSeriLotYeni { gelenIsemriId = 7 };
+                kart.Show();
+                Assert.Equal("IE7-1", Alan<TextEdit>(kart, "textEditSeriLotNo").Text);
+                Alan<TextEdit>(kart, "textEditMiktar").Text = "40";
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                var ikinci = new FormSeriLotYeni { gelenIsemriId = 7 };
+                ikinci.Show();
+                Alan<TextEdit>(ikinci, "textEditSeriLotNo").Text = "IE7-1";
+                Cagir(ikinci, "simpleButtonKaydet_Click", ikinci, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Zaten Var"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var lot = erp.UretimSeriLot.Single();
+                    Assert.Equal(new object[] { 7, 3, 2, "IE7-1", 40m, false }, new object[] { lot.IsEmriId, lot.MalzemeId, lot.KaliteKontrolId, lot.SeriLotNo, lot.Miktar, lot.Tamamlandi });
+                }
+            }
+        }
+
+        /// <summary>Approving a lot's quality check result records the outcome, note and checker on the result and marks the lot checked.</summary>
+        [Fact]
+        public void KaliteKontrolOnayiSonucaVeLotaYazilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int sonucId, lotId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.UretimKaliteKontrolKriterleri.Add(new UretimKaliteKontrolKriterleri { No = "KK1", Aciklama = "Ölçü", SirketKodu = "001" });
+                    var lot = new UretimSeriLot { IsEmriId = 7, SeriLotNo = "IE7-1", KaliteKontrolId = 1 };
+                    erp.UretimSeriLot.Add(lot);
+                    erp.SaveChanges();
+                    var sonuc = new UretimKaliteKontrolSonuc { IsEmriId = 7, KaliteKontrolId = 1, UretimSeriLotId = lot.Id, Miktar = 40 };
+                    erp.UretimKaliteKontrolSonuc.Add(sonuc);
+                    erp.SaveChanges();
+                    sonucId = sonuc.Id; lotId = lot.Id;
+                }
+                var onay = new FormKaliteKontrolOnay { GelenKaliteKontrolId = 1, GelenKaliteKontrolSonucId = sonucId, GelenSeriKaliteKontrolId = lotId };
+                onay.Show();
+                Assert.Equal("KK1 Ölçü", Alan<TextEdit>(onay, "textEditKriter").Text);
+                Alan<ComboBoxEdit>(onay, "comboBoxEditKaliteKontrolGecti").Text = "Evet";
+                Alan<MemoEdit>(onay, "memoEditDetayliNot").Text = "Uygun";
+                Cagir(onay, "simpleButtonKaydet_Click", onay, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sonuc = erp.UretimKaliteKontrolSonuc.Single();
+                    Assert.Equal(new object[] { "Evet", "Uygun", "Yönetici" }, new object[] { sonuc.KaliteKontrolGecti, sonuc.DetayliNot, sonuc.KontrolEdenKullaniciAdiSoyadi });
+                    Assert.NotNull(sonuc.KontrolZamani);
+                    Assert.Equal("Evet", erp.UretimSeriLot.Single().KaliteKontrolEdildi);
+                }
+            }
+        }
+
+        /// <summary>A stage check of a work order is saved with its outcome and its checked lines.</summary>
+        [Fact]
+        public void OtoKontrolSatirlariylaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.UretimReceteAsamalari.Add(new UretimReceteAsamalari { Adi = "Kaynak", SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var onay = new FormOtoKontrolOnay { GelenAsamaId = 1, GelenIsEmriId = 7, GelenSeriOtoKontrolId = 0, GelenUretimId = 0 };
+                onay.Show();
+                Assert.Equal("Kaynak", Alan<TextEdit>(onay, "textEditAsama").Text);
+                Alan<TextEdit>(onay, "textEditMiktar").Text = "5";
+                Alan<ComboBoxEdit>(onay, "comboBoxEditKaliteKontrolGecti").Text = "Hayır";
+                var satirlar = Alan<GridView>(onay, "gridViewKalemler");
+                satirlar.AddNewRow();
+                satirlar.SetRowCellValue(0, "Aciklama", "Dikiş kalınlığı");
+                satirlar.SetRowCellValue(0, "Deger", "3");
+                satirlar.SetRowCellValue(0, "Uygun", 0);
+                Cagir(onay, "simpleButtonKaydet_Click", onay, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sonuc = erp.UretimOtoKontrolSonuc.Single();
+                    Assert.Equal(new object[] { 1, 7, 5m, "Hayır" }, new object[] { sonuc.AsamaId, sonuc.IsEmriId, sonuc.Miktar, sonuc.KaliteKontrolGecti });
+                    var detay = erp.UretimOtoKontrolSonucDetaylari.Single();
+                    Assert.Equal(new object[] { sonuc.Id, "Dikiş kalınlığı", "3", 0 }, new object[] { detay.OtoKontrolSonucId, detay.Aciklama, detay.Deger, detay.Uygun });
+                }
+            }
+        }
+    }
+}
