@@ -280,5 +280,38 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>A counted quantity typed for a stock count is kept under the count's number and listed; an unknown material code is refused.</summary>
+        [Fact]
+        public void MobilSayimGirisiSayimNumarasiylaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int sayimId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Malzeme(erp, "M1", "Masa");
+                    var sayim = new MalzemeSayimları { No = "SY1", SirketKodu = "001" };
+                    erp.MalzemeSayimları.Add(sayim);
+                    erp.SaveChanges();
+                    sayimId = sayim.Id;
+                }
+                var giris = new ObroTia.ModulDepo.FormMalzemeSayimMobilSayimGiris { GelenSayimNo = sayimId };
+                giris.Show();
+                Alan<TextEdit>(giris, "textEditMalzemeKodu").Text = "YOK";
+                Alan<TextEdit>(giris, "textEditSayimAnaMiktar").Text = "2";
+                Cagir(giris, "simpleButtonKaydet_Click", giris, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Kodlu Malzeme Bulunamadı"), string.Join(" | ", ortam.Mesajlar));
+                Alan<TextEdit>(giris, "textEditMalzemeKodu").Text = "M1";
+                Cagir(giris, "simpleButtonKaydet_Click", giris, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var satir = erp.MalzemeSayimDetayMobilGelen.Single();
+                    Assert.Equal(new object[] { "SY1", "M1", 2m, "001" }, new object[] { satir.No, satir.MalzemeKodu, satir.SayimAnaMiktar, satir.SirketKodu });
+                }
+                Assert.Equal("Masa", Alan<GridView>(giris, "gridViewliste").GetRowCellValue(0, "MalzemeAdi"));
+            }
+        }
     }
 }
