@@ -57,33 +57,33 @@ namespace ObroTia.ModulDepo
             // 
             this.labelControl1.Location = new System.Drawing.Point(8, 15);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(60, 13);
+            this.labelControl1.Size = new System.Drawing.Size(80, 13);
             this.labelControl1.Text = "Malzeme Kodu";
             // 
             // textEditMalzemeKodu
             // 
-            this.textEditMalzemeKodu.Location = new System.Drawing.Point(78, 12);
+            this.textEditMalzemeKodu.Location = new System.Drawing.Point(100, 12);
             this.textEditMalzemeKodu.Name = "textEditMalzemeKodu";
-            this.textEditMalzemeKodu.Size = new System.Drawing.Size(260, 20);
+            this.textEditMalzemeKodu.Size = new System.Drawing.Size(240, 20);
             this.textEditMalzemeKodu.TabIndex = 1;
             // 
             // labelControl2
             // 
-            this.labelControl2.Location = new System.Drawing.Point(348, 15);
+            this.labelControl2.Location = new System.Drawing.Point(360, 15);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(60, 13);
             this.labelControl2.Text = "Miktar";
             // 
             // textEditSayimAnaMiktar
             // 
-            this.textEditSayimAnaMiktar.Location = new System.Drawing.Point(418, 12);
+            this.textEditSayimAnaMiktar.Location = new System.Drawing.Point(410, 12);
             this.textEditSayimAnaMiktar.Name = "textEditSayimAnaMiktar";
-            this.textEditSayimAnaMiktar.Size = new System.Drawing.Size(260, 20);
+            this.textEditSayimAnaMiktar.Size = new System.Drawing.Size(160, 20);
             this.textEditSayimAnaMiktar.TabIndex = 2;
             // 
             // simpleButtonKaydet
             // 
-            this.simpleButtonKaydet.Location = new System.Drawing.Point(688, 10);
+            this.simpleButtonKaydet.Location = new System.Drawing.Point(590, 10);
             this.simpleButtonKaydet.Name = "simpleButtonKaydet";
             this.simpleButtonKaydet.Size = new System.Drawing.Size(90, 24);
             this.simpleButtonKaydet.TabIndex = 10;

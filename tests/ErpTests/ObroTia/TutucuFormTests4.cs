@@ -313,5 +313,30 @@ namespace ErpTests
                 Assert.Equal("Masa", Alan<GridView>(giris, "gridViewliste").GetRowCellValue(0, "MalzemeAdi"));
             }
         }
+
+        /// <summary>The cost report of a material costs its active product tree line by line.</summary>
+        [Fact]
+        public void MaliyetRaporuAktifAgacSatirlariniGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int masa;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    masa = Malzeme(erp, "M1", "Masa");
+                    int ayak = Malzeme(erp, "M2", "Ayak");
+                    var agac = new UrunAgaclari { No = "M1", Adi = "Masa", AnaMalzemeId = masa, Aktif = true, SirketKodu = "001", Miktar = 1, BirimCarpan = 1, AnaMiktar = 1, Oncelik = 0, Tarih = DateTime.Today };
+                    erp.UrunAgaclari.Add(agac);
+                    erp.SaveChanges();
+                    erp.UrunAgaciDetaylari.Add(new UrunAgaciDetaylari { AgacId = agac.Id, MalzemeId = ayak, UstAgacDetayId = 0, BrutMiktar = 4, NetMiktar = 4, BrmCarpan = 1 });
+                    erp.SaveChanges();
+                }
+                var rapor = new ObroTia.ModulUrunAgaci.MaliyetHesaplama.FormMalzemeMaliyetRaporuYeni { GelenMalzemeId = masa };
+                rapor.Show();
+                var grid = Alan<GridView>(rapor, "gridViewliste");
+                Assert.Equal(new object[] { "M2", 4m }, new object[] { grid.GetRowCellValue(0, "Kod"), Convert.ToDecimal(grid.GetRowCellValue(0, "Miktar")) });
+            }
+        }
     }
 }
