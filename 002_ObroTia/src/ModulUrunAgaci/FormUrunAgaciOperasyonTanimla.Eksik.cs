@@ -22,7 +22,7 @@ namespace ObroTia.ModulUrunAgaci
                                  op.Id,
                                  UstId = op.UstId ?? 0,
                                  KalemId = op.Id,
-                                 Kodu = tanim.Id.ToString(),
+                                 Kodu = tanim.No,
                                  tanim.Adi,
                                  Turu = "Operasyon",
                                  op.AgacDetayId,
