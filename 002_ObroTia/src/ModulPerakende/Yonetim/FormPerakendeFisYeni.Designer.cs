@@ -91,6 +91,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Location = new System.Drawing.Point(10, 32);
+            this.labelControl1.Size = new System.Drawing.Size(40, 14);
             this.labelControl1.Text = "Ambar";
             // 
             // lookUpEditAmbarlar
@@ -104,6 +105,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Location = new System.Drawing.Point(10, 62);
+            this.labelControl2.Size = new System.Drawing.Size(40, 14);
             this.labelControl2.Text = "Tarih";
             // 
             // dateEdit1
@@ -116,6 +118,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControl8.Name = "labelControl8";
             this.labelControl8.Location = new System.Drawing.Point(280, 32);
+            this.labelControl8.Size = new System.Drawing.Size(40, 14);
             this.labelControl8.Text = "Cari Hesap";
             // 
             // gridLookUpEditCariAdi
@@ -134,6 +137,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Location = new System.Drawing.Point(280, 62);
+            this.labelControl5.Size = new System.Drawing.Size(40, 14);
             this.labelControl5.Text = "Belge Türü";
             // 
             // comboBoxEditBelgeTuru
@@ -147,6 +151,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControl18.Name = "labelControl18";
             this.labelControl18.Location = new System.Drawing.Point(500, 62);
+            this.labelControl18.Size = new System.Drawing.Size(40, 14);
             this.labelControl18.Text = "Döviz Türü";
             // 
             // comboBoxEditDovizTuru
@@ -196,6 +201,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Location = new System.Drawing.Point(10, 32);
+            this.labelControl3.Size = new System.Drawing.Size(40, 14);
             this.labelControl3.Text = "Malzeme";
             // 
             // gridLookUpEditMalzemeAdi
@@ -222,6 +228,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Location = new System.Drawing.Point(500, 32);
+            this.labelControl4.Size = new System.Drawing.Size(40, 14);
             this.labelControl4.Text = "Miktar";
             // 
             // calcEditMiktar
@@ -235,12 +242,14 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControlBirimi.Name = "labelControlBirimi";
             this.labelControlBirimi.Location = new System.Drawing.Point(646, 32);
+            this.labelControlBirimi.Size = new System.Drawing.Size(40, 14);
             this.labelControlBirimi.Text = "";
             // 
             // labelControlFiyat
             // 
             this.labelControlFiyat.Name = "labelControlFiyat";
             this.labelControlFiyat.Location = new System.Drawing.Point(700, 32);
+            this.labelControlFiyat.Size = new System.Drawing.Size(40, 14);
             this.labelControlFiyat.Text = "Fiyat";
             // 
             // calcEditFiyatDovizli
@@ -253,6 +262,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Location = new System.Drawing.Point(10, 62);
+            this.labelControl6.Size = new System.Drawing.Size(40, 14);
             this.labelControl6.Text = "Açıklama";
             // 
             // textEditSatirAciklama

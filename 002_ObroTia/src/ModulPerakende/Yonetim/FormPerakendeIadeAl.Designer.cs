@@ -39,6 +39,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Location = new System.Drawing.Point(10, 13);
+            this.labelControl1.Size = new System.Drawing.Size(40, 14);
             this.labelControl1.Text = "Ambar";
             // 
             // lookUpEditAmbarlar
@@ -52,6 +53,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // 
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Location = new System.Drawing.Point(235, 13);
+            this.labelControl2.Size = new System.Drawing.Size(40, 14);
             this.labelControl2.Text = "Tarih";
             // 
             // dateEdit1
