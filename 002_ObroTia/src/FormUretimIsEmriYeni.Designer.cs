@@ -555,6 +555,7 @@ namespace ObroTia
             this.yeniNumaraVerToolStripMenuItem.Click += this.yeniNumaraVerToolStripMenuItem_Click;
             this.xtraTabControl2.Click += this.xtraTabControl2_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;
             this.KeyDown += this.FormUretimIsEmriYeni_KeyDown;
             this.gridViewKalemler.MouseUp += this.gridViewKalemler_MouseUp;
             this.gridViewAsamalar.FocusedRowChanged += this.gridViewAsamalar_FocusedRowChanged;

@@ -13,6 +13,12 @@ namespace ObroTia
             UretilecekMalzemeBirimleridoldurVeAktifMAlzemeAyarla();
         }
 
+        // Kapat closes the editor, as F3 does through this button (KeyDown) and as the sibling editors' Kapat does.
+        private void simpleButtonKapat_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
         /// <summary>
         /// Saves the grid layout and the last type and preview choices when save is true, and
         /// restores them when it is false. The layout goes to the SQL table when that option is on,
