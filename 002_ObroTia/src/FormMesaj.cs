@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -56,11 +57,12 @@ namespace ObroTia
         /// </summary>
         public static string ShowBox(string mesaj, string baslik, int sure, Color renk, string buton1, string buton2, MesajTuru tur)
         {
-            // Background workers ask too; their dialog is shown on the thread of the open windows,
-            // since a second thread's message loop on Mono's one display connection waits on it.
-            Form acik = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.IsHandleCreated && !o.IsDisposed);
-            if (acik != null && acik.InvokeRequired)
-                return (string)acik.Invoke(new Func<string>(() => ShowBox(mesaj, baslik, sure, renk, buton1, buton2, tur)));
+            // Background workers ask too; a thread with no window of its own shows its dialog on the
+            // thread of the newest open window, since a second thread's message loop on Mono's one
+            // display connection waits on it.
+            List<Form> acik = Application.OpenForms.Cast<Form>().Where(o => o.IsHandleCreated && !o.IsDisposed).ToList();
+            if (acik.Count > 0 && acik.All(o => o.InvokeRequired))
+                return (string)acik.Last().Invoke(new Func<string>(() => ShowBox(mesaj, baslik, sure, renk, buton1, buton2, tur)));
             using (FormMesaj f = new FormMesaj())
             {
                 f.Text = baslik;
