@@ -254,6 +254,14 @@ namespace ErpTests
             var acik = Application.OpenForms.Cast<Form>().ToList();
             var alanlar = acik.SelectMany(f => f.GetType().GetFields(Uyeler & ~BindingFlags.Static).Select(a => a.GetValue(f))).ToList();
             foreach (var zamanlayici in alanlar.OfType<System.Windows.Forms.Timer>()) zamanlayici.Stop();
+            // A window built but never shown (the login's menu when the login stops) is no open
+            // form, yet its timers run on this thread and its heartbeat would ask into the next
+            // test: every other timer of this thread (Mono's X11 queue keeps them) stops too.
+            Type surucu = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            object kuyruk = surucu?.GetMethod("ThreadQueue", Uyeler)?.Invoke(surucu.GetField("Instance", Uyeler)?.GetValue(null), new object[] { Thread.CurrentThread });
+            var zamanlayicilar = kuyruk?.GetType().GetField("timer_list", Uyeler)?.GetValue(kuyruk) as System.Collections.IList;
+            if (zamanlayicilar != null)
+                foreach (var zamanlayici in zamanlayicilar.OfType<System.Windows.Forms.Timer>().Where(z => z != izleyici).ToList()) zamanlayici.Stop();
             Bekle(() => alanlar.OfType<System.ComponentModel.BackgroundWorker>().All(w => !w.IsBusy));
             // A menu the login built but never showed keeps its heartbeat; without the shared
             // context it finds nothing to ask about.
