@@ -263,8 +263,8 @@ namespace ErpTests
             if (zamanlayicilar != null)
                 foreach (var zamanlayici in zamanlayicilar.OfType<System.Windows.Forms.Timer>().Where(z => z != izleyici).ToList()) zamanlayici.Stop();
             Bekle(() => alanlar.OfType<System.ComponentModel.BackgroundWorker>().All(w => !w.IsBusy));
-            // A menu the login built but never showed keeps its heartbeat; without the shared
-            // context it finds nothing to ask about.
+            // The shared context goes with the test: a heartbeat already under way finds nothing
+            // to ask about.
             FormMenu.erpsistem?.Dispose();
             FormMenu.erpsistem = null;
             foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
