@@ -32,8 +32,7 @@ namespace ErpTests
 
         public void Dispose()
         {
-            SQLiteConnection.ClearAllPools();
-            try { Directory.Delete(klasor, true); } catch { }
+            TestVeritabani.Sil(klasor);
         }
 
         void SemaUygula(string veritabani, params string[] sema)

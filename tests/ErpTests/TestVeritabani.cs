@@ -31,5 +31,19 @@ namespace ErpTests
             AppDomain.CurrentDomain.SetData("DataDirectory", klasor + Path.DirectorySeparatorChar);
             return klasor;
         }
+
+        /// <summary>
+        /// The test's pooled connections close and its folder goes. Statements no one disposed are
+        /// finalized first, while their connections are still open: a connection closed under a
+        /// live statement is left for the finalizer thread to close, and that close freed memory
+        /// twice beside the next test's open (free(): invalid pointer, the run aborted).
+        /// </summary>
+        public static void Sil(string klasor)
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            SQLiteConnection.ClearAllPools();
+            try { Directory.Delete(klasor, true); } catch { }
+        }
     }
 }

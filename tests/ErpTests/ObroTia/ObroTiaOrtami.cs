@@ -273,8 +273,7 @@ namespace ErpTests
             }
             Application.DoEvents();
             izleyici.Stop();
-            SQLiteConnection.ClearAllPools();
-            try { Directory.Delete(klasor, true); } catch { }
+            TestVeritabani.Sil(klasor);
         }
     }
 }
