@@ -79,7 +79,7 @@ namespace ObroTia
             {
        
 
-                    if (AktifIsemri.OrtakRecete == true)
+                    if (AktifIsemri?.OrtakRecete == true)
                     {
                         UretimIsEmriDetaylariGetir();
                     }

@@ -170,6 +170,40 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A production with no work order: the recipe picked gives the lines, scaled to the quantity typed.</summary>
+        [Fact]
+        public void IsEmriOlmadanReceteSatirlariGelir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int receteId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var mamul = new Malzeme { SirketKodu = "001", Kodu = "U001", Adi = "Dolap", Brm1 = "ADET", Turu = 2, Aktif = true };
+                    var hammadde = new Malzeme { SirketKodu = "001", Kodu = "H001", Adi = "Sunta", Brm1 = "ADET", Turu = 1, Aktif = true };
+                    erp.Malzemeler.Add(mamul);
+                    erp.Malzemeler.Add(hammadde);
+                    erp.SaveChanges();
+                    var recete = new UretimReceteleri { SirketKodu = "001", MalzemeId = mamul.MalzemeId, Miktar = 1, Oran = 1 };
+                    erp.UretimReceteleri.Add(recete);
+                    erp.SaveChanges();
+                    erp.UretimReceteDetaylari.Add(new UretimReceteDetaylari { ReceteId = recete.ReceteId, MalzemeId = hammadde.MalzemeId, Miktar = 3, Brm = "ADET" });
+                    erp.SaveChanges();
+                    receteId = recete.ReceteId;
+                }
+                var fis = new FormUretimYeni();
+                fis.Show();
+                Alan<TextEdit>(fis, "textEditMiktar").Text = "2";
+                Alan<GridLookUpEdit>(fis, "gridLookUpEditReceteler").EditValue = receteId;
+
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                Assert.Equal(1, kalemler.DataRowCount);
+                Assert.Equal("H001", Convert.ToString(kalemler.GetRowCellValue(0, "Kodu")));
+                Assert.Equal(6m, Convert.ToDecimal(kalemler.GetRowCellValue(0, "Miktar")));
+            }
+        }
+
         /// <summary>A cheque entry bordro: the account code typed and left loads the account, the branch is set at open, one cheque of 500 is saved.</summary>
         [Fact]
         public void CekBordrosuKaydedilir()
