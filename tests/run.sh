@@ -9,7 +9,8 @@ gcc -shared -fPIC -o "$out/ptyioctl.so" stubs/Scale/ptyioctl.c -ldl || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 run=(mono --debug "$runner" "$out/ErpTests.dll" -noshadow -parallel none -xml "$out/results.xml")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a -s "-screen 0 1280x1024x24" "${run[@]}"); fi
-LD_PRELOAD="$PWD/$out/ptyioctl.so" "${run[@]}"
+# A run that hangs (a native crash whose report never ends) is stopped, so the counts below still print.
+LD_PRELOAD="$PWD/$out/ptyioctl.so" timeout -k 60 3600 "${run[@]}"
 rc=$?
 python3 - "$out/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
