@@ -23,16 +23,26 @@ namespace ObroTia
 
         private void InitializeComponent()
         {
+            this.memoEditYazi = new DevExpress.XtraEditors.MemoEdit();
             this.SuspendLayout();
+            // 
+            // memoEditYazi
+            // 
+            this.memoEditYazi.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memoEditYazi.Name = "memoEditYazi";
+            this.memoEditYazi.Properties.ReadOnly = true;
+            this.memoEditYazi.TabIndex = 0;
             // 
             // FormWord
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 460);
+            this.Controls.Add(this.memoEditYazi);
             this.Name = "FormWord";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Word";
+            this.Load += new System.EventHandler(this.FormWord_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -40,5 +50,6 @@ namespace ObroTia
 
         #endregion
 
+        private DevExpress.XtraEditors.MemoEdit memoEditYazi;
     }
 }

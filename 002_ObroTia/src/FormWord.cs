@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace ObroTia
 {
     /// <summary>
-    /// Holds what its callers set and call.
+    /// Shows the text its caller hands it (GelenYazi), such as the database maintenance's log.
     /// </summary>
     public partial class FormWord : DevExpress.XtraEditors.XtraForm
     {
@@ -17,6 +17,11 @@ namespace ObroTia
         public FormWord()
         {
             InitializeComponent();
+        }
+
+        private void FormWord_Load(object sender, EventArgs e)
+        {
+            memoEditYazi.Text = GelenYazi;
         }
     }
 }

@@ -213,6 +213,8 @@ namespace DevExpress.XtraEditors
         {
             var t = (TextBox)base.CreateInner();
             t.Multiline = true; t.ScrollBars = ScrollBars.Vertical; t.AcceptsReturn = true;
+            // Under Mono the text box takes a single line's height when its window is made; the memo lays it out again.
+            t.HandleCreated += (s, e) => BeginInvoke((MethodInvoker)(() => PerformLayout()));
             return t;
         }
         public string[] Lines { get { return TextBox.Lines; } set { TextBox.Lines = value; } }
