@@ -684,6 +684,17 @@ namespace DevExpress.XtraEditors
             IntPtr tutamak = e.Control.Handle;
             olustur.Invoke(e.Control, null);
         }
+        // The caption stands in a band at the top, inside a border; docked controls start below it.
+        int BaslikYuksekligi { get { return ShowCaption ? Font.Height + 6 : 0; } }
+        public override Rectangle DisplayRectangle { get { Rectangle r = base.DisplayRectangle; return new Rectangle(r.X + 2, r.Y + BaslikYuksekligi + 1, Math.Max(0, r.Width - 4), Math.Max(0, r.Height - BaslikYuksekligi - 3)); } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            if (!ShowCaption) return;
+            e.Graphics.FillRectangle(SystemBrushes.ControlLight, 1, 1, Width - 2, BaslikYuksekligi - 1);
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(5, 1, Width - 10, BaslikYuksekligi - 1), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+        }
     }
     // A popup panel: hidden until the code opens it (Show, Visible = true) and then above the controls it covers; Hide closes it.
     public partial class PopupContainerControl

@@ -158,7 +158,7 @@ namespace DevExpress.XtraEditors
       public void BeginInit() { }
         global::DevExpress.XtraEditors.CaptionImageOptionsObject _CaptionImageOptions;
         public global::DevExpress.XtraEditors.CaptionImageOptionsObject CaptionImageOptions { get { return _CaptionImageOptions ?? (_CaptionImageOptions = new global::DevExpress.XtraEditors.CaptionImageOptionsObject()); } set { _CaptionImageOptions = value; } }
-        public bool ShowCaption { get; set; }
+        public bool ShowCaption { get; set; } = true;
     }
     public partial class GroupsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.TileGroup>
     {
