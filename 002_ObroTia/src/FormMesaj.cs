@@ -57,12 +57,21 @@ namespace ObroTia
         /// </summary>
         public static string ShowBox(string mesaj, string baslik, int sure, Color renk, string buton1, string buton2, MesajTuru tur)
         {
-            // Background workers ask too; a thread with no window of its own shows its dialog on the
-            // thread of the newest open window, since a second thread's message loop on Mono's one
-            // display connection waits on it.
+            // Background workers ask too; a thread running no message loop of its own shows its
+            // dialog on the main menu's thread (the program's windows), and with no menu open a
+            // thread with no window of its own uses the newest window's thread: a second thread's
+            // dialog on Mono's one display connection and that thread wait on each other. A window
+            // that closes before it takes the question leaves it unanswered.
             List<Form> acik = Application.OpenForms.Cast<Form>().Where(o => o.IsHandleCreated && !o.IsDisposed).ToList();
-            if (acik.Count > 0 && acik.All(o => o.InvokeRequired))
-                return (string)acik.Last().Invoke(new Func<string>(() => ShowBox(mesaj, baslik, sure, renk, buton1, buton2, tur)));
+            Form ana = acik.FirstOrDefault(o => o is FormMenu);
+            Form hedef = ana != null && !Application.MessageLoop ? ana : acik.Count > 0 && acik.All(o => o.InvokeRequired) ? acik.Last() : null;
+            if (hedef != null && hedef.InvokeRequired)
+            {
+                IAsyncResult sonuc = hedef.BeginInvoke(new Func<string>(() => ShowBox(mesaj, baslik, sure, renk, buton1, buton2, tur)));
+                while (!sonuc.AsyncWaitHandle.WaitOne(200))
+                    if (hedef.IsDisposed) return "";
+                return (string)hedef.EndInvoke(sonuc);
+            }
             using (FormMesaj f = new FormMesaj())
             {
                 f.Text = baslik;
