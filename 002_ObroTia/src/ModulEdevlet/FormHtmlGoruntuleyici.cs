@@ -2,13 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
 namespace ObroTia.ModulEdevlet
 {
     /// <summary>
-    /// Holds what its callers set and call.
+    /// Shows the HTML its caller hands it (GelenHtmlText) as PDF pages, printed at once when
+    /// GelenYazdir is set; a UBL handed as XML (GelenXmlText) is shown as its text.
     /// </summary>
     public partial class FormHtmlGoruntuleyici : DevExpress.XtraEditors.XtraForm
     {
@@ -19,6 +21,57 @@ namespace ObroTia.ModulEdevlet
         public FormHtmlGoruntuleyici()
         {
             InitializeComponent();
+        }
+
+        private List<Bitmap> sayfalar = new List<Bitmap>();
+
+        private void FormHtmlGoruntuleyici_Load(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(GelenHtmlText))
+            {
+                sayfalar = SayfalariGoster(GelenHtmlText, flowLayoutPanelSayfalar);
+            }
+            else if (GelenXmlText != null)
+            {
+                flowLayoutPanelSayfalar.Visible = false;
+                memoEditXml.Visible = true;
+                memoEditXml.Text = GelenXmlText;
+            }
+        }
+
+        private void FormHtmlGoruntuleyici_Shown(object sender, EventArgs e)
+        {
+            if (GelenYazdir)
+            {
+                FormPdfGoruntuleyici.Yazdir(sayfalar, 1);
+            }
+        }
+
+        private void simpleButtonYazdir_Click(object sender, EventArgs e)
+        {
+            FormPdfGoruntuleyici.Yazdir(sayfalar, 1);
+        }
+
+        /// <summary>
+        /// Turns the HTML into a PDF (NReco's converter) and shows its pages on the panel.
+        /// </summary>
+        internal static List<Bitmap> SayfalariGoster(string html, FlowLayoutPanel panel)
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            try
+            {
+                new NReco.PdfGenerator.HtmlToPdfConverter().GeneratePdf(html, null, dosya);
+                return FormPdfGoruntuleyici.SayfalariGoster(File.ReadAllBytes(dosya), panel);
+            }
+            catch (Exception Hata)
+            {
+                FormMesaj.ShowBox(Hata.Message, "Hata Oluştu!", 999, FormMesaj.MesajTuru.Hata);
+                return new List<Bitmap>();
+            }
+            finally
+            {
+                File.Delete(dosya);
+            }
         }
     }
 }

@@ -8,7 +8,8 @@ using System.Windows.Forms;
 namespace ObroTia.ModulEdevlet
 {
     /// <summary>
-    /// Holds what its callers set and call.
+    /// Shows the e-document its caller turned into HTML (GelenHtmlText) as PDF pages, and prints
+    /// GelenNushaSayisi copies at once when GelenYaz is set.
     /// </summary>
     public partial class FormUblGoruntuleyici : DevExpress.XtraEditors.XtraForm
     {
@@ -27,6 +28,29 @@ namespace ObroTia.ModulEdevlet
         public FormUblGoruntuleyici()
         {
             InitializeComponent();
+        }
+
+        private List<Bitmap> sayfalar = new List<Bitmap>();
+
+        private void FormUblGoruntuleyici_Load(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(GelenHtmlText))
+            {
+                sayfalar = FormHtmlGoruntuleyici.SayfalariGoster(GelenHtmlText, flowLayoutPanelSayfalar);
+            }
+        }
+
+        private void FormUblGoruntuleyici_Shown(object sender, EventArgs e)
+        {
+            if (GelenYaz)
+            {
+                FormPdfGoruntuleyici.Yazdir(sayfalar, GelenNushaSayisi);
+            }
+        }
+
+        private void simpleButtonYazdir_Click(object sender, EventArgs e)
+        {
+            FormPdfGoruntuleyici.Yazdir(sayfalar, GelenNushaSayisi);
         }
     }
 }

@@ -161,6 +161,37 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// "Önizleme" on E-Fatura Gönder builds the invoice's UBL with the company's design and
+        /// shows it in the UBL viewer as a page.
+        /// </summary>
+        [Fact]
+        public void EfaturaOnizlemesiUblGoruntuleyicideSayfaOlarakAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Sirketler();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Sirketler.Single(s => s.SirketKodu == "001").EfaturaDizaynDosyasi = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "general.xslt");
+                    erp.SaveChanges();
+                }
+                OturumAc("yonetici", "001");
+                Fatura("001", "ABC2026000000002");
+                try
+                {
+                    LisansGecti();
+                    var gonder = MenudenAc<FormEfaturaGonder>("E-Fatura Gönder");
+                    Alan<DevExpress.XtraGrid.Views.Grid.GridView>(gonder, "gridViewliste").FocusedRowHandle = 0;
+                    Cagir(gonder, "simpleButtonBaskionizleme_Click", gonder, EventArgs.Empty);
+                    var goruntuleyici = Acik<FormUblGoruntuleyici>().Single();
+                    Assert.True(Bekle(() => Alan<System.Windows.Forms.FlowLayoutPanel>(goruntuleyici, "flowLayoutPanelSayfalar").Controls.Count == 1), string.Join(" | ", ortam.Mesajlar));
+                    Assert.Contains("ABC2026000000002", goruntuleyici.GelenHtmlText);
+                }
+                finally { FormMenu.GuncelVersiyonAnlasmaSonu = default(DateTime); }
+            }
+        }
+
         [Fact]
         public void GelenFaturalarYenileIleEntegratordekiFaturaAlinirVeListelenir()
         {
