@@ -37,6 +37,7 @@ namespace ObroTia.ModulTalep
             {
                 kayit = new Talepler();
                 kayit.SirketKodu = FormMenu.SirketNo;
+                kayit.Turu = gelentur;
             }
             propertyGridKayit.SelectedObject = kayit;
         }
