@@ -1,0 +1,76 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Xml.Linq;
+using DevExpress.XtraEditors;
+using ObroTia;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    public class EntegrasyonTests
+    {
+        static readonly XNamespace cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+
+        static Process EntegratorBaslat()
+        {
+            string exe = Path.Combine(TestVeritabani.Klasor("ErpSuite.sln"), "stubs", "Services", "bin", "Debug", "Services.Stubs.exe");
+            var surec = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" efatura") { UseShellExecute = false, RedirectStandardOutput = true });
+            for (int i = 0; i < 150; i++)
+            {
+                try
+                {
+                    using (new TcpClient("127.0.0.1", 8732)) return surec;
+                }
+                catch (SocketException)
+                {
+                    Thread.Sleep(100);
+                }
+            }
+            return surec;
+        }
+
+        /// <summary>
+        /// "E-Fatura Test Araçları": the test button sends the sample invoice to the integrator
+        /// stand-in, shows its answer, and the integrator lists the invoice back by its UUID.
+        /// </summary>
+        [Fact]
+        public void EfaturaTestAraclariOrnekFaturayiEntegratoreGonderir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var entegrator = EntegratorBaslat();
+                try
+                {
+                    var menu = new FormMenu();
+                    menu.Show();
+                    Cagir(ProgramTuru("Erp"), "MenuAc", "E-Fatura Test Araçları", true, false);
+                    var test = Acik<ObroTia.ModulEdevlet.FormETestModulu>().Single();
+
+                    Cagir(test, "simpleButtonTestFaturasiGonder_Click", test, EventArgs.Empty);
+
+                    string sonuc = Alan<MemoEdit>(test, "memoEditSonuc").Text;
+                    Assert.Contains("Cevap Kodu : 0", sonuc);
+                    string uuid = sonuc.Split('\n').Single(s => s.StartsWith("UUID : ")).Substring(7).Trim();
+                    object efatura = Activator.CreateInstance(ProgramTuru("EfaturaSmart"));
+                    var cevap = (ObroTia.QueryDocumentWS.DocumentQueryResponse)Cagir(efatura, "GetInvoiceGiden", uuid, false);
+                    var kok = XDocument.Parse(Encoding.UTF8.GetString(cevap.documents.Single().document_content).TrimStart('\uFEFF')).Root;
+                    Assert.Equal("TEMELFATURA", kok.Element(cbc + "ProfileID").Value);
+                    Assert.StartsWith("TST", kok.Element(cbc + "ID").Value);
+                }
+                finally
+                {
+                    try { entegrator.Kill(); entegrator.WaitForExit(5000); } catch { }
+                    entegrator.Dispose();
+                }
+            }
+        }
+    }
+}
