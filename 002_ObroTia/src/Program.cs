@@ -7,7 +7,8 @@ namespace ObroTia
     {
         /// <summary>
         /// The login comes first; it opens FormMenu and keeps itself in FormMenu.frmLogin for
-        /// "Şirket Değiştir".
+        /// "Şirket Değiştir". A panel user's login closes itself and leaves the panel open, so
+        /// the program runs until Application.Exit (the menu's exit, the login's İptal).
         /// </summary>
         [STAThread]
         static void Main()
@@ -15,7 +16,8 @@ namespace ObroTia
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             FormMenu.frmLogin = new FormLoginNew();
-            Application.Run(FormMenu.frmLogin);
+            FormMenu.frmLogin.Show();
+            Application.Run();
         }
     }
 }
