@@ -693,10 +693,12 @@ namespace ObroTia
         /// </summary>
         private void backgroundWorkerStokHesaplaAktifKalem_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Under Mono a worker started from Load (before the form's handle notes its thread)
+            // would run an Invoke on itself; BeginInvoke always goes through the window's queue.
             EmptyDelegate show_busy_indicator = new EmptyDelegate(delegate () { progressPanelIslemde.Visible = true; });
             try
             {
-                this.Invoke(show_busy_indicator);
+                this.EndInvoke(this.BeginInvoke(show_busy_indicator));
             }
             catch
             {
@@ -704,7 +706,7 @@ namespace ObroTia
             EmptyDelegate Hesapla = new EmptyDelegate(delegate { SatirStokHesapla(StokrowHandle); });
             try
             {
-                this.Invoke(Hesapla);
+                this.EndInvoke(this.BeginInvoke(Hesapla));
             }
             catch
             {
