@@ -1,0 +1,170 @@
+using System;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using ObroTia.ModulPersonel;
+using ObroTia.ModulUretim.UretimSonuclandirma;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    public class UretimTests
+    {
+        /// <summary>
+        /// "Maliyet Reçeteleri" lists the company's cost recipes (type 2) only, and Düzenle opens
+        /// the kg recipe editor on the focused one.
+        /// </summary>
+        [Fact]
+        public void MaliyetReceteleriSirketinMaliyetReceteleriniListelerVeDuzenler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int maliyetId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var maliyet = new UretimReceteleri { No = "MR-1", MAdi = "Boya", Miktar = 1, Brm = "KG", SirketKodu = "001", ReceteTuru = 2, Tarih = DateTime.Today, ToplamTutar = 120m };
+                    erp.UretimReceteleri.Add(maliyet);
+                    erp.UretimReceteleri.Add(new UretimReceteleri { No = "UR-1", MAdi = "Boya", Miktar = 1, Brm = "KG", SirketKodu = "001", ReceteTuru = 1, Tarih = DateTime.Today });
+                    erp.UretimReceteleri.Add(new UretimReceteleri { No = "MR-2", MAdi = "Boya", Miktar = 1, Brm = "KG", SirketKodu = "002", ReceteTuru = 2, Tarih = DateTime.Today });
+                    erp.SaveChanges();
+                    maliyetId = maliyet.ReceteId;
+                }
+                TerminaliKaydet();
+                var menu = new FormMenu();
+                menu.Show();
+
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Maliyet Reçeteleri", true, false);
+                var liste = Acik<FormUretimReceteleriFiyat>().Single();
+                var gorunum = Alan<GridView>(liste, "gridViewliste");
+                Assert.Equal(1, gorunum.DataRowCount);
+                Assert.Equal("MR-1", gorunum.GetRowCellValue(0, "No"));
+
+                gorunum.FocusedRowHandle = 0;
+                Cagir(liste, "düzenleToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var duzenleyici = Acik<FormUretimRecetesiKg>().Single();
+                Assert.Equal(maliyetId, duzenleyici.gelenid);
+                Assert.StartsWith("Maliyet", duzenleyici.Text);
+            }
+        }
+
+        /// <summary>
+        /// The production result's serial pick lists the work order's lots and returns the Id of
+        /// the lot chosen with Seç.
+        /// </summary>
+        [Fact]
+        public void UretimSeriListesiIsEmrininSerileriniListelerVeSecileniDondurur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int ikinciId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.UretimIsEmirleri.Add(new UretimIsEmirleri { IsEmriId = 7, No = "IE-7", SirketKodu = "001", Miktar = 100 });
+                    erp.UretimIsEmirleri.Add(new UretimIsEmirleri { IsEmriId = 8, No = "IE-8", SirketKodu = "001", Miktar = 10 });
+                    erp.UretimSeriLot.Add(new UretimSeriLot { IsEmriId = 7, SeriLotNo = "IE-7-1", Miktar = 50 });
+                    var ikinci = new UretimSeriLot { IsEmriId = 7, SeriLotNo = "IE-7-2", Miktar = 50 };
+                    erp.UretimSeriLot.Add(ikinci);
+                    erp.UretimSeriLot.Add(new UretimSeriLot { IsEmriId = 8, SeriLotNo = "IE-8-1", Miktar = 10 });
+                    erp.SaveChanges();
+                    ikinciId = ikinci.Id;
+                }
+
+                int satir = -1;
+                string seri = null;
+                ortam.Acilinca<FormUretimSeriListesi>(secici =>
+                {
+                    var gorunum = Alan<GridView>(secici, "gridViewliste");
+                    satir = gorunum.DataRowCount;
+                    gorunum.FocusedRowHandle = 1;
+                    seri = Convert.ToString(gorunum.GetRowCellValue(1, "SeriLotNo"));
+                    Cagir(secici, "simpleButtonSec_Click", secici, EventArgs.Empty);
+                });
+                int secilen = FormUretimSeriListesi.ShowBox("İşlem için Seri Seçimi Yapınız!", 7);
+                Assert.Equal(2, satir);
+                Assert.Equal("IE-7-2", seri);
+                Assert.Equal(ikinciId, secilen);
+            }
+        }
+
+        /// <summary>
+        /// Yeni on the work plans list opens the plan editor with a line for each of the company's
+        /// staff shown in work plans; Kaydet writes the plan and its lines and the list shows it; a
+        /// copy opened from the plan is saved as a second plan with the same lines.
+        /// </summary>
+        [Fact]
+        public void CalismaPlaniPersonelSatirlariylaKaydedilirVeKopyalanir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int vardiyaId, aliId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var vardiya = new PersonelVardiya { Aciklama = "Sabah 08-16" };
+                    erp.PersonelVardiya.Add(vardiya);
+                    erp.PersonelDepertman.Add(new PersonelDepertman { Kodu = "URT", Adi = "Üretim", SirketKodu = "001" });
+                    var ali = new Personel { Kodu = "P001", Adi = "Ali Veli", SirketKodu = "001", Aktif = true, DepartmanKodu = "URT", IsTanimi = "Operatör" };
+                    erp.Personel.Add(ali);
+                    erp.Personel.Add(new Personel { Kodu = "P002", Adi = "Gizli", SirketKodu = "001", Aktif = true, CalismaPlanindaGorunmez = true });
+                    erp.Personel.Add(new Personel { Kodu = "P003", Adi = "Ayşe Kaya", SirketKodu = "001", Aktif = true });
+                    erp.Personel.Add(new Personel { Kodu = "P004", Adi = "Başka Şirket", SirketKodu = "002", Aktif = true });
+                    erp.SaveChanges();
+                    vardiyaId = vardiya.Id;
+                    aliId = ali.PersonelId;
+                }
+                TerminaliKaydet();
+                var menu = new FormMenu();
+                menu.Show();
+
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Çalışma Planı", true, false);
+                var liste = Acik<FormPersonelCalismaPlanlari>().Single();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var plan = Acik<FormPersonelCalismaPlani>().Single();
+                Assert.Equal(2, Alan<GridView>(plan, "gridViewSatirlar").DataRowCount);
+                Alan<LookUpEdit>(plan, "lookUpEditVardiya").EditValue = vardiyaId;
+                Alan<TextEdit>(plan, "textEditAciklama").Text = "Aralık planı";
+                Cagir(plan, "simpleButtonKaydet_Click", plan, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Çalışma Planı Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+
+                int planId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var main = erp.PersonelCalismaMain.Single();
+                    Assert.Equal("Aralık planı", main.Aciklama);
+                    Assert.Equal(vardiyaId, main.VardiyaId);
+                    Assert.Equal(DateTime.Today, main.Tarih);
+                    Assert.False(main.Onay);
+                    planId = main.Id;
+                    var satirlar = erp.PersonelCalisma.Where(c => c.MainId == planId).OrderBy(c => c.Id).ToList();
+                    Assert.Equal(2, satirlar.Count);
+                    Assert.Equal(aliId, satirlar[0].PersonelId);
+                    Assert.Equal("Üretim", satirlar[0].DepertmanAdi);
+                    Assert.Equal("Operatör", satirlar[0].GorevAdi);
+                    Assert.Equal(vardiyaId, satirlar[0].VardiyaId);
+                }
+                Assert.Equal(1, Alan<GridView>(liste, "gridViewliste").DataRowCount);
+
+                var kopya = new FormPersonelCalismaPlani { GelenId = planId, gelenkopya = true };
+                kopya.Show();
+                Assert.Equal("Aralık planı", Alan<TextEdit>(kopya, "textEditAciklama").Text);
+                Cagir(kopya, "simpleButtonKaydet_Click", kopya, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(2, erp.PersonelCalismaMain.Count());
+                    int kopyaId = erp.PersonelCalismaMain.Max(m => m.Id);
+                    Assert.NotEqual(planId, kopyaId);
+                    Assert.Equal(2, erp.PersonelCalisma.Count(c => c.MainId == kopyaId));
+                    Assert.Equal(2, erp.PersonelCalisma.Count(c => c.MainId == planId));
+                }
+            }
+        }
+    }
+}
