@@ -51,13 +51,13 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.panelControlAlt.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelControlAlt.Location = new System.Drawing.Point(0, 420);
             this.panelControlAlt.Name = "panelControlAlt";
-            this.panelControlAlt.Size = new System.Drawing.Size(900, 40);
+            this.panelControlAlt.Size = new System.Drawing.Size(1040, 40);
             this.panelControlAlt.TabIndex = 1;
             // 
             // simpleButtonSec
             // 
             this.simpleButtonSec.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.simpleButtonSec.Location = new System.Drawing.Point(790, 8);
+            this.simpleButtonSec.Location = new System.Drawing.Point(930, 8);
             this.simpleButtonSec.Name = "simpleButtonSec";
             this.simpleButtonSec.Size = new System.Drawing.Size(100, 24);
             this.simpleButtonSec.TabIndex = 0;
@@ -70,7 +70,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridControlListe.Location = new System.Drawing.Point(0, 0);
             this.gridControlListe.MainView = this.gridViewliste;
             this.gridControlListe.Name = "gridControlListe";
-            this.gridControlListe.Size = new System.Drawing.Size(900, 420);
+            this.gridControlListe.Size = new System.Drawing.Size(1040, 420);
             this.gridControlListe.TabIndex = 0;
             this.gridControlListe.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridViewliste });
             // 
@@ -131,7 +131,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             // 
             // gridColumnHazirlikCalisiyor
             // 
-            this.gridColumnHazirlikCalisiyor.Caption = "Hazırlık Çalışıyor";
+            this.gridColumnHazirlikCalisiyor.Caption = "Hazırlıkta";
             this.gridColumnHazirlikCalisiyor.FieldName = "HazirlikCalisiyor";
             this.gridColumnHazirlikCalisiyor.Name = "gridColumnHazirlikCalisiyor";
             this.gridColumnHazirlikCalisiyor.Visible = true;
@@ -139,7 +139,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             // 
             // gridColumnUretimCalisiyor
             // 
-            this.gridColumnUretimCalisiyor.Caption = "Üretim Çalışıyor";
+            this.gridColumnUretimCalisiyor.Caption = "Üretimde";
             this.gridColumnUretimCalisiyor.FieldName = "UretimCalisiyor";
             this.gridColumnUretimCalisiyor.Name = "gridColumnUretimCalisiyor";
             this.gridColumnUretimCalisiyor.Visible = true;
@@ -155,7 +155,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             // 
             // gridColumnKaliteKontrolEdildi
             // 
-            this.gridColumnKaliteKontrolEdildi.Caption = "Kalite Kontrol Edildi";
+            this.gridColumnKaliteKontrolEdildi.Caption = "Kalite Kontrol";
             this.gridColumnKaliteKontrolEdildi.FieldName = "KaliteKontrolEdildi";
             this.gridColumnKaliteKontrolEdildi.Name = "gridColumnKaliteKontrolEdildi";
             this.gridColumnKaliteKontrolEdildi.Visible = true;
@@ -163,7 +163,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             // 
             // gridColumnToplamHazirlikDk
             // 
-            this.gridColumnToplamHazirlikDk.Caption = "Toplam Hazırlık Dk";
+            this.gridColumnToplamHazirlikDk.Caption = "Hazırlık Dk";
             this.gridColumnToplamHazirlikDk.FieldName = "ToplamHazirlikDk";
             this.gridColumnToplamHazirlikDk.Name = "gridColumnToplamHazirlikDk";
             this.gridColumnToplamHazirlikDk.Visible = true;
@@ -171,7 +171,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             // 
             // gridColumnToplamUretimDk
             // 
-            this.gridColumnToplamUretimDk.Caption = "Toplam Üretim Dk";
+            this.gridColumnToplamUretimDk.Caption = "Üretim Dk";
             this.gridColumnToplamUretimDk.FieldName = "ToplamUretimDk";
             this.gridColumnToplamUretimDk.Name = "gridColumnToplamUretimDk";
             this.gridColumnToplamUretimDk.Visible = true;
@@ -181,7 +181,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(900, 460);
+            this.ClientSize = new System.Drawing.Size(1040, 460);
             this.Controls.Add(this.gridControlListe);
             this.Controls.Add(this.panelControlAlt);
             this.Name = "FormUretimSeriListesi";
