@@ -104,6 +104,7 @@ namespace ObroTia
             this.simpleButtonOdemeAl.Name = "simpleButtonOdemeAl";
             this.comboBoxEditFiyatoncelik.Location = new System.Drawing.Point(222, 132);
             this.comboBoxEditFiyatoncelik.Name = "comboBoxEditFiyatoncelik";
+            this.comboBoxEditFiyatoncelik.Properties.Items.AddRange(new object[] { "TL", "USD", "EUR", "GBP" });
             this.comboBoxEditOdemekodu.Location = new System.Drawing.Point(432, 132);
             this.comboBoxEditOdemekodu.Name = "comboBoxEditOdemekodu";
             this.simpleButtonSilme.Location = new System.Drawing.Point(642, 132);
