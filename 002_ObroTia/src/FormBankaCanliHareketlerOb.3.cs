@@ -90,8 +90,8 @@ namespace ObroTia
                         bankhar.KarsiHesapIBAN,
                         bankhar.BankaHesapErpId,
 
-                        Borc =(bankhar.TutarEksiArti < 0) ? bankhar.TutarEksiArti *-1 :Convert.ToDecimal(0),
-                        Alacak= (bankhar.TutarEksiArti > 0) ? bankhar.TutarEksiArti : Convert.ToDecimal(0),
+                        Borc =(bankhar.TutarEksiArti < 0) ? bankhar.TutarEksiArti *-1 :0m,
+                        Alacak= (bankhar.TutarEksiArti > 0) ? bankhar.TutarEksiArti : 0m,
                         bankhar.ParcaliEftHavale
                     };
 
