@@ -8,13 +8,15 @@ using System.Windows.Forms;
 namespace ObroTia.ModulPlastikGeriDonusum
 {
     /// <summary>
-    /// Holds what its callers set and call.
+    /// A free consumption slip: the material slip editor opened as a new Sarf Fişi (Turu 25),
+    /// whose lines take the material out of the chosen warehouse.
     /// </summary>
-    public partial class FormSerbestSarfFisi : DevExpress.XtraEditors.XtraForm
+    public partial class FormSerbestSarfFisi : FormMalzemeFisiYeni
     {
         public FormSerbestSarfFisi()
         {
             InitializeComponent();
+            gelenbelgeturu = 25;
         }
     }
 }

@@ -8,13 +8,15 @@ using System.Windows.Forms;
 namespace ObroTia.ModulPlastikGeriDonusum
 {
     /// <summary>
-    /// Holds what its callers set and call.
+    /// A free production receipt: the material slip editor opened as a new Üretimden Giriş Fişi
+    /// (Turu 26), whose lines bring the produced material into the chosen warehouse.
     /// </summary>
-    public partial class FormSerbestUretimdenGiris : DevExpress.XtraEditors.XtraForm
+    public partial class FormSerbestUretimdenGiris : FormMalzemeFisiYeni
     {
         public FormSerbestUretimdenGiris()
         {
             InitializeComponent();
+            gelenbelgeturu = 26;
         }
     }
 }

@@ -29,7 +29,6 @@ namespace ObroTia.ModulPlastikGeriDonusum
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
             this.Name = "FormTaslakUretimdenGiris";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Taslak Uretimden Giris";

@@ -8,13 +8,16 @@ using System.Windows.Forms;
 namespace ObroTia.ModulPlastikGeriDonusum
 {
     /// <summary>
-    /// Holds what its callers set and call.
+    /// A draft production receipt: the material slip editor opened as a new Üretimden Giriş Fişi
+    /// (Turu 26), whose lines bring the produced material into the chosen warehouse. The draft
+    /// productions a slip could name (TaslakUretimId) hold only an Id, so the slip names none.
     /// </summary>
-    public partial class FormTaslakUretimdenGiris : DevExpress.XtraEditors.XtraForm
+    public partial class FormTaslakUretimdenGiris : FormMalzemeFisiYeni
     {
         public FormTaslakUretimdenGiris()
         {
             InitializeComponent();
+            gelenbelgeturu = 26;
         }
     }
 }
