@@ -90,6 +90,8 @@ namespace DevExpress.XtraEditors
         public void EndUpdate() { EndInit(); }
 
         internal void RaiseItemClick(TileItemEventArgs e) { ItemClick?.Invoke(this, e); }
+        // Tiles whose elements are set after they join their group get their text when the control is shown.
+        protected override void OnCreateControl() { base.OnCreateControl(); Rebuild(); }
 
         internal void Rebuild()
         {
