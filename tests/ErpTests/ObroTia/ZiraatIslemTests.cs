@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using ObroTia.ModulZiraat;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    public class ZiraatIslemTests
+    {
+        /// <summary>
+        /// The processing centre opened for a registry card, as the registry list's menu opens it:
+        /// its operations panel lists the card's operations of this year, with their kind named and
+        /// dates without time; another year's and another card's operations stay out.
+        /// </summary>
+        [Fact]
+        public void IslemMerkeziSicilinBuYilkiIslemleriniListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int yil = DateTime.Today.Year;
+                int sicilId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sicil = new ZiraatSiciller { Kodu = "S-1", Adi = "Ali", Soyadi = "Çiftçi", Aktif = true, SirketKodu = "001" };
+                    var diger = new ZiraatSiciller { Kodu = "S-2", Adi = "Veli", Soyadi = "Bahçe", Aktif = true, SirketKodu = "001" };
+                    erp.ZiraatSiciller.Add(sicil);
+                    erp.ZiraatSiciller.Add(diger);
+                    erp.SaveChanges();
+                    sicilId = sicil.Id;
+                    erp.ZiraatIslemler.Add(new ZiraatIslemler { SicilId = sicil.Id, SirketKodu = "001", Yil = yil, Tur = 1, AraziTahakkuku = true, HayvanTahakkuku = false, No = "T-1", Aciklama = yil + " Arazi Koruma Bedeli", Tarih = new DateTime(yil, 1, 10), VadeTarihi = new DateTime(yil, 12, 31), Tutar = 150m, GecikmeFaizi = 0m, ToplamOdenecek = 150m, TahsilatTutar = 0m });
+                    erp.ZiraatIslemler.Add(new ZiraatIslemler { SicilId = sicil.Id, SirketKodu = "001", Yil = yil, Tur = 9, No = "T-2", Aciklama = "Tebligat", Tarih = new DateTime(yil, 2, 1), VadeTarihi = new DateTime(yil, 12, 31), Tutar = 25m, GecikmeFaizi = 0m, ToplamOdenecek = 25m, TahsilatTutar = 0m });
+                    erp.ZiraatIslemler.Add(new ZiraatIslemler { SicilId = sicil.Id, SirketKodu = "001", Yil = yil - 1, Tur = 1, No = "ESKI", Aciklama = "Geçen yıl", Tarih = new DateTime(yil - 1, 3, 1), Tutar = 90m, TahsilatTutar = 0m });
+                    erp.ZiraatIslemler.Add(new ZiraatIslemler { SicilId = diger.Id, SirketKodu = "001", Yil = yil, Tur = 1, No = "DIGER", Aciklama = "Başka sicil", Tarih = new DateTime(yil, 1, 5), Tutar = 70m, TahsilatTutar = 0m });
+                    erp.SaveChanges();
+                }
+
+                var merkez = new FormCmkIslemMerkezi();
+                merkez.GelenId = sicilId;
+                merkez.Show();
+                var islemler = Alan<UserControlıslemler>(merkez, "userControlıslemler1");
+                var gorunum = Alan<GridView>(islemler, "gridViewIslemler");
+                Assert.Equal(2, gorunum.DataRowCount);
+                Assert.Equal("T-1", gorunum.GetRowCellValue(0, "No"));
+                Assert.Equal("Arazi Koruma Bedeli", gorunum.GetRowCellValue(0, "TurAdi"));
+                Assert.Equal(150m, gorunum.GetRowCellValue(0, "Tutar"));
+                Assert.Equal("T-2", gorunum.GetRowCellValue(1, "No"));
+                Assert.Equal("Tebligat Ücreti", gorunum.GetRowCellValue(1, "TurAdi"));
+                Assert.Equal(new DateTime(yil, 2, 1).ToString("d"), gorunum.GetRowCellDisplayText(1, "Tarih"));
+                Assert.Empty(ortam.Mesajlar);
+            }
+        }
+    }
+}
