@@ -13,8 +13,8 @@ namespace ObroTia
     /// </summary>
     public partial class FormEfaturaEtiket : DevExpress.XtraEditors.XtraForm
     {
-        string vergiNo = "";
-        string etiketTuru = "";
+        protected string vergiNo = "";
+        protected string etiketTuru = "";
         string secilenEtiket;
 
         public FormEfaturaEtiket()
@@ -28,7 +28,11 @@ namespace ObroTia
         /// </summary>
         public static string ShowBox(string text, bool showvariables, string vergiNo, string etiketTuru)
         {
-            FormEfaturaEtiket frm = new FormEfaturaEtiket();
+            return Goster(new FormEfaturaEtiket(), text, vergiNo, etiketTuru);
+        }
+
+        protected static string Goster(FormEfaturaEtiket frm, string text, string vergiNo, string etiketTuru)
+        {
             if (text != "")
             {
                 frm.Text = text;
@@ -44,11 +48,15 @@ namespace ObroTia
             labelControlVergiNo.Text = "Vergi/TC Kimlik No: " + vergiNo + "   Etiket Türü: " + (etiketTuru == "GB" ? "Gönderici Birim (GB)" : "Posta Kutusu (PK)");
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
-                var liste = (from k in erp.GibdeKayitliKullanicilar
-                             where k.VknoTckNO == vergiNo && k.Tip == etiketTuru
-                             select new { k.Etiket, k.Unvani, k.EtiketZamani }).Distinct().OrderBy(k => k.Etiket).ToList();
-                gridControlListe.DataSource = liste;
+                gridControlListe.DataSource = Etiketler(erp);
             }
+        }
+
+        protected virtual object Etiketler(Erp_EntitiyEntities erp)
+        {
+            return (from k in erp.GibdeKayitliKullanicilar
+                    where k.VknoTckNO == vergiNo && k.Tip == etiketTuru
+                    select new { k.Etiket, k.Unvani, k.EtiketZamani }).Distinct().OrderBy(k => k.Etiket).ToList();
         }
 
         private void simpleButtonSec_Click(object sender, EventArgs e)

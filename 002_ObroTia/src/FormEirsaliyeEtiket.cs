@@ -9,66 +9,30 @@ using ErpEntityLibrary;
 namespace ObroTia
 {
     /// <summary>
-    /// E-waybill label picker: the registry labels of a tax or identity number as the registry check (FormCariHesapEfaturaKontrol) stored them in GibdeKayitliKullanicilarEirsaliye.
+    /// E-waybill label picker: the e-invoice label picker on the registry labels the registry check (FormCariHesapEfaturaKontrol) stored in GibdeKayitliKullanicilarEirsaliye.
     /// </summary>
-    public partial class FormEirsaliyeEtiket : DevExpress.XtraEditors.XtraForm
+    public partial class FormEirsaliyeEtiket : FormEfaturaEtiket
     {
-        string vergiNo = "";
-        string etiketTuru = "";
-        string secilenEtiket;
-
         public FormEirsaliyeEtiket()
         {
-            InitializeComponent();
+            this.Name = "FormEirsaliyeEtiket";
+            this.Text = "Eirsaliye Etiket";
         }
 
         /// <summary>
         /// Opens modally on the labels of the given kind ("PK" postbox, "GB" sender) of the tax or
         /// identity number; returns the chosen label, "" when closed without a choice.
         /// </summary>
-        public static string ShowBox(string text, bool showvariables, string vergiNo, string etiketTuru)
+        public new static string ShowBox(string text, bool showvariables, string vergiNo, string etiketTuru)
         {
-            FormEirsaliyeEtiket frm = new FormEirsaliyeEtiket();
-            if (text != "")
-            {
-                frm.Text = text;
-            }
-            frm.vergiNo = (vergiNo ?? "").Trim();
-            frm.etiketTuru = etiketTuru ?? "";
-            frm.ShowDialog();
-            return frm.secilenEtiket ?? "";
+            return Goster(new FormEirsaliyeEtiket(), text, vergiNo, etiketTuru);
         }
 
-        private void FormEirsaliyeEtiket_Load(object sender, EventArgs e)
+        protected override object Etiketler(Erp_EntitiyEntities erp)
         {
-            labelControlVergiNo.Text = "Vergi/TC Kimlik No: " + vergiNo + "   Etiket Türü: " + (etiketTuru == "GB" ? "Gönderici Birim (GB)" : "Posta Kutusu (PK)");
-            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
-            {
-                var liste = (from k in erp.GibdeKayitliKullanicilarEirsaliye
-                             where k.VknoTckNO == vergiNo && k.Tip == etiketTuru
-                             select new { k.Etiket, k.Unvani, k.EtiketZamani }).Distinct().OrderBy(k => k.Etiket).ToList();
-                gridControlListe.DataSource = liste;
-            }
-        }
-
-        private void simpleButtonSec_Click(object sender, EventArgs e)
-        {
-            if (gridViewliste.FocusedRowHandle < 0)
-            {
-                return;
-            }
-            secilenEtiket = Convert.ToString(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Etiket"));
-            this.Close();
-        }
-
-        private void gridViewliste_DoubleClick(object sender, EventArgs e)
-        {
-            simpleButtonSec_Click(sender, e);
-        }
-
-        private void simpleButtonKapat_Click(object sender, EventArgs e)
-        {
-            this.Close();
+            return (from k in erp.GibdeKayitliKullanicilarEirsaliye
+                    where k.VknoTckNO == vergiNo && k.Tip == etiketTuru
+                    select new { k.Etiket, k.Unvani, k.EtiketZamani }).Distinct().OrderBy(k => k.Etiket).ToList();
         }
     }
 }
