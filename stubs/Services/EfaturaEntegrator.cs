@@ -162,7 +162,8 @@ namespace ServicesStubs
         // The stand-in knows as e-invoice users only the parties of the e-invoices it was sent whose
         // mailbox label the document named (the sender's source label, the recipient's destination
         // label; an e-archive invoice names none for its recipient). Each label is one user, first
-        // seen on the earliest issue date of those documents; the user type is not known here.
+        // seen on the earliest issue date of those documents: a source label is a sender unit (GB),
+        // a destination label a postbox (PK).
         public ObroTia.QueryDocumentWS.UserQueryResponse QueryUsers(string vkn_tckn)
         {
             List<GidenBelge> belgeler;
@@ -177,8 +178,8 @@ namespace ServicesStubs
                 if ((string)kok.Element(cbc + "ProfileID") == "EARSIVFATURA") continue;
                 DateTime tarih;
                 if (!DateTime.TryParse((string)kok.Element(cbc + "IssueDate"), out tarih)) tarih = b.Alinma.Date;
-                Kullanici(kullanicilar, kok.Element(cac + "AccountingSupplierParty")?.Element(cac + "Party"), b.GondericiEtiketi, tarih, vkn_tckn);
-                Kullanici(kullanicilar, kok.Element(cac + "AccountingCustomerParty")?.Element(cac + "Party"), b.AliciEtiketi, tarih, vkn_tckn);
+                Kullanici(kullanicilar, kok.Element(cac + "AccountingSupplierParty")?.Element(cac + "Party"), b.GondericiEtiketi, "GB", tarih, vkn_tckn);
+                Kullanici(kullanicilar, kok.Element(cac + "AccountingCustomerParty")?.Element(cac + "Party"), b.AliciEtiketi, "PK", tarih, vkn_tckn);
             }
             return new ObroTia.QueryDocumentWS.UserQueryResponse
             {
@@ -189,7 +190,7 @@ namespace ServicesStubs
             };
         }
 
-        private static void Kullanici(List<ObroTia.QueryDocumentWS.ResponseUser> kullanicilar, XElement taraf, string etiket, DateTime tarih, string vkn_tckn)
+        private static void Kullanici(List<ObroTia.QueryDocumentWS.ResponseUser> kullanicilar, XElement taraf, string etiket, string tip, DateTime tarih, string vkn_tckn)
         {
             if (taraf == null || string.IsNullOrEmpty(etiket)) return;
             string vkn = taraf.Elements(cac + "PartyIdentification").Select(p => p.Element(cbc + "ID"))
@@ -206,7 +207,7 @@ namespace ServicesStubs
             string unvan = (string)taraf.Element(cac + "PartyName")?.Element(cbc + "Name");
             if (string.IsNullOrEmpty(unvan) && kisi != null)
                 unvan = ((string)kisi.Element(cbc + "FirstName") + " " + (string)kisi.Element(cbc + "FamilyName")).Trim();
-            kullanicilar.Add(new ObroTia.QueryDocumentWS.ResponseUser { vkn_tckn = vkn, unvan_ad = unvan, etiket = etiket, ilkKayitZamani = tarih, etiketKayitZamani = tarih });
+            kullanicilar.Add(new ObroTia.QueryDocumentWS.ResponseUser { vkn_tckn = vkn, unvan_ad = unvan, etiket = etiket, tip = tip, ilkKayitZamani = tarih, etiketKayitZamani = tarih });
         }
 
         private static ObroTia.QueryDocumentWS.DocumentQueryResponse Cevap(List<GidenBelge> belgeler)
