@@ -192,6 +192,27 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// After an invoice reached the integrator, the registry check of its customer stores the
+        /// customer's postbox label as a PK label, the kind the check and the label pickers read.
+        /// </summary>
+        [Fact]
+        public void MukellefKontroluAlicininEtiketiniPkOlarakSaklar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Sirketler();
+                OturumAc("yonetici", "001");
+                int belgeId = Fatura("001", "ABC2026000000003");
+                Assert.True((bool)Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "hizliFaturaGonderEfaturaQuantum", "TEMELFATURA", "ABC2026000000003", Guid.NewGuid().ToString().ToUpperInvariant(), false, belgeId, false, true), string.Join(" | ", ortam.Mesajlar));
+
+                int cariId = new Erp_EntitiyEntities().Cariler.Single(c => c.Kodu == "120.01").CariId;
+                new FormCariHesapEfaturaKontrol { GelenCariId = cariId }.Show();
+                var etiket = new Erp_EntitiyEntities().GibdeKayitliKullanicilar.Single(g => g.VknoTckNO == "9876543210");
+                Assert.Equal(new[] { "PK", "urn:mail:defaultpk@alici.com.tr" }, new[] { etiket.Tip, etiket.Etiket });
+            }
+        }
+
         [Fact]
         public void GelenFaturalarYenileIleEntegratordekiFaturaAlinirVeListelenir()
         {
