@@ -78,7 +78,7 @@ namespace ObroTia
 
         private DevExpress.XtraEditors.PanelControl panelControlUst;
         private DevExpress.XtraEditors.SimpleButton simpleButtonYazdir;
-        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelSayfalar;
+        protected System.Windows.Forms.FlowLayoutPanel flowLayoutPanelSayfalar;
 
     }
 }

@@ -14,13 +14,15 @@ namespace ObroTia
 {
     /// <summary>
     /// Shows the PDF its caller hands it (Gelenstr) page by page and prints it, at once when
-    /// Otomatikyaz is set. The HTML and UBL viewers show their documents through the same pages.
+    /// Otomatikyaz is set. The HTML and UBL viewers are this viewer on the pages they make.
     /// </summary>
     public partial class FormPdfGoruntuleyici : DevExpress.XtraEditors.XtraForm
     {
         public System.IO.MemoryStream Gelenstr;
         public bool Otomatikyaz;
-        private List<Bitmap> sayfalar = new List<Bitmap>();
+        protected List<Bitmap> sayfalar = new List<Bitmap>();
+        // Copies that Yazdır and the print on opening give.
+        protected int nushaSayisi = 1;
 
         public FormPdfGoruntuleyici()
         {
@@ -39,13 +41,13 @@ namespace ObroTia
         {
             if (Otomatikyaz)
             {
-                Yazdir(sayfalar, 1);
+                Yazdir(sayfalar, nushaSayisi);
             }
         }
 
         private void simpleButtonYazdir_Click(object sender, EventArgs e)
         {
-            Yazdir(sayfalar, 1);
+            Yazdir(sayfalar, nushaSayisi);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace ObroTia.ModulEdevlet
     /// Shows the HTML its caller hands it (GelenHtmlText) as PDF pages, printed at once when
     /// GelenYazdir is set; a UBL handed as XML (GelenXmlText) is shown as its text.
     /// </summary>
-    public partial class FormHtmlGoruntuleyici : DevExpress.XtraEditors.XtraForm
+    public partial class FormHtmlGoruntuleyici : FormPdfGoruntuleyici
     {
         public bool GelenYazdir;
         public string GelenHtmlText;
@@ -23,10 +23,9 @@ namespace ObroTia.ModulEdevlet
             InitializeComponent();
         }
 
-        private List<Bitmap> sayfalar = new List<Bitmap>();
-
         private void FormHtmlGoruntuleyici_Load(object sender, EventArgs e)
         {
+            Otomatikyaz = GelenYazdir;
             if (!string.IsNullOrEmpty(GelenHtmlText))
             {
                 sayfalar = SayfalariGoster(GelenHtmlText, flowLayoutPanelSayfalar);
@@ -35,21 +34,9 @@ namespace ObroTia.ModulEdevlet
             {
                 flowLayoutPanelSayfalar.Visible = false;
                 memoEditXml.Visible = true;
+                memoEditXml.BringToFront();
                 memoEditXml.Text = GelenXmlText;
             }
-        }
-
-        private void FormHtmlGoruntuleyici_Shown(object sender, EventArgs e)
-        {
-            if (GelenYazdir)
-            {
-                FormPdfGoruntuleyici.Yazdir(sayfalar, 1);
-            }
-        }
-
-        private void simpleButtonYazdir_Click(object sender, EventArgs e)
-        {
-            FormPdfGoruntuleyici.Yazdir(sayfalar, 1);
         }
 
         /// <summary>

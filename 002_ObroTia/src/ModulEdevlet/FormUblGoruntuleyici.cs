@@ -11,7 +11,7 @@ namespace ObroTia.ModulEdevlet
     /// Shows the e-document its caller turned into HTML (GelenHtmlText) as PDF pages, and prints
     /// GelenNushaSayisi copies at once when GelenYaz is set.
     /// </summary>
-    public partial class FormUblGoruntuleyici : DevExpress.XtraEditors.XtraForm
+    public partial class FormUblGoruntuleyici : FormPdfGoruntuleyici
     {
         public string GelenHtmlText;
         public string GelenUUid;
@@ -27,30 +27,19 @@ namespace ObroTia.ModulEdevlet
 
         public FormUblGoruntuleyici()
         {
-            InitializeComponent();
+            this.Name = "FormUblGoruntuleyici";
+            this.Text = "Ubl Goruntuleyici";
+            this.Load += new System.EventHandler(this.FormUblGoruntuleyici_Load);
         }
-
-        private List<Bitmap> sayfalar = new List<Bitmap>();
 
         private void FormUblGoruntuleyici_Load(object sender, EventArgs e)
         {
+            Otomatikyaz = GelenYaz;
+            nushaSayisi = GelenNushaSayisi;
             if (!string.IsNullOrEmpty(GelenHtmlText))
             {
                 sayfalar = FormHtmlGoruntuleyici.SayfalariGoster(GelenHtmlText, flowLayoutPanelSayfalar);
             }
-        }
-
-        private void FormUblGoruntuleyici_Shown(object sender, EventArgs e)
-        {
-            if (GelenYaz)
-            {
-                FormPdfGoruntuleyici.Yazdir(sayfalar, GelenNushaSayisi);
-            }
-        }
-
-        private void simpleButtonYazdir_Click(object sender, EventArgs e)
-        {
-            FormPdfGoruntuleyici.Yazdir(sayfalar, GelenNushaSayisi);
         }
     }
 }
