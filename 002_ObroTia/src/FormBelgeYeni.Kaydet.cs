@@ -143,7 +143,7 @@ namespace ObroTia
                 belge.Banka = Bankadan;
                 belge.BankaId = Bankadan ? bankaId : 0;
                 belge.Personel = Personelden;
-                belge.PersonelId = Personelden ? personelid : 0;
+                belge.PersonelId = Personelden && AktifPersonel != null ? AktifPersonel.PersonelId : 0;
                 belge.ResmiFaturaFarkli = checkEditResmiCariFarkli.Checked;
                 if (checkEditResmiCariFarkli.Checked)
                 {
@@ -431,11 +431,14 @@ namespace ObroTia
                     d.TeklifId = gelenTeklifFaturalama ? gelenid : (int)SatirSayi(i, "TeklifId", 0);
                     d.GirisCikisKodu = (d.IrsaliyeId > 0 && gelenirsaliyeFaturalama) ? 0 : girisCikis;
 
-                    // Invoiced quantities are booked on the order or quote line the row came from.
+                    // Invoiced quantities are booked on the order or quote line the row came from;
+                    // a new row brought in by Sipariş Aktar names its order line in SiparisId.
                     int kaynakSatirId = (int)SatirSayi(i, "ID", 0);
-                    if (gelenSiparisFaturalama && kaynakSatirId > 0)
+                    bool siparisAktarSatiri = !gelenSiparisFaturalama && !gelenTeklifFaturalama && !gelenirsaliyeFaturalama && kaynakSatirId == 0 && d.SiparisId > 0;
+                    if ((gelenSiparisFaturalama && kaynakSatirId > 0) || siparisAktarSatiri)
                     {
-                        var sd = db.SiparisDetaylari.Where(s => s.ID == kaynakSatirId).FirstOrDefault();
+                        int siparisSatirId = siparisAktarSatiri ? d.SiparisId.Value : kaynakSatirId;
+                        var sd = db.SiparisDetaylari.Where(s => s.ID == siparisSatirId).FirstOrDefault();
                         if (sd != null)
                         {
                             sd.GerceklesenMiktar = (sd.GerceklesenMiktar ?? 0) + d.Miktar;

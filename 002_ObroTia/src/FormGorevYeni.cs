@@ -269,6 +269,12 @@ namespace ObroTia
 
             zaman.BaslangicZamani = dateTimePickerZamanBaslangic.Value;
             zaman.BitisZamani = dateTimePickerZamanBitis.Value;
+            using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
+            {
+                context.GorevZamanlari.Add(zaman);
+                context.SaveChanges();
+            }
+            ZamalamalariGetir();
         }
     }
 }

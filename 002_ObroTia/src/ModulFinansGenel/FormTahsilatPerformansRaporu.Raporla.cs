@@ -13,7 +13,7 @@ namespace ObroTia.ModulFinansGenel
         void Raporla()
         {
             DateTime bas = dateEdit1.EditValue == null ? DateTime.Today.AddMonths(-1) : Convert.ToDateTime(dateEdit1.EditValue).Date;
-            DateTime bit = dateEdit2.EditValue == null ? DateTime.Today : Convert.ToDateTime(dateEdit2.EditValue).Date;
+            DateTime bit = (dateEdit2.EditValue == null ? DateTime.Today : Convert.ToDateTime(dateEdit2.EditValue).Date).AddDays(1).AddTicks(-1);
             var tablo = new DataTable();
             tablo.Columns.Add("CariKodu", typeof(string));
             tablo.Columns.Add("CariAdi", typeof(string));
