@@ -529,7 +529,11 @@ namespace ObroTia
             try
             {
                 string xml = CreateUblEfaturaQuantum(senaryo, documentId, documentUUID, BelgeId, mesaj);
-                if (xml.StartsWith("Hata")) return false;
+                if (xml.StartsWith("Hata"))
+                {
+                    if (mesaj) FormMesaj.ShowBox(documentId + " : " + xml, "Hata", 9999, FormMesaj.MesajTuru.Hata);
+                    return false;
+                }
 
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
@@ -572,6 +576,7 @@ namespace ObroTia
                         ef.DurumYazi = cevap.explanation;
                         db.SaveChanges();
                     }
+                    if (cevap.code == 0) { belge.GibeGonderildi = true; db.SaveChanges(); }
                     System.Threading.SynchronizationContext.SetSynchronizationContext(pencere);
                     if (cevap.code != 0)
                     {

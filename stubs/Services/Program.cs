@@ -13,6 +13,8 @@ namespace ServicesStubs
             LisansServisi lisans = null;
             EfaturaEntegrator entegrator = null;
             EirsaliyeEntegrator irsaliye = null;
+            EadisyonEntegrator adisyon = null;
+            EmustahsilEntegrator mustahsil = null;
             if (hangisi == "" || hangisi == "lisans")
             {
                 lisans = new LisansServisi(args.Length > 1 && hangisi != "" ? int.Parse(args[1]) : LisansServisi.VarsayilanPort);
@@ -25,6 +27,10 @@ namespace ServicesStubs
                 entegrator.Baslat();
                 irsaliye = new EirsaliyeEntegrator(entegrator.Adres);
                 irsaliye.Baslat();
+                adisyon = new EadisyonEntegrator(entegrator.Adres);
+                adisyon.Baslat();
+                mustahsil = new EmustahsilEntegrator(entegrator.Adres);
+                mustahsil.Baslat();
                 Console.WriteLine("E-fatura entegratörü: " + entegrator.Adres + "InvoiceWS, " + entegrator.Adres + "QueryDocumentWS, " + entegrator.Adres + "DespatchWS, " + entegrator.Adres + "QueryDespatchWS");
             }
             if (lisans == null && entegrator == null)
@@ -39,6 +45,8 @@ namespace ServicesStubs
             if (lisans != null) lisans.Durdur();
             if (entegrator != null) entegrator.Durdur();
             if (irsaliye != null) irsaliye.Durdur();
+            if (adisyon != null) adisyon.Durdur();
+            if (mustahsil != null) mustahsil.Durdur();
             return 0;
         }
     }
