@@ -121,8 +121,8 @@ namespace ObroTia
                         BekleyenSiparisNolariListele();
                         BekleyenSiparisleriListele();
                     }
-                    // The popup takes the item grid's height and keeps its own width.
-                    popupContainerControlSiparisAktar.Size = new Size(popupContainerControlSiparisAktar.Width, gridControlKalemler.Height);
+                    // The popup reaches down to the item grid's bottom and keeps its own width.
+                    popupContainerControlSiparisAktar.Size = new Size(popupContainerControlSiparisAktar.Width, gridControlKalemler.Height - popupContainerControlSiparisAktar.Top);
                     popupContainerControlSiparisAktar.Show();
                 }
                 else
