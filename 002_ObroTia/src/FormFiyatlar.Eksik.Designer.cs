@@ -83,6 +83,10 @@ namespace ObroTia
             this.buttonSecVeKapat.Click += this.buttonSecVeKapat_Click;
             this.Load += this.FormMalzemeKategorileri_Load;
             this.btnDuzenle.Click += this.btnDuzenle_Click;
+            this.duzenleToolStripMenuItem.Click += this.btnDuzenle_Click;
+            this.seçVeKapatToolStripMenuItem.Click += this.buttonSecVeKapat_Click;
+            this.buttonKaydet.Click += (s, e) => this.Kaydet();
+            this.kaydetToolStripMenuItem.Click += (s, e) => this.Kaydet();
             this.silToolStripMenuItem.Text = "Sil";
             this.duzenleToolStripMenuItem.Text = "Duzenle";
             this.kaydetToolStripMenuItem.Text = "Kaydet";

@@ -257,8 +257,8 @@ namespace ObroTia
             this.gridViewKalemler.GridControl = this.gridControlKalemler;
             this.gridControlresimler.MainView = this.gridView6;
             this.gridView6.GridControl = this.gridControlresimler;
-            this.gridControlAsama.MainView = this.repositoryItemGridLookUpGirdiAmbarView;
-            this.repositoryItemGridLookUpGirdiAmbarView.GridControl = this.gridControlAsama;
+            this.gridControlAsama.MainView = this.gridViewAsamalar;
+            this.gridViewAsamalar.GridControl = this.gridControlAsama;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.satırSilToolStripMenuItem, this.yeniNumaraVerToolStripMenuItem, this.rehberDüzeniSıfırlaToolStripMenuItem, this.sonAlışFiyatıToolStripMenuItem, this.sonSatışFiyatıToolStripMenuItem, this.toolStripMenuItem1, this.tanımlıSatışFiyatıToolStripMenuItem, this.tanımlıAlışFiyatıToolStripMenuItem, this.sonSatışFiyatlarıToolStripMenuItem, this.sonAlışFiyatlarıToolStripMenuItem, this.tümünüFifoMaliyeteGöreGüncelleToolStripMenuItem });
             this.satırSilToolStripMenuItem.Text = "Satır Sil";
             this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";

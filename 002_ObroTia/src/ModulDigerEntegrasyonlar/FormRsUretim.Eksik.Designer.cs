@@ -204,13 +204,13 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.labelControl1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
             this.dateEdit2.Size = new System.Drawing.Size(160, 20);
             this.tableLayoutPanelBaslik.Controls.Add(this.labelControl1, 0, 0);
-            this.tableLayoutPanelBaslik.Controls.Add(this.dateEdit2, 1, 0);
+            this.tableLayoutPanelBaslik.Controls.Add(this.dateEdit1, 1, 0);
             this.labelControl2.Text = "Bitiş Tarihi";
             this.labelControl2.Size = new System.Drawing.Size(115, 20);
             this.labelControl2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
             this.dateEdit1.Size = new System.Drawing.Size(160, 20);
             this.tableLayoutPanelBaslik.Controls.Add(this.labelControl2, 2, 0);
-            this.tableLayoutPanelBaslik.Controls.Add(this.dateEdit1, 3, 0);
+            this.tableLayoutPanelBaslik.Controls.Add(this.dateEdit2, 3, 0);
             this.labelControl3.Text = "Operasyon";
             this.labelControl3.Size = new System.Drawing.Size(115, 20);
             this.labelControl3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
@@ -262,7 +262,6 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.flowLayoutPanelDugmeler.Controls.Add(this.simpleButtonExcel);
             this.simpleButtonProjeAcç.Text = "Proje Aç";
             this.simpleButtonProjeAcç.Size = new System.Drawing.Size(120, 25);
-            this.flowLayoutPanelDugmeler.Controls.Add(this.simpleButtonProjeAcç);
             this.simpleButton1.Text = "Personel Seç";
             this.simpleButton1.Size = new System.Drawing.Size(120, 25);
             this.flowLayoutPanelDugmeler.Controls.Add(this.simpleButton1);
@@ -286,11 +285,12 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.flowLayoutPanelDugmeler.Controls.Add(this.simpleButtonUretimeGonder);
             this.simpleButtonKapat.Text = "Kapat";
             this.simpleButtonKapat.Size = new System.Drawing.Size(120, 25);
-            this.flowLayoutPanelDugmeler.Controls.Add(this.simpleButtonKapat);
             this.flowLayoutPanelDugmeler.Controls.Add(this.checkEdit1);
             this.flowLayoutPanelDugmeler.Controls.Add(this.labelControl21);
             this.checkEdit1.Properties.Caption = "Tamamlananlar";
             this.simpleButtonTamam.Click += this.simpleButtonTamam_Click;
+            this.Load += this.FormRsUretim_Load;
+            this.simpleButtonListele.Click += this.simpleButtonListele_Click;
             this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
             this.gridControlPoz.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.gridControlPoz.Height = 220;

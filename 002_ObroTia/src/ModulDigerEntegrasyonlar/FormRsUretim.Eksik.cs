@@ -7,6 +7,30 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 	public partial class FormRsUretim
 	{
 		/// <summary>
+		/// Opens with the saved grid layout, the company's active operations in the operation
+		/// lookup (as the Lantek production screen fills it) and the project list.
+		/// </summary>
+		private void FormRsUretim_Load(object sender, EventArgs e)
+		{
+			using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+			{
+				gridLookUpEditOperasyon.Properties.DataSource = db.UretimOperasyonlari.Where(m => m.SirketKodu == FormMenu.SirketNo && m.Aktif == true).Select(m => new { m.Adi, m.Id, m.Aciklama }).ToList();
+				gridLookUpEditOperasyon.Properties.DisplayMember = "Adi";
+				gridLookUpEditOperasyon.Properties.ValueMember = "Id";
+			}
+			if (FormMenu.GridKolonlarınıYenidenAyarla == false)
+			{
+				gridlayoutduzenle(false);
+			}
+			Listele();
+		}
+
+		private void simpleButtonListele_Click(object sender, EventArgs e)
+		{
+			Listele();
+		}
+
+		/// <summary>
 		/// Lists the projects dated within the two date boxes (an unset box leaves that side open);
 		/// completed projects only when checkEdit1 is ticked. UretilenAsama counts the production
 		/// steps recorded for the project. The focused row position is kept.

@@ -86,6 +86,8 @@ namespace ObroTia.ModulEMutabakat
             this.simpleButtonEkle.Click += this.simpleButtonEkle_Click;
             this.simpleButtonCikar.Click += this.simpleButtonCikar_Click;
             this.simpleButton2.Click += this.simpleButton2_Click;
+            this.simpleButtonListele.Click += this.simpleButtonListele_Click;
+            this.gridViewliste.OptionsSelection.MultiSelect = true;
             this.splitContainerControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainerControl1.Size = new System.Drawing.Size(1240, 657);
             this.splitContainerControl1.Horizontal = true;
@@ -142,6 +144,9 @@ namespace ObroTia.ModulEMutabakat
             this.checkEditMutabikizDosyaZorunlu.Location = new System.Drawing.Point(844, 28);
             this.checkEditMutabikizDosyaZorunlu.Size = new System.Drawing.Size(170, 22);
             this.groupControl3.Controls.Add(this.checkEditMutabikizDosyaZorunlu);
+            this.simpleButtonListele.Location = new System.Drawing.Point(1024, 26);
+            this.simpleButtonListele.Size = new System.Drawing.Size(100, 26);
+            this.groupControl3.Controls.Add(this.simpleButtonListele);
             this.checkEditMutabikDegilizExtreZorunlu.Location = new System.Drawing.Point(8, 58);
             this.checkEditMutabikDegilizExtreZorunlu.Size = new System.Drawing.Size(200, 22);
             this.groupControl3.Controls.Add(this.checkEditMutabikDegilizExtreZorunlu);
@@ -172,6 +177,7 @@ namespace ObroTia.ModulEMutabakat
             this.simpleButtonEmailGuncelle.Text = "E-Posta Güncelle";
             this.simpleButtonMailDizayn.Text = "Mail Dizayn";
             this.simpleButton2.Text = "Mutabakat Gönder";
+            this.simpleButtonListele.Text = "Listele";
         }
 
         private System.Windows.Forms.Panel panelAliciButon;

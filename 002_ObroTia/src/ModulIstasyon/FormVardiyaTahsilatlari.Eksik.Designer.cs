@@ -71,8 +71,7 @@ namespace ObroTia.ModulIstasyon
             this.panelUst.Controls.Add(this.labelControlVardiya);
             this.buttonSecVeKapat.Location = new System.Drawing.Point(318, 6);
             this.buttonSecVeKapat.Size = new System.Drawing.Size(110, 26);
-            this.panelUst.Controls.Add(this.buttonSecVeKapat);
-            this.buttonSil.Location = new System.Drawing.Point(436, 6);
+            this.buttonSil.Location = new System.Drawing.Point(318, 6);
             this.buttonSil.Size = new System.Drawing.Size(90, 26);
             this.panelUst.Controls.Add(this.buttonSil);
             this.labelControl4.Text = "Tahsilat Türü";
@@ -121,6 +120,11 @@ namespace ObroTia.ModulIstasyon
             this.buttonSecVeKapat.Text = "Seç ve Kapat";
             this.buttonSil.Text = "Sil";
             this.checkEditGizliBelge.Text = "Gizli Belge";
+            // The index is the collection type Kaydet branches on: 0 cash (a cash voucher), 1 card (a POS voucher).
+            this.comboBoxEditGelirrGider.Properties.Items.AddRange(new object[] { "Nakit Tahsilat", "Kart Tahsilatı" });
+            this.comboBoxEditGelirrGider.SelectedIndex = 0;
+            this.Load += this.FormVardiyaTahsilatlari_Load;
+            this.Text = "Vardiya Tahsilatları";
         }
 
         private System.Windows.Forms.Panel panelUst;

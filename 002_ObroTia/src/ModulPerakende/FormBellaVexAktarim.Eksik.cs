@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using ErpEntityLibrary;
 
@@ -12,6 +13,20 @@ namespace ObroTia.ModulPerakende
         private void FormBellaVexAktarim_Load(object sender, EventArgs e)
         {
             this.Refresh();
+        }
+
+        private void simpleButtonAktar_Click(object sender, EventArgs e)
+        {
+            simpleButtonAktar.Enabled = false;
+            Thread threadster = new Thread(SatislariAktar);
+            threadster.Start();
+        }
+
+        private void simpleButtonsil_Click(object sender, EventArgs e)
+        {
+            simpleButtonsil.Enabled = false;
+            Thread threadster = new Thread(MukerrerleriSil);
+            threadster.Start();
         }
 
         /// <summary>Kasanın kasa kartına tahsilat (Turu Tahsilat) ya da tediye fişi yazar, fiş id döner.</summary>

@@ -440,6 +440,10 @@ namespace ObroTia.ModulSatisVeAlim
             this.Controls.Add(this.gridControlKalemler);
             this.Font = new System.Drawing.Font("Tahoma", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+            this.KeyPreview = true;
+            this.Text = "Belge Muhasebe Kodları";
+            this.Load += new System.EventHandler(this.FormBelgeMuhasebeKodlari_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormBelgeMuhasebeKodlari_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.gridControlKalemler)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewKalemler)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEditHesapAdi)).EndInit();
