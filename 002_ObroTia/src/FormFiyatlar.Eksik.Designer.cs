@@ -80,6 +80,7 @@ namespace ObroTia
             this.buttonSecVeKapat.Name = "buttonSecVeKapat";
             this.gridControlFiyatlar.Name = "gridControlFiyatlar";
             this.Name = "FormFiyatlar";
+            this.Text = "Fiyat Kayıtları";
             this.buttonSecVeKapat.Click += this.buttonSecVeKapat_Click;
             this.Load += this.FormMalzemeKategorileri_Load;
             this.btnDuzenle.Click += this.btnDuzenle_Click;

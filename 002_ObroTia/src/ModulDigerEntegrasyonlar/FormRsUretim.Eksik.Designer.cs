@@ -288,6 +288,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.flowLayoutPanelDugmeler.Controls.Add(this.checkEdit1);
             this.flowLayoutPanelDugmeler.Controls.Add(this.labelControl21);
             this.checkEdit1.Properties.Caption = "Tamamlananlar";
+            this.checkEdit1.Size = new System.Drawing.Size(130, 22);
             this.simpleButtonTamam.Click += this.simpleButtonTamam_Click;
             this.Load += this.FormRsUretim_Load;
             this.simpleButtonListele.Click += this.simpleButtonListele_Click;
@@ -310,6 +311,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.Controls.Add(this.groupControl1);
             this.ClientSize = new System.Drawing.Size(1260, 900);
             this.Name = "FormRsUretim";
+            this.Text = "Rs Üretim";
             this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
             this.FormClosing += this.FormRsEntegrasyon_FormClosing;
             this.rehberDüzeniSıfırlaToolStripMenuItem.Click += this.rehberDüzeniSıfırlaToolStripMenuItem_Click;

@@ -33,9 +33,9 @@ namespace ObroTia.ModulSatisVeAlim
                     var hesap = db.MuhasebeHesapPlani.Where(h => h.Id == hesapId).FirstOrDefault();
                     satirlar.Add(new MuhasebeKodlariTemp { Id = id, KalemTuru = tur, HesapId = hesap == null ? 0 : hesap.Id, HesapKodu = hesap == null ? "" : hesap.Kod, HesapAdi = hesap == null ? "" : hesap.Adi, Tipi = tipi, Aciklama = tipi + ": " + aciklama, Borc = alacak ? 0 : tutar ?? 0, Alacak = alacak ? tutar ?? 0 : 0, ProjeKoduId = proje, MasrafMerkeziId = masraf });
                 };
-                ekle(belge.BelgeId, 3, belge.MuhasebeHesapId, "Cari", belge.Aciklama, belge.GenelToplam, !cikis, null, null);
+                ekle(belge.BelgeId, 3, belge.MuhasebeHesapId, "Cari", belge.No, belge.GenelToplam, !cikis, null, null);
                 if (belge.IhracKayitli == true)
-                    ekle(belge.BelgeId, 4, belge.MuhasebeHesapIhKayId, "İhraç Kayıtlı Kdv", belge.Aciklama, belge.IhracKayitliKdv, !cikis, null, null);
+                    ekle(belge.BelgeId, 4, belge.MuhasebeHesapIhKayId, "İhraç Kayıtlı Kdv", belge.No, belge.IhracKayitliKdv, !cikis, null, null);
                 foreach (var d in detaylar)
                 {
                     string adi = db.Malzemeler.Where(m => m.MalzemeId == d.MalzemeId).Select(m => m.Adi).FirstOrDefault();

@@ -120,6 +120,7 @@ namespace ErpTests
                 var fiyatlar = MenudenAc<FormFiyatlar>("Satış Fiyat Kayıtları");
                 Alan<Button>(fiyatlar, "btnDuzenle").PerformClick();
                 var liste = Alan<GridView>(fiyatlar, "gridViewFiyatlar");
+                liste.FocusedRowHandle = liste.DataRowCount - 1;
                 liste.SetFocusedRowCellValue("MalzemeId", masa);
                 liste.SetFocusedRowCellValue("FiyatYeni", 120m);
                 liste.SetFocusedRowCellValue("KdvDahil", true);
