@@ -101,7 +101,8 @@ namespace DevExpress.XtraEditors
         readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
         readonly SplitGroupPanel panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
         readonly SplitGroupPanel panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
-        int position = -1;
+        // DevExpress's starting position, the one designers that set none were laid out for.
+        int position = 100;
         SplitPanelVisibility visibility;
 
         public SplitContainerControl()

@@ -446,10 +446,24 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    // Draws its EditValue's image, fitted to the editor (stretched when its SizeMode says so).
+    public partial class PictureEdit
+    {
+        protected override Control CreateInner() { return new PictureBox(); }
+        protected override void UpdateInner()
+        {
+            var resim = (PictureBox)Inner;
+            resim.SizeMode = Properties.SizeMode == DevExpress.XtraEditors.Controls.PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : PictureBoxSizeMode.Zoom;
+            resim.Image = EditValue as Image;
+        }
+    }
+
     public partial class LookUpEditBase : PopupBaseEdit
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEditBase(); }
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
+        // A lookup starts with no value: the "" its designer sets while setting it up is none.
+        public override object EditValue { get { return base.EditValue; } set { base.EditValue = Properties.Initializing && "".Equals(value) ? null : value; } }
         protected override Control CreateInner()
         {
             var c = (ComboBox)base.CreateInner();
@@ -717,8 +731,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         internal BaseEdit OwnerEdit;
         internal void Changed() { OwnerEdit?.OnPropertiesChanged(); }
-        public void BeginInit() { }
-        public void EndInit() { Changed(); }
+        internal bool Initializing;
+        public void BeginInit() { Initializing = true; }
+        public void EndInit() { Initializing = false; Changed(); }
         public void BeginUpdate() { }
         public void EndUpdate() { Changed(); }
         bool readOnly;

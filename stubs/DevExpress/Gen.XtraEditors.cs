@@ -303,7 +303,7 @@ namespace DevExpress.XtraEditors
     }
     public partial class PictureEdit : global::DevExpress.XtraEditors.TextEdit
     {
-        public global::System.Drawing.Bitmap Image { get; set; }
+        public global::System.Drawing.Bitmap Image { get { return EditValue as global::System.Drawing.Bitmap; } set { EditValue = value; } }
         public string ToolTip { get; set; }
     }
     public partial class PopupContainerControl : global::DevExpress.XtraEditors.BaseControl, global::System.ComponentModel.ISupportInitialize

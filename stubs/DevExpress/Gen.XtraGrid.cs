@@ -656,12 +656,9 @@ namespace DevExpress.XtraGrid.Views.Items
     public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Views.Items.ItemInfo>
     {
     }
-    public partial class ItemsView : global::DevExpress.XtraGrid.Views.Base.BaseView
+    public partial class ItemsView : global::DevExpress.XtraGrid.Views.Base.ColumnView
     {
-      public object GetRow(object a0) { return default; }
       public global::DevExpress.XtraGrid.Views.Items.ItemsViewHitInfo CalcHitInfo(int a0, int a1) { return new global::DevExpress.XtraGrid.Views.Items.ItemsViewHitInfo { RowHandle = global::DevExpress.XtraGrid.Views.Base.ColumnView.InvalidRowHandle }; }
-      public void MoveLast() { }
-        public int RowCount { get; set; }
         public event global::DevExpress.XtraGrid.Views.Items.ItemsViewHtmlElementMouseEventHandler ElementMouseClick;
         public event global::DevExpress.XtraGrid.Views.Items.CustomizeItemEventHandler CustomizeItem;
         public event global::DevExpress.XtraGrid.Views.Items.QueryItemTemplateEventHandler QueryItemTemplate;
@@ -670,15 +667,12 @@ namespace DevExpress.XtraGrid.Views.Items
         global::DevExpress.XtraGrid.Views.Items.HtmlTemplateObject _HtmlTemplate;
         public global::DevExpress.XtraGrid.Views.Items.HtmlTemplateObject HtmlTemplate { get { return _HtmlTemplate ?? (_HtmlTemplate = new global::DevExpress.XtraGrid.Views.Items.HtmlTemplateObject()); } set { _HtmlTemplate = value; } }
         public int DetailHeight { get; set; }
-        global::DevExpress.XtraGrid.Views.Items.ColumnsObject _Columns;
-        public global::DevExpress.XtraGrid.Views.Items.ColumnsObject Columns { get { return _Columns ?? (_Columns = new global::DevExpress.XtraGrid.Views.Items.ColumnsObject()); } set { _Columns = value; } }
         public global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
       public void ScrollToItem(object a0) { }
         global::DevExpress.XtraGrid.Views.Items.ViewInfoObject _ViewInfo;
         public global::DevExpress.XtraGrid.Views.Items.ViewInfoObject ViewInfo { get { return _ViewInfo ?? (_ViewInfo = new global::DevExpress.XtraGrid.Views.Items.ViewInfoObject()); } set { _ViewInfo = value; } }
         public int FocusedItemIndex { get; set; }
         public string SelectedText { get; set; }
-        public int FocusedRowHandle { get; set; }
     }
     public partial class ItemsViewHtmlElementMouseEventArgs : global::System.EventArgs
     {

@@ -185,8 +185,12 @@ namespace DevExpress.XtraGrid.Views.Base
             Grid.CellValuePushed += (s, e) =>
             {
                 var col = ColumnOf(e.ColumnIndex);
-                if (col != null) SetRowCellValue(e.RowIndex, col, e.Value);
+                // A lookup cell shows the display text; what is typed there is stored as its key.
+                var lookup = col?.ColumnEdit as RepositoryItemLookUpEditBase;
+                if (col != null) SetRowCellValue(e.RowIndex, col, lookup != null && e.Value is string t ? lookup.GetKeyValueByDisplayText(t) ?? t : e.Value);
             };
+            // A tick reaches the row at once, as the check editor posts it.
+            Grid.CellContentClick += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Grid.CurrentCellChanged += (s, e) => { if (!building) SetFocusedRowHandleCore(Grid.CurrentCell == null ? InvalidRowHandle : Grid.CurrentCell.RowIndex, false); };
             Grid.SelectionChanged += (s, e) => { if (!building) OnSelectionChanged(); };
             Grid.CellClick += (s, e) => { if (e.RowIndex >= 0) OnCellClick(e.RowIndex, ColumnOf(e.ColumnIndex), MouseButtons.Left, 1); };
@@ -220,7 +224,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             rows = ListSourceHelper.GetRows(GridControl?.DataSource, GridControl?.DataMember);
             if (Columns.Count == 0 && GridControl != null && GridControl.MainView == this && OptionsBehaviorAutoPopulate) PopulateColumns();
-            RefreshData();
+            // Columns laid out before the data came get the cell kind of their field's type (a check box for a bool).
+            if (Grid.Columns.Cast<DataGridViewColumn>().Any(dc => dc is DataGridViewCheckBoxColumn != IsCheck((GridColumn)dc.Tag))) RebuildColumns();
+            else RefreshData();
         }
 
         protected virtual bool OptionsBehaviorAutoPopulate { get { return true; } }
@@ -245,8 +251,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 Grid.Columns.Clear();
                 foreach (var c in Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
                 {
-                    DataGridViewColumn dc = c.ColumnType == typeof(bool) || c.ColumnType == typeof(bool?) || c.ColumnEdit is RepositoryItemCheckEdit
-                        ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    DataGridViewColumn dc = IsCheck(c) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                     dc.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
                     dc.Name = c.Name ?? c.FieldName;
                     dc.Tag = c;
@@ -259,6 +264,9 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { building = false; }
             RefreshData();
         }
+
+        static bool IsCheck(GridColumn c) { return c.ColumnType == typeof(bool) || c.ColumnType == typeof(bool?) || c.ColumnEdit is RepositoryItemCheckEdit; }
+        internal PropertyDescriptor FieldProperty(string fieldName) { return ListSourceHelper.GetProperties(rows).Find(fieldName ?? "", true); }
 
         internal virtual bool CanEdit(GridColumn c) { return !(c.OptionsColumn.ReadOnly || !c.OptionsColumn.AllowEdit); }
 
@@ -308,7 +316,13 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         protected virtual void UpdateFooter() { }
-        internal virtual string GetDisplayText(object v, GridColumn col) { return col.DisplayFormat.GetDisplayText(v); }
+        internal virtual string GetDisplayText(object v, GridColumn col)
+        {
+            // A lookup column shows its row's DisplayMember for the stored key.
+            var lookup = col.ColumnEdit as RepositoryItemLookUpEditBase;
+            var row = lookup == null || v == null ? null : lookup.GetRowByKeyValue(v);
+            return row != null ? lookup.GetDisplayText(v) : col.DisplayFormat.GetDisplayText(v);
+        }
 
         // Filters: "[Field] = 'value'" parts joined with And, as set in ActiveFilterString, plus the column filters.
         public string ActiveFilterString
@@ -692,7 +706,7 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public int Width { get; set; }
         public object Tag { get; set; }
-        public Type ColumnType { get { var r = View?.GetRow(0); var pd = ListSourceHelper.Find(r, FieldName); return pd?.PropertyType ?? typeof(object); } }
+        public Type ColumnType { get { return View?.FieldProperty(FieldName)?.PropertyType ?? typeof(object); } }
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public UnboundColumnType UnboundType { get; set; }

@@ -45,6 +45,7 @@ namespace ObroTia.NewUserInterface.Controls
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Panel1.Controls.Add(this.groupControlKullanıcılar);
             this.splitContainer1.Panel2.Controls.Add(this.groupControl1);
+            this.splitContainer1.Size = new System.Drawing.Size(900, 560);
             this.splitContainer1.SplitterDistance = 280;
             // 
             // groupControlKullanıcılar
@@ -151,6 +152,7 @@ namespace ObroTia.NewUserInterface.Controls
             this.splitContainer2.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer2.Panel1.Controls.Add(this.gridControl);
             this.splitContainer2.Panel2.Controls.Add(this.typingBox);
+            this.splitContainer2.Size = new System.Drawing.Size(612, 500);
             this.splitContainer2.SplitterDistance = 420;
             // 
             // gridControl
@@ -186,8 +188,13 @@ namespace ObroTia.NewUserInterface.Controls
             this.colText.ColumnEdit = this.repositoryItemMemoEditYapayzeka;
             this.colText.FieldName = "Mesaj";
             this.colText.Name = "colText";
+            this.colText.Width = 480;
+            this.colText.Visible = true;
+            this.colText.VisibleIndex = 0;
             this.colStatusText.FieldName = "Tarih";
             this.colStatusText.Name = "colStatusText";
+            this.colStatusText.Visible = true;
+            this.colStatusText.VisibleIndex = 1;
             // 
             // typingBox
             // 
