@@ -593,6 +593,9 @@ namespace ObroTia
                     if (dizaynid > 0)
                     {
                         FormYazdirDizayn frmcc = new FormYazdirDizayn();
+                        // The designer opens the report class of the design's module and type.
+                        frmcc.Gelenmodul = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Modul"));
+                        frmcc.GelenTur = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Tur"));
                         frmcc.dizaynAyarla(dizaynid, false, "");
                     }
                 }

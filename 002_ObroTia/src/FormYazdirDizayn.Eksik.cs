@@ -200,14 +200,15 @@ namespace ObroTia
             catch
             {
             }
-            // Öndeğer dizayn istenmişse listenin ilk dizaynı doğrudan yazdırılır, önizlenir ya da tabloya aktarılır.
+            // Öndeğer dizayn istenmişse listenin ilk dizaynı doğrudan yazdırılır, önizlenir ya da tabloya aktarılır;
+            // pencere açıldıktan sonra: Mono'nun MDI pencere yöneticisi kendi Load'unda kapanan pencerede hata verir.
             if (hizliyazdir)
             {
-                Yazdir(false, SeciliDizaynId(), true, false);
+                BeginInvoke((MethodInvoker)(() => Yazdir(false, SeciliDizaynId(), true, false)));
             }
             else if (hizlionizleme || excel)
             {
-                Yazdir(true, SeciliDizaynId(), true, false);
+                BeginInvoke((MethodInvoker)(() => Yazdir(true, SeciliDizaynId(), true, false)));
             }
         }
 

@@ -470,7 +470,6 @@ namespace DevExpress.XtraEditors
         public XtraOpenFileDialog() { }
         public event global::System.ComponentModel.CancelEventHandler FileOk;
         public string FileName { get; set; }
-      public void ShowDialog() { }
         public XtraOpenFileDialog(global::System.ComponentModel.IContainer a0) { }
     }
     public partial class XtraScrollableControl : global::DevExpress.XtraEditors.BaseControl

@@ -315,20 +315,15 @@ namespace DevExpress.XtraReports.UI
         public global::DevExpress.XtraReports.UI.WatermarksObject Watermarks { get { return _Watermarks ?? (_Watermarks = new global::DevExpress.XtraReports.UI.WatermarksObject()); } set { _Watermarks = value; } }
         public int PageWidth { get; set; }
         public int PageHeight { get; set; }
-      public static object FromStream(global::System.IO.MemoryStream a0, bool a1) { return default; }
         global::DevExpress.XtraReports.UI.PrintingSystemObject _PrintingSystem;
         public global::DevExpress.XtraReports.UI.PrintingSystemObject PrintingSystem { get { return _PrintingSystem ?? (_PrintingSystem = new global::DevExpress.XtraReports.UI.PrintingSystemObject()); } set { _PrintingSystem = value; } }
-      public void Print(string a0) { }
       public void CreateDocument() { }
       public void ExportToXls(global::System.IO.MemoryStream a0) { }
       public void ExportToXlsx(global::System.IO.MemoryStream a0) { }
       public void ExportToPdf(global::System.IO.MemoryStream a0, object a1) { }
       public void ExportToHtml(global::System.IO.MemoryStream a0, global::DevExpress.XtraPrinting.HtmlExportOptions a1) { }
       public void LoadLayout(object a0) { }
-      public void Print() { }
-      public void ShowRibbonPreview() { }
       public void ShowRibbonDesigner() { }
-      public void SaveLayout(global::System.IO.MemoryStream a0) { }
       public void ShowRibbonDesignerDialog() { }
         public global::DevExpress.Drawing.Printing.DXPaperKind PaperKind { get; set; }
       public void ExportToPdf(global::System.IO.Stream a0) { }

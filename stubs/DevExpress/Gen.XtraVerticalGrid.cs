@@ -29,19 +29,13 @@ namespace DevExpress.XtraVerticalGrid
     public partial class RowsObject : global::System.Collections.Generic.List<global::DevExpress.XtraVerticalGrid.Rows.BaseRow>
     {
       public void AddCategoryRow(string a0) { }
-        public global::DevExpress.XtraVerticalGrid.Rows.BaseRow this[string a0] { get { return default; } set { } }
     }
     public partial class VGridControl : global::System.Windows.Forms.Control, global::DevExpress.XtraPrinting.IBasePrintable, global::System.ComponentModel.ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
-      public void SetCellValue(global::DevExpress.XtraVerticalGrid.Rows.MultiEditorRow a0, int a1, int a2, object a3) { }
         global::DevExpress.XtraVerticalGrid.RowsObject _Rows;
         public global::DevExpress.XtraVerticalGrid.RowsObject Rows { get { return _Rows ?? (_Rows = new global::DevExpress.XtraVerticalGrid.RowsObject()); } set { _Rows = value; } }
-      public void SetCellValue(object a0, int a1, object a2) { }
-        public object FocusedRow { get; set; }
-      public object GetCellValue(global::DevExpress.XtraVerticalGrid.Rows.EditorRow a0, int a1) { return default; }
-      public object GetCellValue(global::DevExpress.XtraVerticalGrid.Rows.MultiEditorRow a0, int a1, int a2) { return default; }
         public int RowHeaderWidth { get; set; }
         global::DevExpress.XtraVerticalGrid.RepositoryItemsObject _RepositoryItems;
         public global::DevExpress.XtraVerticalGrid.RepositoryItemsObject RepositoryItems { get { return _RepositoryItems ?? (_RepositoryItems = new global::DevExpress.XtraVerticalGrid.RepositoryItemsObject()); } set { _RepositoryItems = value; } }
@@ -62,39 +56,27 @@ namespace DevExpress.XtraVerticalGrid.Rows
         global::System.Collections.Generic.List<global::DevExpress.XtraVerticalGrid.Rows.BaseRow> _ChildRows;
         public global::System.Collections.Generic.List<global::DevExpress.XtraVerticalGrid.Rows.BaseRow> ChildRows { get { return _ChildRows ?? (_ChildRows = new global::System.Collections.Generic.List<global::DevExpress.XtraVerticalGrid.Rows.BaseRow>()); } set { _ChildRows = value; } }
         global::DevExpress.XtraVerticalGrid.Rows.PropertiesObject _Properties;
-        public global::DevExpress.XtraVerticalGrid.Rows.PropertiesObject Properties { get { return _Properties ?? (_Properties = new global::DevExpress.XtraVerticalGrid.Rows.PropertiesObject()); } set { _Properties = value; } }
+        public virtual global::DevExpress.XtraVerticalGrid.Rows.PropertiesObject Properties { get { return _Properties ?? (_Properties = new global::DevExpress.XtraVerticalGrid.Rows.PropertiesObject()); } set { _Properties = value; } }
     }
     public partial class CategoryRow : global::DevExpress.XtraVerticalGrid.Rows.BaseRow
     {
-        public string Name { get; set; }
-        public bool Visible { get; set; }
-        public int Height { get; set; }
     }
     public partial class ChildRowsObject : global::System.Collections.Generic.List<global::DevExpress.XtraVerticalGrid.Rows.BaseRow>
     {
     }
     public partial class EditorRow : global::DevExpress.XtraVerticalGrid.Rows.BaseRow
     {
-        public string Name { get; set; }
-        public bool Visible { get; set; }
-        public int Height { get; set; }
     }
     public partial class MultiEditorRow : global::DevExpress.XtraVerticalGrid.Rows.BaseRow
     {
-        public bool Visible { get; set; }
         global::DevExpress.XtraVerticalGrid.Rows.PropertiesCollectionObject _PropertiesCollection;
         public global::DevExpress.XtraVerticalGrid.Rows.PropertiesCollectionObject PropertiesCollection { get { return _PropertiesCollection ?? (_PropertiesCollection = new global::DevExpress.XtraVerticalGrid.Rows.PropertiesCollectionObject()); } set { _PropertiesCollection = value; } }
-        public string Name { get; set; }
         public global::DevExpress.XtraVerticalGrid.Rows.SeparatorKind SeparatorKind { get; set; }
         public string SeparatorString { get; set; }
-        public int Height { get; set; }
     }
-    public partial class MultiEditorRowProperties
+    public partial class MultiEditorRowProperties : global::DevExpress.XtraVerticalGrid.Rows.PropertiesObject
     {
-        global::DevExpress.XtraEditors.Repository.RepositoryItem _RowEdit;
-        public global::DevExpress.XtraEditors.Repository.RepositoryItem RowEdit { get { return _RowEdit ?? (_RowEdit = new global::DevExpress.XtraEditors.Repository.RepositoryItem()); } set { _RowEdit = value; } }
         public string Name { get; set; }
-        public string Caption { get; set; }
         public int CellWidth { get; set; }
     }
     public partial class PropertiesCollectionObject : global::System.Collections.Generic.List<global::DevExpress.XtraVerticalGrid.Rows.MultiEditorRowProperties>
@@ -105,7 +87,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public string Caption { get; set; }
         global::DevExpress.XtraEditors.Repository.RepositoryItem _RowEdit;
         public global::DevExpress.XtraEditors.Repository.RepositoryItem RowEdit { get { return _RowEdit ?? (_RowEdit = new global::DevExpress.XtraEditors.Repository.RepositoryItem()); } set { _RowEdit = value; } }
-        public string Value { get; set; }
+        public object Value { get; set; }
     }
     public enum SeparatorKind { String }
 }

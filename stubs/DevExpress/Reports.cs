@@ -1,7 +1,15 @@
-// Stand-in for DevExpress (not served by any registry): report object model (controls, bands, report base, designer commands, custom functions) as plain holders; nothing is rendered.
+// Stand-in for DevExpress (not served by any registry): report object model (controls, bands, report base, designer commands, custom functions) as plain holders;
+// a report's layout names its class and data member, and preview and print show the data the report holds as plain text (the designed bands are not drawn).
 using System;
+using System.Collections;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
 
 namespace DevExpress.XtraReports.UI
 {
@@ -32,12 +40,83 @@ namespace DevExpress.XtraReports.UI
         public void FillDataSource() { }
     }
 
-    public partial class XtraReport : XtraReportBase, ISupportInitialize
+    public partial class XtraReport : XtraReportBase, ISupportInitialize, DevExpress.XtraReports.IReport
     {
         BandCollection bands;
         public BandCollection Bands { get { return bands ?? (bands = new BandCollection()); } }
         public void BeginInit() { }
         public void EndInit() { }
+
+        // Loading a layout makes a report of the class it names (a plain report when that class is not found).
+        public static XtraReport FromStream(Stream stream, bool loadState)
+        {
+            if (stream == null) throw new ArgumentNullException("stream");
+            XElement yerlesim = XDocument.Load(stream).Root;
+            string sinif = (string)yerlesim.Attribute("ControlType") ?? "";
+            Type tur = Type.GetType(sinif, false) ?? AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(sinif.Split(',')[0].Trim(), false)).FirstOrDefault(t => t != null);
+            var rapor = (XtraReport)Activator.CreateInstance(tur != null && typeof(XtraReport).IsAssignableFrom(tur) ? tur : typeof(XtraReport));
+            string uye = (string)yerlesim.Attribute("DataMember");
+            if (!string.IsNullOrEmpty(uye)) rapor.DataMember = uye;
+            return rapor;
+        }
+
+        public void SaveLayout(Stream stream)
+        {
+            Type tur = GetType();
+            new XElement("XtraReportsLayoutSerializer", new XAttribute("ControlType", tur.FullName + ", " + tur.Assembly.GetName().Name), new XAttribute("DataMember", DataMember ?? "")).Save(stream);
+        }
+
+        // Each list the data source holds (every table of a data set): its name, its column names, then its rows, tab-separated.
+        string DuzMetin()
+        {
+            var kaynak = DataSource as System.Data.DataSet;
+            var listeler = kaynak != null
+                ? kaynak.Tables.Cast<System.Data.DataTable>().Select(t => new { Ad = t.TableName, Satirlar = (IList)((IListSource)t).GetList() })
+                : new[] { new { Ad = DataMember ?? "", Satirlar = DevExpress.Data.ListSourceHelper.GetRows(DataSource, DataMember) } };
+            var yazi = new StringBuilder();
+            foreach (var liste in listeler.Where(l => l.Satirlar.Count > 0))
+            {
+                PropertyDescriptor[] alanlar = DevExpress.Data.ListSourceHelper.GetProperties(liste.Satirlar).Cast<PropertyDescriptor>().ToArray();
+                yazi.AppendLine(liste.Ad).AppendLine(string.Join("\t", alanlar.Select(a => a.Name)));
+                foreach (object satir in liste.Satirlar) yazi.AppendLine(string.Join("\t", alanlar.Select(a => Convert.ToString(a.GetValue(satir)))));
+                yazi.AppendLine();
+            }
+            return yazi.ToString();
+        }
+
+        public void ShowRibbonPreview()
+        {
+            var onizleme = new Form { Text = "Baskı Önizleme", Size = new Size(1000, 700), StartPosition = FormStartPosition.CenterScreen };
+            onizleme.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, WordWrap = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f), Text = DuzMetin() });
+            onizleme.Show();
+        }
+
+        public void Print() { Print(""); }
+
+        // Printing raises the printing system's StartPrint (where the program sets the copies) and prints the plain text on the named printer, or the default one.
+        public void Print(string printerName)
+        {
+            var baski = new System.Drawing.Printing.PrintDocument();
+            if (!string.IsNullOrEmpty(printerName)) baski.PrinterSettings.PrinterName = printerName;
+            var olay = new DevExpress.XtraPrinting.PrintDocumentEventArgs();
+            PrintingSystem.BaskiBasliyor(olay);
+            if (olay.PrintDocument.PrinterSettings.Copies > 0) baski.PrinterSettings.Copies = olay.PrintDocument.PrinterSettings.Copies;
+            string[] satirlar = DuzMetin().Split('\n');
+            int sira = 0;
+            baski.PrintPage += (s, e) =>
+            {
+                using (var yazi = new Font(FontFamily.GenericMonospace, 9f))
+                    for (float y = e.MarginBounds.Top; sira < satirlar.Length && y + yazi.Height <= e.MarginBounds.Bottom; y += yazi.Height)
+                        e.Graphics.DrawString(satirlar[sira++].TrimEnd('\r'), yazi, Brushes.Black, e.MarginBounds.Left, y);
+                e.HasMorePages = sira < satirlar.Length;
+            };
+            baski.Print();
+        }
+    }
+
+    public partial class PrintingSystemObject
+    {
+        internal void BaskiBasliyor(DevExpress.XtraPrinting.PrintDocumentEventArgs e) { StartPrint?.Invoke(this, e); }
     }
 }
 
