@@ -87,8 +87,10 @@ namespace DevExpress.XtraReports.UI
         public void ShowRibbonPreview()
         {
             var onizleme = new Form { Text = "Baskı Önizleme", Size = new Size(1000, 700), StartPosition = FormStartPosition.CenterScreen };
-            onizleme.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, WordWrap = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f), Text = DuzMetin() });
+            var metin = new TextBox { Multiline = true, ReadOnly = true, BackColor = SystemColors.Window, WordWrap = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f), Text = DuzMetin() };
+            onizleme.Controls.Add(metin);
             onizleme.Show();
+            metin.Select(0, 0);
         }
 
         public void Print() { Print(""); }

@@ -70,6 +70,39 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"Malzeme Listeleri": the Kod1 row's button picks one of the materials' first special codes, and the list holds only that code's materials.</summary>
+        [Fact]
+        public void MalzemeListesiSecilenKod1inMalzemeleriniVerir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M001", Adi = "Kırmızı Boya", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Ozelkod1 = "BOYA" });
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M002", Adi = "Vida", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Ozelkod1 = "HIRDAVAT" });
+                    erp.SaveChanges();
+                }
+                ortam.Acilinca<FormMalzemeKod1>(f =>
+                {
+                    var kodlar = Alan<GridView>(f, "gridViewliste");
+                    kodlar.FocusedRowHandle = Enumerable.Range(0, kodlar.DataRowCount).Single(i => Convert.ToString(kodlar.GetRowCellValue(i, "Ozelkod1")) == "BOYA");
+                    Cagir(f, "simpleButtonSec_Click", f, EventArgs.Empty);
+                });
+
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Malzeme Listeleri", true, false);
+                var filtre = Acik<FormFiltre>().Single();
+                Cagir(filtre, "repositoryItemButtonEditMalzemeKod1_ButtonClick", filtre, null);
+                Cagir(filtre, "simpleButtonRaporla_Click", filtre, EventArgs.Empty);
+
+                Assert.True(Bekle(() => Acik<Form>().Any(f => f.Text == "Baskı Önizleme")), string.Join(" | ", ortam.Mesajlar));
+                string metin = Acik<Form>().Single(f => f.Text == "Baskı Önizleme").Controls.OfType<TextBox>().Single().Text;
+                Assert.Contains("Kırmızı Boya", metin);
+                Assert.DoesNotContain("Vida", metin);
+            }
+        }
+
         /// <summary>
         /// A sales invoice design edited from the design list is stored as the invoice report's layout;
         /// the invoice list's "Yazdır" previews the invoice with that design, its header and line filled.
