@@ -279,7 +279,8 @@ namespace DevExpress.XtraVerticalGrid
             editor = null;
             (editorHucresi.RowEdit as RepositoryItemButtonEdit)?.Ayrildi(ed);
             Invalidate();
-            BeginInvoke((MethodInvoker)(() => { Controls.Remove(ed); ed.Dispose(); }));
+            MethodInvoker kaldir = () => { Controls.Remove(ed); ed.Dispose(); };
+            if (IsHandleCreated) BeginInvoke(kaldir); else kaldir();
         }
 
         // A checked combo drops its items as a checked list; on closing, the items' check states and the cell's value
