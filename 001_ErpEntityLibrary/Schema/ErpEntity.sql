@@ -496,7 +496,7 @@ CREATE TABLE "Belgeler" (
   "BolumKodu" nvarchar,
   "BorsaTescilUcretTutari" decimal,
   "Brut" decimal,
-  "CariId" int NOT NULL,
+  "CariId" int,
   "CariSubeId" int,
   "DinamikNumaraSablonuId" int,
   "DisTicaret" bit,
@@ -1424,10 +1424,9 @@ CREATE TABLE "DemirbasBelgeDetaylari" (
   "Turu" int
 );
 CREATE TABLE "DemirbasBelgeleri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "AmbarId" int,
-  "BelgeId" int NOT NULL,
+  "BelgeId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "BelgeNo" nvarchar,
   "BolumKodu" nvarchar,
   "Brut" decimal,
@@ -3172,6 +3171,7 @@ CREATE TABLE "MalzemeAmbarlari" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Adi" nvarchar,
   "AmbarKodu" nvarchar,
+  "BozukUrunAmbari" bit,
   "DevirId" int,
   "MAmbarKodu" nvarchar,
   "MAmbarNo" int,
@@ -5176,7 +5176,14 @@ CREATE TABLE "SerbestRaporlar" (
 );
 CREATE TABLE "SerbestRaporSorgulari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
-  "SirketKodu" nvarchar
+  "Aciklama" nvarchar,
+  "DuzenlemeTarihi" datetime,
+  "Duzenleyen" nvarchar,
+  "EklemeTarihi" datetime,
+  "Ekleyen" nvarchar,
+  "RehberAdi" nvarchar,
+  "SirketKodu" nvarchar,
+  "Sorgu" nvarchar
 );
 CREATE TABLE "SerbestRaporSorguParametre" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
@@ -6289,6 +6296,10 @@ CREATE TABLE "TBL_DEPO_LOTURUNYERI" (
 CREATE TABLE "TeklifDetaylari" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
+  "Aciklama2" nvarchar,
+  "Aciklama3" nvarchar,
+  "Aciklama4" nvarchar,
+  "Aciklama5" nvarchar,
   "AmbarKodu" nvarchar,
   "AnalizAlisfiyati" decimal,
   "AnalizKzOran" decimal,
@@ -6312,6 +6323,7 @@ CREATE TABLE "TeklifDetaylari" (
   "GerceklesenAnaMiktar" decimal,
   "GerceklesenMiktar" decimal,
   "GirisCikisKodu" int,
+  "GtipKodu" nvarchar,
   "Isk1" decimal,
   "Isk1Tutar" decimal,
   "Isk2" decimal,
@@ -6332,6 +6344,9 @@ CREATE TABLE "TeklifDetaylari" (
   "KarmaKoliKalemi" bit,
   "Kdv" decimal,
   "KdvOran" decimal,
+  "LotHareketId" int,
+  "LotId" int,
+  "LotYeniOlustu" bit,
   "MalzemeId" int,
   "Masraf" decimal,
   "MasrafMerkeziId" int,
@@ -6744,7 +6759,6 @@ CREATE TABLE "UretimDetaylari" (
   "UretimId" int
 );
 CREATE TABLE "UretimIsEmirleri" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Aciklama" nvarchar,
   "AmbarId" int,
   "AmbarSevkEdildi" nvarchar,
@@ -6759,7 +6773,7 @@ CREATE TABLE "UretimIsEmirleri" (
   "Durumu" int,
   "HammaddeTutari" decimal,
   "IscilikTutari" decimal,
-  "IsEmriId" int NOT NULL,
+  "IsEmriId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "KaliteKontrolEdildi" nvarchar,
   "KaliteKontrolId" int,
   "KaliteKontrolSorumlusu" nvarchar,

@@ -24,7 +24,7 @@ namespace ErpEntityLibrary
         public string BolumKodu { get; set; }
         public Nullable<decimal> BorsaTescilUcretTutari { get; set; }
         public Nullable<decimal> Brut { get; set; }
-        public int CariId { get; set; }
+        public Nullable<int> CariId { get; set; }
         public Nullable<int> CariSubeId { get; set; }
         public Nullable<int> DinamikNumaraSablonuId { get; set; }
         public Nullable<bool> DisTicaret { get; set; }

@@ -2,12 +2,13 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
     
     public partial class DemirbasBelgeleri
     {
-        public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
+        [Key]
         public int BelgeId { get; set; }
         public string BelgeNo { get; set; }
         public string BolumKodu { get; set; }

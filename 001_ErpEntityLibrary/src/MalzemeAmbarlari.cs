@@ -8,6 +8,7 @@ namespace ErpEntityLibrary
         public int ID { get; set; }
         public string Adi { get; set; }
         public string AmbarKodu { get; set; }
+        public Nullable<bool> BozukUrunAmbari { get; set; }
         public Nullable<int> DevirId { get; set; }
         public string MAmbarKodu { get; set; }
         public Nullable<int> MAmbarNo { get; set; }

@@ -7,6 +7,10 @@ namespace ErpEntityLibrary
     {
         public int ID { get; set; }
         public string Aciklama { get; set; }
+        public string Aciklama2 { get; set; }
+        public string Aciklama3 { get; set; }
+        public string Aciklama4 { get; set; }
+        public string Aciklama5 { get; set; }
         public string AmbarKodu { get; set; }
         public Nullable<decimal> AnaMiktari { get; set; }
         public string BolumKodu { get; set; }
@@ -27,6 +31,7 @@ namespace ErpEntityLibrary
         public Nullable<decimal> GerceklesenAnaMiktar { get; set; }
         public Nullable<decimal> GerceklesenMiktar { get; set; }
         public Nullable<int> GirisCikisKodu { get; set; }
+        public string GtipKodu { get; set; }
         public Nullable<decimal> Isk1 { get; set; }
         public Nullable<decimal> Isk1Tutar { get; set; }
         public Nullable<decimal> Isk2 { get; set; }
@@ -43,6 +48,9 @@ namespace ErpEntityLibrary
         public Nullable<int> IsTanimId { get; set; }
         public Nullable<decimal> Kdv { get; set; }
         public Nullable<decimal> KdvOran { get; set; }
+        public Nullable<int> LotHareketId { get; set; }
+        public Nullable<int> LotId { get; set; }
+        public Nullable<bool> LotYeniOlustu { get; set; }
         public Nullable<int> MalzemeId { get; set; }
         public Nullable<decimal> Masraf { get; set; }
         public Nullable<decimal> Miktar { get; set; }

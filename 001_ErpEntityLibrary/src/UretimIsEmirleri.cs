@@ -2,10 +2,10 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
     
     public partial class UretimIsEmirleri
     {
-        public int Id { get; set; }
         public string Aciklama { get; set; }
         public Nullable<int> AmbarId { get; set; }
         public string AmbarSevkEdildi { get; set; }
@@ -20,6 +20,7 @@ namespace ErpEntityLibrary
         public Nullable<int> Durumu { get; set; }
         public Nullable<decimal> HammaddeTutari { get; set; }
         public Nullable<decimal> IscilikTutari { get; set; }
+        [Key]
         public int IsEmriId { get; set; }
         public string KaliteKontrolEdildi { get; set; }
         public Nullable<int> KaliteKontrolId { get; set; }

@@ -624,7 +624,7 @@ namespace ObroTia
 
                     cariornek.DovizTutar = belgeornek.DovizGenelToplam;
                     cariornek.BolumKodu = belgeornek.BolumKodu;
-                    cariornek.CariId = belgeornek.CariId;
+                    cariornek.CariId = belgeornek.CariId.Value;
                     cariornek.HareketBelgeId = belgeornek.BelgeId;
                     cariornek.HareketModul = 3;
                     cariornek.SirketKodu = FormMenu.SirketNo;

@@ -532,7 +532,7 @@ namespace ObroTia
                     bel.Aciklama = fis.Aciklama;
                     bel.DovizTutar = fis.DovizGenelToplam;
                     bel.BolumKodu = fis.BolumKodu;
-                    bel.CariId = fis.CariId;
+                    bel.CariId = fis.CariId.Value;
                     bel.HareketBelgeId = fis.BelgeId;
                     bel.HareketModul = 3;
                     bel.SirketKodu = FormMenu.SirketNo;

@@ -288,7 +288,7 @@ namespace ObroTia
                         bh.Aciklama = belge.Aciklama;
                         bh.DovizTutar = belge.DovizGenelToplam;
                         bh.BolumKodu = belge.BolumKodu;
-                        bh.CariId = belge.CariId;
+                        bh.CariId = belge.CariId ?? 0;
                         bh.HareketBelgeId = belge.BelgeId;
                         bh.HareketModul = 3;
                         bh.SirketKodu = FormMenu.SirketNo;

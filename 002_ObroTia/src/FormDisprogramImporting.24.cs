@@ -263,7 +263,7 @@ namespace ObroTia
                                 Aciklama = belge.Aciklama,
                                 DovizTutar = belge.DovizGenelToplam,
                                 BolumKodu = belge.BolumKodu,
-                                CariId = belge.CariId,
+                                CariId = belge.CariId ?? 0,
                                 HareketBelgeId = belge.BelgeId,
                                 HareketModul = 3,
                                 SirketKodu = FormMenu.SirketNo,

@@ -354,7 +354,7 @@ namespace ObroTia
                                 toplamcarihareketi.Aciklama = belge.Aciklama;
                                 toplamcarihareketi.DovizTutar = belge.DovizGenelToplam;
                                 toplamcarihareketi.BolumKodu = belge.BolumKodu;
-                                toplamcarihareketi.CariId = belge.CariId;
+                                toplamcarihareketi.CariId = belge.CariId ?? 0;
                                 toplamcarihareketi.ProjeId = 0;
                                 toplamcarihareketi.HareketBelgeId = belge.BelgeId;
                                 toplamcarihareketi.HareketModul = 3;

@@ -235,7 +235,7 @@ namespace ObroTia
                                 ch.Aciklama = belge.Aciklama;
                                 ch.DovizTutar = belge.DovizGenelToplam;
                                 ch.BolumKodu = belge.BolumKodu;
-                                ch.CariId = belge.CariId;
+                                ch.CariId = belge.CariId ?? 0;
                                 ch.ProjeId = 0;
                                 ch.HareketBelgeId = belge.BelgeId;
                                 ch.HareketModul = 3;

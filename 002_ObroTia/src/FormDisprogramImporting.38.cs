@@ -338,7 +338,7 @@ namespace ObroTia
                             cha.Aciklama = belge.Aciklama;
                             cha.DovizTutar = belge.DovizGenelToplam;
                             cha.BolumKodu = belge.BolumKodu;
-                            cha.CariId = belge.CariId;
+                            cha.CariId = belge.CariId ?? 0;
                             cha.ProjeId = 0;
                             cha.HareketBelgeId = belge.BelgeId;
                             cha.HareketModul = 3;

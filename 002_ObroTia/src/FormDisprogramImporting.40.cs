@@ -327,7 +327,7 @@ namespace ObroTia
 							cariHareketleri.Aciklama = belge.Aciklama;
 							cariHareketleri.DovizTutar = belge.DovizGenelToplam;
 							cariHareketleri.BolumKodu = belge.BolumKodu;
-							cariHareketleri.CariId = belge.CariId;
+							cariHareketleri.CariId = belge.CariId ?? 0;
 							cariHareketleri.ProjeId = 0;
 							cariHareketleri.HareketBelgeId = belge.BelgeId;
 							cariHareketleri.HareketModul = 3;

@@ -433,7 +433,7 @@ namespace ObroTia
                                     HareketAcilisSatranVeyaIrsaliye.Aciklama = belge.Aciklama;
                                     HareketAcilisSatranVeyaIrsaliye.DovizTutar = belge.DovizGenelToplam;
                                     HareketAcilisSatranVeyaIrsaliye.BolumKodu = belge.BolumKodu;
-                                    HareketAcilisSatranVeyaIrsaliye.CariId = belge.CariId;
+                                    HareketAcilisSatranVeyaIrsaliye.CariId = belge.CariId ?? 0;
                                     HareketAcilisSatranVeyaIrsaliye.HareketBelgeId = belge.BelgeId;
                                     HareketAcilisSatranVeyaIrsaliye.HareketModul = 3;
                                     HareketAcilisSatranVeyaIrsaliye.SirketKodu = FormMenu.SirketNo;

@@ -347,7 +347,7 @@ namespace ObroTia
                             ch.Aciklama = fis.Aciklama;
                             ch.DovizTutar = fis.DovizGenelToplam;
                             ch.BolumKodu = fis.BolumKodu;
-                            ch.CariId = fis.CariId;
+                            ch.CariId = fis.CariId ?? 0;
                             if (Proje != null)
                             {
                                 ch.ProjeId = Proje.Id;

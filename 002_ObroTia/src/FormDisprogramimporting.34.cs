@@ -312,7 +312,7 @@ namespace ObroTia
                                     hareket.Aciklama = belge.Aciklama;
                                     hareket.DovizTutar = belge.DovizGenelToplam;
                                     hareket.BolumKodu = belge.BolumKodu;
-                                    hareket.CariId = belge.CariId;
+                                    hareket.CariId = belge.CariId ?? 0;
                                     hareket.ProjeId = 0;
                                     hareket.HareketBelgeId = belge.BelgeId;
                                     hareket.HareketModul = 3;

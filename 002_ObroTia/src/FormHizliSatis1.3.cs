@@ -137,7 +137,7 @@ namespace ObroTia
                         CariHareketleri ch = new CariHareketleri();
                         ch.Aciklama = belge.Aciklama;
                         ch.BolumKodu = belge.BolumKodu;
-                        ch.CariId = belge.CariId;
+                        ch.CariId = belge.CariId.Value;
                         ch.HareketBelgeId = belge.BelgeId;
                         ch.HareketModul = 3;
                         ch.SirketKodu = FormMenu.SirketNo;

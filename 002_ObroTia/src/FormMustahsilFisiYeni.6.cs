@@ -110,7 +110,7 @@ namespace ObroTia
 
                     if (kriter1.First().CariId != null)
                     {
-                        cariId = kriter1.First().CariId;
+                        cariId = kriter1.First().CariId.Value;
                         if (cariId > 0)
                         {
                             caribilgilerigetir(false);

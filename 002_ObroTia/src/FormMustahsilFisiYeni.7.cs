@@ -441,7 +441,7 @@ namespace ObroTia
                     ch.Aciklama = fis.Aciklama;
                     ch.DovizTutar = fis.DovizGenelToplam;
                     ch.BolumKodu = fis.BolumKodu;
-                    ch.CariId = fis.CariId;
+                    ch.CariId = fis.CariId.Value;
                     ch.HareketBelgeId = fis.BelgeId;
                     ch.HareketModul = 3;
                     ch.SirketKodu = FormMenu.SirketNo;

@@ -87,7 +87,7 @@ namespace ObroTia
                 ErpModulKasa modulKasa = new ErpModulKasa();
                 if (belge.CariId > 0)
                 {
-                    fisId = modulKasa.KasaFisiKaydetCari(!tahsilat, belge.BolumKodu, belge.CariId, kasaId, tarih, "", belge.No, tutar, dovizTutar, dovizTuru, kur, aciklama, true, gizliBelge, tarih, FormMenu.SirketNo, 0);
+                    fisId = modulKasa.KasaFisiKaydetCari(!tahsilat, belge.BolumKodu, belge.CariId.Value, kasaId, tarih, "", belge.No, tutar, dovizTutar, dovizTuru, kur, aciklama, true, gizliBelge, tarih, FormMenu.SirketNo, 0);
                 }
                 else
                 {

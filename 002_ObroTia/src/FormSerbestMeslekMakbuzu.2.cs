@@ -165,7 +165,7 @@ namespace ObroTia
 
                     if (gelenb.ToList().FirstOrDefault().CariId != null)
                     {
-                        cariId = gelenb.ToList().FirstOrDefault().CariId;
+                        cariId = gelenb.ToList().FirstOrDefault().CariId.Value;
                         // Customer details are loaded only for a positive id.
                         if (cariId > 0) { caribilgilerigetir(false); }
 

@@ -431,7 +431,7 @@ namespace ObroTia
                     yt.Aciklama = fis.Aciklama;
                     yt.DovizTutar = fis.DovizGenelToplam;
                     yt.BolumKodu = fis.BolumKodu;
-                    yt.CariId = fis.CariId;
+                    yt.CariId = fis.CariId.Value;
                     yt.HareketBelgeId = fis.BelgeId;
                     yt.HareketModul = 3;
                     yt.SirketKodu = FormMenu.SirketNo;

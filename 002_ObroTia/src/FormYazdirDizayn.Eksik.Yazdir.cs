@@ -281,7 +281,7 @@ namespace ObroTia
         DataTable IsEmriKalemleri(Erp_EntitiyEntities erp, int id, decimal parcaliMiktar)
         {
             var sorgu = from i in erp.UretimIsEmirleri
-                        where i.Id == id
+                        where i.IsEmriId == id
                         from m in erp.Malzemeler.Where(m => m.MalzemeId == i.MalzemeId).DefaultIfEmpty()
                         from d in erp.UretimReceteDetaylari.Where(d => d.ReceteId == i.ReceteId).DefaultIfEmpty()
                         from dm in erp.Malzemeler.Where(dm => dm.MalzemeId == d.MalzemeId).DefaultIfEmpty()

@@ -66,21 +66,29 @@ namespace ObroTia.ModulCrm
             }
             using (var dbs = new Erp_EntitiyEntities())
             {
-                var kayit = dbs.CariOdemeTahsilatAksiyon.FirstOrDefault(x => x.Id == gelenid);
+                var kayit = dbs.CariOdemeTahsilatAksiyonlari.FirstOrDefault(x => x.Id == gelenid);
                 if (kayit == null)
                 {
-                    kayit = new CariOdemeTahsilatAksiyon();
-                    dbs.CariOdemeTahsilatAksiyon.Add(kayit);
+                    kayit = new CariOdemeTahsilatAksiyonlari();
+                    kayit.SirketKodu = FormMenu.SirketNo;
+                    kayit.EkleyenKullaniciAdi = FormMenu.AktifKullanici.AdiSoyadi;
+                    kayit.EklemeZamani = DateTime.Now;
+                    dbs.CariOdemeTahsilatAksiyonlari.Add(kayit);
+                }
+                else
+                {
+                    kayit.DuzenleyenKullaniciAdi = FormMenu.AktifKullanici.AdiSoyadi;
+                    kayit.DuzenlemeZamani = DateTime.Now;
                 }
                 kayit.CariId = cariId;
                 kayit.Tarih = dateEditTarih.DateTime;
                 kayit.GorusulenKisi = textEditGorusulenKisi.Text;
-                // "Tahsilat" (index 0) is type 1 and keeps its amount in Odegin, "Ödeme" in Alinan.
-                kayit.OdemeTahsilatAksiyonTipId = comboBoxTipi.SelectedIndex + 1;
-                kayit.Odegin = kayit.OdemeTahsilatAksiyonTipId == 1 ? textEditTutar.Text : null;
-                kayit.Alinan = kayit.OdemeTahsilatAksiyonTipId == 1 ? null : textEditTutar.Text;
-                kayit.Konu = memoEditKonu.Text;
-                kayit.VadeTarihi = dateEditVadeTarihi.DateTime;
+                // "Tahsilat" (index 0) is type 1, "Ödeme" type 2, as the list, the account history and the cash flow report read them.
+                kayit.AksiyonTipi = comboBoxTipi.SelectedIndex + 1;
+                kayit.AksiyonTipAciklamasi = comboBoxTipi.Text;
+                kayit.Tutar = Convert.ToDecimal(textEditTutar.Text);
+                kayit.Aciklama = memoEditKonu.Text;
+                kayit.PlanTarihi = dateEditVadeTarihi.DateTime;
                 dbs.SaveChanges();
                 gelenid = kayit.Id;
                 gelencariid = cariId;

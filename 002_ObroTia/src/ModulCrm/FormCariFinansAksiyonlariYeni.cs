@@ -727,19 +727,19 @@ namespace ObroTia.ModulCrm
                         }
                         else
                         {
-                            var aktif = dbs.CariOdemeTahsilatAksiyon
+                            var aktif = dbs.CariOdemeTahsilatAksiyonlari
                                        .Where(x => x.Id == gelenid)
                                        .Select(x =>
                                            new
                                            {
                                                Tarih = x.Tarih,
                                                GorusulenKisi = x.GorusulenKisi,
-                                               OdemeTahsilatAksiyonTipId = x.OdemeTahsilatAksiyonTipId,
-                                               Odegin = x.Odegin,
-                                               Alinan = x.Alinan,
-                                               Konu = x.Konu,
-                                               VadeTarihi = x.VadeTarihi,
-                                               CariId = x.CariId
+                                               OdemeTahsilatAksiyonTipId = x.AksiyonTipi,
+                                               Odegin = x.Tutar,
+                                               Alinan = x.Tutar,
+                                               Konu = x.Aciklama,
+                                               VadeTarihi = x.PlanTarihi,
+                                               CariId = (int)x.CariId
                                            }).FirstOrDefault();
                             var CariAdi = dbs.Cariler
                                        .Where(x => x.CariId == aktif.CariId)

@@ -194,7 +194,7 @@ namespace ObroTia.ModulCrm
                 frm.GelenIthalatId = 0;
                 frm.GelenIhracatId = 0;
                 frm.GelenYeniEfaturadanKayit = true;
-                frm.GelenCariId = belge.CariId;
+                frm.GelenCariId = belge.CariId ?? 0;
                 // Blocks until the invoice form closes; the line is marked invoiced afterwards
                 // however that form was closed.
                 frm.ShowDialog();

@@ -147,7 +147,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     }
 
                     //İlgili Filtre Uygun Cariler Okunuyor.
-                    var izcari = belgeler.Select(b => b.CariId).ToArray();
+                    var izcari = belgeler.Select(b => b.CariId ?? 0).ToArray();
                     cariidler = izcari.ToArray();
 
                     caris = caris.Where(c => cariidler.Contains((int)c.CariId));

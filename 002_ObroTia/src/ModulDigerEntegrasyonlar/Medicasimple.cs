@@ -1847,7 +1847,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     YuvarlamaTutari = 0,
                     OdemePlanlandi = false,
                     BolumKodu = kayitliFaturam.BolumKodu,
-                    CariId = kayitliFaturam.CariId,
+                    CariId = kayitliFaturam.CariId.Value,
                     HareketBelgeId = kayitliFaturam.BelgeId,
                     HareketModul = (short)Erp.Modul.FaturaIrsaliye,
                     SirketKodu = FormMenu.SirketNo,

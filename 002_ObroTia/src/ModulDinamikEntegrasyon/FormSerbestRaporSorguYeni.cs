@@ -9,7 +9,7 @@ using ErpEntityLibrary;
 namespace ObroTia.ModulDinamikEntegrasyon
 {
     /// <summary>
-    /// Card of one SerbestRaporSorgulari row: gelenid 0 opens an empty card, otherwise the row with that key.
+    /// Card of one free report query (SerbestRaporSorgulari): its name (RehberAdi), description and SQL, with who added and last changed it; gelenid 0 opens an empty card, GelenKopya saves the row as a new query.
     /// </summary>
     public partial class FormSerbestRaporSorguYeni : DevExpress.XtraEditors.XtraForm
     {
@@ -37,13 +37,28 @@ namespace ObroTia.ModulDinamikEntegrasyon
                 kayit = new SerbestRaporSorgulari();
                 kayit.SirketKodu = FormMenu.SirketNo;
             }
-            propertyGridKayit.SelectedObject = kayit;
+            textEditAdi.Text = kayit.RehberAdi;
+            textEditAciklama.Text = kayit.Aciklama;
+            memoEditSorgu.Text = kayit.Sorgu;
         }
 
         private void simpleButtonKaydet_Click(object sender, EventArgs e)
         {
             try
             {
+                kayit.RehberAdi = textEditAdi.Text;
+                kayit.Aciklama = textEditAciklama.Text;
+                kayit.Sorgu = memoEditSorgu.Text;
+                if (GelenKopya || kayit.Id == 0)
+                {
+                    kayit.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
+                    kayit.EklemeTarihi = DateTime.Now;
+                }
+                else
+                {
+                    kayit.Duzenleyen = FormMenu.AktifKullanici.AdiSoyadi;
+                    kayit.DuzenlemeTarihi = DateTime.Now;
+                }
                 using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                 {
                     if (kayit.Id > 0 && !GelenKopya)

@@ -268,7 +268,7 @@ namespace ObroTia.ModulPerakende
                         cariHareketi.Aciklama = belge.Aciklama;
                         cariHareketi.DovizTutar = belge.DovizGenelToplam;
                         cariHareketi.BolumKodu = belge.BolumKodu;
-                        cariHareketi.CariId = belge.CariId;
+                        cariHareketi.CariId = belge.CariId ?? 0;
                         cariHareketi.HareketBelgeId = belge.BelgeId;
                         cariHareketi.HareketModul = 3;
                         cariHareketi.SirketKodu = belge.SirketKodu;

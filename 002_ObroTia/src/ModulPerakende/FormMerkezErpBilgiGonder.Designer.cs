@@ -60,7 +60,7 @@ namespace ObroTia.ModulPerakende
                                 var KaydedilecekMalzemeler = (from km in context.Belgeler where km.SirketKodu==FormMenu.SirketNo  && km.SirketAktarildi!=true && km.Turu==7
                                                               select km.BelgeId);
                                 backgroundWorkerMalzemeler.ReportProgress(5);
-                                var Fisler = KaydedilecekMalzemeler;
+                                var Fisler = KaydedilecekMalzemeler.ToList();
                                 int Eklenen = 0;
                                 int toplam = Fisler.Count();
                                 LogYaz(toplam.ToString() + " Adet Belge Perakende Fisi Merkez Erp ye  Aktarılacak....");
@@ -99,7 +99,7 @@ namespace ObroTia.ModulPerakende
                                 var KaydedilecekKasaFisler = (from km in context.KasaFisleri where km.SirketKodu == FormMenu.SirketNo && km.SirketAktarildi != true && (km.Turu == 1 || km.Turu == 2)
                                                              select km.ID);
                                 backgroundWorkerMalzemeler.ReportProgress(5);
-                                var KFisler = KaydedilecekKasaFisler;
+                                var KFisler = KaydedilecekKasaFisler.ToList();
                                 int EklenenA = 0;
                                 int toplamA = KFisler.Count();
                                 LogYaz(toplamA.ToString() + " Adet Kasa Fisi Merkez Erp ye  Aktarılacak....");
@@ -138,7 +138,7 @@ namespace ObroTia.ModulPerakende
                                 var KaydedilecekKKartFisleri = (from km in context.CariHareketFisleri where km.SirketKodu == FormMenu.SirketNo && km.SirketAktarildi != true && (km.Turu == 2)
                                                               select km.ID);
                                 backgroundWorkerMalzemeler.ReportProgress(5);
-                                var KKFisler = KaydedilecekKKartFisleri;
+                                var KKFisler = KaydedilecekKKartFisleri.ToList();
                                 int EklenenK = 0;
                                 int toplamK = KKFisler.Count();
                                 if (toplamK > 0)

@@ -298,7 +298,7 @@ namespace ObroTia.ModulPerakende
                                             imt.Aciklama = rbb.Aciklama;
                                             imt.DovizTutar = rbb.DovizGenelToplam;
                                             imt.BolumKodu = rbb.BolumKodu;
-                                            imt.CariId = rbb.CariId;
+                                            imt.CariId = rbb.CariId ?? 0;
                                             imt.HareketBelgeId = rbb.BelgeId;
                                             imt.HareketModul = 3;
                                             imt.SirketKodu = rbb.SirketKodu;

@@ -338,7 +338,7 @@ namespace ObroTia.ModulPerakende
                             ch.Aciklama = belge.Aciklama;
                             ch.DovizTutar = belge.DovizGenelToplam;
                             ch.BolumKodu = belge.BolumKodu;
-                            ch.CariId = belge.CariId;
+                            ch.CariId = belge.CariId ?? 0;
                             ch.HareketBelgeId = belge.BelgeId;
                             ch.HareketModul = (short)3; ;
                             ch.SirketKodu = belge.SirketKodu;

@@ -297,7 +297,7 @@ namespace ObroTia.ModulPerakende
                             aktifscari.Aciklama = aktifplk.Aciklama;
                             aktifscari.DovizTutar = aktifplk.DovizGenelToplam;
                             aktifscari.BolumKodu = aktifplk.BolumKodu;
-                            aktifscari.CariId = aktifplk.CariId;
+                            aktifscari.CariId = aktifplk.CariId ?? 0;
                             aktifscari.HareketBelgeId = aktifplk.BelgeId;
                             aktifscari.HareketModul = (short)Erp.Modul.FaturaIrsaliye;
                             aktifscari.SirketKodu = aktifplk.SirketKodu;

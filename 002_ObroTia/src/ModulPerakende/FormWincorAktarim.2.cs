@@ -225,7 +225,7 @@ namespace ObroTia.ModulPerakende
                         hareket.Aciklama = belge.Aciklama;
                         hareket.DovizTutar = belge.DovizGenelToplam;
                         hareket.BolumKodu = belge.BolumKodu;
-                        hareket.CariId = belge.CariId;
+                        hareket.CariId = belge.CariId ?? 0;
                         hareket.HareketBelgeId = belge.BelgeId;
                         hareket.HareketModul = 3;
                         hareket.SirketKodu = belge.SirketKodu;

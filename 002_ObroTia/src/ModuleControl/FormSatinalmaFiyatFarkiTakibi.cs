@@ -1190,7 +1190,7 @@ namespace ObroTia.ModuleControl
                 frm.GelenIthalatId = 0;
                 frm.GelenIhracatId = 0;
                 frm.GelenYeniEfaturadanKayit = true;
-                frm.GelenCariId = aktiefaturamalzeme.CariId;
+                frm.GelenCariId = aktiefaturamalzeme.CariId ?? 0;
                 frm.ShowDialog();
                 listele();
                 // The header is returned even when no line was written, and its totals are left at

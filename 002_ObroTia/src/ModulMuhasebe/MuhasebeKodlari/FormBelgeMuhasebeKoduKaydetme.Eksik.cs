@@ -25,7 +25,7 @@ namespace ObroTia.ModulMuhasebe.MuhasebeKodlari
                 bool alis = turu == 1 || turu == 2 || turu == 4 || turu == 5;
                 if (!(belge.MuhasebeHesapId > 0) && belge.Banka != true && belge.Personel != true && belge.Pesin != true)
                 {
-                    int cariId = belge.ResmiFaturaFarkli == true && belge.ResmiFaturaCariId > 0 ? belge.ResmiFaturaCariId.Value : belge.CariId;
+                    int cariId = belge.ResmiFaturaFarkli == true && belge.ResmiFaturaCariId > 0 ? belge.ResmiFaturaCariId.Value : belge.CariId ?? 0;
                     var cari = db.Cariler.FirstOrDefault(c => c.CariId == cariId);
                     if (cari != null) belge.MuhasebeHesapId = HesapIdGetir(db, cari.MuhasebeKodu);
                 }
