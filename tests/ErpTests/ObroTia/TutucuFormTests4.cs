@@ -190,17 +190,20 @@ namespace ErpTests
             using (var ortam = new ObroTiaOrtami())
             {
                 Oturum();
+                int isEmriId;
                 using (var erp = new Erp_EntitiyEntities())
                 {
-                    erp.UretimIsEmirleri.Add(new UretimIsEmirleri { IsEmriId = 7, No = "IE7", MalzemeId = 3, KaliteKontrolId = 2, Miktar = 100, SirketKodu = "001" });
+                    var isEmri = new UretimIsEmirleri { No = "IE7", MalzemeId = 3, KaliteKontrolId = 2, Miktar = 100, SirketKodu = "001" };
+                    erp.UretimIsEmirleri.Add(isEmri);
                     erp.SaveChanges();
+                    isEmriId = isEmri.IsEmriId;
                 }
-                var kart = new FormSeriLotYeni { gelenIsemriId = 7 };
+                var kart = new FormSeriLotYeni { gelenIsemriId = isEmriId };
                 kart.Show();
                 Assert.Equal("IE7-1", Alan<TextEdit>(kart, "textEditSeriLotNo").Text);
                 Alan<TextEdit>(kart, "textEditMiktar").Text = "40";
                 Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
-                var ikinci = new FormSeriLotYeni { gelenIsemriId = 7 };
+                var ikinci = new FormSeriLotYeni { gelenIsemriId = isEmriId };
                 ikinci.Show();
                 Alan<TextEdit>(ikinci, "textEditSeriLotNo").Text = "IE7-1";
                 Cagir(ikinci, "simpleButtonKaydet_Click", ikinci, EventArgs.Empty);
@@ -208,7 +211,7 @@ namespace ErpTests
                 using (var erp = new Erp_EntitiyEntities())
                 {
                     var lot = erp.UretimSeriLot.Single();
-                    Assert.Equal(new object[] { 7, 3, 2, "IE7-1", 40m, false }, new object[] { lot.IsEmriId, lot.MalzemeId, lot.KaliteKontrolId, lot.SeriLotNo, lot.Miktar, lot.Tamamlandi });
+                    Assert.Equal(new object[] { isEmriId, 3, 2, "IE7-1", 40m, false }, new object[] { lot.IsEmriId, lot.MalzemeId, lot.KaliteKontrolId, lot.SeriLotNo, lot.Miktar, lot.Tamamlandi });
                 }
             }
         }

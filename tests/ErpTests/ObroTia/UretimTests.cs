@@ -63,15 +63,19 @@ namespace ErpTests
             {
                 YoneticiVeSirket("yonetici", "parola", "001");
                 OturumAc("yonetici", "001");
-                int ikinciId;
+                int ikinciId, ie7;
                 using (var erp = new Erp_EntitiyEntities())
                 {
-                    erp.UretimIsEmirleri.Add(new UretimIsEmirleri { IsEmriId = 7, No = "IE-7", SirketKodu = "001", Miktar = 100 });
-                    erp.UretimIsEmirleri.Add(new UretimIsEmirleri { IsEmriId = 8, No = "IE-8", SirketKodu = "001", Miktar = 10 });
-                    erp.UretimSeriLot.Add(new UretimSeriLot { IsEmriId = 7, SeriLotNo = "IE-7-1", Miktar = 50 });
-                    var ikinci = new UretimSeriLot { IsEmriId = 7, SeriLotNo = "IE-7-2", Miktar = 50 };
+                    var isEmri7 = new UretimIsEmirleri { No = "IE-7", SirketKodu = "001", Miktar = 100 };
+                    var isEmri8 = new UretimIsEmirleri { No = "IE-8", SirketKodu = "001", Miktar = 10 };
+                    erp.UretimIsEmirleri.Add(isEmri7);
+                    erp.UretimIsEmirleri.Add(isEmri8);
+                    erp.SaveChanges();
+                    ie7 = isEmri7.IsEmriId;
+                    erp.UretimSeriLot.Add(new UretimSeriLot { IsEmriId = ie7, SeriLotNo = "IE-7-1", Miktar = 50 });
+                    var ikinci = new UretimSeriLot { IsEmriId = ie7, SeriLotNo = "IE-7-2", Miktar = 50 };
                     erp.UretimSeriLot.Add(ikinci);
-                    erp.UretimSeriLot.Add(new UretimSeriLot { IsEmriId = 8, SeriLotNo = "IE-8-1", Miktar = 10 });
+                    erp.UretimSeriLot.Add(new UretimSeriLot { IsEmriId = isEmri8.IsEmriId, SeriLotNo = "IE-8-1", Miktar = 10 });
                     erp.SaveChanges();
                     ikinciId = ikinci.Id;
                 }
@@ -86,7 +90,7 @@ namespace ErpTests
                     seri = Convert.ToString(gorunum.GetRowCellValue(1, "SeriLotNo"));
                     Cagir(secici, "simpleButtonSec_Click", secici, EventArgs.Empty);
                 });
-                int secilen = FormUretimSeriListesi.ShowBox("İşlem için Seri Seçimi Yapınız!", 7);
+                int secilen = FormUretimSeriListesi.ShowBox("İşlem için Seri Seçimi Yapınız!", ie7);
                 Assert.Equal(2, satir);
                 Assert.Equal("IE-7-2", seri);
                 Assert.Equal(ikinciId, secilen);
