@@ -5243,7 +5243,7 @@ CREATE TABLE "SicilKartHareketleri" (
   "Tarih" datetime,
   "TopluAtamaId" nvarchar,
   "TopluOdemeFisId" int,
-  "Tur" nvarchar,
+  "Tur" int,
   "Tutar" decimal
 );
 CREATE TABLE "SicilKartlari" (
@@ -5279,6 +5279,7 @@ CREATE TABLE "SicilKartlari" (
   "KapiNo" nvarchar,
   "KapsamDisi" bit,
   "Kodu" nvarchar,
+  "MahalleId" int,
   "Ozelkod1" nvarchar,
   "Ozelkod2" nvarchar,
   "Ozelkod3" nvarchar,

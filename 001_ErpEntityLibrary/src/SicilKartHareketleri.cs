@@ -48,7 +48,7 @@ namespace ErpEntityLibrary
         public Nullable<System.DateTime> Tarih { get; set; }
         public string TopluAtamaId { get; set; }
         public Nullable<int> TopluOdemeFisId { get; set; }
-        public string Tur { get; set; }
+        public Nullable<int> Tur { get; set; }
         public Nullable<decimal> Tutar { get; set; }
     }
 }

@@ -37,6 +37,7 @@ namespace ErpEntityLibrary
         public string KapiNo { get; set; }
         public Nullable<bool> KapsamDisi { get; set; }
         public string Kodu { get; set; }
+        public Nullable<int> MahalleId { get; set; }
         public string Ozelkod1 { get; set; }
         public string Ozelkod2 { get; set; }
         public string Ozelkod3 { get; set; }

@@ -14,7 +14,7 @@ namespace ObroTia
                 return;
             using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
             {
-                AktifSicil = dc.ZiraatSiciller.Where(sic => sic.Id == GelenId).FirstOrDefault();
+                AktifSicil = dc.SicilKartlari.Where(sic => sic.Id == GelenId).FirstOrDefault();
                 if (AktifSicil == null)
                     return;
                 buttonEditCariKodu.Text = AktifSicil.Kodu;

@@ -14,7 +14,7 @@ namespace ObroTia
         public int GelenId = 0;
         FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
 
-        ZiraatSiciller AktifSicil;
+        SicilKartlari AktifSicil;
         public FormCmkIslemMerkezi()
         {
             InitializeComponent();
@@ -31,7 +31,7 @@ namespace ObroTia
                 using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
                 {
 
-                    AktifSicil = dc.ZiraatSiciller.Where(sic => sic.Id == id).FirstOrDefault();
+                    AktifSicil = dc.SicilKartlari.Where(sic => sic.Id == id).FirstOrDefault();
                     buttonEditCariAdi.Text = "";
                     userControlAraziler1.GelenSicilId = 0;
                     userControlAraziler1.Listele();
@@ -147,7 +147,7 @@ namespace ObroTia
                 {
                     // AktifSicil came from a context that is already disposed, so the row is read
                     // again here to have this context track the change.
-                    var Sicil = dc.ZiraatSiciller.Where(sic => sic.Id == AktifSicil.Id).FirstOrDefault();
+                    var Sicil = dc.SicilKartlari.Where(sic => sic.Id == AktifSicil.Id).FirstOrDefault();
                     Sicil.Aciklama = memoEditaciklama.Text;
                     dc.SaveChanges();
                 }
@@ -190,7 +190,7 @@ namespace ObroTia
                             catch { }
                             if (par.OtoTebligatUcreti1Var == true)
                             {
-                                ZiraatSicilHareketleri sicilHareket = new ZiraatSicilHareketleri();
+                                SicilKartHareketleri sicilHareket = new SicilKartHareketleri();
                                 sicilHareket.Aciklama = par.OtoTebligatUcreti1Aciklama;
                                 sicilHareket.Alacak = 0;
                                 sicilHareket.Borc = par.OtoTebligatUcreti1Tutar;
@@ -205,7 +205,7 @@ namespace ObroTia
                                 sicilHareket.SirketKodu = FormMenu.SirketNo;
                                 sicilHareket.Tarih = DateTime.Today;
                                 sicilHareket.Tur = 9;
-                                dc.ZiraatSicilHareketleri.Add(sicilHareket);
+                                dc.SicilKartHareketleri.Add(sicilHareket);
                                 // Saving here gives the movement its Id from the database, which
                                 // the transaction row below stores as BorcId.
                                 dc.SaveChanges();
@@ -234,7 +234,7 @@ namespace ObroTia
                             // and it takes a new number.
                             if (par.OtoTebligatUcreti2Var == true)
                             {
-                                ZiraatSicilHareketleri sicilHareket = new ZiraatSicilHareketleri();
+                                SicilKartHareketleri sicilHareket = new SicilKartHareketleri();
                                 sicilHareket.Aciklama = par.OtoTebligatUcreti2Aciklama;
                                 sicilHareket.Alacak = 0;
                                 sicilHareket.Borc = par.OtoTebligatUcreti2Tutar;
@@ -247,7 +247,7 @@ namespace ObroTia
                                 sicilHareket.SirketKodu = FormMenu.SirketNo;
                                 sicilHareket.Tarih = DateTime.Today;
                                 sicilHareket.Tur = 9;
-                                dc.ZiraatSicilHareketleri.Add(sicilHareket);
+                                dc.SicilKartHareketleri.Add(sicilHareket);
                                 dc.SaveChanges();
 
                                 ZiraatIslemler Islem = new ZiraatIslemler();

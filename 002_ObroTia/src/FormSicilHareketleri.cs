@@ -160,12 +160,12 @@ namespace ObroTia
                 // lists every movement of the current company.
                 if (gelencariid > 0)
                 {
-                    // This is a left join on ZiraatSiciller. A movement whose member is missing
+                    // This is a left join on SicilKartlari. A movement whose member is missing
                     // still appears, with an empty SKodu and SAdi. Both branches must project the
                     // same field names, because the grid columns bind to them by name.
-                    dtmikro = (from carihar in erp.ZiraatSicilHareketleri
+                    dtmikro = (from carihar in erp.SicilKartHareketleri
                                where (carihar.SicilId == gelencariid && carihar.SirketKodu == FormMenu.SirketNo)
-                               from cari in erp.ZiraatSiciller.Where(cari => cari.Id == carihar.SicilId).DefaultIfEmpty()
+                               from cari in erp.SicilKartlari.Where(cari => cari.Id == carihar.SicilId).DefaultIfEmpty()
                                orderby carihar.Tarih ascending
                                select new
                                {
@@ -197,8 +197,8 @@ namespace ObroTia
                 {
                     // This is the same projection without the member filter. Keep it matching the
                     // branch above.
-                    dtmikro = (from carihar in erp.ZiraatSicilHareketleri
-                               from cari in erp.ZiraatSiciller.Where(cari => cari.Id == carihar.SicilId).DefaultIfEmpty()
+                    dtmikro = (from carihar in erp.SicilKartHareketleri
+                               from cari in erp.SicilKartlari.Where(cari => cari.Id == carihar.SicilId).DefaultIfEmpty()
                                where (carihar.SirketKodu == FormMenu.SirketNo)
                                orderby carihar.Tarih ascending
                                select new

@@ -183,7 +183,7 @@ namespace ObroTia
                 // Notices are paired with members through the where clause, so only notices whose
                 // SicilId matches a member row appear. Newest notices (highest Id) come first.
                 var mQuery = from teblis in erp.ZiraatTebligatTakipListesi
-                                            from sicil in erp.ZiraatSiciller.DefaultIfEmpty()
+                                            from sicil in erp.SicilKartlari.DefaultIfEmpty()
                                             where teblis.SirketKodu == FormMenu.SirketNo
                                             && teblis.SicilId == sicil.Id
                                             orderby teblis.Id descending

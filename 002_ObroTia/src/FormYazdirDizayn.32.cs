@@ -75,7 +75,7 @@ namespace ObroTia
 
                         foreach (ZiraatIslemler hareket in hareketler)
                         {
-                            var sicil = data.ZiraatSiciller.Where(c => c.Id == hareket.SicilId).FirstOrDefault();
+                            var sicil = data.SicilKartlari.Where(c => c.Id == hareket.SicilId).FirstOrDefault();
                             dr = report.dataSetZiraat1.DataTableTahakkukListe.NewDataTableTahakkukListeRow();
                             {
                                 dr[0] = hareket.Tarih;
@@ -333,7 +333,7 @@ namespace ObroTia
                 if (baskionizleme == false)
                 {
 
-                    var sicil = data.ZiraatSiciller.Where(sic => sic.Id == ReportGelenZiraatSicil).FirstOrDefault();
+                    var sicil = data.SicilKartlari.Where(sic => sic.Id == ReportGelenZiraatSicil).FirstOrDefault();
                     // The last-notice date is stamped on both print and e-mail, whether or not
                     // NumaraAtla is set.
                     sicil.SonIhbarTarihi = DateTime.Now;
@@ -437,7 +437,7 @@ namespace ObroTia
                         
                         foreach (ZiraatIslemler hareket in hareketler)
                         {
-                            var sicil = data.ZiraatSiciller.Where(c => c.Id == hareket.SicilId).FirstOrDefault();
+                            var sicil = data.SicilKartlari.Where(c => c.Id == hareket.SicilId).FirstOrDefault();
                             dr = report.dataSetZiraat1.DataTableTahsilat.NewDataTableTahsilatRow();
                             {
                                 dr[0] = sicil.Kodu;

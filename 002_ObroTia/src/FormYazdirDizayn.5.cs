@@ -56,7 +56,7 @@ namespace ObroTia
                         var hareketler23 = ent2.ZiraatAraziler.Where(har => har.SicilId == ReportGelenZiraatSicil && har.Yil == ReportGelenYil).OrderBy(har => har.Id);
                         foreach (ZiraatAraziler arazi in hareketler23)
                         {
-                            var sicil = ent.ZiraatSiciller.Where(c => c.Id == arazi.SicilId).FirstOrDefault();
+                            var sicil = ent.SicilKartlari.Where(c => c.Id == arazi.SicilId).FirstOrDefault();
 
                             dr = report.dataSetZiraat1.DataTableBeyanListe.NewDataTableBeyanListeRow();
                             try
@@ -106,7 +106,7 @@ namespace ObroTia
                         var hayvanlar = ent2.ZiraatHayvanlar.Where(har => har.SahipSicilId == ReportGelenZiraatSicil && har.Yil == ReportGelenYil).OrderBy(har => har.Id);
                         foreach (ZiraatHayvanlar hayvan in hayvanlar)
                         {
-                            var sicil = ent.ZiraatSiciller.Where(c => c.Id == hayvan.SahipSicilId).FirstOrDefault();
+                            var sicil = ent.SicilKartlari.Where(c => c.Id == hayvan.SahipSicilId).FirstOrDefault();
 
                             dr = report.dataSetZiraat1.DataTableBeyanListe.NewDataTableBeyanListeRow();
                             try

@@ -401,7 +401,7 @@ namespace ObroTia
         // Mahalledeki sicillerin ödenmemiş tahakkukları; borcu olmayan siciller listelenmez.
         DataTable ZiraatMahalleBorclulari(Erp_EntitiyEntities erp)
         {
-            var sorgu = from s in erp.ZiraatSiciller
+            var sorgu = from s in erp.SicilKartlari
                         from mh in erp.ZiraatMahalle.Where(mh => mh.Id == s.MahalleId).DefaultIfEmpty()
                         where ReportGelenZiraatMahalleAdi == "" || mh.Adi == ReportGelenZiraatMahalleAdi
                         let borclar = erp.ZiraatIslemler.Where(i => i.SicilId == s.Id && i.TahsilatId == null && (!ReportGelenZiraatSadeceIcraBorcuOlanlar || i.IcrayaVerildi == true))

@@ -243,7 +243,7 @@ namespace ObroTia
                     islemler = islemler.Where(i => i.SicilId == ReportGelenZiraatSicil);
                 }
                 var sorgu = from i in islemler
-                            from s in erp.ZiraatSiciller.Where(s => s.Id == i.SicilId).DefaultIfEmpty()
+                            from s in erp.SicilKartlari.Where(s => s.Id == i.SicilId).DefaultIfEmpty()
                             from mh in erp.ZiraatMahalle.Where(mh => mh.Id == s.MahalleId).DefaultIfEmpty()
                             where ReportGelenZiraatMahalleAdi == "" || mh.Adi == ReportGelenZiraatMahalleAdi
                             orderby i.TahsilatTarihi, i.TahsilatMakbuzNo

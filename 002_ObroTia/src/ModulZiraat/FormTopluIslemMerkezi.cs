@@ -79,7 +79,7 @@ namespace ObroTia.ModulZiraat
                     // database when its row is reached.
                     using (Erp_EntitiyEntities dbErp = new Erp_EntitiyEntities())
                     {
-                        ZiraatSiciller sicil = dbErp.ZiraatSiciller.Where(sic => sic.Id == Id).FirstOrDefault();
+                        SicilKartlari sicil = dbErp.SicilKartlari.Where(sic => sic.Id == Id).FirstOrDefault();
                         if (sicil.SonIhbarTarihi == null)
                         {
                             if (Id > 0)

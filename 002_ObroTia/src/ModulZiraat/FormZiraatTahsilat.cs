@@ -97,7 +97,7 @@ namespace ObroTia.ModulZiraat
                         // int Id throws out of the loop.
                         var id = (int)gridViewIslemler.GetRowCellValue(i, "Id");
                         var ziraatIslem = ent.ZiraatIslemler.Where(p => p.Id == id).FirstOrDefault();
-                        ErpEntityLibrary.ZiraatSicilHareketleri sicilhareketi = new ErpEntityLibrary.ZiraatSicilHareketleri();
+                        ErpEntityLibrary.SicilKartHareketleri sicilhareketi = new ErpEntityLibrary.SicilKartHareketleri();
                         sicilhareketi.Aciklama = "Kredi Kartı Tahsilat";
                         // The entry credits only the outstanding part. For example, ToplamOdenecek
                         // 250.00 with TahsilatTutar 100.00 posts Alacak 150.00.
@@ -113,7 +113,7 @@ namespace ObroTia.ModulZiraat
                         sicilhareketi.SirketKodu = FormMenu.SirketNo;
                         sicilhareketi.Tarih = dateTimePickerTarih.DateTime;
                         sicilhareketi.Tur = 5;
-                        ent.ZiraatSicilHareketleri.Add(sicilhareketi);
+                        ent.SicilKartHareketleri.Add(sicilhareketi);
                         // This save must run before TahsilatId is set below, so that
                         // sicilhareketi.Id holds the key the database assigned.
                         ent.SaveChanges();
@@ -145,15 +145,15 @@ namespace ObroTia.ModulZiraat
                             {
                                 var kasaid = ent.ZiraatSabitleriGenel.Where(erppar => erppar.Yil == DateTime.Today.Year).FirstOrDefault().TahsilatEntegreKasaId.Value;
                                 ErpEntityLibrary.KasaFisi kasafisi = new ErpEntityLibrary.KasaFisi();
-                                string sicilad = ent.ZiraatSiciller.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().Adi;
-                                sicilad = sicilad + " " + ent.ZiraatSiciller.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().Soyadi;
+                                string sicilad = ent.SicilKartlari.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().Adi;
+                                sicilad = sicilad + " " + ent.SicilKartlari.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().Soyadi;
                                 var mahalleid = 0;
                                 var mahalleAdi = "";
                                 // The neighbourhood lookup has its own try, so a registry without
                                 // MahalleId still gets a voucher, with an empty Ozelkod.
                                 try
                                 {
-                                    mahalleid = ent.ZiraatSiciller.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().MahalleId.Value;
+                                    mahalleid = ent.SicilKartlari.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().MahalleId.Value;
                                     mahalleAdi = ent.ZiraatMahalle.Where(erppar => erppar.Id == mahalleid).FirstOrDefault().Adi;
                                 }
                                 catch
@@ -240,7 +240,7 @@ namespace ObroTia.ModulZiraat
                     {
                         var id = (int)gridViewIslemler.GetRowCellValue(i, "Id");
                         var ziraatIslem = ent.ZiraatIslemler.Where(p => p.Id == id).FirstOrDefault();
-                        ErpEntityLibrary.ZiraatSicilHareketleri sicilhareketi = new ErpEntityLibrary.ZiraatSicilHareketleri();
+                        ErpEntityLibrary.SicilKartHareketleri sicilhareketi = new ErpEntityLibrary.SicilKartHareketleri();
                         sicilhareketi.Aciklama = "Nakit Tahsilat";
                         sicilhareketi.Alacak = toplamOdenecek - gelenTahsilat;
                         sicilhareketi.Borc = 0;
@@ -253,7 +253,7 @@ namespace ObroTia.ModulZiraat
                         sicilhareketi.SirketKodu = FormMenu.SirketNo;
                         sicilhareketi.Tarih = dateTimePickerTarih.DateTime;
                         sicilhareketi.Tur = 5;
-                        ent.ZiraatSicilHareketleri.Add(sicilhareketi);
+                        ent.SicilKartHareketleri.Add(sicilhareketi);
                         ent.SaveChanges();
                         ziraatIslem.TahsilatTarihi = dateTimePickerTarih.DateTime.Date;
                         ziraatIslem.TahsilatTutar = toplamOdenecek;
@@ -271,13 +271,13 @@ namespace ObroTia.ModulZiraat
                             {
                                 var kasaid = ent.ZiraatSabitleriGenel.Where(erppar=>erppar.Yil==DateTime.Today.Year).FirstOrDefault().TahsilatEntegreKasaId.Value;
                                 ErpEntityLibrary.KasaFisi kasafisi = new ErpEntityLibrary.KasaFisi();
-                                string sicilad = ent.ZiraatSiciller.Where(erppar=>erppar.Id==GelenSicilId).FirstOrDefault().Adi;
-                                sicilad = sicilad + " " + ent.ZiraatSiciller.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().Soyadi;
+                                string sicilad = ent.SicilKartlari.Where(erppar=>erppar.Id==GelenSicilId).FirstOrDefault().Adi;
+                                sicilad = sicilad + " " + ent.SicilKartlari.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().Soyadi;
                                 var mahalleid = 0;
                                 var mahalleAdi = "";
                                 try
                                 {
-                                    mahalleid = ent.ZiraatSiciller.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().MahalleId.Value;
+                                    mahalleid = ent.SicilKartlari.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().MahalleId.Value;
                                     mahalleAdi = ent.ZiraatMahalle.Where(erppar=>erppar.Id==mahalleid).FirstOrDefault().Adi;
                                 }
                                 catch

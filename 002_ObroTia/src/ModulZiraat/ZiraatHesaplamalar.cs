@@ -126,7 +126,7 @@ namespace ObroTia.ModulZiraat
                 {
                     if (AraziHayvanAyriSatirdaAtansin)
                     {
-                        ZiraatSicilHareketleri cr = new ZiraatSicilHareketleri();
+                        SicilKartHareketleri cr = new SicilKartHareketleri();
                         cr.Aciklama = Yil.ToString() + " " + araziAciklama;
                         cr.Alacak = 0;
                         if (Ozelyuvarlama)
@@ -145,7 +145,7 @@ namespace ObroTia.ModulZiraat
                         cr.SirketKodu = FormMenu.SirketNo;
                         cr.Tarih = DateTime.Now.Date;
                         cr.Tur = 1;
-                        erp.ZiraatSicilHareketleri.Add(cr);
+                        erp.SicilKartHareketleri.Add(cr);
                         // Saved before the transaction row is built so the generated cr.Id exists
                         // when it is copied into cx.BorcId.
                         erp.SaveChanges();
@@ -240,7 +240,7 @@ namespace ObroTia.ModulZiraat
                         {
                             try
                             {
-                                mahalleid = erp.ZiraatSiciller.Where(er => er.Id == SicilId).FirstOrDefault().MahalleId.Value;
+                                mahalleid = erp.SicilKartlari.Where(er => er.Id == SicilId).FirstOrDefault().MahalleId.Value;
                             }
                             catch { }
                         }
@@ -311,7 +311,7 @@ namespace ObroTia.ModulZiraat
                         // positive.
                         if (ToplamUzunlukDekarTutar > 0)
                         {
-                            ZiraatSicilHareketleri kh = new ZiraatSicilHareketleri();
+                            SicilKartHareketleri kh = new SicilKartHareketleri();
                             kh.Aciklama = Yil.ToString() + " " + hayvanAciklama;
                             kh.Alacak = 0;
                             if (Ozelyuvarlama)
@@ -330,7 +330,7 @@ namespace ObroTia.ModulZiraat
                             kh.SirketKodu = FormMenu.SirketNo;
                             kh.Tarih = DateTime.Now.Date;
                             kh.Tur = 1;
-                            erp.ZiraatSicilHareketleri.Add(kh);
+                            erp.SicilKartHareketleri.Add(kh);
                             erp.SaveChanges();
 
                             ZiraatIslemler kk = new ZiraatIslemler();
@@ -386,7 +386,7 @@ namespace ObroTia.ModulZiraat
 
                         if ((ToplamSayi-ToplamUzunluk2)>0)
                         {
-                            ZiraatSicilHareketleri on = new ZiraatSicilHareketleri();
+                            SicilKartHareketleri on = new SicilKartHareketleri();
                             on.Aciklama = Yil.ToString() + " " + hayvanAciklama;
                             on.Alacak = 0;
                             if (Ozelyuvarlama)
@@ -410,7 +410,7 @@ namespace ObroTia.ModulZiraat
                             on.SirketKodu = FormMenu.SirketNo;
                             on.Tarih = DateTime.Now.Date;
                             on.Tur = 1;
-                            erp.ZiraatSicilHareketleri.Add(on);
+                            erp.SicilKartHareketleri.Add(on);
                             erp.SaveChanges();
 
                             ZiraatIslemler op = new ZiraatIslemler();
@@ -467,7 +467,7 @@ namespace ObroTia.ModulZiraat
                     {
                         // Combined mode: land and all animals go into a single debt and
                         // transaction, and both assessment flags are set.
-                        ZiraatSicilHareketleri si = new ZiraatSicilHareketleri();
+                        SicilKartHareketleri si = new SicilKartHareketleri();
                         si.Aciklama = Yil.ToString() + " Koruma Bedeli ";
                         si.Alacak = 0;
                         if (Ozelyuvarlama)
@@ -486,7 +486,7 @@ namespace ObroTia.ModulZiraat
                         si.SirketKodu = FormMenu.SirketNo;
                         si.Tarih = DateTime.Now.Date;
                         si.Tur = 1;
-                        erp.ZiraatSicilHareketleri.Add(si);
+                        erp.SicilKartHareketleri.Add(si);
                         erp.SaveChanges();
 
                         ZiraatIslemler ss = new ZiraatIslemler();
@@ -661,7 +661,7 @@ namespace ObroTia.ModulZiraat
                                 erp.Entry(item).State = System.Data.Entity.EntityState.Deleted;
                             }
                         }
-                        ZiraatSicilHareketleri sicilh = new ZiraatSicilHareketleri();
+                        SicilKartHareketleri sicilh = new SicilKartHareketleri();
                         sicilh.Aciklama = borc.Yıl.ToString() + "  Yılı Faiz Tahakkuku";
                         sicilh.Alacak = 0;
                         sicilh.Borc = BugunRakam;
@@ -673,7 +673,7 @@ namespace ObroTia.ModulZiraat
                         sicilh.SirketKodu = FormMenu.SirketNo;
                         sicilh.Tarih = DateTime.Now.Date;
                         sicilh.Tur = 1;
-                        erp.ZiraatSicilHareketleri.Add(sicilh);
+                        erp.SicilKartHareketleri.Add(sicilh);
 
                         ZiraatIslemler hareket = new ZiraatIslemler();
                         hareket.Aciklama = borc.Yıl.ToString() + "  Yılı Faiz Tahakkuku";

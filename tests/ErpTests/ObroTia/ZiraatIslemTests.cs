@@ -27,10 +27,10 @@ namespace ErpTests
                 int sicilId;
                 using (var erp = new Erp_EntitiyEntities())
                 {
-                    var sicil = new ZiraatSiciller { Kodu = "S-1", Adi = "Ali", Soyadi = "Çiftçi", Aktif = true, SirketKodu = "001" };
-                    var diger = new ZiraatSiciller { Kodu = "S-2", Adi = "Veli", Soyadi = "Bahçe", Aktif = true, SirketKodu = "001" };
-                    erp.ZiraatSiciller.Add(sicil);
-                    erp.ZiraatSiciller.Add(diger);
+                    var sicil = new SicilKartlari { Kodu = "S-1", Adi = "Ali", Soyadi = "Çiftçi", Aktif = true, SirketKodu = "001" };
+                    var diger = new SicilKartlari { Kodu = "S-2", Adi = "Veli", Soyadi = "Bahçe", Aktif = true, SirketKodu = "001" };
+                    erp.SicilKartlari.Add(sicil);
+                    erp.SicilKartlari.Add(diger);
                     erp.SaveChanges();
                     sicilId = sicil.Id;
                     erp.ZiraatIslemler.Add(new ZiraatIslemler { SicilId = sicil.Id, SirketKodu = "001", Yil = yil, Tur = 1, AraziTahakkuku = true, HayvanTahakkuku = false, No = "T-1", Aciklama = yil + " Arazi Koruma Bedeli", Tarih = new DateTime(yil, 1, 10), VadeTarihi = new DateTime(yil, 12, 31), Tutar = 150m, GecikmeFaizi = 0m, ToplamOdenecek = 150m, TahsilatTutar = 0m });
