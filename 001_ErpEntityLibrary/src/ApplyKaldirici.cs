@@ -38,6 +38,8 @@ namespace ErpEntityLibrary
             public string Giris, Uygulama;
             public DbExpression Sag;
             public Esleme GirisEslemesi, UygulamaEslemesi;
+            // Or a join nested as another join's side: the mappings of its own sides, by name.
+            public Dictionary<string, Esleme> Taraflar;
         }
 
         class Ziyaretci : DefaultExpressionVisitor
@@ -98,6 +100,8 @@ namespace ErpEntityLibrary
                     for (; k < yol.Count; k++) satir = satir.Property(yol[k]);
                     return satir;
                 }
+                Esleme taraf;
+                if (m.Taraflar != null) return Coz(m.Taraflar.TryGetValue(yol[k], out taraf) ? taraf : null, satir.Property(yol[k]), yol, k + 1);
                 if (yol[k] == m.Giris) return Coz(m.GirisEslemesi, satir, yol, k + 1);
                 var sag = new Degistirici(m.Giris, satir).Degistir(m.Sag).BindAs(m.Uygulama);
                 return sag.Project(Coz(m.UygulamaEslemesi, sag.Variable, yol, k + 1)).Element();
@@ -200,8 +204,10 @@ namespace ErpEntityLibrary
             {
                 var r = (DbJoinExpression)base.Visit(expression);
                 var taraflar = new Dictionary<string, Esleme>();
+                Dictionary<string, Esleme> ic;
                 foreach (var taraf in new[] { r.Left, r.Right })
                     if (Bul(taraf.Expression) != null) taraflar[taraf.VariableName] = Bul(taraf.Expression);
+                    else if (birlesimler.TryGetValue(taraf.Expression, out ic)) taraflar[taraf.VariableName] = new Esleme { Taraflar = ic };
                 if (taraflar.Count > 0) birlesimler[r] = taraflar;
                 return r;
             }

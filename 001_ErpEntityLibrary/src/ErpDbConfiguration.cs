@@ -27,6 +27,18 @@ namespace ErpEntityLibrary
             SetModelStore(new ModelDosyalari(AppDomain.CurrentDomain.BaseDirectory));
             SetDatabaseInitializer<Erp_EntitiyEntities>(null);
             AddInterceptor(new ApplyKaldirici());
+            SQLiteFunction.RegisterFunction(typeof(TruncateTime));
+        }
+
+        // DbFunctions.TruncateTime reaches SQLite by its own name: the day of the date, at midnight.
+        [SQLiteFunction(Name = "TruncateTime", Arguments = 1, FuncType = FunctionType.Scalar)]
+        class TruncateTime : SQLiteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (args[0] == null || args[0] is DBNull) return DBNull.Value;
+                return DateTime.Parse(Convert.ToString(args[0], System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.InvariantCulture).Date;
+            }
         }
 
         // The netstandard SQLiteConnection names no factory under Mono; an EntityConnection keeps its own.

@@ -7,8 +7,9 @@ using System.Text.RegularExpressions;
 namespace Kutuphanem
 {
     /// <summary>
-    /// SQL Server's CONVERT(tür, değer[, stil]), DATEPART, DATENAME and GETDATE() for the program's SQL on SQLite
-    /// (mytype.SqliteYazimi writes the type and date part names as text). Dates are text as SQLite keeps them.
+    /// SQL Server's CONVERT(tür, değer[, stil]), DATEPART, DATENAME, RIGHT and GETDATE() for the program's SQL on SQLite
+    /// (mytype.SqliteYazimi writes the type and date part names as text). Dates are text as SQLite keeps them; a DATE
+    /// is its day at midnight in the same form, so it compares equal to that day's DATETIME as on SQL Server.
     /// </summary>
     [SQLiteFunction(Name = "CONVERT", Arguments = -1, FuncType = FunctionType.Scalar)]
     class SqlConvert : SQLiteFunction
@@ -31,7 +32,7 @@ namespace Kutuphanem
             string metin = Convert.ToString(deger, CultureInfo.InvariantCulture);
             DateTime zaman;
             if (tur.Contains("DATE"))
-                return TarihOku(metin, stil, out zaman) ? zaman.ToString(tur == "DATE" ? "yyyy-MM-dd" : TarihBicimi, CultureInfo.InvariantCulture) : (object)DBNull.Value;
+                return TarihOku(metin, stil, out zaman) ? (tur == "DATE" ? zaman.Date : zaman).ToString(TarihBicimi, CultureInfo.InvariantCulture) : (object)DBNull.Value;
             if (tur.Contains("CHAR"))
                 return Stiller.ContainsKey(stil) && deger is string && TarihOku(metin, 0, out zaman) ? zaman.ToString(Stiller[stil], CultureInfo.InvariantCulture) : metin;
             if (tur.Contains("INT") || tur == "BIT") return Convert.ToInt64(Convert.ToDecimal(deger, CultureInfo.InvariantCulture));
@@ -105,6 +106,17 @@ namespace Kutuphanem
             DateTime z;
             if (bicim != null && SqlConvert.TarihOku(Convert.ToString(args[1], CultureInfo.InvariantCulture), 0, out z)) return z.ToString(bicim, CultureInfo.InvariantCulture);
             return Convert.ToString(SqlDatePart.Parca(args));
+        }
+    }
+
+    [SQLiteFunction(Name = "RIGHT", Arguments = 2, FuncType = FunctionType.Scalar)]
+    class SqlRight : SQLiteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            if (args[0] == null || args[0] is DBNull) return DBNull.Value;
+            string metin = Convert.ToString(args[0], CultureInfo.InvariantCulture);
+            return metin.Substring(metin.Length - Math.Max(0, Math.Min(metin.Length, Convert.ToInt32(args[1]))));
         }
     }
 }

@@ -26,6 +26,7 @@ namespace Kutuphanem
             SQLiteFunction.RegisterFunction(typeof(SqlGetDate));
             SQLiteFunction.RegisterFunction(typeof(SqlDatePart));
             SQLiteFunction.RegisterFunction(typeof(SqlDateName));
+            SQLiteFunction.RegisterFunction(typeof(SqlRight));
         }
 
         public static void sqlbaglantiayarla(string sunucu, string kullanici, string parola, string veritabani, string zamanasimi)
@@ -62,16 +63,35 @@ namespace Kutuphanem
         /// <summary>
         /// The program's SQL is written for SQL Server; the database is SQLite. Three-part table
         /// names ([db].dbo.Tablo), "[Ad]=ifade" and "Ad=ifade" columns, "TOP n", ISNULL, the type
-        /// and part names of CONVERT and DATEPART, and "+" joining text are written the SQLite way.
+        /// and part names of CONVERT and DATEPART, RIGHT (a keyword in SQLite), "+" joining text and
+        /// the variables of leading DECLAREs are written the SQLite way. Keywords are matched
+        /// whatever the culture (in Turkish "isnull" is not "ISNULL" with case ignored).
         /// </summary>
         internal static string SqliteYazimi(string sql)
         {
+            sql = Degiskenler(sql);
             sql = Regex.Replace(sql, @"(\[[^\]]*\]|\w+)?\.?\bdbo\.", "");
-            sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\b(CONVERT|DATEPART|DATENAME)\s*\(\s*(\w+)(\s*\(\s*\w+\s*\))?\s*,", "$1('$2',", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bRIGHT\s*\(", "\"RIGHT\"(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+            sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+            sql = Regex.Replace(sql, @"\b(CONVERT|DATEPART|DATENAME)\s*\(\s*(\w+)(\s*\(\s*\w+\s*\))?\s*,", "$1('$2',", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = SecimListeleri(sql);
             sql = Regex.Replace(sql, @"\+\s*'", "|| '");
             return Regex.Replace(sql, @"'\s*\+", "' ||");
+        }
+
+        static readonly Regex Declare = new Regex(@"\bDECLARE\s+(@\w+)\s+(?:AS\s+)?\w+(?:\s*\(\s*\w+\s*\))?\s*=(.*?)(?=;|\s(?:DECLARE|SELECT)\b|$)", RegexOptions.Singleline | RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+
+        // SQLite has no variables: "DECLARE @Ad [AS] tür = değer" goes, and the value stands in
+        // for each @Ad after it.
+        static string Degiskenler(string sql)
+        {
+            for (Match m = Declare.Match(sql); m.Success; m = Declare.Match(sql))
+            {
+                string deger = "(" + m.Groups[2].Value.Trim() + ")";
+                string sonrasi = Regex.Replace(sql.Substring(m.Index + m.Length), Regex.Escape(m.Groups[1].Value) + @"\b", x => deger, RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+                sql = sql.Substring(0, m.Index) + sonrasi.TrimStart(';');
+            }
+            return sql;
         }
 
         // One level of parentheses: whether a select list is being read, the column name of its
@@ -79,7 +99,7 @@ namespace Kutuphanem
         class Seviye { public bool Secim; public string Ad, Limit; }
 
         static readonly Regex AdEsittir = new Regex(@"\G(\s*)(?:\[([^\]]+)\]|([^\W\d]\w*))\s*=(?!=)");
-        static readonly Regex Top = new Regex(@"\G(\s+DISTINCT)?\s+TOP\s*\(?\s*(\d+)\s*\)?", RegexOptions.IgnoreCase);
+        static readonly Regex Top = new Regex(@"\G(\s+DISTINCT)?\s+TOP\s*\(?\s*(\d+)\s*\)?", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
 
         static string SecimListeleri(string sql)
         {

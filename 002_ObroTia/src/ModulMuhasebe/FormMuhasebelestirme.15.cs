@@ -24,6 +24,7 @@ namespace ObroTia.ModulMuhasebe
     {
         private void DekontMuhasebelestir()
         {
+            DateTime bitis = dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
             using (Erp_EntitiyEntities ent = new Erp_EntitiyEntities())
             {
                 // Finds vouchers of the current company that are valid (Durumu 0), not yet posted
@@ -35,8 +36,7 @@ namespace ObroTia.ModulMuhasebe
                               from bol in ent.Bolumler.DefaultIfEmpty()
                               where bol.BolumKodu == carifis.BolumKodu &&
                               bol.SirketKodu == carifis.SirketKodu &&
-                              carifis.Tarih >= dateEdit1.DateTime.Date && carifis.Tarih <=
-                              dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99)
+                              carifis.Tarih >= dateEdit1.DateTime.Date && carifis.Tarih <= bitis
                               && carifis.Muhasebelesti != true && carifis.GizliBelge != true && carifis.Durumu == 0
                               orderby carifis.Tarih
                               select new

@@ -64,7 +64,7 @@ namespace ObroTia.ModulRapor
                 sorgu += " and (D.GizliBelge=0 or D.GizliBelge is null) ";
             }
             sorgu += " where M.SirketKodu=@SirketKodu and (M.RaporlardaGizle=0 or M.RaporlardaGizle is null) ";
-            sorgu += InListesi(komut, "M.Kategorikodu", kategoriler, "Kategori");
+            sorgu += InListesi(komut, "isnull(M.Kategorikodu,'')", kategoriler, "Kategori");
             if (malzemeDurumu == 0)
             {
                 sorgu += " and (M.Aktif=1 or M.Aktif is null) ";
@@ -176,7 +176,7 @@ namespace ObroTia.ModulRapor
             {
                 if (kutu.Properties.Items[i].CheckState == System.Windows.Forms.CheckState.Checked)
                 {
-                    liste.Add(kutu.Properties.Items[i].Value.ToString());
+                    liste.Add(Convert.ToString(kutu.Properties.Items[i].Value));
                 }
             }
             return liste;
