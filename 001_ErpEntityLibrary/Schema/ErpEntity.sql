@@ -1616,8 +1616,10 @@ CREATE TABLE "DigerEntegrasyonParametreleri" (
 );
 CREATE TABLE "DigerOdemeVeAlacaklar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "Alacak" decimal,
   "DovizTuru" int,
+  "Grup" nvarchar,
   "Odeme" decimal,
   "SirketKodu" nvarchar,
   "Tarih" datetime
@@ -2760,6 +2762,7 @@ CREATE TABLE "Kredi" (
   "HizmetKartiIdVergi" int,
   "kalanTutar" decimal,
   "MasrafMerkeziId" int,
+  "No" nvarchar,
   "taksitNo" int,
   "taksitTutari" decimal,
   "vadeTarihi" datetime,
@@ -2819,6 +2822,7 @@ CREATE TABLE "KrediKartlari" (
 );
 CREATE TABLE "KrediOdemePlani" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "FaizTutari" decimal,
   "HizmetFaturasiOlustu" bit,
   "KrediId" int,
@@ -6636,10 +6640,14 @@ CREATE TABLE "TeknikServisMalzemeler" (
 );
 CREATE TABLE "Teminatlar" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
   "Baslangic" datetime,
   "Bitis" datetime,
+  "DovizTuru" int,
   "Durumu" int,
+  "No" nvarchar,
   "TeminatSekli" int,
+  "Tur" int,
   "Tutar" decimal,
   "VerenCariId" int,
   "VerilenCariId" int
@@ -8520,7 +8528,13 @@ CREATE TABLE "TeminatHareketleri" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
 );
 CREATE TABLE "TeminatKomisyonlari" (
-  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL
+  "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
+  "Aciklama" nvarchar,
+  "FaturaGeldi" bit,
+  "SirketKodu" nvarchar,
+  "Tarih" datetime,
+  "TeminatId" int,
+  "Tutar" decimal
 );
 CREATE TABLE "UretimKaliteKontrolDetaylari" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL

@@ -17,6 +17,7 @@ namespace ErpEntityLibrary
         public Nullable<int> HizmetKartiIdVergi { get; set; }
         public Nullable<decimal> kalanTutar { get; set; }
         public Nullable<int> MasrafMerkeziId { get; set; }
+        public string No { get; set; }
         public Nullable<int> taksitNo { get; set; }
         public Nullable<decimal> taksitTutari { get; set; }
         public Nullable<System.DateTime> vadeTarihi { get; set; }

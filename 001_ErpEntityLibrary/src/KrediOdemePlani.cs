@@ -6,6 +6,7 @@ namespace ErpEntityLibrary
     public partial class KrediOdemePlani
     {
         public int Id { get; set; }
+        public string Aciklama { get; set; }
         public Nullable<decimal> FaizTutari { get; set; }
         public Nullable<bool> HizmetFaturasiOlustu { get; set; }
         public Nullable<int> KrediId { get; set; }

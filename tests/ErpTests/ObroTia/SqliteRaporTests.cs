@@ -92,5 +92,119 @@ namespace ErpTests
                 Assert.Equal(5m, Convert.ToDecimal(durum.GetRowCellValue(0, "Kalan")));
             }
         }
+   
+        /// <summary>Nakit Akış Raporu (a DECLARE batch) lists a customer cheque due in the range as a collection.</summary>
+        [Fact]
+        public void NakitAkisRaporuMusteriCekiniListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cekler.Add(new Cekler { SirketKodu = "001", Tur = 1, Durumu = 0, Vade = DateTime.Today.AddDays(3), Tutar = 150, BorcluAdi = "Ali Veli", DovizTuru = 1 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Nakit Akış Raporu", true, false);
+                var rapor = Acik<ObroTia.ModulFinansGenel.FormNakitAkisRaporu>().Single();
+                Cagir(rapor, "simpleButtonRaporla_Click", rapor, EventArgs.Empty);
+                var tablo = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControlData").DataSource;
+                var cek = tablo.Rows.Cast<DataRow>().Single(r => r["Tip"].ToString() == "Müşteri Çekleri");
+                Assert.Equal("Ali Veli", cek["Borc"]);
+                Assert.Equal(150m, Convert.ToDecimal(cek["Tahsilat"]));
+            }
+        }
+
+        /// <summary>Verilen Hizmet Raporu lists the line of a service invoice (type 9) on a service card.</summary>
+        [Fact]
+        public void VerilenHizmetRaporuSatiriListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var hizmet = new Malzeme { SirketKodu = "001", Kodu = "H001", Adi = "Danışmanlık", Brm1 = "SAAT", Turu = 4, Aktif = true };
+                    var belge = new Belgeler { SirketKodu = "001", BolumKodu = "0", Turu = 9, Durumu = 0, No = "1", Tarih = DateTime.Today };
+                    erp.Malzemeler.Add(hizmet);
+                    erp.Belgeler.Add(belge);
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { SirketKodu = "001", BelgeId = belge.BelgeId, MalzemeId = hizmet.MalzemeId, Turu = 9, Tarih = DateTime.Today, Miktar = 2, AnaMiktari = 2, GirisCikisKodu = -1, Net = 100, Kdv = 20, GenelTutar = 120 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Verilen Hizmet Raporu", true, false);
+                var rapor = Acik<ObroTia.ModulRapor.FormRaporFiltreYeni>().Single();
+                Cagir(rapor, "simpleButton1_Click", rapor, EventArgs.Empty);
+                var liste = Alan<GridView>(rapor, "gridView1");
+                Assert.True(liste.DataRowCount == 1, string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal("Danışmanlık", liste.GetRowCellValue(0, "MalzemeAdi"));
+                Assert.Equal(100m, Convert.ToDecimal(liste.GetRowCellValue(0, "Net")));
+            }
+        }
+
+        /// <summary>
+        /// The retail transfer window's Getir lists the day's collected document; its Aktar reads the
+        /// same day through DbFunctions.TruncateTime and goes on to the warehouse check.
+        /// </summary>
+        [Fact]
+        public void PerakendeAktarimGetirGununBelgesiniListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var toplu = new PerakendeToplu { Belge_No = "B1", Belge_Tarihi = DateTime.Today };
+                    toplu.PerakendeTopluDetay.Add(new PerakendeTopluDetay { Stok_Kodu = "M001", Miktar = 3 });
+                    erp.PerakendeToplu.Add(toplu);
+                    erp.SaveChanges();
+                }
+                var pencere = new ObroTia.ModulPerakende.Yonetim.FormPerakendeAktarim();
+                pencere.Show();
+                Alan<DevExpress.XtraEditors.DateEdit>(pencere, "dtpBAslangic").DateTime = DateTime.Today;
+                Alan<DevExpress.XtraEditors.DateEdit>(pencere, "dtpBitis").DateTime = DateTime.Today;
+                Cagir(pencere, "btnGetir_Click", pencere, EventArgs.Empty);
+                var liste = Alan<GridView>(pencere, "gridView1");
+                Assert.Equal(1, liste.DataRowCount);
+                Assert.Equal("B1", liste.GetRowCellValue(0, "belgeno"));
+                Cagir(pencere, "btnAktar_Click", pencere, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Ambar Kodu Uyuşmuyor"), string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
+        /// <summary>A memo slip of the day with both lines on chart accounts is posted as an accounting slip.</summary>
+        [Fact]
+        public void DekontMuhasebelestirilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var borc = new MuhasebeHesapPlani { SirketKodu = "001", Kod = "120.01", Adi = "Alıcılar" };
+                    var alacak = new MuhasebeHesapPlani { SirketKodu = "001", Kod = "320.01", Adi = "Satıcılar" };
+                    var dekont = new DekontFisleri { SirketKodu = "001", BolumKodu = "0", No = "D1", Tarih = DateTime.Now, Durumu = 0, Turu = 1, Tutar = 100, Aciklama = "Mahsup" };
+                    erp.MuhasebeHesapPlani.Add(borc);
+                    erp.MuhasebeHesapPlani.Add(alacak);
+                    erp.DekontFisleri.Add(dekont);
+                    erp.SaveChanges();
+                    erp.DekontHareketleri.Add(new DekontHareketleri { SirketKodu = "001", DekontId = dekont.Id, MuhasebeHesapId = borc.Id, Borc = 100, Alacak = 0 });
+                    erp.DekontHareketleri.Add(new DekontHareketleri { SirketKodu = "001", DekontId = dekont.Id, MuhasebeHesapId = alacak.Id, Borc = 0, Alacak = 100 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Muhasebeleştirme", true, false);
+                var form = Acik<ObroTia.ModulMuhasebe.FormMuhasebelestirme>().Single();
+                foreach (string ad in new[] { "checkEditSatis", "checkEditAlis", "checkEditKasa", "checkEditBankaFisleri", "checkEditCeksenet", "checkEditMalzemeFisleri", "checkEditCariHesapFisleri", "checkEditDemirbas", "checkEditDemirbasAlisSatis" })
+                    Alan<DevExpress.XtraEditors.CheckEdit>(form, ad).Checked = false;
+                Alan<DevExpress.XtraEditors.CheckEdit>(form, "checkEditDekont").Checked = true;
+                Cagir(form, "simpleButtonMuhasebelestirme_Click", form, EventArgs.Empty);
+                Bekle(() => Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm").Text.Contains("D1 Numaralı Dekont Muhasebeleştirildi"), 10);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.True(erp.DekontFisleri.Single().Muhasebelesti == true, Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm").Text);
+                    Assert.Equal(100m, erp.MuhasebeFisDetaylari.Sum(d => d.Borc));
+                }
+            }
+        }
     }
 }
