@@ -362,9 +362,9 @@ namespace ObroTia.ModulPerakende
                                 int sorguGun = Convert.ToInt32(gun);
                                 int sorguAy = Convert.ToInt32(ay);
                                 int sorguYil = Convert.ToInt32(yil);
-                                // The document is matched by OzelKodu and by the calendar day of
+                                // The document is matched by Ozelkod and by the calendar day of
                                 // the transaction. Any exception here leaves GenelToplam at 0.
-                                GenelToplam = Convert.ToDecimal(Kutuphanem.sqlsorgularım.sqloku_sorgu("SELECT GenelToplam FROM Belgeler WHERE OzelKodu='" + epkcontrol + "'    and CONVERT(DATE, Tarih) =CONVERT (datetime,'" + sorguGun.ToString() + "-" + sorguAy.ToString() + "-" + sorguYil.ToString() + "',103) ",false));
+                                GenelToplam = Convert.ToDecimal(Kutuphanem.sqlsorgularım.sqloku_sorgu("SELECT GenelToplam FROM Belgeler WHERE Ozelkod='" + epkcontrol + "'    and CONVERT(DATE, Tarih) =CONVERT (datetime,'" + sorguGun.ToString() + "-" + sorguAy.ToString() + "-" + sorguYil.ToString() + "',103) ",false));
                             }
                             catch
                             {

@@ -206,5 +206,62 @@ namespace ErpTests
                 }
             }
         }
+   
+        /// <summary>
+        /// Ncr Pos Aktarım: a day's register log with one receipt (120.00, one line of M001) is
+        /// listed and transferred as a retail sale; listed again its ERP column finds the sale, and a
+        /// second Aktar writes nothing again.
+        /// </summary>
+        [Fact]
+        public void NcrAktarimIkinciAktardaYenidenYazmaz()
+        {
+            string klasor = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(klasor);
+            try
+            {
+                using (var ortam = new ObroTiaOrtami())
+                {
+                    Oturum();
+                    MalzemeVeGiris(null);
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        erp.PerakendeKasalar.Add(new PerakendeKasalar { Adi = "Ncr Kasa", KasaTuru = 3, AmbarKodu = "01", NcrDosyaYolu = klasor, LogEncoding = "utf-8" });
+                        erp.SaveChanges();
+                    }
+                    DateTime gun = DateTime.Today;
+                    System.IO.File.WriteAllLines(System.IO.Path.Combine(klasor, "CON" + gun.Year % 10 + gun.ToString("MMdd") + ".log"), new[]
+                    {
+                        "H0000100200004500000007011" + gun.ToString("yyMMdd") + "1030000003" + "0000000012000" + "00000000",
+                        "S" + "VIDA".PadRight(20) + "012000" + new string('0', 12) + "0000000000001" + "0000",
+                        "E" + "0000000012000" + "0" + "000001" + new string(' ', 28) + "M001".PadRight(20),
+                    });
+                    Cagir(ProgramTuru("Erp"), "MenuAc", "Ncr Pos Aktarım", true, false);
+                    var form = Acik<ObroTia.ModulPerakende.FormNcrAktarim>().Single();
+                    var kasa = Alan<GridView>(form, "gridViewKasa");
+                    Func<string> durum = () => Alan<DevExpress.XtraEditors.LabelControl>(form, "labelControlDurum").Text;
+                    for (int tur = 0; tur < 2; tur++)
+                    {
+                        Cagir(form, "simpleButtonSatisListele_Click", form, EventArgs.Empty);
+                        Assert.True(kasa.DataRowCount == 1, string.Join(" | ", ortam.Mesajlar));
+                        Assert.Equal(tur == 0 ? "Bulunamadı" : "Sorunsuz", kasa.GetRowCellValue(0, "ERPKAYITDURUMU"));
+                        Alan<DevExpress.XtraEditors.LabelControl>(form, "labelControlDurum").Text = "";
+                        Cagir(form, "simpleButtonAktar_Click", form, EventArgs.Empty);
+                        Assert.True(Bekle(() => durum() == "Aktarım Tamamlandı."), string.Join(" | ", ortam.Mesajlar));
+Assert.Equal(tur == 0 ? "Aktarıldı" : "Belge Erpde Kayıtlıydı!", kasa.GetRowCellValue(0, "DURUM"));
+                    }
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        var satis = erp.Belgeler.Single();
+                        Assert.Equal(7, (int)satis.Turu);
+                        Assert.Equal(120m, satis.GenelToplam);
+                        Assert.Equal(1, erp.BelgeDetaylari.Count(d => d.BelgeId == satis.BelgeId));
+                    }
+                }
+            }
+            finally
+            {
+                System.IO.Directory.Delete(klasor, true);
+            }
+        }
     }
 }
