@@ -101,7 +101,7 @@ namespace DevExpress.XtraEditors
         readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
         readonly SplitGroupPanel panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
         readonly SplitGroupPanel panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
-        int position = -1;
+        int position = 100; // DevExpress's default, which designers leave unwritten
         SplitPanelVisibility visibility;
 
         public SplitContainerControl()

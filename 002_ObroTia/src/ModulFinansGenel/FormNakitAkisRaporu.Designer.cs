@@ -408,7 +408,7 @@ namespace ObroTia.ModulFinansGenel
             // gridColumnBorclu
             // 
             this.gridColumnBorclu.Caption = "Borçlu";
-            this.gridColumnBorclu.FieldName = "Borclu";
+            this.gridColumnBorclu.FieldName = "Borc";
             this.gridColumnBorclu.Name = "gridColumnBorclu";
             this.gridColumnBorclu.Visible = true;
             this.gridColumnBorclu.VisibleIndex = 2;

@@ -485,7 +485,7 @@ namespace ObroTia.ModulRapor {
             // gridColumnBorclu
             // 
             gridColumnBorclu.Caption = "Borçlu";
-            gridColumnBorclu.FieldName = "Borclu";
+            gridColumnBorclu.FieldName = "Borc";
             gridColumnBorclu.Name = "gridColumnBorclu";
             gridColumnBorclu.Visible = true;
             gridColumnBorclu.VisibleIndex = 2;

@@ -31,6 +31,10 @@ namespace ObroTia.ModulPerakende.Yonetim
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colAmbarKodu = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colOdemeTipiYazi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBelgeNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSozlesmeNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPosCihazNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKasaKodu = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SuspendLayout();
             // 
             // panelControlUst
@@ -56,6 +60,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // labelControlAmbar
             // 
             this.labelControlAmbar.Name = "labelControlAmbar";
+            this.labelControlAmbar.Size = new System.Drawing.Size(45, 13);
             this.labelControlAmbar.Location = new System.Drawing.Point(10, 10);
             this.labelControlAmbar.Text = "Ambar";
             // 
@@ -68,6 +73,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // labelControlTarih
             // 
             this.labelControlTarih.Name = "labelControlTarih";
+            this.labelControlTarih.Size = new System.Drawing.Size(35, 13);
             this.labelControlTarih.Location = new System.Drawing.Point(230, 10);
             this.labelControlTarih.Text = "Tarih";
             // 
@@ -86,12 +92,14 @@ namespace ObroTia.ModulPerakende.Yonetim
             // labelControlVardiya
             // 
             this.labelControlVardiya.Name = "labelControlVardiya";
+            this.labelControlVardiya.Size = new System.Drawing.Size(220, 13);
             this.labelControlVardiya.Location = new System.Drawing.Point(490, 10);
             this.labelControlVardiya.Text = "Vardiya :";
             // 
             // labelControlAktarimTarih
             // 
             this.labelControlAktarimTarih.Name = "labelControlAktarimTarih";
+            this.labelControlAktarimTarih.Size = new System.Drawing.Size(45, 13);
             this.labelControlAktarimTarih.Location = new System.Drawing.Point(10, 40);
             this.labelControlAktarimTarih.Text = "Aktarım";
             // 
@@ -175,7 +183,7 @@ namespace ObroTia.ModulPerakende.Yonetim
             // gridView1
             // 
             this.gridView1.Name = "gridView1";
-            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colAmbarKodu, this.colOdemeTipiYazi });
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colAmbarKodu, this.colOdemeTipiYazi, this.colBelgeNo, this.colSozlesmeNo, this.colPosCihazNo, this.colKasaKodu });
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             // 
@@ -194,6 +202,29 @@ namespace ObroTia.ModulPerakende.Yonetim
             this.colOdemeTipiYazi.FieldName = "OdemeTipiYazi";
             this.colOdemeTipiYazi.Visible = true;
             this.colOdemeTipiYazi.VisibleIndex = 1;
+            // 
+            // colBelgeNo, colSozlesmeNo, colPosCihazNo, colKasaKodu: the documents Getir lists
+            // 
+            this.colBelgeNo.Name = "colBelgeNo";
+            this.colBelgeNo.Caption = "Belge No";
+            this.colBelgeNo.FieldName = "belgeno";
+            this.colBelgeNo.Visible = true;
+            this.colBelgeNo.VisibleIndex = 2;
+            this.colSozlesmeNo.Name = "colSozlesmeNo";
+            this.colSozlesmeNo.Caption = "Sözleşme No";
+            this.colSozlesmeNo.FieldName = "sozlesmeno";
+            this.colSozlesmeNo.Visible = true;
+            this.colSozlesmeNo.VisibleIndex = 3;
+            this.colPosCihazNo.Name = "colPosCihazNo";
+            this.colPosCihazNo.Caption = "Pos Cihaz No";
+            this.colPosCihazNo.FieldName = "poscihazno";
+            this.colPosCihazNo.Visible = true;
+            this.colPosCihazNo.VisibleIndex = 4;
+            this.colKasaKodu.Name = "colKasaKodu";
+            this.colKasaKodu.Caption = "Kasa Kodu";
+            this.colKasaKodu.FieldName = "kasakodu";
+            this.colKasaKodu.Visible = true;
+            this.colKasaKodu.VisibleIndex = 5;
             // 
             // FormPerakendeAktarim
             // 
@@ -234,5 +265,9 @@ namespace ObroTia.ModulPerakende.Yonetim
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraGrid.Columns.GridColumn colAmbarKodu;
         private DevExpress.XtraGrid.Columns.GridColumn colOdemeTipiYazi;
+        private DevExpress.XtraGrid.Columns.GridColumn colBelgeNo;
+        private DevExpress.XtraGrid.Columns.GridColumn colSozlesmeNo;
+        private DevExpress.XtraGrid.Columns.GridColumn colPosCihazNo;
+        private DevExpress.XtraGrid.Columns.GridColumn colKasaKodu;
     }
 }
