@@ -1,0 +1,267 @@
+using System;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>Reports and postings whose SQL Server spelling runs on the SQLite database.</summary>
+    public class SqliteRaporTests
+    {
+        static void Oturum()
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+            TerminaliKaydet();
+            new FormMenu().Show();
+        }
+
+        /// <summary>Warehouse 01 and a material with 5 received into it today (a count surplus slip line).</summary>
+        static int MalzemeVeGiris(string kategori)
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "01", Adi = "Merkez Ambar" });
+                if (kategori != null) erp.MalzemeKategorileri.Add(new MalzemeKategorileri { SirketKodu = "001", Kategorikodu = kategori, Adi = "Hırdavat" });
+                var malzeme = new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Vida", Brm1 = "ADET", Turu = 0, Aktif = true, Kategorikodu = kategori };
+                erp.Malzemeler.Add(malzeme);
+                erp.SaveChanges();
+                erp.BelgeDetaylari.Add(new BelgeDetaylari { SirketKodu = "001", MalzemeId = malzeme.MalzemeId, AmbarKodu = "01", Tarih = DateTime.Now, Turu = 21, Miktar = 5, AnaMiktari = 5, GirisCikisKodu = 1 });
+                erp.SaveChanges();
+                return malzeme.MalzemeId;
+            }
+        }
+
+        static GridView StokRaporu(string baslik)
+        {
+            Cagir(ProgramTuru("Erp"), "MenuAc", baslik, true, false);
+            var rapor = Acik<ObroTia.ModulRapor.FormRaporFiltreStokYeni>().Single();
+            Cagir(rapor, "simpleButton1_Click", rapor, EventArgs.Empty);
+            return Alan<GridView>(rapor, "gridView1");
+        }
+
+        [Fact]
+        public void StokDurumRaporuMalzemeninBakiyesiniListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                MalzemeVeGiris("K1");
+                var liste = StokRaporu("Malzeme Stok Durum Raporu Liste");
+                Assert.True(liste.DataRowCount == 1, string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal("Hırdavat", liste.GetRowCellValue(0, "KategoriAdi"));
+                Assert.Equal(5m, Convert.ToDecimal(liste.GetRowCellValue(0, "Bakiye")));
+            }
+        }
+
+        /// <summary>A material with no category (as its card saves it) is listed under the blank category item.</summary>
+        [Fact]
+        public void StokDurumRaporuKategorisizMalzemeyiListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                MalzemeVeGiris(null);
+                var liste = StokRaporu("Resmi Stok Envanter Raporu");
+                Assert.True(liste.DataRowCount == 1, string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal(5m, Convert.ToDecimal(liste.GetRowCellValue(0, "Bakiye")));
+            }
+        }
+
+        /// <summary>FormMalzemeler's "Depo ürün yerlerine göre stoklar" lists the material's stock per warehouse.</summary>
+        [Fact]
+        public void DepoUrunYeriStoklariMalzemeyiListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                MalzemeVeGiris(null);
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Malzemeler", true, false);
+                var malzemeler = Acik<FormMalzemeler>().Single();
+                var liste = Alan<GridView>(malzemeler, "gridViewliste");
+                Bekle(() => liste.DataRowCount > 0, 10);
+                liste.FocusedRowHandle = 0;
+                Cagir(malzemeler, "depoUrunYerlerineGöreStoklarıToolStripMenuItem_Click", malzemeler, EventArgs.Empty);
+                var durum = Alan<GridView>(Acik<ObroTia.ModulMalzeme.FormMalzemeUrunYeriDurumu>().Single(), "gridViewliste");
+                Assert.True(durum.DataRowCount == 1, string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal("Merkez Ambar", durum.GetRowCellValue(0, "AmbarAdi"));
+                Assert.Equal(5m, Convert.ToDecimal(durum.GetRowCellValue(0, "Kalan")));
+            }
+        }
+   
+        /// <summary>Nakit Akış Raporu (a DECLARE batch) lists a customer cheque due in the range as a collection.</summary>
+        [Fact]
+        public void NakitAkisRaporuMusteriCekiniListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cekler.Add(new Cekler { SirketKodu = "001", Tur = 1, Durumu = 0, Vade = DateTime.Today.AddDays(3), Tutar = 150, BorcluAdi = "Ali Veli", DovizTuru = 1 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Nakit Akış Raporu", true, false);
+                var rapor = Acik<ObroTia.ModulFinansGenel.FormNakitAkisRaporu>().Single();
+                Cagir(rapor, "simpleButtonRaporla_Click", rapor, EventArgs.Empty);
+                var tablo = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControlData").DataSource;
+                var cek = tablo.Rows.Cast<DataRow>().Single(r => r["Tip"].ToString() == "Müşteri Çekleri");
+                Assert.Equal("Ali Veli", cek["Borc"]);
+                Assert.Equal(150m, Convert.ToDecimal(cek["Tahsilat"]));
+            }
+        }
+
+        /// <summary>Verilen Hizmet Raporu lists the line of a service invoice (type 9) on a service card.</summary>
+        [Fact]
+        public void VerilenHizmetRaporuSatiriListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var hizmet = new Malzeme { SirketKodu = "001", Kodu = "H001", Adi = "Danışmanlık", Brm1 = "SAAT", Turu = 4, Aktif = true };
+                    var belge = new Belgeler { SirketKodu = "001", BolumKodu = "0", Turu = 9, Durumu = 0, No = "1", Tarih = DateTime.Today };
+                    erp.Malzemeler.Add(hizmet);
+                    erp.Belgeler.Add(belge);
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { SirketKodu = "001", BelgeId = belge.BelgeId, MalzemeId = hizmet.MalzemeId, Turu = 9, Tarih = DateTime.Today, Miktar = 2, AnaMiktari = 2, GirisCikisKodu = -1, Net = 100, Kdv = 20, GenelTutar = 120 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Verilen Hizmet Raporu", true, false);
+                var rapor = Acik<ObroTia.ModulRapor.FormRaporFiltreYeni>().Single();
+                Cagir(rapor, "simpleButton1_Click", rapor, EventArgs.Empty);
+                var liste = Alan<GridView>(rapor, "gridView1");
+                Assert.True(liste.DataRowCount == 1, string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal("Danışmanlık", liste.GetRowCellValue(0, "MalzemeAdi"));
+                Assert.Equal(100m, Convert.ToDecimal(liste.GetRowCellValue(0, "Net")));
+            }
+        }
+
+        /// <summary>
+        /// The retail transfer window's Getir lists the day's collected document; its Aktar reads the
+        /// same day through DbFunctions.TruncateTime and goes on to the warehouse check.
+        /// </summary>
+        [Fact]
+        public void PerakendeAktarimGetirGununBelgesiniListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var toplu = new PerakendeToplu { Belge_No = "B1", Belge_Tarihi = DateTime.Today };
+                    toplu.PerakendeTopluDetay.Add(new PerakendeTopluDetay { Stok_Kodu = "M001", Miktar = 3 });
+                    erp.PerakendeToplu.Add(toplu);
+                    erp.SaveChanges();
+                }
+                var pencere = new ObroTia.ModulPerakende.Yonetim.FormPerakendeAktarim();
+                pencere.Show();
+                Alan<DevExpress.XtraEditors.DateEdit>(pencere, "dtpBAslangic").DateTime = DateTime.Today;
+                Alan<DevExpress.XtraEditors.DateEdit>(pencere, "dtpBitis").DateTime = DateTime.Today;
+                Cagir(pencere, "btnGetir_Click", pencere, EventArgs.Empty);
+                var liste = Alan<GridView>(pencere, "gridView1");
+                Assert.Equal(1, liste.DataRowCount);
+                Assert.Equal("B1", liste.GetRowCellValue(0, "belgeno"));
+                Cagir(pencere, "btnAktar_Click", pencere, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Ambar Kodu Uyuşmuyor"), string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
+        /// <summary>A memo slip of the day with both lines on chart accounts is posted as an accounting slip.</summary>
+        [Fact]
+        public void DekontMuhasebelestirilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var borc = new MuhasebeHesapPlani { SirketKodu = "001", Kod = "120.01", Adi = "Alıcılar" };
+                    var alacak = new MuhasebeHesapPlani { SirketKodu = "001", Kod = "320.01", Adi = "Satıcılar" };
+                    var dekont = new DekontFisleri { SirketKodu = "001", BolumKodu = "0", No = "D1", Tarih = DateTime.Now, Durumu = 0, Turu = 1, Tutar = 100, Aciklama = "Mahsup" };
+                    erp.MuhasebeHesapPlani.Add(borc);
+                    erp.MuhasebeHesapPlani.Add(alacak);
+                    erp.DekontFisleri.Add(dekont);
+                    erp.SaveChanges();
+                    erp.DekontHareketleri.Add(new DekontHareketleri { SirketKodu = "001", DekontId = dekont.Id, MuhasebeHesapId = borc.Id, Borc = 100, Alacak = 0 });
+                    erp.DekontHareketleri.Add(new DekontHareketleri { SirketKodu = "001", DekontId = dekont.Id, MuhasebeHesapId = alacak.Id, Borc = 0, Alacak = 100 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Muhasebeleştirme", true, false);
+                var form = Acik<ObroTia.ModulMuhasebe.FormMuhasebelestirme>().Single();
+                foreach (string ad in new[] { "checkEditSatis", "checkEditAlis", "checkEditKasa", "checkEditBankaFisleri", "checkEditCeksenet", "checkEditMalzemeFisleri", "checkEditCariHesapFisleri", "checkEditDemirbas", "checkEditDemirbasAlisSatis" })
+                    Alan<DevExpress.XtraEditors.CheckEdit>(form, ad).Checked = false;
+                Alan<DevExpress.XtraEditors.CheckEdit>(form, "checkEditDekont").Checked = true;
+                Cagir(form, "simpleButtonMuhasebelestirme_Click", form, EventArgs.Empty);
+                Bekle(() => Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm").Text.Contains("D1 Numaralı Dekont Muhasebeleştirildi"), 10);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.True(erp.DekontFisleri.Single().Muhasebelesti == true, Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm").Text);
+                    Assert.Equal(100m, erp.MuhasebeFisDetaylari.Sum(d => d.Borc));
+                }
+            }
+        }
+   
+        /// <summary>
+        /// Ncr Pos Aktarım: a day's register log with one receipt (120.00, one line of M001) is
+        /// listed and transferred as a retail sale; listed again its ERP column finds the sale, and a
+        /// second Aktar writes nothing again.
+        /// </summary>
+        [Fact]
+        public void NcrAktarimIkinciAktardaYenidenYazmaz()
+        {
+            string klasor = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(klasor);
+            try
+            {
+                using (var ortam = new ObroTiaOrtami())
+                {
+                    Oturum();
+                    MalzemeVeGiris(null);
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        erp.PerakendeKasalar.Add(new PerakendeKasalar { Adi = "Ncr Kasa", KasaTuru = 3, AmbarKodu = "01", NcrDosyaYolu = klasor, LogEncoding = "utf-8" });
+                        erp.SaveChanges();
+                    }
+                    DateTime gun = DateTime.Today;
+                    System.IO.File.WriteAllLines(System.IO.Path.Combine(klasor, "CON" + gun.Year % 10 + gun.ToString("MMdd") + ".log"), new[]
+                    {
+                        "H0000100200004500000007011" + gun.ToString("yyMMdd") + "1030000003" + "0000000012000" + "00000000",
+                        "S" + "VIDA".PadRight(20) + "012000" + new string('0', 12) + "0000000000001" + "0000",
+                        "E" + "0000000012000" + "0" + "000001" + new string(' ', 28) + "M001".PadRight(20),
+                    });
+                    Cagir(ProgramTuru("Erp"), "MenuAc", "Ncr Pos Aktarım", true, false);
+                    var form = Acik<ObroTia.ModulPerakende.FormNcrAktarim>().Single();
+                    var kasa = Alan<GridView>(form, "gridViewKasa");
+                    Func<string> durum = () => Alan<DevExpress.XtraEditors.LabelControl>(form, "labelControlDurum").Text;
+                    for (int tur = 0; tur < 2; tur++)
+                    {
+                        Cagir(form, "simpleButtonSatisListele_Click", form, EventArgs.Empty);
+                        Assert.True(kasa.DataRowCount == 1, string.Join(" | ", ortam.Mesajlar));
+                        Assert.Equal(tur == 0 ? "Bulunamadı" : "Sorunsuz", kasa.GetRowCellValue(0, "ERPKAYITDURUMU"));
+                        Alan<DevExpress.XtraEditors.LabelControl>(form, "labelControlDurum").Text = "";
+                        Cagir(form, "simpleButtonAktar_Click", form, EventArgs.Empty);
+                        Assert.True(Bekle(() => durum() == "Aktarım Tamamlandı."), string.Join(" | ", ortam.Mesajlar));
+Assert.Equal(tur == 0 ? "Aktarıldı" : "Belge Erpde Kayıtlıydı!", kasa.GetRowCellValue(0, "DURUM"));
+                    }
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        var satis = erp.Belgeler.Single();
+                        Assert.Equal(7, (int)satis.Turu);
+                        Assert.Equal(120m, satis.GenelToplam);
+                        Assert.Equal(1, erp.BelgeDetaylari.Count(d => d.BelgeId == satis.BelgeId));
+                    }
+                }
+            }
+            finally
+            {
+                System.IO.Directory.Delete(klasor, true);
+            }
+        }
+    }
+}
