@@ -94,7 +94,7 @@ namespace ObroTia
         /// <summary>KasaFisleri.Turu (KasaFisi_Turu_SozelGetir ile aynı numaralar).</summary>
         public enum Tablo_Kasa_Turu
         {
-            ElDenTahsilatTeslimat = 1,
+            ElDenTahsilatTeslimat = 31,
             KasaVezneFisi = 5,
             CariCekTahsil = 30,
             CariSenetTahsil = 32,
@@ -799,7 +799,7 @@ namespace ObroTia
             { "Mobil Cari Ürün Yasakları", Ac<ModulSatisOtomaasyon.FormCariUrunYasaklari>() },
             { "Fiyat Sözleşmeleri", Ac<ModulSatisVeAlim.ModulFiyatSozlesmeleri.FormFiyatSozlesmeleri>() },
             { "Satış Bütçesi(Hedefleri)", Ac<ModulButce.FormHedefTanimlamaFiltresi>() },
-            { "Serbest Meslek Makbuzları", Ac<FormSerbestMeslekMakbuzu>() },
+            { "Serbest Meslek Makbuzları", a => new FormSerbestMeslekMakbuzu { gelenbelgeturu = 5 } },
             { "Excel Sipariş Aktarım 3", Ac<ModulDinamikEntegrasyon.FormExcelSiparis>() },
             { "Sözleşmeler", Ac<ModulCrm.FormHizmetSozlesmeleri>() },
             { "Sözleşme Peryotları", Ac<ModulCrm.FormHizmetSozlesmePeryotlari>() },
@@ -828,7 +828,7 @@ namespace ObroTia
             { "Alınan Sipariş Raporu", Rapor(15) },
             { "Özet Faaliyet Karı Raporu", Ac<FormOzetFaaliyetKariRaporu>() },
             { "Satış Siparişleri Stok Analizi", Ac<ModulSatisVeAlim.FormStoksiparisAnalizi>() },
-            { "Alış Koşulları", Ac<ModulSatisVeAlim.FormKosulYeniOzet>() },
+            { "Alış Koşulları", a => new ModulSatisVeAlim.FormKosulYeniOzet { GelenAlim = true } },
             { "Fiyat Farkı Fişleri", Ac<ModuleControl.FormSatinalmaFiyatFarkiTakibi>() },
             { "Satınalma Talepleri", Ac<ModulTalep.FormSatinalmaTalepleri>() },
             { "Satınalma Analizi", Ac<ModulRapor.FormSatinalmaAnalizFormu>() },
@@ -904,7 +904,7 @@ namespace ObroTia
             { "Lantek Entegrasyon Yönetimi", Ac<ModulDigerEntegrasyonlar.FormLantekEntegrasyon>() },
             { "Lantek İş Takip Sistemi", Ac<ModulDigerEntegrasyonlar.FormLantekIsTakibi>() },
             { "Lantek Depo Saç Teslimi", Ac<ModulDepo.FormHammaddeLotlariSaclar>() },
-            { "Rs Entegrasyonu", Ac<ModulDigerEntegrasyonlar.FormRsProject>() },
+            { "Rs Entegrasyonu", Ac<ModulDigerEntegrasyonlar.FormRsUretim>() },
             { "Rs Üretim", Ac<ModulDigerEntegrasyonlar.FormRsUretim>() },
             // Restoran, personel, ziraat, perakende
             { "Yemek Çeki Türleri", Ac<FormYemekCekiTurleri>() },
@@ -1038,7 +1038,8 @@ namespace ObroTia
             { "Sabit Satış Modülü İş Akışı", Ac<ModuleWorkflow.FormWorkFlowSales>() },
             { "İş Tanım Tipleri", Ac<ModulBanka.ModulIsTanimlari.FormIsTanimTipYeni>() },
             { "İş Tanım Kayıtları", Ac<ModulIsTanimlari.FormIsTanimlari>() },
-            { "İş Teklifleri Lantek-Saç İşleme", Ac<ModulIsTanimlari.FormIsTanimiKullanilanHizmetveMalzemeler>() },
+            { "İş Teklifleri Lantek-Saç İşleme", a => new ModulIsTanimlari.FormIsTanimlari { GelenTeklif = true, GelenLantekMenu = true } },
+            { "İş Kayıtları Lantek-Saç İşleme", a => new ModulIsTanimlari.FormIsTanimlari { GelenLantekMenu = true } },
             { "Sicil Kartları", Ac<ModulKooperatif.FormSiciller>() },
             { "SicilKart Hareketleri", Ac<FormSicilHareketleri>() },
             { "SicilKart Grup Tanımları", Ac<ModulKooperatif.FormSicilGruplari>() },

@@ -328,6 +328,7 @@ namespace ObroTia
             this.labelControl13.Location = new System.Drawing.Point(486, 84);
             this.labelControl13.Size = new System.Drawing.Size(62, 22);
             this.groupControl4.Controls.Add(this.labelControl13);
+            this.textEditBrutkg.EditValue = "0,00";
             this.textEditBrutkg.Location = new System.Drawing.Point(550, 84);
             this.textEditBrutkg.Size = new System.Drawing.Size(80, 22);
             this.groupControl4.Controls.Add(this.textEditBrutkg);
@@ -335,6 +336,7 @@ namespace ObroTia
             this.labelControl14.Location = new System.Drawing.Point(642, 84);
             this.labelControl14.Size = new System.Drawing.Size(55, 22);
             this.groupControl4.Controls.Add(this.labelControl14);
+            this.textEditnetkg.EditValue = "0,00";
             this.textEditnetkg.Location = new System.Drawing.Point(699, 84);
             this.textEditnetkg.Size = new System.Drawing.Size(80, 22);
             this.groupControl4.Controls.Add(this.textEditnetkg);
@@ -342,6 +344,7 @@ namespace ObroTia
             this.labelControl15.Location = new System.Drawing.Point(791, 84);
             this.labelControl15.Size = new System.Drawing.Size(91, 22);
             this.groupControl4.Controls.Add(this.labelControl15);
+            this.textEditHacimds.EditValue = "0,00";
             this.textEditHacimds.Location = new System.Drawing.Point(884, 84);
             this.textEditHacimds.Size = new System.Drawing.Size(80, 22);
             this.groupControl4.Controls.Add(this.textEditHacimds);

@@ -58,6 +58,47 @@ namespace ObroTia
         }
 
         /// <summary>
+        /// True where the slip's account is a bank account: the type and operation pairs whose
+        /// stored slip the load reads with bankabilgilerigetir.
+        /// </summary>
+        private bool BankaHesabiSecilir()
+        {
+            return (gelenbelgeturu == 13 && (gelenbelgeislemBordrosuturu == 3 || gelenbelgeislemBordrosuturu == 4 || gelenbelgeislemBordrosuturu == 6))
+                || (gelenbelgeturu == 14 && gelenbelgeislemBordrosuturu == 1);
+        }
+
+        /// <summary>The account (or bank account) picked from its list is loaded.</summary>
+        private void buttonEditHesapKodu_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            if (BankaHesabiSecilir())
+            {
+                int id = FormBankaHesaplari.ShowBox("Banka Hesap", true);
+                if (id > 0)
+                {
+                    bankaid = id;
+                    bankabilgilerigetir(false);
+                }
+            }
+            else
+            {
+                int id = FormCariler.ShowBox("", true);
+                if (id > 0)
+                {
+                    cariId = id;
+                    caribilgilerigetir(false);
+                }
+            }
+        }
+
+        /// <summary>Leaving the box with a typed code loads the account by that code.</summary>
+        private void buttonEditHesapKodu_Leave(object sender, EventArgs e)
+        {
+            if (buttonEditHesapKodu.Text == "") return;
+            if (BankaHesabiSecilir()) bankabilgilerigetir(true);
+            else caribilgilerigetir(true);
+        }
+
+        /// <summary>
         /// Rebuilds the document list for this bill slip.
         /// </summary>
         private void DokumanBelgeleriListele()

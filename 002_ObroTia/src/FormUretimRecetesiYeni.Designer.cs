@@ -303,6 +303,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.textEditFisno);
             this.labelControlTextEditFisno = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditFisno.Location = new System.Drawing.Point(10, 11);
+            this.labelControlTextEditFisno.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditFisno.Text = "Fiş No";
             this.panelControlUst.Controls.Add(this.labelControlTextEditFisno);
             this.dateEditTarih.Location = new System.Drawing.Point(120, 35);
@@ -311,6 +312,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.dateEditTarih);
             this.labelControlDateEditTarih = new DevExpress.XtraEditors.LabelControl();
             this.labelControlDateEditTarih.Location = new System.Drawing.Point(10, 38);
+            this.labelControlDateEditTarih.Size = new System.Drawing.Size(100, 16);
             this.labelControlDateEditTarih.Text = "Tarih";
             this.panelControlUst.Controls.Add(this.labelControlDateEditTarih);
             this.gridLookUpEditUretilecekMalzeme.Location = new System.Drawing.Point(120, 62);
@@ -319,6 +321,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.gridLookUpEditUretilecekMalzeme);
             this.labelControlGridLookUpEditUretilecekMalzeme = new DevExpress.XtraEditors.LabelControl();
             this.labelControlGridLookUpEditUretilecekMalzeme.Location = new System.Drawing.Point(10, 65);
+            this.labelControlGridLookUpEditUretilecekMalzeme.Size = new System.Drawing.Size(100, 16);
             this.labelControlGridLookUpEditUretilecekMalzeme.Text = "Üretilecek Malzeme";
             this.panelControlUst.Controls.Add(this.labelControlGridLookUpEditUretilecekMalzeme);
             this.comboBoxEditBirimi.Location = new System.Drawing.Point(120, 89);
@@ -327,6 +330,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.comboBoxEditBirimi);
             this.labelControlComboBoxEditBirimi = new DevExpress.XtraEditors.LabelControl();
             this.labelControlComboBoxEditBirimi.Location = new System.Drawing.Point(10, 92);
+            this.labelControlComboBoxEditBirimi.Size = new System.Drawing.Size(100, 16);
             this.labelControlComboBoxEditBirimi.Text = "Birimi";
             this.panelControlUst.Controls.Add(this.labelControlComboBoxEditBirimi);
             this.textEditMiktar.Location = new System.Drawing.Point(450, 8);
@@ -335,6 +339,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.textEditMiktar);
             this.labelControlTextEditMiktar = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditMiktar.Location = new System.Drawing.Point(340, 11);
+            this.labelControlTextEditMiktar.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditMiktar.Text = "Miktar";
             this.panelControlUst.Controls.Add(this.labelControlTextEditMiktar);
             this.textEditYogunluk.Location = new System.Drawing.Point(450, 35);
@@ -343,6 +348,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.textEditYogunluk);
             this.labelControlTextEditYogunluk = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditYogunluk.Location = new System.Drawing.Point(340, 38);
+            this.labelControlTextEditYogunluk.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditYogunluk.Text = "Yoğunluk";
             this.panelControlUst.Controls.Add(this.labelControlTextEditYogunluk);
             this.gridLookUpEditBolum.Location = new System.Drawing.Point(450, 62);
@@ -351,6 +357,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.gridLookUpEditBolum);
             this.labelControlGridLookUpEditBolum = new DevExpress.XtraEditors.LabelControl();
             this.labelControlGridLookUpEditBolum.Location = new System.Drawing.Point(340, 65);
+            this.labelControlGridLookUpEditBolum.Size = new System.Drawing.Size(100, 16);
             this.labelControlGridLookUpEditBolum.Text = "Bölüm";
             this.panelControlUst.Controls.Add(this.labelControlGridLookUpEditBolum);
             this.gridLookUpEditAmbar.Location = new System.Drawing.Point(450, 89);
@@ -359,6 +366,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.gridLookUpEditAmbar);
             this.labelControlGridLookUpEditAmbar = new DevExpress.XtraEditors.LabelControl();
             this.labelControlGridLookUpEditAmbar.Location = new System.Drawing.Point(340, 92);
+            this.labelControlGridLookUpEditAmbar.Size = new System.Drawing.Size(100, 16);
             this.labelControlGridLookUpEditAmbar.Text = "Sarf Ambarı";
             this.panelControlUst.Controls.Add(this.labelControlGridLookUpEditAmbar);
             this.gridLookUpEditAmbarCikti.Location = new System.Drawing.Point(780, 8);
@@ -367,6 +375,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.gridLookUpEditAmbarCikti);
             this.labelControlGridLookUpEditAmbarCikti = new DevExpress.XtraEditors.LabelControl();
             this.labelControlGridLookUpEditAmbarCikti.Location = new System.Drawing.Point(670, 11);
+            this.labelControlGridLookUpEditAmbarCikti.Size = new System.Drawing.Size(100, 16);
             this.labelControlGridLookUpEditAmbarCikti.Text = "Çıktı Ambarı";
             this.panelControlUst.Controls.Add(this.labelControlGridLookUpEditAmbarCikti);
             this.textEditOzelKodu.Location = new System.Drawing.Point(780, 35);
@@ -375,6 +384,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.textEditOzelKodu);
             this.labelControlTextEditOzelKodu = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditOzelKodu.Location = new System.Drawing.Point(670, 38);
+            this.labelControlTextEditOzelKodu.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditOzelKodu.Text = "Özel Kod";
             this.panelControlUst.Controls.Add(this.labelControlTextEditOzelKodu);
             this.memoEditAciklama.Location = new System.Drawing.Point(780, 62);
@@ -383,6 +393,7 @@ namespace ObroTia
             this.panelControlUst.Controls.Add(this.memoEditAciklama);
             this.labelControlMemoEditAciklama = new DevExpress.XtraEditors.LabelControl();
             this.labelControlMemoEditAciklama.Location = new System.Drawing.Point(670, 65);
+            this.labelControlMemoEditAciklama.Size = new System.Drawing.Size(100, 16);
             this.labelControlMemoEditAciklama.Text = "Açıklama";
             this.panelControlUst.Controls.Add(this.labelControlMemoEditAciklama);
             this.checkAktif.Location = new System.Drawing.Point(780, 89);
@@ -398,18 +409,16 @@ namespace ObroTia
             this.simpleButtonRehberGiris.Name = "simpleButtonRehberGiris";
             this.simpleButtonRehberGiris.Size = new System.Drawing.Size(110, 25);
             this.simpleButtonRehberGiris.Text = "Rehber (F10)";
-            this.panelControlAlt.Controls.Add(this.simpleButtonRehberGiris);
             this.simpleButtonBarkodGiris.Location = new System.Drawing.Point(130, 8);
             this.simpleButtonBarkodGiris.Name = "simpleButtonBarkodGiris";
             this.simpleButtonBarkodGiris.Size = new System.Drawing.Size(110, 25);
             this.simpleButtonBarkodGiris.Text = "Barkod (F8)";
-            this.panelControlAlt.Controls.Add(this.simpleButtonBarkodGiris);
-            this.simpleButtonKaydet.Location = new System.Drawing.Point(250, 8);
+            this.simpleButtonKaydet.Location = new System.Drawing.Point(10, 8);
             this.simpleButtonKaydet.Name = "simpleButtonKaydet";
             this.simpleButtonKaydet.Size = new System.Drawing.Size(110, 25);
             this.simpleButtonKaydet.Text = "Kaydet (F2)";
             this.panelControlAlt.Controls.Add(this.simpleButtonKaydet);
-            this.simpleButtonKapat.Location = new System.Drawing.Point(370, 8);
+            this.simpleButtonKapat.Location = new System.Drawing.Point(130, 8);
             this.simpleButtonKapat.Name = "simpleButtonKapat";
             this.simpleButtonKapat.Size = new System.Drawing.Size(110, 25);
             this.simpleButtonKapat.Text = "Kapat";
@@ -430,6 +439,7 @@ namespace ObroTia
             this.panelControlMaliyet.Name = "panelControlMaliyet";
             this.labelControlTextEditBrut = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditBrut.Location = new System.Drawing.Point(10, 13);
+            this.labelControlTextEditBrut.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditBrut.Text = "Hammadde Toplamı";
             this.panelControlMaliyet.Controls.Add(this.labelControlTextEditBrut);
             this.textEditBrut.Location = new System.Drawing.Point(150, 10);
@@ -438,6 +448,7 @@ namespace ObroTia
             this.panelControlMaliyet.Controls.Add(this.textEditBrut);
             this.labelControlTextEditMasrafDigerOran = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditMasrafDigerOran.Location = new System.Drawing.Point(10, 40);
+            this.labelControlTextEditMasrafDigerOran.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditMasrafDigerOran.Text = "Diğer Masraf 1 %";
             this.panelControlMaliyet.Controls.Add(this.labelControlTextEditMasrafDigerOran);
             this.textEditMasrafDigerOran.Location = new System.Drawing.Point(150, 37);
@@ -446,6 +457,7 @@ namespace ObroTia
             this.panelControlMaliyet.Controls.Add(this.textEditMasrafDigerOran);
             this.labelControlTextEditMasrafDigerTutar = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditMasrafDigerTutar.Location = new System.Drawing.Point(10, 67);
+            this.labelControlTextEditMasrafDigerTutar.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditMasrafDigerTutar.Text = "Diğer Masraf 1 Tutar";
             this.panelControlMaliyet.Controls.Add(this.labelControlTextEditMasrafDigerTutar);
             this.textEditMasrafDigerTutar.Location = new System.Drawing.Point(150, 64);
@@ -454,6 +466,7 @@ namespace ObroTia
             this.panelControlMaliyet.Controls.Add(this.textEditMasrafDigerTutar);
             this.labelControlTextEditMasrafFDiger2Oran = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditMasrafFDiger2Oran.Location = new System.Drawing.Point(10, 94);
+            this.labelControlTextEditMasrafFDiger2Oran.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditMasrafFDiger2Oran.Text = "Diğer Masraf 2 %";
             this.panelControlMaliyet.Controls.Add(this.labelControlTextEditMasrafFDiger2Oran);
             this.textEditMasrafFDiger2Oran.Location = new System.Drawing.Point(150, 91);
@@ -462,6 +475,7 @@ namespace ObroTia
             this.panelControlMaliyet.Controls.Add(this.textEditMasrafFDiger2Oran);
             this.labelControlTextEditMasrafFDiger2Tutar = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditMasrafFDiger2Tutar.Location = new System.Drawing.Point(10, 121);
+            this.labelControlTextEditMasrafFDiger2Tutar.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditMasrafFDiger2Tutar.Text = "Diğer Masraf 2 Tutar";
             this.panelControlMaliyet.Controls.Add(this.labelControlTextEditMasrafFDiger2Tutar);
             this.textEditMasrafFDiger2Tutar.Location = new System.Drawing.Point(150, 118);
@@ -470,6 +484,7 @@ namespace ObroTia
             this.panelControlMaliyet.Controls.Add(this.textEditMasrafFDiger2Tutar);
             this.labelControlTextEditKarlilıkOrani = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditKarlilıkOrani.Location = new System.Drawing.Point(10, 148);
+            this.labelControlTextEditKarlilıkOrani.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditKarlilıkOrani.Text = "Karlılık %";
             this.panelControlMaliyet.Controls.Add(this.labelControlTextEditKarlilıkOrani);
             this.textEditKarlilıkOrani.Location = new System.Drawing.Point(150, 145);
@@ -478,6 +493,7 @@ namespace ObroTia
             this.panelControlMaliyet.Controls.Add(this.textEditKarlilıkOrani);
             this.labelControlTextEditKarTutar = new DevExpress.XtraEditors.LabelControl();
             this.labelControlTextEditKarTutar.Location = new System.Drawing.Point(10, 175);
+            this.labelControlTextEditKarTutar.Size = new System.Drawing.Size(100, 16);
             this.labelControlTextEditKarTutar.Text = "Kar Tutarı";
             this.panelControlMaliyet.Controls.Add(this.labelControlTextEditKarTutar);
             this.textEditKarTutar.Location = new System.Drawing.Point(150, 172);
@@ -543,7 +559,7 @@ namespace ObroTia
             this.xtraTabPageAsamalar.Controls.Add(this.gridControlAsama);
             this.xtraTabPageAsamalar.Controls.Add(this.checkEditAsamaAktif);
             this.xtraTabPageAsamalar.Controls.Add(this.panelControlAsamaButon);
-            this.contextMenuStripKalemler.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.satırSilToolStripMenuItem, this.sonSatışFiyatlarıToolStripMenuItem, this.sonAlışFiyatlarıToolStripMenuItem, this.sonSatışFiyatıToolStripMenuItem, this.sonAlışFiyatıToolStripMenuItem, this.tanımlıSatışFiyatıToolStripMenuItem, this.tanımlıAlışFiyatıToolStripMenuItem, this.toolStripMenuItem1, this.tümünüFifoMaliyeteGöreGüncelleToolStripMenuItem });
+            this.contextMenuStripKalemler.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.sonSatışFiyatlarıToolStripMenuItem, this.sonAlışFiyatlarıToolStripMenuItem, this.sonSatışFiyatıToolStripMenuItem, this.sonAlışFiyatıToolStripMenuItem, this.tanımlıSatışFiyatıToolStripMenuItem, this.tanımlıAlışFiyatıToolStripMenuItem, this.toolStripMenuItem1, this.tümünüFifoMaliyeteGöreGüncelleToolStripMenuItem });
             this.contextMenuStripKalemler.Name = "contextMenuStripKalemler";
             this.satırSilToolStripMenuItem.Name = "satırSilToolStripMenuItem";
             this.satırSilToolStripMenuItem.Text = "Satır Sil";

@@ -391,6 +391,7 @@ namespace ObroTia.ModulCrm
             this.label17.Location = new System.Drawing.Point(230, 28);
             this.label17.Size = new System.Drawing.Size(112, 22);
             this.groupControl2.Controls.Add(this.label17);
+            this.textEditPesinatTutari.EditValue = "0,00";
             this.textEditPesinatTutari.Location = new System.Drawing.Point(344, 28);
             this.textEditPesinatTutari.Size = new System.Drawing.Size(110, 22);
             this.groupControl2.Controls.Add(this.textEditPesinatTutari);
@@ -399,6 +400,7 @@ namespace ObroTia.ModulCrm
             this.label2.Location = new System.Drawing.Point(466, 28);
             this.label2.Size = new System.Drawing.Size(148, 22);
             this.groupControl2.Controls.Add(this.label2);
+            this.textEditAraOdemelerTutari.EditValue = "0,00";
             this.textEditAraOdemelerTutari.Location = new System.Drawing.Point(616, 28);
             this.textEditAraOdemelerTutari.Size = new System.Drawing.Size(110, 22);
             this.groupControl2.Controls.Add(this.textEditAraOdemelerTutari);
@@ -407,6 +409,7 @@ namespace ObroTia.ModulCrm
             this.label5.Location = new System.Drawing.Point(738, 28);
             this.label5.Size = new System.Drawing.Size(112, 22);
             this.groupControl2.Controls.Add(this.label5);
+            this.textEditDigerOdemeler.EditValue = "0,00";
             this.textEditDigerOdemeler.Location = new System.Drawing.Point(852, 28);
             this.textEditDigerOdemeler.Size = new System.Drawing.Size(110, 22);
             this.groupControl2.Controls.Add(this.textEditDigerOdemeler);
@@ -417,6 +420,7 @@ namespace ObroTia.ModulCrm
             this.labelTaksitTutari.Location = new System.Drawing.Point(8, 58);
             this.labelTaksitTutari.Size = new System.Drawing.Size(105, 22);
             this.groupControl2.Controls.Add(this.labelTaksitTutari);
+            this.textEditTaksitTutari.EditValue = "0,00";
             this.textEditTaksitTutari.Location = new System.Drawing.Point(115, 58);
             this.textEditTaksitTutari.Size = new System.Drawing.Size(110, 22);
             this.groupControl2.Controls.Add(this.textEditTaksitTutari);

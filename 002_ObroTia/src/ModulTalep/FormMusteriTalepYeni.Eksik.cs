@@ -16,6 +16,8 @@ namespace ObroTia.ModulTalep
                 lookUpEditCariHesaplar.Properties.ValueMember = "CariId";
                 lookUpEditCariHesaplar.Properties.DataSource = db.Cariler.Where(c => c.SirketKodu == FormMenu.SirketNo && c.Aktif == true)
                     .Select(c => new { c.CariId, c.Kodu, c.Adi }).ToList();
+                // The request types are those kept under "Talep Tipleri".
+                comboBoxEditTalepTipi.Properties.Items.AddRange(db.TalepTipleri.OrderBy(t => t.Aciklama).Select(t => t.Aciklama).ToArray());
                 if (gelenid > 0)
                 {
                     Talepler talep = db.Talepler.Where(x => x.Id == gelenid).FirstOrDefault();
