@@ -62,12 +62,14 @@ namespace Kutuphanem
         /// <summary>
         /// The program's SQL is written for SQL Server; the database is SQLite. Three-part table
         /// names ([db].dbo.Tablo), "[Ad]=ifade" and "Ad=ifade" columns, "TOP n", ISNULL, the type
-        /// and part names of CONVERT and DATEPART, and "+" joining text are written the SQLite way.
+        /// and part names of CONVERT and DATEPART, and "+" joining text are written the SQLite way;
+        /// WITH(NOLOCK) table hints are dropped.
         /// </summary>
         internal static string SqliteYazimi(string sql)
         {
             sql = Regex.Replace(sql, @"(\[[^\]]*\]|\w+)?\.?\bdbo\.", "");
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\s+WITH\s*\(\s*NOLOCK\s*\)", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\b(CONVERT|DATEPART|DATENAME)\s*\(\s*(\w+)(\s*\(\s*\w+\s*\))?\s*,", "$1('$2',", RegexOptions.IgnoreCase);
             sql = SecimListeleri(sql);
             sql = Regex.Replace(sql, @"\+\s*'", "|| '");

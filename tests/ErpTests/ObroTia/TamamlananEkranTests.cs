@@ -198,5 +198,335 @@ namespace ErpTests
                 }
             }
         }
+        /// <summary>Sales contracts from "Satış Sözleşmeleri" save with the payment boxes as they start.</summary>
+        [Fact]
+        public void SatisSozlesmeleriOdemeKutulariBosKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                CariSecilince(ortam, "320.01");
+                var liste = MenudenAc<ObroTia.ModulCrm.FormSozlesmeler>("Satış Sözleşmeleri");
+                foreach (var no in new[] { "S001", "S002" })
+                {
+                    Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                    var sozlesme = Acik<ObroTia.ModulCrm.FormSozlesmeYeni>().Single();
+                    Alan<TextEdit>(sozlesme, "textEditFisno").Text = no;
+                    ButonaBas(Alan<ButtonEdit>(sozlesme, "buttonEditCariHesap"));
+                    Alan<TextEdit>(sozlesme, "textEditToplamTutar").Text = "1500";
+                    Cagir(sozlesme, "simpleButtonKaydet_Click", sozlesme, EventArgs.Empty);
+                    Assert.True(Bekle(() => sozlesme.IsDisposed, 10), string.Join(" | ", ortam.Mesajlar));
+                }
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sozlesmeler = erp.SatisSozlesmeleri.OrderBy(s => s.No).ToList();
+                    Assert.Equal(new[] { "S001", "S002" }, sozlesmeler.Select(s => s.No));
+                    Assert.All(sozlesmeler, s => { Assert.Equal(1500m, s.ToplamSozlesmeTutari); Assert.Equal(0m, s.VadeliTutarToplami); Assert.Equal(0m, s.PesinatTutarToplami); });
+                }
+            }
+        }
+
+        /// <summary>
+        /// Service contracts from "Sözleşmeler": the customer and the service card picked, the card
+        /// added as the contract's material, the period and status chosen; reopened with Düzenle the
+        /// contract shows its customer and material.
+        /// </summary>
+        [Fact]
+        public void HizmetSozlesmeleriCariVeMalzemeyleKaydedilirDuzenleyleAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "H001", Adi = "Periyodik Bakım", SirketKodu = "001", Turu = 2, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                    erp.SaveChanges();
+                }
+                CariSecilince(ortam, "320.01");
+                ortam.Acilinca<FormMalzemeler>(rehber =>
+                {
+                    var liste = Alan<GridView>(rehber, "gridViewliste");
+                    Bekle(() => liste.DataRowCount > 0, 10);
+                    liste.FocusedRowHandle = liste.LocateByValue("Kodu", "H001");
+                    Cagir(rehber, "buttonSecveKapat_Click", rehber, EventArgs.Empty);
+                });
+                var sozlesmeler = MenudenAc<ObroTia.ModulCrm.FormHizmetSozlesmeleri>("Sözleşmeler");
+                foreach (var (no, fiyat) in new[] { ("HS001", "750"), ("HS002", "900") })
+                {
+                    Cagir(sozlesmeler, "yeniToolStripMenuItem_Click", sozlesmeler, EventArgs.Empty);
+                    var sozlesme = Acik<ObroTia.ModulCrm.FormHizmetSozlesmesi>().Single();
+                    Alan<TextEdit>(sozlesme, "textEditSozlesmeNo").Text = no;
+                    Alan<DateEdit>(sozlesme, "dateEditBaslangic").DateTime = new DateTime(2025, 1, 1);
+                    Alan<DateEdit>(sozlesme, "dateEditBitis").DateTime = new DateTime(2025, 12, 31);
+                    Alan<ComboBoxEdit>(sozlesme, "comboBoxEditPeryot").SelectedIndex = 2;
+                    Alan<ComboBoxEdit>(sozlesme, "comboBoxEditSozlesmeTuru").SelectedIndex = 0;
+                    ButonaBas(Alan<ButtonEdit>(sozlesme, "buttonEditCariKodu"));
+                    ButonaBas(Alan<ButtonEdit>(sozlesme, "buttonEditHizmetKarti"));
+                    Alan<TextEdit>(sozlesme, "textEditFiyat").Text = fiyat;
+                    Cagir(sozlesme, "simpleButtonMalzemeEkle_Click", sozlesme, EventArgs.Empty);
+                    Assert.Equal(1, Alan<GridView>(sozlesme, "gridViewHizmetSozlesmeKalemleri").DataRowCount);
+                    Cagir(sozlesme, "simpleButtonKaydet_Click", sozlesme, EventArgs.Empty);
+                    Assert.True(Bekle(() => sozlesme.IsDisposed, 10), string.Join(" | ", ortam.Mesajlar));
+                }
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int cariId = erp.Cariler.Single().CariId;
+                    var kayitlar = erp.HizmetSozlesmeleri.OrderBy(s => s.FisNo).ToList();
+                    Assert.Equal(new[] { "HS001", "HS002" }, kayitlar.Select(s => s.FisNo));
+                    Assert.All(kayitlar, s => { Assert.Equal(cariId, s.CariId); Assert.Equal(2, s.SozlesmePeriyoduTipi); Assert.Equal("Aylık", s.SozlesmePeriyoduTipiYazi); Assert.Equal(0, s.DurumKodu); Assert.Equal("Yeni Bekliyor", s.Durumu); });
+                    var malzemeler = erp.HizmetSozlesmeMalzemeler.OrderBy(m => m.SozlesmeId).ToList();
+                    Assert.Equal(kayitlar.Select(s => (int?)s.Id), malzemeler.Select(m => m.SozlesmeId));
+                    Assert.Equal(new[] { 750m, 900m }, malzemeler.Select(m => m.Fiyat.Value));
+                }
+
+                Cagir(sozlesmeler, "listele");
+                var liste = Alan<GridView>(sozlesmeler, "gridViewliste");
+                liste.FocusedRowHandle = liste.LocateByValue("FisNo", "HS001");
+                Cagir(sozlesmeler, "düzenleToolStripMenuItem_Click", sozlesmeler, EventArgs.Empty);
+                var acilan = Acik<ObroTia.ModulCrm.FormHizmetSozlesmesi>().Single();
+                Assert.Equal("HS001", Alan<TextEdit>(acilan, "textEditSozlesmeNo").Text);
+                Assert.Equal("Üretici Cari", Alan<TextEdit>(acilan, "textEditCariAdi").Text);
+                Assert.Equal("Aylık", Alan<ComboBoxEdit>(acilan, "comboBoxEditPeryot").Text);
+                Assert.Equal(1, Alan<GridView>(acilan, "gridViewHizmetSozlesmeKalemleri").DataRowCount);
+            }
+        }
+
+        /// <summary>Customer requests from "Müşteri İş Talepleri" take their type from those kept under "Talep Tipleri".</summary>
+        [Fact]
+        public void MusteriTalepleriTalepTipiyleKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.TalepTipleri.Add(new TalepTipleri { Aciklama = "Arıza" });
+                    erp.TalepTipleri.Add(new TalepTipleri { Aciklama = "Kurulum" });
+                    erp.SaveChanges();
+                }
+                var liste = MenudenAc<ObroTia.ModulTalep.FormMusteriTalepleri>("Müşteri İş Talepleri");
+                foreach (var (no, tip) in new[] { ("T001", "Kurulum"), ("T002", "Arıza") })
+                {
+                    Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                    var talep = Acik<ObroTia.ModulTalep.FormMusteriTalepYeni>().Single();
+                    Alan<TextEdit>(talep, "textEditFisno").Text = no;
+                    Alan<ButtonEdit>(talep, "buttonEditCariKodu").Text = "320.01";
+                    Cagir(talep, "buttonEditCariKodu_Leave", talep, EventArgs.Empty);
+                    var tipler = Alan<ComboBoxEdit>(talep, "comboBoxEditTalepTipi");
+                    tipler.SelectedIndex = tipler.Properties.Items.IndexOf(tip);
+                    Cagir(talep, "simpleButtonKaydet_Click", talep, EventArgs.Empty);
+                    Assert.True(Bekle(() => talep.IsDisposed, 10), string.Join(" | ", ortam.Mesajlar));
+                }
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var talepler = erp.Talepler.OrderBy(t => t.No).ToList();
+                    Assert.Equal(new[] { "Kurulum", "Arıza" }, talepler.Select(t => t.TalepTipi));
+                    Assert.All(talepler, t => Assert.Equal(erp.Cariler.Single().CariId, t.IsteyenCariId));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Note entry slips (type 11) from "Çek Senet Bordroları": the account picked from its box,
+        /// a note typed on the line; each slip stores its notes and credits the account.
+        /// </summary>
+        [Fact]
+        public void SenetGirisBordrolariSenetVeCariHareketiYazar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                CariSecilince(ortam, "320.01");
+                var liste = MenudenAc<FormCekSenetBordrolari>("Çek Senet Bordroları");
+                var turler = Alan<ComboBoxEdit>(liste, "comboBoxEditTur");
+                turler.SelectedIndex = 4;
+                foreach (var (no, tutar) in new[] { ("SB001", 1200m), ("SB002", 800m) })
+                {
+                    Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                    var bordro = Acik<FormSenetBordroYeni>().Single();
+                    Alan<TextEdit>(bordro, "textEditFisno").Text = no;
+                    ButonaBas(Alan<ButtonEdit>(bordro, "buttonEditHesapKodu"));
+                    Assert.Equal("Üretici Cari", Alan<ButtonEdit>(bordro, "buttonEditHesapAdi").Text);
+                    var kalemler = Alan<GridView>(bordro, "gridViewKalemler");
+                    HucreGir(kalemler, 0, "Vade", new DateTime(2025, 6, 30));
+                    HucreGir(kalemler, 0, "Tutar", tutar);
+                    HucreGir(kalemler, 0, "BorcluAdi", "Üretici Cari");
+                    HucreGir(kalemler, 0, "DovizTuruYazi", "TL");
+                    Cagir(bordro, "simpleButtonKaydet_Click", bordro, EventArgs.Empty);
+                    Assert.True(ortam.MesajVar(no + " Numaralı Bordro Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                    if (!bordro.IsDisposed) bordro.Dispose();
+                }
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int cariId = erp.Cariler.Single().CariId;
+                    var bordrolar = erp.CekSenetBordrolari.OrderBy(b => b.No).ToList();
+                    Assert.Equal(new[] { "SB001", "SB002" }, bordrolar.Select(b => b.No));
+                    Assert.All(bordrolar, b => { Assert.Equal(cariId, b.CariId); Assert.Equal(0, (int)b.Durumu); });
+                    Assert.Equal(new[] { 800m, 1200m }, erp.Senetler.Select(s => s.Tutar.Value).OrderBy(t => t));
+                    Assert.Equal(2000m, erp.CariHareketleri.Where(h => h.CariId == cariId).Sum(h => h.Alacak ?? 0));
+                }
+            }
+        }
+
+        /// <summary>
+        /// "Fiyat Farkı Fişleri" on the purchase price list: two purchase invoices bought above
+        /// the list price give one price difference record each, with its lines.
+        /// </summary>
+        [Fact]
+        public void FiyatFarkiFisleriAlisFiyatListesineGoreHesaplanir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = erp.Cariler.Single();
+                    var malzeme = erp.Malzemeler.Single();
+                    erp.Fiyatlar.Add(new Fiyatlar { MalzemeId = malzeme.MalzemeId, Turu = 1, Fiyat = 50m, Aktif = true, CariKodu = "*", CariGrupKodu = "*", CariAltGrupKodu = "*", BaslangicTarihi = DateTime.Today.AddYears(-1), BitisTarihi = DateTime.Today.AddYears(1), SirketKodu = "001" });
+                    foreach (var (no, fiyat) in new[] { ("AF001", 55m), ("AF002", 60m) })
+                    {
+                        var fatura = new Belgeler { No = no, Turu = 1, Tarih = DateTime.Today, CariId = cari.CariId, SirketKodu = "001" };
+                        erp.Belgeler.Add(fatura);
+                        erp.SaveChanges();
+                        erp.BelgeDetaylari.Add(new BelgeDetaylari { BelgeId = fatura.BelgeId, No = no, CariHesapId = cari.CariId, Turu = 1, Tarih = DateTime.Today, MalzemeId = malzeme.MalzemeId, Miktar = 10, AnaMiktari = 10, Brut = fiyat * 10, Net = fiyat * 10, Kdv = fiyat * 2, GirisCikisKodu = 1, SirketKodu = "001" });
+                    }
+                    erp.SaveChanges();
+                }
+                var takip = MenudenAc<ObroTia.ModuleControl.FormSatinalmaFiyatFarkiTakibi>("Fiyat Farkı Fişleri");
+                Alan<ComboBoxEdit>(takip, "comboBoxEditFiyatTuru").SelectedIndex = 1;
+                Cagir(takip, "simpleButton1_Click", takip, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Farklar Hesaplandı"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var farklar = erp.FiyatFarklari.OrderBy(f => f.FisNo).ToList();
+                    Assert.Equal(new[] { "AF001", "AF002" }, farklar.Select(f => f.FisNo));
+                    Assert.Equal(new[] { 50m, 100m }, farklar.Select(f => f.FarkTutariKdvOran18.Value));
+                    Assert.All(farklar, f => Assert.Equal("320.01", f.CariKodu));
+                    Assert.Equal(2, erp.FiyatFarklariDetaylari.Count(d => d.FiyatFarklariId > 0));
+                }
+                Assert.Equal(2, Alan<GridView>(takip, "gridViewliste").DataRowCount);
+            }
+        }
+
+        /// <summary>"Alış Koşulları" writes its conditions to the purchase conditions table.</summary>
+        [Fact]
+        public void AlisKosullariAlimKosullarinaYazilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                foreach (var (kod, iskonto) in new[] { ("AK1", "5"), ("AK2", "7,5") })
+                {
+                    var kosul = MenudenAc<ObroTia.ModulSatisVeAlim.FormKosulYeniOzet>("Alış Koşulları");
+                    Alan<TextBox>(kosul, "TextBoxkod").Text = kod;
+                    Alan<TextBox>(kosul, "textBoxadi").Text = "Alış iskontosu";
+                    Alan<ComboBox>(kosul, "comboBoxUygulamaSekli").SelectedIndex = 0;
+                    Alan<ComboBox>(kosul, "Combo_tantur").SelectedIndex = 0;
+                    Alan<LookUpEdit>(kosul, "lookUpEditliste").EditValue = "M001";
+                    Alan<CheckEdit>(kosul, "checkEditTumCariler").Checked = true;
+                    Alan<TextEdit>(kosul, "textEditIsk1").Text = iskonto;
+                    Cagir(kosul, "simpleButtonKaydet_Click", kosul, EventArgs.Empty);
+                    Assert.True(kosul.IsDisposed, string.Join(" | ", ortam.Mesajlar));
+                }
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(new[] { 5m, 7.5m }, erp.ST_TABLO_ALIMKOSUL.OrderBy(k => k.KOD).Select(k => k.ISK1.Value));
+                    Assert.False(erp.ST_TABLO_SATISKOSUL.Any());
+                }
+            }
+        }
+
+        /// <summary>A cash collection (type 1) reopened from the cash box's transactions keeps its account tab with the account.</summary>
+        [Fact]
+        public void NakitCariTahsilatiCariSekmesiyleAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int kasaId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kasa = new KasaKarti { KasaKodu = "100.01", Adi = "Merkez Kasa", SirketKodu = "001", DovizTuru = 1, Aktif = true };
+                    erp.KasaKartlari.Add(kasa);
+                    erp.SaveChanges();
+                    kasaId = kasa.ID;
+                }
+                var islemler = new FormKasaIslemleri { gelenkasaid = kasaId };
+                islemler.Show();
+                Alan<ComboBoxEdit>(islemler, "comboBoxEditTur").SelectedIndex = 0;
+                Cagir(islemler, "yeniToolStripMenuItem_Click", islemler, EventArgs.Empty);
+                var fis = Acik<FormKasaIslemYeni>().Single();
+                Alan<ButtonEdit>(fis, "buttonEditCariKodu").Text = "320.01";
+                Cagir(fis, "buttonEditCariKodu_Leave", fis, EventArgs.Empty);
+                Alan<TextEdit>(fis, "textDovizTutar").Text = "250";
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Numaralı Kasa Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                if (!fis.IsDisposed) fis.Dispose();
+
+                Cagir(islemler, "listele");
+                Alan<GridView>(islemler, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(islemler, "düzenleToolStripMenuItem_Click", islemler, EventArgs.Empty);
+                var acilan = Acik<FormKasaIslemYeni>().Single();
+                Assert.Contains(Alan<TabPage>(acilan, "tabPagecari"), Alan<TabControl>(acilan, "tabControl1").TabPages.Cast<TabPage>());
+                Assert.Equal("320.01", Alan<ButtonEdit>(acilan, "buttonEditCariKodu").Text);
+            }
+        }
+
+        /// <summary>
+        /// "İş Teklifleri Lantek-Saç İşleme" lists the work offers and "İş Kayıtları Lantek-Saç
+        /// İşleme" the work records, each with the Lantek quick editor.
+        /// </summary>
+        [Fact]
+        public void LantekIsTeklifleriVeKayitlariListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.IsTanimlari.Add(new IsTanimlari { Kodu = "TK001", Adi = "Saç Kesim Teklifi", SirketKodu = "001", BolumKodu = "0", Teklif = true });
+                    erp.IsTanimlari.Add(new IsTanimlari { Kodu = "IS001", Adi = "Saç Kesim", SirketKodu = "001", BolumKodu = "0", Teklif = false });
+                    erp.SaveChanges();
+                }
+                var teklifler = MenudenAc<ObroTia.ModulIsTanimlari.FormIsTanimlari>("İş Teklifleri Lantek-Saç İşleme");
+                Assert.True(teklifler.GelenTeklif && teklifler.GelenLantekMenu);
+                var liste = Alan<GridView>(teklifler, "gridViewliste");
+                Assert.True(Bekle(() => liste.DataRowCount == 1, 10));
+                Assert.Equal("TK001", Convert.ToString(liste.GetRowCellValue(0, "Kodu")));
+                teklifler.Close();
+
+                var kayitlar = MenudenAc<ObroTia.ModulIsTanimlari.FormIsTanimlari>("İş Kayıtları Lantek-Saç İşleme");
+                Assert.True(!kayitlar.GelenTeklif && kayitlar.GelenLantekMenu);
+                liste = Alan<GridView>(kayitlar, "gridViewliste");
+                Assert.True(Bekle(() => liste.DataRowCount == 1, 10));
+                Assert.Equal("IS001", Convert.ToString(liste.GetRowCellValue(0, "Kodu")));
+            }
+        }
+
+        /// <summary>"Rs Entegrasyonu" lists the RS projects; Düzenle opens the chosen project, whose note is saved.</summary>
+        [Fact]
+        public void RsEntegrasyonuProjeyiDuzenleyleAcar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.RSProject.Add(new RSProject { prj_Ref = 4711, prj_Date = DateTime.Today, prj_CustomerTitle = "Üretici Cari", Aciklama = "" });
+                    erp.SaveChanges();
+                }
+                var projeler = MenudenAc<ObroTia.ModulDigerEntegrasyonlar.FormRsUretim>("Rs Entegrasyonu");
+                Cagir(projeler, "Listele");
+                var liste = Alan<GridView>(projeler, "gridViewliste");
+                liste.FocusedRowHandle = liste.LocateByValue("prj_Ref", 4711);
+                Cagir(projeler, "düzenleToolStripMenuItem_Click", projeler, EventArgs.Empty);
+                var proje = Acik<ObroTia.ModulDigerEntegrasyonlar.FormRsProject>().Single();
+                Assert.Equal("4711", Alan<TextEdit>(proje, "textEditTeklifNo").Text);
+                Alan<MemoEdit>(proje, "memoEdit1").Text = "Büküm sonrası teslim";
+                Cagir(proje, "simpleButtonBukumKaydet_Click", proje, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal("Büküm sonrası teslim", erp.RSProject.Single().Aciklama);
+            }
+        }
     }
 }
