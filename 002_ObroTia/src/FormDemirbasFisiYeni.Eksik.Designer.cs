@@ -239,8 +239,12 @@ namespace ObroTia
             this.dateEditVade.EditValueChanged += this.dateEditVade_EditValueChanged;
             this.textEditVade.EditValueChanged += this.textEditVade_EditValueChanged;
             this.Name = "FormDemirbasFisiYeni";
+            this.Text = "Demirbaş Belgesi";
+            this.buttonEditCariKodu.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             this.buttonEditCariKodu.ButtonClick += this.buttonEditCariKodu_ButtonClick;
+            this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
             this.buttonEditCariKodu.Leave += this.buttonEditCariKodu_Leave;
+            this.buttonEditCariAdi.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
             this.buttonEditCariAdi.ButtonClick += this.buttonEditCariAdi_ButtonClick;
             this.gridLookUpEditDovizSecimi.EditValueChanged += this.gridLookUpEditDovizSecimi_EditValueChanged;
             this.dateTimePickerTarih.Leave += this.dateTimePickerTarih_Leave;
@@ -454,6 +458,7 @@ namespace ObroTia
             this.label5.Location = new System.Drawing.Point(211, 120);
             this.label5.Size = new System.Drawing.Size(98, 22);
             this.groupControl1.Controls.Add(this.label5);
+            this.comboBoxEditBelgeDurumu.Properties.Items.AddRange(new object[] { "Geçerli", "İptal Edildi" });
             this.comboBoxEditBelgeDurumu.Location = new System.Drawing.Point(311, 120);
             this.comboBoxEditBelgeDurumu.Size = new System.Drawing.Size(120, 22);
             this.groupControl1.Controls.Add(this.comboBoxEditBelgeDurumu);

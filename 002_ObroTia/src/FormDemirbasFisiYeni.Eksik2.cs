@@ -24,6 +24,29 @@ namespace ObroTia
         }
 
         /// <summary>
+        /// A typed asset code fills the line from the asset card; quantity, price, VAT rate,
+        /// discounts and the foreign unit price recompute it, as on the invoice editor.
+        /// </summary>
+        private void gridViewKalemler_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (rehberdenaliniyor || e.Column == null || gridViewKalemler.FocusedColumn == null) return;
+            string alan = e.Column.FieldName;
+            bool odakta = gridViewKalemler.FocusedColumn.FieldName == alan;
+            if (alan == "Kodu" && odakta)
+            {
+                satirguncelle(e.RowHandle, 1, 0);
+            }
+            else if (alan == "Isk1" || alan == "Isk2" || alan == "Isk3" || alan == "Isk4" || alan == "Isk5" || alan == "Isk6" || ((alan == "Miktar" || alan == "BrmFiyati" || alan == "KdvOran") && odakta))
+            {
+                satirhesapla(e.RowHandle, true, false, false);
+            }
+            else if (alan == "DovizBirimFiyat" && odakta)
+            {
+                satirhesapla(e.RowHandle, false, true, false);
+            }
+        }
+
+        /// <summary>
         /// Sums the visible lines into the net, VAT, other taxes, general and foreign currency totals.
         /// </summary>
         private void toplamlarihesapla()

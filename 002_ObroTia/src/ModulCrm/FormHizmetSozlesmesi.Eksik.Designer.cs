@@ -78,6 +78,7 @@ namespace ObroTia.ModulCrm
             this.Load += this.FormHizmetSozlesmesi_Load;
             this.simpleButtonBakimKayditemizle.Click += this.simpleButtonBakimKayditemizle_Click;
             this.Name = "FormHizmetSozlesmesi";
+            this.Text = "Hizmet Sözleşmesi";
             this.simpleButtonFaturalandir.Click += this.simpleButtonFaturalandir_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;

@@ -284,6 +284,7 @@ namespace ObroTia.ModulCrm
             this.simpleButtonOdemePlanDuzenle.Click += this.simpleButtonOdemePlanDuzenle_Click;
             this.simpleButtonOdemePlaniSil.Click += this.simpleButtonOdemePlaniSil_Click;
             this.Name = "FormSozlesmeYeni";
+            this.Text = "Satış Sözleşmesi";
             this.simpleButton1.Click += this.simpleButton1_Click;
             this.Load += this.FormKrediYeni_Load;
             this.buttonEditDovizTuru.ButtonClick += this.buttonEditDovizTuru_ButtonClick;

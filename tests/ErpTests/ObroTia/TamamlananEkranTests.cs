@@ -162,7 +162,10 @@ namespace ErpTests
             }
         }
 
-        /// <summary>Fixed-asset purchase slips from "Alım Belgeleri" save with the weight boxes as they start.</summary>
+        /// <summary>
+        /// Fixed-asset purchase slips from "Alım Belgeleri" save with the weight boxes as they
+        /// start; in the status "Geçerli" each credits the seller picked from the account list.
+        /// </summary>
         [Fact]
         public void DemirbasAlimBelgeleriKaydedilir()
         {
@@ -174,6 +177,7 @@ namespace ErpTests
                     erp.Demirbaslar.Add(new Demirbaslar { Kodu = "D001", Adi = "Bilgisayar", SirketKodu = "001" });
                     erp.SaveChanges();
                 }
+                CariSecilince(ortam, "320.01");
                 var liste = MenudenAc<FormDemirbasAlimSatimFisleri>("Alım Belgeleri");
                 Alan<ComboBoxEdit>(liste, "comboBoxEditTur").SelectedIndex = 0;
                 foreach (var no in new[] { "DA0001", "DA0002" })
@@ -181,6 +185,7 @@ namespace ErpTests
                     Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
                     var fis = Acik<FormDemirbasFisiYeni>().Single();
                     Alan<TextEdit>(fis, "textEditFisno").Text = no;
+                    ButonaBas(Alan<ButtonEdit>(fis, "buttonEditCariKodu"));
                     var kalemler = Alan<GridView>(fis, "gridViewKalemler");
                     kalemler.AddNewRow();
                     HucreGir(kalemler, 0, "Kodu", "D001");
@@ -194,6 +199,9 @@ namespace ErpTests
                     var fisler = erp.DemirbasBelgeleri.OrderBy(b => b.No).ToList();
                     Assert.Equal(new[] { "DA0001", "DA0002" }, fisler.Select(b => b.No));
                     Assert.All(fisler, b => Assert.Equal(0m, b.MiktarBrutKg));
+                    var hareketler = erp.CariHareketleri.Where(h => h.Turu == 41).OrderBy(h => h.No).ToList();
+                    Assert.Equal(fisler.Select(b => (decimal?)b.GenelToplam), hareketler.Select(h => h.Alacak));
+                    Assert.All(hareketler, h => { Assert.Equal(erp.Cariler.Single().CariId, h.CariId); Assert.True(h.Alacak > 0); });
                     Assert.Equal(2, erp.DemirbasBelgeDetaylari.Count());
                 }
             }
