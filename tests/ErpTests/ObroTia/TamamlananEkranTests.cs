@@ -140,12 +140,9 @@ namespace ErpTests
                     if (i == 1) ButonaBas(Alan<ButtonEdit>(makbuz, "buttonEditCariKodu"));
                     else Alan<LookUpEdit>(makbuz, "lookUpEditCariHesaplar").EditValue = cariId;
                     Assert.Equal("320.01", Alan<ButtonEdit>(makbuz, "buttonEditCariKodu").Text);
+                    SatirGir(makbuz, "H001", 1m, 1000m * i);
                     var kalemler = Alan<GridView>(makbuz, "gridViewKalemler");
-                    kalemler.AddNewRow();
-                    HucreGir(kalemler, 0, "Kodu", "H001");
                     Assert.Equal("Danışmanlık", Convert.ToString(kalemler.GetRowCellValue(0, "Adi")));
-                    HucreGir(kalemler, 0, "Miktar", 1m);
-                    HucreGir(kalemler, 0, "BrmFiyati", 1000m * i);
                     HucreGir(kalemler, 0, "GvStopajOrani", 20m);
                     Cagir(makbuz, "simpleButtonKaydet_Click", makbuz, EventArgs.Empty);
                     Assert.True(ortam.MesajVar("SM000" + i + " Numaralı Serbest Meslek Makbuzu Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
