@@ -65,7 +65,8 @@ namespace Kutuphanem
         /// names ([db].dbo.Tablo), "[Ad]=ifade" and "Ad=ifade" columns, "TOP n", ISNULL, the type
         /// and part names of CONVERT and DATEPART, RIGHT (a keyword in SQLite), "+" joining text and
         /// the variables of leading DECLAREs are written the SQLite way. Keywords are matched
-        /// whatever the culture (in Turkish "isnull" is not "ISNULL" with case ignored).
+        /// whatever the culture (in Turkish "isnull" is not "ISNULL" with case ignored);
+        /// WITH(NOLOCK) table hints are dropped.
         /// </summary>
         internal static string SqliteYazimi(string sql)
         {
@@ -73,6 +74,7 @@ namespace Kutuphanem
             sql = Regex.Replace(sql, @"(\[[^\]]*\]|\w+)?\.?\bdbo\.", "");
             sql = Regex.Replace(sql, @"\bRIGHT\s*\(", "\"RIGHT\"(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+            sql = Regex.Replace(sql, @"\s+WITH\s*\(\s*NOLOCK\s*\)", "", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = Regex.Replace(sql, @"\b(CONVERT|DATEPART|DATENAME)\s*\(\s*(\w+)(\s*\(\s*\w+\s*\))?\s*,", "$1('$2',", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = SecimListeleri(sql);
             sql = Regex.Replace(sql, @"\+\s*'", "|| '");
