@@ -16,9 +16,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
     {
         string token;
         /// <summary>
-        /// Base address of the service; the endpoint paths are appended to it.
+        /// Base address of the service (the MedicaAdresi setting); the endpoint paths are appended to it.
         /// </summary>
-        string url = "https://webhook.integration.example/Medica";
+        string url = System.Configuration.ConfigurationManager.AppSettings["MedicaAdresi"] ?? "https://webhook.integration.example/Medica";
         /// <summary>
         /// Stores the token that is sent with every request.
         /// </summary>
