@@ -56,7 +56,8 @@ namespace ServicesStubs
             return File.ReadAllLines(yol).Any(s => s.Split('\t').SequenceEqual(alanlar.Select(a => a ?? "")));
         }
 
-        // A single-instance WCF host of one contract at the address (basic HTTP, large messages).
+        // A single-instance WCF host of one contract at the address (basic HTTP, large messages). Its replies close
+        // their connection: Mono's HTTP listener can lose a request sent on a kept-alive connection just after a reply.
         public static System.ServiceModel.ServiceHost Ac(object servis, Type sozlesme, string adres)
         {
             System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding();
@@ -64,7 +65,7 @@ namespace ServicesStubs
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             System.ServiceModel.ServiceHost host = new System.ServiceModel.ServiceHost(servis, new Uri(adres));
-            host.AddServiceEndpoint(sozlesme, binding, "");
+            host.AddServiceEndpoint(sozlesme, binding, "").EndpointBehaviors.Add(new BaglantiKapat());
             host.Open();
             return host;
         }
@@ -112,6 +113,23 @@ namespace ServicesStubs
                 Directory.CreateDirectory(Klasor);
                 File.WriteAllText(Path.Combine(Klasor, ad), metin);
             }
+        }
+    }
+
+    // Adds "Connection: close" to each reply.
+    internal class BaglantiKapat : System.ServiceModel.Description.IEndpointBehavior, System.ServiceModel.Dispatcher.IDispatchMessageInspector
+    {
+        public void AddBindingParameters(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Channels.BindingParameterCollection bindingParameters) { }
+        public void ApplyClientBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.ClientRuntime clientRuntime) { }
+        public void ApplyDispatchBehavior(System.ServiceModel.Description.ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.EndpointDispatcher endpointDispatcher) { endpointDispatcher.DispatchRuntime.MessageInspectors.Add(this); }
+        public void Validate(System.ServiceModel.Description.ServiceEndpoint endpoint) { }
+        public object AfterReceiveRequest(ref System.ServiceModel.Channels.Message request, System.ServiceModel.IClientChannel channel, System.ServiceModel.InstanceContext instanceContext) { return null; }
+
+        public void BeforeSendReply(ref System.ServiceModel.Channels.Message reply, object correlationState)
+        {
+            System.ServiceModel.Channels.HttpResponseMessageProperty http = new System.ServiceModel.Channels.HttpResponseMessageProperty();
+            http.Headers.Add("Connection", "close");
+            reply.Properties[System.ServiceModel.Channels.HttpResponseMessageProperty.Name] = http;
         }
     }
 }

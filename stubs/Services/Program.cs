@@ -27,19 +27,19 @@ namespace ServicesStubs
                 irsaliye.Baslat();
                 Console.WriteLine("E-fatura entegratörü: " + entegrator.Adres + "InvoiceWS, " + entegrator.Adres + "QueryDocumentWS, " + entegrator.Adres + "DespatchWS, " + entegrator.Adres + "QueryDespatchWS");
             }
-            // The integration screens' services, each by its name (all of them with no name), an optional port after it.
+            // The integration screens' services, each by its name (all of them with no name or "entegrasyon"), an optional port after it.
             var digerleri = new System.Collections.Generic.List<IYerelServis>();
             foreach (var tanim in YerelServisler.Tanimlar)
-                if (hangisi == "" || hangisi == tanim.Item1)
+                if (hangisi == "" || hangisi == "entegrasyon" || hangisi == tanim.Item1)
                 {
-                    IYerelServis servis = tanim.Item3(args.Length > 1 && hangisi != "" ? int.Parse(args[1]) : tanim.Item2);
+                    IYerelServis servis = tanim.Item3(args.Length > 1 && hangisi == tanim.Item1 ? int.Parse(args[1]) : tanim.Item2);
                     servis.Baslat();
                     digerleri.Add(servis);
                     Console.WriteLine(tanim.Item1 + ": " + servis.Adres);
                 }
             if (lisans == null && entegrator == null && digerleri.Count == 0)
             {
-                Console.Error.WriteLine("Kullanım: Services.Stubs.exe [lisans|efatura|" + string.Join("|", YerelServisler.Tanimlar.ConvertAll(t => t.Item1)) + "] [port]");
+                Console.Error.WriteLine("Kullanım: Services.Stubs.exe [lisans|efatura|entegrasyon|" + string.Join("|", YerelServisler.Tanimlar.ConvertAll(t => t.Item1)) + "] [port]");
                 return 2;
             }
             Console.WriteLine("Durdurmak için Ctrl+C.");

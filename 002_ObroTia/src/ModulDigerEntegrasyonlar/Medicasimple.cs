@@ -612,9 +612,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 string LogTuru = kategori == EticaretLogKategori.Hata ? "Hata" : kategori == EticaretLogKategori.Uyari ? "Uyari veya Onemli" : kategori == EticaretLogKategori.Bilgilendirme ? "Bilgilendirme" : "";
                 string CallerService = "Medicasimple";
                 // Bilgilendirme entries are always written. Uyari and uncategorised entries are
-                // written only when no stored report already contains this text, which PATINDEX
-                // checks as a substring match.
-                if ((!erp.LogEticaret.Any(x => SqlFunctions.PatIndex("%" + Log + "%", x.Rapor) > 0) && kategori != EticaretLogKategori.Hata) || kategori == EticaretLogKategori.Bilgilendirme)
+                // written only when no stored report already contains this text (a substring match
+                // the SQLite provider can translate, where PATINDEX is SQL Server's own).
+                if ((!erp.LogEticaret.Any(x => x.Rapor.Contains(Log)) && kategori != EticaretLogKategori.Hata) || kategori == EticaretLogKategori.Bilgilendirme)
                 {
                     ErpEntityLibrary.LogEticaret logEticaret = new ErpEntityLibrary.LogEticaret()
                     {
