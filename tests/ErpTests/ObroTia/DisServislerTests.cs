@@ -133,7 +133,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>"Gelen Siparişleri Al": the store's order of the date range becomes an ERP order with its account, branch and line.</summary>
+        /// <summary>"Gelen Siparişleri Al": the store's order of the date range becomes an ERP order of the member's account, with its line.</summary>
         [Fact]
         public void TicimaxSiparisleriErpSiparisiOlur()
         {
@@ -146,8 +146,12 @@ namespace ErpTests
                     new ObroTia.TicimaxSiparisServis.WebSiparis { ID = 501, AdiSoyadi = "Ayşe Kaya", UyeMusteriKodu = "W-77", SiparisKaynagi = "Web", SiparisNo = "S-501", SiparisTarihi = DateTime.Today, SiparisToplamTutari = 240, FaturaAdresi = adres, TeslimatAdresi = adres,
                         Urunler = new List<ObroTia.TicimaxSiparisServis.WebSiparisUrun> { new ObroTia.TicimaxSiparisServis.WebSiparisUrun { UrunID = 9, UrunAdi = "Kupa", StokKodu = "KUPA-1", Barkod = "", Adet = 2, KdvOrani = 20, SatisAniSatisFiyat = 120 } } },
                     new ObroTia.TicimaxSiparisServis.WebSiparis { ID = 400, UyeMusteriKodu = "W-78", SiparisTarihi = DateTime.Today.AddDays(-30), FaturaAdresi = adres, TeslimatAdresi = adres, Urunler = new List<ObroTia.TicimaxSiparisServis.WebSiparisUrun>() });
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "W-77", Adi = "Ayşe Kaya", SirketKodu = "001", Aktif = true });
+                    erp.SaveChanges();
+                }
                 var form = MenudenAc<ObroTia.ModulEticaret.FormTicimaxEntegrasyon>("Ticimax Eticaret Entegrasyonu");
-                Alan<CheckEdit>(form, "checkEditCariAc").Checked = true;
                 Alan<CheckEdit>(form, "checkEditBulunmayanStokAc").Checked = true;
 
                 Cagir(form, "simpleButtonSiparisleriAl_Click", form, EventArgs.Empty);
@@ -156,7 +160,7 @@ namespace ErpTests
                 {
                     var siparis = erp.Siparisler.Single();
                     Assert.Equal(("501", "TCMX-0000000501", "Web:S-501"), (siparis.PazarYeriId, siparis.No, siparis.BelgeNo));
-                    Assert.Equal("Ayşe Kaya", erp.Cariler.Single(c => c.CariId == siparis.CariId).Adi);
+                    Assert.Equal("W-77", erp.Cariler.Single(c => c.CariId == siparis.CariId).Kodu);
                     var satir = erp.SiparisDetaylari.Single(d => d.SiparisId == siparis.SiparisId);
                     Assert.Equal(("KUPA-1", 2m), (erp.Malzemeler.Single(m => m.MalzemeId == satir.MalzemeId).Kodu, satir.Miktar.Value));
                 }
@@ -323,7 +327,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>Medica "Aktar" (treatments): the API at the MedicaAdresi setting answers, and its treatment's patient becomes an account.</summary>
+        /// <summary>Medica "Aktar" (treatments): the API at the MedicaAdresi setting answers, and its treatment becomes a sales invoice of the patient's new account.</summary>
         [Fact]
         public void MedicaTedavileriAyarlananAdrestenGelir()
         {
@@ -341,7 +345,11 @@ namespace ErpTests
                 Cagir(form, "btnAktar_Click_1", form, EventArgs.Empty);
 
                 using (var erp = new Erp_EntitiyEntities())
-                    Assert.Equal("Can Er", erp.Cariler.Single(c => c.Kodu == "MDS-000000000901").Adi);
+                {
+                    var cari = erp.Cariler.Single(c => c.Kodu == "MDS-000000000901");
+                    Assert.Equal("Can Er", cari.Adi);
+                    Assert.Equal(1100m, erp.Belgeler.Single(b => b.Ozelkod == "MDS-000000004567" && b.CariId == cari.CariId).GenelToplam);
+                }
             }
         }
 
