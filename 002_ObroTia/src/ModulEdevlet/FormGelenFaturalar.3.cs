@@ -47,7 +47,7 @@ namespace ObroTia.ModulEdevlet
                         if (Kaydedilecekefatur.DosylarVar != true)
                         {
                             DosyalariAl(Kaydedilecekefatur.UUID);
-                            Kaydedilecekefatur = db.EfaturalarGelen.Where(k => k.Id == EfaturaErpId).FirstOrDefault<ErpEntityLibrary.EfaturalarGelen>();
+                            db.Entry(Kaydedilecekefatur).Reload();
                         }
 
                         if (Kaydedilecekefatur.XmlUbl != null)

@@ -167,5 +167,101 @@ namespace ObroTia.ModulEdevlet
                 if (miktar > 0) gridViewKalemler.SetRowCellValue(satirindex, "Miktar", miktar);
             }
         }
+            /// <summary>
+        /// Shows the focused invoice's HTML, fetching its files first when they are not stored,
+        /// and marks it read, as the incoming e-waybill list does.
+        /// </summary>
+        private void görüntüleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (gridViewliste.FocusedRowHandle < 0) return;
+            string uuid = gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "UUID").ToString();
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                if (db.EfaturalarGelen.Where(g => g.UUID == uuid).Select(g => g.DosylarVar).FirstOrDefault() != true) DosyalariAl(uuid);
+                EfaturalarGelen gelen = db.EfaturalarGelen.Where(g => g.UUID == uuid).FirstOrDefault();
+                if (gelen.Html == null) return;
+                gelen.Okundu = true;
+                db.SaveChanges();
+                FormHtmlGoruntuleyici goruntuleyici = new FormHtmlGoruntuleyici();
+                goruntuleyici.GelenYazdir = false;
+                goruntuleyici.GelenHtmlText = new StreamReader(new MemoryStream(gelen.Html)).ReadToEnd();
+                goruntuleyici.Show();
+            }
+        }
+
+        /// <summary>Shows the focused invoice's UBL, read from the integrator when not stored.</summary>
+        private void ublGösterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (gridViewliste.FocusedRowHandle < 0) return;
+            string uuid = gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "UUID").ToString();
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                EfaturalarGelen gelen = db.EfaturalarGelen.Where(g => g.UUID == uuid).FirstOrDefault();
+                EfaturaXslt.FaturaUblGoster(gelen.DosylarVar == true ? gelen.XmlUbl : new EfaturaSmart().GetInvoiceFile(1, uuid, "XML", false), uuid, false, 1);
+            }
+        }
+
+        // The focused invoice's lines in the posting panel, matched to materials (kaydet) or to
+        // fixed assets (erpKaydetDemirbaş); the panel's buttons save it.
+        private void kaydetToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (gridViewliste.FocusedRowHandle < 0) return;
+            EfaturaErpKayitEt(Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id")), false);
+        }
+
+        private void erpKaydetDemirbaşFaturasıToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (gridViewliste.FocusedRowHandle < 0) return;
+            EfaturaErpKayitEt(Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id")), true);
+        }
+
+        // Seçilenleri Toplu Erp Kaydet: each selected invoice saved unseen (FaturaKaydetGetir's
+        // gosterme) as a purchase (1) or a received service (4) invoice.
+        private void malAlımFaturasıToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            TopluErpKaydet(1);
+        }
+
+        private void alınanHizmetFaturasıToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            TopluErpKaydet(4);
+        }
+
+        private void TopluErpKaydet(short turu)
+        {
+            foreach (int satir in gridViewliste.GetSelectedRows().Where(s => s >= 0).ToList())
+            {
+                Kaydedilecekcari = null;
+                EfaturaErpKayitEt(Convert.ToInt32(gridViewliste.GetRowCellValue(satir, "Id")), false);
+                if (Kaydedilecekcari != null) FaturaKaydetGetir(turu, true);
+            }
+        }
+
+        // The posting panel's buttons: 1 purchase, 4 received service, 3 wholesale return
+        // invoice, or the fixed-asset purchase; Kapat hides the panel.
+        private void simpleButtonMalAlim_Click(object sender, EventArgs e)
+        {
+            FaturaKaydetGetir(1, false);
+        }
+
+        private void simpleButtonAlinanhizmet_Click(object sender, EventArgs e)
+        {
+            FaturaKaydetGetir(4, false);
+        }
+
+        private void simpleButtonTSatisIade_Click(object sender, EventArgs e)
+        {
+            FaturaKaydetGetir(3, false);
+        }
+
+        private void simpleButtonDemirbasKaydet_Click(object sender, EventArgs e)
+        {
+            DemirbasAlimKaydetGetir();
+        }
+
+        private void simpleButton5_Click(object sender, EventArgs e)
+        {
+            popupContainerControlEfatura.Hide();
+        }
     }
 }
