@@ -527,6 +527,7 @@ namespace ObroTia
             this.gridControlKalemler.ProcessGridKey += this.gridControlKalemler_ProcessGridKey;
             this.gridViewKalemler.FocusedRowChanged += this.gridViewKalemler_FocusedRowChanged;
             this.gridLookUpEditReceteler.EditValueChanged += this.gridLookUpEditReceteler_EditValueChanged;
+            this.gridLookUpEditUretilecekMalzeme.EditValueChanged += this.gridLookUpEditUretilecekMalzeme_EditValueChanged;
             this.textEditMiktar.EditValueChanged += this.textEditMiktar_EditValueChanged;
             this.comboBoxEditBirimi.SelectedIndexChanged += this.comboBoxEditBirimi_SelectedIndexChanged;
             this.gridLookUpEditIsEmirleri.EditValueChanged += this.gridLookUpEditIsEmirleri_EditValueChanged;

@@ -143,8 +143,15 @@ namespace ObroTia
             }
         }
 
+        /// <summary>Choosing the product fills its units and lists its recipes.</summary>
+        private void gridLookUpEditUretilecekMalzeme_EditValueChanged(object sender, EventArgs e)
+        {
+            UretilecekMalzemeBirimleridoldurVeAktifMAlzemeAyarla();
+        }
+
         /// <summary>
-        /// Reads the chosen work order, sets it active and shows its product, recipe and quantity.
+        /// Reads the chosen work order, sets it and its recipe active and shows its product, recipe and
+        /// quantity.
         /// </summary>
         private void IsemriBilgileriGetir()
         {
@@ -152,6 +159,11 @@ namespace ObroTia
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 AktifIsemri = db.UretimIsEmirleri.Where(i => i.IsEmriId == id).FirstOrDefault();
+                // The order's recipe is the active one, as ReceteDetaylariGetir sets it when the
+                // recipe gives the lines.
+                int? receteId = AktifIsemri?.ReceteId;
+                AktifRecete = db.UretimReceteleri.Where(r => r.ReceteId == receteId).FirstOrDefault();
+                AktifAnaBirimOrani = AktifRecete?.Oran ?? 0;
             }
             if (AktifIsemri == null) return;
             gridLookUpEditUretilecekMalzeme.EditValue = AktifIsemri.MalzemeId;
