@@ -44,6 +44,7 @@ namespace ObroTia.ModulCariHesap
             this.gridControlListe.Name = "gridControlListe";
             this.gridControlExtre.Name = "gridControlExtre";
             this.KeyDown += this.FormMusteriIncele_KeyDown;
+            this.Load += this.FormMusteriIncele_Load;
             this.tableLayoutPanel2.Paint += this.tableLayoutPanel2_Paint;
             this.currencyBoxAcikhesaptop.Name = "currencyBoxAcikhesaptop";
             this.currencyBoxCekRiski.Name = "currencyBoxCekRiski";
@@ -269,6 +270,7 @@ namespace ObroTia.ModulCariHesap
             this.panelUst.Controls.Add(this.textBoxTahsilatSayisi);
             this.Controls.Add(this.panelUst);
             this.ClientSize = new System.Drawing.Size(1240, 800);
+            this.Text = "Müşteri İnceleme";
             this.simpleButtonYazdir.Text = "Yazdır";
         }
 
