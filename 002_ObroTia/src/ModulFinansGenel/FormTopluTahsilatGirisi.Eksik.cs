@@ -1,3 +1,5 @@
+using System;
+using System.Data;
 using System.Linq;
 
 namespace ObroTia.ModulFinansGenel
@@ -76,6 +78,61 @@ namespace ObroTia.ModulFinansGenel
                     Kutuphanem.Utilty.FormAyarlariniRegedittenGetir("EvroRel\\ErpEntity", this, true);
                 }
             }
+        }
+            /// <summary>
+        /// A new bulk collection slip: today's date, the company's departments (the active one
+        /// chosen), salesmen and projects in their lookups, and an empty lines table with the
+        /// columns Kaydet and the line handlers read.
+        /// </summary>
+        private void FormTopluTahsilatGirisi_Load(object sender, EventArgs e)
+        {
+            dateEditTarih.DateTime = DateTime.Today;
+            using (var db = new ErpEntityLibrary.Erp_EntitiyEntities())
+            {
+                gridLookUpEditBolum.Properties.DataSource = db.Bolumler.Where(b => b.SirketKodu == FormMenu.SirketNo).OrderBy(b => b.BolumKodu).Select(b => new { b.Id, b.BolumKodu, b.Adi }).ToList();
+                gridLookUpEditBolum.Properties.DisplayMember = "Adi";
+                gridLookUpEditBolum.Properties.ValueMember = "BolumKodu";
+                gridLookUpEditBolum.EditValue = FormMenu.BolumNo;
+                gridLookUpEditPlasiyer.Properties.DataSource = db.Plasiyer.Where(p => p.SirketKodu == FormMenu.SirketNo).OrderBy(p => p.Kodu).Select(p => new { p.PlasiyerId, p.Kodu, p.Adi }).ToList();
+                gridLookUpEditPlasiyer.Properties.DisplayMember = "Adi";
+                gridLookUpEditPlasiyer.Properties.ValueMember = "PlasiyerId";
+                lookUpEditProje.Properties.DataSource = db.ProjeKodlari.Where(p => p.SirketKodu == FormMenu.SirketNo).Select(p => new { p.Id, p.Adi }).ToList();
+                lookUpEditProje.Properties.DisplayMember = "Adi";
+                lookUpEditProje.Properties.ValueMember = "Id";
+            }
+            DataTable satirlar = new DataTable();
+            foreach (string alan in new[] { "TurAdi", "KalemKodu", "KalemAciklamasi", "CariKodu", "No", "EvrakNo", "EvrakAsilBorclu", "OdemeYeri", "Aciklama" })
+            {
+                satirlar.Columns.Add(alan);
+            }
+            satirlar.Columns.Add("Tutar", typeof(decimal));
+            satirlar.Columns.Add("Tarih", typeof(DateTime));
+            satirlar.Columns.Add("Vade", typeof(DateTime));
+            satirlar.Columns.Add("PlasiyerId", typeof(int));
+            satirlar.Columns.Add("CariId", typeof(int));
+            satirlar.Columns.Add("Id", typeof(int));
+            gridControlKalemler.DataSource = satirlar;
+            if (FormMenu.GridKolonlarınıYenidenAyarla == false)
+            {
+                gridlayoutduzenle(false);
+            }
+        }
+
+        // Kaydet (F2) saves the slip, Kapat (F3, Esc) closes it, Rehberden Giriş (F10) opens the
+        // focused cell's picker.
+        private void simpleButtonKaydet_Click(object sender, EventArgs e)
+        {
+            Kaydet();
+        }
+
+        private void simpleButtonKapat_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void simpleButtonRehberGiris_Click(object sender, EventArgs e)
+        {
+            RehberGiris();
         }
     }
 }
