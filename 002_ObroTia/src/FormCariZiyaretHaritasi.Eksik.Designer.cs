@@ -30,6 +30,7 @@ namespace ObroTia
             this.mapControl1.Layers.Add(new DevExpress.XtraMap.ImageTilesLayer() { DataProvider = new DevExpress.XtraMap.BingMapDataProvider() });
             this.gridLookUpEditPlasiyer.Name = "gridLookUpEditPlasiyer";
             this.gridControlSubeListe.Name = "gridControlSubeListe";
+            this.gridControlSubeListe.MainView = this.gridViewliste;
             this.gridControl1.Name = "gridControl1";
             this.mapControl1.MouseMove += this.mapControl1_MouseMove;
             this.mapControl1.MouseUp += this.mapControl1_MouseUp;
@@ -39,6 +40,8 @@ namespace ObroTia
             this.Name = "FormCariZiyaretHaritasi";
             this.FormClosing += this.FormCariYeni_FormClosing;
             this.KeyDown += this.FormCariYeni_KeyDown;
+            this.Load += this.FormCariZiyaretHaritasi_Load;
+            this.gridLookUpEditPlasiyer.EditValueChanged += this.gridLookUpEditPlasiyer_EditValueChanged;
             this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniNumaraVerToolStripMenuItem });
             this.gridControlSubeListe.ContextMenuStrip = this.contextMenuStrip1;
@@ -96,6 +99,7 @@ namespace ObroTia
             this.panelUst.Controls.Add(this.gridLookUpEditPlasiyer);
             this.Controls.Add(this.panelUst);
             this.ClientSize = new System.Drawing.Size(1240, 800);
+            this.Text = "Cari Hesap Ziyaret Haritası";
         }
 
         private DevExpress.XtraMap.MapControl mapControl1;
