@@ -32,6 +32,8 @@ namespace ObroTia.ModulButce
         private void FrmHedefRaporFiltresi_Load(object sender, EventArgs e)
         {
             Text_sirketno1.Text = FormMenu.SirketNo;
+            // The year list is fixed in the designer; a year past its end is added so it can be chosen.
+            if (!ComboBox_yil.Items.Contains(DateTime.Today.Year.ToString())) ComboBox_yil.Items.Add(DateTime.Today.Year.ToString());
             ComboBox_yil.Text = DateTime.Today.Year.ToString();
             ComboBox_ay.SelectedIndex = DateTime.Today.Month - 1;
             ComboBox_hedef_tur.SelectedIndex = 0;
