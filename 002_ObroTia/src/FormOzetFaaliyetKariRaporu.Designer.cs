@@ -69,88 +69,62 @@ namespace ObroTia
             this.SuspendLayout();
             this.gridControl1.MainView = this.gridView1;
             this.gridView1.GridControl = this.gridControl1;
-            this.simpleButtonPrint.Text = "Print";
-            this.simpleButtonPrint.Size = new System.Drawing.Size(110, 25);
-            this.simpleButtonPrint.Name = "simpleButtonPrint";
-            this.flowLayoutPanelDuzen.Controls.Add(this.simpleButtonPrint);
-            this.simpleButtonexce.Text = "Exce";
-            this.simpleButtonexce.Size = new System.Drawing.Size(110, 25);
-            this.simpleButtonexce.Name = "simpleButtonexce";
-            this.flowLayoutPanelDuzen.Controls.Add(this.simpleButtonexce);
-            this.simpleButtonPdf.Text = "Pdf";
-            this.simpleButtonPdf.Size = new System.Drawing.Size(110, 25);
-            this.simpleButtonPdf.Name = "simpleButtonPdf";
-            this.flowLayoutPanelDuzen.Controls.Add(this.simpleButtonPdf);
-            this.simpleButtonclose.Text = "Close";
-            this.simpleButtonclose.Size = new System.Drawing.Size(110, 25);
-            this.simpleButtonclose.Name = "simpleButtonclose";
-            this.flowLayoutPanelDuzen.Controls.Add(this.simpleButtonclose);
-            this.simpleButtonRaporla.Text = "Raporla";
-            this.simpleButtonRaporla.Size = new System.Drawing.Size(110, 25);
-            this.simpleButtonRaporla.Name = "simpleButtonRaporla";
-            this.flowLayoutPanelDuzen.Controls.Add(this.simpleButtonRaporla);
-            this.dateEdit2.Size = new System.Drawing.Size(160, 20);
-            this.dateEdit2.Name = "dateEdit2";
-            this.flowLayoutPanelDuzen.Controls.Add(this.dateEdit2);
-            this.dateEdit1.Size = new System.Drawing.Size(160, 20);
+            // Each filter stands with its caption; Print and Close have no handler in the code and
+            // stay off the form.
+            System.Func<string, LabelControl, Control[], FlowLayoutPanel> satir = (baslik, etiket, kontroller) =>
+            {
+                etiket.Text = baslik;
+                etiket.Size = new System.Drawing.Size(110, 20);
+                etiket.Margin = new Padding(3, 6, 0, 0);
+                var panel = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = new Padding(0) };
+                panel.Controls.Add(etiket);
+                panel.Controls.AddRange(kontroller);
+                return panel;
+            };
+            foreach (var kutu in new Control[] { this.dateEdit1, this.dateEdit2, this.buttonEditMalzemeKodubasi, this.buttonEditMalzemeKoduBitis, this.buttonEditMalzemeGrupKodBas, this.buttonEditMalzemeGrupKodBit, this.buttonEditKategoriKodBas, this.buttonEditKategoriKodBit, this.buttonEditAltKategoriBas, this.buttonEditAltKategoriBit, this.checkedComboBoxEditAmbar, this.comboBoxEditStokMaliyetTuru, this.comboBoxEditRaporlamaGrupTuru, this.progressBarControl1 })
+            {
+                kutu.Size = new System.Drawing.Size(140, 20);
+            }
             this.dateEdit1.Name = "dateEdit1";
-            this.flowLayoutPanelDuzen.Controls.Add(this.dateEdit1);
-            this.labelControl1.Name = "labelControl1";
-            this.flowLayoutPanelDuzen.Controls.Add(this.labelControl1);
-            this.buttonEditMalzemeGrupKodBit.Size = new System.Drawing.Size(160, 20);
-            this.buttonEditMalzemeGrupKodBit.Name = "buttonEditMalzemeGrupKodBit";
-            this.flowLayoutPanelDuzen.Controls.Add(this.buttonEditMalzemeGrupKodBit);
-            this.buttonEditKategoriKodBit.Size = new System.Drawing.Size(160, 20);
-            this.buttonEditKategoriKodBit.Name = "buttonEditKategoriKodBit";
-            this.flowLayoutPanelDuzen.Controls.Add(this.buttonEditKategoriKodBit);
-            this.buttonEditMalzemeKoduBitis.Size = new System.Drawing.Size(160, 20);
-            this.buttonEditMalzemeKoduBitis.Name = "buttonEditMalzemeKoduBitis";
-            this.flowLayoutPanelDuzen.Controls.Add(this.buttonEditMalzemeKoduBitis);
-            this.buttonEditMalzemeGrupKodBas.Size = new System.Drawing.Size(160, 20);
-            this.buttonEditMalzemeGrupKodBas.Name = "buttonEditMalzemeGrupKodBas";
-            this.flowLayoutPanelDuzen.Controls.Add(this.buttonEditMalzemeGrupKodBas);
-            this.buttonEditKategoriKodBas.Size = new System.Drawing.Size(160, 20);
-            this.buttonEditKategoriKodBas.Name = "buttonEditKategoriKodBas";
-            this.flowLayoutPanelDuzen.Controls.Add(this.buttonEditKategoriKodBas);
-            this.buttonEditMalzemeKodubasi.Size = new System.Drawing.Size(160, 20);
+            this.dateEdit2.Name = "dateEdit2";
             this.buttonEditMalzemeKodubasi.Name = "buttonEditMalzemeKodubasi";
-            this.flowLayoutPanelDuzen.Controls.Add(this.buttonEditMalzemeKodubasi);
-            this.labelControl6.Name = "labelControl6";
-            this.flowLayoutPanelDuzen.Controls.Add(this.labelControl6);
-            this.labelControl4.Name = "labelControl4";
-            this.flowLayoutPanelDuzen.Controls.Add(this.labelControl4);
-            this.labelControl3.Name = "labelControl3";
-            this.flowLayoutPanelDuzen.Controls.Add(this.labelControl3);
-            this.labelControl7.Name = "labelControl7";
-            this.flowLayoutPanelDuzen.Controls.Add(this.labelControl7);
-            this.comboBoxEditStokMaliyetTuru.Size = new System.Drawing.Size(160, 20);
-            this.comboBoxEditStokMaliyetTuru.Name = "comboBoxEditStokMaliyetTuru";
-            this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditStokMaliyetTuru);
-            this.labelControl11.Name = "labelControl11";
-            this.flowLayoutPanelDuzen.Controls.Add(this.labelControl11);
-            this.buttonEditAltKategoriBit.Size = new System.Drawing.Size(160, 20);
-            this.buttonEditAltKategoriBit.Name = "buttonEditAltKategoriBit";
-            this.flowLayoutPanelDuzen.Controls.Add(this.buttonEditAltKategoriBit);
-            this.buttonEditAltKategoriBas.Size = new System.Drawing.Size(160, 20);
+            this.buttonEditMalzemeKoduBitis.Name = "buttonEditMalzemeKoduBitis";
+            this.buttonEditMalzemeGrupKodBas.Name = "buttonEditMalzemeGrupKodBas";
+            this.buttonEditMalzemeGrupKodBit.Name = "buttonEditMalzemeGrupKodBit";
+            this.buttonEditKategoriKodBas.Name = "buttonEditKategoriKodBas";
+            this.buttonEditKategoriKodBit.Name = "buttonEditKategoriKodBit";
             this.buttonEditAltKategoriBas.Name = "buttonEditAltKategoriBas";
-            this.flowLayoutPanelDuzen.Controls.Add(this.buttonEditAltKategoriBas);
-            this.labelControl12.Name = "labelControl12";
-            this.flowLayoutPanelDuzen.Controls.Add(this.labelControl12);
-            this.comboBoxEditRaporlamaGrupTuru.Size = new System.Drawing.Size(160, 20);
-            this.comboBoxEditRaporlamaGrupTuru.Name = "comboBoxEditRaporlamaGrupTuru";
-            this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditRaporlamaGrupTuru);
-            this.labelControl2.Name = "labelControl2";
-            this.flowLayoutPanelDuzen.Controls.Add(this.labelControl2);
-            this.labelControl8.Name = "labelControl8";
-            this.flowLayoutPanelDuzen.Controls.Add(this.labelControl8);
-            this.labelControlRaporlamaZamani.Name = "labelControlRaporlamaZamani";
-            this.flowLayoutPanelDuzen.Controls.Add(this.labelControlRaporlamaZamani);
-            this.progressBarControl1.Size = new System.Drawing.Size(160, 20);
-            this.progressBarControl1.Name = "progressBarControl1";
-            this.flowLayoutPanelDuzen.Controls.Add(this.progressBarControl1);
-            this.checkedComboBoxEditAmbar.Size = new System.Drawing.Size(160, 20);
+            this.buttonEditAltKategoriBit.Name = "buttonEditAltKategoriBit";
             this.checkedComboBoxEditAmbar.Name = "checkedComboBoxEditAmbar";
-            this.flowLayoutPanelDuzen.Controls.Add(this.checkedComboBoxEditAmbar);
+            this.comboBoxEditStokMaliyetTuru.Name = "comboBoxEditStokMaliyetTuru";
+            this.comboBoxEditRaporlamaGrupTuru.Name = "comboBoxEditRaporlamaGrupTuru";
+            this.progressBarControl1.Name = "progressBarControl1";
+            // Raporla groups by category (0) or material group (1); the stock value is the last
+            // entry price (0) or the FIFO cost (1).
+            this.comboBoxEditRaporlamaGrupTuru.Properties.Items.AddRange(new object[] { "Kategori", "Malzeme Grubu" });
+            this.comboBoxEditRaporlamaGrupTuru.SelectedIndex = 0;
+            this.comboBoxEditStokMaliyetTuru.Properties.Items.AddRange(new object[] { "Son Giriş Fiyatı", "Fifo Maliyeti" });
+            this.comboBoxEditStokMaliyetTuru.SelectedIndex = 0;
+            this.flowLayoutPanelDuzen.Controls.Add(satir("Tarih Aralığı", this.labelControl1, new Control[] { this.dateEdit1, this.dateEdit2 }));
+            this.flowLayoutPanelDuzen.Controls.Add(satir("Malzeme Kodu", this.labelControl6, new Control[] { this.buttonEditMalzemeKodubasi, this.buttonEditMalzemeKoduBitis }));
+            this.flowLayoutPanelDuzen.Controls.Add(satir("Malzeme Grubu", this.labelControl4, new Control[] { this.buttonEditMalzemeGrupKodBas, this.buttonEditMalzemeGrupKodBit }));
+            this.flowLayoutPanelDuzen.Controls.Add(satir("Kategori", this.labelControl3, new Control[] { this.buttonEditKategoriKodBas, this.buttonEditKategoriKodBit }));
+            this.flowLayoutPanelDuzen.Controls.Add(satir("Alt Kategori", this.labelControl12, new Control[] { this.buttonEditAltKategoriBas, this.buttonEditAltKategoriBit }));
+            this.flowLayoutPanelDuzen.Controls.Add(satir("Ambarlar", this.labelControl7, new Control[] { this.checkedComboBoxEditAmbar }));
+            this.flowLayoutPanelDuzen.Controls.Add(satir("Stok Maliyeti", this.labelControl11, new Control[] { this.comboBoxEditStokMaliyetTuru }));
+            this.flowLayoutPanelDuzen.Controls.Add(satir("Raporlama Grubu", this.labelControl2, new Control[] { this.comboBoxEditRaporlamaGrupTuru }));
+            this.flowLayoutPanelDuzen.Controls.Add(this.progressBarControl1);
+            this.simpleButtonRaporla.Text = "Raporla";
+            this.simpleButtonRaporla.Name = "simpleButtonRaporla";
+            this.simpleButtonexce.Text = "Excel";
+            this.simpleButtonexce.Name = "simpleButtonexce";
+            this.simpleButtonPdf.Text = "Pdf";
+            this.simpleButtonPdf.Name = "simpleButtonPdf";
+            foreach (var dugme in new SimpleButton[] { this.simpleButtonRaporla, this.simpleButtonexce, this.simpleButtonPdf })
+            {
+                dugme.Size = new System.Drawing.Size(90, 25);
+                this.flowLayoutPanelDuzen.Controls.Add(dugme);
+            }
             this.flowLayoutPanelDuzen.Dock = System.Windows.Forms.DockStyle.Top;
             this.flowLayoutPanelDuzen.AutoSize = true;
             this.flowLayoutPanelDuzen.Name = "flowLayoutPanelDuzen";
@@ -165,11 +139,16 @@ namespace ObroTia
             this.buttonEditMalzemeGrupKodBas.ButtonClick += this.buttonEditMalzemeGrupKodBas_ButtonClick;
             this.buttonEditMalzemeGrupKodBit.ButtonClick += this.buttonEditMalzemeGrupKodBit_ButtonClick;
             this.simpleButtonRaporla.Click += this.simpleButtonRaporla_Click;
+            // Raporla draws each group's profit on the chart's "NetTutar" series.
+            this.ccAylikCirolar.Series.Add(new DevExpress.XtraCharts.Series { Name = "NetTutar" });
+            this.backgroundWorker1.WorkerReportsProgress = true;
+            this.backgroundWorker1.DoWork += this.backgroundWorker1_DoWork;
             this.backgroundWorker1.ProgressChanged += this.backgroundWorker1_ProgressChanged;
             this.buttonEditAltKategoriBas.ButtonClick += this.buttonEditAltKategoriBas_ButtonClick;
             this.buttonEditAltKategoriBit.ButtonClick += this.buttonEditAltKategoriBit_ButtonClick;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormOzetFaaliyetKariRaporu";
+            this.Text = "Özet Faaliyet Karı Raporu";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

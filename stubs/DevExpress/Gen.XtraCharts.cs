@@ -252,7 +252,8 @@ namespace DevExpress.XtraCharts
     }
     public partial class SeriesObject : global::System.Collections.Generic.List<global::DevExpress.XtraCharts.Series>
     {
-        public global::DevExpress.XtraCharts.Series this[string a0] { get { return default; } set { } }
+        // A series is found by its name, as the forms' code reads the series their designers add.
+        public global::DevExpress.XtraCharts.Series this[string a0] { get { return Find(s => s.Name == a0); } set { } }
     }
     public partial class SeriesPoint
     {
