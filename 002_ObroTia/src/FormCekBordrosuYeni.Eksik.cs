@@ -71,6 +71,11 @@ namespace ObroTia
                         cariId = bordro.CariId.Value;
                         caribilgilerigetir(false);
                     }
+                    if (bordro.BankaId != null && bordro.BankaId > 0)
+                    {
+                        bankaid = bordro.BankaId.Value;
+                        bankabilgilerigetir(false);
+                    }
                 }
                 this.Text = this.Text + " " + Erp.CekSenetBordro_Turu_SozelGetir((short)gelenbelgeturu) + " - " + Erp.CekHareketIslemBordrosu_Turu_SozelGetir((short)gelenbelgeturu, gelenbelgeislemBordrosuturu) + " ( " + textEditFisno.Text + " )";
             }
@@ -112,9 +117,52 @@ namespace ObroTia
             }
         }
 
-        /// <summary>The account picker; a positive choice loads the account.</summary>
+        /// <summary>
+        /// The bank moves of the processing bordros (collection account and bank collection of a
+        /// customer cheque, payment of an own cheque) take a bank account, as the save reads it;
+        /// every other bordro an account.
+        /// </summary>
+        private bool BankaHesabiSecilir()
+        {
+            return (gelenbelgeturu == 3 && (gelenbelgeislemBordrosuturu == 3 || gelenbelgeislemBordrosuturu == 4)) || (gelenbelgeturu == 4 && gelenbelgeislemBordrosuturu == 1);
+        }
+
+        /// <summary>
+        /// Reads the bank account (by the code typed in buttonEditHesapKodu when kodagore,
+        /// otherwise by bankaid), as FormSenetBordroYeni does, and shows its code and name.
+        /// </summary>
+        private void bankabilgilerigetir(bool kodagore)
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                string kod = buttonEditHesapKodu.Text;
+                BankaHesaplari hesap = kodagore
+                    ? db.BankaHesaplari.Where(b => b.HesapKodu == kod && b.SirketKodu == FormMenu.SirketNo).FirstOrDefault()
+                    : db.BankaHesaplari.Where(b => b.ID == bankaid).FirstOrDefault();
+                if (hesap == null)
+                {
+                    FormMesaj.ShowBox("Banka Hesabı Bulunamadı!", "Hata.", FormMesaj.MesajTuru.Hata);
+                    return;
+                }
+                AktifBankaHes = hesap;
+                bankaid = hesap.ID;
+                buttonEditHesapKodu.Text = hesap.HesapKodu;
+                buttonEditHesapAdi.Text = hesap.HesapAdi;
+            }
+        }
+
+        /// <summary>The account (or bank account) picker; a positive choice loads it.</summary>
         private void buttonEditHesapKodu_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+            if (BankaHesabiSecilir())
+            {
+                bankaid = FormBankaHesaplari.ShowBox("Banka Hesap", true, new int[1]);
+                if (bankaid > 0)
+                {
+                    bankabilgilerigetir(false);
+                }
+                return;
+            }
             cariId = FormCariler.ShowBox("", true);
             if (cariId > 0)
             {
@@ -122,16 +170,17 @@ namespace ObroTia
             }
         }
 
-        /// <summary>Leaving the box with a typed code loads the account by that code.</summary>
+        /// <summary>Leaving the box with a typed code loads the account (or bank account) by that code.</summary>
         private void buttonEditHesapKodu_Leave(object sender, EventArgs e)
         {
             if (buttonEditHesapKodu.Text != "")
             {
-                caribilgilerigetir(true);
+                if (BankaHesabiSecilir()) bankabilgilerigetir(true); else caribilgilerigetir(true);
             }
             else
             {
                 Aktifcari = null;
+                AktifBankaHes = null;
             }
         }
 
@@ -144,7 +193,7 @@ namespace ObroTia
             }
             else if (e.KeyCode == Keys.Enter)
             {
-                caribilgilerigetir(true);
+                if (BankaHesabiSecilir()) bankabilgilerigetir(true); else caribilgilerigetir(true);
             }
         }
     }
