@@ -73,6 +73,8 @@ namespace ObroTia.ModulMatbaa
 
         private void FormCariler_Load(object sender, EventArgs e)
         {
+            // The new document type starts at its first (only) entry, as the quote lists do.
+            comboBoxEditTur.SelectedIndex = 0;
             if (FormMenu.GridKolonlarınıYenidenAyarla == false)
             {
                 gridlayoutduzenle(false);
