@@ -308,6 +308,8 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.Controls.Add(new System.Windows.Forms.FlowLayoutPanel { AutoSize = true, AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = new System.Windows.Forms.Padding(0), Controls = { new System.Windows.Forms.Label { Text = "Birimi", AutoSize = true, Margin = new System.Windows.Forms.Padding(3, 6, 0, 0) }, this.comboBoxEditBirimi } });
             this.comboBoxEditIslemDurumu.Size = new System.Drawing.Size(160, 20);
             this.comboBoxEditIslemDurumu.Name = "comboBoxEditIslemDurumu";
+            // The production states the list names: 0 waiting, 1 in production, 2 produced.
+            this.comboBoxEditIslemDurumu.Properties.Items.AddRange(new object[] { "Bekliyor", "Üretiliyor", "Üretildi" });
             this.flowLayoutPanelDuzen.Controls.Add(new System.Windows.Forms.FlowLayoutPanel { AutoSize = true, AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = new System.Windows.Forms.Padding(0), Controls = { new System.Windows.Forms.Label { Text = "İşlem Durumu", AutoSize = true, Margin = new System.Windows.Forms.Padding(3, 6, 0, 0) }, this.comboBoxEditIslemDurumu } });
             this.gridLookUpEditReceteler.Size = new System.Drawing.Size(160, 20);
             this.gridLookUpEditReceteler.Name = "gridLookUpEditReceteler";
