@@ -32,6 +32,8 @@ namespace ObroTia
             this.gridControlSubeListe.Name = "gridControlSubeListe";
             this.gridControlSubeListe.MainView = this.gridViewliste;
             this.gridControl1.Name = "gridControl1";
+            var gridViewZiyaretler = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridControl1.MainView = gridViewZiyaretler;
             this.mapControl1.MouseMove += this.mapControl1_MouseMove;
             this.mapControl1.MouseUp += this.mapControl1_MouseUp;
             this.stepProgressBar1.Name = "stepProgressBar1";
