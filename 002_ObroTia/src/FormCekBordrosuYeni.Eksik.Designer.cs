@@ -372,6 +372,9 @@ namespace ObroTia
             this.buttonEditHesapKodu.Leave += this.buttonEditHesapKodu_Leave;
             this.buttonEditHesapKodu.KeyDown += this.buttonEditHesapKodu_KeyDown;
             this.comboBoxEditBelgeDurumu.Properties.Items.AddRange(new object[] { "Geçerli", "İptal Edildi" });
+            // A cheque sent to the bank goes for collection (0) or as a guarantee (1).
+            this.comboBoxEditTahsilTeminat.Properties.Items.AddRange(new object[] { "Tahsil", "Teminat" });
+            this.comboBoxEditTahsilTeminat.SelectedIndex = 0;
             this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
             this.pörtföydenEkleToolStripMenuItem.Text = "Pörtföyden Ekle";
             this.çıkarToolStripMenuItem.Text = "Çıkar";

@@ -62,6 +62,7 @@ namespace ObroTia
                     gridLookUpEditBolum.EditValue = bordro.BolumKodu;
                     gridLookUpEditPlasiyer.EditValue = bordro.PlasiyerId;
                     comboBoxEditBelgeDurumu.SelectedIndex = bordro.Durumu ?? 0;
+                    comboBoxEditTahsilTeminat.SelectedIndex = bordro.Teminat == true ? 1 : 0;
                     dateTimePickerTarih.DateTime = bordro.Tarih.Value;
                     checkEditGizliBelge.Checked = bordro.GizliBelge == true;
                     gelenbelgeturu = bordro.Turu.Value;
