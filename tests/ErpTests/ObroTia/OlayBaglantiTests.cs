@@ -135,7 +135,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>A production of 5 from a work order: the form's own save timer presses Kaydet and the production is written.</summary>
+        /// <summary>A production of 5 from a work order: the form's own save timer presses Kaydet and the production is written as produced (status 2), its receipt into the recipe's warehouse.</summary>
         [Fact]
         public void IsEmrindenUretimKaydedilir()
         {
@@ -149,7 +149,7 @@ namespace ErpTests
                     erp.Malzemeler.Add(mamul);
                     erp.SaveChanges();
                     int malzemeId = mamul.MalzemeId;
-                    var recete = new UretimReceteleri { SirketKodu = "001", MalzemeId = malzemeId, Miktar = 1, Oran = 1 };
+                    var recete = new UretimReceteleri { SirketKodu = "001", MalzemeId = malzemeId, Miktar = 1, Oran = 1, AmbarId = erp.MalzemeAmbarlari.Single().ID };
                     erp.UretimReceteleri.Add(recete);
                     erp.SaveChanges();
                     var isEmri = new UretimIsEmirleri { IsEmriId = 7, SirketKodu = "001", MalzemeId = malzemeId, ReceteId = recete.ReceteId, Miktar = 5, No = "IE1", Tarih = DateTime.Today };
@@ -166,6 +166,8 @@ namespace ErpTests
                     var uretim = erp.Uretimler.Single();
                     Assert.Equal(isEmriId, uretim.IsEmriId);
                     Assert.Equal(5m, uretim.GercekMiktar);
+                    Assert.Equal(2, uretim.Durumu);
+                    Assert.Equal("01", erp.BelgeDetaylari.Single(d => d.Turu == 26).AmbarKodu);
                 }
             }
         }
