@@ -71,7 +71,7 @@ namespace Kutuphanem
         internal static string SqliteYazimi(string sql)
         {
             sql = Degiskenler(sql);
-            sql = Regex.Replace(sql, @"(\[[^\]]*\]|\w+)?\.?\bdbo\.", "");
+            sql = Regex.Replace(sql, @"(\[[^\]]*\]|\w+)?\.?\bdbo\.", "", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = Regex.Replace(sql, @"\bRIGHT\s*\(", "\"RIGHT\"(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = Regex.Replace(sql, @"\s+WITH\s*\(\s*NOLOCK\s*\)", "", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
