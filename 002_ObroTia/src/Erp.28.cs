@@ -919,7 +919,7 @@ namespace ObroTia
             { "Arazi Arz Türleri", Ac<FormAraziArzTurleri>() },
             { "Arazi Sahiplik Şekilleri", Ac<FormAraziSahiplikTuru>() },
             { "Toplu İşlem Merkezi", Ac<ModulZiraat.FormTopluIslemMerkezi>() },
-            { "Ziraat Tahsilat Bordrosu", Ac<ModulZiraat.FormZiraatTahsilat>() },
+            { "Ziraat Tahsilat Bordrosu", a => new ModulZiraat.FormZiraatTahsilat { GelenSicilId = ModulKooperatif.FormSiciller.ShowBox("Sicil Kartı Seçimi", true) } },
             { "Tebligat Takip Listesi", Ac<FormTebligatTakip>() },
             { "Ncr Pos Aktarım", Ac<ModulPerakende.FormNcrAktarim>() },
             { "Muhtelif Satış", Ac<FormHizliSatis1>() },

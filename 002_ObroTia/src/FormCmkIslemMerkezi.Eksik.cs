@@ -10,6 +10,10 @@ namespace ObroTia
         // Opened for a registry card (GelenId): its land, animals and movements are shown.
         private void FormCmkIslemMerkezi_Load(object sender, EventArgs e)
         {
+            // The year box lists this year ±10 and starts at this year; choosing it hands the
+            // working year to the three panels.
+            for (int i = -10; i <= 10; i++) comboBoxEditHesapToplamlariYil.Properties.Items.Add((DateTime.Today.Year + i).ToString());
+            comboBoxEditHesapToplamlariYil.SelectedIndex = 10;
             if (GelenId <= 0)
                 return;
             using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())

@@ -194,7 +194,7 @@ namespace ObroTia
                                 sicilHareket.Aciklama = par.OtoTebligatUcreti1Aciklama;
                                 sicilHareket.Alacak = 0;
                                 sicilHareket.Borc = par.OtoTebligatUcreti1Tutar;
-                                sicilHareket.Durumu = 1;
+                                sicilHareket.Durumu = 0;
                                 sicilHareket.EklemeTarihi = DateTime.Now;
                                 sicilHareket.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
                                 // The number is read and then advanced, so each fee takes its own
@@ -238,7 +238,7 @@ namespace ObroTia
                                 sicilHareket.Aciklama = par.OtoTebligatUcreti2Aciklama;
                                 sicilHareket.Alacak = 0;
                                 sicilHareket.Borc = par.OtoTebligatUcreti2Tutar;
-                                sicilHareket.Durumu = 1;
+                                sicilHareket.Durumu = 0;
                                 sicilHareket.EklemeTarihi = DateTime.Now;
                                 sicilHareket.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
                                 sicilHareket.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Ziraat, 19);

@@ -170,7 +170,7 @@ namespace ObroTia
                                select new
                                {
                                    // Tur codes 1 to 6 get a label and any other code gets an empty
-                                   // string. Durumu 0 means cancelled and 1 means valid; anything
+                                   // string. Durumu 0 means valid and 1 means cancelled; anything
                                    // else is left empty.
                                    carihar.Aciklama,
                                    carihar.Alacak,
@@ -183,7 +183,7 @@ namespace ObroTia
                                    carihar.SicilId,
                                    carihar.Durumu,
                                    TuruSozel = carihar.Tur == 1 ? "1-Koruma Aiadatı" : carihar.Tur == 2 ? "2-Ceza" : carihar.Tur == 3 ? "3-Giriş Bedeli" : carihar.Tur == 4 ? "4-Faiz Tahakkuku" : carihar.Tur == 5 ? "5-Tahsilat" : carihar.Tur == 6 ? "6-Kredi Kartı Tahsilatı" : "",
-                                   DurumYazi = carihar.Durumu == 0 ? "İptal Edildi" : carihar.Durumu == 1 ? "Geçerli" : "",
+                                   DurumYazi = carihar.Durumu == 0 ? "Geçerli" : carihar.Durumu == 1 ? "İptal Edildi" : "",
                                    SKodu = cari == null ? "" : cari.Kodu,
                                    SAdi = cari == null ? "" : cari.Adi,
                                    carihar.Ekleyen,
@@ -214,7 +214,7 @@ namespace ObroTia
                                    carihar.SicilId,
                                    carihar.Durumu,
                                    TuruSozel = carihar.Tur == 1 ? "1-Koruma Aiadatı" : carihar.Tur == 2 ? "2-Ceza" : carihar.Tur == 3 ? "3-Giriş Bedeli" : carihar.Tur == 4 ? "4-Faiz Tahakkuku" : carihar.Tur == 5 ? "5-Tahsilat" : carihar.Tur == 6 ? "6-Kredi Kartı Tahsilatı" : "",
-                                   DurumYazi = carihar.Durumu == 0 ? "İptal Edildi" : carihar.Durumu == 1 ? "Geçerli" : "",
+                                   DurumYazi = carihar.Durumu == 0 ? "Geçerli" : carihar.Durumu == 1 ? "İptal Edildi" : "",
                                    SKodu = cari == null ? "" : cari.Kodu,
                                    SAdi = cari == null ? "" : cari.Adi,
                                    carihar.Ekleyen,

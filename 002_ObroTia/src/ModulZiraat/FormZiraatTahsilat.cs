@@ -103,7 +103,7 @@ namespace ObroTia.ModulZiraat
                         // 250.00 with TahsilatTutar 100.00 posts Alacak 150.00.
                         sicilhareketi.Alacak = toplamOdenecek - gelenTahsilat;
                         sicilhareketi.Borc = 0;
-                        sicilhareketi.Durumu = 1;
+                        sicilhareketi.Durumu = 0;
                         sicilhareketi.EklemeTarihi = DateTime.Now;
                         sicilhareketi.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
                         // Every ticked row takes its own ledger number from counter 15.
@@ -244,7 +244,7 @@ namespace ObroTia.ModulZiraat
                         sicilhareketi.Aciklama = "Nakit Tahsilat";
                         sicilhareketi.Alacak = toplamOdenecek - gelenTahsilat;
                         sicilhareketi.Borc = 0;
-                        sicilhareketi.Durumu = 1;
+                        sicilhareketi.Durumu = 0;
                         sicilhareketi.EklemeTarihi = DateTime.Now;
                         sicilhareketi.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
                         sicilhareketi.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Ziraat, 15);

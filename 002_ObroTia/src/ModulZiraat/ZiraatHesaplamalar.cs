@@ -137,7 +137,7 @@ namespace ObroTia.ModulZiraat
                         {
                             cr.Borc = varlikKDVTutar;
                         }
-                        cr.Durumu =1;
+                        cr.Durumu =0;
                         cr.EklemeTarihi = DateTime.Now;
                         cr.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
                         cr.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Ziraat, 102);
@@ -322,7 +322,7 @@ namespace ObroTia.ModulZiraat
                             {
                                 kh.Borc = ToplamUzunlukDekarTutar;
                             }
-                            kh.Durumu =1;
+                            kh.Durumu =0;
                             kh.EklemeTarihi = DateTime.Now;
                             kh.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
                             kh.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Ziraat, 102);
@@ -402,7 +402,7 @@ namespace ObroTia.ModulZiraat
                             {
                                 on.Borc = varlikKDVTutar - ToplamUzunlukDekarTutar;
                             }
-                            on.Durumu =1;
+                            on.Durumu =0;
                             on.EklemeTarihi = DateTime.Now;
                             on.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
                             on.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Ziraat, 102);
@@ -478,7 +478,7 @@ namespace ObroTia.ModulZiraat
                         {
                             si.Borc = varlikKDVTutar;
                         }
-                        si.Durumu =1;
+                        si.Durumu =0;
                         si.EklemeTarihi = DateTime.Now;
                         si.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
                         si.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Ziraat, 102);
@@ -665,7 +665,7 @@ namespace ObroTia.ModulZiraat
                         sicilh.Aciklama = borc.Yıl.ToString() + "  Yılı Faiz Tahakkuku";
                         sicilh.Alacak = 0;
                         sicilh.Borc = BugunRakam;
-                        sicilh.Durumu = 1;
+                        sicilh.Durumu = 0;
                         sicilh.EklemeTarihi = DateTime.Now;
                         sicilh.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
                         sicilh.No = "";
