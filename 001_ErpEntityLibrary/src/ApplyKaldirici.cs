@@ -12,6 +12,8 @@ namespace ErpEntityLibrary
     /// FirstOrDefault makes it, or one group key) is dropped from the store query: its input stays,
     /// each column read from the right side becomes a correlated scalar subquery (NULL when no row
     /// matches, as OUTER APPLY gives), and a CROSS APPLY keeps only the input rows with a row there.
+    /// A division whose result is decimal divides a non-integer dividend, as SQL Server's decimal
+    /// division keeps its scale: SQLite keeps a whole decimal as an integer and divides it as one.
     /// </summary>
     public class ApplyKaldirici : IDbCommandTreeInterceptor
     {
@@ -168,6 +170,14 @@ namespace ErpEntityLibrary
                         && (t.Item2 is DbParameterReferenceExpression || t.Item2 is DbConstantExpression || (diger != null && diger != satir)))
                         sabitler.Add(kolon.Property.Name);
                 }
+            }
+
+            public override DbExpression Visit(DbArithmeticExpression expression)
+            {
+                var r = base.Visit(expression);
+                var bolme = r as DbArithmeticExpression;
+                if (bolme == null || bolme.ExpressionKind != DbExpressionKind.Divide || ((PrimitiveType)bolme.ResultType.EdmType).PrimitiveTypeKind != PrimitiveTypeKind.Decimal) return r;
+                return bolme.Arguments[0].Multiply(DbExpression.FromDecimal(1.0m)).Divide(bolme.Arguments[1]);
             }
 
             // A projection over a projection reads the inner columns in place, so the chain of
