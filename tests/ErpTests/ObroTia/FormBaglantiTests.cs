@@ -63,7 +63,7 @@ namespace ErpTests
             using (var ortam = new ObroTiaOrtami())
             {
                 Oturum();
-                int mamulId, receteId;
+                int mamulId, receteId, isEmriId;
                 using (var erp = new Erp_EntitiyEntities())
                 {
                     var mamul = new Malzeme { SirketKodu = "001", Kodu = "U001", Adi = "Dolap", Brm1 = "ADET", Brm2 = "", Turu = 2, Aktif = true };
@@ -75,8 +75,11 @@ namespace ErpTests
                     erp.UretimReceteleri.Add(recete);
                     erp.SaveChanges();
                     erp.UretimReceteDetaylari.Add(new UretimReceteDetaylari { ReceteId = recete.ReceteId, MalzemeId = hammadde.MalzemeId, Miktar = 3, Brm = "ADET" });
-                    erp.UretimIsEmirleri.Add(new UretimIsEmirleri { IsEmriId = 7, SirketKodu = "001", MalzemeId = mamul.MalzemeId, ReceteId = recete.ReceteId, Miktar = 4, No = "IE1", Tarih = DateTime.Today });
-                    erp.UretimIsEmriDetaylari.Add(new UretimIsEmriDetaylari { IsEmriId = 7, MalzemeId = hammadde.MalzemeId, MalzemeKodu = "H001", MalzemeAdi = "Sunta", Miktar = 10, Birimi = "ADET" });
+                    var isEmri = new UretimIsEmirleri { SirketKodu = "001", MalzemeId = mamul.MalzemeId, ReceteId = recete.ReceteId, Miktar = 4, No = "IE1", Tarih = DateTime.Today };
+                    erp.UretimIsEmirleri.Add(isEmri);
+                    erp.SaveChanges();
+                    isEmriId = isEmri.IsEmriId;
+                    erp.UretimIsEmriDetaylari.Add(new UretimIsEmriDetaylari { IsEmriId = isEmriId, MalzemeId = hammadde.MalzemeId, MalzemeKodu = "H001", MalzemeAdi = "Sunta", Miktar = 10, Birimi = "ADET" });
                     erp.SaveChanges();
                     mamulId = mamul.MalzemeId;
                     receteId = recete.ReceteId;
@@ -99,7 +102,7 @@ namespace ErpTests
                 Cagir(uretimler, "simpleButtonYeni_Click", uretimler, EventArgs.Empty);
                 var isEmrinden = Acik<FormUretimYeni>().Single(f => f != fis && !f.IsDisposed);
                 Alan<TextEdit>(isEmrinden, "textEditFisno").Text = "UR0002";
-                Alan<GridLookUpEdit>(isEmrinden, "gridLookUpEditIsEmirleri").EditValue = 7;
+                Alan<GridLookUpEdit>(isEmrinden, "gridLookUpEditIsEmirleri").EditValue = isEmriId;
                 Assert.Equal(10m, Convert.ToDecimal(Alan<GridView>(isEmrinden, "gridViewKalemler").GetRowCellValue(0, "Miktar")));
                 Cagir(isEmrinden, "simpleButtonKaydet_Click", isEmrinden, EventArgs.Empty);
 
@@ -108,7 +111,7 @@ namespace ErpTests
                     var kayitlar = erp.Uretimler.OrderBy(u => u.No).ToList();
                     Assert.Equal(new[] { "UR0001", "UR0002" }, kayitlar.Select(u => u.No).ToArray());
                     Assert.All(kayitlar, u => Assert.Equal(new int?[] { mamulId, receteId }, new[] { u.MalzemeId, u.ReceteId }));
-                    Assert.Equal(new int?[] { 0, 7 }, kayitlar.Select(u => u.IsEmriId).ToArray());
+                    Assert.Equal(new int?[] { 0, isEmriId }, kayitlar.Select(u => u.IsEmriId).ToArray());
                     Assert.Equal(new decimal?[] { 2m, 4m }, kayitlar.Select(u => u.Miktar).ToArray());
                 }
             }
