@@ -238,8 +238,15 @@ namespace ErpTests
 
                 Cagir(form, "simpleButton1_Click", form, EventArgs.Empty);
 
+                // The form makes its service calls on the window thread (Invoke from its worker). Mono's HTTP
+                // client can post part of reading the reply to that thread's context, which the waiting call
+                // blocks: the call then ends in its timeout on a loaded machine. The window thread waits here
+                // without the context; the worker's progress still reaches the form through its own.
+                var baglam = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
                 var rapor = Alan<DevExpress.XtraEditors.ListBoxControl>(form, "listBoxControlReport");
-                Assert.True(Bekle(() => rapor.Items.Cast<object>().Any(i => i.ToString().StartsWith("Sdr Aktarım Tamamlandı"))), string.Join(" | ", ortam.Mesajlar));
+                try { Assert.True(Bekle(() => rapor.Items.Cast<object>().Any(i => i.ToString().StartsWith("Sdr Aktarım Tamamlandı"))), string.Join(" | ", ortam.Mesajlar)); }
+                finally { SynchronizationContext.SetSynchronizationContext(baglam); }
                 var satir = XDocument.Load(Path.Combine(veri, "sdr.sdrkul.faturadetaylari.xml")).Root.Elements().Single();
                 Assert.Equal(("SF-1", "M1", "120.01", "4"), (satir.Element("BELGE_NO").Value, satir.Element("STOK_KODU").Value, satir.Element("CARI_KODU").Value, satir.Element("MIKTAR").Value));
             }
