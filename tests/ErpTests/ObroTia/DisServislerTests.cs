@@ -111,6 +111,19 @@ namespace ErpTests
             FormMenu.AktifSirket = new Erp_EntitiyEntities().Sirketler.Single();
         }
 
+        /// <summary>
+        /// A step whose service calls the form makes on the window thread, run without that thread's
+        /// context: Mono's HTTP client can post part of reading a reply to it, which the waiting call
+        /// blocks, so on a loaded machine the call ends in its timeout.
+        /// </summary>
+        static void Baglamsiz(Action adim)
+        {
+            var baglam = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try { adim(); }
+            finally { SynchronizationContext.SetSynchronizationContext(baglam); }
+        }
+
         static ObroTiaOrtami Oturum()
         {
             var ortam = new ObroTiaOrtami();
@@ -154,7 +167,7 @@ namespace ErpTests
                 var form = MenudenAc<ObroTia.ModulEticaret.FormTicimaxEntegrasyon>("Ticimax Eticaret Entegrasyonu");
                 Alan<CheckEdit>(form, "checkEditBulunmayanStokAc").Checked = true;
 
-                Cagir(form, "simpleButtonSiparisleriAl_Click", form, EventArgs.Empty);
+                Baglamsiz(() => Cagir(form, "simpleButtonSiparisleriAl_Click", form, EventArgs.Empty));
 
                 using (var erp = new Erp_EntitiyEntities())
                 {
@@ -185,7 +198,7 @@ namespace ErpTests
                 Alan<CheckEdit>(form, "checkEditUrunStokGuncelle").Checked = true;
                 Alan<CheckEdit>(form, "checkEditFiyatlariGuncelle").Checked = true;
 
-                Cagir(form, "simpleButtonUrunGuncelle_Click_1", form, EventArgs.Empty);
+                Baglamsiz(() => Cagir(form, "simpleButtonUrunGuncelle_Click_1", form, EventArgs.Empty));
 
                 var varyasyon = Oku<ObroTia.TicimaxUrunService.UrunKarti>("ticimax.urunler").Single().Varyasyonlar.Single();
                 Assert.Equal((25d, 0d), (varyasyon.SatisFiyati, varyasyon.StokAdedi));
@@ -208,7 +221,7 @@ namespace ErpTests
                 Alan<TextEdit>(form, "textEditParola").Text = "gizli";
                 Alan<TextEdit>(form, "textEditCustomer").Text = "M100";
 
-                Cagir(form, "simpleButtonKayitlariGetir_Click", form, EventArgs.Empty);
+                Baglamsiz(() => Cagir(form, "simpleButtonKayitlariGetir_Click", form, EventArgs.Empty));
 
                 var tablo = Acik<FormDataView>().Single().GelenTablo;
                 Assert.Equal(new[] { "BRS-1" }, tablo.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Number"]));
@@ -238,15 +251,10 @@ namespace ErpTests
 
                 Cagir(form, "simpleButton1_Click", form, EventArgs.Empty);
 
-                // The form makes its service calls on the window thread (Invoke from its worker). Mono's HTTP
-                // client can post part of reading the reply to that thread's context, which the waiting call
-                // blocks: the call then ends in its timeout on a loaded machine. The window thread waits here
-                // without the context; the worker's progress still reaches the form through its own.
-                var baglam = SynchronizationContext.Current;
-                SynchronizationContext.SetSynchronizationContext(null);
+                // The worker makes its calls through Invoke; its progress still reaches the form through
+                // the context it took at the click.
                 var rapor = Alan<DevExpress.XtraEditors.ListBoxControl>(form, "listBoxControlReport");
-                try { Assert.True(Bekle(() => rapor.Items.Cast<object>().Any(i => i.ToString().StartsWith("Sdr Aktarım Tamamlandı"))), string.Join(" | ", ortam.Mesajlar)); }
-                finally { SynchronizationContext.SetSynchronizationContext(baglam); }
+                Baglamsiz(() => Assert.True(Bekle(() => rapor.Items.Cast<object>().Any(i => i.ToString().StartsWith("Sdr Aktarım Tamamlandı"))), string.Join(" | ", ortam.Mesajlar)));
                 var satir = XDocument.Load(Path.Combine(veri, "sdr.sdrkul.faturadetaylari.xml")).Root.Elements().Single();
                 Assert.Equal(("SF-1", "M1", "120.01", "4"), (satir.Element("BELGE_NO").Value, satir.Element("STOK_KODU").Value, satir.Element("CARI_KODU").Value, satir.Element("MIKTAR").Value));
             }
@@ -270,7 +278,7 @@ namespace ErpTests
                     new ObroTia.HksServisi.BildirimSorguDTO { KunyeNo = 3003, BildirimTarihi = DateTime.Now.AddDays(-40), MalinAdi = "Patlıcan", MalinMiktari = 60, KalanMiktar = 60 });
                 var form = new ObroTia.ModulHalKS.FormHksKunyeler { GuncelleyipListele = true };
 
-                form.Show();
+                Baglamsiz(form.Show);
 
                 using (var erp = new Erp_EntitiyEntities())
                     Assert.Equal(new[] { ("3001", "Domates", 120m) }, erp.HksBildirimciyeYapilanBildirimler.ToList().Select(k => (k.KunyeNo, k.MalinAdi, k.KalanMiktar.Value)));
@@ -295,7 +303,7 @@ namespace ErpTests
                 ((System.Data.DataTable)Alan<DevExpress.XtraGrid.GridControl>(form, "gridControlListe").DataSource).Rows[0]["Sec"] = true;
                 Alan<MemoEdit>(form, "memoEditMesaj").Text = "Kampanya başladı";
 
-                Cagir(form, "simpleButtonSmsGonder_Click", form, EventArgs.Empty);
+                Baglamsiz(() => Cagir(form, "simpleButtonSmsGonder_Click", form, EventArgs.Empty));
 
                 var mesaj = XDocument.Load(Path.Combine(veri, "sms.mesajlar.xml")).Root.Elements().Single();
                 Assert.Equal(("DENEME", "Kampanya başladı", "5321234567"), (mesaj.Element("Baslik").Value, mesaj.Element("Mesaj").Value, mesaj.Element("Numaralar").Elements().Single().Value));
@@ -349,7 +357,7 @@ namespace ErpTests
                 Alan<TextEdit>(form, "textEditToken").Text = "tok-1";
                 Alan<DateEdit>(form, "dateEditTarih").DateTime = DateTime.Today.AddDays(-1);
 
-                Cagir(form, "btnAktar_Click_1", form, EventArgs.Empty);
+                Baglamsiz(() => Cagir(form, "btnAktar_Click_1", form, EventArgs.Empty));
 
                 using (var erp = new Erp_EntitiyEntities())
                 {
