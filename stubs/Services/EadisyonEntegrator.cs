@@ -38,7 +38,7 @@ namespace ServicesStubs
 
         public void Baslat()
         {
-            host = UblDeposu.Ac(this, typeof(EReceiptWS), adres + "EReceiptWS");
+            host = Depo.Ac(this, typeof(EReceiptWS), adres + "EReceiptWS");
         }
 
         public void Durdur()
@@ -88,18 +88,6 @@ namespace ServicesStubs
         public UblDeposu(string tur)
         {
             this.tur = tur;
-        }
-
-        internal static ServiceHost Ac(object servis, Type sozlesme, string adres)
-        {
-            BasicHttpBinding binding = new BasicHttpBinding();
-            binding.MaxReceivedMessageSize = int.MaxValue;
-            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
-            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
-            ServiceHost host = new ServiceHost(servis, new Uri(adres));
-            host.AddServiceEndpoint(sozlesme, binding, "");
-            host.Open();
-            return host;
         }
 
         public int Al(string uuid, string yerelNo, string xml, out string aciklama)

@@ -36,7 +36,7 @@ namespace ServicesStubs
 
         public void Baslat()
         {
-            host = UblDeposu.Ac(this, typeof(EArchiveVoucherWS), adres + "EArchiveVoucherWS");
+            host = Depo.Ac(this, typeof(EArchiveVoucherWS), adres + "EArchiveVoucherWS");
         }
 
         public void Durdur()
