@@ -111,19 +111,6 @@ namespace ErpTests
             FormMenu.AktifSirket = new Erp_EntitiyEntities().Sirketler.Single();
         }
 
-        /// <summary>
-        /// A step whose service calls the form makes on the window thread, run without that thread's
-        /// context: Mono's HTTP client can post part of reading a reply to it, which the waiting call
-        /// blocks, so on a loaded machine the call ends in its timeout.
-        /// </summary>
-        static void Baglamsiz(Action adim)
-        {
-            var baglam = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(null);
-            try { adim(); }
-            finally { SynchronizationContext.SetSynchronizationContext(baglam); }
-        }
-
         static ObroTiaOrtami Oturum()
         {
             var ortam = new ObroTiaOrtami();

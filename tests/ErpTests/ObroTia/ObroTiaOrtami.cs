@@ -218,6 +218,19 @@ namespace ErpTests
             return null;
         }
 
+        /// <summary>
+        /// A step whose service calls the form makes on the window thread, run without that thread's
+        /// context: Mono's HTTP client can post part of reading a reply to it, which the waiting call
+        /// blocks, so on a loaded machine the call ends in its timeout.
+        /// </summary>
+        public static void Baglamsiz(Action adim)
+        {
+            var baglam = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try { adim(); }
+            finally { SynchronizationContext.SetSynchronizationContext(baglam); }
+        }
+
         /// <summary>Calls a (private) method of the window as its control's event would, or a static of a type.</summary>
         public static object Cagir(object nesne, string ad, params object[] args)
         {
