@@ -6,7 +6,7 @@ namespace ObroTia.ModulMalzeme
 {
     public partial class FormMalzemeGalerisi
     {
-        /// <summary>Şirketin malzemelerini (istenen türler, durum seçimi) galeri tablosuna yükler.</summary>
+        /// <summary>Şirketin malzemelerini (istenen türler, durum seçimi) adı ve resmiyle galeri tablosuna yükler.</summary>
         void listele()
         {
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
@@ -26,7 +26,7 @@ namespace ObroTia.ModulMalzeme
                 Invoke(oku);
                 if (durum == 1) liste = liste.Where(malz => malz.Aktif == true);
                 else if (durum == 2) liste = liste.Where(malz => malz.Aktif == false);
-                var dt = EntityGerecleri.LINQToDataTable(liste.OrderBy(malz => malz.Kodu));
+                var dt = EntityGerecleri.LINQToDataTable(liste.OrderBy(malz => malz.Kodu).Select(malz => new { malz.MalzemeId, malz.Kodu, malz.Adi, Resim = erp.MalzemeResimleri.Where(r => r.MalzemeId == malz.MalzemeId).Select(r => r.img1).FirstOrDefault() }));
                 EmptyDelegate yaz = delegate { gridControlMenulerTemplate.DataSource = dt; };
                 Invoke(yaz);
             }
