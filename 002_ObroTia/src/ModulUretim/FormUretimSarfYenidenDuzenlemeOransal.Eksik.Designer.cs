@@ -103,6 +103,7 @@ namespace ObroTia.ModulUretim
             this.gridColumn8.Visible = true;
             this.gridColumn8.VisibleIndex = 7;
             this.Name = "FormUretimSarfYenidenDuzenlemeOransal";
+            this.Text = "Üretim Sarf Fişlerini Toplu Miktara Göre Yeniden Oransal Düzenleme";
             this.ResumeLayout(false);
             this.gridControlFiyatlar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlFiyatlar.Size = new System.Drawing.Size(1240, 728);
