@@ -1,12 +1,15 @@
 // Stand-in for the e-invoice integrator: keeps each UBL-TR document it is sent (in memory) and lists it back on the outbox query;
-// an account's inbox holds the documents that other accounts (another Username header) sent.
+// an account's inbox holds the e-invoices other accounts sent to its tax number (servis-verisi/efatura.hesaplar.txt).
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Text;
+using System.Xml;
 using System.Xml.Linq;
+using System.Xml.Xsl;
 
 namespace ServicesStubs
 {
@@ -95,7 +98,7 @@ namespace ServicesStubs
         }
 
         // paramType "Document_UUID" picks one document by UUID, "Document_ID" by number; any other
-        // type lists every document kept. The content is the UBL XML as it was sent.
+        // type lists every document kept. The content is in the format p2 asks (HTML, else the UBL XML as it was sent).
         public ObroTia.QueryDocumentWS.DocumentQueryResponse QueryOutboxDocument(string p0, string p1, string p2)
         {
             List<GidenBelge> bulunan;
@@ -108,10 +111,10 @@ namespace ServicesStubs
                 else
                     bulunan = giden.ToList();
             }
-            return Cevap(bulunan);
+            return Cevap(bulunan, p2);
         }
 
-        // The inbox of the calling account: what the other accounts sent, picked as on the outbox query.
+        // The inbox of the calling account, picked as on the outbox query.
         public ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocument(string p0, string p1, string p2)
         {
             List<GidenBelge> gelen = Gelen();
@@ -119,7 +122,7 @@ namespace ServicesStubs
                 gelen = gelen.Where(g => g.Uuid == p1).ToList();
             else if (p0 == "Document_ID")
                 gelen = gelen.Where(g => g.No == p1).ToList();
-            return Cevap(gelen);
+            return Cevap(gelen, p2);
         }
 
         // p0 and p1 bound the issue date (yyyy-MM-dd, both days included).
@@ -134,12 +137,20 @@ namespace ServicesStubs
             return Cevap(Gelen().Where(g => Arasinda(g.Alinma.ToString("yyyy-MM-dd HH:mm:ss"), p0, p1)).ToList());
         }
 
+        // The e-invoices (not e-archive ones) other accounts sent to a tax number of the calling account:
+        // efatura.hesaplar.txt in servis-verisi holds one account a line, its user name and a tax number tab-separated.
         private List<GidenBelge> Gelen()
         {
             string hesap = Hesap();
+            List<string> vknler = (Depo.Metin("efatura.hesaplar.txt") ?? "").Split('\n').Select(s => s.Trim().Split('\t'))
+                .Where(a => a.Length > 1 && a[0] == hesap).Select(a => a[1].Trim()).ToList();
             lock (giden)
             {
-                return giden.Where(g => g.Hesap != hesap).ToList();
+                return giden.Where(g => g.Hesap != hesap).Where(g =>
+                {
+                    XElement kok = XDocument.Parse(g.Xml).Root;
+                    return (string)kok.Element(cbc + "ProfileID") != "EARSIVFATURA" && vknler.Contains(Vkn(kok.Element(cac + "AccountingCustomerParty")?.Element(cac + "Party")));
+                }).ToList();
             }
         }
 
@@ -193,9 +204,7 @@ namespace ServicesStubs
         private static void Kullanici(List<ObroTia.QueryDocumentWS.ResponseUser> kullanicilar, XElement taraf, string etiket, string tip, DateTime tarih, string vkn_tckn)
         {
             if (taraf == null || string.IsNullOrEmpty(etiket)) return;
-            string vkn = taraf.Elements(cac + "PartyIdentification").Select(p => p.Element(cbc + "ID"))
-                .Where(i => i != null && ((string)i.Attribute("schemeID") == "VKN" || (string)i.Attribute("schemeID") == "TCKN"))
-                .Select(i => i.Value.Trim()).FirstOrDefault();
+            string vkn = Vkn(taraf);
             if (vkn == null || vkn != (vkn_tckn ?? "").Trim()) return;
             ObroTia.QueryDocumentWS.ResponseUser kullanici = kullanicilar.FirstOrDefault(k => k.etiket == etiket);
             if (kullanici != null)
@@ -210,19 +219,27 @@ namespace ServicesStubs
             kullanicilar.Add(new ObroTia.QueryDocumentWS.ResponseUser { vkn_tckn = vkn, unvan_ad = unvan, etiket = etiket, tip = tip, ilkKayitZamani = tarih, etiketKayitZamani = tarih });
         }
 
-        private static ObroTia.QueryDocumentWS.DocumentQueryResponse Cevap(List<GidenBelge> belgeler)
+        // The party's tax or identity number (VKN or TCKN).
+        private static string Vkn(XElement taraf)
+        {
+            return taraf?.Elements(cac + "PartyIdentification").Select(p => p.Element(cbc + "ID"))
+                .Where(i => i != null && ((string)i.Attribute("schemeID") == "VKN" || (string)i.Attribute("schemeID") == "TCKN"))
+                .Select(i => i.Value.Trim()).FirstOrDefault();
+        }
+
+        private static ObroTia.QueryDocumentWS.DocumentQueryResponse Cevap(List<GidenBelge> belgeler, string tur = "XML")
         {
             return new ObroTia.QueryDocumentWS.DocumentQueryResponse
             {
                 documentsCount = belgeler.Count,
                 stateExplanation = "Sorgulama başarılı.",
-                documents = belgeler.Select(Belge).ToArray()
+                documents = belgeler.Select(b => Belge(b, tur)).ToArray()
             };
         }
 
         // The listed fields are read back from the kept UBL: number, profile, type, dates, currency,
         // totals, notes, and the two parties (the supplier is the source of an outgoing document).
-        private static ObroTia.QueryDocumentWS.ResponseDocument Belge(GidenBelge b)
+        private static ObroTia.QueryDocumentWS.ResponseDocument Belge(GidenBelge b, string tur)
         {
             XElement kok = XDocument.Parse(b.Xml).Root;
             XElement toplam = kok.Element(cac + "LegalMonetaryTotal");
@@ -245,8 +262,25 @@ namespace ServicesStubs
                 source_title = (string)satici?.Element(cac + "PartyName")?.Element(cbc + "Name"),
                 destination_title = (string)alici?.Element(cac + "PartyName")?.Element(cbc + "Name"),
                 system_creation_time = b.Alinma.ToString("s"),
-                document_content = Encoding.UTF8.GetBytes(b.Xml)
+                document_content = tur == "HTML" ? Html(kok, b.Xml) : Encoding.UTF8.GetBytes(b.Xml)
             };
+        }
+
+        // The invoice drawn by its own design: the XSLT its UBL carries as its first embedded attachment,
+        // applied as the program's preview applies it (no scripts). A UBL without one has no HTML.
+        private static byte[] Html(XElement kok, string xml)
+        {
+            XElement ek = kok.Elements(cac + "AdditionalDocumentReference").Select(r => r.Element(cac + "Attachment")?.Element(cbc + "EmbeddedDocumentBinaryObject")).FirstOrDefault(e => e != null);
+            if (ek == null) return null;
+            XslCompiledTransform xslt = new XslCompiledTransform();
+            using (XmlReader okuyucu = XmlReader.Create(new StringReader(Encoding.UTF8.GetString(Convert.FromBase64String(ek.Value)))))
+                xslt.Load(okuyucu, new XsltSettings { EnableScript = false }, null);
+            using (StringWriter yazici = new StringWriter())
+            {
+                using (XmlReader okuyucu = XmlReader.Create(new StringReader(xml)))
+                    xslt.Transform(okuyucu, null, yazici);
+                return Encoding.UTF8.GetBytes(yazici.ToString());
+            }
         }
     }
 }

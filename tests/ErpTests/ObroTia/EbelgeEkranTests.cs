@@ -36,6 +36,9 @@ namespace ErpTests
         static Process EntegratorBaslat()
         {
             string exe = Path.Combine(TestVeritabani.Klasor("ErpSuite.sln"), "stubs", "Services", "bin", "Debug", "Services.Stubs.exe");
+            // The stand-in's accounts with the tax numbers their inboxes receive for (the companies of Sirketler).
+            Directory.CreateDirectory("servis-verisi");
+            File.WriteAllText(Path.Combine("servis-verisi", "efatura.hesaplar.txt"), "deneme\t1234567890\ntedarikci\t5555555555\n");
             var surec = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" efatura") { UseShellExecute = false, RedirectStandardOutput = true });
             for (int i = 0; i < 150; i++)
             {
