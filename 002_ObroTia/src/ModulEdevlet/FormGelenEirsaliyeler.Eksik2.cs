@@ -255,7 +255,9 @@ namespace ObroTia.ModulEdevlet
             IrsaliyeKaydet(13);
         }
 
-        // Writes the received note as a stock slip of the given type with the lines of the popup grid.
+        // Writes the received note as a stock slip of the given type with the lines of the popup grid, valid
+        // (Durumu 0) and numbered from the type's number template, its lines bringing stock in (GirisCikisKodu +1)
+        // in the material's unit of their unit rank, as the waybill editor saves a purchase waybill.
         private void IrsaliyeKaydet(int IrsaliyeTuru)
         {
             gridViewKalemler.CloseEditor();
@@ -280,8 +282,10 @@ namespace ObroTia.ModulEdevlet
                 fis.GibeGonderildi = true;
                 fis.Ozelkod = "E-İrsaliye";
                 fis.Aciklama = Kaydedilecekefatur.IrsaliyeNo;
+                fis.Durumu = 0;
                 entities.MalzemeFisleri.Add(fis);
                 entities.SaveChanges();
+                Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, IrsaliyeTuru);
                 decimal brut = 0, kdv = 0;
                 DataTableSatirlari(entities, fis, amb, ref brut, ref kdv);
                 fis.Brut = brut;
@@ -309,8 +313,9 @@ namespace ObroTia.ModulEdevlet
                 belge.Miktar = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(i, "Miktar"));
                 belge.BrmCarpani = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(i, "BrmCarpani"));
                 belge.AnaMiktari = belge.Miktar * belge.BrmCarpani;
-                belge.Brm = gridViewKalemler.GetRowCellValue(i, "Brm") + "";
                 belge.BrmSira = Convert.ToInt32(gridViewKalemler.GetRowCellValue(i, "BrmSira"));
+                string[] birimler = mal == null ? new string[0] : new[] { mal.Brm1, mal.Brm2, mal.Brm3, mal.Brm4 };
+                belge.Brm = belge.BrmSira >= 1 && belge.BrmSira <= birimler.Length ? birimler[belge.BrmSira.Value - 1] : gridViewKalemler.GetRowCellValue(i, "Brm") + "";
                 belge.BrmFiyati = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(i, "BrmFiyati"));
                 belge.Brut = belge.Miktar * belge.BrmFiyati;
                 belge.Net = belge.Brut;
@@ -327,6 +332,7 @@ namespace ObroTia.ModulEdevlet
                 belge.DovizTuru = 1;
                 belge.SirketKodu = FormMenu.SirketNo;
                 belge.Turu = fis.Turu;
+                belge.GirisCikisKodu = 1;
                 entities.BelgeDetaylari.Add(belge);
                 brut += belge.Brut.Value;
                 kdv += belge.Kdv.Value;
