@@ -668,7 +668,11 @@ namespace ObroTia
             try
             {
                 string xml = CreateUblEMustahsilQuantum(senaryo, documentId, documentUUID, BelgeId);
-                if (xml.StartsWith("Hata")) return false;
+                if (xml.StartsWith("Hata"))
+                {
+                    FormMesaj.ShowBox(documentId + " : " + xml, "Hata", 9999, FormMesaj.MesajTuru.Hata);
+                    return false;
+                }
                 EArchiveVoucherWS.EArchiveVoucherWSClient client = new EArchiveVoucherWS.EArchiveVoucherWSClient();
                 client.Endpoint.Binding = GetBasicHttpBinding();
                 using (new OperationContextScope(client.InnerChannel))
@@ -711,7 +715,11 @@ namespace ObroTia
                     belgeId = db.RestaurantAdisyonlar.Where(a => a.Id == AdisyonId).Select(a => a.KapanisBelgeId).FirstOrDefault() ?? 0;
                 }
                 string xml = CreateUblEAdisyon(senaryo, documentId, documentUUID, belgeId, AdisyonId);
-                if (xml.StartsWith("Hata")) return false;
+                if (xml.StartsWith("Hata"))
+                {
+                    FormMesaj.ShowBox(documentId + " : " + xml, "Hata", 9999, FormMesaj.MesajTuru.Hata);
+                    return false;
+                }
                 EAdisyonWS.EReceiptWSClient client = new EAdisyonWS.EReceiptWSClient();
                 client.Endpoint.Binding = GetBasicHttpBinding();
                 using (new OperationContextScope(client.InnerChannel))
