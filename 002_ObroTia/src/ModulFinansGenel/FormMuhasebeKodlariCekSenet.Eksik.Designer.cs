@@ -45,6 +45,7 @@ namespace ObroTia.ModulFinansGenel
             this.Name = "FormMuhasebeKodlariCekSenet";
             this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
             this.KeyDown += this.FormBelgeMuhasebeKodlari_KeyDown;
+            this.Load += this.FormBelgeMuhasebeKodlari_Load;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlKalemler.Size = new System.Drawing.Size(1000, 558);
