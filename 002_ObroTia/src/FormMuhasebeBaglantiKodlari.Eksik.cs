@@ -15,7 +15,7 @@ namespace ObroTia
         {
             try { seciliindexsatiri = gridView1.FocusedRowHandle; } catch { }
             DataTable tablo = new DataTable();
-            tablo.Columns.Add("Id");
+            tablo.Columns.Add("Id", typeof(int));
             tablo.Columns.Add("ModulAdi");
             tablo.Columns.Add("HesapId");
             tablo.Columns.Add("Aciklama");
@@ -28,8 +28,11 @@ namespace ObroTia
             {
                 foreach (MuhasebeBaglantiKodlari k in db.MuhasebeBaglantiKodlari.Where(b => b.SirketKodu == FormMenu.SirketNo).OrderBy(b => b.Id).ToList())
                 {
-                    tablo.Rows.Add(k.Id, k.TurKodu + "-", k.HesapId, k.Aciklama, k.KdvOrani, k.AmbarKodu, k.MalzemeKategoriKodu, k.CariGrupKodu, k.ProjeId);
+                    tablo.Rows.Add(k.Id, k.TurKodu + "-" + Erp.Fatura_Turu_SozelGetir(k.TurKodu ?? 0), k.HesapId, k.Aciklama, k.KdvOrani, k.AmbarKodu, k.MalzemeKategoriKodu, k.CariGrupKodu, k.ProjeId);
                 }
+                repositoryItemLookUpEditMuhasebeHesabi.DataSource = db.MuhasebeHesapPlani.Where(m => m.SirketKodu == FormMenu.SirketNo).Select(m => new { m.Id, m.Kod, m.Adi }).ToList();
+                repositoryItemLookUpEditMuhasebeHesabi.ValueMember = "Id";
+                repositoryItemLookUpEditMuhasebeHesabi.DisplayMember = "Adi";
             }
             gridControl.DataSource = tablo;
             try { gridView1.FocusedRowHandle = seciliindexsatiri; } catch { }
