@@ -233,6 +233,12 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             this.labelControl31.Name = "labelControl31";
             this.labelControl32.Name = "labelControl32";
             this.buttonKaydet.Click += this.buttonKaydet_Click;
+            this.comboBoxEditAy.Properties.Items.AddRange(new object[] { "Ocak", "Şubat", "Mart", "Nisan", "Mayıs", "Haziran", "Temmuz", "Ağustos", "Eylül", "Ekim", "Kasım", "Aralık" });
+            this.comboBoxEditAy.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comboBoxEditDonemTipi.Properties.Items.AddRange(new object[] { "Aylık", "3 Aylık" });
+            this.comboBoxEditDonemTipi.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comboBoxEditDonemTipi.SelectedIndexChanged += this.comboBoxEdit1_SelectedIndexChanged;
+            this.Load += this.FormBeyannameKdv1_Load;
             this.simpleButtonVeriGetirMatrah.Click += this.simpleButtonVeriGetirMatrah_Click;
             this.simpleButtonIndKdvRaporu.Click += this.simpleButtonIndKdvRaporu_Click;
             this.simpleButtonTevkifatuygulanmayan.Click += this.simpleButtonTevkifatuygulanmayan_Click;

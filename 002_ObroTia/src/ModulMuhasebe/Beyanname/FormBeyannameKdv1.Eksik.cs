@@ -1,11 +1,37 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Serialization;
 
 namespace ObroTia.ModulMuhasebe.Beyanname
 {
     public partial class FormBeyannameKdv1
     {
+        /// <summary>Opens on the previous month of a monthly return, with the tax offices of the list beside the program.</summary>
+        private void FormBeyannameKdv1_Load(object sender, EventArgs e)
+        {
+            VergiDaireleriniDoldur(gridLookUpEditVergiDairesi);
+            comboBoxEditDonemTipi.SelectedIndex = 0;
+            textEditYil.Text = DateTime.Today.AddMonths(-1).Year.ToString();
+            comboBoxEditAy.SelectedIndex = DateTime.Today.AddMonths(-1).Month - 1;
+        }
+
+        /// <summary>The tax offices of vergidaireleri.xml (the VerigiDairesiKodlari.Vergidaireleri shape), chosen by vdkod and shown by name.</summary>
+        internal static void VergiDaireleriniDoldur(DevExpress.XtraEditors.GridLookUpEdit lookUp)
+        {
+            string dosya = Path.Combine(Application.StartupPath, "vergidaireleri.xml");
+            if (!File.Exists(dosya))
+                return;
+            using (FileStream akis = File.OpenRead(dosya))
+            {
+                lookUp.Properties.DataSource = ((VerigiDairesiKodlari.Vergidaireleri)new XmlSerializer(typeof(VerigiDairesiKodlari.Vergidaireleri)).Deserialize(akis)).Vergidairesi;
+            }
+            lookUp.Properties.ValueMember = "Vdkod";
+            lookUp.Properties.DisplayMember = "Vdad";
+        }
+
         /// <summary>Ön muhasebe: dönemin satış faturası satırlarını KDV oranına göre matrah listesine toplar.</summary>
         void VerileriGetirMatrah()
         {

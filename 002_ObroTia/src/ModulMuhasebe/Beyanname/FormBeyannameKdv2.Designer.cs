@@ -168,6 +168,12 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             this.labelControl18.Name = "labelControl18";
             this.labelControl19.Name = "labelControl19";
             this.buttonKaydet.Click += this.buttonKaydet_Click;
+            this.comboBoxEditAy.Properties.Items.AddRange(new object[] { "Ocak", "Şubat", "Mart", "Nisan", "Mayıs", "Haziran", "Temmuz", "Ağustos", "Eylül", "Ekim", "Kasım", "Aralık" });
+            this.comboBoxEditAy.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comboBoxEditDonemTipi.Properties.Items.AddRange(new object[] { "Aylık", "3 Aylık" });
+            this.comboBoxEditDonemTipi.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comboBoxEditDonemTipi.SelectedIndexChanged += this.comboBoxEdit1_SelectedIndexChanged;
+            this.Load += this.FormBeyannameKdv2_Load;
             this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.xtraTabControl1);
             this.buttonKaydet.Dock = System.Windows.Forms.DockStyle.Top;
