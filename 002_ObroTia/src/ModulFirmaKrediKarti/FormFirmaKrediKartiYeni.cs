@@ -39,6 +39,7 @@ namespace ObroTia.ModulFirmaKrediKarti
             {
                 kayit = new KrediKartlari();
                 kayit.SirketKodu = FormMenu.SirketNo;
+                kayit.OdemeHesapKesimGunSayisi = 0;
 
             }
             textEditKartAdi.Text = kayit.KartAdi;
