@@ -26,6 +26,8 @@ namespace ObroTia.ModulEMutabakat
             this.gridControlListe = new DevExpress.XtraGrid.GridControl();
             this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.panelControlUst = new DevExpress.XtraEditors.PanelControl();
+            this.simpleButtonYeni = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonKaydet = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonYenile = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonKapat = new DevExpress.XtraEditors.SimpleButton();
             this.panelControlUst.SuspendLayout();
@@ -33,6 +35,8 @@ namespace ObroTia.ModulEMutabakat
             ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).BeginInit();
+            this.panelControlUst.Controls.Add(this.simpleButtonYeni);
+            this.panelControlUst.Controls.Add(this.simpleButtonKaydet);
             this.panelControlUst.Controls.Add(this.simpleButtonYenile);
             this.panelControlUst.Controls.Add(this.simpleButtonKapat);
             // 
@@ -49,19 +53,37 @@ namespace ObroTia.ModulEMutabakat
             // 
             this.gridViewliste.GridControl = this.gridControlListe;
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
-            this.gridViewliste.OptionsBehavior.Editable = false;
+            this.gridViewliste.OptionsBehavior.Editable = true;
             this.gridViewliste.Name = "gridViewliste";
             // 
             // panelControlUst
             // 
             this.panelControlUst.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControlUst.Name = "panelControlUst";
-            this.panelControlUst.Size = new System.Drawing.Size(760, 40);
+            this.panelControlUst.Size = new System.Drawing.Size(1000, 40);
             this.panelControlUst.TabIndex = 2;
+            // 
+            // simpleButtonYeni
+            // 
+            this.simpleButtonYeni.Location = new System.Drawing.Point(8, 8);
+            this.simpleButtonYeni.Name = "simpleButtonYeni";
+            this.simpleButtonYeni.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonYeni.TabIndex = 5;
+            this.simpleButtonYeni.Text = "Yeni";
+            this.simpleButtonYeni.Click += new System.EventHandler(this.simpleButtonYeni_Click);
+            // 
+            // simpleButtonKaydet
+            // 
+            this.simpleButtonKaydet.Location = new System.Drawing.Point(106, 8);
+            this.simpleButtonKaydet.Name = "simpleButtonKaydet";
+            this.simpleButtonKaydet.Size = new System.Drawing.Size(90, 24);
+            this.simpleButtonKaydet.TabIndex = 6;
+            this.simpleButtonKaydet.Text = "Kaydet";
+            this.simpleButtonKaydet.Click += new System.EventHandler(this.simpleButtonKaydet_Click);
             // 
             // simpleButtonYenile
             // 
-            this.simpleButtonYenile.Location = new System.Drawing.Point(8, 8);
+            this.simpleButtonYenile.Location = new System.Drawing.Point(204, 8);
             this.simpleButtonYenile.Name = "simpleButtonYenile";
             this.simpleButtonYenile.Size = new System.Drawing.Size(90, 24);
             this.simpleButtonYenile.TabIndex = 3;
@@ -70,7 +92,7 @@ namespace ObroTia.ModulEMutabakat
             // 
             // simpleButtonKapat
             // 
-            this.simpleButtonKapat.Location = new System.Drawing.Point(106, 8);
+            this.simpleButtonKapat.Location = new System.Drawing.Point(302, 8);
             this.simpleButtonKapat.Name = "simpleButtonKapat";
             this.simpleButtonKapat.Size = new System.Drawing.Size(90, 24);
             this.simpleButtonKapat.TabIndex = 4;
@@ -81,7 +103,7 @@ namespace ObroTia.ModulEMutabakat
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.ClientSize = new System.Drawing.Size(1000, 460);
             this.Controls.Add(this.gridControlListe);
             this.Controls.Add(this.panelControlUst);
             this.Name = "FormOnlineMutabakatParametreleri";
@@ -102,6 +124,8 @@ namespace ObroTia.ModulEMutabakat
         private DevExpress.XtraGrid.GridControl gridControlListe;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
         private DevExpress.XtraEditors.PanelControl panelControlUst;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonYeni;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonKaydet;
         private DevExpress.XtraEditors.SimpleButton simpleButtonYenile;
         private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
     }
