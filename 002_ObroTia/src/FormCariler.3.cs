@@ -43,6 +43,29 @@ namespace ObroTia
             popupContainerControlBorclarEmail.Hide();
         }
 
+        private void hesapExtresiMailGönderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // As the unpaid-debts mail: the focused account's address and the year so far, in the popup.
+            if (gridViewliste.FocusedRowHandle > -1)
+            {
+                try
+                {
+                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "CariId").ToString());
+                    AktifCariExtreGonderilecekId = id;
+                    using (ErpEntityLibrary.Erp_EntitiyEntities entity = new ErpEntityLibrary.Erp_EntitiyEntities())
+                    {
+                        textEditEmail.Text = entity.Cariler.Where(c => c.CariId == id).FirstOrDefault().Email;
+                    }
+                    dateEditExtreBaslangic.DateTime = new DateTime(DateTime.Today.Year, 1, 1);
+                    dateEditExtreBitis.DateTime = DateTime.Today;
+                    popupContainerControlEmail.Show();
+                }
+                catch
+                {
+                }
+            }
+        }
+
         private void ödenmemişBorçlarıMailGönderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Only rows with a non-negative handle count. No focus and group rows are skipped.

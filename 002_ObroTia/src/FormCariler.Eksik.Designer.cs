@@ -430,6 +430,7 @@ namespace ObroTia
             this.sözleşmeOluşturToolStripMenuItem.Click += this.sözleşmeOluşturToolStripMenuItem_Click;
             this.taksitlerToolStripMenuItem.Click += this.taksitlerToolStripMenuItem_Click;
             this.yeniİşlemToolStripMenuItem.Click += this.yeniİşlemToolStripMenuItem_Click;
+            this.hesapExtresiMailGönderToolStripMenuItem.Click += this.hesapExtresiMailGönderToolStripMenuItem_Click;
             this.ödenmemişBorçlarıMailGönderToolStripMenuItem.Click += this.ödenmemişBorçlarıMailGönderToolStripMenuItem_Click;
             this.özelHesapKapatmaToolStripMenuItem.Click += this.özelHesapKapatmaToolStripMenuItem_Click;
             this.Name = "FormCariler";
