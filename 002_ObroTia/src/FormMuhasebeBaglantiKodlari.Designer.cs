@@ -149,6 +149,7 @@ namespace ObroTia
             this.gridView1.DoubleClick += this.gridView1_DoubleClick;
             this.gridView1.KeyDown += this.gridView1_KeyDown;
             this.Name = "FormMuhasebeBaglantiKodlari";
+            this.Text = "Muhasebe Bağlantı Kodları";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

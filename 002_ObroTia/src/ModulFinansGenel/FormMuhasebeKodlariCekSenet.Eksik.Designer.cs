@@ -43,6 +43,7 @@ namespace ObroTia.ModulFinansGenel
             this.labelControl2.Name = "labelControl2";
             this.gridControlKalemler.Name = "gridControlKalemler";
             this.Name = "FormMuhasebeKodlariCekSenet";
+            this.Text = "Çek Senet Bordrosu Muhasebe Kodları";
             this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
             this.KeyDown += this.FormBelgeMuhasebeKodlari_KeyDown;
             this.Load += this.FormBelgeMuhasebeKodlari_Load;
