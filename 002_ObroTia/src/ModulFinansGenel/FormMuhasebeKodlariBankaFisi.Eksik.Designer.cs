@@ -43,8 +43,10 @@ namespace ObroTia.ModulFinansGenel
             this.labelControl2.Name = "labelControl2";
             this.gridControlKalemler.Name = "gridControlKalemler";
             this.Name = "FormMuhasebeKodlariBankaFisi";
+            this.Text = "Banka Fişi Muhasebe Kodları";
             this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;
             this.KeyDown += this.FormBelgeMuhasebeKodlari_KeyDown;
+            this.Load += this.FormBelgeMuhasebeKodlari_Load;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlKalemler.Size = new System.Drawing.Size(1000, 558);
