@@ -114,6 +114,7 @@ namespace ObroTia.ModulKooperatif
                 sicil.Il = buttonEditIl.Text;
                 sicil.Ilce = buttonEditIlce.Text;
                 sicil.Bucak = buttonEditMahalle.Text;
+                sicil.MahalleId = erp.ZiraatMahalle.Where(m => m.SirketKodu == FormMenu.SirketNo && m.Adi == buttonEditMahalle.Text).Select(m => (int?)m.Id).FirstOrDefault();
                 sicil.KapiNo = textEditKapiNo.Text;
                 sicil.GrupKodu = buttonEditGrup.Text;
                 sicil.Ozelkod1 = textEditKod1.Text;
