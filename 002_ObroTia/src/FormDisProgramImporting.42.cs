@@ -19,8 +19,8 @@ namespace ObroTia
     public partial class FormDisprogramImporting : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// Copies UYE members into ZiraatSiciller for the current company, then CARI_HRK movements
-        /// into ZiraatIslemler. Both use one context and one save per table.
+        /// Copies UYE members into SicilKartlari for the current company, then CARI_HRK movements
+        /// into SicilKartHareketleri and ZiraatIslemler. All use one context and one save per table.
         /// </summary>
         private void AkinsoftAktar()
         {
@@ -32,7 +32,7 @@ namespace ObroTia
                 using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
                 {
                     var query = from sic in context.UYE select sic;
-                    List<ZiraatSiciller> siciller = new List<ZiraatSiciller>();
+                    List<SicilKartlari> siciller = new List<SicilKartlari>();
                     foreach (UYE sicil in query)
                     {
                         i++;
@@ -41,7 +41,7 @@ namespace ObroTia
                             // The duplicate check is limited to the current company and matches
                             // the code as text. A row that is already saved is only reported and
                             // never overwritten.
-                            var sqlSicil = from sic in context.ZiraatSiciller where sic.Kodu == sicil.UYEKODU.ToString() && sic.SirketKodu == FormMenu.SirketNo select sic;
+                            var sqlSicil = from sic in context.SicilKartlari where sic.Kodu == sicil.UYEKODU.ToString() && sic.SirketKodu == FormMenu.SirketNo select sic;
                             if (sqlSicil.Count() > 0)
                             {
                                 FormMesaj.ShowBox(sicil.UYEKODU.ToString() + " Kodlu Sicil Kayıtlı!", "Aktarım", 9, Color.Red, FormMesaj.MesajTuru.Hata);
@@ -49,7 +49,7 @@ namespace ObroTia
                             else
                             {
 
-                                ZiraatSiciller zSicil = new ZiraatSiciller();
+                                SicilKartlari zSicil = new SicilKartlari();
                                 try
                                 {
                                     zSicil.Kodu = sicil.UYEKODU.ToString();
@@ -100,8 +100,6 @@ namespace ObroTia
                                 // whatever the source address says.
                                 zSicil.Il = "KONYA";
                                 zSicil.Ilce = "ALTINEKİN";
-
-                                zSicil.Koy = "";
 
                                 try
                                 {
@@ -186,7 +184,7 @@ namespace ObroTia
                     // queries the database, and rows that are only added to the context are not
                     // returned by it. Moving this save after the movement loop would leave every
                     // SicilId unset.
-                    context.ZiraatSiciller.AddRange(siciller);
+                    context.SicilKartlari.AddRange(siciller);
                     context.SaveChanges();
                     // The counter restarts so that movement log lines are numbered from 1.
                     i = 0;
@@ -197,6 +195,7 @@ namespace ObroTia
                     // For example, 700 movement rows give 700 / (20 + 50) = 10 per row.
                     decimal progressBarArtisMiktari = query2Rows / (decimal)(toplamYaziAdedi + 50);
                     List<ZiraatIslemler> islemler = new List<ZiraatIslemler>();
+                    List<SicilKartHareketleri> hareketler = new List<SicilKartHareketleri>();
                     foreach (CARI_HRK hareket in hatQuery)
                     {
                         i++;
@@ -221,7 +220,7 @@ namespace ObroTia
                                 // A movement is linked to a member through Ozelkod5, which holds
                                 // the source BLUYEKOD as text. If no member matches, SicilId keeps
                                 // its default value and the movement is still added.
-                                var blSic = (from sic in context.ZiraatSiciller where sic.Ozelkod5 == hareket.BLUYEKOD.ToString() select sic).FirstOrDefault();
+                                var blSic = (from sic in context.SicilKartlari where sic.Ozelkod5 == hareket.BLUYEKOD.ToString() select sic).FirstOrDefault();
                                 if (blSic != null)
                                 {
                                     isl.SicilId = blSic.Id;
@@ -233,7 +232,7 @@ namespace ObroTia
 
                             }
                             isl.SirketKodu = FormMenu.SirketNo;
-                            isl.TahsilatId = 0;
+                            isl.TahsilatId = null;
                             // TUR "A" is a collection: the amount goes to TahsilatTutar and the
                             // debt fields stay 0. Every other type is a debt, with the amount in
                             // both Tutar and ToplamOdenecek.
@@ -279,6 +278,7 @@ namespace ObroTia
 
 
 
+                            hareketler.Add(new SicilKartHareketleri { SicilId = isl.SicilId, SirketKodu = isl.SirketKodu, No = isl.No, Tarih = isl.Tarih, Aciklama = isl.Aciklama, Borc = isl.Tutar, Alacak = isl.TahsilatTutar, Durumu = 0, Tur = hareket.TUR == "A" ? 5 : 1, Ekleyen = isl.Ekleyen, EklemeTarihi = isl.EklemeTarihi });
                             islemler.Add(isl);
                             yaziAdet += progressBarArtisMiktari;
                             try
@@ -299,6 +299,14 @@ namespace ObroTia
                             FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 999, FormMesaj.MesajTuru.Hata);
                         }
 
+                    }
+                    // Each operation points at its movement: a collection through TahsilatId, a debt
+                    // through BorcId, leaving TahsilatId empty so that it is offered for collection.
+                    context.SicilKartHareketleri.AddRange(hareketler);
+                    context.SaveChanges();
+                    for (int k = 0; k < islemler.Count; k++)
+                    {
+                        if (hareketler[k].Tur == 5) islemler[k].TahsilatId = hareketler[k].Id; else islemler[k].BorcId = hareketler[k].Id;
                     }
                     context.ZiraatIslemler.AddRange(islemler);
                     context.SaveChanges();

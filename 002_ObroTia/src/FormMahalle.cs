@@ -123,7 +123,7 @@ namespace ObroTia
             }
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
-                if (erp.ZiraatSiciller.Any(s => s.MahalleId == id) || erp.ZiraatHayvanlar.Any(h => h.MahalleId == id) || erp.ZiraatAraziler.Any(a => a.MahalleId == id))
+                if (erp.SicilKartlari.Any(s => s.MahalleId == id) || erp.ZiraatHayvanlar.Any(h => h.MahalleId == id) || erp.ZiraatAraziler.Any(a => a.MahalleId == id))
                 {
                     FormMesaj.ShowBox("Mahalle Kullanılmış Silinemez!", "Silinemez", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     return;
