@@ -292,7 +292,7 @@ namespace ObroTia
             {
                 try
                 {
-                    Int32 tid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    Int32 tid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SicilId").ToString());
                     ModulKooperatif.FormSicilYeni frmsicdef = new ModulKooperatif.FormSicilYeni();
                     frmsicdef.gelenid = tid;
                     frmsicdef.MdiParent = frmana;
@@ -465,7 +465,7 @@ namespace ObroTia
             {
                 try
                 {
-                    Int32 tid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    Int32 tid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SicilId").ToString());
                     FormSicilHareketleri frmsicdef = new FormSicilHareketleri();
                     frmsicdef.gelencariid = tid;
                     frmsicdef.MdiParent = frmana;
@@ -505,7 +505,7 @@ namespace ObroTia
             {
                 try
                 {
-                    Int32 tid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    Int32 tid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SicilId").ToString());
                     FormCmkIslemMerkezi frmcariislemmerkezi = new FormCmkIslemMerkezi();
                     frmcariislemmerkezi.GelenId = tid;
                     frmcariislemmerkezi.MdiParent = frmana;
