@@ -241,6 +241,10 @@ namespace ObroTia.ModulCiftlik
             this.popupContainerControl1.Controls.Add(this.labeldurumtopluek);
             this.comboBoxEditdurumtopluek.Location = new System.Drawing.Point(262, 96);
             this.comboBoxEditdurumtopluek.Size = new System.Drawing.Size(120, 22);
+            this.comboBoxEditdurumtopluek.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            // Durumu is the item's index: 0 dead, 1 healthy, 2 sold.
+            this.comboBoxEditdurumtopluek.Items.AddRange(new object[] { "Öldü", "Sağlam", "Satıldı" });
+            this.comboBoxEditdurumtopluek.SelectedIndex = 1;
             this.popupContainerControl1.Controls.Add(this.comboBoxEditdurumtopluek);
             this.labelcurrencyBoxAlimBedeli = new System.Windows.Forms.Label();
             this.labelcurrencyBoxAlimBedeli.Name = "labelcurrencyBoxAlimBedeli";
