@@ -322,7 +322,6 @@ namespace DevExpress.XtraReports.UI
       public void ExportToXlsx(global::System.IO.MemoryStream a0) { }
       public void ExportToPdf(global::System.IO.MemoryStream a0, object a1) { }
       public void ExportToHtml(global::System.IO.MemoryStream a0, global::DevExpress.XtraPrinting.HtmlExportOptions a1) { }
-      public void LoadLayout(object a0) { }
       public void ShowRibbonDesigner() { }
       public void ShowRibbonDesignerDialog() { }
         public global::DevExpress.Drawing.Printing.DXPaperKind PaperKind { get; set; }

@@ -60,10 +60,27 @@ namespace DevExpress.XtraReports.UI
             return rapor;
         }
 
+        // The class a loaded layout names: saving the report names it again, as a layout read by FromStream would be.
+        string yerlesimSinifi;
+
+        // Loading a layout into a report reads it as FromStream does: the class it names and its data member.
+        public void LoadLayout(string fileName)
+        {
+            using (var dosya = File.OpenRead(fileName)) LoadLayout(dosya);
+        }
+
+        public void LoadLayout(Stream stream)
+        {
+            XElement yerlesim = XDocument.Load(stream).Root;
+            yerlesimSinifi = (string)yerlesim.Attribute("ControlType");
+            string uye = (string)yerlesim.Attribute("DataMember");
+            if (!string.IsNullOrEmpty(uye)) DataMember = uye;
+        }
+
         public void SaveLayout(Stream stream)
         {
             Type tur = GetType();
-            new XElement("XtraReportsLayoutSerializer", new XAttribute("ControlType", tur.FullName + ", " + tur.Assembly.GetName().Name), new XAttribute("DataMember", DataMember ?? "")).Save(stream);
+            new XElement("XtraReportsLayoutSerializer", new XAttribute("ControlType", yerlesimSinifi ?? tur.FullName + ", " + tur.Assembly.GetName().Name), new XAttribute("DataMember", DataMember ?? "")).Save(stream);
         }
 
         // Each list the data source holds (every table of a data set): its name, its column names, then its rows, tab-separated.
