@@ -99,22 +99,22 @@ namespace ObroTia.DatasetReports
         {
             public MalzemeKartDataTable() : base("MalzemeKart")
             {
-                Columns.Add("Tarih", typeof(object));
-                Columns.Add("No", typeof(object));
-                Columns.Add("Ozelkod", typeof(object));
-                Columns.Add("Miktar", typeof(object));
-                Columns.Add("Brm", typeof(object));
                 Columns.Add("Kodu", typeof(object));
                 Columns.Add("Adi", typeof(object));
-                Columns.Add("Aciklama", typeof(object));
-                Columns.Add("ToplamTutar", typeof(object));
-                Columns.Add("BrmMaliyet", typeof(object));
-                Columns.Add("BrmMaliyetDovizli", typeof(object));
-                Columns.Add("MerkezBankasıKodu", typeof(object));
-                Columns.Add("Brm1Maliyeti", typeof(object));
-                Columns.Add("Brm1MaliyetiDovizli", typeof(object));
-                Columns.Add("Brm2Maliyeti", typeof(object));
-                Columns.Add("Brm2MaliyetiDovizli", typeof(object));
+                Columns.Add("MalzemeId", typeof(object));
+                Columns.Add("Turu", typeof(object));
+                Columns.Add("Kategorikodu", typeof(object));
+                Columns.Add("AltKategorikodu", typeof(object));
+                Columns.Add("GrupKodu", typeof(object));
+                Columns.Add("Ozelkod1", typeof(object));
+                Columns.Add("Ozelkod2", typeof(object));
+                Columns.Add("Ozelkod3", typeof(object));
+                Columns.Add("Ozelkod4", typeof(object));
+                Columns.Add("Ozelkod5", typeof(object));
+                Columns.Add("Kdv", typeof(object));
+                Columns.Add("AlisKdv", typeof(object));
+                Columns.Add("StokDurmaGunSayisi", typeof(object));
+                Columns.Add("Brm1", typeof(object));
                 Columns.Add("Barkod", typeof(object));
                 Columns.Add("Brm1NetKg", typeof(object));
                 Columns.Add("Brm2", typeof(object));
@@ -127,7 +127,7 @@ namespace ObroTia.DatasetReports
                 Columns.Add("Brm3Carpan", typeof(object));
                 Columns.Add("Brm3NetKg", typeof(object));
                 Columns.Add("Kolon27", typeof(object));
-                Columns.Add("Kdv", typeof(object));
+                Columns.Add("Kdv28", typeof(object));
                 Columns.Add("img1", typeof(object));
                 Columns.Add("img2", typeof(object));
                 Columns.Add("UretimYeriUlke", typeof(object));
@@ -135,7 +135,7 @@ namespace ObroTia.DatasetReports
                 Columns.Add("EtiketCarpan", typeof(object));
                 Columns.Add("EtiketBolen34", typeof(object));
                 Columns.Add("Kolon35", typeof(object));
-                Columns.Add("MalzemeId", typeof(object));
+                Columns.Add("MalzemeId36", typeof(object));
                 Columns.Add("MalzemeId37", typeof(object));
                 Columns.Add("MalzemeId38", typeof(object));
                 Columns.Add("MalzemeId39", typeof(object));
