@@ -6,6 +6,8 @@ export MONO_IOMAP=all LANG=tr_TR.UTF-8   # the program is written for Turkish re
 dotnet build ErpSuite.sln -c Debug -v q -clp:NoSummary || exit 1
 out=tests/ErpTests/bin/Debug
 gcc -shared -fPIC -o "$out/ptyioctl.so" stubs/Scale/ptyioctl.c -ldl || exit 1
+# The print tests print on CUPS's default queue: its scheduler is started where it is installed but not running.
+if command -v cupsd >/dev/null && ! pgrep -x cupsd >/dev/null; then cupsd; fi
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 # The test classes run in four processes one after another, each writing its own results. Mono has
 # been seen to abort in native code (a heap found corrupt, once while unloading after the last
