@@ -565,6 +565,7 @@ namespace ObroTia
                             var sirketAktifmi = (from sirketim in FormMenu.erpsistem.Sirketler where sirketim.SirketKodu == FormMenu.SirketNo select sirketim).FirstOrDefault();
 
                             FormMenu.AktifSirket = sirketAktifmi;
+                            FormMenu.AktifSirketDovizTuru = Convert.ToInt32(sirketAktifmi.DovizTuru);
                         }
                     }
                     catch

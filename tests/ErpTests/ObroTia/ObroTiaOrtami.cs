@@ -166,6 +166,7 @@ namespace ErpTests
             FormMenu.AktifKullanici = FormMenu.erpsistem.Kullanicilar.Where(k => k.KullaniciAdi == kullaniciAdi).First();
             FormMenu.SirketNo = sirketKodu;
             FormMenu.AktifSirket = FormMenu.erpsistem.Sirketler.Where(s => s.SirketKodu == sirketKodu).First();
+            FormMenu.AktifSirketDovizTuru = Convert.ToInt32(FormMenu.AktifSirket.DovizTuru);
             FormMenu.BolumNo = FormMenu.AktifKullanici.AktifBolum ?? "0";
             FormMenu.KullaniciYetkiliSirketBolumleri = FormMenu.erpsistem.KullaniciBolumYetki.Where(y => y.KullaniciId == FormMenu.AktifKullanici.ID && y.SirketNo == sirketKodu && y.YetkiVar == true).Select(y => y.BolumNo).ToArray();
             FormMenu.KullaniciYetkiKodlari = FormMenu.erpsistem.KullaniciYetkiKodlari.Where(y => y.KullaniciId == FormMenu.AktifKullanici.ID && y.YetkiVar == true).Select(y => y.YetkiKodu).ToArray();
