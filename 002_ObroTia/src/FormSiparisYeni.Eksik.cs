@@ -137,9 +137,9 @@ namespace ObroTia
                         // Kdv, fiyat, tevfikat bilgilerinin setlenmesi
                         //--------------------------------------
                         decimal fiyat = 0;
-                        // Document types 18, 17 and 13 take the sales price, sales VAT and sales
-                        // withholding. Every other type takes the purchase fields.
-                        if (gelenbelgeturu == 18 || gelenbelgeturu == 17 || gelenbelgeturu == 13) //Siparis veya fatura veya Satis Irsaliyesi ise
+                        // The customer order (type 2) takes the sales price, sales VAT and sales
+                        // withholding. The purchase order takes the purchase fields.
+                        if (gelenbelgeturu == 2) //Alınan Sipariş ise
                         {
                             decimal FiyatSI1 = 0;
                             // Only for type 13, a positive FiyatSI1 is used as it is, with no VAT
@@ -474,7 +474,7 @@ namespace ObroTia
 
 
 
-                        if (gelenbelgeturu == 18 || gelenbelgeturu == 17 || gelenbelgeturu == 13) //Siparis veya fatura veya Satis Irsaliyesi ise
+                        if (gelenbelgeturu == 2) //Alınan Sipariş ise
                         {
 
 
