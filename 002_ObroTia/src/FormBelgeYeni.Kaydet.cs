@@ -264,7 +264,7 @@ namespace ObroTia
                 if (guncelleme)
                 {
                     // The old lines (with their deposit movements) and the old account movement
-                    // are replaced by the ones written below.
+                    // (and staff movement) are replaced by the ones written below.
                     foreach (var eski in db.BelgeDetaylari.Where(d => d.BelgeId == belge.BelgeId && d.Turu == gelenbelgeturu).ToList())
                     {
                         foreach (var depo in db.BelgeDetayDepozito.Where(d => d.BelgeDetayId == eski.ID).ToList())
@@ -277,6 +277,10 @@ namespace ObroTia
                     foreach (var ch in db.CariHareketleri.Where(c => c.HareketBelgeId == belge.BelgeId && c.HareketModul == 3 && c.Turu == chTuru).ToList())
                     {
                         db.CariHareketleri.Remove(ch);
+                    }
+                    foreach (var ph in db.PersonelHareketleri.Where(p => p.ID == belge.PersonelHareketId).ToList())
+                    {
+                        db.PersonelHareketleri.Remove(ph);
                     }
                 }
                 else
@@ -540,6 +544,36 @@ namespace ObroTia
                         ch.AcikTutar = ch.Alacak;
                     }
                     db.CariHareketleri.Add(ch);
+                }
+
+                // A staff invoice moves the staff account the same way; the invoice keeps the
+                // movement in PersonelHareketId.
+                if (belge.Personel == true && belge.PersonelId > 0 && belge.Durumu == 0)
+                {
+                    PersonelHareketleri ph = new PersonelHareketleri();
+                    ph.Aciklama = belge.Aciklama;
+                    ph.BolumKodu = belge.BolumKodu;
+                    ph.PersonelId = belge.PersonelId;
+                    ph.HareketBelgeId = belge.BelgeId;
+                    ph.HareketModul = 3;
+                    ph.SirketKodu = FormMenu.SirketNo;
+                    ph.Turu = 20 + belge.Turu;
+                    ph.Tutar = belge.GenelToplam;
+                    ph.Tarih = belge.Tarih;
+                    ph.Vade = belge.Vade;
+                    ph.KayitTarihi = DateTime.Now;
+                    ph.No = belge.No;
+                    ph.PlasiyerId = belge.PlasiyerId;
+                    ph.DovizTuru = belge.DovizTuru;
+                    ph.DovizKuru = belge.DovizKuru;
+                    ph.DovizTutar = belge.DovizGenelToplam;
+                    ph.GirisCikisKodu = satis ? -1 : 1;
+                    ph.Borc = satis ? belge.GenelToplam : 0;
+                    ph.Alacak = satis ? 0 : belge.GenelToplam;
+                    ph.AcikTutar = belge.GenelToplam;
+                    db.PersonelHareketleri.Add(ph);
+                    db.SaveChanges();
+                    belge.PersonelHareketId = ph.ID;
                 }
 
                 // A waybill converted into this invoice points back to it.
