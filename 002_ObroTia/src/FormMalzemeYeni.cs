@@ -41,6 +41,8 @@ namespace ObroTia
                 // A new card is active; the service list opens it as a service card (Turu 4).
                 kayit.Aktif = true;
                 kayit.Turu = gelenhizmet ? 4 : 0;
+                // Unit factors start at 1, as the other material writers leave them.
+                kayit.Brm2Carpan = kayit.Brm3Carpan = kayit.Brm4Carpan = 1;
             }
             simpleButtonKaydet.Enabled = !geleninceleme;
             propertyGridKayit.SelectedObject = kayit;
