@@ -29,7 +29,7 @@ namespace ObroTia.ModulMalzeme
             {
                 var hareketler = (from d in erp.BelgeDetaylari
                                   join m in erp.Malzemeler on d.MalzemeId equals m.MalzemeId
-                                  where d.SirketKodu == FormMenu.SirketNo && d.Tarih <= rapor && ambarlar.Contains(d.AmbarKodu) && kategoriler.Contains(m.Kategorikodu)
+                                  where d.SirketKodu == FormMenu.SirketNo && d.Tarih <= rapor && ambarlar.Contains(d.AmbarKodu) && kategoriler.Contains(m.Kategorikodu ?? "")
                                         && (d.GirisCikisKodu == 1 || d.GirisCikisKodu == -1)
                                   select new { m.Kodu, m.Adi, m.Kategorikodu, d.AmbarKodu, d.Tarih, d.GirisCikisKodu, Miktar = (d.Miktar ?? 0) * (d.BrmCarpani ?? 1) }).ToList();
                 var sonuc = new List<object>();
