@@ -16,10 +16,10 @@ namespace ObroTia.ModulEMutabakat
         }
 
         // The company's accounts with the fields Ekle copies; Tutar is the balance (debit - credit)
-        // up to the balance date, as the reconciliation list reckons it.
+        // up to the end of the balance date, as the reconciliation list reckons it.
         void Listele()
         {
-            DateTime tarih = dateEditSonBakiyeTarihi.DateTime.Date;
+            DateTime tarih = dateEditSonBakiyeTarihi.DateTime.Date.AddDays(1);
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 var liste = from c in db.Cariler
@@ -31,7 +31,7 @@ namespace ObroTia.ModulEMutabakat
                                 CariKodu = c.Kodu,
                                 CariAdi = c.Adi,
                                 c.Email,
-                                Tutar = db.CariHareketleri.Where(h => h.CariId == c.CariId && h.Tarih <= tarih).Sum(h => (decimal?)((h.Borc ?? 0) - (h.Alacak ?? 0))) ?? 0,
+                                Tutar = db.CariHareketleri.Where(h => h.CariId == c.CariId && h.Tarih < tarih).Sum(h => (decimal?)((h.Borc ?? 0) - (h.Alacak ?? 0))) ?? 0,
                                 c.VergiNo,
                                 VergiDairesi = c.VergiDaire,
                                 CariAdresi = c.Adres,
