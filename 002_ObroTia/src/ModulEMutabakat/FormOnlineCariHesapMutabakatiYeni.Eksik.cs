@@ -16,7 +16,7 @@ namespace ObroTia.ModulEMutabakat
         }
 
         // The company's accounts with the fields Ekle copies; Tutar is the balance (debit - credit)
-        // up to the end of the balance date, as the reconciliation list reckons it.
+        // up to the end of the balance date, that day's movements included.
         void Listele()
         {
             DateTime tarih = dateEditSonBakiyeTarihi.DateTime.Date.AddDays(1);
