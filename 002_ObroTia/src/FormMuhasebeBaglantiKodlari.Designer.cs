@@ -50,6 +50,7 @@ namespace ObroTia
             this.gridControl.MainView = this.gridView1;
             this.gridView1.GridControl = this.gridControl;
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colID, this.gridColumn1, this.gridColumn2, this.colAdi, this.gridColumn3, this.gridColumn4, this.colKategorikodu, this.gridColumn5, this.gridColumn8 });
+            this.gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.colID.Caption = "Id";
             this.colID.FieldName = "Id";
             this.colID.Name = "colID";
@@ -125,7 +126,6 @@ namespace ObroTia
             this.btnDuzenle.Text = "Düzenle";
             this.btnDuzenle.Size = new System.Drawing.Size(110, 25);
             this.btnDuzenle.Name = "btnDuzenle";
-            this.flowLayoutPanelDuzen.Controls.Add(this.btnDuzenle);
             this.buttonKaydet.Text = "Kaydet";
             this.buttonKaydet.Size = new System.Drawing.Size(110, 25);
             this.buttonKaydet.Name = "buttonKaydet";
