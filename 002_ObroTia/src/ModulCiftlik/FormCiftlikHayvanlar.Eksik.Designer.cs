@@ -64,10 +64,15 @@ namespace ObroTia.ModulCiftlik
             this.textEditKupeUlke.Name = "textEditKupeUlke";
             this.textEditKupeIl.Name = "textEditKupeIl";
             this.comboBoxEdit1.Name = "comboBoxEdit1";
+            this.comboBoxEdit1.Properties.Items.AddRange(new object[] { "14 Haneli", "12 Haneli" });
+            this.comboBoxEdit1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comboBoxEdit1.SelectedIndex = 0;
             this.textEditAdi.Name = "textEditAdi";
             this.comboBoxEditdurumtopluek.Name = "comboBoxEditdurumtopluek";
             this.labelControlturadi.Name = "labelControlturadi";
             this.comboBoxEditDurumu.Name = "comboBoxEditDurumu";
+            this.comboBoxEditDurumu.Properties.Items.AddRange(new object[] { "Tümü", "Öldü", "Sağlam", "Satıldı" });
+            this.comboBoxEditDurumu.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.simpleButtonKapat.Name = "simpleButtonKapat";
             this.simpleButtonKaydet.Name = "simpleButtonKaydet";
             this.gridControlListe.Name = "gridControlListe";
@@ -146,6 +151,7 @@ namespace ObroTia.ModulCiftlik
             this.comboBoxEditDurumu.Location = new System.Drawing.Point(65, 6);
             this.comboBoxEditDurumu.Size = new System.Drawing.Size(150, 22);
             this.panelUst.Controls.Add(this.comboBoxEditDurumu);
+            this.comboBoxEditDurumu.SelectedIndex = 0;
             this.Controls.Add(this.panelUst);
             this.popupContainerControl1.Location = new System.Drawing.Point(300, 150);
             this.popupContainerControl1.Size = new System.Drawing.Size(720, 220);
