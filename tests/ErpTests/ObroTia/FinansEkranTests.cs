@@ -150,7 +150,8 @@ namespace ErpTests
             }
         }
 
-        /// <summary>"Muhasebe Bağlantı Kodları" shows a link's invoice type and account by name; another type and account picked are saved.</summary>
+        /// <summary>"Muhasebe Bağlantı Kodları" shows a link's invoice type and account by name; another type and account picked
+        /// are saved, and a link entered on the grid's new row is added.</summary>
         [Fact]
         public void MuhasebeBaglantiKoduTurVeHesapSecilerekKaydedilir()
         {
@@ -184,6 +185,50 @@ namespace ErpTests
                     Assert.Equal(20m, kod.KdvOrani);
                 }
                 Assert.Equal("8-Toptan Satış Faturası", gorunum.GetRowCellValue(0, "ModulAdi"));
+
+                gorunum.AddNewRow();
+                string satisIade = Alan<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(form, "repositoryItemComboBox1").Items.Cast<object>().Select(o => o.ToString()).Single(o => o.StartsWith("3-"));
+                gorunum.SetRowCellValue(gorunum.FocusedRowHandle, "ModulAdi", satisIade);
+                gorunum.SetRowCellValue(gorunum.FocusedRowHandle, "HesapId", alimlar);
+                gorunum.SetRowCellValue(gorunum.FocusedRowHandle, "Aciklama", "Satış iadesi");
+                gorunum.UpdateCurrentRow();
+                Alan<Button>(form, "buttonKaydet").PerformClick();
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var yeni = erp.MuhasebeBaglantiKodlari.OrderBy(k => k.Id).ToList().Last();
+                    Assert.True(yeni.TurKodu == 3, string.Join(" | ", ortam.Mesajlar));
+                    Assert.Equal(new object[] { alimlar, "Satış iadesi", "001" }, new object[] { yeni.HesapId, yeni.Aciklama, yeni.SirketKodu });
+                    Assert.Equal(2, erp.MuhasebeBaglantiKodlari.Count());
+                }
+                Assert.Equal(2, gorunum.DataRowCount);
+            }
+        }
+
+        /// <summary>"Çiftlik Hayvanlar" opens listing every animal; Durumu "Sağlam" lists only the healthy ones.</summary>
+        [Fact]
+        public void CiftlikHayvanlariDurumunaGoreListelenir()
+        {
+            using (var ortam = Oturum())
+            {
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var tur = new CiftlikHayvanTurleri { Kodu = "B", Adi = "Büyükbaş", SirketKodu = "001" };
+                    erp.CiftlikHayvanTurleri.Add(tur);
+                    erp.SaveChanges();
+                    foreach (var h in new[] { new { Kodu = "TR01", Durumu = 0 }, new { Kodu = "TR02", Durumu = 1 }, new { Kodu = "TR03", Durumu = 2 } })
+                        erp.CiftlikHayvanlar.Add(new CiftlikHayvanlar { SirketKodu = "001", Kodu = h.Kodu, Adi = h.Kodu, TurId = tur.Id, Durumu = h.Durumu });
+                    erp.SaveChanges();
+                }
+                var hayvanlar = MenudenAc<ObroTia.ModulCiftlik.FormCiftlikHayvanlar>("Çiftlik Hayvanlar");
+                var liste = Alan<GridView>(hayvanlar, "gridViewliste");
+                var durumu = Alan<ComboBoxEdit>(hayvanlar, "comboBoxEditDurumu");
+                Assert.Equal("Tümü", durumu.Text);
+                Assert.Equal(3, liste.DataRowCount);
+
+                durumu.SelectedIndex = durumu.Properties.Items.IndexOf("Sağlam");
+
+                Assert.Equal(new object[] { "TR02" }, Satirlar(liste, "Kodu").Select(r => r[0]).ToArray());
             }
         }
 
@@ -230,7 +275,8 @@ namespace ErpTests
             }
         }
 
-        /// <summary>A new KDV2 return opens on last month too and is saved for the tax office picked from the list.</summary>
+        /// <summary>A new KDV2 return opens on last month too; entered on screen with its tax office picked from the list and
+        /// only the total base typed (the computed tax left at its starting 0), Kaydet saves it.</summary>
         [Fact]
         public void Kdv2BeyannamesiSecilenVergiDairesiyleKaydedilir()
         {
@@ -241,11 +287,12 @@ namespace ErpTests
                 {
                     Cagir(liste, "simpleButtonYeniKdv2_Click", liste, EventArgs.Empty);
                     var kdv2 = Acik<FormBeyannameKdv2>().Single();
+                    Alan<TextEdit>(kdv2, "textEditVkno").Text = "1234567890";
+                    Alan<TextEdit>(kdv2, "textEditSoyadiUnvan").Text = "Örnek Tarım";
                     Alan<GridLookUpEdit>(kdv2, "gridLookUpEditVergiDairesi").EditValue = "035259";
                     Alan<TextEdit>(kdv2, "textEditMatragGenel").Text = "1000";
-                    Alan<TextEdit>(kdv2, "textEditMatrahVergi").Text = "150";
 
-                    Cagir(kdv2, "buttonKaydet_Click", kdv2, EventArgs.Empty);
+                    Alan<Button>(kdv2, "buttonKaydet").PerformClick();
 
                     Assert.True(ortam.MesajVar("Kayıt Edildi."), string.Join(" | ", ortam.Mesajlar));
                     DateTime gecenAy = DateTime.Today.AddMonths(-1);
@@ -253,6 +300,10 @@ namespace ErpTests
                     {
                         var beyanname = erp.EBeyannameler.Single();
                         Assert.Equal(new[] { "KDV2_15", "035259", gecenAy.Month.ToString(), gecenAy.Year.ToString() }, new[] { beyanname.Tip, beyanname.VergiDairesiKodu, beyanname.Ay, beyanname.Yil });
+                        string xml = System.Text.Encoding.UTF8.GetString(beyanname.XmlData);
+                        Assert.Contains("<vergiNo>1234567890</vergiNo>", xml);
+                        Assert.Contains("<toplamMatrah>1000</toplamMatrah>", xml);
+                        Assert.Contains("<hesaplanan>0</hesaplanan>", xml);
                     }
                 });
             }
