@@ -110,6 +110,8 @@ namespace DevExpress.XtraEditors
             split.Panel1.Controls.Add(panel1);
             split.Panel2.Controls.Add(panel2);
             Controls.Add(split);
+            // The position is applied once the inner split has the size the control lays out for it.
+            split.SizeChanged += (s, e) => ApplyPosition();
         }
 
         public SplitGroupPanel Panel1 { get { return panel1; } }
@@ -124,8 +126,6 @@ namespace DevExpress.XtraEditors
 
         public void BeginInit() { }
         public void EndInit() { ApplyPosition(); }
-
-        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); ApplyPosition(); }
 
         void ApplyPosition()
         {

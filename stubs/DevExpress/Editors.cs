@@ -23,12 +23,21 @@ namespace DevExpress.XtraEditors
 
     public partial class LabelControl : BaseControl
     {
-        // Outside Vertical mode a label widens to its text, as the label sizes itself on screen, up to the next control on its row.
-        int verilenGenislik = -1;
+        // Outside Vertical mode a label widens to its text, as the label sizes itself on screen, up to the next control on its row;
+        // it is at least as high as its text (wrapped to its width in Vertical mode).
+        int verilenGenislik = -1, verilenYukseklik = -1;
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
             if ((specified & BoundsSpecified.Width) != 0 || verilenGenislik < 0) verilenGenislik = width;
+            if ((specified & BoundsSpecified.Height) != 0 || verilenYukseklik < 0) verilenYukseklik = height;
+            height = MetneGoreYukseklik();
             base.SetBoundsCore(x, y, MetneGoreGenislik(x, y, height), height, specified);
+        }
+        int MetneGoreYukseklik()
+        {
+            if (string.IsNullOrEmpty(Text)) return verilenYukseklik;
+            var boyut = AutoSizeMode == LabelAutoSizeMode.Vertical ? TextRenderer.MeasureText(Text, Font, new Size(verilenGenislik, 0), TextFormatFlags.WordBreak) : TextRenderer.MeasureText(Text, Font);
+            return Math.Max(verilenYukseklik, boyut.Height);
         }
         int MetneGoreGenislik(int x, int y, int height)
         {
@@ -41,7 +50,7 @@ namespace DevExpress.XtraEditors
                         genislik = Math.Min(genislik, komsu.Left - x - 2);
             return Math.Max(verilenGenislik, genislik);
         }
-        void Genislet(object sender, EventArgs e) { if (verilenGenislik >= 0) base.SetBoundsCore(Left, Top, MetneGoreGenislik(Left, Top, Height), Height, BoundsSpecified.Width); }
+        void Genislet(object sender, EventArgs e) { if (verilenGenislik >= 0) { int h = MetneGoreYukseklik(); base.SetBoundsCore(Left, Top, MetneGoreGenislik(Left, Top, h), h, BoundsSpecified.Size); } }
         protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); if (Parent != null) { Parent.Layout -= Genislet; Parent.Layout += Genislet; } }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Genislet(this, e); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Genislet(this, e); }
@@ -54,6 +63,8 @@ namespace DevExpress.XtraEditors
 
     public partial class SimpleButton : BaseControl, IButtonControl
     {
+        // DevExpress's starting size, the one designers that set none were laid out for.
+        protected override Size DefaultSize { get { return new Size(75, 23); } }
         public DialogResult DialogResult { get; set; }
         public void NotifyDefault(bool value) { }
         public void PerformClick() { OnClick(EventArgs.Empty); }
@@ -281,6 +292,7 @@ namespace DevExpress.XtraEditors
 
     public partial class DateEdit : BaseEdit
     {
+        public DateEdit() { UpdateInner(); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemDateEdit(); }
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
         protected override Control CreateInner()
@@ -296,10 +308,14 @@ namespace DevExpress.XtraEditors
             try
             {
                 var p = (DateTimePicker)Inner;
+                // An empty editor shows no date (a blank format); a value shows in the picker's own format.
+                if (EditValue == null && p.Format != DateTimePickerFormat.Custom) { bicim = p.Format; p.Format = DateTimePickerFormat.Custom; p.CustomFormat = " "; }
+                else if (EditValue != null && p.Format == DateTimePickerFormat.Custom) p.Format = bicim;
                 if (EditValue is DateTime d && d >= p.MinDate && d <= p.MaxDate) p.Value = d;
             }
             finally { Updating = false; }
         }
+        DateTimePickerFormat bicim;
         public DateTime DateTime
         {
             get { return EditValue is DateTime d ? d : DateTime.MinValue; }
@@ -804,7 +820,20 @@ namespace DevExpress.XtraEditors.Repository
     {
         DevExpress.XtraGrid.Views.Grid.GridView popupView;
         public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get { return popupView ?? (popupView = new DevExpress.XtraGrid.Views.Grid.GridView()); } set { popupView = value; } }
-        public DevExpress.XtraGrid.Views.Grid.GridView View { get { return PopupView; } set { PopupView = value; } }
+        // The view lists the editor's rows, with the picked one focused.
+        public DevExpress.XtraGrid.Views.Grid.GridView View
+        {
+            get
+            {
+                var rows = Rows;
+                int secili = -1;
+                for (int i = 0; i < rows.Count && OwnerEdit != null && secili < 0; i++)
+                    if (ListSourceHelper.ValuesEqual(ListSourceHelper.GetValue(rows[i], ValueMember), OwnerEdit.EditValue)) secili = i;
+                PopupView.SatirlariGoster(rows, secili);
+                return PopupView;
+            }
+            set { PopupView = value; }
+        }
     }
     public partial class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEdit { }
 }

@@ -222,6 +222,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal override void OnDataSourceChanged()
         {
+            if (Grid.IsCurrentCellInEditMode) Grid.CancelEdit();
             rows = ListSourceHelper.GetRows(GridControl?.DataSource, GridControl?.DataMember);
             if (Columns.Count == 0 && GridControl != null && GridControl.MainView == this && OptionsBehaviorAutoPopulate) PopulateColumns();
             // Columns laid out before the data came get the cell kind of their field's type (a check box for a bool).
@@ -241,6 +242,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         public void PopulateColumns(object dataSource) { rows = ListSourceHelper.GetRows(dataSource); PopulateColumns(); }
+        internal void SatirlariGoster(IList satirlar, int secili) { rows = satirlar; RefreshData(); FocusedRowHandle = GetRowHandle(secili); }
 
         internal void RebuildColumns()
         {
@@ -277,6 +279,8 @@ namespace DevExpress.XtraGrid.Views.Base
             int prev = focusedRowHandle;
             try
             {
+                // An open cell editor (a ticked check) closes unposted: its row may now be another.
+                if (Grid.IsCurrentCellInEditMode) Grid.CancelEdit();
                 if (Grid.Columns.Count == 0 && Columns.Cast<GridColumn>().Any(c => c.Visible)) { building = false; RebuildColumns(); return; }
                 visible = Enumerable.Range(0, rows.Count).Where(i => FilterMatches(rows[i])).ToList();
                 var sorts = Columns.Cast<GridColumn>().Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex).ToList();
