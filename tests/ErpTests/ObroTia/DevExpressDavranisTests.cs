@@ -107,7 +107,29 @@ namespace ErpTests
             }
         }
 
-        /// <summary>"Nakit Akış Raporu" opens with its dates and "Raporla" in sight; the button lists a cheque due in the range.</summary>
+        /// <summary>A new accounting slip from "Muhasebe Fişleri": its header labels show their captions at their text's height.</summary>
+        [Fact]
+        public void MuhasebeFisiBaslikEtiketleriGorunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                MenudenAc("13-2-1");
+                var liste = Acik<ObroTia.ModulMuhasebe.FormMuhasebeFisleri>().Single();
+                Alan<ToolStripMenuItem>(liste, "yeniToolStripMenuItem").PerformClick();
+
+                var fis = Acik<ObroTia.ModulMuhasebe.FormMuhasebeHareketFisiYeni>().Single();
+                foreach (var ad in new[] { "labelControlFisno", "labelControlTarih", "labelControlBelgeNo", "labelControlOzelkod", "labelControlTur", "labelControlBolum", "labelControlDurumu" })
+                {
+                    var etiket = Alan<LabelControl>(fis, ad);
+                    Ekranda(etiket);
+                    Assert.True(etiket.Height >= TextRenderer.MeasureText(etiket.Text, etiket.Font).Height, ad + " " + etiket.Size);
+                }
+            }
+        }
+
+        /// <summary>"Nakit Akış Raporu", opened beside restored windows, shows its dates and "Raporla"; the button lists a cheque due in the range.</summary>
         [Fact]
         public void NakitAkisRaporuPanelindekiRaporlaIleListelenir()
         {
@@ -120,7 +142,12 @@ namespace ErpTests
                     erp.Cekler.Add(new Cekler { SirketKodu = "001", Tur = 1, Durumu = 0, Vade = DateTime.Today.AddDays(3), Tutar = 150, BorcluAdi = "Ali Veli", DovizTuru = 1 });
                     erp.SaveChanges();
                 }
-                MenudenAc("Nakit Akış Raporu");
+                TerminaliKaydet();
+                var menu = new FormMenu();
+                menu.Show();
+                // The windows restored: the report opens at its own size, not maximized.
+                foreach (Form acik in menu.MdiChildren) acik.WindowState = FormWindowState.Normal;
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Nakit Akış Raporu", true, false);
                 var rapor = Acik<ObroTia.ModulFinansGenel.FormNakitAkisRaporu>().Single();
                 Application.DoEvents();
                 foreach (var ad in new[] { "dateEdit1", "dateEdit2", "simpleButtonRaporla" })
