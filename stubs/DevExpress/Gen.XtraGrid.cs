@@ -524,7 +524,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int ImageIndex { get; set; }
         public string DisplayText { get; set; }
     }
-    public enum NewItemRowPosition { Bottom, Top }
+    public enum NewItemRowPosition { None, Top, Bottom }
     public partial class OptionsCustomizationSettings
     {
         public bool AllowSort { get; set; }

@@ -163,6 +163,7 @@ namespace DevExpress.XtraGrid.Views.Base
         List<int> visible = new List<int>();
         readonly Dictionary<object, Dictionary<string, object>> unbound = new Dictionary<object, Dictionary<string, object>>();
         int focusedRowHandle = InvalidRowHandle;
+        int newItemRow = -1, rowsAbove; // the grid row of the new-item row (-1: none); 1 when it is drawn above the rows
         bool building;
         string activeFilterString = "";
 
@@ -179,7 +180,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 var col = ColumnOf(e.ColumnIndex);
                 if (col == null) return;
-                var v = GetRowCellValue(e.RowIndex, col);
+                var v = GetRowCellValue(HandleOf(e.RowIndex), col);
                 e.Value = v is bool ? v : GetDisplayText(v, col);
             };
             Grid.CellValuePushed += (s, e) =>
@@ -187,14 +188,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 var col = ColumnOf(e.ColumnIndex);
                 // A lookup cell shows the display text; what is typed there is stored as its key.
                 var lookup = col?.ColumnEdit as RepositoryItemLookUpEditBase;
-                if (col != null) SetRowCellValue(e.RowIndex, col, lookup != null && e.Value is string t ? lookup.GetKeyValueByDisplayText(t) ?? t : e.Value);
+                if (col != null) SetRowCellValue(StartNewRowIfNewItem(HandleOf(e.RowIndex)), col, lookup != null && e.Value is string t ? lookup.GetKeyValueByDisplayText(t) ?? t : e.Value);
             };
             // A tick reaches the row at once, as the check editor posts it.
             Grid.CellContentClick += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            Grid.CurrentCellChanged += (s, e) => { if (!building) SetFocusedRowHandleCore(Grid.CurrentCell == null ? InvalidRowHandle : Grid.CurrentCell.RowIndex, false); };
+            Grid.CurrentCellChanged += (s, e) => { if (!building) SetFocusedRowHandleCore(Grid.CurrentCell == null ? InvalidRowHandle : HandleOf(Grid.CurrentCell.RowIndex), false); };
             Grid.SelectionChanged += (s, e) => { if (!building) OnSelectionChanged(); };
-            Grid.CellClick += (s, e) => { if (e.RowIndex >= 0) OnCellClick(e.RowIndex, ColumnOf(e.ColumnIndex), MouseButtons.Left, 1); };
-            Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) OnCellClick(e.RowIndex, ColumnOf(e.ColumnIndex), MouseButtons.Left, 2); };
+            Grid.CellClick += (s, e) => { if (e.RowIndex >= 0) OnCellClick(HandleOf(e.RowIndex), ColumnOf(e.ColumnIndex), MouseButtons.Left, 1); };
+            Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) OnCellClick(HandleOf(e.RowIndex), ColumnOf(e.ColumnIndex), MouseButtons.Left, 2); };
             Grid.Click += (s, e) => RaiseClick(e is MouseEventArgs ? e : EventArgs.Empty);
             Grid.DoubleClick += (s, e) => RaiseDoubleClick(e);
             Grid.KeyDown += (s, e) => RaiseKeyDown(e);
@@ -218,6 +219,40 @@ namespace DevExpress.XtraGrid.Views.Base
         internal GridColumn ColumnOf(int index)
         {
             return index >= 0 && index < Grid.Columns.Count ? Grid.Columns[index].Tag as GridColumn : null;
+        }
+
+        // Grid rows and row handles: the new-item row has its own handle; below a new-item row on top the rows move one down.
+        int HandleOf(int gridRow) { return gridRow == newItemRow ? NewItemRowHandle : gridRow - rowsAbove; }
+        int GridRowOf(int rowHandle) { return rowHandle == NewItemRowHandle ? newItemRow : rowHandle + rowsAbove; }
+
+        // The new-item row shows where the view's NewItemRowPosition puts it, while the user may type in the grid and the
+        // data source takes new rows.
+        internal virtual NewItemRowPosition NewItemRowPlace { get { return NewItemRowPosition.None; } }
+        internal void PlaceNewItemRow()
+        {
+            bool takesNew = rows is IBindingList bl ? bl.AllowNew : !rows.IsFixedSize && !rows.IsReadOnly && rows.GetType().IsGenericType && rows.GetType().GetGenericArguments()[0].GetConstructor(Type.EmptyTypes) != null;
+            var place = Grid.Columns.Count == 0 || Grid.ReadOnly || !takesNew ? NewItemRowPosition.None : NewItemRowPlace;
+            rowsAbove = place == NewItemRowPosition.Top ? 1 : 0;
+            newItemRow = place == NewItemRowPosition.None ? -1 : rowsAbove == 1 ? 0 : visible.Count;
+            int count = Grid.Columns.Count == 0 ? 0 : visible.Count + (newItemRow < 0 ? 0 : 1);
+            if (Grid.RowCount != count) { Grid.RowCount = count; Grid.Invalidate(); }
+        }
+
+        // A value typed into the new-item row starts a new row of the data source (InitNewRow is raised for it) and goes into
+        // it: the row takes the new-item row's place (from the top it is moved to, under the rows) and a new-item row is drawn again.
+        int StartNewRowIfNewItem(int rowHandle)
+        {
+            if (rowHandle != NewItemRowHandle) return rowHandle;
+            int count = rows.Count;
+            AddNewDataRow();
+            if (rows.Count == count) return InvalidRowHandle;
+            visible.Add(count);
+            PlaceNewItemRow();
+            SetFocusedRowHandleCore(visible.Count - 1, false);
+            InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(focusedRowHandle));
+            int added = focusedRowHandle;
+            if (rowsAbove == 1 && Grid.IsHandleCreated) Grid.BeginInvoke((Action)(() => { try { Grid.CurrentCell = Grid.Rows[GridRowOf(added)].Cells[Grid.CurrentCell?.ColumnIndex ?? 0]; } catch { } }));
+            return added;
         }
 
         internal override void OnDataSourceChanged()
@@ -267,6 +302,12 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshData();
         }
 
+        // A caption changed while the rows are shown is drawn in its header at once.
+        internal void CaptionChanged(GridColumn c)
+        {
+            foreach (DataGridViewColumn dc in Grid.Columns) if (dc.Tag == c) dc.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
+        }
+
         static bool IsCheck(GridColumn c) { return c.ColumnType == typeof(bool) || c.ColumnType == typeof(bool?) || c.ColumnEdit is RepositoryItemCheckEdit; }
         internal PropertyDescriptor FieldProperty(string fieldName) { return ListSourceHelper.GetProperties(rows).Find(fieldName ?? "", true); }
 
@@ -298,11 +339,11 @@ namespace DevExpress.XtraGrid.Views.Base
                     visible = q.ToList();
                 }
                 Grid.RowCount = 0;
-                if (Grid.Columns.Count > 0) Grid.RowCount = visible.Count;
+                PlaceNewItemRow();
                 Grid.Invalidate();
                 focusedRowHandle = visible.Count > 0 ? (prev >= 0 && prev < visible.Count ? prev : 0) : InvalidRowHandle;
                 if (focusedRowHandle >= 0 && Grid.Columns.Count > 0 && Grid.ColumnCount > 0)
-                    try { Grid.CurrentCell = Grid.Rows[focusedRowHandle].Cells[Math.Max(0, FirstVisibleCell())]; } catch { }
+                    try { Grid.CurrentCell = Grid.Rows[GridRowOf(focusedRowHandle)].Cells[Math.Max(0, FirstVisibleCell())]; } catch { }
             }
             finally { building = false; }
             UpdateFooter();
@@ -432,7 +473,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 d[column.FieldName ?? ""] = value;
             }
             else ListSourceHelper.SetValue(row, column.FieldName, value);
-            Grid.InvalidateRow(rowHandle);
+            Grid.InvalidateRow(GridRowOf(rowHandle));
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             UpdateFooter();
         }
@@ -442,7 +483,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (col != null) { SetRowCellValue(rowHandle, col, value); return; }
             if (!IsValidRowHandle(rowHandle)) return;
             ListSourceHelper.SetValue(rows[visible[rowHandle]], fieldName, value);
-            Grid.InvalidateRow(rowHandle);
+            Grid.InvalidateRow(GridRowOf(rowHandle));
         }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedRowHandle, fieldName, value); }
@@ -463,8 +504,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 building = true;
                 try
                 {
-                    Grid.CurrentCell = Grid.Rows[focusedRowHandle].Cells[Math.Max(0, FirstVisibleCell())];
-                    if (!MultiSelect) { Grid.ClearSelection(); Grid.Rows[focusedRowHandle].Selected = true; }
+                    Grid.CurrentCell = Grid.Rows[GridRowOf(focusedRowHandle)].Cells[Math.Max(0, FirstVisibleCell())];
+                    if (!MultiSelect) { Grid.ClearSelection(); Grid.Rows[GridRowOf(focusedRowHandle)].Selected = true; }
                 }
                 catch { }
                 finally { building = false; }
@@ -488,24 +529,25 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (value == null || !IsValidRowHandle(focusedRowHandle)) return;
-                foreach (DataGridViewColumn dc in Grid.Columns) if (dc.Tag == value) { try { Grid.CurrentCell = Grid.Rows[focusedRowHandle].Cells[dc.Index]; } catch { } }
+                foreach (DataGridViewColumn dc in Grid.Columns) if (dc.Tag == value) { try { Grid.CurrentCell = Grid.Rows[GridRowOf(focusedRowHandle)].Cells[dc.Index]; } catch { } }
             }
         }
 
         public int[] GetSelectedRows()
         {
-            var sel = Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToList();
-            foreach (DataGridViewCell c in Grid.SelectedCells) if (!sel.Contains(c.RowIndex)) sel.Add(c.RowIndex);
+            var sel = Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => HandleOf(r.Index)).ToList();
+            foreach (DataGridViewCell c in Grid.SelectedCells) if (!sel.Contains(HandleOf(c.RowIndex))) sel.Add(HandleOf(c.RowIndex));
+            sel.RemoveAll(h => !IsValidRowHandle(h));
             if (sel.Count == 0 && IsValidRowHandle(focusedRowHandle)) sel.Add(focusedRowHandle);
             sel.Sort();
             return sel.ToArray();
         }
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
-        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.Rows[rowHandle].Selected = false; }
+        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.Rows[GridRowOf(rowHandle)].Selected = true; }
+        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.Rows[GridRowOf(rowHandle)].Selected = false; }
         public void SelectAll() { Grid.SelectAll(); }
         public void ClearSelection() { Grid.ClearSelection(); }
-        public bool IsRowSelected(int rowHandle) { return IsValidRowHandle(rowHandle) && Grid.Rows[rowHandle].Selected; }
+        public bool IsRowSelected(int rowHandle) { return IsValidRowHandle(rowHandle) && Grid.Rows[GridRowOf(rowHandle)].Selected; }
 
         public void MoveFirst() { FocusedRowHandle = 0; }
         public void MoveLast() { FocusedRowHandle = visible.Count - 1; }
@@ -532,6 +574,13 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void AddNewRow()
         {
+            AddNewDataRow();
+            RefreshData();
+            FocusedRowHandle = visible.Count - 1;
+            InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(focusedRowHandle));
+        }
+        void AddNewDataRow()
+        {
             if (rows is IBindingList bl && bl.AllowNew) bl.AddNew();
             else if (rows is DataView dv) dv.AddNew();
             else if (!rows.IsFixedSize && !rows.IsReadOnly)
@@ -540,9 +589,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 var et = t.IsGenericType ? t.GetGenericArguments()[0] : null;
                 if (et != null && et.GetConstructor(Type.EmptyTypes) != null) rows.Add(Activator.CreateInstance(et));
             }
-            RefreshData();
-            FocusedRowHandle = visible.Count - 1;
-            InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(focusedRowHandle));
         }
         public bool PostEditor() { Grid.EndEdit(); return true; }
         public bool UpdateCurrentRow() { Grid.EndEdit(); return true; }
@@ -550,7 +596,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ShowEditor() { Grid.BeginEdit(true); }
         public void HideEditor() { Grid.CancelEdit(); }
         public void CancelUpdateCurrentRow() { Grid.CancelEdit(); }
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.InvalidateRow(rowHandle); }
+        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.InvalidateRow(GridRowOf(rowHandle)); }
         public void BestFitColumns() { Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
@@ -612,8 +658,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridView : ColumnView
     {
-        public GridView() { }
-        public GridView(GridControl grid) { GridControl = grid; }
+        // Editing turned on or off after the rows are shown reaches the grid at once.
+        public GridView() { OptionsBehavior.Changed = () => { Grid.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly; PlaceNewItemRow(); }; }
+        public GridView(GridControl grid) : this() { GridControl = grid; }
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
@@ -621,6 +668,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DrawFocusRectStyle FocusRectStyle { get; set; }
 
         protected override bool MultiSelect { get { return OptionsSelection.MultiSelect; } }
+        internal override NewItemRowPosition NewItemRowPlace { get { return OptionsBehavior.AllowAddRows == DefaultBoolean.False ? NewItemRowPosition.None : OptionsView.NewItemRowPosition; } }
 
         public override void RefreshData()
         {
@@ -689,8 +737,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public partial class GridOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        bool editable = true, readOnly;
+        internal Action Changed;
+        public bool Editable { get { return editable; } set { editable = value; Changed?.Invoke(); } }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Changed?.Invoke(); } }
     }
 }
 
@@ -706,7 +756,8 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; }
         public string FieldName { get { return fieldName; } set { fieldName = value; Changed(); } }
-        public string Caption { get; set; }
+        string caption;
+        public string Caption { get { return caption; } set { caption = value; View?.CaptionChanged(this); } }
         public string Name { get; set; }
         public int Width { get; set; }
         public object Tag { get; set; }
@@ -808,7 +859,7 @@ namespace DevExpress.XtraGrid.Columns
 namespace DevExpress.XtraGrid.Views.WinExplorer
 {
     // The rows shown as items: each item is the row's ColumnSet.TextColumn value beside the image its LargeImageIndexColumn picks
-    // from LargeImages; a click focuses the row, a double-click (or Enter) raises ItemDoubleClick for it.
+    // from LargeImages, or the picture its image column holds; a click focuses the row, a double-click (or Enter) raises ItemDoubleClick for it.
     public partial class WinExplorerView
     {
         readonly ListView ogeler = new ListView { Dock = DockStyle.Fill, View = System.Windows.Forms.View.Tile, TileSize = new Size(190, 40), MultiSelect = false, HideSelection = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
@@ -828,21 +879,23 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
         {
             base.RefreshData();
             var resimler = (LargeImages as DevExpress.Utils.ImageCollection)?.Images;
-            if (resimler != null && resimler.Count > 0 && ogeler.LargeImageList == null)
-            {
-                var liste = new ImageList { ColorDepth = ColorDepth.Depth32Bit, ImageSize = new Size(48, 48) };
-                foreach (var r in resimler) liste.Images.Add(r);
-                ogeler.LargeImageList = liste;
-            }
+            var liste = new ImageList { ColorDepth = ColorDepth.Depth32Bit, ImageSize = new Size(48, 48) };
+            if (resimler != null) foreach (var r in resimler) liste.Images.Add(r);
             string metin = ColumnSet.TextColumn.FieldName, resim = ColumnSet.LargeImageIndexColumn.FieldName;
+            // A row's own picture (a byte[] or an Image in the image column) is drawn for it.
+            string resimAlani = new[] { ColumnSet.LargeImageColumn, ColumnSet.ExtraLargeImageColumn, ColumnSet.MediumImageColumn, ColumnSet.SmallImageColumn }.Select(c => c.FieldName).FirstOrDefault(f => !string.IsNullOrEmpty(f));
             ogeler.BeginUpdate();
             ogeler.Items.Clear();
             for (int h = 0; h < RowCount; h++)
             {
                 int no = -1;
                 if (!string.IsNullOrEmpty(resim)) try { no = Convert.ToInt32(base.GetRowCellValue(h, resim)); } catch { }
+                var deger = resimAlani == null ? null : base.GetRowCellValue(h, resimAlani);
+                try { var r = deger as Image ?? (deger is byte[] b && b.Length > 0 ? Image.FromStream(new System.IO.MemoryStream(b)) : null); if (r != null) { liste.Images.Add(r); no = liste.Images.Count - 1; } } catch (ArgumentException) { }
                 ogeler.Items.Add(new ListViewItem(Convert.ToString(string.IsNullOrEmpty(metin) ? GetRow(h) : base.GetRowCellValue(h, metin)), no));
             }
+            ogeler.LargeImageList = liste.Images.Count > 0 ? liste : null;
+            ogeler.TileSize = new Size(190, liste.Images.Count > 0 ? 56 : 40);
             ogeler.EndUpdate();
         }
 
