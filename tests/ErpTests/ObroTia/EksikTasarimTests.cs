@@ -35,6 +35,15 @@ namespace ErpTests
             return Acik<T>().Single();
         }
 
+        /// <summary>Types into the grid's cell under the caption as a user does: the cell is entered, its editor takes the text and the cell is left.</summary>
+        static void HucreyeYaz(DataGridView izgara, int satir, string baslik, string metin)
+        {
+            izgara.CurrentCell = izgara.Rows[satir].Cells[izgara.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == baslik).Index];
+            Assert.True(izgara.BeginEdit(true), baslik);
+            izgara.EditingControl.Text = metin;
+            izgara.EndEdit();
+        }
+
         static int Ekle<T>(Erp_EntitiyEntities erp, T kayit, Func<T, int> id) where T : class
         {
             erp.Set<T>().Add(kayit);
@@ -84,7 +93,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>"Malzeme Galerisi (Resimli)" shows each active material as an item by its name.</summary>
+        /// <summary>"Malzeme Galerisi (Resimli)" shows each active material as an item by its name, beside its picture when it has one.</summary>
         [Fact]
         public void MalzemeGalerisiMalzemeleriAdlariylaGosterir()
         {
@@ -93,14 +102,22 @@ namespace ErpTests
                 MenuyuAc();
                 using (var erp = new Erp_EntitiyEntities())
                 {
-                    Ekle(erp, new Malzeme { Kodu = "M001", Adi = "Masa", SirketKodu = "001", Turu = 0, Aktif = true }, m => m.MalzemeId);
+                    int masa = Ekle(erp, new Malzeme { Kodu = "M001", Adi = "Masa", SirketKodu = "001", Turu = 0, Aktif = true }, m => m.MalzemeId);
                     Ekle(erp, new Malzeme { Kodu = "M002", Adi = "Sandalye", SirketKodu = "001", Turu = 0, Aktif = true }, m => m.MalzemeId);
+                    using (var resim = new System.Drawing.Bitmap(32, 32))
+                    using (var akis = new System.IO.MemoryStream())
+                    {
+                        resim.Save(akis, System.Drawing.Imaging.ImageFormat.Png);
+                        Ekle(erp, new MalzemeResimleri { MalzemeId = masa, img1 = akis.ToArray(), SirketKodu = "001" }, r => r.MalzemeId);
+                    }
                 }
                 var galeri = MenudenAc<FormMalzemeGalerisi>("Malzeme Galerisi (Resimli)");
                 var gorunum = Alan<WinExplorerView>(galeri, "winExplorerView1");
                 Assert.True(Bekle(() => gorunum.RowCount == 2), string.Join(" | ", ortam.Mesajlar));
                 var ogeler = gorunum.GridControl.Controls.OfType<ListView>().Single();
                 Assert.Equal(new[] { "Masa", "Sandalye" }, ogeler.Items.Cast<ListViewItem>().Select(o => o.Text).ToArray());
+                Assert.Equal(new[] { 0, -1 }, ogeler.Items.Cast<ListViewItem>().Select(o => o.ImageIndex).ToArray());
+                Assert.Equal(1, ogeler.LargeImageList.Images.Count);
             }
         }
 
@@ -122,13 +139,16 @@ namespace ErpTests
                     Ekle(erp, new Malzeme { Kodu = "M002", Adi = "Sandalye", SirketKodu = "001", Turu = 0, Aktif = true, Kdv = 20 }, m => m.MalzemeId);
                 }
                 var fiyatlar = MenudenAc<FormFiyatlar>("Satış Fiyat Kayıtları");
-                Alan<Button>(fiyatlar, "btnDuzenle").PerformClick();
                 var liste = Alan<GridView>(fiyatlar, "gridViewFiyatlar");
-                liste.FocusedRowHandle = liste.DataRowCount - 1;
-                // The material column's lookup gives the material by the name picked in it.
-                var malzemeler = (DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit)liste.Columns["MalzemeId"].ColumnEdit;
-                liste.SetFocusedRowCellValue("MalzemeId", malzemeler.GetKeyValueByDisplayText("Masa"));
-                liste.SetFocusedRowCellValue("FiyatYeni", 150m);
+                var izgara = liste.GridControl.Controls.OfType<DataGridView>().Single();
+                // The list opens closed to typing; Düzenle opens it, and the price is typed on the empty last row.
+                Assert.True(izgara.ReadOnly);
+                Alan<Button>(fiyatlar, "btnDuzenle").PerformClick();
+                Assert.False(izgara.ReadOnly);
+                int son = liste.DataRowCount - 1;
+                // The material column's lookup takes the material by the name typed in it.
+                HucreyeYaz(izgara, son, "Malzeme Adı", "Masa");
+                HucreyeYaz(izgara, son, "Fiyat", "150");
                 Alan<Button>(fiyatlar, "buttonKaydet").PerformClick();
 
                 using (var erp = new Erp_EntitiyEntities())

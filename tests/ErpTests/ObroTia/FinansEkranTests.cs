@@ -56,6 +56,15 @@ namespace ErpTests
             return cariler;
         }
 
+        /// <summary>Types into the grid's cell under the caption as a user does: the cell is entered, its editor takes the text and the cell is left.</summary>
+        static void HucreyeYaz(DataGridView izgara, int satir, string baslik, string metin)
+        {
+            izgara.CurrentCell = izgara.Rows[satir].Cells[izgara.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == baslik).Index];
+            Assert.True(izgara.BeginEdit(true), baslik);
+            izgara.EditingControl.Text = metin;
+            izgara.EndEdit();
+        }
+
         static int Hesap(Erp_EntitiyEntities erp, string kod, string adi)
         {
             var hesap = new MuhasebeHesapPlani { SirketKodu = "001", Kod = kod, Adi = adi };
@@ -186,12 +195,14 @@ namespace ErpTests
                 }
                 Assert.Equal("8-Toptan Satış Faturası", gorunum.GetRowCellValue(0, "ModulAdi"));
 
-                gorunum.AddNewRow();
+                // The new link is typed into the grid's new-item row, under the rows.
                 string satisIade = Alan<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(form, "repositoryItemComboBox1").Items.Cast<object>().Select(o => o.ToString()).Single(o => o.StartsWith("3-"));
-                gorunum.SetRowCellValue(gorunum.FocusedRowHandle, "ModulAdi", satisIade);
-                gorunum.SetRowCellValue(gorunum.FocusedRowHandle, "HesapId", alimlar);
-                gorunum.SetRowCellValue(gorunum.FocusedRowHandle, "Aciklama", "Satış iadesi");
-                gorunum.UpdateCurrentRow();
+                var izgara = gorunum.GridControl.Controls.OfType<DataGridView>().Single();
+                Assert.Equal(2, izgara.RowCount);
+                HucreyeYaz(izgara, 1, "Modül", satisIade);
+                HucreyeYaz(izgara, 1, "Muhasebe Hesabı", "Ticari Mallar");
+                HucreyeYaz(izgara, 1, "Açıklama", "Satış iadesi");
+                Assert.Equal(3, izgara.RowCount);
                 Alan<Button>(form, "buttonKaydet").PerformClick();
 
                 using (var erp = new Erp_EntitiyEntities())
