@@ -12,8 +12,8 @@ namespace ObroTia
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Panel1.Controls.Add(this.splitContainer2);
             this.splitContainer1.Panel2.Controls.Add(this.splitContainer3);
-            this.splitContainer1.Size = new System.Drawing.Size(1264, 580);
-            this.splitContainer1.SplitterDistance = 396;
+            this.splitContainer1.Size = new System.Drawing.Size(1285, 580);
+            this.splitContainer1.SplitterDistance = 417;
             // splitContainer2: the order grid above the customer and totals panel
             this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer2.Name = "splitContainer2";
@@ -21,7 +21,7 @@ namespace ObroTia
             this.splitContainer2.Panel1.Controls.Add(this.dataGridSiparis);
             this.splitContainer2.Panel2.Controls.Add(this.panel1);
             this.splitContainer2.Panel2.Paint += new System.Windows.Forms.PaintEventHandler(this.splitContainer2_Panel2_Paint);
-            this.splitContainer2.Size = new System.Drawing.Size(396, 580);
+            this.splitContainer2.Size = new System.Drawing.Size(417, 580);
             this.splitContainer2.SplitterDistance = 300;
             // dataGridSiparis
             this.dataGridSiparis.AllowUserToAddRows = false;
@@ -56,9 +56,7 @@ namespace ObroTia
             this.panel1.Controls.Add(this.label8);
             this.panel1.Controls.Add(this.label9);
             this.panel1.Controls.Add(this.label10);
-            this.label12.Location = new System.Drawing.Point(6, 6);
             this.label12.Name = "label12";
-            this.panel1.Controls.Add(this.label12);
             this.panel1.Controls.Add(this.label13);
             this.panel1.Controls.Add(this.label14);
             this.panel1.Controls.Add(this.labelTutar);
@@ -96,17 +94,26 @@ namespace ObroTia
             this.panel1.Controls.Add(this.simpleButtonSevkTeslim);
             this.simpleButtonOdemeAl.Text = "Ödeme Al";
             this.simpleButtonOdemeAl.Click += new System.EventHandler(this.simpleButtonOdemeAl_Click);
+            this.label11.Location = new System.Drawing.Point(256, 198);
             this.label11.Name = "label11";
+            this.label11.Text = "Ek Özellik";
+            this.labelbirim.Location = new System.Drawing.Point(352, 52);
             this.labelbirim.Name = "labelbirim";
+            this.labelbirim.Size = new System.Drawing.Size(85, 20);
             this.simpleButton10.Name = "simpleButton10";
+            this.simpleButton10.Visible = false;
             this.simpleButtonKapat.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.simpleButtonKapat.Location = new System.Drawing.Point(583, 195);
             this.simpleButtonKapat.Name = "simpleButtonKapat";
             this.simpleButtonKapat.Size = new System.Drawing.Size(151, 55);
             this.simpleButtonKapat.TabIndex = 4;
             this.simpleButtonKapat.Text = "Kapat";
+            this.textBoxUrunAdi.Location = new System.Drawing.Point(325, 10);
             this.textBoxUrunAdi.Name = "textBoxUrunAdi";
+            this.textBoxUrunAdi.Size = new System.Drawing.Size(409, 22);
+            this.checkedComboBoxEditEkOzellik.Location = new System.Drawing.Point(377, 195);
             this.checkedComboBoxEditEkOzellik.Name = "checkedComboBoxEditEkOzellik";
+            this.checkedComboBoxEditEkOzellik.Size = new System.Drawing.Size(200, 24);
             this.simpleButtonUrun1.Location = new System.Drawing.Point(6, 6);
             this.simpleButtonUrun1.Size = new System.Drawing.Size(120, 59);
             this.simpleButtonUrun1.Name = "simpleButtonUrun1";
