@@ -417,7 +417,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             // checkBoxGizliBelge
             // 
             this.checkBoxGizliBelge.AutoSize = true;
-            this.checkBoxGizliBelge.Location = new System.Drawing.Point(92, 93);
+            this.checkBoxGizliBelge.Location = new System.Drawing.Point(105, 93);
             this.checkBoxGizliBelge.Margin = new System.Windows.Forms.Padding(2);
             this.checkBoxGizliBelge.Name = "checkBoxGizliBelge";
             this.checkBoxGizliBelge.Size = new System.Drawing.Size(73, 17);
@@ -437,7 +437,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             // dateEditTarih
             // 
             this.dateEditTarih.EditValue = new System.DateTime(2025, 9, 27, 0, 0, 0, 0);
-            this.dateEditTarih.Location = new System.Drawing.Point(92, 71);
+            this.dateEditTarih.Location = new System.Drawing.Point(105, 71);
             this.dateEditTarih.Margin = new System.Windows.Forms.Padding(2);
             this.dateEditTarih.Name = "dateEditTarih";
             this.dateEditTarih.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -458,7 +458,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             // 
             // textEditToken
             // 
-            this.textEditToken.Location = new System.Drawing.Point(92, 25);
+            this.textEditToken.Location = new System.Drawing.Point(105, 25);
             this.textEditToken.Margin = new System.Windows.Forms.Padding(2);
             this.textEditToken.Name = "textEditToken";
             this.textEditToken.Properties.PasswordChar = '*';
@@ -477,7 +477,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             // comboBoxAktarimTur
             // 
             this.comboBoxAktarimTur.EditValue = "";
-            this.comboBoxAktarimTur.Location = new System.Drawing.Point(92, 48);
+            this.comboBoxAktarimTur.Location = new System.Drawing.Point(105, 48);
             this.comboBoxAktarimTur.Margin = new System.Windows.Forms.Padding(2);
             this.comboBoxAktarimTur.Name = "comboBoxAktarimTur";
             this.comboBoxAktarimTur.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -494,7 +494,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.btnAktar.Appearance.ForeColor = System.Drawing.Color.White;
             this.btnAktar.Appearance.Options.UseBackColor = true;
             this.btnAktar.Appearance.Options.UseForeColor = true;
-            this.btnAktar.Location = new System.Drawing.Point(92, 115);
+            this.btnAktar.Location = new System.Drawing.Point(105, 115);
             this.btnAktar.Margin = new System.Windows.Forms.Padding(2);
             this.btnAktar.Name = "btnAktar";
             this.btnAktar.Size = new System.Drawing.Size(60, 24);
