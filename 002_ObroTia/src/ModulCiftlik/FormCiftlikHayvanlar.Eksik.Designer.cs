@@ -82,6 +82,7 @@ namespace ObroTia.ModulCiftlik
             this.currencyBoxAlimVergiler = new CurrencyBox.CurrencyBox();
             this.currencyBoxAlimVergiler.Name = "currencyBoxAlimVergiler";
             this.Name = "FormCiftlikHayvanlar";
+            this.Text = "Çiftlik Hayvanlar";
             this.FormClosing += this.FormCariler_FormClosing;
             this.navBarItemYeni.LinkClicked += this.navBarItemYeni_LinkClicked;
             this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
@@ -133,10 +134,45 @@ namespace ObroTia.ModulCiftlik
             this.durumDeğiştirNormalToolStripMenuItem.Text = "Durum Değiştir Normal";
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.silToolStripMenuItem, this.yenileToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kopyalaToolStripMenuItem, this.yazdırToolStripMenuItem, this.hızlıYazdırToolStripMenuItem, this.baskıÖnizlemeToolStripMenuItem, this.dizaynAyarlaToolStripMenuItem, this.inceleToolStripMenuItem, this.rehberDüzeniSıfırlaToolStripMenuItem, this.kullanıcıKayıtBilgisiToolStripMenuItem, this.topluHayvanEkleToolStripMenuItem, this.durumDeğiştirNormalToolStripMenuItem });
             this.gridControlListe.MainView = this.gridViewliste;
+            // Columns of the fields listele reads, captioned as the bulk-add panel labels them; Id and Durumu are read from the row.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kodu", Caption = "Kodu", Name = "gridColumnKodu", Visible = true, VisibleIndex = 0, Width = 55 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Adi", Caption = "Adı", Name = "gridColumnAdi", Visible = true, VisibleIndex = 1, Width = 75 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KupeNo", Caption = "Küpe No", Name = "gridColumnKupeNo", Visible = true, VisibleIndex = 2, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KupeNoSolKulak", Caption = "Küpe No Sol Kulak", Name = "gridColumnKupeNoSolKulak", Visible = true, VisibleIndex = 3, Width = 118 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TurKartAdi", Caption = "Hayvan Türü", Name = "gridColumnTurKartAdi", Visible = true, VisibleIndex = 4, Width = 88 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DurumuYazi", Caption = "Durumu", Name = "gridColumnDurumuYazi", Visible = true, VisibleIndex = 5, Width = 62 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DogumTarihi", Caption = "Doğum Tarihi", Name = "gridColumnDogumTarihi", Visible = true, VisibleIndex = 6, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AlimTarihi", Caption = "Alım Tarihi", Name = "gridColumnAlimTarihi", Visible = true, VisibleIndex = 7, Width = 80, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AlimBedeli", Caption = "Alım Bedeli", Name = "gridColumnAlimBedeli", Visible = true, VisibleIndex = 8, Width = 82 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "StopajVergiler", Caption = "Stopaj / Vergiler", Name = "gridColumnStopajVergiler", Visible = true, VisibleIndex = 9, Width = 106 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "YemMaliyeti", Caption = "Yem Maliyeti", Name = "gridColumnYemMaliyeti", Visible = true, VisibleIndex = 10, Width = 88 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "VeterinerMaliyeti", Caption = "Veteriner Maliyeti", Name = "gridColumnVeterinerMaliyeti", Visible = true, VisibleIndex = 11, Width = 116 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DigerGiderleri", Caption = "Diğer Giderleri", Name = "gridColumnDigerGiderleri", Visible = true, VisibleIndex = 12, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SonDurumTarihi", Caption = "Son Durum Tarihi", Name = "gridColumnSonDurumTarihi", Visible = true, VisibleIndex = 13, Width = 113, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DetayNot", Caption = "Detay Not", Name = "gridColumnDetayNot", Visible = true, VisibleIndex = 14, Width = 100 } });
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
             this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlListe.Size = new System.Drawing.Size(1240, 760);
             this.Controls.Add(this.gridControlListe);
+            this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
+            this.navBarGroup1 = new DevExpress.XtraNavBar.NavBarGroup();
+            this.navBarControl1.Name = "navBarControl1";
+            this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.navBarControl1.Size = new System.Drawing.Size(160, 760);
+            this.navBarControl1.Groups.Add(this.navBarGroup1);
+            this.navBarGroup1.Caption = "İşlemler";
+            this.navBarGroup1.Expanded = true;
+            this.navBarItemYeni.Caption = "Yeni";
+            this.navBarItemDuzenle.Caption = "Düzenle";
+            this.navBarItemSil.Caption = "Sil";
+            this.navBarItemYazdir.Caption = "Yazdır";
+            this.navBarItemExcel.Caption = "Kaydet Excel";
+            this.navBarItemPdfKaydet.Caption = "Kaydet Pdf";
+            this.navBarControl1.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] { this.navBarItemYeni, this.navBarItemDuzenle, this.navBarItemSil, this.navBarItemYazdir, this.navBarItemExcel, this.navBarItemPdfKaydet });
+            this.navBarGroup1.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] { new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemYeni), new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemDuzenle), new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemSil), new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemYazdir), new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemExcel), new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItemPdfKaydet) });
+            this.Controls.Add(this.navBarControl1);
             this.panelUst = new System.Windows.Forms.Panel();
             this.panelUst.Name = "panelUst";
             this.panelUst.Dock = System.Windows.Forms.DockStyle.Top;
@@ -308,6 +344,8 @@ namespace ObroTia.ModulCiftlik
         private DevExpress.XtraNavBar.NavBarItem navBarItemSil;
         private DevExpress.XtraNavBar.NavBarItem navBarItemYazdir;
         private DevExpress.XtraNavBar.NavBarItem navBarItemYeni;
+        private DevExpress.XtraNavBar.NavBarControl navBarControl1;
+        private DevExpress.XtraNavBar.NavBarGroup navBarGroup1;
         private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;
         private DevExpress.XtraEditors.SimpleButton simpleButtonKaydet;
     
