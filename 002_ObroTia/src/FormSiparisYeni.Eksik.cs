@@ -20,7 +20,7 @@ namespace ObroTia
     {
         /// <summary>
         /// Fills row satirindex from the product master. With isimden the product is found by the
-        /// "Adi" cell, otherwise by the "Kodu" cell. brmsira is the unit position (1 to 4) and may
+        /// "MalzemeAdi" cell, otherwise by the "Kodu" cell. brmsira is the unit position (1 to 4) and may
         /// be replaced below. miktar is written only when it is above zero.
         /// </summary>
         private void satirguncelle(int satirindex, int brmsira, decimal miktar, bool isimden = false)
@@ -43,7 +43,7 @@ namespace ObroTia
                     string MalzemeAdi = "";
                     try
                     {
-                        MalzemeAdi = gridViewKalemler.GetRowCellValue(satirindex, "Adi").ToString();
+                        MalzemeAdi = gridViewKalemler.GetRowCellValue(satirindex, "MalzemeAdi").ToString();
                         using (Erp_EntitiyEntities Erp = new Erp_EntitiyEntities())
                         {
 
@@ -53,7 +53,7 @@ namespace ObroTia
                             // one returned is used.
                             var Malzeme = Erp.Malzemeler.Where(urun => urun.Adi == MalzemeAdi && urun.Turu != 5 && urun.Turu != 6 && urun.Aktif == true && urun.SirketKodu == FormMenu.SirketNo);
 
-                            // Any failure in this block, including an empty "Adi" cell, is
+                            // Any failure in this block, including an empty "MalzemeAdi" cell, is
                             // swallowed and leaves urunkodu unchanged.
                             if (Malzeme.Count() > 0)
                             {
@@ -79,13 +79,13 @@ namespace ObroTia
                         if (isimden)
                         {
                             // The field the user did not type is filled from the product, so
-                            // "Kodu" and "Adi" always name the same product.
+                            // "Kodu" and "MalzemeAdi" always name the same product.
                             gridViewKalemler.SetRowCellValue(satirindex, "Kodu", sonucurun.Kodu);
 
                         }
                         else
                         {
-                            gridViewKalemler.SetRowCellValue(satirindex, "Adi", sonucurun.Adi);
+                            gridViewKalemler.SetRowCellValue(satirindex, "MalzemeAdi", sonucurun.Adi);
                         }
 
 
