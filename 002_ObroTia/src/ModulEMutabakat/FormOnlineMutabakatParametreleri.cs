@@ -44,6 +44,8 @@ namespace ObroTia.ModulEMutabakat
         {
             gridViewliste.AddNewRow();
             gridViewliste.SetFocusedRowCellValue("Turu", GelenTur);
+            gridViewliste.SetFocusedRowCellValue("MailSsl", false);
+            gridViewliste.SetFocusedRowCellValue("UseDefaultCreadential", false);
         }
 
         private void simpleButtonKaydet_Click(object sender, EventArgs e)
