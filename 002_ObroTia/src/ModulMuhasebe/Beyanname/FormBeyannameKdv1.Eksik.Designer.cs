@@ -318,6 +318,13 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             this.simpleButtonIndKdvRaporu.Location = new System.Drawing.Point(303, 6);
             this.simpleButtonIndKdvRaporu.Size = new System.Drawing.Size(160, 26);
             this.panelTab4.Controls.Add(this.simpleButtonIndKdvRaporu);
+            this.simpleButton7 = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton7.Name = "simpleButton7";
+            this.simpleButton7.Text = "Veri Getir";
+            this.simpleButton7.Location = new System.Drawing.Point(471, 6);
+            this.simpleButton7.Size = new System.Drawing.Size(100, 26);
+            this.simpleButton7.Click += this.simpleButton7_Click;
+            this.panelTab4.Controls.Add(this.simpleButton7);
             this.xtraTabPage4.Controls.Add(this.panelTab4);
             this.xtraTabControl1.TabPages.Add(this.xtraTabPage5);
             this.xtraTabPage5.Name = "xtraTabPage5";
@@ -628,6 +635,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
         private System.Windows.Forms.Panel panelTab2;
         private System.Windows.Forms.Panel panelTab3;
         private System.Windows.Forms.Panel panelTab4;
+        private DevExpress.XtraEditors.SimpleButton simpleButton7;
         private System.Windows.Forms.Panel panelTab5;
         private System.Windows.Forms.Panel panelTab6;
         private System.Windows.Forms.Label labelKrediKartiTutari;
