@@ -68,7 +68,7 @@ namespace ObroTia.ModulFirmaKrediKarti
                 kayit.BankaHesapId = lookUpEditBankaHesapId.EditValue == null ? (int?)null : Convert.ToInt32(lookUpEditBankaHesapId.EditValue);
                 kayit.Limit = textEditLimit.Text.Trim() == "" ? (decimal?)null : Convert.ToDecimal(textEditLimit.Text);
                 kayit.HesapKesimGunu = textEditHesapKesimGunu.Text.Trim() == "" ? (int?)null : Convert.ToInt32(textEditHesapKesimGunu.Text);
-                kayit.OdemeHesapKesimGunSayisi = textEditOdemeHesapKesimGunSayisi.Text.Trim() == "" ? (int?)null : Convert.ToInt32(textEditOdemeHesapKesimGunSayisi.Text);
+                kayit.OdemeHesapKesimGunSayisi = textEditOdemeHesapKesimGunSayisi.Text.Trim() == "" ? 0 : Convert.ToInt32(textEditOdemeHesapKesimGunSayisi.Text);
                 kayit.SktTarihi = dateEditSktTarihi.EditValue == null ? (DateTime?)null : dateEditSktTarihi.DateTime;
 
                 using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
