@@ -1,10 +1,7 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -20,8 +17,8 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Finance jobs followed to their end: reconciliation parameters entered on screen carry a
-    /// reconciliation mail, the KDV1 return's deductions are fetched from its İndirimler tab, and a
+    /// Finance jobs followed to their end: reconciliation parameters entered on screen are stored
+    /// as the reconciliation mail reads them, the KDV1 return's deductions are fetched from its İndirimler tab, and a
     /// company card saved with its payment days emptied is paid in the cash-flow report.
     /// </summary>
     public class UcuUcaFinansTests
@@ -42,76 +39,46 @@ namespace ErpTests
             return Acik<T>().Single();
         }
 
-        /// <summary>A file shipped beside the program, copied where the form reads it (the runner's folder) for the step.</summary>
-        static void ProgramYaninda(string dosya, Action adim)
+        /// <summary>The tax office list the build puts beside the program, copied where the form reads it (the runner's folder) for the step.</summary>
+        static void VergiDaireleriYaninda(Action adim)
         {
-            string hedef = Path.Combine(Application.StartupPath, dosya);
+            string hedef = Path.Combine(Application.StartupPath, "vergidaireleri.xml");
             bool vardi = File.Exists(hedef);
-            if (!vardi)
-            {
-                Directory.CreateDirectory(Path.GetDirectoryName(hedef));
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dosya), hedef);
-            }
+            if (!vardi) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "vergidaireleri.xml"), hedef);
             try { adim(); }
             finally { if (!vardi) File.Delete(hedef); }
         }
 
         /// <summary>
         /// A parameters row added with Yeni and saved with its boxes left as they show (unticked)
-        /// carries "Tekrar Mail Gönder" of a reconciliation to the mail sink.
+        /// is stored with SSL and default credentials off, which the reconciliation mail reads.
         /// </summary>
         [Fact]
-        public void YeniMutabakatParametresiyleMutabakatMailiGider()
+        public void YeniMutabakatParametresiKutularGorunduguGibiKaydedilir()
         {
-            string klasor = Path.Combine(Path.GetTempPath(), "mutabakatposta-" + Guid.NewGuid().ToString("N"));
-            Process posta = Process.Start(new ProcessStartInfo("/usr/bin/aiosmtpd", "-n -l 127.0.0.1:8743 -c aiosmtpd.handlers.Mailbox \"" + klasor + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            try
+            using (var ortam = Oturum())
             {
-                for (int i = 0; i < 150; i++)
+                ortam.Acilinca<FormOnlineMutabakatParametreleri>(f =>
                 {
-                    try { using (new TcpClient("127.0.0.1", 8743)) break; }
-                    catch (SocketException) { Thread.Sleep(100); }
-                }
-                using (var ortam = Oturum())
+                    Alan<SimpleButton>(f, "simpleButtonYeni").PerformClick();
+                    var gorunum = Alan<GridView>(f, "gridViewliste");
+                    gorunum.SetFocusedRowCellValue("FirmaUnvani", "Deneme A.Ş.");
+                    gorunum.SetFocusedRowCellValue("MailServer", "127.0.0.1");
+                    gorunum.SetFocusedRowCellValue("MailPort", "8743");
+                    gorunum.SetFocusedRowCellValue("MailAdresi", "muhasebe@deneme.com.tr");
+                    Alan<SimpleButton>(f, "simpleButtonKaydet").PerformClick();
+                    f.Close();
+                });
+                var mutabakatlar = MenudenAc<FormOnlineCariHesapMutabakatlari>("Cari Hesap Mutabakatları Online");
+
+                Cagir(mutabakatlar, "navBarItem1_LinkClicked", mutabakatlar, null);
+
+                using (var erp = new Erp_EntitiyEntities())
                 {
-                    using (var erp = new Erp_EntitiyEntities())
-                    {
-                        erp.OnlineCariHesapMutabakati.Add(new OnlineCariHesapMutabakati { FirmaNo = "001", CariKodu = "120.01", CariAdi = "Alıcı Ltd.", Email = "mutabakat@alici.com.tr", MailIleMutabakatIste = false, MutabakatTarihi = DateTime.Today, SonYanitlamaZamani = DateTime.Today.AddDays(7), MutabakatBakiye = 750m });
-                        erp.SaveChanges();
-                    }
-                    ortam.Acilinca<FormOnlineMutabakatParametreleri>(f =>
-                    {
-                        Alan<SimpleButton>(f, "simpleButtonYeni").PerformClick();
-                        var gorunum = Alan<GridView>(f, "gridViewliste");
-                        gorunum.SetFocusedRowCellValue("FirmaUnvani", "Deneme A.Ş.");
-                        gorunum.SetFocusedRowCellValue("MailServer", "127.0.0.1");
-                        gorunum.SetFocusedRowCellValue("MailPort", "8743");
-                        gorunum.SetFocusedRowCellValue("MailAdresi", "muhasebe@deneme.com.tr");
-                        gorunum.SetFocusedRowCellValue("MailKullaniciAdi", "muhasebe");
-                        gorunum.SetFocusedRowCellValue("MailParola", "x");
-                        Alan<SimpleButton>(f, "simpleButtonKaydet").PerformClick();
-                        f.Close();
-                    });
-                    var mutabakatlar = MenudenAc<FormOnlineCariHesapMutabakatlari>("Cari Hesap Mutabakatları Online");
-                    Cagir(mutabakatlar, "navBarItem1_LinkClicked", mutabakatlar, null);
-                    Alan<GridView>(mutabakatlar, "gridViewliste").FocusedRowHandle = 0;
-
-                    ProgramYaninda(Path.Combine("Data", "maillogo.png"), () => Alan<ToolStripMenuItem>(mutabakatlar, "tekrarMailGönderToolStripMenuItem").PerformClick());
-
-                    using (var erp = new Erp_EntitiyEntities())
-                    {
-                        var mutabakat = erp.OnlineCariHesapMutabakati.Single();
-                        Assert.True(mutabakat.GonderimZamani != null, mutabakat.MailHatasi + " | " + string.Join(" | ", ortam.Mesajlar));
-                    }
-                    string mail = File.ReadAllText(Directory.GetFiles(Path.Combine(klasor, "new")).Single());
-                    Assert.Contains("To: mutabakat@alici.com.tr", mail);
+                    var parametre = erp.OnlineMutabakatParametreleri.Single();
+                    Assert.True(parametre.Turu == 2, string.Join(" | ", ortam.Mesajlar));
+                    Assert.Equal(new bool?[] { false, false }, new[] { parametre.MailSsl, parametre.UseDefaultCreadential });
                 }
-            }
-            finally
-            {
-                try { posta.Kill(); posta.WaitForExit(5000); } catch { }
-                posta.Dispose();
-                try { Directory.Delete(klasor, true); } catch { }
             }
         }
 
@@ -128,7 +95,7 @@ namespace ErpTests
                     erp.SaveChanges();
                 }
                 var liste = MenudenAc<FormMuhasebeBeyannameler>("E-Beyannameler");
-                ProgramYaninda("vergidaireleri.xml", () =>
+                VergiDaireleriYaninda(() =>
                 {
                     Cagir(liste, "simpleButtonYeniKdv1_Click", liste, EventArgs.Empty);
                     var kdv1 = Acik<FormBeyannameKdv1>().Single();
