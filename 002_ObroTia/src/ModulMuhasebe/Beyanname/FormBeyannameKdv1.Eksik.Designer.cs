@@ -247,6 +247,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             this.simpleButtonIndirimler.Click += this.simpleButtonIndirimler_Click;
             this.simpleButtonIndirimOranlar.Click += this.simpleButtonIndirimOranlar_Click;
             this.Name = "FormBeyannameKdv1";
+            this.Text = "Kdv1 Beyannamesi";
             this.ResumeLayout(false);
             this.simpleButton6.Click += this.simpleButton6_Click_1;
             this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
