@@ -190,6 +190,23 @@ namespace DevExpress.XtraGrid.Views.Base
                 var lookup = col?.ColumnEdit as RepositoryItemLookUpEditBase;
                 if (col != null) SetRowCellValue(StartNewRowIfNewItem(HandleOf(e.RowIndex)), col, lookup != null && e.Value is string t ? lookup.GetKeyValueByDisplayText(t) ?? t : e.Value);
             };
+            // A lookup or combo cell offers its list's texts as the user types, as the editor's drop-down lists them.
+            Grid.EditingControlShowing += (s, e) =>
+            {
+                var tb = e.Control as TextBox;
+                if (tb == null) return;
+                var col = ColumnOf(Grid.CurrentCell.ColumnIndex);
+                var lookup = col?.ColumnEdit as RepositoryItemLookUpEditBase;
+                var combo = col?.ColumnEdit as RepositoryItemComboBox;
+                tb.AutoCompleteMode = AutoCompleteMode.None;
+                if (lookup == null && combo == null) return;
+                var texts = new AutoCompleteStringCollection();
+                if (lookup != null) foreach (var r in lookup.Rows) texts.Add(Convert.ToString(ListSourceHelper.GetValue(r, lookup.DisplayMember)) ?? "");
+                else foreach (var i in combo.Items) texts.Add(Convert.ToString(i));
+                tb.AutoCompleteCustomSource = texts;
+                tb.AutoCompleteSource = AutoCompleteSource.CustomSource;
+                tb.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            };
             // A tick reaches the row at once, as the check editor posts it.
             Grid.CellContentClick += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Grid.CurrentCellChanged += (s, e) => { if (!building) SetFocusedRowHandleCore(Grid.CurrentCell == null ? InvalidRowHandle : HandleOf(Grid.CurrentCell.RowIndex), false); };
