@@ -106,6 +106,7 @@ namespace ErpTests
                     var indirimler = (System.Collections.IEnumerable)Alan<DevExpress.XtraGrid.GridControl>(kdv1, "gridControlIndirimler").DataSource;
                     var indirim = indirimler.Cast<Kdv1.Indirim>().Single();
                     Assert.Equal(new object[] { "108", 100d }, new object[] { indirim.IndirimTuru, indirim.Vergi });
+                    Assert.Equal("100,00", Alan<TextEdit>(kdv1, "textEditToplamIndirilecek").Text);
                     Alan<GridLookUpEdit>(kdv1, "gridLookUpEditVergiDairesi").EditValue = "034272";
                     Alan<Button>(kdv1, "buttonKaydet").PerformClick();
 

@@ -696,6 +696,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
                 VerileriGetirMatrah();
             else
                 VerileriGetirMatrahMuhasebe();
+            ToplamlariHesapla();
         }
         void VerileriGetirIndirimMuhasebe()
         {
@@ -733,6 +734,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
                 VerileriGetirIndirim();
             else
                 VerileriGetirIndirimMuhasebe();
+            ToplamlariHesapla();
         }
 
         private void simpleButtonIndKdvRaporu_Click(object sender, EventArgs e)
