@@ -344,6 +344,7 @@ namespace ObroTia
             this.ödemeGüncelleToolStripMenuItem.Click += this.ödemeGüncelleToolStripMenuItem_Click;
             this.ödemeGüncelleÖdemeTipiBoşKalemleriToolStripMenuItem.Click += this.ödemeGüncelleÖdemeTipiBoşKalemleriToolStripMenuItem_Click;
             this.Name = "FormBelgelerSatisFaturalari";
+            this.Text = "Satış Faturaları";
             this.Load += this.FormCariler_Load;
             this.FormClosing += this.FormCariler_FormClosing;
             this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;

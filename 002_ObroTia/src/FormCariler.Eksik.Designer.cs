@@ -434,6 +434,7 @@ namespace ObroTia
             this.ödenmemişBorçlarıMailGönderToolStripMenuItem.Click += this.ödenmemişBorçlarıMailGönderToolStripMenuItem_Click;
             this.özelHesapKapatmaToolStripMenuItem.Click += this.özelHesapKapatmaToolStripMenuItem_Click;
             this.Name = "FormCariler";
+            this.Text = "Cari Hesaplar";
             this.Load += this.FormCariler_Load;
             this.FormClosing += this.FormCariler_FormClosing;
             this.navBarItemYeni.LinkClicked += this.navBarItemYeni_LinkClicked;

@@ -120,6 +120,7 @@ namespace ObroTia.ModulEMutabakat
             this.onaylıMutabakatDosyasınıAçToolStripMenuItem.Click += this.onaylıMutabakatDosyasınıAçToolStripMenuItem_Click;
             this.seçilenleriTopluSilToolStripMenuItem.Click += this.seçilenleriTopluSilToolStripMenuItem_Click;
             this.Name = "FormOnlineCariHesapMutabakatlari";
+            this.Text = "Cari Hesap Mutabakatları Online";
             this.navBarItem1.LinkClicked += this.navBarItem1_LinkClicked;
             this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;
             this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
