@@ -615,6 +615,20 @@ namespace ObroTia
                 gelenSiparisFaturalama = false;
                 gelenTeklifFaturalama = false;
                 FormMesaj.ShowBox(belge.No + " Numaralı Belge Kayıt Edildi.(" + belge.BelgeId + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
+                // "Kayıt edince Yazdır" counts the print and opens the saved invoice's print, as the waybill editor does.
+                if (checkEditYazdir.Checked)
+                {
+                    belge.YazdirlimaSayisi = (belge.YazdirlimaSayisi ?? 0) + 1;
+                    belge.YazdirmaZamani = DateTime.Now;
+                    db.SaveChanges();
+                    FormYazdirDizayn frm = new FormYazdirDizayn();
+                    frm.Gelenmodul = 3;
+                    frm.GelenTur = 1;
+                    frm.GelenYazdırilacakBelgeFisId = belge.BelgeId;
+                    frm.hizliyazdir = false;
+                    frm.MdiParent = MdiParent;
+                    frm.Show();
+                }
             }
             if (formuKapat)
             {

@@ -133,5 +133,49 @@ namespace ErpTests
                 Assert.DoesNotContain(ortam.Mesajlar, m => m.Contains("Exception"));
             }
         }
+
+        /// <summary>An invoice saved with "Kayıt edince Yazdır" ticked opens its own print and counts it.</summary>
+        [Fact]
+        public void KayitEdinceYazdirIsaretliFaturaKaydedilinceYazdirilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                    erp.ReportsLayout.Add(new ReportsLayout { Adi = "Satış Faturaları (Standart Dizayn)", Modul = 3, Tur = 1, SirketNo = "001", KopyaSayisi = 1, Report = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dizayn", "Ondeger", "3-1.repx")) });
+                    erp.SaveChanges();
+                }
+                var faturalar = new FormBelgelerSatisFaturalari();
+                faturalar.Show();
+                var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
+                tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
+                Cagir(faturalar, "yeniToolStripMenuItem_Click", faturalar, EventArgs.Empty);
+                var fatura = Acik<FormBelgeYeni>().Single();
+                Alan<TextEdit>(fatura, "textEditFisno").Text = "SF0001";
+                Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
+                var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
+                kalemler.AddNewRow();
+                foreach (var hucre in new[] { Tuple.Create("Kodu", (object)"M001"), Tuple.Create("Miktar", (object)2m), Tuple.Create("BrmFiyati", (object)100m) })
+                {
+                    kalemler.FocusedRowHandle = 0;
+                    kalemler.FocusedColumn = kalemler.Columns[hucre.Item1];
+                    kalemler.SetRowCellValue(0, hucre.Item1, hucre.Item2);
+                }
+                Alan<CheckEdit>(fatura, "checkEditYazdir").Checked = true;
+                Cagir(fatura, "simpleButtonKaydet_Click", fatura, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Single();
+                    Assert.Equal(1, belge.YazdirlimaSayisi);
+                    Assert.Equal(belge.BelgeId, Acik<FormYazdirDizayn>().Single().GelenYazdırilacakBelgeFisId);
+                }
+            }
+        }
     }
 }
