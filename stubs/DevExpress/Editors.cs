@@ -697,6 +697,25 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors
 {
+    // The list box draws its items one a line, the selected one highlighted and kept in sight.
+    public partial class ListBoxControl
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            e.Graphics.Clear(SystemColors.Window);
+            int satir = Font.Height + 2, gorunen = Math.Max(1, ClientSize.Height / satir);
+            int ilk = Math.Max(0, Math.Min(SelectedIndex, Items.Count - 1) - gorunen + 1);
+            for (int i = ilk; i < Items.Count && i - ilk < gorunen; i++)
+            {
+                var alan = new Rectangle(2, (i - ilk) * satir + 1, ClientSize.Width - 4, satir);
+                if (i == SelectedIndex) e.Graphics.FillRectangle(SystemBrushes.Highlight, alan);
+                TextRenderer.DrawText(e.Graphics, Convert.ToString(Items[i]), Font, alan, i == SelectedIndex ? SystemColors.HighlightText : ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+            ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+        }
+    }
+
     public partial class ItemsObject : ListBoxItemCollection
     {
         public void Add(object value, string description, CheckState checkState, bool enabled) { Add(new CheckedListBoxItem(value, description, checkState, enabled)); }

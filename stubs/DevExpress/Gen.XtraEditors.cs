@@ -247,7 +247,8 @@ namespace DevExpress.XtraEditors
         public global::DevExpress.XtraEditors.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraEditors.ItemsObject()); } set { _Items = value; } }
         public event global::System.EventHandler SelectedIndexChanged;
         public object SelectedValue { get; set; }
-        public int SelectedIndex { get; set; }
+        int _SelectedIndex;
+        public int SelectedIndex { get { return _SelectedIndex; } set { _SelectedIndex = value; Invalidate(); } }
     }
     public partial class LookAndFeelObject
     {
