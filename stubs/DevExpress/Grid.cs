@@ -690,7 +690,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public override void RefreshData()
         {
             Grid.MultiSelect = OptionsSelection.MultiSelect;
-            Grid.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
             Grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             Grid.RowHeadersVisible = OptionsView.ShowIndicator;
             Grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
