@@ -97,6 +97,7 @@ namespace ObroTia
             this.varyantKaldırToolStripMenuItem.Text = "Varyant Kaldır";
             this.gridViewFiyatlar.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn8, this.gridColumn9, this.gridColumn10, this.gridColumnbrmbiyat, this.gridColumn14, this.gridColumn13, this.gridColumn2, this.gridColumn3, this.gridColumn7, this.gridColumn1, this.gridColumn4, this.gridColumn6, this.gridColumn5, this.gridColumn15, this.gridColumn20, this.gridColumn22, this.gridColumn17, this.gridColumn16, this.gridColumn21, this.gridColumn23, this.gridColumn24, this.gridColumn25, this.gridColumn26, this.gridColumn27, this.gridColumn28, this.gridColumn29, this.gridColumn30 });
             this.gridViewFiyatlar.OptionsView.ColumnAutoWidth = false;
+            this.gridViewFiyatlar.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridColumn8.Caption = "No";
             this.gridColumn8.FieldName = "No";
             this.gridColumn8.Name = "gridColumn8";

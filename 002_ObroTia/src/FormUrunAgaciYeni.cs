@@ -123,6 +123,11 @@ namespace ObroTia
                         agac.EkleyenAdiSoyadi = FormMenu.AktifKullanici.AdiSoyadi;
                         erp.UrunAgaclari.Add(agac);
                     }
+                    if (agac.AmbarId == null)
+                    {
+                        // The card shows no warehouse: the tree takes the company's first one, as the import does.
+                        agac.AmbarId = erp.MalzemeAmbarlari.Where(am => am.SirketKodu == FormMenu.SirketNo).Select(am => (int?)am.ID).FirstOrDefault();
+                    }
                     agac.No = textEditNo.Text;
                     agac.Adi = textEditAdi.Text;
                     agac.AnaMalzemeId = Convert.ToInt32(lookUpEditAnaMalzemeId.EditValue);

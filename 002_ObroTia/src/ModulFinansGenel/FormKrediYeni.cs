@@ -21,6 +21,7 @@ namespace ObroTia.ModulFinansGenel
         }
 
         Kredi kayit;
+        List<KrediOdemePlani> taksitler;
 
         private void FormKrediYeni_Load(object sender, EventArgs e)
         {
@@ -29,17 +30,24 @@ namespace ObroTia.ModulFinansGenel
                 using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                 {
                     kayit = erp.Kredi.AsNoTracking().Where(k => k.Id == GelenId).FirstOrDefault();
+                    taksitler = erp.KrediOdemePlani.AsNoTracking().Where(p => p.KrediId == GelenId).OrderBy(p => p.TaksitNo).ThenBy(p => p.Vade).ToList();
                 }
             }
             if (kayit == null)
             {
                 kayit = new Kredi();
             }
+            if (taksitler == null)
+            {
+                taksitler = new List<KrediOdemePlani>();
+            }
             propertyGridKayit.SelectedObject = kayit;
+            gridControlTaksitler.DataSource = taksitler;
         }
 
         private void simpleButtonKaydet_Click(object sender, EventArgs e)
         {
+            gridViewTaksitler.CloseEditor();
             try
             {
                 using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
@@ -53,6 +61,23 @@ namespace ObroTia.ModulFinansGenel
                     {
                         kayit.Id = 0;
                         erp.Kredi.Add(kayit);
+                    }
+                    erp.SaveChanges();
+                    // The instalments are saved with the loan: a bank payment pays them by due date and the cash-flow report lists what is left.
+                    foreach (KrediOdemePlani taksit in taksitler)
+                    {
+                        taksit.KrediId = kayit.Id;
+                        taksit.SirketKodu = FormMenu.SirketNo;
+                        taksit.OdenenTutar = taksit.OdenenTutar ?? 0;
+                        if (taksit.Id > 0)
+                        {
+                            erp.KrediOdemePlani.Attach(taksit);
+                            erp.Entry(taksit).State = System.Data.Entity.EntityState.Modified;
+                        }
+                        else
+                        {
+                            erp.KrediOdemePlani.Add(taksit);
+                        }
                     }
                     erp.SaveChanges();
                 }
