@@ -56,17 +56,12 @@ namespace DevExpress.XtraGrid
     }
     public partial class GridControl
     {
-      public void ExportToXlsx(string a0) { }
-      public void ExportToPdf(string a0) { }
         public event global::System.Windows.Forms.KeyEventHandler ProcessGridKey;
         public bool UseEmbeddedNavigator { get; set; }
         global::DevExpress.XtraGrid.EmbeddedNavigatorObject _EmbeddedNavigator;
         public global::DevExpress.XtraGrid.EmbeddedNavigatorObject EmbeddedNavigator { get { return _EmbeddedNavigator ?? (_EmbeddedNavigator = new global::DevExpress.XtraGrid.EmbeddedNavigatorObject()); } set { _EmbeddedNavigator = value; } }
-      public void ShowRibbonPrintPreview() { }
         global::DevExpress.XtraGrid.LookAndFeelObject _LookAndFeel;
         public global::DevExpress.XtraGrid.LookAndFeelObject LookAndFeel { get { return _LookAndFeel ?? (_LookAndFeel = new global::DevExpress.XtraGrid.LookAndFeelObject()); } set { _LookAndFeel = value; } }
-      public void ShowPrintPreview() { }
-      public void ExportToXlsx(string a0, object a1) { }
         public bool ShowOnlyPredefinedDetails { get; set; }
         global::DevExpress.XtraGrid.LevelTreeObject _LevelTree;
         public global::DevExpress.XtraGrid.LevelTreeObject LevelTree { get { return _LevelTree ?? (_LevelTree = new global::DevExpress.XtraGrid.LevelTreeObject()); } set { _LevelTree = value; } }
@@ -466,7 +461,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string PreviewFieldName { get; set; }
         global::DevExpress.XtraGrid.Views.Grid.OptionsPrintSettings _OptionsPrint;
         public global::DevExpress.XtraGrid.Views.Grid.OptionsPrintSettings OptionsPrint { get { return _OptionsPrint ?? (_OptionsPrint = new global::DevExpress.XtraGrid.Views.Grid.OptionsPrintSettings()); } set { _OptionsPrint = value; } }
-      public void ExportToXlsx(string a0) { }
       public void ClearFindFilter() { }
         global::DevExpress.XtraGrid.Views.Grid.ActiveEditorObject _ActiveEditor;
         public global::DevExpress.XtraGrid.Views.Grid.ActiveEditorObject ActiveEditor { get { return _ActiveEditor ?? (_ActiveEditor = new global::DevExpress.XtraGrid.Views.Grid.ActiveEditorObject()); } set { _ActiveEditor = value; } }

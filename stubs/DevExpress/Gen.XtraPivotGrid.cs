@@ -104,7 +104,6 @@ namespace DevExpress.XtraPivotGrid
         public void BeginInit() { }
         public void EndInit() { }
         public object DataSource { get; set; }
-      public void ShowRibbonPrintPreview() { }
         global::DevExpress.XtraPivotGrid.OptionsViewSettings _OptionsView;
         public global::DevExpress.XtraPivotGrid.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraPivotGrid.OptionsViewSettings()); } set { _OptionsView = value; } }
         global::DevExpress.XtraPivotGrid.FieldsObject _Fields;
@@ -118,7 +117,6 @@ namespace DevExpress.XtraPivotGrid
         global::DevExpress.XtraPivotGrid.OptionsDataSettings _OptionsData;
         public global::DevExpress.XtraPivotGrid.OptionsDataSettings OptionsData { get { return _OptionsData ?? (_OptionsData = new global::DevExpress.XtraPivotGrid.OptionsDataSettings()); } set { _OptionsData = value; } }
         public event global::DevExpress.XtraPivotGrid.PivotGridCustomSummaryEventHandler CustomSummary;
-      public void ExportToXlsx(string a0) { }
         public event global::DevExpress.XtraPivotGrid.PivotCellDisplayTextEventHandler CustomCellDisplayText;
         global::DevExpress.XtraPivotGrid.CellsObject _Cells;
         public global::DevExpress.XtraPivotGrid.CellsObject Cells { get { return _Cells ?? (_Cells = new global::DevExpress.XtraPivotGrid.CellsObject()); } set { _Cells = value; } }
@@ -148,7 +146,6 @@ namespace DevExpress.XtraPivotGrid
         public string UnboundExpression { get; set; }
         global::DevExpress.XtraPivotGrid.AppearanceSettings _Appearance;
         public global::DevExpress.XtraPivotGrid.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraPivotGrid.AppearanceSettings()); } set { _Appearance = value; } }
-        public PivotGridField(string a0, global::DevExpress.XtraPivotGrid.PivotArea a1) { }
     }
     public enum PivotSortOrder { Descending }
     public partial class ValueFormatObject

@@ -13,7 +13,6 @@ namespace DevExpress.XtraPrinting
     }
     public partial class LinkBase
     {
-      public void ExportToXlsx(string a0, global::DevExpress.XtraPrinting.XlsxExportOptions a1) { }
         public string RtfReportHeader { get; set; }
         global::DevExpress.XtraPrinting.PrintingSystemBase _PrintingSystemBase;
         public global::DevExpress.XtraPrinting.PrintingSystemBase PrintingSystemBase { get { return _PrintingSystemBase ?? (_PrintingSystemBase = new global::DevExpress.XtraPrinting.PrintingSystemBase()); } set { _PrintingSystemBase = value; } }
@@ -41,7 +40,6 @@ namespace DevExpress.XtraPrinting
     }
     public partial class PrintingSystem : global::DevExpress.XtraPrinting.PrintingSystemBase
     {
-      public void ExportToXlsx(string a0, global::DevExpress.XtraPrinting.XlsxExportOptions a1) { }
     }
     public partial class PrintingSystemBase
     {

@@ -318,14 +318,9 @@ namespace DevExpress.XtraReports.UI
         global::DevExpress.XtraReports.UI.PrintingSystemObject _PrintingSystem;
         public global::DevExpress.XtraReports.UI.PrintingSystemObject PrintingSystem { get { return _PrintingSystem ?? (_PrintingSystem = new global::DevExpress.XtraReports.UI.PrintingSystemObject()); } set { _PrintingSystem = value; } }
       public void CreateDocument() { }
-      public void ExportToXls(global::System.IO.MemoryStream a0) { }
-      public void ExportToXlsx(global::System.IO.MemoryStream a0) { }
-      public void ExportToPdf(global::System.IO.MemoryStream a0, object a1) { }
-      public void ExportToHtml(global::System.IO.MemoryStream a0, global::DevExpress.XtraPrinting.HtmlExportOptions a1) { }
       public void ShowRibbonDesigner() { }
       public void ShowRibbonDesignerDialog() { }
         public global::DevExpress.Drawing.Printing.DXPaperKind PaperKind { get; set; }
-      public void ExportToPdf(global::System.IO.Stream a0) { }
     }
 }
 namespace DevExpress.XtraReports.UI.PivotGrid

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (not served by any registry): report object model (controls, bands, report base, designer commands, custom functions) as plain holders;
-// a report's layout names its class and data member, and preview and print show the data the report holds as plain text (the designed bands are not drawn).
+// a report's layout names its class and data member, and preview, print and exports show the data the report holds as plain text (the designed bands are not drawn).
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
@@ -83,19 +83,33 @@ namespace DevExpress.XtraReports.UI
             new XElement("XtraReportsLayoutSerializer", new XAttribute("ControlType", yerlesimSinifi ?? tur.FullName + ", " + tur.Assembly.GetName().Name), new XAttribute("DataMember", DataMember ?? "")).Save(stream);
         }
 
-        // Each list the data source holds (every table of a data set): its name, its column names, then its rows, tab-separated.
-        string DuzMetin()
+        // Each list the data source holds (every table of a data set): its name, its column names, then its rows.
+        internal System.Collections.Generic.List<DevExpress.XtraPrinting.AktarimTablosu> Tablolar()
         {
             var kaynak = DataSource as System.Data.DataSet;
             var listeler = kaynak != null
                 ? kaynak.Tables.Cast<System.Data.DataTable>().Select(t => new { Ad = t.TableName, Satirlar = (IList)((IListSource)t).GetList() })
                 : new[] { new { Ad = DataMember ?? "", Satirlar = DevExpress.Data.ListSourceHelper.GetRows(DataSource, DataMember) } };
-            var yazi = new StringBuilder();
+            var tablolar = new System.Collections.Generic.List<DevExpress.XtraPrinting.AktarimTablosu>();
             foreach (var liste in listeler.Where(l => l.Satirlar.Count > 0))
             {
                 PropertyDescriptor[] alanlar = DevExpress.Data.ListSourceHelper.GetProperties(liste.Satirlar).Cast<PropertyDescriptor>().ToArray();
-                yazi.AppendLine(liste.Ad).AppendLine(string.Join("\t", alanlar.Select(a => a.Name)));
-                foreach (object satir in liste.Satirlar) yazi.AppendLine(string.Join("\t", alanlar.Select(a => Convert.ToString(a.GetValue(satir)))));
+                var tablo = new DevExpress.XtraPrinting.AktarimTablosu { Ad = liste.Ad };
+                tablo.Satirlar.Add(alanlar.Select(a => a.Name).ToArray());
+                foreach (object satir in liste.Satirlar) tablo.Satirlar.Add(alanlar.Select(a => Convert.ToString(a.GetValue(satir))).ToArray());
+                tablolar.Add(tablo);
+            }
+            return tablolar;
+        }
+
+        // The lists as plain text: each one's name, its column names, then its rows, tab-separated.
+        string DuzMetin()
+        {
+            var yazi = new StringBuilder();
+            foreach (var tablo in Tablolar())
+            {
+                yazi.AppendLine(tablo.Ad);
+                foreach (string[] satir in tablo.Satirlar) yazi.AppendLine(string.Join("\t", satir));
                 yazi.AppendLine();
             }
             return yazi.ToString();
@@ -103,11 +117,7 @@ namespace DevExpress.XtraReports.UI
 
         public void ShowRibbonPreview()
         {
-            var onizleme = new Form { Text = "Baskı Önizleme", Size = new Size(1000, 700), StartPosition = FormStartPosition.CenterScreen };
-            var metin = new TextBox { Multiline = true, ReadOnly = true, BackColor = SystemColors.Window, WordWrap = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f), Text = DuzMetin() };
-            onizleme.Controls.Add(metin);
-            onizleme.Show();
-            metin.Select(0, 0);
+            DevExpress.XtraPrinting.Aktarim.Onizle(DuzMetin());
         }
 
         public void Print() { Print(""); }
@@ -120,17 +130,15 @@ namespace DevExpress.XtraReports.UI
             var olay = new DevExpress.XtraPrinting.PrintDocumentEventArgs();
             PrintingSystem.BaskiBasliyor(olay);
             if (olay.PrintDocument.PrinterSettings.Copies > 0) baski.PrinterSettings.Copies = olay.PrintDocument.PrinterSettings.Copies;
-            string[] satirlar = DuzMetin().Split('\n');
-            int sira = 0;
-            baski.PrintPage += (s, e) =>
-            {
-                using (var yazi = new Font(FontFamily.GenericMonospace, 9f))
-                    for (float y = e.MarginBounds.Top; sira < satirlar.Length && y + yazi.Height <= e.MarginBounds.Bottom; y += yazi.Height)
-                        e.Graphics.DrawString(satirlar[sira++].TrimEnd('\r'), yazi, Brushes.Black, e.MarginBounds.Left, y);
-                e.HasMorePages = sira < satirlar.Length;
-            };
-            baski.Print();
+            DevExpress.XtraPrinting.Aktarim.Yazdir(DuzMetin(), baski);
         }
+
+        // Exports write the lists the preview shows: as HTML, as PDF (that HTML through wkhtmltopdf), as xlsx or xls.
+        public void ExportToHtml(MemoryStream stream, DevExpress.XtraPrinting.HtmlExportOptions options) { DevExpress.XtraPrinting.Aktarim.Html(Tablolar(), stream, Name); }
+        public void ExportToPdf(Stream stream) { DevExpress.XtraPrinting.Aktarim.Pdf(Tablolar(), stream, Name); }
+        public void ExportToPdf(MemoryStream stream, object options) { ExportToPdf(stream); }
+        public void ExportToXlsx(MemoryStream stream) { DevExpress.XtraPrinting.Aktarim.Excel(Tablolar(), stream, false); }
+        public void ExportToXls(MemoryStream stream) { DevExpress.XtraPrinting.Aktarim.Excel(Tablolar(), stream, true); }
     }
 
     public partial class PrintingSystemObject
