@@ -795,6 +795,8 @@ namespace ObroTia
             // Satış ve satınalma
             { "Satış Fiyat Kayıtları", a => new FormFiyatlar { GelenFiyatTuru = 0 } },
             { "Alış Fiyat Kayıtları", a => new FormFiyatlar { GelenFiyatTuru = 1 } },
+            { "Alınan Teklifler", a => new FormTeklifAlinanlar { GelenTur = 1 } },
+            { "Verilen Teklifler", a => new FormTeklifAlinanlar { GelenTur = 2, Text = a } },
             { "Sevk Türleri", Ac<FormSevkiyatTurleri>() },
             { "Mobil Cari Ürün Yasakları", Ac<ModulSatisOtomaasyon.FormCariUrunYasaklari>() },
             { "Fiyat Sözleşmeleri", Ac<ModulSatisVeAlim.ModulFiyatSozlesmeleri.FormFiyatSozlesmeleri>() },

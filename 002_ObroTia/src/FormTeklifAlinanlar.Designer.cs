@@ -792,7 +792,8 @@ namespace ObroTia
             this.comboBoxEditTur.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.comboBoxEditTur.Properties.Items.AddRange(new object[] {
-            "1-Alınan Teklif"});
+            "1-Alınan Teklif",
+            "2-Verilen Teklif"});
             this.comboBoxEditTur.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxEditTur.Size = new System.Drawing.Size(170, 20);
             this.comboBoxEditTur.TabIndex = 1;

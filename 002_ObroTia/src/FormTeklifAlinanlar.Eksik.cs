@@ -7,6 +7,9 @@ namespace ObroTia
 {
     public partial class FormTeklifAlinanlar
     {
+        /// <summary>The quotation type the list opens on (1 received, 2 given); 0 keeps the last chosen type.</summary>
+        public int GelenTur;
+
         /// <summary>
         /// Loads the quotations of the type chosen in comboBoxEditTur ("1-..." gives type 1) for
         /// the current company. Focus goes back to the previously focused row position.
@@ -77,6 +80,10 @@ namespace ObroTia
             if (comboBoxEditTur.SelectedIndex < 0)
             {
                 comboBoxEditTur.SelectedIndex = 0;
+            }
+            if (GelenTur > 0)
+            {
+                comboBoxEditTur.SelectedIndex = GelenTur - 1;
             }
             listele();
         }
