@@ -346,11 +346,6 @@ namespace DevExpress.XtraGrid.Views.Card.ViewInfo
 }
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public partial class ActiveEditorObject
-    {
-        public event global::System.EventHandler Click;
-        public bool ReadOnly { get; set; }
-    }
     public partial class ActiveFilterObject
     {
       public void Clear() { }
@@ -468,8 +463,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public global::DevExpress.XtraGrid.Views.Grid.OptionsPrintSettings OptionsPrint { get { return _OptionsPrint ?? (_OptionsPrint = new global::DevExpress.XtraGrid.Views.Grid.OptionsPrintSettings()); } set { _OptionsPrint = value; } }
       public void ExportToXlsx(string a0) { }
       public void ClearFindFilter() { }
-        global::DevExpress.XtraGrid.Views.Grid.ActiveEditorObject _ActiveEditor;
-        public global::DevExpress.XtraGrid.Views.Grid.ActiveEditorObject ActiveEditor { get { return _ActiveEditor ?? (_ActiveEditor = new global::DevExpress.XtraGrid.Views.Grid.ActiveEditorObject()); } set { _ActiveEditor = value; } }
       public void ApplyFindFilter(string a0) { }
         global::DevExpress.XtraGrid.Views.Grid.AppearanceSettings _Appearance;
         public global::DevExpress.XtraGrid.Views.Grid.AppearanceSettings Appearance { get { return _Appearance ?? (_Appearance = new global::DevExpress.XtraGrid.Views.Grid.AppearanceSettings()); } set { _Appearance = value; } }

@@ -100,6 +100,66 @@ namespace DevExpress.XtraEditors.Repository
     }
 }
 
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItem
+    {
+        // A grid cell's editor: one of the item's kind holding the item's list, as the in-place editor the grid makes.
+        internal DevExpress.XtraEditors.BaseEdit YerindeEditor()
+        {
+            var combo = this as RepositoryItemComboBox;
+            var lookup = this as RepositoryItemLookUpEditBase;
+            DevExpress.XtraEditors.BaseEdit ed = combo != null ? new DevExpress.XtraEditors.ComboBoxEdit()
+                : this is RepositoryItemSearchLookUpEdit ? new DevExpress.XtraEditors.SearchLookUpEdit()
+                : this is RepositoryItemGridLookUpEdit ? new DevExpress.XtraEditors.GridLookUpEdit()
+                : lookup != null ? new DevExpress.XtraEditors.LookUpEdit()
+                : this is RepositoryItemCalcEdit ? new DevExpress.XtraEditors.CalcEdit()
+                : this is RepositoryItemSpinEdit ? new DevExpress.XtraEditors.SpinEdit()
+                : this is RepositoryItemDateEdit ? new DevExpress.XtraEditors.DateEdit()
+                : this is RepositoryItemMemoEdit ? new DevExpress.XtraEditors.MemoEdit()
+                : this is RepositoryItemButtonEdit ? new DevExpress.XtraEditors.ButtonEdit()
+                : (DevExpress.XtraEditors.BaseEdit)new DevExpress.XtraEditors.TextEdit();
+            if (combo != null)
+            {
+                var kendi = (RepositoryItemComboBox)ed.Properties;
+                kendi.TextEditStyle = combo.TextEditStyle;
+                kendi.Items.AddRange(combo.Items);
+            }
+            if (lookup != null)
+            {
+                var kendi = (RepositoryItemLookUpEditBase)ed.Properties;
+                kendi.DataSource = lookup.DataSource;
+                kendi.DisplayMember = lookup.DisplayMember;
+                kendi.ValueMember = lookup.ValueMember;
+            }
+            ed.Properties.NullText = NullText;
+            return ed;
+        }
+        internal virtual void YerindeSecildi(DevExpress.XtraEditors.BaseEdit editor) { }
+        internal virtual void YerindeTus(DevExpress.XtraEditors.BaseEdit editor, KeyEventArgs e, bool basildi) { }
+        internal virtual void YerindeTiklandi(DevExpress.XtraEditors.BaseEdit editor) { }
+        internal virtual void YerindeAyrildi(DevExpress.XtraEditors.BaseEdit editor) { }
+    }
+
+    public partial class RepositoryItemButtonEdit
+    {
+        internal override void YerindeTus(DevExpress.XtraEditors.BaseEdit editor, KeyEventArgs e, bool basildi) { (basildi ? KeyDown : KeyUp)?.Invoke(editor, e); }
+        internal override void YerindeTiklandi(DevExpress.XtraEditors.BaseEdit editor) { Click?.Invoke(editor, EventArgs.Empty); }
+        internal override void YerindeAyrildi(DevExpress.XtraEditors.BaseEdit editor) { Ayrildi(editor); }
+    }
+
+    public partial class RepositoryItemComboBox
+    {
+        internal override void YerindeSecildi(DevExpress.XtraEditors.BaseEdit editor) { SelectedIndexChanged?.Invoke(editor, EventArgs.Empty); }
+    }
+
+    // A lookup cell's text that picks a row closes its list on that row.
+    public partial class RepositoryItemLookUpEdit
+    {
+        internal override void YerindeSecildi(DevExpress.XtraEditors.BaseEdit editor) { Closed?.Invoke(editor, new DevExpress.XtraEditors.Controls.ClosedEventArgs()); }
+    }
+}
+
 namespace DevExpress.XtraGrid.Views.Base
 {
     public partial class BaseView : Component, ISupportInitialize
@@ -207,6 +267,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 tb.AutoCompleteSource = AutoCompleteSource.CustomSource;
                 tb.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             };
+            // The cell edits through an editor of its repository item's kind, as the grid's in-place editor does.
+            Grid.EditingControlShowing += (s, e) => YerindeEditorAc(e.Control);
+            Grid.CellEndEdit += (s, e) => YerindeEditorKapat();
             // A tick reaches the row at once, as the check editor posts it.
             Grid.CellContentClick += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Grid.CurrentCellChanged += (s, e) => { if (!building) SetFocusedRowHandleCore(Grid.CurrentCell == null ? InvalidRowHandle : HandleOf(Grid.CurrentCell.RowIndex), false); };
@@ -232,6 +295,50 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal override Control Host { get { return Grid; } }
         public GridColumnCollection Columns { get; }
+
+        // The open cell's editor: what is typed in the cell reaches it, and its repository item's events are raised
+        // with it as sender (a combo's choice, keys, clicks, leaving the cell).
+        DevExpress.XtraEditors.BaseEdit yerinde;
+        RepositoryItem yerindeOgesi;
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return yerinde; } }
+
+        void YerindeEditorAc(Control kutu)
+        {
+            yerinde = null;
+            var col = Grid.CurrentCell == null ? null : ColumnOf(Grid.CurrentCell.ColumnIndex);
+            if (!(kutu is TextBox) || col?.ColumnEdit == null) return;
+            var ed = col.ColumnEdit.YerindeEditor();
+            ed.EditValue = GetRowCellValue(HandleOf(Grid.CurrentCell.RowIndex), col);
+            yerindeOgesi = col.ColumnEdit;
+            yerinde = ed;
+            kutu.TextChanged -= YerindeMetin; kutu.TextChanged += YerindeMetin;
+            kutu.KeyDown -= YerindeTusBasildi; kutu.KeyDown += YerindeTusBasildi;
+            kutu.KeyUp -= YerindeTusBirakildi; kutu.KeyUp += YerindeTusBirakildi;
+            kutu.Click -= YerindeTiklandi; kutu.Click += YerindeTiklandi;
+        }
+
+        void YerindeMetin(object s, EventArgs e)
+        {
+            var ed = yerinde;
+            if (ed == null) return;
+            int once = (ed as DevExpress.XtraEditors.PopupBaseEdit)?.SelectedIndex ?? -1;
+            ed.Text = ((Control)s).Text;
+            int sira = (ed as DevExpress.XtraEditors.PopupBaseEdit)?.SelectedIndex ?? -1;
+            // A text that picks another of the list's items is the user's choice.
+            if (sira >= 0 && sira != once) yerindeOgesi.YerindeSecildi(ed);
+        }
+        void YerindeTusBasildi(object s, KeyEventArgs e) { if (yerinde != null) yerindeOgesi.YerindeTus(yerinde, e, true); }
+        void YerindeTusBirakildi(object s, KeyEventArgs e) { if (yerinde != null) yerindeOgesi.YerindeTus(yerinde, e, false); }
+        void YerindeTiklandi(object s, EventArgs e) { if (yerinde != null) yerindeOgesi.YerindeTiklandi(yerinde); }
+
+        void YerindeEditorKapat()
+        {
+            var ed = yerinde;
+            if (ed == null) return;
+            yerinde = null;
+            yerindeOgesi.YerindeAyrildi(ed);
+            ed.Dispose();
+        }
 
         internal GridColumn ColumnOf(int index)
         {
