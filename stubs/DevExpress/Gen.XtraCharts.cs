@@ -17,8 +17,6 @@ namespace DevExpress.XtraCharts
         public global::DevExpress.Utils.DefaultBoolean Visibility { get; set; }
         global::DevExpress.XtraCharts.GridLinesObject _GridLines;
         public global::DevExpress.XtraCharts.GridLinesObject GridLines { get { return _GridLines ?? (_GridLines = new global::DevExpress.XtraCharts.GridLinesObject()); } set { _GridLines = value; } }
-        global::DevExpress.XtraCharts.WholeRangeObject _WholeRange;
-        public global::DevExpress.XtraCharts.WholeRangeObject WholeRange { get { return _WholeRange ?? (_WholeRange = new global::DevExpress.XtraCharts.WholeRangeObject()); } set { _WholeRange = value; } }
         global::DevExpress.XtraCharts.QualitativeScaleOptionsObject _QualitativeScaleOptions;
         public global::DevExpress.XtraCharts.QualitativeScaleOptionsObject QualitativeScaleOptions { get { return _QualitativeScaleOptions ?? (_QualitativeScaleOptions = new global::DevExpress.XtraCharts.QualitativeScaleOptionsObject()); } set { _QualitativeScaleOptions = value; } }
         public int MinorCount { get; set; }
@@ -47,7 +45,6 @@ namespace DevExpress.XtraCharts
         public global::DevExpress.XtraCharts.TitlesObject Titles { get { return _Titles ?? (_Titles = new global::DevExpress.XtraCharts.TitlesObject()); } set { _Titles = value; } }
         global::DevExpress.XtraCharts.SeriesTemplateObject _SeriesTemplate;
         public global::DevExpress.XtraCharts.SeriesTemplateObject SeriesTemplate { get { return _SeriesTemplate ?? (_SeriesTemplate = new global::DevExpress.XtraCharts.SeriesTemplateObject()); } set { _SeriesTemplate = value; } }
-        public global::DevExpress.XtraCharts.Series[] SeriesSerializable { get; set; }
         public string PaletteName { get; set; }
         global::DevExpress.XtraCharts.PaddingObject _Padding;
         public new global::DevExpress.XtraCharts.PaddingObject Padding { get { return _Padding ?? (_Padding = new global::DevExpress.XtraCharts.PaddingObject()); } set { _Padding = value; } }
@@ -58,8 +55,6 @@ namespace DevExpress.XtraCharts
       public void BeginInit() { }
         global::DevExpress.XtraCharts.SeriesObject _Series;
         public global::DevExpress.XtraCharts.SeriesObject Series { get { return _Series ?? (_Series = new global::DevExpress.XtraCharts.SeriesObject()); } set { _Series = value; } }
-        global::DevExpress.XtraCharts.Diagram _Diagram;
-        public global::DevExpress.XtraCharts.Diagram Diagram { get { return _Diagram ?? (_Diagram = new global::DevExpress.XtraCharts.Diagram()); } set { _Diagram = value; } }
         public bool CacheToMemory { get; set; }
         public global::DevExpress.Utils.DefaultBoolean CrosshairEnabled { get; set; }
         public global::DevExpress.XtraCharts.ChartAnimationMode AnimationStartMode { get; set; }
@@ -335,7 +330,6 @@ namespace DevExpress.XtraCharts
     public partial class WholeRangeObject
     {
         public bool AlwaysShowZeroLevel { get; set; }
-        public object MaxValue { get; set; }
     }
     public partial class XYDiagram : global::DevExpress.XtraCharts.Diagram, global::System.ComponentModel.ISupportInitialize
     {
@@ -349,8 +343,6 @@ namespace DevExpress.XtraCharts
         public global::DevExpress.XtraCharts.DefaultPaneObject DefaultPane { get { return _DefaultPane ?? (_DefaultPane = new global::DevExpress.XtraCharts.DefaultPaneObject()); } set { _DefaultPane = value; } }
         global::DevExpress.XtraCharts.AxisYObject _AxisY;
         public global::DevExpress.XtraCharts.AxisYObject AxisY { get { return _AxisY ?? (_AxisY = new global::DevExpress.XtraCharts.AxisYObject()); } set { _AxisY = value; } }
-        global::DevExpress.XtraCharts.AxisXObject _AxisX;
-        public global::DevExpress.XtraCharts.AxisXObject AxisX { get { return _AxisX ?? (_AxisX = new global::DevExpress.XtraCharts.AxisXObject()); } set { _AxisX = value; } }
     }
 }
 namespace DevExpress.XtraCharts.Designer
