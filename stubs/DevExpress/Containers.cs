@@ -130,7 +130,9 @@ namespace DevExpress.XtraEditors
         void ApplyPosition()
         {
             int max = (split.Orientation == Orientation.Vertical ? split.Width : split.Height) - split.SplitterWidth;
-            if (position > 0 && position < max) try { split.SplitterDistance = position; } catch (InvalidOperationException) { }
+            // Position 0 leaves the first panel no width.
+            if (position == 0) split.Panel1MinSize = 0;
+            if (position >= 0 && position < max) try { split.SplitterDistance = position; } catch (InvalidOperationException) { }
         }
     }
 }
