@@ -949,7 +949,7 @@ CREATE TABLE "Cariler" (
   "Tel1" nvarchar,
   "Tel2" nvarchar,
   "Tel3" nvarchar,
-  "Turu" int,
+  "Turu" int NOT NULL DEFAULT 0,
   "Twitter" nvarchar,
   "Ulke" nvarchar,
   "VergiDaire" nvarchar,
@@ -4933,9 +4933,23 @@ CREATE TABLE "RaporFifoTemp" (
 CREATE TABLE "Rehber" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Adi" nvarchar,
+  "Adres" nvarchar,
+  "CepTel" nvarchar,
+  "Fax" nvarchar,
+  "Il" nvarchar,
+  "Ilce" nvarchar,
   "Ilgili" nvarchar,
+  "Kod1" nvarchar,
+  "Kod2" nvarchar,
+  "Kod3" nvarchar,
+  "Kod4" nvarchar,
+  "Kod5" nvarchar,
   "Kodu" nvarchar,
-  "SahisDogumTarihi" datetime
+  "SahisDogumTarihi" datetime,
+  "TckNo" nvarchar,
+  "Tel1" nvarchar,
+  "Tel2" nvarchar,
+  "Tel3" nvarchar
 );
 CREATE TABLE "ReportsLayout" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,

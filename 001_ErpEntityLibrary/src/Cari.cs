@@ -114,7 +114,7 @@ namespace ErpEntityLibrary
         public string Tel1 { get; set; }
         public string Tel2 { get; set; }
         public string Tel3 { get; set; }
-        public Nullable<int> Turu { get; set; }
+        public int Turu { get; set; }
         public string Twitter { get; set; }
         public string Ulke { get; set; }
         public string VergiDaire { get; set; }

@@ -209,13 +209,14 @@ namespace ObroTia
         }
 
         /// <summary>
-        /// The currency types with the central bank codes the rate update matches on: 1 TRY, 2 USD,
+        /// The currency types with their names and the central bank codes the rate update matches on: 1 TRY, 2 USD,
         /// 3 EUR, 4 SAR, 5 GBP, the numbers the rate lookups use. An existing type keeps its code
         /// unless EskileriYenile is set.
         /// </summary>
         public static void StandartDovizTurleriniOlustur(bool EskileriYenile)
         {
             string[] kodlar = { "TRY", "USD", "EUR", "SAR", "GBP" };
+            string[] adlar = { "Türk Lirası", "Amerikan Doları", "Euro", "Suudi Arabistan Riyali", "İngiliz Sterlini" };
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 for (int i = 0; i < kodlar.Length; i++)
@@ -224,11 +225,12 @@ namespace ObroTia
                     Dovizturleri doviz = db.Dovizturleri.Where(d => d.DovizTuru == turu).FirstOrDefault();
                     if (doviz == null)
                     {
-                        db.Dovizturleri.Add(new Dovizturleri() { DovizTuru = turu, MerkezBankasıKodu = kodlar[i] });
+                        db.Dovizturleri.Add(new Dovizturleri() { DovizTuru = turu, Aciklama = adlar[i], MerkezBankasıKodu = kodlar[i] });
                     }
                     else if (EskileriYenile)
                     {
                         doviz.MerkezBankasıKodu = kodlar[i];
+                        doviz.Aciklama = adlar[i];
                     }
                 }
                 db.SaveChanges();
