@@ -396,6 +396,7 @@ namespace ObroTia.ModulEdevlet
             this.Text = "Gelen E-Faturalar";
             this.Name = "FormGelenFaturalar";
             this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;
+            this.gridViewliste.OptionsSelection.MultiSelect = true;
             this.yazdırToolStripMenuItem.Click += this.yazdırToolStripMenuItem_Click;
             this.repositoryItemButtonEditMalzemeKodu.ButtonClick += this.repositoryItemButtonEditMalzemeKodu_ButtonClick;
             this.gridViewKalemler.CellValueChanged += this.gridViewKalemler_CellValueChanged;

@@ -229,10 +229,10 @@ namespace ObroTia.ModulEdevlet
 
         private void TopluErpKaydet(short turu)
         {
-            foreach (int satir in gridViewliste.GetSelectedRows().Where(s => s >= 0).ToList())
+            foreach (int id in gridViewliste.GetSelectedRows().Where(s => s >= 0).Select(s => Convert.ToInt32(gridViewliste.GetRowCellValue(s, "Id"))).ToList())
             {
                 Kaydedilecekcari = null;
-                EfaturaErpKayitEt(Convert.ToInt32(gridViewliste.GetRowCellValue(satir, "Id")), false);
+                EfaturaErpKayitEt(id, false);
                 if (Kaydedilecekcari != null) FaturaKaydetGetir(turu, true);
             }
         }
