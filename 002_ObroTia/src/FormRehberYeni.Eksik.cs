@@ -21,6 +21,20 @@ namespace ObroTia
                         textEditKodu.Text = kayit.Kodu;
                         textEditAdi.Text = kayit.Adi;
                         textEditIlgili.Text = kayit.Ilgili;
+                        textEditTel1.Text = kayit.Tel1;
+                        textEditTel2.Text = kayit.Tel2;
+                        textEditTel3.Text = kayit.Tel3;
+                        textEditCepTel.Text = kayit.CepTel;
+                        textEditFax.Text = kayit.Fax;
+                        memoEditAdres.Text = kayit.Adres;
+                        textEditIl.Text = kayit.Il;
+                        textEditIlce.Text = kayit.Ilce;
+                        textEditTckNo.Text = kayit.TckNo;
+                        textEditKod1.Text = kayit.Kod1;
+                        textEditKod2.Text = kayit.Kod2;
+                        textEditKod3.Text = kayit.Kod3;
+                        textEditKod4.Text = kayit.Kod4;
+                        textEditKod5.Text = kayit.Kod5;
                     }
                 }
             }
@@ -51,6 +65,20 @@ namespace ObroTia
                 kayit.Kodu = textEditKodu.Text;
                 kayit.Adi = textEditAdi.Text;
                 kayit.Ilgili = textEditIlgili.Text;
+                kayit.Tel1 = textEditTel1.Text;
+                kayit.Tel2 = textEditTel2.Text;
+                kayit.Tel3 = textEditTel3.Text;
+                kayit.CepTel = textEditCepTel.Text;
+                kayit.Fax = textEditFax.Text;
+                kayit.Adres = memoEditAdres.Text;
+                kayit.Il = textEditIl.Text;
+                kayit.Ilce = textEditIlce.Text;
+                kayit.TckNo = textEditTckNo.Text;
+                kayit.Kod1 = textEditKod1.Text;
+                kayit.Kod2 = textEditKod2.Text;
+                kayit.Kod3 = textEditKod3.Text;
+                kayit.Kod4 = textEditKod4.Text;
+                kayit.Kod5 = textEditKod5.Text;
                 db.SaveChanges();
                 gelenid = kayit.Id;
             }
@@ -69,6 +97,20 @@ namespace ObroTia
             textEditKodu.Text = "";
             textEditAdi.Text = "";
             textEditIlgili.Text = "";
+            textEditTel1.Text = "";
+            textEditTel2.Text = "";
+            textEditTel3.Text = "";
+            textEditCepTel.Text = "";
+            textEditFax.Text = "";
+            memoEditAdres.Text = "";
+            textEditIl.Text = "";
+            textEditIlce.Text = "";
+            textEditTckNo.Text = "";
+            textEditKod1.Text = "";
+            textEditKod2.Text = "";
+            textEditKod3.Text = "";
+            textEditKod4.Text = "";
+            textEditKod5.Text = "";
         }
 
         private void buttonResim1Yukle_Click(object sender, EventArgs e)
