@@ -144,6 +144,24 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridViewEmirler.GridControl = this.gridControlEmirler;
             this.gridViewEmirler.OptionsBehavior.Editable = false;
             this.gridViewEmirler.OptionsView.ShowGroupPanel = false;
+            // The work orders' columns: the order, its product and quantities, status and dates; the id the code reads kept hidden.
+            this.gridViewEmirler.OptionsView.ColumnAutoWidth = false;
+            this.gridViewEmirler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IsEmriId", Caption = "İş Emri Id", Name = "gridColumnIsEmriId", Visible = false },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "No", Caption = "İş Emri No", Name = "gridColumnNo", Visible = true, VisibleIndex = 0, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MKodu", Caption = "Malzeme Kodu", Name = "gridColumnMKodu", Visible = true, VisibleIndex = 1, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MAdi", Caption = "Malzeme Adı", Name = "gridColumnMAdi", Visible = true, VisibleIndex = 2, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Miktar", Caption = "Miktar", Name = "gridColumnMiktar", Visible = true, VisibleIndex = 3, Width = 70 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GerceklesenMiktar", Caption = "Gerçekleşen Miktar", Name = "gridColumnGerceklesenMiktar", Visible = true, VisibleIndex = 4, Width = 110 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BugunUretilen", Caption = "Bugün Üretilen", Name = "gridColumnBugunUretilen", Visible = true, VisibleIndex = 5, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "UretimiTamamlananSeriSayisi", Caption = "Tamamlanan Seri", Name = "gridColumnUretimiTamamlananSeriSayisi", Visible = true, VisibleIndex = 6, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ToplamSeriSayisi", Caption = "Toplam Seri", Name = "gridColumnToplamSeriSayisi", Visible = true, VisibleIndex = 7, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DurumuYazi", Caption = "Durumu", Name = "gridColumnDurumuYazi", Visible = true, VisibleIndex = 8, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tarih", Caption = "Tarih", Name = "gridColumnTarih", Visible = true, VisibleIndex = 9, Width = 80, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "PlanlananBaslangicTarihi", Caption = "Planlanan Başlangıç", Name = "gridColumnPlanlananBaslangicTarihi", Visible = true, VisibleIndex = 10, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "PlanlananBitisTarihi", Caption = "Planlanan Bitiş", Name = "gridColumnPlanlananBitisTarihi", Visible = true, VisibleIndex = 11, Width = 100, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", Name = "gridColumnAciklama", Visible = true, VisibleIndex = 12, Width = 150 }
+            });
             this.gridViewEmirler.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridViewEmirler_FocusedRowChanged);
             // 
             // groupControlAsamalar
