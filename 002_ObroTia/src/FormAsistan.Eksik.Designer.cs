@@ -58,6 +58,7 @@ namespace ObroTia
             this.Controls.Add(this.tableLayoutPanelBaslik);
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Name = "FormAsistan";
+            this.Text = "Qua AI Genel Yapay Zeka Asistanı";
         }
 
             private System.Windows.Forms.TableLayoutPanel tableLayoutPanelBaslik;

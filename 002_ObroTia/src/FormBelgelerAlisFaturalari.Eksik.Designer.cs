@@ -91,6 +91,7 @@ namespace ObroTia
             this.simpleButtonTopluKdvAyir.Click += this.simpleButtonTopluKdvAyir_Click;
             this.tileBarItemTeslimDurumuGuncelle.ItemClick += this.tileBarItemTeslimDurumuGuncelle_ItemClick;
             this.Name = "FormBelgelerAlisFaturalari";
+            this.Text = "Alım Faturaları";
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.simpleButtonTumunuSec.Click += this.simpleButtonTumunuSec_Click;
             this.simpleButtonTemizle.Click += this.simpleButtonTemizle_Click;

@@ -223,6 +223,7 @@ namespace ObroTia
             this.çaprazTransferSatışİseAlımTransferFiltrelilerinTamamıToolStripMenuItem.Click += this.çaprazTransferSatışİseAlımTransferFiltrelilerinTamamıToolStripMenuItem_Click;
             this.çokluNormalTransferFiltrelilerinTamamıToolStripMenuItem.Click += this.çokluNormalTransferFiltrelilerinTamamıToolStripMenuItem_Click;
             this.Name = "FormBelgelerAlisIrsaliyeleri";
+            this.Text = "Alım İrsaliyeleri";
             this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;
             this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;
             this.kopyalaToolStripMenuItem.Click += this.kopyalaToolStripMenuItem_Click;

@@ -271,6 +271,7 @@ namespace ObroTia
             this.topluFaturalaştırmaToolStripMenuItem.Click += this.topluFaturalaştırmaToolStripMenuItem_Click;
             this.çaprazTransferTransferFiltrelilerinTamamıToolStripMenuItem.Click += this.çaprazTransferTransferFiltrelilerinTamamıToolStripMenuItem_Click;
             this.Name = "FormBelgelerSatisIrsaliyeleri";
+            this.Text = "Satış İrsaliyeleri";
             this.düzenleToolStripMenuItem.Click += this.düzenleToolStripMenuItem_Click;
             this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
             this.kaydetPdfToolStripMenuItem.Click += this.kaydetPdfToolStripMenuItem_Click;

@@ -257,6 +257,7 @@ namespace ObroTia
             this.simpleButtonSonraki.Click += this.simpleButtonSonraki_Click;
             this.taksitlendirToolStripMenuItem.Click += this.taksitlendirToolStripMenuItem_Click;
             this.Name = "FormCariHareketleri";
+            this.Text = "Cari Hesap Hareketleri";
             this.ilgiliMuhasebeFişiToolStripMenuItem.Click += this.ilgiliMuhasebeFişiToolStripMenuItem_Click;
             this.gridViewliste.FocusedRowChanged += this.gridViewliste_FocusedRowChanged;
             this.Load += this.FormCariler_Load;

@@ -156,7 +156,7 @@ namespace ObroTia
             this.navBarControl1.Width = 170;
             this.navBarControl1.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] { this.navBarGroup1, this.navBarGroupDiger });
             this.navBarControl1.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] { this.navBarItem1, this.navBarItemYeni, this.navBarItemDuzenle, this.navBarItemSil, this.navBarItemYazdir, this.navBarItemExcel, this.navBarItemPdfKaydet, this.navBarItem6 });
-            this.navBarItem1.Caption = "1";
+            this.navBarItem1.Caption = "Durumu";
             this.navBarGroup1.ItemLinks.Add(this.navBarItem1);
             this.navBarItemYeni.Caption = "Yeni";
             this.navBarGroup1.ItemLinks.Add(this.navBarItemYeni);
@@ -172,9 +172,11 @@ namespace ObroTia
             this.navBarGroup1.ItemLinks.Add(this.navBarItemExcel);
             this.navBarItemPdfKaydet.Caption = "Pdf Kaydet";
             this.navBarGroup1.ItemLinks.Add(this.navBarItemPdfKaydet);
-            this.navBarItem6.Caption = "6";
+            this.navBarItem6.Caption = "Html Dosya Kaydet";
             this.navBarGroup1.ItemLinks.Add(this.navBarItem6);
+            this.navBarGroup1.Caption = "İşlemler";
             this.navBarGroup1.Expanded = true;
+            this.navBarGroupDiger.Caption = "Diğer";
             this.navBarGroupDiger.Expanded = true;
             this.checkBoxAktif.Size = new System.Drawing.Size(160, 20);
             this.checkBoxAktif.Name = "checkBoxAktif";
@@ -210,6 +212,7 @@ namespace ObroTia
             this.Load += this.FormCariler_Load;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormMalzemeFisleri";
+            this.Text = "Malzeme Fişleri";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -240,6 +240,7 @@ namespace ObroTia
             this.Load += this.FormMalzemeKategorileri_Load;
             this.ClientSize = new System.Drawing.Size(1240, 800);
             this.Name = "FormMalzemeHizliFiyatGuncelleme";
+            this.Text = "Hızlı Fiyat Güncelleme";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -155,6 +155,7 @@ namespace ObroTia
             this.Controls.Add(this.panelControlUst);
             this.Controls.Add(this.navBarControl1);
             this.Name = "FormNakliyeTakip";
+            this.Text = "Nakliye Takip Listesi";
             this.ResumeLayout(false);
         }
 

@@ -230,6 +230,7 @@ namespace ObroTia
             this.listeyiYazdırToolStripMenuItem.Click += this.listeyiYazdırToolStripMenuItem_Click;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormYuklemeEmirleri";
+            this.Text = "Yükleme Emirleri";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -113,6 +113,7 @@ namespace ObroTia.ModulCrm
             this.topluFaturalaFiltrelileriToolStripMenuItem.Click += this.topluFaturalaFiltrelileriToolStripMenuItem_Click;
             this.topluFaturalaTamamlananlarıToolStripMenuItem.Click += this.topluFaturalaTamamlananlarıToolStripMenuItem_Click;
             this.Name = "FormHizmetSozlesmePeryotlari";
+            this.Text = "Sözleşme Peryotları";
             this.Load += this.FormFirmaKrediKarti_Load;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;

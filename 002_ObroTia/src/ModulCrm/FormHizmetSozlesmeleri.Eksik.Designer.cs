@@ -91,6 +91,7 @@ namespace ObroTia.ModulCrm
             this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Click += this.peryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem_Click;
             this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem.Click += this.sözleşmePeryotKontrolEtEksikPeryotlarVarsaEkleToolStripMenuItem_Click;
             this.Name = "FormHizmetSozlesmeleri";
+            this.Text = "Sözleşmeler";
             this.Load += this.FormFirmaKrediKarti_Load;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;

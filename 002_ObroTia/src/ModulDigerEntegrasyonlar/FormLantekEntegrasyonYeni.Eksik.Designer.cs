@@ -179,6 +179,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.treeListNode.GetSelectImage += this.treeListNode_GetSelectImage;
             this.treeListNode.MouseDoubleClick += this.treeListNode_MouseDoubleClick;
             this.Name = "FormLantekEntegrasyonYeni";
+            this.Text = "Lantek Entegrasyon Yeni";
             this.Load += this.FormLantekEntegrasyon_Load;
             this.simpleButtonTumunuSec.Click += this.simpleButtonTumunuSec_Click;
             this.timer1.Tick += this.timer1_Tick;

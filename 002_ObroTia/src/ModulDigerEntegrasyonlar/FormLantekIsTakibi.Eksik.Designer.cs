@@ -78,6 +78,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.Controls.Add(this.tableLayoutPanelBaslik);
             this.ClientSize = new System.Drawing.Size(1200, 800);
             this.Name = "FormLantekIsTakibi";
+            this.Text = "Lantek İş Takip Sistemi";
             this.simpleButtonSil.Click += this.simpleButtonSil_Click;
             this.gridViewliste.FocusedRowChanged += this.gridViewliste_FocusedRowChanged;
             this.gridViewliste.RowStyle += this.gridViewliste_RowStyle;

@@ -144,6 +144,7 @@ namespace ObroTia.ModulDisTicaret
             this.Controls.Add(this.tableLayoutPanelBaslik);
             this.ClientSize = new System.Drawing.Size(1200, 800);
             this.Name = "FormihracatFisleri";
+            this.Text = "İhracat Fişleri";
             this.Load += this.FormFirmaKrediKarti_Load;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;

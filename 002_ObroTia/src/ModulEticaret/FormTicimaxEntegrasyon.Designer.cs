@@ -437,7 +437,7 @@ namespace ObroTia.ModulEticaret
 			this.Controls.Add(this.splitContainer1);
 			this.Margin = new System.Windows.Forms.Padding(2);
 			this.Name = "FormTicimaxEntegrasyon";
-			this.Text = "FormTicimaxEntegrasyon";
+			this.Text = "Ticimax Eticaret Entegrasyonu";
 			this.Load += new System.EventHandler(this.FormTicimaxEntegrasyon_Load);
 			this.splitContainer2.Panel1.ResumeLayout(false);
 			this.splitContainer2.Panel1.PerformLayout();

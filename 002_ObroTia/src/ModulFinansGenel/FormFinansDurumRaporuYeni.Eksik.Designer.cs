@@ -76,6 +76,7 @@ namespace ObroTia.ModulFinansGenel
             this.simpleButtonYenle.Name = "simpleButtonYenle";
             this.dashboardViewerRapor.Name = "dashboardViewerRapor";
             this.Name = "FormFinansDurumRaporuYeni";
+            this.Text = "Finans Durum Raporu";
             this.Load += this.FormFinansDurumRaporu_Load;
             this.dashboardViewerRapor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dashboardViewerRapor.Size = new System.Drawing.Size(1240, 698);

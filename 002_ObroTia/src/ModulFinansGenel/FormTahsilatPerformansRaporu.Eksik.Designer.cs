@@ -61,6 +61,7 @@ namespace ObroTia.ModulFinansGenel
             this.labelControl4.Name = "labelControl4";
             this.gridControlListe.Name = "gridControlListe";
             this.Name = "FormTahsilatPerformansRaporu";
+            this.Text = "Tahsilat Performans Raporu";
             this.backgroundWorker1.DoWork += this.backgroundWorker1_DoWork;
             this.Load += this.FormYaslandirmaAnalizi_Load;
             this.backgroundWorker1.ProgressChanged += this.backgroundWorker1_ProgressChanged;

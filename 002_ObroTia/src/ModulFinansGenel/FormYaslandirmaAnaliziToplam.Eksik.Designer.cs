@@ -71,6 +71,7 @@ namespace ObroTia.ModulFinansGenel
             this.gridControlListe.Name = "gridControlListe";
             this.FormClosing += this.FormYaslandirmaAnaliziToplam_FormClosing;
             this.Name = "FormYaslandirmaAnaliziToplam";
+            this.Text = "Cari Hesap Yaşlandırma Analizi Borçlu Hesaplar Özet";
             this.simpleButtonRaporla.Click += this.simpleButtonRaporla_Click;
             this.Load += this.FormYaslandirmaAnalizi_Load;
             this.backgroundWorker1.ProgressChanged += this.backgroundWorker1_ProgressChanged;

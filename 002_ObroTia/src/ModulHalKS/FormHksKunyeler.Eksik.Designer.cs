@@ -65,6 +65,7 @@ namespace ObroTia.ModulHalKS
             this.gridControlListe.Name = "gridControlListe";
             this.simpleButtonSecKapat.Click += this.simpleButtonSecKapat_Click;
             this.Name = "FormHksKunyeler";
+            this.Text = "Hal Künye Kayıtları";
             this.Load += this.FormFirmaKrediKarti_Load;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.listeyiKaydetToolStripMenuItem.Click += this.listeyiKaydetToolStripMenuItem_Click;

@@ -303,6 +303,7 @@ namespace ObroTia.ModulHalKS
             this.Controls.Add(this.flowLayoutPanelDugmeler);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FormMustahsilOperasyonFisiYeni";
+            this.Text = "Hal Mal Alımları Müstahsil veya Diğer Girişler";
             this.textEditMiktar.EditValueChanged += this.textEditMiktar_EditValueChanged;
             this.textEditNetMiktar.EditValueChanged += this.textEditNetMiktar_EditValueChanged;
             this.simpleButton7.Click += this.simpleButton7_Click;

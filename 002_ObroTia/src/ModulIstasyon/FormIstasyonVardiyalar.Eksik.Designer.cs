@@ -23,6 +23,7 @@ namespace ObroTia.ModulIstasyon
             this.checkEditKantarTartim.Name = "checkEditKantarTartim";
             this.gridControlListe.Name = "gridControlListe";
             this.Name = "FormIstasyonVardiyalar";
+            this.Text = "İstasyon Vardiyaları";
             this.onaylaMuhasebeyeAktarToolStripMenuItem.Text = "Onayla Muhasebeye Aktar";
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.onaylaMuhasebeyeAktarToolStripMenuItem });
             this.gridControlListe.MainView = this.gridViewliste;

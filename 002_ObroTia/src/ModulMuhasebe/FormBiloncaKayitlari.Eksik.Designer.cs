@@ -94,6 +94,7 @@ namespace ObroTia.ModulMuhasebe
             this.simpleButtonOncekiHesapla.Click += this.simpleButtonOncekiHesapla_Click;
             this.simpleButtonHesaplaOnceki.Click += this.simpleButtonHesaplaOnceki_Click;
             this.Name = "FormBiloncaKayitlari";
+            this.Text = "Bilanço Ana Kayıtları";
             this.ResumeLayout(false);
             this.Load += this.FormMalzemeKategorileri_Load;
             this.silToolStripMenuItem.Text = "Sil";

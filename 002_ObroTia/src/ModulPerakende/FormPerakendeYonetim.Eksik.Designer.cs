@@ -223,6 +223,7 @@ namespace ObroTia.ModulPerakende
             this.topluAktarıldıYapTahsilatToolStripMenuItem.Click += this.topluAktarıldıYapTahsilatToolStripMenuItem_Click;
             this.gridViewbelgeler.FocusedRowChanged += this.gridViewbelgeler_FocusedRowChanged;
             this.Name = "FormPerakendeYonetim";
+            this.Text = "Perakende Gün Sonları";
             this.ResumeLayout(false);
             this.simpleButton1.Click += this.simpleButton1_Click_1;
             this.simpleButton2.Click += this.simpleButton2_Click_1;

@@ -378,6 +378,7 @@ namespace ObroTia.ModulPerakende
             this.Controls.Add(this.dateEditMalzemeDegisimBasi);
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Name = "FormWincorAktarim";
+            this.Text = "Wincor Pos Aktarim";
             this.ResumeLayout(false);
         }
     }

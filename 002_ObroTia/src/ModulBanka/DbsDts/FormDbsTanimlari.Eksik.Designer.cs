@@ -69,6 +69,7 @@ namespace ObroTia.ModulBanka.DbsDts
             this.gridControlListe.Name = "gridControlListe";
             this.dbsKayıtlarıHareketlerToolStripMenuItem.Click += this.dbsKayıtlarıHareketlerToolStripMenuItem_Click;
             this.Name = "FormDbsTanimlari";
+            this.Text = "Dbs Tanımları";
             this.Load += this.FormFirmaKrediKarti_Load;
             this.gridViewliste.MouseUp += this.gridViewliste_MouseUp;
             this.yeniToolStripMenuItem.Click += this.yeniToolStripMenuItem_Click;

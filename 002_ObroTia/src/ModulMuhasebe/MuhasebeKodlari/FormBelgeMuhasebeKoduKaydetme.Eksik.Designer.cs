@@ -50,6 +50,7 @@ namespace ObroTia.ModulMuhasebe.MuhasebeKodlari
             this.simpleButton1.Click += this.simpleButton1_Click;
             this.Load += this.FormBelgeMuhasebeKoduKaydetme_Load;
             this.Name = "FormBelgeMuhasebeKoduKaydetme";
+            this.Text = "Belge Muhasebe Kodları Kaydetme";
             this.ResumeLayout(false);
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
             this.backgroundWorker1.WorkerReportsProgress = true;
