@@ -168,6 +168,8 @@ namespace ErpTests
                         Assert.Contains("120.01 Alıcı", metin);
                         Assert.Contains("1234,5", metin);
                     }
+                    // The program's own SQL still finds its database after the mail's HTML was written.
+                    Assert.Equal(1, Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met("SELECT Id FROM OnlineCariHesapMutabakati").Rows.Count);
                     string mail = File.ReadAllText(Directory.GetFiles(Path.Combine(klasor, "new")).Single());
                     Assert.Contains("Mutabakat.Pdf", mail);
                 }

@@ -34,6 +34,9 @@ namespace ErpTests
 
         public ObroTiaOrtami()
         {
+            // What the program's start sets up with its login window (the HTML encoder that keeps
+            // the program's configuration), though a test may open no login.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(FormLoginNew).TypeHandle);
             PencereYoneticisi();
             // Application.Exit (FormMenu's FormClosed, from any thread) posts a quit message to the
             // thread that first opened a window; a later test on that thread would have its first
@@ -286,6 +289,9 @@ namespace ErpTests
             }
             Application.DoEvents();
             izleyici.Stop();
+            // A main window closed before the window manager maximized it has saved that size as
+            // the user's (FormClosing): the key goes, so the program's next start is maximized.
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\EvroRel\ErpEntity\FormMenu", false);
             TestVeritabani.Sil(klasor);
         }
     }
