@@ -5,5 +5,10 @@ namespace ObroTia.ModulMuhasebe.Beyanname
         private DevExpress.XtraEditors.DateEdit dateEdit1 = new DevExpress.XtraEditors.DateEdit();
         private DevExpress.XtraEditors.DateEdit dateEdit2 = new DevExpress.XtraEditors.DateEdit();
         private DevExpress.XtraEditors.CheckEdit checkEditIadeHaric = new DevExpress.XtraEditors.CheckEdit();
+
+        public FormIndirilecekKdvListesiResmi()
+        {
+            this.Text = "İndirilecek Kdv Raporu Resmi Liste";
+        }
     }
 }

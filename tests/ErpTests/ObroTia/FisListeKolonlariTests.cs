@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+using ErpEntityLibrary;
+using ObroTia;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>
+    /// Lists whose designers now attach their columns: the material slip list and others show the
+    /// captioned columns of their queries, not columns made from the data.
+    /// </summary>
+    public class FisListeKolonlariTests
+    {
+        static void MenuyuAc()
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+            TerminaliKaydet();
+            new FormMenu().Show();
+        }
+
+        static List<string> GorunenBasliklar(GridView gorunum)
+        {
+            return gorunum.Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).Select(c => c.Caption).ToList();
+        }
+
+        /// <summary>
+        /// "Malzeme Fişleri" lists a saved slip under its captioned columns (number, date, type,
+        /// warehouse); its filter boxes are labelled and its "Diğer" group holds the exports.
+        /// </summary>
+        [Fact]
+        public void MalzemeFisleriBasliklariylaListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                var tarih = new DateTime(2026, 3, 14);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var ambar = erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "01", Adi = "Merkez Ambar" });
+                    erp.SaveChanges();
+                    erp.MalzemeFisleri.Add(new MalzemeFisleri { SirketKodu = "001", BolumKodu = "0", Turu = 21, No = "MF0001", Tarih = tarih, Durumu = 0, AmbarId = ambar.ID, Aciklama = "Sayım fazlası" });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Malzeme Fişleri", true, false);
+                var liste = Acik<FormMalzemeFisleri>().Single();
+                var gorunum = Alan<GridView>(liste, "gridViewliste");
+                Assert.Equal(new[] { "Tarih", "No", "Belge No", "Özel Kodu", "Türü", "Çıkış Ambar", "Giriş Ambarı", "Malzeme Kodu", "Malzeme Adı", "Üretim Malzeme Kodu", "Üretim Malzeme Adı",
+                    "Tutar", "Açıklama", "Bölüm", "Durumu", "Personel", "Makine Adi", "Yazdırıldı", "Gizli Belge", "Ekleyen", "Ekleme Tarihi", "Düzelten", "Düzeltme Tarihi" }, GorunenBasliklar(gorunum));
+                Assert.Equal(1, gorunum.DataRowCount);
+                Assert.Equal("MF0001", gorunum.GetRowCellDisplayText(0, gorunum.Columns["No"]));
+                Assert.Equal(tarih.ToShortDateString(), gorunum.GetRowCellDisplayText(0, gorunum.Columns["Tarih"]));
+                Assert.Equal("Sayım Fazlası Fişi (Depo Girişi)", gorunum.GetRowCellDisplayText(0, gorunum.Columns["TurAdi"]));
+                Assert.Equal("01", gorunum.GetRowCellDisplayText(0, gorunum.Columns["AmbarId"]));
+                Assert.Equal(new[] { "Aktif", "Pasif" }, new[] { Alan<CheckBox>(liste, "checkBoxAktif").Text, Alan<CheckBox>(liste, "checkBoxPasif").Text });
+                Assert.Equal(new[] { "Yazdir", "Excel", "Pdf Kaydet", "Html Dosya Kaydet" }, Alan<NavBarGroup>(liste, "navBarGroupDiger").ItemLinks.Cast<NavBarItemLink>().Select(l => l.Item.Caption));
+            }
+        }
+    }
+}
