@@ -63,5 +63,28 @@ namespace ErpTests
                 Assert.Equal(new[] { "Yazdir", "Excel", "Pdf Kaydet", "Html Dosya Kaydet" }, Alan<NavBarGroup>(liste, "navBarGroupDiger").ItemLinks.Cast<NavBarItemLink>().Select(l => l.Item.Caption));
             }
         }
+
+        /// <summary>Other lists fixed open from their menu captions showing only their captioned columns.</summary>
+        [Fact]
+        public void DigerListelerBasliklariKolonlarlaAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                var listeler = new Dictionary<string, string[]>
+                {
+                    { "Dbs Tanımları", new[] { "Dbs Banka No", "Türü", "CariKodu", "CariAdi", "Banka Kodu", "Banka Adi", "Limit Tutarı", "Aktif", "Açıklama" } },
+                };
+                foreach (var liste in listeler)
+                {
+                    var once = Application.OpenForms.Cast<Form>().ToList();
+                    Cagir(ProgramTuru("Erp"), "MenuAc", liste.Key, true, false);
+                    var acilan = Application.OpenForms.Cast<Form>().Single(f => !once.Contains(f) && f.MdiParent != null);
+                    Assert.Equal(liste.Value, GorunenBasliklar(Alan<GridView>(acilan, "gridViewliste")));
+                    acilan.Close();
+                    acilan.Dispose();
+                }
+            }
+        }
     }
 }
