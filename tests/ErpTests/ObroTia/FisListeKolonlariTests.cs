@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -74,13 +75,16 @@ namespace ErpTests
                 var listeler = new Dictionary<string, string[]>
                 {
                     { "Dbs Tanımları", new[] { "Dbs Banka No", "Türü", "CariKodu", "CariAdi", "Banka Kodu", "Banka Adi", "Limit Tutarı", "Aktif", "Açıklama" } },
+                    { "Hızlı Fiyat Güncelleme", new[] { "Kodu", "Adı", "Kategorikodu", "GrupKodu", "Alış Fiyatı", "Satış Fiyatı" } },
+                    { "Cari Hesap Yaşlandırma Analizi Borçlu Hesaplar Özet", new[] { "Cari Kodu", "Cari Adı", "0-30 Gün", "31-60 Gün", "61-90 Gün", "90+ Gün", "Bakiye" } },
                 };
                 foreach (var liste in listeler)
                 {
                     var once = Application.OpenForms.Cast<Form>().ToList();
                     Cagir(ProgramTuru("Erp"), "MenuAc", liste.Key, true, false);
                     var acilan = Application.OpenForms.Cast<Form>().Single(f => !once.Contains(f) && f.MdiParent != null);
-                    Assert.Equal(liste.Value, GorunenBasliklar(Alan<GridView>(acilan, "gridViewliste")));
+                    var gorunum = acilan.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Single(a => a.Name.Equals("gridViewliste", StringComparison.OrdinalIgnoreCase));
+                    Assert.Equal(liste.Value, GorunenBasliklar((GridView)gorunum.GetValue(acilan)));
                     acilan.Close();
                     acilan.Dispose();
                 }
