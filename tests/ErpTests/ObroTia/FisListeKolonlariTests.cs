@@ -74,6 +74,11 @@ namespace ErpTests
                 var listeler = new Dictionary<string, string[]>
                 {
                     { "Dbs Tanımları", new[] { "Dbs Banka No", "Türü", "CariKodu", "CariAdi", "Banka Kodu", "Banka Adi", "Limit Tutarı", "Aktif", "Açıklama" } },
+                    { "Sözleşmeler", new[] { "Sözleşme No", "Tarih", "Sözleşme Türü", "CariKodu", "Cari Adi", "Sözleşme Başlangıç", "Sözleşme Bitiş", "Peryot Değeri", "Peryot", "Durumu", "Açıklama" } },
+                    { "Sözleşme Peryotları", new[] { "Secim", "Sözleşme No", "CariKodu", "Cari Adi", "Tarih", "Peryot Adı", "Peryot", "Konu", "Açıklama", "Not", "Tutar", "Tamamlandi", "Tamamlanma Tarihi", "Faturalanma Durumu", "Fatura Numarası", "Sözleşme Durumu" } },
+                    { "Yükleme Emirleri", new[] { "No", "Tarih", "Belge No", "Açıklama", "Bölüm Kodu", "Toplam Tutar", "Nokta Sayısı", "Belge Sayısı", "Toplam Net Kg", "Toplam Brüt Kg", "Toplam Hacim", "Faturalanan Sipariş Sayısı", "Detaylı Emir", "Kapandı" } },
+                    { "Hal Künye Kayıtları", new[] { "Künye No", "Bildirim Tarihi", "Malın Adı", "Malın Cinsi", "Malın Türü", "Toplam Miktar", "Kalan Miktar", "Birim", "Satış Fiyatı", "Rüsum Miktarı", "Belge No", "Araç Plaka No", "Bildirimci TC/Vergi No", "Mal Sahibi TC/Vergi No", "Üretici TC/Vergi No", "Analiz Durumu" } },
+                    { "Fiyat Farkı Fişleri", new[] { "Tarih", "Fatura No", "Cari Hesap Kodu", "Cari Hesap Adı", "Fatura Tutarı", "Fiyat Farkı", "Fark Tutarı %0", "Fark Tutarı %1", "Fark Tutarı %8", "Fark Tutarı %18", "Kesilen Fiyat Farkı Tutarı", "Fiyat Farkı No", "Onay", "Açıklama" } },
                 };
                 foreach (var liste in listeler)
                 {
