@@ -74,6 +74,9 @@ namespace ErpTests
                 var listeler = new Dictionary<string, string[]>
                 {
                     { "Dbs Tanımları", new[] { "Dbs Banka No", "Türü", "CariKodu", "CariAdi", "Banka Kodu", "Banka Adi", "Limit Tutarı", "Aktif", "Açıklama" } },
+                    { "Cari Hesap Mutabakatları Online", new[] { "Tarih", "Cari Kodu", "Cari Adı", "Vergi No", "Vergi Dairesi", "E-Posta", "Tel", "Mutabakat Bakiyesi", "Güncel Bakiye", "Bakiye Farkı", "Gönderildi", "Gönderim Zamanı", "Mail Sayısı", "Mail Hatası", "Link Tıklandı", "Link Tıklama Zamanı", "Durum", "Açıklama", "Onay / Red Zamanı", "Kilitlendi" } },
+                    { "Yem Düşüm Kayıtları", new[] { "Kodu", "Adı", "Küpe No", "Hayvan Türü", "Durumu", "Doğum Tarihi", "Alım Tarihi" } },
+                    { "Rs Üretim", new[] { "Teklif No", "Tarih", "Müşteri", "Müşteri Ünvanı", "Ürün", "Tutar", "Kdv", "Cari Adı", "Açıklama", "Durumu", "Öncelik", "Sipariş Oluştu", "İş Emri Verildi", "Tamamlandı", "Üretilen Aşama" } },
                 };
                 foreach (var liste in listeler)
                 {
@@ -84,6 +87,24 @@ namespace ErpTests
                     acilan.Close();
                     acilan.Dispose();
                 }
+            }
+        }
+
+        /// <summary>The line grids of the feed deduction slip and of RS production show their captioned columns.</summary>
+        [Fact]
+        public void SatirGridleriBasliklariKolonlarlaAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Yem Düşüm Kayıtları", true, false);
+                var yem = Acik<ObroTia.ModulCiftlik.FormCiftlikYemDusumYeni>().Single();
+                Assert.Equal(new[] { "Kodu", "Adı", "Miktar", "Birimi", "Fiyatı", "Toplam Tutar", "Barkodu", "Satır Açıklaması" }, GorunenBasliklar(Alan<GridView>(yem, "gridViewKalemler")));
+                Assert.Equal(new[] { "Kodu", "Adı", "Küpe No", "Hayvan Türü", "Doğum Tarihi", "Alım Tarihi", "Son Durum Tarihi" }, GorunenBasliklar(Alan<GridView>(yem, "gridViewYemdusulecek")));
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Rs Üretim", true, false);
+                var rs = Acik<ObroTia.ModulDigerEntegrasyonlar.FormRsUretim>().Single();
+                Assert.Equal(new[] { "Poz No", "Malzeme Kodu", "Malzeme Adı", "Miktar", "Üretim Başlama Zamanı", "Duraklatıldı", "Duraklama Zamanı", "Tamamlandı" }, GorunenBasliklar(Alan<GridView>(rs, "gridViewPoz")));
+                Assert.Equal(new[] { "Operasyon", "Başlama Zamanı", "Bitirme Zamanı", "Miktar", "İşlem Dk", "Duraklama Dk", "Toplam Dk", "Personel Sayısı", "Son Aşama" }, GorunenBasliklar(Alan<GridView>(rs, "gridViewUretimler")));
             }
         }
     }
