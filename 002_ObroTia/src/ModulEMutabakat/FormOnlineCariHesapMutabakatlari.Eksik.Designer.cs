@@ -151,7 +151,7 @@ namespace ObroTia.ModulEMutabakat
             this.gridColumn9.DisplayFormat.FormatString = "N2";
             this.gridColumn9.Visible = true;
             this.gridColumn9.VisibleIndex = 7;
-            this.gridColumn9.Width = 100;
+            this.gridColumn9.Width = 120;
             this.gridColumn10.FieldName = "GuncelBakiye";
             this.gridColumn10.Caption = "Güncel Bakiye";
             this.gridColumn10.Name = "gridColumn10";
@@ -209,7 +209,7 @@ namespace ObroTia.ModulEMutabakat
             this.gridColumn17.DisplayFormat.FormatString = "g";
             this.gridColumn17.Visible = true;
             this.gridColumn17.VisibleIndex = 15;
-            this.gridColumn17.Width = 110;
+            this.gridColumn17.Width = 125;
             this.gridColumn18.FieldName = "OnayRedDurum";
             this.gridColumn18.Caption = "Onay Red Durum";
             this.gridColumn18.Name = "gridColumn18";
@@ -233,7 +233,7 @@ namespace ObroTia.ModulEMutabakat
             this.gridColumn21.DisplayFormat.FormatString = "g";
             this.gridColumn21.Visible = true;
             this.gridColumn21.VisibleIndex = 18;
-            this.gridColumn21.Width = 110;
+            this.gridColumn21.Width = 120;
             this.gridColumn22.FieldName = "Kilitlendi";
             this.gridColumn22.Caption = "Kilitlendi";
             this.gridColumn22.Name = "gridColumn22";
