@@ -82,6 +82,9 @@ namespace ErpTests
                     { "Yükleme Emirleri", new[] { "No", "Tarih", "Belge No", "Açıklama", "Bölüm Kodu", "Toplam Tutar", "Nokta Sayısı", "Belge Sayısı", "Toplam Net Kg", "Toplam Brüt Kg", "Toplam Hacim", "Faturalanan Sipariş Sayısı", "Detaylı Emir", "Kapandı" } },
                     { "Hal Künye Kayıtları", new[] { "Künye No", "Bildirim Tarihi", "Malın Adı", "Malın Cinsi", "Malın Türü", "Toplam Miktar", "Kalan Miktar", "Birim", "Satış Fiyatı", "Rüsum Miktarı", "Belge No", "Araç Plaka No", "Bildirimci TC/Vergi No", "Mal Sahibi TC/Vergi No", "Üretici TC/Vergi No", "Analiz Durumu" } },
                     { "Fiyat Farkı Fişleri", new[] { "Tarih", "Fatura No", "Cari Hesap Kodu", "Cari Hesap Adı", "Fatura Tutarı", "Fiyat Farkı", "Fark Tutarı %0", "Fark Tutarı %1", "Fark Tutarı %8", "Fark Tutarı %18", "Kesilen Fiyat Farkı Tutarı", "Fiyat Farkı No", "Onay", "Açıklama" } },
+                    { "Cari Hesap Mutabakatları Online", new[] { "Tarih", "Cari Kodu", "Cari Adı", "Vergi No", "Vergi Dairesi", "E-Posta", "Tel", "Mutabakat Bakiyesi", "Güncel Bakiye", "Bakiye Farkı", "Gönderildi", "Gönderim Zamanı", "Mail Sayısı", "Mail Hatası", "Link Tıklandı", "Link Tıklama Zamanı", "Durum", "Açıklama", "Onay / Red Zamanı", "Kilitlendi" } },
+                    { "Yem Düşüm Kayıtları", new[] { "Kodu", "Adı", "Küpe No", "Hayvan Türü", "Durumu", "Doğum Tarihi", "Alım Tarihi" } },
+                    { "Rs Üretim", new[] { "Teklif No", "Tarih", "Müşteri", "Müşteri Ünvanı", "Ürün", "Tutar", "Kdv", "Cari Adı", "Açıklama", "Durumu", "Öncelik", "Sipariş Oluştu", "İş Emri Verildi", "Tamamlandı", "Üretilen Aşama" } },
                 };
                 foreach (var liste in listeler)
                 {
@@ -93,6 +96,24 @@ namespace ErpTests
                     acilan.Close();
                     acilan.Dispose();
                 }
+            }
+        }
+
+        /// <summary>The line grids of the feed deduction slip and of RS production show their captioned columns.</summary>
+        [Fact]
+        public void SatirGridleriBasliklariKolonlarlaAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Yem Düşüm Kayıtları", true, false);
+                var yem = Acik<ObroTia.ModulCiftlik.FormCiftlikYemDusumYeni>().Single();
+                Assert.Equal(new[] { "Kodu", "Adı", "Miktar", "Birimi", "Fiyatı", "Toplam Tutar", "Barkodu", "Satır Açıklaması" }, GorunenBasliklar(Alan<GridView>(yem, "gridViewKalemler")));
+                Assert.Equal(new[] { "Kodu", "Adı", "Küpe No", "Hayvan Türü", "Doğum Tarihi", "Alım Tarihi", "Son Durum Tarihi" }, GorunenBasliklar(Alan<GridView>(yem, "gridViewYemdusulecek")));
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Rs Üretim", true, false);
+                var rs = Acik<ObroTia.ModulDigerEntegrasyonlar.FormRsUretim>().Single();
+                Assert.Equal(new[] { "Poz No", "Malzeme Kodu", "Malzeme Adı", "Miktar", "Üretim Başlama Zamanı", "Duraklatıldı", "Duraklama Zamanı", "Tamamlandı" }, GorunenBasliklar(Alan<GridView>(rs, "gridViewPoz")));
+                Assert.Equal(new[] { "Operasyon", "Başlama Zamanı", "Bitirme Zamanı", "Miktar", "İşlem Dk", "Duraklama Dk", "Toplam Dk", "Personel Sayısı", "Son Aşama" }, GorunenBasliklar(Alan<GridView>(rs, "gridViewUretimler")));
             }
         }
     }
