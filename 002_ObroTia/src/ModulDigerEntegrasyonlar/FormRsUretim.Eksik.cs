@@ -125,8 +125,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 				RsPos pos = db.RsPos.Where(p => p.Id == posId).FirstOrDefault();
 				int? prjRef = pos?.prj_Ref;
 				string posNo = pos?.pos_Number;
+				bool posVar = pos != null;
 				gridControlUretimler.DataSource = db.RsPosUretimler
-					.Where(u => pos != null && u.Rsprj_Ref == prjRef && u.RsPosNo == posNo)
+					.Where(u => posVar && u.Rsprj_Ref == prjRef && u.RsPosNo == posNo)
 					.OrderBy(u => u.BaslamaZamani)
 					.ToList();
 			}

@@ -307,7 +307,10 @@ namespace ErpTests
             }
         }
 
-        /// <summary>"Rs Üretim" lists the projects on opening, and Listele lists a project added since.</summary>
+        /// <summary>
+        /// "Rs Üretim" lists the projects on opening, and Listele lists a project added since; the
+        /// focused project's line item lists its production steps.
+        /// </summary>
         [Fact]
         public void RsUretimProjeleriListeler()
         {
@@ -320,6 +323,7 @@ namespace ErpTests
                     erp.RSProject.Add(new RSProject { prj_Ref = 102, prj_Date = DateTime.Today, prj_CustomerTitle = "Müşteri B" });
                     erp.RSProject.Add(new RSProject { prj_Ref = 103, prj_Date = DateTime.Today, prj_CustomerTitle = "Kapanmış", TamamlandiKapandi = true });
                     erp.RsPosUretimler.Add(new RsPosUretimler { Rsprj_Ref = 101, RsPosNo = "1" });
+                    erp.RsPos.Add(new RsPos { prj_Ref = 101, pos_Number = "1" });
                     erp.SaveChanges();
                 }
                 var ekran = MenudenAc<ObroTia.ModulDigerEntegrasyonlar.FormRsUretim>("Rs Üretim");
@@ -334,6 +338,13 @@ namespace ErpTests
                 }
                 Alan<SimpleButton>(ekran, "simpleButtonListele").PerformClick();
                 Assert.Equal(new[] { 102, 104, 101 }, Enumerable.Range(0, liste.DataRowCount).Select(i => (int)liste.GetRowCellValue(i, "prj_Ref")));
+                liste.FocusedRowHandle = 2;
+                Alan<SimpleButton>(ekran, "simpleButtonListele").PerformClick();
+                var poz = Alan<GridView>(ekran, "gridViewPoz");
+                Assert.Equal(1, poz.DataRowCount);
+                poz.FocusedRowHandle = 0;
+                Alan<SimpleButton>(ekran, "simpleButtonListele").PerformClick();
+                Assert.Equal(1, Alan<GridView>(ekran, "gridViewUretimler").DataRowCount);
             }
         }
 
