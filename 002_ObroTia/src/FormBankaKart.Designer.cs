@@ -53,6 +53,42 @@ namespace ObroTia
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridColumnId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnAdi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnWebSite = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnAktif = new DevExpress.XtraGrid.Columns.GridColumn();
+            // The banks' code, name, web site and state, captioned as on the sibling definition lists; the id kept hidden.
+            this.gridColumnId.FieldName = "ID";
+            this.gridColumnId.Caption = "Id";
+            this.gridColumnId.Name = "gridColumnId";
+            this.gridColumnId.Width = 60;
+            this.gridColumnKodu.FieldName = "Kodu";
+            this.gridColumnKodu.Caption = "Kodu";
+            this.gridColumnKodu.Name = "gridColumnKodu";
+            this.gridColumnKodu.Visible = true;
+            this.gridColumnKodu.VisibleIndex = 0;
+            this.gridColumnKodu.Width = 137;
+            this.gridColumnAdi.FieldName = "Adi";
+            this.gridColumnAdi.Caption = "Adı";
+            this.gridColumnAdi.Name = "gridColumnAdi";
+            this.gridColumnAdi.Visible = true;
+            this.gridColumnAdi.VisibleIndex = 1;
+            this.gridColumnAdi.Width = 203;
+            this.gridColumnWebSite.FieldName = "WebSite";
+            this.gridColumnWebSite.Caption = "Web Sitesi";
+            this.gridColumnWebSite.Name = "gridColumnWebSite";
+            this.gridColumnWebSite.Visible = true;
+            this.gridColumnWebSite.VisibleIndex = 2;
+            this.gridColumnWebSite.Width = 150;
+            this.gridColumnAktif.FieldName = "Aktif";
+            this.gridColumnAktif.Caption = "Durumu";
+            this.gridColumnAktif.Name = "gridColumnAktif";
+            this.gridColumnAktif.Visible = true;
+            this.gridColumnAktif.VisibleIndex = 3;
+            this.gridColumnAktif.Width = 60;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnId, this.gridColumnKodu, this.gridColumnAdi, this.gridColumnWebSite, this.gridColumnAktif });
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 
             // panelControlUst
@@ -99,7 +135,7 @@ namespace ObroTia
             this.Controls.Add(this.panelControlUst);
             this.Name = "FormBankaKart";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Banka Kart";
+            this.Text = "Bankalar";
             this.Load += new System.EventHandler(this.FormBankaKart_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();
@@ -114,6 +150,11 @@ namespace ObroTia
 
         private DevExpress.XtraGrid.GridControl gridControlListe;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnId;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnAdi;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnWebSite;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnAktif;
         private DevExpress.XtraEditors.PanelControl panelControlUst;
         private DevExpress.XtraEditors.SimpleButton simpleButtonYenile;
         private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;

@@ -53,6 +53,28 @@ namespace ObroTia
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridColumnId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnAdi = new DevExpress.XtraGrid.Columns.GridColumn();
+            // The sub-categories' code and name, captioned as on the sibling definition lists; the id kept hidden.
+            this.gridColumnId.FieldName = "Id";
+            this.gridColumnId.Caption = "Id";
+            this.gridColumnId.Name = "gridColumnId";
+            this.gridColumnId.Width = 60;
+            this.gridColumnKodu.FieldName = "AltKategorikodu";
+            this.gridColumnKodu.Caption = "Kodu";
+            this.gridColumnKodu.Name = "gridColumnKodu";
+            this.gridColumnKodu.Visible = true;
+            this.gridColumnKodu.VisibleIndex = 0;
+            this.gridColumnKodu.Width = 137;
+            this.gridColumnAdi.FieldName = "Adi";
+            this.gridColumnAdi.Caption = "Adı";
+            this.gridColumnAdi.Name = "gridColumnAdi";
+            this.gridColumnAdi.Visible = true;
+            this.gridColumnAdi.VisibleIndex = 1;
+            this.gridColumnAdi.Width = 203;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnId, this.gridColumnKodu, this.gridColumnAdi });
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 
             // panelControlUst
@@ -114,6 +136,9 @@ namespace ObroTia
 
         private DevExpress.XtraGrid.GridControl gridControlListe;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnId;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnAdi;
         private DevExpress.XtraEditors.PanelControl panelControlUst;
         private DevExpress.XtraEditors.SimpleButton simpleButtonYenile;
         private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;

@@ -53,6 +53,49 @@ namespace ObroTia
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridColumnId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnAdi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnTel = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnOzelkod1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnAktif = new DevExpress.XtraGrid.Columns.GridColumn();
+            // The salesmen's code, name, phone, special code and state, captioned as on the sibling definition lists; the id kept hidden.
+            this.gridColumnId.FieldName = "PlasiyerId";
+            this.gridColumnId.Caption = "Id";
+            this.gridColumnId.Name = "gridColumnId";
+            this.gridColumnId.Width = 60;
+            this.gridColumnKodu.FieldName = "Kodu";
+            this.gridColumnKodu.Caption = "Kodu";
+            this.gridColumnKodu.Name = "gridColumnKodu";
+            this.gridColumnKodu.Visible = true;
+            this.gridColumnKodu.VisibleIndex = 0;
+            this.gridColumnKodu.Width = 137;
+            this.gridColumnAdi.FieldName = "Adi";
+            this.gridColumnAdi.Caption = "Adı";
+            this.gridColumnAdi.Name = "gridColumnAdi";
+            this.gridColumnAdi.Visible = true;
+            this.gridColumnAdi.VisibleIndex = 1;
+            this.gridColumnAdi.Width = 203;
+            this.gridColumnTel.FieldName = "Tel";
+            this.gridColumnTel.Caption = "Telefon";
+            this.gridColumnTel.Name = "gridColumnTel";
+            this.gridColumnTel.Visible = true;
+            this.gridColumnTel.VisibleIndex = 2;
+            this.gridColumnTel.Width = 110;
+            this.gridColumnOzelkod1.FieldName = "Ozelkod1";
+            this.gridColumnOzelkod1.Caption = "Özel Kodu";
+            this.gridColumnOzelkod1.Name = "gridColumnOzelkod1";
+            this.gridColumnOzelkod1.Visible = true;
+            this.gridColumnOzelkod1.VisibleIndex = 3;
+            this.gridColumnOzelkod1.Width = 100;
+            this.gridColumnAktif.FieldName = "Aktif";
+            this.gridColumnAktif.Caption = "Durumu";
+            this.gridColumnAktif.Name = "gridColumnAktif";
+            this.gridColumnAktif.Visible = true;
+            this.gridColumnAktif.VisibleIndex = 4;
+            this.gridColumnAktif.Width = 60;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnId, this.gridColumnKodu, this.gridColumnAdi, this.gridColumnTel, this.gridColumnOzelkod1, this.gridColumnAktif });
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 
             // panelControlUst
@@ -114,6 +157,12 @@ namespace ObroTia
 
         private DevExpress.XtraGrid.GridControl gridControlListe;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnId;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnAdi;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnTel;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnOzelkod1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnAktif;
         private DevExpress.XtraEditors.PanelControl panelControlUst;
         private DevExpress.XtraEditors.SimpleButton simpleButtonYenile;
         private DevExpress.XtraEditors.SimpleButton simpleButtonKapat;

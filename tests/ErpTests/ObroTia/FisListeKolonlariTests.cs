@@ -85,6 +85,16 @@ namespace ErpTests
                     { "Cari Hesap Mutabakatları Online", new[] { "Tarih", "Cari Kodu", "Cari Adı", "Vergi No", "Vergi Dairesi", "E-Posta", "Tel", "Mutabakat Bakiyesi", "Güncel Bakiye", "Bakiye Farkı", "Gönderildi", "Gönderim Zamanı", "Mail Sayısı", "Mail Hatası", "Link Tıklandı", "Link Tıklama Zamanı", "Durum", "Açıklama", "Onay / Red Zamanı", "Kilitlendi" } },
                     { "Yem Düşüm Kayıtları", new[] { "Kodu", "Adı", "Küpe No", "Hayvan Türü", "Durumu", "Doğum Tarihi", "Alım Tarihi" } },
                     { "Rs Üretim", new[] { "Teklif No", "Tarih", "Müşteri", "Müşteri Ünvanı", "Ürün", "Tutar", "Kdv", "Cari Adı", "Açıklama", "Durumu", "Öncelik", "Sipariş Oluştu", "İş Emri Verildi", "Tamamlandı", "Üretilen Aşama" } },
+                    { "Malzeme Kategorileri", new[] { "Kodu", "Adı" } },
+                    { "Malzeme Alt Kategorileri", new[] { "Kodu", "Adı" } },
+                    { "Malzeme Grupları", new[] { "Kodu", "Adı" } },
+                    { "Malzeme Ambarları", new[] { "Kodu", "Adı", "Özel Kod 1", "Özel Kod 2", "Bozuk Ürün Ambarı" } },
+                    { "Plasiyerler", new[] { "Kodu", "Adı", "Telefon", "Özel Kodu", "Durumu" } },
+                    { "Taşıyıcı Firmalar", new[] { "Kodu", "Adı", "Vergi No", "Durumu" } },
+                    { "Taşıyıcı Personeller", new[] { "Plaka", "Adı", "Soyadı", "TC Kimlik No", "Telefon", "Dara", "Durumu" } },
+                    { "Cari Hesap Grupları", new[] { "Kodu", "Adı" } },
+                    { "Bankalar", new[] { "Kodu", "Adı", "Web Sitesi", "Durumu" } },
+                    { "Banka Hesapları", new[] { "Kodu", "Hesap Adı", "Özel Kodu", "Döviz Cinsi", "Durumu", "Iban", "Şube", "Şube Kodu", "Hesap No" } },
                 };
                 foreach (var liste in listeler)
                 {
