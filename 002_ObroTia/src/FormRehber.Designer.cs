@@ -55,6 +55,22 @@ namespace ObroTia
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
+            // The contact's fields, captioned as the contact card labels them; Id is read from the row.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id", Name = "gridColumnId" },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kodu", Caption = "Kodu", Name = "gridColumnKodu", Visible = true, VisibleIndex = 0, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Adi", Caption = "Adı", Name = "gridColumnAdi", Visible = true, VisibleIndex = 1, Width = 160 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ilgili", Caption = "İlgili", Name = "gridColumnIlgili", Visible = true, VisibleIndex = 2, Width = 120 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tel1", Caption = "Tel 1", Name = "gridColumnTel1", Visible = true, VisibleIndex = 3, Width = 95 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tel2", Caption = "Tel 2", Name = "gridColumnTel2", Visible = true, VisibleIndex = 4, Width = 95 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tel3", Caption = "Tel 3", Name = "gridColumnTel3", Visible = true, VisibleIndex = 5, Width = 95 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CepTel", Caption = "Cep Tel", Name = "gridColumnCepTel", Visible = true, VisibleIndex = 6, Width = 95 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Fax", Caption = "Fax", Name = "gridColumnFax", Visible = true, VisibleIndex = 7, Width = 95 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Adres", Caption = "Adres", Name = "gridColumnAdres", Visible = true, VisibleIndex = 8, Width = 180 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Il", Caption = "İl", Name = "gridColumnIl", Visible = true, VisibleIndex = 9, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ilce", Caption = "İlçe", Name = "gridColumnIlce", Visible = true, VisibleIndex = 10, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TckNo", Caption = "Tck No", Name = "gridColumnTckNo", Visible = true, VisibleIndex = 11, Width = 95 } });
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 
             // panelControlUst

@@ -96,6 +96,7 @@ namespace ErpTests
                     { "Cari Hesap Grupları", new[] { "Kodu", "Adı" } },
                     { "Bankalar", new[] { "Kodu", "Adı", "Web Sitesi", "Durumu" } },
                     { "Banka Hesapları", new[] { "Kodu", "Hesap Adı", "Özel Kodu", "Döviz Cinsi", "Durumu", "Iban", "Şube", "Şube Kodu", "Hesap No" } },
+                    { "Kişiler-İletişim Rehberi", new[] { "Kodu", "Adı", "İlgili", "Tel 1", "Tel 2", "Tel 3", "Cep Tel", "Fax", "Adres", "İl", "İlçe", "Tck No" } },
                 };
                 foreach (var liste in listeler)
                 {
