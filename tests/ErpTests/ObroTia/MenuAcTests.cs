@@ -172,7 +172,9 @@ namespace ErpTests
                 Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
 
                 Assert.True(ortam.MesajVar("100.01 Numaralı Muhasebe Hesabı Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
-                Assert.True(ListedekiSatir(liste, "Kod", "100.01") >= 0);
+                string kayitlar;
+                using (var erp = new Erp_EntitiyEntities()) kayitlar = string.Join(", ", erp.MuhasebeHesapPlani.ToList().Select(h => h.Kod + "/" + h.SirketKodu));
+                Assert.True(Bekle(() => ListedekiSatir(liste, "Kod", "100.01") >= 0, 5), FormMenu.SirketNo + ": " + kayitlar + " | " + string.Join(" | ", ortam.Mesajlar));
             }
         }
 
