@@ -790,6 +790,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
+        // The header row's height; long captions wrap in it (-1: the grid's own height).
+        int columnPanelRowHeight = -1;
+        public int ColumnPanelRowHeight
+        {
+            get { return columnPanelRowHeight; }
+            set { columnPanelRowHeight = value; if (value > 0) { Grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; Grid.ColumnHeadersHeight = value; } }
+        }
 
         protected override bool MultiSelect { get { return OptionsSelection.MultiSelect; } }
         internal override NewItemRowPosition NewItemRowPlace { get { return OptionsBehavior.AllowAddRows == DefaultBoolean.False ? NewItemRowPosition.None : OptionsView.NewItemRowPosition; } }

@@ -24,16 +24,12 @@ namespace ObroTia.ModulRapor
             public decimal NetTutar { get; set; }
         }
 
-        /// <summary>KKEG satırı olmayan belgede null döner.</summary>
+        /// <summary>KKEG satırı olmayan belgede sıfır tutarlar döner (indirilecek KDV belgenin KDV'sinin tamamıdır).</summary>
         public static KanunenKabulEdilmeyenTutar KanunenKabulEdilmeyenGetir(int belgeId)
         {
             using (ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
                 var satirlar = erp.BelgeDetaylari.Where(d => d.BelgeId == belgeId && d.MuhasebeHesapKKEGId > 0).Select(d => new { d.Kdv, d.Net }).ToList();
-                if (satirlar.Count == 0)
-                {
-                    return null;
-                }
                 return new KanunenKabulEdilmeyenTutar { KdvTutar = satirlar.Sum(d => d.Kdv ?? 0), NetTutar = satirlar.Sum(d => d.Net ?? 0) };
             }
         }
