@@ -146,6 +146,7 @@ namespace DevExpress.XtraEditors.Repository
         internal override void YerindeTus(DevExpress.XtraEditors.BaseEdit editor, KeyEventArgs e, bool basildi) { (basildi ? KeyDown : KeyUp)?.Invoke(editor, e); }
         internal override void YerindeTiklandi(DevExpress.XtraEditors.BaseEdit editor) { Click?.Invoke(editor, EventArgs.Empty); }
         internal override void YerindeAyrildi(DevExpress.XtraEditors.BaseEdit editor) { Ayrildi(editor); }
+        internal void YerindeButon(DevExpress.XtraEditors.BaseEdit editor, DevExpress.XtraEditors.Controls.EditorButton button) { ButtonClick?.Invoke(editor, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button)); }
     }
 
     public partial class RepositoryItemComboBox
@@ -301,10 +302,13 @@ namespace DevExpress.XtraGrid.Views.Base
         DevExpress.XtraEditors.BaseEdit yerinde;
         RepositoryItem yerindeOgesi;
         public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return yerinde; } }
+        // A button edit's cell shows the item's visible buttons at the right of its visible part; a click raises the item's ButtonClick.
+        readonly List<Button> yerindeButonlar = new List<Button>();
 
         void YerindeEditorAc(Control kutu)
         {
             yerinde = null;
+            YerindeButonlariKaldir();
             var col = Grid.CurrentCell == null ? null : ColumnOf(Grid.CurrentCell.ColumnIndex);
             if (!(kutu is TextBox) || col?.ColumnEdit == null) return;
             var ed = col.ColumnEdit.YerindeEditor();
@@ -315,6 +319,19 @@ namespace DevExpress.XtraGrid.Views.Base
             kutu.KeyDown -= YerindeTusBasildi; kutu.KeyDown += YerindeTusBasildi;
             kutu.KeyUp -= YerindeTusBirakildi; kutu.KeyUp += YerindeTusBirakildi;
             kutu.Click -= YerindeTiklandi; kutu.Click += YerindeTiklandi;
+            kutu.ParentChanged -= YerindeKutuKalkti; kutu.ParentChanged += YerindeKutuKalkti;
+            var dugmeli = ed is DevExpress.XtraEditors.PopupBaseEdit ? null : yerindeOgesi as RepositoryItemButtonEdit;
+            if (dugmeli == null) return;
+            var r = Grid.GetCellDisplayRectangle(Grid.CurrentCell.ColumnIndex, Grid.CurrentCell.RowIndex, true);
+            int sag = r.Right - 1;
+            foreach (var b in dugmeli.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Where(b => b.Visible).Reverse())
+            {
+                var btn = new Button { Text = !string.IsNullOrEmpty(b.Caption) ? b.Caption : b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus ? "+" : "...", Bounds = new Rectangle(sag -= 22, r.Top, 22, r.Height - 1), Font = new Font(Grid.Font.FontFamily, 7f), Enabled = b.Enabled, TabStop = false };
+                btn.Click += (s, e) => { if (yerinde == ed) dugmeli.YerindeButon(ed, b); };
+                yerindeButonlar.Add(btn);
+                Grid.Controls.Add(btn);
+                btn.BringToFront();
+            }
         }
 
         void YerindeMetin(object s, EventArgs e)
@@ -336,8 +353,16 @@ namespace DevExpress.XtraGrid.Views.Base
             var ed = yerinde;
             if (ed == null) return;
             yerinde = null;
+            YerindeButonlariKaldir();
             yerindeOgesi.YerindeAyrildi(ed);
             ed.Dispose();
+        }
+        // A cell edit the grid drops without ending it (its rows refreshed) takes the editor's box and its buttons away.
+        void YerindeKutuKalkti(object s, EventArgs e) { if (((Control)s).Parent == null) YerindeButonlariKaldir(); }
+        void YerindeButonlariKaldir()
+        {
+            foreach (var b in yerindeButonlar) b.Dispose();
+            yerindeButonlar.Clear();
         }
 
         internal GridColumn ColumnOf(int index)
