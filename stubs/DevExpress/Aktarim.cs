@@ -61,6 +61,17 @@ namespace DevExpress.XtraPrinting
             return tablo;
         }
 
+        // A tree list's visible columns (in their order) and every node, its first column indented by its level.
+        internal static AktarimTablosu Tablo(DevExpress.XtraTreeList.TreeList agac)
+        {
+            var tablo = new AktarimTablosu();
+            var sutunlar = agac.Columns.Cast<DevExpress.XtraTreeList.Columns.TreeListColumn>().Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToArray();
+            tablo.Satirlar.Add(sutunlar.Select(c => string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption).ToArray());
+            foreach (var dugum in agac.GetNodeList())
+                tablo.Satirlar.Add(sutunlar.Select((c, j) => (j == 0 ? new string(' ', 2 * dugum.Level) : "") + Convert.ToString(dugum.GetValue(c))).ToArray());
+            return tablo;
+        }
+
         // What a printing link's component holds.
         internal static AktarimTablosu Tablo(IBasePrintable bilesen)
         {
@@ -261,6 +272,14 @@ namespace DevExpress.XtraGrid
         public void ExportToPdf(string a0) { DevExpress.XtraPrinting.Aktarim.Pdf(AktarimTablolari(), a0, FindForm()?.Text); }
         public void ShowPrintPreview() { DevExpress.XtraPrinting.Aktarim.Onizle(DevExpress.XtraPrinting.Aktarim.DuzMetin(AktarimTablolari())); }
         public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
+    }
+}
+
+namespace DevExpress.XtraTreeList
+{
+    public partial class TreeList
+    {
+        public void ShowPrintPreview() { DevExpress.XtraPrinting.Aktarim.Onizle(DevExpress.XtraPrinting.Aktarim.DuzMetin(new[] { DevExpress.XtraPrinting.Aktarim.Tablo(this) })); }
     }
 }
 

@@ -117,7 +117,6 @@ namespace DevExpress.XtraTreeList
         public global::System.Windows.Forms.ImageList ColumnsImageList { get; set; }
       public void ExportToXml(string a0) { }
         public string ActiveFilterString { get; set; }
-      public void ShowPrintPreview() { }
         global::DevExpress.XtraTreeList.FocusedColumnObject _FocusedColumn;
         public global::DevExpress.XtraTreeList.FocusedColumnObject FocusedColumn { get { return _FocusedColumn ?? (_FocusedColumn = new global::DevExpress.XtraTreeList.FocusedColumnObject()); } set { _FocusedColumn = value; } }
         global::DevExpress.XtraTreeList.RepositoryItemsObject _RepositoryItems;

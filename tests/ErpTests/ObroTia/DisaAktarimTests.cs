@@ -129,6 +129,26 @@ namespace ErpTests
             }
         }
 
+        /// <summary>The access tree's "Yazdır" shows its menu entries in the print preview, each under its group.</summary>
+        [Fact]
+        public void ErisimAgaciBaskiOnizlemedeGorunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                using (var agac = new ObroTia.NewModuleTools.ErisimAgaci())
+                {
+                    Cagir(agac, "simpleButtonYaz_Click", agac, EventArgs.Empty);
+
+                    Form onizleme = Acik<Form>().SingleOrDefault(f => f.Text == "Baskı Önizleme");
+                    Assert.True(onizleme != null, string.Join(" | ", ortam.Mesajlar));
+                    string[] satirlar = onizleme.Controls.OfType<TextBox>().Single().Lines;
+                    Assert.Contains("Görüntüle", satirlar[0]);
+                    Assert.Contains(satirlar, s => s.StartsWith("    Muhasebe Hesap Planı"));
+                }
+            }
+        }
+
         /// <summary>
         /// "Tekrar Mail Gönder" of an online account reconciliation mails the reconciliation as
         /// Mutabakat.Pdf and stores that PDF: it names the account and its balance.
