@@ -179,6 +179,19 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
     }
 
+    // The bar drawn by Windows Forms: its position over 0..Maximum (DevExpress's 100 where none is set).
+    public partial class ProgressBarControl
+    {
+        protected override Control CreateInner() { return new ProgressBar(); }
+        protected override void UpdateInner()
+        {
+            var bar = Inner as ProgressBar;
+            if (bar == null) return;
+            bar.Maximum = Properties.Maximum > 0 ? Properties.Maximum : 100;
+            bar.Value = Math.Max(0, Math.Min(bar.Maximum, Position));
+        }
+    }
+
     public partial class TextEdit : BaseEdit
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
