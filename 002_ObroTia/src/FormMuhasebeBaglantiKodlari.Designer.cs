@@ -145,6 +145,7 @@ namespace ObroTia
             this.Load += this.FormMalzemeKategorileri_Load;
             this.buttonKaydet.Click += this.buttonKaydet_Click;
             this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
+            this.kaydetToolStripMenuItem.Click += this.buttonKaydet_Click;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.gridView1.DoubleClick += this.gridView1_DoubleClick;
             this.gridView1.KeyDown += this.gridView1_KeyDown;
