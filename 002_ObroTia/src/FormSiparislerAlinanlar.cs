@@ -24,7 +24,15 @@ namespace ObroTia
         {
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
-                var sorgu = from kayit in erp.Siparisler where kayit.SirketKodu == FormMenu.SirketNo && kayit.Turu == 2 orderby kayit.CariId select kayit;
+                var sorgu = from kayit in erp.Siparisler where kayit.SirketKodu == FormMenu.SirketNo && kayit.Turu == 2 orderby kayit.CariId
+                            select new
+                            {
+                                kayit.SiparisId, kayit.GizliBelge, kayit.Tarih, kayit.No, kayit.Net, kayit.Kdv, kayit.GenelToplam, kayit.Aciklama, kayit.Ozelkod, kayit.BelgeNo,
+                                kayit.Brut, kayit.Isk, kayit.DovizKuru, kayit.DovizGenelToplam, kayit.YazdirmaZamani, kayit.YazdirlimaSayisi, kayit.Onaylandi, kayit.Onaylayan,
+                                kayit.OnayTarihi, kayit.OdemePlanlandi, kayit.OdemePlanlananTarih, kayit.TevfikatTutar, kayit.DisTicaret, kayit.Turu, kayit.Durumu, kayit.DovizTuru, kayit.Masraf, kayit.EkKdv,
+                                CariKodu = erp.Cariler.Where(c => c.CariId == kayit.CariId).Select(c => c.Kodu).FirstOrDefault(),
+                                CariAdi = erp.Cariler.Where(c => c.CariId == kayit.CariId).Select(c => c.Adi).FirstOrDefault()
+                            };
                 gridControlListe.DataSource = sorgu.ToList();
             }
         }

@@ -85,7 +85,7 @@ namespace ErpTests
                     { "Cari Hesap Mutabakatları Online", new[] { "Tarih", "Cari Kodu", "Cari Adı", "Vergi No", "Vergi Dairesi", "E-Posta", "Tel", "Mutabakat Bakiyesi", "Güncel Bakiye", "Bakiye Farkı", "Gönderildi", "Gönderim Zamanı", "Mail Sayısı", "Mail Hatası", "Link Tıklandı", "Link Tıklama Zamanı", "Durum", "Açıklama", "Onay / Red Zamanı", "Kilitlendi" } },
                     { "Yem Düşüm Kayıtları", new[] { "Kodu", "Adı", "Küpe No", "Hayvan Türü", "Durumu", "Doğum Tarihi", "Alım Tarihi" } },
                     { "Rs Üretim", new[] { "Teklif No", "Tarih", "Müşteri", "Müşteri Ünvanı", "Ürün", "Tutar", "Kdv", "Cari Adı", "Açıklama", "Durumu", "Öncelik", "Sipariş Oluştu", "İş Emri Verildi", "Tamamlandı", "Üretilen Aşama" } },
-                    { "Alınan Siparişler", new[] { "G B", "Tarih", "No", "Net Tutar", "Kdv Tutarı", "Genel Tutar", "Açıklama", "Özel Kodu", "Belge No", "Brüt Tutar", "İsk Tutarı", "Döviz Kuru", "Dövizli Toplam", "Yazdirma Zamani", "Yazdirlima Sayisi", "Onaylandi", "Onaylayan", "OnayTarihi", "Ödeme Planlandı", "Planlanan Ödeme Tarihi", "TevfikatTutar", "Dış Ticaret" } },
+                    { "Alınan Siparişler", new[] { "G B", "Tarih", "No", "Cari Hesap Kodu", "Cari Hesap Adı", "Net Tutar", "Kdv Tutarı", "Genel Tutar", "Açıklama", "Özel Kodu", "Belge No", "Brüt Tutar", "İsk Tutarı", "Döviz Kuru", "Dövizli Toplam", "Yazdirma Zamani", "Yazdirlima Sayisi", "Onaylandi", "Onaylayan", "OnayTarihi", "Ödeme Planlandı", "Planlanan Ödeme Tarihi", "TevfikatTutar", "Dış Ticaret" } },
                     { "Malzeme Kategorileri", new[] { "Kodu", "Adı" } },
                     { "Malzeme Alt Kategorileri", new[] { "Kodu", "Adı" } },
                     { "Malzeme Grupları", new[] { "Kodu", "Adı" } },
