@@ -179,16 +179,20 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
     }
 
-    // The bar drawn by Windows Forms: its position over 0..Maximum (DevExpress's 100 where none is set).
+    // The bar drawn by Windows Forms: its position over 0..Maximum (DevExpress's 100 where none is set); a
+    // value that is no number (a text the code writes) draws as 0, and a worker thread's value is drawn by
+    // the next one set on the window's thread.
     public partial class ProgressBarControl
     {
         protected override Control CreateInner() { return new ProgressBar(); }
         protected override void UpdateInner()
         {
             var bar = Inner as ProgressBar;
-            if (bar == null) return;
+            if (bar == null || bar.InvokeRequired) return;
+            decimal konum;
+            decimal.TryParse(Convert.ToString(EditValue, CultureInfo.CurrentCulture), NumberStyles.Number, CultureInfo.CurrentCulture, out konum);
             bar.Maximum = Properties.Maximum > 0 ? Properties.Maximum : 100;
-            bar.Value = Math.Max(0, Math.Min(bar.Maximum, Position));
+            bar.Value = (int)Math.Max(0, Math.Min(bar.Maximum, konum));
         }
     }
 
