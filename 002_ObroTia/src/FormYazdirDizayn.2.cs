@@ -766,6 +766,7 @@ namespace ObroTia
                     try { report = (ObroTia.Raporlar.XtraReportTeknikServisOnarimTeklifi)XtraReport.FromStream(allData, true); }
                     catch (Exception ex) { if (!excel) { FormMesaj.ShowBox(ex.ToString(), "Dizayn Okunamadı Hatalı!!", 9999, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata); } }
                     report.PrintingSystem.StartPrint += new PrintDocumentEventHandler(PrintingSystem_StartPrint);
+                    TeknikServisOnarimTeklifiYazdir(report, onizleme, email);
                 }
             }
             else if (Gelenmodul == 11)

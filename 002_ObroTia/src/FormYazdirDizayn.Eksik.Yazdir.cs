@@ -175,6 +175,24 @@ namespace ObroTia
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
+        private void TeknikServisOnarimTeklifiYazdir(XtraReportTeknikServisOnarimTeklifi report, bool baskionizleme, bool email)
+        {
+            try
+            {
+                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                int id = GelenYazdırilacakBelgeFisId;
+                var sorgu = from d in erp.TeknikServisFisDetaylari
+                            where d.FisId == id
+                            from f in erp.TeknikServisFisi.Where(f => f.Id == d.FisId)
+                            from c in erp.Cariler.Where(c => c.CariId == f.CariId).DefaultIfEmpty()
+                            from m in erp.Malzemeler.Where(m => m.MalzemeId == d.MalzemeId).DefaultIfEmpty()
+                            orderby d.Id
+                            select new { f.FisNo, f.Tarih, f.ServisKonusu, CariKodu = c.Kodu, CariAdi = c.Adi, MalzemeKodu = m.Kodu, MalzemeAdi = m.Adi, d.Aciklama, d.Miktar, d.BirimFiyat, d.Tutar };
+                SerbestRaporCiktisi(report, Kutuphanem.EntityGerecleri.LINQToDataTable(sorgu.ToList()), baskionizleme, false, email, "Onarım Teklifi");
+            }
+            catch (Exception hata) { SerbestRaporHatasi(hata); }
+        }
+
         private void CariTahsilatTediyeMakbuzuYazdir(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
             try

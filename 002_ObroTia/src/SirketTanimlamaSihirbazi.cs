@@ -808,6 +808,18 @@ namespace ObroTia
                             RaporKaydet(ms, "Kantar Fişi (Standart Dizayn)", 19, 7);
                         }
                         catch { }
+                        foreach (var d in new[] { Tuple.Create(2, 8, "Hesap Extresi Belge Detaylı"), Tuple.Create(5, 1, "Verilen Sipariş"), Tuple.Create(5, 2, "Alınan Sipariş"), Tuple.Create(6, 7, "Müşteri Senetleri Listesi"), Tuple.Create(6, 8, "Borç Senetleri Listesi"), Tuple.Create(7, 1, "Banka Hesap Extresi"), Tuple.Create(7, 2, "Banka Hesap Durumları"), Tuple.Create(14, 1, "Alınan Teklif"), Tuple.Create(14, 2, "Verilen Teklif"), Tuple.Create(29, 1, "Onarım Teklifi") })
+                        {
+                            try
+                            {
+                                r = new XtraReportStokDurumRaporu();
+                                r.LoadLayout(Application.StartupPath + "\\Dizayn\\Ondeger\\" + d.Item1 + "-" + d.Item2 + ".repx");
+                                ms = new System.IO.MemoryStream();
+                                r.SaveLayout(ms);
+                                RaporKaydet(ms, d.Item3 + " (Standart Dizayn)", d.Item1, d.Item2);
+                            }
+                            catch { }
+                        }
 
                     }
                     this.Invoke(new EmptyDelegate(delegate ()
