@@ -38,9 +38,9 @@ namespace ErpTests
         static Tuple<int, int, Action> Baski(int modul, int tur, Action ac) { return Tuple.Create(modul, tur, ac); }
 
         /// <summary>
-        /// The account's detailed statement (from the account list), the customer and debt note lists,
-        /// the bank statement (from the bank list) and the bank balances: each report form's Raporla
-        /// opens the print window with its stored design, whose preview lists the header and the line.
+        /// The account's detailed statement and the bank statement (the report form opened as the account
+        /// and bank lists open it), the customer and debt note lists and the bank balances: the report
+        /// form's Raporla opens the print window with its stored design, whose preview lists header and line.
         /// </summary>
         [Fact]
         public void FiltreRaporlariStandartDizaynlaOnizlenir()
