@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -130,7 +130,11 @@ namespace ObroTia
             {
                 Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
-                var sorgu = erp.BankaHareketleri.Where(h => h.BankaId == id && h.Tarih >= ReportGelenTarihbas && h.Tarih <= ReportGelenTarihbit).OrderBy(h => h.Tarih).ThenBy(h => h.ID);
+                var sorgu = from h in erp.BankaHareketleri
+                            join b in erp.BankaHesaplari on h.BankaId equals b.ID
+                            where h.BankaId == id && h.Tarih >= ReportGelenTarihbas && h.Tarih <= ReportGelenTarihbit
+                            orderby h.Tarih, h.ID
+                            select new { b.HesapKodu, b.HesapAdi, h.Tarih, h.No, h.Aciklama, h.Borc, h.Alacak };
                 SerbestRaporCiktisi(report, Kutuphanem.EntityGerecleri.LINQToDataTable(sorgu.ToList()), baskionizleme, dizayn, email, "Banka Extre");
             }
             catch (Exception hata) { SerbestRaporHatasi(hata); }

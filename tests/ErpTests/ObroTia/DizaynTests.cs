@@ -77,6 +77,7 @@ namespace ErpTests
                 Assert.DoesNotContain("BS001", metinler[1]);
                 Assert.Contains("BS001", metinler[2]);
                 Assert.Contains("120.01\tAlıcı Cari", metinler[2]);
+                Assert.Contains("102.01\tVadesiz TL", metinler[3]);
                 Assert.Contains("Ocak tahsilatı", metinler[3]);
                 Assert.Contains("102.01\tVadesiz TL", metinler[4]);
                 Assert.Contains("1500", metinler[4]);
