@@ -191,6 +191,8 @@ namespace ObroTia
             this.gridControlListe.MainView = this.gridViewliste;
             this.gridControlToplamlar.MainView = this.gridViewToplamlar;
             this.gridControlIslemturleri.MainView = this.gridViewIslemTurleri;
+            this.gridViewToplamlar.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DovizTuruYazi", Caption = "Döviz", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Borc", Caption = "Borç", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Alacak", Caption = "Alacak", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Bakiye", Caption = "Bakiye", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DovizBakiye", Caption = "Döviz Bakiye", Visible = true } });
+            this.gridViewIslemTurleri.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Turu", Caption = "Türü", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Adet", Caption = "Adet", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Borc", Caption = "Borç", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Alacak", Caption = "Alacak", Visible = true } });
             this.gridControlOnizleme.MainView = this.gridViewOnizleme;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yenileToolStripMenuItem, this.düzenleToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.inceleToolStripMenuItem, this.rehberDüzeniSıfırlaToolStripMenuItem, this.tahsilatMakbuzuYazdırToolStripMenuItem, this.taksitlendirToolStripMenuItem, this.silToolStripMenuItem, this.bakımToolStripMenuItem, this.kurFarkıFişineDönüştürToolStripMenuItem, this.fişiFaturaYazdırToolStripMenuItem, this.eBelgeGörüntüleToolStripMenuItem, this.kontrolEdildiToolStripMenuItem, this.kontrolEdildiTemizleToolStripMenuItem, this.onaylandıToolStripMenuItem, this.onayİptalToolStripMenuItem, this.ilgiliMuhasebeFişiToolStripMenuItem, this.ilgiliMuhasebeFişiYazdırToolStripMenuItem });
             this.splitContainer2.Name = "splitContainer2";
@@ -455,11 +457,13 @@ namespace ObroTia
             this.gridColumnTarih.Caption = "Tarih";
             this.gridColumnTarih.Name = "gridColumnTarih";
             this.gridColumnTarih.VisibleIndex = 0;
+            this.gridColumnTarih.Width = 130;
             this.gridColumnVade = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumnVade.FieldName = "Vade";
             this.gridColumnVade.Caption = "Vade";
             this.gridColumnVade.Name = "gridColumnVade";
             this.gridColumnVade.VisibleIndex = 1;
+            this.gridColumnVade.Width = 130;
             this.gridColumnNo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumnNo.FieldName = "No";
             this.gridColumnNo.Caption = "No";
@@ -475,6 +479,7 @@ namespace ObroTia
             this.gridColumnAciklama.Caption = "Açıklama";
             this.gridColumnAciklama.Name = "gridColumnAciklama";
             this.gridColumnAciklama.VisibleIndex = 4;
+            this.gridColumnAciklama.Width = 200;
             this.gridColumnBorc = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumnBorc.FieldName = "Borc";
             this.gridColumnBorc.Caption = "Borç";
@@ -520,6 +525,7 @@ namespace ObroTia
             this.gridColumnCariAdi.Caption = "Cari Adı";
             this.gridColumnCariAdi.Name = "gridColumnCariAdi";
             this.gridColumnCariAdi.VisibleIndex = 13;
+            this.gridColumnCariAdi.Width = 180;
             this.gridColumnPlasiyerAdi = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumnPlasiyerAdi.FieldName = "PlasiyerAdi";
             this.gridColumnPlasiyerAdi.Caption = "Plasiyer";
@@ -545,6 +551,7 @@ namespace ObroTia
             this.gridColumnHareketBelgeId.Caption = "Belge Id";
             this.gridColumnHareketBelgeId.Name = "gridColumnHareketBelgeId";
             this.gridColumnHareketBelgeId.VisibleIndex = -1;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnID, this.gridColumnTarih, this.gridColumnVade, this.gridColumnNo, this.gridColumnBelgeNo, this.gridColumnAciklama, this.gridColumnBorc, this.gridColumnAlacak, this.gridColumnBakiye, this.gridColumnDovizTuruYazi, this.gridColumnDovizKuru, this.gridColumnDovizTutar, this.gridColumnAcikTutar, this.gridColumnCariKodu, this.gridColumnCariAdi, this.gridColumnPlasiyerAdi, this.gridColumnBolumKodu, this.gridColumnTuru, this.gridColumnHareketModul, this.gridColumnHareketBelgeId });
             this.navBarControl1.BeginUpdate();
             this.navBarControl1.Groups.Add(this.navBarGroupYeni);

@@ -51,6 +51,18 @@ namespace ObroTia
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "No", Caption = "Çek No", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SeriNo", Caption = "Seri No", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Vade", Caption = "Vade", Visible = true, Width = 130 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tutar", Caption = "Tutar", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DovizTutari", Caption = "Döviz Tutarı", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BorcluAdi", Caption = "Borçlu", Visible = true, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Banka", Caption = "Banka", Visible = true, Width = 120 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BankaHesapNo", Caption = "Banka Hesap No", Visible = true, Width = 110 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "OdemeYeri", Caption = "Ödeme Yeri", Visible = true },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", Visible = true, Width = 200 }});
             // 
             // panelControlUst
             // 
@@ -86,7 +98,7 @@ namespace ObroTia
             this.Controls.Add(this.panelControlUst);
             this.Name = "FormCekKartlari";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Cek Kartlari";
+            this.Text = "Çek Kartları";
             this.Load += new System.EventHandler(this.FormCekKartlari_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();
