@@ -4934,8 +4934,13 @@ CREATE TABLE "Rehber" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Adi" nvarchar,
   "Adres" nvarchar,
+  "AltGrupKodu" nvarchar,
+  "CariKodu" nvarchar,
   "CepTel" nvarchar,
+  "Email" nvarchar,
+  "Facebook" nvarchar,
   "Fax" nvarchar,
+  "GrupKodu" nvarchar,
   "Il" nvarchar,
   "Ilce" nvarchar,
   "Ilgili" nvarchar,
@@ -4945,11 +4950,16 @@ CREATE TABLE "Rehber" (
   "Kod4" nvarchar,
   "Kod5" nvarchar,
   "Kodu" nvarchar,
+  "Not1" nvarchar,
+  "SahisCinsiyet" nvarchar,
   "SahisDogumTarihi" datetime,
+  "SahisMeslek" nvarchar,
   "TckNo" nvarchar,
   "Tel1" nvarchar,
   "Tel2" nvarchar,
-  "Tel3" nvarchar
+  "Tel3" nvarchar,
+  "Twitter" nvarchar,
+  "WebSite" nvarchar
 );
 CREATE TABLE "ReportsLayout" (
   "ID" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,

@@ -90,6 +90,7 @@ namespace ObroTia
                 cek.BankaSubeKodu = textEditBankaSubeKodu.Text;
                 cek.BankaHesapNo = textEditHesapNo.Text;
                 cek.BankaIBAN = textEditIban.Text;
+                cek.VerenCariId = lookUpEditCariHesaplar.EditValue as int?;
                 db.SaveChanges();
                 gelenid = cek.Id;
             }

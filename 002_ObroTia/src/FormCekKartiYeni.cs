@@ -67,7 +67,7 @@ namespace ObroTia
         /// </summary>
         public int gelenid = 0;
         public bool gelenkopya = false;
-        public short gelentur = 0;
+        public short gelentur = (short)Erp.CekTur.Alinan;
         int aktifbankaid;
         public ErpEntityLibrary.Cari GelenCari;
         private System.ComponentModel.IContainer components = null;

@@ -9,7 +9,7 @@ using ErpEntityLibrary;
 namespace ObroTia
 {
     /// <summary>
-    /// List of PersonelBordroSabitleri.
+    /// List of PersonelBordroSabitleri, a row per year and month, edited in the grid and saved by Kaydet.
     /// </summary>
     public partial class FormPersonelBordroSabitleri : DevExpress.XtraEditors.XtraForm
     {
@@ -34,6 +34,22 @@ namespace ObroTia
 
         private void simpleButtonYenile_Click(object sender, EventArgs e)
         {
+            listele();
+        }
+
+        private void simpleButtonKaydet_Click(object sender, EventArgs e)
+        {
+            gridViewliste.CloseEditor();
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                foreach (PersonelBordroSabitleri kayit in (List<PersonelBordroSabitleri>)gridControlListe.DataSource)
+                {
+                    kayit.SirketKodu = FormMenu.SirketNo;
+                    erp.Entry(kayit).State = kayit.Id > 0 ? System.Data.Entity.EntityState.Modified : System.Data.Entity.EntityState.Added;
+                }
+                erp.SaveChanges();
+            }
+            FormMesaj.ShowBox("Kayıt Kaydedildi.", "Kaydedildi", 3, FormMesaj.MesajTuru.Ok);
             listele();
         }
 

@@ -35,6 +35,17 @@ namespace ObroTia
                         textEditKod3.Text = kayit.Kod3;
                         textEditKod4.Text = kayit.Kod4;
                         textEditKod5.Text = kayit.Kod5;
+                        textEditEmail.Text = kayit.Email;
+                        textEditWebAdres.Text = kayit.WebSite;
+                        textEditFacebook.Text = kayit.Facebook;
+                        textEditTwitter.Text = kayit.Twitter;
+                        memoEditNot.Text = kayit.Not1;
+                        dateEditDogumGunu.EditValue = kayit.SahisDogumTarihi;
+                        comboBoxEditCinsiyet.Text = kayit.SahisCinsiyet;
+                        comboBoxEditSahisMeslek.Text = kayit.SahisMeslek;
+                        buttonEditGrup.Text = kayit.GrupKodu;
+                        buttonEditAltGrup.Text = kayit.AltGrupKodu;
+                        buttonEditCariHesap.Text = kayit.CariKodu;
                     }
                 }
             }
@@ -79,6 +90,17 @@ namespace ObroTia
                 kayit.Kod3 = textEditKod3.Text;
                 kayit.Kod4 = textEditKod4.Text;
                 kayit.Kod5 = textEditKod5.Text;
+                kayit.Email = textEditEmail.Text;
+                kayit.WebSite = textEditWebAdres.Text;
+                kayit.Facebook = textEditFacebook.Text;
+                kayit.Twitter = textEditTwitter.Text;
+                kayit.Not1 = memoEditNot.Text;
+                kayit.SahisDogumTarihi = dateEditDogumGunu.EditValue as DateTime?;
+                kayit.SahisCinsiyet = comboBoxEditCinsiyet.Text;
+                kayit.SahisMeslek = comboBoxEditSahisMeslek.Text;
+                kayit.GrupKodu = buttonEditGrup.Text;
+                kayit.AltGrupKodu = buttonEditAltGrup.Text;
+                kayit.CariKodu = buttonEditCariHesap.Text;
                 db.SaveChanges();
                 gelenid = kayit.Id;
             }
@@ -111,6 +133,17 @@ namespace ObroTia
             textEditKod3.Text = "";
             textEditKod4.Text = "";
             textEditKod5.Text = "";
+            textEditEmail.Text = "";
+            textEditWebAdres.Text = "";
+            textEditFacebook.Text = "";
+            textEditTwitter.Text = "";
+            memoEditNot.Text = "";
+            dateEditDogumGunu.EditValue = null;
+            comboBoxEditCinsiyet.Text = "Belirtilmemiş";
+            comboBoxEditSahisMeslek.Text = "";
+            buttonEditGrup.Text = "";
+            buttonEditAltGrup.Text = "";
+            buttonEditCariHesap.Text = "";
         }
 
         private void buttonResim1Yukle_Click(object sender, EventArgs e)

@@ -34,14 +34,21 @@ namespace ObroTia.ModulCiftlik
                     Kodu = Convert.ToString(row["Kodu"]),
                     Adi = Convert.ToString(row["Adi"]),
                     KupeNo = Convert.ToString(row["KupeNo"]),
-                    TurAdi = Convert.ToString(row["TurAdi"]),
+                    TurAdi = Convert.ToString(row["TurKartAdi"]),
                     Durumu = row["Durumu"] == DBNull.Value ? 0 : Convert.ToInt32(row["Durumu"]),
                     SonDurumTarihi = row["SonDurumTarihi"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(row["SonDurumTarihi"]),
                     AlimTarihi = row["AlimTarihi"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(row["AlimTarihi"]),
                     DogumTarihi = row["DogumTarihi"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(row["DogumTarihi"]),
                 });
             }
-            gridControlYemDusulecekHayvanlar.DataSource = yemdusumlistesi.ToList();
+            Goster();
+        }
+
+        // Shows the animals the feed is shared out over; an unset date (DateTime.MinValue) shows empty.
+        void Goster()
+        {
+            Func<DateTime, DateTime?> t = d => d == DateTime.MinValue ? (DateTime?)null : d;
+            gridControlYemDusulecekHayvanlar.DataSource = yemdusumlistesi.Select(h => new { h.Id, h.Kodu, h.Adi, h.KupeNo, h.TurAdi, h.Durumu, DogumTarihi = t(h.DogumTarihi), AlimTarihi = t(h.AlimTarihi), SonDurumTarihi = t(h.SonDurumTarihi) }).ToList();
         }
 
         // Takes the focused animal out of the animals the feed is shared out over.
@@ -53,7 +60,7 @@ namespace ObroTia.ModulCiftlik
             }
             int id = Convert.ToInt32(gridViewYemdusulecek.GetRowCellValue(gridViewYemdusulecek.FocusedRowHandle, "Id"));
             yemdusumlistesi.RemoveAll(h => h.Id == id);
-            gridControlYemDusulecekHayvanlar.DataSource = yemdusumlistesi.ToList();
+            Goster();
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Linq;
+using Kutuphanem;
 
 namespace ObroTia.ModulEMutabakat
 {
@@ -12,7 +13,7 @@ namespace ObroTia.ModulEMutabakat
                 gridControlListe.DataSource = ctx.Cariler.Where(c => c.SirketKodu == FormMenu.SirketNo)
                     .OrderBy(c => c.Kodu)
                     .Select(c => new { c.CariId, CariKodu = c.Kodu, CariAdi = c.Adi, CariAdresi = c.Adres, c.VergiNo, VergiDairesi = c.VergiDaire, c.Email, c.EmailBform })
-                    .ToList();
+                    .LINQToDataTable();
             }
         }
     }

@@ -40,6 +40,8 @@ namespace ObroTia.ModulFinansGenel
                     liste = liste.Where(k => k.KalanTutar <= 0);
                 }
                 gridControlListe.DataSource = liste.OrderByDescending(k => k.Id).ToList();
+                // Fitted to what is listed, so a list first opened empty does not cut the loans added since.
+                gridViewliste.BestFitColumns();
             }
         }
     }

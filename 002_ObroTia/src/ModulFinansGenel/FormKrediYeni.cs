@@ -52,6 +52,8 @@ namespace ObroTia.ModulFinansGenel
             {
                 using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                 {
+                    // A loan with no remaining principal given owes its whole principal.
+                    kayit.kalanTutar = kayit.kalanTutar ?? kayit.anaparaTutari;
                     if (kayit.Id > 0)
                     {
                         erp.Kredi.Attach(kayit);

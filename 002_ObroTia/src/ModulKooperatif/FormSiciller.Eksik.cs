@@ -38,7 +38,7 @@ namespace ObroTia.ModulKooperatif
 
         private void FormCariler_Load(object sender, EventArgs e)
         {
-            dateEditSonBorcTarihi.DateTime = DateTime.Now;
+            dateEditSonBorcTarihi.DateTime = DateTime.Today.AddDays(1).AddSeconds(-1);
             if (FormMenu.GridKolonlarınıYenidenAyarla == false)
             {
                 gridlayoutduzenle(false);
