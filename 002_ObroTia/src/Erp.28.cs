@@ -796,7 +796,6 @@ namespace ObroTia
             { "Satış Fiyat Kayıtları", a => new FormFiyatlar { GelenFiyatTuru = 0 } },
             { "Alış Fiyat Kayıtları", a => new FormFiyatlar { GelenFiyatTuru = 1 } },
             { "Alınan Teklifler", a => new FormTeklifAlinanlar { GelenTur = 1 } },
-            { "Verilen Teklifler", a => new FormTeklifAlinanlar { GelenTur = 2, Text = a } },
             { "Sevk Türleri", Ac<FormSevkiyatTurleri>() },
             { "Mobil Cari Ürün Yasakları", Ac<ModulSatisOtomaasyon.FormCariUrunYasaklari>() },
             { "Fiyat Sözleşmeleri", Ac<ModulSatisVeAlim.ModulFiyatSozlesmeleri.FormFiyatSozlesmeleri>() },

@@ -447,6 +447,13 @@ namespace ObroTia
                         {
                             sd.GerceklesenMiktar = (sd.GerceklesenMiktar ?? 0) + d.Miktar;
                             sd.GerceklesenAnaMiktar = (sd.GerceklesenAnaMiktar ?? 0) + d.AnaMiktari;
+                            // The order's status from all its lines: 0 none, 1 all, 2 part invoiced.
+                            var satirlar = db.SiparisDetaylari.Where(x => x.SiparisId == sd.SiparisId).ToList();
+                            var sp = db.Siparisler.Where(x => x.SiparisId == sd.SiparisId).FirstOrDefault();
+                            if (sp != null)
+                            {
+                                sp.GerceklesmeDurumu = !satirlar.Any(x => x.GerceklesenAnaMiktar > 0) ? 0 : satirlar.Any(x => x.GerceklesenAnaMiktar < x.AnaMiktari) ? 2 : 1;
+                            }
                         }
                     }
                     if (gelenTeklifFaturalama && kaynakSatirId > 0)

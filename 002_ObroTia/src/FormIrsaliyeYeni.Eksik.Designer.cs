@@ -103,6 +103,7 @@ namespace ObroTia
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 1;
             this.gridColumn7.Caption = "Birimi";
+            this.gridColumn7.ColumnEdit = this.repositoryItemComboBoxBirimi;
             this.gridColumn7.FieldName = "Brm";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;

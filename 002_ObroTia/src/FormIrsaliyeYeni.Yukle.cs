@@ -225,6 +225,12 @@ namespace ObroTia
                                    d.BrmCarpani,
                                    d.BrmSira,
                                    d.BrmFiyati,
+                                   d.Brut,
+                                   d.IskTutari,
+                                   d.Net,
+                                   d.Kdv,
+                                   d.GenelTutar,
+                                   d.DovizGenelTutar,
                                    Miktar = d.Miktar - d.GerceklesenMiktar,
                                    AnaMiktari = d.AnaMiktari - d.GerceklesenAnaMiktar,
                                    d.Isk1,
@@ -241,6 +247,11 @@ namespace ObroTia
                                    SiparisId = d.ID
                                };
                 gridControlKalemler.DataSource = EntityGerecleri.LINQToDataTable(satirlar);
+                for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
+                {
+                    satirhesapla(i, true, false, false, false, false);
+                }
+                toplamlarihesapla(false);
             }
             this.Text = "Sipariş Sevki";
         }

@@ -155,6 +155,9 @@ namespace ObroTia
             this.dateEdit2.Name = "dateEdit2";
             this.dateEdit1.Name = "dateEdit1";
             this.comboBoxEditRaporlamaTuru.Name = "comboBoxEditRaporlamaTuru";
+            this.comboBoxEditRaporlamaTuru.Properties.Items.AddRange(new object[] { "Fifo Maliyet", "Son Alış Fiyatlı", "Son Alış Yoksa Ür.Giriş Yoksa Diğer Girişler", "Enflasyon Muhasebesi Son Alış Yoksa Ür.Giriş Yoksa Diğer Girişler.", "Ür.Giriş Yoksa Son Alış Yoksa Diğer Girişler", "Malzeme Kartı Tanımlı Alış Fiyatına Göre" });
+            this.comboBoxEditRaporlamaTuru.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comboBoxEditRaporlamaTuru.EditValue = "Son Alış Yoksa Ür.Giriş Yoksa Diğer Girişler";
             this.labelControl3.Name = "labelControl3";
             this.textEditAmbarNo.Name = "textEditAmbarNo";
             this.labelControl4.Name = "labelControl4";
@@ -268,6 +271,7 @@ namespace ObroTia
             this.pivotGridControl1.Name = "pivotGridControl1";
             this.textEditHizmetOzelKodu.Name = "textEditHizmetOzelKodu";
             this.Name = "FormKarlilikAnaliziSiparis";
+            this.Text = "Karlılık Analizi";
             this.Load += this.FormKarlilikAnalizi_Load;
             this.textEditHizmetBaslangici.EditValueChanged += this.textEditHizmetBaslangici_EditValueChanged;
             this.textEditHizmetBitisi.EditValueChanged += this.textEditHizmetBitisi_EditValueChanged;
@@ -285,6 +289,7 @@ namespace ObroTia
             this.checkEditMaliyetDepoBagimsiz.CheckedChanged += this.checkEditMaliyetDepoBagimsiz_CheckedChanged;
             this.checkEditBelgeDetayKalemKaydet.CheckedChanged += this.checkEditBelgeDetayKalemKaydet_CheckedChanged;
             this.checkEditIadeMaliyetleriGorme.CheckedChanged += this.checkEditIadeMaliyetleriGorme_CheckedChanged;
+            this.backgroundWorker1.WorkerReportsProgress = true;
             this.backgroundWorker1.ProgressChanged += this.backgroundWorker1_ProgressChanged;
             this.simpleButtonRaporla.Click += this.simpleButtonRaporla_Click;
             this.pivotGridControl1.CustomSummary += this.pivotGridControl1_CustomSummary;

@@ -55,6 +55,14 @@ namespace ObroTia
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.Columns.AddVisible("Tarih", "Tarih");
+            this.gridViewliste.Columns.AddVisible("No", "No");
+            this.gridViewliste.Columns.AddVisible("CariKodu", "Cari Hesap Kodu");
+            this.gridViewliste.Columns.AddVisible("CariAdi", "Cari Hesap Adı").Width = 240;
+            this.gridViewliste.Columns.AddVisible("Net", "Net Tutar");
+            this.gridViewliste.Columns.AddVisible("Kdv", "Kdv Tutarı");
+            this.gridViewliste.Columns.AddVisible("GenelToplam", "Genel Tutar");
+            this.gridViewliste.Columns.AddVisible("Aciklama", "Açıklama");
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 
             // panelControlUst
@@ -104,12 +112,12 @@ namespace ObroTia
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.ClientSize = new System.Drawing.Size(1000, 500);
             this.Controls.Add(this.gridControlListe);
             this.Controls.Add(this.panelControlUst);
             this.Name = "FormTeklifVerilenler";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Teklif Verilenler";
+            this.Text = "Verilen Teklifler";
             this.Load += new System.EventHandler(this.FormTeklifVerilenler_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();

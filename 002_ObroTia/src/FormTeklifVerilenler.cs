@@ -24,7 +24,8 @@ namespace ObroTia
         {
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
-                var sorgu = from kayit in erp.Teklifler where kayit.SirketKodu == FormMenu.SirketNo && kayit.Turu == 2 orderby kayit.TeklifId select kayit;
+                var sorgu = from kayit in erp.Teklifler where kayit.SirketKodu == FormMenu.SirketNo && kayit.Turu == 2 orderby kayit.TeklifId
+                            select new { kayit.TeklifId, kayit.Tarih, kayit.No, CariKodu = erp.Cariler.Where(c => c.CariId == kayit.CariId).Select(c => c.Kodu).FirstOrDefault(), CariAdi = erp.Cariler.Where(c => c.CariId == kayit.CariId).Select(c => c.Adi).FirstOrDefault(), kayit.Net, kayit.Kdv, kayit.GenelToplam, kayit.Aciklama };
                 gridControlListe.DataSource = sorgu.ToList();
             }
         }

@@ -160,7 +160,7 @@ namespace ObroTia.ModulRapor
                         carpan, kdv, bakiye, stok == null ? 0 : stok.Acilis / carpan, stok == null ? 0 : stok.ToplamAlim / carpan, cikis, Math.Round(gunlukCikis * 30, 2), stokGunuSonuc,
                         Math.Round(guvenli, 2), Math.Round(eksik, 2), bekleyenAlim, bekleyen == null ? 0 : bekleyen.Satis / carpan, Math.Ceiling(oneri), 0m,
                         alis, satis, Math.Round(alis * (1 + kdv / 100), 2), Math.Round(satis * (1 + kdv / 100), 2), Math.Round(sonAlis, 4), Math.Round((uretimler.ContainsKey(m.MalzemeId) ? uretimler[m.MalzemeId] : 0) * carpan, 4),
-                        alis, satis, Math.Round(alis * (1 + kdv / 100), 2), Math.Round(satis * (1 + kdv / 100), 2), alis > 0 ? Math.Round((satis - alis) / alis * 100, 2) : 0);
+                        null, null, null, null, alis > 0 ? Math.Round((satis - alis) / alis * 100, 2) : 0);
                 }
                 gridControlListe.DataSource = tablo;
             }

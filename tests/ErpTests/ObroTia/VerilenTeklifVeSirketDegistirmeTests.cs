@@ -11,7 +11,7 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// "Verilen Teklifler" as the quotation list on given quotations (Teklifler.Turu 2), and the
+    /// The quotation list on given quotations (Teklifler.Turu 2), and the
     /// company change from the main window through the login to the other company's menu.
     /// </summary>
     public class VerilenTeklifVeSirketDegistirmeTests
@@ -31,7 +31,7 @@ namespace ErpTests
             Cagir(giris, "simpleButtonGiris_Click", giris, EventArgs.Empty);
         }
 
-        /// <summary>A given quotation listed under "Verilen Teklifler" becomes a received order ("Sipariş Verildi").</summary>
+        /// <summary>A given quotation listed under "Alınan Teklifler" with its type "2-Verilen Teklif" becomes a received order ("Sipariş Verildi").</summary>
         [Fact]
         public void VerilenTeklifSipariseDonusur()
         {
@@ -60,8 +60,10 @@ namespace ErpTests
                 Cagir(teklif, "simpleButtonKaydet_Click", teklif, EventArgs.Empty);
                 Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.TeklifDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
 
-                Cagir(ProgramTuru("Erp"), "MenuAc", "Verilen Teklifler", true, false);
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Alınan Teklifler", true, false);
                 var teklifler = Acik<FormTeklifAlinanlar>().Single();
+                Alan<ComboBoxEdit>(teklifler, "comboBoxEditTur").SelectedIndex = 1;
+                Cagir(teklifler, "listele");
                 var liste = Alan<GridView>(teklifler, "gridViewliste");
                 Assert.Equal(1, liste.DataRowCount);
                 liste.FocusedRowHandle = 0;
