@@ -149,6 +149,7 @@ namespace ObroTia
             this.checkEditBelgeDetayKalemKaydet = new DevExpress.XtraEditors.CheckEdit();
             this.checkEditMaliyetDepoBagimsiz = new DevExpress.XtraEditors.CheckEdit();
             this.gridControlSiparisler.MainView = this.gridViewSiparisler;
+            this.gridViewSiparisler.OptionsView.ColumnAutoWidth = false;
             this.groupControl1.Name = "groupControl1";
             this.simpleButtonRaporla.Name = "simpleButtonRaporla";
             this.labelControl1.Name = "labelControl1";

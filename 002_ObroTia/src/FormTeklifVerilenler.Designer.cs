@@ -58,7 +58,7 @@ namespace ObroTia
             this.gridViewliste.Columns.AddVisible("Tarih", "Tarih");
             this.gridViewliste.Columns.AddVisible("No", "No");
             this.gridViewliste.Columns.AddVisible("CariKodu", "Cari Hesap Kodu");
-            this.gridViewliste.Columns.AddVisible("CariAdi", "Cari Hesap Adı").Width = 240;
+            this.gridViewliste.Columns.AddVisible("CariAdi", "Cari Hesap Adı");
             this.gridViewliste.Columns.AddVisible("Net", "Net Tutar");
             this.gridViewliste.Columns.AddVisible("Kdv", "Kdv Tutarı");
             this.gridViewliste.Columns.AddVisible("GenelToplam", "Genel Tutar");
