@@ -41,22 +41,27 @@ namespace ErpTests
             kalemler.SetRowCellValue(satir, alan, deger);
         }
 
-        /// <summary>A purchase order of 2 × 100 at 20% VAT saved from "Yeni" of the given orders list, which is returned on its row.</summary>
+        /// <summary>Number, account and a line of 2 × 100 at 20% VAT typed into a document editor, then saved.</summary>
+        static void Doldur(Form belge, string no)
+        {
+            Alan<TextEdit>(belge, "textEditFisno").Text = no;
+            Alan<ButtonEdit>(belge, "buttonEditCariKodu").Text = "120.01";
+            var kalemler = Alan<GridView>(belge, "gridViewKalemler");
+            kalemler.AddNewRow();
+            int satir = kalemler.FocusedRowHandle;
+            HucreGir(kalemler, satir, "Kodu", "M001");
+            HucreGir(kalemler, satir, "Miktar", 2m);
+            HucreGir(kalemler, satir, "BrmFiyati", 100m);
+            Cagir(belge, "simpleButtonKaydet_Click", belge, EventArgs.Empty);
+        }
+
+        /// <summary>A purchase order saved from "Yeni" of the given orders list, which is returned on its row.</summary>
         static FormSiparislerVerilenler VerilenSiparis(ObroTiaOrtami ortam)
         {
             var siparisler = new FormSiparislerVerilenler();
             siparisler.Show();
             Cagir(siparisler, "yeniToolStripMenuItem_Click", siparisler, EventArgs.Empty);
-            var siparis = Acik<FormSiparisYeni>().Single();
-            Alan<TextEdit>(siparis, "textEditFisno").Text = "VS0001";
-            Alan<ButtonEdit>(siparis, "buttonEditCariKodu").Text = "120.01";
-            var kalemler = Alan<GridView>(siparis, "gridViewKalemler");
-            kalemler.AddNewRow();
-            int satir = kalemler.DataRowCount - 1;
-            HucreGir(kalemler, satir, "Kodu", "M001");
-            HucreGir(kalemler, satir, "Miktar", 2m);
-            HucreGir(kalemler, satir, "BrmFiyati", 100m);
-            Cagir(siparis, "simpleButtonKaydet_Click", siparis, EventArgs.Empty);
+            Doldur(Acik<FormSiparisYeni>().Single(), "VS0001");
             Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.SiparisDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
             Cagir(siparisler, "listele");
             Alan<GridView>(siparisler, "gridViewliste").FocusedRowHandle = 0;
@@ -184,15 +189,7 @@ namespace ErpTests
                 Cagir(ProgramTuru("Erp"), "MenuAc", "Verilen Teklifler", true, false);
                 var teklifler = Acik<FormTeklifVerilenler>().Single();
                 Cagir(teklifler, "simpleButtonYeni_Click", teklifler, EventArgs.Empty);
-                var teklif = Acik<FormTeklifYeni>().Single();
-                Alan<TextEdit>(teklif, "textEditFisno").Text = "VT0001";
-                Alan<ButtonEdit>(teklif, "buttonEditCariKodu").Text = "120.01";
-                var kalemler = Alan<GridView>(teklif, "gridViewKalemler");
-                kalemler.AddNewRow();
-                HucreGir(kalemler, 0, "Kodu", "M001");
-                HucreGir(kalemler, 0, "Miktar", 2m);
-                HucreGir(kalemler, 0, "BrmFiyati", 100m);
-                Cagir(teklif, "simpleButtonKaydet_Click", teklif, EventArgs.Empty);
+                Doldur(Acik<FormTeklifYeni>().Single(), "VT0001");
                 Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.TeklifDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())
                     Assert.Equal(new object[] { "VT0001", 2, 240m }, new object[] { erp.Teklifler.Single().No, erp.Teklifler.Single().Turu, erp.Teklifler.Single().GenelToplam });
