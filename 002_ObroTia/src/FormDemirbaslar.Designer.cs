@@ -57,6 +57,20 @@ namespace ObroTia
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            // The fixed assets' code, name, category, group, serial number, purchase, depreciation and state; the id kept hidden.
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kodu", Caption = "Kodu", VisibleIndex = 0, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Adi", Caption = "Adı", VisibleIndex = 1, Width = 170 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kategori", Caption = "Kategori", VisibleIndex = 2, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Grup", Caption = "Grup", VisibleIndex = 3, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SeriNo", Caption = "Seri No", VisibleIndex = 4, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AlimTarihi", Caption = "Alım Tarihi", VisibleIndex = 5, Width = 80, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AlisFiyati", Caption = "Alış Fiyatı", VisibleIndex = 6, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AmortismanOrani", Caption = "Amortisman Oranı", VisibleIndex = 7, Width = 110 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NetDegeri", Caption = "Net Değeri", VisibleIndex = 8, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aktif", Caption = "Aktif", VisibleIndex = 9, Width = 50 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id" } });
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 
             // panelControlUst
@@ -121,7 +135,7 @@ namespace ObroTia
             this.Controls.Add(this.panelControlUst);
             this.Name = "FormDemirbaslar";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Demirbaslar";
+            this.Text = "Demirbaşlar";
             this.Load += new System.EventHandler(this.FormDemirbaslar_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();

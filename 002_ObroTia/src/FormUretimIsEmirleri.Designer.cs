@@ -30,6 +30,27 @@ namespace ObroTia
             this.gridViewliste.GridControl = this.gridControlListe;
             this.gridViewliste.Name = "gridViewliste";
             this.gridViewliste.OptionsBehavior.Editable = false;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            // The work orders' number, date, material, quantities, state and dates, captioned as on the shop-floor panel's work orders; the id kept hidden.
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "No", Caption = "İş Emri No", VisibleIndex = 0, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tarih", Caption = "Tarih", VisibleIndex = 1, Width = 80, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BelgeNo", Caption = "Belge No", VisibleIndex = 2, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MKodu", Caption = "Malzeme Kodu", VisibleIndex = 3, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MAdi", Caption = "Malzeme Adı", VisibleIndex = 4, Width = 180 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Miktar", Caption = "Miktar", VisibleIndex = 5, Width = 70 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Brm", Caption = "Birim", VisibleIndex = 6, Width = 50 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Gerceklesenmiktar", Caption = "Gerçekleşen Miktar", VisibleIndex = 7, Width = 115 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DurumuYazi", Caption = "Durumu", VisibleIndex = 8, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "PlanlananBaslangicTarihi", Caption = "Planlanan Başlangıç", VisibleIndex = 9, Width = 120, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "PlanlananBitisTarihi", Caption = "Planlanan Bitiş", VisibleIndex = 10, Width = 100, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AsilBaslangicTarihi", Caption = "Asıl Başlangıç", VisibleIndex = 11, Width = 120, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AsilBitisTarihi", Caption = "Asıl Bitiş", VisibleIndex = 12, Width = 120, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kapatildi", Caption = "Kapatıldı", VisibleIndex = 13, Width = 60 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ozelkod", Caption = "Özel Kod", VisibleIndex = 14, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ToplamTutar", Caption = "Toplam Tutar", VisibleIndex = 15, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", VisibleIndex = 16, Width = 200 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IsEmriId", Caption = "İş Emri Id" } });
             this.panelControlUst.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControlUst.Height = 34;
             this.panelControlUst.Name = "panelControlUst";
@@ -59,7 +80,7 @@ namespace ObroTia
             this.Controls.Add(this.gridControlListe);
             this.Controls.Add(this.panelControlUst);
             this.Name = "FormUretimIsEmirleri";
-            this.Text = "Üretim İş Emirleri";
+            this.Text = "İş Emirleri";
             this.ResumeLayout(false);
         }
 

@@ -7,12 +7,12 @@ namespace ObroTia.ModulCrm
             this.formAssistant1 = new DevExpress.XtraBars.FormAssistant();
             this.gridControlListe = new DevExpress.XtraGrid.GridControl();
             this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id" };
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AksiyonTipi", Caption = "Aksiyon Tipi", VisibleIndex = 1, Width = 130 };
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "OlusturmaZamani", Caption = "Oluşturma Zamanı", VisibleIndex = 4, Width = 120 };
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tarih", Caption = "Tarih", VisibleIndex = 0, Width = 80, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } };
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", VisibleIndex = 2, Width = 400 };
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Olusturan", Caption = "Oluşturan", VisibleIndex = 3, Width = 130 };
             this.repositoryItemComboBox2 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.repositoryItemRatingControl1 = new DevExpress.XtraEditors.Repository.RepositoryItemRatingControl();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
@@ -26,10 +26,15 @@ namespace ObroTia.ModulCrm
             this.simpleButtonKaydet = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonKapat = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButtonSil = new DevExpress.XtraEditors.SimpleButton();
-            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GorusmeMemnuniyeti", Caption = "Memnuniyet" };
             this.repositoryItemRatingControl2 = new DevExpress.XtraEditors.Repository.RepositoryItemRatingControl();
             this.memoEdit1 = new DevExpress.XtraEditors.MemoEdit();
             this.gridControlListe.MainView = this.gridViewliste;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            // The call's actions: date, type, description, satisfaction, who made it and when; the id kept hidden.
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn5, this.gridColumn4, this.gridColumn6, this.gridColumn14 });
+            this.gridViewliste.OptionsBehavior.Editable = false;
+            this.Text = "Aksiyonlar";
             this.groupControl1.Name = "groupControl1";
             this.labelControl10.Name = "labelControl10";
             this.labelControl9.Name = "labelControl9";

@@ -46,6 +46,21 @@ namespace ObroTia.ModulEdevlet
             // 
             this.gridViewliste.GridControl = this.gridControlListe;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            // The waybills to send, ticked in Seç, captioned as on "E-Fatura Gönder"; the id kept hidden.
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Gonderilecek", Caption = "Seç", VisibleIndex = 0, Width = 31 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tarih", Caption = "Tarih", VisibleIndex = 1, Width = 80, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" }, OptionsColumn = { ReadOnly = true } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "No", Caption = "No", VisibleIndex = 2, Width = 100, OptionsColumn = { ReadOnly = true } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BelgeNo", Caption = "Belge No", VisibleIndex = 3, Width = 90, OptionsColumn = { ReadOnly = true } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Turu", Caption = "Tür Kodu", VisibleIndex = 4, Width = 60, OptionsColumn = { ReadOnly = true } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CariKodu", Caption = "Cari Hesap Kodu", VisibleIndex = 5, Width = 100, OptionsColumn = { ReadOnly = true } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CariAdi", Caption = "Cari Hesap Adı", VisibleIndex = 6, Width = 230, OptionsColumn = { ReadOnly = true } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "VergiNo", Caption = "Vergi No", VisibleIndex = 7, Width = 90, OptionsColumn = { ReadOnly = true } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "EirsaliyeSenaryoText", Caption = "Senaryo", VisibleIndex = 8, Width = 110, OptionsColumn = { ReadOnly = true } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GenelToplam", Caption = "Genel Tutar", VisibleIndex = 9, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" }, OptionsColumn = { ReadOnly = true } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", VisibleIndex = 10, Width = 200, OptionsColumn = { ReadOnly = true } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id" } });
             // 
             // simpleButtonEirsaliyeGonder
             // 

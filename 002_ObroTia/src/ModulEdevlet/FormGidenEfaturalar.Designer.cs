@@ -43,6 +43,22 @@ namespace ObroTia.ModulEdevlet
             // 
             this.gridViewliste.GridControl = this.gridControlListe;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            // The sent invoices' number, date, receiver, scenario, type and state, captioned as on the e-invoice lists; the id kept hidden.
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "FaturaNo", Caption = "Fatura No", VisibleIndex = 0, Width = 130 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IssueDate", Caption = "Fatura Tarihi", VisibleIndex = 1, Width = 80, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AliciUnvani", Caption = "Alıcı Ünvanı", VisibleIndex = 2, Width = 220 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AliciVkno", Caption = "Alıcı Vkno", VisibleIndex = 3, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ProfileID", Caption = "Senaryo", VisibleIndex = 4, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "InvoiceTypeCode", Caption = "Fatura Tipi", VisibleIndex = 5, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GibeGonderildi", Caption = "Gib'e Gönderildi", VisibleIndex = 6, Width = 105 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DurumKodu", Caption = "Durum Kodu", VisibleIndex = 7, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DurumYazi", Caption = "Durumu", VisibleIndex = 8, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TarihSaat", Caption = "Gönderilme Saati", VisibleIndex = 9, Width = 120 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "UUID", Caption = "UuID", VisibleIndex = 10, Width = 270 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id" } });
+            this.gridViewliste.OptionsBehavior.Editable = false;
             // 
             // simpleButtonYenile
             // 

@@ -43,6 +43,19 @@ namespace ObroTia.ModulEdevlet
             // 
             this.gridViewliste.GridControl = this.gridControlListe;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            // The sent e-waybills' number, date, account and state, captioned as on the e-waybill lists; the id kept hidden.
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IrsaliyeNo", Caption = "İrsaliye No", VisibleIndex = 0, Width = 130 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tarih", Caption = "İrsaliye Tarihi", VisibleIndex = 1, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CariKodu", Caption = "Cari Hesap Kodu", VisibleIndex = 2, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CariAdi", Caption = "Cari Hesap Adı", VisibleIndex = 3, Width = 230 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GibeGonderildi", Caption = "Gib'e Gönderildi", VisibleIndex = 4, Width = 105 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DurumKodu", Caption = "Durum Kodu", VisibleIndex = 5, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TarihSaat", Caption = "Gönderilme Saati", VisibleIndex = 6, Width = 120 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "UUID", Caption = "UuID", VisibleIndex = 7, Width = 270 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id" } });
+            this.gridViewliste.OptionsBehavior.Editable = false;
             // 
             // simpleButtonYenile
             // 

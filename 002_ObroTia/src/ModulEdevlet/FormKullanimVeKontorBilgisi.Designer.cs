@@ -43,6 +43,12 @@ namespace ObroTia.ModulEdevlet
             // 
             this.gridViewliste.GridControl = this.gridControlListe;
             this.gridViewliste.Name = "gridViewliste";
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BelgeTuru", Caption = "Belge Türü", VisibleIndex = 0, Width = 200 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Gonderilen", Caption = "Gönderilen", VisibleIndex = 1, Width = 120 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BuAyGonderilen", Caption = "Bu Ay Gönderilen", VisibleIndex = 2, Width = 120 } });
+            this.gridViewliste.OptionsBehavior.Editable = false;
             // 
             // simpleButtonYenile
             // 

@@ -257,6 +257,18 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridViewAsamalar.GridControl = this.gridControlAsamalar;
             this.gridViewAsamalar.OptionsBehavior.Editable = false;
             this.gridViewAsamalar.OptionsView.ShowGroupPanel = false;
+            this.gridViewAsamalar.OptionsView.ColumnAutoWidth = false;
+            // The work order's stages in their order, with the machine and the preparation and production state; the ids kept hidden.
+            this.gridViewAsamalar.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Sira", Caption = "Sıra", VisibleIndex = 0, Width = 40 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AsamaAdi", Caption = "Aşama", VisibleIndex = 1, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MakineAdi", Caption = "Makine", VisibleIndex = 2, Width = 120 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HazirlikCalisiyor", Caption = "Hazırlık Çalışıyor", VisibleIndex = 3, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HazirlikBaslangicZamani", Caption = "Hazırlık Başlangıç", VisibleIndex = 4, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HazirlikBitisZamani", Caption = "Hazırlık Bitiş", VisibleIndex = 5, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "UretimCalisiyor", Caption = "Üretim Çalışıyor", VisibleIndex = 6, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id" },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AsamaId", Caption = "Aşama Id" } });
             this.gridViewAsamalar.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridViewAsamalar_FocusedRowChanged);
             this.gridViewAsamalar.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gridViewAsamalar_RowClick);
             this.gridViewAsamalar.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridViewAsamalar_RowStyle);
@@ -326,6 +338,15 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridViewMakineUretimler.GridControl = this.gridControlMakineUretimler;
             this.gridViewMakineUretimler.OptionsBehavior.Editable = false;
             this.gridViewMakineUretimler.OptionsView.ShowGroupPanel = false;
+            // The stage's runs: state, machine, serial number, start and end and preparation minutes; the id kept hidden.
+            this.gridViewMakineUretimler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DurumYazi", Caption = "Durumu", VisibleIndex = 0, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MakineAdi", Caption = "Makine", VisibleIndex = 1, Width = 120 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SeriNo", Caption = "Seri No", VisibleIndex = 2, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BaslamaZamani", Caption = "Başlama Zamanı", VisibleIndex = 3, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BitisZamani", Caption = "Bitiş Zamanı", VisibleIndex = 4, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HazirlikToplamDakika", Caption = "Hazırlık Dk", VisibleIndex = 5, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id" } });
             // 
             // panelControlPersonelButon
             // 
@@ -762,7 +783,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.Controls.Add(this.groupControlAsamalar);
             this.Controls.Add(this.groupControlEmirler);
             this.Name = "FormUretimSonuc";
-            this.Text = "Üretim Sonuçlandırma";
+            this.Text = "Üretim Kontrol Paneli";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormUretimSonuc_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormUretimSonuc_FormClosed);
             this.Load += new System.EventHandler(this.FormUretimSonuc_Load);
