@@ -205,14 +205,19 @@ namespace DevExpress.XtraPrinting
             return onizleme;
         }
 
-        // Prints the text line by line in a fixed-width font, page after page.
+        // Prints the text line by line in a fixed-width font, page after page, scaled to the page's width.
         internal static void Yazdir(string metin, PrintDocument baski)
         {
             string[] satirlar = metin.Split('\n');
             int sira = 0;
+            float boy = 9f;
             baski.PrintPage += (s, e) =>
             {
-                using (var yazi = new Font(FontFamily.GenericMonospace, 9f))
+                // The text shrinks so that its widest line fits between the margins.
+                if (sira == 0)
+                    using (var olcu = new Font(FontFamily.GenericMonospace, 9f))
+                        boy = Math.Min(9f, 9f * e.MarginBounds.Width / satirlar.Max(t => e.Graphics.MeasureString(t.TrimEnd('\r'), olcu).Width));
+                using (var yazi = new Font(FontFamily.GenericMonospace, boy))
                     for (float y = e.MarginBounds.Top; sira < satirlar.Length && y + yazi.Height <= e.MarginBounds.Bottom; y += yazi.Height)
                         e.Graphics.DrawString(satirlar[sira++].TrimEnd('\r'), yazi, Brushes.Black, e.MarginBounds.Left, y);
                 e.HasMorePages = sira < satirlar.Length;
@@ -293,8 +298,26 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraPivotGrid
 {
+    // The control shows the table its export writes in a read-only grid, filled again once the code setting its data or fields is done.
     public partial class PivotGridControl
     {
+        readonly DataGridView izgara = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false };
+        bool bekliyor;
+        public PivotGridControl() { Controls.Add(izgara); }
+        internal void Yenile() { if (IsHandleCreated && !bekliyor) { bekliyor = true; BeginInvoke(new Action(Doldur)); } }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Yenile(); }
+
+        void Doldur()
+        {
+            bekliyor = false;
+            if (IsDisposed) return;
+            var tablo = DevExpress.XtraPrinting.Aktarim.Tablo(this);
+            izgara.Rows.Clear();
+            izgara.ColumnCount = tablo.Satirlar[0].Length;
+            for (int j = 0; j < izgara.ColumnCount; j++) izgara.Columns[j].HeaderText = tablo.Satirlar[0][j];
+            if (izgara.ColumnCount > 0) foreach (string[] satir in tablo.Satirlar.Skip(1)) izgara.Rows.Add(satir);
+            izgara.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+        }
         public void ExportToXlsx(string a0) { DevExpress.XtraPrinting.Aktarim.Excel(new[] { DevExpress.XtraPrinting.Aktarim.Tablo(this) }, a0, false); }
         public void ShowRibbonPrintPreview() { DevExpress.XtraPrinting.Aktarim.Onizle(DevExpress.XtraPrinting.Aktarim.DuzMetin(new[] { DevExpress.XtraPrinting.Aktarim.Tablo(this) })); }
     }
@@ -302,5 +325,13 @@ namespace DevExpress.XtraPivotGrid
     public partial class PivotGridField
     {
         public PivotGridField(string a0, PivotArea a1) { FieldName = a0; Area = a1; }
+    }
+
+    public partial class FieldsObject
+    {
+        internal PivotGridControl Sahip;
+        public new void Add(PivotGridField a0) { base.Add(a0); Sahip?.Yenile(); }
+        public new void AddRange(IEnumerable<PivotGridField> a0) { base.AddRange(a0); Sahip?.Yenile(); }
+        public new void Clear() { base.Clear(); Sahip?.Yenile(); }
     }
 }

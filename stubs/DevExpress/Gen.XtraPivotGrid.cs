@@ -103,11 +103,12 @@ namespace DevExpress.XtraPivotGrid
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public object DataSource { get; set; }
+        object _DataSource;
+        public object DataSource { get { return _DataSource; } set { _DataSource = value; Yenile(); } }
         global::DevExpress.XtraPivotGrid.OptionsViewSettings _OptionsView;
         public global::DevExpress.XtraPivotGrid.OptionsViewSettings OptionsView { get { return _OptionsView ?? (_OptionsView = new global::DevExpress.XtraPivotGrid.OptionsViewSettings()); } set { _OptionsView = value; } }
         global::DevExpress.XtraPivotGrid.FieldsObject _Fields;
-        public global::DevExpress.XtraPivotGrid.FieldsObject Fields { get { return _Fields ?? (_Fields = new global::DevExpress.XtraPivotGrid.FieldsObject()); } set { _Fields = value; } }
+        public global::DevExpress.XtraPivotGrid.FieldsObject Fields { get { return _Fields ?? (_Fields = new global::DevExpress.XtraPivotGrid.FieldsObject { Sahip = this }); } set { _Fields = value; } }
         global::DevExpress.XtraPivotGrid.OptionsPrintSettings _OptionsPrint;
         public global::DevExpress.XtraPivotGrid.OptionsPrintSettings OptionsPrint { get { return _OptionsPrint ?? (_OptionsPrint = new global::DevExpress.XtraPivotGrid.OptionsPrintSettings()); } set { _OptionsPrint = value; } }
         global::DevExpress.XtraPivotGrid.OptionsChartDataSourceSettings _OptionsChartDataSource;
@@ -131,7 +132,7 @@ namespace DevExpress.XtraPivotGrid
     public delegate void PivotGridCustomSummaryEventHandler(object a0, global::DevExpress.XtraPivotGrid.PivotGridCustomSummaryEventArgs a1);
     public partial class PivotGridField : global::System.Windows.Forms.Control
     {
-        public PivotGridField() { }
+        public PivotGridField() { Area = global::DevExpress.XtraPivotGrid.PivotArea.FilterArea; }
         global::DevExpress.XtraPivotGrid.CellFormatObject _CellFormat;
         public global::DevExpress.XtraPivotGrid.CellFormatObject CellFormat { get { return _CellFormat ?? (_CellFormat = new global::DevExpress.XtraPivotGrid.CellFormatObject()); } set { _CellFormat = value; } }
         public global::DevExpress.Data.PivotGrid.PivotSummaryType SummaryType { get; set; }
