@@ -205,21 +205,22 @@ namespace DevExpress.XtraPrinting
             return onizleme;
         }
 
-        // Prints the text line by line in a fixed-width font, page after page, scaled to the page's width.
+        // Prints the text line by line in a fixed-width font, page after page, in points (where Mono places text) within the margins
+        // (hundredths of an inch); the font shrinks until the widest line fits between them.
         internal static void Yazdir(string metin, PrintDocument baski)
         {
             string[] satirlar = metin.Split('\n');
             int sira = 0;
-            float boy = 9f;
+            float boy = 9f, en;
             baski.PrintPage += (s, e) =>
             {
-                // The text shrinks so that its widest line fits between the margins.
-                if (sira == 0)
-                    using (var olcu = new Font(FontFamily.GenericMonospace, 9f))
-                        boy = Math.Min(9f, 9f * e.MarginBounds.Width / satirlar.Max(t => e.Graphics.MeasureString(t.TrimEnd('\r'), olcu).Width));
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                float k = .72f, genislik = e.MarginBounds.Width * k;
+                Func<float, float> olc = b => { using (var f = new Font(FontFamily.GenericMonospace, b)) return satirlar.Max(t => e.Graphics.MeasureString(t.TrimEnd('\r'), f).Width); };
+                if (sira == 0) while ((en = olc(boy)) > genislik && boy > 1) boy *= genislik / en;
                 using (var yazi = new Font(FontFamily.GenericMonospace, boy))
-                    for (float y = e.MarginBounds.Top; sira < satirlar.Length && y + yazi.Height <= e.MarginBounds.Bottom; y += yazi.Height)
-                        e.Graphics.DrawString(satirlar[sira++].TrimEnd('\r'), yazi, Brushes.Black, e.MarginBounds.Left, y);
+                    for (float y = e.MarginBounds.Top * k; sira < satirlar.Length && y + yazi.Height <= e.MarginBounds.Bottom * k; y += yazi.Height)
+                        e.Graphics.DrawString(satirlar[sira++].TrimEnd('\r'), yazi, Brushes.Black, e.MarginBounds.Left * k, y);
                 e.HasMorePages = sira < satirlar.Length;
             };
             baski.Print();
