@@ -206,7 +206,7 @@ namespace DevExpress.XtraPrinting
         }
 
         // Prints the text line by line in a fixed-width font, page after page, in points (where Mono places text) within the margins
-        // (hundredths of an inch); the font shrinks until the widest line fits between them.
+        // (hundredths of an inch): the font shrinks, down to 4 pt, until the widest line fits between them; a line still wider wraps.
         internal static void Yazdir(string metin, PrintDocument baski)
         {
             string[] satirlar = metin.Split('\n');
@@ -215,12 +215,12 @@ namespace DevExpress.XtraPrinting
             baski.PrintPage += (s, e) =>
             {
                 e.Graphics.PageUnit = GraphicsUnit.Point;
-                float k = .72f, genislik = e.MarginBounds.Width * k;
+                float k = .72f, genislik = e.MarginBounds.Width * k, ust = e.MarginBounds.Top * k;
                 Func<float, float> olc = b => { using (var f = new Font(FontFamily.GenericMonospace, b)) return satirlar.Max(t => e.Graphics.MeasureString(t.TrimEnd('\r'), f).Width); };
-                if (sira == 0) while ((en = olc(boy)) > genislik && boy > 1) boy *= genislik / en;
+                if (sira == 0) while ((en = olc(boy)) > genislik && boy > 4) boy = Math.Max(4, boy * genislik / en);
                 using (var yazi = new Font(FontFamily.GenericMonospace, boy))
-                    for (float y = e.MarginBounds.Top * k; sira < satirlar.Length && y + yazi.Height <= e.MarginBounds.Bottom * k; y += yazi.Height)
-                        e.Graphics.DrawString(satirlar[sira++].TrimEnd('\r'), yazi, Brushes.Black, e.MarginBounds.Left * k, y);
+                    for (float y = ust, h; sira < satirlar.Length && ((y + (h = Math.Max(yazi.Height, e.Graphics.MeasureString(satirlar[sira].TrimEnd('\r'), yazi, (int)genislik).Height))) <= e.MarginBounds.Bottom * k || y == ust); y += h)
+                        e.Graphics.DrawString(satirlar[sira++].TrimEnd('\r'), yazi, Brushes.Black, new RectangleF(e.MarginBounds.Left * k, y, genislik, h));
                 e.HasMorePages = sira < satirlar.Length;
             };
             baski.Print();
