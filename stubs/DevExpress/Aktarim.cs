@@ -205,16 +205,22 @@ namespace DevExpress.XtraPrinting
             return onizleme;
         }
 
-        // Prints the text line by line in a fixed-width font, page after page.
+        // Prints the text line by line in a fixed-width font, page after page, in points (where Mono places text) within the margins
+        // (hundredths of an inch): the font shrinks, down to 4 pt, until the widest line fits between them; a line still wider wraps.
         internal static void Yazdir(string metin, PrintDocument baski)
         {
             string[] satirlar = metin.Split('\n');
             int sira = 0;
+            float boy = 9f, en;
             baski.PrintPage += (s, e) =>
             {
-                using (var yazi = new Font(FontFamily.GenericMonospace, 9f))
-                    for (float y = e.MarginBounds.Top; sira < satirlar.Length && y + yazi.Height <= e.MarginBounds.Bottom; y += yazi.Height)
-                        e.Graphics.DrawString(satirlar[sira++].TrimEnd('\r'), yazi, Brushes.Black, e.MarginBounds.Left, y);
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                float k = .72f, genislik = e.MarginBounds.Width * k, ust = e.MarginBounds.Top * k;
+                Func<float, float> olc = b => { using (var f = new Font(FontFamily.GenericMonospace, b)) return satirlar.Max(t => e.Graphics.MeasureString(t.TrimEnd('\r'), f).Width); };
+                if (sira == 0) while ((en = olc(boy)) > genislik && boy > 4) boy = Math.Max(4, boy * genislik / en);
+                using (var yazi = new Font(FontFamily.GenericMonospace, boy))
+                    for (float y = ust, h; sira < satirlar.Length && ((y + (h = Math.Max(yazi.Height, e.Graphics.MeasureString(satirlar[sira].TrimEnd('\r'), yazi, (int)genislik).Height))) <= e.MarginBounds.Bottom * k || y == ust); y += h)
+                        e.Graphics.DrawString(satirlar[sira++].TrimEnd('\r'), yazi, Brushes.Black, new RectangleF(e.MarginBounds.Left * k, y, genislik, h));
                 e.HasMorePages = sira < satirlar.Length;
             };
             baski.Print();
@@ -293,8 +299,26 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraPivotGrid
 {
+    // The control shows the table its export writes in a read-only grid, filled again once the code setting its data or fields is done.
     public partial class PivotGridControl
     {
+        readonly DataGridView izgara = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false };
+        bool bekliyor;
+        public PivotGridControl() { Controls.Add(izgara); }
+        internal void Yenile() { if (IsHandleCreated && !bekliyor) { bekliyor = true; BeginInvoke(new Action(Doldur)); } }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Yenile(); }
+
+        void Doldur()
+        {
+            bekliyor = false;
+            if (IsDisposed) return;
+            var tablo = DevExpress.XtraPrinting.Aktarim.Tablo(this);
+            izgara.Rows.Clear();
+            izgara.ColumnCount = tablo.Satirlar[0].Length;
+            for (int j = 0; j < izgara.ColumnCount; j++) izgara.Columns[j].HeaderText = tablo.Satirlar[0][j];
+            if (izgara.ColumnCount > 0) foreach (string[] satir in tablo.Satirlar.Skip(1)) izgara.Rows.Add(satir);
+            izgara.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+        }
         public void ExportToXlsx(string a0) { DevExpress.XtraPrinting.Aktarim.Excel(new[] { DevExpress.XtraPrinting.Aktarim.Tablo(this) }, a0, false); }
         public void ShowRibbonPrintPreview() { DevExpress.XtraPrinting.Aktarim.Onizle(DevExpress.XtraPrinting.Aktarim.DuzMetin(new[] { DevExpress.XtraPrinting.Aktarim.Tablo(this) })); }
     }
@@ -302,5 +326,13 @@ namespace DevExpress.XtraPivotGrid
     public partial class PivotGridField
     {
         public PivotGridField(string a0, PivotArea a1) { FieldName = a0; Area = a1; }
+    }
+
+    public partial class FieldsObject
+    {
+        internal PivotGridControl Sahip;
+        public new void Add(PivotGridField a0) { base.Add(a0); Sahip?.Yenile(); }
+        public new void AddRange(IEnumerable<PivotGridField> a0) { base.AddRange(a0); Sahip?.Yenile(); }
+        public new void Clear() { base.Clear(); Sahip?.Yenile(); }
     }
 }
