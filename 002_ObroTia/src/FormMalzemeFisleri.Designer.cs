@@ -290,7 +290,7 @@ namespace ObroTia
             this.gridColumn5.Width = 80;
             this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn9, this.gridColumn2, this.gridColumn8, this.gridColumn7, this.gridColumn4, this.gridColumn6, this.gridColumn3, this.gridColumnTekMalzemeKodu, this.gridColumnTekMalzemeAdi, this.gridColumnUretimMalzemeKodu, this.gridColumnUretimMalzemeAdi, this.gridColumn19, this.gridColumn20, this.gridColumn11, this.gridColumn10, this.gridColumn17, this.gridColumn18, this.gridColumn15, this.gridColumn16, this.gridColumn21, this.gridColumn22, this.gridColumn23, this.gridColumn24, this.gridColumn13, this.gridColumn12, this.gridColumn14, this.gridColumn5 });
-            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yenileToolStripMenuItem, this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.silToolStripMenuItem, this.toolStripSeparator2, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.kopyalaToolStripMenuItem, this.toolStripSeparator3, this.yazdırToolStripMenuItem, this.hızlıYazdırToolStripMenuItem, this.baskıÖnizlemeToolStripMenuItem, this.dizaynAyarlaToolStripMenuItem, this.inceleToolStripMenuItem, this.toolStripSeparator1, this.rehberDüzeniSıfırlaToolStripMenuItem, this.toolStripSeparator4, this.muhasebeleştirToolStripMenuItem, this.ilgiliMuhasebeFişiToolStripMenuItem, this.toolStripSeparator5, this.muhasebeleştiOlarakİşaretleToolStripMenuItem, this.maliyetGüncelleToolStripMenuItem, this.toolStripSeparator6, this.fİfoMaliyetToolStripMenuItem, this.sonAlışYoksaSonGirişToolStripMenuItem, this.seçilenlerinTümünüFifoMaliyeteGoreGüncelleToolStripMenuItem, this.seçilenlerinTümünüSonAlışSonGirişeGöreGüncelleToolStripMenuItem, this.toolStripSeparator7, this.kullanıcıKayıtBilgisiToolStripMenuItem });
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem });
             this.yenileToolStripMenuItem.Text = "Yenile";
             this.yeniToolStripMenuItem.Text = "Yeni";
             this.düzenleToolStripMenuItem.Text = "Düzenle";
@@ -325,10 +325,9 @@ namespace ObroTia
             this.kullanıcıKayıtBilgisiToolStripMenuItem.Text = "Kullanıcı Kayıt Bilgisi";
             this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Left;
             this.navBarControl1.Width = 170;
-            this.navBarControl1.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] { this.navBarGroup1, this.navBarGroupDiger });
+            this.navBarControl1.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] { this.navBarGroup1 });
             this.navBarControl1.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] { this.navBarItem1, this.navBarItemYeni, this.navBarItemDuzenle, this.navBarItemSil, this.navBarItemYazdir, this.navBarItemExcel, this.navBarItemPdfKaydet, this.navBarItem6 });
             this.navBarItem1.Caption = "Durumu";
-            this.navBarGroup1.ItemLinks.Add(this.navBarItem1);
             this.navBarItemYeni.Caption = "Yeni";
             this.navBarGroup1.ItemLinks.Add(this.navBarItemYeni);
             this.navBarItemDuzenle.Caption = "Duzenle";
@@ -336,15 +335,10 @@ namespace ObroTia
             this.navBarItemYeni.LinkClicked += (s, e) => yeniToolStripMenuItem.PerformClick();
             this.navBarItemDuzenle.LinkClicked += (s, e) => düzenleToolStripMenuItem.PerformClick();
             this.navBarItemSil.Caption = "Sil";
-            this.navBarGroup1.ItemLinks.Add(this.navBarItemSil);
             this.navBarItemYazdir.Caption = "Yazdir";
-            this.navBarGroupDiger.ItemLinks.Add(this.navBarItemYazdir);
             this.navBarItemExcel.Caption = "Excel";
-            this.navBarGroupDiger.ItemLinks.Add(this.navBarItemExcel);
             this.navBarItemPdfKaydet.Caption = "Pdf Kaydet";
-            this.navBarGroupDiger.ItemLinks.Add(this.navBarItemPdfKaydet);
             this.navBarItem6.Caption = "Html Dosya Kaydet";
-            this.navBarGroupDiger.ItemLinks.Add(this.navBarItem6);
             this.navBarGroup1.Caption = "İşlemler";
             this.navBarGroup1.Expanded = true;
             this.navBarGroupDiger.Caption = "Diğer";

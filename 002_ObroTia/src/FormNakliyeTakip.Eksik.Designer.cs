@@ -47,6 +47,29 @@ namespace ObroTia
             this.gridViewliste.Name = "gridViewliste";
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.OptionsSelection.MultiSelect = true;
+            // Columns of the fields listele reads, captioned as the weighing list captions them; Id and Kapandi are read from the row.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id", Name = "gridColumnId", Visible = false },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "No", Caption = "No", Name = "gridColumnNo", Visible = true, VisibleIndex = 0, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tarih", Caption = "Tarih", Name = "gridColumnTarih", Visible = true, VisibleIndex = 1, Width = 80, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KantarAdi", Caption = "Kantar", Name = "gridColumnKantarAdi", Visible = true, VisibleIndex = 2, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Plaka", Caption = "Plaka", Name = "gridColumnPlaka", Visible = true, VisibleIndex = 3, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AdiSoyadi", Caption = "Taşıyıcı Firma", Name = "gridColumnAdiSoyadi", Visible = true, VisibleIndex = 4, Width = 120 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Adi", Caption = "Şoför Adı", Name = "gridColumnAdi", Visible = true, VisibleIndex = 5, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Soyadi", Caption = "Şoför Soyadı", Name = "gridColumnSoyadi", Visible = true, VisibleIndex = 6, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CariHesap", Caption = "Cari Hesap", Name = "gridColumnCariHesap", Visible = true, VisibleIndex = 7, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Malzeme", Caption = "Malzeme", Name = "gridColumnMalzeme", Visible = true, VisibleIndex = 8, Width = 130 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IrsaliyeNo", Caption = "İrsaliye No", Name = "gridColumnIrsaliyeNo", Visible = true, VisibleIndex = 9, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IlkTartimKg", Caption = "İlk Tartım Kg", Name = "gridColumnIlkTartimKg", Visible = true, VisibleIndex = 10, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SonTartimKg", Caption = "Son Tartım Kg", Name = "gridColumnSonTartimKg", Visible = true, VisibleIndex = 11, Width = 95 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NakliyeFiyati", Caption = "Nakliye Fiyatı", Name = "gridColumnNakliyeFiyati", Visible = true, VisibleIndex = 12, Width = 95 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NakliyeTutari", Caption = "Nakliye Tutarı", Name = "gridColumnNakliyeTutari", Visible = true, VisibleIndex = 13, Width = 95 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NakliyeFaturaNo", Caption = "Nakliye Fatura No", Name = "gridColumnNakliyeFaturaNo", Visible = true, VisibleIndex = 14, Width = 115 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NakliyeFaturaTutari", Caption = "Nakliye Fatura Tutarı", Name = "gridColumnNakliyeFaturaTutari", Visible = true, VisibleIndex = 15, Width = 130 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NakliyeFaturalandi", Caption = "Faturalandı", Name = "gridColumnNakliyeFaturalandi", Visible = true, VisibleIndex = 16, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Kapandi", Caption = "Kapandı", Name = "gridColumnKapandi", Visible = true, VisibleIndex = 17, Width = 65 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", Name = "gridColumnAciklama", Visible = true, VisibleIndex = 18, Width = 150 } });
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.yeniToolStripMenuItem, this.düzenleToolStripMenuItem, this.yenileToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.yazdırToolStripMenuItem, this.hızlıYazdırToolStripMenuItem, this.baskıÖnizlemeToolStripMenuItem, this.dizaynAyarlaToolStripMenuItem, this.hızlıYazdırToolStripMenuItem1, this.rehberDüzeniSıfırlaToolStripMenuItem, this.kullanıcıKayıtBilgisiToolStripMenuItem, this.faturaBağlaToolStripMenuItem, this.faturaGeldiToolStripMenuItem, this.faturaGelmediToolStripMenuItem });
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.yeniToolStripMenuItem.Name = "yeniToolStripMenuItem";

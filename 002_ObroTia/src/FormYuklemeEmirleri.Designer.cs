@@ -279,14 +279,6 @@ namespace ObroTia
             this.checkEditEfaturaMukellefKontrol.Size = new System.Drawing.Size(180, 20);
             this.checkEditEfaturaMukellefKontrol.Name = "checkEditEfaturaMukellefKontrol";
             this.flowLayoutPanelDuzen.Controls.Add(this.checkEditEfaturaMukellefKontrol);
-            this.simpleButtonTopluFaturala.Text = "Toplu Faturala";
-            this.simpleButtonTopluFaturala.Size = new System.Drawing.Size(110, 25);
-            this.simpleButtonTopluFaturala.Name = "simpleButtonTopluFaturala";
-            this.flowLayoutPanelDuzen.Controls.Add(this.simpleButtonTopluFaturala);
-            this.simpleButtonFaturalaKapat.Text = "Faturala Kapat";
-            this.simpleButtonFaturalaKapat.Size = new System.Drawing.Size(110, 25);
-            this.simpleButtonFaturalaKapat.Name = "simpleButtonFaturalaKapat";
-            this.flowLayoutPanelDuzen.Controls.Add(this.simpleButtonFaturalaKapat);
             this.labelControl3.Name = "labelControl3";
             this.flowLayoutPanelDuzen.Controls.Add(this.labelControl3);
             this.checkEditSadeceAcikEmirler.Properties.Caption = "Sadece Acik Emirler";

@@ -43,41 +43,39 @@ namespace ObroTia.ModulMalzeme
             this.simpleButton2.Click += this.simpleButton2_Click;
             this.Load += this.FormStokYaslandirmaRaporu_Load;
             this.simpleButton1.Click += this.simpleButton1_Click;
-            this.comboBoxEdit1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.comboBoxEdit1);
-            this.comboBoxEditMalzemedurumu.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.comboBoxEditMalzemedurumu);
-            this.checkedComboBoxEditAmbar.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.checkedComboBoxEditAmbar);
-            this.checkedComboBoxEditKategori.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.checkedComboBoxEditKategori);
-            this.comboBoxEditMaliyetYontemi.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.comboBoxEditMaliyetYontemi);
-            this.simpleButton2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.simpleButton2);
-            this.simpleButton1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.simpleButton1);
-            this.labelControl9.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.labelControl9);
-            this.labelControl7.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.labelControl7);
-            this.labelControl6.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.labelControl6);
-            this.labelControl5.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.labelControl5);
-            this.labelControl1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.labelControl1);
-            this.labelControl3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.labelControl3);
-            this.dateEdit2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.dateEdit2);
+            // Only the criteria the report reads are shown, labelled as the stock order analysis labels them.
+            this.groupControl1.Text = "Filtreleme";
             this.groupControl1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.groupControl1);
-            this.groupControl2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Controls.Add(this.groupControl2);
-            this.pivotGridControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupControl1.Height = 84;
+            this.labelControl1.Text = "Rapor Tarihi";
+            this.labelControl1.Location = new System.Drawing.Point(12, 28);
+            this.dateEdit2.Location = new System.Drawing.Point(12, 48);
+            this.dateEdit2.Size = new System.Drawing.Size(140, 20);
+            this.labelControl3.Text = "Ambarlar";
+            this.labelControl3.Location = new System.Drawing.Point(170, 28);
+            this.checkedComboBoxEditAmbar.Location = new System.Drawing.Point(170, 48);
+            this.checkedComboBoxEditAmbar.Size = new System.Drawing.Size(220, 20);
+            this.labelControl5.Text = "Kategoriler";
+            this.labelControl5.Location = new System.Drawing.Point(408, 28);
+            this.checkedComboBoxEditKategori.Location = new System.Drawing.Point(408, 48);
+            this.checkedComboBoxEditKategori.Size = new System.Drawing.Size(220, 20);
+            this.simpleButton1.Text = "Raporla";
+            this.simpleButton1.Location = new System.Drawing.Point(646, 45);
+            this.simpleButton1.Size = new System.Drawing.Size(90, 25);
+            this.simpleButton2.Text = "Kapat";
+            this.simpleButton2.Location = new System.Drawing.Point(746, 45);
+            this.simpleButton2.Size = new System.Drawing.Size(90, 25);
+            this.groupControl1.Controls.AddRange(new System.Windows.Forms.Control[] { this.labelControl1, this.dateEdit2, this.labelControl3, this.checkedComboBoxEditAmbar, this.labelControl5, this.checkedComboBoxEditKategori, this.simpleButton1, this.simpleButton2 });
+            this.pivotGridControl1.Fields.AddRange(new[] {
+            new DevExpress.XtraPivotGrid.PivotGridField { FieldName = "MalzemeKodu", Caption = "Malzeme Kodu", Area = DevExpress.XtraPivotGrid.PivotArea.RowArea, AreaIndex = 0 },
+            new DevExpress.XtraPivotGrid.PivotGridField { FieldName = "MalzemeAdi", Caption = "Malzeme Adı", Area = DevExpress.XtraPivotGrid.PivotArea.RowArea, AreaIndex = 1 },
+            new DevExpress.XtraPivotGrid.PivotGridField { FieldName = "YasGrubu", Caption = "Yaş Grubu", Area = DevExpress.XtraPivotGrid.PivotArea.ColumnArea, AreaIndex = 0 },
+            new DevExpress.XtraPivotGrid.PivotGridField { FieldName = "Miktar", Caption = "Miktar", Area = DevExpress.XtraPivotGrid.PivotArea.DataArea, AreaIndex = 0 } });
+            this.pivotGridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.pivotGridControl1);
+            this.Controls.Add(this.groupControl1);
             this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Text = "Stok Yaşlandırma Raporu";
             this.Name = "FormStokYaslandirmaRaporu";
             this.ResumeLayout(false);
         }
