@@ -225,6 +225,9 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly Dictionary<object, Dictionary<string, object>> unbound = new Dictionary<object, Dictionary<string, object>>();
         int focusedRowHandle = InvalidRowHandle;
         int newItemRow = -1, rowsAbove; // the grid row of the new-item row (-1: none); 1 when it is drawn above the rows
+        // The row AddNewRow added: it has the new-item row's handle and is counted once posted.
+        object yeniSatir;
+        bool yeniYazildi;
         bool building;
         string activeFilterString = "";
 
@@ -275,6 +278,8 @@ namespace DevExpress.XtraGrid.Views.Base
             Grid.CellContentClick += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Grid.CurrentCellChanged += (s, e) => { if (!building) SetFocusedRowHandleCore(Grid.CurrentCell == null ? InvalidRowHandle : HandleOf(Grid.CurrentCell.RowIndex), false); };
             Grid.SelectionChanged += (s, e) => { if (!building) OnSelectionChanged(); };
+            // Leaving the grid posts the row AddNewRow added, as a focus move does.
+            Grid.Leave += (s, e) => { if (!building) YeniSatiriBitir(false); };
             Grid.CellClick += (s, e) => { if (e.RowIndex >= 0) OnCellClick(HandleOf(e.RowIndex), ColumnOf(e.ColumnIndex), MouseButtons.Left, 1); };
             Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) OnCellClick(HandleOf(e.RowIndex), ColumnOf(e.ColumnIndex), MouseButtons.Left, 2); };
             Grid.Click += (s, e) => RaiseClick(e is MouseEventArgs ? e : EventArgs.Empty);
@@ -380,25 +385,28 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void PlaceNewItemRow()
         {
             bool takesNew = rows is IBindingList bl ? bl.AllowNew : !rows.IsFixedSize && !rows.IsReadOnly && rows.GetType().IsGenericType && rows.GetType().GetGenericArguments()[0].GetConstructor(Type.EmptyTypes) != null;
-            var place = Grid.Columns.Count == 0 || Grid.ReadOnly || !takesNew ? NewItemRowPosition.None : NewItemRowPlace;
+            var place = Grid.Columns.Count == 0 ? NewItemRowPosition.None : yeniSatir != null ? (NewItemRowPlace == NewItemRowPosition.None ? NewItemRowPosition.Bottom : NewItemRowPlace) : Grid.ReadOnly || !takesNew ? NewItemRowPosition.None : NewItemRowPlace;
             rowsAbove = place == NewItemRowPosition.Top ? 1 : 0;
             newItemRow = place == NewItemRowPosition.None ? -1 : rowsAbove == 1 ? 0 : visible.Count;
             int count = Grid.Columns.Count == 0 ? 0 : visible.Count + (newItemRow < 0 ? 0 : 1);
             if (Grid.RowCount != count) { Grid.RowCount = count; Grid.Invalidate(); }
         }
 
-        // A value typed into the new-item row starts a new row of the data source (InitNewRow is raised for it) and goes into
-        // it: the row takes the new-item row's place (from the top it is moved to, under the rows) and a new-item row is drawn again.
+        // A value typed into the new-item row starts a new row of the data source (InitNewRow is raised for it), or posts the row
+        // AddNewRow added, and goes into it: the row takes the new-item row's place (from the top it is moved to, under the rows)
+        // and a new-item row is drawn again.
         int StartNewRowIfNewItem(int rowHandle)
         {
             if (rowHandle != NewItemRowHandle) return rowHandle;
             int count = rows.Count;
-            AddNewDataRow();
-            if (rows.Count == count) return InvalidRowHandle;
+            bool yeni = yeniSatir == null;
+            if (yeni) AddNewDataRow(); else count = rows.IndexOf(yeniSatir);
+            yeniSatir = null;
+            if (count < 0 || rows.Count == count) return InvalidRowHandle;
             visible.Add(count);
             PlaceNewItemRow();
             SetFocusedRowHandleCore(visible.Count - 1, false);
-            InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(focusedRowHandle));
+            if (yeni) InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(focusedRowHandle));
             int added = focusedRowHandle;
             if (rowsAbove == 1 && Grid.IsHandleCreated) Grid.BeginInvoke((Action)(() => { try { Grid.CurrentCell = Grid.Rows[GridRowOf(added)].Cells[Grid.CurrentCell?.ColumnIndex ?? 0]; } catch { } }));
             return added;
@@ -472,7 +480,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 // An open cell editor (a ticked check) closes unposted: its row may now be another.
                 if (Grid.IsCurrentCellInEditMode) Grid.CancelEdit();
                 if (Grid.Columns.Count == 0 && Columns.Cast<GridColumn>().Any(c => c.Visible)) { building = false; RebuildColumns(); return; }
-                visible = Enumerable.Range(0, rows.Count).Where(i => FilterMatches(rows[i])).ToList();
+                if (yeniSatir != null && !rows.Contains(yeniSatir)) yeniSatir = null;
+                visible = Enumerable.Range(0, rows.Count).Where(i => rows[i] != yeniSatir && FilterMatches(rows[i])).ToList();
                 var sorts = Columns.Cast<GridColumn>().Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex).ToList();
                 if (sorts.Count > 0)
                 {
@@ -480,7 +489,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     foreach (var c in sorts)
                     {
                         var cc = c;
-                        Func<int, object> key = i => GetCellValueByDataIndex(i, cc);
+                        Func<int, object> key = i => GetCellValue(rows[i], cc);
                         var cmp = Comparer<object>.Create(CompareValues);
                         if (q == null) q = c.SortOrder == ColumnSortOrder.Ascending ? visible.OrderBy(key, cmp) : visible.OrderByDescending(key, cmp);
                         else q = c.SortOrder == ColumnSortOrder.Ascending ? q.ThenBy(key, cmp) : q.ThenByDescending(key, cmp);
@@ -490,8 +499,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 Grid.RowCount = 0;
                 PlaceNewItemRow();
                 Grid.Invalidate();
-                focusedRowHandle = visible.Count > 0 ? (prev >= 0 && prev < visible.Count ? prev : 0) : InvalidRowHandle;
-                if (focusedRowHandle >= 0 && Grid.Columns.Count > 0 && Grid.ColumnCount > 0)
+                focusedRowHandle = prev == NewItemRowHandle && yeniSatir != null ? prev : visible.Count > 0 ? (prev >= 0 && prev < visible.Count ? prev : 0) : InvalidRowHandle;
+                if (Gosterilir(focusedRowHandle) && Grid.Columns.Count > 0 && Grid.ColumnCount > 0)
                     try { Grid.CurrentCell = Grid.Rows[GridRowOf(focusedRowHandle)].Cells[Math.Max(0, FirstVisibleCell())]; } catch { }
             }
             finally { building = false; }
@@ -568,7 +577,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetVisibleIndex(int rowHandle) { return rowHandle; }
         public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex; }
 
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[visible[rowHandle]] : null; }
+        public object GetRow(int rowHandle) { return rowHandle == NewItemRowHandle ? yeniSatir : IsValidRowHandle(rowHandle) ? rows[visible[rowHandle]] : null; }
         public DataRow GetDataRow(int rowHandle)
         {
             var r = GetRow(rowHandle);
@@ -577,9 +586,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRow() { return GetRow(focusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
 
-        object GetCellValueByDataIndex(int dataIndex, GridColumn col)
+        object GetCellValue(object row, GridColumn col)
         {
-            var row = rows[dataIndex];
             if (col.UnboundType != UnboundColumnType.Bound || (ListSourceHelper.Find(row, col.FieldName) == null && !(row is DataRowView) && !(row is DataRow)))
                 return unbound.TryGetValue(row, out var d) && d.TryGetValue(col.FieldName ?? "", out var uv) ? uv : null;
             return VeriDegeri(row, col.FieldName);
@@ -595,15 +603,15 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
-            if (column == null || !IsValidRowHandle(rowHandle)) return null;
-            return GetCellValueByDataIndex(visible[rowHandle], column);
+            var row = GetRow(rowHandle);
+            return column == null || row == null ? null : GetCellValue(row, column);
         }
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
-            if (!IsValidRowHandle(rowHandle)) return null;
+            var row = GetRow(rowHandle);
+            if (row == null) return null;
             var col = Columns[fieldName];
-            if (col != null) return GetRowCellValue(rowHandle, col);
-            return VeriDegeri(rows[visible[rowHandle]], fieldName);
+            return col != null ? GetRowCellValue(rowHandle, col) : VeriDegeri(row, fieldName);
         }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : GetDisplayText(GetRowCellValue(rowHandle, column), column); }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName)); }
@@ -614,15 +622,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
-            if (column == null || !IsValidRowHandle(rowHandle)) return;
-            var row = rows[visible[rowHandle]];
+            var row = GetRow(rowHandle);
+            if (column == null || row == null) return;
+            yeniYazildi |= row == yeniSatir;
             if (column.UnboundType != UnboundColumnType.Bound || (ListSourceHelper.Find(row, column.FieldName) == null && !(row is DataRow)))
             {
                 if (!unbound.TryGetValue(row, out var d)) unbound[row] = d = new Dictionary<string, object>();
                 d[column.FieldName ?? ""] = value;
             }
             else ListSourceHelper.SetValue(row, column.FieldName, value);
-            Grid.InvalidateRow(GridRowOf(rowHandle));
+            SatiriCiz(rowHandle);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             UpdateFooter();
         }
@@ -630,10 +639,14 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var col = Columns[fieldName];
             if (col != null) { SetRowCellValue(rowHandle, col, value); return; }
-            if (!IsValidRowHandle(rowHandle)) return;
-            ListSourceHelper.SetValue(rows[visible[rowHandle]], fieldName, value);
-            Grid.InvalidateRow(GridRowOf(rowHandle));
+            var row = GetRow(rowHandle);
+            if (row == null) return;
+            yeniYazildi |= row == yeniSatir;
+            ListSourceHelper.SetValue(row, fieldName, value);
+            SatiriCiz(rowHandle);
         }
+        bool Gosterilir(int rowHandle) { return IsValidRowHandle(rowHandle) || rowHandle == NewItemRowHandle && newItemRow >= 0; }
+        void SatiriCiz(int rowHandle) { int r = GridRowOf(rowHandle); if (r >= 0 && r < Grid.RowCount) Grid.InvalidateRow(r); }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedRowHandle, fieldName, value); }
 
@@ -646,9 +659,14 @@ namespace DevExpress.XtraGrid.Views.Base
         void SetFocusedRowHandleCore(int value, bool moveGrid)
         {
             if (value == focusedRowHandle) return;
+            if (yeniSatir != null && value != NewItemRowHandle)
+            {
+                if (!IsValidRowHandle(value)) return;
+                YeniSatiriBitir(false);
+            }
             int prev = focusedRowHandle;
             focusedRowHandle = IsValidRowHandle(value) ? value : (visible.Count > 0 && value >= visible.Count ? visible.Count - 1 : value);
-            if (moveGrid && IsValidRowHandle(focusedRowHandle) && Grid.ColumnCount > 0)
+            if (moveGrid && Gosterilir(focusedRowHandle) && Grid.ColumnCount > 0)
             {
                 building = true;
                 try
@@ -677,7 +695,7 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return Grid.CurrentCell != null ? ColumnOf(Grid.CurrentCell.ColumnIndex) : null; }
             set
             {
-                if (value == null || !IsValidRowHandle(focusedRowHandle)) return;
+                if (value == null || !Gosterilir(focusedRowHandle)) return;
                 foreach (DataGridViewColumn dc in Grid.Columns) if (dc.Tag == value) { try { Grid.CurrentCell = Grid.Rows[GridRowOf(focusedRowHandle)].Cells[dc.Index]; } catch { } }
             }
         }
@@ -723,10 +741,26 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void AddNewRow()
         {
+            YeniSatiriBitir(true);
+            int n = rows.Count;
             AddNewDataRow();
+            if (rows.Count > n) { yeniSatir = rows[n]; yeniYazildi = false; }
             RefreshData();
-            FocusedRowHandle = visible.Count - 1;
+            FocusedRowHandle = yeniSatir != null ? NewItemRowHandle : visible.Count - 1;
             InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(focusedRowHandle));
+        }
+        // Adding another row posts the added one; a focus move or UpdateCurrentRow posts it, or drops it when nothing was written into it.
+        void YeniSatiriBitir(bool ekleniyor)
+        {
+            var p = yeniSatir;
+            if (p == null) return;
+            yeniSatir = null;
+            bool kalir = ekleniyor || yeniYazildi;
+            if (kalir) (p as IEditableObject)?.EndEdit();
+            else if (p is DataRowView d) d.Delete();
+            else rows.Remove(p);
+            RefreshData();
+            if (kalir) FocusedRowHandle = GetRowHandle(rows.IndexOf(p));
         }
         void AddNewDataRow()
         {
@@ -740,7 +774,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         public bool PostEditor() { Grid.EndEdit(); return true; }
-        public bool UpdateCurrentRow() { Grid.EndEdit(); return true; }
+        public bool UpdateCurrentRow() { Grid.EndEdit(); YeniSatiriBitir(false); return true; }
         public void CloseEditor() { Grid.EndEdit(); }
         public void ShowEditor() { Grid.BeginEdit(true); }
         public void HideEditor() { Grid.CancelEdit(); }

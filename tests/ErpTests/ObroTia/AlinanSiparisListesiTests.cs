@@ -45,8 +45,9 @@ namespace ErpTests
                 Alan<ButtonEdit>(siparis, "buttonEditCariKodu").Text = "120.01";
                 var kalemler = Alan<GridView>(siparis, "gridViewKalemler");
                 kalemler.AddNewRow();
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.UpdateCurrentRow();
                 int satir = kalemler.DataRowCount - 1;
-                HucreGir(kalemler, satir, "Kodu", "M001");
                 HucreGir(kalemler, satir, "Miktar", 2m);
                 HucreGir(kalemler, satir, "BrmFiyati", 100m);
                 Cagir(siparis, "simpleButtonKaydet_Click", siparis, EventArgs.Empty);

@@ -90,10 +90,10 @@ namespace ErpTests
                 var fatura = YeniSatisFaturasi();
                 var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
                 kalemler.AddNewRow();
-                int satir = kalemler.DataRowCount - 1;
-                kalemler.FocusedRowHandle = satir;
                 kalemler.FocusedColumn = kalemler.Columns["Kodu"];
-                kalemler.SetRowCellValue(satir, "Kodu", "M001");
+                kalemler.SetFocusedRowCellValue("Kodu", "M001");
+                kalemler.UpdateCurrentRow();
+                int satir = kalemler.DataRowCount - 1;
 
                 object[] belgeler = null;
                 object[] fiyatlar = null;

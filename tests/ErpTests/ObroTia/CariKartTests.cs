@@ -98,7 +98,8 @@ namespace ErpTests
                 var kalemler = Alan<GridView>(fis, "gridViewKalemler");
                 // The slip's Load lays out its first line once the window is up.
                 Bekle(() => false, 1);
-                kalemler.SetRowCellValue(0, "Kodu", "120.01");
+                kalemler.SetRowCellValue(kalemler.FocusedRowHandle, "Kodu", "120.01");
+                kalemler.UpdateCurrentRow();
                 kalemler.SetRowCellValue(0, "Tutar", 300m);
                 Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
                 Assert.True(ortam.MesajVar("Numaralı Cari Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));

@@ -87,8 +87,9 @@ namespace ErpTests
                 Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
                 var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
                 kalemler.AddNewRow();
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.UpdateCurrentRow();
                 int satir = kalemler.DataRowCount - 1;
-                HucreGir(kalemler, satir, "Kodu", "M001");
                 HucreGir(kalemler, satir, "Miktar", 2m);
                 Assert.Equal(100m, Convert.ToDecimal(kalemler.GetRowCellValue(satir, "BrmFiyati")));
                 Cagir(fatura, "simpleButtonKaydet_Click", fatura, EventArgs.Empty);
@@ -124,8 +125,9 @@ namespace ErpTests
                 Alan<ButtonEdit>(siparis, "buttonEditCariKodu").Text = "120.01";
                 var kalemler = Alan<GridView>(siparis, "gridViewKalemler");
                 kalemler.AddNewRow();
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.UpdateCurrentRow();
                 int satir = kalemler.DataRowCount - 1;
-                HucreGir(kalemler, satir, "Kodu", "M001");
                 HucreGir(kalemler, satir, "Miktar", 1m);
                 Assert.Equal(160m, Convert.ToDecimal(kalemler.GetRowCellValue(satir, "BrmFiyati")));
                 Cagir(siparis, "simpleButtonKaydet_Click", siparis, EventArgs.Empty);
@@ -153,8 +155,9 @@ namespace ErpTests
                 Alan<ButtonEdit>(fatura, "buttonEditPersonelKodu").Text = "P001";
                 var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
                 kalemler.AddNewRow();
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.UpdateCurrentRow();
                 int satir = kalemler.DataRowCount - 1;
-                HucreGir(kalemler, satir, "Kodu", "M001");
                 HucreGir(kalemler, satir, "Miktar", 2m);
                 HucreGir(kalemler, satir, "BrmFiyati", 100m);
                 Cagir(fatura, "simpleButtonKaydet_Click", fatura, EventArgs.Empty);

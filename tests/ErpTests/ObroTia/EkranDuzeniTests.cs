@@ -54,11 +54,13 @@ namespace ErpTests
                 var kalemler = Alan<GridView>(siparis, "gridViewKalemler");
 
                 kalemler.AddNewRow();
-                HucreGir(kalemler, 0, "Kodu", "M001");
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.UpdateCurrentRow();
                 HucreGir(kalemler, 0, "Miktar", 2m);
                 Assert.Equal("Deneme Malzeme", Convert.ToString(kalemler.GetRowCellValue(0, "MalzemeAdi")));
                 kalemler.AddNewRow();
-                HucreGir(kalemler, 1, "MalzemeAdi", "Deneme Malzeme");
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "MalzemeAdi", "Deneme Malzeme");
+                kalemler.UpdateCurrentRow();
                 HucreGir(kalemler, 1, "Miktar", 1m);
                 Assert.Equal("M001", Convert.ToString(kalemler.GetRowCellValue(1, "Kodu")));
 

@@ -88,7 +88,7 @@ namespace ErpTests
                 kalemler.AddNewRow();
                 kalemler.FocusedColumn = kalemler.Columns["Kodu"];
                 kalemler.SetFocusedRowCellValue("Kodu", "M001");
-
+                kalemler.UpdateCurrentRow();
                 Assert.Equal("Deneme Malzeme", Gorunen(kalemler, 0, "Açıklama"));
                 Assert.Equal("M001", kalemler.GetRowCellValue(0, "Kodu"));
             }
@@ -174,6 +174,7 @@ namespace ErpTests
                 kalemler.SetFocusedRowCellValue("Kodu", "HM01");
                 kalemler.FocusedColumn = kalemler.Columns["Miktar"];
                 kalemler.SetFocusedRowCellValue("Miktar", 100m);
+                kalemler.UpdateCurrentRow();
                 Cagir(recete, "simpleButtonKaydet_Click", recete, EventArgs.Empty);
 
                 Assert.True(ortam.MesajVar("Üretilecek Ürün Ambar Seçimi Yapılmamıştır"), string.Join(" | ", ortam.Mesajlar));

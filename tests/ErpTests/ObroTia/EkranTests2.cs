@@ -79,6 +79,7 @@ namespace ErpTests
                 kalemler.SetFocusedRowCellValue("Kodu", "HM01");
                 kalemler.FocusedColumn = kalemler.Columns["Miktar"];
                 kalemler.SetFocusedRowCellValue("Miktar", 100m);
+                kalemler.UpdateCurrentRow();
                 Cagir(recete, "simpleButtonKaydet_Click", recete, EventArgs.Empty);
 
                 using (var erp = new Erp_EntitiyEntities())

@@ -129,6 +129,7 @@ namespace ErpTests
                 liste.SetFocusedRowCellValue("MalzemeId", sandalye);
                 liste.SetFocusedRowCellValue("FiyatYeni", 50m);
                 liste.SetFocusedRowCellValue("DovizTuru", 2);
+                liste.UpdateCurrentRow();
                 Alan<Button>(fiyatlar, "buttonKaydet").PerformClick();
 
                 using (var erp = new Erp_EntitiyEntities())

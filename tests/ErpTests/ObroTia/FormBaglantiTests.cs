@@ -170,11 +170,11 @@ namespace ErpTests
                 foreach (var satir in new[] { new object[] { "Nakit Tahsilat", "K01", "120.01", 100m }, new object[] { "Gelen Eft/Havale", "B01", "120.02", 250m } })
                 {
                     kalemler.AddNewRow();
-                    kalemler.FocusedRowHandle = kalemler.DataRowCount - 1;
                     HucreGir(kalemler, "TurAdi", satir[0]);
                     HucreGir(kalemler, "KalemKodu", satir[1]);
                     HucreGir(kalemler, "CariKodu", satir[2]);
                     HucreGir(kalemler, "Tutar", satir[3]);
+                    kalemler.UpdateCurrentRow();
                 }
                 Assert.Equal("Merkez Kasa", kalemler.GetRowCellValue(0, "KalemAciklamasi"));
                 Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
@@ -313,6 +313,7 @@ namespace ErpTests
                     var kalemler = Alan<GridView>(bordro, "gridViewKalemler");
                     kalemler.AddNewRow();
                     kalemler.SetFocusedRowCellValue("CekSenetId", cekId);
+                    kalemler.UpdateCurrentRow();
                     Cagir(bordro, "simpleButtonKaydet_Click", bordro, EventArgs.Empty);
                     Assert.True(Bekle(() => bordro.IsDisposed || !bordro.Visible, 10), string.Join(" | ", ortam.Mesajlar));
                 }

@@ -162,9 +162,8 @@ namespace ErpTests
                 kalemler.AddNewRow();
                 foreach (var hucre in new[] { Tuple.Create("Kodu", (object)"M001"), Tuple.Create("Miktar", (object)2m), Tuple.Create("BrmFiyati", (object)100m) })
                 {
-                    kalemler.FocusedRowHandle = 0;
                     kalemler.FocusedColumn = kalemler.Columns[hucre.Item1];
-                    kalemler.SetRowCellValue(0, hucre.Item1, hucre.Item2);
+                    kalemler.SetRowCellValue(kalemler.FocusedRowHandle, hucre.Item1, hucre.Item2);
                 }
                 Alan<CheckEdit>(fatura, "checkEditYazdir").Checked = true;
                 Cagir(fatura, "simpleButtonKaydet_Click", fatura, EventArgs.Empty);

@@ -81,7 +81,8 @@ namespace ErpTests
                 var cariKodu = Alan<ButtonEdit>(fis, "buttonEditCariKodu");
                 cariKodu.PerformButtonClick(cariKodu.Properties.Buttons[0]);
                 kalemler.AddNewRow();
-                HucreGir(kalemler, 0, "Kodu", "M001");
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.UpdateCurrentRow();
                 HucreGir(kalemler, 0, "Miktar", 10m);
                 HucreGir(kalemler, 0, "BrmFiyati", 50m);
                 HucreGir(kalemler, 0, "GvStopajOrani", 2m);

@@ -124,7 +124,8 @@ namespace ErpTests
                 Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
                 var fis = Acik<FormBankaFisYeni>().Single();
                 var kalemler = Alan<GridView>(fis, "gridViewKalemler");
-                kalemler.SetRowCellValue(0, "HesapKodu", "102.01");
+                kalemler.SetRowCellValue(kalemler.FocusedRowHandle, "HesapKodu", "102.01");
+                kalemler.UpdateCurrentRow();
                 kalemler.SetRowCellValue(0, "HesapAdi", "Ziraat TL");
                 kalemler.SetRowCellValue(0, "D1", "TL");
                 kalemler.SetRowCellValue(0, "CariKod", "120.01");

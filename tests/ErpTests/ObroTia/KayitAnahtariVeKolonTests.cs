@@ -118,10 +118,11 @@ namespace ErpTests
                     Cagir(fis, "buttonEditCariKodu_Leave", cari, EventArgs.Empty);
                     var kalemler = Alan<GridView>(fis, "gridViewKalemler");
                     kalemler.AddNewRow();
-                    int satir = kalemler.DataRowCount - 1;
+                    int satir = kalemler.FocusedRowHandle;
                     HucreGir(kalemler, satir, "Kodu", "D1");
                     HucreGir(kalemler, satir, "Miktar", 1m);
                     HucreGir(kalemler, satir, "BrmFiyati", 1000m);
+                    kalemler.UpdateCurrentRow();
                     Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
                 }
 
@@ -153,7 +154,8 @@ namespace ErpTests
                 Alan<ButtonEdit>(teklif, "buttonEditCariKodu").Text = "120.01";
                 var kalemler = Alan<GridView>(teklif, "gridViewKalemler");
                 kalemler.AddNewRow();
-                HucreGir(kalemler, 0, "Kodu", "M001");
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.UpdateCurrentRow();
                 HucreGir(kalemler, 0, "Miktar", 2m);
                 HucreGir(kalemler, 0, "BrmFiyati", 100m);
                 Cagir(teklif, "simpleButtonKaydet_Click", teklif, EventArgs.Empty);

@@ -115,7 +115,7 @@ namespace ErpTests
                 Alan<ButtonEdit>(fatura, "buttonEditPersonelKodu").Text = "P001";
                 var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
                 kalemler.AddNewRow();
-                int satir = kalemler.DataRowCount - 1;
+                int satir = kalemler.FocusedRowHandle;
                 foreach (var hucre in new object[][] { new object[] { "Kodu", "M001" }, new object[] { "Miktar", 2m }, new object[] { "BrmFiyati", 100m } })
                 {
                     kalemler.FocusedRowHandle = satir;

@@ -88,6 +88,7 @@ namespace ErpTests
                 kalemler.SetFocusedRowCellValue("Kodu", "M001");
                 kalemler.FocusedColumn = kalemler.Columns["Miktar"];
                 kalemler.SetFocusedRowCellValue("Miktar", 10m);
+                kalemler.UpdateCurrentRow();
                 Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
                 Assert.True(ortam.MesajVar("Numaralı Malzeme Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
 

@@ -54,10 +54,11 @@ namespace ErpTests
             Alan<ButtonEdit>(belge, "buttonEditCariKodu").Text = "120.01";
             var kalemler = Alan<GridView>(belge, "gridViewKalemler");
             kalemler.AddNewRow();
-            int satir = kalemler.DataRowCount - 1;
+            int satir = kalemler.FocusedRowHandle;
             HucreGir(kalemler, satir, "Kodu", "M001");
             HucreGir(kalemler, satir, "Miktar", 2m);
             HucreGir(kalemler, satir, "BrmFiyati", 100m);
+            kalemler.UpdateCurrentRow();
         }
 
         /// <summary>Sales: a customer order made from "Alınan Siparişler"' Yeni is listed with its number.</summary>

@@ -65,6 +65,7 @@ namespace ErpTests
                 grid.SetFocusedRowCellValue("Onek", "MF");
                 grid.SetFocusedRowCellValue("Uzunluk", 8);
                 grid.SetFocusedRowCellValue("No", 0);
+                grid.UpdateCurrentRow();
                 Cagir(sablonlar, "buttonKaydet_Click", sablonlar, EventArgs.Empty);
 
                 using (var erp = new Erp_EntitiyEntities())
@@ -95,6 +96,7 @@ namespace ErpTests
                 kalemler.SetFocusedRowCellValue("Aciklama", "Satış");
                 kalemler.SetFocusedRowCellValue("Borc", satir.Borc);
                 kalemler.SetFocusedRowCellValue("Alacak", satir.Alacak);
+                kalemler.UpdateCurrentRow();
             }
             Alan<TextEdit>(fis, "textEditFisno").Text = "MF" + borc;
             return fis;
@@ -174,6 +176,7 @@ namespace ErpTests
                 kalemler.AddNewRow();
                 kalemler.SetFocusedRowCellValue("Kodu", "H001");
                 kalemler.SetFocusedRowCellValue("Miktar", 3m);
+                kalemler.UpdateCurrentRow();
                 Cagir(recete, "simpleButtonKaydet_Click", recete, EventArgs.Empty);
 
                 using (var erp = new Erp_EntitiyEntities())

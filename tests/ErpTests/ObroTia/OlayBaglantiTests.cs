@@ -56,6 +56,7 @@ namespace ErpTests
                 Assert.Equal("Vida", Convert.ToString(kalemler.GetFocusedRowCellValue("Adi")));
                 kalemler.FocusedColumn = kalemler.Columns["Miktar"];
                 kalemler.SetFocusedRowCellValue("Miktar", 10m);
+                kalemler.UpdateCurrentRow();
                 Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
                 Bekle(() => ortam.MesajVar("Numaralı Malzeme Fişi Kayıt Edildi"));
                 Assert.True(ortam.MesajVar("Numaralı Malzeme Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
@@ -79,6 +80,7 @@ namespace ErpTests
                 {
                     kalemler.AddNewRow();
                     kalemler.SetFocusedRowCellValue("TurAdi", "Cari Hesap");
+                    kalemler.UpdateCurrentRow();
                     kalemler.SetFocusedRowCellValue("KalemKodu", kod);
                     kalemler.SetFocusedRowCellValue("KalemAciklamasi", kod);
                     kalemler.SetFocusedRowCellValue("Aciklama", "Mahsup");
@@ -118,6 +120,7 @@ namespace ErpTests
                 var kalemler = Alan<GridView>(fis, "gridViewKalemler");
                 kalemler.AddNewRow();
                 kalemler.SetFocusedRowCellValue("Kodu", "P001");
+                kalemler.UpdateCurrentRow();
                 kalemler.SetFocusedRowCellValue("Tutar", 1500m);
                 kalemler.SetFocusedRowCellValue("Aciklama", "Avans");
                 Assert.Equal("Ali Veli", Convert.ToString(kalemler.GetFocusedRowCellValue("Adi")));
@@ -225,6 +228,7 @@ namespace ErpTests
                 kalemler.SetFocusedRowCellValue("Tutar", 500m);
                 kalemler.SetFocusedRowCellValue("SeriNo", "A-1");
                 kalemler.SetFocusedRowCellValue("BorcluAdi", "Alıcı Cari");
+                kalemler.UpdateCurrentRow();
                 Alan<SimpleButton>(bordro, "simpleButtonKaydet").PerformClick();
 
                 using (var erp = new Erp_EntitiyEntities())

@@ -42,6 +42,7 @@ namespace ErpTests
                 var liste = Alan<GridView>(fiyatlar, "gridViewFiyatlar");
                 liste.FocusedRowHandle = liste.DataRowCount - 1;
                 liste.SetFocusedRowCellValue("MalzemeId", masa);
+                liste.UpdateCurrentRow();
                 liste.SetFocusedRowCellValue("FiyatYeni", 118m);
                 liste.SetFocusedRowCellValue("KdvDahil", true);
                 Alan<Button>(fiyatlar, "buttonKaydet").PerformClick();

@@ -41,6 +41,7 @@ namespace ErpTests
             kalemler.SetFocusedRowCellValue("Kodu", "GRN01");
             kalemler.FocusedColumn = kalemler.Columns["Miktar"];
             kalemler.SetFocusedRowCellValue("Miktar", miktar);
+            kalemler.UpdateCurrentRow();
             Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
             Assert.True(ortam.MesajVar("Numaralı Malzeme Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
         }

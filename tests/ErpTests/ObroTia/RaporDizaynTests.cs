@@ -42,7 +42,7 @@ namespace ErpTests
             Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
             var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
             kalemler.AddNewRow();
-            int satir = kalemler.DataRowCount - 1;
+            int satir = kalemler.FocusedRowHandle;
             foreach (var hucre in new[] { Tuple.Create("Kodu", (object)"M001"), Tuple.Create("Miktar", (object)2m), Tuple.Create("BrmFiyati", (object)100m) })
             {
                 kalemler.FocusedRowHandle = satir;

@@ -54,8 +54,9 @@ namespace ErpTests
                 Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
                 var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
                 kalemler.AddNewRow();
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.UpdateCurrentRow();
                 int satir = kalemler.DataRowCount - 1;
-                HucreGir(kalemler, satir, "Kodu", "M001");
                 HucreGir(kalemler, satir, "Miktar", 2m);
                 HucreGir(kalemler, satir, "BrmFiyati", 100m);
                 Assert.Equal(240m, Convert.ToDecimal(kalemler.GetRowCellValue(satir, "GenelTutar")));

@@ -71,8 +71,9 @@ namespace ErpTests
         {
             var kalemler = Alan<GridView>(belge, "gridViewKalemler");
             kalemler.AddNewRow();
+            HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", kodu);
+            kalemler.UpdateCurrentRow();
             int satir = kalemler.DataRowCount - 1;
-            HucreGir(kalemler, satir, "Kodu", kodu);
             HucreGir(kalemler, satir, "Miktar", miktar);
             HucreGir(kalemler, satir, "BrmFiyati", fiyat);
         }
@@ -185,7 +186,8 @@ namespace ErpTests
                     ButonaBas(Alan<ButtonEdit>(fis, "buttonEditCariKodu"));
                     var kalemler = Alan<GridView>(fis, "gridViewKalemler");
                     kalemler.AddNewRow();
-                    HucreGir(kalemler, 0, "Kodu", "D001");
+                    HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "D001");
+                    kalemler.UpdateCurrentRow();
                     HucreGir(kalemler, 0, "Miktar", 1m);
                     HucreGir(kalemler, 0, "BrmFiyati", 15000m);
                     Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
@@ -353,7 +355,8 @@ namespace ErpTests
                     ButonaBas(Alan<ButtonEdit>(bordro, "buttonEditHesapKodu"));
                     Assert.Equal("Üretici Cari", Alan<ButtonEdit>(bordro, "buttonEditHesapAdi").Text);
                     var kalemler = Alan<GridView>(bordro, "gridViewKalemler");
-                    HucreGir(kalemler, 0, "Vade", new DateTime(2025, 6, 30));
+                    HucreGir(kalemler, kalemler.FocusedRowHandle, "Vade", new DateTime(2025, 6, 30));
+                    kalemler.UpdateCurrentRow();
                     HucreGir(kalemler, 0, "Tutar", tutar);
                     HucreGir(kalemler, 0, "BorcluAdi", "Üretici Cari");
                     HucreGir(kalemler, 0, "DovizTuruYazi", "TL");

@@ -48,6 +48,7 @@ namespace ErpTests
                     kalemler.AddNewRow();
                     kalemler.SetRowCellValue(kalemler.FocusedRowHandle, "Kodu", satir.Item1);
                     kalemler.SetRowCellValue(kalemler.FocusedRowHandle, "Tutar", satir.Item2);
+                    kalemler.UpdateCurrentRow();
                 }
                 Assert.Equal("Alıcı İki", kalemler.GetRowCellValue(1, "Adi"));
                 Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);

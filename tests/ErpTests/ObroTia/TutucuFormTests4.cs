@@ -270,7 +270,8 @@ namespace ErpTests
                 Alan<ComboBoxEdit>(onay, "comboBoxEditKaliteKontrolGecti").Text = "Hayır";
                 var satirlar = Alan<GridView>(onay, "gridViewKalemler");
                 satirlar.AddNewRow();
-                satirlar.SetRowCellValue(0, "Aciklama", "Dikiş kalınlığı");
+                satirlar.SetRowCellValue(satirlar.FocusedRowHandle, "Aciklama", "Dikiş kalınlığı");
+                satirlar.UpdateCurrentRow();
                 satirlar.SetRowCellValue(0, "Deger", "3");
                 satirlar.SetRowCellValue(0, "Uygun", 0);
                 Cagir(onay, "simpleButtonKaydet_Click", onay, EventArgs.Empty);

@@ -54,7 +54,8 @@ namespace ErpTests
                 Alan<ButtonEdit>(teklif, "buttonEditCariKodu").Text = "120.01";
                 var kalemler = Alan<GridView>(teklif, "gridViewKalemler");
                 kalemler.AddNewRow();
-                HucreGir(kalemler, 0, "Kodu", "M001");
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.UpdateCurrentRow();
                 HucreGir(kalemler, 0, "Miktar", 2m);
                 HucreGir(kalemler, 0, "BrmFiyati", 100m);
                 Cagir(teklif, "simpleButtonKaydet_Click", teklif, EventArgs.Empty);

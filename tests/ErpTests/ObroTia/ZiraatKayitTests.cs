@@ -181,6 +181,7 @@ namespace ErpTests
                 gorunum.SetFocusedRowCellValue("MahalleId", mahalleId);
                 gorunum.SetFocusedRowCellValue("Mevki", "Dere");
                 gorunum.SetFocusedRowCellValue("ParselNo", 34);
+                gorunum.UpdateCurrentRow();
                 Alan<SimpleButton>(merkezForm, "simpleButtonHayvanAraziKaydet").PerformClick();
 
                 using (var erp = new Erp_EntitiyEntities())
