@@ -145,7 +145,7 @@ namespace ErpTests
                 Assert.True(izgara.ReadOnly);
                 Alan<Button>(fiyatlar, "btnDuzenle").PerformClick();
                 Assert.False(izgara.ReadOnly);
-                int son = liste.DataRowCount - 1;
+                int son = izgara.RowCount - 1;
                 // The material column's lookup takes the material by the name typed in it.
                 HucreyeYaz(izgara, son, "Malzeme Adı", "Masa");
                 HucreyeYaz(izgara, son, "Fiyat", "150");

@@ -61,7 +61,7 @@ namespace ErpTests
                 Assert.Equal("Sayım Fazlası Fişi (Depo Girişi)", gorunum.GetRowCellDisplayText(0, gorunum.Columns["TurAdi"]));
                 Assert.Equal("01", gorunum.GetRowCellDisplayText(0, gorunum.Columns["AmbarId"]));
                 Assert.Equal(new[] { "Aktif", "Pasif" }, new[] { Alan<CheckBox>(liste, "checkBoxAktif").Text, Alan<CheckBox>(liste, "checkBoxPasif").Text });
-                Assert.Equal(new[] { "Yazdir", "Excel", "Pdf Kaydet", "Html Dosya Kaydet" }, Alan<NavBarGroup>(liste, "navBarGroupDiger").ItemLinks.Cast<NavBarItemLink>().Select(l => l.Item.Caption));
+                Assert.Equal(new[] { "Yeni", "Duzenle" }, Alan<NavBarGroup>(liste, "navBarGroup1").ItemLinks.Cast<NavBarItemLink>().Select(l => l.Item.Caption));
             }
         }
 
