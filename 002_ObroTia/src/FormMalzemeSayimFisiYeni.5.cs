@@ -179,19 +179,19 @@ namespace ObroTia
                         }
 
                         gridViewKalemler.AddNewRow();
-                        // The row just appended is taken to be the last data row; these column
+                        // The row just appended is the focused one; these column
                         // names must match the table built above.
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "MalzemeId", malz.MalzemeId);
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Kodu", malz.Kodu);
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Adi", malz.Adi);
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Kategori", malz.Kategorikodu);
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Stok", stokmiktari);
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Brm", malz.Brm1);
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "BrmSira", 1);
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "BrmCarpani", 1);
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Eksik", 0);
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Fazla", 0);
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Barkodu", barkod.Barkod);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "MalzemeId", malz.MalzemeId);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", malz.Kodu);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Adi", malz.Adi);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kategori", malz.Kategorikodu);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Stok", stokmiktari);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Brm", malz.Brm1);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmSira", 1);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani", 1);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Eksik", 0);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Fazla", 0);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Barkodu", barkod.Barkod);
 
                         gridViewKalemler.FocusedRowHandle = gridViewKalemler.DataRowCount - 1;
 

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq;
 using ErpEntityLibrary;
 using Kutuphanem;
@@ -71,7 +71,7 @@ namespace ObroTia.ModulMatbaa
             if (satir < 0)
             {
                 gridViewKalemler.AddNewRow();
-                satir = gridViewKalemler.DataRowCount - 1;
+                satir = gridViewKalemler.FocusedRowHandle;
             }
             gridViewKalemler.SetRowCellValue(satir, "Kodu", malzeme.Kodu);
             satirguncelle(satir, brmsirano, 1);

@@ -267,6 +267,7 @@ namespace ErpTests
                 Alan<TextEdit>(sayim, "textEditBarkod").Text = "8690000000011";
                 Cagir(sayim, "simpleButtonBarkodEkle_Click", sayim, EventArgs.Empty);
                 var kalemler = Alan<GridView>(sayim, "gridViewKalemler");
+                kalemler.UpdateCurrentRow();
                 Assert.Equal(1, kalemler.DataRowCount);
                 kalemler.SetRowCellValue(0, kalemler.Columns["Sayim1AnaMiktari"], 5m);
                 Assert.Equal(5m, Convert.ToDecimal(kalemler.GetRowCellValue(0, "Fazla")));
