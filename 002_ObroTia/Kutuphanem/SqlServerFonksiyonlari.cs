@@ -7,7 +7,7 @@ using System.Text.RegularExpressions;
 namespace Kutuphanem
 {
     /// <summary>
-    /// SQL Server's CONVERT(tür, değer[, stil]), DATEPART, DATENAME, RIGHT and GETDATE() for the program's SQL on SQLite
+    /// SQL Server's CONVERT(tür, değer[, stil]), DATEPART, DATENAME, RIGHT, LEN and GETDATE() for the program's SQL on SQLite
     /// (mytype.SqliteYazimi writes the type and date part names as text). Dates are text as SQLite keeps them; a DATE
     /// is its day at midnight in the same form, so it compares equal to that day's DATETIME as on SQL Server.
     /// </summary>
@@ -117,6 +117,15 @@ namespace Kutuphanem
             if (args[0] == null || args[0] is DBNull) return DBNull.Value;
             string metin = Convert.ToString(args[0], CultureInfo.InvariantCulture);
             return metin.Substring(metin.Length - Math.Max(0, Math.Min(metin.Length, Convert.ToInt32(args[1]))));
+        }
+    }
+
+    [SQLiteFunction(Name = "LEN", Arguments = 1, FuncType = FunctionType.Scalar)]
+    class SqlLen : SQLiteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            return args[0] is DBNull ? (object)DBNull.Value : Convert.ToString(args[0], CultureInfo.InvariantCulture).TrimEnd(' ').Length;
         }
     }
 }
