@@ -45,16 +45,8 @@ namespace ServicesStubs
 
         public void Baslat()
         {
-            BasicHttpBinding binding = new BasicHttpBinding();
-            binding.MaxReceivedMessageSize = int.MaxValue;
-            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
-            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
-            hostGonderim = new ServiceHost(this, new Uri(Adres + "InvoiceWS"));
-            hostGonderim.AddServiceEndpoint(typeof(ObroTia.InvoiceWS.InvoiceWS), binding, "");
-            hostGonderim.Open();
-            hostSorgu = new ServiceHost(this, new Uri(Adres + "QueryDocumentWS"));
-            hostSorgu.AddServiceEndpoint(typeof(ObroTia.QueryDocumentWS.QueryDocumentWS), binding, "");
-            hostSorgu.Open();
+            hostGonderim = Depo.Ac(this, typeof(ObroTia.InvoiceWS.InvoiceWS), Adres + "InvoiceWS");
+            hostSorgu = Depo.Ac(this, typeof(ObroTia.QueryDocumentWS.QueryDocumentWS), Adres + "QueryDocumentWS");
         }
 
         public void Durdur()

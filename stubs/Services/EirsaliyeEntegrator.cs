@@ -37,16 +37,8 @@ namespace ServicesStubs
 
         public void Baslat()
         {
-            BasicHttpBinding binding = new BasicHttpBinding();
-            binding.MaxReceivedMessageSize = int.MaxValue;
-            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
-            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
-            hostGonderim = new ServiceHost(this, new Uri(adres + "DespatchWS"));
-            hostGonderim.AddServiceEndpoint(typeof(ObroTia.DespatchWS.DespatchWS), binding, "");
-            hostGonderim.Open();
-            hostSorgu = new ServiceHost(this, new Uri(adres + "QueryDespatchWS"));
-            hostSorgu.AddServiceEndpoint(typeof(ObroTia.DespatchQueryWS.QueryDespatchWS), binding, "");
-            hostSorgu.Open();
+            hostGonderim = Depo.Ac(this, typeof(ObroTia.DespatchWS.DespatchWS), adres + "DespatchWS");
+            hostSorgu = Depo.Ac(this, typeof(ObroTia.DespatchQueryWS.QueryDespatchWS), adres + "QueryDespatchWS");
         }
 
         public void Durdur()

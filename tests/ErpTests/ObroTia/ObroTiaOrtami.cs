@@ -250,7 +250,7 @@ namespace ErpTests
                     }
                     catch (TargetInvocationException hata)
                     {
-                        throw hata.InnerException;
+                        System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(hata.InnerException).Throw();
                     }
                 }
             }
