@@ -52,6 +52,7 @@ namespace ErpTests
             HucreGir(kalemler, satir, "Kodu", "M001");
             HucreGir(kalemler, satir, "Miktar", 2m);
             HucreGir(kalemler, satir, "BrmFiyati", 100m);
+            kalemler.UpdateCurrentRow();
             Cagir(belge, "simpleButtonKaydet_Click", belge, EventArgs.Empty);
         }
 
