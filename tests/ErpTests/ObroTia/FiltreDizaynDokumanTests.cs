@@ -166,6 +166,8 @@ namespace ErpTests
                 OturumAc("yonetici", "001");
                 string dosya = Path.Combine(Path.GetTempPath(), "sozlesme-" + Guid.NewGuid().ToString("N") + ".pdf");
                 File.WriteAllBytes(dosya, new byte[] { 37, 80, 68, 70, 45, 49, 46, 52 });
+                // Mono's file dialog opens in the folder it last showed, the desktop unless another was chosen; a bare machine has none.
+                Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
                 try
                 {
                     // A person types the file's path into the dialog and presses Open.
@@ -184,6 +186,7 @@ namespace ErpTests
 
                     using (var erp = new Erp_EntitiyEntities())
                     {
+                        Assert.True(erp.DokumanYonetimBelgeleri.Any(), string.Join(" | ", ortam.Mesajlar));
                         var belge = erp.DokumanYonetimBelgeleri.Single();
                         Assert.Equal(Path.GetFileName(dosya), belge.DosyaAdi);
                         Assert.Equal(".pdf", belge.Uzanti);
