@@ -611,7 +611,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = GetRow(rowHandle);
             if (row == null) return null;
             var col = Columns[fieldName];
-            return col != null ? GetRowCellValue(rowHandle, col) : VeriDegeri(row, fieldName);
+            return col != null ? GetCellValue(row, col) : VeriDegeri(row, fieldName);
         }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : GetDisplayText(GetRowCellValue(rowHandle, column), column); }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName)); }
