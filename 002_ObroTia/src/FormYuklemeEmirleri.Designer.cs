@@ -241,6 +241,17 @@ namespace ObroTia
             this.yenidenEmriAçToolStripMenuItem.Text = "Yeniden Emri Aç";
             this.yüklemeEmiriniKapatToolStripMenuItem.Text = "Yükleme Emirini Kapat";
             this.haritadaGösterGoogleToolStripMenuItem.Text = "Haritada Göster Google";
+            // These items have no code behind them anywhere, so they and their separators stay off the menu.
+            this.toplananDetaylarıDüzenleToolStripMenuItem.Visible = false;
+            this.haritadaGösterToolStripMenuItem.Visible = false;
+            this.toolStripSeparator5.Visible = false;
+            this.yeniDetaylıYüklemeEmriToolStripMenuItem.Visible = false;
+            this.toolStripSeparator6.Visible = false;
+            this.emirdekiTümSiparişleriFaturalaToolStripMenuItem.Visible = false;
+            this.toolStripSeparator7.Visible = false;
+            this.yenidenEmriAçToolStripMenuItem.Visible = false;
+            this.yüklemeEmiriniKapatToolStripMenuItem.Visible = false;
+            this.haritadaGösterGoogleToolStripMenuItem.Visible = false;
             this.navBarControl1.Dock = System.Windows.Forms.DockStyle.Left;
             this.navBarControl1.Width = 170;
             this.navBarControl1.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] { this.navBarGroup1, this.navBarGroupDiger });
@@ -261,6 +272,7 @@ namespace ObroTia
             this.navBarGroup1.Expanded = true;
             this.navBarGroupDiger.Caption = "Diğer";
             this.navBarGroupDiger.Expanded = true;
+            this.navBarGroupDiger.Visible = false;
             this.labelControl4.Text = "Fatura Tarihi:";
             this.labelControl4.Name = "labelControl4";
             this.flowLayoutPanelDuzen.Controls.Add(this.labelControl4);

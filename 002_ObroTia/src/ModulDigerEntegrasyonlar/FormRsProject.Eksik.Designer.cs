@@ -110,6 +110,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             this.Load += new System.EventHandler(this.FormRsProject_Load);
             this.simpleButtontumMalzemeBagla.Click += this.simpleButtontumMalzemeBagla_Click;
             this.Name = "FormRsProject";
+            this.Text = "Rs Proje";
             this.simpleButtonBukumKaydet.Click += this.simpleButtonBukumKaydet_Click;
             this.simpleButtonBelgeAc.Click += this.simpleButtonBelgeAc_Click;
             this.xtraOpenFileDialog1.FileOk += this.xtraOpenFileDialog1_FileOk;

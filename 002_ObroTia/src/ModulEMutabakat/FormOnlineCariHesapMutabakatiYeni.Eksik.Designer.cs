@@ -83,6 +83,7 @@ namespace ObroTia.ModulEMutabakat
             this.simpleButtonEmailGuncelle.Click += this.simpleButtonEmailGuncelle_Click;
             this.simpleButtonMailDizayn.Click += this.simpleButtonMailDizayn_Click;
             this.Name = "FormOnlineCariHesapMutabakatiYeni";
+            this.Text = "Cari Hesap Mutabakatı Online";
             this.simpleButtonEkle.Click += this.simpleButtonEkle_Click;
             this.simpleButtonCikar.Click += this.simpleButtonCikar_Click;
             this.simpleButton2.Click += this.simpleButton2_Click;

@@ -293,6 +293,10 @@ namespace ObroTia.ModulEMutabakat
             this.emutabakatyapcomUzerindenGönderilmeyenleriGönderToolStripMenuItem.Text = "Emutabakatyapcom Uzerinden Gönderilmeyenleri Gönder";
             this.emutabakatyapcomÜzerindenDönüşAlToolStripMenuItem.Text = "Emutabakatyapcom Üzerinden Dönüş Al";
             this.emutabakatyapcomUzerindenDönüşYapılmayanlaraYenidenMailGönderToolStripMenuItem.Text = "Emutabakatyapcom Uzerinden Dönüş Yapılmayanlara Yeniden Mail Gönder";
+            // No click code starts these three web sends, so they stay off the menu.
+            this.emutabakatyapcomUzerindenGönderilmeyenleriGönderToolStripMenuItem.Visible = false;
+            this.emutabakatyapcomÜzerindenDönüşAlToolStripMenuItem.Visible = false;
+            this.emutabakatyapcomUzerindenDönüşYapılmayanlaraYenidenMailGönderToolStripMenuItem.Visible = false;
             this.manualMutabakatYazToolStripMenuItem.Text = "Manual Mutabakat Yaz";
             this.seçilenleriTopluSilToolStripMenuItem.Text = "Seçilenleri Toplu Sil";
             this.tekrarMailGönderToolStripMenuItem.Text = "Tekrar Mail Gönder";

@@ -42,6 +42,7 @@ namespace ObroTia.ModulIstasyon
             this.Load += new System.EventHandler(this.FormVardiyaSatisDetaylari_Load);
             this.buttonVeresiyeOnayla.Click += this.buttonVeresiyeOnayla_Click;
             this.Name = "FormVardiyaSatisDetaylari";
+            this.Text = "Vardiya Detayı";
             this.veresiyeOnaylaToolStripMenuItem.Text = "Veresiye Onayla";
             this.gridControl.ContextMenuStrip = this.contextMenuStrip1;
             this.gridControl.Dock = System.Windows.Forms.DockStyle.Fill;

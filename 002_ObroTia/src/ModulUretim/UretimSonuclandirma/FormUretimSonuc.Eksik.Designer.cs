@@ -208,6 +208,8 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.simpleButtonUretimBaslat.Location = new System.Drawing.Point(258, 7);
             this.simpleButtonUretimBaslat.Size = new System.Drawing.Size(120, 30);
             this.simpleButtonUretimBaslat.Text = "Üretime Başla";
+            // No code starts production from this button, so it stays off screen.
+            this.simpleButtonUretimBaslat.Visible = false;
             // 
             // simpleButtonUretimiDurdur
             // 
@@ -215,6 +217,8 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.simpleButtonUretimiDurdur.Location = new System.Drawing.Point(384, 7);
             this.simpleButtonUretimiDurdur.Size = new System.Drawing.Size(120, 30);
             this.simpleButtonUretimiDurdur.Text = "Üretimi Durdur";
+            // No code stops production from this button, so it stays off screen.
+            this.simpleButtonUretimiDurdur.Visible = false;
             // 
             // simpleButtonUretimiTamamla
             // 
