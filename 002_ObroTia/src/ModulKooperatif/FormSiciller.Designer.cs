@@ -204,16 +204,16 @@ namespace ObroTia.ModulKooperatif
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Soyadi", Caption = "Soyadı", Visible = true, Width = 110 },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TckNo", Caption = "Tck No", Visible = true, Width = 95 },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GrupAdi", Caption = "Grup", Visible = true, Width = 110 },
-            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CepTel1", Caption = "Cep Tel 1", Visible = true, Width = 95 },
-            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Il", Caption = "İl", Visible = true, Width = 80 },
-            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ilce", Caption = "İlçe", Visible = true, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Bakiye", Caption = "Bakiye", Visible = true, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AidatTutari", Caption = "Aidat Tutarı", Visible = true, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "OdemeTutari", Caption = "Ödeme Tutarı", Visible = true, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "FaizTutari", Caption = "Gecikme Cezası", Visible = true, Width = 95, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } },
-            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Bakiye", Caption = "Bakiye", Visible = true, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SonTahakkukTarihi", Caption = "Son Tahakkuk Tarihi", Visible = true, Width = 115, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SonOdemeYaptigiZaman", Caption = "Son Ödeme Tarihi", Visible = true, Width = 105, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
-            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aktif", Caption = "Aktif", Visible = true, Width = 50 }
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aktif", Caption = "Aktif", Visible = true, Width = 50 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CepTel1", Caption = "Cep Tel 1", Visible = true, Width = 95 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Il", Caption = "İl", Visible = true, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ilce", Caption = "İlçe", Visible = true, Width = 80 }
             });
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             this.gridViewliste.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridViewliste_FocusedRowChanged);

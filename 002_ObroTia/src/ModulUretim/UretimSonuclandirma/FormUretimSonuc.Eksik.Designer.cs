@@ -223,7 +223,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             // simpleButtonUretimiTamamla
             // 
             this.simpleButtonUretimiTamamla.Name = "simpleButtonUretimiTamamla";
-            this.simpleButtonUretimiTamamla.Location = new System.Drawing.Point(510, 7);
+            this.simpleButtonUretimiTamamla.Location = new System.Drawing.Point(258, 7);
             this.simpleButtonUretimiTamamla.Size = new System.Drawing.Size(120, 30);
             this.simpleButtonUretimiTamamla.Text = "Üretimi Tamamla";
             this.simpleButtonUretimiTamamla.Click += new System.EventHandler(this.simpleButtonUretimiTamamla_Click);
