@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (not served by any registry): exports and print previews of grids, pivot grids and reports.
 // A grid gives its visible columns' captions and its rows' display texts, a pivot grid its row and column fields' values
-// with the sums of its data fields, a report the text its preview shows. xlsx and xls are written with NPOI, PDF through
+// with the sums of its data fields (a Custom field's value and each cell's text as the pivot's events give them), a report
+// the text its preview shows. xlsx and xls are written with NPOI, PDF through
 // the NReco stand-in (wkhtmltopdf) from the same table as HTML; the preview shows the table as text and prints it.
 using System;
 using System.Collections;
@@ -41,7 +42,8 @@ namespace DevExpress.XtraPrinting
             return tablo;
         }
 
-        // A pivot grid: one row for each value of its row and column fields, with the sum of each data field.
+        // A pivot grid: one row for each value of its row and column fields, with the sum of each data field (a Custom field's
+        // value from the pivot's CustomSummary), shown as the pivot's CustomCellDisplayText gives it.
         internal static AktarimTablosu Tablo(PivotGridControl pivot)
         {
             var tablo = new AktarimTablosu();
@@ -55,8 +57,11 @@ namespace DevExpress.XtraPrinting
             foreach (var grup in sirali)
             {
                 object ilk = grup.First();
+                var degerler = veriler.ToDictionary(f => f, f => f.SummaryType == DevExpress.Data.PivotGrid.PivotSummaryType.Custom
+                    ? pivot.OzelOzet(f, grup.ToList()) : grup.Sum(k => Sayi(ListSourceHelper.GetValue(k, f.FieldName))));
+                Func<PivotGridField, object> alanDegeri = a => degerler.ContainsKey(a) ? degerler[a] : gruplar.Contains(a) ? ListSourceHelper.GetValue(ilk, a.FieldName) : null;
                 tablo.Satirlar.Add(gruplar.Select(f => Metin(ListSourceHelper.GetValue(ilk, f.FieldName), f.ValueFormat.FormatString))
-                    .Concat(veriler.Select(f => Metin(grup.Sum(k => Sayi(ListSourceHelper.GetValue(k, f.FieldName))), f.CellFormat.FormatString))).ToArray());
+                    .Concat(veriler.Select(f => pivot.HucreMetni(f, Metin(degerler[f], f.CellFormat.FormatString), alanDegeri))).ToArray());
             }
             return tablo;
         }
@@ -299,12 +304,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraPivotGrid
 {
-    // The control shows the table its export writes in a read-only grid, filled again once the code setting its data or fields is done.
+    // The control shows its fields' headers by area above the table its export writes, in a read-only grid, both filled again
+    // once the code setting its data or fields is done. A header's context menu, or its drag onto another area, moves the field there.
     public partial class PivotGridControl
     {
+        static readonly PivotArea[] alanlar = { PivotArea.FilterArea, PivotArea.ColumnArea, PivotArea.RowArea, PivotArea.DataArea };
+        static readonly string[] alanAdlari = { "Filtre", "Sütun", "Satır", "Veri" };
         readonly DataGridView izgara = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false };
+        readonly FlowLayoutPanel[] basliklar = alanlar.Select((a, i) => new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, Tag = a, Controls = { new Label { Text = alanAdlari[i] + " Alanı:", AutoSize = true, Margin = new Padding(3, 7, 3, 0), ForeColor = SystemColors.GrayText } } }).ToArray();
         bool bekliyor;
-        public PivotGridControl() { Controls.Add(izgara); }
+        public PivotGridControl() { Controls.Add(izgara); Controls.AddRange(basliklar.Reverse().ToArray()); }
         internal void Yenile() { if (IsHandleCreated && !bekliyor) { bekliyor = true; BeginInvoke(new Action(Doldur)); } }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Yenile(); }
 
@@ -312,6 +321,7 @@ namespace DevExpress.XtraPivotGrid
         {
             bekliyor = false;
             if (IsDisposed) return;
+            Basliklar();
             var tablo = DevExpress.XtraPrinting.Aktarim.Tablo(this);
             izgara.Rows.Clear();
             izgara.ColumnCount = tablo.Satirlar[0].Length;
@@ -319,6 +329,56 @@ namespace DevExpress.XtraPivotGrid
             if (izgara.ColumnCount > 0) foreach (string[] satir in tablo.Satirlar.Skip(1)) izgara.Rows.Add(satir);
             izgara.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
+
+        // Each area's row: its name, then a header for each of its fields in their order.
+        void Basliklar()
+        {
+            foreach (var panel in basliklar)
+            {
+                foreach (var eski in panel.Controls.OfType<Button>().ToList()) { eski.ContextMenuStrip.Dispose(); eski.Dispose(); }
+                foreach (var alan in Fields.Where(f => f.Area == (PivotArea)panel.Tag).OrderBy(f => f.AreaIndex))
+                {
+                    var baslik = new Button { Text = string.IsNullOrEmpty(alan.Caption) ? alan.FieldName : alan.Caption, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Margin = new Padding(1), ContextMenuStrip = new ContextMenuStrip() };
+                    for (int i = 0; i < alanlar.Length; i++)
+                    {
+                        var hedef = alanlar[i];
+                        if (hedef != alan.Area) baslik.ContextMenuStrip.Items.Add(alanAdlari[i] + " Alanına Taşı", null, (s, e) => Tasi(alan, hedef));
+                    }
+                    baslik.MouseUp += (s, e) =>
+                    {
+                        var nokta = baslik.PointToScreen(e.Location);
+                        var hedef = basliklar.FirstOrDefault(p => p.RectangleToScreen(p.ClientRectangle).Contains(nokta));
+                        if (e.Button == MouseButtons.Left && hedef != null && hedef != panel) Tasi(alan, (PivotArea)hedef.Tag);
+                    };
+                    panel.Controls.Add(baslik);
+                }
+            }
+        }
+
+        // The field goes last into the area.
+        void Tasi(PivotGridField alan, PivotArea hedef)
+        {
+            alan.AreaIndex = Fields.Where(f => f.Area == hedef).Select(f => f.AreaIndex + 1).DefaultIfEmpty(0).Max();
+            alan.Area = hedef;
+            Yenile();
+        }
+
+        // A Custom field's value over a cell's records: what CustomSummary gives (none without a handler).
+        internal object OzelOzet(PivotGridField alan, List<object> kayitlar)
+        {
+            var e = new PivotGridCustomSummaryEventArgs { FieldName = alan.FieldName, Kayitlar = kayitlar };
+            CustomSummary?.Invoke(this, e);
+            return e.CustomValue;
+        }
+
+        // A data cell's text as CustomCellDisplayText leaves it; GetFieldValue gives the cell's value of a data field, or its row's value of a row or column field.
+        internal string HucreMetni(PivotGridField alan, string metin, Func<PivotGridField, object> deger)
+        {
+            var e = new PivotCellDisplayTextEventArgs { DataField = alan, DisplayText = metin, Deger = deger };
+            CustomCellDisplayText?.Invoke(this, e);
+            return e.DisplayText;
+        }
+
         public void ExportToXlsx(string a0) { DevExpress.XtraPrinting.Aktarim.Excel(new[] { DevExpress.XtraPrinting.Aktarim.Tablo(this) }, a0, false); }
         public void ShowRibbonPrintPreview() { DevExpress.XtraPrinting.Aktarim.Onizle(DevExpress.XtraPrinting.Aktarim.DuzMetin(new[] { DevExpress.XtraPrinting.Aktarim.Tablo(this) })); }
     }
@@ -334,5 +394,29 @@ namespace DevExpress.XtraPivotGrid
         public new void Add(PivotGridField a0) { base.Add(a0); Sahip?.Yenile(); }
         public new void AddRange(IEnumerable<PivotGridField> a0) { base.AddRange(a0); Sahip?.Yenile(); }
         public new void Clear() { base.Clear(); Sahip?.Yenile(); }
+    }
+
+    public partial class PivotGridCustomSummaryEventArgs
+    {
+        internal List<object> Kayitlar = new List<object>();
+        public PivotDrillDownDataSource CreateDrillDownDataSource()
+        {
+            var kaynak = new PivotDrillDownDataSource();
+            kaynak.AddRange(Kayitlar.Select(k => new PivotDrillDownDataRow { Kayit = k }));
+            return kaynak;
+        }
+    }
+
+    // A record under a cell, read by field name.
+    public partial class PivotDrillDownDataRow
+    {
+        internal object Kayit;
+        public object this[string fieldName] { get { return ListSourceHelper.GetValue(Kayit, fieldName); } }
+    }
+
+    public partial class PivotCellDisplayTextEventArgs
+    {
+        internal Func<PivotGridField, object> Deger;
+        public object GetFieldValue(PivotGridField a0) { return a0 == null ? null : Deger(a0); }
     }
 }

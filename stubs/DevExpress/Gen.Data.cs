@@ -68,7 +68,7 @@ namespace DevExpress.Data.Mask
 }
 namespace DevExpress.Data.PivotGrid
 {
-    public enum PivotSummaryType { Custom }
+    public enum PivotSummaryType { Sum, Custom }
 }
 namespace DevExpress.Data.PLinq
 {

@@ -28,10 +28,6 @@ namespace DevExpress.XtraPivotGrid
         public global::DevExpress.XtraPivotGrid.MultiSelectionObject MultiSelection { get { return _MultiSelection ?? (_MultiSelection = new global::DevExpress.XtraPivotGrid.MultiSelectionObject()); } set { _MultiSelection = value; } }
         public int RowCount { get; set; }
     }
-    public partial class DataFieldObject
-    {
-        public string FieldName { get; set; }
-    }
     public partial class FieldsObject : global::System.Collections.Generic.List<global::DevExpress.XtraPivotGrid.PivotGridField>
     {
       public global::DevExpress.XtraPivotGrid.PivotGridField Add(string a0, global::DevExpress.XtraPivotGrid.PivotArea a1) { var alan = new global::DevExpress.XtraPivotGrid.PivotGridField { FieldName = a0, Area = a1 }; Add(alan); return alan; }
@@ -83,21 +79,17 @@ namespace DevExpress.XtraPivotGrid
     public partial class PivotCellDisplayTextEventArgs : global::System.EventArgs
     {
         public string DisplayText { get; set; }
-      public object GetFieldValue(object a0) { return default; }
-        global::DevExpress.XtraPivotGrid.DataFieldObject _DataField;
-        public global::DevExpress.XtraPivotGrid.DataFieldObject DataField { get { return _DataField ?? (_DataField = new global::DevExpress.XtraPivotGrid.DataFieldObject()); } set { _DataField = value; } }
+        public global::DevExpress.XtraPivotGrid.PivotGridField DataField { get; set; }
     }
     public delegate void PivotCellDisplayTextEventHandler(object a0, global::DevExpress.XtraPivotGrid.PivotCellDisplayTextEventArgs a1);
     public enum PivotChartFieldValuesProvideMode { DisplayText }
     public enum PivotDataProcessingEngine { Optimized }
     public partial class PivotDrillDownDataRow
     {
-        readonly global::System.Collections.Generic.Dictionary<string, object> values = new global::System.Collections.Generic.Dictionary<string, object>();
-        public object this[string fieldName] { get { object v; return values.TryGetValue(fieldName, out v) ? v : null; } set { values[fieldName] = value; } }
     }
     public partial class PivotDrillDownDataSource : global::System.Collections.Generic.List<global::DevExpress.XtraPivotGrid.PivotDrillDownDataRow>
     {
-        public int RowCount { get; set; }
+        public int RowCount { get { return Count; } }
     }
     public partial class PivotGridControl : global::System.Windows.Forms.Control, global::DevExpress.XtraPrinting.IBasePrintable, global::System.ComponentModel.ISupportInitialize
     {
@@ -125,8 +117,7 @@ namespace DevExpress.XtraPivotGrid
     }
     public partial class PivotGridCustomSummaryEventArgs : global::System.EventArgs
     {
-        public decimal CustomValue { get; set; }
-      public global::DevExpress.XtraPivotGrid.PivotDrillDownDataSource CreateDrillDownDataSource() { return default; }
+        public object CustomValue { get; set; }
         public string FieldName { get; set; }
     }
     public delegate void PivotGridCustomSummaryEventHandler(object a0, global::DevExpress.XtraPivotGrid.PivotGridCustomSummaryEventArgs a1);

@@ -25,6 +25,7 @@ namespace ObroTia.ModulRapor
         {
             this.gridControlListe = new DevExpress.XtraGrid.GridControl();
             this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.pivotGridControlRapor = new DevExpress.XtraPivotGrid.PivotGridControl();
             this.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).BeginInit();
@@ -45,15 +46,23 @@ namespace ObroTia.ModulRapor
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
             // 
+            // pivotGridControlRapor
+            // 
+            this.pivotGridControlRapor.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pivotGridControlRapor.Name = "pivotGridControlRapor";
+            this.pivotGridControlRapor.TabIndex = 1;
+            this.pivotGridControlRapor.Visible = false;
+            // 
             // FormRaporlamaRaporGoster
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 500);
             this.Controls.Add(this.gridControlListe);
+            this.Controls.Add(this.pivotGridControlRapor);
             this.Name = "FormRaporlamaRaporGoster";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Raporlama Rapor Goster";
+            this.Text = "Rapor";
             this.Load += new System.EventHandler(this.FormRaporlamaRaporGoster_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).EndInit();
@@ -66,5 +75,6 @@ namespace ObroTia.ModulRapor
 
         private DevExpress.XtraGrid.GridControl gridControlListe;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private DevExpress.XtraPivotGrid.PivotGridControl pivotGridControlRapor;
     }
 }
