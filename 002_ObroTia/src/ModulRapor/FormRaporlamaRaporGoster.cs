@@ -55,7 +55,6 @@ namespace ObroTia.ModulRapor
                 return;
             }
             gridControlListe.DataSource = gelentablo;
-            gridViewliste.BestFitColumns();
         }
     }
 }
