@@ -186,7 +186,8 @@ namespace Kutuphanem
         /// <summary>
         /// SQLite hands INTEGER columns (keys, counts) back as Int64 where SQL Server's int gives
         /// Int32, and the program unboxes them as int. A table the caller has not shaped gets those
-        /// columns as Int32 when every value fits.
+        /// columns as Int32 when every value fits. The adapter types a computed column by its first
+        /// row, so such columns are read untyped and become Double when any value is not whole.
         /// </summary>
         internal static DataTable Doldur(SQLiteCommand komut, DataTable tablo)
         {
@@ -198,13 +199,18 @@ namespace Kutuphanem
                     return tablo;
                 }
                 DataTable okunan = new DataTable();
+                var tamsayi = new HashSet<DataColumn>();
+                okunan.Columns.CollectionChanged += (s, e) => { var c = (DataColumn)e.Element; if (c.DataType == typeof(long) && tamsayi.Add(c)) c.DataType = typeof(object); };
                 adaptor.Fill(okunan);
                 foreach (DataColumn sutun in okunan.Columns)
                 {
-                    bool int32 = sutun.DataType == typeof(long);
+                    bool int32 = tamsayi.Contains(sutun), kesirli = false;
                     foreach (DataRow satir in okunan.Rows)
+                    {
                         if (int32 && satir[sutun] is long deger && (deger < int.MinValue || deger > int.MaxValue)) int32 = false;
-                    tablo.Columns.Add(sutun.ColumnName, int32 ? typeof(int) : sutun.DataType);
+                        if (tamsayi.Contains(sutun) && satir[sutun] is double) kesirli = true;
+                    }
+                    tablo.Columns.Add(sutun.ColumnName, kesirli ? typeof(double) : int32 ? typeof(int) : tamsayi.Contains(sutun) ? typeof(long) : sutun.DataType);
                 }
                 tablo.BeginLoadData();
                 foreach (DataRow satir in okunan.Rows)

@@ -25,6 +25,7 @@ namespace ObroTia
         {
             this.gridControlListe = new DevExpress.XtraGrid.GridControl();
             this.gridViewliste = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.memoEditAciklama = new DevExpress.XtraEditors.MemoEdit();
             this.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlListe)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).BeginInit();
@@ -45,12 +46,22 @@ namespace ObroTia
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
             // 
+            // memoEditAciklama
+            // 
+            this.memoEditAciklama.Dock = System.Windows.Forms.DockStyle.Top;
+            this.memoEditAciklama.Name = "memoEditAciklama";
+            this.memoEditAciklama.Properties.ReadOnly = true;
+            this.memoEditAciklama.Size = new System.Drawing.Size(800, 60);
+            this.memoEditAciklama.TabIndex = 1;
+            this.memoEditAciklama.Visible = false;
+            // 
             // FormDataView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 500);
             this.Controls.Add(this.gridControlListe);
+            this.Controls.Add(this.memoEditAciklama);
             this.Name = "FormDataView";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Data View";
@@ -66,5 +77,6 @@ namespace ObroTia
 
         private DevExpress.XtraGrid.GridControl gridControlListe;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewliste;
+        private DevExpress.XtraEditors.MemoEdit memoEditAciklama;
     }
 }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace ObroTia
 {
     /// <summary>
-    /// Shows the table its caller passes, under the name it passes.
+    /// Shows the table its caller passes, under the name it passes, with the note it passes above it.
     /// </summary>
     public partial class FormDataView : DevExpress.XtraEditors.XtraForm
     {
@@ -28,6 +28,8 @@ namespace ObroTia
                 this.Text = GelenAd;
             }
             gridControlListe.DataSource = GelenTablo;
+            memoEditAciklama.Text = GelenAciklama;
+            memoEditAciklama.Visible = !string.IsNullOrEmpty(GelenAciklama);
         }
     }
 }

@@ -136,9 +136,9 @@ namespace ObroTia
         DataTable AyrintiliAcikHareketler(bool tahsilEdilecek)
         {
             Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
-            DateTime bas = ReportGelenTarihbas.Date;
-            DateTime bit = ReportGelenTarihbit.Date.AddDays(1).AddSeconds(-1);
-            var hareketler = GizliBelgeSuz(erp.CariHareketleri).Where(h => h.AcikTutar > 0 && (h.Vade ?? h.Tarih) >= bas && (h.Vade ?? h.Tarih) <= bit);
+            // Every open movement due by the Son Tarih the filter window shows, however old.
+            DateTime bit = ReportGelenSonTarih.Date.AddDays(1).AddSeconds(-1);
+            var hareketler = GizliBelgeSuz(erp.CariHareketleri).Where(h => h.AcikTutar > 0 && (h.Vade ?? h.Tarih) <= bit);
             hareketler = tahsilEdilecek ? hareketler.Where(h => h.Borc > 0) : hareketler.Where(h => h.Alacak > 0);
             var sorgu = from c in SecilenCariler(erp)
                         from h in hareketler.Where(h => h.CariId == c.CariId)

@@ -808,7 +808,7 @@ namespace ObroTia
                             RaporKaydet(ms, "Kantar Fişi (Standart Dizayn)", 19, 7);
                         }
                         catch { }
-                        foreach (var d in new[] { Tuple.Create(2, 8, "Hesap Extresi Belge Detaylı"), Tuple.Create(5, 1, "Verilen Sipariş"), Tuple.Create(5, 2, "Alınan Sipariş"), Tuple.Create(6, 7, "Müşteri Senetleri Listesi"), Tuple.Create(6, 8, "Borç Senetleri Listesi"), Tuple.Create(7, 1, "Banka Hesap Extresi"), Tuple.Create(7, 2, "Banka Hesap Durumları"), Tuple.Create(14, 1, "Alınan Teklif"), Tuple.Create(14, 2, "Verilen Teklif"), Tuple.Create(29, 1, "Onarım Teklifi") })
+                        foreach (var d in new[] { Tuple.Create(2, 8, "Hesap Extresi Belge Detaylı"), Tuple.Create(5, 1, "Verilen Sipariş"), Tuple.Create(5, 2, "Alınan Sipariş"), Tuple.Create(6, 7, "Müşteri Senetleri Listesi"), Tuple.Create(6, 8, "Borç Senetleri Listesi"), Tuple.Create(7, 1, "Banka Hesap Extresi"), Tuple.Create(7, 2, "Banka Hesap Durumları"), Tuple.Create(14, 1, "Alınan Teklif"), Tuple.Create(14, 2, "Verilen Teklif"), Tuple.Create(28, 1, "Tebligat"), Tuple.Create(29, 1, "Onarım Teklifi") })
                         {
                             try
                             {

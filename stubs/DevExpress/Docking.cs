@@ -1,11 +1,31 @@
 // Stand-in for DevExpress (not served by any registry): a dock panel as a Windows Forms panel docked to its side of the form,
 // with its Text as a caption above its control container; ControlContainer is that container (the one the designer added, or a
-// new one), so what the code puts in it shows inside the panel.
+// new one), so what the code puts in it shows inside the panel. A panel holding panels that is not tabbed splits its area among
+// them (one above the other when docked left or right, side by side otherwise). DockManager.EndInit puts the root panels the
+// designer left off the form on it, docked inside the form's own docked controls, each at its OriginalSize when it has no size.
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Docking
 {
+    public partial class DockManager
+    {
+        public void EndInit()
+        {
+            var form = Form as Control;
+            if (form == null) return;
+            // Fill panels go in front of the others so that they take what the others leave.
+            foreach (bool fill in new[] { false, true })
+                foreach (DockPanel p in RootPanels)
+                {
+                    if (p.Parent != null || p.Dock == DockingStyle.Float || (p.Dock == DockingStyle.Fill) != fill) continue;
+                    if (p.Size.IsEmpty) p.Size = p.OriginalSize;
+                    form.Controls.Add(p);
+                    form.Controls.SetChildIndex(p, 0);
+                }
+        }
+    }
+
     public partial class DockPanel
     {
         const int BaslikYuksekligi = 22;
@@ -49,6 +69,20 @@ namespace DevExpress.XtraBars.Docking
         {
             base.OnControlAdded(e);
             if (e.Control is ControlContainer) e.Control.Dock = DockStyle.Fill;
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (Tabbed) return;
+            var paneller = new System.Collections.Generic.List<Control>();
+            foreach (Control c in Controls) if (c is DockPanel) paneller.Add(c);
+            if (paneller.Count == 0) return;
+            bool ustUste = dock == DockingStyle.Left || dock == DockingStyle.Right;
+            var r = DisplayRectangle;
+            for (int i = 0; i < paneller.Count; i++)
+                if (ustUste) paneller[i].SetBounds(r.X, r.Y + r.Height * i / paneller.Count, r.Width, r.Height * (i + 1) / paneller.Count - r.Height * i / paneller.Count);
+                else paneller[i].SetBounds(r.X + r.Width * i / paneller.Count, r.Y, r.Width * (i + 1) / paneller.Count - r.Width * i / paneller.Count, r.Height);
         }
 
         protected override void OnTextChanged(System.EventArgs e) { base.OnTextChanged(e); Invalidate(); }

@@ -149,7 +149,6 @@ namespace DevExpress.XtraBars.Docking
     public partial class DockManager : global::System.ComponentModel.ISupportInitialize
     {
         public void BeginInit() { }
-        public void EndInit() { }
         public DockManager() { }
       public void SaveLayoutToStream(global::System.IO.MemoryStream a0) { }
       public void RestoreLayoutFromStream(global::System.IO.MemoryStream a0) { }
