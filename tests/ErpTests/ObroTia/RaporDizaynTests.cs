@@ -105,7 +105,7 @@ namespace ErpTests
                 using (var erp = new Erp_EntitiyEntities())
                 {
                     var dizaynlar = erp.ReportsLayout.ToList();
-                    Assert.Equal(53, dizaynlar.Count);
+                    Assert.Equal(54, dizaynlar.Count);
                     Assert.Contains("ObroTia.XtraReportFatura, ObroTia", Encoding.UTF8.GetString(dizaynlar.Single(d => d.Modul == 3 && d.Tur == 1).Report));
                     Assert.Contains("ObroTia.XtraReportIrsaliye, ObroTia", Encoding.UTF8.GetString(dizaynlar.Single(d => d.Modul == 3 && d.Tur == 3).Report));
                     // The user card gives the administrator the central department.
