@@ -73,26 +73,6 @@ namespace ObroTia.DatasetReports
                 Columns.Add("KurumAdi", typeof(object));
                 Columns.Add("Adi", typeof(object));
                 Columns.Add("BaskanAdi", typeof(object));
-                Columns.Add("Kodu", typeof(object));
-                Columns.Add("Value", typeof(object));
-                Columns.Add("TahsilatTutar", typeof(object));
-                Columns.Add("Adi8", typeof(object));
-                Columns.Add("Soyadi", typeof(object));
-                Columns.Add("Adi10", typeof(object));
-                Columns.Add("Ilce", typeof(object));
-                Columns.Add("Il", typeof(object));
-                Columns.Add("Value13", typeof(object));
-                Columns.Add("Value14", typeof(object));
-                Columns.Add("Value15", typeof(object));
-                Columns.Add("Value16", typeof(object));
-                Columns.Add("Kolon17", typeof(object));
-                Columns.Add("GecikmeFaizi", typeof(object));
-                Columns.Add("Value19", typeof(object));
-                Columns.Add("Kolon20", typeof(object));
-                Columns.Add("Adres", typeof(object));
-                Columns.Add("TckNo", typeof(object));
-                Columns.Add("BabaAdi", typeof(object));
-                Columns.Add("AnneAdi", typeof(object));
             }
 
             public DataRow NewDataTableSabitlerRow()
@@ -105,27 +85,27 @@ namespace ObroTia.DatasetReports
         {
             public DataTableTahakkukListeDataTable() : base("DataTableTahakkukListe")
             {
-                Columns.Add("KullaniciAdi", typeof(object));
-                Columns.Add("AdiSoyadi", typeof(object));
-                Columns.Add("KurumAdi", typeof(object));
-                Columns.Add("Adi", typeof(object));
-                Columns.Add("BaskanAdi", typeof(object));
+                Columns.Add("Tarih", typeof(object));
+                Columns.Add("Yil", typeof(object));
+                Columns.Add("No", typeof(object));
+                Columns.Add("Aciklama", typeof(object));
+                Columns.Add("Tutar", typeof(object));
                 Columns.Add("Kodu", typeof(object));
-                Columns.Add("Value", typeof(object));
                 Columns.Add("TahsilatTutar", typeof(object));
-                Columns.Add("Adi8", typeof(object));
+                Columns.Add("KalanTutar", typeof(object));
+                Columns.Add("Adi", typeof(object));
                 Columns.Add("Soyadi", typeof(object));
-                Columns.Add("Adi10", typeof(object));
+                Columns.Add("Mahalle", typeof(object));
                 Columns.Add("Ilce", typeof(object));
                 Columns.Add("Il", typeof(object));
-                Columns.Add("Value13", typeof(object));
-                Columns.Add("Value14", typeof(object));
-                Columns.Add("Value15", typeof(object));
-                Columns.Add("Value16", typeof(object));
-                Columns.Add("Kolon17", typeof(object));
+                Columns.Add("Miktar", typeof(object));
+                Columns.Add("BuyukBasMiktar", typeof(object));
+                Columns.Add("BirimFiyat", typeof(object));
+                Columns.Add("KucukBasMiktar", typeof(object));
+                Columns.Add("AraziMiktar", typeof(object));
                 Columns.Add("GecikmeFaizi", typeof(object));
-                Columns.Add("Value19", typeof(object));
-                Columns.Add("Kolon20", typeof(object));
+                Columns.Add("ToplamOdenecek", typeof(object));
+                Columns.Add("TebligatNo", typeof(object));
                 Columns.Add("Adres", typeof(object));
                 Columns.Add("TckNo", typeof(object));
                 Columns.Add("BabaAdi", typeof(object));
