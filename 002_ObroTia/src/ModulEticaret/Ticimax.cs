@@ -141,6 +141,7 @@ namespace ObroTia.ModulEticaret
                 SiralamaYonu = "Desc"
             };
             List<WebSiparis> bilgiler = Siparislist.SelectSiparis(_ticimaxuyekodu, filter, sayfalama);
+            Siparislist.Close();
             return bilgiler;
         }
         /// <summary>
@@ -172,10 +173,12 @@ namespace ObroTia.ModulEticaret
             try
             {
                 List<ObroTia.TicimaxUrunService.UrunKarti> bilgiler = Urunlist.SelectUrun(_ticimaxuyekodu, filter, s);
+                Urunlist.Close();
                 return bilgiler;
             }
             catch (Exception exp)
             {
+                Urunlist.Abort();
                 FormMesaj.ShowBox("Ticimax Bağlantısı Yapılamadı!" + "\n" + exp.ToString(), "Hata!", 999, FormMesaj.MesajTuru.Hata);
                 return null;
             }
@@ -1217,6 +1220,7 @@ namespace ObroTia.ModulEticaret
                     // the fetch does.
                     TicimaxUrunService.UrunServisClient webservice = new TicimaxUrunService.UrunServisClient();
                     int result = webservice.SaveUrun(_ticimaxuyekodu, ref updatelist, urunayar, varyasyonayar);
+                    webservice.Close();
 
                     // A result of 1 is logged as a failure and any other value as success.
                     if (result == 1)

@@ -51,12 +51,12 @@ namespace ErpTests
                 Assert.True(Bekle(() => !isci.IsBusy && liste.DataRowCount == 2, 300), string.Join(" | ", ortam.Mesajlar));
 
                 liste.FocusedRowHandle = liste.LocateByValue("FaturaNo", "TED2026000000011");
-                Cagir(gelen, "kaydetToolStripMenuItem_Click", gelen, EventArgs.Empty);
+                Baglamsiz(() => Cagir(gelen, "kaydetToolStripMenuItem_Click", gelen, EventArgs.Empty));
                 Assert.True(Alan<DevExpress.XtraEditors.PopupContainerControl>(gelen, "popupContainerControlEfatura").Visible, string.Join(" | ", ortam.Mesajlar));
                 Baglamsiz(() => Cagir(gelen, "simpleButtonMalAlim_Click", gelen, EventArgs.Empty));
 
                 liste.FocusedRowHandle = liste.LocateByValue("FaturaNo", "TED2026000000012");
-                Cagir(gelen, "erpKaydetDemirbaşFaturasıToolStripMenuItem_Click", gelen, EventArgs.Empty);
+                Baglamsiz(() => Cagir(gelen, "erpKaydetDemirbaşFaturasıToolStripMenuItem_Click", gelen, EventArgs.Empty));
                 Baglamsiz(() => Cagir(gelen, "simpleButtonDemirbasKaydet_Click", gelen, EventArgs.Empty));
 
                 using (var erp = new Erp_EntitiyEntities())

@@ -51,6 +51,7 @@ namespace ErpTests
             foreach (FieldInfo alan in typeof(FormMenu).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static))
                 if (typeof(Form).IsAssignableFrom(alan.FieldType) && !alan.IsInitOnly) alan.SetValue(null, null);
             etkin = this;
+            ModalPencereler.Kur();
             izleyici = new System.Windows.Forms.Timer { Interval = 100 };
             izleyici.Tick += Izle;
             izleyici.Start();
@@ -85,17 +86,49 @@ namespace ErpTests
             islemler[typeof(T)] = f => islem((T)f);
         }
 
+        /// <summary>
+        /// Mono lists a window in Application.OpenForms only once the window manager has activated
+        /// it; on a busy machine a message that closes itself after a second may be gone before
+        /// that. ShowDialog puts every dialog into Form's list of modal dialogs before it shows it:
+        /// this list, put in that one's place, notes each FormMesaj added to it for the running test.
+        /// </summary>
+        sealed class ModalPencereler : System.Collections.ArrayList
+        {
+            public static void Kur()
+            {
+                FieldInfo alan = typeof(Form).GetField("modal_dialogs", BindingFlags.NonPublic | BindingFlags.Static);
+                var liste = alan?.GetValue(null) as System.Collections.ArrayList;
+                if (liste == null || liste is ModalPencereler) return;
+                var yeni = new ModalPencereler();
+                yeni.AddRange(liste);
+                alan.SetValue(null, yeni);
+            }
+
+            public override int Add(object deger)
+            {
+                if (deger is FormMesaj mesaj) etkin?.MesajiNotEt(mesaj);
+                return base.Add(deger);
+            }
+        }
+
+        void MesajiNotEt(Form f)
+        {
+            lock (okunanMesajlar)
+                if (okunanMesajlar.Add(f)) Mesajlar.Add(Alan<Label>(f, "labelMesaj").Text);
+        }
+
         void Izle(object sender, EventArgs e)
         {
             if (etkin != this) { izleyici.Stop(); return; }
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            List<Form> mesajlar;
+            lock (okunanMesajlar) mesajlar = okunanMesajlar.ToList();
+            // The messages noted as they were shown are closed too, though the window manager has not activated them.
+            foreach (Form f in Application.OpenForms.Cast<Form>().Union(mesajlar).ToList())
             {
                 if (f.IsDisposed) continue;
                 if (f is FormMesaj)
                 {
-                    // Noted as soon as its window exists: a message that closes itself after a
-                    // second may be gone before it is ever seen visible.
-                    if (okunanMesajlar.Add(f)) Mesajlar.Add(Alan<Label>(f, "labelMesaj").Text);
+                    MesajiNotEt(f);
                     if (f.Visible) f.Close();
                     continue;
                 }
