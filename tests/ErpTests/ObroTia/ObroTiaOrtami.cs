@@ -87,10 +87,11 @@ namespace ErpTests
         }
 
         /// <summary>
-        /// Mono lists a window in Application.OpenForms only once the window manager has activated
-        /// it; on a busy machine a message that closes itself after a second may be gone before
-        /// that. ShowDialog puts every dialog into Form's list of modal dialogs before it shows it:
-        /// this list, put in that one's place, notes each FormMesaj added to it for the running test.
+        /// Mono lists a window in Application.OpenForms only once it is activated, which comes with
+        /// the display's focus events; on a busy machine a message that closes itself after a second
+        /// may be gone before that. ShowDialog puts every dialog into Form's list of modal dialogs
+        /// before it shows it: this list, put in that one's place, notes each FormMesaj added to it
+        /// for the running test.
         /// </summary>
         sealed class ModalPencereler : System.Collections.ArrayList
         {
@@ -122,7 +123,7 @@ namespace ErpTests
             if (etkin != this) { izleyici.Stop(); return; }
             List<Form> mesajlar;
             lock (okunanMesajlar) mesajlar = okunanMesajlar.ToList();
-            // The messages noted as they were shown are closed too, though the window manager has not activated them.
+            // The messages noted as they were shown are closed too, though not activated yet.
             foreach (Form f in Application.OpenForms.Cast<Form>().Union(mesajlar).ToList())
             {
                 if (f.IsDisposed) continue;
