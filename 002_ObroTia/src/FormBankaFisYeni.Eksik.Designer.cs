@@ -58,6 +58,37 @@ namespace ObroTia
             this.repositoryItemButtonEditCarikod.ButtonClick += this.repositoryItemButtonEditCarikod_ButtonClick;
             this.Name = "FormBankaFisYeni";
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
+            // The line columns the code reads, writes and shows by slip type; ids stay hidden. Lines are typed in the new-item row.
+            this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HesapKodu", Caption = "Banka Hesap Kodu", Visible = true, VisibleIndex = 0, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HesapAdi", Caption = "Banka Hesap Adı", ColumnEdit = this.repositoryItemGridLookUpEditHesapAdi, Visible = true, VisibleIndex = 1, Width = 180 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CariKod", Caption = "Cari Kodu", ColumnEdit = this.repositoryItemButtonEditCarikod, Visible = true, VisibleIndex = 2, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CariKod1", Caption = "Cari Adı", ColumnEdit = this.repositoryItemGridLookUpEditCariHesap, Visible = true, VisibleIndex = 3, Width = 180 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CariHesapNo", Caption = "Cari Hesap No", Visible = true, VisibleIndex = 4, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "CariIban", Caption = "Cari IBAN", Visible = true, VisibleIndex = 5, Width = 170 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GirisHesapKodu", Caption = "Giriş Hesap Kodu", Visible = true, VisibleIndex = 6, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GirisHesapAdi", Caption = "Giriş Hesap Adı", Visible = true, VisibleIndex = 7, Width = 180 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IslemFisiMuhasebeHesapId", Caption = "Muhasebe Hesabı", ColumnEdit = this.repositoryItemLookUpEditHesapAdi, Visible = true, VisibleIndex = 8, Width = 160 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", Visible = true, VisibleIndex = 9, Width = 200 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tarih", Caption = "İşlem Tarihi", Visible = true, VisibleIndex = 10, Width = 90 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tutar", Caption = "Tutar", Visible = true, VisibleIndex = 11, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Borc", Caption = "Borç", Visible = true, VisibleIndex = 12, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Alacak", Caption = "Alacak", Visible = true, VisibleIndex = 13, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Komisyon", Caption = "Komisyon", Visible = true, VisibleIndex = 14, Width = 80 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "D1", Caption = "Döviz", ColumnEdit = this.repositoryItemComboBoxBirimi, Visible = true, VisibleIndex = 15, Width = 60 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DovizKuru", Caption = "Döviz Kuru", Visible = true, VisibleIndex = 16, Width = 80 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DovizTutar", Caption = "Döviz Tutarı", Visible = true, VisibleIndex = 17, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "D2", Caption = "Giriş Döviz", ColumnEdit = this.repositoryItemComboBoxBirimi, Visible = true, VisibleIndex = 18, Width = 70 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GirisBankaDovizKuru", Caption = "Giriş Döviz Kuru", Visible = true, VisibleIndex = 19, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GirisBankaDovizTutar", Caption = "Giriş Döviz Tutarı", Visible = true, VisibleIndex = 20, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ProjeId", Caption = "Proje", ColumnEdit = this.repositoryItemLookUpEditProjeKodu, Visible = true, VisibleIndex = 21, Width = 110 } });
+            this.repositoryItemButtonEditCarikod.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
+            this.repositoryItemLookUpEditProjeKodu.DisplayMember = "Adi";
+            this.repositoryItemLookUpEditProjeKodu.ValueMember = "Id";
+            this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
+            this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridViewKalemler.OptionsView.ShowGroupPanel = false;
             this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlKalemler.Size = new System.Drawing.Size(1240, 664);
             this.Controls.Add(this.gridControlKalemler);

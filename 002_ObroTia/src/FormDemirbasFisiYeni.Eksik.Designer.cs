@@ -257,6 +257,84 @@ namespace ObroTia
             this.satırSilToolStripMenuItem.Text = "Satır Sil";
             this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
             this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
+            // The lines the code reads and writes, typed in the new-item row under them; ids stay hidden.
+            this.gridColumn1.FieldName = "Kodu";
+            this.gridColumn1.Caption = "Demirbaş Kodu";
+            this.gridColumn1.ColumnEdit = this.repositoryItemGridLookUpEditUrun;
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 0;
+            this.gridColumn1.Width = 120;
+            this.gridColumn2.FieldName = "Adi";
+            this.gridColumn2.Caption = "Demirbaş Adı";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 1;
+            this.gridColumn2.Width = 200;
+            this.gridColumn7.FieldName = "Brm";
+            this.gridColumn7.Caption = "Birim";
+            this.gridColumn7.ColumnEdit = this.repositoryItemComboBoxBirimi;
+            this.gridColumn7.Visible = true;
+            this.gridColumn7.VisibleIndex = 4;
+            this.gridColumn7.Width = 70;
+            this.gridColumnbrmbiyat.FieldName = "BrmFiyati";
+            this.gridColumnbrmbiyat.Caption = "Birim Fiyatı";
+            this.gridColumnbrmbiyat.Visible = true;
+            this.gridColumnbrmbiyat.VisibleIndex = 5;
+            this.gridColumnbrmbiyat.Width = 100;
+            this.gridColumnbrut.FieldName = "Brut";
+            this.gridColumnbrut.Caption = "Brüt";
+            this.gridColumnbrut.Visible = true;
+            this.gridColumnbrut.VisibleIndex = 6;
+            this.gridColumnbrut.Width = 100;
+            this.gridColumnKdvtutar.FieldName = "Kdv";
+            this.gridColumnKdvtutar.Caption = "Kdv Tutarı";
+            this.gridColumnKdvtutar.Visible = true;
+            this.gridColumnKdvtutar.VisibleIndex = 16;
+            this.gridColumnKdvtutar.Width = 90;
+            this.gridColumnGenelTutar.FieldName = "GenelTutar";
+            this.gridColumnGenelTutar.Caption = "Genel Tutar";
+            this.gridColumnGenelTutar.Visible = true;
+            this.gridColumnGenelTutar.VisibleIndex = 23;
+            this.gridColumnGenelTutar.Width = 100;
+            this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                this.gridColumn1,
+                this.gridColumn2,
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Barkod", Caption = "Barkod", Visible = true, VisibleIndex = 2, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Miktar", Caption = "Miktar", Visible = true, VisibleIndex = 3, Width = 80 },
+                this.gridColumn7,
+                this.gridColumnbrmbiyat,
+                this.gridColumnbrut,
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Isk1", Caption = "İsk. 1 %", Visible = true, VisibleIndex = 7, Width = 55 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Isk2", Caption = "İsk. 2 %", Visible = true, VisibleIndex = 8, Width = 55 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Isk3", Caption = "İsk. 3 %", Visible = true, VisibleIndex = 9, Width = 55 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Isk4", Caption = "İsk. 4 %", Visible = true, VisibleIndex = 10, Width = 55 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Isk5", Caption = "İsk. 5 %", Visible = true, VisibleIndex = 11, Width = 55 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Isk6", Caption = "İsk. 6 %", Visible = true, VisibleIndex = 12, Width = 55 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IskTutari", Caption = "İskonto Tutarı", Visible = true, VisibleIndex = 13, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Net", Caption = "Net", Visible = true, VisibleIndex = 14, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KdvOran", Caption = "Kdv Oranı", Visible = true, VisibleIndex = 15, Width = 70 },
+                this.gridColumnKdvtutar,
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "EkVergiKodu", Caption = "Ek Vergi", ColumnEdit = this.repositoryItemLookUpEditeKvEkVergi, Visible = true, VisibleIndex = 17, Width = 120 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "EkVergiOrani", Caption = "Ek Vergi Oranı", Visible = true, VisibleIndex = 18, Width = 90 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "EkVergiTutari", Caption = "Ek Vergi Tutarı", Visible = true, VisibleIndex = 19, Width = 90 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TevfikatPay", Caption = "Tevkifat Pay", Visible = true, VisibleIndex = 20, Width = 80 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TevfikatPayda", Caption = "Tevkifat Payda", Visible = true, VisibleIndex = 21, Width = 90 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TevfikatTutar", Caption = "Tevkifat Tutarı", Visible = true, VisibleIndex = 22, Width = 100 },
+                this.gridColumnGenelTutar,
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DovizTuruYazi", Caption = "Döviz Türü", ColumnEdit = this.repositoryItemComboBoxDovizTuru, Visible = true, VisibleIndex = 24, Width = 80 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DovizKuru", Caption = "Döviz Kuru", Visible = true, VisibleIndex = 25, Width = 80 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DovizBirimFiyat", Caption = "Döviz Birim Fiyatı", Visible = true, VisibleIndex = 26, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DovizGenelTutar", Caption = "Döviz Genel Tutar", Visible = true, VisibleIndex = 27, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", Visible = true, VisibleIndex = 28, Width = 200 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ProjeId", Caption = "Proje", ColumnEdit = this.repositoryItemLookUpEditProjeKodu, Visible = true, VisibleIndex = 29, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MasrafMerkeziId", Caption = "Masraf Merkezi", ColumnEdit = this.repositoryItemLookUpEditMasrafMerkezi, Visible = true, VisibleIndex = 30, Width = 120 } });
+            this.repositoryItemLookUpEditProjeKodu.DisplayMember = "Adi";
+            this.repositoryItemLookUpEditProjeKodu.ValueMember = "Id";
+            this.repositoryItemLookUpEditMasrafMerkezi.DisplayMember = "Adi";
+            this.repositoryItemLookUpEditMasrafMerkezi.ValueMember = "Id";
+            this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
+            this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridViewKalemler.OptionsView.ShowGroupPanel = false;
             this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
             this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlKalemler.Size = new System.Drawing.Size(1240, 462);
@@ -267,6 +345,8 @@ namespace ObroTia
             this.simpleButtonRehberGiris.Location = new System.Drawing.Point(8, 28);
             this.simpleButtonRehberGiris.Size = new System.Drawing.Size(136, 26);
             this.groupControl3.Controls.Add(this.simpleButtonRehberGiris);
+            // "Rehberden Giriş" has no handler in the code: kept off screen.
+            this.simpleButtonRehberGiris.Visible = false;
             this.simpleButtonKaydet.Location = new System.Drawing.Point(152, 28);
             this.simpleButtonKaydet.Size = new System.Drawing.Size(90, 26);
             this.groupControl3.Controls.Add(this.simpleButtonKaydet);

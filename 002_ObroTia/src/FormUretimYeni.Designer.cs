@@ -238,6 +238,55 @@ namespace ObroTia
             this.SuspendLayout();
             this.gridControlKalemler.MainView = this.gridViewKalemler;
             this.gridViewKalemler.GridControl = this.gridControlKalemler;
+            // The material lines the code reads and writes; ids, units' order and factor and the warehouse id stay hidden.
+            this.gridColumn1.FieldName = "Kodu";
+            this.gridColumn1.Caption = "Malzeme Kodu";
+            this.gridColumn1.Visible = true;
+            this.gridColumn1.VisibleIndex = 0;
+            this.gridColumn1.Width = 120;
+            this.gridColumn2.FieldName = "Adi";
+            this.gridColumn2.Caption = "Malzeme Adı";
+            this.gridColumn2.Visible = true;
+            this.gridColumn2.VisibleIndex = 1;
+            this.gridColumn2.Width = 200;
+            this.gridColumnMiktar.FieldName = "Miktar";
+            this.gridColumnMiktar.Caption = "Miktar";
+            this.gridColumnMiktar.Visible = true;
+            this.gridColumnMiktar.VisibleIndex = 3;
+            this.gridColumnMiktar.Width = 90;
+            this.gridColumn7.FieldName = "Brm";
+            this.gridColumn7.Caption = "Birim";
+            this.gridColumn7.ColumnEdit = this.repositoryItemComboBoxBirimi;
+            this.gridColumn7.Visible = true;
+            this.gridColumn7.VisibleIndex = 4;
+            this.gridColumn7.Width = 70;
+            this.gridColumnFireMiktar.FieldName = "FireMiktar";
+            this.gridColumnFireMiktar.Caption = "Fire Miktarı";
+            this.gridColumnFireMiktar.Visible = true;
+            this.gridColumnFireMiktar.VisibleIndex = 7;
+            this.gridColumnFireMiktar.Width = 90;
+            this.gridColumn35.FieldName = "FifoMaliyet";
+            this.gridColumn35.Caption = "Fifo Birim Maliyeti";
+            this.gridColumn35.Visible = true;
+            this.gridColumn35.VisibleIndex = 12;
+            this.gridColumn35.Width = 110;
+            this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                this.gridColumn1,
+                this.gridColumn2,
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Barkod", Caption = "Barkod", Visible = true, VisibleIndex = 2, Width = 110 },
+                this.gridColumnMiktar,
+                this.gridColumn7,
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Oran", Caption = "Oran", Visible = true, VisibleIndex = 5, Width = 70 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "FireOran", Caption = "Fire Oranı", Visible = true, VisibleIndex = 6, Width = 70 },
+                this.gridColumnFireMiktar,
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AnaMiktari", Caption = "Ana Birim Miktarı", Visible = true, VisibleIndex = 8, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Stok", Caption = "Stok", Visible = true, VisibleIndex = 9, Width = 90 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IsemriRezervleri", Caption = "İş Emri Rezervleri", Visible = true, VisibleIndex = 10, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KullanilabilirStok", Caption = "Kullanılabilir Stok", Visible = true, VisibleIndex = 11, Width = 110 },
+                this.gridColumn35,
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Faturalar", Caption = "Fifo Faturaları", Visible = true, VisibleIndex = 13, Width = 150 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", Visible = true, VisibleIndex = 14, Width = 200 } });
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.satırSilToolStripMenuItem, this.toolStripSeparator1, this.rehberDüzeniSıfırlaToolStripMenuItem, this.sonAlışFiyatıToolStripMenuItem, this.sonSatışFiyatıToolStripMenuItem, this.toolStripMenuItem1, this.tanımlıSatışFiyatıToolStripMenuItem, this.tanımlıAlışFiyatıToolStripMenuItem, this.toolStripSeparator2, this.sonSatışFiyatlarıToolStripMenuItem, this.sonAlışFiyatlarıToolStripMenuItem, this.tümünüFioDToolStripMenuItem });
             this.satırSilToolStripMenuItem.Text = "Satır Sil";
             this.toolStripSeparator1.Text = "Tool Strip Separator1";
@@ -251,14 +300,9 @@ namespace ObroTia
             this.sonSatışFiyatlarıToolStripMenuItem.Text = "Son Satış Fiyatları";
             this.sonAlışFiyatlarıToolStripMenuItem.Text = "Son Alış Fiyatları";
             this.tümünüFioDToolStripMenuItem.Text = "Tümünü Fio D";
-            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage3, this.xtraTabPage2, this.xtraTabPage4, this.xtraTabPage5, this.xtraTabPage6, this.xtraTabPage7 });
-            this.xtraTabPage1.Text = "1";
-            this.xtraTabPage3.Text = "3";
-            this.xtraTabPage2.Text = "2";
-            this.xtraTabPage4.Text = "4";
-            this.xtraTabPage5.Text = "5";
-            this.xtraTabPage6.Text = "6";
-            this.xtraTabPage7.Text = "7";
+            // Only the lines tab holds anything; the empty pages are not shown.
+            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1 });
+            this.xtraTabPage1.Text = "Kalemler";
             this.labelControl2.Name = "labelControl2";
             this.labelControl1.Name = "labelControl1";
             this.textEditOzelKodu.Size = new System.Drawing.Size(160, 20);

@@ -98,11 +98,10 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             this.gridView5.GridControl = this.gridControlKismiTevkifat;
             this.gridControlTamTevkifat.MainView = this.gridView1;
             this.gridView1.GridControl = this.gridControlTamTevkifat;
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage1);
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage2);
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage3);
+            // The return's lists, one tab each: partial and full withholding and the deductions (the other pages hold nothing).
             this.xtraTabControl1.TabPages.Add(this.xtraTabPage4);
             this.xtraTabControl1.TabPages.Add(this.xtraTabPage5);
+            this.xtraTabControl1.TabPages.Add(this.xtraTabPage3);
             this.buttonKaydet.Name = "buttonKaydet";
             this.buttonSecVeKapat.Name = "buttonSecVeKapat";
             this.labelControl1.Name = "labelControl1";
@@ -194,6 +193,38 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             this.textEditMatragGenel.EditValue = "0";
             this.textEditMatrahVergi.EditValue = "0";
             this.Controls.Add(this.groupControl3);
+            this.xtraTabPage4.Text = "Kısmi Tevkifat";
+            this.gridControlKismiTevkifat.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabPage4.Controls.Add(this.gridControlKismiTevkifat);
+            this.gridView5.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IslemTuru", Caption = "İşlem Türü", Visible = true, VisibleIndex = 0, Width = 220 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Matrah", Caption = "Matrah", Visible = true, VisibleIndex = 1, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Oran", Caption = "KDV Oranı", Visible = true, VisibleIndex = 2, Width = 80 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TevkifatOrani", Caption = "Tevkifat Oranı", Visible = true, VisibleIndex = 3, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Vergi", Caption = "Vergi", Visible = true, VisibleIndex = 4, Width = 110 } });
+            this.xtraTabPage5.Text = "Tam Tevkifat";
+            this.gridControlTamTevkifat.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabPage5.Controls.Add(this.gridControlTamTevkifat);
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IslemTuru", Caption = "İşlem Türü", Visible = true, VisibleIndex = 0, Width = 220 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Matrah", Caption = "Matrah", Visible = true, VisibleIndex = 1, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Oran", Caption = "KDV Oranı", Visible = true, VisibleIndex = 2, Width = 80 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TevkifatOrani", Caption = "Tevkifat Oranı", Visible = true, VisibleIndex = 3, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Vergi", Caption = "Vergi", Visible = true, VisibleIndex = 4, Width = 110 } });
+            this.xtraTabPage3.Text = "Kesintiler";
+            this.gridControlKesinti.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabPage3.Controls.Add(this.gridControlKesinti);
+            this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Soyadi", Caption = "Soyadı / Ünvan", Visible = true, VisibleIndex = 0, Width = 180 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Adi", Caption = "Adı", Visible = true, VisibleIndex = 1, Width = 150 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TcKimlikNo", Caption = "TCKN", Visible = true, VisibleIndex = 2, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "VergiNo", Caption = "VKN", Visible = true, VisibleIndex = 3, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "OdemeTuru", Caption = "Ödeme Türü", Visible = true, VisibleIndex = 4, Width = 150 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "VergiyeTabiMatrah", Caption = "Vergiye Tabi Matrah", Visible = true, VisibleIndex = 5, Width = 130 },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tutar", Caption = "Kesinti Tutarı", Visible = true, VisibleIndex = 6, Width = 110 } });
+            this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.xtraTabControl1);
+            this.xtraTabControl1.BringToFront();
             this.panelDonem = new System.Windows.Forms.Panel();
             this.panelDonem.Name = "panelDonem";
             this.panelDonem.Dock = System.Windows.Forms.DockStyle.Top;
@@ -309,7 +340,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             this.textEditTelNo.Size = new System.Drawing.Size(100, 22);
             this.groupControl1.Controls.Add(this.textEditTelNo);
             this.Controls.Add(this.groupControl1);
-            this.ClientSize = new System.Drawing.Size(1240, 300);
+            this.ClientSize = new System.Drawing.Size(1240, 600);
             this.Name = "FormBeyannameKdv2";
             this.Text = "Kdv2 Beyannamesi";
             this.ResumeLayout(false);
