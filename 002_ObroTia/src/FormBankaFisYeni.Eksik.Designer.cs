@@ -57,8 +57,10 @@ namespace ObroTia
             this.Load += new System.EventHandler(this.FormBankaFisYeni_Load);
             this.repositoryItemButtonEditCarikod.ButtonClick += this.repositoryItemButtonEditCarikod_ButtonClick;
             this.Name = "FormBankaFisYeni";
+            this.Text = "Banka Fişi";
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             // The line columns the code reads, writes and shows by slip type; ids stay hidden. Lines are typed in the new-item row.
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HesapKodu", Caption = "Banka Hesap Kodu", Visible = true, VisibleIndex = 0, Width = 110 },
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HesapAdi", Caption = "Banka Hesap Adı", ColumnEdit = this.repositoryItemGridLookUpEditHesapAdi, Visible = true, VisibleIndex = 1, Width = 180 },
@@ -86,7 +88,6 @@ namespace ObroTia
             this.repositoryItemLookUpEditProjeKodu.DisplayMember = "Adi";
             this.repositoryItemLookUpEditProjeKodu.ValueMember = "Id";
             this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
-            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridViewKalemler.OptionsView.ShowGroupPanel = false;
             this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;

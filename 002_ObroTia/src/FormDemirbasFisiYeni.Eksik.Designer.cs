@@ -295,6 +295,7 @@ namespace ObroTia
             this.gridColumnGenelTutar.Visible = true;
             this.gridColumnGenelTutar.VisibleIndex = 23;
             this.gridColumnGenelTutar.Width = 100;
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
                 this.gridColumn1,
                 this.gridColumn2,
@@ -332,7 +333,6 @@ namespace ObroTia
             this.repositoryItemLookUpEditMasrafMerkezi.DisplayMember = "Adi";
             this.repositoryItemLookUpEditMasrafMerkezi.ValueMember = "Id";
             this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
-            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridViewKalemler.OptionsView.ShowGroupPanel = false;
             this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
@@ -347,10 +347,10 @@ namespace ObroTia
             this.groupControl3.Controls.Add(this.simpleButtonRehberGiris);
             // "Rehberden Giriş" has no handler in the code: kept off screen.
             this.simpleButtonRehberGiris.Visible = false;
-            this.simpleButtonKaydet.Location = new System.Drawing.Point(152, 28);
+            this.simpleButtonKaydet.Location = new System.Drawing.Point(8, 28);
             this.simpleButtonKaydet.Size = new System.Drawing.Size(90, 26);
             this.groupControl3.Controls.Add(this.simpleButtonKaydet);
-            this.simpleButtonKapat.Location = new System.Drawing.Point(250, 28);
+            this.simpleButtonKapat.Location = new System.Drawing.Point(106, 28);
             this.simpleButtonKapat.Size = new System.Drawing.Size(90, 26);
             this.groupControl3.Controls.Add(this.simpleButtonKapat);
             this.Controls.Add(this.groupControl3);

@@ -424,10 +424,10 @@ namespace ObroTia
             this.gridColumnMusteridenSonAlisFiyatiBrut.VisibleIndex = 27;
             this.gridColumnMusteridenSonAlisFiyatiBrut.Width = 130;
             this.gridColumnBrmYeni.ColumnEdit = this.repositoryItemComboBoxBirimi;
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnKodu, this.gridColumnAdi, this.gridColumnBarkod, this.gridColumnMiktar, this.gridColumnBrmYeni, this.gridColumnbrmbiyat, this.gridColumnbrut, this.gridColumnIskTutari, this.gridColumnNet, this.gridColumnKdvOran, this.gridColumnKdv, this.gridColumnGenelTutar, this.gridColumnDovizTuruYazi, this.gridColumnDovizKuru, this.gridColumnDovizBirimFiyat, this.gridColumnDovizGenelTutar, this.gridColumnAciklama, this.gridColumnAmbarKodu, this.gridColumnDepoUrunYeriKarsi, this.gridColumnMalzemeId, this.gridColumnSonSatisFiyati, this.gridColumnSonSatisFiyatiBrut, this.gridColumnSonAlisFiyati, this.gridColumnSonAlisFiyatiBrut, this.gridColumnMusteriyeSonSatisFiyati, this.gridColumnMusteriyeSonSatisFiyatiBrut, this.gridColumnMusteriyeSonSatisFiyatiGecenYil, this.gridColumnMusteriyeSonSatisFiyatiGecenYilBrut, this.gridColumnMusteridenSonAlisFiyati, this.gridColumnMusteridenSonAlisFiyatiBrut });
             // Lines are typed in the new-item row under them.
             this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
-            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridViewKalemler.OptionsView.ShowGroupPanel = false;
             this.gridLookUpEditTasiyici.Properties.PopupView = this.gridLookUpEditTasiyiciView;

@@ -166,9 +166,9 @@ namespace ObroTia
             this.gridColumnALACAK.VisibleIndex = 5;
             this.gridColumnALACAK.Width = 100;
             this.gridColumnPersonelkodu.ColumnEdit = this.repositoryItemGridLookUpEditPersonel;
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnSatirId, this.gridColumnPersonelkodu, this.gridColumnPersonelAciklama, this.gridColumnAciklama, this.gridColumnTutar, this.gridColumnBORC, this.gridColumnALACAK, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Vade", Caption = "Vade", Visible = true, VisibleIndex = 6, Width = 90 } });
             this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
-            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridViewKalemler.OptionsView.ShowGroupPanel = false;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.satırSilToolStripMenuItem, this.tümPersonelleriEkleToolStripMenuItem, this.personelÖzetBilgiEkranınıAçToolStripMenuItem, this.personellerinMaaşlarınıOtamatikTutarOlarakAtaToolStripMenuItem, this.personellerinPrimleriniOtomatikTutarOlarakAtaToolStripMenuItem, this.personellerinEkÖdemeleriniOtamatikTutarOlarakAtaToolStripMenuItem, this.personellerinAlacakBakiyesiniTutarOlarakAtaToolStripMenuItem, this.personelEkÖdemeTutarıGirilileriFişeAtaToolStripMenuItem, this.personelPrimiTanımlıOlanlarıFişeEkleToolStripMenuItem, this.toolStripSeparator1, this.toolStripSeparator2, this.yeniNumaraVerToolStripMenuItem, this.toolStripSeparator3, this.rehberDüzeniSıfırlaToolStripMenuItem, this.maaşTürüneGörePersonelEklemeToolStripMenuItem, this.asgariÜcretToolStripMenuItem, this.netÜcretToolStripMenuItem, this.netÜcretAgiDahilToolStripMenuItem, this.brütMaaşToolStripMenuItem, this.personelinMaaşHakedişiniGirişÇıkışTarihineGöreToolStripMenuItem, this.satırEkleToolStripMenuItem, this.toolStripSeparator4 });

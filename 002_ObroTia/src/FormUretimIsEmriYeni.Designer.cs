@@ -293,6 +293,7 @@ namespace ObroTia
             this.gridColumn26.Visible = true;
             this.gridColumn26.VisibleIndex = 13;
             this.gridColumn26.Width = 150;
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
                 this.gridColumn1,
                 this.gridColumn2,
@@ -309,7 +310,6 @@ namespace ObroTia
                 this.gridColumn35,
                 this.gridColumn26,
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", Visible = true, VisibleIndex = 14, Width = 200 } });
-            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridControlresimler.MainView = this.gridView6;
             this.gridView6.GridControl = this.gridControlresimler;
             this.gridControlAsama.MainView = this.gridViewAsamalar;
@@ -628,6 +628,7 @@ namespace ObroTia
             this.gridLookUpEditUretilecekMalzeme.EditValueChanged += this.gridLookUpEditUretilecekMalzeme_EditValueChanged;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormUretimIsEmriYeni";
+            this.Text = "İş Emri";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -270,6 +270,7 @@ namespace ObroTia
             this.gridColumn35.Visible = true;
             this.gridColumn35.VisibleIndex = 12;
             this.gridColumn35.Width = 110;
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
                 this.gridColumn1,
                 this.gridColumn2,
@@ -286,7 +287,6 @@ namespace ObroTia
                 this.gridColumn35,
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Faturalar", Caption = "Fifo Faturaları", Visible = true, VisibleIndex = 13, Width = 150 },
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", Visible = true, VisibleIndex = 14, Width = 200 } });
-            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.satırSilToolStripMenuItem, this.toolStripSeparator1, this.rehberDüzeniSıfırlaToolStripMenuItem, this.sonAlışFiyatıToolStripMenuItem, this.sonSatışFiyatıToolStripMenuItem, this.toolStripMenuItem1, this.tanımlıSatışFiyatıToolStripMenuItem, this.tanımlıAlışFiyatıToolStripMenuItem, this.toolStripSeparator2, this.sonSatışFiyatlarıToolStripMenuItem, this.sonAlışFiyatlarıToolStripMenuItem, this.tümünüFioDToolStripMenuItem });
             this.satırSilToolStripMenuItem.Text = "Satır Sil";
             this.toolStripSeparator1.Text = "Tool Strip Separator1";
@@ -594,6 +594,7 @@ namespace ObroTia
             this.simpleButtonYenidenHesapla.Click += this.simpleButton1_Click;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "FormUretimYeni";
+            this.Text = "Üretim";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -221,6 +221,7 @@ namespace ObroTia.ModulDekont
             this.flowLayoutPanelDugmeler.Controls.Add(this.labelControlNumaraUzunlukBelgeNo);
             this.checkEditGizliBelge.Properties.Caption = "Gizli Belge";
             this.checkEditMuhasebelestiOlarak.Properties.Caption = "Muhasebeleşti Olarak";
+            this.checkEditMuhasebelestiOlarak.Size = new System.Drawing.Size(160, 20);
             this.checkEditFaturaKaydi.Properties.Caption = "Fatura Kaydı";
             this.comboBoxEditBelgeDurumu.Properties.Items.AddRange(new object[] { "Geçerli", "İptal Edildi" });
             // The lines the code reads and writes, typed in the new-item row under them; the line id stays hidden.
@@ -300,9 +301,9 @@ namespace ObroTia.ModulDekont
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 12;
             this.gridColumn2.Width = 100;
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnSatirId, this.gridColumn1, this.gridColumnCarikodu, this.gridColumnCariAciklama, this.gridColumnAciklama, this.gridColumnBORC, this.gridColumnALACAK, this.gridColumnVade, this.gridColumn3, this.gridColumn4, this.gridColumn5, this.gridColumn6, this.gridColumnProje, this.gridColumn2 });
             this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
-            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridViewKalemler.OptionsView.ShowGroupPanel = false;
             this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -316,6 +317,7 @@ namespace ObroTia.ModulDekont
             this.Controls.Add(this.groupControl1);
             this.ClientSize = new System.Drawing.Size(1200, 800);
             this.Name = "FormDekontFisiYeni";
+            this.Text = "Dekont Fişi";
             this.Load += this.FormBelgeYeni_Load;
             this.xtraTabControl2.Click += this.xtraTabControl2_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
