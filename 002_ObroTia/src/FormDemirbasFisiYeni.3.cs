@@ -291,7 +291,7 @@ namespace ObroTia
             // Combines unit order and unit name, e.g. BrmSira 2 and Brm KG give "2.KG".
             kalemsorgusu += ",[BrmYeni]=(CONVERT(VARCHAR,BrmSira ,0)+'.'+Brm), ";
             kalemsorgusu += "[Barkod] =(''),MasrafMerkeziId, ";
-            kalemsorgusu += "ProjeId,EkVergiOrani,EkVergiTutari,EkVergiKodu,TevfikatPay,TevfikatPayda,TevfikatTutar ";
+            kalemsorgusu += "ProjeId,EkVergiOrani,EkVergiTutari,EkVergiKodu,TevfikatPay,TevfikatPayda,TevfikatTutar, ";
             kalemsorgusu += "DovizKuru,DovizTuru,DovizGenelTutar,DovizBirimFiyat,DovizTuruYazi=(Select Top 1 MerkezBankasıKodu from Dovizturleri where DovizTuru=DET.DovizTuru) ";
 
             // Only rows whose AmbarFisAltSatiri is null or 0 are listed. Rows of another document
