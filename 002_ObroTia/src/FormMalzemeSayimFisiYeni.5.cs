@@ -193,6 +193,7 @@ namespace ObroTia
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Fazla", 0);
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Barkodu", barkod.Barkod);
 
+                        gridViewKalemler.UpdateCurrentRow(); // posts the written row, so it is counted and stays focused
                         gridViewKalemler.FocusedRowHandle = gridViewKalemler.DataRowCount - 1;
 
                         // Clearing the box readies it for the next scan.

@@ -161,6 +161,7 @@ namespace ObroTia
             else
             {
                 gridViewKalemler.AddNewRow();
+                gridViewKalemler.AddNewRow(); // posts the row above, so DataRowCount - 1 is that row
                 gridViewKalemler.FocusedRowHandle = gridViewKalemler.DataRowCount - 1;
             }
             using (Erp_EntitiyEntities dB = new Erp_EntitiyEntities())

@@ -575,7 +575,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? visible[rowHandle] : -1; }
         public int GetRowHandle(int dataSourceIndex) { int i = visible.IndexOf(dataSourceIndex); return i >= 0 ? i : InvalidRowHandle; }
         public int GetVisibleIndex(int rowHandle) { return rowHandle; }
-        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex; }
+        // The row AddNewRow added is shown after the rows, at the visible index DataRowCount.
+        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex == visible.Count && yeniSatir != null ? NewItemRowHandle : visibleIndex; }
 
         public object GetRow(int rowHandle) { return rowHandle == NewItemRowHandle ? yeniSatir : IsValidRowHandle(rowHandle) ? rows[visible[rowHandle]] : null; }
         public DataRow GetDataRow(int rowHandle)
@@ -588,7 +589,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         object GetCellValue(object row, GridColumn col)
         {
-            if (col.UnboundType != UnboundColumnType.Bound || (ListSourceHelper.Find(row, col.FieldName) == null && !(row is DataRowView) && !(row is DataRow)))
+            // A column with no field holds only what is set into it, as an unbound column.
+            if (col.UnboundType != UnboundColumnType.Bound || string.IsNullOrEmpty(col.FieldName) || (ListSourceHelper.Find(row, col.FieldName) == null && !(row is DataRowView) && !(row is DataRow)))
                 return unbound.TryGetValue(row, out var d) && d.TryGetValue(col.FieldName ?? "", out var uv) ? uv : null;
             return VeriDegeri(row, col.FieldName);
         }
@@ -659,9 +661,12 @@ namespace DevExpress.XtraGrid.Views.Base
         void SetFocusedRowHandleCore(int value, bool moveGrid)
         {
             if (value == focusedRowHandle) return;
+            int sutun = -1;
             if (yeniSatir != null && value != NewItemRowHandle)
             {
                 if (!IsValidRowHandle(value)) return;
+                // The cell the user moved to stays current after the added row is posted or dropped.
+                if (!moveGrid && Grid.CurrentCell != null) { sutun = Grid.CurrentCell.ColumnIndex; moveGrid = true; }
                 YeniSatiriBitir(false);
             }
             int prev = focusedRowHandle;
@@ -671,7 +676,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 building = true;
                 try
                 {
-                    Grid.CurrentCell = Grid.Rows[GridRowOf(focusedRowHandle)].Cells[Math.Max(0, FirstVisibleCell())];
+                    Grid.CurrentCell = Grid.Rows[GridRowOf(focusedRowHandle)].Cells[sutun >= 0 ? sutun : Math.Max(0, FirstVisibleCell())];
                     if (!MultiSelect) { Grid.ClearSelection(); Grid.Rows[GridRowOf(focusedRowHandle)].Selected = true; }
                 }
                 catch { }
