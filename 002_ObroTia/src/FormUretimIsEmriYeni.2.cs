@@ -573,6 +573,7 @@ namespace ObroTia
         {
             // rehberdenaliniyor is true only while this loop adds rows.
             rehberdenaliniyor = true;
+            gridViewKalemler.AddNewRow();
             for (int i = 0; i < tablo.Rows.Count; i++)
             {
                 gridViewKalemler.AddNewRow();
@@ -592,7 +593,7 @@ namespace ObroTia
                 }
                 catch { }
 
-                // The row just added is addressed as the last data row.
+                // The row added before, which the AddNewRow above posted, is the last data row.
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Kodu", Kodu);
             }
             rehberdenaliniyor = false;

@@ -36,6 +36,7 @@ namespace ObroTia
         public void UrunRehberindenAl(DataTable tablo)
         {
             rehberdenaliniyor = true;
+            gridViewKalemler.AddNewRow();
             for (int i = 0; i < tablo.Rows.Count; i++)
             {
                 gridViewKalemler.AddNewRow();
@@ -44,7 +45,7 @@ namespace ObroTia
                 double miktar = 0; try {miktar = Convert.ToDouble(tablo.Rows[i][2].ToString()); } catch { }
                 int brmsira = 1; try { brmsira = Convert.ToInt32(tablo.Rows[i][5].ToString()); } catch { }
 
-                // The row just added is taken to be the last data row.
+                // The row added before, which the AddNewRow above posted, is the last data row.
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Kodu", urunkodu);
 
                 satirguncelle(gridViewKalemler.DataRowCount - 1, brmsira, miktar);

@@ -575,10 +575,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? visible[rowHandle] : -1; }
         public int GetRowHandle(int dataSourceIndex) { int i = visible.IndexOf(dataSourceIndex); return i >= 0 ? i : InvalidRowHandle; }
         public int GetVisibleIndex(int rowHandle) { return rowHandle; }
-        // The row AddNewRow added is shown after the rows, at the visible index DataRowCount.
-        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex == visible.Count && yeniSatir != null ? NewItemRowHandle : visibleIndex; }
+        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex; }
 
-        public object GetRow(int rowHandle) { return rowHandle == NewItemRowHandle ? yeniSatir : IsValidRowHandle(rowHandle) ? rows[visible[rowHandle]] : null; }
+        // The row AddNewRow added is reached by its own handle and by the next handle after the rows, DataRowCount.
+        public object GetRow(int rowHandle) { return rowHandle == NewItemRowHandle || rowHandle == visible.Count ? yeniSatir : IsValidRowHandle(rowHandle) ? rows[visible[rowHandle]] : null; }
         public DataRow GetDataRow(int rowHandle)
         {
             var r = GetRow(rowHandle);
