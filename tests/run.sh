@@ -13,6 +13,8 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.cons
 # been seen to abort in native code (a heap found corrupt, once while unloading after the last
 # test) and then hang in its crash report; a process that ends without results, or is stopped after
 # 30 minutes, has its classes run once more, and they count as failed if that run gives none either.
+# Without the debugger dump and its crash report, such an abort ends the process at once.
+export MONO_DEBUG=no-gdb-backtrace
 mapfile -t classes < <(grep -rhoP "^\s*public (sealed )?class \K\w+Tests\w*" tests/ErpTests --include=*.cs | sort -u)
 rm -f "$out"/results*.xml
 rc=0
