@@ -1,12 +1,27 @@
 using System;
+using System.Linq;
 
 namespace ObroTia.ModulDekont
 {
     partial class FormDekontFisiYeni
     {
-        /// <summary>Every edited amount recalculates the totals, so the difference check sees the lines as typed.</summary>
+        /// <summary>
+        /// Every edited amount recalculates the totals, so the difference check sees the lines as typed.
+        /// A currency code picked in Döviz Türü gives the line the currency type the save reads and its buying rate.
+        /// </summary>
         private void gridViewKalemler_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            if (e.Column.FieldName == "DovizTuruYazi")
+                using (var entity = new ErpEntityLibrary.Erp_EntitiyEntities())
+                {
+                    string kod = Convert.ToString(e.Value);
+                    var secilen = entity.Dovizturleri.Where(d => d.MerkezBankasıKodu == kod).FirstOrDefault();
+                    if (secilen != null)
+                    {
+                        gridViewKalemler.SetRowCellValue(e.RowHandle, "DovizTuru", secilen.DovizTuru);
+                        gridViewKalemler.SetRowCellValue(e.RowHandle, "DovizKuru", Erp.KurAlisGetir(dateTimePickerTarih.DateTime.Date, secilen.DovizTuru, 5));
+                    }
+                }
             toplamlarihesapla();
         }
         /// <summary>

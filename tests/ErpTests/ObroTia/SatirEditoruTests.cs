@@ -20,6 +20,7 @@ namespace ErpTests
             using (var erp = new Erp_EntitiyEntities())
             {
                 erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 1, Aciklama = "Türk Lirası", MerkezBankasıKodu = "TL" });
+                erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 2, Aciklama = "Amerikan Doları", MerkezBankasıKodu = "USD" });
                 erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
                 erp.Cariler.Add(new Cari { Kodu = "320.01", Adi = "Satıcı Cari", SirketKodu = "001", Aktif = true });
                 erp.Personel.Add(new Personel { SirketKodu = "001", Kodu = "P001", Adi = "Ali Veli", Aktif = true });
@@ -51,7 +52,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>A memo slip of two account lines typed in the new-item row, 100 debit and 100 credit, is saved balanced with both lines.</summary>
+        /// <summary>A memo slip of two account lines typed in the new-item row, 100 debit in USD and 100 credit, is saved balanced with both lines and their currencies.</summary>
         [Fact]
         public void DekontFisiYazilanIkiSatirlaDengeliKaydedilir()
         {
@@ -63,7 +64,7 @@ namespace ErpTests
                 Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
                 var fis = Acik<ObroTia.ModulDekont.FormDekontFisiYeni>().Single();
                 SatirlariYaz(Alan<GridView>(fis, "gridViewKalemler"),
-                    new[] { "Türü", "Cari Hesap", "Kalem Kodu", "120.01", "Kalem Açıklaması", "Alıcı Cari", "Açıklama", "Mahsup", "Borç", "100" },
+                    new[] { "Türü", "Cari Hesap", "Kalem Kodu", "120.01", "Kalem Açıklaması", "Alıcı Cari", "Açıklama", "Mahsup", "Borç", "100", "Döviz Türü", "USD" },
                     new[] { "Türü", "Cari Hesap", "Kalem Kodu", "320.01", "Kalem Açıklaması", "Satıcı Cari", "Açıklama", "Mahsup", "Alacak", "100" });
                 Assert.Equal(0m, decimal.Parse(Alan<TextEdit>(fis, "textEditFark").Text));
                 Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
@@ -77,6 +78,7 @@ namespace ErpTests
                     Assert.Equal(new[] { "120.01", "320.01" }, satirlar.Select(h => h.KalemKodu));
                     Assert.Equal(new[] { 100m, 0m }, satirlar.Select(h => h.Borc ?? 0));
                     Assert.Equal(new[] { 0m, 100m }, satirlar.Select(h => h.Alacak ?? 0));
+                    Assert.Equal(new int?[] { 2, 1 }, satirlar.Select(h => h.DovizTuru));
                     Assert.All(satirlar, h => Assert.Equal(dekont.Id, h.DekontId));
                 }
             }
