@@ -460,12 +460,9 @@ namespace ObroTia
             this.toolStripSeparator5.Text = "Tool Strip Separator5";
             this.satırEkleToolStripMenuItem.Text = "Satır Ekle";
             this.stokSeviyeGösterToolStripMenuItem.Text = "Stok Seviye Göster";
-            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage3, this.xtraTabPage2, this.xtraTabPage4, this.xtraTabPage5 });
-            this.xtraTabPage1.Text = "1";
-            this.xtraTabPage3.Text = "3";
-            this.xtraTabPage2.Text = "2";
-            this.xtraTabPage4.Text = "4";
-            this.xtraTabPage5.Text = "5";
+            // Only the lines tab holds anything; the empty pages are not shown.
+            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1 });
+            this.xtraTabPage1.Text = "Kalemler";
             this.labelControl2.Name = "labelControl2";
             this.labelControl1.Name = "labelControl1";
             this.textEditBelgeNo.Size = new System.Drawing.Size(160, 20);
