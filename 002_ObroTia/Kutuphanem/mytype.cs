@@ -204,13 +204,13 @@ namespace Kutuphanem
                 adaptor.Fill(okunan);
                 foreach (DataColumn sutun in okunan.Columns)
                 {
-                    bool int32 = tamsayi.Contains(sutun), kesirli = false;
+                    bool tam = tamsayi.Contains(sutun), int32 = tam, kesirli = false;
                     foreach (DataRow satir in okunan.Rows)
                     {
                         if (int32 && satir[sutun] is long deger && (deger < int.MinValue || deger > int.MaxValue)) int32 = false;
-                        if (tamsayi.Contains(sutun) && satir[sutun] is double) kesirli = true;
+                        if (tam && satir[sutun] is double) kesirli = true;
                     }
-                    tablo.Columns.Add(sutun.ColumnName, kesirli ? typeof(double) : int32 ? typeof(int) : tamsayi.Contains(sutun) ? typeof(long) : sutun.DataType);
+                    tablo.Columns.Add(sutun.ColumnName, kesirli ? typeof(double) : int32 ? typeof(int) : tam ? typeof(long) : sutun.DataType);
                 }
                 tablo.BeginLoadData();
                 foreach (DataRow satir in okunan.Rows)
