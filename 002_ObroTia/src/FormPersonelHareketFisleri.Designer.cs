@@ -59,6 +59,22 @@ namespace ObroTia
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
+            // The slips' columns, captioned as on the slip; the ids kept hidden.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ID", Caption = "Id" },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tarih", Caption = "Tarih", Visible = true, Width = 80, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "d" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "No", Caption = "Fiş No", Visible = true, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Turu", Caption = "Fiş Türü", Visible = true, Width = 60 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BelgeNo", Caption = "Belge No", Visible = true, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Ozelkod", Caption = "Özel Kod", Visible = true, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tutar", Caption = "Tutar", Visible = true, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", Visible = true, Width = 160 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IlgiliAy", Caption = "İlgili Ay", Visible = true, Width = 60 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BolumKodu", Caption = "Şb/Bölüm", Visible = true, Width = 70 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Durumu", Caption = "Belge Durumu", Visible = true, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GizliBelge", Caption = "Gizli Belge", Visible = true, Width = 70 }
+            });
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 
             // panelControlUst

@@ -541,6 +541,19 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridViewKaliteKontrol.GridControl = this.gridControlKaliteKontrol;
             this.gridViewKaliteKontrol.OptionsBehavior.Editable = false;
             this.gridViewKaliteKontrol.OptionsView.ShowGroupPanel = false;
+            this.gridViewKaliteKontrol.OptionsView.ColumnAutoWidth = false;
+            // The work order's quality-control results, captioned as on the quality-control forms; the id the buttons read kept hidden.
+            this.gridViewKaliteKontrol.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "No", Caption = "Kalite Kontrol No", VisibleIndex = 0, Width = 110 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", VisibleIndex = 1, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KontrolEdenKullaniciAdiSoyadi", Caption = "Kullanıcı Adı Soyadı", VisibleIndex = 2, Width = 130 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "LotNo", Caption = "Lot No", VisibleIndex = 3, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Miktar", Caption = "Miktar", VisibleIndex = 4, Width = 70 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KontrolZamani", Caption = "Kontrol Zamanı", VisibleIndex = 5, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KaliteKontrolGecti", Caption = "Kalite Kontrol Geçti", VisibleIndex = 6, Width = 110 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SeriLotNo", Caption = "Seri / Lot No", VisibleIndex = 7, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DetayliNot", Caption = "Detaylı Not", VisibleIndex = 8, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id" } });
             // 
             // popupContainerControlHazirlik
             // 
