@@ -72,7 +72,7 @@ namespace ObroTia
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Aciklama", Caption = "Açıklama", Visible = true, Width = 160 },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "IlgiliAy", Caption = "İlgili Ay", Visible = true, Width = 60 },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "BolumKodu", Caption = "Şb/Bölüm", Visible = true, Width = 70 },
-            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Durumu", Caption = "Belge Durumu", Visible = true, Width = 80 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Durumu", Caption = "Belge Durumu", Visible = true, Width = 95 },
             new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "GizliBelge", Caption = "Gizli Belge", Visible = true, Width = 70 }
             });
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);

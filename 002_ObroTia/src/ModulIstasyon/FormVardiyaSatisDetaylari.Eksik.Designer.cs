@@ -24,7 +24,7 @@ namespace ObroTia.ModulIstasyon
             this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Litre", Caption = "Litre", Visible = true, Width = 70, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } };
             this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Fiyat", Caption = "Fiyat", Visible = true, Width = 70, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } };
             this.gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tutar", Caption = "Tutar", Visible = true, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "N2" } };
-            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "VeresiyeOnayladi", Caption = "Veresiye Onaylandı", Visible = true, Width = 110 };
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "VeresiyeOnayladi", Caption = "Veresiye Onaylandı", Visible = true, Width = 125 };
             this.labelControlVardiya = new DevExpress.XtraEditors.LabelControl();
             this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "VeresiyeId", Caption = "Veresiye Id" };
             this.buttonVeresiyeOnayla = new System.Windows.Forms.Button();
