@@ -390,6 +390,10 @@ namespace ObroTia
             this.çekCariParçaGörüntüleToolStripMenuItem.Text = "Çek Cari Parça Görüntüle";
             this.çekParçalamaKaldırToolStripMenuItem.Text = "Çek Parçalama Kaldır";
             this.gridControlKalemler.ContextMenuStrip = this.contextMenuStripport;
+            // Cheques are typed in the new-item row. No item of the lines menu has a handler in the code; all are kept off screen.
+            this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
+            this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            foreach (System.Windows.Forms.ToolStripItem oge in this.contextMenuStripport.Items) oge.Visible = false;
         }
 
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEditCarikod;

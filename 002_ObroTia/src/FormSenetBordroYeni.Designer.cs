@@ -250,6 +250,11 @@ namespace ObroTia
             this.senetCariProjeParçalaToolStripMenuItem.Text = "Senet Cari Proje Parçala";
             this.toolStripSeparator5.Text = "Tool Strip Separator5";
             this.senetCariProjeParçalamaGörüntüleToolStripMenuItem.Text = "Senet Cari Proje Parçalama Görüntüle";
+            // Notes are typed in the new-item row. No item of the lines menu has a handler in the code; all are kept off screen.
+            this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
+            this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            foreach (System.Windows.Forms.ToolStripItem oge in this.contextMenuStripPortfoyden.Items) oge.Visible = false;
+            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStripPortfoyden;
             this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage2 });
             this.xtraTabPage2.Text = "Senetler";
             this.labelControl2.Name = "labelControl2";

@@ -1,0 +1,119 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>Cheque and note bordros whose lines are typed in the grid's new-item row, one after the other.</summary>
+    public class BordroSatirTests
+    {
+        static void Oturum()
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 1, Aciklama = "Türk Lirası", MerkezBankasıKodu = "TL" });
+                erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true, DovizTuru = 1 });
+                erp.SaveChanges();
+            }
+            TerminaliKaydet();
+            new FormMenu().Show();
+        }
+
+        /// <summary>Types into the cell under the caption as a user does: the cell is entered, its editor takes the text and the cell is left.</summary>
+        static void HucreyeYaz(DataGridView izgara, int satir, string baslik, string metin)
+        {
+            izgara.CurrentCell = izgara.Rows[satir].Cells[izgara.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == baslik).Index];
+            Assert.True(izgara.BeginEdit(true), baslik);
+            izgara.EditingControl.Text = metin;
+            izgara.EndEdit();
+        }
+
+        /// <summary>Each line is typed in the grid's last row, the new-item row, then posted as the user's move off the line does.</summary>
+        static void SatirlariYaz(GridView kalemler, params string[][] satirlar)
+        {
+            var izgara = kalemler.GridControl.Controls.OfType<DataGridView>().Single();
+            foreach (var hucreler in satirlar)
+            {
+                int satir = izgara.RowCount - 1;
+                for (int i = 0; i < hucreler.Length; i += 2) HucreyeYaz(izgara, satir, hucreler[i], hucreler[i + 1]);
+                kalemler.UpdateCurrentRow();
+            }
+        }
+
+        /// <summary>"Çek Senet Bordroları"dan yeni bir bordro, türü seçilerek; hesap kodu yazılıp kutudan çıkılır.</summary>
+        static T BordroAc<T>(int tur, string hesapKodu) where T : Form
+        {
+            Cagir(ProgramTuru("Erp"), "MenuAc", "Çek Senet Bordroları", true, false);
+            var liste = Acik<FormCekSenetBordrolari>().Single();
+            Alan<ComboBoxEdit>(liste, "comboBoxEditTur").SelectedIndex = tur;
+            Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+            var bordro = Acik<T>().Single();
+            var hesap = Alan<ButtonEdit>(bordro, "buttonEditHesapKodu");
+            hesap.Text = hesapKodu;
+            Cagir(bordro, "buttonEditHesapKodu_Leave", hesap, EventArgs.Empty);
+            return bordro;
+        }
+
+        /// <summary>120.01'in çek giriş bordrosuna yeni satıra yazılan iki çek, 700 ve 300: toplam 1000 olur, Kaydet iki çeki bordroyla kaydeder.</summary>
+        [Fact]
+        public void CekGirisBordrosunaYazilanIkiCekKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                var bordro = BordroAc<FormCekBordrosuYeni>(0, "120.01");
+                Assert.Equal("Alıcı Cari", Alan<ButtonEdit>(bordro, "buttonEditHesapAdi").Text);
+                SatirlariYaz(Alan<GridView>(bordro, "gridViewKalemler"),
+                    new[] { "Vade", "30.06.2027", "Tutar", "700", "Seri No", "A-1" },
+                    new[] { "Vade", "31.07.2027", "Tutar", "300", "Seri No", "A-2" });
+                Assert.Equal(1000m, decimal.Parse(Alan<TextEdit>(bordro, "textEditGenelTutar").Text));
+                Alan<SimpleButton>(bordro, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(Bekle(() => bordro.IsDisposed || !bordro.Visible, 10), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.CekSenetBordrolari.Single();
+                    var cekler = erp.Cekler.OrderBy(c => c.Id).ToList();
+                    Assert.Equal(new[] { 700m, 300m }, cekler.Select(c => c.Tutar ?? 0));
+                    Assert.Equal(new[] { "A-1", "A-2" }, cekler.Select(c => c.SeriNo));
+                    Assert.Equal(new[] { new DateTime(2027, 6, 30), new DateTime(2027, 7, 31) }, cekler.Select(c => c.Vade.Value.Date));
+                    Assert.Equal(cekler.Select(c => c.Id), erp.CekSenetHareketleri.Where(h => h.BordroId == kayit.ID).OrderBy(h => h.Id).Select(h => h.CekSenetId ?? 0).ToList());
+                }
+            }
+        }
+
+        /// <summary>120.01'in senet giriş bordrosuna yeni satıra yazılan iki senet, 400 ve 250: Kaydet ikisini de kaydeder.</summary>
+        [Fact]
+        public void SenetGirisBordrosunaYazilanIkiSenetKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                var bordro = BordroAc<FormSenetBordroYeni>(4, "120.01");
+                Assert.Equal("Alıcı Cari", Alan<ButtonEdit>(bordro, "buttonEditHesapAdi").Text);
+                SatirlariYaz(Alan<GridView>(bordro, "gridViewKalemler"),
+                    new[] { "Vade", "30.06.2027", "Tutar", "400", "Borçlu", "Alıcı Cari", "Döviz Türü", "TL" },
+                    new[] { "Vade", "31.07.2027", "Tutar", "250", "Borçlu", "Alıcı Cari", "Döviz Türü", "TL" });
+                Alan<SimpleButton>(bordro, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(ortam.MesajVar("Numaralı Bordro Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.CekSenetBordrolari.Single();
+                    var senetler = erp.Senetler.OrderBy(s => s.Id).ToList();
+                    Assert.Equal(new[] { 400m, 250m }, senetler.Select(s => s.Tutar ?? 0));
+                    Assert.Equal(new[] { new DateTime(2027, 6, 30), new DateTime(2027, 7, 31) }, senetler.Select(s => s.Vade.Value.Date));
+                    Assert.Equal(2, erp.CekSenetHareketleri.Count(h => h.BordroId == kayit.ID));
+                }
+            }
+        }
+    }
+}
