@@ -158,7 +158,6 @@ namespace ObroTia
             this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
             this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
             this.satırEkleToolStripMenuItem.Text = "Satır Ekle";
-            this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
             this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlKalemler.Size = new System.Drawing.Size(1240, 554);
             this.Controls.Add(this.gridControlKalemler);
@@ -174,7 +173,7 @@ namespace ObroTia
             this.simpleButtonExcel.Location = new System.Drawing.Point(288, 28);
             this.simpleButtonExcel.Size = new System.Drawing.Size(114, 26);
             this.groupControl3.Controls.Add(this.simpleButtonExcel);
-            this.simpleButtonKaydet.Location = new System.Drawing.Point(410, 28);
+            this.simpleButtonKaydet.Location = new System.Drawing.Point(8, 28);
             this.simpleButtonKaydet.Size = new System.Drawing.Size(90, 26);
             this.groupControl3.Controls.Add(this.simpleButtonKaydet);
             this.simpleButtonKapat.Location = new System.Drawing.Point(508, 28);
@@ -349,6 +348,14 @@ namespace ObroTia
             this.gridColumnKrediKartId.ColumnEdit = this.repositoryItemGridLookUpEditKrediKart;
             this.gridColumnKrediKartId.VisibleIndex = 14;
             this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnKodu, this.gridColumnAdi, this.gridColumnAciklama, this.gridColumnBelgeNo, this.gridColumnVade, this.gridColumnBorc, this.gridColumnAlacak, this.gridColumnDovizTuru, this.gridColumnDovizKuru, this.gridColumnDovizTutar, this.gridColumnTutar, this.gridColumnProjeId, this.gridColumnPosId, this.gridColumnPosOnayKodu, this.gridColumnKrediKartId });
+            this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
+            this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            // Items with no handler in the code are kept off screen, as is the line menu, none of whose items has one.
+            this.simpleButtonRehberGiris.Visible = false;
+            this.simpleButtonHarcamaGiris.Visible = false;
+            this.simpleButtonExcel.Visible = false;
+            this.simpleButtonKapat.Visible = false;
+            this.simpleButtonDinamikNumara.Visible = false;
         }
 
         private DevExpress.XtraEditors.GroupControl groupControl2;

@@ -156,6 +156,10 @@ namespace ObroTia.ModulFinansGenel
             this.gridColumn10.ColumnEdit = this.repositoryItemComboBoxTuru;
             this.repositoryItemComboBoxTuru.Items.AddRange(new object[] { "Nakit Tahsilat", "Nakit Ödeme", "Gelen Eft/Havale", "Çek", "Senet" });
             this.gridViewKalemler.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn10, this.gridColumn2, this.gridColumn5, this.gridColumn12, this.gridColumn15, this.gridColumn16, this.gridColumn17, this.gridColumn1, this.gridColumn14, this.gridColumn18, this.gridColumn6, this.gridColumn7, this.gridColumn19, this.gridColumn8, this.gridColumn11 });
+            this.gridViewKalemler.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
+            this.gridViewKalemler.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            // Rehber Düzeni Sıfırla has no handler in the code, so it is kept off the menu.
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Visible = false;
             this.Load += this.FormTopluTahsilatGirisi_Load;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.simpleButtonKapat.Click += this.simpleButtonKapat_Click;

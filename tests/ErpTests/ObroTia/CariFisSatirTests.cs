@@ -1,0 +1,116 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>Cari fişi ve toplu tahsilat: satırlar ızgaranın yeni satırına yazılır, hepsi kaydedilir.</summary>
+    public class CariFisSatirTests
+    {
+        static FormMenu Oturum()
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Birinci Alıcı", SirketKodu = "001", BolumKodu = "0", Aktif = true });
+                erp.Cariler.Add(new Cari { Kodu = "120.02", Adi = "İkinci Alıcı", SirketKodu = "001", BolumKodu = "0", Aktif = true });
+                erp.SaveChanges();
+            }
+            TerminaliKaydet();
+            var menu = new FormMenu();
+            menu.Show();
+            return menu;
+        }
+
+        /// <summary>Başlığın altındaki hücreye kullanıcı gibi yazar: hücreye girilir, editörü metni alır, hücreden çıkılır.</summary>
+        static void HucreyeYaz(DataGridView izgara, int satir, string baslik, string metin)
+        {
+            izgara.CurrentCell = izgara.Rows[satir].Cells[izgara.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == baslik).Index];
+            Assert.True(izgara.BeginEdit(true), baslik);
+            izgara.EditingControl.Text = metin;
+            izgara.EndEdit();
+        }
+
+        /// <summary>Her satır ızgaranın son satırına, yeni satıra yazılır; sonra kullanıcının satırdan çıkışı gibi işlenir.</summary>
+        static void SatirlariYaz(GridView kalemler, params string[][] satirlar)
+        {
+            var izgara = kalemler.GridControl.Controls.OfType<DataGridView>().Single();
+            foreach (var hucreler in satirlar)
+            {
+                int satir = izgara.RowCount - 1;
+                for (int i = 0; i < hucreler.Length; i += 2) HucreyeYaz(izgara, satir, hucreler[i], hucreler[i + 1]);
+                kalemler.UpdateCurrentRow();
+            }
+        }
+
+        /// <summary>Cari borç fişine 120.01 300 ve ardından 120.02 450,50 yazılır; toplam ikisini tutar, Kaydet iki satırı da borç olarak kaydeder.</summary>
+        [Fact]
+        public void CariFisiYazilanIkiSatirlaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var menu = Oturum();
+                Cagir(menu, "barButtonItemKrediKArt_ItemClick", menu, null);
+                var fisler = Acik<FormCariHareketFisleri>().Single();
+                // "16-Cari Borç Fişi"
+                Alan<ComboBoxEdit>(fisler, "comboBoxEditTur").SelectedIndex = 3;
+                Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
+                var fis = Acik<FormCariHareketFisiYeni>().Single();
+                Bekle(() => false, 1);
+                SatirlariYaz(Alan<GridView>(fis, "gridViewKalemler"),
+                    new[] { "Cari Kodu", "120.01", "Tutar", "300" },
+                    new[] { "Cari Kodu", "120.02", "Tutar", "450,50" });
+                Assert.Equal(750.50m.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak), Alan<TextEdit>(fis, "textEditBrut").Text);
+                Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(ortam.MesajVar("Numaralı Cari Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.CariHareketFisleri.Single();
+                    var satirlar = erp.CariHareketleri.OrderBy(h => h.ID).ToList();
+                    Assert.Equal(new[] { "120.01", "120.02" }, satirlar.Select(h => erp.Cariler.Single(c => c.CariId == h.CariId).Kodu));
+                    Assert.Equal(new[] { 300m, 450.50m }, satirlar.Select(h => h.Borc ?? 0));
+                    Assert.All(satirlar, h => Assert.Equal(belge.ID, h.HareketBelgeId));
+                }
+            }
+        }
+
+        /// <summary>Toplu tahsilata iki nakit tahsilat satırı yazılır; Kaydet ikisini de cari alacak ve kasa girişi olarak kaydeder.</summary>
+        [Fact]
+        public void TopluTahsilatYazilanIkiSatirlaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.KasaKartlari.Add(new KasaKarti { SirketKodu = "001", KasaKodu = "K01", Adi = "Merkez Kasa", DovizTuru = 1 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Toplu Tahsilat Girişi", true, false);
+                var fis = Acik<ObroTia.ModulFinansGenel.FormTopluTahsilatGirisi>().Single();
+                SatirlariYaz(Alan<GridView>(fis, "gridViewKalemler"),
+                    new[] { "Türü", "Nakit Tahsilat", "Kalem Kodu", "K01", "Cari Kodu", "120.01", "Tutar", "300" },
+                    new[] { "Türü", "Nakit Tahsilat", "Kalem Kodu", "K01", "Cari Kodu", "120.02", "Tutar", "450,50" });
+                Assert.Equal(750.50.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak), Alan<TextEdit>(fis, "textDovizTutar").Text);
+                Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(ortam.MesajVar("Toplu Cari Hızlı Tahsilat Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var satirlar = erp.CariHareketleri.OrderBy(h => h.ID).ToList();
+                    Assert.Equal(new[] { "120.01", "120.02" }, satirlar.Select(h => erp.Cariler.Single(c => c.CariId == h.CariId).Kodu));
+                    Assert.Equal(new[] { 300m, 450.50m }, satirlar.Select(h => h.Alacak ?? 0));
+                    Assert.Equal(new[] { 300m, 450.50m }, erp.KasaFisleri.OrderBy(k => k.ID).Select(k => k.Borc ?? 0).ToArray());
+                }
+            }
+        }
+    }
+}
