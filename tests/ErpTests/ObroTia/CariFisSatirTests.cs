@@ -13,7 +13,7 @@ namespace ErpTests
     /// <summary>Cari fişi ve toplu tahsilat: satırlar ızgaranın yeni satırına yazılır, hepsi kaydedilir.</summary>
     public class CariFisSatirTests
     {
-        static FormMenu Oturum()
+        static void Oturum()
         {
             YoneticiVeSirket("yonetici", "parola", "001");
             OturumAc("yonetici", "001");
@@ -24,9 +24,7 @@ namespace ErpTests
                 erp.SaveChanges();
             }
             TerminaliKaydet();
-            var menu = new FormMenu();
-            menu.Show();
-            return menu;
+            new FormMenu().Show();
         }
 
         /// <summary>Başlığın altındaki hücreye kullanıcı gibi yazar: hücreye girilir, editörü metni alır, hücreden çıkılır.</summary>
@@ -56,8 +54,8 @@ namespace ErpTests
         {
             using (var ortam = new ObroTiaOrtami())
             {
-                var menu = Oturum();
-                Cagir(menu, "barButtonItemKrediKArt_ItemClick", menu, null);
+                Oturum();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Cari Hesap Fişleri", true, false);
                 var fisler = Acik<FormCariHareketFisleri>().Single();
                 // "16-Cari Borç Fişi"
                 Alan<ComboBoxEdit>(fisler, "comboBoxEditTur").SelectedIndex = 3;
