@@ -22,6 +22,7 @@ namespace ObroTia
         private void FormExcel_Load(object sender, EventArgs e)
         {
             gridControlListe.DataSource = Tablo;
+            gridViewliste.BestFitColumns();
         }
     }
 }

@@ -430,7 +430,7 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (PropertyDescriptor pd in ListSourceHelper.GetProperties(rows))
             {
                 if (pd.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pd.PropertyType)) continue;
-                Columns.Add(new GridColumn { FieldName = pd.Name, Caption = pd.DisplayName, Name = "col" + pd.Name, Visible = true });
+                Columns.Add(new GridColumn { FieldName = pd.Name, Caption = pd.DisplayName == pd.Name ? "" : pd.DisplayName, Name = "col" + pd.Name, Visible = true });
             }
         }
         public void PopulateColumns(object dataSource) { rows = ListSourceHelper.GetRows(dataSource); PopulateColumns(); }
@@ -446,7 +446,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (var c in Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
                 {
                     DataGridViewColumn dc = IsCheck(c) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
-                    dc.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
+                    dc.HeaderText = c.Baslik;
                     dc.Name = c.Name ?? c.FieldName;
                     dc.Tag = c;
                     if (c.Width > 0) dc.Width = c.Width;
@@ -462,7 +462,7 @@ namespace DevExpress.XtraGrid.Views.Base
         // A caption changed while the rows are shown is drawn in its header at once.
         internal void CaptionChanged(GridColumn c)
         {
-            foreach (DataGridViewColumn dc in Grid.Columns) if (dc.Tag == c) dc.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
+            foreach (DataGridViewColumn dc in Grid.Columns) if (dc.Tag == c) dc.HeaderText = c.Baslik;
         }
 
         static bool IsCheck(GridColumn c) { return c.ColumnType == typeof(bool) || c.ColumnType == typeof(bool?) || c.ColumnEdit is RepositoryItemCheckEdit; }
@@ -890,7 +890,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (GridColumn c in Columns)
             {
                 if (c.SummaryItem.SummaryType == SummaryItemType.None) continue;
-                footer.Controls.Add(new Label { AutoSize = true, Text = (c.Caption ?? c.FieldName) + ": " + c.SummaryText });
+                footer.Controls.Add(new Label { AutoSize = true, Text = c.Baslik + ": " + c.SummaryText });
             }
         }
 
@@ -952,6 +952,8 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get { return fieldName; } set { fieldName = value; Changed(); } }
         string caption;
         public string Caption { get { return caption; } set { caption = value; View?.CaptionChanged(this); } }
+        // The header's text: the caption, or with none the field name split into words where a capital starts one, as the grid shows it.
+        internal string Baslik { get { return !string.IsNullOrEmpty(caption) ? caption : System.Text.RegularExpressions.Regex.Replace(fieldName ?? "", @"(?<=[\p{Ll}\d])(?=\p{Lu})|(?<=\p{Lu})(?=\p{Lu}\p{Ll})", " "); } }
         public string Name { get; set; }
         public int Width { get; set; }
         public object Tag { get; set; }

@@ -55,6 +55,7 @@ namespace ObroTia.ModulRapor
                 return;
             }
             gridControlListe.DataSource = gelentablo;
+            gridViewliste.BestFitColumns();
         }
     }
 }
