@@ -191,7 +191,7 @@ namespace ObroTia
                             // Held true only while the new row is filled by code, and reset
                             // afterwards.
                             rehberdenaliniyor = true;
-                            if (gridViewKalemler.DataRowCount == 0)
+                            // The row added here is posted by the next AddNewRow, so it is the last data row filled below.
                             {
                                 gridViewKalemler.AddNewRow();
                             }
@@ -213,7 +213,7 @@ namespace ObroTia
                     else
                     {
                         rehberdenaliniyor = true;
-                        if (gridViewKalemler.DataRowCount == 0)
+                        // The row added here is posted by the next AddNewRow, so it is the last data row filled below.
                         {
                             gridViewKalemler.AddNewRow();
                         }
@@ -230,6 +230,8 @@ namespace ObroTia
                     }
                 }
             }
+            // The empty row the second AddNewRow left pending is dropped, so a next line does not follow an empty one.
+            gridViewKalemler.UpdateCurrentRow();
             if (toplamlarihesaplansin)
             {
                 toplamlarihesapla();

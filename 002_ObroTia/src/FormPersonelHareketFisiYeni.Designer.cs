@@ -291,6 +291,11 @@ namespace ObroTia
             // Items with no handler in the code are kept off screen.
             this.tümPersonelleriEkleToolStripMenuItem.Visible = false;
             this.satırEkleToolStripMenuItem.Visible = false;
+            this.satırSilToolStripMenuItem.Visible = false;
+            this.personelÖzetBilgiEkranınıAçToolStripMenuItem.Visible = false;
+            this.personellerinMaaşlarınıOtamatikTutarOlarakAtaToolStripMenuItem.Visible = false;
+            this.personellerinPrimleriniOtomatikTutarOlarakAtaToolStripMenuItem.Visible = false;
+            this.personelinMaaşHakedişiniGirişÇıkışTarihineGöreToolStripMenuItem.Visible = false;
             this.simpleButtonRehberGiris.Visible = false;
             this.simpleButtonExcel.Visible = false;
             this.simpleButtonBelgeEkle.Visible = false;

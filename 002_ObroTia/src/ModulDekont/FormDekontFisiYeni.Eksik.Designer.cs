@@ -331,6 +331,10 @@ namespace ObroTia.ModulDekont
             this.yeniNumaraVerToolStripMenuItem.Text = "Yeni Numara Ver";
             this.rehberDüzeniSıfırlaToolStripMenuItem.Text = "Rehber Düzeni Sıfırla";
             this.satırıKopyalaToolStripMenuItem.Text = "Satırı Kopyala";
+            // Satır Sil, Yeni Numara Ver and Rehber Düzeni Sıfırla have no handler in the code: kept off screen.
+            this.satırSilToolStripMenuItem.Visible = false;
+            this.yeniNumaraVerToolStripMenuItem.Visible = false;
+            this.rehberDüzeniSıfırlaToolStripMenuItem.Visible = false;
             this.gridControlKalemler.ContextMenuStrip = this.contextMenuStrip1;
         }
 

@@ -25,8 +25,9 @@ namespace ObroTia.ModulDekont
             toplamlarihesapla();
         }
         /// <summary>
-        /// Sums debit and credit of the visible lines: the debit total is the voucher amount, the
-        /// debit minus credit is the difference that blocks the save.
+        /// Sums debit and credit of the visible lines times each line's rate, read as the save reads
+        /// it: the debit total is the voucher amount, the debit minus credit is the difference that
+        /// blocks the save.
         /// </summary>
         private void toplamlarihesapla()
         {
@@ -34,8 +35,11 @@ namespace ObroTia.ModulDekont
             for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
             {
                 int rowhandle = gridViewKalemler.GetVisibleRowHandle(i);
-                try { borc += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(rowhandle, "Borc").ToString()); } catch { }
-                try { alacak += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(rowhandle, "Alacak").ToString()); } catch { }
+                decimal kur = 1; try { kur = (decimal)gridViewKalemler.GetRowCellValue(rowhandle, "DovizKuru"); } catch { }
+                short tur = 1; try { tur = Convert.ToInt16(gridViewKalemler.GetRowCellValue(rowhandle, "DovizTuru").ToString()); } catch { }
+                if (kur == 0 && tur == 1) kur = 1;
+                try { borc += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(rowhandle, "Borc").ToString()) * kur; } catch { }
+                try { alacak += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(rowhandle, "Alacak").ToString()) * kur; } catch { }
             }
             string bicim = "N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString();
             textEditBrut.Text = borc.ToString(bicim);

@@ -21,6 +21,7 @@ namespace ErpTests
             {
                 erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 1, Aciklama = "Türk Lirası", MerkezBankasıKodu = "TL" });
                 erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 2, Aciklama = "Amerikan Doları", MerkezBankasıKodu = "USD" });
+                erp.DovizKurlari.Add(new DovizKurlari { SirketKodu = "001", DovizTuru = 2, Tarih = DateTime.Today, AlisKuru = 1 });
                 erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
                 erp.Cariler.Add(new Cari { Kodu = "320.01", Adi = "Satıcı Cari", SirketKodu = "001", Aktif = true });
                 erp.Personel.Add(new Personel { SirketKodu = "001", Kodu = "P001", Adi = "Ali Veli", Aktif = true });
@@ -52,7 +53,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>A memo slip of two account lines typed in the new-item row, 100 debit in USD and 100 credit, is saved balanced with both lines and their currencies.</summary>
+        /// <summary>A memo slip of two account lines typed in the new-item row, 100 debit in USD at rate 1 and 100 credit, is saved balanced with both lines and their currencies.</summary>
         [Fact]
         public void DekontFisiYazilanIkiSatirlaDengeliKaydedilir()
         {
