@@ -29,7 +29,7 @@ namespace ObroTia.SynoliaSdrService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         LoginResponse SDR_ServicesSoap.Login(LoginRequest request) {
-            return base.Channel.Login(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.Login(request));
         }
         
         public string Login(string ac_user, string ac_pass) {
@@ -56,7 +56,7 @@ namespace ObroTia.SynoliaSdrService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         CariDataTransferResponse SDR_ServicesSoap.CariDataTransfer(CariDataTransferRequest request) {
-            return base.Channel.CariDataTransfer(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.CariDataTransfer(request));
         }
         
         public string CariDataTransfer(string ac_user, string loginId, CariTanim_VM[] cari_list) {
@@ -85,7 +85,7 @@ namespace ObroTia.SynoliaSdrService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         StokDataTransferResponse SDR_ServicesSoap.StokDataTransfer(StokDataTransferRequest request) {
-            return base.Channel.StokDataTransfer(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.StokDataTransfer(request));
         }
         
         public string StokDataTransfer(string ac_user, string loginId, StokTanim_VM[] stok_list) {
@@ -114,7 +114,7 @@ namespace ObroTia.SynoliaSdrService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         DepoDataTransferResponse SDR_ServicesSoap.DepoDataTransfer(DepoDataTransferRequest request) {
-            return base.Channel.DepoDataTransfer(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.DepoDataTransfer(request));
         }
         
         public string DepoDataTransfer(string ac_user, string loginId, DepoTanim_VM[] depo_list) {
@@ -143,7 +143,7 @@ namespace ObroTia.SynoliaSdrService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         PlasiyerDataTransferResponse SDR_ServicesSoap.PlasiyerDataTransfer(PlasiyerDataTransferRequest request) {
-            return base.Channel.PlasiyerDataTransfer(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.PlasiyerDataTransfer(request));
         }
         
         public string PlasiyerDataTransfer(string ac_user, string loginId, PlasiyerTanim_VM[] plasiyer_list) {
@@ -172,7 +172,7 @@ namespace ObroTia.SynoliaSdrService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         FaturaDataTransferResponse SDR_ServicesSoap.FaturaDataTransfer(FaturaDataTransferRequest request) {
-            return base.Channel.FaturaDataTransfer(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.FaturaDataTransfer(request));
         }
         
         public string FaturaDataTransfer(string ac_user, string loginId, FaturaDetayTanim_VM[] fatura_list) {
@@ -201,7 +201,7 @@ namespace ObroTia.SynoliaSdrService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         StokBakiyeDataTransferResponse SDR_ServicesSoap.StokBakiyeDataTransfer(StokBakiyeDataTransferRequest request) {
-            return base.Channel.StokBakiyeDataTransfer(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.StokBakiyeDataTransfer(request));
         }
         
         public string StokBakiyeDataTransfer(string ac_user, string loginId, StokBakiyeTanim_VM[] bakiye_list) {
@@ -230,7 +230,7 @@ namespace ObroTia.SynoliaSdrService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         TransferCompleteResponse SDR_ServicesSoap.TransferComplete(TransferCompleteRequest request) {
-            return base.Channel.TransferComplete(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.TransferComplete(request));
         }
         
         public string TransferComplete(string ac_user, string loginId) {

@@ -19,7 +19,7 @@ namespace ObroTia.TicimaxSiparisServis
 
         public System.Collections.Generic.List<global::ObroTia.TicimaxSiparisServis.WebSiparis> SelectSiparis(string UyeKodu, global::ObroTia.TicimaxSiparisServis.WebSiparisFiltre f, global::ObroTia.TicimaxSiparisServis.WebSiparisSayfalama s)
         {
-            return base.Channel.SelectSiparis(UyeKodu, f, s);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.SelectSiparis(UyeKodu, f, s));
         }
     }
 

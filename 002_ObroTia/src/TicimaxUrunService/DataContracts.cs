@@ -22,12 +22,15 @@ namespace ObroTia.TicimaxUrunService
 
         public System.Collections.Generic.List<global::ObroTia.TicimaxUrunService.UrunKarti> SelectUrun(string UyeKodu, global::ObroTia.TicimaxUrunService.UrunFiltre f, global::ObroTia.TicimaxUrunService.UrunSayfalama s)
         {
-            return base.Channel.SelectUrun(UyeKodu, f, s);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.SelectUrun(UyeKodu, f, s));
         }
 
         public int SaveUrun(string UyeKodu, ref System.Collections.Generic.List<global::ObroTia.TicimaxUrunService.UrunKarti> urunKartlari, global::ObroTia.TicimaxUrunService.UrunKartiAyar ukAyar, global::ObroTia.TicimaxUrunService.VaryasyonAyar vAyar)
         {
-            return base.Channel.SaveUrun(UyeKodu, ref urunKartlari, ukAyar, vAyar);
+            System.Collections.Generic.List<global::ObroTia.TicimaxUrunService.UrunKarti> kartlar = urunKartlari;
+            int sonuc = ServisCagrisi.Baglamsiz(() => base.Channel.SaveUrun(UyeKodu, ref kartlar, ukAyar, vAyar));
+            urunKartlari = kartlar;
+            return sonuc;
         }
     }
 
