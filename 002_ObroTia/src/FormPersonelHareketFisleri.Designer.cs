@@ -163,7 +163,7 @@ namespace ObroTia
             this.Controls.Add(this.panelControlUst);
             this.Name = "FormPersonelHareketFisleri";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Personel Hareket Fisleri";
+            this.Text = "Maaş Avans Hareket Fişleri";
             this.Load += new System.EventHandler(this.FormPersonelHareketFisleri_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControlUst)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewliste)).EndInit();

@@ -43,6 +43,8 @@ namespace ObroTia.ModulIstasyon
             this.gridControl.Name = "gridControl";
             this.Load += new System.EventHandler(this.FormVardiyaSatisDetaylari_Load);
             this.buttonVeresiyeOnayla.Click += this.buttonVeresiyeOnayla_Click;
+            // The right-click item approves the focused sale as the button does.
+            this.veresiyeOnaylaToolStripMenuItem.Click += this.buttonVeresiyeOnayla_Click;
             this.Name = "FormVardiyaSatisDetaylari";
             this.Text = "Vardiya Detayı";
             this.veresiyeOnaylaToolStripMenuItem.Text = "Veresiye Onayla";
@@ -60,7 +62,9 @@ namespace ObroTia.ModulIstasyon
             this.buttonSecVeKapat.Location = new System.Drawing.Point(318, 6);
             this.buttonSecVeKapat.Size = new System.Drawing.Size(110, 26);
             this.panelUst.Controls.Add(this.buttonSecVeKapat);
-            this.buttonVeresiyeOnayla.Location = new System.Drawing.Point(436, 6);
+            // No code selects or closes from this button, and the shift window opening this one reads no selection, so it stays off screen.
+            this.buttonSecVeKapat.Visible = false;
+            this.buttonVeresiyeOnayla.Location = new System.Drawing.Point(318, 6);
             this.buttonVeresiyeOnayla.Size = new System.Drawing.Size(120, 26);
             this.panelUst.Controls.Add(this.buttonVeresiyeOnayla);
             this.Controls.Add(this.panelUst);

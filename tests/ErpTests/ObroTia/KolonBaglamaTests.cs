@@ -5,6 +5,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
 using ObroTia;
+using ObroTia.ModulUretim.UretimSonuclandirma;
 using Xunit;
 using static ErpTests.ObroTiaOrtami;
 
@@ -12,8 +13,8 @@ namespace ErpTests
 {
     /// <summary>
     /// Lists whose designers made no columns or left them unattached: the shift's sales, the
-    /// production panel's quality-control tab and the salary/advance slip list show their fields
-    /// under captions, the ids hidden.
+    /// production panel's quality-control, serial/lot and automatic-check tabs and the
+    /// salary/advance slip list show their fields under captions, the ids hidden.
     /// </summary>
     public class KolonBaglamaTests
     {
@@ -32,7 +33,8 @@ namespace ErpTests
 
         /// <summary>
         /// "Vardiya Detayı", opened from the pump list's shift management, lists the shift's sale
-        /// under its captions with no id column shown; Veresiye Onayla still reads the hidden id.
+        /// under its captions with no id column shown; the right-click Veresiye Onayla still reads the
+        /// hidden id, and Seç ve Kapat, which has no code, is not shown.
         /// </summary>
         [Fact]
         public void VardiyaDetayiSatislariBasliklariylaListeler()
@@ -57,13 +59,15 @@ namespace ErpTests
                 var yonetim = Acik<ObroTia.ModulIstasyon.FormVardiyaYonetim>().Single();
                 List<string> basliklar = null;
                 string cariAdi = null, tutar = null;
+                bool secVeKapatGorunur = true;
                 ortam.Acilinca<ObroTia.ModulIstasyon.FormVardiyaSatisDetaylari>(detay =>
                 {
                     var gorunum = Alan<GridView>(detay, "gridView1");
                     basliklar = GorunenBasliklar(gorunum);
                     cariAdi = gorunum.GetRowCellDisplayText(0, gorunum.Columns["CariAdi"]);
                     tutar = gorunum.GetRowCellDisplayText(0, gorunum.Columns["Tutar"]);
-                    Cagir(detay, "buttonVeresiyeOnayla_Click", detay, EventArgs.Empty);
+                    secVeKapatGorunur = Alan<System.Windows.Forms.Button>(detay, "buttonSecVeKapat").Visible;
+                    Alan<System.Windows.Forms.ToolStripMenuItem>(detay, "veresiyeOnaylaToolStripMenuItem").PerformClick();
                     detay.Close();
                 });
                 Cagir(yonetim, "simpleButtonDetayi_Click", yonetim, EventArgs.Empty);
@@ -71,17 +75,19 @@ namespace ErpTests
                 Assert.Equal(new[] { "Tarih", "Fiş No", "Kodu", "Personel", "Cari Adı", "Filo Adı", "Plaka", "Litre", "Fiyat", "Tutar", "Veresiye Onaylandı" }, basliklar);
                 Assert.Equal("Nakliyeci Ahmet", cariAdi);
                 Assert.Equal(1800m.ToString("N2"), tutar);
+                Assert.False(secVeKapatGorunur);
                 using (var erp = new Erp_EntitiyEntities())
                     Assert.Equal(1800m, erp.IstasyonVardiyaVeresiye.Single(v => v.VardiyaId == vardiyaId).Tutar);
             }
         }
 
         /// <summary>
-        /// The production panel's "Kalite Kontrol" tab lists the work order's quality-control
-        /// result under its captions, the id hidden.
+        /// The production panel's "Kalite Kontrol" and "Oto Son Kontrol" tabs list the work order's
+        /// check results, and "Seri / Lot" its lot after Seri/Lot Oluştur, under their captions,
+        /// the ids hidden.
         /// </summary>
         [Fact]
-        public void UretimPaneliKaliteKontrolSekmesiBasliklariylaListeler()
+        public void UretimPaneliKontrolVeSeriLotSekmeleriBasliklariylaListeler()
         {
             using (var ortam = new ObroTiaOrtami())
             {
@@ -93,16 +99,29 @@ namespace ErpTests
                     erp.SaveChanges();
                     erp.UretimIsEmriAsamalari.Add(new UretimIsEmriAsamalari { IsemriId = emir.IsEmriId });
                     erp.UretimKaliteKontrolSonuc.Add(new UretimKaliteKontrolSonuc { IsEmriId = emir.IsEmriId, KaliteKontrolId = kriter.Id, Miktar = 10m, KontrolEdenKullaniciAdiSoyadi = "Yönetici", KaliteKontrolGecti = "Evet", DetayliNot = "Ölçüler uygun" });
+                    var lot = erp.UretimSeriLot.Add(new UretimSeriLot { IsEmriId = emir.IsEmriId, SeriLotNo = "L0001", Miktar = 10m, HazirlikCalisiyor = true });
+                    erp.SaveChanges();
+                    erp.UretimOtoKontrolSonuc.Add(new UretimOtoKontrolSonuc { IsEmriId = emir.IsEmriId, UretimSeriLotId = lot.Id, Miktar = 10m, KontrolEdenKullaniciAdiSoyadi = "Yönetici", KaliteKontrolGecti = "Hayır", DetayliNot = "Isı yüksek" });
                     erp.SaveChanges();
                 }
                 Cagir(ProgramTuru("Erp"), "MenuAc", "Üretim Kontrol Paneli", true, false);
-                var panel = Acik<ObroTia.ModulUretim.UretimSonuclandirma.FormUretimSonuc>().Single();
+                var panel = Acik<FormUretimSonuc>().Single();
                 var kontroller = Alan<GridView>(panel, "gridViewKaliteKontrol");
                 Assert.True(Bekle(() => kontroller.DataRowCount == 1, 10));
                 Assert.Equal(new[] { "Kalite Kontrol No", "Açıklama", "Kullanıcı Adı Soyadı", "Lot No", "Miktar", "Kontrol Zamanı", "Kalite Kontrol Geçti", "Seri / Lot No", "Detaylı Not" },
                     GorunenBasliklar(kontroller));
                 Assert.Equal(new[] { "KK01", "Boyut Kontrolü", "Evet", "Ölçüler uygun" },
                     new[] { "No", "Aciklama", "KaliteKontrolGecti", "DetayliNot" }.Select(a => kontroller.GetRowCellDisplayText(0, kontroller.Columns[a])));
+                var otoKontroller = Alan<GridView>(panel, "gridViewOtoKontrol");
+                Assert.Equal(new[] { "Oto Kontrol No", "Aşama", "Kullanıcı Adı Soyadı", "Miktar", "Kontrol Zamanı", "Kalite Kontrol Geçti", "Seri / Lot No", "Detaylı Not" }, GorunenBasliklar(otoKontroller));
+                Assert.Equal(new[] { "Hayır", "L0001", "Isı yüksek" },
+                    new[] { "KaliteKontrolGecti", "SeriLotNo", "DetayliNot" }.Select(a => otoKontroller.GetRowCellDisplayText(0, otoKontroller.Columns[a])));
+                ortam.Acilinca<FormSeriLotYeni>(yeni => yeni.Close());
+                Cagir(panel, "simpleButtonSeriLotOlustur_Click", panel, EventArgs.Empty);
+                var lotlar = Alan<GridView>(panel, "gridViewSeriLot");
+                Assert.Equal(new[] { "Seri / Lot No", "Malzeme Adı", "Miktar", "Aktif Aşama", "Hazırlıkta", "Üretimde", "Tamamlandı", "Kalite Kontrol Edildi", "Hazırlık Tamamlandı", "Hazırlık Başlama", "Hazırlık Bitiş", "Hazırlık Dk", "Hazırlık Notu", "Üretim Başlama", "Üretim Bitiş", "Üretim Dk", "Üretim Notu" },
+                    GorunenBasliklar(lotlar));
+                Assert.Equal("L0001", lotlar.GetRowCellDisplayText(0, lotlar.Columns["SeriLotNo"]));
                 panel.Dispose();
             }
         }
@@ -125,6 +144,7 @@ namespace ErpTests
                 }
                 Cagir(ProgramTuru("Erp"), "MenuAc", "Maaş Avans Hareket Fişleri", true, false);
                 var liste = Acik<FormPersonelHareketFisleri>().Single();
+                Assert.Equal("Maaş Avans Hareket Fişleri", liste.Text);
                 var gorunum = Alan<GridView>(liste, "gridViewliste");
                 Assert.Equal(new[] { "Tarih", "Fiş No", "Fiş Türü", "Belge No", "Özel Kod", "Tutar", "Açıklama", "İlgili Ay", "Şb/Bölüm", "Belge Durumu", "Gizli Belge" }, GorunenBasliklar(gorunum));
                 Assert.Equal(1, gorunum.DataRowCount);

@@ -447,6 +447,27 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridViewSeriLot.OptionsBehavior.Editable = false;
             this.gridViewSeriLot.OptionsView.ShowGroupPanel = false;
             this.gridViewSeriLot.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridViewSeriLot_RowStyle);
+            this.gridViewSeriLot.OptionsView.ColumnAutoWidth = false;
+            // The work order's serials/lots, captioned as on the serial list; the id the buttons read kept hidden.
+            this.gridViewSeriLot.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SeriLotNo", Caption = "Seri / Lot No", VisibleIndex = 0, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "MalzemeAdı", Caption = "Malzeme Adı", VisibleIndex = 1, Width = 180 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Miktar", Caption = "Miktar", VisibleIndex = 2, Width = 70 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "AktifAsama", Caption = "Aktif Aşama", VisibleIndex = 3, Width = 120 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HazirlikCalisiyor", Caption = "Hazırlıkta", VisibleIndex = 4, Width = 70 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "UretimCalisiyor", Caption = "Üretimde", VisibleIndex = 5, Width = 70 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Tamamlandi", Caption = "Tamamlandı", VisibleIndex = 6, Width = 75 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KaliteKontrolEdildi", Caption = "Kalite Kontrol Edildi", VisibleIndex = 7, Width = 115 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HazirlikTamamlandi", Caption = "Hazırlık Tamamlandı", VisibleIndex = 8, Width = 115 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HazirlikBaslama", Caption = "Hazırlık Başlama", VisibleIndex = 9, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HazirlikBitis", Caption = "Hazırlık Bitiş", VisibleIndex = 10, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ToplamHazirlikDk", Caption = "Hazırlık Dk", VisibleIndex = 11, Width = 75 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "HazirlikDurumNotu", Caption = "Hazırlık Notu", VisibleIndex = 12, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "UretimBaslama", Caption = "Üretim Başlama", VisibleIndex = 13, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "UretimBitis", Caption = "Üretim Bitiş", VisibleIndex = 14, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "ToplamUretimDk", Caption = "Üretim Dk", VisibleIndex = 15, Width = 70 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "UretimDurumNotu", Caption = "Üretim Notu", VisibleIndex = 16, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id" } });
             // 
             // panelControlOtoKontrolButon
             // 
@@ -494,6 +515,18 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridViewOtoKontrol.GridControl = this.gridControlOtoKontrol;
             this.gridViewOtoKontrol.OptionsBehavior.Editable = false;
             this.gridViewOtoKontrol.OptionsView.ShowGroupPanel = false;
+            this.gridViewOtoKontrol.OptionsView.ColumnAutoWidth = false;
+            // The work order's automatic check results, captioned as on the quality-control tab; the id the buttons read kept hidden.
+            this.gridViewOtoKontrol.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "No", Caption = "Oto Kontrol No", VisibleIndex = 0, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Asama", Caption = "Aşama", VisibleIndex = 1, Width = 120 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KontrolEdenKullaniciAdiSoyadi", Caption = "Kullanıcı Adı Soyadı", VisibleIndex = 2, Width = 130 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Miktar", Caption = "Miktar", VisibleIndex = 3, Width = 70 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KontrolZamani", Caption = "Kontrol Zamanı", VisibleIndex = 4, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "g" } },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "KaliteKontrolGecti", Caption = "Kalite Kontrol Geçti", VisibleIndex = 5, Width = 110 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SeriLotNo", Caption = "Seri / Lot No", VisibleIndex = 6, Width = 100 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "DetayliNot", Caption = "Detaylı Not", VisibleIndex = 7, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Id", Caption = "Id" } });
             // 
             // panelControlKaliteKontrolButon
             // 
