@@ -376,7 +376,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // Grid rows and row handles: the new-item row has its own handle; below a new-item row on top the rows move one down.
-        int HandleOf(int gridRow) { return gridRow == newItemRow ? NewItemRowHandle : gridRow - rowsAbove; }
+        internal int HandleOf(int gridRow) { return gridRow == newItemRow ? NewItemRowHandle : gridRow - rowsAbove; }
         int GridRowOf(int rowHandle) { return rowHandle == NewItemRowHandle ? newItemRow : rowHandle + rowsAbove; }
 
         // The new-item row shows where the view's NewItemRowPosition puts it, while the user may type in the grid and the
@@ -847,7 +847,24 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class GridView : ColumnView
     {
         // Editing turned on or off after the rows are shown reaches the grid at once.
-        public GridView() { OptionsBehavior.Changed = () => { Grid.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly; PlaceNewItemRow(); }; }
+        public GridView()
+        {
+            OptionsBehavior.Changed = () => { Grid.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly; PlaceNewItemRow(); };
+            // A row's colours and font come from RowStyle, then each cell's from RowCellStyle, as the row is drawn.
+            Grid.CellFormatting += (s, e) =>
+            {
+                var col = ColumnOf(e.ColumnIndex);
+                if (e.RowIndex < 0 || col == null || RowStyle == null && RowCellStyle == null) return;
+                var satir = new RowStyleEventArgs { RowHandle = HandleOf(e.RowIndex) };
+                RowStyle?.Invoke(this, satir);
+                var hucre = new RowCellStyleEventArgs { RowHandle = satir.RowHandle, Column = new ColumnObject { FieldName = col.FieldName } };
+                hucre.Appearance.Assign(satir.Appearance);
+                RowCellStyle?.Invoke(this, hucre);
+                if (!hucre.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = hucre.Appearance.BackColor;
+                if (!hucre.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = hucre.Appearance.ForeColor;
+                if (hucre.Appearance.Font != null) e.CellStyle.Font = hucre.Appearance.Font;
+            };
+        }
         public GridView(GridControl grid) : this() { GridControl = grid; }
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();

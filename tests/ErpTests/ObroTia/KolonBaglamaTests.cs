@@ -84,7 +84,7 @@ namespace ErpTests
         /// <summary>
         /// The production panel's "Kalite Kontrol" and "Oto Son Kontrol" tabs list the work order's
         /// check results, and "Seri / Lot" its lot after Seri/Lot Oluştur, under their captions,
-        /// the ids hidden.
+        /// the ids hidden; a lot in preparation is coloured.
         /// </summary>
         [Fact]
         public void UretimPaneliKontrolVeSeriLotSekmeleriBasliklariylaListeler()
@@ -122,6 +122,11 @@ namespace ErpTests
                 Assert.Equal(new[] { "Seri / Lot No", "Malzeme Adı", "Miktar", "Aktif Aşama", "Hazırlıkta", "Üretimde", "Tamamlandı", "Kalite Kontrol Edildi", "Hazırlık Tamamlandı", "Hazırlık Başlama", "Hazırlık Bitiş", "Hazırlık Dk", "Hazırlık Notu", "Üretim Başlama", "Üretim Bitiş", "Üretim Dk", "Üretim Notu" },
                     GorunenBasliklar(lotlar));
                 Assert.Equal("L0001", lotlar.GetRowCellDisplayText(0, lotlar.Columns["SeriLotNo"]));
+                // The lot in preparation is drawn light blue, the colour the view's RowStyle gives it.
+                var bicim = new System.Windows.Forms.DataGridViewCellFormattingEventArgs(0, 0, "L0001", typeof(string), new System.Windows.Forms.DataGridViewCellStyle());
+                typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellFormatting", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(lotlar.GridControl.Controls.OfType<System.Windows.Forms.DataGridView>().Single(), new object[] { bicim });
+                Assert.Equal(System.Drawing.Color.LightBlue, bicim.CellStyle.BackColor);
                 panel.Dispose();
             }
         }
