@@ -64,27 +64,27 @@ namespace ObroTia.QueryDocumentWS
 
         public global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocument(string p0, string p1, string p2)
         {
-            return base.Channel.QueryInboxDocument(p0, p1, p2);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryInboxDocument(p0, p1, p2));
         }
 
         public global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryOutboxDocument(string p0, string p1, string p2)
         {
-            return base.Channel.QueryOutboxDocument(p0, p1, p2);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryOutboxDocument(p0, p1, p2));
         }
 
         public global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithDocumentDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
         {
-            return base.Channel.QueryInboxDocumentsWithDocumentDate(p0, p1, p2, p3, p4, p5, p6);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryInboxDocumentsWithDocumentDate(p0, p1, p2, p3, p4, p5, p6));
         }
 
         public global::ObroTia.QueryDocumentWS.DocumentQueryResponse QueryInboxDocumentsWithReceivedDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
         {
-            return base.Channel.QueryInboxDocumentsWithReceivedDate(p0, p1, p2, p3, p4, p5, p6);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryInboxDocumentsWithReceivedDate(p0, p1, p2, p3, p4, p5, p6));
         }
 
         public global::ObroTia.QueryDocumentWS.UserQueryResponse QueryUsers(string vkn_tckn)
         {
-            return base.Channel.QueryUsers(vkn_tckn);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryUsers(vkn_tckn));
         }
 
     }

@@ -101,7 +101,7 @@ namespace ErpTests
                 var gelen = GelenFaturalar(ortam, "TED2026000000041");
                 var liste = Alan<GridView>(gelen, "gridViewliste");
                 liste.FocusedRowHandle = liste.LocateByValue("FaturaNo", "TED2026000000041");
-                Baglamsiz(() => Cagir(gelen, "kaydetToolStripMenuItem_Click", gelen, EventArgs.Empty));
+                Cagir(gelen, "kaydetToolStripMenuItem_Click", gelen, EventArgs.Empty);
 
                 Assert.DoesNotContain(ortam.Mesajlar, m => m.Contains("Cari Okumada Hata"));
                 Assert.Equal(new object[] { 0, "YENIEF_5555555555" }, new object[] { turu, kodu });
@@ -147,7 +147,7 @@ namespace ErpTests
                 };
                 izleyici.Stop();
                 cevaplayan.Start();
-                try { Baglamsiz(() => Cagir(gelen, "malAlımFaturasıToolStripMenuItem_Click", gelen, EventArgs.Empty)); }
+                try { Cagir(gelen, "malAlımFaturasıToolStripMenuItem_Click", gelen, EventArgs.Empty); }
                 finally { cevaplayan.Stop(); izleyici.Start(); }
 
                 using (var erp = new Erp_EntitiyEntities())

@@ -59,7 +59,7 @@ namespace ErpTests
                 Assert.Equal(new[] { "TED2026000000031" }, new Erp_EntitiyEntities().EfaturalarGelen.Select(f => f.FaturaNo).ToArray());
 
                 Liste(gelen).FocusedRowHandle = 0;
-                Baglamsiz(() => Cagir(gelen, "görüntüleToolStripMenuItem_Click", gelen, EventArgs.Empty));
+                Cagir(gelen, "görüntüleToolStripMenuItem_Click", gelen, EventArgs.Empty);
                 var goruntuleyici = Acik<FormHtmlGoruntuleyici>().Single();
                 Assert.Contains("<html", goruntuleyici.GelenHtmlText);
                 Assert.Contains("TED2026000000031", goruntuleyici.GelenHtmlText);

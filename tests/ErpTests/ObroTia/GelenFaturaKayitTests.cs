@@ -51,13 +51,13 @@ namespace ErpTests
                 Assert.True(Bekle(() => !isci.IsBusy && liste.DataRowCount == 2, 300), string.Join(" | ", ortam.Mesajlar));
 
                 liste.FocusedRowHandle = liste.LocateByValue("FaturaNo", "TED2026000000011");
-                Baglamsiz(() => Cagir(gelen, "kaydetToolStripMenuItem_Click", gelen, EventArgs.Empty));
+                Cagir(gelen, "kaydetToolStripMenuItem_Click", gelen, EventArgs.Empty);
                 Assert.True(Alan<DevExpress.XtraEditors.PopupContainerControl>(gelen, "popupContainerControlEfatura").Visible, string.Join(" | ", ortam.Mesajlar));
-                Baglamsiz(() => Cagir(gelen, "simpleButtonMalAlim_Click", gelen, EventArgs.Empty));
+                Cagir(gelen, "simpleButtonMalAlim_Click", gelen, EventArgs.Empty);
 
                 liste.FocusedRowHandle = liste.LocateByValue("FaturaNo", "TED2026000000012");
-                Baglamsiz(() => Cagir(gelen, "erpKaydetDemirbaşFaturasıToolStripMenuItem_Click", gelen, EventArgs.Empty));
-                Baglamsiz(() => Cagir(gelen, "simpleButtonDemirbasKaydet_Click", gelen, EventArgs.Empty));
+                Cagir(gelen, "erpKaydetDemirbaşFaturasıToolStripMenuItem_Click", gelen, EventArgs.Empty);
+                Cagir(gelen, "simpleButtonDemirbasKaydet_Click", gelen, EventArgs.Empty);
 
                 using (var erp = new Erp_EntitiyEntities())
                 {
