@@ -103,7 +103,7 @@ namespace ErpTests
                 liste.FocusedRowHandle = liste.LocateByValue("FaturaNo", "TED2026000000041");
                 Cagir(gelen, "kaydetToolStripMenuItem_Click", gelen, EventArgs.Empty);
 
-                Assert.DoesNotContain(ortam.Mesajlar, m => m.Contains("Cari Okumada Hata"));
+                Assert.DoesNotContain(ortam.Mesajlar, m => m.Contains("Cari Okumada Hata") || m.Contains("timed out"));
                 Assert.Equal(new object[] { 0, "YENIEF_5555555555" }, new object[] { turu, kodu });
                 using (var erp = new Erp_EntitiyEntities())
                     Assert.Equal(0, erp.Cariler.Single(c => c.SirketKodu == "001" && c.VergiNo == "5555555555").Turu);
