@@ -856,6 +856,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var col = ColumnOf(e.ColumnIndex);
                 if (e.RowIndex < 0 || col == null || RowStyle == null && RowCellStyle == null) return;
                 var satir = new RowStyleEventArgs { RowHandle = HandleOf(e.RowIndex) };
+                // The handlers get the cell's current colours and font to start from, as the real view's appearance holds them.
+                satir.Appearance.BackColor = e.CellStyle.BackColor; satir.Appearance.ForeColor = e.CellStyle.ForeColor; satir.Appearance.Font = e.CellStyle.Font ?? Grid.Font;
                 RowStyle?.Invoke(this, satir);
                 var hucre = new RowCellStyleEventArgs { RowHandle = satir.RowHandle, Column = new ColumnObject { FieldName = col.FieldName } };
                 hucre.Appearance.Assign(satir.Appearance);
