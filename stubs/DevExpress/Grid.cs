@@ -858,10 +858,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var satir = new RowStyleEventArgs { RowHandle = HandleOf(e.RowIndex) };
                 // The handlers get the cell's current colours and font to start from, as the real view's appearance holds them.
                 satir.Appearance.BackColor = e.CellStyle.BackColor; satir.Appearance.ForeColor = e.CellStyle.ForeColor; satir.Appearance.Font = e.CellStyle.Font ?? Grid.Font;
-                RowStyle?.Invoke(this, satir);
                 var hucre = new RowCellStyleEventArgs { RowHandle = satir.RowHandle, Column = new ColumnObject { FieldName = col.FieldName } };
-                hucre.Appearance.Assign(satir.Appearance);
-                RowCellStyle?.Invoke(this, hucre);
+                // A handler that fails on a row's value leaves the cell as it is; thrown out of formatting it would stop the list's drawing and sizing.
+                try { RowStyle?.Invoke(this, satir); hucre.Appearance.Assign(satir.Appearance); RowCellStyle?.Invoke(this, hucre); }
+                catch (Exception) { return; }
                 if (!hucre.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = hucre.Appearance.BackColor;
                 if (!hucre.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = hucre.Appearance.ForeColor;
                 if (hucre.Appearance.Font != null) e.CellStyle.Font = hucre.Appearance.Font;
