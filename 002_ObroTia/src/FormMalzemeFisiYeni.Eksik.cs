@@ -191,10 +191,8 @@ namespace ObroTia
                             // Held true only while the new row is filled by code, and reset
                             // afterwards.
                             rehberdenaliniyor = true;
-                            // The row added here is posted by the next AddNewRow, so it is the last data row filled below.
-                            {
-                                gridViewKalemler.AddNewRow();
-                            }
+                            // The first added row is posted by the second AddNewRow, so it is the last data row filled below.
+                            gridViewKalemler.AddNewRow();
                             gridViewKalemler.AddNewRow();
                             // All six discounts start at 0. They and the code are written to the
                             // last data row before satirguncelle fills it for unit brmsirano with
@@ -213,10 +211,8 @@ namespace ObroTia
                     else
                     {
                         rehberdenaliniyor = true;
-                        // The row added here is posted by the next AddNewRow, so it is the last data row filled below.
-                        {
-                            gridViewKalemler.AddNewRow();
-                        }
+                        // The first added row is posted by the second AddNewRow, so it is the last data row filled below.
+                        gridViewKalemler.AddNewRow();
                         gridViewKalemler.AddNewRow();
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Isk1", Isk1);
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Isk2", Isk2);
