@@ -384,8 +384,8 @@ namespace ObroTia.ModulMuhasebe
                             HataYaz(dekont.No + " Numaralı Dekontta Muhasebe Kodu Eksik Satırları Var." + (carim == null ? "" : " Cari :" + carim.Adi));
                             return;
                         }
-                        decimal borc = h.Borc ?? 0;
-                        decimal alacak = h.Alacak ?? 0;
+                        decimal borc = (h.Borc ?? 0) * (h.DovizKuru ?? 1);
+                        decimal alacak = (h.Alacak ?? 0) * (h.DovizKuru ?? 1);
                         liste.Add(FisSatiri(hesap.Id, 0, borc, alacak, null, h.ProjeId, h.DovizTuru, h.DovizKuru, checkEditsatirAciklamalariAktar.Checked ? h.Aciklama : ""));
                     }
                     if (MuhasebeFisiKaydetDekontFis(dekont.Tarih.Value, dekont.Id, checkEditGenelAciklamaAktar.Checked ? dekont.Aciklama : "", liste))
