@@ -305,6 +305,7 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.AutoSize = true;
             this.flowLayoutPanelDuzen.Name = "flowLayoutPanelDuzen";
             this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlKalemler.Name = "gridControlKalemler";
             this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraTabPage1.Controls.Add(this.gridControlKalemler);
             this.Controls.Add(this.xtraTabControl1);
