@@ -133,6 +133,7 @@ namespace ObroTia.ModulIstasyon
             this.toolStripMenuItem3.Click += this.toolStripMenuItem3_Click;
             this.toolStripMenuItem4.Click += this.toolStripMenuItem4_Click;
             this.Name = "FormIstasyonPompaHareketleri";
+            this.Text = "İstasyon Pompa Hareketleri";
             this.Load += this.FormCariler_Load;
             this.FormClosing += this.FormCariler_FormClosing;
             this.silToolStripMenuItem.Click += this.silToolStripMenuItem_Click;
