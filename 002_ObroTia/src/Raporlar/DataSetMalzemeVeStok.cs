@@ -30,39 +30,39 @@ namespace ObroTia.DatasetReports
                 Columns.Add("Kategorikodu", typeof(object));
                 Columns.Add("AltKategorikodu", typeof(object));
                 Columns.Add("GrupKodu", typeof(object));
-                Columns.Add("Kolon5", typeof(object));
-                Columns.Add("Brm2Carpan", typeof(object));
-                Columns.Add("Brm3Carpan", typeof(object));
+                Columns.Add("Miktar", typeof(object));
+                Columns.Add("Brm2Miktar", typeof(object));
+                Columns.Add("Brm3Miktar", typeof(object));
                 Columns.Add("Brm1", typeof(object));
                 Columns.Add("Brm2", typeof(object));
                 Columns.Add("Brm3", typeof(object));
-                Columns.Add("Kolon11", typeof(object));
-                Columns.Add("Kolon12", typeof(object));
-                Columns.Add("Kolon13", typeof(object));
-                Columns.Add("Kolon14", typeof(object));
-                Columns.Add("Kolon15", typeof(object));
-                Columns.Add("Kolon16", typeof(object));
-                Columns.Add("Kolon17", typeof(object));
-                Columns.Add("Kolon18", typeof(object));
-                Columns.Add("Kolon19", typeof(object));
-                Columns.Add("Kolon20", typeof(object));
-                Columns.Add("Kolon21", typeof(object));
+                Columns.Add("AlisFiyati", typeof(object));
+                Columns.Add("SatisFiyati", typeof(object));
+                Columns.Add("SatisTutari", typeof(object));
+                Columns.Add("AlisTutari", typeof(object));
+                Columns.Add("BirimDeger", typeof(object));
+                Columns.Add("FifoBirimDeger", typeof(object));
+                Columns.Add("StokDeger", typeof(object));
+                Columns.Add("FifoStokDeger", typeof(object));
+                Columns.Add("NetKg", typeof(object));
+                Columns.Add("BrutKg", typeof(object));
+                Columns.Add("Hacim", typeof(object));
                 Columns.Add("Brm1Barkodu", typeof(object));
                 Columns.Add("Brm2Barkodu", typeof(object));
                 Columns.Add("img1", typeof(object));
                 Columns.Add("img2", typeof(object));
-                Columns.Add("MalzemeId", typeof(object));
-                Columns.Add("MalzemeId27", typeof(object));
-                Columns.Add("MalzemeId28", typeof(object));
-                Columns.Add("MalzemeId29", typeof(object));
-                Columns.Add("MalzemeId30", typeof(object));
-                Columns.Add("MalzemeId31", typeof(object));
-                Columns.Add("MalzemeId32", typeof(object));
-                Columns.Add("MalzemeId33", typeof(object));
-                Columns.Add("MalzemeId34", typeof(object));
-                Columns.Add("MalzemeId35", typeof(object));
-                Columns.Add("MalzemeId36", typeof(object));
-                Columns.Add("MalzemeId37", typeof(object));
+                Columns.Add("MalzemeDilEn", typeof(object));
+                Columns.Add("MalzemeDilCh", typeof(object));
+                Columns.Add("MalzemeDilRu", typeof(object));
+                Columns.Add("MalzemeDilAr", typeof(object));
+                Columns.Add("MalzemeDilDe", typeof(object));
+                Columns.Add("MalzemeDilFr", typeof(object));
+                Columns.Add("MalzemeDilInd", typeof(object));
+                Columns.Add("MalzemeDilSp", typeof(object));
+                Columns.Add("MalzemeDilAz", typeof(object));
+                Columns.Add("MalzemeDilAl", typeof(object));
+                Columns.Add("MalzemeDilBd", typeof(object));
+                Columns.Add("MalzemeDilJp", typeof(object));
             }
 
             public DataRow NewDataTableStokDurumuRaporRow()
@@ -75,18 +75,18 @@ namespace ObroTia.DatasetReports
         {
             public DataTableStokDurumuRaporKategoriDataTable() : base("DataTableStokDurumuRaporKategori")
             {
-                Columns.Add("Kolon0", typeof(object));
-                Columns.Add("Kolon1", typeof(object));
-                Columns.Add("Kolon2", typeof(object));
-                Columns.Add("Kolon3", typeof(object));
-                Columns.Add("Kolon4", typeof(object));
-                Columns.Add("Kolon5", typeof(object));
-                Columns.Add("Kolon6", typeof(object));
-                Columns.Add("Kolon7", typeof(object));
-                Columns.Add("Kolon8", typeof(object));
-                Columns.Add("Kolon9", typeof(object));
-                Columns.Add("Kolon10", typeof(object));
-                Columns.Add("Kolon11", typeof(object));
+                Columns.Add("Kategorikodu", typeof(object));
+                Columns.Add("KategoriAdi", typeof(object));
+                Columns.Add("Miktar", typeof(object));
+                Columns.Add("Brm2Miktar", typeof(object));
+                Columns.Add("Brm3Miktar", typeof(object));
+                Columns.Add("SatisTutari", typeof(object));
+                Columns.Add("AlisTutari", typeof(object));
+                Columns.Add("BirimDeger", typeof(object));
+                Columns.Add("StokDeger", typeof(object));
+                Columns.Add("NetKg", typeof(object));
+                Columns.Add("BrutKg", typeof(object));
+                Columns.Add("Hacim", typeof(object));
             }
 
             public DataRow NewDataTableStokDurumuRaporKategoriRow()
@@ -118,35 +118,35 @@ namespace ObroTia.DatasetReports
                 Columns.Add("Barkod", typeof(object));
                 Columns.Add("Brm1NetKg", typeof(object));
                 Columns.Add("Brm2", typeof(object));
-                Columns.Add("Barkod19", typeof(object));
+                Columns.Add("Brm2Barkodu", typeof(object));
                 Columns.Add("Brm2Carpan", typeof(object));
                 Columns.Add("Brm2NetKg", typeof(object));
                 Columns.Add("Brm2Hacim", typeof(object));
                 Columns.Add("Brm3", typeof(object));
-                Columns.Add("Barkod24", typeof(object));
+                Columns.Add("Brm3Barkodu", typeof(object));
                 Columns.Add("Brm3Carpan", typeof(object));
                 Columns.Add("Brm3NetKg", typeof(object));
-                Columns.Add("Kolon27", typeof(object));
-                Columns.Add("Kdv28", typeof(object));
+                Columns.Add("SatisFiyati", typeof(object));
+                Columns.Add("KdvliFiyat", typeof(object));
                 Columns.Add("img1", typeof(object));
                 Columns.Add("img2", typeof(object));
                 Columns.Add("UretimYeriUlke", typeof(object));
                 Columns.Add("EtiketBolen", typeof(object));
                 Columns.Add("EtiketCarpan", typeof(object));
-                Columns.Add("EtiketBolen34", typeof(object));
-                Columns.Add("Kolon35", typeof(object));
-                Columns.Add("MalzemeId36", typeof(object));
-                Columns.Add("MalzemeId37", typeof(object));
-                Columns.Add("MalzemeId38", typeof(object));
-                Columns.Add("MalzemeId39", typeof(object));
-                Columns.Add("MalzemeId40", typeof(object));
-                Columns.Add("MalzemeId41", typeof(object));
-                Columns.Add("MalzemeId42", typeof(object));
-                Columns.Add("MalzemeId43", typeof(object));
-                Columns.Add("MalzemeId44", typeof(object));
-                Columns.Add("MalzemeId45", typeof(object));
-                Columns.Add("MalzemeId46", typeof(object));
-                Columns.Add("MalzemeId47", typeof(object));
+                Columns.Add("EtiketFiyati", typeof(object));
+                Columns.Add("EtiketFiyatAciklama", typeof(object));
+                Columns.Add("MalzemeDilEn", typeof(object));
+                Columns.Add("MalzemeDilCh", typeof(object));
+                Columns.Add("MalzemeDilRu", typeof(object));
+                Columns.Add("MalzemeDilAr", typeof(object));
+                Columns.Add("MalzemeDilDe", typeof(object));
+                Columns.Add("MalzemeDilFr", typeof(object));
+                Columns.Add("MalzemeDilInd", typeof(object));
+                Columns.Add("MalzemeDilSp", typeof(object));
+                Columns.Add("MalzemeDilAz", typeof(object));
+                Columns.Add("MalzemeDilAl", typeof(object));
+                Columns.Add("MalzemeDilBd", typeof(object));
+                Columns.Add("MalzemeDilJp", typeof(object));
             }
 
             public DataRow NewMalzemeKartRow()
