@@ -43,6 +43,7 @@ namespace ObroTia
             // 
             this.gridViewliste.GridControl = this.gridControlListe;
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.Name = "gridViewliste";
             // 

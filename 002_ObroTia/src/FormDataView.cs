@@ -28,6 +28,7 @@ namespace ObroTia
                 this.Text = GelenAd;
             }
             gridControlListe.DataSource = GelenTablo;
+            gridViewliste.BestFitColumns();
             memoEditAciklama.Text = GelenAciklama;
             memoEditAciklama.Visible = !string.IsNullOrEmpty(GelenAciklama);
         }

@@ -57,6 +57,7 @@ namespace ObroTia.ModulEdevlet
                 foreach (DataRow row in dt.Rows)
                     row["Gonderilecek"] = GelenBasveGonderIrsaliyeId != null;
                 gridControlListe.DataSource = dt;
+                gridViewliste.BestFitColumns();
             }
         }
 

@@ -30,6 +30,7 @@ namespace ObroTia.ModulUrunAgaci
                 this.Text = GelenRaporAdi;
             }
             gridControlListe.DataSource = GelenTablo;
+            gridViewliste.BestFitColumns();
         }
     }
 }
