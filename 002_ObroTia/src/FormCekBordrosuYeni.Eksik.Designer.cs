@@ -354,6 +354,15 @@ namespace ObroTia
             this.simpleButtonBelgeSil.Text = "Belge Sil";
             this.simpleButtonBelgeSil.Size = new System.Drawing.Size(120, 25);
             this.flowLayoutPanelDugmeler.Controls.Add(this.simpleButtonBelgeSil);
+            // No code handles these buttons; they are kept off screen.
+            this.simpleButtonRehberGiris.Visible = false;
+            this.simpleButtonHızlıGiris.Visible = false;
+            this.simpleButtonCariHareket.Visible = false;
+            this.simpleButtonYaslandirmaAnalizi.Visible = false;
+            this.simpleButtonYasAnaliziGrup.Visible = false;
+            this.simpleButtonBelgeEkle.Visible = false;
+            this.simpleButtonBelgeAc.Visible = false;
+            this.simpleButtonBelgeSil.Visible = false;
             this.gridControlKalemler.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.gridControlKalemler);
             this.groupControl1.Text = "Bordro Bilgileri";

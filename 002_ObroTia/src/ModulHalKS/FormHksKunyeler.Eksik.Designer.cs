@@ -206,6 +206,8 @@ namespace ObroTia.ModulHalKS
             this.Controls.Add(this.panelUst);
             this.ClientSize = new System.Drawing.Size(1240, 800);
             this.simpleButtonSecKapat.Text = "Seç ve Kapat";
+            // Shown by ShowBox, which opens the list as a picker; off screen when opened from the menu.
+            this.simpleButtonSecKapat.Visible = false;
         }
 
         private System.Windows.Forms.ToolStripMenuItem silToolStripMenuItem;
