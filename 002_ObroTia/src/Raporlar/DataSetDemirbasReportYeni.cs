@@ -22,8 +22,8 @@ namespace ObroTia.DatasetReports
                 Columns.Add("ZimmetTarihi", typeof(object));
                 Columns.Add("Kodu", typeof(object));
                 Columns.Add("Adi", typeof(object));
-                Columns.Add("Kodu3", typeof(object));
-                Columns.Add("Adi4", typeof(object));
+                Columns.Add("DemirbasKodu", typeof(object));
+                Columns.Add("DemirbasAdi", typeof(object));
                 Columns.Add("Kolon5", typeof(object));
                 Columns.Add("Ozelkod1", typeof(object));
                 Columns.Add("Ozelkod2", typeof(object));

@@ -39,30 +39,30 @@ namespace ObroTia.DatasetReports
             {
                 Columns.Add("Kodu", typeof(object));
                 Columns.Add("Adi", typeof(object));
-                Columns.Add("Kolon2", typeof(object));
-                Columns.Add("Kolon3", typeof(object));
-                Columns.Add("Kolon4", typeof(object));
-                Columns.Add("Kolon5", typeof(object));
-                Columns.Add("Kolon6", typeof(object));
+                Columns.Add("BorcToplam", typeof(object));
+                Columns.Add("AlacakToplam", typeof(object));
+                Columns.Add("BorcBakiye", typeof(object));
+                Columns.Add("AlacakBakiye", typeof(object));
+                Columns.Add("Bakiye", typeof(object));
                 Columns.Add("Adres", typeof(object));
                 Columns.Add("Ozelkod1", typeof(object));
                 Columns.Add("Ilce", typeof(object));
                 Columns.Add("Il", typeof(object));
-                Columns.Add("Kolon11", typeof(object));
-                Columns.Add("Kolon12", typeof(object));
-                Columns.Add("Kolon13", typeof(object));
-                Columns.Add("Kolon14", typeof(object));
-                Columns.Add("Kolon15", typeof(object));
-                Columns.Add("Kolon16", typeof(object));
-                Columns.Add("Kolon17", typeof(object));
-                Columns.Add("Kolon18", typeof(object));
-                Columns.Add("Kolon19", typeof(object));
-                Columns.Add("Kolon20", typeof(object));
-                Columns.Add("Kolon21", typeof(object));
+                Columns.Add("OrtVade", typeof(object));
+                Columns.Add("OrtVadeGun", typeof(object));
+                Columns.Add("DolarBorcToplam", typeof(object));
+                Columns.Add("DolarAlacakToplam", typeof(object));
+                Columns.Add("DolarBakiye", typeof(object));
+                Columns.Add("EuroBorcToplam", typeof(object));
+                Columns.Add("EuroAlacakToplam", typeof(object));
+                Columns.Add("EuroBakiye", typeof(object));
+                Columns.Add("DovizBorcToplam", typeof(object));
+                Columns.Add("DovizAlacakToplam", typeof(object));
+                Columns.Add("DovizBakiye", typeof(object));
                 Columns.Add("MerkezBankasıKodu", typeof(object));
-                Columns.Add("Kolon23", typeof(object));
-                Columns.Add("Kolon24", typeof(object));
-                Columns.Add("Kolon25", typeof(object));
+                Columns.Add("TlBorcToplam", typeof(object));
+                Columns.Add("TlAlacakToplam", typeof(object));
+                Columns.Add("TlBakiye", typeof(object));
                 Columns.Add("UlkeAdi", typeof(object));
                 Columns.Add("VergiNo", typeof(object));
                 Columns.Add("TckNo", typeof(object));
@@ -73,10 +73,10 @@ namespace ObroTia.DatasetReports
                 Columns.Add("AltGrupKodu", typeof(object));
                 Columns.Add("Ozelkod4", typeof(object));
                 Columns.Add("Ozelkod5", typeof(object));
-                Columns.Add("Kolon36", typeof(object));
+                Columns.Add("RutGunu", typeof(object));
                 Columns.Add("CariId", typeof(object));
-                Columns.Add("Kodu38", typeof(object));
-                Columns.Add("Adi39", typeof(object));
+                Columns.Add("PlasiyerKodu", typeof(object));
+                Columns.Add("PlasiyerAdi", typeof(object));
             }
 
             public DataRow NewCariBorcAlacakToplamiRow()
@@ -96,18 +96,18 @@ namespace ObroTia.DatasetReports
                 Columns.Add("CariAdi", typeof(object));
                 Columns.Add("BankaKodu", typeof(object));
                 Columns.Add("Banka", typeof(object));
-                Columns.Add("No7", typeof(object));
+                Columns.Add("CekNo", typeof(object));
                 Columns.Add("Vade", typeof(object));
                 Columns.Add("Tutar", typeof(object));
                 Columns.Add("DovizTutari", typeof(object));
-                Columns.Add("Kolon11", typeof(object));
+                Columns.Add("MerkezBankasıKodu", typeof(object));
                 Columns.Add("BorcluAdi", typeof(object));
                 Columns.Add("BorcluVergiNoTckNo", typeof(object));
                 Columns.Add("SeriNo", typeof(object));
                 Columns.Add("OdemeYeri", typeof(object));
-                Columns.Add("Value", typeof(object));
-                Columns.Add("Banka17", typeof(object));
-                Columns.Add("BorcluAdi18", typeof(object));
+                Columns.Add("TutarYazi", typeof(object));
+                Columns.Add("CekBanka", typeof(object));
+                Columns.Add("CekBorcluAdi", typeof(object));
                 Columns.Add("BordroOrtVade", typeof(object));
                 Columns.Add("CariOrtVade", typeof(object));
                 Columns.Add("ValorGun", typeof(object));
@@ -116,9 +116,9 @@ namespace ObroTia.DatasetReports
                 Columns.Add("CariAdres", typeof(object));
                 Columns.Add("CariIl", typeof(object));
                 Columns.Add("CariIlce", typeof(object));
-                Columns.Add("Value27", typeof(object));
+                Columns.Add("BordroTutarYazi", typeof(object));
                 Columns.Add("Aciklama", typeof(object));
-                Columns.Add("Value29", typeof(object));
+                Columns.Add("TuruSozel", typeof(object));
             }
 
             public DataRow NewCekBordrosuRow()
@@ -140,17 +140,17 @@ namespace ObroTia.DatasetReports
                 Columns.Add("Toplam", typeof(object));
                 Columns.Add("Borc", typeof(object));
                 Columns.Add("Alacak", typeof(object));
-                Columns.Add("Kolon9", typeof(object));
-                Columns.Add("Kolon10", typeof(object));
-                Columns.Add("Kolon11", typeof(object));
-                Columns.Add("Kolon12", typeof(object));
+                Columns.Add("KasaDevir", typeof(object));
+                Columns.Add("BakiyeDevir", typeof(object));
+                Columns.Add("KasaBakiyesi", typeof(object));
+                Columns.Add("TarihAraligi", typeof(object));
                 Columns.Add("Kolon13", typeof(object));
                 Columns.Add("No", typeof(object));
                 Columns.Add("CariKodu", typeof(object));
                 Columns.Add("CariAdi", typeof(object));
                 Columns.Add("MerkezBankasıKodu", typeof(object));
                 Columns.Add("DovizKuru", typeof(object));
-                Columns.Add("Toplam19", typeof(object));
+                Columns.Add("TlToplam", typeof(object));
                 Columns.Add("DovizTuru", typeof(object));
                 Columns.Add("ProjeKodu", typeof(object));
                 Columns.Add("ProjeAdi", typeof(object));
@@ -175,7 +175,7 @@ namespace ObroTia.DatasetReports
                 Columns.Add("Toplam", typeof(object));
                 Columns.Add("Borc", typeof(object));
                 Columns.Add("Alacak", typeof(object));
-                Columns.Add("Kolon9", typeof(object));
+                Columns.Add("TarihAraligi", typeof(object));
                 Columns.Add("No", typeof(object));
                 Columns.Add("CariAdi", typeof(object));
             }
@@ -197,7 +197,7 @@ namespace ObroTia.DatasetReports
                 Columns.Add("CariAdi", typeof(object));
                 Columns.Add("BankaKodu", typeof(object));
                 Columns.Add("Banka", typeof(object));
-                Columns.Add("No7", typeof(object));
+                Columns.Add("SenetNo", typeof(object));
                 Columns.Add("Vade", typeof(object));
                 Columns.Add("Tutar", typeof(object));
                 Columns.Add("DovizTutari", typeof(object));
@@ -206,9 +206,9 @@ namespace ObroTia.DatasetReports
                 Columns.Add("BorcluVergiNoTckNo", typeof(object));
                 Columns.Add("SeriNo", typeof(object));
                 Columns.Add("OdemeYeri", typeof(object));
-                Columns.Add("Value", typeof(object));
+                Columns.Add("TutarYazi", typeof(object));
                 Columns.Add("Aciklama", typeof(object));
-                Columns.Add("Value18", typeof(object));
+                Columns.Add("TuruSozel", typeof(object));
             }
 
             public DataRow NewSenetBordrosuRow()
@@ -221,54 +221,28 @@ namespace ObroTia.DatasetReports
         {
             public SenetlerDataTable() : base("Senetler")
             {
-                Columns.Add("Tarih", typeof(object));
                 Columns.Add("No", typeof(object));
                 Columns.Add("Ozelkod", typeof(object));
-                Columns.Add("Miktar", typeof(object));
-                Columns.Add("Brm", typeof(object));
-                Columns.Add("Kodu", typeof(object));
-                Columns.Add("Adi", typeof(object));
-                Columns.Add("Aciklama", typeof(object));
-                Columns.Add("ToplamTutar", typeof(object));
-                Columns.Add("BrmMaliyet", typeof(object));
-                Columns.Add("BrmMaliyetDovizli", typeof(object));
+                Columns.Add("Vade", typeof(object));
+                Columns.Add("Tutar", typeof(object));
+                Columns.Add("DovizTutari", typeof(object));
                 Columns.Add("MerkezBankasıKodu", typeof(object));
-                Columns.Add("Brm1Maliyeti", typeof(object));
-                Columns.Add("Brm1MaliyetiDovizli", typeof(object));
-                Columns.Add("Brm2Maliyeti", typeof(object));
-                Columns.Add("Brm2MaliyetiDovizli", typeof(object));
-                Columns.Add("Barkod", typeof(object));
-                Columns.Add("Brm1NetKg", typeof(object));
-                Columns.Add("Brm2", typeof(object));
-                Columns.Add("Barkod19", typeof(object));
-                Columns.Add("Brm2Carpan", typeof(object));
-                Columns.Add("Brm2NetKg", typeof(object));
-                Columns.Add("Brm2Hacim", typeof(object));
-                Columns.Add("Brm3", typeof(object));
-                Columns.Add("Barkod24", typeof(object));
-                Columns.Add("Brm3Carpan", typeof(object));
-                Columns.Add("Brm3NetKg", typeof(object));
-                Columns.Add("Kolon27", typeof(object));
-                Columns.Add("Kdv", typeof(object));
-                Columns.Add("img1", typeof(object));
-                Columns.Add("img2", typeof(object));
-                Columns.Add("UretimYeriUlke", typeof(object));
-                Columns.Add("EtiketBolen", typeof(object));
-                Columns.Add("EtiketCarpan", typeof(object));
-                Columns.Add("EtiketBolen34", typeof(object));
-                Columns.Add("Kolon35", typeof(object));
-                Columns.Add("MalzemeId", typeof(object));
-                Columns.Add("MalzemeId37", typeof(object));
-                Columns.Add("MalzemeId38", typeof(object));
-                Columns.Add("MalzemeId39", typeof(object));
-                Columns.Add("MalzemeId40", typeof(object));
-                Columns.Add("MalzemeId41", typeof(object));
-                Columns.Add("MalzemeId42", typeof(object));
-                Columns.Add("MalzemeId43", typeof(object));
-                Columns.Add("MalzemeId44", typeof(object));
-                Columns.Add("MalzemeId45", typeof(object));
-                Columns.Add("MalzemeId46", typeof(object));
-                Columns.Add("MalzemeId47", typeof(object));
+                Columns.Add("BorcluAdi", typeof(object));
+                Columns.Add("BorcluVergiNoTckNo", typeof(object));
+                Columns.Add("SeriNo", typeof(object));
+                Columns.Add("Aciklama", typeof(object));
+                Columns.Add("OdemeYeri", typeof(object));
+                Columns.Add("Kefil1", typeof(object));
+                Columns.Add("Kefil2", typeof(object));
+                Columns.Add("TutarYazi", typeof(object));
+                Columns.Add("TutarLira", typeof(object));
+                Columns.Add("TutarKurus", typeof(object));
+                Columns.Add("CariAdi", typeof(object));
+                Columns.Add("CariAdres", typeof(object));
+                Columns.Add("CariKodu", typeof(object));
+                Columns.Add("CariTckNo", typeof(object));
+                Columns.Add("VerilenCariBankaAdi", typeof(object));
+                Columns.Add("VerenCariAdi", typeof(object));
             }
 
             public DataRow NewSenetlerRow()

@@ -42,10 +42,10 @@ namespace ObroTia.DatasetReports
                 Columns.Add("BelgeNo", typeof(object));
                 Columns.Add("Ozelkod", typeof(object));
                 Columns.Add("Tutar", typeof(object));
-                Columns.Add("Value", typeof(object));
+                Columns.Add("TuruSozel", typeof(object));
                 Columns.Add("Aciklama", typeof(object));
-                Columns.Add("Kolon7", typeof(object));
-                Columns.Add("Kolon8", typeof(object));
+                Columns.Add("BaslangicTarihi", typeof(object));
+                Columns.Add("BitisTarihi", typeof(object));
             }
 
             public DataRow NewFisBaslikExtreliRow()
@@ -84,15 +84,15 @@ namespace ObroTia.DatasetReports
                 Columns.Add("TckNo", typeof(object));
                 Columns.Add("Tarih", typeof(object));
                 Columns.Add("No", typeof(object));
-                Columns.Add("Kolon14", typeof(object));
-                Columns.Add("Kolon15", typeof(object));
-                Columns.Add("Kolon16", typeof(object));
-                Columns.Add("Aciklama17", typeof(object));
-                Columns.Add("Borc18", typeof(object));
-                Columns.Add("Alacak19", typeof(object));
-                Columns.Add("Kolon20", typeof(object));
+                Columns.Add("Devir", typeof(object));
+                Columns.Add("DevirAciklama", typeof(object));
+                Columns.Add("DevirEkAciklama", typeof(object));
+                Columns.Add("HareketAciklama", typeof(object));
+                Columns.Add("HareketBorc", typeof(object));
+                Columns.Add("HareketAlacak", typeof(object));
+                Columns.Add("Bakiye", typeof(object));
                 Columns.Add("TuruSozel", typeof(object));
-                Columns.Add("Aciklama22", typeof(object));
+                Columns.Add("SatirAciklama", typeof(object));
             }
 
             public DataRow NewFisDetayExtreliRow()
@@ -115,10 +115,10 @@ namespace ObroTia.DatasetReports
                 Columns.Add("TanimliPrim1Aciklama", typeof(object));
                 Columns.Add("TanimliEkOdeme1", typeof(object));
                 Columns.Add("TanimliEkOdeme1Aciklama", typeof(object));
-                Columns.Add("Kolon10", typeof(object));
-                Columns.Add("Kolon11", typeof(object));
-                Columns.Add("Kolon12", typeof(object));
-                Columns.Add("Kolon13", typeof(object));
+                Columns.Add("BaslangicTarihi", typeof(object));
+                Columns.Add("BitisTarihi", typeof(object));
+                Columns.Add("DevirTutari", typeof(object));
+                Columns.Add("Bakiye", typeof(object));
             }
 
             public DataRow NewHesapExtreBaslikRow()
@@ -131,16 +131,16 @@ namespace ObroTia.DatasetReports
         {
             public HesapExtreDetayDataTable() : base("HesapExtreDetay")
             {
-                Columns.Add("Kolon0", typeof(object));
-                Columns.Add("Kolon1", typeof(object));
-                Columns.Add("Kolon2", typeof(object));
-                Columns.Add("Kolon3", typeof(object));
-                Columns.Add("Kolon4", typeof(object));
-                Columns.Add("Kolon5", typeof(object));
-                Columns.Add("Kolon6", typeof(object));
-                Columns.Add("Kolon7", typeof(object));
-                Columns.Add("Kolon8", typeof(object));
-                Columns.Add("Kolon9", typeof(object));
+                Columns.Add("Tarih", typeof(object));
+                Columns.Add("No", typeof(object));
+                Columns.Add("Devir", typeof(object));
+                Columns.Add("DevirAciklama", typeof(object));
+                Columns.Add("DevirEkAciklama", typeof(object));
+                Columns.Add("Aciklama", typeof(object));
+                Columns.Add("Borc", typeof(object));
+                Columns.Add("Alacak", typeof(object));
+                Columns.Add("Bakiye", typeof(object));
+                Columns.Add("TuruSozel", typeof(object));
             }
 
             public DataRow NewHesapExtreDetayRow()
@@ -242,9 +242,8 @@ namespace ObroTia.DatasetReports
                 Columns.Add("OlusturmaTarihi", typeof(object));
                 Columns.Add("Aciklama", typeof(object));
                 Columns.Add("Olusturan", typeof(object));
-                Columns.Add("Value", typeof(object));
+                Columns.Add("TuruSozel", typeof(object));
                 Columns.Add("Tutar", typeof(object));
-                Columns.Add("Aciklama7", typeof(object));
                 Columns.Add("Turu", typeof(object));
             }
 

@@ -19,28 +19,28 @@ namespace ObroTia.DatasetReports
         {
             public CariMutabakatDataTable() : base("CariMutabakat")
             {
-                Columns.Add("Kolon0", typeof(object));
-                Columns.Add("Kolon1", typeof(object));
-                Columns.Add("Kolon2", typeof(object));
-                Columns.Add("Kolon3", typeof(object));
-                Columns.Add("Kolon4", typeof(object));
-                Columns.Add("Kolon5", typeof(object));
-                Columns.Add("Kolon6", typeof(object));
-                Columns.Add("Today", typeof(object));
+                Columns.Add("CariKodu", typeof(object));
+                Columns.Add("CariAdi", typeof(object));
+                Columns.Add("VergiNo", typeof(object));
+                Columns.Add("VergiDairesi", typeof(object));
+                Columns.Add("TckNo", typeof(object));
+                Columns.Add("CariAdres", typeof(object));
+                Columns.Add("MutabakatBakiye", typeof(object));
+                Columns.Add("MutabakatTarihi", typeof(object));
                 Columns.Add("Kolon8", typeof(object));
-                Columns.Add("Kolon9", typeof(object));
-                Columns.Add("Kolon10", typeof(object));
-                Columns.Add("Kolon11", typeof(object));
-                Columns.Add("Kolon12", typeof(object));
-                Columns.Add("Kolon13", typeof(object));
-                Columns.Add("Kolon14", typeof(object));
-                Columns.Add("Kolon15", typeof(object));
-                Columns.Add("Kolon16", typeof(object));
-                Columns.Add("Kolon17", typeof(object));
-                Columns.Add("Kolon18", typeof(object));
-                Columns.Add("Kolon19", typeof(object));
-                Columns.Add("Kolon20", typeof(object));
-                Columns.Add("Kolon21", typeof(object));
+                Columns.Add("BorcAlacak", typeof(object));
+                Columns.Add("MutabakatId", typeof(object));
+                Columns.Add("CariId", typeof(object));
+                Columns.Add("Il", typeof(object));
+                Columns.Add("Ilce", typeof(object));
+                Columns.Add("Ozelkod1", typeof(object));
+                Columns.Add("Ozelkod2", typeof(object));
+                Columns.Add("Ozelkod3", typeof(object));
+                Columns.Add("Ozelkod4", typeof(object));
+                Columns.Add("Ozelkod5", typeof(object));
+                Columns.Add("Tel1", typeof(object));
+                Columns.Add("Tel2", typeof(object));
+                Columns.Add("CepTel", typeof(object));
             }
 
             public DataRow NewCariMutabakatRow()
