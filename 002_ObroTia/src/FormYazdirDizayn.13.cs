@@ -488,7 +488,7 @@ namespace ObroTia
 					// Only when currency 1 is among the chosen currencies, or none are chosen, is
 					// the balance filter judged on the local balances. Otherwise it uses the net
 					// of the DovizTutar list totals.
-					if (ReportGelenDovizTurleri.Count() > 0)
+					if (ReportGelenDovizTurleri != null && ReportGelenDovizTurleri.Count() > 0)
 					{
 						if (ReportGelenDovizTurleri.Contains(1))
 						{

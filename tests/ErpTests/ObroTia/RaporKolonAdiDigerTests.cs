@@ -14,7 +14,7 @@ namespace ErpTests
     /// <summary>Rapor veri setlerinin sütun adları: tabloya aktarılan raporun başlıkları dolduran kodun yazdığını söyler.</summary>
     public class RaporKolonAdiDigerTests
     {
-        /// <summary>"Cari Hesap Toplam Borç Alacak Durum Raporu" tabloya (Excel) aktarılınca başlıklar "Kolon…" değil, altındaki değerin adıdır.</summary>
+        /// <summary>"Cari Hesap Toplam Borç Alacak Durum Raporu" döviz türü tanımsızken de (filtre tüm dövizler seçili sayılınca döviz listesi vermez) çalışır; tabloya (Excel) aktarılınca başlıklar "Kolon…" değil, altındaki değerin adıdır.</summary>
         [Fact]
         public void CariBorcAlacakToplamlariTablosuAnlamliBasliklarla()
         {
@@ -26,8 +26,6 @@ namespace ErpTests
                 new FormMenu().Show();
                 using (var erp = new Erp_EntitiyEntities())
                 {
-                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 1, Aciklama = "Türk Lirası", MerkezBankasıKodu = "TRY" });
-                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 2, Aciklama = "Amerikan Doları", MerkezBankasıKodu = "USD" });
                     var plasiyer = new Plasiyer { Kodu = "P01", Adi = "Ali Satıcı", SirketKodu = "001", Aktif = true };
                     erp.Plasiyer.Add(plasiyer);
                     erp.SaveChanges();
