@@ -664,10 +664,14 @@ namespace ObroTia.DatasetReports
         {
             public DataTableBaBsDataTable() : base("DataTableBaBs")
             {
-                for (int i = 0; i < 8; i++)
-                {
-                    Columns.Add("Kolon" + i, typeof(object));
-                }
+                Columns.Add("CariKodu", typeof(object));
+                Columns.Add("VergiNo", typeof(object));
+                Columns.Add("CariAdi", typeof(object));
+                Columns.Add("BaTutar", typeof(object));
+                Columns.Add("BaAdet", typeof(object));
+                Columns.Add("BsTutar", typeof(object));
+                Columns.Add("BsAdet", typeof(object));
+                Columns.Add("BaBsAy", typeof(object));
             }
 
             public DataRow NewDataTableBaBsRow()
@@ -681,10 +685,18 @@ namespace ObroTia.DatasetReports
         {
             public DataTableBirimToplamlariDataTable() : base("DataTableBirimToplamlari")
             {
-                for (int i = 0; i < 12; i++)
-                {
-                    Columns.Add("Kolon" + i, typeof(object));
-                }
+                Columns.Add("Birim1", typeof(object));
+                Columns.Add("Miktar1", typeof(object));
+                Columns.Add("Birim2", typeof(object));
+                Columns.Add("Miktar2", typeof(object));
+                Columns.Add("Birim3", typeof(object));
+                Columns.Add("Miktar3", typeof(object));
+                Columns.Add("Birim4", typeof(object));
+                Columns.Add("Miktar4", typeof(object));
+                Columns.Add("Birim5", typeof(object));
+                Columns.Add("Miktar5", typeof(object));
+                Columns.Add("Birim6", typeof(object));
+                Columns.Add("Miktar6", typeof(object));
             }
 
             public DataRow NewDataTableBirimToplamlariRow()
@@ -698,10 +710,57 @@ namespace ObroTia.DatasetReports
         {
             public DataTableFaturaBaslikDataTable() : base("DataTableFaturaBaslik")
             {
-                for (int i = 0; i < 51; i++)
-                {
-                    Columns.Add("Kolon" + i, typeof(object));
-                }
+                Columns.Add("Tarih", typeof(object));
+                Columns.Add("No", typeof(object));
+                Columns.Add("BelgeNo", typeof(object));
+                Columns.Add("CariKodu", typeof(object));
+                Columns.Add("CariAdi", typeof(object));
+                Columns.Add("Adres", typeof(object));
+                Columns.Add("Il", typeof(object));
+                Columns.Add("Ilce", typeof(object));
+                Columns.Add("VergiNo", typeof(object));
+                Columns.Add("VergiDaire", typeof(object));
+                Columns.Add("TckNo", typeof(object));
+                Columns.Add("Tel1", typeof(object));
+                Columns.Add("Tel2", typeof(object));
+                Columns.Add("CepTel", typeof(object));
+                Columns.Add("Aciklama", typeof(object));
+                Columns.Add("Brut", typeof(object));
+                Columns.Add("Isk", typeof(object));
+                Columns.Add("Net", typeof(object));
+                Columns.Add("Kdv", typeof(object));
+                Columns.Add("GenelToplam", typeof(object));
+                Columns.Add("Masraf", typeof(object));
+                Columns.Add("EkKdv", typeof(object));
+                Columns.Add("MiktarNetKg", typeof(object));
+                Columns.Add("MiktarBrutKg", typeof(object));
+                Columns.Add("MiktarHacimDs", typeof(object));
+                Columns.Add("GenelToplamYazi", typeof(object));
+                Columns.Add("Ozelkod", typeof(object));
+                Columns.Add("DovizKuru", typeof(object));
+                Columns.Add("MerkezBankasıKodu", typeof(object));
+                Columns.Add("DovizGenelToplam", typeof(object));
+                Columns.Add("SubeAdi", typeof(object));
+                Columns.Add("SubeAdres", typeof(object));
+                Columns.Add("SubeIlce", typeof(object));
+                Columns.Add("SubeIl", typeof(object));
+                Columns.Add("OncekiBakiye", typeof(object));
+                Columns.Add("CariBakiye", typeof(object));
+                Columns.Add("GenelIsk1", typeof(object));
+                Columns.Add("GenelIskTutar1", typeof(object));
+                Columns.Add("TevfikatTutar", typeof(object));
+                Columns.Add("DovizBrut", typeof(object));
+                Columns.Add("DovizIsk", typeof(object));
+                Columns.Add("DovizNet", typeof(object));
+                Columns.Add("DovizKdv", typeof(object));
+                Columns.Add("FaturaTuru", typeof(object));
+                Columns.Add("EkVergiTutari", typeof(object));
+                Columns.Add("PlasiyerKodu", typeof(object));
+                Columns.Add("PlasiyerAdi", typeof(object));
+                Columns.Add("EfaturaTuru", typeof(object));
+                Columns.Add("Kolon48", typeof(object));
+                Columns.Add("Kolon49", typeof(object));
+                Columns.Add("MahalleAdi", typeof(object));
             }
 
             public DataRow NewDataTableFaturaBaslikRow()
@@ -715,10 +774,58 @@ namespace ObroTia.DatasetReports
         {
             public DataTableIrsaliyeBaslikDataTable() : base("DataTableIrsaliyeBaslik")
             {
-                for (int i = 0; i < 52; i++)
-                {
-                    Columns.Add("Kolon" + i, typeof(object));
-                }
+                Columns.Add("Tarih", typeof(object));
+                Columns.Add("No", typeof(object));
+                Columns.Add("BelgeNo", typeof(object));
+                Columns.Add("CariKodu", typeof(object));
+                Columns.Add("CariAdi", typeof(object));
+                Columns.Add("Adres", typeof(object));
+                Columns.Add("Il", typeof(object));
+                Columns.Add("Ilce", typeof(object));
+                Columns.Add("VergiNo", typeof(object));
+                Columns.Add("VergiDaire", typeof(object));
+                Columns.Add("TckNo", typeof(object));
+                Columns.Add("Tel1", typeof(object));
+                Columns.Add("Tel2", typeof(object));
+                Columns.Add("CepTel", typeof(object));
+                Columns.Add("Aciklama", typeof(object));
+                Columns.Add("Brut", typeof(object));
+                Columns.Add("Isk", typeof(object));
+                Columns.Add("Net", typeof(object));
+                Columns.Add("Kdv", typeof(object));
+                Columns.Add("GenelToplam", typeof(object));
+                Columns.Add("Masraf", typeof(object));
+                Columns.Add("EkKdv", typeof(object));
+                Columns.Add("MiktarNetKg", typeof(object));
+                Columns.Add("MiktarBrutKg", typeof(object));
+                Columns.Add("MiktarHacimDs", typeof(object));
+                Columns.Add("GenelToplamYazi", typeof(object));
+                Columns.Add("Ozelkod", typeof(object));
+                Columns.Add("DovizKuru", typeof(object));
+                Columns.Add("MerkezBankasıKodu", typeof(object));
+                Columns.Add("DovizGenelToplam", typeof(object));
+                Columns.Add("SubeAdi", typeof(object));
+                Columns.Add("SubeAdres", typeof(object));
+                Columns.Add("SubeIlce", typeof(object));
+                Columns.Add("SubeIl", typeof(object));
+                Columns.Add("OncekiBakiye", typeof(object));
+                Columns.Add("CariBakiye", typeof(object));
+                Columns.Add("TasiyiciPlaka", typeof(object));
+                Columns.Add("TasiyiciVkno", typeof(object));
+                Columns.Add("TasiyiciAdi", typeof(object));
+                Columns.Add("SoforAdi", typeof(object));
+                Columns.Add("SoforTel", typeof(object));
+                Columns.Add("IlkTartimKg", typeof(object));
+                Columns.Add("SonTartimKg", typeof(object));
+                Columns.Add("NetTartimKg", typeof(object));
+                Columns.Add("KantarAdi", typeof(object));
+                Columns.Add("GenelToplamLiraYazi", typeof(object));
+                Columns.Add("GenelToplamKurusYazi", typeof(object));
+                Columns.Add("GenelToplamLira", typeof(object));
+                Columns.Add("GenelToplamKurus", typeof(object));
+                Columns.Add("SahisAdi", typeof(object));
+                Columns.Add("SahisSoyadi", typeof(object));
+                Columns.Add("OdemePlanlananTarih", typeof(object));
             }
 
             public DataRow NewDataTableIrsaliyeBaslikRow()
@@ -732,10 +839,15 @@ namespace ObroTia.DatasetReports
         {
             public DataTableKdvMatrahDataTable() : base("DataTableKdvMatrah")
             {
-                for (int i = 0; i < 9; i++)
-                {
-                    Columns.Add("Kolon" + i, typeof(object));
-                }
+                Columns.Add("KdvOran1", typeof(object));
+                Columns.Add("KdvMatrahi1", typeof(object));
+                Columns.Add("KdvTutar1", typeof(object));
+                Columns.Add("KdvOran8", typeof(object));
+                Columns.Add("KdvMatrahi8", typeof(object));
+                Columns.Add("KdvTutar8", typeof(object));
+                Columns.Add("KdvOran18", typeof(object));
+                Columns.Add("KdvMatrahi18", typeof(object));
+                Columns.Add("KdvTutar18", typeof(object));
             }
 
             public DataRow NewDataTableKdvMatrahRow()
@@ -749,10 +861,56 @@ namespace ObroTia.DatasetReports
         {
             public DataTableTeklifBaslikDataTable() : base("DataTableTeklifBaslik")
             {
-                for (int i = 0; i < 50; i++)
-                {
-                    Columns.Add("Kolon" + i, typeof(object));
-                }
+                Columns.Add("Tarih", typeof(object));
+                Columns.Add("No", typeof(object));
+                Columns.Add("BelgeNo", typeof(object));
+                Columns.Add("CariKodu", typeof(object));
+                Columns.Add("CariAdi", typeof(object));
+                Columns.Add("Adres", typeof(object));
+                Columns.Add("Il", typeof(object));
+                Columns.Add("Ilce", typeof(object));
+                Columns.Add("VergiNo", typeof(object));
+                Columns.Add("VergiDaire", typeof(object));
+                Columns.Add("TckNo", typeof(object));
+                Columns.Add("Tel1", typeof(object));
+                Columns.Add("Tel2", typeof(object));
+                Columns.Add("CepTel", typeof(object));
+                Columns.Add("Aciklama", typeof(object));
+                Columns.Add("Brut", typeof(object));
+                Columns.Add("Isk", typeof(object));
+                Columns.Add("Net", typeof(object));
+                Columns.Add("Kdv", typeof(object));
+                Columns.Add("GenelToplam", typeof(object));
+                Columns.Add("Masraf", typeof(object));
+                Columns.Add("EkKdv", typeof(object));
+                Columns.Add("MiktarNetKg", typeof(object));
+                Columns.Add("MiktarBrutKg", typeof(object));
+                Columns.Add("MiktarHacimDs", typeof(object));
+                Columns.Add("GenelToplamYazi", typeof(object));
+                Columns.Add("Ozelkod", typeof(object));
+                Columns.Add("DovizKuru", typeof(object));
+                Columns.Add("MerkezBankasıKodu", typeof(object));
+                Columns.Add("DovizGenelToplam", typeof(object));
+                Columns.Add("SubeAdi", typeof(object));
+                Columns.Add("SubeAdres", typeof(object));
+                Columns.Add("SubeIlce", typeof(object));
+                Columns.Add("SubeIl", typeof(object));
+                Columns.Add("SonBakiye", typeof(object));
+                Columns.Add("CariBakiye", typeof(object));
+                Columns.Add("DovizBrut", typeof(object));
+                Columns.Add("DovizIsk", typeof(object));
+                Columns.Add("DovizNet", typeof(object));
+                Columns.Add("DovizKdv", typeof(object));
+                Columns.Add("PlasiyerKodu", typeof(object));
+                Columns.Add("PlasiyerAdi", typeof(object));
+                Columns.Add("SirketTicariUnvani", typeof(object));
+                Columns.Add("SirketTel", typeof(object));
+                Columns.Add("SirketVNoTckNo", typeof(object));
+                Columns.Add("SirketVdairesi", typeof(object));
+                Columns.Add("MahalleAdi", typeof(object));
+                Columns.Add("OdemeKodu", typeof(object));
+                Columns.Add("Vade", typeof(object));
+                Columns.Add("PlasiyerTel", typeof(object));
             }
 
             public DataRow NewDataTableTeklifBaslikRow()
