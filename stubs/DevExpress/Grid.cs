@@ -228,6 +228,10 @@ namespace DevExpress.XtraGrid.Views.Base
         // The row AddNewRow added: it has the new-item row's handle and is counted once posted.
         object yeniSatir;
         bool yeniYazildi;
+        // The row typed into the new-item row, left in its data view's editing until a later row posts it; the view's table.
+        object yazilan;
+        bool yazilanBitti;
+        DataTable dinlenen;
         bool building;
         string activeFilterString = "";
 
@@ -297,7 +301,17 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (GridColumn c in Columns) c.SortOrderCore = ColumnSortOrder.None;
                 col.SortOrder = next;
             };
+            // Mono's grid scrolls by whole columns, from the one under its scroll bar's value: at the bar's end the last columns
+            // could stay cut. There the first column shown is the one from which all the rest fit, as the grid ends its scrolling.
+            var kaydirma = Grid.Controls.OfType<HScrollBar>().FirstOrDefault();
+            if (kaydirma != null && ilkKolon != null) kaydirma.Scroll += (s, e) =>
+            {
+                if (e.NewValue < kaydirma.Maximum - kaydirma.LargeChange + 1) return;
+                for (int n; (n = Math.Min(Grid.ColumnCount - 1, Grid.ColumnCount - Grid.DisplayedColumnCount(false))) > (int)ilkKolon.GetValue(Grid);) ilkKolon.SetValue(Grid, n);
+                Grid.Invalidate();
+            };
         }
+        static readonly System.Reflection.FieldInfo ilkKolon = typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
         internal override Control Host { get { return Grid; } }
         public GridColumnCollection Columns { get; }
@@ -403,6 +417,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (yeni) AddNewDataRow(); else count = rows.IndexOf(yeniSatir);
             yeniSatir = null;
             if (count < 0 || rows.Count == count) return InvalidRowHandle;
+            if (yeni) yazilan = rows[count];
             visible.Add(count);
             PlaceNewItemRow();
             SetFocusedRowHandleCore(visible.Count - 1, false);
@@ -416,6 +431,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (Grid.IsCurrentCellInEditMode) Grid.CancelEdit();
             rows = ListSourceHelper.GetRows(GridControl?.DataSource, GridControl?.DataMember);
+            if (dinlenen != null) { dinlenen.RowChanging -= SatirEkleniyor; dinlenen.RowChanged -= SatirEklendi; }
+            dinlenen = (rows as DataView)?.Table;
+            if (dinlenen != null) { dinlenen.RowChanging += SatirEkleniyor; dinlenen.RowChanged += SatirEklendi; }
+            yazilan = null;
             if (Columns.Count == 0 && GridControl != null && GridControl.MainView == this && OptionsBehaviorAutoPopulate) PopulateColumns();
             // Columns laid out before the data came get the cell kind of their field's type (a check box for a bool).
             if (Grid.Columns.Cast<DataGridViewColumn>().Any(dc => dc is DataGridViewCheckBoxColumn != IsCheck((GridColumn)dc.Tag))) RebuildColumns();
@@ -449,7 +468,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     dc.HeaderText = c.Baslik;
                     dc.Name = c.Name ?? c.FieldName;
                     dc.Tag = c;
-                    if (c.Width > 0) dc.Width = c.Width;
+                    Genislik(dc, c);
                     dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                     dc.ReadOnly = !CanEdit(c);
                     Grid.Columns.Add(dc);
@@ -457,6 +476,22 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { building = false; }
             RefreshData();
+        }
+
+        // A column's width, at least its MinWidth; under column auto-width it is the column's weight as the view's width is
+        // shared among its columns, as the grid shares it (a column with no width weighs the grid's default, 75).
+        static void Genislik(DataGridViewColumn dc, GridColumn c)
+        {
+            dc.MinimumWidth = Math.Max(2, c.MinWidth);
+            if (c.Width > 0) dc.Width = Math.Max(c.Width, dc.MinimumWidth);
+            dc.FillWeight = c.Width > 0 ? dc.Width : 75;
+        }
+
+        // A width set after the columns are built reaches the grid at once, and the view's width is shared again.
+        internal void WidthChanged(GridColumn c)
+        {
+            foreach (DataGridViewColumn dc in Grid.Columns) if (dc.Tag == c) Genislik(dc, c);
+            Grid.PerformLayout();
         }
 
         // A caption changed while the rows are shown is drawn in its header at once.
@@ -767,8 +802,25 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshData();
             if (kalir) FocusedRowHandle = GetRowHandle(rows.IndexOf(p));
         }
+        // A row the code adds to the table while a typed row is pending: the typed row is posted first, and both are shown once the
+        // added one is in, as the grid does.
+        void SatirEkleniyor(object sender, DataRowChangeEventArgs e)
+        {
+            var p = yazilan as DataRowView;
+            if (e.Action != DataRowAction.Add || p == null || e.Row == p.Row) return;
+            yazilan = null;
+            p.EndEdit();
+            yazilanBitti = true;
+        }
+        void SatirEklendi(object sender, DataRowChangeEventArgs e)
+        {
+            if (e.Action != DataRowAction.Add || !yazilanBitti) return;
+            yazilanBitti = false;
+            RefreshData();
+        }
         void AddNewDataRow()
         {
+            yazilan = null;
             if (rows is IBindingList bl && bl.AllowNew) bl.AddNew();
             else if (rows is DataView dv) dv.AddNew();
             else if (!rows.IsFixedSize && !rows.IsReadOnly)
@@ -785,7 +837,22 @@ namespace DevExpress.XtraGrid.Views.Base
         public void HideEditor() { Grid.CancelEdit(); }
         public void CancelUpdateCurrentRow() { Grid.CancelEdit(); }
         public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.InvalidateRow(GridRowOf(rowHandle)); }
-        public void BestFitColumns() { Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
+        public void BestFitColumns()
+        {
+            Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+            // A shown cell whose row style gives it another font (an unread row's bold) is measured in that font, as it is drawn.
+            for (int r = 0; r < Math.Min(Grid.RowCount, Grid.DisplayedRowCount(true)); r++)
+                foreach (DataGridViewColumn dc in Grid.Columns)
+                {
+                    var hucre = Grid.Rows[r].Cells[dc.Index];
+                    var e = new DataGridViewCellFormattingEventArgs(dc.Index, r, hucre.FormattedValue, typeof(string), new DataGridViewCellStyle(hucre.InheritedStyle));
+                    HucreBicimi(e);
+                    if (dc is DataGridViewTextBoxColumn && e.CellStyle.Font != hucre.InheritedStyle.Font) dc.Width = Math.Max(dc.Width, TextRenderer.MeasureText(Convert.ToString(e.Value), e.CellStyle.Font, Size.Empty, TextFormatFlags.Left).Width + 2);
+                }
+            // Under column auto-width the fitted widths are the columns' shares.
+            foreach (DataGridViewColumn dc in Grid.Columns) dc.FillWeight = dc.Width;
+        }
+        internal virtual void HucreBicimi(DataGridViewCellFormattingEventArgs e) { }
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
         public void ClearSorting() { foreach (GridColumn c in Columns) c.SortOrderCore = ColumnSortOrder.None; RefreshData(); }
@@ -850,24 +917,25 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView()
         {
             OptionsBehavior.Changed = () => { Grid.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly; PlaceNewItemRow(); };
-            // A row's colours and font come from RowStyle, then each cell's from RowCellStyle, as the row is drawn.
-            Grid.CellFormatting += (s, e) =>
-            {
-                var col = ColumnOf(e.ColumnIndex);
-                if (e.RowIndex < 0 || col == null || RowStyle == null && RowCellStyle == null) return;
-                var satir = new RowStyleEventArgs { RowHandle = HandleOf(e.RowIndex) };
-                // The handlers get the cell's current colours and font to start from, as the real view's appearance holds them.
-                satir.Appearance.BackColor = e.CellStyle.BackColor; satir.Appearance.ForeColor = e.CellStyle.ForeColor; satir.Appearance.Font = e.CellStyle.Font ?? Grid.Font;
-                var hucre = new RowCellStyleEventArgs { RowHandle = satir.RowHandle, Column = new ColumnObject { FieldName = col.FieldName } };
-                // A handler that fails on a row's value leaves the cell as it is; thrown out of formatting it would stop the list's drawing and sizing.
-                try { RowStyle?.Invoke(this, satir); hucre.Appearance.Assign(satir.Appearance); RowCellStyle?.Invoke(this, hucre); }
-                catch (Exception) { return; }
-                if (!hucre.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = hucre.Appearance.BackColor;
-                if (!hucre.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = hucre.Appearance.ForeColor;
-                if (hucre.Appearance.Font != null) e.CellStyle.Font = hucre.Appearance.Font;
-            };
+            Grid.CellFormatting += (s, e) => HucreBicimi(e);
         }
         public GridView(GridControl grid) : this() { GridControl = grid; }
+        // A row's colours and font come from RowStyle, then each cell's from RowCellStyle, as the row is drawn (and measured).
+        internal override void HucreBicimi(DataGridViewCellFormattingEventArgs e)
+        {
+            var col = ColumnOf(e.ColumnIndex);
+            if (e.RowIndex < 0 || col == null || RowStyle == null && RowCellStyle == null) return;
+            var satir = new RowStyleEventArgs { RowHandle = HandleOf(e.RowIndex) };
+            // The handlers get the cell's current colours and font to start from, as the real view's appearance holds them.
+            satir.Appearance.BackColor = e.CellStyle.BackColor; satir.Appearance.ForeColor = e.CellStyle.ForeColor; satir.Appearance.Font = e.CellStyle.Font ?? Grid.Font;
+            var hucre = new RowCellStyleEventArgs { RowHandle = satir.RowHandle, Column = new ColumnObject { FieldName = col.FieldName } };
+            // A handler that fails on a row's value leaves the cell as it is; thrown out of formatting it would stop the list's drawing and sizing.
+            try { RowStyle?.Invoke(this, satir); hucre.Appearance.Assign(satir.Appearance); RowCellStyle?.Invoke(this, hucre); }
+            catch (Exception) { return; }
+            if (!hucre.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = hucre.Appearance.BackColor;
+            if (!hucre.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = hucre.Appearance.ForeColor;
+            if (hucre.Appearance.Font != null) e.CellStyle.Font = hucre.Appearance.Font;
+        }
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
@@ -974,7 +1042,8 @@ namespace DevExpress.XtraGrid.Columns
         // The header's text: the caption, or with none the field name split into words where a capital starts one, as the grid shows it.
         internal string Baslik { get { return !string.IsNullOrEmpty(caption) ? caption : System.Text.RegularExpressions.Regex.Replace(fieldName ?? "", @"(?<=[\p{Ll}\d])(?=\p{Lu})|(?<=\p{Lu})(?=\p{Lu}\p{Ll})", " "); } }
         public string Name { get; set; }
-        public int Width { get; set; }
+        int width;
+        public int Width { get { return width; } set { width = value; View?.WidthChanged(this); } }
         public object Tag { get; set; }
         public Type ColumnType { get { return View?.FieldProperty(FieldName)?.PropertyType ?? typeof(object); } }
         public RepositoryItem ColumnEdit { get; set; }
