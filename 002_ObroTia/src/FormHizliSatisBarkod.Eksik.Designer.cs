@@ -65,6 +65,7 @@ namespace ObroTia
             this.dataGridSiparis.Location = new System.Drawing.Point(222, 12);
             this.dataGridSiparis.Name = "dataGridSiparis";
             this.dataGridSiparis.AllowUserToAddRows = false;
+            this.dataGridSiparis.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridSiparis.Size = new System.Drawing.Size(600, 400);
             this.dataGridSiparis.Columns.Add("Urunid", "Ürün");
             this.dataGridSiparis.Columns.Add("miktar", "Miktar");

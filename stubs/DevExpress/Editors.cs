@@ -12,7 +12,22 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public partial class XtraForm : Form { }
+    public partial class XtraForm : Form
+    {
+        // A grid whose header row sizes itself (ColumnHeadersHeightSizeMode AutoSize) fits its header font once the form's Load has
+        // set it, as the grid sizes that row: the row grows by as much as that font is taller than the grid's own. Mono's grid keeps
+        // the row at its first height (and draws no text taller than it).
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            BasliklariSigdir(this);
+        }
+        static void BasliklariSigdir(Control c)
+        {
+            if (c is DataGridView g && g.ColumnHeadersHeightSizeMode == DataGridViewColumnHeadersHeightSizeMode.AutoSize) g.ColumnHeadersHeight += Math.Max(0, g.ColumnHeadersDefaultCellStyle.Font.Height - g.Font.Height);
+            foreach (Control alt in c.Controls) BasliklariSigdir(alt);
+        }
+    }
     public partial class XtraUserControl : UserControl { }
 
     public partial class BaseControl : Control
