@@ -848,6 +848,13 @@ namespace ObroTia.DatasetReports
                 Columns.Add("KdvOran18", typeof(object));
                 Columns.Add("KdvMatrahi18", typeof(object));
                 Columns.Add("KdvTutar18", typeof(object));
+                // Any other rate takes the next group of three, in the order the print code meets it.
+                for (int i = 1; i <= 3; i++)
+                {
+                    Columns.Add("KdvOranDiger" + i, typeof(object));
+                    Columns.Add("KdvMatrahiDiger" + i, typeof(object));
+                    Columns.Add("KdvTutarDiger" + i, typeof(object));
+                }
             }
 
             public DataRow NewDataTableKdvMatrahRow()

@@ -30,7 +30,7 @@ namespace ErpTests
         /// <summary>
         /// Satış faturası SF0001 (120.01 Alıcı Cari, 2 ADET × 100, %20 KDV) listenin Yazdır'ı ile standart fatura dizaynında
         /// önizlenir: başlık tablosunda belge no, cari, tutarlar, yazıyla tutar ve cari bakiye (faturayla 240, öncesi 0) kendi adları altında, birim toplamları
-        /// "Birim1"/"Miktar1" altında; değer taşıyan hiçbir kolon "KolonN" değil.
+        /// "Birim1"/"Miktar1" altında, %20'nin matrahı 1, 8, 18 dışındaki ilk oran grubunda; değer taşıyan hiçbir kolon "KolonN" değil.
         /// </summary>
         [Fact]
         public void FaturaBaskisiBaslikKolonlariDegerinAdiniTasir()
@@ -65,6 +65,10 @@ namespace ErpTests
                 var birimler = Tablo(metin, "DataTableBirimToplamlari");
                 Assert.Equal("ADET", birimler("Birim1"));
                 Assert.Equal(2m, Convert.ToDecimal(birimler("Miktar1")));
+                var kdv = Tablo(metin, "DataTableKdvMatrah");
+                Assert.Equal(20m, Convert.ToDecimal(kdv("KdvOranDiger1")));
+                Assert.Equal(200m, Convert.ToDecimal(kdv("KdvMatrahiDiger1")));
+                Assert.Equal(40m, Convert.ToDecimal(kdv("KdvTutarDiger1")));
             }
         }
     }
