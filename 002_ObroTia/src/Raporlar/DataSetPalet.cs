@@ -22,15 +22,15 @@ namespace ObroTia.DatasetReports
         {
             public DataTablePaletFisDataTable() : base("DataTablePaletFis")
             {
-                Columns.Add("Ay", typeof(object));
-                Columns.Add("Yil", typeof(object));
-                Columns.Add("OlusturmaTarihi", typeof(object));
-                Columns.Add("Aciklama", typeof(object));
-                Columns.Add("Olusturan", typeof(object));
-                Columns.Add("Value", typeof(object));
+                Columns.Add("Tarih", typeof(object));
+                Columns.Add("No", typeof(object));
+                Columns.Add("TeslimAlanImage", typeof(object));
+                Columns.Add("TeslimEdenImage", typeof(object));
+                Columns.Add("CariKodu", typeof(object));
+                Columns.Add("CariAdi", typeof(object));
                 Columns.Add("Tutar", typeof(object));
-                Columns.Add("Aciklama7", typeof(object));
-                Columns.Add("Turu", typeof(object));
+                Columns.Add("Aciklama", typeof(object));
+                Columns.Add("TuruSozel", typeof(object));
             }
 
             public DataRow NewDataTablePaletFisRow()
@@ -43,11 +43,11 @@ namespace ObroTia.DatasetReports
         {
             public DataTablePaletHareketDataTable() : base("DataTablePaletHareket")
             {
-                Columns.Add("Ay", typeof(object));
-                Columns.Add("Yil", typeof(object));
-                Columns.Add("OlusturmaTarihi", typeof(object));
-                Columns.Add("Aciklama", typeof(object));
-                Columns.Add("Olusturan", typeof(object));
+                Columns.Add("PaletKodu", typeof(object));
+                Columns.Add("PaletAdi", typeof(object));
+                Columns.Add("Miktar", typeof(object));
+                Columns.Add("BrmFiyati", typeof(object));
+                Columns.Add("Brut", typeof(object));
                 Columns.Add("Value", typeof(object));
                 Columns.Add("Tutar", typeof(object));
                 Columns.Add("Aciklama7", typeof(object));

@@ -36,7 +36,6 @@ namespace ObroTia.DatasetReports
                 Columns.Add("ToplamTutar", typeof(object));
                 Columns.Add("DovizliFiyat", typeof(object));
                 Columns.Add("DovizliTutar", typeof(object));
-                Columns.Add("FireMiktar", typeof(object));
                 Columns.Add("DovizTuru", typeof(object));
             }
 
@@ -50,22 +49,16 @@ namespace ObroTia.DatasetReports
         {
             public UretimReceteDetayiDataTable() : base("UretimReceteDetayi")
             {
-                Columns.Add("Kodu", typeof(object));
-                Columns.Add("Adi", typeof(object));
-                Columns.Add("Miktar", typeof(object));
-                Columns.Add("Oran3", typeof(object));
-                Columns.Add("BrmFiyati", typeof(object));
-                Columns.Add("ToplamTutar", typeof(object));
+                Columns.Add("MalzemeKodu", typeof(object));
+                Columns.Add("MalzemeAciklamasi", typeof(object));
+                Columns.Add("KullanilanMiktar", typeof(object));
+                Columns.Add("Oran", typeof(object));
+                Columns.Add("BrmFiyat", typeof(object));
+                Columns.Add("Tutar", typeof(object));
                 Columns.Add("DovizliFiyat", typeof(object));
                 Columns.Add("DovizliTutar", typeof(object));
                 Columns.Add("FireMiktar", typeof(object));
                 Columns.Add("DovizTuru", typeof(object));
-                Columns.Add("BrmFiyat", typeof(object));
-                Columns.Add("KullanilanMiktar", typeof(object));
-                Columns.Add("MalzemeAciklamasi", typeof(object));
-                Columns.Add("MalzemeKodu", typeof(object));
-                Columns.Add("Oran", typeof(object));
-                Columns.Add("Tutar", typeof(object));
             }
 
             public DataRow NewUretimReceteDetayiRow()
@@ -80,14 +73,12 @@ namespace ObroTia.DatasetReports
             {
                 Columns.Add("Kodu", typeof(object));
                 Columns.Add("Adi", typeof(object));
-                Columns.Add("Miktar", typeof(object));
-                Columns.Add("Oran", typeof(object));
                 Columns.Add("BrmFiyati", typeof(object));
                 Columns.Add("ToplamTutar", typeof(object));
                 Columns.Add("DovizliFiyat", typeof(object));
                 Columns.Add("DovizliTutar", typeof(object));
-                Columns.Add("FireMiktar", typeof(object));
                 Columns.Add("DovizTuru", typeof(object));
+                Columns.Add("FireMiktar", typeof(object));
             }
 
             public DataRow NewUretimReceteGiderleriRow()
@@ -100,17 +91,17 @@ namespace ObroTia.DatasetReports
         {
             public UretimRecetesiDataTable() : base("UretimRecetesi")
             {
-                Columns.Add("Tarih0", typeof(object));
-                Columns.Add("No1", typeof(object));
+                Columns.Add("Tarih", typeof(object));
+                Columns.Add("No", typeof(object));
                 Columns.Add("Ozelkod", typeof(object));
-                Columns.Add("Miktar3", typeof(object));
+                Columns.Add("Miktar", typeof(object));
                 Columns.Add("Brm", typeof(object));
-                Columns.Add("Kodu", typeof(object));
-                Columns.Add("Adi", typeof(object));
-                Columns.Add("Aciklama7", typeof(object));
-                Columns.Add("ToplamTutar8", typeof(object));
-                Columns.Add("BrmMaliyet9", typeof(object));
-                Columns.Add("BrmMaliyetDovizli10", typeof(object));
+                Columns.Add("MalzemeKodu", typeof(object));
+                Columns.Add("MalzemeAdi", typeof(object));
+                Columns.Add("Aciklama", typeof(object));
+                Columns.Add("ToplamTutar", typeof(object));
+                Columns.Add("BrmMaliyet", typeof(object));
+                Columns.Add("BrmMaliyetDovizli", typeof(object));
                 Columns.Add("MerkezBankasıKodu", typeof(object));
                 Columns.Add("Brm1Maliyeti", typeof(object));
                 Columns.Add("Brm1MaliyetiDovizli", typeof(object));
@@ -148,15 +139,6 @@ namespace ObroTia.DatasetReports
                 Columns.Add("MalzemeId45", typeof(object));
                 Columns.Add("MalzemeId46", typeof(object));
                 Columns.Add("MalzemeId47", typeof(object));
-                Columns.Add("Aciklama", typeof(object));
-                Columns.Add("BrmMaliyet", typeof(object));
-                Columns.Add("BrmMaliyetDovizli", typeof(object));
-                Columns.Add("MalzemeAdi", typeof(object));
-                Columns.Add("MalzemeKodu", typeof(object));
-                Columns.Add("Miktar", typeof(object));
-                Columns.Add("No", typeof(object));
-                Columns.Add("Tarih", typeof(object));
-                Columns.Add("ToplamTutar", typeof(object));
             }
 
             public DataRow NewUretimRecetesiRow()

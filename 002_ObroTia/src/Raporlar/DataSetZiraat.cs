@@ -34,7 +34,7 @@ namespace ObroTia.DatasetReports
                 Columns.Add("Kodu", typeof(object));
                 Columns.Add("Adi", typeof(object));
                 Columns.Add("Soyadi", typeof(object));
-                Columns.Add("Adi6", typeof(object));
+                Columns.Add("Mahalle", typeof(object));
                 Columns.Add("Ilce", typeof(object));
                 Columns.Add("Il", typeof(object));
                 Columns.Add("Adres", typeof(object));
@@ -48,7 +48,7 @@ namespace ObroTia.DatasetReports
                 Columns.Add("SuluKuru", typeof(object));
                 Columns.Add("Mevki", typeof(object));
                 Columns.Add("MahalleId", typeof(object));
-                Columns.Add("Kolon20", typeof(object));
+                Columns.Add("Turu", typeof(object));
                 Columns.Add("HisseDurumu", typeof(object));
                 Columns.Add("HisseOranPay", typeof(object));
                 Columns.Add("HisseOranPayda", typeof(object));
@@ -122,30 +122,27 @@ namespace ObroTia.DatasetReports
         {
             public DataTableTahsilatDataTable() : base("DataTableTahsilat")
             {
-                Columns.Add("KullaniciAdi", typeof(object));
-                Columns.Add("AdiSoyadi", typeof(object));
-                Columns.Add("KurumAdi", typeof(object));
-                Columns.Add("Adi", typeof(object));
-                Columns.Add("BaskanAdi", typeof(object));
                 Columns.Add("Kodu", typeof(object));
-                Columns.Add("Value", typeof(object));
-                Columns.Add("TahsilatTutar", typeof(object));
-                Columns.Add("Adi8", typeof(object));
-                Columns.Add("Soyadi", typeof(object));
-                Columns.Add("Adi10", typeof(object));
+                Columns.Add("AdiSoyadi", typeof(object));
+                Columns.Add("Mahalle", typeof(object));
                 Columns.Add("Ilce", typeof(object));
                 Columns.Add("Il", typeof(object));
-                Columns.Add("Value13", typeof(object));
-                Columns.Add("Value14", typeof(object));
-                Columns.Add("Value15", typeof(object));
-                Columns.Add("Value16", typeof(object));
-                Columns.Add("Kolon17", typeof(object));
+                Columns.Add("TckNo", typeof(object));
+                Columns.Add("TahsilatTutar", typeof(object));
+                Columns.Add("TahsilatTarihi", typeof(object));
+                Columns.Add("ToplamYazi", typeof(object));
+                Columns.Add("TahsilatMakbuzNo", typeof(object));
+                Columns.Add("Aciklama", typeof(object));
+                Columns.Add("Yil", typeof(object));
+                Columns.Add("TahsilatTutari", typeof(object));
+                Columns.Add("VadeTarihi", typeof(object));
                 Columns.Add("GecikmeFaizi", typeof(object));
+                Columns.Add("BabaAdi", typeof(object));
+                Columns.Add("TamsayiYazi", typeof(object));
+                Columns.Add("KurusYazi", typeof(object));
                 Columns.Add("Value19", typeof(object));
                 Columns.Add("Kolon20", typeof(object));
                 Columns.Add("Adres", typeof(object));
-                Columns.Add("TckNo", typeof(object));
-                Columns.Add("BabaAdi", typeof(object));
                 Columns.Add("AnneAdi", typeof(object));
             }
 
