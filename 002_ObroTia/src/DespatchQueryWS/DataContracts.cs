@@ -64,27 +64,27 @@ namespace ObroTia.DespatchQueryWS
 
         public global::ObroTia.DespatchQueryWS.DocumentQueryResponse QueryInboxDocument(string p0, string p1, string p2)
         {
-            return base.Channel.QueryInboxDocument(p0, p1, p2);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryInboxDocument(p0, p1, p2));
         }
 
         public global::ObroTia.DespatchQueryWS.DocumentQueryResponse QueryOutboxDocument(string p0, string p1, string p2)
         {
-            return base.Channel.QueryOutboxDocument(p0, p1, p2);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryOutboxDocument(p0, p1, p2));
         }
 
         public global::ObroTia.DespatchQueryWS.DocumentQueryResponse QueryInboxDocumentWithDocumentDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
         {
-            return base.Channel.QueryInboxDocumentWithDocumentDate(p0, p1, p2, p3, p4, p5, p6);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryInboxDocumentWithDocumentDate(p0, p1, p2, p3, p4, p5, p6));
         }
 
         public global::ObroTia.DespatchQueryWS.DocumentQueryResponse QueryInboxDocumentWithReceivedDate(string p0, string p1, string p2, string p3, string p4, string p5, string p6)
         {
-            return base.Channel.QueryInboxDocumentWithReceivedDate(p0, p1, p2, p3, p4, p5, p6);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryInboxDocumentWithReceivedDate(p0, p1, p2, p3, p4, p5, p6));
         }
 
         public global::ObroTia.DespatchQueryWS.UserQueryResponse QueryUsers(string vkn_tckn)
         {
-            return base.Channel.QueryUsers(vkn_tckn);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryUsers(vkn_tckn));
         }
 
     }
