@@ -9,7 +9,7 @@ namespace ObroTia.BrasarelService {
         /// <remarks/>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         ObroTia.BrasarelService.SaveInvoicesResponse ObroTia.BrasarelService.WsSoap.SaveInvoices(ObroTia.BrasarelService.SaveInvoicesRequest request) {
-            return base.Channel.SaveInvoices(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.SaveInvoices(request));
         }
         
         public ObroTia.BrasarelService.ProcessResult SaveInvoices(ObroTia.BrasarelService.Invoice[] incList, ObroTia.BrasarelService.WsUser user) {
@@ -98,7 +98,7 @@ namespace ObroTia.BrasarelService {
         /// <remarks/>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         ObroTia.BrasarelService.GetSavedInvoiceAllListWithDateResponse ObroTia.BrasarelService.WsSoap.GetSavedInvoiceAllListWithDate(ObroTia.BrasarelService.GetSavedInvoiceAllListWithDateRequest request) {
-            return base.Channel.GetSavedInvoiceAllListWithDate(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.GetSavedInvoiceAllListWithDate(request));
         }
         
         public ObroTia.BrasarelService.Invoice[] GetSavedInvoiceAllListWithDate(string customerNo, System.DateTime date, ObroTia.BrasarelService.WsUser user) {
@@ -158,7 +158,7 @@ namespace ObroTia.BrasarelService {
         /// <remarks/>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         ObroTia.BrasarelService.CheckWsUserResponse ObroTia.BrasarelService.WsSoap.CheckWsUser(ObroTia.BrasarelService.CheckWsUserRequest request) {
-            return base.Channel.CheckWsUser(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.CheckWsUser(request));
         }
         
         public ObroTia.BrasarelService.ProcessResult CheckWsUser(ObroTia.BrasarelService.WsUser user) {

@@ -31,7 +31,7 @@ namespace ObroTia.EArchiveVoucherWS {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ObroTia.EArchiveVoucherWS.sendMMResponse ObroTia.EArchiveVoucherWS.EArchiveVoucherWS.sendMM(ObroTia.EArchiveVoucherWS.sendMMRequest request) {
-            return base.Channel.sendMM(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.sendMM(request));
         }
         
         public ObroTia.EArchiveVoucherWS.EntResponse[] sendMM(ObroTia.EArchiveVoucherWS.InputDocument[] voucherXMLList) {
@@ -154,7 +154,7 @@ namespace ObroTia.EArchiveVoucherWS {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ObroTia.EArchiveVoucherWS.QueryVouchersResponse ObroTia.EArchiveVoucherWS.EArchiveVoucherWS.QueryVouchers(ObroTia.EArchiveVoucherWS.QueryVouchersRequest request) {
-            return base.Channel.QueryVouchers(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryVouchers(request));
         }
         
         public ObroTia.EArchiveVoucherWS.DocumentQueryResponse QueryVouchers(string paramType, string parameter, string voucherType, string withXML) {

@@ -44,7 +44,9 @@ namespace ObroTia.HksServisi
 
         public void BildirimServisBildirimciyeYapilanBildirimListesi(global::ObroTia.HksServisi.BildirimSorguIstek p0, string p1, string p2, string p3, out string p4, out global::ObroTia.HksServisi.BildirimSorguCevap p5)
         {
-            base.Channel.BildirimServisBildirimciyeYapilanBildirimListesi(p0, p1, p2, p3, out p4, out p5);
+            string hata = null;
+            p5 = ServisCagrisi.Baglamsiz(() => { global::ObroTia.HksServisi.BildirimSorguCevap cevap; base.Channel.BildirimServisBildirimciyeYapilanBildirimListesi(p0, p1, p2, p3, out hata, out cevap); return cevap; });
+            p4 = hata;
         }
 
         public void BildirimServisBildirimTurleri(global::ObroTia.HksServisi.BildirimTurleriIstek p0, string p1, string p2, string p3, out string p4, out global::ObroTia.HksServisi.BildirimTurleriCevap p5)

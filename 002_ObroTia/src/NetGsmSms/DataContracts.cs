@@ -128,7 +128,7 @@ namespace ObroTia.NetGsmSms
 
         public string smsGonder1NV2(object p0, object p1, object p2, string p3, string[] p4, string p5, string p6, string p7, string p8, int p9)
         {
-            return base.Channel.smsGonder1NV2(p0, p1, p2, p3, p4, p5, p6, p7, p8, p9);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.smsGonder1NV2(p0, p1, p2, p3, p4, p5, p6, p7, p8, p9));
         }
 
     }
