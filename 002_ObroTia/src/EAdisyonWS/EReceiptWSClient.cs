@@ -35,7 +35,7 @@ namespace ObroTia.EAdisyonWS
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ObroTia.EAdisyonWS.sendReceiptResponse ObroTia.EAdisyonWS.EReceiptWS.sendReceipt(ObroTia.EAdisyonWS.sendReceiptRequest request)
         {
-            return base.Channel.sendReceipt(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.sendReceipt(request));
         }
 
         public ObroTia.EAdisyonWS.EntResponse[] sendReceipt(ObroTia.EAdisyonWS.InputDocument[] receiptXMLList)
@@ -170,7 +170,7 @@ namespace ObroTia.EAdisyonWS
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ObroTia.EAdisyonWS.QueryReceiptResponse ObroTia.EAdisyonWS.EReceiptWS.QueryReceipt(ObroTia.EAdisyonWS.QueryReceiptRequest request)
         {
-            return base.Channel.QueryReceipt(request);
+            return ServisCagrisi.Baglamsiz(() => base.Channel.QueryReceipt(request));
         }
 
         public ObroTia.EAdisyonWS.DocumentQueryResponse QueryReceipt(string paramType, string parameter, string withXML)

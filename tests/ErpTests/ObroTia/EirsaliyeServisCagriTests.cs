@@ -20,7 +20,7 @@ namespace ErpTests
 {
     /// <summary>
     /// Pencere iş parçacığında, programdaki bağlamıyla (WindowsFormsSynchronizationContext) yapılan servis
-    /// çağrıları: gelen e-irsaliyenin ve e-müstahsil makbuzunun entegratörle, toplu SMS'in, Brasarel'in ve
+    /// çağrıları: gelen e-irsaliyenin, e-müstahsil makbuzunun ve e-adisyonun entegratörle, toplu SMS'in, Brasarel'in ve
     /// HKS'nin taklit servisleriyle çağrıları yanıtıyla biter, zaman aşımına düşmez.
     /// </summary>
     public class EirsaliyeServisCagriTests : IClassFixture<EbelgeEkranTests.Entegrator>, IClassFixture<DisServislerTests.Servisler>
@@ -160,6 +160,42 @@ namespace ErpTests
 
                     Assert.True(sure.Elapsed < TimeSpan.FromSeconds(30), sure.Elapsed + " " + string.Join(" | ", ortam.Mesajlar));
                     Assert.True(new Erp_EntitiyEntities().EMustahsilMakbuzu.Single().GibeGonderildi == true, string.Join(" | ", ortam.Mesajlar));
+                }
+                finally
+                {
+                    if (!vardi) File.Delete(tasarim);
+                    FormMenu.GuncelVersiyonAnlasmaSonu = default(DateTime);
+                }
+            }
+        }
+
+        /// <summary>"E-Adisyon Gönder": kapanmış adisyon kısa sürede entegratöre gider.</summary>
+        [Fact]
+        public void EadisyonGonderimiSonuclanir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                EbelgeEkranTests.Sirketler();
+                OturumAc("yonetici", "001");
+                FormMenu.GuncelVersiyonAnlasmaSonu = DateTime.Today.AddYears(1);
+                string tasarim = Path.Combine(Application.StartupPath, "generaleadisyon.xslt");
+                bool vardi = File.Exists(tasarim);
+                try
+                {
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        erp.RestaurantAdisyonlar.Add(new RestaurantAdisyonlar { KapanisBelgeId = EbelgeEkranTests.Fatura("001", "ADS2026000000051"), AcilisZaman = DateTime.Today.AddHours(12), KapanisZaman = DateTime.Today.AddHours(13), Kapatildi = true, KisiSayisi = "2", OkcSeriNo = "AB12345678" });
+                        erp.SaveChanges();
+                    }
+                    if (!vardi) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "generaleadisyon.xslt"), tasarim);
+                    var gonder = MenudenAc<FormEadisyonGonder>("E-Adisyon Gönder");
+                    Cagir(gonder, "simpleButtonTumunuSec_Click", gonder, EventArgs.Empty);
+
+                    var sure = Stopwatch.StartNew();
+                    PencereBaglamiyla(() => Cagir(gonder, "simpleButtonEfaturaGonder_Click", gonder, EventArgs.Empty));
+
+                    Assert.True(sure.Elapsed < TimeSpan.FromSeconds(30), sure.Elapsed + " " + string.Join(" | ", ortam.Mesajlar));
+                    Assert.True(new Erp_EntitiyEntities().EAdisyon.Single().GibeGonderildi == true, string.Join(" | ", ortam.Mesajlar));
                 }
                 finally
                 {
