@@ -503,7 +503,7 @@ namespace ObroTia
                 }
             }
             FormYazdirDizayn frm = new FormYazdirDizayn();
-            frm.Gelenmodul = 3;
+            frm.Gelenmodul = 9;
             frm.GelenTur = 1;
             frm.GelenYazdırilacakBelgeFisId = id;
             frm.hizliyazdir = true;

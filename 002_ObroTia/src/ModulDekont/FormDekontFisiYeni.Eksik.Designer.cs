@@ -319,6 +319,7 @@ namespace ObroTia.ModulDekont
             this.Name = "FormDekontFisiYeni";
             this.Text = "Dekont Fişi";
             this.Load += this.FormBelgeYeni_Load;
+            this.Load += this.kalemTablosu_Load;
             this.xtraTabControl2.Click += this.xtraTabControl2_Click;
             this.simpleButtonKaydet.Click += this.simpleButtonKaydet_Click;
             this.repositoryItemButtonEdit1.ButtonClick += this.repositoryItemButtonEdit1_ButtonClick;

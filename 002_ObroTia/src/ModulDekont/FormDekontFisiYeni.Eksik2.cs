@@ -24,6 +24,13 @@ namespace ObroTia.ModulDekont
                 }
             toplamlarihesapla();
         }
+        /// <summary>A line added to the table (Satırı Kopyala) or removed from it recalculates the totals too.</summary>
+        private void kalemTablosu_Load(object sender, EventArgs e)
+        {
+            var tablo = (System.Data.DataTable)gridControlKalemler.DataSource;
+            tablo.RowChanged += (s, a) => { if (a.Action == System.Data.DataRowAction.Add) toplamlarihesapla(); };
+            tablo.RowDeleted += (s, a) => toplamlarihesapla();
+        }
         /// <summary>
         /// Sums debit and credit of the visible lines times each line's rate, read as the save reads
         /// it: the debit total is the voucher amount, the debit minus credit is the difference that

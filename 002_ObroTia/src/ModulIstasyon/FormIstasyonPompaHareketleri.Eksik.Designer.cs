@@ -176,6 +176,8 @@ namespace ObroTia.ModulIstasyon
             this.groupControl2.Controls.Add(this.labelControl7);
             this.comboBoxEdit1.Location = new System.Drawing.Point(287, 28);
             this.comboBoxEdit1.Size = new System.Drawing.Size(100, 22);
+            this.comboBoxEdit1.Properties.Items.AddRange(new object[] { "Giriş", "Çıkış" });
+            this.comboBoxEdit1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.groupControl2.Controls.Add(this.comboBoxEdit1);
             this.labelControl9.Text = "Miktar";
             this.labelControl9.Location = new System.Drawing.Point(399, 28);
