@@ -814,9 +814,16 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         void SatirEklendi(object sender, DataRowChangeEventArgs e)
         {
-            if (e.Action != DataRowAction.Add || !yazilanBitti) return;
-            yazilanBitti = false;
-            RefreshData();
+            if (e.Action != DataRowAction.Add) return;
+            if (yazilanBitti) { yazilanBitti = false; RefreshData(); return; }
+            // Any other row the code adds shows once the call that added it is over, as the grid shows its table's new rows.
+            var r = e.Row;
+            if (building || !Grid.IsHandleCreated || (yeniSatir as DataRowView)?.Row == r || (yazilan as DataRowView)?.Row == r) return;
+            Grid.BeginInvoke((Action)(() =>
+            {
+                if (r.RowState != DataRowState.Detached && (yeniSatir as DataRowView)?.Row != r
+                    && !visible.Any(i => i < rows.Count && (rows[i] as DataRowView)?.Row == r)) RefreshData();
+            }));
         }
         void AddNewDataRow()
         {

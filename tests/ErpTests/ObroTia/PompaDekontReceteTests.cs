@@ -75,7 +75,7 @@ namespace ErpTests
         }
 
         /// <summary>
-        /// K1 (100 borç 250 / 600 alacak 250) with line 1 copied by "Satırı Kopyala" shows the
+        /// K1 (100 borç 250 / 600 alacak 250) with line 1 copied by "Satırı Kopyala" (twice: each copy shows) shows the
         /// difference and is refused as unbalanced.
         /// </summary>
         [Fact]
@@ -98,6 +98,8 @@ namespace ErpTests
                 kalemler.FocusedRowHandle = 0;
                 Cagir(fis, "satırıKopyalaToolStripMenuItem_Click", fis, EventArgs.Empty);
                 Assert.Equal(250m, decimal.Parse(Alan<TextEdit>(fis, "textEditFark").Text));
+                Cagir(fis, "satırıKopyalaToolStripMenuItem_Click", fis, EventArgs.Empty);
+                Assert.True(Bekle(() => kalemler.DataRowCount == 4, 5), "ikinci kopya gösterilmedi");
                 Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
                 Assert.True(ortam.MesajVar("Fark Veren"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities()) Assert.Empty(erp.DekontFisleri);
