@@ -124,8 +124,19 @@ namespace DevExpress.XtraEditors
             set { visibility = value; split.Panel1Collapsed = value == SplitPanelVisibility.Panel2; split.Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
         }
 
-        public void BeginInit() { }
-        public void EndInit() { ApplyPosition(); }
+        // Between BeginInit and EndInit the panels keep their children where the designer puts them; EndInit gives the inner split
+        // the control's size and position at once, and the panels' anchored children keep their distances to those panels' edges.
+        bool initializing;
+        public void BeginInit() { initializing = true; panel1.SuspendLayout(); panel2.SuspendLayout(); }
+        public void EndInit()
+        {
+            split.Size = ClientSize;
+            ApplyPosition();
+            if (!initializing) return;
+            initializing = false;
+            panel1.ResumeLayout(false);
+            panel2.ResumeLayout(false);
+        }
 
         void ApplyPosition()
         {
