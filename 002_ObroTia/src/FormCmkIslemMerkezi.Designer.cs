@@ -190,7 +190,7 @@ namespace ObroTia
             this.simpleButtonBeyanYaz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.simpleButtonBeyanYaz.Location = new System.Drawing.Point(254, 311);
             this.simpleButtonBeyanYaz.Name = "simpleButtonBeyanYaz";
-            this.simpleButtonBeyanYaz.Size = new System.Drawing.Size(75, 23);
+            this.simpleButtonBeyanYaz.Size = new System.Drawing.Size(93, 23);
             this.simpleButtonBeyanYaz.TabIndex = 13;
             this.simpleButtonBeyanYaz.Text = "Beyan Yazdır";
             this.simpleButtonBeyanYaz.Click += new System.EventHandler(this.simpleButtonBeyanYaz_Click);
@@ -387,9 +387,9 @@ namespace ObroTia
             // simpleButtonHayvanAraziKaydet
             // 
             this.simpleButtonHayvanAraziKaydet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.simpleButtonHayvanAraziKaydet.Location = new System.Drawing.Point(840, 2);
+            this.simpleButtonHayvanAraziKaydet.Location = new System.Drawing.Point(800, 2);
             this.simpleButtonHayvanAraziKaydet.Name = "simpleButtonHayvanAraziKaydet";
-            this.simpleButtonHayvanAraziKaydet.Size = new System.Drawing.Size(204, 27);
+            this.simpleButtonHayvanAraziKaydet.Size = new System.Drawing.Size(244, 27);
             this.simpleButtonHayvanAraziKaydet.TabIndex = 5;
             this.simpleButtonHayvanAraziKaydet.Text = "Arazi Hayvan Değişikliklerini Kaydet";
             this.simpleButtonHayvanAraziKaydet.Click += new System.EventHandler(this.simpleButtonHayvanAraziKaydet_Click);
