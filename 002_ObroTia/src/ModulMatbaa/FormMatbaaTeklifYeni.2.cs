@@ -378,6 +378,7 @@ namespace ObroTia.ModulMatbaa
             myds = Kutuphanem.datasetislem.dataset_tablo_doldur_sql_d_source_met_tablo2(query, queryurun, "tablo", "tablourunler");
 
             gridControlKalemler.DataSource = myds.Tables["tablo"];
+            gridViewKalemler.BestFitColumns();
             repositoryItemGridLookUpEditUrun.DataSource = myds.Tables["tablourunler"];
             repositoryItemGridLookUpEditUrun.DisplayMember = "Adi";
             repositoryItemGridLookUpEditUrun.ValueMember = "Kodu";

@@ -167,6 +167,9 @@ namespace ObroTia.ModulMatbaa
             this.SuspendLayout();
             this.gridControlKalemler.MainView = this.gridViewKalemler;
             this.gridViewKalemler.GridControl = this.gridControlKalemler;
+            // The line columns come from the line query; they are fitted to their text once loaded and the
+            // grid scrolls sideways instead of squeezing them.
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             this.xtraTabControl1.TabPages.Add(this.xtraTabPage1);
             this.xtraTabControl1.TabPages.Add(this.xtraTabPage3);
             this.xtraTabControl1.TabPages.Add(this.xtraTabPage2);

@@ -112,6 +112,9 @@ namespace ObroTia.ModulSatisVeAlim
             this.gridViewKalemler.GridControl = this.gridControlKalemler;
             this.gridViewKalemler.OptionsBehavior.Editable = false;
             this.gridViewKalemler.OptionsView.ShowFooter = true;
+            // The listed columns come from the query; they are fitted to their text once listed and the list
+            // scrolls sideways instead of squeezing them.
+            this.gridViewKalemler.OptionsView.ColumnAutoWidth = false;
             // 
             // FormStoksiparisAnalizi
             // 

@@ -168,6 +168,7 @@ namespace ObroTia.ModulSatisVeAlim
                 // LINQToDataTable enumerates the query, so it must run inside the using block
                 // while the context is still open.
                 gridControlKalemler.DataSource = arac.LINQToDataTable();
+                gridViewKalemler.BestFitColumns();
             }
         }
     }

@@ -1,0 +1,119 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>
+    /// Eklenen liste tasarımları (Personeller, Satış Siparişleri Stok Analizi, matbaa teklifinin satırları)
+    /// büyütülmüş pencerede kolonlarını sıkıştırmaz: başlıklar ve ad hücreleri tam okunur.
+    /// </summary>
+    public class ListeBoyutu2Tests
+    {
+        static void Oturum()
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+            TerminaliKaydet();
+            new FormMenu().Show();
+        }
+
+        static DataGridView Izgara(Form form, string gorunum)
+        {
+            form.WindowState = FormWindowState.Maximized;
+            Application.DoEvents();
+            return Alan<GridView>(form, gorunum).GridControl.Controls.OfType<DataGridView>().Single();
+        }
+
+        /// <summary>Görünen her kolon başlığı ve verilen kolondaki ilk hücrenin yazısı tam okunur.</summary>
+        static void Okunur(DataGridView izgara, string kolon, string metin)
+        {
+            foreach (DataGridViewColumn k in izgara.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible))
+                Assert.True(k.Width >= TextRenderer.MeasureText(k.HeaderText, izgara.ColumnHeadersDefaultCellStyle.Font ?? izgara.Font).Width, k.HeaderText + " " + k.Width);
+            var ad = izgara.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == kolon);
+            Assert.Equal(metin, izgara.Rows[0].Cells[ad.Index].FormattedValue);
+            Assert.True(ad.Width >= TextRenderer.MeasureText(metin, izgara.DefaultCellStyle.Font ?? izgara.Font).Width, kolon + " " + ad.Width);
+        }
+
+        static int Malzeme(Erp_EntitiyEntities erp)
+        {
+            var m = new Malzeme { SirketKodu = "001", Kodu = "KUSE115", Adi = "Kuşe Kağıt 115 gr 70x100 Parlak", Brm1 = "ADET", Aktif = true, Turu = 0, Brm2Carpan = 1, Brm3Carpan = 1 };
+            erp.Malzemeler.Add(m);
+            erp.SaveChanges();
+            return m.MalzemeId;
+        }
+
+        /// <summary>"Personeller" büyütülünce personelin kolonları başlıkları ve adı kadar geniştir.</summary>
+        [Fact]
+        public void PersonellerKolonlariBasliklariVeAdiKadarGenistir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Personel.Add(new Personel { SirketKodu = "001", Kodu = "P001", Adi = "Ayşe Yılmaz Karaosmanoğlu", DepartmanKodu = "ÜRETİM", Aktif = true });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Personeller", true, false);
+                var izgara = Izgara(Acik<FormPersoneller>().Single(), "gridViewliste");
+                Okunur(izgara, "Adı", "Ayşe Yılmaz Karaosmanoğlu");
+            }
+        }
+
+        /// <summary>"Satış Siparişleri Stok Analizi" Listele: açık siparişli malzemenin kolonları başlıkları ve adı kadar geniştir.</summary>
+        [Fact]
+        public void StokSiparisAnaliziKolonlariBasliklariVeMalzemeAdiKadarGenistir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "01", Adi = "Merkez Ambar" });
+                    int malzemeId = Malzeme(erp);
+                    erp.SiparisDetaylari.Add(new SiparisDetaylari { SirketKodu = "001", MalzemeId = malzemeId, AmbarKodu = "01", Tarih = DateTime.Today, Turu = 2, GirisCikisKodu = -1, Miktar = 10, GerceklesenMiktar = 0, AnaMiktari = 10, GerceklesenAnaMiktar = 0 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Satış Siparişleri Stok Analizi", true, false);
+                var form = Acik<ObroTia.ModulSatisVeAlim.FormStoksiparisAnalizi>().Single();
+                var izgara = Izgara(form, "gridViewKalemler");
+                Cagir(form, "simpleButton1_Click", form, EventArgs.Empty);
+
+                Assert.True(izgara.RowCount == 1, string.Join(" | ", ortam.Mesajlar));
+                Okunur(izgara, "Malzeme Adi", "Kuşe Kağıt 115 gr 70x100 Parlak");
+            }
+        }
+
+        /// <summary>Matbaa teklif listesinde Düzenle: açılan teklifin satır kolonları başlıkları ve malzeme adı kadar geniştir.</summary>
+        [Fact]
+        public void MatbaaTeklifSatirKolonlariBasliklariVeMalzemeAdiKadarGenistir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int malzemeId = Malzeme(erp);
+                    var teklif = new Teklifler { SirketKodu = "001", Turu = 2, No = "MT0001", Tarih = DateTime.Today, CariId = 0, Durumu = 0, GerceklesmeDurumu = 0, MatbaaIsAdi = "Broşür" };
+                    erp.Teklifler.Add(teklif);
+                    erp.SaveChanges();
+                    erp.TeklifDetaylari.Add(new TeklifDetaylari { TeklifId = teklif.TeklifId, Turu = 2, MalzemeId = malzemeId, Tarih = DateTime.Today, Miktar = 1000, AnaMiktari = 1000, Brm = "ADET", BrmSira = 1, BrmCarpani = 1, BrmFiyati = 2.5m, AmbarKodu = "01" });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Matbaa Teklif Ve Maliyet Fişleri", true, false);
+                var liste = Acik<ObroTia.ModulMatbaa.FormMatbaaTeklifVerilenler>().Single();
+                Cagir(liste, "düzenleToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var teklifForm = Acik<ObroTia.ModulMatbaa.FormMatbaaTeklifYeni>().SingleOrDefault();
+                Assert.True(teklifForm != null, string.Join(" | ", ortam.Mesajlar));
+                Okunur(Izgara(teklifForm, "gridViewKalemler"), "Adi", "Kuşe Kağıt 115 gr 70x100 Parlak");
+            }
+        }
+    }
+}
