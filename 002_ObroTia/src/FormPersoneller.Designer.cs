@@ -162,6 +162,8 @@ namespace ObroTia
             // gridColumnIseBaslangicTarihi
             // 
             this.gridColumnIseBaslangicTarihi.Caption = "İşe Başlangıç";
+            this.gridColumnIseBaslangicTarihi.DisplayFormat.FormatString = "d";
+            this.gridColumnIseBaslangicTarihi.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumnIseBaslangicTarihi.FieldName = "IseBaslangicTarihi";
             this.gridColumnIseBaslangicTarihi.Name = "gridColumnIseBaslangicTarihi";
             this.gridColumnIseBaslangicTarihi.Visible = true;

@@ -129,6 +129,9 @@ namespace ObroTia.ModulIstasyon
             this.gridControlListe.Name = "gridControlListe";
             this.gridControl.Name = "gridControl";
             this.gridControl.MainView = this.gridView1;
+            // The shift sales' columns come from the rows; they are fitted to their text once listed and the
+            // grid scrolls sideways instead of squeezing them.
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
             this.simpleButtonekle.Click += this.simpleButtonekle_Click;
             this.toolStripMenuItem3.Click += this.toolStripMenuItem3_Click;
             this.toolStripMenuItem4.Click += this.toolStripMenuItem4_Click;

@@ -21,6 +21,7 @@ namespace ObroTia.ModulIstasyon
                     gridControl.DataSource = db.IstasyonVardiyaDetay
                         .Where(d => d.Cpu == Pompa.Cpu && d.Tbc == Pompa.Tbc && d.Tarih < sontarih)
                         .OrderBy(d => d.Tarih).ToList();
+                    gridView1.BestFitColumns();
                 }
             }
             try { gridViewliste.FocusedRowHandle = seciliindexsatiri; } catch { }

@@ -115,5 +115,27 @@ namespace ErpTests
                 Okunur(Izgara(teklifForm, "gridViewKalemler"), "Adi", "Kuşe Kağıt 115 gr 70x100 Parlak");
             }
         }
+
+        /// <summary>İstasyon Pompa Sayaçları'nda Hareketler: pompanın vardiya satışları kolonları başlıkları ve plakası kadar geniştir.</summary>
+        [Fact]
+        public void PompaHareketleriVardiyaSatislariKolonlariBasliklariKadarGenistir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.IstasyonPompaTanimlari.Add(new IstasyonPompaTanimlari { SirketKodu = "001", Aciklama = "Pompa 1", Cpu = "1", Tbc = "1" });
+                    erp.IstasyonVardiyaDetay.Add(new IstasyonVardiyaDetay { Cpu = "1", Tbc = "1", Tarih = DateTime.Today, FisNo = "F100", Plaka = "34 ABC 1234", Litre = 40m, Fiyat = 45m, Tutar = 1800m });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "İstasyon Pompa Sayaçları", true, false);
+                var pompalar = Acik<ObroTia.ModulIstasyon.FormIstasyonPompaSayaclari>().Single();
+                Cagir(pompalar, "hareketlerToolStripMenuItem_Click", pompalar, EventArgs.Empty);
+                var hareketler = Acik<ObroTia.ModulIstasyon.FormIstasyonPompaHareketleri>().SingleOrDefault();
+                Assert.True(hareketler != null, string.Join(" | ", ortam.Mesajlar));
+                Okunur(Izgara(hareketler, "gridView1"), "Plaka", "34 ABC 1234");
+            }
+        }
     }
 }
