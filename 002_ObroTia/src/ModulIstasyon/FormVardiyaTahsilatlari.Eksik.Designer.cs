@@ -35,6 +35,9 @@ namespace ObroTia.ModulIstasyon
             this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.labelControlVardiya = new DevExpress.XtraEditors.LabelControl();
             this.gridControl.MainView = this.gridView1;
+            // The collections' columns come from the rows; they are fitted to their text once listed and the
+            // grid scrolls sideways instead of squeezing them.
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
             this.buttonSecVeKapat.Name = "buttonSecVeKapat";
             this.textEditDovizTutar.Name = "textEditDovizTutar";
             this.comboBoxEditGelirrGider.Name = "comboBoxEditGelirrGider";

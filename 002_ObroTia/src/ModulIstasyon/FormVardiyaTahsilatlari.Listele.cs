@@ -53,6 +53,7 @@ namespace ObroTia.ModulIstasyon
                                 g.Onaylayan
                             };
                 gridControl.DataSource = EntityGerecleri.LINQToDataTable(liste);
+                gridView1.BestFitColumns();
             }
         }
     }

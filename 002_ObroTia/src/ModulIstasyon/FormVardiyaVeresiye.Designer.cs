@@ -101,6 +101,8 @@ namespace ObroTia.ModulIstasyon
             this.gridViewliste.OptionsBehavior.ReadOnly = true;
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsView.ShowFooter = true;
+            // Column widths as designed; the list scrolls sideways instead of squeezing its columns.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.gridViewliste.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridViewliste_KeyDown);
             // 
             // gridColumnId
@@ -135,6 +137,7 @@ namespace ObroTia.ModulIstasyon
             this.gridColumnCariAdi.Name = "gridColumnCariAdi";
             this.gridColumnCariAdi.Visible = true;
             this.gridColumnCariAdi.VisibleIndex = 3;
+            this.gridColumnCariAdi.Width = 220;
             // 
             // gridColumnMalzemeAdi
             // 
@@ -143,6 +146,7 @@ namespace ObroTia.ModulIstasyon
             this.gridColumnMalzemeAdi.Name = "gridColumnMalzemeAdi";
             this.gridColumnMalzemeAdi.Visible = true;
             this.gridColumnMalzemeAdi.VisibleIndex = 4;
+            this.gridColumnMalzemeAdi.Width = 160;
             // 
             // gridColumnMiktar
             // 
@@ -181,6 +185,7 @@ namespace ObroTia.ModulIstasyon
             this.gridColumnAciklama.Name = "gridColumnAciklama";
             this.gridColumnAciklama.Visible = true;
             this.gridColumnAciklama.VisibleIndex = 8;
+            this.gridColumnAciklama.Width = 220;
             // 
             // gridColumnPersonelAdi
             // 
@@ -189,6 +194,7 @@ namespace ObroTia.ModulIstasyon
             this.gridColumnPersonelAdi.Name = "gridColumnPersonelAdi";
             this.gridColumnPersonelAdi.Visible = true;
             this.gridColumnPersonelAdi.VisibleIndex = 9;
+            this.gridColumnPersonelAdi.Width = 180;
             // 
             // gridColumnFaturalandi
             // 

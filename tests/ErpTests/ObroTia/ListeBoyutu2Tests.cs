@@ -137,5 +137,44 @@ namespace ErpTests
                 Okunur(Izgara(hareketler, "gridView1"), "Plaka", "34 ABC 1234");
             }
         }
+
+        /// <summary>Vardiya yönetiminde Tahsilatlar ve Veresiye: büyütülen pencerelerde başlıklar ve cari adı tam okunur.</summary>
+        [Fact]
+        public void VardiyaTahsilatVeVeresiyeKolonlariCariAdiKadarGenistir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                const string cariAdi = "Nakliyeci Ahmet Taşımacılık Ltd. Şti.";
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = erp.Cariler.Add(new Cari { Kodu = "C001", Adi = cariAdi, SirketKodu = "001", Aktif = true });
+                    erp.IstasyonPompaTanimlari.Add(new IstasyonPompaTanimlari { Tbc = "1", Cpu = "1", SirketKodu = "001" });
+                    var vardiya = erp.IstasyonVardiya.Add(new IstasyonVardiya { AcilisTarihi = DateTime.Today });
+                    erp.SaveChanges();
+                    erp.IstasyonVardiyaGelirleri.Add(new IstasyonVardiyaGelirleri { VardiyaId = vardiya.Id, Tarih = DateTime.Today, Tur = 1, TurYazi = "Kredi Kartı", Tutar = 1700m, CariId = cari.CariId });
+                    erp.IstasyonVardiyaVeresiye.Add(new IstasyonVardiyaVeresiye { VardiyaId = vardiya.Id, Tarih = DateTime.Today, Plaka = "34 ABC 1234", CariId = cari.CariId, Miktar = 40m, Fiyat = 42.5m, Tutar = 1700m });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "İstasyon Pompa Sayaçları", true, false);
+                var pompalar = Acik<ObroTia.ModulIstasyon.FormIstasyonPompaSayaclari>().Single();
+                Cagir(pompalar, "vardiyaYönetimiToolStripMenuItem_Click", pompalar, EventArgs.Empty);
+                var yonetim = Acik<ObroTia.ModulIstasyon.FormVardiyaYonetim>().Single();
+                string tahsilat = "açılmadı", veresiye = "açılmadı";
+                ortam.Acilinca<ObroTia.ModulIstasyon.FormVardiyaTahsilatlari>(f => { tahsilat = Hata(() => Okunur(Izgara(f, "gridView1"), "Cari Adi", cariAdi)); f.Close(); });
+                ortam.Acilinca<ObroTia.ModulIstasyon.FormVardiyaVeresiye>(f => { veresiye = Hata(() => Okunur(Izgara(f, "gridViewliste"), "Cari Adı", cariAdi)); f.Close(); });
+                Cagir(yonetim, "simpleButtonTahsilatlar_Click", yonetim, EventArgs.Empty);
+                Cagir(yonetim, "simpleButtonVeresiye_Click", yonetim, EventArgs.Empty);
+
+                Assert.Equal("", tahsilat);
+                Assert.Equal("", veresiye);
+            }
+        }
+
+        static string Hata(Action islem)
+        {
+            try { islem(); return ""; }
+            catch (Exception hata) { return hata.Message; }
+        }
     }
 }
