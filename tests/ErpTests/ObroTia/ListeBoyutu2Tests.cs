@@ -171,6 +171,28 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"Üretim Serileri" büyütülünce serinin kolonları başlıkları ve malzeme adı kadar geniştir.</summary>
+        [Fact]
+        public void UretimSerileriKolonlariBasliklariVeMalzemeAdiKadarGenistir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int malzemeId = Malzeme(erp);
+                    var emir = new UretimIsEmirleri { SirketKodu = "001", No = "IE0001", MalzemeId = malzemeId, Tarih = DateTime.Today };
+                    erp.UretimIsEmirleri.Add(emir);
+                    erp.SaveChanges();
+                    erp.UretimSeriLot.Add(new UretimSeriLot { SeriLotNo = "LOT-2026-0001", IsEmriId = emir.IsEmriId, MalzemeId = malzemeId, Miktar = 500m });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Üretim Serileri", true, false);
+                var izgara = Izgara(Acik<ObroTia.ModulUretim.UretimSonuclandirma.FormUretimSeriListesi>().Single(), "gridViewliste");
+                Okunur(izgara, "Malzeme Adı", "Kuşe Kağıt 115 gr 70x100 Parlak");
+            }
+        }
+
         static string Hata(Action islem)
         {
             try { islem(); return ""; }

@@ -81,6 +81,8 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridViewliste.Name = "gridViewliste";
             this.gridViewliste.OptionsBehavior.Editable = false;
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
+            // Column widths as designed; the list scrolls sideways instead of squeezing its columns.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 
             // gridColumnId
@@ -96,6 +98,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridColumnSeriLotNo.Name = "gridColumnSeriLotNo";
             this.gridColumnSeriLotNo.Visible = true;
             this.gridColumnSeriLotNo.VisibleIndex = 0;
+            this.gridColumnSeriLotNo.Width = 130;
             // 
             // gridColumnMalzemeAdi
             // 
@@ -104,6 +107,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridColumnMalzemeAdi.Name = "gridColumnMalzemeAdi";
             this.gridColumnMalzemeAdi.Visible = true;
             this.gridColumnMalzemeAdi.VisibleIndex = 1;
+            this.gridColumnMalzemeAdi.Width = 240;
             // 
             // gridColumnMiktar
             // 
@@ -120,6 +124,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridColumnIsemriNo.Name = "gridColumnIsemriNo";
             this.gridColumnIsemriNo.Visible = true;
             this.gridColumnIsemriNo.VisibleIndex = 3;
+            this.gridColumnIsemriNo.Width = 110;
             // 
             // gridColumnAktifAsama
             // 
@@ -128,6 +133,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
             this.gridColumnAktifAsama.Name = "gridColumnAktifAsama";
             this.gridColumnAktifAsama.Visible = true;
             this.gridColumnAktifAsama.VisibleIndex = 4;
+            this.gridColumnAktifAsama.Width = 160;
             // 
             // gridColumnHazirlikCalisiyor
             // 
