@@ -43,6 +43,9 @@ namespace ObroTia.ModulZiraat
             this.SuspendLayout();
             this.gridControl.MainView = this.gridViewIslemler;
             this.gridViewIslemler.GridControl = this.gridControl;
+            // The operations' columns come from the rows; they are fitted to their text once listed and the
+            // grid scrolls sideways instead of squeezing them.
+            this.gridViewIslemler.OptionsView.ColumnAutoWidth = false;
             this.gridControl.Name = "gridControl";
             this.textEditOdenecek.Name = "textEditOdenecek";
             this.labelControl1.Name = "labelControl1";

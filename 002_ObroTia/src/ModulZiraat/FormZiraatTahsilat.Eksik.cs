@@ -14,6 +14,7 @@ namespace ObroTia.ModulZiraat
                     .Select(p => new { p.Id, p.No, p.Yil, p.Tarih, p.VadeTarihi, p.Aciklama, p.Tutar, p.GecikmeFaizi, p.ToplamOdenecek, TahsilatTutar = p.TahsilatTutar ?? 0, TahsilEdilecek = false })
                     .ToList();
                 gridControl.DataSource = Kutuphanem.EntityGerecleri.LINQToDataTable(liste);
+                gridViewIslemler.BestFitColumns();
             }
             TahsilEdilecekToplami();
         }

@@ -193,6 +193,32 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"Ziraat Tahsilat Bordrosu" sicil seçilip büyütülünce işlemlerin kolonları başlıkları ve açıklaması kadar geniştir.</summary>
+        [Fact]
+        public void ZiraatTahsilatIslemKolonlariBasliklariVeAciklamasiKadarGenistir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                const string aciklama = "2026 Yılı Arazi Sulama Bedeli - 12 Dekar Mısır";
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sicil = erp.SicilKartlari.Add(new SicilKartlari { Kodu = "S-1", Adi = "Ali", Soyadi = "Çiftçi", Aktif = true, SirketKodu = "001" });
+                    erp.SaveChanges();
+                    erp.ZiraatIslemler.Add(new ZiraatIslemler { SicilId = sicil.Id, SirketKodu = "001", Yil = 2026, Tur = 1, No = "T-1", Tarih = DateTime.Today, VadeTarihi = DateTime.Today, Aciklama = aciklama, Tutar = 1500m, GecikmeFaizi = 0m, ToplamOdenecek = 1500m, TahsilatTutar = 0m });
+                    erp.SaveChanges();
+                }
+                ortam.Acilinca<ObroTia.ModulKooperatif.FormSiciller>(secici =>
+                {
+                    Alan<GridView>(secici, "gridViewliste").FocusedRowHandle = 0;
+                    Alan<SimpleButton>(secici, "buttonSecveKapat").PerformClick();
+                });
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Ziraat Tahsilat Bordrosu", true, false);
+                var izgara = Izgara(Acik<ObroTia.ModulZiraat.FormZiraatTahsilat>().Single(), "gridViewIslemler");
+                Okunur(izgara, "Aciklama", aciklama);
+            }
+        }
+
         static string Hata(Action islem)
         {
             try { islem(); return ""; }
