@@ -351,6 +351,13 @@ namespace ObroTia
             this.gridColumnAciklama.Caption = "Açıklama";
             this.gridColumnAciklama.Name = "gridColumnAciklama";
             this.gridColumnAciklama.VisibleIndex = 21;
+            // Column widths for a date with its time, the 16-character document numbers, the type and account name; the list scrolls sideways instead of squeezing its columns.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridColumnTarih.Width = 130;
+            this.gridColumnNo.Width = 130;
+            this.gridColumnBelgeNo.Width = 130;
+            this.gridColumnTurAdi.Width = 150;
+            this.gridColumnCariAdi.Width = 180;
             this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnBelgeId, this.gridColumnTarih, this.gridColumnNo, this.gridColumnBelgeNo, this.gridColumnTurAdi, this.gridColumnCariKodu, this.gridColumnCariAdi, this.gridColumnBolum, this.gridColumnPlasiyerAdi, this.gridColumnBrut, this.gridColumnIsk, this.gridColumnGenelIskTutar1, this.gridColumnNet, this.gridColumnKdv, this.gridColumnEkKdv, this.gridColumnMasraf, this.gridColumnGenel, this.gridColumnDovizTuruYazi, this.gridColumnDovizKuru, this.gridColumnDovizliToplam, this.gridColumnDurumuYazi, this.gridColumnOzelkod, this.gridColumnAciklama });
         }
 

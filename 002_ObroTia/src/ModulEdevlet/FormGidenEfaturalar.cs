@@ -40,6 +40,8 @@ namespace ObroTia.ModulEdevlet
                     .OrderByDescending(f => f.TarihSaat).ThenByDescending(f => f.Id)
                     .Select(f => new { f.Id, f.FaturaNo, f.IssueDate, f.AliciUnvani, f.AliciVkno, f.ProfileID, f.InvoiceTypeCode, f.GibeGonderildi, f.DurumKodu, f.DurumYazi, f.UUID, f.TarihSaat })
                     .ToList();
+                // Each column as wide as its longest shown text: the integrator's state ("Belge alındı: …") reads in full.
+                gridViewliste.BestFitColumns();
             }
         }
     }
