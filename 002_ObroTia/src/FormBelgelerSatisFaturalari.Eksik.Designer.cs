@@ -626,9 +626,11 @@ namespace ObroTia
             this.gridColumnAciklama.VisibleIndex = 21;
             // Column widths as designed; the list scrolls sideways instead of squeezing its columns.
             this.gridViewliste.OptionsView.ColumnAutoWidth = false;
-            this.gridColumnTarih.Width = 120;
+            this.gridColumnTarih.Width = 130;
             this.gridColumnTurAdi.Width = 150;
             this.gridColumnCariAdi.Width = 180;
+            this.gridColumnNo.Width = 130;
+            this.gridColumnBelgeNo.Width = 130;
             this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnBelgeId, this.gridColumnTarih, this.gridColumnNo, this.gridColumnBelgeNo, this.gridColumnTurAdi, this.gridColumnCariKodu, this.gridColumnCariAdi, this.gridColumnBolum, this.gridColumnPlasiyerAdi, this.gridColumnBrut, this.gridColumnIsk, this.gridColumnGenelIskTutar1, this.gridColumnNet, this.gridColumnKdv, this.gridColumnEkKdv, this.gridColumnMasraf, this.gridColumnGenel, this.gridColumnDovizTuruYazi, this.gridColumnDovizKuru, this.gridColumnDovizliToplam, this.gridColumnDurumuYazi, this.gridColumnOzelkod, this.gridColumnAciklama });
             this.tileBarItemTeslimDurumuGuncelle.Text = "Teslim Durumu Güncelle";
             this.tileBarGroup3.Items.Add(this.tileBarItemTeslimDurumuGuncelle);

@@ -598,9 +598,14 @@ namespace ObroTia
             this.gridColumnAciklama.VisibleIndex = 20;
             // Column widths as designed; the list scrolls sideways instead of squeezing its columns.
             this.gridViewliste.OptionsView.ColumnAutoWidth = false;
-            this.gridColumnTarih.Width = 120;
+            this.gridColumnTarih.Width = 130;
             this.gridColumnTurAdi.Width = 150;
             this.gridColumnCariAdi.Width = 180;
+            this.gridColumnNo.Width = 130;
+            this.gridColumnBelgeNo.Width = 130;
+            this.gridColumnAmbar.Width = 150;
+            this.gridColumnFaturalanmaDurumu.Width = 130;
+            this.gridColumnFaturaNo.Width = 130;
             this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnId, this.gridColumnTarih, this.gridColumnNo, this.gridColumnBelgeNo, this.gridColumnTurAdi, this.gridColumnCariKodu, this.gridColumnCariAdi, this.gridColumnAmbar, this.gridColumnBrut, this.gridColumnIsk, this.gridColumnNet, this.gridColumnKdv, this.gridColumnGenelToplam, this.gridColumnDovizKuru, this.gridColumnDovizGenelToplam, this.gridColumnDurumuYazi, this.gridColumnFaturalanmaDurumu, this.gridColumnFaturaNo, this.gridColumnTasiyiciAdi, this.gridColumnTasiyiciPlaka, this.gridColumnOzelkod, this.gridColumnAciklama });
         }
 

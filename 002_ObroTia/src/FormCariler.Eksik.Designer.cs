@@ -1007,6 +1007,19 @@ namespace ObroTia
             this.gridColumnAktif.Caption = "Aktif";
             this.gridColumnAktif.Name = "gridColumnAktif";
             this.gridColumnAktif.VisibleIndex = 11;
+            // Column widths for the code, name, phones, e-mail and amounts; the list scrolls sideways instead of squeezing its columns.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
+            this.gridColumnKodu.Width = 100;
+            this.gridColumnAdi.Width = 250;
+            this.gridColumnAdi2.Width = 150;
+            this.gridColumnTel1.Width = 100;
+            this.gridColumnCepTel.Width = 100;
+            this.gridColumnEmail.Width = 160;
+            this.gridColumnYetkiKodu.Width = 80;
+            this.gridColumnToplamBorc.Width = 100;
+            this.gridColumnToplamAlacak.Width = 100;
+            this.gridColumnBakiye.Width = 100;
+            this.gridColumnAktif.Width = 50;
             this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumnCariId, this.gridColumnKodu, this.gridColumnAdi, this.gridColumnAdi2, this.gridColumnTel1, this.gridColumnCepTel, this.gridColumnEmail, this.gridColumnBolumKodu, this.gridColumnYetkiKodu, this.gridColumnToplamBorc, this.gridColumnToplamAlacak, this.gridColumnBakiye, this.gridColumnAktif });
             this.navBarControl1.BeginUpdate();
             this.navBarControl1.Groups.Add(this.navBarGroup1);

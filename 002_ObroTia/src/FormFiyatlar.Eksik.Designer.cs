@@ -208,6 +208,7 @@ namespace ObroTia
             this.gridColumn23.Name = "gridColumn23";
             this.gridColumn23.Visible = true;
             this.gridColumn23.VisibleIndex = 19;
+            this.gridColumn23.Width = 115;
             this.gridColumn24.Caption = "Cari Özel Kod 1";
             this.gridColumn24.FieldName = "CariOzelKod1";
             this.gridColumn24.Name = "gridColumn24";

@@ -185,7 +185,7 @@ namespace ObroTia
             this.gridColumnUretimMalzemeKodu.Name = "gridColumnUretimMalzemeKodu";
             this.gridColumnUretimMalzemeKodu.Visible = true;
             this.gridColumnUretimMalzemeKodu.VisibleIndex = 9;
-            this.gridColumnUretimMalzemeKodu.Width = 120;
+            this.gridColumnUretimMalzemeKodu.Width = 135;
             this.gridColumnUretimMalzemeAdi.FieldName = "UretimMalzemeAdi";
             this.gridColumnUretimMalzemeAdi.Caption = "Üretim Malzeme Adı";
             this.gridColumnUretimMalzemeAdi.Name = "gridColumnUretimMalzemeAdi";

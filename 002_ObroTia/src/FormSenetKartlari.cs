@@ -26,6 +26,7 @@ namespace ObroTia
             {
                 var sorgu = from kayit in erp.Senetler where kayit.SirketKodu == FormMenu.SirketNo orderby kayit.Id select kayit;
                 gridControlListe.DataSource = sorgu.ToList();
+                gridViewliste.BestFitColumns();
             }
         }
 

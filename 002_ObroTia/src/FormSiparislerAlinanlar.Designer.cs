@@ -236,7 +236,7 @@ namespace ObroTia
             this.gridColumn31.Name = "gridColumn31";
             this.gridColumn31.Visible = true;
             this.gridColumn31.VisibleIndex = 21;
-            this.gridColumn31.Width = 130;
+            this.gridColumn31.Width = 145;
             this.gridColumn33.FieldName = "TevfikatTutar";
             this.gridColumn33.Caption = "TevfikatTutar";
             this.gridColumn33.Name = "gridColumn33";

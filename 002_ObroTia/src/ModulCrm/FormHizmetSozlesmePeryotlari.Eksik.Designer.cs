@@ -162,7 +162,7 @@ namespace ObroTia.ModulCrm
             this.gridColumn11.Name = "gridColumn11";
             this.gridColumn11.Visible = true;
             this.gridColumn11.VisibleIndex = 10;
-            this.gridColumn11.Width = 70;
+            this.gridColumn11.Width = 85;
             this.gridColumn12.FieldName = "TamamlamaTarihi";
             this.gridColumn12.Caption = "Tamamlanma Tarihi";
             this.gridColumn12.Name = "gridColumn12";
@@ -170,13 +170,13 @@ namespace ObroTia.ModulCrm
             this.gridColumn12.DisplayFormat.FormatString = "d";
             this.gridColumn12.Visible = true;
             this.gridColumn12.VisibleIndex = 11;
-            this.gridColumn12.Width = 110;
+            this.gridColumn12.Width = 125;
             this.gridColumn13.FieldName = "Faturalandi";
             this.gridColumn13.Caption = "Faturalanma Durumu";
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.Visible = true;
             this.gridColumn13.VisibleIndex = 12;
-            this.gridColumn13.Width = 80;
+            this.gridColumn13.Width = 130;
             this.gridColumn15.FieldName = "FaturaNo";
             this.gridColumn15.Caption = "Fatura Numarası";
             this.gridColumn15.Name = "gridColumn15";
@@ -188,7 +188,7 @@ namespace ObroTia.ModulCrm
             this.gridColumn18.Name = "gridColumn18";
             this.gridColumn18.Visible = true;
             this.gridColumn18.VisibleIndex = 14;
-            this.gridColumn18.Width = 100;
+            this.gridColumn18.Width = 115;
             this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.gridViewliste.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn14, this.gridColumn21, this.gridColumn4, this.gridColumn3, this.gridColumn1, this.gridColumn2, this.gridColumn5, this.gridColumn8, this.gridColumn6, this.gridColumn9, this.gridColumn10, this.gridColumn11, this.gridColumn12, this.gridColumn13, this.gridColumn15, this.gridColumn18 });
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.silToolStripMenuItem, this.yenileToolStripMenuItem, this.listeyiKaydetToolStripMenuItem, this.kaydetPdfToolStripMenuItem, this.listeyiYazdırToolStripMenuItem, this.rehberDüzeniniSıfırlaToolStripMenuItem, this.tamamlandıToolStripMenuItem, this.tamamlanmadıToolStripMenuItem, this.faturalaToolStripMenuItem, this.topluFaturalaFiltrelileriToolStripMenuItem, this.topluFaturalaTamamlananlarıToolStripMenuItem, this.faturaSilToolStripMenuItem, this.faturalanmadıYapToolStripMenuItem });

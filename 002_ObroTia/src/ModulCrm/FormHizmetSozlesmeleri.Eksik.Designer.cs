@@ -120,7 +120,7 @@ namespace ObroTia.ModulCrm
             this.gridColumn7.DisplayFormat.FormatString = "d";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 5;
-            this.gridColumn7.Width = 110;
+            this.gridColumn7.Width = 125;
             this.gridColumn8.FieldName = "SozlesmeBitisi";
             this.gridColumn8.Caption = "Sözleşme Bitiş";
             this.gridColumn8.Name = "gridColumn8";
@@ -134,7 +134,7 @@ namespace ObroTia.ModulCrm
             this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.Visible = true;
             this.gridColumn9.VisibleIndex = 7;
-            this.gridColumn9.Width = 80;
+            this.gridColumn9.Width = 90;
             this.gridColumn10.FieldName = "SozlesmePeriyoduTipiYazi";
             this.gridColumn10.Caption = "Peryot";
             this.gridColumn10.Name = "gridColumn10";

@@ -26,8 +26,9 @@ namespace ErpTests
         /// <summary>Menü girişinden açılan listeyi büyütür; görünen her kolon başlığı ve ilk satırın yazısı kadar geniştir.</summary>
         static void BuyutulunceYazilarTamOkunur(string menu)
         {
+            var once = Application.OpenForms.Cast<Form>().ToList();
             Cagir(ProgramTuru("Erp"), "MenuAc", menu, true, false);
-            var form = Application.OpenForms.Cast<Form>().Last(f => f.Text == menu);
+            var form = Application.OpenForms.Cast<Form>().Except(once).Single();
             form.WindowState = FormWindowState.Maximized;
             Application.DoEvents();
             var izgara = Alan<GridView>(form, "gridViewliste").GridControl.Controls.OfType<DataGridView>().Single();
@@ -75,6 +76,30 @@ namespace ErpTests
                 }
                 BuyutulunceYazilarTamOkunur("Giden E-Faturalar");
                 BuyutulunceYazilarTamOkunur("Giden E-Arşiv Faturalar");
+            }
+        }
+
+        /// <summary>Cari Hesaplar, Senet Kartları ve Satış İrsaliyeleri: hesap adı, senedin kolonları, belge numarası ve ambar kesilmez.</summary>
+        [Fact]
+        public void CariSenetVeSatisIrsaliyesiListeleriYazilariTamGosterir()
+        {
+            using (new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "120.01.001", Adi = "Anadolu Tarım Ürünleri Ltd. Şti.", SirketKodu = "001", Aktif = true };
+                    var ambar = new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar Deposu", SirketKodu = "001" };
+                    erp.Cariler.Add(cari);
+                    erp.MalzemeAmbarlari.Add(ambar);
+                    erp.SaveChanges();
+                    erp.Senetler.Add(new Senetler { SirketKodu = "001", No = "S-0001", SeriNo = "A", BorcluAdi = cari.Adi, BorcluVergiNoTckNo = "12345678901", OdemeYeri = "Konya", Tutar = 1500m, Vade = DateTime.Today.AddMonths(3), VerenCariId = cari.CariId, Durumu = 0, Tur = 1 });
+                    erp.MalzemeFisleri.Add(new MalzemeFisleri { SirketKodu = "001", Turu = 18, No = "00000001", BelgeNo = "ABC2026000000456", Tarih = DateTime.Today, CariId = cari.CariId, AmbarId = ambar.ID, BolumKodu = "0", Durumu = 0 });
+                    erp.SaveChanges();
+                }
+                BuyutulunceYazilarTamOkunur("Cari Hesaplar");
+                BuyutulunceYazilarTamOkunur("Senet Kartları");
+                BuyutulunceYazilarTamOkunur("Satış İrsaliyeleri");
             }
         }
     }
