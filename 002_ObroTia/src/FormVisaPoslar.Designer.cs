@@ -52,6 +52,8 @@ namespace ObroTia
             this.gridViewliste.GridControl = this.gridControlListe;
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
+            // The bound record's columns keep their fitted widths; the list scrolls sideways.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.gridViewliste.Name = "gridViewliste";
             this.gridViewliste.DoubleClick += new System.EventHandler(this.gridViewliste_DoubleClick);
             // 

@@ -27,6 +27,7 @@ namespace ObroTia
             {
                 var sorgu = from kayit in erp.VisaPoslar where kayit.SirketKodu == FormMenu.SirketNo orderby kayit.Id select kayit;
                 gridControlListe.DataSource = sorgu.ToList();
+                gridViewliste.BestFitColumns();
             }
         }
 

@@ -54,6 +54,8 @@ namespace ObroTia.ModulEMutabakat
             this.gridViewliste.GridControl = this.gridControlListe;
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = true;
+            // The bound record's columns keep their fitted widths; the list scrolls sideways.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.gridViewliste.Name = "gridViewliste";
             // 
             // panelControlUst

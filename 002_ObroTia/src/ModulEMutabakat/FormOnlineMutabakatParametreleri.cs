@@ -27,6 +27,7 @@ namespace ObroTia.ModulEMutabakat
             {
                 var sorgu = from kayit in erp.OnlineMutabakatParametreleri orderby kayit.Id select kayit;
                 gridControlListe.DataSource = sorgu.ToList();
+                gridViewliste.BestFitColumns();
             }
         }
 

@@ -29,6 +29,7 @@ namespace ObroTia.ModulMuhasebe
             {
                 var sorgu = from kayit in erp.MuhasebeHesapPlani where kayit.SirketKodu == FormMenu.SirketNo orderby kayit.Id select kayit;
                 gridControlListe.DataSource = sorgu.ToList();
+                gridViewliste.BestFitColumns();
             }
         }
 

@@ -79,9 +79,9 @@ namespace ErpTests
             }
         }
 
-        /// <summary>Cari Hesaplar, Senet Kartları ve Satış İrsaliyeleri: hesap adı, senedin kolonları, belge numarası ve ambar kesilmez.</summary>
+        /// <summary>Cari Hesaplar, Senet Kartları, Muhasebe Hesap Planı ve Satış İrsaliyeleri: hesap adı, kaydın kolonları, belge numarası ve ambar kesilmez.</summary>
         [Fact]
-        public void CariSenetVeSatisIrsaliyesiListeleriYazilariTamGosterir()
+        public void CariSenetHesapPlaniVeSatisIrsaliyesiListeleriYazilariTamGosterir()
         {
             using (new ObroTiaOrtami())
             {
@@ -94,11 +94,13 @@ namespace ErpTests
                     erp.MalzemeAmbarlari.Add(ambar);
                     erp.SaveChanges();
                     erp.Senetler.Add(new Senetler { SirketKodu = "001", No = "S-0001", SeriNo = "A", BorcluAdi = cari.Adi, BorcluVergiNoTckNo = "12345678901", OdemeYeri = "Konya", Tutar = 1500m, Vade = DateTime.Today.AddMonths(3), VerenCariId = cari.CariId, Durumu = 0, Tur = 1 });
+                    erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { SirketKodu = "001", Kod = "320.01.001", Adi = "Anadolu Tarım Ürünleri Ltd. Şti.", AnaHesap = "320", Aktif = true, HesapIsleyisBorc = true, HesapIsleyisAlacak = true });
                     erp.MalzemeFisleri.Add(new MalzemeFisleri { SirketKodu = "001", Turu = 18, No = "00000001", BelgeNo = "ABC2026000000456", Tarih = DateTime.Today, CariId = cari.CariId, AmbarId = ambar.ID, BolumKodu = "0", Durumu = 0 });
                     erp.SaveChanges();
                 }
                 BuyutulunceYazilarTamOkunur("Cari Hesaplar");
                 BuyutulunceYazilarTamOkunur("Senet Kartları");
+                BuyutulunceYazilarTamOkunur("Muhasebe Hesap Planı");
                 BuyutulunceYazilarTamOkunur("Satış İrsaliyeleri");
             }
         }
