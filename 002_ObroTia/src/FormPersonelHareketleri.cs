@@ -24,6 +24,7 @@ namespace ObroTia
             {
                 var sorgu = from kayit in erp.PersonelHareketleri where kayit.SirketKodu == FormMenu.SirketNo orderby kayit.ID select kayit;
                 gridControlListe.DataSource = sorgu.ToList();
+                gridViewliste.BestFitColumns();
             }
         }
 

@@ -50,6 +50,8 @@ namespace ObroTia
             this.gridViewliste.GridControl = this.gridControlListe;
             this.gridViewliste.OptionsView.ShowGroupPanel = false;
             this.gridViewliste.OptionsBehavior.Editable = false;
+            // The bound rows' columns keep their fitted widths; the list scrolls sideways.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.gridViewliste.Name = "gridViewliste";
             // 
             // panelControlUst

@@ -24,6 +24,7 @@ namespace ObroTia
             {
                 var sorgu = from kayit in erp.PersonelPuantaj orderby kayit.PersonelId select kayit;
                 gridControlListe.DataSource = sorgu.ToList();
+                gridViewliste.BestFitColumns();
             }
         }
 
