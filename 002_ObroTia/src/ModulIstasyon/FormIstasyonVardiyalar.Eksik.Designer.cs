@@ -27,6 +27,9 @@ namespace ObroTia.ModulIstasyon
             this.onaylaMuhasebeyeAktarToolStripMenuItem.Text = "Onayla Muhasebeye Aktar";
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.onaylaMuhasebeyeAktarToolStripMenuItem });
             this.gridControlListe.MainView = this.gridViewliste;
+            // The shift columns are fitted to their text once listed and the grid scrolls sideways
+            // instead of squeezing them.
+            this.gridViewliste.OptionsView.ColumnAutoWidth = false;
             this.gridControlListe.ContextMenuStrip = this.contextMenuStrip1;
             this.onaylaMuhasebeyeAktarToolStripMenuItem.Click += this.onaylaMuhasebeyeAktarToolStripMenuItem_Click;
             this.gridControlListe.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -5,6 +5,9 @@ namespace ObroTia.ModulIstasyon
         public FormIstasyonVardiyalar()
         {
             InitializeComponent();
+            System.EventHandler listeleVeSigdir = (sender, e) => { listele(); gridViewliste.BestFitColumns(); };
+            this.Load += listeleVeSigdir;
+            checkEditKantarTartim.CheckedChanged += listeleVeSigdir;
         }
 
         private int seciliindexsatiri;
