@@ -231,6 +231,8 @@ namespace DevExpress.XtraGrid.Views.Base
         // The row typed into the new-item row, left in its data view's editing until a later row posts it; the view's table.
         object yazilan;
         bool yazilanBitti;
+        // Set while the view itself posts or starts a row of its data source.
+        bool kendiYaziyor;
         DataTable dinlenen;
         bool building;
         string activeFilterString = "";
@@ -796,9 +798,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (p == null) return;
             yeniSatir = null;
             bool kalir = ekleniyor || yeniYazildi;
-            if (kalir) (p as IEditableObject)?.EndEdit();
-            else if (p is DataRowView d) d.Delete();
-            else rows.Remove(p);
+            kendiYaziyor = true;
+            try { if (kalir) (p as IEditableObject)?.EndEdit(); }
+            finally { kendiYaziyor = false; }
+            if (!kalir && p is DataRowView d) d.Delete();
+            else if (!kalir) rows.Remove(p);
             RefreshData();
             if (kalir) FocusedRowHandle = GetRowHandle(rows.IndexOf(p));
         }
@@ -809,25 +813,29 @@ namespace DevExpress.XtraGrid.Views.Base
             var p = yazilan as DataRowView;
             if (e.Action != DataRowAction.Add || p == null || e.Row == p.Row) return;
             yazilan = null;
-            p.EndEdit();
+            kendiYaziyor = true;
+            try { p.EndEdit(); }
+            finally { kendiYaziyor = false; }
             yazilanBitti = true;
         }
         void SatirEklendi(object sender, DataRowChangeEventArgs e)
         {
             if (e.Action != DataRowAction.Add) return;
             if (yazilanBitti) { yazilanBitti = false; RefreshData(); return; }
-            // Any other row the code adds shows once the call that added it is over, as the grid shows its table's new rows.
+            // Any other row the code adds shows at once, as the grid shows its table's new rows.
             var r = e.Row;
-            if (building || !Grid.IsHandleCreated || (yeniSatir as DataRowView)?.Row == r || (yazilan as DataRowView)?.Row == r) return;
-            Grid.BeginInvoke((Action)(() =>
-            {
-                if (r.RowState != DataRowState.Detached && (yeniSatir as DataRowView)?.Row != r
-                    && !visible.Any(i => i < rows.Count && (rows[i] as DataRowView)?.Row == r)) RefreshData();
-            }));
+            if (kendiYaziyor || building || (yeniSatir as DataRowView)?.Row == r || (yazilan as DataRowView)?.Row == r) return;
+            if (!visible.Any(i => i < rows.Count && (rows[i] as DataRowView)?.Row == r)) RefreshData();
         }
         void AddNewDataRow()
         {
             yazilan = null;
+            kendiYaziyor = true;
+            try { AddNewDataRowCore(); }
+            finally { kendiYaziyor = false; }
+        }
+        void AddNewDataRowCore()
+        {
             if (rows is IBindingList bl && bl.AllowNew) bl.AddNew();
             else if (rows is DataView dv) dv.AddNew();
             else if (!rows.IsFixedSize && !rows.IsReadOnly)

@@ -99,7 +99,8 @@ namespace ErpTests
                 Cagir(fis, "satırıKopyalaToolStripMenuItem_Click", fis, EventArgs.Empty);
                 Assert.Equal(250m, decimal.Parse(Alan<TextEdit>(fis, "textEditFark").Text));
                 Cagir(fis, "satırıKopyalaToolStripMenuItem_Click", fis, EventArgs.Empty);
-                Assert.True(Bekle(() => kalemler.DataRowCount == 4, 5), "ikinci kopya gösterilmedi");
+                Assert.Equal(4, kalemler.DataRowCount);
+                Assert.Equal(500m, decimal.Parse(Alan<TextEdit>(fis, "textEditFark").Text));
                 Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
                 Assert.True(ortam.MesajVar("Fark Veren"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities()) Assert.Empty(erp.DekontFisleri);
