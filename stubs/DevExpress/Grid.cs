@@ -230,7 +230,6 @@ namespace DevExpress.XtraGrid.Views.Base
         bool yeniYazildi;
         // The row typed into the new-item row, left in its data view's editing until a later row posts it; the view's table.
         object yazilan;
-        bool yazilanBitti;
         // Set while the view itself posts or starts a row of its data source.
         bool kendiYaziyor;
         DataTable dinlenen;
@@ -798,16 +797,19 @@ namespace DevExpress.XtraGrid.Views.Base
             if (p == null) return;
             yeniSatir = null;
             bool kalir = ekleniyor || yeniYazildi;
-            kendiYaziyor = true;
-            try { if (kalir) (p as IEditableObject)?.EndEdit(); }
-            finally { kendiYaziyor = false; }
-            if (!kalir && p is DataRowView d) d.Delete();
-            else if (!kalir) rows.Remove(p);
+            if (kalir)
+            {
+                kendiYaziyor = true;
+                try { (p as IEditableObject)?.EndEdit(); }
+                finally { kendiYaziyor = false; }
+            }
+            else if (p is DataRowView d) d.Delete();
+            else rows.Remove(p);
             RefreshData();
             if (kalir) FocusedRowHandle = GetRowHandle(rows.IndexOf(p));
         }
         // A row the code adds to the table while a typed row is pending: the typed row is posted first, and both are shown once the
-        // added one is in, as the grid does.
+        // added one is in, as the grid does; any other row the code adds shows at once, as the grid shows its table's new rows.
         void SatirEkleniyor(object sender, DataRowChangeEventArgs e)
         {
             var p = yazilan as DataRowView;
@@ -816,16 +818,12 @@ namespace DevExpress.XtraGrid.Views.Base
             kendiYaziyor = true;
             try { p.EndEdit(); }
             finally { kendiYaziyor = false; }
-            yazilanBitti = true;
         }
         void SatirEklendi(object sender, DataRowChangeEventArgs e)
         {
-            if (e.Action != DataRowAction.Add) return;
-            if (yazilanBitti) { yazilanBitti = false; RefreshData(); return; }
-            // Any other row the code adds shows at once, as the grid shows its table's new rows.
             var r = e.Row;
-            if (kendiYaziyor || building || (yeniSatir as DataRowView)?.Row == r || (yazilan as DataRowView)?.Row == r) return;
-            if (!visible.Any(i => i < rows.Count && (rows[i] as DataRowView)?.Row == r)) RefreshData();
+            if (e.Action != DataRowAction.Add || kendiYaziyor || building || (yeniSatir as DataRowView)?.Row == r || (yazilan as DataRowView)?.Row == r) return;
+            RefreshData();
         }
         void AddNewDataRow()
         {
