@@ -37,7 +37,7 @@ namespace ErpTests
         }
 
         /// <summary>Satır ızgaranın son satırına, yeni satır satırına yazılır ve satırdan çıkılır gibi kaydedilir.</summary>
-        static void SatirYaz(GridView kalemler, params string[] hucreler)
+        internal static void SatirYaz(GridView kalemler, params string[] hucreler)
         {
             int satir = kalemler.GridControl.Controls.OfType<DataGridView>().Single().RowCount - 1;
             for (int i = 0; i < hucreler.Length; i += 2) HucreyeYaz(kalemler, satir, hucreler[i], hucreler[i + 1]);

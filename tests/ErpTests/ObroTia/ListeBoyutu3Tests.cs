@@ -24,7 +24,7 @@ namespace ErpTests
         }
 
         /// <summary>Menü girişinden açılan listeyi büyütür; görünen her kolon başlığı ve ilk satırın yazısı kadar geniştir.</summary>
-        static void BuyutulunceYazilarTamOkunur(string menu)
+        internal static void BuyutulunceYazilarTamOkunur(string menu)
         {
             var once = Application.OpenForms.Cast<Form>().ToList();
             Cagir(ProgramTuru("Erp"), "MenuAc", menu, true, false);

@@ -1,7 +1,4 @@
 using System;
-using System.Linq;
-using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
 using ObroTia;
 using Xunit;
@@ -32,18 +29,7 @@ namespace ErpTests
                     erp.SaveChanges();
                 }
                 foreach (string menu in new[] { "Maaş Avans Hareket Fişleri", "Personel Hareketleri", "Puantaj Kayıtları" })
-                {
-                    var once = Application.OpenForms.Cast<Form>().ToList();
-                    Cagir(ProgramTuru("Erp"), "MenuAc", menu, true, false);
-                    var form = Application.OpenForms.Cast<Form>().Except(once).Single();
-                    form.WindowState = FormWindowState.Maximized;
-                    Application.DoEvents();
-                    var izgara = Alan<GridView>(form, "gridViewliste").GridControl.Controls.OfType<DataGridView>().Single();
-                    Assert.Equal(1, izgara.RowCount);
-                    foreach (DataGridViewColumn kolon in izgara.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible))
-                        foreach (string yazi in new[] { kolon.HeaderText, Convert.ToString(izgara.Rows[0].Cells[kolon.Index].FormattedValue) })
-                            Assert.True(kolon.Width >= TextRenderer.MeasureText(yazi, izgara.Font).Width, menu + ": " + kolon.HeaderText + " " + kolon.Width + " \"" + yazi + "\"");
-                }
+                    ListeBoyutu3Tests.BuyutulunceYazilarTamOkunur(menu);
             }
         }
     }

@@ -60,19 +60,6 @@ namespace ErpTests
             }
         }
 
-        static void SatirYaz(GridView kalemler, params string[] hucreler)
-        {
-            var izgara = kalemler.GridControl.Controls.OfType<DataGridView>().Single();
-            int satir = izgara.RowCount - 1;
-            for (int i = 0; i < hucreler.Length; i += 2)
-            {
-                izgara.CurrentCell = izgara.Rows[satir].Cells[izgara.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == hucreler[i]).Index];
-                Assert.True(izgara.BeginEdit(true), hucreler[i]);
-                izgara.EditingControl.Text = hucreler[i + 1];
-                izgara.EndEdit();
-            }
-            kalemler.UpdateCurrentRow();
-        }
 
         /// <summary>
         /// K1 (100 borç 250 / 600 alacak 250) with line 1 copied by "Satırı Kopyala" (twice: each copy shows) shows the
@@ -93,8 +80,8 @@ namespace ErpTests
                 var fis = Acik<ObroTia.ModulDekont.FormDekontFisiYeni>().Single();
                 Alan<TextEdit>(fis, "textEditFisno").Text = "K1";
                 var kalemler = Alan<GridView>(fis, "gridViewKalemler");
-                SatirYaz(kalemler, "Türü", "Muhasebe Hesabı", "Kalem Kodu", "100", "Borç", "250");
-                SatirYaz(kalemler, "Türü", "Muhasebe Hesabı", "Kalem Kodu", "600", "Alacak", "250");
+                DovizDekontMuhasebeTests.SatirYaz(kalemler, "Türü", "Muhasebe Hesabı", "Kalem Kodu", "100", "Borç", "250");
+                DovizDekontMuhasebeTests.SatirYaz(kalemler, "Türü", "Muhasebe Hesabı", "Kalem Kodu", "600", "Alacak", "250");
                 kalemler.FocusedRowHandle = 0;
                 Cagir(fis, "satırıKopyalaToolStripMenuItem_Click", fis, EventArgs.Empty);
                 Assert.Equal(250m, decimal.Parse(Alan<TextEdit>(fis, "textEditFark").Text));
