@@ -463,6 +463,12 @@ namespace ObroTia
                         {
                             td.GerceklesenMiktar = (td.GerceklesenMiktar ?? 0) + d.Miktar;
                             td.GerceklesenAnaMiktar = (td.GerceklesenAnaMiktar ?? 0) + d.AnaMiktari;
+                            // The quotation is fully invoiced (GerceklesmeDurumu 3) once all its lines are.
+                            var tk = db.Teklifler.Where(x => x.TeklifId == td.TeklifId).FirstOrDefault();
+                            if (tk != null && !db.TeklifDetaylari.Where(x => x.TeklifId == td.TeklifId).ToList().Any(x => x.GerceklesenAnaMiktar < x.AnaMiktari))
+                            {
+                                tk.GerceklesmeDurumu = 3;
+                            }
                         }
                     }
                     db.BelgeDetaylari.Add(d);

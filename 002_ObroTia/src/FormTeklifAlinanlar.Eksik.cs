@@ -57,8 +57,8 @@ namespace ObroTia
                                 t.DovizGenelToplam,
                                 t.Durumu,
                                 DurumuYazi = t.Durumu == 1 ? "İptal Edildi" : "Geçerli",
-                                // 0 pending, 1 ordered (accepted), 2 not accepted.
-                                TeklifDurumu = t.GerceklesmeDurumu == 1 ? "Sipariş Verildi" : t.GerceklesmeDurumu == 2 ? "Kabul Edilmedi" : "Bekliyor",
+                                // 0 pending, 1 ordered (accepted), 2 not accepted, 3 invoiced.
+                                TeklifDurumu = t.GerceklesmeDurumu == 1 ? "Sipariş Verildi" : t.GerceklesmeDurumu == 2 ? "Kabul Edilmedi" : t.GerceklesmeDurumu == 3 ? "Faturalandı" : "Bekliyor",
                                 t.DisTicaret,
                                 t.SirketKodu
                             };
