@@ -993,6 +993,7 @@ namespace ObroTia
             { "Serbest Rapor Sorguları", Ac<ModulDinamikEntegrasyon.FormSerbestRaporSorguListesi>() },
             { "Cari Hesap Mutabakatları Online", Ac<ModulEMutabakat.FormOnlineCariHesapMutabakatlari>() },
             { "Ba Bs Mutabakatları Online", Ac<ModulEMutabakat.FormOnlineBaBsMutabakatlari>() },
+            { "Online Mutabakat Parametreleri", a => new ModulEMutabakat.FormOnlineMutabakatParametreleri { GelenTur = 2 } },
             { "Kişiler-İletişim Rehberi", Ac<FormRehber>() },
             { "İletişim Rehberi", Ac<FormRehber>() },
             { "Müşteri DÖF Kayıtları (Müşteri Mobil Destek Sorun Giderme)", Ac<ModulCrm.MobilDestekTalepleri.FormMobilDestekTalepleri>() },

@@ -350,7 +350,7 @@ namespace DevExpress.XtraEditors
         DateTimePickerFormat bicim;
         public DateTime DateTime
         {
-            get { return EditValue is DateTime d ? d : DateTime.MinValue; }
+            get { return EditValue is DateTime d ? d : Properties.NullDate; }
             set { EditValue = value; }
         }
         public override object EditValue

@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using ObroTia.ModulEMutabakat;
+using ObroTia.ModulKooperatif;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>A cleared date editor reads as its NullDate; the menu's reconciliation parameters are those the reconciliations read.</summary>
+    public class BosTarihVeMutabakatParametreTests
+    {
+        static void MenuyuAc()
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+            TerminaliKaydet();
+            new FormMenu().Show();
+        }
+
+        /// <summary>"Sicil Toplu Borçlandırma" with its start date cleared refuses Peryot Oluştur and makes no periods.</summary>
+        [Fact]
+        public void BaslangicTarihiSilinincePeryotOlusturulmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Sicil Toplu Borçlandırma", true, false);
+                var form = Acik<FormSicilTopluBorclandirma>().Single();
+                Alan<CalcEdit>(form, "textEditTutar").Text = "100";
+                Alan<DateEdit>(form, "dateEditBaslangic").EditValue = null;
+                Alan<TextEdit>(form, "textEditperyotdeger").Text = "15";
+                Alan<SimpleButton>(form, "simpleButtonperyotolustur").PerformClick();
+
+                Assert.True(ortam.MesajVar("Sözleşme Başlangıç Tarihi Boş Olamaz!"), string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal(0, Alan<GridView>(form, "gridViewBakimperyotlari").DataRowCount);
+            }
+        }
+
+        /// <summary>A row saved in "Online Mutabakat Parametreleri" opened from its menu entry is the Turu 2 row the reconciliations read.</summary>
+        [Fact]
+        public void MenudenKaydedilenParametreMutabakatcaOkunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Online Mutabakat Parametreleri", true, false);
+                var form = Acik<FormOnlineMutabakatParametreleri>().Single();
+                Alan<SimpleButton>(form, "simpleButtonYeni").PerformClick();
+                Alan<GridView>(form, "gridViewliste").SetFocusedRowCellValue("MailServer", "127.0.0.1");
+                Alan<SimpleButton>(form, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(ortam.MesajVar("Kayıt Güncellendi."), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal("127.0.0.1", erp.OnlineMutabakatParametreleri.Where(p => p.Turu == 2).Select(p => p.MailServer).FirstOrDefault());
+            }
+        }
+    }
+}
