@@ -49,8 +49,8 @@ namespace DevExpress.XtraTreeList
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public TreeListColumnCollection Columns { get { return columns; } }
         public TreeListNodes Nodes { get { return nodes; } }
-        public string KeyFieldName { get; set; }
-        public string ParentFieldName { get; set; }
+        public string KeyFieldName { get; set; } = "ID";
+        public string ParentFieldName { get; set; } = "ParentID";
 
         public TreeListNode FocusedNode
         {
@@ -196,7 +196,6 @@ namespace DevExpress.XtraTreeList.Columns
 {
     public partial class TreeListColumn : Component
     {
-        public TreeListColumn() { Visible = true; }
         public string Name { get; set; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
