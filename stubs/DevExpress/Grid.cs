@@ -823,7 +823,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var r = e.Row;
             if (e.Action != DataRowAction.Add || kendiYaziyor || building || (yeniSatir as DataRowView)?.Row == r || (yazilan as DataRowView)?.Row == r) return;
-            RefreshData();
+            // A row that comes last in an unsorted view while a row is focused is appended to the shown rows, not rebuilding them per row; any other refreshes them.
+            int i = rows.Count - 1;
+            if (!(this is GridView) || focusedRowHandle < 0 || yeniSatir != null || (visible.Count > 0 ? visible[visible.Count - 1] : -1) >= i || (rows[i] as DataRowView)?.Row != r
+                || Columns.Cast<GridColumn>().Any(c => c.SortOrder != ColumnSortOrder.None)) { RefreshData(); return; }
+            if (FilterMatches(rows[i])) visible.Add(i);
+            PlaceNewItemRow();
+            UpdateFooter();
         }
         void AddNewDataRow()
         {
