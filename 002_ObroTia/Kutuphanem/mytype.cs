@@ -187,7 +187,8 @@ namespace Kutuphanem
         /// SQLite hands INTEGER columns (keys, counts) back as Int64 where SQL Server's int gives
         /// Int32, and the program unboxes them as int. A table the caller has not shaped gets those
         /// columns as Int32 when every value fits. The adapter types a computed column by its first
-        /// row, so such columns are read untyped and become Double when any value is not whole.
+        /// row, so such columns are read untyped and become Double when any value is not whole;
+        /// one SQL Server gives as decimal (see OndalikKolonlar) becomes Decimal.
         /// </summary>
         internal static DataTable Doldur(SQLiteCommand komut, DataTable tablo)
         {
@@ -202,6 +203,7 @@ namespace Kutuphanem
                 var tamsayi = new HashSet<DataColumn>();
                 okunan.Columns.CollectionChanged += (s, e) => { var c = (DataColumn)e.Element; if (c.DataType == typeof(long) && tamsayi.Add(c)) c.DataType = typeof(object); };
                 adaptor.Fill(okunan);
+                HashSet<string> ondalik = OndalikKolonlar(komut);
                 foreach (DataColumn sutun in okunan.Columns)
                 {
                     bool tam = tamsayi.Contains(sutun), int32 = tam, kesirli = false;
@@ -210,7 +212,8 @@ namespace Kutuphanem
                         if (int32 && satir[sutun] is long deger && (deger < int.MinValue || deger > int.MaxValue)) int32 = false;
                         if (tam && satir[sutun] is double) kesirli = true;
                     }
-                    tablo.Columns.Add(sutun.ColumnName, kesirli ? typeof(double) : int32 ? typeof(int) : tam ? typeof(long) : sutun.DataType);
+                    if (ondalik.Contains(sutun.ColumnName) && (sutun.DataType == typeof(object) || sutun.DataType == typeof(double))) tablo.Columns.Add(sutun.ColumnName, typeof(decimal));
+                    else tablo.Columns.Add(sutun.ColumnName, kesirli ? typeof(double) : int32 ? typeof(int) : tam ? typeof(long) : sutun.DataType);
                 }
                 tablo.BeginLoadData();
                 foreach (DataRow satir in okunan.Rows)
@@ -218,6 +221,47 @@ namespace Kutuphanem
                 tablo.EndLoadData();
             }
             return tablo;
+        }
+
+        static readonly Regex Parca = new Regex(@"'[^']*'|\[[^\]]*\]|[\w.]+|\S");
+        static readonly Regex Tablo = new Regex(@"\b(?:FROM|JOIN)\s+\[?(\w+)", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+
+        /// <summary>
+        /// The names of the outer select list's items SQL Server gives as decimal: those whose value
+        /// is made of a decimal column of the query's tables or a number with a decimal point, and
+        /// holds no quoted text (text joined on, a CONVERT to text). A CASE's conditions (up to
+        /// THEN), a subquery past its FROM and COUNT's argument make no part of the value.
+        /// </summary>
+        static HashSet<string> OndalikKolonlar(SQLiteCommand komut)
+        {
+            var kolonlar = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            foreach (Match m in Tablo.Matches(komut.CommandText))
+                using (var okuyucu = new SQLiteCommand("PRAGMA table_info(\"" + m.Groups[1].Value + "\")", komut.Connection).ExecuteReader())
+                    while (okuyucu.Read())
+                        if (okuyucu.GetString(2).StartsWith("decimal", StringComparison.OrdinalIgnoreCase)) kolonlar.Add(okuyucu.GetString(1));
+            var ondalik = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            bool secim = false, ondalikDeger = false, metin = false, ad = false;
+            int derinlik = 0, atla = int.MaxValue, kosul = -1;
+            foreach (Match m in Parca.Matches(komut.CommandText))
+            {
+                string p = m.Value, P = p.ToUpperInvariant();
+                if (p == "(") derinlik++;
+                if (p == ")") derinlik--;
+                if (derinlik < atla) atla = int.MaxValue;
+                if (!secim) secim = derinlik == 0 && P == "SELECT";
+                else if (derinlik == 0 && P == "FROM") break;
+                else if (derinlik == 0 && p == ",") ondalikDeger = metin = false;
+                else if (ad) { if (ondalikDeger && !metin) ondalik.Add(p.Trim('[', ']')); ad = false; }
+                else if (derinlik >= atla) continue;
+                else if (kosul >= 0) { if (P == "THEN" && derinlik == kosul) kosul = -1; }
+                else if (P == "CASE" || P == "WHEN") kosul = derinlik;
+                else if (P == "FROM") atla = derinlik;
+                else if (P == "COUNT") atla = derinlik + 1;
+                else if (P == "AS" && derinlik == 0) ad = true;
+                else if (p[0] == '\'') metin = true;
+                else if (char.IsDigit(p[0]) ? p.Contains(".") : kolonlar.Contains(p.Substring(p.LastIndexOf('.') + 1).Trim('[', ']'))) ondalikDeger = true;
+            }
+            return ondalik;
         }
     }
 }

@@ -13,7 +13,7 @@ namespace ErpTests
     /// <summary>Cari fişi ve toplu tahsilat: satırlar ızgaranın yeni satırına yazılır, hepsi kaydedilir.</summary>
     public class CariFisSatirTests
     {
-        static void Oturum()
+        internal static void Oturum()
         {
             YoneticiVeSirket("yonetici", "parola", "001");
             OturumAc("yonetici", "001");
@@ -37,7 +37,7 @@ namespace ErpTests
         }
 
         /// <summary>Her satır ızgaranın son satırına, yeni satıra yazılır; sonra kullanıcının satırdan çıkışı gibi işlenir.</summary>
-        static void SatirlariYaz(GridView kalemler, params string[][] satirlar)
+        internal static void SatirlariYaz(GridView kalemler, params string[][] satirlar)
         {
             var izgara = kalemler.GridControl.Controls.OfType<DataGridView>().Single();
             foreach (var hucreler in satirlar)
