@@ -203,7 +203,7 @@ namespace Kutuphanem
                 var tamsayi = new HashSet<DataColumn>();
                 okunan.Columns.CollectionChanged += (s, e) => { var c = (DataColumn)e.Element; if (c.DataType == typeof(long) && tamsayi.Add(c)) c.DataType = typeof(object); };
                 adaptor.Fill(okunan);
-                HashSet<string> ondalik = OndalikKolonlar(komut);
+                HashSet<string> ondalik = null;
                 foreach (DataColumn sutun in okunan.Columns)
                 {
                     bool tam = tamsayi.Contains(sutun), int32 = tam, kesirli = false;
@@ -212,7 +212,7 @@ namespace Kutuphanem
                         if (int32 && satir[sutun] is long deger && (deger < int.MinValue || deger > int.MaxValue)) int32 = false;
                         if (tam && satir[sutun] is double) kesirli = true;
                     }
-                    if (ondalik.Contains(sutun.ColumnName) && (sutun.DataType == typeof(object) || sutun.DataType == typeof(double))) tablo.Columns.Add(sutun.ColumnName, typeof(decimal));
+                    if ((sutun.DataType == typeof(object) || sutun.DataType == typeof(double)) && (ondalik ?? (ondalik = OndalikKolonlar(komut))).Contains(sutun.ColumnName)) tablo.Columns.Add(sutun.ColumnName, typeof(decimal));
                     else tablo.Columns.Add(sutun.ColumnName, kesirli ? typeof(double) : int32 ? typeof(int) : tam ? typeof(long) : sutun.DataType);
                 }
                 tablo.BeginLoadData();
