@@ -292,8 +292,8 @@ namespace ObroTia
 
         public enum SiparisTurleri
         {
-            SatisSiparisi = 1,
-            AlisSiparisi = 2
+            SatisSiparisi = 2,
+            AlisSiparisi = 1
         }
 
         public enum SiparisDurumlari
@@ -303,7 +303,7 @@ namespace ObroTia
 
         public enum SiparisGerceklesmeDurumlari
         {
-            FisKesildi = 2
+            FisKesildi = 3
         }
     }
 
