@@ -17,7 +17,7 @@ namespace ErpTests
     /// </summary>
     public class IrsaliyeSiparisTests
     {
-        static int Kurulum()
+        internal static int Kurulum()
         {
             YoneticiVeSirket("yonetici", "parola", "001");
             OturumAc("yonetici", "001");
@@ -32,7 +32,7 @@ namespace ErpTests
             }
         }
 
-        static void HucreGir(GridView kalemler, int satir, string alan, object deger)
+        internal static void HucreGir(GridView kalemler, int satir, string alan, object deger)
         {
             kalemler.FocusedRowHandle = satir;
             kalemler.FocusedColumn = kalemler.Columns[alan];
@@ -63,7 +63,7 @@ namespace ErpTests
             return irsaliye;
         }
 
-        static FormBelgelerSatisIrsaliyeleri SatisIrsaliyeleri()
+        internal static FormBelgelerSatisIrsaliyeleri SatisIrsaliyeleri()
         {
             var irsaliyeler = new FormBelgelerSatisIrsaliyeleri();
             irsaliyeler.Show();
