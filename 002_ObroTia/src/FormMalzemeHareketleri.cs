@@ -51,7 +51,9 @@ namespace ObroTia
                                  k.ID,
                                  k.Tarih,
                                  k.Turu,
-                                 BelgeNo = k.Turu <= 10 ? erp.Belgeler.Where(b => b.BelgeId == k.BelgeId).Select(b => b.No).FirstOrDefault() : erp.MalzemeFisleri.Where(f => f.Id == k.BelgeId).Select(f => f.No).FirstOrDefault(),
+                                 BelgeNo = k.Turu <= 10 ? erp.Belgeler.Where(b => b.BelgeId == k.BelgeId).Select(b => b.No).FirstOrDefault() : k.Turu == 38 ? erp.DekontFisleri.Where(d => d.Id == k.DekontId).Select(d => d.No).FirstOrDefault()
+                                         : k.Turu == 51 ? erp.MasrafDagilimFisleri.Where(m => m.Id == k.BelgeId).Select(m => m.No).FirstOrDefault()
+                                         : erp.MalzemeFisleri.Where(f => f.Id == k.BelgeId).Select(f => f.No).FirstOrDefault(),
                                  k.CariHesapId,
                                  CariKodu = erp.Cariler.Where(c => c.CariId == k.CariHesapId).Select(c => c.Kodu).FirstOrDefault(),
                                  CariAdi = erp.Cariler.Where(c => c.CariId == k.CariHesapId).Select(c => c.Adi).FirstOrDefault(),
