@@ -525,7 +525,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     foreach (var c in sorts)
                     {
                         var cc = c;
-                        Func<int, object> key = i => GetCellValue(rows[i], cc);
+                        Func<int, object> key = i => GetCellValue(rows[i], cc, i);
                         var cmp = Comparer<object>.Create(CompareValues);
                         if (q == null) q = c.SortOrder == ColumnSortOrder.Ascending ? visible.OrderBy(key, cmp) : visible.OrderByDescending(key, cmp);
                         else q = c.SortOrder == ColumnSortOrder.Ascending ? q.ThenBy(key, cmp) : q.ThenByDescending(key, cmp);
@@ -623,13 +623,21 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRow() { return GetRow(focusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
 
-        object GetCellValue(object row, GridColumn col)
+        // kaynak: the row's index in the data source (-1: not known yet).
+        object GetCellValue(object row, GridColumn col, int kaynak)
         {
             // A column with no field holds only what is set into it, as an unbound column.
             if (col.UnboundType != UnboundColumnType.Bound || string.IsNullOrEmpty(col.FieldName) || (ListSourceHelper.Find(row, col.FieldName) == null && !(row is DataRowView) && !(row is DataRow)))
-                return unbound.TryGetValue(row, out var d) && d.TryGetValue(col.FieldName ?? "", out var uv) ? uv : null;
+                return BagliOlmayanDeger(col, row, kaynak, unbound.TryGetValue(row, out var d) && d.TryGetValue(col.FieldName ?? "", out var uv) ? uv : null, false);
             return VeriDegeri(row, col.FieldName);
         }
+        // A visible unbound column's cell as the view's CustomUnboundColumnData gives it (getting) or takes it (setting); the value
+        // set into the cell is what the handler starts from and what stays when it gives none.
+        object BagliOlmayanDeger(GridColumn col, object row, int kaynak, object deger, bool yaz)
+        {
+            return col.UnboundType == UnboundColumnType.Bound || !col.Visible ? deger : BagliOlmayanVeri(col, kaynak >= 0 ? kaynak : rows.IndexOf(row), deger, yaz);
+        }
+        internal virtual object BagliOlmayanVeri(GridColumn col, int kaynak, object deger, bool yaz) { return deger; }
 
         // An empty cell of a data table reads as DBNull.Value, as the grid gives it.
         static object VeriDegeri(object row, string fieldName)
@@ -642,14 +650,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
             var row = GetRow(rowHandle);
-            return column == null || row == null ? null : GetCellValue(row, column);
+            return column == null || row == null ? null : GetCellValue(row, column, GetDataSourceRowIndex(rowHandle));
         }
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var row = GetRow(rowHandle);
             if (row == null) return null;
             var col = Columns[fieldName];
-            return col != null ? GetCellValue(row, col) : VeriDegeri(row, fieldName);
+            return col != null ? GetCellValue(row, col, GetDataSourceRowIndex(rowHandle)) : VeriDegeri(row, fieldName);
         }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : GetDisplayText(GetRowCellValue(rowHandle, column), column); }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName)); }
@@ -667,6 +675,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!unbound.TryGetValue(row, out var d)) unbound[row] = d = new Dictionary<string, object>();
                 d[column.FieldName ?? ""] = value;
+                BagliOlmayanDeger(column, row, GetDataSourceRowIndex(rowHandle), value, true);
             }
             else ListSourceHelper.SetValue(row, column.FieldName, value);
             SatiriCiz(rowHandle);
@@ -1014,6 +1023,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 case SummaryItemType.Max: return nums.Count > 0 ? nums.Max() : (object)null;
                 default: return null;
             }
+        }
+
+        internal override object BagliOlmayanVeri(GridColumn col, int kaynak, object deger, bool yaz)
+        {
+            if (CustomUnboundColumnData == null) return deger;
+            var e = new CustomColumnDataEventArgs { Column = new DevExpress.XtraGrid.Views.Base.ColumnObject { FieldName = col.FieldName }, ListSourceRowIndex = kaynak, IsGetData = !yaz, IsSetData = yaz, Value = deger };
+            CustomUnboundColumnData(this, e);
+            return e.Value;
         }
 
         public event RowCellClickEventHandler RowCellClick;
