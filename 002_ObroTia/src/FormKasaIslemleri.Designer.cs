@@ -588,6 +588,7 @@ namespace ObroTia
             this.gridColumn17.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn17.FieldName = "Bakiye";
             this.gridColumn17.Name = "gridColumn17";
+            this.gridColumn17.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.gridColumn17.Visible = true;
             this.gridColumn17.VisibleIndex = 13;
             // 
