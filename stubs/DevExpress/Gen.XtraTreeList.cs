@@ -89,7 +89,7 @@ namespace DevExpress.XtraTreeList
         public global::DevExpress.XtraEditors.Controls.FilterButtonShowMode HeaderFilterButtonShowMode { get; set; }
         public global::DevExpress.XtraTreeList.DrawFocusRectStyle FocusRectStyle { get; set; }
         public global::DevExpress.XtraTreeList.TreeListBestFitNodes BestFitNodes { get; set; }
-        public bool AutoWidth { get; set; }
+        public bool AutoWidth { get; set; } = true;
     }
     public partial class RepositoryItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.Repository.RepositoryItem>
     {

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress (not served by any registry): tree list over a Windows Forms TreeView; nodes hold their column values, built by AppendNode or from a DataSource by KeyFieldName/ParentFieldName.
+// Each row draws its visible columns in their visible order under a header of their captions; a click focuses the column, and ticks a check cell of an editable tree.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,6 +7,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
@@ -27,22 +29,27 @@ namespace DevExpress.XtraTreeList
 
     public partial class TreeList : Control, ISupportInitialize, DevExpress.XtraPrinting.IBasePrintable
     {
-        readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
+        readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false, FullRowSelect = true, DrawMode = TreeViewDrawMode.OwnerDrawText };
+        readonly Panel baslik = new Panel { Dock = DockStyle.Top, Height = 20 };
         readonly TreeListColumnCollection columns;
         readonly TreeListNodes nodes;
         TreeListNode focused;
         object dataSource;
-        int nextId, loading;
+        int nextId, loading, kayma;
 
         public TreeList()
         {
             columns = new TreeListColumnCollection(this);
             nodes = new TreeListNodes(this, null);
             Controls.Add(view);
-            view.AfterSelect += (s, e) => FocusedNode = e.Node == null ? null : (TreeListNode)e.Node.Tag;
+            Controls.Add(baslik);
+            view.DrawNode += SatirCiz;
+            baslik.Paint += BasliklariCiz;
+            view.SizeChanged += (s, e) => { view.Invalidate(); baslik.Invalidate(); };
+            view.AfterSelect += (s, e) => { FocusedNode = e.Node == null ? null : (TreeListNode)e.Node.Tag; view.Invalidate(); };
             view.DoubleClick += (s, e) => OnDoubleClick(e);
             view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
-            view.MouseDown += (s, e) => OnMouseDown(e);
+            view.MouseDown += (s, e) => { HucreyeTikla(e); OnMouseDown(e); };
             view.KeyDown += (s, e) => OnKeyDown(e);
         }
 
@@ -130,9 +137,89 @@ namespace DevExpress.XtraTreeList
 
         internal string DisplayText(TreeListNode node)
         {
-            foreach (var c in columns) if (c.Visible) { var v = node.GetValue(c); return v == null ? "" : v.ToString(); }
+            var c = GorunenKolonlar().FirstOrDefault();
+            if (c != null) return HucreMetni(node, c);
             var o = node.GetValue(0);
             return o == null ? "" : o.ToString();
+        }
+
+        // The visible columns in their visible order.
+        internal List<TreeListColumn> GorunenKolonlar() { return columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList(); }
+
+        internal string HucreMetni(TreeListNode node, TreeListColumn c)
+        {
+            var v = node.GetValue(c);
+            if (v is IFormattable f && !string.IsNullOrEmpty(c.Format.FormatString)) return f.ToString(c.Format.FormatString, null);
+            return v == null ? "" : v.ToString();
+        }
+
+        static bool OnayHucresi(TreeListColumn c, object v) { return v is bool || (v == null && c.OnayKutusu); }
+
+        // Each column's Width (75 when unset); with OptionsView.AutoWidth they are stretched or shrunk together to the view's width.
+        int[] Genislikler(List<TreeListColumn> kolonlar)
+        {
+            var g = kolonlar.Select(c => c.Width > 0 ? c.Width : 75).ToArray();
+            int toplam = g.Sum(), alan = view.ClientSize.Width - SystemInformation.VerticalScrollBarWidth;
+            if (OptionsView.AutoWidth && toplam > 0 && alan > 0) for (int i = 0; i < g.Length; i++) g[i] = g[i] * alan / toplam;
+            return g;
+        }
+
+        // A row: its first visible column from the node's text (after the tree's indent), the others beside it at their columns' places.
+        void SatirCiz(object sender, DrawTreeNodeEventArgs e)
+        {
+            var kolonlar = GorunenKolonlar();
+            if (kolonlar.Count == 0) { e.DrawDefault = true; return; }
+            var node = (TreeListNode)e.Node.Tag;
+            var g = Genislikler(kolonlar);
+            // Mono puts a node's text at (level + root line) indents, less the horizontal scroll.
+            int k = (e.Node.Level + (view.ShowRootLines ? 1 : 0)) * view.Indent - e.Bounds.X;
+            if (k != kayma) { kayma = k; baslik.Invalidate(); }
+            bool secili = (e.State & TreeNodeStates.Selected) != 0;
+            int x = -kayma;
+            using (var zemin = new SolidBrush(secili ? SystemColors.Highlight : view.BackColor))
+                e.Graphics.FillRectangle(zemin, e.Bounds.X, e.Bounds.Y, Math.Max(0, x + g.Sum() - e.Bounds.X), e.Bounds.Height);
+            for (int i = 0; i < kolonlar.Count; x += g[i++])
+            {
+                int sol = i == 0 ? e.Bounds.X : x;
+                var hucre = new Rectangle(sol, e.Bounds.Y, x + g[i] - sol, e.Bounds.Height);
+                if (hucre.Width <= 0) continue;
+                var v = node.GetValue(kolonlar[i]);
+                if (OnayHucresi(kolonlar[i], v)) ControlPaint.DrawCheckBox(e.Graphics, hucre.X + (hucre.Width - 13) / 2, hucre.Y + (hucre.Height - 13) / 2, 13, 13, true.Equals(v) ? ButtonState.Checked | ButtonState.Flat : ButtonState.Normal | ButtonState.Flat);
+                else TextRenderer.DrawText(e.Graphics, HucreMetni(node, kolonlar[i]), view.Font, hucre, secili ? SystemColors.HighlightText : view.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+            }
+        }
+
+        void BasliklariCiz(object sender, PaintEventArgs e)
+        {
+            var kolonlar = GorunenKolonlar();
+            var g = Genislikler(kolonlar);
+            int x = -kayma;
+            for (int i = 0; i < kolonlar.Count; x += g[i++])
+            {
+                var r = new Rectangle(x, 0, g[i], baslik.Height);
+                ControlPaint.DrawBorder3D(e.Graphics, r, Border3DStyle.Etched);
+                r.Inflate(-3, 0);
+                TextRenderer.DrawText(e.Graphics, string.IsNullOrEmpty(kolonlar[i].Caption) ? kolonlar[i].FieldName : kolonlar[i].Caption, Font, r, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+            }
+        }
+
+        // A click on a row focuses the column under it; a left click ticks or clears a check cell of an editable tree.
+        void HucreyeTikla(MouseEventArgs e)
+        {
+            var tn = view.GetNodeAt(e.Location);
+            if (tn == null) return;
+            var kolonlar = GorunenKolonlar();
+            var g = Genislikler(kolonlar);
+            int x = -kayma;
+            for (int i = 0; i < kolonlar.Count; x += g[i++])
+            {
+                if (e.X < x || e.X >= x + g[i]) continue;
+                FocusedColumn.AbsoluteIndex = columns.IndexOf(kolonlar[i]);
+                var node = (TreeListNode)tn.Tag;
+                var v = node.GetValue(kolonlar[i]);
+                if (e.Button == MouseButtons.Left && OptionsBehavior.Editable && !kolonlar[i].OptionsColumn.ReadOnly && OnayHucresi(kolonlar[i], v)) node.SetValue(kolonlar[i], !true.Equals(v));
+                return;
+            }
         }
 
         void LoadFromDataSource()
@@ -202,6 +289,8 @@ namespace DevExpress.XtraTreeList.Columns
         public bool Visible { get; set; }
         public int VisibleIndex { get; set; }
         public int Width { get; set; }
+        // Whether the designer gave the column a check editor (an empty cell then shows a clear box).
+        internal bool OnayKutusu { get { return _ColumnEdit != null; } }
     }
 }
 
@@ -260,7 +349,7 @@ namespace DevExpress.XtraTreeList.Nodes
                 if (columnIndex >= values.Length) Array.Resize(ref values, columnIndex + 1);
                 values[columnIndex] = value;
             }
-            if (ViewNode != null) ViewNode.Text = owner.DisplayText(this);
+            if (ViewNode != null) { ViewNode.Text = owner.DisplayText(this); ViewNode.TreeView?.Invalidate(); }
         }
 
         public void SetValue(string fieldName, object value) { SetValue(owner.ColumnIndex(fieldName), value); }
