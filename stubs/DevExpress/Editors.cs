@@ -340,14 +340,16 @@ namespace DevExpress.XtraEditors
             try
             {
                 var p = (DateTimePicker)Inner;
-                // An empty editor shows no date (a blank format); a value shows in the picker's own format.
-                if (EditValue == null && p.Format != DateTimePickerFormat.Custom) { bicim = p.Format; p.Format = DateTimePickerFormat.Custom; p.CustomFormat = " "; }
-                else if (EditValue != null && p.Format == DateTimePickerFormat.Custom) p.Format = bicim;
+                // An empty editor, or one holding its NullDate, shows no date (a blank format); a value shows in the picker's own format.
+                if (Bos && p.Format != DateTimePickerFormat.Custom) { bicim = p.Format; p.Format = DateTimePickerFormat.Custom; p.CustomFormat = " "; }
+                else if (!Bos && p.Format == DateTimePickerFormat.Custom) p.Format = bicim;
                 if (EditValue is DateTime d && d >= p.MinDate && d <= p.MaxDate) p.Value = d;
             }
             finally { Updating = false; }
         }
         DateTimePickerFormat bicim;
+        bool Bos { get { return EditValue == null || EditValue is DateTime d && d == Properties.NullDate; } }
+        public override string DisplayText { get { return FormatValue(Bos ? null : EditValue); } }
         public DateTime DateTime
         {
             get { return EditValue is DateTime d ? d : Properties.NullDate; }

@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ErpEntityLibrary;
+using ObroTia;
+using ObroTia.TeknikServis;
+using Xunit;
+using static ErpTests.ObroTiaOrtami;
+
+namespace ErpTests
+{
+    /// <summary>A date editor holding its NullDate shows no date.</summary>
+    public class BosTarihGosterimTests
+    {
+        /// <summary>TS-2's form date cleared and saved is stored as the designer's NullDate (1.01.2015); reopened with Düzenle the date shows empty, and saving again keeps it.</summary>
+        [Fact]
+        public void TemizlenenServisTarihiYenidenAcilincaBosGorunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                TerminaliKaydet();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "120.01", Adi = "Servis Müşterisi", SirketKodu = "001", Aktif = true };
+                    var personel = new Personel { Kodu = "P001", Adi = "Ali Veli", SirketKodu = "001", Aktif = true };
+                    erp.Cariler.Add(cari);
+                    erp.Personel.Add(personel);
+                    erp.SaveChanges();
+                    var seri = new TeknikServisMalzemeler { Kodu = "SeriA1", SeriNo = "A1", CariId = cari.CariId, SirketKodu = "001", Aktif = true };
+                    erp.TeknikServisMalzemeler.Add(seri);
+                    erp.SaveChanges();
+                    erp.TeknikServisFisi.Add(new TeknikServisFisi { FisNo = "TS-2", Tarih = DateTime.Today, CariId = cari.CariId, BakimTsMalzemeId = seri.Id, ServiseAlanId = personel.PersonelId, DurumKodu = 0, ServisTipiKodu = 0, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                new FormMenu().Show();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Teknik Servis Formları", true, false);
+                var liste = Acik<FormTeknikServisFormlari>().Single();
+                Func<FormTeknisServisFormu> duzenle = () =>
+                {
+                    Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
+                    Cagir(liste, "düzenleToolStripMenuItem_Click", liste, EventArgs.Empty);
+                    return Acik<FormTeknisServisFormu>().Single();
+                };
+
+                var form = duzenle();
+                Alan<DateEdit>(form, "dateEditTarihi").EditValue = null;
+                Alan<SimpleButton>(form, "simpleButtonKaydet").PerformClick();
+                form = duzenle();
+                var tarih = Alan<DateEdit>(form, "dateEditTarihi");
+
+                Assert.Equal("", tarih.Text);
+                Assert.Equal("", tarih.Controls.OfType<System.Windows.Forms.DateTimePicker>().Single().Text.Trim());
+                Alan<SimpleButton>(form, "simpleButtonKaydet").PerformClick();
+                Assert.Equal(2, ortam.Mesajlar.Count(m => m.Contains("TS-2 Nolu Fiş Kayıt Edildi")));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new DateTime(2015, 1, 1), erp.TeknikServisFisi.Single().Tarih);
+            }
+        }
+    }
+}
