@@ -340,7 +340,7 @@ namespace DevExpress.XtraEditors
             try
             {
                 var p = (DateTimePicker)Inner;
-                // An empty editor, or one holding its NullDate, shows no date (a blank format); a value shows in the picker's own format.
+                // An empty editor (no value or an empty text), or one holding its NullDate, shows no date (a blank format); a value shows in the picker's own format.
                 if (Bos && p.Format != DateTimePickerFormat.Custom) { bicim = p.Format; p.Format = DateTimePickerFormat.Custom; p.CustomFormat = " "; }
                 else if (!Bos && p.Format == DateTimePickerFormat.Custom) p.Format = bicim;
                 if (EditValue is DateTime d && d >= p.MinDate && d <= p.MaxDate) p.Value = d;
@@ -348,7 +348,7 @@ namespace DevExpress.XtraEditors
             finally { Updating = false; }
         }
         DateTimePickerFormat bicim;
-        bool Bos { get { return EditValue == null || EditValue is DateTime d && d == Properties.NullDate; } }
+        bool Bos { get { return EditValue == null || "".Equals(EditValue) || EditValue is DateTime d && d == Properties.NullDate; } }
         public override string DisplayText { get { return FormatValue(Bos ? null : EditValue); } }
         public DateTime DateTime
         {

@@ -59,5 +59,30 @@ namespace ErpTests
                     Assert.Equal(new DateTime(2015, 1, 1), erp.TeknikServisFisi.Single().Tarih);
             }
         }
+
+        /// <summary>A staff card with no leaving date, reopened from "Personeller", clears the editor with an empty text: it shows no date.</summary>
+        [Fact]
+        public void TarihsizPersonelKartiBosTarihGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                TerminaliKaydet();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Personel.Add(new Personel { Kodu = "P001", Adi = "Ali Veli", SirketKodu = "001", Aktif = true });
+                    erp.SaveChanges();
+                }
+                new FormMenu().Show();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Personeller", true, false);
+                var liste = Acik<FormPersoneller>().Single();
+                Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
+                Alan<SimpleButton>(liste, "simpleButtonDuzenle").PerformClick();
+                var ayrilma = Alan<DateEdit>(Acik<FormPersonelYeni>().Single(), "dateEditAyrilmaTarihi");
+
+                Assert.Equal("", ayrilma.Controls.OfType<System.Windows.Forms.DateTimePicker>().Single().Text.Trim());
+            }
+        }
     }
 }
