@@ -22,7 +22,7 @@ namespace ErpTests
             new FormMenu().Show();
         }
 
-        /// <summary>"Sicil Toplu Borçlandırma" with its start date cleared refuses Peryot Oluştur and makes no periods.</summary>
+        /// <summary>"Sicil Toplu Borçlandırma" with its start date cleared (Delete) refuses Peryot Oluştur and makes no periods.</summary>
         [Fact]
         public void BaslangicTarihiSilinincePeryotOlusturulmaz()
         {
@@ -32,7 +32,8 @@ namespace ErpTests
                 Cagir(ProgramTuru("Erp"), "MenuAc", "Sicil Toplu Borçlandırma", true, false);
                 var form = Acik<FormSicilTopluBorclandirma>().Single();
                 Alan<CalcEdit>(form, "textEditTutar").Text = "100";
-                Alan<DateEdit>(form, "dateEditBaslangic").EditValue = null;
+                // Delete in the date box clears it, as a user clears the date.
+                Cagir(Alan<DateEdit>(form, "dateEditBaslangic").Controls.OfType<System.Windows.Forms.DateTimePicker>().Single(), "OnKeyDown", new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Delete));
                 Alan<TextEdit>(form, "textEditperyotdeger").Text = "15";
                 Alan<SimpleButton>(form, "simpleButtonperyotolustur").PerformClick();
 
