@@ -311,8 +311,32 @@ namespace DevExpress.XtraGrid.Views.Base
                 for (int n; (n = Math.Min(Grid.ColumnCount - 1, Grid.ColumnCount - Grid.DisplayedColumnCount(false))) > (int)ilkKolon.GetValue(Grid);) ilkKolon.SetValue(Grid, n);
                 Grid.Invalidate();
             };
+            Grid.SizeChanged += (s, e) => UstSatiriSigdir(false);
+            // Once the grid has scrolled itself (to the current cell, by the wheel, on a resize) its scroll bar's value is the top
+            // row's place, from which it scrolls on: left at the bar's end, a move up to a row above the top row scrolled short of it.
+            Grid.Scroll += (s, e) => { if (e.Type == ScrollEventType.ThumbPosition) UstSatiriSigdir(true); };
         }
         static readonly System.Reflection.FieldInfo ilkKolon = typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        static readonly System.Reflection.FieldInfo ilkSatir = typeof(DataGridView).GetField("first_row_index", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        // Mono's grid draws from a top row it moves only when scrolled: grown after it was scrolled down (rows added and focused
+        // while the window was not yet maximized), it leaves the rows above undrawn, with no scroll bar once all rows fit, and rows
+        // it takes away leave its scroll bar's value behind. The top row is at most the one from which the last rows fill the view,
+        // as the grid ends its scrolling, and the scroll bar's value is that row's place (always set when asked).
+        void UstSatiriSigdir(bool degeriDe)
+        {
+            var dikey = Grid.Controls.OfType<VScrollBar>().FirstOrDefault();
+            var yatay = Grid.Controls.OfType<HScrollBar>().FirstOrDefault();
+            if (ilkSatir == null || dikey == null) return;
+            int ilk = (int)ilkSatir.GetValue(Grid), son = Grid.RowCount;
+            int yer = Grid.ClientSize.Height - (Grid.ColumnHeadersVisible ? Grid.ColumnHeadersHeight : 0) - (yatay != null && yatay.Visible ? yatay.Height : 0);
+            while (son > 0 && (yer -= Grid.Rows.SharedRow(son - 1).Height) >= 0) son--;
+            if (ilk <= son && !degeriDe && (ilk > 0 || dikey.Value == 0)) return;
+            int deger = 0;
+            for (int i = 0; i < Math.Min(ilk, son); i++) deger += Grid.Rows.SharedRow(i).Height;
+            if (ilk > son) { ilkSatir.SetValue(Grid, son); Grid.Invalidate(); }
+            dikey.Value = Math.Max(dikey.Minimum, Math.Min(dikey.Maximum, deger));
+        }
 
         internal override Control Host { get { return Grid; } }
         public GridColumnCollection Columns { get; }
@@ -404,7 +428,7 @@ namespace DevExpress.XtraGrid.Views.Base
             rowsAbove = place == NewItemRowPosition.Top ? 1 : 0;
             newItemRow = place == NewItemRowPosition.None ? -1 : rowsAbove == 1 ? 0 : visible.Count;
             int count = Grid.Columns.Count == 0 ? 0 : visible.Count + (newItemRow < 0 ? 0 : 1);
-            if (Grid.RowCount != count) { Grid.RowCount = count; Grid.Invalidate(); }
+            if (Grid.RowCount != count) { Grid.RowCount = count; UstSatiriSigdir(false); Grid.Invalidate(); }
         }
 
         // A value typed into the new-item row starts a new row of the data source (InitNewRow is raised for it), or posts the row
