@@ -323,15 +323,18 @@ namespace DevExpress.XtraGrid.Views.Base
         // while the window was not yet maximized), it leaves the rows above undrawn, with no scroll bar once all rows fit, and rows
         // it takes away leave its scroll bar's value behind. The top row is at most the one from which the last rows fill the view,
         // as the grid ends its scrolling, and the scroll bar's value is that row's place (always set when asked).
+        VScrollBar dikey;
+        HScrollBar yatay;
         void UstSatiriSigdir(bool degeriDe)
         {
-            var dikey = Grid.Controls.OfType<VScrollBar>().FirstOrDefault();
-            var yatay = Grid.Controls.OfType<HScrollBar>().FirstOrDefault();
+            dikey = dikey ?? Grid.Controls.OfType<VScrollBar>().FirstOrDefault();
+            yatay = yatay ?? Grid.Controls.OfType<HScrollBar>().FirstOrDefault();
             if (ilkSatir == null || dikey == null) return;
             int ilk = (int)ilkSatir.GetValue(Grid), son = Grid.RowCount;
+            if (ilk == 0 && dikey.Value == 0 && !degeriDe) return;
             int yer = Grid.ClientSize.Height - (Grid.ColumnHeadersVisible ? Grid.ColumnHeadersHeight : 0) - (yatay != null && yatay.Visible ? yatay.Height : 0);
             while (son > 0 && (yer -= Grid.Rows.SharedRow(son - 1).Height) >= 0) son--;
-            if (ilk <= son && !degeriDe && (ilk > 0 || dikey.Value == 0)) return;
+            if (ilk <= son && !degeriDe && ilk > 0) return;
             int deger = 0;
             for (int i = 0; i < Math.Min(ilk, son); i++) deger += Grid.Rows.SharedRow(i).Height;
             if (ilk > son) { ilkSatir.SetValue(Grid, son); Grid.Invalidate(); }
