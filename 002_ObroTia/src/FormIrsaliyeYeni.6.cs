@@ -266,9 +266,9 @@ namespace ObroTia
                         BekleyenSiparisNolariListele();
                         BekleyenSiparisleriListele();
                     }
-                    // The width is kept and the height follows the lines grid, so the popup covers
-                    // the lines area.
-                    popupContainerControlSiparisAktar.Size = new Size() { Width = popupContainerControlSiparisAktar.Width, Height = gridControlKalemler.Height };
+                    // The width is kept and the popup reaches down to the lines grid's bottom, so its
+                    // buttons stay on the form.
+                    popupContainerControlSiparisAktar.Size = new Size() { Width = popupContainerControlSiparisAktar.Width, Height = gridControlKalemler.Height - popupContainerControlSiparisAktar.Top };
                     popupContainerControlSiparisAktar.Show();
                 }
                 else
