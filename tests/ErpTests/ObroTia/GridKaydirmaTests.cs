@@ -11,8 +11,8 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Izgaranın kaydırılması: satırları sığmayan ızgara kaydırma çubuğu gösterir, her satıra kaydırılır ve odaktaki satır
-    /// görünür kalır (matbaa teklifinin Load'da eklenen 20 boş satırı).
+    /// Grid scrolling: a grid whose rows do not fit shows a scroll bar, scrolls to every row and keeps the focused row in
+    /// view (the print-shop quote's 20 empty rows added in Load).
     /// </summary>
     public class GridKaydirmaTests
     {
@@ -28,7 +28,7 @@ namespace ErpTests
             return Acik<FormMatbaaTeklifYeni>().Single();
         }
 
-        /// <summary>Teklif penceresi küçültülür: satırların bir kısmı sığar.</summary>
+        /// <summary>The quote window made small: only some of the rows fit.</summary>
         static DataGridView Kucult(FormMatbaaTeklifYeni teklif)
         {
             teklif.WindowState = FormWindowState.Normal;
@@ -39,13 +39,13 @@ namespace ErpTests
             return izgara;
         }
 
-        /// <summary>Izgaranın en üstünde, başlığın altında gösterilen satır.</summary>
+        /// <summary>The row shown at the grid's top, under the header.</summary>
         static int IlkGorunen(DataGridView izgara)
         {
             return izgara.HitTest(izgara.RowHeadersWidth + 5, izgara.ColumnHeadersHeight + 5).RowIndex;
         }
 
-        /// <summary>Odaktaki satır ızgarada tam görünür.</summary>
+        /// <summary>The focused row is wholly in view.</summary>
         static bool OdakGorunur(DataGridView izgara)
         {
             int ilk = IlkGorunen(izgara), satir = izgara.CurrentCell.RowIndex;
@@ -53,8 +53,8 @@ namespace ErpTests
         }
 
         /// <summary>
-        /// Matbaa teklifinde Yeni: küçük pencerede son satıra inilir, pencere büyütülünce satırların hepsi sığar; ilk satır en
-        /// üstte çizilir, odaktaki son satır da görünür, sığmayan satır kalırsa kaydırma çubuğu vardır.
+        /// Matbaa quote → Yeni: in a small window the last row is reached; maximized, all rows fit: the first row is drawn at
+        /// the top, the focused last row is in view, and a scroll bar shows if any row does not fit.
         /// </summary>
         [Fact]
         public void BuyutulenTeklifteIlkSatirlarGorunur()
@@ -75,7 +75,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>Küçük teklif penceresinde son satıra inilip yukarı ok tuşuyla çıkılırken odaktaki satır hep görünür; en üstte ilk satır gösterilir.</summary>
+        /// <summary>In a small quote window, going up from the last row with the Up key keeps the focused row in view; the first row ends at the top.</summary>
         [Fact]
         public void YukariOkIleCikilanSatirGorunur()
         {
