@@ -331,8 +331,8 @@ namespace DevExpress.XtraEditors
         {
             var p = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = false };
             p.ValueChanged += (s, e) => SetValueFromInner(p.Value);
-            // Delete clears the editor, as the library's date editor does (its value becomes null).
-            p.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete) EditValue = null; };
+            // Delete clears an editor that is not read-only, as the library's date editor does (its value becomes null).
+            p.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && !Properties.ReadOnly) EditValue = null; };
             return p;
         }
         protected override void UpdateInner()
