@@ -155,51 +155,51 @@ namespace DevExpress.XtraTreeList
 
         static bool OnayHucresi(TreeListColumn c, object v) { return v is bool || (v == null && c.OnayKutusu); }
 
-        // Each column's Width (75 when unset); with OptionsView.AutoWidth they are stretched or shrunk together to the view's width.
-        int[] Genislikler(List<TreeListColumn> kolonlar)
+        // The visible columns with their left edge (less the horizontal scroll) and width: each column's Width (75 when unset),
+        // with OptionsView.AutoWidth stretched or shrunk together to the view's width.
+        List<(TreeListColumn kolon, int x, int genislik)> KolonYerleri()
         {
+            var kolonlar = GorunenKolonlar();
             var g = kolonlar.Select(c => c.Width > 0 ? c.Width : 75).ToArray();
             int toplam = g.Sum(), alan = view.ClientSize.Width - SystemInformation.VerticalScrollBarWidth;
             if (OptionsView.AutoWidth && toplam > 0 && alan > 0) for (int i = 0; i < g.Length; i++) g[i] = g[i] * alan / toplam;
-            return g;
+            var yerler = new List<(TreeListColumn, int, int)>();
+            for (int i = 0, x = -kayma; i < kolonlar.Count; x += g[i++]) yerler.Add((kolonlar[i], x, g[i]));
+            return yerler;
         }
 
         // A row: its first visible column from the node's text (after the tree's indent), the others beside it at their columns' places.
         void SatirCiz(object sender, DrawTreeNodeEventArgs e)
         {
-            var kolonlar = GorunenKolonlar();
-            if (kolonlar.Count == 0) { e.DrawDefault = true; return; }
+            if (GorunenKolonlar().Count == 0) { e.DrawDefault = true; return; }
             var node = (TreeListNode)e.Node.Tag;
-            var g = Genislikler(kolonlar);
             // Mono puts a node's text at (level + root line) indents, less the horizontal scroll.
             int k = (e.Node.Level + (view.ShowRootLines ? 1 : 0)) * view.Indent - e.Bounds.X;
             if (k != kayma) { kayma = k; baslik.Invalidate(); }
+            var yerler = KolonYerleri();
             bool secili = (e.State & TreeNodeStates.Selected) != 0;
-            int x = -kayma;
             using (var zemin = new SolidBrush(secili ? SystemColors.Highlight : view.BackColor))
-                e.Graphics.FillRectangle(zemin, e.Bounds.X, e.Bounds.Y, Math.Max(0, x + g.Sum() - e.Bounds.X), e.Bounds.Height);
-            for (int i = 0; i < kolonlar.Count; x += g[i++])
+                e.Graphics.FillRectangle(zemin, e.Bounds.X, e.Bounds.Y, Math.Max(0, yerler[yerler.Count - 1].x + yerler[yerler.Count - 1].genislik - e.Bounds.X), e.Bounds.Height);
+            for (int i = 0; i < yerler.Count; i++)
             {
+                var (kolon, x, genislik) = yerler[i];
                 int sol = i == 0 ? e.Bounds.X : x;
-                var hucre = new Rectangle(sol, e.Bounds.Y, x + g[i] - sol, e.Bounds.Height);
+                var hucre = new Rectangle(sol, e.Bounds.Y, x + genislik - sol, e.Bounds.Height);
                 if (hucre.Width <= 0) continue;
-                var v = node.GetValue(kolonlar[i]);
-                if (OnayHucresi(kolonlar[i], v)) ControlPaint.DrawCheckBox(e.Graphics, hucre.X + (hucre.Width - 13) / 2, hucre.Y + (hucre.Height - 13) / 2, 13, 13, true.Equals(v) ? ButtonState.Checked | ButtonState.Flat : ButtonState.Normal | ButtonState.Flat);
-                else TextRenderer.DrawText(e.Graphics, HucreMetni(node, kolonlar[i]), view.Font, hucre, secili ? SystemColors.HighlightText : view.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                var v = node.GetValue(kolon);
+                if (OnayHucresi(kolon, v)) ControlPaint.DrawCheckBox(e.Graphics, hucre.X + (hucre.Width - 13) / 2, hucre.Y + (hucre.Height - 13) / 2, 13, 13, true.Equals(v) ? ButtonState.Checked | ButtonState.Flat : ButtonState.Normal | ButtonState.Flat);
+                else TextRenderer.DrawText(e.Graphics, HucreMetni(node, kolon), view.Font, hucre, secili ? SystemColors.HighlightText : view.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
             }
         }
 
         void BasliklariCiz(object sender, PaintEventArgs e)
         {
-            var kolonlar = GorunenKolonlar();
-            var g = Genislikler(kolonlar);
-            int x = -kayma;
-            for (int i = 0; i < kolonlar.Count; x += g[i++])
+            foreach (var (kolon, x, genislik) in KolonYerleri())
             {
-                var r = new Rectangle(x, 0, g[i], baslik.Height);
+                var r = new Rectangle(x, 0, genislik, baslik.Height);
                 ControlPaint.DrawBorder3D(e.Graphics, r, Border3DStyle.Etched);
                 r.Inflate(-3, 0);
-                TextRenderer.DrawText(e.Graphics, string.IsNullOrEmpty(kolonlar[i].Caption) ? kolonlar[i].FieldName : kolonlar[i].Caption, Font, r, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                TextRenderer.DrawText(e.Graphics, string.IsNullOrEmpty(kolon.Caption) ? kolon.FieldName : kolon.Caption, Font, r, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
             }
         }
 
@@ -208,16 +208,13 @@ namespace DevExpress.XtraTreeList
         {
             var tn = view.GetNodeAt(e.Location);
             if (tn == null) return;
-            var kolonlar = GorunenKolonlar();
-            var g = Genislikler(kolonlar);
-            int x = -kayma;
-            for (int i = 0; i < kolonlar.Count; x += g[i++])
+            foreach (var (kolon, x, genislik) in KolonYerleri())
             {
-                if (e.X < x || e.X >= x + g[i]) continue;
-                FocusedColumn.AbsoluteIndex = columns.IndexOf(kolonlar[i]);
+                if (e.X < x || e.X >= x + genislik) continue;
+                FocusedColumn.AbsoluteIndex = columns.IndexOf(kolon);
                 var node = (TreeListNode)tn.Tag;
-                var v = node.GetValue(kolonlar[i]);
-                if (e.Button == MouseButtons.Left && OptionsBehavior.Editable && !kolonlar[i].OptionsColumn.ReadOnly && OnayHucresi(kolonlar[i], v)) node.SetValue(kolonlar[i], !true.Equals(v));
+                var v = node.GetValue(kolon);
+                if (e.Button == MouseButtons.Left && OptionsBehavior.Editable && !kolon.OptionsColumn.ReadOnly && OnayHucresi(kolon, v)) node.SetValue(kolon, !true.Equals(v));
                 return;
             }
         }
