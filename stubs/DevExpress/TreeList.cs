@@ -48,8 +48,9 @@ namespace DevExpress.XtraTreeList
             view.SizeChanged += (s, e) => { view.Invalidate(); baslik.Invalidate(); };
             view.AfterSelect += (s, e) => { FocusedNode = e.Node == null ? null : (TreeListNode)e.Node.Tag; view.Invalidate(); };
             view.DoubleClick += (s, e) => OnDoubleClick(e);
-            view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
-            view.MouseDown += (s, e) => { HucreyeTikla(e); OnMouseDown(e); };
+            // The tree list's mouse events carry its own coordinates (CalcHitInfo reads them); the view starts below the header.
+            view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(new MouseEventArgs(e.Button, e.Clicks, e.X + view.Left, e.Y + view.Top, e.Delta));
+            view.MouseDown += (s, e) => { HucreyeTikla(e); OnMouseDown(new MouseEventArgs(e.Button, e.Clicks, e.X + view.Left, e.Y + view.Top, e.Delta)); };
             view.KeyDown += (s, e) => OnKeyDown(e);
         }
 
