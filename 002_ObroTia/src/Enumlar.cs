@@ -61,7 +61,7 @@ namespace ObroTia
     public enum BelgeTuru
     {
         AlisFaturasi = 1,
-        IrsaliyeAlis = 11,
+        IrsaliyeAlis = 1, // FormBelgeYeni.gelenbelgeturu of a purchase; its waybill lines are stored as 11
         UrunSayimFazlasiGirisFisi = 21,
         UrunSayimiGirisIslemi = 21,
         UretimdenGirisFisi = 26

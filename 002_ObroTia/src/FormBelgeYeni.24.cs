@@ -14,7 +14,7 @@ namespace ObroTia
         {
             using (var erp = new Erp_EntitiyEntities())
             {
-                // Sales orders are the default; only incoming delivery notes switch to purchase
+                // Sales orders are the default; only purchase documents (type 1) switch to purchase
                 // orders.
                 int siparisturu = 2; // 2. Satış 1. Alış
                 if (gelenbelgeturu == (int)BelgeTuru.IrsaliyeAlis)

@@ -15,7 +15,7 @@ namespace ErpTests
     /// </summary>
     public class SiparisAktarVeHareketBelgeNoTests
     {
-        static void Satir(GridView kalemler, decimal miktar)
+        internal static void Satir(GridView kalemler, decimal miktar)
         {
             kalemler.AddNewRow();
             IrsaliyeSiparisTests.HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
