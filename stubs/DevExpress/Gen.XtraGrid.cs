@@ -50,9 +50,6 @@ namespace DevExpress.XtraGrid
     }
     public partial class GridColumnSummaryItem : global::DevExpress.XtraGrid.GridSummaryItem
     {
-        public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(global::DevExpress.Data.SummaryItemType a0, string a1, string a2) { }
-        public GridColumnSummaryItem(global::DevExpress.Data.SummaryItemType a0) { }
     }
     public partial class GridControl
     {

@@ -86,6 +86,25 @@ namespace DevExpress.XtraGrid
         public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
         public bool Contains(BaseView view) { return List.Contains(view); }
     }
+
+    public partial class GridColumnSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType type) { SummaryType = type; }
+        public GridColumnSummaryItem(SummaryItemType type, string fieldName, string displayFormat) { SummaryType = type; FieldName = fieldName; DisplayFormat = displayFormat; }
+        internal GridColumn Column;
+        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+        public object Tag { get; set; }
+        public object SummaryValue { get { return (Column?.View as GridView)?.ComputeSummary(Column, SummaryType, FieldName); } }
+        public string GetDisplayText(object value)
+        {
+            if (value == null || value is DBNull) return "";
+            if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
+            return DisplayFormat.Contains("{") ? string.Format(DisplayFormat, value) : ((IFormattable)value).ToString(DisplayFormat, null);
+        }
+    }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -1030,10 +1049,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!footer.Visible) return;
             footer.Controls.Clear();
             foreach (GridColumn c in Columns)
-            {
-                if (c.SummaryItem.SummaryType == SummaryItemType.None) continue;
-                footer.Controls.Add(new Label { AutoSize = true, Text = c.Baslik + ": " + c.SummaryText });
-            }
+                foreach (var s in c.Summary.OfType<GridColumnSummaryItem>())
+                {
+                    if (s.SummaryType == SummaryItemType.None) continue;
+                    s.Column = c;
+                    footer.Controls.Add(new Label { AutoSize = true, Text = c.Baslik + ": " + s.GetDisplayText(s.SummaryValue) });
+                }
         }
 
         internal object ComputeSummary(GridColumn column, SummaryItemType type, string fieldName)
@@ -1098,7 +1119,6 @@ namespace DevExpress.XtraGrid.Columns
         ColumnSortOrder sortOrder;
         internal ColumnView View;
 
-        public GridColumn() { SummaryItem = new GridColumnSummaryItem { Column = this }; }
         public string FieldName { get { return fieldName; } set { fieldName = value; Changed(); } }
         string caption;
         public string Caption { get { return caption; } set { caption = value; View?.CaptionChanged(this); } }
@@ -1120,7 +1140,8 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public GridColumnSummaryItem SummaryItem { get; }
+        // The first item of Summary (an empty one added while it holds none), as in the library.
+        public GridColumnSummaryItem SummaryItem { get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem()); var s = (GridColumnSummaryItem)Summary[0]; s.Column = this; return s; } }
         public string SummaryText { get { return SummaryItem.GetDisplayText(SummaryItem.SummaryValue); } }
         public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
 
@@ -1150,24 +1171,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowFocus { get; set; } = true;
-    }
-
-    public partial class GridColumnSummaryItem
-    {
-        public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(SummaryItemType type, string fieldName, string displayFormat) { SummaryType = type; FieldName = fieldName; DisplayFormat = displayFormat; }
-        internal GridColumn Column;
-        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
-        public object Tag { get; set; }
-        public object SummaryValue { get { return (Column?.View as GridView)?.ComputeSummary(Column, SummaryType, FieldName); } }
-        public string GetDisplayText(object value)
-        {
-            if (value == null || value is DBNull) return "";
-            if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
-            return DisplayFormat.Contains("{") ? string.Format(DisplayFormat, value) : ((IFormattable)value).ToString(DisplayFormat, null);
-        }
     }
 
     public partial class ColumnCollection : CollectionBase { }
