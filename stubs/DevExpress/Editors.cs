@@ -337,17 +337,18 @@ namespace DevExpress.XtraEditors
         }
         protected override void UpdateInner()
         {
-            if (Updating) return;
+            var u = Updating;
             Updating = true;
             try
             {
                 var p = (DateTimePicker)Inner;
-                // An empty editor (no value or an empty text), or one holding its NullDate, shows no date (a blank format); a value shows in the picker's own format.
+                // An empty editor (no value or an empty text), or one holding its NullDate, shows no date (a blank format); a value shows in the picker's own format,
+                // the one picked in the picker too.
                 if (Bos && p.Format != DateTimePickerFormat.Custom) { bicim = p.Format; p.Format = DateTimePickerFormat.Custom; p.CustomFormat = " "; }
                 else if (!Bos && p.Format == DateTimePickerFormat.Custom) p.Format = bicim;
-                if (EditValue is DateTime d && d >= p.MinDate && d <= p.MaxDate) p.Value = d;
+                if (!u && EditValue is DateTime d && d >= p.MinDate && d <= p.MaxDate) p.Value = d;
             }
-            finally { Updating = false; }
+            finally { Updating = u; }
         }
         DateTimePickerFormat bicim;
         bool Bos { get { return EditValue == null || "".Equals(EditValue) || EditValue is DateTime d && d == Properties.NullDate; } }
