@@ -653,6 +653,10 @@ namespace DevExpress.XtraGrid.Views.Base
         // kaynak: the row's index in the data source (-1: not known yet).
         object GetCellValue(object row, GridColumn col, int kaynak)
         {
+            // An unbound column (by UnboundType or, as the library takes it, UnboundDataType) with an expression is worked out from
+            // the row's fields and columns.
+            if (!string.IsNullOrEmpty(col.UnboundExpression) && (col.UnboundType != UnboundColumnType.Bound || col.UnboundDataType != null))
+                return Ifade.Hesapla(col.UnboundExpression, ad => Columns[ad] is GridColumn c ? GetCellValue(row, c, kaynak) : VeriDegeri(row, ad), col.UnboundType, col.UnboundDataType);
             // A column with no field holds only what is set into it, as an unbound column.
             if (col.UnboundType != UnboundColumnType.Bound || string.IsNullOrEmpty(col.FieldName) || (ListSourceHelper.Find(row, col.FieldName) == null && !(row is DataRowView) && !(row is DataRow)))
                 return BagliOlmayanDeger(col, row, kaynak, unbound.TryGetValue(row, out var d) && d.TryGetValue(col.FieldName ?? "", out var uv) ? uv : null, false);
