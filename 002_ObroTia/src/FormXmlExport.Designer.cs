@@ -80,7 +80,7 @@ namespace ObroTia
             // 
             this.labelControlBitis.Location = new System.Drawing.Point(205, 15);
             this.labelControlBitis.Name = "labelControlBitis";
-            this.labelControlBitis.Size = new System.Drawing.Size(60, 13);
+            this.labelControlBitis.Size = new System.Drawing.Size(30, 13);
             this.labelControlBitis.Text = "Bitiş";
             // 
             // dateEditBitis
@@ -94,7 +94,7 @@ namespace ObroTia
             // 
             this.labelControlDosya.Location = new System.Drawing.Point(372, 15);
             this.labelControlDosya.Name = "labelControlDosya";
-            this.labelControlDosya.Size = new System.Drawing.Size(60, 13);
+            this.labelControlDosya.Size = new System.Drawing.Size(35, 13);
             this.labelControlDosya.Text = "Dosya";
             // 
             // textEditDosya
