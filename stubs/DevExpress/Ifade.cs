@@ -12,12 +12,15 @@ namespace DevExpress.Data
         readonly Func<string, object> alan;
         int konum;
 
+        // The .NET type of each UnboundColumnType (Bound and Object keep the computed value).
+        static readonly Type[] Turler = { null, typeof(int), typeof(decimal), typeof(DateTime), typeof(string), typeof(bool), null };
+
         Ifade(string metin, Func<string, object> alan) { this.metin = metin; this.alan = alan; }
 
         internal static object Hesapla(string metin, Func<string, object> alan, UnboundColumnType tur, Type veriTuru)
         {
             var v = new Ifade(metin, alan).Toplam();
-            var hedef = veriTuru ?? new[] { null, typeof(int), typeof(decimal), typeof(DateTime), typeof(string), typeof(bool), null }[(int)tur];
+            var hedef = veriTuru ?? Turler[(int)tur];
             return v == null || hedef == null ? v : Convert.ChangeType(v, hedef, CultureInfo.InvariantCulture);
         }
 
