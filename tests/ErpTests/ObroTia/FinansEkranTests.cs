@@ -57,7 +57,7 @@ namespace ErpTests
         }
 
         /// <summary>Types into the grid's cell under the caption as a user does: the cell is entered, its editor takes the text and the cell is left.</summary>
-        static void HucreyeYaz(DataGridView izgara, int satir, string baslik, string metin)
+        internal static void HucreyeYaz(DataGridView izgara, int satir, string baslik, string metin)
         {
             izgara.CurrentCell = izgara.Rows[satir].Cells[izgara.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == baslik).Index];
             Assert.True(izgara.BeginEdit(true), baslik);

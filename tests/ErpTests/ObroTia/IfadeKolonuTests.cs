@@ -56,12 +56,7 @@ namespace ErpTests
                 kalemler.AddNewRow();
                 int satir = izgara.CurrentCell.RowIndex;
                 foreach (var hucre in new[] { new[] { "Kodu", "K010" }, new[] { "Miktar", "2" }, new[] { "Birimi ", "KOLI" }, new[] { "Fiyatı", "120" } })
-                {
-                    izgara.CurrentCell = izgara.Rows[satir].Cells[izgara.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == hucre[0]).Index];
-                    Assert.True(izgara.BeginEdit(true), hucre[0]);
-                    izgara.EditingControl.Text = hucre[1];
-                    izgara.EndEdit();
-                }
+                    FinansEkranTests.HucreyeYaz(izgara, satir, hucre[0], hucre[1]);
                 Assert.Equal(new object[] { 24m, 10m }, new object[] { kalemler.GetRowCellValue(0, "ToplamBirimMiktar"), kalemler.GetRowCellValue(0, "AnaBrmFiyati") });
             }
         }
