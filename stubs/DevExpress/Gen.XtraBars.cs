@@ -462,16 +462,7 @@ namespace DevExpress.XtraBars.Ribbon
     }
     public partial class BackstageViewControl : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public event global::DevExpress.XtraBars.Ribbon.BackstageViewItemEventHandler SelectedTabChanged;
         public bool VisibleInDesignTime { get; set; }
-        public int SelectedTabIndex { get; set; }
-        global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem _SelectedTab;
-        public global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem SelectedTab { get { return _SelectedTab ?? (_SelectedTab = new global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem()); } set { _SelectedTab = value; } }
-        public int LeftPaneMinWidth { get; set; }
-        global::DevExpress.XtraBars.Ribbon.ItemsObject _Items;
-        public global::DevExpress.XtraBars.Ribbon.ItemsObject Items { get { return _Items ?? (_Items = new global::DevExpress.XtraBars.Ribbon.ItemsObject()); } set { _Items = value; } }
         public global::DevExpress.XtraBars.Ribbon.RibbonControlColorScheme ColorScheme { get; set; }
     }
     public delegate void BackstageViewItemEventHandler(object a0, global::DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs a1);
@@ -486,9 +477,6 @@ namespace DevExpress.XtraBars.Ribbon
         public string Caption { get; set; }
     }
     public partial class ControlsObject : global::System.Collections.Generic.List<global::DevExpress.XtraEditors.TextEdit>
-    {
-    }
-    public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem>
     {
     }
     public enum RibbonControlColorScheme { Yellow }
