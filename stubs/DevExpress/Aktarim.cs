@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (not served by any registry): exports and print previews of grids, pivot grids and reports.
-// A grid gives its visible columns' captions and its rows' display texts, a pivot grid its row and column fields' values
+// A grid gives its visible columns' captions, its rows' display texts and its shown footer's, a pivot grid its row and column fields' values
 // with the sums of its data fields (a Custom field's value and each cell's text as the pivot's events give them), a report
 // the text its preview shows. xlsx and xls are written with NPOI, PDF through
 // the NReco stand-in (wkhtmltopdf) from the same table as HTML; the preview shows the table as text and prints it.
@@ -30,7 +30,7 @@ namespace DevExpress.XtraPrinting
 
     internal static class Aktarim
     {
-        // A grid view's visible columns (in their order) and its rows as the view lists them.
+        // A grid view's visible columns (in their order), its rows as the view lists them and, under them, its footer's texts if it shows one.
         internal static AktarimTablosu Tablo(ColumnView gorunum)
         {
             var tablo = new AktarimTablosu();
@@ -39,6 +39,11 @@ namespace DevExpress.XtraPrinting
             tablo.Satirlar.Add(sutunlar.Select(c => string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption).ToArray());
             for (int h = 0; h < gorunum.RowCount; h++)
                 tablo.Satirlar.Add(sutunlar.Select(c => gorunum.GetRowCellDisplayText(h, c)).ToArray());
+            if (gorunum is DevExpress.XtraGrid.Views.Grid.GridView izgara && izgara.OptionsView.ShowFooter)
+            {
+                string[][] alt = sutunlar.Select(c => izgara.AltSatirMetinleri(c).ToArray()).ToArray();
+                if (alt.Any(m => m.Length > 0)) tablo.Satirlar.Add(alt.Select(m => string.Join("\n", m)).ToArray());
+            }
             return tablo;
         }
 

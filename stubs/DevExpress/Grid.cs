@@ -1053,12 +1053,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!footer.Visible) return;
             footer.Controls.Clear();
             foreach (GridColumn c in Columns)
-                foreach (var s in c.Summary.OfType<GridColumnSummaryItem>())
-                {
-                    if (s.SummaryType == SummaryItemType.None) continue;
-                    s.Column = c;
-                    footer.Controls.Add(new Label { AutoSize = true, Text = c.Baslik + ": " + s.GetDisplayText(s.SummaryValue) });
-                }
+                foreach (string metin in AltSatirMetinleri(c))
+                    footer.Controls.Add(new Label { AutoSize = true, Text = c.Baslik + ": " + metin });
+        }
+
+        // The texts of a column's footer summaries, as the footer shows them after its caption (and exports write them under it).
+        internal IEnumerable<string> AltSatirMetinleri(GridColumn c)
+        {
+            foreach (var s in c.Summary.OfType<GridColumnSummaryItem>())
+            {
+                if (s.SummaryType == SummaryItemType.None) continue;
+                s.Column = c;
+                yield return s.GetDisplayText(s.SummaryValue);
+            }
         }
 
         internal object ComputeSummary(GridColumn column, SummaryItemType type, string fieldName)
