@@ -39,6 +39,16 @@ namespace ErpTests
         /// <summary>The material list, with the file dialog its save items open answered with the given path.</summary>
         static FormMalzemeler Malzemeler(ObroTiaOrtami ortam, string dosya)
         {
+            DosyaSorulunca(ortam, dosya);
+            Cagir(ProgramTuru("Erp"), "MenuAc", "Malzemeler", true, false);
+            var liste = Acik<FormMalzemeler>().Single();
+            Assert.True(Bekle(() => Alan<GridView>(liste, "gridViewliste").DataRowCount > 0, 10));
+            return liste;
+        }
+
+        /// <summary>A file dialog that opens is answered with the given path.</summary>
+        internal static void DosyaSorulunca(ObroTiaOrtami ortam, string dosya)
+        {
             Type pencere = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
             Action<Form> sec = f =>
             {
@@ -47,10 +57,6 @@ namespace ErpTests
                 Cagir(dialog, "OnClickOpenSaveButton", null, EventArgs.Empty);
             };
             typeof(ObroTiaOrtami).GetMethod("Acilinca").MakeGenericMethod(pencere).Invoke(ortam, new object[] { sec });
-            Cagir(ProgramTuru("Erp"), "MenuAc", "Malzemeler", true, false);
-            var liste = Acik<FormMalzemeler>().Single();
-            Assert.True(Bekle(() => Alan<GridView>(liste, "gridViewliste").DataRowCount > 0, 10));
-            return liste;
         }
 
         static string PdfMetni(byte[] pdf)
