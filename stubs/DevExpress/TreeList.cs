@@ -228,6 +228,10 @@ namespace DevExpress.XtraTreeList
             if (dataSource is DataTable dt) foreach (DataRow r in dt.Rows) rows.Add(r);
             else if (dataSource is DataView dv) foreach (DataRowView r in dv) rows.Add(r.Row);
             else if (dataSource is IEnumerable e && !(dataSource is string)) foreach (var r in e) rows.Add(r);
+            // A bound tree with no columns gets a visible one for each field but the key and parent fields, as the library's does.
+            if (columns.Count == 0)
+                foreach (PropertyDescriptor pd in DevExpress.Data.ListSourceHelper.GetProperties(DevExpress.Data.ListSourceHelper.GetRows(dataSource)))
+                    if (pd.Name != KeyFieldName && pd.Name != ParentFieldName) columns.Add(new TreeListColumn { FieldName = pd.Name, Visible = true, VisibleIndex = columns.Count });
             var byKey = new Dictionary<string, TreeListNode>();
             var made = new List<TreeListNode>();
             foreach (var r in rows)
