@@ -66,6 +66,43 @@ namespace ObroTia
                     .GroupBy(b => b.MalzemeId.Value)
                     .Select(g => new { MalzemeId = g.Key, Bakiye = g.Sum(b => (b.AnaMiktari ?? 0) * (b.GirisCikisKodu ?? 0)) })
                     .ToDictionary(b => b.MalzemeId, b => b.Bakiye);
+                // The columns below are computed as in the stock order analysis, the order analysis and
+                // the Erp last price lookups, for the listed cards, over all warehouses and dates.
+                var idler = sorgu.Select(m => (int?)m.MalzemeId);
+                var rezerveler = erp.SiparisDetaylari.Where(har => har.SirketKodu == FormMenu.SirketNo && idler.Contains(har.MalzemeId) && har.RezerveEdilsin == true)
+                    .GroupBy(har => har.MalzemeId.Value)
+                    .Select(g => new { MalzemeId = g.Key, Miktar = g.Sum(har => har.AnaMiktari - (har.GerceklesenAnaMiktar > har.AnaMiktari ? har.AnaMiktari : har.GerceklesenAnaMiktar)) })
+                    .ToDictionary(r => r.MalzemeId, r => r.Miktar);
+                var emirler = erp.UretimIsEmirleri.Where(f => idler.Contains(f.MalzemeId) && f.Durumu == 0)
+                    .GroupBy(f => f.MalzemeId.Value).Select(g => new { MalzemeId = g.Key, Miktar = g.Sum(f => f.AnaMiktari) })
+                    .ToDictionary(f => f.MalzemeId, f => f.Miktar ?? 0);
+                var uretilenler = erp.Uretimler.Where(u => idler.Contains(u.MalzemeId))
+                    .GroupBy(u => u.MalzemeId.Value).Select(g => new { MalzemeId = g.Key, Miktar = g.Sum(u => u.AnaMiktari) })
+                    .ToDictionary(u => u.MalzemeId, u => u.Miktar ?? 0);
+                var emanetler = erp.BelgeDetaylari.Where(har => har.SirketKodu == FormMenu.SirketNo && idler.Contains(har.MalzemeId) && har.Emanet == true && har.EmanetStoktanDusulsun == false && (har.Turu == 8 || har.Turu == 7 || har.Turu == 6))
+                    .GroupBy(har => har.MalzemeId.Value).Select(g => new { MalzemeId = g.Key, Miktar = g.Sum(har => har.AnaMiktari) })
+                    .ToDictionary(har => har.MalzemeId, har => har.Miktar);
+                var emanetsevkler = erp.BelgeDetaylari.Where(har => har.SirketKodu == FormMenu.SirketNo && idler.Contains(har.MalzemeId) && har.EmanetSevkId > 0 && (har.Turu == 18 || har.Turu == 16))
+                    .GroupBy(har => har.MalzemeId.Value).Select(g => new { MalzemeId = g.Key, Miktar = g.Sum(har => har.AnaMiktari) })
+                    .ToDictionary(har => har.MalzemeId, har => har.Miktar ?? 0);
+                var barkodlar = erp.MalzemeBarkodlari.Where(bark => idler.Contains(bark.MalzemeId) && bark.BirimSira == 1)
+                    .Select(bark => new { MalzemeId = bark.MalzemeId.Value, bark.Barkod }).ToList()
+                    .GroupBy(bark => bark.MalzemeId).ToDictionary(g => g.Key, g => g.First().Barkod);
+                DateTime simdi = DateTime.Now;
+                var fiyatlar = erp.Fiyatlar.Where(fiy => idler.Contains(fiy.MalzemeId) && fiy.CariGrupKodu == "*" && (fiy.Turu == 0 || fiy.Turu == 1) && fiy.Aktif == true
+                        && fiy.BaslangicTarihi <= simdi && fiy.BitisTarihi >= simdi && fiy.CariAltGrupKodu == "*" && fiy.CariKodu == "*")
+                    .Select(fiy => new { MalzemeId = fiy.MalzemeId.Value, Turu = fiy.Turu.Value, fiy.Fiyat }).ToList()
+                    .GroupBy(fiy => new { fiy.MalzemeId, fiy.Turu }).ToDictionary(g => g.Key, g => g.First().Fiyat);
+                // The latest purchase invoice line (Turu 1) and production entry line (Turu 26) of each card; 0 when none.
+                var songirisler = erp.BelgeDetaylari.Where(har => har.SirketKodu == FormMenu.SirketNo && idler.Contains(har.MalzemeId) && har.GirisCikisKodu == 1
+                        && (har.Turu == (int)BelgeTuru.AlisFaturasi || har.Turu == (int)BelgeTuru.UretimdenGirisFisi))
+                    .OrderByDescending(har => har.Tarih).Select(har => new { MalzemeId = har.MalzemeId.Value, Turu = har.Turu.Value, har.Net, har.AnaMiktari }).ToList()
+                    .GroupBy(har => new { har.MalzemeId, har.Turu }).ToDictionary(g => g.Key, g => g.First());
+                Func<int, int, decimal> songirisfiyati = (id, turu) =>
+                {
+                    var s = songirisler.ContainsKey(new { MalzemeId = id, Turu = turu }) ? songirisler[new { MalzemeId = id, Turu = turu }] : null;
+                    return s != null && s.Net != null && s.AnaMiktari != null && s.AnaMiktari != 0 ? s.Net.Value / s.AnaMiktari.Value : 0;
+                };
 
                 var ozellikler = typeof(Malzeme).GetProperties().Where(o => o.PropertyType.IsValueType || o.PropertyType == typeof(string)).ToList();
                 tablo = new DataTable();
@@ -75,6 +112,11 @@ namespace ObroTia
                 }
                 if (!tablo.Columns.Contains("Bakiye")) tablo.Columns.Add("Bakiye", typeof(decimal));
                 if (!tablo.Columns.Contains("TurAdi")) tablo.Columns.Add("TurAdi", typeof(string));
+                foreach (var ad in new[] { "RezerveMiktar", "UretimEmirleri", "EmanetMiktar", "SatisFiyati", "KdvliSatisFiyati", "AlisFiyati", "KdvliAlisFiyati", "SonAlisFiyati", "SonUretimdenGirisFiyati" })
+                {
+                    tablo.Columns.Add(ad, typeof(decimal));
+                }
+                tablo.Columns.Add("Brm1Barkodu", typeof(string));
                 foreach (var m in liste)
                 {
                     DataRow satir = tablo.NewRow();
@@ -83,6 +125,18 @@ namespace ObroTia
                         satir[o.Name] = o.GetValue(m) ?? DBNull.Value;
                     }
                     satir["Bakiye"] = bakiyeler.ContainsKey(m.MalzemeId) ? bakiyeler[m.MalzemeId] : 0;
+                    satir["RezerveMiktar"] = (rezerveler.ContainsKey(m.MalzemeId) ? rezerveler[m.MalzemeId] : null) ?? (object)DBNull.Value;
+                    satir["UretimEmirleri"] = (emirler.ContainsKey(m.MalzemeId) ? emirler[m.MalzemeId] : 0) - (uretilenler.ContainsKey(m.MalzemeId) ? uretilenler[m.MalzemeId] : 0);
+                    satir["EmanetMiktar"] = (emanetler.ContainsKey(m.MalzemeId) ? emanetler[m.MalzemeId] - (emanetsevkler.ContainsKey(m.MalzemeId) ? emanetsevkler[m.MalzemeId] : 0) : null) ?? (object)DBNull.Value;
+                    satir["Brm1Barkodu"] = (barkodlar.ContainsKey(m.MalzemeId) ? barkodlar[m.MalzemeId] : null) ?? (object)DBNull.Value;
+                    decimal? satisfiyati = fiyatlar.ContainsKey(new { MalzemeId = m.MalzemeId, Turu = 0 }) ? fiyatlar[new { MalzemeId = m.MalzemeId, Turu = 0 }] : null;
+                    decimal? alisfiyati = fiyatlar.ContainsKey(new { MalzemeId = m.MalzemeId, Turu = 1 }) ? fiyatlar[new { MalzemeId = m.MalzemeId, Turu = 1 }] : null;
+                    satir["SatisFiyati"] = satisfiyati ?? (object)DBNull.Value;
+                    satir["KdvliSatisFiyati"] = satisfiyati * (1 + m.Kdv / 100) ?? (object)DBNull.Value;
+                    satir["AlisFiyati"] = alisfiyati ?? (object)DBNull.Value;
+                    satir["KdvliAlisFiyati"] = alisfiyati * (1 + m.AlisKdv / 100) ?? (object)DBNull.Value;
+                    satir["SonAlisFiyati"] = songirisfiyati(m.MalzemeId, (int)BelgeTuru.AlisFaturasi);
+                    satir["SonUretimdenGirisFiyati"] = songirisfiyati(m.MalzemeId, (int)BelgeTuru.UretimdenGirisFisi);
                     satir["TurAdi"] = m.Turu == 0 ? "Ticari Malzeme" : (m.Turu == 1 ? "Hammadde" : (m.Turu == 2 ? "Yarı Mamül" : (m.Turu == 3 ? "Mamül" : (m.Turu == 4 ? "Hizmet Kartı" : (m.Turu == 5 ? "Malzeme Sınıfı" : "Hizmet Sınıfı")))));
                     tablo.Rows.Add(satir);
                 }
