@@ -331,6 +331,10 @@ namespace DevExpress.XtraEditors
         {
             var p = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = false };
             p.ValueChanged += (s, e) => SetValueFromInner(p.Value);
+            // The calendar of an empty editor drops down at its day at 00:00, so a day picked in it is set at 00:00; the picker's own day
+            // picked (no change for the picker) is set too.
+            p.DropDown += (s, e) => { if (Bos) { Updating = true; p.Value = p.Value.Date; Updating = false; } };
+            ((MonthCalendar)takvim.GetValue(p)).DateSelected += (s, e) => { if (Bos) EditValue = e.Start.Date; };
             // Delete clears an editor that is not read-only, as the library's date editor does (its value becomes null).
             p.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && !Properties.ReadOnly) EditValue = null; };
             return p;
@@ -351,6 +355,7 @@ namespace DevExpress.XtraEditors
             finally { Updating = u; }
         }
         DateTimePickerFormat bicim;
+        static readonly System.Reflection.FieldInfo takvim = typeof(DateTimePicker).GetField("month_calendar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
         bool Bos { get { return EditValue == null || "".Equals(EditValue) || EditValue is DateTime d && d == Properties.NullDate; } }
         public override string DisplayText { get { return FormatValue(Bos ? null : EditValue); } }
         public DateTime DateTime
