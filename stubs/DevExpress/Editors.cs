@@ -45,20 +45,13 @@ namespace DevExpress.XtraEditors
         {
             if ((specified & BoundsSpecified.Width) != 0 || verilenGenislik < 0) verilenGenislik = width;
             if ((specified & BoundsSpecified.Height) != 0 || verilenYukseklik < 0) verilenYukseklik = height;
-            var boyut = MetneGoreBoyut(x, y);
-            base.SetBoundsCore(x, y, boyut.Width, boyut.Height, specified);
+            height = MetneGoreYukseklik();
+            base.SetBoundsCore(x, y, MetneGoreGenislik(x, y, height), height, specified);
         }
-        // Held narrower than its text by the next control on its row, a label wraps its text to its width and grows downward.
-        Size MetneGoreBoyut(int x, int y)
-        {
-            int height = MetneGoreYukseklik(AutoSizeMode == LabelAutoSizeMode.Vertical ? verilenGenislik : -1);
-            int width = MetneGoreGenislik(x, y, height);
-            return new Size(width, Math.Max(height, MetneGoreYukseklik(width)));
-        }
-        int MetneGoreYukseklik(int genislik)
+        int MetneGoreYukseklik()
         {
             if (string.IsNullOrEmpty(Text)) return verilenYukseklik;
-            var boyut = genislik >= 0 ? TextRenderer.MeasureText(Text, Font, new Size(genislik, 0), TextFormatFlags.WordBreak) : TextRenderer.MeasureText(Text, Font);
+            var boyut = AutoSizeMode == LabelAutoSizeMode.Vertical ? TextRenderer.MeasureText(Text, Font, new Size(verilenGenislik, 0), TextFormatFlags.WordBreak) : TextRenderer.MeasureText(Text, Font);
             return Math.Max(verilenYukseklik, boyut.Height);
         }
         int MetneGoreGenislik(int x, int y, int height)
@@ -72,7 +65,7 @@ namespace DevExpress.XtraEditors
                         genislik = Math.Min(genislik, komsu.Left - x - 2);
             return Math.Max(verilenGenislik, genislik);
         }
-        void Genislet(object sender, EventArgs e) { if (verilenGenislik >= 0) { var boyut = MetneGoreBoyut(Left, Top); base.SetBoundsCore(Left, Top, boyut.Width, boyut.Height, BoundsSpecified.Size); } }
+        void Genislet(object sender, EventArgs e) { if (verilenGenislik >= 0) { int h = MetneGoreYukseklik(); base.SetBoundsCore(Left, Top, MetneGoreGenislik(Left, Top, h), h, BoundsSpecified.Size); } }
         protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); if (Parent != null) { Parent.Layout -= Genislet; Parent.Layout += Genislet; } }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Genislet(this, e); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Genislet(this, e); }

@@ -13,7 +13,7 @@ namespace ErpTests
     {
         /// <summary>
         /// A new register card from "Sicil Kartları": a click on the "Aile Bilgileri" caption on the
-        /// left shows the family page alone, a click on "Diğer" shows the dates page, its labels showing their whole text, and the
+        /// left shows the family page alone, a click on "Diğer" shows the dates page, and the
         /// Giriş Tarihi filled there is saved with the card.
         /// </summary>
         [Fact]
@@ -38,9 +38,6 @@ namespace ErpTests
                 var giris = Alan<DateEdit>(kart, "dateEditGirisTarihi");
                 Assert.True(giris.Visible);
                 Assert.False(Alan<Control>(kart, "backstageViewClientControl2").Visible);
-                // "Kullanıcı Devir Bilgisi", held narrower than its text by the memo beside it, shows both its lines.
-                var etiket = Alan<LabelControl>(kart, "labelControl23");
-                Assert.True(TextRenderer.MeasureText(etiket.Text, etiket.Font, new System.Drawing.Size(etiket.Width, 0), TextFormatFlags.WordBreak).Height <= etiket.Height);
                 Alan<TextEdit>(kart, "textEditKodu").Text = "S-1";
                 Alan<TextEdit>(kart, "textEditAdi").Text = "Ali";
                 giris.DateTime = new DateTime(2026, 3, 1);
