@@ -38,7 +38,8 @@ namespace DevExpress.XtraEditors
 
     public partial class LabelControl : BaseControl
     {
-        // Outside Vertical mode a label widens to its text, as the label sizes itself on screen, up to the next control on its row;
+        // Outside Vertical mode a label widens to its text, as the label sizes itself on screen, up to the next control on its row
+        // (in a flow panel to its whole text, the panel moving the next control along);
         // it is at least as high as its text (wrapped to its width in Vertical mode).
         int verilenGenislik = -1, verilenYukseklik = -1;
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
@@ -59,13 +60,21 @@ namespace DevExpress.XtraEditors
             if (AutoSizeMode == LabelAutoSizeMode.Vertical || string.IsNullOrEmpty(Text)) return verilenGenislik;
             int genislik = TextRenderer.MeasureText(Text, Font).Width;
             if (genislik <= verilenGenislik) return verilenGenislik;
-            if (Parent != null)
+            if (Parent != null && !(Parent is FlowLayoutPanel))
                 foreach (Control komsu in Parent.Controls)
                     if (komsu != this && komsu.Left >= x + verilenGenislik - 2 && komsu.Top < y + height && komsu.Bottom > y)
                         genislik = Math.Min(genislik, komsu.Left - x - 2);
             return Math.Max(verilenGenislik, genislik);
         }
-        void Genislet(object sender, EventArgs e) { if (verilenGenislik >= 0) { int h = MetneGoreYukseklik(); base.SetBoundsCore(Left, Top, MetneGoreGenislik(Left, Top, h), h, BoundsSpecified.Size); } }
+        void Genislet(object sender, EventArgs e)
+        {
+            if (verilenGenislik < 0) return;
+            int h = MetneGoreYukseklik(), w = MetneGoreGenislik(Left, Top, h);
+            bool degisti = w != Width || h != Height;
+            base.SetBoundsCore(Left, Top, w, h, BoundsSpecified.Size);
+            // Mono does not lay a flow panel out again when a child resizes itself; asked to, the panel moves the next control along.
+            if (degisti && sender != Parent && Parent is FlowLayoutPanel) Parent.PerformLayout(this, "Bounds");
+        }
         protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); if (Parent != null) { Parent.Layout -= Genislet; Parent.Layout += Genislet; } }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Genislet(this, e); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Genislet(this, e); }
