@@ -5332,7 +5332,12 @@ CREATE TABLE "SicilKartlari" (
 CREATE TABLE "SicilKartlariAile" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "Adi" nvarchar,
-  "Soyadi" nvarchar
+  "Adres" nvarchar,
+  "SicilId" int,
+  "Soyadi" nvarchar,
+  "Tel1" nvarchar,
+  "Tel2" nvarchar,
+  "Yakinlik" nvarchar
 );
 CREATE TABLE "SicilKartResimleri" (
   "SicilId" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ErpEntityLibrary;
@@ -12,6 +13,11 @@ namespace ObroTia.ModulKooperatif
         private void FormSicilYeni_Load(object sender, EventArgs e)
         {
             gridlayoutduzenle(false);
+            // Aile satırları; kaydedilmemiş satırın Id'si boş kalır (Kaydet ekler, Sil atlar).
+            using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+            {
+                gridcontrolSicilAile.DataSource = erp.SicilKartlariAile.Where(a => a.SicilId == gelenid).ToList().LINQToDataTable();
+            }
             if (gelenid <= 0)
             {
                 textEditKodu.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.Kooperatif, 1);
@@ -64,6 +70,8 @@ namespace ObroTia.ModulKooperatif
             if (gelenkopya)
             {
                 gelenid = 0;
+                // Kopyanın aile satırları yeni satır olarak eklenir; kaynak kartınkiler yerinde kalır.
+                foreach (DataRow satir in ((DataTable)gridcontrolSicilAile.DataSource).Rows) satir["Id"] = DBNull.Value;
                 textEditKodu.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.Kooperatif, 1);
             }
         }
@@ -146,6 +154,18 @@ namespace ObroTia.ModulKooperatif
                 else if (resim != null)
                 {
                     erp.SicilKartResimleri.Remove(resim);
+                }
+                for (int i = 0; i < gridViewSicilAile.DataRowCount; i++)
+                {
+                    object aileId = gridViewSicilAile.GetRowCellValue(i, "Id");
+                    SicilKartlariAile aile = aileId.ToString() == "" ? erp.SicilKartlariAile.Add(new SicilKartlariAile()) : erp.SicilKartlariAile.Find((int)aileId);
+                    aile.SicilId = sicil.Id;
+                    aile.Yakinlik = gridViewSicilAile.GetRowCellValue(i, "Yakinlik") as string;
+                    aile.Adi = gridViewSicilAile.GetRowCellValue(i, "Adi") as string;
+                    aile.Soyadi = gridViewSicilAile.GetRowCellValue(i, "Soyadi") as string;
+                    aile.Adres = gridViewSicilAile.GetRowCellValue(i, "Adres") as string;
+                    aile.Tel1 = gridViewSicilAile.GetRowCellValue(i, "Tel1") as string;
+                    aile.Tel2 = gridViewSicilAile.GetRowCellValue(i, "Tel2") as string;
                 }
                 erp.SaveChanges();
                 if (yeni)

@@ -252,7 +252,7 @@ namespace ErpTests
         /// surroundings close messages unanswered, so their watcher rests meanwhile. Returns the
         /// messages' texts in order.
         /// </summary>
-        static List<string> SilOnaylanarak(ObroTiaOrtami ortam, Action adim)
+        internal static List<string> SilOnaylanarak(ObroTiaOrtami ortam, Action adim)
         {
             var izleyici = Alan<Timer>(ortam, "izleyici");
             var gorulen = new HashSet<FormMesaj>();
