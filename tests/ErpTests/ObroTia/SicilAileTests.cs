@@ -27,7 +27,7 @@ namespace ErpTests
                 var siciller = Acik<FormSiciller>().Single();
                 Alan<ToolStripMenuItem>(siciller, "yeniToolStripMenuItem").PerformClick();
                 var kart = Acik<FormSicilYeni>().Single();
-                Alan<Control>(kart, "backstageViewControl1").Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == "Aile Bilgileri").PerformClick();
+                SicilSayfalariTests.SayfayaGec(kart, "Aile Bilgileri");
                 Alan<TextEdit>(kart, "textEditKodu").Text = "S-1";
                 Alan<TextEdit>(kart, "textEditAdi").Text = "Ali";
                 var aile = Alan<GridView>(kart, "gridViewSicilAile");

@@ -11,6 +11,12 @@ namespace ErpTests
 {
     public class SicilSayfalariTests
     {
+        /// <summary>Clicks the caption of the register card's page in its left pane.</summary>
+        internal static void SayfayaGec(Form kart, string baslik)
+        {
+            Alan<Control>(kart, "backstageViewControl1").Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == baslik).PerformClick();
+        }
+
         /// <summary>
         /// A new register card from "Sicil Kartları": a click on the "Aile Bilgileri" caption on the
         /// left shows the family page alone, a click on "Diğer" shows the dates page, and the
@@ -26,15 +32,13 @@ namespace ErpTests
                 Cagir(ProgramTuru("Erp"), "MenuAc", "Sicil Kartları", true, false);
                 Alan<ToolStripMenuItem>(Acik<FormSiciller>().Single(), "yeniToolStripMenuItem").PerformClick();
                 var kart = Acik<FormSicilYeni>().Single();
-                var sayfalar = Alan<Control>(kart, "backstageViewControl1");
-                Action<string> bas = baslik => sayfalar.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).Single(b => b.Text == baslik).PerformClick();
 
-                bas("Aile Bilgileri");
+                SayfayaGec(kart, "Aile Bilgileri");
                 Assert.True(Alan<Control>(kart, "backstageViewClientControl2").Visible);
                 Assert.False(Alan<Control>(kart, "backstageViewClientControl1").Visible);
                 Assert.False(Alan<Control>(kart, "backstageViewClientControl3").Visible);
 
-                bas("Diğer");
+                SayfayaGec(kart, "Diğer");
                 var giris = Alan<DateEdit>(kart, "dateEditGirisTarihi");
                 Assert.True(giris.Visible);
                 Assert.False(Alan<Control>(kart, "backstageViewClientControl2").Visible);
