@@ -1,8 +1,9 @@
-// Stand-in for DevExpress (not served by any registry): tab control, tab pages and split container over their Windows Forms counterparts, so the controls placed on them show and page changes are raised.
+// Stand-in for DevExpress (not served by any registry): tab control, tab pages, split container and scrollable panel over their Windows Forms counterparts, so the controls placed on them show and page changes are raised.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraTab
@@ -145,5 +146,20 @@ namespace DevExpress.XtraEditors
             if (position == 0) split.Panel1MinSize = 0;
             if (position >= 0 && position < max) try { split.SplitterDistance = position; } catch (InvalidOperationException) { }
         }
+    }
+
+    // A panel that scrolls when its controls reach past its edges; VerticalScroll reads and moves its vertical position.
+    public partial class XtraScrollableControl : ScrollableControl
+    {
+        public XtraScrollableControl() { AutoScroll = true; }
+        public new XtraScrollProperties VerticalScroll { get { return new XtraScrollProperties(this); } }
+    }
+    public partial class XtraScrollProperties
+    {
+        readonly ScrollableControl sahip;
+        internal XtraScrollProperties(ScrollableControl sahip) { this.sahip = sahip; }
+        // The height of what the panel holds; a Value past the last position scrolls to the bottom.
+        public int Maximum { get { return sahip.DisplayRectangle.Height; } }
+        public int Value { get { return -sahip.AutoScrollPosition.Y; } set { sahip.AutoScrollPosition = new Point(-sahip.AutoScrollPosition.X, value); } }
     }
 }

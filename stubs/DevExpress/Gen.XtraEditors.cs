@@ -473,15 +473,6 @@ namespace DevExpress.XtraEditors
         public string FileName { get; set; }
         public XtraOpenFileDialog(global::System.ComponentModel.IContainer a0) { }
     }
-    public partial class XtraScrollableControl : global::DevExpress.XtraEditors.BaseControl
-    {
-        public object VerticalScroll { get; set; }
-    }
-    public partial class XtraScrollProperties
-    {
-        public object Maximum { get; set; }
-        public object Value { get; set; }
-    }
 }
 namespace DevExpress.XtraEditors.ButtonPanel
 {

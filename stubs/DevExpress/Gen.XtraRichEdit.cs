@@ -12,7 +12,8 @@ namespace DevExpress.XtraRichEdit
         public global::DevExpress.XtraRichEdit.PrintPreviewFormKind PrintPreviewFormKind { get; set; }
     }
     public enum PrintPreviewFormKind { Bars }
-    public partial class RichEditControl : global::System.Windows.Forms.Control
+    // The editor: a rich text box the user types in; Text is what is typed.
+    public partial class RichEditControl : global::System.Windows.Forms.RichTextBox
     {
         global::DevExpress.XtraRichEdit.OptionsSettings _Options;
         public global::DevExpress.XtraRichEdit.OptionsSettings Options { get { return _Options ?? (_Options = new global::DevExpress.XtraRichEdit.OptionsSettings()); } set { _Options = value; } }
