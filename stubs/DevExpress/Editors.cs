@@ -40,7 +40,8 @@ namespace DevExpress.XtraEditors
     {
         // Outside Vertical mode a label widens to its text, as the label sizes itself on screen, up to the next control on its row
         // (in a flow panel to its whole text, the panel moving the next control along);
-        // it is at least as high as its text (wrapped to its width in Vertical mode).
+        // it is at least as high as its text (wrapped to its width in Vertical mode). Only in Vertical mode is its text
+        // drawn wrapped; otherwise a line wider than the label is cut at its right edge.
         int verilenGenislik = -1, verilenYukseklik = -1;
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
@@ -81,7 +82,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | (AutoSizeMode == LabelAutoSizeMode.Vertical ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine));
         }
     }
 
