@@ -95,6 +95,10 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.Name = "flowLayoutPanelDuzen";
             this.popupContainerControl1.Visible = false;
             this.Controls.Add(this.popupContainerControl1);
+            // The status icons listele picks by index (0, 1, other); no art ships, so each is a blank placeholder.
+            this.ımageList3.Images.Add(new System.Drawing.Bitmap(16, 16));
+            this.ımageList3.Images.Add(new System.Drawing.Bitmap(16, 16));
+            this.ımageList3.Images.Add(new System.Drawing.Bitmap(16, 16));
             // The ticket list: its columns in the order listele fills them by index.
             this.dataGridViewTextBoxColumn1.HeaderText = "Id";
             this.dataGridViewTextBoxColumn1.Width = 50;
