@@ -63,7 +63,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return bakiye;
 
@@ -89,7 +89,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return bakiye;
 
@@ -115,7 +115,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return bakiye;
 
@@ -142,7 +142,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return bakiye;
 
@@ -168,7 +168,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return bakiye;
 
@@ -194,7 +194,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return bakiye;
 
@@ -220,7 +220,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return bakiye;
 
@@ -246,7 +246,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return tarih;
 
@@ -277,7 +277,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return stok;
 
@@ -307,7 +307,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return stok;
 
@@ -337,7 +337,7 @@ namespace ObroTia.DatasetReports
             }
             catch
             {
-
+                return null;
             }
             return stok;
 
