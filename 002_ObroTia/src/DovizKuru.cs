@@ -58,6 +58,10 @@ namespace ObroTia
                 Q.msgbox("Kur bilgisi alınamadı, Geçerli Bir Döviz Kurunuzu Yazınız");
                 return 0;
             }
+            finally
+            {
+                webClient.Dispose();
+            }
 
         }
 
