@@ -315,10 +315,9 @@ namespace ObroTia
                 extensionsList.Add(new GibUblInvoice.UBLExtensionType() { ExtensionContent = null });
 
                 // The time is read once and reused for both IssueTime and the value passed to
-                // CreateXml, so the two match. DateTime.Parse reads it back with the current
-                // culture and adds today's date, so the string must stay parseable in that same
-                // culture.
-                string saat = DateTime.Now.ToLongTimeString();
+                // CreateXml, so the two match. It is written as a fixed 24-hour "HH:mm:ss" text,
+                // and DateTime.ParseExact reads it back in that format and adds today's date.
+                string saat = DateTime.Now.ToString("HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
 
                 // Both the pricing exchange rate and the document currency are TRY with a rate of
                 // 1, so amounts need no conversion.
@@ -333,7 +332,7 @@ namespace ObroTia
 
                     ID = new GibUblInvoice.IDType() { Value = documentId },
                     IssueDate = new GibUblInvoice.IssueDateType { Value = DateTime.Now },
-                    IssueTime = new GibUblInvoice.IssueTimeType { Value = DateTime.Parse(saat) },
+                    IssueTime = new GibUblInvoice.IssueTimeType { Value = DateTime.ParseExact(saat, "HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) },
                     UUID = new GibUblInvoice.UUIDType() { Value = documentUUID },
                     DocumentCurrencyCode = new GibUblInvoice.DocumentCurrencyCodeType() { Value = "TRY" },
                     LineCountNumeric = new GibUblInvoice.LineCountNumericType() { Value = Convert.ToDecimal(lstInvoiceLine.Count) },
@@ -367,10 +366,8 @@ namespace ObroTia
                     }
                 };
 
-               // Substring(0, 8) expects the long time string to be at least eight characters,
-               // such as "14:05:03". A culture that writes "9:05:03" makes it throw
-               // ArgumentOutOfRangeException, and the catch below turns that into an error text
-               // instead of a file.
+               // Substring(0, 8) takes the whole eight-character "HH:mm:ss" time, such as
+               // "14:05:03".
                return CreateXml(invoice, saat.Substring(0, 8));
             }
             catch (Exception ex)
