@@ -273,7 +273,7 @@ namespace ObroTia
                                     TaxableAmount = new TaxableAmountType
                                     {
                                         currencyID = dovizKodu,
-                                        Value = EfaturaTutarAyarla(((((decimal)belge.Net - (decimal)belge.SgkPrimKesintisiTutari) - (decimal)belge.MeraFonuTutari) - (decimal)belge.GvStopajTutari) / dovizKuru)
+                                        Value = EfaturaTutarAyarla(((((decimal)belge.Net - (belge.SgkPrimKesintisiTutari ?? 0)) - (belge.MeraFonuTutari ?? 0)) - (belge.GvStopajTutari ?? 0)) / dovizKuru)
                                     },
                                     TaxAmount = new TaxAmountType
                                     {
@@ -282,7 +282,7 @@ namespace ObroTia
                                     },
                                     Percent = new PercentType1
                                     {
-                                        Value = EfaturaTutarAyarla((decimal)belge.BorsaTescilUcretTutari / ((((decimal)belge.Net - (decimal)belge.SgkPrimKesintisiTutari) - (decimal)belge.MeraFonuTutari) - (decimal)belge.GvStopajTutari) * 100)
+                                        Value = EfaturaTutarAyarla((decimal)belge.BorsaTescilUcretTutari / ((((decimal)belge.Net - (belge.SgkPrimKesintisiTutari ?? 0)) - (belge.MeraFonuTutari ?? 0)) - (belge.GvStopajTutari ?? 0)) * 100)
                                     },
                                     TaxCategory = new TaxCategoryType
                                     {
@@ -318,11 +318,10 @@ namespace ObroTia
                                 });
                             }
 
-                            // The total's TaxAmount comes from belge.Kdv, not from summing the
-                            // subtotals above.
+                            // The total's TaxAmount is the sum of the subtotals above.
                             VergiGenelToplam.Add(new TaxTotalType
                             {
-                                TaxAmount = new TaxAmountType { currencyID = dovizKodu, Value = EfaturaTutarAyarla((decimal)belge.Kdv / dovizKuru) },
+                                TaxAmount = new TaxAmountType { currencyID = dovizKodu, Value = EfaturaTutarAyarla(vergiAltToplam.Sum(s => s.TaxAmount.Value)) },
                                 TaxSubtotal = vergiAltToplam.ToArray()
                             });
 
@@ -330,7 +329,7 @@ namespace ObroTia
                             // Each line of the document description becomes one Note, in order.
                             // These come ahead of all generated notes, because the output order
                             // follows the order of the Add calls below.
-                            System.Windows.Forms.RichTextBox rchAcik = new System.Windows.Forms.RichTextBox();
+                            using System.Windows.Forms.RichTextBox rchAcik = new System.Windows.Forms.RichTextBox();
                             rchAcik.Text = belge.Aciklama;
                             System.IO.StringReader reader = new System.IO.StringReader(rchAcik.Text);
                             string str = rchAcik.Text;
@@ -565,7 +564,7 @@ namespace ObroTia
                                         TaxableAmount = new TaxableAmountType
                                         {
                                             currencyID = dovizKodu,
-                                            Value = EfaturaTutarAyarla((decimal)((((hareket.Net - hareket.GvStopajTutari) - hareket.SgkPrimKesintisiTutari) - hareket.MeraFonuTutari) / dovizKuru))
+                                            Value = EfaturaTutarAyarla((decimal)((((hareket.Net - (hareket.GvStopajTutari ?? 0)) - (hareket.SgkPrimKesintisiTutari ?? 0)) - (hareket.MeraFonuTutari ?? 0)) / dovizKuru))
                                         },
                                         TaxAmount = new TaxAmountType
                                         {
@@ -978,24 +977,24 @@ namespace ObroTia
                                     BelgeAciklama = hareket.Aciklama;
                                 }
 
-                                // The branch follows the line's own DovizTuru, but the currency
-                                // code is looked up from the document's DovizTuru, and amounts are
-                                // divided by the line's DovizKuru. That currency must exist in
+                                // The branch follows the document's DovizTuru, the currency code
+                                // is looked up from the document's DovizTuru, and amounts are
+                                // divided by the document rate. That currency must exist in
                                 // Dovizturleri. Otherwise dovIn is null and the
                                 // NullReferenceException ends in the outer catch. The deduction
-                                // subtotals built above still use the document-level dovizKodu and
+                                // subtotals built above also use the document-level dovizKodu and
                                 // dovizKuru.
-                                if (hareket.DovizTuru > 1)
+                                if (belge.DovizTuru > 1)
                                 {
                                     var dovIn = db.Dovizturleri.Where(d => d.DovizTuru == belge.DovizTuru).FirstOrDefault();
 
                                     List<TaxTotalType> VergiGenelToplam2 = new List<TaxTotalType>();
                                     // The line's tax total is the sum of its four deductions
-                                    // divided by the line rate. 20 + 10 + 2 + 2 = 34 at a rate of
+                                    // divided by the document rate. 20 + 10 + 2 + 2 = 34 at a rate of
                                     // 30 gives about 1.13 before EfaturaTutarAyarla.
                                     VergiGenelToplam2.Add(new TaxTotalType
                                     {
-                                        TaxAmount = new TaxAmountType { currencyID = dovIn.MerkezBankasıKodu, Value = EfaturaTutarAyarla(((decimal)hareket.GvStopajTutari + (decimal)hareket.SgkPrimKesintisiTutari + (decimal)hareket.MeraFonuTutari + (decimal)hareket.BorsaTescilUcretTutari) / (decimal)hareket.DovizKuru) },
+                                        TaxAmount = new TaxAmountType { currencyID = dovIn.MerkezBankasıKodu, Value = EfaturaTutarAyarla(((hareket.GvStopajTutari ?? 0) + (hareket.SgkPrimKesintisiTutari ?? 0) + (hareket.MeraFonuTutari ?? 0) + (hareket.BorsaTescilUcretTutari ?? 0)) / dovizKuru) },
                                         TaxSubtotal = vergiAltToplam2.ToArray()
                                     });
                                     ItemIdentificationType[] at = new ItemIdentificationType[]
@@ -1013,15 +1012,16 @@ namespace ObroTia
                                                         }
                                             };
 
-                                    // LineExtensionAmount is Net divided by the line rate and is
+                                    // LineExtensionAmount is Net divided by the document rate and is
                                     // not passed through EfaturaTutarAyarla. The price is
-                                    // DovizBirimFiyat as stored, without division.
+                                    // DovizBirimFiyat as stored when the line is in the document's
+                                    // currency, otherwise BrmFiyati divided by the document rate.
                                     creditNoteLines.Add(
                                             new CreditNoteLineType
                                             {
                                                 ID = new IDType { Value = i2.ToString() },
                                                 CreditedQuantity = new CreditedQuantityType { unitCode = olculenbirim, Value = olculenbiriMiktar },
-                                                LineExtensionAmount = new LineExtensionAmountType { currencyID = dovIn.MerkezBankasıKodu, Value = (decimal)hareket.Net / (decimal)hareket.DovizKuru },
+                                                LineExtensionAmount = new LineExtensionAmountType { currencyID = dovIn.MerkezBankasıKodu, Value = (decimal)hareket.Net / dovizKuru },
                                                 Item = new ItemType
                                                 {
                                                     SellersItemIdentification = new ItemIdentificationType { ID = new IDType { Value = barkod_ } },
@@ -1034,7 +1034,7 @@ namespace ObroTia
                                                     BuyersItemIdentification = new ItemIdentificationType { ID = new IDType { Value = kolliIci } },
                                                     AdditionalItemIdentification = at
                                                 },
-                                                Price = new PriceType { PriceAmount = new PriceAmountType { currencyID = dovIn.MerkezBankasıKodu, Value = (decimal)hareket.DovizBirimFiyat } },
+                                                Price = new PriceType { PriceAmount = new PriceAmountType { currencyID = dovIn.MerkezBankasıKodu, Value = hareket.DovizTuru == belge.DovizTuru ? (decimal)hareket.DovizBirimFiyat : (decimal)hareket.BrmFiyati / dovizKuru } },
                                                 TaxTotal = VergiGenelToplam2.ToArray()
                                             }
                                         );
@@ -1044,7 +1044,7 @@ namespace ObroTia
                                     List<TaxTotalType> VergiGenelToplam2 = new List<TaxTotalType>();
                                     VergiGenelToplam2.Add(new TaxTotalType
                                     {
-                                        TaxAmount = new TaxAmountType { currencyID = "TRY", Value = EfaturaTutarAyarla((decimal)hareket.GvStopajTutari + (decimal)hareket.SgkPrimKesintisiTutari + (decimal)hareket.MeraFonuTutari + (decimal)hareket.BorsaTescilUcretTutari) },
+                                        TaxAmount = new TaxAmountType { currencyID = "TRY", Value = EfaturaTutarAyarla((hareket.GvStopajTutari ?? 0) + (hareket.SgkPrimKesintisiTutari ?? 0) + (hareket.MeraFonuTutari ?? 0) + (hareket.BorsaTescilUcretTutari ?? 0)) },
                                         TaxSubtotal = vergiAltToplam2.ToArray()
                                     });
 

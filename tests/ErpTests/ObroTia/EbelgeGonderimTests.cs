@@ -162,5 +162,35 @@ namespace ErpTests
                 finally { FormMenu.GuncelVersiyonAnlasmaSonu = default(DateTime); }
             }
         }
+
+        /// <summary>A producer receipt with no VAT and 5 of income tax withheld: its tax total is the 5 its subtotal carries.</summary>
+        [Fact]
+        public void EmustahsilMakbuzuVergiToplamiKesintilerinToplamidir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                EbelgeEkranTests.Sirketler();
+                OturumAc("yonetici", "001");
+                int belgeId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Find(belgeId = EbelgeEkranTests.Fatura("001", "MM2026000000002"));
+                    belge.Turu = 2; belge.Kdv = 0m; belge.GenelToplam = 245m; belge.GvStopajTutari = 5m; belge.SgkPrimKesintisiTutari = 0m; belge.MeraFonuTutari = 0m; belge.BorsaTescilUcretTutari = 0m;
+                    var satir = erp.BelgeDetaylari.Single(d => d.BelgeId == belge.BelgeId);
+                    satir.Turu = 2; satir.KdvOran = 0m; satir.Kdv = 0m; satir.GvStopajOrani = 2m; satir.GvStopajTutari = 5m; satir.SgkPrimKesintisiTutari = 0m; satir.MeraFonuTutari = 0m; satir.BorsaTescilUcretTutari = 0m;
+                    erp.SaveChanges();
+                }
+                string hedef = Path.Combine(System.Windows.Forms.Application.StartupPath, "generalprodreceipt.xslt");
+                bool vardi = File.Exists(hedef);
+                if (!vardi) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "generalprodreceipt.xslt"), hedef);
+                string xml;
+                try { xml = (string)Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "CreateUblEMustahsilQuantum", "EARSIVBELGE", "MM2026000000002", Guid.NewGuid().ToString().ToUpperInvariant(), belgeId); }
+                finally { if (!vardi) File.Delete(hedef); }
+
+                XNamespace cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
+                Assert.True(xml.StartsWith("<"), xml);
+                Assert.Equal(5m, decimal.Parse(XDocument.Parse(xml).Root.Element(cac + "TaxTotal").Element(cbc + "TaxAmount").Value, System.Globalization.CultureInfo.InvariantCulture));
+            }
+        }
     }
 }
