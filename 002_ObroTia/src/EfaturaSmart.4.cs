@@ -229,8 +229,8 @@ namespace ObroTia
                             }
                             // The exchange-fee base is Net minus the other three withholdings. For
                             // example, Net 1000, SGK 20, Mera 10 and stopaj 0 give base 970 and,
-                            // with a fee of 9.70, a rate of 1. Each of the three uses .Value, so a
-                            // null in any of them throws here even when its own block was skipped.
+                            // with a fee of 9.70, a rate of 1. A null in any of the three counts
+                            // as 0 here.
                             if ((belge.BorsaTescilUcretTutari ?? 0) > 0)
                             {
                                 TaxSubtotals.Add(new GibUblInvoice.TaxSubtotalType
@@ -239,9 +239,9 @@ namespace ObroTia
                                     {
                                         currencyID = dovizKodu,
                                         Value = EfaturaTutarAyarla((belge.Net.Value
-                                        - belge.SgkPrimKesintisiTutari.Value
-                                        - belge.MeraFonuTutari.Value
-                                        - belge.GvStopajTutari.Value) / kur)
+                                        - (belge.SgkPrimKesintisiTutari ?? 0)
+                                        - (belge.MeraFonuTutari ?? 0)
+                                        - (belge.GvStopajTutari ?? 0)) / kur)
                                     },
                                     TaxAmount = new TaxAmountType
                                     {
@@ -251,9 +251,9 @@ namespace ObroTia
                                     Percent = new PercentType1
                                     {
                                         Value = EfaturaTutarAyarla(belge.BorsaTescilUcretTutari.Value / (belge.Net.Value
-                                        - belge.SgkPrimKesintisiTutari.Value
-                                        - belge.MeraFonuTutari.Value
-                                        - belge.GvStopajTutari.Value) * 100)
+                                        - (belge.SgkPrimKesintisiTutari ?? 0)
+                                        - (belge.MeraFonuTutari ?? 0)
+                                        - (belge.GvStopajTutari ?? 0)) * 100)
                                     },
                                     TaxCategory = new TaxCategoryType()
                                     {
@@ -326,6 +326,7 @@ namespace ObroTia
                             TextReader txtReader = new StringReader(rdd.Text);
                             string metin = rdd.Text;
                             int lineCount = rdd.Lines.Length;
+                            rdd.Dispose();
                             string[] satirlar = new string[lineCount];
                             Console.Write(satirlar);
                             for (int jj = 0; jj < lineCount; jj++)
@@ -411,9 +412,8 @@ namespace ObroTia
                                         }
                                     });
                                 }
-                                // This uses nullable arithmetic: if any of GvStopajTutari,
-                                // MeraFonuTutari or SgkPrimKesintisiTutari is null, the whole base
-                                // is null and .Value throws. The Percent is the stored
+                                // A null GvStopajTutari, MeraFonuTutari or SgkPrimKesintisiTutari
+                                // counts as 0 in the base. The Percent is the stored
                                 // BorsaTescilUcretOrani, not a derived rate.
                                 if ((hareket.BorsaTescilUcretTutari ?? 0) > 0)
                                 {
@@ -422,9 +422,9 @@ namespace ObroTia
                                         TaxableAmount = new TaxableAmountType
                                         {
                                             currencyID = dovizKodu,
-                                            Value = EfaturaTutarAyarla(((hareket.Net - hareket.GvStopajTutari)
-                                            - hareket.MeraFonuTutari
-                                            - hareket.SgkPrimKesintisiTutari).Value / kur)
+                                            Value = EfaturaTutarAyarla(((hareket.Net - (hareket.GvStopajTutari ?? 0))
+                                            - (hareket.MeraFonuTutari ?? 0)
+                                            - (hareket.SgkPrimKesintisiTutari ?? 0)).Value / kur)
                                         },
                                         TaxAmount = new TaxAmountType { currencyID = dovizKodu, Value = EfaturaTutarAyarla((decimal)hareket.BorsaTescilUcretTutari / kur) },
                                         Percent = new PercentType1 { Value = EfaturaTutarAyarla((decimal)hareket.BorsaTescilUcretOrani) },
@@ -763,14 +763,14 @@ namespace ObroTia
                                         }
                                     });
                                 }
-                                // The branch is chosen by the line's own DovizTuru, but the
-                                // currency code comes from the document's DovizTuru. Amounts use
+                                // The branch is chosen by the line's own DovizTuru, and the
+                                // currency code comes from the line's DovizTuru too. Amounts use
                                 // the line's DovizKuru and DovizBirimFiyat, not kur. The line
                                 // TaxTotal amount is always 0; the per-tax amounts sit in the
                                 // subtotals.
                                 if (hareket.DovizTuru > 1)
                                 {
-                                    Dovizturleri ddd = erp.Dovizturleri.Where(d => d.DovizTuru == belge.DovizTuru).FirstOrDefault();
+                                    Dovizturleri ddd = erp.Dovizturleri.Where(d => d.DovizTuru == hareket.DovizTuru).FirstOrDefault();
 
 
                                     List<TaxTotalType> lineTaxTotals = new List<TaxTotalType>();

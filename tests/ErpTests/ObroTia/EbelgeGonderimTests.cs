@@ -192,5 +192,36 @@ namespace ErpTests
                 Assert.Equal(5m, decimal.Parse(XDocument.Parse(xml).Root.Element(cac + "TaxTotal").Element(cbc + "TaxAmount").Value, System.Globalization.CultureInfo.InvariantCulture));
             }
         }
+
+        /// <summary>A restaurant bill with an exchange registration fee of 2 and no other withholding stored: the UBL is built, the fee on all of Net.</summary>
+        [Fact]
+        public void BorsaTescilliEadisyonDigerKesintilerBosykenOlusur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                EbelgeEkranTests.Sirketler();
+                OturumAc("yonetici", "001");
+                int belgeId, adisyonId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Find(belgeId = EbelgeEkranTests.Fatura("001", "ADS2026000000002"));
+                    belge.BorsaTescilUcretTutari = 2m;
+                    var adisyon = new RestaurantAdisyonlar { KapanisBelgeId = belgeId, AcilisZaman = DateTime.Today.AddHours(12), KapanisZaman = DateTime.Today.AddHours(13), Kapatildi = true, KisiSayisi = "2", OkcSeriNo = "AB12345678" };
+                    erp.RestaurantAdisyonlar.Add(adisyon);
+                    erp.SaveChanges();
+                    adisyonId = adisyon.Id;
+                }
+                string hedef = Path.Combine(System.Windows.Forms.Application.StartupPath, "generaleadisyon.xslt");
+                bool vardi = File.Exists(hedef);
+                if (!vardi) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "generaleadisyon.xslt"), hedef);
+                string xml;
+                try { xml = (string)Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "CreateUblEAdisyon", "EARSIVBELGE", "ADS2026000000002", Guid.NewGuid().ToString().ToUpperInvariant(), belgeId, adisyonId); }
+                finally { if (!vardi) File.Delete(hedef); }
+
+                Assert.True(xml.StartsWith("<"), xml);
+                var ucret = XDocument.Parse(xml).Root.Descendants(cbc + "TaxTypeCode").First(k => k.Value == "8001").Parent.Parent.Parent;
+                Assert.Equal(250m, decimal.Parse(ucret.Element(cbc + "TaxableAmount").Value, System.Globalization.CultureInfo.InvariantCulture));
+            }
+        }
     }
 }
