@@ -119,6 +119,7 @@ namespace ObroTia
                     DespatchWS.DespatchWSClient client = new DespatchWS.DespatchWSClient();
                     client.Endpoint.Binding = GetBasicHttpBinding();
                     DespatchWS.EntResponse[] cevaplar;
+                    using (new KanalKapatici(client))
                     using (new OperationContextScope(client.InnerChannel))
                     {
                         HttpRequestMessageProperty requestProperty = new HttpRequestMessageProperty();

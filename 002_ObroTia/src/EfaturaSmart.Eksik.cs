@@ -549,6 +549,7 @@ namespace ObroTia
                     InvoiceWS.InvoiceWSClient client = new InvoiceWS.InvoiceWSClient();
                     client.Endpoint.Binding = GetBasicHttpBinding();
                     InvoiceWS.EntResponse[] cevaplar;
+                    using (new KanalKapatici(client))
                     using (new OperationContextScope(client.InnerChannel))
                     {
                         HttpRequestMessageProperty requestProperty = new HttpRequestMessageProperty();
@@ -611,6 +612,7 @@ namespace ObroTia
             {
                 QueryDocumentWSClient client = new QueryDocumentWSClient();
                 client.Endpoint.Binding = GetBasicHttpBinding();
+                using (new KanalKapatici(client))
                 using (new OperationContextScope(client.InnerChannel))
                 {
                     HttpRequestMessageProperty requestProperty = new HttpRequestMessageProperty();
@@ -639,6 +641,7 @@ namespace ObroTia
             {
                 QueryDespatchWSClient client = new QueryDespatchWSClient();
                 client.Endpoint.Binding = GetBasicHttpBinding();
+                using (new KanalKapatici(client))
                 using (new OperationContextScope(client.InnerChannel))
                 {
                     HttpRequestMessageProperty requestProperty = new HttpRequestMessageProperty();
@@ -675,6 +678,7 @@ namespace ObroTia
                 }
                 EArchiveVoucherWS.EArchiveVoucherWSClient client = new EArchiveVoucherWS.EArchiveVoucherWSClient();
                 client.Endpoint.Binding = GetBasicHttpBinding();
+                using (new KanalKapatici(client))
                 using (new OperationContextScope(client.InnerChannel))
                 {
                     HttpRequestMessageProperty requestProperty = new HttpRequestMessageProperty();
@@ -722,6 +726,7 @@ namespace ObroTia
                 }
                 EAdisyonWS.EReceiptWSClient client = new EAdisyonWS.EReceiptWSClient();
                 client.Endpoint.Binding = GetBasicHttpBinding();
+                using (new KanalKapatici(client))
                 using (new OperationContextScope(client.InnerChannel))
                 {
                     HttpRequestMessageProperty requestProperty = new HttpRequestMessageProperty();

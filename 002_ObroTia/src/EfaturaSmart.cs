@@ -40,6 +40,7 @@ namespace ObroTia
                     // Credentials go out as HTTP request headers, not inside the SOAP message. The
                     // property set on OperationContext.Current covers only calls made inside this
                     // scope, so the query must stay within the using block.
+                    using (new KanalKapatici(client))
                     using (new OperationContextScope(client.InnerChannel))
                     {
                         HttpRequestMessageProperty requestProperty = new HttpRequestMessageProperty();
@@ -66,6 +67,7 @@ namespace ObroTia
                     QueryDocumentWSClient client = new QueryDocumentWSClient();
                     binding = GetBasicHttpBinding();
                     client.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                    using (new KanalKapatici(client))
                     using (new
                        OperationContextScope(client.InnerChannel))
                     {
@@ -123,6 +125,7 @@ namespace ObroTia
                 QueryDocumentWSClient client = new QueryDocumentWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 client.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(client))
                 using (new
                    OperationContextScope(client.InnerChannel))
                 {
@@ -170,6 +173,7 @@ namespace ObroTia
                 QueryDespatchWSClient client = new QueryDespatchWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 client.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(client))
                 using (new
                    OperationContextScope(client.InnerChannel))
                 {
@@ -216,6 +220,7 @@ namespace ObroTia
                 EArchiveVoucherWSClient client = new EArchiveVoucherWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 client.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(client))
                 using (new
                    OperationContextScope(client.InnerChannel))
                 {
@@ -259,6 +264,7 @@ namespace ObroTia
                 ObroTia.EAdisyonWS.EReceiptWSClient client = new ObroTia.EAdisyonWS.EReceiptWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 client.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(client))
                 using (new
                    OperationContextScope(client.InnerChannel))
                 {
@@ -287,6 +293,26 @@ namespace ObroTia
 
         #endregion
 
+        private sealed class KanalKapatici : IDisposable
+        {
+            private readonly ICommunicationObject kanal;
+
+            public KanalKapatici(ICommunicationObject kanal) { this.kanal = kanal; }
+
+            public void Dispose()
+            {
+                try
+                {
+                    if (kanal.State == CommunicationState.Faulted) kanal.Abort();
+                    else kanal.Close();
+                }
+                catch (Exception)
+                {
+                    kanal.Abort();
+                }
+            }
+        }
+
 
 
 
@@ -304,6 +330,7 @@ namespace ObroTia
                 QueryDocumentWSClient client = new QueryDocumentWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 client.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(client))
                 using (new
                    OperationContextScope(client.InnerChannel))
                 {
@@ -339,6 +366,7 @@ namespace ObroTia
                 QueryDocumentWSClient queryClient = new QueryDocumentWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 queryClient.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(queryClient))
                 using (new
                    System.ServiceModel.OperationContextScope(queryClient.InnerChannel))
                 {
@@ -377,6 +405,7 @@ namespace ObroTia
                 QueryDespatchWSClient queryClient = new QueryDespatchWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 queryClient.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(queryClient))
                 using (new System.ServiceModel.OperationContextScope(queryClient.InnerChannel))
                 {
                     System.ServiceModel.Channels.HttpRequestMessageProperty httpRequestProperty = new System.ServiceModel.Channels.HttpRequestMessageProperty();
@@ -414,6 +443,7 @@ namespace ObroTia
                 EArchiveInvoiceWSClient queryClient = new EArchiveInvoiceWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 queryClient.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(queryClient))
                 using (new
                    System.ServiceModel.OperationContextScope(queryClient.InnerChannel))
                 {
@@ -453,6 +483,7 @@ namespace ObroTia
                 EArchiveVoucherWSClient queryClient = new EArchiveVoucherWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 queryClient.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(queryClient))
                 using (new
                     System.ServiceModel.OperationContextScope(queryClient.InnerChannel))
                 {
@@ -492,6 +523,7 @@ namespace ObroTia
                 EAdisyonWS.EReceiptWSClient queryClient = new EAdisyonWS.EReceiptWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 queryClient.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(queryClient))
                 using (new
                     System.ServiceModel.OperationContextScope(queryClient.InnerChannel))
                 {
@@ -532,6 +564,7 @@ namespace ObroTia
                 EArchiveInvoiceWSClient queryClient = new EArchiveInvoiceWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 queryClient.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(queryClient))
                 using (new
                    System.ServiceModel.OperationContextScope(queryClient.InnerChannel))
                 {
@@ -572,6 +605,7 @@ namespace ObroTia
                 DespatchWS.DespatchWSClient queryClient = new DespatchWS.DespatchWSClient();
                 System.ServiceModel.Channels.Binding binding = GetBasicHttpBinding();
                 queryClient.Endpoint.Binding = (System.ServiceModel.Channels.Binding)binding;
+                using (new KanalKapatici(queryClient))
                 using (new
                    System.ServiceModel.OperationContextScope(queryClient.InnerChannel))
                 {
