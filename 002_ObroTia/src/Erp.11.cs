@@ -181,10 +181,10 @@ namespace ObroTia
                     }
 
                     var tbl = dc.Fiyatlar.Where(er => er.ID == fisid).FirstOrDefault();
-                    // A DovizTuru of 1 returns the stored price as is. Any other type is
-                    // multiplied by the rate KurAlisGetir gives for the same date, e.g. a price of
-                    // 10 at a rate of 30 gives 300.
-                    if ((tbl.DovizTuru ?? 0) == 1)
+                    // A DovizTuru of 1, or none set, returns the stored price as is. Any other type
+                    // is multiplied by the rate KurAlisGetir gives for the same date, e.g. a price
+                    // of 10 at a rate of 30 gives 300.
+                    if ((tbl.DovizTuru ?? 1) == 1)
                     {
                         return tbl.Fiyat.Value;
                     }
@@ -217,6 +217,10 @@ namespace ObroTia
             using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
             {
                 var maleme = dc.Malzemeler.Where(mal => mal.Kodu == malzemekodu && mal.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                if (maleme == null)
+                {
+                    return stokdegeri;
+                }
                 var ilk = dc.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == maleme.MalzemeId && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.Tarih <= SonHareketTarihi);
                 if (ambarkodu != null && ambarkodu != "")
                 {
@@ -285,6 +289,10 @@ namespace ObroTia
             using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
             {
                 var maleme = dc.Malzemeler.Where(mal => mal.Kodu == malzemekodu && mal.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                if (maleme == null)
+                {
+                    return stokdegeri;
+                }
                 var ilk = dc.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == maleme.MalzemeId && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.Tarih <= SonHareketTarihi);
                 if (ambarkodu != null && ambarkodu != "")
                 {
