@@ -39,6 +39,7 @@ namespace ObroTia
                 // SonTarih is used as given, not widened to the end of the day. Rows later than
                 // its time part on that day are excluded.
                 Komut += " and har.Tarih<=@ptarih ";
+                Komut += " and har.SirketKodu = @psirketkodu ";
                 // malzemeid is an int, so only digits can enter the text here.
                 Komut += " and har.MalzemeId=" + malzemeid;
                 Komut += " ";
@@ -47,6 +48,7 @@ namespace ObroTia
                     SqlCommand Scom = new SqlCommand();
                     Scom.CommandText = Komut;
                     Scom.Parameters.Add("@ptarih", SqlDbType.DateTime).Value = SonTarih;
+                    Scom.Parameters.AddWithValue("@psirketkodu", FormMenu.SirketNo);
                     // Each @p name appended to the text above must get its parameter under the
                     // same condition, or the command fails.
                     if (ambarkodu != null && ambarkodu != "")
@@ -243,7 +245,8 @@ namespace ObroTia
                                         // A fully taken row adds its total amounts. The partial
                                         // branch below uses the per-unit *Fiyat fields times the
                                         // quantity it takes instead.
-                                        ReturnDeger += (decimal)item.Net;
+                                        if (item.Net != null)
+                                            ReturnDeger += (decimal)item.Net;
                                         try
                                         {
                                             if (item.YansiyanDisTicaretMasraflari != null)
@@ -324,7 +327,8 @@ namespace ObroTia
                                 if (toplamkalanmiktar >= adeh)
                                 {
                                     toplamkalanmiktar = toplamkalanmiktar - adeh;
-                                    ReturnDeger += (decimal)item.Net;
+                                    if (item.Net != null)
+                                        ReturnDeger += (decimal)item.Net;
                                     try
                                     {
                                         if (item.YansiyanDisTicaretMasraflari != null)
@@ -474,7 +478,7 @@ namespace ObroTia
                 varmiortalama = varmiortalama.OrderByDescending(har => har.Tarih);
                 foreach (var item in varmiortalama)
                 {
-                    decimal adeh = (decimal)item.AnaMiktari;
+                    decimal adeh = item.AnaMiktari == null ? 0 : (decimal)item.AnaMiktari;
                     if (sadecealimfaturalarindanhesapla)
                     {
                         int turu = (int)(item.Turu == null ? 0 : item.Turu);
@@ -588,7 +592,7 @@ namespace ObroTia
 
                 foreach (var item in varmiortalama)
                 {
-                    decimal adeh = (decimal)item.AnaMiktari;
+                    decimal adeh = item.AnaMiktari == null ? 0 : (decimal)item.AnaMiktari;
                     
                     // Per-unit cost of this receipt, including reflected foreign-trade costs and
                     // expenses, minus reflected price-difference income. If AnaMiktari is zero,
