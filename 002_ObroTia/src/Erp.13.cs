@@ -83,9 +83,8 @@ namespace ObroTia
                 foreach (var item in girisler)
                 {
                     // Despite its name, this holds the receipt line's quantity and is counted down
-                    // by the skip and then taken from. Value is read outside any try, so an
-                    // incoming line with a null AnaMiktari throws out of the method.
-                    decimal fifoFiyat = item.AnaMiktari.Value;
+                    // by the skip and then taken from. A null AnaMiktari counts as 0.
+                    decimal fifoFiyat = item.AnaMiktari ?? 0;
 
                     decimal NetDegeri = 0;
                     try
@@ -288,9 +287,8 @@ namespace ObroTia
                 decimal NetFiyat = 0;
                 foreach (var item in girisler)
                 {
-                    // Value is read outside any try, so an incoming line with a null AnaMiktari
-                    // throws.
-                    decimal AnaMiktari = item.AnaMiktari.Value;
+                    // A null AnaMiktari counts as 0.
+                    decimal AnaMiktari = item.AnaMiktari ?? 0;
                     if (sadecealimfaturalarindanhesapla)
                     {
                         // Lines of other types are passed over without reducing the balance, so
@@ -381,6 +379,14 @@ namespace ObroTia
                             {
                                 girissonHareketTarihindekiStokMikatri = girissonHareketTarihindekiStokMikatri - AnaMiktari;
                                 NetFiyat = NetFiyat + item.Net.Value;
+                                try
+                                {
+                                    if (item.YansiyanGiderlerNet != null)
+                                        NetFiyat = NetFiyat + item.YansiyanGiderlerNet.Value;
+                                }
+                                catch (Exception)
+                                {
+                                }
                                 try
                                 {
                                     if (item.YansiyanDisTicaretMasraflari != null)
@@ -491,7 +497,7 @@ namespace ObroTia
                 decimal NetFiyat = 0;
                 foreach (var item in girisler)
                 {
-                    decimal AnaMiktari = item.AnaMiktari.Value;
+                    decimal AnaMiktari = item.AnaMiktari ?? 0;
                     if (sadecealimfaturalarindanhesapla)
                     {
                         if (item.Turu == 1)
@@ -502,6 +508,14 @@ namespace ObroTia
                                 {
                                     girissonHareketTarihindekiStokMikatri = girissonHareketTarihindekiStokMikatri - AnaMiktari;
                                     NetFiyat = NetFiyat + item.Net.Value;
+                                    try
+                                    {
+                                        if (item.YansiyanGiderlerNet != null)
+                                            NetFiyat = NetFiyat + item.YansiyanGiderlerNet.Value;
+                                    }
+                                    catch (Exception)
+                                    {
+                                    }
                                     try
                                     {
                                         if (item.YansiyanDisTicaretMasraflari != null)
@@ -564,6 +578,14 @@ namespace ObroTia
                                 NetFiyat = NetFiyat + item.Net.Value;
                                 try
                                 {
+                                    if (item.YansiyanGiderlerNet != null)
+                                        NetFiyat = NetFiyat + item.YansiyanGiderlerNet.Value;
+                                }
+                                catch (Exception)
+                                {
+                                }
+                                try
+                                {
                                     if (item.YansiyanDisTicaretMasraflari != null)
                                         NetFiyat = NetFiyat + item.YansiyanDisTicaretMasraflari.Value;
                                 }
@@ -594,6 +616,14 @@ namespace ObroTia
                                 {
                                     if (item.YansiyanFiyatFarkiHizmetBedeliGelirleri != null)
                                         NetFiyat = NetFiyat - ((decimal)(item.YansiyanFiyatFarkiHizmetBedeliGelirleri / item.AnaMiktari) * girissonHareketTarihindekiStokMikatri);
+                                }
+                                catch (Exception)
+                                {
+                                }
+                                try
+                                {
+                                    if (item.YansiyanGiderlerNet != null)
+                                        NetFiyat = NetFiyat + ((decimal)(item.YansiyanGiderlerNet / item.AnaMiktari) * girissonHareketTarihindekiStokMikatri);
                                 }
                                 catch (Exception)
                                 {
