@@ -183,7 +183,7 @@ namespace ObroTia
         }
 
         /// <summary>
-        /// This consumes Miktar from the current user's temp rows in the order they are read, and
+        /// This consumes Miktar from the current user's temp rows in date order, oldest first, and
         /// returns the average unit cost. Example: Miktar 15 over rows 10@2 and 10@3 gives 20 + 15
         /// = 35, so the cost is 35 / 15 ≈ 2.33. The rows are left holding 0 and 5.
         /// </summary>
@@ -193,7 +193,7 @@ namespace ObroTia
             {
                 decimal FifoMaliyeti = 0; decimal FifoTutar = 0;
                 decimal MiktarKontrol = Miktar;
-                var liste = _db.FifoTempTable.Where(f => f.KullaniciId == FormMenu.AktifKullanici.ID && f.MalzemeId == MalzemeId && f.Tarih <= sontarih).ToList();
+                var liste = _db.FifoTempTable.Where(f => f.KullaniciId == FormMenu.AktifKullanici.ID && f.MalzemeId == MalzemeId && f.Tarih <= sontarih).OrderBy(f => f.Tarih).ToList();
                 foreach (var fl in liste)
                 {
                     if (MiktarKontrol > decimal.Zero)
