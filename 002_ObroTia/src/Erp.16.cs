@@ -69,12 +69,13 @@ namespace ObroTia
 
                 try
                 {
-                    // The query first reaches the database here. No matching rows, or any failure
-                    // while running it, leaves the result at 0.
-                    sonuc = (Decimal)hareketler.Sum(s => s.Tutar);
+                    // The query first reaches the database here. No matching rows leaves the
+                    // result at 0; a failure while running it is passed on to the caller.
+                    sonuc = hareketler.Sum(s => (Decimal?)s.Tutar) ?? 0;
                 }
                 catch
                 {
+                    throw;
                 }
                 return sonuc;
             }
@@ -115,11 +116,12 @@ namespace ObroTia
 
                 try
                 {
-                    sonuc = (Decimal)hareketler.Sum(s => s.Borc);
+                    sonuc = hareketler.Sum(s => (Decimal?)s.Borc) ?? 0;
 
                 }
                 catch
                 {
+                    throw;
                 }
                 return sonuc;
             }
@@ -159,10 +161,11 @@ namespace ObroTia
 
                 try
                 {
-                    sonuc = (Decimal)hareketler.Sum(s => s.Tutar);
+                    sonuc = hareketler.Sum(s => (Decimal?)s.Tutar) ?? 0;
                 }
                 catch
                 {
+                    throw;
                 }
                 return sonuc;
             }
@@ -202,10 +205,11 @@ namespace ObroTia
 
                 try
                 {
-                    sonuc = (Decimal)hareketler.Sum(s => s.Tutar);
+                    sonuc = hareketler.Sum(s => (Decimal?)s.Tutar) ?? 0;
                 }
                 catch
                 {
+                    throw;
                 }
                 return sonuc;
             }
@@ -243,10 +247,11 @@ namespace ObroTia
 
                 try
                 {
-                    sonuc = (Decimal)hareketler.Sum(s => s.Tutar);
+                    sonuc = hareketler.Sum(s => (Decimal?)s.Tutar) ?? 0;
                 }
                 catch
                 {
+                    throw;
                 }
                 return sonuc;
             }
@@ -333,9 +338,8 @@ namespace ObroTia
                 }
                 else
                 {
-                    // With no document in the series, the result depends on the clock's current
-                    // year at call time.
-                    return tarihsaatisle.belirli_YilinYilBasi_tarihi(DateTime.Now.Year);
+                    // With no document in the series, the start of the given year is returned.
+                    return tarihsaatisle.belirli_YilinYilBasi_tarihi(yil);
                 }
             }
         }
@@ -355,7 +359,7 @@ namespace ObroTia
                 }
                 else
                 {
-                    return tarihsaatisle.belirli_YilinYilBasi_tarihi(DateTime.Now.Year);
+                    return tarihsaatisle.belirli_YilinYilBasi_tarihi(yil);
                 }
             }
         }

@@ -392,12 +392,12 @@ namespace ObroTia
 
                 try
                 {
-                    // An empty result or any query error ends in the empty catch and returns 0, so
-                    // 0 does not distinguish a failure from no data.
-                    borc = (decimal)eslesen.Sum(s => s.Tutar);
+                    // An empty result returns 0; a query error is passed on to the caller.
+                    borc = eslesen.Sum(s => (decimal?)s.Tutar) ?? 0;
                 }
                 catch
                 {
+                    throw;
 
                 }
 
@@ -457,11 +457,13 @@ namespace ObroTia
 
                 try
                 {
-                    // As with the other totals, an empty result or a query error returns 0.
-                    borc = (decimal)eslesen.Sum(s => s.Alacak);
+                    // As with the other totals, an empty result returns 0 and a query error is
+                    // passed on.
+                    borc = eslesen.Sum(s => (decimal?)s.Alacak) ?? 0;
                 }
                 catch
                 {
+                    throw;
 
                 }
 
@@ -519,11 +521,12 @@ namespace ObroTia
 
                 try
                 {
-                    // An empty result or a query error returns 0 here as well.
-                    borc = (decimal)eslesen.Sum(s => s.Tutar);
+                    // An empty result returns 0 here as well; a query error is passed on.
+                    borc = eslesen.Sum(s => (decimal?)s.Tutar) ?? 0;
                 }
                 catch
                 {
+                    throw;
 
                 }
 
