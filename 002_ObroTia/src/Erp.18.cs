@@ -50,7 +50,7 @@ namespace ObroTia
             }
 
 
-            // Starts at 0 so that a failed or empty sum still returns a number.
+            // Starts at 0 so that an empty sum still returns a number.
             decimal tutari;
             tutari = 0;
             try
@@ -60,7 +60,7 @@ namespace ObroTia
                 // throws, the catch drops it, and 0 is returned.
                 tutari = stokbakiye.Sum(s => s.Tutar).Value;
             }
-            catch
+            catch (InvalidOperationException)
             {
             }
             return tutari;
@@ -105,7 +105,7 @@ namespace ObroTia
                     // An empty or all-null set makes .Value throw. The result stays 0.
                     tutari = stokbakiye.Sum(s => s.Tutar).Value;
                 }
-                catch
+                catch (InvalidOperationException)
                 {
                 }
                 return tutari;
@@ -231,7 +231,7 @@ namespace ObroTia
             double indirilen = 0;
             try
             {
-                indirilen = Convert.ToDouble(versiyon.Substring(0, versiyon.IndexOf(".") + 1) + "," + versiyon.karakterdensonrası(Convert.ToChar(".")).Replace(".", ""));
+                indirilen = Convert.ToDouble(versiyon.Substring(0, versiyon.IndexOf(".") + 1) + "," + versiyon.karakterdensonrası(Convert.ToChar(".")).Replace(".", ""), new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." });
             }
             catch
             {
