@@ -15,8 +15,8 @@ namespace ObroTia
         public static void NumaraSablonKayitEkle(string sirketno, bool EskileriYenile, int Islemtipi,
     int ModulNo, string Aciklama, int No, string Onek, int Uzunluk)
         {
-            // Every exception, from connecting to saving, is swallowed. The caller gets no sign
-            // that a template was not written, and a batch simply carries on with the next call.
+            // Every exception, from connecting to saving, is passed on to the caller, so a batch
+            // stops at the first template that could not be written.
             try
             {
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
@@ -63,7 +63,7 @@ namespace ObroTia
                     db.SaveChanges();
                 }
             }
-            catch { }
+            catch { throw; }
         }
         /// <summary>
         /// Seeds the full default set of templates for one company. Every (Islemtipi, ModulNo) pair
@@ -74,8 +74,8 @@ namespace ObroTia
         /// </summary>
         public static void StandartKayitSablonuOlustur(string sirketno, bool EskileriYenile)
         {
-            // Calls carry no dependency on one another. Since failures are swallowed, a template
-            // missing after seeding means that single call failed, not that the run stopped.
+            // Calls carry no dependency on one another. A failing call throws and ends the run,
+            // leaving the templates written before it in place.
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 1, 4, "Nakit Tahsilat", 0, "", 8);
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 2, 4, "Nakit Ödeme", 0, "", 8);
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 5, 4, "Muhtelif Giriş", 0, "", 8);
@@ -251,13 +251,14 @@ namespace ObroTia
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 3, 16, "E-Fatura Numarası 2.Seri", 0, "EFA" + DateTime.Now.Year, 16);
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 4, 16, "E-Arşiv Numarası 2.Seri", 0, "EAR" + DateTime.Now.Year, 16);
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 10, 16, "E-İrsaliye", 0, "EIR" + DateTime.Now.Year, 16);
-            // Some e-document series share a prefix with another series (10 and 11, 12 and 13, 21
-            // and 22 with 1). They remain separate templates because their Islemtipi differs.
+            // Some e-document series share a prefix with another series (10 and 11, 12 and 13, 15
+            // and 16, 21 and 22 with 1). They remain separate templates because their Islemtipi
+            // differs.
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 11, 16, "E-İrsaliye 2.Seri", 0, "EIR" + DateTime.Now.Year, 16);
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 12, 16, "E-Müstahsil", 0, "EMM" + DateTime.Now.Year, 16);
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 13, 16, "E-Müstahsil 2.Seri", 0, "EMM" + DateTime.Now.Year, 16);
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 15, 16, "E-Adisyon", 0, "EAD" + DateTime.Now.Year, 16);
-            NumaraSablonKayitEkle(sirketno, EskileriYenile, 16, 16, "E-Adisyon 2.Seri", 0, "EAR" + DateTime.Now.Year, 16);
+            NumaraSablonKayitEkle(sirketno, EskileriYenile, 16, 16, "E-Adisyon 2.Seri", 0, "EAD" + DateTime.Now.Year, 16);
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 21, 16, "Göndermede Verilen E-Fatura Numarası", 0, "EFT" + DateTime.Now.Year, 16);
             NumaraSablonKayitEkle(sirketno, EskileriYenile, 22, 16, "Göndermede Verilen E-Arşiv Numarası", 0, "EFT" + DateTime.Now.Year, 16);
 
@@ -284,8 +285,7 @@ namespace ObroTia
         /// </summary>
         public static void UlkeKayitEkle(string IkiliKod, string UcluKod, string UlkeAdi, string TelKodu)
         {
-            // Any failure is swallowed as in NumaraSablonKayitEkle, so the caller cannot tell
-            // whether the country was saved.
+            // Any failure is passed on to the caller as in NumaraSablonKayitEkle.
             try
             {
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
@@ -316,7 +316,7 @@ namespace ObroTia
                     db.SaveChanges();
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
     }
 }

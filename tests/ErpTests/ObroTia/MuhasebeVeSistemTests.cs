@@ -84,6 +84,28 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// The standard templates give the second e-adisyon series its own prefix, not the second
+        /// e-archive series' one, so their numbers do not collide.
+        /// </summary>
+        [Fact]
+        public void StandartSablonlardaEAdisyon2SerisiEArsiv2SerisininOnekiniAlmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                Cagir(ProgramTuru("Erp"), "StandartKayitSablonuOlustur", "001", false);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var earsiv2 = erp.NumaraSablonu.Single(s => s.SirketKodu == "001" && s.ModulNo == 16 && s.Islemtipi == 4);
+                    var eadisyon2 = erp.NumaraSablonu.Single(s => s.SirketKodu == "001" && s.ModulNo == 16 && s.Islemtipi == 16);
+                    Assert.Equal("EAD" + DateTime.Now.Year, eadisyon2.Onek);
+                    Assert.NotEqual(earsiv2.Onek, eadisyon2.Onek);
+                }
+            }
+        }
+
         static FormMuhasebeHareketFisiYeni MuhasebeFisi(decimal borc, decimal alacak)
         {
             var fis = new FormMuhasebeHareketFisiYeni { gelenbelgeturu = 1 };
