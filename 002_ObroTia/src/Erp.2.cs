@@ -65,7 +65,7 @@ namespace ObroTia
                 // maxgeritarih is not used on these two branches.
                 if (tarih.DayOfWeek == DayOfWeek.Saturday)
                 {
-                    var yenitarih = tarih.AddDays(-1);
+                    var yenitarih = tarih.Date.AddDays(-1);
 
                     mevcutkur =
                  DbErp.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih == yenitarih && p.SirketKodu == FormMenu.SirketNo)
@@ -89,7 +89,7 @@ namespace ObroTia
                 }
                 else if (tarih.DayOfWeek == DayOfWeek.Sunday)
                 {
-                    var yenitarih = tarih.AddDays(-2);
+                    var yenitarih = tarih.Date.AddDays(-2);
 
                     mevcutkur =
                  DbErp.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih == yenitarih && p.SirketKodu == FormMenu.SirketNo)
@@ -118,7 +118,7 @@ namespace ObroTia
                     var yenitarih = tarih.AddDays(maxgeritarih * -1);
 
                     mevcutkur =
-                 DbErp.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih >= yenitarih && p.SirketKodu == FormMenu.SirketNo)
+                 DbErp.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih >= yenitarih && p.Tarih <= tarih && p.SirketKodu == FormMenu.SirketNo)
                  .OrderByDescending(p => p.Tarih)
                  .FirstOrDefault();
 
@@ -174,7 +174,7 @@ namespace ObroTia
                 // back). maxgeritarih is ignored here.
                 if (tarih.DayOfWeek == DayOfWeek.Saturday)
                 {
-                    var yenitarih = tarih.AddDays(-1);
+                    var yenitarih = tarih.Date.AddDays(-1);
 
                     mevcutkur =
                  DbErp.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih == yenitarih && p.SirketKodu == FormMenu.SirketNo)
@@ -198,7 +198,7 @@ namespace ObroTia
                 }
                 else if (tarih.DayOfWeek == DayOfWeek.Sunday)
                 {
-                    var yenitarih = tarih.AddDays(-2);
+                    var yenitarih = tarih.Date.AddDays(-2);
 
                     mevcutkur =
                  DbErp.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih == yenitarih && p.SirketKodu == FormMenu.SirketNo)
@@ -224,7 +224,7 @@ namespace ObroTia
                     var yenitarih = tarih.AddDays(maxgeritarih * -1);
 
                     mevcutkur =
-                 DbErp.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih >= yenitarih && p.SirketKodu == FormMenu.SirketNo)
+                 DbErp.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih >= yenitarih && p.Tarih <= tarih && p.SirketKodu == FormMenu.SirketNo)
                  .OrderByDescending(p => p.Tarih)
                  .FirstOrDefault();
 
@@ -629,15 +629,16 @@ namespace ObroTia
                         catch (Exception hata)
                         {
 
-                            // The exception is shown to the user. Execution then continues to the
-                            // final save and commit.
+                            // The exception is shown to the user. The method then returns without
+                            // committing, so the scope rolls back.
                             FormMesaj.ShowBox(hata.ToString(), "Hata", FormMesaj.MesajTuru.Hata);
+                            return;
                         }
 
                         DbErp.SaveChanges();
-                        // Commit happens only when no exception reaches the outer handler. Errors
-                        // caught by the inner handler are shown, but they do not stop this point,
-                        // so whatever headers and lines were already saved are kept. If the outer
+                        // Commit happens only when no exception reaches either handler. Errors
+                        // caught by the inner handler are shown and the method returns before
+                        // this point, so nothing already saved is kept. If the outer
                         // handler runs, the scope is disposed without Complete and everything
                         // rolls back.
                         scope.Complete();

@@ -1518,7 +1518,7 @@ namespace ObroTia
                     // two. maxgeritarih plays no part for these days.
                     if (tarih.DayOfWeek == DayOfWeek.Saturday)
                     {
-                        DateTime yenitarih = tarih.AddDays(-1);
+                        DateTime yenitarih = tarih.Date.AddDays(-1);
                         veri = context.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih == yenitarih && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                         if (veri != null)
                         {
@@ -1539,7 +1539,7 @@ namespace ObroTia
                     else
                     if (tarih.DayOfWeek == DayOfWeek.Sunday)
                     {
-                        DateTime yenitarih = tarih.AddDays(-2);
+                        DateTime yenitarih = tarih.Date.AddDays(-2);
                         veri = context.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih == yenitarih && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                         if (veri != null)
                         {
@@ -1559,10 +1559,10 @@ namespace ObroTia
                     }
                     else
                     {
-                        // On weekdays the newest stored rate dated no earlier than tarih minus
-                        // maxgeritarih days is taken. If there is none, 0 is returned.
+                        // On weekdays the newest stored rate dated from tarih minus
+                        // maxgeritarih days up to tarih is taken. If there is none, 0 is returned.
                         DateTime yenitarih = tarih.AddDays(maxgeritarih * -1);
-                        var kontrols = context.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih >= yenitarih && p.SirketKodu == FormMenu.SirketNo).OrderByDescending(p => p.Tarih);
+                        var kontrols = context.DovizKurlari.Where(p => p.DovizTuru == dovizturu && p.Tarih >= yenitarih && p.Tarih <= tarih && p.SirketKodu == FormMenu.SirketNo).OrderByDescending(p => p.Tarih);
                         foreach (var item in kontrols)
                         {
                             if (item != null)
