@@ -69,11 +69,10 @@ namespace ObroTia
                 if (KullaniciYetki != null)
                 {
                     // A row whose Oku is null gives false whatever its other flags hold. When Oku
-                    // is set, the returned flag is read with .Value, which throws if that flag is
-                    // null.
+                    // is set, Oku.Value alone decides.
                     if (KullaniciYetki.Oku != null)
                     {
-                        Yetki = Convert.ToBoolean(KullaniciYetki.Ekle.Value);
+                        Yetki = Convert.ToBoolean(KullaniciYetki.Oku.Value);
                     }
                     else
                     {
@@ -506,11 +505,13 @@ namespace ObroTia
                 }
 
             }
-            // The loop index is passed directly as the row handle, from 0 up to RowCount - 1.
+            // Each visible row is looked up through its row handle, and group rows are skipped.
             for (int i = 0; i < view.RowCount; i++)
             {
+                int rowHandle = view.GetVisibleRowHandle(i);
+                if (view.IsGroupRow(rowHandle)) continue;
                 object[] values = new object[dt.Columns.Count];
-                for (int j = 0; j < dt.Columns.Count; j++) values[j] = view.GetRowCellValue(i, dt.Columns[j].ColumnName);
+                for (int j = 0; j < dt.Columns.Count; j++) values[j] = view.GetRowCellValue(rowHandle, dt.Columns[j].ColumnName);
                 dt.Rows.Add(values);
             }
             string returnValue = "";
