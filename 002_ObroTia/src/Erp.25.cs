@@ -353,9 +353,9 @@ namespace ObroTia
                             // login call (Cikis false) sets. The exit report is meaningful only
                             // after a login report in the same process.
                             TimeSpan ts = FarkZamani - ProgramaGirisZamani;
-                            // TimeSpan.Hours runs 0 to 23 and drops whole days. A session of 1 day
-                            // 2 h 5 min is reported as "2 Saat, 5 Dakika".
-                            yazi = FormMenu.AktifKullanici.AdiSoyadi + " Programdan Çıktı.Toplam :" + ts.Hours.ToString() + "  Saat," + ts.Minutes.ToString() + " Dakika, " + ts.Seconds.ToString() + " Saniye Programda Çalıştı. Çıkış Zamanı : " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
+                            // TotalHours includes whole days. A session of 1 day 2 h 5 min is
+                            // reported as "26 Saat, 5 Dakika".
+                            yazi = FormMenu.AktifKullanici.AdiSoyadi + " Programdan Çıktı.Toplam :" + ((int)ts.TotalHours).ToString() + "  Saat," + ts.Minutes.ToString() + " Dakika, " + ts.Seconds.ToString() + " Saniye Programda Çalıştı. Çıkış Zamanı : " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
                         }
                         else
                         {
@@ -394,7 +394,8 @@ namespace ObroTia
                         {
                             // The location lookup is best-effort. Any failure leaves these fields
                             // empty, and the report is still sent.
-                            XmlTextReader reader = new XmlTextReader("http://ip-api.com/xml");
+                            using (XmlTextReader reader = new XmlTextReader("http://ip-api.com/xml"))
+                            {
                             reader.DtdProcessing = DtdProcessing.Ignore;
                             while (reader.Read())
                             {
@@ -434,6 +435,7 @@ namespace ObroTia
                                         IpAdresi = reader.Value;
                                     }
                                 }
+                            }
                             }
                         }
                         catch
@@ -640,6 +642,7 @@ namespace ObroTia
                     var MailParametreleri = erpdatacontext.TopluMesajParametreleri.Select(mutabakatform => mutabakatform).FirstOrDefault();
                     if (MailParametreleri != null)
                     {
+                        MailMessage mail = null;
                         try
                         {
                             SmtpClient smtp = new SmtpClient();
@@ -674,7 +677,7 @@ namespace ObroTia
                             // line above that block would lose the configured user name and
                             // password.
                             smtp.Credentials = new System.Net.NetworkCredential((MailParametreleri.MailKullaniciAdi).Trim(), (MailParametreleri.MailParola).Trim());
-                            MailMessage mail = new MailMessage();
+                            mail = new MailMessage();
 
                             MailAddress fromAddress = new MailAddress((MailParametreleri.MailAdresi).Trim());
                             mail.From = fromAddress;
@@ -752,6 +755,10 @@ namespace ObroTia
                         catch(Exception hata)
                         {
                             FormMesaj.ShowBox(hata.ToString(), "Hata Oluştu!",999, FormMesaj.MesajTuru.Hata);
+                        }
+                        finally
+                        {
+                            if (mail != null) mail.Dispose();
                         }
                      }
                      else
@@ -835,7 +842,7 @@ namespace ObroTia
             }
             catch (Exception hata)
             {
-                FormMesaj.ShowBox(hata.ToString(), "Hata", 999, FormMesaj.MesajTuru.Hata);
+                if (mesajgoster) FormMesaj.ShowBox(hata.ToString(), "Hata", 999, FormMesaj.MesajTuru.Hata);
             }
         }
     }
