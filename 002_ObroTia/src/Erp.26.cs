@@ -104,8 +104,9 @@ namespace ObroTia
                                 catch { }
                             }
                         }
-                        // Decimal division throws when the total quantity is zero. This happens
+                        // A zero total quantity returns 0, since decimal division would throw. This happens
                         // when there are no lines or all quantities are null or zero.
+                        if (miktar == 0) return 0;
                         return toplam / miktar;
                     }
                     else return 0;
