@@ -70,11 +70,11 @@ namespace ObroTia
                             try
                             {
                                 // The customer uses the same DevirId mapping; with no match,
-                                // CariId keeps its default.
+                                // the error is passed on and the copy is not saved.
                                 var dcari = Ent.Cariler.Where(c => c.DevirId == belge.CariId && c.SirketKodu == yenisirketkodu).FirstOrDefault();
                                 yenibelge.CariId = dcari.CariId;
                             }
-                            catch { }
+                            catch { throw; }
                             yenibelge.Vade = belge.Vade;
                             yenibelge.OdemeTipId = belge.OdemeTipId;
                             yenibelge.PerakendeDurumu = belge.PerakendeDurumu;
@@ -210,12 +210,12 @@ namespace ObroTia
                                 yenidetay.No = detay.No;
                                 try
                                 {
-                                    // The material is mapped by DevirId; with no match, MalzemeId
-                                    // keeps its default.
+                                    // The material is mapped by DevirId; with no match, the error
+                                    // is passed on and the copy is not saved.
                                     var dmal = Ent.Malzemeler.Where(c => c.DevirId == detay.MalzemeId && c.SirketKodu == yenisirketkodu).FirstOrDefault();
                                     yenidetay.MalzemeId = dmal.MalzemeId;
                                 }
-                                catch { }
+                                catch { throw; }
 
                                 yenidetay.GirisCikisKodu = detay.GirisCikisKodu;
                                 yenidetay.Miktar = detay.Miktar;
@@ -244,7 +244,12 @@ namespace ObroTia
                                 yenidetay.MiktarNetKg = detay.MiktarNetKg;
                                 yenidetay.MiktarBrutKg = detay.MiktarBrutKg;
                                 yenidetay.MiktarHacimDs = detay.MiktarHacimDs;
-                                yenidetay.PlasiyerId = detay.PlasiyerId;
+                                try
+                                {
+                                    var dlplasiyer = Ent.Plasiyer.Where(c => c.DevirId == detay.PlasiyerId && c.SirketKodu == yenisirketkodu).FirstOrDefault();
+                                    yenidetay.PlasiyerId = dlplasiyer.PlasiyerId;
+                                }
+                                catch { }
                                 yenidetay.AmbarFisAltSatiri = detay.AmbarFisAltSatiri;
                                 yenidetay.KayitTarihi = detay.KayitTarihi;
                                 yenidetay.SiparisId = 0;
@@ -258,7 +263,7 @@ namespace ObroTia
                                 yenidetay.DovizBirimFiyat = detay.DovizBirimFiyat;
                                 yenidetay.KdvOran = detay.KdvOran;
                                 yenidetay.TeknikServisMalzemeId = 0;
-                                yenidetay.CariHesapId = detay.CariHesapId;
+                                yenidetay.CariHesapId = yenibelge.CariId;
                                 // The header's CariSubeId is always 0 here, so every line gets
                                 // branch 0 as well.
                                 yenidetay.CariHesapSubeId = yenibelge.CariSubeId;
@@ -361,10 +366,11 @@ namespace ObroTia
                         catch (Exception ex)
                         {
                             FormMesaj.ShowBox(ex.ToString(), "Hata", FormMesaj.MesajTuru.Hata);
+                            return;
                         }
 
-                        // The inner handler only shows the error, so execution still reaches this
-                        // point, and Complete commits whatever was saved before the failure.
+                        // The inner handler shows the error and returns without Complete, so this
+                        // point is reached only when the header and all lines were saved.
                         Ent.SaveChanges();
                         Islem.Complete();
                     }
@@ -455,7 +461,8 @@ namespace ObroTia
                 // SatisFiyatListesiTipi picks the material card slot used when no list row
                 // matches. 0 takes the first positive value of FiyatS1 to FiyatS5, 1 to 5 take
                 // that slot directly, null takes FiyatS1, and any other value leaves 0. A missing
-                // material or an empty slot throws inside the try and leaves Fiyat at 0.
+                // material, or an empty slot under 1 to 5, throws inside the try and leaves Fiyat
+                // at 0.
                 if (FormMenu.AktifSirket.SatisFiyatListesiTipi != null)
                 {
                     switch (FormMenu.AktifSirket.SatisFiyatListesiTipi)
@@ -463,15 +470,15 @@ namespace ObroTia
                         case 0:
                             try
                             {
-                                if (ds.FiyatS1.Value > 0)
+                                if (ds.FiyatS1.GetValueOrDefault() > 0)
                                     Fiyat = ds.FiyatS1.Value;
-                                else if (ds.FiyatS2.Value > 0)
+                                else if (ds.FiyatS2.GetValueOrDefault() > 0)
                                     Fiyat = ds.FiyatS2.Value;
-                                else if (ds.FiyatS3.Value > 0)
+                                else if (ds.FiyatS3.GetValueOrDefault() > 0)
                                     Fiyat = ds.FiyatS3.Value;
-                                else if (ds.FiyatS4.Value > 0)
+                                else if (ds.FiyatS4.GetValueOrDefault() > 0)
                                     Fiyat = ds.FiyatS4.Value;
-                                else if (ds.FiyatS5.Value > 0)
+                                else if (ds.FiyatS5.GetValueOrDefault() > 0)
                                     Fiyat = ds.FiyatS5.Value;
 
                             }
