@@ -305,17 +305,17 @@ internal partial class Erp
             case 0:
                 try
                 {
-                    // A missing item or a null FiyatS/FiyatA throws here. The catch keeps whatever
-                    // fiyat already holds and stops trying later slots.
-                    if (m.FiyatS1.Value > 0.0m)
+                    // A null FiyatS is skipped. A missing item or a null FiyatA throws here, and the
+                    // catch keeps whatever fiyat already holds.
+                    if (m.FiyatS1.GetValueOrDefault() > 0.0m)
                         fiyat = m.FiyatA1.Value;
-                    else if (m.FiyatS2.Value > 0.0m)
+                    else if (m.FiyatS2.GetValueOrDefault() > 0.0m)
                         fiyat = m.FiyatA2.Value;
-                    else if (m.FiyatS3.Value > 0.0m)
+                    else if (m.FiyatS3.GetValueOrDefault() > 0.0m)
                         fiyat = m.FiyatA3.Value;
-                    else if (m.FiyatS4.Value > 0.0m)
+                    else if (m.FiyatS4.GetValueOrDefault() > 0.0m)
                         fiyat = m.FiyatA4.Value;
-                    else if (m.FiyatS5.Value > 0.0m)
+                    else if (m.FiyatS5.GetValueOrDefault() > 0.0m)
                         fiyat = m.FiyatA5.Value;
                 }
                 catch

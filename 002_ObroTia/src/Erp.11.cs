@@ -82,25 +82,26 @@ namespace ObroTia
                         try
                         {
                             // Picks the first slot whose FiyatS value is positive and returns the
-                            // FiyatA value of that same slot. A null value or a missing card
-                            // throws, the exception is swallowed, and FiyatS stays 0.
-                            if (carininkart.FiyatS1.Value > 0)
+                            // FiyatA value of that same slot, skipping null FiyatS values. A null
+                            // FiyatA or a missing card throws, the exception is swallowed, and
+                            // FiyatS stays 0.
+                            if (carininkart.FiyatS1.GetValueOrDefault() > 0)
                             {
                                 FiyatS = carininkart.FiyatA1.Value;
                             }
-                            else if (carininkart.FiyatS2.Value > 0)
+                            else if (carininkart.FiyatS2.GetValueOrDefault() > 0)
                             {
                                 FiyatS = carininkart.FiyatA2.Value;
                             }
-                            else if (carininkart.FiyatS3.Value > 0)
+                            else if (carininkart.FiyatS3.GetValueOrDefault() > 0)
                             {
                                 FiyatS = carininkart.FiyatA3.Value;
                             }
-                            else if (carininkart.FiyatS4.Value > 0)
+                            else if (carininkart.FiyatS4.GetValueOrDefault() > 0)
                             {
                                 FiyatS = carininkart.FiyatA4.Value;
                             }
-                            else if (carininkart.FiyatS5.Value > 0)
+                            else if (carininkart.FiyatS5.GetValueOrDefault() > 0)
                             {
                                 FiyatS = carininkart.FiyatA5.Value;
                             }

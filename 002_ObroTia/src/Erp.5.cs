@@ -62,33 +62,32 @@ namespace ObroTia
         {
           switch (FormMenu.AktifSirket.SatisFiyatListesiTipi.Value)
           {
-            // Type 0 takes the first positive tier from S1 to S5. A null tier, or a missing
-            // product, throws and stops the search there, leaving 0 even if a later tier is
-            // positive.
+            // Type 0 takes the first positive tier from S1 to S5, skipping null tiers. A missing
+            // product throws and stops the search there, leaving 0.
             case 0:
               try
               {
-                if (malzeme.FiyatS1.Value > 0M)
+                if (malzeme.FiyatS1.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS1.Value;
                   break;
                 }
-                if (malzeme.FiyatS2.Value > 0M)
+                if (malzeme.FiyatS2.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS2.Value;
                   break;
                 }
-                if (malzeme.FiyatS3.Value > 0M)
+                if (malzeme.FiyatS3.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS3.Value;
                   break;
                 }
-                if (malzeme.FiyatS4.Value > 0M)
+                if (malzeme.FiyatS4.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS4.Value;
                   break;
                 }
-                if (malzeme.FiyatS5.Value > 0M)
+                if (malzeme.FiyatS5.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS5.Value;
                   break;
@@ -222,27 +221,27 @@ namespace ObroTia
             case 0:
               try
               {
-                if (malzeme.FiyatS1.Value > 0M)
+                if (malzeme.FiyatS1.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS1.Value;
                   break;
                 }
-                if (malzeme.FiyatS2.Value > 0M)
+                if (malzeme.FiyatS2.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS2.Value;
                   break;
                 }
-                if (malzeme.FiyatS3.Value > 0M)
+                if (malzeme.FiyatS3.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS3.Value;
                   break;
                 }
-                if (malzeme.FiyatS4.Value > 0M)
+                if (malzeme.FiyatS4.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS4.Value;
                   break;
                 }
-                if (malzeme.FiyatS5.Value > 0M)
+                if (malzeme.FiyatS5.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS5.Value;
                   break;
@@ -414,27 +413,27 @@ namespace ObroTia
             case 0:
               try
               {
-                if (malzeme.FiyatS1.Value > 0M)
+                if (malzeme.FiyatS1.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS1.Value;
                   break;
                 }
-                if (malzeme.FiyatS2.Value > 0M)
+                if (malzeme.FiyatS2.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS2.Value;
                   break;
                 }
-                if (malzeme.FiyatS3.Value > 0M)
+                if (malzeme.FiyatS3.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS3.Value;
                   break;
                 }
-                if (malzeme.FiyatS4.Value > 0M)
+                if (malzeme.FiyatS4.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS4.Value;
                   break;
                 }
-                if (malzeme.FiyatS5.Value > 0M)
+                if (malzeme.FiyatS5.GetValueOrDefault() > 0M)
                 {
                   num1 = malzeme.FiyatS5.Value;
                   break;

@@ -58,29 +58,29 @@ namespace ObroTia
                             // from 1 to 5. For example, S1 = 0 and S2 = 12.50 pick slot 2.
                             if (FormMenu.AktifSirket.SatisFiyatListesiTipi == 0)
                             {
-                                // A null price field throws on .Value. The catch ends the scan,
-                                // and the slot picked so far (1 by default) is kept.
+                                // A null price field is skipped. If no slot is positive, the
+                                // slot picked so far (1 by default) is kept.
                                 try
                                 {
 
                                
-                                if (malzeme.FiyatS1.Value > 0)
+                                if (malzeme.FiyatS1.GetValueOrDefault() > 0)
                                 {
                                     SabitFiyatSira = 1;
                                 }
-                                else if (malzeme.FiyatS2.Value > 0)
+                                else if (malzeme.FiyatS2.GetValueOrDefault() > 0)
                                 {
                                     SabitFiyatSira = 2;
                                 }
-                                else if (malzeme.FiyatS3.Value > 0)
+                                else if (malzeme.FiyatS3.GetValueOrDefault() > 0)
                                 {
                                     SabitFiyatSira = 3;
                                 }
-                                else if (malzeme.FiyatS4.Value > 0)
+                                else if (malzeme.FiyatS4.GetValueOrDefault() > 0)
                                 {
                                     SabitFiyatSira = 4;
                                 }
-                                else if (malzeme.FiyatS5.Value > 0)
+                                else if (malzeme.FiyatS5.GetValueOrDefault() > 0)
                                 {
                                     SabitFiyatSira = 5;
                                 }
