@@ -55,7 +55,8 @@ namespace ObroTia
                     // throws. A zero AnaMiktari throws DivideByZeroException. Both are caught, the
                     // price stays 0 and the method returns 0. Example: Net 500 over AnaMiktari 20
                     // gives a unit price of 25.
-                    sonalinanfiyat = (decimal)sonalinan.FirstOrDefault().Net / (decimal)sonalinan.FirstOrDefault().AnaMiktari;
+                    var sonsatir = sonalinan.FirstOrDefault();
+                    sonalinanfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                 }
                 catch
                 {
@@ -114,7 +115,8 @@ namespace ObroTia
                                                                     (stokbakiye.Turu == 1 || stokbakiye.Turu == 11) &&
                                                                     stokbakiye.Tarih <= SonHareketTarihi)
                         .OrderByDescending(stokbakiye => stokbakiye.Tarih);
-                    sonalinanfiyat = (decimal)sonalinan.FirstOrDefault().Net / (decimal)sonalinan.FirstOrDefault().AnaMiktari;
+                    var sonsatir = sonalinan.FirstOrDefault();
+                    sonalinanfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                 }
                 catch
                 {
@@ -169,7 +171,8 @@ namespace ObroTia
                                                                     stokbakiye.Tarih <= SonHareketTarihi &&
                                                                     stokbakiye.GirisCikisKodu == 1)
                         .OrderByDescending(stokbakiye => stokbakiye.Tarih);
-                    sonalinanfiyat = (decimal)sonalinan.FirstOrDefault().Net / (decimal)sonalinan.FirstOrDefault().AnaMiktari;
+                    var sonsatir = sonalinan.FirstOrDefault();
+                    sonalinanfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                 }
                 catch
                 {

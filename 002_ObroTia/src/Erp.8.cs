@@ -47,7 +47,8 @@ namespace ObroTia
                       {
                           // The unit price is the line total over its base quantity. For example,
                           // Net 150 with AnaMiktari 12 gives 12.5.
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
                   }
                   else if (PersonelId > 0)
@@ -56,7 +57,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net/ (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
 
                   }
@@ -66,7 +68,8 @@ namespace ObroTia
                     sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net/ (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
                   }
 
@@ -103,7 +106,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
                   }
                   else if (PersonelId > 0)
@@ -112,7 +116,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
 
                   }
@@ -122,7 +127,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
                   }
 
@@ -158,7 +164,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
                   }
                   else if (PersonelId > 0)
@@ -167,7 +174,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
 
                   }
@@ -177,7 +185,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
                   }
 
@@ -212,7 +221,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net /(decimal) sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
                   }
                   else if (PersonelId > 0)
@@ -221,7 +231,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
 
                   }
@@ -231,7 +242,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net /(decimal) sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
                   }
 
@@ -262,12 +274,13 @@ namespace ObroTia
 
                 
                       // The three kinds are not tried in turn. The latest-dated line among Turu
-                      // 90, 1 and 24 wins, whatever its kind.
-                      var sonalis = from stokbakiye in context.BelgeDetaylari where stokbakiye.MalzemeId == malzemeid  && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.GirisCikisKodu == 1 && stokbakiye.Tarih <= sontarih && (stokbakiye.Turu == 90 || stokbakiye.Turu == 1  || stokbakiye.Turu == 24) select stokbakiye;
+                      // 90, 1 and 26 wins, whatever its kind.
+                      var sonalis = from stokbakiye in context.BelgeDetaylari where stokbakiye.MalzemeId == malzemeid  && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.GirisCikisKodu == 1 && stokbakiye.Tarih <= sontarih && (stokbakiye.Turu == 90 || stokbakiye.Turu == 1  || stokbakiye.Turu == 26) select stokbakiye;
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Net /(decimal) sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Net / (decimal)sonsatir.AnaMiktari;
                       }
                   
 
@@ -304,7 +317,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Brut / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Brut / (decimal)sonsatir.AnaMiktari;
                       }
                   }
                   else if (PersonelId > 0)
@@ -313,7 +327,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Brut / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Brut / (decimal)sonsatir.AnaMiktari;
                       }
 
                   }
@@ -323,7 +338,8 @@ namespace ObroTia
                       sonalis = sonalis.OrderByDescending(stokbakiye => stokbakiye.Tarih);
                       if (sonalis.Count() > 0)
                       {
-                          sonfiyat = (decimal)sonalis.FirstOrDefault().Brut / (decimal)sonalis.FirstOrDefault().AnaMiktari;
+                          var sonsatir = sonalis.FirstOrDefault();
+                          sonfiyat = (decimal)sonsatir.Brut / (decimal)sonsatir.AnaMiktari;
                       }
                   }
 

@@ -707,7 +707,8 @@ namespace ObroTia.ModuleControl
                                 // The expected price is the order line's Net divided by its
                                 // main-unit quantity. A null or zero quantity throws and skips the
                                 // line.
-                                aktiffiyat = (decimal)(alissatir.FirstOrDefault().Net.Value / alissatir.FirstOrDefault().AnaMiktari.Value);
+                                var sonsatir = alissatir.FirstOrDefault();
+                                aktiffiyat = (decimal)(sonsatir.Net.Value / sonsatir.AnaMiktari.Value);
                             }
                             else
                             {
@@ -757,7 +758,8 @@ namespace ObroTia.ModuleControl
                                     var alissatir = entity.SiparisDetaylari.Where(det => det.Turu == 1 && det.Tarih <= faturatarihi & det.MalzemeId == aktifmalzeme.MalzemeId).OrderByDescending(det => det.Tarih);
                                     if (alissatir.Count() > 0)
                                     {
-                                        aktiffiyat = (decimal)(alissatir.FirstOrDefault().Net.Value / alissatir.FirstOrDefault().AnaMiktari.Value);
+                                        var sonsatir = alissatir.FirstOrDefault();
+                                        aktiffiyat = (decimal)(sonsatir.Net.Value / sonsatir.AnaMiktari.Value);
                                     }
                                 }
                             }
@@ -772,7 +774,8 @@ namespace ObroTia.ModuleControl
 
                             if (alissatir.Count() > 0)
                             {
-                                aktiffiyat = (decimal)(alissatir.FirstOrDefault().Net.Value / alissatir.FirstOrDefault().AnaMiktari.Value);
+                                var sonsatir = alissatir.FirstOrDefault();
+                                aktiffiyat = (decimal)(sonsatir.Net.Value / sonsatir.AnaMiktari.Value);
                             }
                             else
                             {
@@ -829,7 +832,8 @@ namespace ObroTia.ModuleControl
 
                                 if (alissatir.Count() > 0)
                                 {
-                                    aktiffiyat = (decimal)(alissatir.FirstOrDefault().Net.Value / alissatir.FirstOrDefault().AnaMiktari.Value);
+                                    var sonsatir = alissatir.FirstOrDefault();
+                                    aktiffiyat = (decimal)(sonsatir.Net.Value / sonsatir.AnaMiktari.Value);
                                 }
                             }
                             if (aktiffiyat == 0)
