@@ -36,7 +36,8 @@ namespace ObroTia
                             // AnaMiktari, or an AnaMiktari of zero, throws, and the outer catch
                             // leaves deger at 0. So a result of 0 can mean either no matching line
                             // or a failed calculation.
-                            deger = belge.FirstOrDefault().Net.Value / belge.FirstOrDefault().AnaMiktari.Value;
+                            var satir = belge.FirstOrDefault();
+                            deger = satir.Net.Value / satir.AnaMiktari.Value;
 
                         }
                     }
@@ -45,7 +46,8 @@ namespace ObroTia
                         var belge = _erpEntities.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.PersonelId == PersonelId && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18) || (stokbakiye.Turu == 7) || (stokbakiye.Turu == 17) || (stokbakiye.Turu == 9))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                         if (belge.Count() > 0)
                         {
-                            deger = belge.FirstOrDefault().Net.Value / belge.FirstOrDefault().AnaMiktari.Value;
+                            var satir = belge.FirstOrDefault();
+                            deger = satir.Net.Value / satir.AnaMiktari.Value;
                         }
 
                     }
@@ -54,7 +56,8 @@ namespace ObroTia
                         var belge = _erpEntities.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18) || (stokbakiye.Turu == 7) || (stokbakiye.Turu == 17) || (stokbakiye.Turu == 9))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                         if (belge.Count() > 0)
                         {
-                            deger = belge.FirstOrDefault().Net.Value / belge.FirstOrDefault().AnaMiktari.Value;
+                            var satir = belge.FirstOrDefault();
+                            deger = satir.Net.Value / satir.AnaMiktari.Value;
                         }
 
                     }
@@ -90,19 +93,20 @@ namespace ObroTia
                         var belge = _erpEntities.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.CariHesapId == CariHesapId && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18) || (stokbakiye.Turu == 7) || (stokbakiye.Turu == 17) || (stokbakiye.Turu == 9))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                         if (belge.Count() > 0)
                         {
+                            var satir = belge.FirstOrDefault();
                             // This stays 1 when DovizKuru is null, so the price is then returned
                             // unconverted.
                             decimal kur = 1;
                             try
                             {
-                                kur = belge.FirstOrDefault().DovizKuru.Value;
+                                kur = satir.DovizKuru.Value;
                             }
                             catch (Exception)
                             {
                             }
                             // Example: Net 300, kur 30 and AnaMiktari 2 give 5. A kur of zero
                             // throws, and the method returns 0.
-                            deger = (belge.FirstOrDefault().Net.Value / kur) / belge.FirstOrDefault().AnaMiktari.Value;
+                            deger = (satir.Net.Value / kur) / satir.AnaMiktari.Value;
 
                         }
                     }
@@ -111,15 +115,16 @@ namespace ObroTia
                         var belge = _erpEntities.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.PersonelId == PersonelId && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18) || (stokbakiye.Turu == 7) || (stokbakiye.Turu == 17) || (stokbakiye.Turu == 9))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                         if (belge.Count() > 0)
                         {
+                            var satir = belge.FirstOrDefault();
                             decimal kur = 1;
                             try
                             {
-                                kur = belge.FirstOrDefault().DovizKuru.Value;
+                                kur = satir.DovizKuru.Value;
                             }
                             catch (Exception)
                             {
                             }
-                            deger = (belge.FirstOrDefault().Net.Value / kur) / belge.FirstOrDefault().AnaMiktari.Value;
+                            deger = (satir.Net.Value / kur) / satir.AnaMiktari.Value;
                         }
 
                     }
@@ -128,15 +133,16 @@ namespace ObroTia
                         var belge = _erpEntities.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18) || (stokbakiye.Turu == 7) || (stokbakiye.Turu == 17) || (stokbakiye.Turu == 9))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                         if (belge.Count() > 0)
                         {
+                            var satir = belge.FirstOrDefault();
                             decimal kur = 1;
                             try
                             {
-                                kur = belge.FirstOrDefault().DovizKuru.Value;
+                                kur = satir.DovizKuru.Value;
                             }
                             catch (Exception)
                             {
                             }
-                            deger = (belge.FirstOrDefault().Net.Value / kur) / belge.FirstOrDefault().AnaMiktari.Value;
+                            deger = (satir.Net.Value / kur) / satir.AnaMiktari.Value;
                         }
 
                     }
@@ -197,7 +203,8 @@ namespace ObroTia
                         var belge = FormMenu.erpgecenyil.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.CariHesapId == CariHesapId && stokbakiye.SirketKodu == FormMenu.GecenYilSirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                         if (belge.Count() > 0)
                         {
-                            deger = belge.FirstOrDefault().Net.Value / belge.FirstOrDefault().AnaMiktari.Value;
+                            var satir = belge.FirstOrDefault();
+                            deger = satir.Net.Value / satir.AnaMiktari.Value;
 
                         }
                     }
@@ -206,7 +213,8 @@ namespace ObroTia
                         var belge = FormMenu.erpgecenyil.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.SirketKodu == FormMenu.GecenYilSirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                         if (belge.Count() > 0)
                         {
-                            deger = belge.FirstOrDefault().Net.Value / belge.FirstOrDefault().AnaMiktari.Value;
+                            var satir = belge.FirstOrDefault();
+                            deger = satir.Net.Value / satir.AnaMiktari.Value;
                         }
 
                     }
@@ -262,7 +270,8 @@ namespace ObroTia
                     var belge = FormMenu.erpgecenyil.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.CariHesapId == CariHesapId && stokbakiye.SirketKodu == FormMenu.GecenYilSirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                     if (belge.Count() > 0)
                     {
-                        deger = belge.FirstOrDefault().Brut.Value / belge.FirstOrDefault().AnaMiktari.Value;
+                        var satir = belge.FirstOrDefault();
+                        deger = satir.Brut.Value / satir.AnaMiktari.Value;
 
                     }
                 }
@@ -271,7 +280,8 @@ namespace ObroTia
                     var belge = FormMenu.erpgecenyil.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.SirketKodu == FormMenu.GecenYilSirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                     if (belge.Count() > 0)
                     {
-                        deger = belge.FirstOrDefault().Brut.Value / belge.FirstOrDefault().AnaMiktari.Value;
+                        var satir = belge.FirstOrDefault();
+                        deger = satir.Brut.Value / satir.AnaMiktari.Value;
                     }
 
                 }
@@ -306,7 +316,8 @@ namespace ObroTia
                         var belge = _erpEntities.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.CariHesapId == CariHesapId && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18) || (stokbakiye.Turu == 7) || (stokbakiye.Turu == 17) || (stokbakiye.Turu == 9))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                         if (belge.Count() > 0)
                         {
-                            deger = belge.FirstOrDefault().Brut.Value / belge.FirstOrDefault().AnaMiktari.Value;
+                            var satir = belge.FirstOrDefault();
+                            deger = satir.Brut.Value / satir.AnaMiktari.Value;
 
                         }
                     }
@@ -315,7 +326,8 @@ namespace ObroTia
                         var belge = _erpEntities.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.PersonelId == PersonelId && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18) || (stokbakiye.Turu == 7) || (stokbakiye.Turu == 17) || (stokbakiye.Turu == 9))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                         if (belge.Count() > 0)
                         {
-                            deger = belge.FirstOrDefault().Brut.Value / belge.FirstOrDefault().AnaMiktari.Value;
+                            var satir = belge.FirstOrDefault();
+                            deger = satir.Brut.Value / satir.AnaMiktari.Value;
                         }
 
                     }
@@ -324,7 +336,8 @@ namespace ObroTia
                         var belge = _erpEntities.BelgeDetaylari.Where(stokbakiye => stokbakiye.MalzemeId == malzemeid && stokbakiye.SirketKodu == FormMenu.SirketNo && stokbakiye.GirisCikisKodu == -1 && ((stokbakiye.Turu == 8) || (stokbakiye.Turu == 18) || (stokbakiye.Turu == 7) || (stokbakiye.Turu == 17) || (stokbakiye.Turu == 9))).OrderByDescending(stokbakiye => stokbakiye.Tarih);
                         if (belge.Count() > 0)
                         {
-                            deger = belge.FirstOrDefault().Brut.Value / belge.FirstOrDefault().AnaMiktari.Value;
+                            var satir = belge.FirstOrDefault();
+                            deger = satir.Brut.Value / satir.AnaMiktari.Value;
                         }
 
                     }
