@@ -45,6 +45,7 @@ namespace ObroTia
             }
             catch 
             {
+                throw;
               
                
             }
