@@ -19,7 +19,7 @@ namespace ObroTia
         public static void SendKey(string Key)
         {
             Process cur = Process.GetCurrentProcess();
-            IntPtr h = cur.Handle;
+            IntPtr h = cur.MainWindowHandle;
             SetForegroundWindow(h);
             SendKeys.Send(Key);
         }
