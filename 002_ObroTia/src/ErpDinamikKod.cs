@@ -35,7 +35,7 @@ namespace ObroTia
             var result = await CSharpScript.EvaluateAsync(ilkcalis, scriptOptions);
 
 
-            return result.ToString();
+            return result?.ToString() ?? string.Empty;
         }
     }
 }
