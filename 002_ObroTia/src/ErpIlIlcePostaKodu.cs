@@ -41,7 +41,7 @@ namespace ObroTia
                     entıtıtyeklemeden.SaveChanges();
                 }
             }
-            catch { }
+            catch { throw; }
         }
         public static void IlceKayitEkle(string IlceKodu, string Adi, string PlakaNo)
         {
@@ -68,7 +68,7 @@ namespace ObroTia
                     entıtıtyeklemeden.SaveChanges();
                 }
             }
-            catch { }
+            catch { throw; }
       }
         public static void PostaKoduKayitEkle(string IlPlakaNo, string IlceKodu, string MahalleAdi, string PostaKodu)
         {
@@ -98,10 +98,12 @@ namespace ObroTia
                     // added so far.
                     foreach (PostaKodlari kod in postakodlari) 
                     {
-                        // Matches on postal code plus neighbourhood, and queries the database
-                        // rather than the pending list. Two identical pairs in one batch are
-                        // therefore both inserted.
+                        // Matches on postal code plus neighbourhood, looking in the database and
+                        // then in the pending list. Two identical pairs in one batch are
+                        // therefore inserted once.
                         PostaKodlari posta = entıtıtyeklemeden.PostaKodlari.Where(h => h.PostaKodu == kod.PostaKodu && h.Mahalle == kod.Mahalle).FirstOrDefault();
+                        if (posta == null)
+                            posta = list.FirstOrDefault(h => h.PostaKodu == kod.PostaKodu && h.Mahalle == kod.Mahalle);
                         if (posta==null)
                         {
                             posta = new PostaKodlari();
@@ -127,7 +129,7 @@ namespace ObroTia
 
                 }
             }
-            catch { }
+            catch { throw; }
         }
     }
 }
