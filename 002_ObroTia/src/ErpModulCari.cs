@@ -72,16 +72,11 @@ namespace ObroTia
                     carifis.CariId = CariId;
 
                     Cari ercari = entities.Cariler.Where(h => h.CariId == CariId).FirstOrDefault();
-                    carifis.Aciklama = carifis.Aciklama + " ( " + stringislem.Soldan(ercari.Adi, 25) + " )";
-                    entities.CariHareketFisleri.Add(carifis);
-                    // Saved here so that carifis.ID exists for HareketBelgeId on the movement and
-                    // bank rows below.
-                    entities.SaveChanges();
                     //Cari Hareketlerine kayıt
                     VisaPoslar erpos = entities.VisaPoslar.Where(k => k.PosId == VisaPosId).FirstOrDefault();
 
-                    // An inactive customer stops the process before any movement or bank row is
-                    // written.
+                    // An inactive customer stops the process before any receipt, movement or bank
+                    // row is written.
                     if (ercari != null)
                     {
                         if (ercari.Aktif == false)
@@ -90,6 +85,12 @@ namespace ObroTia
                             return 0;
                         }
                     }
+                    if (erpos == null) { throw new InvalidOperationException("VisaPosId " + VisaPosId); }
+                    carifis.Aciklama = Aciklama + " ( " + stringislem.Soldan(ercari.Adi, 25) + " )";
+                    entities.CariHareketFisleri.Add(carifis);
+                    // Saved here so that carifis.ID exists for HareketBelgeId on the movement and
+                    // bank rows below.
+                    entities.SaveChanges();
                     // Customer movement: the collection sits on the credit (Alacak) side and Borc
                     // stays 0.
                     CariHareketleri cari = new CariHareketleri();
