@@ -17,7 +17,7 @@ namespace ObroTia
         /// <summary>
         /// Books one cheque through a bank account: a slip, a movement that moves the cheque to
         /// status 8, and a bank entry. Returns the new slip ID, or 0 when the number is already
-        /// taken or an exception is caught. Each SaveChanges commits on its own, so records saved
+        /// taken, the cheque is not found or an exception is caught. Each SaveChanges commits on its own, so records saved
         /// before an exception stay in the database.
         /// </summary>
         public int CekTahsilBordrosuKaydetBanka(bool BorcCeki, string BolumKodu, int BankaHesapId, int CekId, DateTime Tarih, string No, string BelgeNo, decimal Tutar, decimal DovizTutar, int DovizTuru, decimal DovizKuru, string Aciklama, bool MesajGoster)
@@ -54,6 +54,10 @@ namespace ObroTia
 					cekbordro.BolumKodu = BolumKodu;
 					cekbordro.Tutar = Tutar;
 					cekbordro.Durumu = (short)0;
+					if (!en.Cekler.Any(k=>k.Id==CekId))
+					{
+						return 0;
+					}
 					if (No=="")
 					{
                     // The next number is read from the counter for this slip type, and the counter
@@ -255,6 +259,7 @@ namespace ObroTia
                                 if ((cekbordro.Durumu == null ? 0 : (int)cekbordro.Durumu) == 0)
                                 {
                                     en.BankaHareketleri.Add(bankahareket);
+                                    en.SaveChanges();
                                 	cekhareketleri.BankHarId = bankahareket.ID;
                                     en.SaveChanges();
                                 }
@@ -340,6 +345,7 @@ namespace ObroTia
                         if (cekbordro.Durumu==0)
                             {
                     		en.BankaHareketleri.Add(bankahareket);
+                            en.SaveChanges();
 					     	 cekhareketleri.BankHarId=bankahareket.ID;
                             en.SaveChanges();
                             }
@@ -367,7 +373,7 @@ namespace ObroTia
         /// <summary>
         /// Books a customer cheque received through the API: a type 1 slip, a new cheque with
         /// status 0, its movement and a credit to the customer account. Returns the slip ID, or 0
-        /// when the customer is not found or an exception is caught.
+        /// when the customer is not found, the amount is not positive or an exception is caught.
         /// </summary>
         public int CekTahsilatiCekGirisAktar(string BolumKodu, int CariId, int PlasiyerId, int ProjeId, DateTime Tarih, string No, string BelgeNo, string BorcluAdi, string BorcluVkno, string SeriNo, string Banka, string BankaHesap, string BankaIban, string OdemeYeri, DateTime Vade, decimal Tutar, decimal DovizTutar, int DovizTuru, decimal DovizKuru, string Aciklama, bool GizliBelge, bool MesajGoster)
         {
@@ -384,21 +390,25 @@ namespace ObroTia
                     {
                         return 0;
                     }
+                    if (Tutar <= 0)
+                    {
+                        return 0;
+                    }
 
 
                     var bordro = new CekSenetBordrolari();
                     bordro.GizliBelge = GizliBelge;
                     bordro.Turu = (short)1;
                     bordro.IslemBordroTuru = 0;
-                    bordro.BolumKodu = ObroTia.FormMenu.BolumNo;
+                    bordro.BolumKodu = BolumKodu;
                     bordro.SirketKodu = ObroTia.FormMenu.SirketNo;
                     bordro.Tarih = Tarih;
                   
                     try
                     {
-                        // Substring throws when the customer name is shorter than 10 characters,
+                        // A name shorter than 10 characters is kept whole. A null name throws,
                         // and the catch then keeps the text without the name.
-                        bordro.Aciklama = "Api Çek Tahsilatı " + cari.Adi.Substring(0, 10);
+                        bordro.Aciklama = "Api Çek Tahsilatı " + cari.Adi.Substring(0, Math.Min(10, cari.Adi.Length));
                     }
                     catch (Exception ex)
                     {
@@ -553,9 +563,8 @@ namespace ObroTia
                         cekler.SirketKodu = ObroTia.FormMenu.SirketNo;
                         cekler.Tutar = Tutar;
                         cekler.Vade = Vade;
-                        // With a zero or negative amount the cheque is not stored and its counter
-                        // is not advanced, so the same number is offered next time and the cheque
-                        // Id used by the movement below stays 0.
+                        // A zero or negative amount has already returned 0 above, so the cheque is
+                        // stored here and its counter advanced.
                         if (cekler.Tutar > 0)
                         {
                             EE1.Cekler.Add(cekler);
