@@ -372,6 +372,8 @@ namespace ObroTia
                                 {
                                     FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!", 9999, Color.Red, FormMesaj.MesajTuru.Hata);
                                 }
+                                entities.KasaFisleri.Remove(kasafis);
+                                entities.SaveChanges();
                                 return 0;
                             }
                         }
@@ -746,6 +748,7 @@ namespace ObroTia
                     kasafis2.Borc = 0;
                     kasafis2.DovizToplami = kasafis.DovizToplami;
                     kasafis2.DovizTuru = kasafis.DovizTuru;
+                    kasafis2.DovizKuru = kasafis.DovizKuru;
                     kasafis2.Toplam = kasafis.Toplam;
                     // Overwrites the zeros set just above so the receiving voucher mirrors the
                     // sender, e.g. Alacak 500 on KasaId becomes Borc 500 on KarsiKasaId.

@@ -400,5 +400,51 @@ namespace ErpTests
                 Assert.Equal(2, Alan<GridView>(tahsilat, "gridView1").DataRowCount);
             }
         }
+
+        /// <summary>
+        /// A shift's cash and card collections for a retail customer that is not active are
+        /// refused and leave no cash voucher and no customer receipt behind.
+        /// </summary>
+        [Fact]
+        public void VardiyaTahsilatiAktifOlmayanCarideFisBirakmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                int vardiyaId, personelId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Sirketler.Single().IstasyonPerakendeCariKodu = "PER";
+                    Ekle(erp, new Cari { Kodu = "PER", Adi = "Perakende Müşteri", SirketKodu = "001", Aktif = false }, c => c.CariId);
+                    Ekle(erp, new KasaKarti { KasaKodu = "K01", Adi = "Merkez Kasa", SirketKodu = "001", DovizTuru = 1 }, k => k.ID);
+                    int hesap = Ekle(erp, new BankaHesaplari { HesapKodu = "B01", HesapAdi = "Pos Hesabı", SirketKodu = "001", DovizTuru = 1 }, h => h.ID);
+                    Ekle(erp, new VisaPoslar { PosId = 1, Kodu = "P01", Adi = "Banka Pos", SirketKodu = "001", BankaHesapId = hesap }, p => p.PosId);
+                    personelId = Ekle(erp, new Personel { Kodu = "P1", Adi = "Pompacı Ali", SirketKodu = "001" }, p => p.PersonelId);
+                    vardiyaId = Ekle(erp, new IstasyonVardiya { AcilisTarihi = DateTime.Today.AddHours(-10), KapanisTarihi = DateTime.Today.AddHours(-2), Kapandi = true }, v => v.Id);
+                }
+                OturumAc("yonetici", "001");
+                var tahsilat = new ObroTia.ModulIstasyon.FormVardiyaTahsilatlari { gelenid = vardiyaId };
+                tahsilat.Show();
+                Action<int, string, string> yaz = (tur, kod, tutar) =>
+                {
+                    Alan<ComboBoxEdit>(tahsilat, "comboBoxEditGelirrGider").SelectedIndex = tur;
+                    Alan<ButtonEdit>(tahsilat, "buttonEditKod").Text = kod;
+                    Alan<LookUpEdit>(tahsilat, "lookUpEditPersonel").EditValue = personelId;
+                    var tutarKutusu = Alan<TextEdit>(tahsilat, "textEditDovizTutar");
+                    tutarKutusu.Text = tutar;
+                    Cagir(tahsilat, "textEditDovizTutar_KeyDown", tutarKutusu, new KeyEventArgs(Keys.Enter));
+                };
+                yaz(0, "K01", "250");
+                yaz(1, "P01", "100");
+
+                Assert.True(ortam.MesajVar("Cari Hesap Aktif Değil"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.False(erp.IstasyonVardiyaGelirleri.Any());
+                    Assert.False(erp.KasaFisleri.Any());
+                    Assert.False(erp.CariHareketFisleri.Any());
+                }
+            }
+        }
     }
 }
