@@ -64,6 +64,7 @@ namespace ObroTia
                     if (FormMenu.AktifSirket.MuhasebelestirmeYuvarlamaMetodu == 0)
                     {
                         decimal fark = FarkTutariGetir(fis.Id);
+                        if (fark == 0) { sonuc = true; }
                         if (fark > 0)
                         {
                             // Under method 0, only gaps below 0.05 are closed. Larger gaps leave
@@ -77,7 +78,7 @@ namespace ObroTia
                                 decimal fark1 = FarkTutariGetir(fis.Id);
                                 if (fark1 > 0)
                                 {
-                                    MuhasebeFisFarkKapat(fis.Id, fark, true);
+                                    MuhasebeFisFarkKapat(fis.Id, fark1, true);
 
                                     decimal fark2 = FarkTutariGetir(fis.Id);
                                     if (fark2 == 0)
@@ -110,7 +111,7 @@ namespace ObroTia
                                 decimal fark1 = FarkTutariGetir(fis.Id);
                                 if (fark1 < 0)
                                 {
-                                    MuhasebeFisFarkKapat(fis.Id, fark, false);
+                                    MuhasebeFisFarkKapat(fis.Id, fark1 * -1, false);
                                     decimal fark2 = FarkTutariGetir(fis.Id);
                                     if (fark2 == 0)
                                     {
@@ -156,6 +157,7 @@ namespace ObroTia
                             tolerans = FormMenu.AktifSirket.MuhasebelestirmeYuvarlamaFarkTolerans ?? 0.1M;
                         }
                         catch { }
+                        if (fark == 0) { sonuc = true; }
                         if (fark != 0)
                         {
                             if (fark > 0)
