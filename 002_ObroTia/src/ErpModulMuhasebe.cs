@@ -56,6 +56,7 @@ namespace ObroTia
                     {
                         
                         decimal xFarkTutari = FarkTutariGetir(fisi.Id);
+                        if (xFarkTutari == 0) { dsnadt = true; }
                         // Only differences under 0.05 are closed. Larger ones return false and the
                         // voucher is left unchanged.
                         if (xFarkTutari > 0)
@@ -66,13 +67,13 @@ namespace ObroTia
                                 MuhasebeFisFarkKapatKusurattan(fisi.Id, xFarkTutari, true);
                                 #region Eğer Yüncüyü Çözmezse Fiş Dengei Yakalanmazsa Hata Bilir ve Fişi Tekrar Yüvarlama Farkında Kapatır
                                 // Re-measured after the first attempt. If debits still exceed
-                                // credits, MuhasebeFisFarkKapat runs with the original difference,
+                                // credits, MuhasebeFisFarkKapat runs with the remaining difference,
                                 // and the result is true only if the voucher ends at exactly 0.
                                 decimal xFarkTutari22 = FarkTutariGetir(fisi.Id);
                                 if (xFarkTutari22 > 0)
                                 {
                                                                  
-                                    MuhasebeFisFarkKapat(fisi.Id, xFarkTutari, true);
+                                    MuhasebeFisFarkKapat(fisi.Id, xFarkTutari22, true);
                                    
                                     decimal xFarkTutari222 = FarkTutariGetir(fisi.Id);
                                     if (xFarkTutari222 == 0) { dsnadt = true; } else { dsnadt = false; }
@@ -99,7 +100,7 @@ namespace ObroTia
                                 decimal xFarkTutari22 = FarkTutariGetir(fisi.Id);
                                 if (xFarkTutari22 < 0)
                                 {
-                                    MuhasebeFisFarkKapat(fisi.Id, xFarkTutari, false);
+                                    MuhasebeFisFarkKapat(fisi.Id, xFarkTutari22 * -1, false);
                                     decimal xFarkTutari222 = FarkTutariGetir(fisi.Id);
                                     if (xFarkTutari222 == 0) { dsnadt = true; } else { dsnadt = false; }
                                    
@@ -131,6 +132,7 @@ namespace ObroTia
                         // error is caught).
                         decimal xIzinTol = 0.1M;
                         try { xIzinTol = FormMenu.AktifSirket.MuhasebelestirmeYuvarlamaFarkTolerans.Value; } catch { }
+                        if (xFarkTutari == 0) { dsnadt = true; }
                         if (xFarkTutari != 0)
                         {
                             // Extra debits get a credit line of the same size, and extra credits
