@@ -8,8 +8,8 @@ namespace ObroTia
         /// <summary>
         /// Records a bank settlement of one note. It saves a slip, moves the note to status 8 with
         /// a movement row, then books a bank movement: credit for a payable note, debit for a
-        /// receivable one. Returns the new slip ID, or 0 when the number is taken or any step
-        /// throws. Each SaveChanges commits on its own, so a throw after the slip is saved leaves
+        /// receivable one. Returns the new slip ID, or 0 when the number is taken, the note is not
+        /// found or any step throws. Each SaveChanges commits on its own, so a throw after the slip is saved leaves
         /// the slip stored while 0 is returned.
         /// </summary>
         public int SenetTahsilBordrosuKaydetBanka(bool BorcSenedi, string BolumKodu, int BankaHesapId, int SenetId, DateTime Tarih, string No, string BelgeNo, decimal Tutar, decimal DovizTutar, int DovizTuru,
@@ -45,6 +45,10 @@ namespace ObroTia
                     cekbordro.BolumKodu = BolumKodu;
                     cekbordro.Tutar = Tutar;
                     cekbordro.Durumu = 0;
+                    if (!ERP_ENTITIY.Senetler.Any(k => k.Id == SenetId))
+                    {
+                        return 0;
+                    }
                     // Only an empty string draws a new number; null goes to the duplicate check
                     // like any given number. The counter is advanced right away, before the slip
                     // is saved.
@@ -95,7 +99,7 @@ namespace ObroTia
                     catch
                     { }
                     // The previous status must be read before it is overwritten with 8. A missing
-                    // note throws here, after the slip has already been saved.
+                    // note has already returned 0 above, before the slip was saved.
                     cekhareket.OncekiDurum = senet.Durumu;
                     cekhareket.CekSenetId = senet.Id;
                     // This change to the tracked note is written by the next SaveChanges, together
@@ -232,6 +236,7 @@ namespace ObroTia
                                 if ((int)cekbordro.Durumu == 0)
                                 {
                                     ERP_ENTITIY.BankaHareketleri.Add(bankhareket);
+                                    ERP_ENTITIY.SaveChanges();
                                     cekhareket.BankHarId = bankhareket.ID;
                                     ERP_ENTITIY.SaveChanges();
                                 }
@@ -305,6 +310,7 @@ namespace ObroTia
                         if ((int)cekbordro.Durumu == 0)
                         {
                             ERP_ENTITIY.BankaHareketleri.Add(bankhareket);
+                            ERP_ENTITIY.SaveChanges();
                             cekhareket.BankHarId = bankhareket.ID;
                             ERP_ENTITIY.SaveChanges();
                         }
@@ -330,8 +336,8 @@ namespace ObroTia
 
         /// <summary>
         /// Imports a note received from a customer. It saves a slip, the note, its movement and a
-        /// credit entry in the customer ledger. Sonuc is never reassigned, so the method returns 0
-        /// when the customer is missing and also on success. Errors are swallowed and shown only
+        /// credit entry in the customer ledger. It returns the new slip ID, or 0 when the customer
+        /// is missing, the amount is not positive or a step throws. Errors are swallowed and shown only
         /// when MesajGoster is true.
         /// </summary>
         public int SenetTahsilatiSenetGirisAktar(
@@ -354,19 +360,22 @@ namespace ObroTia
                     {
                         return 0;
                     }
+                    if (Tutar <= 0)
+                    {
+                        return 0;
+                    }
                     ErpEntityLibrary.CekSenetBordrolari cekbordro = new ErpEntityLibrary.CekSenetBordrolari();
                     cekbordro.GizliBelge = GizliBelge;
                     cekbordro.Turu = (short?)11;
                     cekbordro.IslemBordroTuru = 0;
-                    cekbordro.BolumKodu = FormMenu.BolumNo;
+                    cekbordro.BolumKodu = BolumKodu;
                     cekbordro.SirketKodu = FormMenu.SirketNo;
                     cekbordro.Tarih = Tarih;
                     try
                     {
-                        // Substring throws when the name is null or shorter than 10 characters,
-                        // and the catch then keeps only the prefix. A 7-character name gives just
-                        // "Senet Tahsilatı ".
-                        cekbordro.Aciklama = "Senet Tahsilatı " + cari.Adi.Substring(0, 10);
+                        // A name shorter than 10 characters is kept whole. A null name throws,
+                        // and the catch then keeps only the prefix.
+                        cekbordro.Aciklama = "Senet Tahsilatı " + cari.Adi.Substring(0, Math.Min(10, cari.Adi.Length));
                     }
                     catch
                     {
@@ -529,9 +538,8 @@ namespace ObroTia
                     }
                     catch { }
 
-                    // A note with Tutar zero or below is neither stored nor given a number. The
-                    // movement and ledger entry below are still written, with the note Id left at
-                    // its unsaved value.
+                    // A zero or negative amount has already returned 0 above, so the note is
+                    // stored here and given its number.
                     if (senet.Tutar > 0)
                     {
                         ERP_ENTITIY.Senetler.Add(senet);
@@ -632,6 +640,7 @@ namespace ObroTia
                         ERP_ENTITIY.CariHareketleri.Add(carihareket);
                     }
                     ERP_ENTITIY.SaveChanges();
+                    Sonuc = cekbordro.ID;
 
                 }
 
