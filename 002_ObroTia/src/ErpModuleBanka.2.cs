@@ -389,6 +389,7 @@ namespace ObroTia
                         bankahrk.Aciklama = Aciklama;
                         bankahrk.DovizKuru = DovizKuru;
                         bankahrk.GirisBankaDovizKuru = DovizKuru;
+                        bankahrk.GirisBankaDovizTuru = Convert.ToInt16(DovizTuru);
                         bankahrk.GizliBelge = bankafisleri.GizliBelge;
                         bankahrk.Tutar = Tutar;
                         bankahrk.BankaFisId = bankafisleri.ID;
@@ -637,6 +638,14 @@ namespace ObroTia
                     {
                         gelenbelgeturu = 13
                     };
+                    if (!erpdatacontext.KrediKartlari.Any(k => k.Id == KrediKartiId))
+                    {
+                        if (MesajGoster)
+                        {
+                            string Mesaj2 = FormMesaj.ShowBox("Kredi Kartı Bulunamadı! İşlem Yapılamaz!", "Kredi Kartı Bulunamadı!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                        }
+                        return 0;
+                    }
                     if (Erp.ModulKitlimi(Erp.Modul.Banka, Tarih))
                     {
                         if (MesajGoster)
@@ -729,9 +738,8 @@ namespace ObroTia
                         bankahrk.Alacak = Tutar;
                         erpdatacontext.BankaHareketleri.Add(bankahrk);
                         var AktifKrediKarti = erpdatacontext.KrediKartlari.Where(k => k.Id == KrediKartiId).FirstOrDefault();
-                        // In practice a card is required. With no match, reading its BankaHesapId
-                        // below throws, so no movement or allocation from this method is saved and
-                        // 0 is returned.
+                        // A card that is not found has already returned 0 above, before the slip
+                        // was saved.
                         if (AktifKrediKarti != null)
                         {
                             bankahrk.KrediKartiId = AktifKrediKarti.Id;
@@ -788,24 +796,24 @@ namespace ObroTia
                         // runs out. The loop keeps going after KalanTutar reaches 0, but the check
                         // below leaves the remaining lines untouched. Example: paying 150 against
                         // open lines of 100, 80 and 50 settles the 100 line and leaves 50. The 80
-                        // line gets OdenenTutar 50 and is also flagged Odendi. The 50 line stays
-                        // unpaid.
+                        // line gets OdenenTutar 50 and stays open for its remaining 30. The 50 line
+                        // stays unpaid.
                         foreach (var item in KartOdemelerList)
                         {
                             if (KalanTutar > 0)
                             {
-                                if (item.Tutar > KalanTutar)
+                                if ((item.Tutar - (item.OdenenTutar ?? 0)) > KalanTutar)
                                 {
-                                    item.OdenenTutar = KalanTutar;
-                                    item.Odendi = true;
+                                    item.OdenenTutar = (item.OdenenTutar ?? 0) + KalanTutar;
+                                    item.Odendi = false;
                                     item.OdemeBankaFisId = bankafisleri.ID;
                                     KalanTutar = 0;
                                 }
                                 else
                                 {
                                     item.OdemeBankaFisId = bankafisleri.ID;
+                                    KalanTutar = KalanTutar - (item.Tutar.Value - (item.OdenenTutar ?? 0));
                                     item.OdenenTutar = item.Tutar;
-                                    KalanTutar = KalanTutar - item.Tutar.Value;
                                     item.Odendi = true;
 
                                 }
@@ -1070,6 +1078,7 @@ namespace ObroTia
                                         // rest carries over to the next installment. Example: open
                                         // 800 with KalanTutar 1000 leaves KalanTutar 200, and
                                         // OdenenTutar becomes equal to TaksitTutari.
+                                        decimal Acik = item.TaksitTutari.Value - item.OdenenTutar.Value;
                                         KalanTutar = KalanTutar - (item.TaksitTutari.Value - item.OdenenTutar.Value);
                                         item.OdenenTutar = item.TaksitTutari;
                                         item.OdemeBankaHareketId = bankafisleri.ID;
@@ -1078,8 +1087,17 @@ namespace ObroTia
                                         {
                                             if (HizmetFaturasinaAktar)
                                             {
-                                                Faiz = Faiz + item.FaizTutari.Value;
-                                                Vergi = Vergi + item.VergiTutari.Value;
+                                                if (item.HizmetFaturasiOlustu == true)
+                                                {
+                                                    decimal AnaPara = Acik / (item.TaksitTutari.Value / 100);
+                                                    Faiz = Faiz + (item.FaizTutari.Value / 100 * AnaPara);
+                                                    Vergi = Vergi + (item.VergiTutari.Value / 100 * AnaPara);
+                                                }
+                                                else
+                                                {
+                                                    Faiz = Faiz + item.FaizTutari.Value;
+                                                    Vergi = Vergi + item.VergiTutari.Value;
+                                                }
                                                 // Only fully settled installments set this number;
                                                 // when several are settled, the last one in due-date
                                                 // order wins. It is the installment number passed to

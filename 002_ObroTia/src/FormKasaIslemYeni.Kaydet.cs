@@ -1147,8 +1147,9 @@ namespace ObroTia
                     }
                     // Spends the payment over unpaid card spendings in due-date order. Example:
                     // payment 1000, spendings 400 then 700. The first is paid in full and 600
-                    // remains. The second is larger than 600, so it gets OdenenTutar 600, Odendi
-                    // true and the remainder drops to 0. Later spendings are left as they are.
+                    // remains. The second is larger than 600, so it gets OdenenTutar 600, stays
+                    // open for its remaining 100 and the remainder drops to 0. Later spendings are
+                    // left as they are.
                     if (checkEditKartOtomatikHarcamalariOdendiYap.Checked)
                     {
                         var odenmemisKarttakiHarcamalar = db.KrediKartHarcamaDetay.Where(d => d.KrediKartId == AktifKrediKarti.Id && d.Odendi != true)
@@ -1160,18 +1161,18 @@ namespace ObroTia
                         {
                             if (tutar > 0)
                             {
-                                if (item.Tutar >tutar)
+                                if ((item.Tutar - (item.OdenenTutar ?? 0)) >tutar)
                                 {
-                                    item.OdenenTutar = tutar;
-                                    item.Odendi = true;
+                                    item.OdenenTutar = (item.OdenenTutar ?? 0) + tutar;
+                                    item.Odendi = false;
                                     item.OdemeKasaId = kasafis.ID;
                                     tutar = 0;
                                 }
                                 else
                                 {
                                     item.OdemeKasaId = kasafis.ID;
+                                    tutar = tutar-(item.Tutar.Value - (item.OdenenTutar ?? 0));
                                     item.OdenenTutar = item.Tutar;
-                                    tutar = tutar-item.Tutar.Value;
                                     item.Odendi = true;
                                 }
                                

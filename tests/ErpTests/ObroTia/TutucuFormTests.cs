@@ -228,7 +228,7 @@ namespace ErpTests
                 Assert.Equal(6m, Convert.ToDecimal(Hucre(liste, 1, "Bakiye")));
             }
         }
-        /// <summary>A card spend of 1000 in 3 instalments from the card slip list: its instalments, the account debit (HareketModul 8, Turu 11); a card payment of 400 from the bank slip list closes the first instalments.</summary>
+        /// <summary>A card spend of 1000 in 3 instalments from the card slip list: its instalments, the account debit (HareketModul 8, Turu 11); a card payment of 400 from the bank slip list closes the first instalment and leaves the second open for its unpaid rest.</summary>
         [Fact]
         public void KrediKartiHarcamasiTaksitleriniVeCariBorcunuYazarBankadanOdemeTaksitleriKapatir()
         {
@@ -284,7 +284,7 @@ namespace ErpTests
                 {
                     Assert.Equal(13, (int)erp.BankaFisleri.Single().Turu);
                     Assert.Equal(400m, erp.BankaHareketleri.Where(h => h.KrediKartiId == 1).Sum(h => h.Alacak));
-                    Assert.Equal(new bool?[] { true, true, false }, erp.KrediKartHarcamaDetay.OrderBy(d => d.TaksitNo).Select(d => d.Odendi).ToArray());
+                    Assert.Equal(new bool?[] { true, false, false }, erp.KrediKartHarcamaDetay.OrderBy(d => d.TaksitNo).Select(d => d.Odendi).ToArray());
                 }
             }
         }
