@@ -162,6 +162,14 @@ namespace ObroTia
                 using (ErpEntityLibrary.Erp_EntitiyEntities Db = new ErpEntityLibrary.Erp_EntitiyEntities())
                 {
                     short gelenbelgeturu = 13;
+                    if (!Db.KrediKartlari.Any(k => k.Id == KrediKartiId))
+                    {
+                        if (MesajGoster)
+                        {
+                            string Cevap = ObroTia.FormMesaj.ShowBox("Kredi Kartı Bulunamadı! İşlem Yapılamaz!", "Kredi Kartı Bulunamadı!.", 5, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
+                        }
+                        return 0;
+                    }
                     if (ObroTia.Erp.ModulKitlimi(Erp.Modul.Banka, Tarih))
                     {
                         if (MesajGoster)
@@ -320,22 +328,23 @@ namespace ObroTia
                         if (OdenecekMiktar > 0)
                         {
                             // Example: paying 1500 against expenses of 1000 then 800 fully pays
-                            // the first and leaves 500. The second gets OdenenTutar 500 and is
-                            // also marked paid.
-                            if (ZLoop.Tutar > OdenecekMiktar)
+                            // the first and leaves 500. The second gets OdenenTutar 500 and
+                            // stays open for the rest.
+                            decimal Kalan = (decimal)ZLoop.Tutar - Convert.ToDecimal(ZLoop.OdenenTutar);
+                            if (Kalan > OdenecekMiktar)
                             {
-                                ZLoop.OdenenTutar = OdenecekMiktar;
-                                ZLoop.Odendi = true;
+                                ZLoop.OdenenTutar = Convert.ToDecimal(ZLoop.OdenenTutar) + OdenecekMiktar;
+                                ZLoop.Odendi = false;
                                 ZLoop.OdemeBankaFisId = YeniNesne.ID;
                                 OdenecekMiktar = 0;
                             }
                             else
                             {
-                                // The expense is covered in full and its amount is taken off what
-                                // remains. An exact match leaves 0.
+                                // The expense is covered in full and its unpaid rest is taken off
+                                // what remains. An exact match leaves 0.
                                 ZLoop.OdemeBankaFisId = YeniNesne.ID;
                                 ZLoop.OdenenTutar = ZLoop.Tutar;
-                                OdenecekMiktar = OdenecekMiktar - (decimal)ZLoop.Tutar;
+                                OdenecekMiktar = OdenecekMiktar - Kalan;
                                 ZLoop.Odendi = true;
                             }
                         }
