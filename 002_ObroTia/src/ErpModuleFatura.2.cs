@@ -47,7 +47,7 @@ namespace ObroTia
                      cari = entity.Cariler.Where(d => d.CariId == CariId).FirstOrDefault();
                     // E-invoice is marked only when both the company and this customer are
                     // e-invoice users. The customer's scenario is copied along with the flag.
-                    if (FormMenu.AktifSirket.EfaturaKullanicisi == true && cari.Efatura == true)
+                    if (FormMenu.AktifSirket.EfaturaKullanicisi == true && cari != null && cari.Efatura == true)
                     {
                         belgeornek.Efatura = cari.Efatura;
                         belgeornek.EfaturaSenaryo = cari.EfaturaSenaryo;
@@ -754,6 +754,7 @@ namespace ObroTia
                     bankahareketnew.No = belgeornek.No;
                     bankahareketnew.PlasiyerId = belgeornek.PlasiyerId;
                     bankahareketnew.SirketKodu = belgeornek.SirketKodu;
+                    bankahareketnew.GizliBelge = belgeornek.GizliBelge;
                     bankahareketnew.Tarih = belgeornek.Tarih;
                     bankahareketnew.Turu = Convert.ToInt16(50 + belgeornek.Turu);
                     bankahareketnew.Tutar = belgeornek.GenelToplam;
