@@ -63,6 +63,10 @@ namespace ObroTia
                             {
                                 det.OdemeId = odemeTipi.ID;
                             }
+                            else if (det.OdemeId != null && det.OdemeId != 0)
+                            {
+                                odemeTipi = context.OdemeTipleri.Where(odeme => odeme.ID == det.OdemeId).FirstOrDefault();
+                            }
                         }
                         DateTime vade=belge.Tarih.Value;
                         if (odemeTipi != null)
