@@ -192,7 +192,6 @@ namespace ObroTia
                 belge.GizliBelge = GizliBelge;
                 try { belge.OdemePlanlandi = false; } catch { }
                 try { belge.OdemePlanlananTarih = null; } catch { }
-                belge.MasrafYansitmaTarihi = belge.Tarih;
                 belge.Aciklama = "";
                 belge.AmbarId = AmbarId;
                 belge.BelgeNo = "";
@@ -218,6 +217,7 @@ namespace ObroTia
                 belge.Ozelkod = "";
                 belge.SirketKodu = FormMenu.SirketNo;
                 belge.Tarih = DateTime.Now;
+                belge.MasrafYansitmaTarihi = belge.Tarih;
                 belge.Turu = (short)belgeTipi;
                 belge.MiktarBrutKg = 0;
                 belge.MiktarNetKg = 0;
@@ -326,7 +326,7 @@ namespace ObroTia
                 ErpEntityLibrary.Cari cari = dc.Cariler.Where(c => c.CariId == CariId).FirstOrDefault();
                 // For an e-despatch company, series Efatura/10 is used only when every note is to
                 // be an e-despatch or the customer is flagged. The document must also not be
-                // hidden, and either belgeTipi is 16 or FaturaTuru is 18; otherwise No stays
+                // hidden, and belgeTipi must be 16 or 18; otherwise No stays
                 // empty. Other companies, and an unknown CariId, use the FaturaIrsaliye series for
                 // belgeTipi.
                 if (cari != null)
@@ -335,7 +335,7 @@ namespace ObroTia
                     {
                         if (FormMenu.AktifSirket.TumIrsaliyelerEirsaliyeDuzenlenecek == true || cari.EIrsaliye == true)
                         {
-                            if (belgeTipi == 16 || FaturaTuru == 18)
+                            if (belgeTipi == 16 || belgeTipi == 18)
                             {
                                 if (GizliBelge == false)
                                 {
@@ -366,6 +366,9 @@ namespace ObroTia
                 irsaliye.BelgeNo = "Emanet";
                 irsaliye.BolumKodu = BolumKodu;
                 irsaliye.Brut = Tutar;
+                irsaliye.Isk = Isk;
+                irsaliye.Kdv = Kdv;
+                irsaliye.GenelToplam = GenelToplam;
                 irsaliye.Net = Net;
                 irsaliye.No = BelgeNo;
                 irsaliye.Ozelkod = "";
