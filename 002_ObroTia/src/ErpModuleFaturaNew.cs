@@ -587,7 +587,7 @@ namespace ObroTia
                     cat.EklemeZamani = DateTime.Now;
                     cat.EkleyenKullaniciAdiSoyadi = ObroTia.FormMenu.AktifKullanici.AdiSoyadi;
                     cat.EkleyenKullaniciId = ObroTia.FormMenu.AktifKullanici.ID;
-                    cat.GizliBelge = false;
+                    cat.GizliBelge = fis.GizliBelge;
                     cat.SirketKodu = fis.SirketKodu;
                     cat.BolumKodu = fis.BolumKodu;
                     cat.Durumu = fis.Durumu;
@@ -633,6 +633,7 @@ namespace ObroTia
                     cek.No = fis.No;
                     cek.PlasiyerId = fis.PlasiyerId;
                     cek.SirketKodu = fis.SirketKodu;
+                    cek.GizliBelge = fis.GizliBelge;
                     cek.Tarih = fis.Tarih;
                     cek.Turu =(short?)( 50 + fis.Turu);
                     cek.Tutar = fis.GenelToplam;
