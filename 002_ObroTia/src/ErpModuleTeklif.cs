@@ -20,6 +20,14 @@ namespace ObroTia
             int TlUlusBirimCarpan = 100;
             using (ErpEntityLibrary.Erp_EntitiyEntities subdb = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
+                // Unknown payment codes are parsed before anything is saved or numbered.
+                foreach (TeklifKalemiBasit k in kalemler)
+                {
+                    if (k.OdemeKodu != "" && !subdb.OdemeTipleri.Any(o => o.OdemeKodu == k.OdemeKodu && o.SirketKodu == FormMenu.SirketNo))
+                    {
+                        Convert.ToInt32(k.OdemeKodu);
+                    }
+                }
                 ErpEntityLibrary.Teklifler klasor = new ErpEntityLibrary.Teklifler();
                 klasor.EklemeZamani = DateTime.Now;
                 klasor.EkleyenKullaniciAdiSoyadi = FormMenu.AktifKullanici.AdiSoyadi;
