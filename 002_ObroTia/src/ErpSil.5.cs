@@ -141,7 +141,7 @@ namespace ObroTia
                         }
 
                         Erp.LogEkle("Dekont Fişi Sildi.Türü:   Fiş No : " + fis.No, "Dekont Fişi Sildi.Türü:   Fiş No : " + fis.No + " Tarihi :" + fis.Tarih.Value.ToShortDateString() +
-                                                                     " Açıklaması:" + fis.Aciklama, (int)Erp.Modul.Banka, (int)Erp.LogIslemleri.Sil, fis.Id, true, false, false);
+                                                                     " Açıklaması:" + fis.Aciklama, (int)Erp.Modul.Dekont, (int)Erp.LogIslemleri.Sil, fis.Id, true, false, false);
 
                         // The header is removed last in code order. EF still decides the actual
                         // SQL order on save.
@@ -195,7 +195,7 @@ namespace ObroTia
                         }
 
 
-                        mes = FormMesaj.ShowBox(fis.No + " Numaralı " + Erp.CariFisi_Turu_SozelGetir((int)fis.Turu) + " Emtia Fişi Silinecek ? !", " Emtia Fişi Silinecek Dikkat!", 9999, System.Drawing.Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
+                        mes = FormMesaj.ShowBox(fis.No + " Numaralı " + Erp.EmtiaFisi_Turu_SozelGetir((int)fis.Turu) + " Emtia Fişi Silinecek ? !", " Emtia Fişi Silinecek Dikkat!", 9999, System.Drawing.Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
                         if (mes != "1")
                         {
                             return false;
@@ -339,7 +339,7 @@ namespace ObroTia
                                 {
                                     db.Entry(dil).State = EntityState.Deleted;
                                 }
-                                Erp.LogEkle("Malzeme Sildi. Malzeme Adı : " + malzeme.Adi, "Malzeme Sildi. Malzeme Adı : " + malzeme.Adi + " Kodu" + malzeme.Kodu, (int)Erp.Modul.Malzeme, (int)Erp.LogIslemleri.Ekle, malzeme.MalzemeId, true, false, false);
+                                Erp.LogEkle("Malzeme Sildi. Malzeme Adı : " + malzeme.Adi, "Malzeme Sildi. Malzeme Adı : " + malzeme.Adi + " Kodu" + malzeme.Kodu, (int)Erp.Modul.Malzeme, (int)Erp.LogIslemleri.Sil, malzeme.MalzemeId, true, false, false);
                                 db.SaveChanges();
                                 return true;
                             }
