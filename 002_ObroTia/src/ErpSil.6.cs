@@ -104,15 +104,16 @@ namespace ObroTia
               if (detayim.SiparisId != null && (detayim.SiparisId ?? 0) != 0)
               {
                 var siparisdetay = ent.SiparisDetaylari.Where(p => p.ID == detayim.SiparisId).FirstOrDefault();
+                if (siparisdetay != null)
+                {
                 // The line's amount is subtracted from the fulfilled total, so 10 fulfilled minus
                 // a 4-unit line leaves 6. A null value here is silently skipped.
                 try { siparisdetay.GerceklesenMiktar = siparisdetay.GerceklesenMiktar - detayim.Miktar; }
                 catch { }
                 try { siparisdetay.GerceklesenAnaMiktar = siparisdetay.GerceklesenAnaMiktar - detayim.AnaMiktari; }
                 catch { }
-                // The order quantities are written here, before the note's own deletion is saved
-                // at the end.
-                ent.SaveChanges();
+                // The order quantities stay pending and are saved with the note's deletion at the
+                // end. The lines listed below already carry them.
                 var tumsipariskosullari = ent.SiparisDetaylari.Where(x => x.SiparisId == siparisdetay.SiparisId);
                 // The order becomes status 0 only when no line of that order has a fulfilled main
                 // quantity above zero. Otherwise it becomes 2. For example, fulfilled amounts of 0
@@ -132,7 +133,7 @@ namespace ObroTia
                   { siparis.GerceklesmeDurumu = 0; }
                   else
                   { siparis.GerceklesmeDurumu = 2; }
-                  ent.SaveChanges();
+                }
                 }
               }
               ent.Entry(detayim).State = EntityState.Deleted;
@@ -192,7 +193,7 @@ namespace ObroTia
               Erp.LogEkle(ksim, fisstr, 3, 1, irsaliye.Id, true, false, false);
             }
             catch { };
-            // One save commits every deletion marked above.
+            // One save commits every change marked above.
             ent.SaveChanges();
             return true;
           }
