@@ -83,9 +83,9 @@ namespace ObroTia
                         else if (MuhasebeFisi.KaynakTuru == 1) { var Belge1 = db.MalzemeFisleri.Where(b => b.MuhasebeFisId == FisId).FirstOrDefault(); if (Belge1 != null) { Belge1.MuhasebeFisId = 0; Belge1.Muhasebelesti = false; db.SaveChanges(); } }
 
 
-                        // Tutar and Tarih must hold values, because a null one throws into the
-                        // catch. The log entry is written before the voucher is removed and saved.
-                        Erp.LogEkle("Muhasebe Fişi Sildi. Fiş No " + MuhasebeFisi.No + " Tutar: " + MuhasebeFisi.Tutar.Value.ToString("N2") + " Tarih " + MuhasebeFisi.Tarih.Value.ToShortDateString(), "", 11, 1, MuhasebeFisi.Id, true, false, false);
+                        // A null Tutar or Tarih is logged as empty. The log entry is written
+                        // before the voucher is removed and saved.
+                        Erp.LogEkle("Muhasebe Fişi Sildi. Fiş No " + MuhasebeFisi.No + " Tutar: " + MuhasebeFisi.Tutar?.ToString("N2") + " Tarih " + MuhasebeFisi.Tarih?.ToShortDateString(), "", 11, 1, MuhasebeFisi.Id, true, false, false);
                         db.MuhasebeFisleri.Remove(MuhasebeFisi);
                         db.SaveChanges();
                         return true;
@@ -96,7 +96,7 @@ namespace ObroTia
 
 
             }
-            catch (Exception h) { FormMesaj.ShowBox(h.ToString(), "Hata", 999, FormMesaj.MesajTuru.Hata); return true; }
+            catch (Exception h) { FormMesaj.ShowBox(h.ToString(), "Hata", 999, FormMesaj.MesajTuru.Hata); return false; }
         }
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace ObroTia
             catch (Exception ex)
             {
                 FormMesaj.ShowBox(ex.ToString(), "Hata", 999, FormMesaj.MesajTuru.Hata);
-                return true;
+                return false;
             }
         }
     }
