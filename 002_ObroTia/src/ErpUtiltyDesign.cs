@@ -36,7 +36,7 @@ namespace ObroTia
                 {
                     if (rehbergorunumu != null)
                     {
-                        var kullanicilar = context.Kullanicilar.Where(k => k.ID != FormMenu.AktifKullanici.ID);
+                        var kullanicilar = context.Kullanicilar.Where(k => k.ID != FormMenu.AktifKullanici.ID).ToList();
                         foreach (var kullanici in kullanicilar)
                         {
                             var gorunum = context.KullaniciRehberGorunum.Where(r => r.KullaniciId == kullanici.ID && r.FormName == rehbergorunumu.FormName && r.GridName == rehbergorunumu.GridName).FirstOrDefault();
