@@ -77,7 +77,7 @@ namespace ObroTia
         }
 
         private bool konusuyor = false;
-        private void FormAsistan_Load(object sender, EventArgs e)
+        private async void FormAsistan_Load(object sender, EventArgs e)
         {
             // A failure in AuthExplicit is ignored, so the greeting below still runs.
             Control.CheckForIllegalCrossThreadCalls = false;
@@ -96,9 +96,8 @@ namespace ObroTia
             
             Konus("Hoş Geldiniz Ben Asistanınız Qua Size Nasıl Yardımcı Olabilirim.", SsmlVoiceGender.Female, "", 1.1);
 
-            // This blocks the UI thread for two seconds, so the form neither paints nor responds
-            // before listening starts.
-            Thread.Sleep(2000);
+            // This waits two seconds without blocking the UI thread before listening starts.
+            await Task.Delay(2000);
             // Dinle is async void, so Load returns without waiting for it, and its exceptions
             // never reach here.
             Dinle(10);
@@ -306,6 +305,10 @@ namespace ObroTia
             catch
             {
 
+            }
+            finally
+            {
+                newsqllistele.Dispose();
             }
 
 
