@@ -48,6 +48,7 @@ namespace ObroTia
                                     int parcasayisi = parcalar.Count;
                                     int islemkontrol = 0;
                                     int basarilikontrol = 0;
+                                    int eslenenfisid = 0;
                                     // One GUID ties every split row to this movement, and it is
                                     // also stored on the movement as ParcaliEftGuid.
                                     string tmpguid = Guid.NewGuid().ToString(); 
@@ -95,12 +96,14 @@ namespace ObroTia
                                         // for that part.
                                         if (islemkontrol > 0)
                                             basarilikontrol++;
+                                        if (islemkontrol > 0)
+                                            eslenenfisid = islemkontrol;
                                     }
-                                    // The matched banka fiş id comes from islemkontrol as it
-                                    // stands after the loop.
-                                    if (islemkontrol > 0)
+                                    // The matched banka fiş id comes from the last part that
+                                    // was booked successfully.
+                                    if (eslenenfisid > 0)
                                     {
-                                        AktifbankaPosHareketCanliHareket.EslenenBankaFisId = islemkontrol;
+                                        AktifbankaPosHareketCanliHareket.EslenenBankaFisId = eslenenfisid;
                                         AktifbankaPosHareketCanliHareket.EsleyenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                                         AktifbankaPosHareketCanliHareket.Eslendi = true;
                                         AktifbankaPosHareketCanliHareket.EslemeTarihi = DateTime.Now;
@@ -121,10 +124,11 @@ namespace ObroTia
 
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
                     // On any exception the active movement is cleared.
                     AktifbankaPosHareketCanliHareket = null;
+                    FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
                 }
             }
         }

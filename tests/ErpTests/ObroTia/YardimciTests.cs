@@ -83,5 +83,57 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// A live incoming transfer of 1000 split into two parts of 500 for the same customer: the
+        /// second part is refused as a duplicate, yet the first part was booked, so the movement is
+        /// marked matched with the first part's bank voucher and a retry does not book it again.
+        /// </summary>
+        [Fact]
+        public void ParcaliHavaleEftSonParcaKaydolmazsaHareketEslenmisOlur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int hesapId, cari1;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var bankasi = new Bankalar { Kodu = "ZRT", Adi = "Ziraat", SirketKodu = "001", EntegrasyonId = "ZRT" };
+                    var birinci = new Cari { Kodu = "120.01", Adi = "Birinci Cari", SirketKodu = "001", Aktif = true };
+                    erp.Bankalar.Add(bankasi);
+                    erp.Cariler.Add(birinci);
+                    erp.SaveChanges();
+                    var hesap = new BankaHesaplari { HesapKodu = "102.01", HesapAdi = "Ziraat TL", HesapNo = "TR1", SirketKodu = "001", DovizTuru = 1, BankaId = bankasi.ID };
+                    erp.BankaHesaplari.Add(hesap);
+                    erp.SaveChanges();
+                    erp.BankaHareketCanliTempOb.Add(new BankaHareketCanliTempOb { BankaHesapErpId = hesap.ID, Tutar = 1000m, TutarEksiArti = 1000m, IslemZamaniDT = DateTime.Today, IslemNo = "ISL-78", Aciklama = "Gelen havale", SirketKodu = "001" });
+                    erp.SaveChanges();
+                    hesapId = hesap.ID;
+                    cari1 = birinci.CariId;
+                }
+                ortam.Acilinca<FormCariProjeParcalama>(f =>
+                {
+                    Alan<LookUpEdit>(f, "lookUpEditCariId").EditValue = cari1;
+                    Alan<TextEdit>(f, "textEditTutar").Text = "500";
+                    Cagir(f, "simpleButtonEkle_Click", f, EventArgs.Empty);
+                    Cagir(f, "simpleButtonEkle_Click", f, EventArgs.Empty);
+                    Cagir(f, "simpleButtonTamam_Click", f, EventArgs.Empty);
+                });
+
+                var liste = new FormBankaCanliHareketlerOb { gelenbankaid = "ZRT", gelenbankahesapno = "TR1", GelenBankaHesapErpId = hesapId };
+                liste.Show();
+                Cagir(liste, "listele");
+                Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(liste, "parçalıHavaleEftKaydıToolStripMenuItem_Click", liste, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Toplam İşlem Sayısı: 2 / Başarılı :1"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var hareket = erp.BankaHareketCanliTempOb.Single();
+                    Assert.True(hareket.Eslendi);
+                    Assert.Equal(erp.BankaFisleri.Single().ID, hareket.EslenenBankaFisId);
+                }
+            }
+        }
     }
 }
