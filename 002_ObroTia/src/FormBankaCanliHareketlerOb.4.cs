@@ -67,9 +67,8 @@ namespace ObroTia
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            sfd.ShowDialog();
             sfd.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK && sfd.FileName != null)
             {
                 try
                 {
@@ -94,11 +93,10 @@ namespace ObroTia
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sfd.ShowDialog();
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
 
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK && sfd.FileName != null)
             {
                 try
                 {
