@@ -156,7 +156,7 @@ namespace ObroTia
                             var ibanla = erp.CariBankaHesaplari.Where(c => c.BankaIban == iban && (c.SirketKodu==FormMenu.SirketNo || c.SirketKodu==null)).FirstOrDefault();
                             if (ibanla !=null)
                             {
-                                carihes = ibanla.CariId.Value;
+                                carihes = ibanla.CariId ?? 0;
                             }
                         }
                     }
