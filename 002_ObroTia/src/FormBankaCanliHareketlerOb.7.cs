@@ -71,10 +71,11 @@ namespace ObroTia
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
                     // Any failure leaves no stale movement selected.
                     AktifbankaPosHareketCanliHareket = null;
+                    FormMesaj.ShowBox(ex.Message, "Hata.", FormMesaj.MesajTuru.Hata);
                 }
             }
         }
