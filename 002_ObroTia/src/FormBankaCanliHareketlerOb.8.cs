@@ -72,10 +72,11 @@ namespace ObroTia
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
                     // Any failure leaves no active movement selected.
                     AktifbankaPosHareketCanliHareket = null;
+                    FormMesaj.ShowBox(ex.Message, "Hata", FormMesaj.MesajTuru.Hata);
                 }
                 #endregion
             }
