@@ -344,11 +344,13 @@ namespace ObroTia
                                         }
                                         
 
-                                            // i goes up for every movement that gets here without
-                                            // an exception, whether or not a row was added, so the
-                                            // label shows movements processed rather than rows
-                                            // inserted.
-                                            i++;
+                                            // i goes up only for movements that were added as new
+                                            // rows without an exception, so the label shows rows
+                                            // inserted rather than movements processed.
+                                            if (hvarmi == null)
+                                            {
+                                                i++;
+                                            }
                                         
                                     }
                                     catch
