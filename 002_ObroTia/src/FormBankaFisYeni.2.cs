@@ -34,6 +34,7 @@ namespace ObroTia
 
             // This blocks until the form closes.
             FormBankaFisYeni.ShowDialog();
+            FormBankaFisYeni.Dispose();
 
         }
 
