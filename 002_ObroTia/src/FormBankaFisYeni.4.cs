@@ -67,13 +67,6 @@ namespace ObroTia
                         return;
                     }
 
-                   // The number counter advances only when the typed number equals the next
-                   // proposed number. A number typed by hand leaves the counter as it is.
-                   if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Banka,gelenbelgeturu))
-                        {
-                            Erp.YeniKayitNumaraArtir(Erp.Modul.Banka,gelenbelgeturu);
-                        }
-
                 }
 
 
@@ -124,7 +117,7 @@ namespace ObroTia
                         {
                             if (gridViewKalemler.GetRowCellValue(gc, "HesapKodu").ToString() != "")
                             {
-                                if (gridViewKalemler.GetRowCellValue(gc, "CariKod").ToString() == "")
+                                if (Convert.ToString(gridViewKalemler.GetRowCellValue(gc, "CariKod")) == "")
                                 {
                                     string GelenHesapKoduNot = gridViewKalemler.GetRowCellValue(gc, "HesapKodu").ToString();
                                     FormMesaj.ShowBox(GelenHesapKoduNot + " Kodlu Hesapta Cari Hesap Seçilmesi Gerekli ", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
@@ -135,6 +128,13 @@ namespace ObroTia
                     }
                 }
 
+
+                // The number counter advances only when the typed number equals the next
+                // proposed number. A number typed by hand leaves the counter as it is.
+                if (gelenid <= 0 && textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Banka,gelenbelgeturu))
+                {
+                    Erp.YeniKayitNumaraArtir(Erp.Modul.Banka,gelenbelgeturu);
+                }
 
                 if(checkEditGizliBelge.Checked)
                     bankafis.GizliBelge=true;
@@ -248,7 +248,7 @@ namespace ObroTia
                     }
                   
                     string AnaHesapkodu = gridViewKalemler.GetRowCellValue(kontrolum, "HesapKodu").ToString();
-                    string KarsiHesapKodu = gridViewKalemler.GetRowCellValue(kontrolum, "GirisHesapKodu").ToString();
+                    string KarsiHesapKodu = Convert.ToString(gridViewKalemler.GetRowCellValue(kontrolum, "GirisHesapKodu"));
                     var kasa = db.BankaHesaplari.Where(p => p.HesapKodu == AnaHesapkodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                     var kasa1 = db.BankaHesaplari.Where(p => p.HesapKodu == KarsiHesapKodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
 
@@ -338,7 +338,7 @@ namespace ObroTia
                         }
                     }
 
-                    hareket.Aciklama = gridViewKalemler.GetRowCellValue(kontrolum, "Aciklama").ToString();
+                    hareket.Aciklama = Convert.ToString(gridViewKalemler.GetRowCellValue(kontrolum, "Aciklama"));
                    
 
                     decimal GelenTutar = 0;

@@ -159,5 +159,43 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>A new "2-Gelen Eft." slip whose line has no account chosen: the save warns, stores nothing and leaves the proposed slip number free.</summary>
+        [Fact]
+        public void CarisizGelenEftFisiKaydedilmezVeNumarasiHarcanmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                DovizVeCari();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.BankaHesaplari.Add(new BankaHesaplari { HesapKodu = "102.01", HesapAdi = "Ziraat TL", SirketKodu = "001", DovizTuru = 1 });
+                    erp.NumaraSablonu.Add(new NumaraSablonu { SirketKodu = "001", ModulNo = 7, Islemtipi = 2, Onek = "BF", No = 0, Uzunluk = 6 });
+                    erp.SaveChanges();
+                }
+
+                var fisler = new FormBankaFisleri();
+                fisler.Show();
+                Alan<ComboBoxEdit>(fisler, "comboBoxEditTur").SelectedIndex = 1;
+                Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
+                var fis = Acik<FormBankaFisYeni>().Single();
+                Assert.Equal("BF0001", Alan<TextEdit>(fis, "textEditFisno").Text);
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                kalemler.SetRowCellValue(kalemler.FocusedRowHandle, "HesapKodu", "102.01");
+                kalemler.UpdateCurrentRow();
+                kalemler.SetRowCellValue(0, "HesapAdi", "Ziraat TL");
+                kalemler.SetRowCellValue(0, "D1", "TL");
+                kalemler.SetRowCellValue(0, "Tutar", 1000m);
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Cari Hesap Seçilmesi Gerekli"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Empty(erp.BankaFisleri);
+                    Assert.Equal(0, erp.NumaraSablonu.Single().No);
+                }
+            }
+        }
     }
 }
