@@ -64,7 +64,7 @@ namespace ObroTia
                 navBarItemPdfKaydet.Caption = Localization.Kaydet_Pdf;
                 navBarItemYazdir.Caption = Localization.Yazdır;
 
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i++)
                 {
                     if (contextMenuStrip1.Items[i] is System.Windows.Forms.ToolStripMenuItem)
                     {
@@ -72,7 +72,7 @@ namespace ObroTia
                     }
                 }
 
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewliste.Columns.Count; i++)
                 {
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                 }
@@ -221,7 +221,7 @@ namespace ObroTia
                 // place.
                 if (FormMenu.Culture != "tr")
                 {
-                    for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                    for (int i = 0; i < gridViewliste.Columns.Count; i++)
                     {
                         gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                     }
@@ -504,7 +504,7 @@ namespace ObroTia
                     }
                     catch (Exception ex)
                     {
-
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -577,8 +577,8 @@ namespace ObroTia
         
             SaveFileDialog dialogKaydet = new SaveFileDialog();
             dialogKaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dialogKaydet.ShowDialog();
             dialogKaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
+            if (dialogKaydet.ShowDialog() != DialogResult.OK) return;
             // Export errors, including a failed write, are reported as a cancelled save.
             if (dialogKaydet.FileName != null)
             {
@@ -597,8 +597,8 @@ namespace ObroTia
         {
             SaveFileDialog dialogKaydet = new SaveFileDialog();
             dialogKaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dialogKaydet.ShowDialog();
             dialogKaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            if (dialogKaydet.ShowDialog() != DialogResult.OK) return;
             if (dialogKaydet.FileName != null)
             {
                 try
@@ -671,7 +671,7 @@ namespace ObroTia
                     }
                     catch (Exception ex)
                     {
-
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -962,7 +962,7 @@ namespace ObroTia
                 }
                 catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -1118,7 +1118,7 @@ namespace ObroTia
                 }
                 catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
