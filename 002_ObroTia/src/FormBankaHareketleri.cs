@@ -61,14 +61,14 @@ namespace ObroTia
                 navBarItemPdfKaydet.Caption = Localization.Kaydet_Pdf;
                 navBarItemYazdir.Caption = Localization.Yazdır;
                 //sağ tık menu ayarla
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i++)
                 {
                     // Separators are skipped, since only real menu items carry text to translate.
                     if (contextMenuStrip1.Items[i] is System.Windows.Forms.ToolStripMenuItem)
                         contextMenuStrip1.Items[i].Text = ErpDil.Cevir(contextMenuStrip1.Items[i].Text);
                 }
                 // grid kolon caption ayarla
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewliste.Columns.Count; i++)
                 {
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                 }
@@ -198,7 +198,7 @@ namespace ObroTia
                     if (FormMenu.Culture != "tr")
                     {
                         // grid kolon caption ayarla
-                        for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                        for (int i = 0; i < gridViewliste.Columns.Count; i++)
                         {
                             gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                         }
@@ -388,8 +388,8 @@ namespace ObroTia
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
             if (saveFileDialog1.FileName != null)
             {
                 try
@@ -409,8 +409,8 @@ namespace ObroTia
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
             if (saveFileDialog1.FileName != null)
             {
                 try
@@ -751,10 +751,9 @@ if(hareketid>0)
                     }
 
                 }
-                catch
+                catch (Exception ex)
                 {
-
-
+                    FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
 
 
