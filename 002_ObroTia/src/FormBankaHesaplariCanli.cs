@@ -255,7 +255,7 @@ namespace ObroTia
                                 foreach (ModulBanka.BankaApiVSis.Account hareket in Hesaplar.accounts)
                                 {
                                     string HesapIdStr = hareket.id.ToString();
-                                    ErpEntityLibrary.BankaHesaplari bankahesap = db.BankaHesaplari.Where(h => h.EntegrasyonId == HesapIdStr).FirstOrDefault();
+                                    ErpEntityLibrary.BankaHesaplari bankahesap = db.BankaHesaplari.Where(h => h.EntegrasyonId == HesapIdStr && h.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                                     if (bankahesap != null)
                                     {
                                         try
@@ -571,10 +571,10 @@ namespace ObroTia
             {
                 try
                 {
-                    // ID is read from the bound DataTable, which is built from
-                    // BankaHesaplariCanli. A missing or empty value throws, and the catch opens
-                    // nothing.
-                    int a = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
+                    // The ERP account is found through the live row's HesapNo. A missing value
+                    // throws, and the catch opens nothing. An unlinked row opens nothing.
+                    int a = SeciliErpBankaHesapId();
+                    if (a == 0) return;
                     FormBankaYeni _sayfa = new FormBankaYeni();
                     _sayfa.MdiParent = frmana;
                     _sayfa.gelenid = a;
@@ -589,20 +589,18 @@ namespace ObroTia
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            // A cancelled dialog leaves FileName empty rather than null. The export then throws,
-            // and the catch reports the save as cancelled.
-            kaydet.ShowDialog();
+            // A cancelled dialog skips the export.
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK && kaydet.FileName != null)
             {
                 try
                 {
                     gridControlListe.ExportToPdf(kaydet.FileName);
 
                 }
-                catch
+                catch (Exception hata)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(hata.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -611,19 +609,18 @@ namespace ObroTia
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            // As with the PDF export, cancelling reaches the catch through the failed export.
-            kaydet.ShowDialog();
+            // As with the PDF export, cancelling skips the export.
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK && kaydet.FileName != null)
             {
                 try
                 {
                     gridControlListe.ExportToXlsx(kaydet.FileName);
 
                 }
-                catch
+                catch (Exception hata)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(hata.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -643,7 +640,8 @@ namespace ObroTia
             {
                 try
                 {
-                    int a = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
+                    int a = SeciliErpBankaHesapId();
+                    if (a == 0) return;
                     FormBankaYeni _sayfa = new FormBankaYeni();
                     _sayfa.gelenid = a;
                     _sayfa.MdiParent = frmana;
@@ -720,7 +718,8 @@ namespace ObroTia
             {
                 try
                 {
-                    int a = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
+                    int a = SeciliErpBankaHesapId();
+                    if (a == 0) return;
 
                     FormBankaHareketleri _sayfa = new FormBankaHareketleri();
                     _sayfa.gelenbankaid = a;
@@ -789,12 +788,24 @@ namespace ObroTia
             }
         }
 
+        /// <summary>
+        /// Returns the ID of the ERP bank account linked to the focused live row, or 0 when none.
+        /// </summary>
+        private int SeciliErpBankaHesapId()
+        {
+            string HesapNo = gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "HesapNo").ToString();
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                return db.BankaHesaplari.Where(p => p.EntegrasyonId == HesapNo && p.SirketKodu == FormMenu.SirketNo).Select(p => p.ID).FirstOrDefault();
+            }
+        }
+
         private void kullanıcıKayıtBilgisiToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (gridViewliste.FocusedRowHandle > -1)
             {
 
-                int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
+                int id = SeciliErpBankaHesapId();
 
                 Erp_EntitiyEntities db = new Erp_EntitiyEntities();
 
@@ -812,7 +823,8 @@ namespace ObroTia
             {
                 try
                 {
-                    int a = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
+                    int a = SeciliErpBankaHesapId();
+                    if (a == 0) return;
 
                     FormFiltre _sayfa = new FormFiltre();
                     _sayfa.GelenTur = 1;
@@ -830,7 +842,8 @@ namespace ObroTia
             {
                 try
                 {
-                    int a = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
+                    int a = SeciliErpBankaHesapId();
+                    if (a == 0) return;
 
                     FormCekKartlari _sayfa = new FormCekKartlari();
                     _sayfa.GelenCekBankaId = a;
@@ -846,7 +859,8 @@ namespace ObroTia
             {
                 try
                 {
-                    int a = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
+                    int a = SeciliErpBankaHesapId();
+                    if (a == 0) return;
 
                     FormSenetKartlari _sayfa = new FormSenetKartlari();
                     _sayfa.GelenSenetBankaId = a;
@@ -873,8 +887,13 @@ namespace ObroTia
                         {
                             // The live row's HesapNo is matched to an ERP account by
                             // EntegrasyonId, the same link listele uses. With no linked account
-                            // the lookup is null and the catch opens nothing.
+                            // a message is shown and nothing opens.
                             var bankhes = db.BankaHesaplari.Where(p => p.EntegrasyonId == HesapNo && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (bankhes == null)
+                            {
+                                FormMesaj.ShowBox("Bu Canlı Hesaba Bağlı Banka Hesabı Bulunamadı!", FormMesaj.MesajTuru.Hata);
+                                return;
+                            }
                             var secilenBanka = db.Bankalar.Where(b => b.ID == bankhes.BankaId).FirstOrDefault();
 
                             FormBankaCanliHareketlerOb _tablo = new FormBankaCanliHareketlerOb();
@@ -899,7 +918,7 @@ namespace ObroTia
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            if (FormMenu.BankaCanliBakiyeZamani >= DateTime.MinValue)
+            if (FormMenu.BankaCanliBakiyeZamani > DateTime.MinValue)
             {
                 labelControlCanliBakiyeDurumu.Text = "Canli Bakiye Zamanı : " + FormMenu.BankaCanliBakiyeZamani.ToShortDateString() + " " + FormMenu.BankaCanliBakiyeZamani.ToShortTimeString();
             }
@@ -931,6 +950,11 @@ namespace ObroTia
                             if (HesapNo != "")
                             {
                                 var bankhes = db.BankaHesaplari.Where(p => p.EntegrasyonId == HesapNo && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                                if (bankhes == null)
+                                {
+                                    FormMesaj.ShowBox("Bu Canlı Hesaba Bağlı Banka Hesabı Bulunamadı!", FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
                                 ObroTia.ModulBanka.Entegrasyonlar.FormCanliBankaExceldenAlma _tablo = new ObroTia.ModulBanka.Entegrasyonlar.FormCanliBankaExceldenAlma();
                                 _tablo.GelenBankaHesapErpId = bankhes.ID;
                                 _tablo.GelenBankaHesapAdi = bankhes.HesapAdi + " - " + bankhes.EntegrasyonId;
