@@ -425,13 +425,17 @@ namespace ObroTia
                 {
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        // Rows are visited in visible order through their row handles.
-                        int row = gridViewKalemler.GetVisibleRowHandle(i);
+                        // Rows are visited through their data row handles.
+                        int row = i;
                         string urunkodu = gridViewKalemler.GetRowCellValue(row, "Kodu").ToString();
                         // The product lookup skips materials of Turu 5 and is limited to the
-                        // current company. If a row fails, the loop stops there, and earlier rows
-                        // keep their new rate.
+                        // current company. A row with no matching material keeps its rate and the
+                        // loop goes on.
                         var mal = (from urun in Ent.Malzemeler where urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo select urun).FirstOrDefault();
+                        if (mal == null)
+                        {
+                            continue;
+                        }
                         // Type 2 documents take the material's sales VAT rate; all others take the
                         // purchase VAT rate.
                         if (gelenbelgeturu == 2)
@@ -486,7 +490,7 @@ namespace ObroTia
             {
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
-                    int row = gridViewKalemler.GetVisibleRowHandle(i);
+                    int row = i;
                     gridViewKalemler.SetRowCellValue(row, "KdvOran", 0);
                     satirhesapla(row, true, false, false, false, false);
                 }
@@ -534,7 +538,7 @@ namespace ObroTia
                 // Every row gets the header currency text, type and rate, then is recalculated.
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
-                    int row = gridViewKalemler.GetVisibleRowHandle(i);
+                    int row = i;
                     gridViewKalemler.SetRowCellValue(row, "DovizTuruYazi", dovizyazi);
                     gridViewKalemler.SetRowCellValue(row, "DovizTuru", dovizturu);
                     gridViewKalemler.SetRowCellValue(row, "DovizKuru", dovizkuru);
