@@ -168,9 +168,14 @@ namespace ObroTia
                     using (ErpEntityLibrary.Erp_EntitiyEntities Baglanti = new ErpEntityLibrary.Erp_EntitiyEntities())
                     {
                         // Only a product with this code in the current company is matched, and
-                        // Turu 5 is excluded. If nothing matches, urun is null, reading MalzemeId
-                        // throws, and the empty catch means no popup opens.
+                        // Turu 5 is excluded. If nothing matches, urun is null and an error
+                        // message is shown instead of the popup.
                         ErpEntityLibrary.Malzeme urun = (from urun2 in Baglanti.Malzemeler where urun2.Kodu == urunkodu && urun2.Turu != 5 && urun2.SirketKodu == global::ObroTia.FormMenu.SirketNo select urun2).FirstOrDefault();
+                        if (urun == null)
+                        {
+                            FormMesaj.ShowBox("Malzeme Bulunamadı!", FormMesaj.MesajTuru.Hata);
+                            return;
+                        }
                         try
                         {
                             FormMalzemeHizliFiyatGuncellePopup frm = new FormMalzemeHizliFiyatGuncellePopup();
