@@ -26,7 +26,7 @@ namespace ObroTia
                             {
                                 // An empty field is filled silently; only a different existing
                                 // choice prompts the user.
-                                if (gridLookUpEditPlasiyer.EditValue == null || gridLookUpEditPlasiyer.EditValue == (object)"")
+                                if (gridLookUpEditPlasiyer.EditValue == null || gridLookUpEditPlasiyer.EditValue.ToString() == "")
                                 {
                                     gridLookUpEditPlasiyer.EditValue = plasiyer.PlasiyerId;
                                 }
