@@ -66,7 +66,7 @@ namespace ObroTia
             string sirketNoSql = (FormMenu.SirketNo ?? "").Replace("'", "''");
             DataTable dtbolgeler = new DataTable();
             string ilavesorgu = "";
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Non-admins see only departments granted to their user ID with YetkiVar = 1.
                 ilavesorgu = " AND  ID in (Select BolumId from  " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where    YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID + ")";

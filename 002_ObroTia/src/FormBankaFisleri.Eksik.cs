@@ -51,7 +51,7 @@ namespace ObroTia
                                  BankaAdi = erp.BankaHesaplari.Where(b => b.ID == har.BankaId).Select(b => b.HesapAdi).FirstOrDefault(),
                                  BankaKodu = erp.BankaHesaplari.Where(b => b.ID == har.BankaId).Select(b => b.HesapKodu).FirstOrDefault(),
                              };
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     fisler = fisler.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

@@ -236,7 +236,7 @@ namespace ObroTia
         /// </summary>
         private void FormCariler_Load(object sender, EventArgs e)
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (Erp.MenuYetkileriniKontrolEt(this.Name, 0) == false)
                 {

@@ -61,7 +61,7 @@ namespace ObroTia
                                 h.Muhasebelesti,
                                 MuhasebelestiFis = h.MuhasebeFisId
                             };
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     liste = liste.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

@@ -32,7 +32,7 @@ namespace ObroTia
         public FormBankaHareketleri()
         {
 
-            if (FormMenu.AktifKullanici.AdminYetki == false)//adminyetkisi yok ise.
+            if (FormMenu.AktifKullanici.AdminYetki != true)//adminyetkisi yok ise.
             {
 
                 // On failure the form disposes itself and clears the shared reference in FormMenu,

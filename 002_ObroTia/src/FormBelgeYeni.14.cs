@@ -149,7 +149,7 @@ namespace ObroTia
             // Non-admin users see items from departments they hold rights to in this company, plus
             // items with no department. The rights table is read from the system database named in
             // FormMenu.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 SqlSatirlariUrunAdlariLookupED = SqlSatirlariUrunAdlariLookupED +
                 " AND ( BolumKodu in (Select BolumNo from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki " + " where SirketNo='" + SqlMetniKacis(FormMenu.SirketNo) + "' and   YetkiVar=1 And " +
@@ -194,7 +194,7 @@ namespace ObroTia
                     SqlHizliGirisMalzemeleri = SqlHizliGirisMalzemeleri + " AND Turu=4 ";
                 }
             }
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 SqlHizliGirisMalzemeleri = SqlHizliGirisMalzemeleri +
                 " AND ( BolumKodu in (Select BolumNo from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki " +

@@ -120,7 +120,7 @@ namespace ObroTia
             DataTable dt = new DataTable();
             string sqlekYetki = "";
             // Non-admins only get departments where their KullaniciBolumYetki row has YetkiVar=1.
-            if (FormMenu.AktifKullanici.AdminYetki == false) { sqlekYetki = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID + ")"; }
+            if (FormMenu.AktifKullanici.AdminYetki != true) { sqlekYetki = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID + ")"; }
             Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met(dt, "SELECT ID,BolumKodu,Adi FROM  " + FormMenu.SqlSistemDatabaseName + ".dbo.Bolumler where SirketKodu='" + FormMenu.SirketNo + "' " + sqlekYetki + "  ORDER BY BolumKodu");
             gridLookUpEditBolum.Properties.DataSource = dt;
             gridLookUpEditBolum.Properties.DisplayMember = "Adi";
@@ -150,7 +150,7 @@ namespace ObroTia
             for (int i = 0; i < ambar.Rows.Count; i++)
                 if (i == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = ambar.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = ambar.Rows[i][0];
                 }
 
 
@@ -453,14 +453,14 @@ namespace ObroTia
                     dbcari = dbcari.Where(ca => ca.Aktif == true);
                 }
 
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     // Both non-admin filters apply together. An account needs an authority code
                     // the user holds, or none, and also a department the user may use, or none.
                     dbcari = dbcari.Where(s => FormMenu.KullaniciYetkiKodlari.Contains(s.YetkiKodu) || s.YetkiKodu == "" || s.YetkiKodu == null);
 
                 }
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     dbcari = dbcari.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu) || s.BolumKodu == "" || s.BolumKodu == null);
 
@@ -635,7 +635,8 @@ namespace ObroTia
                             // code is not loaded. If ResmiFarkli is set but the account is gone,
                             // the checkbox stays set with no code.
                             checkEditResmiCariFarkli.Checked = (bool)sonuc.First().ResmiFarkli;
-                            buttonEditCariKoduResmi.Text = erp.Cariler.Where(c => c.CariId == sonuc.First().ResmiCariId).FirstOrDefault().Kodu;
+                            var resmiCariId = sonuc.First().ResmiCariId;
+                            buttonEditCariKoduResmi.Text = erp.Cariler.Where(c => c.CariId == resmiCariId).FirstOrDefault().Kodu;
                         }
                         catch { }
                         try
@@ -1585,7 +1586,7 @@ namespace ObroTia
                     }
                     else
                     {
-                        sql += "[Miktar]=(select sum(ToplananMiktar) from DepoYuklemeDetaylari where (BelgeTuru=2 or BelgeTuru=3) and BelgeDetayId=DET.ID )-GerceklesenMiktar,[AnaMiktari]=(select sum(ToplananAnaMiktari) from DepoYuklemeDetaylari where BelgeTuru=2 and BelgeDetayId=DET.ID )-GerceklesenAnaMiktar,";
+                        sql += "[Miktar]=(select sum(ToplananMiktar) from DepoYuklemeDetaylari where (BelgeTuru=2 or BelgeTuru=3) and BelgeDetayId=DET.ID )-GerceklesenMiktar,[AnaMiktari]=(select sum(ToplananAnaMiktari) from DepoYuklemeDetaylari where (BelgeTuru=2 or BelgeTuru=3) and BelgeDetayId=DET.ID )-GerceklesenAnaMiktar,";
 
                     }
                     
@@ -2271,7 +2272,7 @@ namespace ObroTia
             // Rights are applied after everything else, so no earlier step in Load can leave the
             // status combo enabled for a user without cancel rights. A null right counts as not
             // granted.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (FormMenu.AktifKullanici.FaturaIptalYetkisiVar != true)
                 {
@@ -2281,7 +2282,7 @@ namespace ObroTia
 
             // Same rule for the trader-salesperson checkboxes: only an explicit true keeps them
             // enabled for non-admins.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (FormMenu.AktifKullanici.FaturaTuccarPlasiyerYetkisi != true)
                 {

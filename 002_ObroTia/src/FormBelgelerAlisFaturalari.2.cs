@@ -204,7 +204,7 @@ namespace ObroTia
             }
             // Admins skip this second check. For everyone else, a null cancel permission counts as
             // no permission.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (FormMenu.AktifKullanici.FaturaIptalYetkisiVar != true)
                 {
@@ -284,7 +284,7 @@ namespace ObroTia
                 FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
                 return;
             }
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (FormMenu.AktifKullanici.FaturaIptalYetkisiVar != true)
                 {

@@ -75,7 +75,7 @@ namespace ObroTia
                                 f.YazdirlimaSayisi,
                                 f.YazdirmaZamani
                             };
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     liste = liste.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

@@ -40,7 +40,7 @@ namespace ObroTia
         {
             // Admins skip the menu permission check. For other users a failed check disposes the
             // instance before InitializeComponent runs, so no control is ever created.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 bool b = Erp.MenuYetkileriniKontrolEt("FormBelgelerMustahsilMakbuzlari", 0);
 

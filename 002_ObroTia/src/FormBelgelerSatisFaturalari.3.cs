@@ -234,7 +234,7 @@ namespace ObroTia
         {
             // Admins, or users whose FaturaTuccarPlasiyerYetkisi is true, may use this. A null
             // flag counts as not granted.
-            if (FormMenu.AktifKullanici.AdminYetki == false && FormMenu.AktifKullanici.FaturaTuccarPlasiyerYetkisi != true)
+            if (FormMenu.AktifKullanici.AdminYetki != true && FormMenu.AktifKullanici.FaturaTuccarPlasiyerYetkisi != true)
             {
                 FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
                 return;
@@ -288,7 +288,7 @@ namespace ObroTia
         {
             // Undoing uses the same permission rule as making. There is no installment check on
             // this path.
-            if (FormMenu.AktifKullanici.AdminYetki == false && FormMenu.AktifKullanici.FaturaTuccarPlasiyerYetkisi != true)
+            if (FormMenu.AktifKullanici.AdminYetki != true && FormMenu.AktifKullanici.FaturaTuccarPlasiyerYetkisi != true)
             {
                 FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
                 return;

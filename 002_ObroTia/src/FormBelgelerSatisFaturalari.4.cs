@@ -268,7 +268,7 @@ namespace ObroTia
 			// Null FaturaTuccarPlasiyerYetkisi counts as no permission, because only an explicit
 			// true passes. Admins pass regardless. Permission is checked before the date lock and
 			// installment checks.
-			if (FormMenu.AktifKullanici.AdminYetki == false && FormMenu.AktifKullanici.FaturaTuccarPlasiyerYetkisi != true)
+			if (FormMenu.AktifKullanici.AdminYetki != true && FormMenu.AktifKullanici.FaturaTuccarPlasiyerYetkisi != true)
 			{
 				FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
 				return;

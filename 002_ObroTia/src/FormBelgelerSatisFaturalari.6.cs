@@ -114,7 +114,7 @@ namespace ObroTia
         }
         private void tüccarPlasiyerFaturasıYapStokEtkisizToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Admins skip this check. Other users need FaturaTuccarPlasiyerYetkisi set to
                 // true.

@@ -44,7 +44,7 @@ namespace ObroTia
             }
             // Besides edit permission, a non-admin needs FaturaIptalYetkisiVar set to true. A null
             // value counts as not granted.
-            if (FormMenu.AktifKullanici.AdminYetki == false && FormMenu.AktifKullanici.FaturaIptalYetkisiVar != true)
+            if (FormMenu.AktifKullanici.AdminYetki != true && FormMenu.AktifKullanici.FaturaIptalYetkisiVar != true)
             {
                 FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
                 return;
@@ -122,7 +122,7 @@ namespace ObroTia
                 return;
             }
             // The same rights are needed to undo a cancel as to cancel.
-            if (FormMenu.AktifKullanici.AdminYetki == false && FormMenu.AktifKullanici.FaturaIptalYetkisiVar != true)
+            if (FormMenu.AktifKullanici.AdminYetki != true && FormMenu.AktifKullanici.FaturaIptalYetkisiVar != true)
             {
                 FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
                 return;

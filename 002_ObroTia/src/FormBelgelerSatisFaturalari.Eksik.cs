@@ -77,7 +77,7 @@ namespace ObroTia
                                 b.YazdirlimaSayisi,
                                 b.YazdirmaZamani,
                             };
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     liste = liste.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

@@ -27,7 +27,7 @@ namespace ObroTia
         /// </summary>
         public FormBelgelerSatisFaturalari()
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // The check runs before InitializeComponent, so a refused user never has any
                 // control created. Nothing may touch the designer fields on a refused instance,

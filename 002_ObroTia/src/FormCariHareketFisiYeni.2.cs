@@ -82,7 +82,7 @@ namespace ObroTia
             #region BÖLÜMLER
             var tablo = new DataTable();
             string bolumSorgu = "";
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Users without admin rights see only the departments they are granted
                 // (YetkiVar=1) in the system database.

@@ -47,7 +47,7 @@ namespace ObroTia
                                 CariKoduIlk = erp.Cariler.Where(c => c.CariId == f.CariId).Select(c => c.Kodu).FirstOrDefault(),
                                 CariAdiIlk = erp.Cariler.Where(c => c.CariId == f.CariId).Select(c => c.Adi).FirstOrDefault()
                             };
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     liste = liste.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

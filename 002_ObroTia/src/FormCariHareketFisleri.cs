@@ -37,7 +37,7 @@ namespace ObroTia
             // Non-admin users without menu permission never get controls. The instance is disposed
             // before InitializeComponent, and the shared reference is cleared so the menu can try
             // again later.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (Erp.MenuYetkileriniKontrolEt("FormCariHareketFisleri", 0) == false)
                 {

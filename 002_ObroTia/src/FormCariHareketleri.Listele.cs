@@ -64,7 +64,7 @@ namespace ObroTia
                                 h.KaydedenKullanici,
                                 h.KayitTarihi
                             };
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     liste = liste.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

@@ -20,7 +20,7 @@ namespace ObroTia
 
         public FormCariHareketleri()
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (Erp.MenuYetkileriniKontrolEt("FormCariHareketleri", 0) == false)
                 {

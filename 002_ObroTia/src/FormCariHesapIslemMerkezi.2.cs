@@ -76,7 +76,7 @@ namespace ObroTia
         /// </summary>
         public FormCariHesapIslemMerkezi()
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 FormMesaj.ShowBox("Sadece Admin Yetkili Kullanıcılar Kullanabilir.", "Yetkiler Yetersiz!", 999, FormMesaj.MesajTuru.Hata);
             }

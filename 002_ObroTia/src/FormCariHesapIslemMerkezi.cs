@@ -25,7 +25,7 @@ namespace ObroTia
             // When the user lacks the admin right, InitializeComponent never runs, so the form is
             // built with no designer controls and no event handlers wired. Only the message is
             // shown.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 FormMesaj.ShowBox("Sadece Admin Yetkili Kullanıcılar Kullanabilir.", "Yetkiler Yetersiz!", 999, FormMesaj.MesajTuru.Hata);
 

@@ -36,7 +36,7 @@ namespace ObroTia
         {
             // Non-admin users without menu rights get a disposed form. The return skips
             // InitializeComponent, so no controls exist on it.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (!Erp.MenuYetkileriniKontrolEt("FormCariHareketleri", 0))
                 {

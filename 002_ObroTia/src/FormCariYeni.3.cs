@@ -36,7 +36,7 @@ namespace ObroTia
             // Admins see every department of the company. Other users see only departments that
             // have a KullaniciBolumYetki row with YetkiVar=1 for their own user ID in the system
             // database.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 yetki = " AND " +
                         " ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki " +

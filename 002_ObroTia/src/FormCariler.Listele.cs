@@ -48,7 +48,7 @@ namespace ObroTia
                 {
                     cariler = cariler.Where(c => c.Kodu.StartsWith(gelenFiltre) || c.Adi.Contains(gelenFiltre));
                 }
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     cariler = cariler.Where(s => FormMenu.KullaniciYetkiKodlari.Contains(s.YetkiKodu) || s.YetkiKodu == "" || s.YetkiKodu == null);
                     cariler = cariler.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu) || s.BolumKodu == "" || s.BolumKodu == null);

@@ -71,7 +71,7 @@ namespace ObroTia
             // Users with AdminYetki skip the menu rights check entirely. Everyone else must be
             // approved by Erp.MenuYetkileriniKontrolEt for "FormCariler" before anything else in
             // the constructor runs.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
 
                 // On rejection the instance is disposed, and the constructor returns before

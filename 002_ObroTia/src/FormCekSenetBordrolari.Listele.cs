@@ -54,7 +54,7 @@ namespace ObroTia
                                 IslemBordrosuTuru = f.IslemBordroTuru,
                                 f.Teminat
                             };
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     liste = liste.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

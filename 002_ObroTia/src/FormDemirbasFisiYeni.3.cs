@@ -38,7 +38,7 @@ namespace ObroTia
             System.Data.DataTable tablobolum = new System.Data.DataTable();
 
             string aktifkullanicivarsa = "";
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Non-admin users see only departments where they have YetkiVar=1. Admins get no
                 // extra filter.

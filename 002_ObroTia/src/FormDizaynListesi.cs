@@ -161,7 +161,7 @@ namespace ObroTia
             // Close is posted with BeginInvoke, so it runs after Load returns. The rest of Load,
             // including the list query, still executes for a user without rights.
             if (Erp.MenuYetkileriniKontrolEt(this.Name, 0) == false)
-            { if (FormMenu.AktifKullanici.AdminYetki == false) { this.BeginInvoke(new MethodInvoker(this.Close)); } }
+            { if (FormMenu.AktifKullanici.AdminYetki != true) { this.BeginInvoke(new MethodInvoker(this.Close)); } }
 
             listele();
             // When GridKolonlarınıYenidenAyarla is set, no stored layout is applied and the

@@ -17,7 +17,7 @@ namespace ObroTia
         {
             // Non-admin users without menu permission get a disposed form, and InitializeComponent
             // never runs for it.
-            if (FormMenu.AktifKullanici.AdminYetki == false)////ADMIN DEĞİLSE  /
+            if (FormMenu.AktifKullanici.AdminYetki != true)////ADMIN DEĞİLSE  /
                 if (Erp.MenuYetkileriniKontrolEt("FormEmtiaHesaplari", 0) == false)
                 {
                     this.Dispose();

@@ -117,7 +117,7 @@ namespace ObroTia
             sSQL = sSQL + " BelgeDetaylari.Turu In(8,3,7,9)";
             sSQL = sSQL + " And Belgeler.Durumu =0 ";
             sSQL = sSQL + " And BelgeDetaylari.SirketKodu ='" + FormMenu.SirketNo + "' ";
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 sSQL = sSQL + " AND  Belgeler.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki  where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ") ";
             }
@@ -244,7 +244,7 @@ namespace ObroTia
             sSQL = sSQL + " BelgeDetaylari.Turu In(18,13)";
             sSQL = sSQL + " And MalzemeFisleri.Durumu =0   ";
             sSQL = sSQL + " And BelgeDetaylari.SirketKodu ='" + FormMenu.SirketNo + "' ";
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 sSQL = sSQL + " AND  MalzemeFisleri.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki  where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ") ";
             }

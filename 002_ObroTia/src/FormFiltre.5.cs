@@ -163,7 +163,7 @@ namespace ObroTia
             // Non-admin users only see documents whose BolumKodu has YetkiVar=1 for them in this
             // company. The rights table is qualified with FormMenu.SqlDatabaseName, so it is read
             // from that database. Admins get no department filter.
-            if (FormMenu.AktifKullanici.AdminYetki==false) Sql+=" AND  Belgeler.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki  where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString()+ ") ";
+            if (FormMenu.AktifKullanici.AdminYetki!=true) Sql+=" AND  Belgeler.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki  where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString()+ ") ";
 
 
 
@@ -339,7 +339,7 @@ namespace ObroTia
 
             // Each UNION branch has its own WHERE, so the department rights check is repeated here
             // against the slip's BolumKodu.
-            if (FormMenu.AktifKullanici.AdminYetki == false) Sql += " AND  MalzemeFisleri.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki  where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ") ";
+            if (FormMenu.AktifKullanici.AdminYetki != true) Sql += " AND  MalzemeFisleri.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki  where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ") ";
 
 
 

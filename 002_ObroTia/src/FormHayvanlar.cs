@@ -144,7 +144,7 @@ namespace ObroTia
         {
             if (!Erp.MenuYetkileriniKontrolEt(this.Name))
             {
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     // Close is deferred with BeginInvoke because Load is still running. The list
                     // and layout below are still loaded before the form closes.

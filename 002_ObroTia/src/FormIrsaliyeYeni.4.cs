@@ -274,7 +274,7 @@ namespace ObroTia
             if (ımageListBoxControlBelgeler.SelectedItem != null)
             {
                 // Non-admin users return here without any message.
-                if (FormMenu.AktifKullanici.AdminYetki == false) { return; }
+                if (FormMenu.AktifKullanici.AdminYetki != true) { return; }
                 using (Erp_EntitiyEntities entities = new Erp_EntitiyEntities())
                 {
                     DevExpress.XtraEditors.Controls.ImageListBoxItem i = (DevExpress.XtraEditors.Controls.ImageListBoxItem)ımageListBoxControlBelgeler.SelectedItem;

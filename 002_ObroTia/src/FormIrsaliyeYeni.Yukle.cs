@@ -20,7 +20,7 @@ namespace ObroTia
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
                 var bolumler = erp.Bolumler.Where(b => b.SirketKodu == FormMenu.SirketNo);
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     bolumler = bolumler.Where(b => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(b.BolumKodu));
                 }
@@ -45,7 +45,7 @@ namespace ObroTia
                 gridLookUpEditDovizSecimi.Properties.ValueMember = "DovizTuru";
 
                 var cariler = erp.Cariler.Where(c => c.SirketKodu == FormMenu.SirketNo);
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     cariler = cariler.Where(s => FormMenu.KullaniciYetkiKodlari.Contains(s.YetkiKodu) || s.YetkiKodu == "" || s.YetkiKodu == null);
                 }

@@ -317,7 +317,7 @@ namespace ObroTia
                 // Only the date part of tarih2 is used; its end of day comes from the literal
                 // 23:59:59.
                 cumle = cumle + " And Belgeler.Tarih<=CONVERT(datetime,'" + tarih2.Year.ToString() + "-" + tarih2.Month.ToString() + "-" + tarih2.Day.ToString() + " 23:59:59',20)";
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     // Non-admin users see only documents from departments they have rights to in
                     // KullaniciBolumYetki.
@@ -503,7 +503,7 @@ namespace ObroTia
                                 // up to the invoice date, and are matched against stock at that
                                 // same end date.
                                 cumlee = cumlee + " And BelgeDetaylari.Tarih<=CONVERT(datetime,'" + tarih2.Year.ToString() + "-" + tarih2.Month.ToString() + "-" + tarih2.Day.ToString() + " 23:59:59',20)";
-                                if (FormMenu.AktifKullanici.AdminYetki == false)
+                                if (FormMenu.AktifKullanici.AdminYetki != true)
                                 {
                                     // Non-admin users get layers only from receipts in departments
                                     // they have rights to, the same limit as on the sales query.

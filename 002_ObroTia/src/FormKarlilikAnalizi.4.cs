@@ -237,7 +237,7 @@ namespace ObroTia
             customField4.CellFormat.FormatString = "n2";
 
             // Non-administrators lose tabs 3 and 4 and every print and Excel button on the form.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 xtraTabPage3.PageVisible = false;
                 xtraTabPage4.PageVisible = false;

@@ -190,7 +190,7 @@ namespace ObroTia
             karliliOrani.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             karliliOrani.CellFormat.FormatString = "n2";
 
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 xtraTabPage3.PageVisible = false;
                 xtraTabPage4.PageVisible = false;

@@ -136,7 +136,7 @@ namespace ObroTia
             SqlCumleciRapor += " And Belgeler.Tarih>=CONVERT(datetime,'" + BaslangicTarih.Day.ToString() + "-" + BaslangicTarih.Month.ToString() + "-" + BaslangicTarih.Year.ToString() + "',103)";
             SqlCumleciRapor += " And Belgeler.Tarih<=CONVERT(datetime,'" + BitisTarih.Year.ToString() + "-" + BitisTarih.Month.ToString() + "-" + BitisTarih.Day.ToString() + " 23:59:59',20)";
 
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 SqlCumleciRapor += " AND  Belgeler.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki " +
                    " where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ") ";
@@ -258,7 +258,7 @@ namespace ObroTia
             SqlCumleciRapor += " And Belgeler.Tarih>=CONVERT(datetime,'" + BaslangicTarih.Day.ToString() + "-" + BaslangicTarih.Month.ToString() + "-" + BaslangicTarih.Year.ToString() + "',103)";
             SqlCumleciRapor += " And Belgeler.Tarih<=CONVERT(datetime,'" + BitisTarih.Year.ToString() + "-" + BitisTarih.Month.ToString() + "-" + BitisTarih.Day.ToString() + " 23:59:59',20)";
 
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 SqlCumleciRapor += " AND  Belgeler.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki " +
                    " where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ") ";
@@ -370,7 +370,7 @@ namespace ObroTia
             SqlCumleciRapor += " And Belgeler.Tarih>=CONVERT(datetime,'" + BaslangicTarih.Day.ToString() + "-" + BaslangicTarih.Month.ToString() + "-" + BaslangicTarih.Year.ToString() + "',103)";
             SqlCumleciRapor += " And Belgeler.Tarih<=CONVERT(datetime,'" + BitisTarih.Year.ToString() + "-" + BitisTarih.Month.ToString() + "-" + BitisTarih.Day.ToString() + " 23:59:59',20)";
 
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 SqlCumleciRapor += " AND  Belgeler.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki " +
                    " where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ") ";

@@ -51,7 +51,7 @@ namespace ObroTia
             string bolumsql = "";
             // Non-admins see only the departments granted to them with YetkiVar=1 in
             // KullaniciBolumYetki. Admins see every department of the company.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 bolumsql = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID + ")";
             }

@@ -46,7 +46,7 @@ namespace ObroTia
         /// </summary>
         public FormKasaIslemleri()
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (!Erp.MenuYetkileriniKontrolEt("FormKasaIslemleri", 0))
                 {

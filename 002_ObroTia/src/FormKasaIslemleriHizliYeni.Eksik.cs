@@ -90,7 +90,7 @@ namespace ObroTia
                                 ProjeAdi = erp.ProjeKodlari.Where(p => p.Id == f.ProjeId).Select(p => p.Adi).FirstOrDefault(),
                                 f.VadeTarihi,
                             };
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     liste = liste.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

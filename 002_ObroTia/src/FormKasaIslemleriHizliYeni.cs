@@ -161,7 +161,7 @@ namespace ObroTia
         /// </summary>
         public FormKasaIslemleriHizliYeni()
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (!Erp.MenuYetkileriniKontrolEt("FormKasaIslemleri", 0))
                 {

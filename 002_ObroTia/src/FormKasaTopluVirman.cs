@@ -286,7 +286,7 @@ namespace ObroTia
 
             string ekk = "";
 
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Users without admin rights see only the branches granted to them with
                 // YetkiVar=1.

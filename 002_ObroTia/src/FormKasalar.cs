@@ -32,7 +32,7 @@ namespace ObroTia
         /// </summary>
         public FormKasalar()
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
 
                 if (Erp.MenuYetkileriniKontrolEt("FormKasalar", 0) == false)

@@ -104,7 +104,7 @@ namespace ObroTia
 
             var Bls = new DataTable();
             string Where_Str1 = "";
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Non-admin users see only departments granted with YetkiVar=1 for their user Id
                 // in the system database.

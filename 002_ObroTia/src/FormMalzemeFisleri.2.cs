@@ -105,7 +105,7 @@ namespace ObroTia
                     // The filter is added to the query before it runs, so rows from departments
                     // the user may not see are never loaded. With an empty department list, a
                     // non-admin sees no slips.
-                    if (FormMenu.AktifKullanici.AdminYetki == false)
+                    if (FormMenu.AktifKullanici.AdminYetki != true)
                     {
                         fisler = fisler.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                     }
@@ -168,7 +168,7 @@ namespace ObroTia
                         };
 
                     // Same department rule as in fast mode. Keep the two in step.
-                    if (FormMenu.AktifKullanici.AdminYetki == false)
+                    if (FormMenu.AktifKullanici.AdminYetki != true)
                     {
                         fisler = fisler.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                     }

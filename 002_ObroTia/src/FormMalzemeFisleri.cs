@@ -293,7 +293,7 @@ namespace ObroTia
         {
             if (Erp.MenuYetkileriniKontrolEt(this.Name, 0) == false)
             {
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     // Close is posted with BeginInvoke, so it runs after Load returns. Until then,
                     // the rest of Load, including listele, still runs for a user without rights.

@@ -39,7 +39,7 @@ namespace ObroTia
             string bolumFiltresi = "";
             // Admins see every department of the company; other users see only departments where
             // their user id has YetkiVar=1.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 bolumFiltresi = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ")";
             }

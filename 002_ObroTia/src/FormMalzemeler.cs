@@ -27,7 +27,7 @@ namespace ObroTia
         /// </summary>
         public FormMalzemeler()
         {
-            if  (FormMenu.AktifKullanici.AdminYetki == false)
+            if  (FormMenu.AktifKullanici.AdminYetki != true)
             {
                bool sonuc = Erp.MenuYetkileriniKontrolEt("FormMalzemeler", 0);
                 if (sonuc == false)

@@ -35,7 +35,7 @@ namespace ObroTia
         {
             // Admins skip the menu-rights check. For anyone else without the right, the form is
             // disposed before InitializeComponent, so its controls are never created.
-            if (FormMenu.AktifKullanici.AdminYetki==false)
+            if (FormMenu.AktifKullanici.AdminYetki!=true)
             {
                 if (!Erp.MenuYetkileriniKontrolEt("FormModulKitlemeleri", 0))
                 {

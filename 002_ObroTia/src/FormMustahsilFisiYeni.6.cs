@@ -42,7 +42,7 @@ namespace ObroTia
             string bolumkodlari = "";
             // Non-admin users only get the departments they are granted in KullaniciBolumYetki.
             // Admins get every department of the company.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 bolumkodlari = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ")";
             }

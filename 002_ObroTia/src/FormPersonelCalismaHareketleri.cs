@@ -143,7 +143,7 @@ namespace ObroTia
 
             if (Erp.MenuYetkileriniKontrolEt(Name, 0) == false)
             {
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     // Close is deferred with BeginInvoke so the form is not closed while Load is
                     // still running. The list is still loaded before the close happens.
@@ -154,7 +154,7 @@ namespace ObroTia
 
             if (Erp.MenuDuzeltmeYetkileriniKontrolEt(Name, 0) == false)
             {
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                 }
             }

@@ -198,7 +198,7 @@ namespace ObroTia
             {
                 // Users without admin rights can't delete documents, and no message is shown to
                 // them.
-                if (FormMenu.AktifKullanici.AdminYetki == false) { return; }
+                if (FormMenu.AktifKullanici.AdminYetki != true) { return; }
 
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {

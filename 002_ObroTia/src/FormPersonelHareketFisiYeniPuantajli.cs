@@ -225,7 +225,7 @@ namespace ObroTia
             string ekbol = "";
             // Non-admins only get departments granted to them in KullaniciBolumYetki with
             // YetkiVar=1.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 ekbol = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID + ")";
             }

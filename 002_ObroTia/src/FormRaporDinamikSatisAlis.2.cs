@@ -92,7 +92,7 @@ namespace ObroTia
                 SqlSorgu += " And BelgeDetaylari.SirketKodu ='" + FormMenu.SirketNo  + "' ";
 
             
-            if(FormMenu.AktifKullanici.AdminYetki == false)
+            if(FormMenu.AktifKullanici.AdminYetki != true)
             { 
                 SqlSorgu += " AND  Belgeler.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki  where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString()  + ") ";
             }

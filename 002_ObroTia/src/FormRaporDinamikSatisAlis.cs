@@ -113,7 +113,7 @@ namespace ObroTia
             // Users without admin rights see only documents whose BolumKodu has YetkiVar=1 for
             // them in KullaniciBolumYetki. That table is read from the database named in
             // SqlDatabaseName through a three-part name. Admins get no section filter.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 Sqlekle += " AND  Belgeler.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki  where  SirketNo='" + FormMenu.SirketNo + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ") ";
             }

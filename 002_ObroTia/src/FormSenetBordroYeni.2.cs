@@ -102,7 +102,7 @@ namespace ObroTia
 
             System.Data.DataTable dttBolumler = new DataTable();
             string Bolumlerwhere = "";
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Non-admin users see only the departments granted to their own user id with
                 // YetkiVar=1.

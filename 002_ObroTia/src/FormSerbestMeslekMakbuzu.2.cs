@@ -45,7 +45,7 @@ namespace ObroTia
             string sqlAdmin = "";
             // Users without admin rights only get departments where KullaniciBolumYetki has
             // YetkiVar=1 for their user id.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 sqlAdmin = " AND " +
                                    " " + " ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki " +

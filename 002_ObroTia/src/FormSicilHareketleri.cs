@@ -133,7 +133,7 @@ namespace ObroTia
             // FormClosing will then save the layout as usual.
             if (Erp.MenuYetkileriniKontrolEt(this.Name, 0) == false)
             {
-                if (FormMenu.AktifKullanici.AdminYetki == false) { this.BeginInvoke(new MethodInvoker(Close)); }
+                if (FormMenu.AktifKullanici.AdminYetki != true) { this.BeginInvoke(new MethodInvoker(Close)); }
             }
             listele();
             // The layout is restored after the data is bound, so it applies to the loaded columns.

@@ -94,7 +94,7 @@ namespace ObroTia
             string bolumsql = "";
             // Non-admins see only the departments marked YetkiVar=1 for them in
             // KullaniciBolumYetki.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 bolumsql = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ")";
             }

@@ -165,7 +165,7 @@ namespace ObroTia
         {
             if (ımageListBoxControlBelgeler.SelectedItem != null)
             {
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     return;
                 }

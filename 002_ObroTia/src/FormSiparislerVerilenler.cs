@@ -824,7 +824,7 @@ namespace ObroTia
             {
 
                 // Approval needs admin rights. The check is made before the order is read.
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     FormMesaj.ShowBox("Onay İçin Admin Yetkisi Gerekli. ", "Dikkat!", FormMesaj.MesajTuru.Hata);
                     return;
@@ -872,7 +872,7 @@ namespace ObroTia
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
 
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     FormMesaj.ShowBox("Onay Geri Alma İçin Admin Yetkisi Gerekli. ", "Dikkat!", FormMesaj.MesajTuru.Hata);
                     return;

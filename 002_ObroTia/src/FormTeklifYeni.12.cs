@@ -44,7 +44,7 @@ namespace ObroTia
             var tumSorgularSube = "";
             // Only an explicit false adds the department filter. A null AdminYetki lists every
             // department of the company, even though the check above hides the cost tab for null.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
                 tumSorgularSube = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID + ")";
 
             Datatable_islem.data_tablo_doldur_sql_d_source_met(dt,

@@ -1552,7 +1552,7 @@ namespace ObroTia
         {
             if (ımageListBoxControlBelgeler.SelectedItem != null)
             {
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     return;
                 }

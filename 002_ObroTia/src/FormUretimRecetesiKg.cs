@@ -380,7 +380,7 @@ namespace ObroTia
 
             // This check runs after the recipe type may have shown the tab, so non-admin users
             // never see it.
-            if (FormMenu.AktifKullanici.AdminYetki==false)
+            if (FormMenu.AktifKullanici.AdminYetki!=true)
             {
                 xtraTabPageKarlilikVeKomisyon.PageVisible = false;
             }

@@ -43,7 +43,7 @@ namespace ObroTia
         {
 
           
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (Erp.MenuYetkileriniKontrolEt("FormBankaHareketleri", 0) == false)
                 {

@@ -71,7 +71,7 @@ namespace ObroTia
                             GecikmeCezasi= t.fis.GecikmeCezasi
                         }
                         );
-                    if (FormMenu.AktifKullanici.AdminYetki == false)
+                    if (FormMenu.AktifKullanici.AdminYetki != true)
                     {
                         // This filter is applied before the totals, so a non-admin user's totals
                         // cover only permitted departments.

@@ -36,7 +36,7 @@ namespace ObroTia
                 // their permitted departments, plus orders with no department. The 1 == 1 branch
                 // keeps admins unfiltered.
                 var listecc = from belge in context.YuklemeEmirleri
-                              where belge.SirketKodu == FormMenu.SirketNo && (FormMenu.AktifKullanici.AdminYetki == false ? FormMenu.KullaniciYetkiliSirketBolumleri.Contains(belge.BolumKodu) || belge.BolumKodu == null : 1 == 1)
+                              where belge.SirketKodu == FormMenu.SirketNo && (FormMenu.AktifKullanici.AdminYetki != true ? FormMenu.KullaniciYetkiliSirketBolumleri.Contains(belge.BolumKodu) || belge.BolumKodu == null : 1 == 1)
                               orderby belge.Id
                               select new
                               {

@@ -275,7 +275,7 @@ namespace ObroTia.ModulCiftlik
 
             DataTable tablobolum = new DataTable();
             string BolumYetkisiSql = "";
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Non-admin users see only departments flagged YetkiVar=1 for them in
                 // KullaniciBolumYetki.

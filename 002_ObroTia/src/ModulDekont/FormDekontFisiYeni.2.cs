@@ -91,7 +91,7 @@ namespace ObroTia.ModulDekont
             // Bölüm dolduralým
             DataTable tablobolum = new DataTable();
             string wherecumle = "";
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Non-admins see only departments where their KullaniciBolumYetki row has
                 // YetkiVar=1.

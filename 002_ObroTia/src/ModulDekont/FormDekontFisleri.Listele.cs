@@ -46,7 +46,7 @@ namespace ObroTia.ModulDekont
                                 f.GizliBelge,
                                 f.FaturaKaydi
                             };
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     liste = liste.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

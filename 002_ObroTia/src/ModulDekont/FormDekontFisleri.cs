@@ -31,7 +31,7 @@ namespace ObroTia.ModulDekont
         {
 
             // Admin users skip the menu permission check.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (Erp.MenuYetkileriniKontrolEt(nameof(FormDekontFisleri), 0) == false)
                 {

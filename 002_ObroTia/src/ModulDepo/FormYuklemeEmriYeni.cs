@@ -139,7 +139,7 @@ namespace ObroTia.ModulDepo
             string bolumsorgu = "";
             // Non-admin users only see departments they have an active permission row for. The
             // user ID is an int, so concatenating it cannot break the query text.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 bolumsorgu = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ")";
             }

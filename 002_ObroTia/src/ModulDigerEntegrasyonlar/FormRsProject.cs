@@ -402,7 +402,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             {
                 // Non-admin users leave silently, with no message, before anything is loaded or
                 // deleted.
-                if (FormMenu.AktifKullanici.AdminYetki == false) { return; };
+                if (FormMenu.AktifKullanici.AdminYetki != true) { return; };
 
                 using (Erp_EntitiyEntities dbe = new Erp_EntitiyEntities())
                 {

@@ -35,7 +35,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
 
         private void FormCariler_Load(object sender, EventArgs e)
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Non-admin users need the menu right for this form's name. Without it, the form
                 // is disposed before any data is read.

@@ -57,7 +57,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
         /// </summary>
         private void FormCariler_Load(object sender, EventArgs e)
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (Erp.MenuYetkileriniKontrolEt(this.Name, 0) == false)
                 {

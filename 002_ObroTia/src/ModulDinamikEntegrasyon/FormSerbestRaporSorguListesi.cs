@@ -25,7 +25,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
 
         private void FormCariler_Load(object sender, EventArgs e)
         {
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // A user without admin rights and without the menu right for this form gets the
                 // form disposed before the list is ever loaded.

@@ -581,7 +581,7 @@ namespace ObroTia.ModulEdefter
 
             // These ledger actions check AdminYetki rather than the form-name permissions used by
             // the menu actions. The check runs after the row id is read.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 FormMesaj.ShowBox("Onay İçin Admin Yetkisi Gerekli. ", "Dikkat!", FormMesaj.MesajTuru.Hata); return;
             }
@@ -614,7 +614,7 @@ namespace ObroTia.ModulEdefter
                 }
             }
 
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 FormMesaj.ShowBox("E-Defter İçin Admin Yetkisi Gerekli. ", "Dikkat!", FormMesaj.MesajTuru.Hata); return;
             }
@@ -665,7 +665,7 @@ namespace ObroTia.ModulEdefter
                 }
             }
 
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 FormMesaj.ShowBox("E-Defter İçin Admin Yetkisi Gerekli. ", "Dikkat!", FormMesaj.MesajTuru.Hata); return;
             }

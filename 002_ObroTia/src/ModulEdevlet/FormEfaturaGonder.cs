@@ -40,7 +40,7 @@ namespace ObroTia.ModulEdevlet
         {
             // For a non-admin user without menu permission, the form is disposed and the
             // constructor returns before InitializeComponent.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
                 if (!Erp.MenuYetkileriniKontrolEt("FormEfaturaGonder", 0)) { Dispose(); return; }
             CheckForIllegalCrossThreadCalls = false;
             InitializeComponent();

@@ -25,7 +25,7 @@ namespace ObroTia.ModulEdevlet
         public FormEirsaliyeGonder()
         {
             // As on "E-Fatura Gönder": a non-admin user without the menu permission gets no window.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
                 if (!Erp.MenuYetkileriniKontrolEt("FormEirsaliyeGonder", 0)) { Dispose(); return; }
             InitializeComponent();
         }

@@ -45,7 +45,7 @@ namespace ObroTia.ModulEdevlet
         {
             // Admins skip the menu permission check entirely; only non-admin users are tested
             // against the menu entry named after this form.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (!Erp.MenuYetkileriniKontrolEt(nameof(FormGelenEirsaliyeler), 0))
                 {

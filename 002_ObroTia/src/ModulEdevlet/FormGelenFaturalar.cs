@@ -36,7 +36,7 @@ namespace ObroTia.ModulEdevlet
             // Non-admin users need menu permission for this form. Without it the form is disposed
             // and the constructor returns before InitializeComponent, so none of its controls are
             // created.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (Erp.MenuYetkileriniKontrolEt("FormGelenFaturalar", 0) == false)
                 {

@@ -16,7 +16,7 @@ namespace ObroTia.ModulEdevlet
         public FormGidenEArsivfaturalar()
         {
             // As on the send screens: a non-admin user without the menu permission gets no window.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
                 if (!Erp.MenuYetkileriniKontrolEt("FormGidenEArsivfaturalar", 0)) { Dispose(); return; }
             InitializeComponent();
         }

@@ -17,7 +17,7 @@ namespace ObroTia.ModulEdevlet
         public FormKullanimVeKontorBilgisi()
         {
             // As on the send screens: a non-admin user without the menu permission gets no window.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
                 if (!Erp.MenuYetkileriniKontrolEt("FormKullanimVeKontorBilgisi", 0)) { Dispose(); return; }
             InitializeComponent();
         }

@@ -373,7 +373,7 @@ namespace ObroTia.ModulFinansGenel
             DataTable bolumTablo = new DataTable();
             string bolumyetki = "";
             // Non-admin users only see sections they hold a permission row for.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 bolumyetki = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ")";
             }

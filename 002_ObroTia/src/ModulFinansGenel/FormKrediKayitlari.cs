@@ -467,7 +467,7 @@ namespace ObroTia.ModulFinansGenel
 
             int DovizTuru = 1;
             // This action checks admin rights, not the menu add, edit or delete rights.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
             }

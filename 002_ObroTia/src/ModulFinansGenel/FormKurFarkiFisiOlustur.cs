@@ -366,7 +366,7 @@ namespace ObroTia.ModulFinansGenel
             string a = "";
             // Non-admin users see only the branches where KullaniciBolumYetki has YetkiVar=1 for
             // them.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
 
                 a = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID + ")";

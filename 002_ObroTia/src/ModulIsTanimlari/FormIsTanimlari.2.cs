@@ -76,7 +76,7 @@ namespace ObroTia.ModulIsTanimlari
                 DataTable t = new DataTable();
                 // Non-admins see only departments in their permitted list. The filter is still
                 // part of the database query.
-                if (FormMenu.AktifKullanici.AdminYetki == false) liste = liste.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
+                if (FormMenu.AktifKullanici.AdminYetki != true) liste = liste.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 if (GelenTeklif == true)
                 {
                     this.Text = "İş Teklifleri";

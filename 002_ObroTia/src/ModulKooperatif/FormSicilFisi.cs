@@ -61,7 +61,7 @@ namespace ObroTia.ModulKooperatif
             string bolumKisit = "";
             // Non-admins see only departments granted to them with YetkiVar=1 in
             // KullaniciBolumYetki.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 bolumKisit = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki " +
                              " where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ")";

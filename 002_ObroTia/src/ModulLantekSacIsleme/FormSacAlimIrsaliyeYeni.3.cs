@@ -25,7 +25,7 @@ namespace ObroTia.ModulLantekSacIsleme
             DataTable dt = new DataTable();
             // Non-admin users only see departments they are granted in KullaniciBolumYetki; admins
             // get no extra filter.
-            string ara = FormMenu.AktifKullanici.AdminYetki == false
+            string ara = FormMenu.AktifKullanici.AdminYetki != true
                         ? $" AND  ID in (Select BolumId from {FormMenu.SqlSistemDatabaseName}.dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId ={FormMenu.AktifKullanici.ID})"
                         : "";
             // Single quotes in the company code are doubled because the value is placed inside an

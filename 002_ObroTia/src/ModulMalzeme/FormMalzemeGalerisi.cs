@@ -105,7 +105,7 @@ namespace ObroTia.ModulMalzeme
         /// </summary>
         public FormMalzemeGalerisi()
         {
-            if (AktifKullanici.AdminYetki == false)
+            if (AktifKullanici.AdminYetki != true)
             {
                 if (!Erp.MenuYetkileriniKontrolEt("FormMalzemeler"))
                 {

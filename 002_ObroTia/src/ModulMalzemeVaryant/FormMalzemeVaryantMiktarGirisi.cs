@@ -164,7 +164,7 @@ namespace ObroTia.ModulMalzemeVaryant
 
             if (Erp.MenuYetkileriniKontrolEt(this.Name, 0) == false)
             {
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     // Close is deferred with BeginInvoke so it runs after Load returns rather than
                     // inside it. The return skips listing for users without rights who are not

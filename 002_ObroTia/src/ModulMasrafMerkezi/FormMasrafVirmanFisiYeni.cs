@@ -34,7 +34,7 @@ namespace ObroTia.ModulMasrafMerkezi
             DataTable dt = new DataTable();
           
            string ekbolumsql = "";
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                // Users without admin rights see only departments granted to them with YetkiVar=1.
                ekbolumsql = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId ="+ FormMenu.AktifKullanici.ID.ToString()+")";

@@ -46,7 +46,7 @@ namespace ObroTia.ModulMatbaa
             string Where_Bolum = "";
             // Non-admin users see only the departments granted to them with YetkiVar=1. Admins see
             // every department of the company.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             { Where_Bolum=" AND  ID in (Select BolumId from "+FormMenu.SqlSistemDatabaseName+".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId ="+FormMenu.AktifKullanici.ID.ToString()+")"; }
             Datatable_islem.data_tablo_doldur_sql_d_source_met(tablobolum,  "SELECT ID,BolumKodu,Adi FROM  "+FormMenu.SqlSistemDatabaseName+".dbo.Bolumler where SirketKodu='" + FormMenu.SirketNo + "' "+ Where_Bolum+"  ORDER BY BolumKodu");
             gridLookUpEditBolum.Properties.DataSource = tablobolum;

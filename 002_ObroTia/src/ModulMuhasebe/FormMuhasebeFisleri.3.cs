@@ -201,7 +201,7 @@ namespace ObroTia.ModulMuhasebe
                     // The department restriction is applied after the date and status filters. All
                     // of them compose into one query. A non-admin with an empty
                     // permitted-department list sees no vouchers.
-                    if(FormMenu.AktifKullanici.AdminYetki == false)
+                    if(FormMenu.AktifKullanici.AdminYetki != true)
                     {
                         Ceklist = (from s in Ceklist where FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu) select s);
                     }
@@ -353,7 +353,7 @@ namespace ObroTia.ModulMuhasebe
                     }
 
                     // Same department restriction for non-admins as the other branch.
-                    if (FormMenu.AktifKullanici.AdminYetki == false)
+                    if (FormMenu.AktifKullanici.AdminYetki != true)
                     {
                         Ceklist = (from s in Ceklist where FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu) select s);
                     }

@@ -27,7 +27,7 @@ namespace ObroTia.ModulMuhasebe
             // Stays false until Load finishes, so combo changes made during startup do not trigger
             // a reload.
             formacildi = false;
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 if (Erp.MenuYetkileriniKontrolEt("FormMuhasebeFisleri", 0) == false)
                 {

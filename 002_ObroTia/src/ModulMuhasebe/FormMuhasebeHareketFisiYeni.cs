@@ -18,7 +18,7 @@ namespace ObroTia.ModulMuhasebe
             var tabloBolumleri = new System.Data.DataTable();
             string yetkili_bolumler = "";
             //Eğer admin değilse Bölüm yetkisini kontrol et
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 // Non-admin users only see departments granted to them with YetkiVar=1.
                 yetkili_bolumler = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID + ")";

@@ -61,7 +61,7 @@ namespace ObroTia.ModulMuhasebe
 
                 var tablo = new DataTable();
                 // Admins skip the department filter and get every matching slip.
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     // Added before the query runs, so the department check happens in the
                     // database; an empty permitted list posts nothing.

@@ -51,7 +51,7 @@ namespace ObroTia.ModulMuhasebe
                         h.carifis.DuzeltenKullaniciAdiSoyadi,
                         h.carifis.DuzeltmeZamani
                     });
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     // The query is still deferred here, so this department filter is applied with
                     // the rest of the query.

@@ -41,7 +41,7 @@ namespace ObroTia.ModulMuhasebe
                     && h.carifis.Tarih >= baslangic && h.carifis.Tarih <= bitis && h.carifis.Muhasebelesti != true && h.carifis.GizliBelge != true).OrderBy(h => h.carifis.Tarih).Select(h =>
                     new { h.carifis.Aciklama, h.carifis.HarcamaId, h.carifis.BolumKodu, Bolum = h.bol.Adi, h.carifis.No, h.carifis.Tarih, h.carifis.SirketKodu, h.carifis.GizliBelge, h.carifis.Muhasebelesti, TurAdi = "Kredi Kartı İle Ödeme", h.carifis.EklemeZamani, h.carifis.EkleyenKullaniciAdiSoyadi, h.carifis.DuzeltenKullaniciAdiSoyadi, h.carifis.DuzeltmeZamani });
 
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     listeno = listeno.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

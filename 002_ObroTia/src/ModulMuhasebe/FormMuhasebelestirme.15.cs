@@ -61,7 +61,7 @@ namespace ObroTia.ModulMuhasebe
                               });
                 // Non-admin users see only vouchers of their permitted branches; the filter is
                 // added before ToList, so it runs in the same query.
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                     Fisler = Fisler.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
 
                 // ToList fixes the voucher list and closes the reader before any posting starts;

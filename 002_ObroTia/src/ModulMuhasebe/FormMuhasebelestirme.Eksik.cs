@@ -44,7 +44,7 @@ namespace ObroTia.ModulMuhasebe
                 var belgeler = erp.Belgeler.Where(b => b.SirketKodu == FormMenu.SirketNo && b.Turu == belgeturu && b.Durumu == 0
                         && b.Tarih >= baslangic && b.Tarih <= bitis && b.Muhasebelesti != true && b.GizliBelge != true)
                     .OrderBy(b => b.Tarih).Select(b => new { b.BelgeId, b.BolumKodu });
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     belgeler = belgeler.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }
@@ -64,7 +64,7 @@ namespace ObroTia.ModulMuhasebe
                 var fisler = erp.KasaFisleri.Where(k => k.SirketKodu == FormMenu.SirketNo && k.Durumu == 0
                         && k.Tarih >= baslangic && k.Tarih <= bitis && k.Muhasebelesti != true && k.GizliBelge != true)
                     .OrderBy(k => k.Tarih).Select(k => new { k.ID, k.BolumKodu });
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     fisler = fisler.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }
@@ -84,7 +84,7 @@ namespace ObroTia.ModulMuhasebe
                 var fisler = erp.BankaFisleri.Where(b => b.SirketKodu == FormMenu.SirketNo && b.Durumu == 0
                         && b.Tarih >= baslangic && b.Tarih <= bitis && b.Muhasebelesti != true && b.GizliBelge != true)
                     .OrderBy(b => b.Tarih).Select(b => new { b.ID, b.BolumKodu });
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     fisler = fisler.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }
@@ -104,7 +104,7 @@ namespace ObroTia.ModulMuhasebe
                 var bordrolar = erp.CekSenetBordrolari.Where(b => b.SirketKodu == FormMenu.SirketNo && b.Durumu == 0
                         && b.Tarih >= baslangic && b.Tarih <= bitis && b.Muhasebelesti != true && b.GizliBelge != true)
                     .OrderBy(b => b.Tarih).Select(b => new { b.ID, b.BolumKodu });
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     bordrolar = bordrolar.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }
@@ -125,7 +125,7 @@ namespace ObroTia.ModulMuhasebe
                 var belgeler = erp.DemirbasBelgeleri.Where(b => b.SirketKodu == FormMenu.SirketNo && b.Turu == belgeturu && b.Durumu == 0
                         && b.Tarih >= baslangic && b.Tarih <= bitis && b.Muhasebelesti != true)
                     .OrderBy(b => b.Tarih).Select(b => new { b.BelgeId, b.BolumKodu });
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     belgeler = belgeler.Where(s => FormMenu.KullaniciYetkiliSirketBolumleri.Contains(s.BolumKodu));
                 }

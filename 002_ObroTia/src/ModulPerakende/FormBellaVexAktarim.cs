@@ -271,7 +271,7 @@ namespace ObroTia.ModulPerakende
             string sekil = "";
             // Users without admin rights see only the departments that have a permission row with
             // YetkiVar=1 for them.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
             {
                 sekil = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ")";
             }

@@ -318,7 +318,7 @@ namespace ObroTia.ModulPerakende
             string exsc = "";
             // Users without admin rights see only departments where KullaniciBolumYetki grants
             // them YetkiVar=1.
-            if (FormMenu.AktifKullanici.AdminYetki == false)
+            if (FormMenu.AktifKullanici.AdminYetki != true)
                 exsc = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki " +
                     " where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ")";
 

@@ -147,7 +147,7 @@ namespace ObroTia.ModulProje
         {
             if (Erp.MenuYetkileriniKontrolEt(this.Name, 0) == false)
             {
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     // Close is posted with BeginInvoke so it runs after Load returns. The rest of
                     // Load still runs first.
@@ -223,7 +223,7 @@ namespace ObroTia.ModulProje
                             };
 
                     DataTable dt = new DataTable();
-                    if (FormMenu.AktifKullanici.AdminYetki == false)
+                    if (FormMenu.AktifKullanici.AdminYetki != true)
                     {
                         // Applied before LINQToDataTable, so the department restriction is part of
                         // the database query. Admins see every department of the company.

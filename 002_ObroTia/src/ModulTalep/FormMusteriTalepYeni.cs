@@ -226,7 +226,7 @@ namespace ObroTia.ModulTalep
             if (ımageListBoxControlBelgeler.SelectedItem != null)
             {
                 // Non-admin users get no message; the click simply does nothing.
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     //belge kaydını sadece admin kullanıcılar silebilir. 
                     return;

@@ -238,7 +238,7 @@ namespace ObroTia.ModulUrunAgaci
 
                 // For non-admins the per-user setting is read. A null setting makes the cast
                 // throw, and the flag stays true.
-                if (FormMenu.AktifKullanici.AdminYetki==false)
+                if (FormMenu.AktifKullanici.AdminYetki!=true)
                 {
 
                     try

@@ -1226,7 +1226,7 @@ namespace ObroTia.ModuleControl
                                 string cevab = FormMesaj.ShowBox("Fiyat Farkı  Formu Eşleştirilsin mi?", "Dikkat ?", 100, Color.Red, "Eşleştir", "İptal", FormMesaj.MesajTuru.Soru);
                                 if (cevab == "1")
                                 {
-                                    if (FormMenu.AktifKullanici.AdminYetki == false)
+                                    if (FormMenu.AktifKullanici.AdminYetki != true)
                                     {
                                         FormMesaj.ShowBox("Fiyat Aktarımını Yalnızca Admin Yetkisine Sahip Kullanıcılar Yapabilir.?", "Yetkiniz Yok.", 10000, Color.Red, "Kapat", "İptal", FormMesaj.MesajTuru.Hata);
                                         return;

@@ -252,7 +252,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
                 sqlcumle = sqlcumle +
                         " And Belgeler.Durumu =0 "+
                         " And BelgeDetaylari.SirketKodu='" + FormMenu.SirketNo + "' ";
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     sqlcumle = sqlcumle +
                  " AND  Belgeler.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName +
@@ -330,7 +330,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
                     sqlcumle = sqlcumle + " BelgeDetaylari.Turu In(8,3,7,9)";
                 sqlcumle = sqlcumle + " And Belgeler.Durumu =0 " +
                 " And BelgeDetaylari.SirketKodu='" + gecenyilsirket + "' ";
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     sqlcumle = sqlcumle + " AND  Belgeler.BolumKodu in (Select BolumNo from " + FormMenu.SqlDatabaseName + ".dbo.KullaniciBolumYetki  where  SirketNo='" + gecenyilsirket + "' and YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID.ToString() + ") ";
                 }
