@@ -177,7 +177,10 @@ namespace ObroTia
                     cntx.SaveChanges();
                     // Reached only after all the saves succeed. An exception earlier skips this
                     // call.
-                    Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
+                    if (ltyok)
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
+                    }
                     return hrkt;
                 }
             }
@@ -282,7 +285,6 @@ namespace ObroTia
                         belgedetay.LotId = lt.ID;
                         belgedetay.LotYeniOlustu = true;
                         cntx.SaveChanges();
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
                         return hrkt;
                     }
                 }

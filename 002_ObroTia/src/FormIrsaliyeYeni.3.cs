@@ -179,7 +179,10 @@ namespace ObroTia
                     belgedetay.LotYeniOlustu = true;
                     entity.SaveChanges();
 
-                    Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
+                    if (lotgetir)
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
+                    }
                     return LOTHAREKETLERIm;
                 }
                 return null;
@@ -255,7 +258,6 @@ namespace ObroTia
                         belgedetay.LotYeniOlustu = true;
                         entity.SaveChanges();
 
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
                         return LOTHAREKETLERIm;
                     }
                     return null;

@@ -158,7 +158,10 @@ namespace ObroTia
           belgedetay.LotId = loturunyeri.ID;
           context.SaveChanges();
 
-          Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
+          if (YeniLotumu)
+          {
+            Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
+          }
 
           return loth;
         }

@@ -328,9 +328,6 @@ namespace ObroTia
                         belgedetay.LotHareketId = lothreket.ID;
                         belgedetay.LotId = lotu.ID;
                         dal.SaveChanges();
-                        // This runs only after the movement has been saved, once for each movement
-                        // written by this method.
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
                         return lothreket;
                     }
                     else

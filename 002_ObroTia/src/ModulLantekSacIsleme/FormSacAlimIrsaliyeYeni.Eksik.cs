@@ -158,7 +158,10 @@ namespace ObroTia.ModulLantekSacIsleme
                     belgedetay.LotYeniOlustu = true;
                     entity.SaveChanges();
 
-                    Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
+                    if (lotgetir)
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.DepoYonetimi, 1);
+                    }
                     return LOTHAREKETLERIm;
                 }
                 return null;
