@@ -264,7 +264,7 @@ namespace ObroTia
                         }
                         catch
                         {
-
+                            Kutuphanem.messageboxlarım.hata_mesaj("Satış fiyatı alınamadı!", "Dikkat");
                         }
 
 
