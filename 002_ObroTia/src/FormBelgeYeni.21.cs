@@ -219,7 +219,7 @@ namespace ObroTia
         {
             for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
             {
-                int rowhand = gridViewKalemler.GetVisibleRowHandle(i);
+                int rowhand = i;
                 try
                 {
                     // A failed set is swallowed, and the row is still recalculated with whatever
@@ -334,9 +334,12 @@ namespace ObroTia
 
         private void buttonEditBankaHesapKodu_EditValueChanged(object sender, EventArgs e)
         {
-            // This runs on every edit of the code, so each change queries the database. Leave then
-            // queries again.
-            bankabilgilerigetir(true);
+            // This runs only for edits made while the code box does not have focus. Typed codes
+            // are looked up on Leave.
+            if (!buttonEditBankaHesapKodu.ContainsFocus)
+            {
+                bankabilgilerigetir(true);
+            }
         }
 
         #region-PERSONEL ALANI
@@ -354,7 +357,10 @@ namespace ObroTia
 
         private void buttonEditPersonelKodu_EditValueChanged(object sender, EventArgs e)
         {
-            personelbilgilerigetir(true);
+            if (!buttonEditPersonelKodu.ContainsFocus)
+            {
+                personelbilgilerigetir(true);
+            }
         }
 
         private void buttonEditPersonelKodu_Leave(object sender, EventArgs e)
@@ -508,8 +514,9 @@ namespace ObroTia
                     if (belgedokuman != null)
                     {
                         // GetTempFileName is used only for its directory. The call also creates an
-                        // empty file there.
+                        // empty file there, which is deleted at once.
                         System.IO.FileInfo DosyaYolu = new System.IO.FileInfo(System.IO.Path.GetTempFileName());
+                        DosyaYolu.Delete();
                         // The stored file name is used as it is, and FileMode.Create overwrites a
                         // file of the same name in the temp folder.
                         string dosyayolu = DosyaYolu.DirectoryName + "\\" + belgedokuman.DosyaAdi;
@@ -561,7 +568,7 @@ namespace ObroTia
             if (ımageListBoxControlBelgeler.SelectedItem != null)
             {
                 // Users without admin rights get no message; the button simply does nothing.
-                if (FormMenu.AktifKullanici.AdminYetki == false)
+                if (FormMenu.AktifKullanici.AdminYetki != true)
                 {
                     return;
                 }

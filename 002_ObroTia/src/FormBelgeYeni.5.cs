@@ -828,9 +828,9 @@ namespace ObroTia
                 for (int Sayi = 0; Sayi < gridViewKalemler.DataRowCount; Sayi++)
                 {
 
-                    // Rows are visited in visible order. A line with an unreadable unit index uses
+                    // Rows are visited by data row handle. A line with an unreadable unit index uses
                     // unit 1, and an unreadable quantity uses 0.
-                    int rhandle = gridViewKalemler.GetVisibleRowHandle(Sayi);
+                    int rhandle = Sayi;
                     int BrmSira = 1;
                     try
                     {

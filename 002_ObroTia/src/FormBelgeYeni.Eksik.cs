@@ -142,7 +142,7 @@ namespace ObroTia
             }
             for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
             {
-                int satirIndex = gridViewKalemler.GetVisibleRowHandle(i);
+                int satirIndex = i;
                 for (int k = 0; k < 6; k++)
                 {
                     try { gridViewKalemler.SetRowCellValue(satirIndex, "Isk" + (k + 1), iskontolar[k]); } catch { }
