@@ -270,7 +270,7 @@ namespace ObroTia
                         Bakiye = g.Sum(har => (har.AnaMiktari * har.GirisCikisKodu))
                     });
                     // A null sum leaves the balance at 0.
-                    if (miktar.FirstOrDefault().Bakiye != null)
+                    if (ambar != null && miktar.FirstOrDefault().Bakiye != null)
                     {
                         donembakiyesi = miktar.FirstOrDefault().Bakiye.Value;
 
