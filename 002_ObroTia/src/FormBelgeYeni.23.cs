@@ -233,6 +233,7 @@ namespace ObroTia {
                         catch
                         {
                         }
+                        ambardakistok = ambardakistok - rezerveadetim;
                         // Required quantity is in base units. Example: 3 of a unit with multiplier
                         // 12 needs 36. A status of 1 asks, 2 blocks, and any other value lets the
                         // line through.
@@ -371,9 +372,10 @@ namespace ObroTia {
             {
                 try
                 {
-                    DevExpress.XtraPrinting.PrintingSystem ps1 = new DevExpress.XtraPrinting.PrintingSystem();
-                    DevExpress.XtraPrintingLinks.PrintableComponentLinkBase link1 =
-                        new DevExpress.XtraPrintingLinks.PrintableComponentLinkBase();
+                    using (DevExpress.XtraPrinting.PrintingSystem ps1 = new DevExpress.XtraPrinting.PrintingSystem())
+                    using (DevExpress.XtraPrintingLinks.PrintableComponentLinkBase link1 =
+                        new DevExpress.XtraPrintingLinks.PrintableComponentLinkBase())
+                    {
                     link1.PrintingSystemBase = ps1;
                     link1.RtfReportHeader = Text;
                     link1.Component = gridControlKalemler;
@@ -381,6 +383,7 @@ namespace ObroTia {
                     DevExpress.XtraPrinting.XlsxExportOptions gridOptionsPrintingXLS = new DevExpress.XtraPrinting.XlsxExportOptions(DevExpress.XtraPrinting.TextExportMode.Value, false, false);
                     gridOptionsPrintingXLS.ExportMode = DevExpress.XtraPrinting.XlsxExportMode.SingleFile;
                     link1.ExportToXlsx(saveFileDialog1.FileName, gridOptionsPrintingXLS);
+                    }
                     // "1" is the first button, Dosyayı Aç.
                     if (FormMesaj.ShowBox(saveFileDialog1.FileName + " Konumuna Kayıt Başarılı.",
                                           "Kayıt Edildi.", 10,

@@ -240,13 +240,13 @@ namespace DevExpress.XtraPrinting
 
 namespace DevExpress.XtraPrinting
 {
-    public partial class LinkBase
+    public partial class LinkBase : System.ComponentModel.Component
     {
         internal virtual IBasePrintable AktarilanBilesen { get { return null; } }
         public void ExportToXlsx(string a0, XlsxExportOptions a1) { Aktarim.Excel(new[] { Aktarim.Tablo(AktarilanBilesen) }, a0, false, a1?.SheetName); }
     }
 
-    public partial class PrintingSystemBase
+    public partial class PrintingSystemBase : System.ComponentModel.Component
     {
         // The link made on this printing system, whose component the system exports.
         internal LinkBase Baglanti;
