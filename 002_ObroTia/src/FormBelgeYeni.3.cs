@@ -287,7 +287,7 @@ namespace ObroTia
                                     DateTime? sabitGun = odemeTipleri.SabitGun;
                                     dateTime = sabitGun.Value;
                                 }
-                                else
+                                else if (odemeTipleri.Gun.HasValue)
                                     dateTime = dateTime.AddDays((double)odemeTipleri.Gun.Value);
                             }
                             // Each line's total is weighted by how many days after the document
@@ -298,12 +298,20 @@ namespace ObroTia
                         }
                     }
                     int num11 = 1;
-                    // Labels are reset here. The base and amount boxes are written only for slots
-                    // that get a rate.
+                    // Labels and the base and amount boxes are reset here, so slots that get no
+                    // rate show nothing.
                     this.labelControlKdv1.Text = "";
                     this.labelControlKdv2.Text = "";
                     this.labelControlKdv3.Text = "";
                     this.labelControlKdv4.Text = "";
+                    this.textEditMatrah1.Text = "";
+                    this.textEditMatrah2.Text = "";
+                    this.textEditMatrah3.Text = "";
+                    this.textEditMatrah4.Text = "";
+                    this.textEditMatrahKdv1.Text = "";
+                    this.textEditMatrahKdv2.Text = "";
+                    this.textEditMatrahKdv3.Text = "";
+                    this.textEditMatrahKdv4.Text = "";
                     // Groups are shown in ascending rate order, and only the first four fit the
                     // four slots. Any group past the fourth is summed but not shown.
                     source = source.OrderBy<FormBelgeYeni.KdvMatrah, decimal>((Func<FormBelgeYeni.KdvMatrah, decimal>)(o => o.KdvOran)).ToList<FormBelgeYeni.KdvMatrah>();
@@ -474,8 +482,8 @@ namespace ObroTia
         /// </summary>
         private void toplamlarihesaplamiktarsal()
         {
-            // These are declared outside the row loop, so a cell that fails to parse takes the
-            // previous row's value rather than a default.
+            // These are declared outside the row loop and reset for each row, so a cell that
+            // fails to parse gives a default.
             decimal Miktar = 0.0M;
             decimal Topbrutkg = 0.0M;
             decimal Topnetkg = 0.0M;
@@ -493,6 +501,9 @@ namespace ObroTia
                         decimal num1 = 0.0M;
                         decimal num2 = 0.0M;
                         decimal num3 = 0.0M;
+                        Miktar = 0.0M;
+                        BrmCarpani = Decimal.One;
+                        BrmSira = 1;
                         if (!(this.gridViewKalemler.GetRowCellValue(visibleRowHandle, "Kodu") == null))
                         {
                             string kodu = this.gridViewKalemler.GetRowCellValue(visibleRowHandle, "Kodu").ToString();

@@ -100,5 +100,50 @@ namespace ErpTests
                 Assert.Equal(new[] { 200m, 40m, 240m }, toplamlar());
             }
         }
+    
+
+        /// <summary>Two lines of 2 × 100 at 20% VAT, the first with a payment type that has neither a fixed day nor a day count: the totals hold both lines, 480.</summary>
+        [Fact]
+        public void GunuOlmayanOdemeTipliSatirSonrakiSatirlariToplamaKatar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int odemeId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                    var odeme = new OdemeTipleri { OdemeKodu = "P", Aciklama = "Peşin", SirketKodu = "001" };
+                    erp.OdemeTipleri.Add(odeme);
+                    erp.SaveChanges();
+                    odemeId = odeme.ID;
+                }
+
+                var faturalar = new FormBelgelerSatisFaturalari();
+                faturalar.Show();
+                var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
+                tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
+                Cagir(faturalar, "yeniToolStripMenuItem_Click", faturalar, EventArgs.Empty);
+                var fatura = Acik<FormBelgeYeni>().Single();
+                Alan<TextEdit>(fatura, "textEditFisno").Text = "SF0001";
+                Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
+                var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
+                for (int i = 0; i < 2; i++)
+                {
+                    kalemler.AddNewRow();
+                    HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                    kalemler.UpdateCurrentRow();
+                    int satir = kalemler.DataRowCount - 1;
+                    HucreGir(kalemler, satir, "Miktar", 2m);
+                    HucreGir(kalemler, satir, "BrmFiyati", 100m);
+                }
+                HucreGir(kalemler, 0, "OdemeId", odemeId);
+                Cagir(fatura, "toplamlarihesapla", false);
+                Assert.Equal(480m, Convert.ToDecimal(Alan<TextEdit>(fatura, "textEditGenelTutar").Text));
+            }
+        }
     }
 }
