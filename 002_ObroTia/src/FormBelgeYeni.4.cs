@@ -123,7 +123,7 @@ namespace ObroTia
                     }
                     gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "BrmFiyati", batId);
 
-                    if (gelenbelgeturu == 8 || gelenbelgeturu == 7 || gelenbelgeturu == 3 || gelenbelgeturu == 9) // fiyatlar alis yada SAtisFiyat alanindan alınmalı
+                    if (m != null && (gelenbelgeturu == 8 || gelenbelgeturu == 7 || gelenbelgeturu == 3 || gelenbelgeturu == 9)) // fiyatlar alis yada SAtisFiyat alanindan alınmalı
                     {
                         // Sale document types read sale conditions for the document date, with the
                         // time part dropped, and the current account.
@@ -149,7 +149,7 @@ namespace ObroTia
                         if (kosulfiyat.Isk6 > 0)
                             gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Isk6", kosulfiyat.Isk6);
                     }
-                    else //Alış Koşullarını Getir
+                    else if (m != null) //Alış Koşullarını Getir
                     {
                         // Every other document type reads purchase conditions instead.
                         KosulIskontolar kosulfiyat = Erp.KosulGetirAlis(dateEditTarih.DateTime.Date, m.MalzemeId, cariId);
