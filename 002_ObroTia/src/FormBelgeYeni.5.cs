@@ -414,7 +414,7 @@ namespace ObroTia
                                 {
                                     // The counter is advanced only when a document of type 6 to 9
                                     // in this company already has the number just read. The text
-                                    // box keeps the number that was read before that advance.
+                                    // box then shows the number read after that advance.
                                     textEditFisno.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 1);
                                     // YeniNumaraVerildi is set only on the e-invoice and e-archive
                                     // paths, never on the plain-series paths.
@@ -425,6 +425,7 @@ namespace ObroTia
                                     if (cb != null)
                                     {
                                         Erp.YeniKayitNumaraArtir(Erp.Modul.Efatura, 1);
+                                        textEditFisno.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 1);
                                     }
 
 
@@ -447,6 +448,7 @@ namespace ObroTia
                                     if (cb != null)
                                     {
                                         Erp.YeniKayitNumaraArtir(Erp.Modul.Efatura, 2);
+                                        textEditFisno.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 2);
                                     }
 
                                 }
@@ -461,6 +463,7 @@ namespace ObroTia
                             if (cbvrlr != null)
                             {
                                 Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
+                                textEditFisno.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
                             }
                         }
                     }
@@ -472,6 +475,7 @@ namespace ObroTia
                         if (cbbu != null)
                         {
                             Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
+                            textEditFisno.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
                         }
                     }
                 }
@@ -504,7 +508,7 @@ namespace ObroTia
             {
                 simpleButtonSeriEkle.PerformClick();
             }
-            else if (e.KeyCode == Keys.F7)
+            else if (e.KeyCode == Keys.F7 && !e.Control)
             {
                 simpleButtonCokluGiris.PerformClick();
             }
@@ -778,11 +782,29 @@ namespace ObroTia
 
             try
             {
-                // CancelAsync only requests a stop. If the worker has not finished yet,
-                // RunWorkerAsync throws and the catch drops this request, so the totals are not
-                // recalculated for this change.
-                backgroundWorkerToplamlariHesapla.CancelAsync();
-                backgroundWorkerToplamlariHesapla.RunWorkerAsync();
+                // CancelAsync only requests a stop. If the worker has not finished yet, the
+                // totals are recalculated once it completes.
+                if (backgroundWorkerToplamlariHesapla.IsBusy)
+                {
+                    backgroundWorkerToplamlariHesapla.CancelAsync();
+                    RunWorkerCompletedEventHandler yenidenHesapla = null;
+                    yenidenHesapla = (s, a) =>
+                    {
+                        backgroundWorkerToplamlariHesapla.RunWorkerCompleted -= yenidenHesapla;
+                        try
+                        {
+                            backgroundWorkerToplamlariHesapla.RunWorkerAsync();
+                        }
+                        catch (Exception)
+                        {
+                        }
+                    };
+                    backgroundWorkerToplamlariHesapla.RunWorkerCompleted += yenidenHesapla;
+                }
+                else
+                {
+                    backgroundWorkerToplamlariHesapla.RunWorkerAsync();
+                }
             }
             catch (Exception)
             {

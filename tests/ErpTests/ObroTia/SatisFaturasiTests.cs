@@ -145,5 +145,35 @@ namespace ErpTests
                 Assert.Equal(480m, Convert.ToDecimal(Alan<TextEdit>(fatura, "textEditGenelTutar").Text));
             }
         }
+
+        /// <summary>For an e-invoice customer "new number" reads EF0001 from the e-invoice series; an invoice already has it, so the form shows EF0002.</summary>
+        [Fact]
+        public void YeniNumaraKullanilmisNumarayiAtlar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true, Efatura = true });
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                    // The e-invoice series (module 13, type 1).
+                    erp.NumaraSablonu.Add(new NumaraSablonu { SirketKodu = "001", ModulNo = 13, Islemtipi = 1, Onek = "EF", No = 0, Uzunluk = 6 });
+                    erp.Belgeler.Add(new Belgeler { No = "EF0001", Tarih = DateTime.Today, Turu = 8, SirketKodu = "001", BolumKodu = "0", Durumu = 0, DovizTuru = 1, DovizKuru = 1m, Brut = 100m, Net = 100m, Kdv = 20m, GenelToplam = 120m });
+                    erp.SaveChanges();
+                }
+
+                var faturalar = new FormBelgelerSatisFaturalari();
+                faturalar.Show();
+                var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
+                tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
+                Cagir(faturalar, "yeniToolStripMenuItem_Click", faturalar, EventArgs.Empty);
+                var fatura = Acik<FormBelgeYeni>().Single();
+                Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
+                Cagir(fatura, "yeniNumaraVerToolStripMenuItem_Click", fatura, EventArgs.Empty);
+                Assert.Equal("EF0002", Alan<TextEdit>(fatura, "textEditFisno").Text);
+            }
+        }
     }
 }
