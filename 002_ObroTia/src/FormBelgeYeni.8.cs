@@ -32,14 +32,17 @@ namespace ObroTia
                 try
                 {
 
+                    int hataliSatir = 0;
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        // The loop index is turned into a row handle before any cell is read or
+                        try
+                        {
+                        // The loop index is used as the data row handle before any cell is read or
                         // written.
-                        int handle = gridViewKalemler.GetVisibleRowHandle(i);
-                        // A row with no Kodu throws here. The outer catch then ends the whole loop
-                        // silently, so rows before it keep their refreshed discounts and rows
-                        // after it keep their old ones.
+                        int handle = i;
+                        // A row with no Kodu is skipped and keeps its existing discounts.
+                        if (gridViewKalemler.GetRowCellValue(handle, "Kodu") == null)
+                            continue;
                         string urunkodu = gridViewKalemler.GetRowCellValue(handle, "Kodu").ToString();
                         // This query is deferred, so Count and FirstOrDefault below each run their
                         // own database query.
@@ -133,7 +136,11 @@ namespace ObroTia
                                 satirhesapla(handle, true, false, false, false, false);
                             }
                         }
+                        }
+                        catch { hataliSatir++; }
                     }
+                    if (hataliSatir > 0)
+                        FormMesaj.ShowBox("Bazı Satırların Koşulları Güncellenemedi!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
                 }
                 catch { }
             }
@@ -211,6 +218,8 @@ namespace ObroTia
 
                 // Uses the selected account's id. The plain last-sale handler passes 0 in that
                 // position.
+                if (secilenurun == null)
+                    return;
                 var fiyat = Erp.StokSonSatisFiyatiGetir(secilenurun.MalzemeId, Aktifcari.CariId, 0);
                 // The price is written first and the row is recalculated after it, so totals
                 // follow the new unit price.
@@ -243,6 +252,8 @@ namespace ObroTia
 
                 // Uses the selected account's id. The plain last-purchase handler passes 0 in that
                 // position.
+                if (secilenurun == null)
+                    return;
                 var fiyat = Erp.StokSonAlisFiyatiGetir(secilenurun.MalzemeId, Aktifcari.CariId, 0);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", fiyat * birimcarpani);
                 satirhesapla(gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
@@ -266,6 +277,8 @@ namespace ObroTia
 
                 // Passes 0 where the account-specific handler passes the selected account's id, so
                 // this handler needs no selected account.
+                if (secilenurun == null)
+                    return;
                 var fiyat = Erp.StokSonAlisFiyatiGetir(secilenurun.MalzemeId, 0, 0);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", fiyat * birimcarpani);
                 satirhesapla(gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
@@ -290,6 +303,8 @@ namespace ObroTia
 
                 // Passes 0 where the account-specific handler passes the selected account's id, so
                 // this handler needs no selected account.
+                if (secilenurun == null)
+                    return;
                 var fiyat = Erp.StokSonSatisFiyatiGetir(secilenurun.MalzemeId, 0, 0);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", fiyat * birimcarpani);
                 satirhesapla(gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
@@ -313,6 +328,8 @@ namespace ObroTia
 
                 // The FIFO value uses the full document DateTime, time included, unlike the
                 // condition lookup, which uses only the date.
+                if (secilenurun == null)
+                    return;
                 var fiyat = Erp.StokFifoDegeriGetirBrmFiyat(secilenurun.MalzemeId, dateEditTarih.DateTime, "", "", false);
 
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", fiyat * birimcarpani);
@@ -336,6 +353,8 @@ namespace ObroTia
                 { birimcarpani = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); }
                 catch { }
 
+                if (secilenurun == null)
+                    return;
                 var fiyat = SatisFiyatGetir(secilenurun.MalzemeId, gridViewKalemler.FocusedRowHandle, secilenurun.Kdv.Value);
                 // VAT is added only when sales documents are set to carry VAT-inclusive prices. It
                 // is applied before the unit multiplier, so BrmFiyati holds both.
@@ -364,6 +383,8 @@ namespace ObroTia
                 { birimcarpani = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); }
                 catch { }
 
+                if (secilenurun == null)
+                    return;
                 var fiyat = AlisFiyatgetir(secilenurun.MalzemeId, gridViewKalemler.FocusedRowHandle, secilenurun.AlisKdv.Value);
                 // Uses the purchase VAT rate AlisKdv and the purchase-document setting, not the
                 // sales ones.
@@ -397,6 +418,8 @@ namespace ObroTia
                 // The multiplier goes into the dialog and the returned price is written as is, so
                 // it is not multiplied a second time. A result of 0 or less, such as a cancelled
                 // dialog, leaves the row unchanged.
+                if (secilenurun == null)
+                    return;
                 var fiyat = FormMalzemeSonFiyatSec.ShowBox("Son Satış Fiyatı Seç", true, secilenurun.MalzemeId, new int[] { 8, 9, 7 }, 0, birimcarpani);
                 if (fiyat > 0)
                 {
@@ -427,6 +450,8 @@ namespace ObroTia
                 // Offers prices from document types 1, 2 and 4. The multiplier is handled inside
                 // the dialog, as with the sales variant, and a result of 0 or less changes
                 // nothing.
+                if (secilenurun == null)
+                    return;
                 var fiyat = FormMalzemeSonFiyatSec.ShowBox("Son Alış Fiyatı Seç", true, secilenurun.MalzemeId, new int[] { 1, 2, 4 }, 0, birimcarpani);
                 if (fiyat > 0)
                 {
