@@ -46,6 +46,10 @@ namespace ObroTia
                             // The sales and purchase handlers differ only in the title and the int
                             // array passed to the picker. A returned price of 0 or less leaves the
                             // current price untouched.
+                            if ((secilimalzeme == null))
+                            {
+                                return;
+                            }
                             decimal fiyat = FormMalzemeSonFiyatSec.ShowBox((Aktifcari.Adi + " Carisinden Son Satış Fiyatı Seç"), true, secilimalzeme.MalzemeId, new int[] { 8, 9, 7 }, Aktifcari.CariId, brm_carpani);
                             if ((fiyat > 0))
                             {
@@ -85,6 +89,10 @@ namespace ObroTia
                             }
                             catch { }
 
+                            if ((secilimalzeme == null))
+                            {
+                                return;
+                            }
                             decimal fiyat = FormMalzemeSonFiyatSec.ShowBox((Aktifcari.Adi + " Carisinden Son Alış Fiyatı Seç"), true, secilimalzeme.MalzemeId, new int[] { 1, 2, 4 }, Aktifcari.CariId, brm_carpani);
 
                             if ((fiyat > 0))
@@ -359,7 +367,7 @@ namespace ObroTia
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            progressPaneltoplamlar.Show();
+            progressPaneltoplamlar.Invoke((MethodInvoker)(() => progressPaneltoplamlar.Show()));
             // Totals without cost. The cost variant below passes true.
             toplamlarihesapla(false);
         }
@@ -379,7 +387,7 @@ namespace ObroTia
 
         private void backgroundWorkerToplamlariHesaplaMaliyetli_DoWork_1(object sender, DoWorkEventArgs e)
         {
-            progressPaneltoplamlar.Show();
+            progressPaneltoplamlar.Invoke((MethodInvoker)(() => progressPaneltoplamlar.Show()));
             toplamlarihesapla(true);
         }
 
