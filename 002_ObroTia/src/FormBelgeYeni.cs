@@ -188,11 +188,11 @@ namespace ObroTia
             // gives 5 * 60 * 1000 = 300000. The product is computed in int: 35791 minutes still
             // fits, but 35792 minutes wraps to a negative number. The Windows Forms timer rejects
             // an interval below 1, so a setting of 0 or a wrapped value throws here.
-            timerOtoKaydet.Interval = GlobalSettings.OtoKaydetSureDk * 60 * 1000;
-            // Interval is assigned before this check. An out-of-range setting therefore throws
-            // even when auto-save is switched off.
+            // Interval is assigned only when auto-save is switched on, so an out-of-range setting
+            // does not throw while auto-save is switched off.
             if (GlobalSettings.OtoKaydet)
             {
+                timerOtoKaydet.Interval = GlobalSettings.OtoKaydetSureDk * 60 * 1000;
                 timerOtoKaydet.Start();
             }
         }
@@ -328,8 +328,9 @@ namespace ObroTia
         {
             // temizle replaces the clipboard text with a single space before returning. Because of
             // that, the next viewer in the chain sees the clipboard after that replacement has
-            // already happened.
-            temizle();
+            // already happened. A clipboard already holding that single space is not parsed again.
+            if (!(Clipboard.ContainsText() && Clipboard.GetText() == " "))
+                temizle();
             // Each viewer in the chain has to forward the message to the handle that
             // SetClipboardViewer returned when it registered. Without this call, viewers that
             // registered before this form would stop receiving clipboard notifications. The next
@@ -359,15 +360,15 @@ namespace ObroTia
             // caught below, so they do not skip that reset.
             this.Cursor = Cursors.WaitCursor;
             // The table starts with no columns at all. Only the text branch adds the Miktar
-            // column, so after a Csv copy or an unsupported format, SonClipboard has zero columns.
+            // column, so after a copy without text, SonClipboard has zero columns.
             DataTable tablo = new DataTable();
             try
             {
                 // Pano içeriğini geçici belleğe al
                 IDataObject objData;
                 objData = Clipboard.GetDataObject();
-                // Csv is checked before text. When a copy offers both formats, only the Csv branch
-                // runs and the text branch is skipped.
+                // Csv is checked before text. When a copy offers both formats, the Csv branch runs
+                // and the text branch then runs as well.
                 if (objData.GetDataPresent("Csv"))
                 {
                     Stream akim = (Stream)objData.GetData("Csv");
@@ -381,7 +382,7 @@ namespace ObroTia
                     okuyucu.Close();
                     okuyucu.Dispose();
                 }
-                else if (objData.GetDataPresent(DataFormats.Text))
+                if (objData.GetDataPresent(DataFormats.Text))
                 {
                     // Each pasted line becomes one row in this single decimal column. Other cells
                     // on the line are not kept in separate columns.
@@ -454,6 +455,7 @@ namespace ObroTia
 
         private void FormIrsaliyeSon_FormClosed(object sender, FormClosedEventArgs e)
         {
+            ChangeClipboardChain(this.Handle, SonrakiClipboardOgesi);
 
 
         }
