@@ -331,9 +331,9 @@ namespace ObroTia
                     try { brut = Convert.ToDouble(gridViewKalemler.GetRowCellValue(satirindex, "Brut").ToString()); } catch { }
 
 
-                    // Double division does not throw, so with miktar 0 the unit price becomes
-                    // infinity or NaN instead of keeping 0.
-                    try { BirimFiyat = brut / miktar; } catch { }
+                    // Double division does not throw, so a zero quantity is skipped and the unit
+                    // price keeps 0.
+                    try { if (miktar != 0) { BirimFiyat = brut / miktar; } } catch { }
                     
                     if (gelenbelgeturu == 8 || gelenbelgeturu == 7 || gelenbelgeturu == 9 || gelenbelgeturu == 3)
                     {
@@ -784,8 +784,8 @@ namespace ObroTia
                     }
                     gridViewKalemler.SetRowCellValue(satirindex, "BrmFiyati", BirimFiyat);
 
-                    // Gross is quantity times the unit price as written to BrmFiyati.
-                    brutTutar = miktar * BirimFiyat;
+                    // Gross is quantity times the converted unit price before any VAT is added.
+                    brutTutar = miktar * dovizviBrmFyt * (double)dovizKuru;
                     netTutar = brutTutar;
                     netTutar = netTutar - (netTutar / 100 * isk1);
                     netTutar = netTutar - (netTutar / 100 * isk2);
@@ -821,6 +821,7 @@ namespace ObroTia
                     if (double.IsNaN(tevfikatTutar)) { tevfikatTutar = 0; }
                     if (double.IsNaN(kdv)) { kdv = 0; }
                     gridViewKalemler.SetRowCellValue(satirindex, "TevfikatTutar", tevfikatTutar);
+                    gridViewKalemler.SetRowCellValue(satirindex, "Kdv", kdv);
                     // This mode adds no extra tax, so the total is net plus VAT after withholding.
                     Double GenelTutar = netTutar + kdv;
 
@@ -883,7 +884,7 @@ namespace ObroTia
                         }
                     }
                     gridViewKalemler.SetRowCellValue(satirindex, "BrmFiyati", BirimFiyat);
-                    brutTutar = miktar * BirimFiyat;
+                    brutTutar = miktar * kur * (double)dovizKuru;
                     netTutar = brutTutar;
                     netTutar = netTutar - (netTutar / 100 * isk1);
                     netTutar = netTutar - (netTutar / 100 * isk2);
@@ -919,6 +920,7 @@ namespace ObroTia
                     if (double.IsNaN(tevfikatTutar)) { tevfikatTutar = 0; }
                     if (double.IsNaN(kdv)) { kdv = 0; }
                     gridViewKalemler.SetRowCellValue(satirindex, "TevfikatTutar", tevfikatTutar);
+                    gridViewKalemler.SetRowCellValue(satirindex, "Kdv", kdv);
                     Double GenelTutar = netTutar + kdv;
 
 
@@ -928,7 +930,7 @@ namespace ObroTia
 
                     try
                     {
-                        gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", GenelTutar / (double)dovizKuru);
+                        gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", dovizKuru != decimal.Zero ? GenelTutar / (double)dovizKuru : 0);
                     }
                     catch
 

@@ -100,7 +100,6 @@ namespace ErpTests
                 Assert.Equal(new[] { 200m, 40m, 240m }, toplamlar());
             }
         }
-    
 
         /// <summary>Two lines of 2 × 100 at 20% VAT, the first with a payment type that has neither a fixed day nor a day count: the totals hold both lines, 480.</summary>
         [Fact]
@@ -173,6 +172,52 @@ namespace ErpTests
                 Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
                 Cagir(fatura, "yeniNumaraVerToolStripMenuItem_Click", fatura, EventArgs.Empty);
                 Assert.Equal("EF0002", Alan<TextEdit>(fatura, "textEditFisno").Text);
+            }
+        }
+
+        /// <summary>With sales prices entered VAT-inclusive, a foreign unit price of 100 at rate 1 on 2 units gives gross 200, VAT 40 and total 240, and after a rate change to 2 gross 400, VAT 80 and total 480: VAT counted once.</summary>
+        [Fact]
+        public void KdvDahilAyardaDovizliFiyatGirilinceKdvBirKezHesaplanir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                    erp.SaveChanges();
+                }
+                bool onceki = FormMenu.SatisBelgelerindeFiyatKdvDahil;
+                FormMenu.SatisBelgelerindeFiyatKdvDahil = true;
+                try
+                {
+                    var faturalar = new FormBelgelerSatisFaturalari();
+                    faturalar.Show();
+                    var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
+                    tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
+                    Cagir(faturalar, "yeniToolStripMenuItem_Click", faturalar, EventArgs.Empty);
+                    var fatura = Acik<FormBelgeYeni>().Single();
+                    Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
+                    var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
+                    kalemler.AddNewRow();
+                    HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                    kalemler.UpdateCurrentRow();
+                    int satir = kalemler.DataRowCount - 1;
+                    HucreGir(kalemler, satir, "Miktar", 2m);
+                    HucreGir(kalemler, satir, "DovizKuru", 1m);
+                    HucreGir(kalemler, satir, "DovizBirimFiyat", 100m);
+                    Assert.Equal(new[] { 200m, 40m, 240m }, new[] { "Brut", "Kdv", "GenelTutar" }.Select(a => Math.Round(Convert.ToDecimal(kalemler.GetRowCellValue(satir, a)), 2)).ToArray());
+                    // The rate changed to 2 on the same line.
+                    HucreGir(kalemler, satir, "DovizKuru", 2m);
+                    Assert.Equal(new[] { 400m, 80m, 480m }, new[] { "Brut", "Kdv", "GenelTutar" }.Select(a => Math.Round(Convert.ToDecimal(kalemler.GetRowCellValue(satir, a)), 2)).ToArray());
+                }
+                finally
+                {
+                    FormMenu.SatisBelgelerindeFiyatKdvDahil = onceki;
+                }
             }
         }
     }
