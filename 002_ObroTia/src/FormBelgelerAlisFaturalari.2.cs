@@ -32,18 +32,21 @@ namespace ObroTia
             using (var context = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
                 var kayit = context.Belgeler.Where(s => s.BelgeId == belgeid).FirstOrDefault();
-                // A null count means never printed, so the first print stores 1. Adding 1 to a
-                // null int? gives null, so the count would never start.
-                if (kayit.YazdirlimaSayisi == null)
+                if (kayit != null)
                 {
-                    kayit.YazdirlimaSayisi = 1;
+                    // A null count means never printed, so the first print stores 1. Adding 1 to a
+                    // null int? gives null, so the count would never start.
+                    if (kayit.YazdirlimaSayisi == null)
+                    {
+                        kayit.YazdirlimaSayisi = 1;
+                    }
+                    else
+                    {
+                        kayit.YazdirlimaSayisi = kayit.YazdirlimaSayisi + 1;
+                    }
+                    kayit.YazdirmaZamani = DateTime.Now;
+                    context.SaveChanges();
                 }
-                else
-                {
-                    kayit.YazdirlimaSayisi = kayit.YazdirlimaSayisi + 1;
-                }
-                kayit.YazdirmaZamani = DateTime.Now;
-                context.SaveChanges();
             }
             FormYazdirDizayn frm = new FormYazdirDizayn();
             frm.Gelenmodul = 3; // Belgeler
@@ -71,16 +74,19 @@ namespace ObroTia
             using (var context = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
                 var kayit = context.Belgeler.Where(s => s.BelgeId == belgeid).FirstOrDefault();
-                if (kayit.YazdirlimaSayisi == null)
+                if (kayit != null)
                 {
-                    kayit.YazdirlimaSayisi = 1;
+                    if (kayit.YazdirlimaSayisi == null)
+                    {
+                        kayit.YazdirlimaSayisi = 1;
+                    }
+                    else
+                    {
+                        kayit.YazdirlimaSayisi = kayit.YazdirlimaSayisi + 1;
+                    }
+                    kayit.YazdirmaZamani = DateTime.Now;
+                    context.SaveChanges();
                 }
-                else
-                {
-                    kayit.YazdirlimaSayisi = kayit.YazdirlimaSayisi + 1;
-                }
-                kayit.YazdirmaZamani = DateTime.Now;
-                context.SaveChanges();
             }
             FormYazdirDizayn frm = new FormYazdirDizayn();
             frm.Gelenmodul = 3; // Belgeler
@@ -188,6 +194,7 @@ namespace ObroTia
                 if (belgeid > 0)
                 {
                     var belge = context.Belgeler.Where(p => p.BelgeId == belgeid).FirstOrDefault();
+                    if (belge == null) return;
                     FormKullaniciBilgisi.ShowBox(belge.EkleyenKullaniciAdiSoyadi, belge.EklemeZamani,
                         belge.DuzeltenKullaniciAdiSoyadi, belge.DuzeltmeZamani, 3, 0, belge.BelgeId);
 
@@ -227,7 +234,7 @@ namespace ObroTia
                             string sonuc1111 = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                             return;
                         }
-                        if (belge.Muhasebelesti == true)
+                        if (belge.Muhasebelesti == true && belge.Taksitlendirildi != true)
                         {
                             string sonuc = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş.!!!", "Dikkat!!", 999, Color.Red, "Vazgeç", "Sil.", FormMesaj.MesajTuru.Soru);
                             if (sonuc == "2")
@@ -240,8 +247,8 @@ namespace ObroTia
                                     return;
                                 }
                                 // Clearing the accounting link is saved at once, before the
-                                // installment check below. If that check then stops the cancel,
-                                // the voucher is already deleted and the link already cleared.
+                                // installment check below. Invoices with installments never reach
+                                // this point, so that check does not stop the cancel afterwards.
                                 belge.Muhasebelesti = false;
                                 belge.MuhasebeFisId = 0;
                                 db.SaveChanges();
@@ -270,8 +277,9 @@ namespace ObroTia
                         frm.Show();
                     }
                 }
-                catch
+                catch (Exception exx)
                 {
+                    FormMesaj.ShowBox(exx.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
             }
         }

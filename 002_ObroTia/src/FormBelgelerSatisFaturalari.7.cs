@@ -65,7 +65,7 @@ namespace ObroTia
                             string mesa = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                             return;
                         }
-                        if (secili.belge.Muhasebelesti == true)
+                        if (secili.belge.Muhasebelesti == true && secili.belge.Taksitlendirildi != true)
                         {
                             string mes = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş.!!!Muhasebe Kaydı Silinecek!", "Dikkat!!", 999, System.Drawing.Color.Red, "Vazgeç", "Sil.", FormMesaj.MesajTuru.Soru);
                             // Only the second button ("Sil.") deletes the accounting entry. If
@@ -82,8 +82,8 @@ namespace ObroTia
                             }
                            
                         }                 
-                        // An installment-split document stops here, after any accounting deletion
-                        // above has already been saved.
+                        // An installment-split document stops here. It never reaches the accounting
+                        // deletion above, so nothing has been changed yet.
                         if (secili.belge.Taksitlendirildi == true) { string mesx = FormMesaj.ShowBox("Belge Taksitlendirilmiş İptal için Taksitleri İptal Ediniz. !!!!", "Dikkat!!", 999, FormMesaj.MesajTuru.Hata);  return; }
                         if (secili.belge.SozlesmeId > 0)
                         {
