@@ -271,6 +271,11 @@ namespace ObroTia
                             }
                             if (row.Muhasebelesti == true)
                             {
+                                if ((row.MuhasebeFisId ?? 0) <= 0)
+                                {
+                                    FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
                                 string a = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
                                 if (a == "1")
                                 {
@@ -416,8 +421,9 @@ namespace ObroTia
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("İşlem Yapılamadı: " + ex.Message, "Hata", FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -460,8 +466,9 @@ namespace ObroTia
                         return;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Aktarım Yapılamadı: " + ex.Message, "Hata", FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -489,6 +496,11 @@ namespace ObroTia
                             }
                             if (row.Muhasebelesti == true)
                             {
+                                if ((row.MuhasebeFisId ?? 0) <= 0)
+                                {
+                                    FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
                                 string a = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
                                 if (a == "1")
                                 {
@@ -530,6 +542,7 @@ namespace ObroTia
             {
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
+                    int hataliSayisi = 0;
                     // Handles 0 to DataRowCount - 1 are the grid's data rows in display order, so
                     // group rows are never visited.
                     for (int i = 0; i < gridViewliste.DataRowCount; i++)
@@ -542,17 +555,29 @@ namespace ObroTia
                             {
                                 belge.KalemSayisi = db.BelgeDetaylari.Where(d => d.BelgeId == belge.BelgeId && d.Turu == belge.Turu).Count();
                                 // Saving after each document means one failure leaves the earlier
-                                // counts stored. Its exception is swallowed, and the loop moves
-                                // on.
+                                // counts stored. The failed change is reset and counted, and the
+                                // loop moves on.
                                 db.SaveChanges();
                             }
                             catch (Exception)
                             {
+                                if (belge != null)
+                                {
+                                    db.Entry(belge).State = EntityState.Unchanged;
+                                }
+                                hataliSayisi++;
                             }
                         }
                     }
                     listele();
-                    FormMesaj.ShowBox("Belge Kalem Sayısı Kontrolü Tamamlandı.", "İşlem Tamam", 999, FormMesaj.MesajTuru.Ok);
+                    if (hataliSayisi > 0)
+                    {
+                        FormMesaj.ShowBox(hataliSayisi + " Belgede Kalem Sayısı Kaydedilemedi!", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                    }
+                    else
+                    {
+                        FormMesaj.ShowBox("Belge Kalem Sayısı Kontrolü Tamamlandı.", "İşlem Tamam", 999, FormMesaj.MesajTuru.Ok);
+                    }
                 }
             }
         }
