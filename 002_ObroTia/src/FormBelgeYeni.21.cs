@@ -513,10 +513,8 @@ namespace ObroTia
                     BelgeDokuman belgedokuman = context.BelgeDokuman.Where(b => b.Id == id).FirstOrDefault();
                     if (belgedokuman != null)
                     {
-                        // GetTempFileName is used only for its directory. The call also creates an
-                        // empty file there, which is deleted at once.
-                        System.IO.FileInfo DosyaYolu = new System.IO.FileInfo(System.IO.Path.GetTempFileName());
-                        DosyaYolu.Delete();
+                        // Only the temp folder's path is used; no file is created there yet.
+                        System.IO.FileInfo DosyaYolu = new System.IO.FileInfo(System.IO.Path.Combine(System.IO.Path.GetTempPath(), belgedokuman.DosyaAdi));
                         // The stored file name is used as it is, and FileMode.Create overwrites a
                         // file of the same name in the temp folder.
                         string dosyayolu = DosyaYolu.DirectoryName + "\\" + belgedokuman.DosyaAdi;
