@@ -43,16 +43,16 @@ namespace ErpTests
         }
 
         /// <summary>
-        /// The send, with the design file the build copies beside the program (here the tests' folder)
-        /// also where the builder reads it: under the test runner Application.StartupPath is the
-        /// runner's folder. A copy made for it is removed afterwards.
+        /// The call (a send, or a document's build), with the design file the build copies beside the
+        /// program (here the tests' folder) also where the builder reads it: under the test runner
+        /// Application.StartupPath is the runner's folder. A copy made for it is removed afterwards.
         /// </summary>
-        static void TasarimYanindaGonder(string dosya, object gonder)
+        static object TasarimYaninda(string dosya, Func<object> cagri)
         {
             string hedef = Path.Combine(System.Windows.Forms.Application.StartupPath, dosya);
             bool vardi = File.Exists(hedef);
             if (!vardi) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dosya), hedef);
-            try { Cagir(gonder, "simpleButtonEfaturaGonder_Click", gonder, EventArgs.Empty); }
+            try { return cagri(); }
             finally { if (!vardi) File.Delete(hedef); }
         }
 
@@ -118,7 +118,7 @@ namespace ErpTests
                     var gonder = MenudenAc<FormEadisyonGonder>("E-Adisyon Gönder");
                     Assert.Equal(1, Liste(gonder).DataRowCount);
                     Cagir(gonder, "simpleButtonTumunuSec_Click", gonder, EventArgs.Empty);
-                    TasarimYanindaGonder("generaleadisyon.xslt", gonder);
+                    TasarimYaninda("generaleadisyon.xslt", () => Cagir(gonder, "simpleButtonEfaturaGonder_Click", gonder, EventArgs.Empty));
                     var kayit = new Erp_EntitiyEntities().EAdisyon.Single();
                     Assert.True(kayit.GibeGonderildi == true, string.Join(" | ", ortam.Mesajlar));
                     Assert.Equal(0, Liste(gonder).DataRowCount);
@@ -151,7 +151,7 @@ namespace ErpTests
                     var gonder = MenudenAc<FormEmustahsilMakbuzuGonder>("E-Müstahsil Makbuzu Gönder");
                     Assert.Equal(1, Liste(gonder).DataRowCount);
                     Cagir(gonder, "simpleButtonTumunuSec_Click", gonder, EventArgs.Empty);
-                    TasarimYanindaGonder("generalprodreceipt.xslt", gonder);
+                    TasarimYaninda("generalprodreceipt.xslt", () => Cagir(gonder, "simpleButtonEfaturaGonder_Click", gonder, EventArgs.Empty));
                     var kayit = new Erp_EntitiyEntities().EMustahsilMakbuzu.Single();
                     Assert.True(kayit.GibeGonderildi == true, string.Join(" | ", ortam.Mesajlar));
                     Assert.Equal(0, Liste(gonder).DataRowCount);
@@ -180,12 +180,7 @@ namespace ErpTests
                     satir.Turu = 2; satir.KdvOran = 0m; satir.Kdv = 0m; satir.GvStopajOrani = 2m; satir.GvStopajTutari = 5m; satir.SgkPrimKesintisiTutari = 0m; satir.MeraFonuTutari = 0m; satir.BorsaTescilUcretTutari = 0m;
                     erp.SaveChanges();
                 }
-                string hedef = Path.Combine(System.Windows.Forms.Application.StartupPath, "generalprodreceipt.xslt");
-                bool vardi = File.Exists(hedef);
-                if (!vardi) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "generalprodreceipt.xslt"), hedef);
-                string xml;
-                try { xml = (string)Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "CreateUblEMustahsilQuantum", "EARSIVBELGE", "MM2026000000002", Guid.NewGuid().ToString().ToUpperInvariant(), belgeId); }
-                finally { if (!vardi) File.Delete(hedef); }
+                string xml = (string)TasarimYaninda("generalprodreceipt.xslt", () => Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "CreateUblEMustahsilQuantum", "EARSIVBELGE", "MM2026000000002", Guid.NewGuid().ToString().ToUpperInvariant(), belgeId));
 
                 XNamespace cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
                 Assert.True(xml.StartsWith("<"), xml);
@@ -211,12 +206,7 @@ namespace ErpTests
                     erp.SaveChanges();
                     adisyonId = adisyon.Id;
                 }
-                string hedef = Path.Combine(System.Windows.Forms.Application.StartupPath, "generaleadisyon.xslt");
-                bool vardi = File.Exists(hedef);
-                if (!vardi) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "generaleadisyon.xslt"), hedef);
-                string xml;
-                try { xml = (string)Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "CreateUblEAdisyon", "EARSIVBELGE", "ADS2026000000002", Guid.NewGuid().ToString().ToUpperInvariant(), belgeId, adisyonId); }
-                finally { if (!vardi) File.Delete(hedef); }
+                string xml = (string)TasarimYaninda("generaleadisyon.xslt", () => Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "CreateUblEAdisyon", "EARSIVBELGE", "ADS2026000000002", Guid.NewGuid().ToString().ToUpperInvariant(), belgeId, adisyonId));
 
                 Assert.True(xml.StartsWith("<"), xml);
                 var ucret = XDocument.Parse(xml).Root.Descendants(cbc + "TaxTypeCode").First(k => k.Value == "8001").Parent.Parent.Parent;

@@ -23,6 +23,26 @@ namespace ErpTests
             kalemler.SetRowCellValue(satir, alan, deger);
         }
 
+        /// <summary>A new invoice opened from the sales invoice list, as the main menu opens the list, its type set to the wholesale sales invoice.</summary>
+        static FormBelgeYeni YeniToptanSatisFaturasi(out FormBelgelerSatisFaturalari faturalar)
+        {
+            faturalar = new FormBelgelerSatisFaturalari();
+            faturalar.Show();
+            var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
+            tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
+            Cagir(faturalar, "yeniToolStripMenuItem_Click", faturalar, EventArgs.Empty);
+            return Acik<FormBelgeYeni>().Single();
+        }
+
+        /// <summary>The material's code typed into the grid's new row; the line's row handle.</summary>
+        static int KalemEkle(GridView kalemler, string kodu)
+        {
+            kalemler.AddNewRow();
+            HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", kodu);
+            kalemler.UpdateCurrentRow();
+            return kalemler.DataRowCount - 1;
+        }
+
         /// <summary>2 × 100 at 20% VAT: net 200, VAT 40, total 240 on the invoice, its line and a 240 debit on the account; the reopened invoice shows the same.</summary>
         [Fact]
         public void ToptanSatisFaturasiKaydedilirCariyiBorclandirirVeAyniHaliyleAcilir()
@@ -42,21 +62,12 @@ namespace ErpTests
                     cariId = cari.CariId;
                 }
 
-                // As the main menu opens the list, its type set to the wholesale sales invoice.
-                var faturalar = new FormBelgelerSatisFaturalari();
-                faturalar.Show();
-                var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
-                tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
-                Cagir(faturalar, "yeniToolStripMenuItem_Click", faturalar, EventArgs.Empty);
-                var fatura = Acik<FormBelgeYeni>().Single();
+                var fatura = YeniToptanSatisFaturasi(out var faturalar);
                 // A fresh company has no number template: the number is typed.
                 Alan<TextEdit>(fatura, "textEditFisno").Text = "SF0001";
                 Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
                 var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
-                kalemler.AddNewRow();
-                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
-                kalemler.UpdateCurrentRow();
-                int satir = kalemler.DataRowCount - 1;
+                int satir = KalemEkle(kalemler, "M001");
                 HucreGir(kalemler, satir, "Miktar", 2m);
                 HucreGir(kalemler, satir, "BrmFiyati", 100m);
                 Assert.Equal(240m, Convert.ToDecimal(kalemler.GetRowCellValue(satir, "GenelTutar")));
@@ -121,21 +132,13 @@ namespace ErpTests
                     odemeId = odeme.ID;
                 }
 
-                var faturalar = new FormBelgelerSatisFaturalari();
-                faturalar.Show();
-                var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
-                tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
-                Cagir(faturalar, "yeniToolStripMenuItem_Click", faturalar, EventArgs.Empty);
-                var fatura = Acik<FormBelgeYeni>().Single();
+                var fatura = YeniToptanSatisFaturasi(out _);
                 Alan<TextEdit>(fatura, "textEditFisno").Text = "SF0001";
                 Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
                 var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
                 for (int i = 0; i < 2; i++)
                 {
-                    kalemler.AddNewRow();
-                    HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
-                    kalemler.UpdateCurrentRow();
-                    int satir = kalemler.DataRowCount - 1;
+                    int satir = KalemEkle(kalemler, "M001");
                     HucreGir(kalemler, satir, "Miktar", 2m);
                     HucreGir(kalemler, satir, "BrmFiyati", 100m);
                 }
@@ -163,12 +166,7 @@ namespace ErpTests
                     erp.SaveChanges();
                 }
 
-                var faturalar = new FormBelgelerSatisFaturalari();
-                faturalar.Show();
-                var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
-                tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
-                Cagir(faturalar, "yeniToolStripMenuItem_Click", faturalar, EventArgs.Empty);
-                var fatura = Acik<FormBelgeYeni>().Single();
+                var fatura = YeniToptanSatisFaturasi(out _);
                 Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
                 Cagir(fatura, "yeniNumaraVerToolStripMenuItem_Click", fatura, EventArgs.Empty);
                 Assert.Equal("EF0002", Alan<TextEdit>(fatura, "textEditFisno").Text);
@@ -194,18 +192,10 @@ namespace ErpTests
                 FormMenu.SatisBelgelerindeFiyatKdvDahil = true;
                 try
                 {
-                    var faturalar = new FormBelgelerSatisFaturalari();
-                    faturalar.Show();
-                    var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
-                    tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
-                    Cagir(faturalar, "yeniToolStripMenuItem_Click", faturalar, EventArgs.Empty);
-                    var fatura = Acik<FormBelgeYeni>().Single();
+                    var fatura = YeniToptanSatisFaturasi(out _);
                     Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
                     var kalemler = Alan<GridView>(fatura, "gridViewKalemler");
-                    kalemler.AddNewRow();
-                    HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
-                    kalemler.UpdateCurrentRow();
-                    int satir = kalemler.DataRowCount - 1;
+                    int satir = KalemEkle(kalemler, "M001");
                     HucreGir(kalemler, satir, "Miktar", 2m);
                     HucreGir(kalemler, satir, "DovizKuru", 1m);
                     HucreGir(kalemler, satir, "DovizBirimFiyat", 100m);
