@@ -12,6 +12,33 @@ namespace ErpTests
 {
     public class YardimciTests
     {
+        /// <summary>Bank ZRT with account 102.01 (number TR1) and one live incoming transfer of 1000 on it; the account's id.</summary>
+        static int CanliHavaleliHesap(string islemNo)
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                var bankasi = new Bankalar { Kodu = "ZRT", Adi = "Ziraat", SirketKodu = "001", EntegrasyonId = "ZRT" };
+                erp.Bankalar.Add(bankasi);
+                erp.SaveChanges();
+                var hesap = new BankaHesaplari { HesapKodu = "102.01", HesapAdi = "Ziraat TL", HesapNo = "TR1", SirketKodu = "001", DovizTuru = 1, BankaId = bankasi.ID };
+                erp.BankaHesaplari.Add(hesap);
+                erp.SaveChanges();
+                erp.BankaHareketCanliTempOb.Add(new BankaHareketCanliTempOb { BankaHesapErpId = hesap.ID, Tutar = 1000m, TutarEksiArti = 1000m, IslemZamaniDT = DateTime.Today, IslemNo = islemNo, Aciklama = "Gelen havale", SirketKodu = "001" });
+                erp.SaveChanges();
+                return hesap.ID;
+            }
+        }
+
+        /// <summary>"Parçalı Havale Eft Kaydı" on the first movement of the account's live movements list.</summary>
+        static void ParcaliKaydet(int hesapId)
+        {
+            var liste = new FormBankaCanliHareketlerOb { gelenbankaid = "ZRT", gelenbankahesapno = "TR1", GelenBankaHesapErpId = hesapId };
+            liste.Show();
+            Cagir(liste, "listele");
+            Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
+            Cagir(liste, "parçalıHavaleEftKaydıToolStripMenuItem_Click", liste, EventArgs.Empty);
+        }
+
         /// <summary>
         /// A live incoming transfer of 1000 split from the live movements list ("Parçalı Havale Eft
         /// Kaydı"): the split dialog takes 600 for one customer on a project and the remaining 400
@@ -25,24 +52,16 @@ namespace ErpTests
             {
                 YoneticiVeSirket("yonetici", "parola", "001");
                 OturumAc("yonetici", "001");
-                int hesapId, cari1, cari2, projeId;
+                int hesapId = CanliHavaleliHesap("ISL-77"), cari1, cari2, projeId;
                 using (var erp = new Erp_EntitiyEntities())
                 {
-                    var bankasi = new Bankalar { Kodu = "ZRT", Adi = "Ziraat", SirketKodu = "001", EntegrasyonId = "ZRT" };
                     var birinci = new Cari { Kodu = "120.01", Adi = "Birinci Cari", SirketKodu = "001", Aktif = true };
                     var ikinci = new Cari { Kodu = "120.02", Adi = "İkinci Cari", SirketKodu = "001", Aktif = true };
                     var proje = new ProjeKodlari { Kodu = "P1", Adi = "Merkez Bina", SirketKodu = "001", Durumu = 0 };
-                    erp.Bankalar.Add(bankasi);
                     erp.Cariler.Add(birinci);
                     erp.Cariler.Add(ikinci);
                     erp.ProjeKodlari.Add(proje);
                     erp.SaveChanges();
-                    var hesap = new BankaHesaplari { HesapKodu = "102.01", HesapAdi = "Ziraat TL", HesapNo = "TR1", SirketKodu = "001", DovizTuru = 1, BankaId = bankasi.ID };
-                    erp.BankaHesaplari.Add(hesap);
-                    erp.SaveChanges();
-                    erp.BankaHareketCanliTempOb.Add(new BankaHareketCanliTempOb { BankaHesapErpId = hesap.ID, Tutar = 1000m, TutarEksiArti = 1000m, IslemZamaniDT = DateTime.Today, IslemNo = "ISL-77", Aciklama = "Gelen havale", SirketKodu = "001" });
-                    erp.SaveChanges();
-                    hesapId = hesap.ID;
                     cari1 = birinci.CariId;
                     cari2 = ikinci.CariId;
                     projeId = proje.Id;
@@ -60,11 +79,7 @@ namespace ErpTests
                     Cagir(f, "simpleButtonTamam_Click", f, EventArgs.Empty);
                 });
 
-                var liste = new FormBankaCanliHareketlerOb { gelenbankaid = "ZRT", gelenbankahesapno = "TR1", GelenBankaHesapErpId = hesapId };
-                liste.Show();
-                Cagir(liste, "listele");
-                Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
-                Cagir(liste, "parçalıHavaleEftKaydıToolStripMenuItem_Click", liste, EventArgs.Empty);
+                ParcaliKaydet(hesapId);
                 Assert.True(ortam.MesajVar("Toplam İşlem Sayısı: 2 / Başarılı :2"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())
                 {
@@ -96,20 +111,12 @@ namespace ErpTests
             {
                 YoneticiVeSirket("yonetici", "parola", "001");
                 OturumAc("yonetici", "001");
-                int hesapId, cari1;
+                int hesapId = CanliHavaleliHesap("ISL-78"), cari1;
                 using (var erp = new Erp_EntitiyEntities())
                 {
-                    var bankasi = new Bankalar { Kodu = "ZRT", Adi = "Ziraat", SirketKodu = "001", EntegrasyonId = "ZRT" };
                     var birinci = new Cari { Kodu = "120.01", Adi = "Birinci Cari", SirketKodu = "001", Aktif = true };
-                    erp.Bankalar.Add(bankasi);
                     erp.Cariler.Add(birinci);
                     erp.SaveChanges();
-                    var hesap = new BankaHesaplari { HesapKodu = "102.01", HesapAdi = "Ziraat TL", HesapNo = "TR1", SirketKodu = "001", DovizTuru = 1, BankaId = bankasi.ID };
-                    erp.BankaHesaplari.Add(hesap);
-                    erp.SaveChanges();
-                    erp.BankaHareketCanliTempOb.Add(new BankaHareketCanliTempOb { BankaHesapErpId = hesap.ID, Tutar = 1000m, TutarEksiArti = 1000m, IslemZamaniDT = DateTime.Today, IslemNo = "ISL-78", Aciklama = "Gelen havale", SirketKodu = "001" });
-                    erp.SaveChanges();
-                    hesapId = hesap.ID;
                     cari1 = birinci.CariId;
                 }
                 ortam.Acilinca<FormCariProjeParcalama>(f =>
@@ -121,11 +128,7 @@ namespace ErpTests
                     Cagir(f, "simpleButtonTamam_Click", f, EventArgs.Empty);
                 });
 
-                var liste = new FormBankaCanliHareketlerOb { gelenbankaid = "ZRT", gelenbankahesapno = "TR1", GelenBankaHesapErpId = hesapId };
-                liste.Show();
-                Cagir(liste, "listele");
-                Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
-                Cagir(liste, "parçalıHavaleEftKaydıToolStripMenuItem_Click", liste, EventArgs.Empty);
+                ParcaliKaydet(hesapId);
                 Assert.True(ortam.MesajVar("Toplam İşlem Sayısı: 2 / Başarılı :1"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())
                 {
