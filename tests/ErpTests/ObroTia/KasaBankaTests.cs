@@ -16,6 +16,22 @@ namespace ErpTests
     /// </summary>
     public class KasaBankaTests
     {
+        /// <summary>A new "2-Gelen Eft." slip from the bank slip list, its first line on account 102.01 in TL.</summary>
+        static FormBankaFisYeni YeniGelenEftFisi()
+        {
+            var fisler = new FormBankaFisleri();
+            fisler.Show();
+            Alan<ComboBoxEdit>(fisler, "comboBoxEditTur").SelectedIndex = 1;
+            Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
+            var fis = Acik<FormBankaFisYeni>().Single();
+            var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+            kalemler.SetRowCellValue(kalemler.FocusedRowHandle, "HesapKodu", "102.01");
+            kalemler.UpdateCurrentRow();
+            kalemler.SetRowCellValue(0, "HesapAdi", "Ziraat TL");
+            kalemler.SetRowCellValue(0, "D1", "TL");
+            return fis;
+        }
+
         static void DovizVeCari()
         {
             using (var erp = new Erp_EntitiyEntities())
@@ -118,16 +134,8 @@ namespace ErpTests
                 Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
                 Assert.Empty(ortam.Mesajlar);
 
-                var fisler = new FormBankaFisleri();
-                fisler.Show();
-                Alan<ComboBoxEdit>(fisler, "comboBoxEditTur").SelectedIndex = 1;
-                Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
-                var fis = Acik<FormBankaFisYeni>().Single();
+                var fis = YeniGelenEftFisi();
                 var kalemler = Alan<GridView>(fis, "gridViewKalemler");
-                kalemler.SetRowCellValue(kalemler.FocusedRowHandle, "HesapKodu", "102.01");
-                kalemler.UpdateCurrentRow();
-                kalemler.SetRowCellValue(0, "HesapAdi", "Ziraat TL");
-                kalemler.SetRowCellValue(0, "D1", "TL");
                 kalemler.SetRowCellValue(0, "CariKod", "120.01");
                 kalemler.SetRowCellValue(0, "Aciklama", "Ocak tahsilatı");
                 kalemler.SetRowCellValue(0, "Tutar", 1000m);
@@ -176,18 +184,9 @@ namespace ErpTests
                     erp.SaveChanges();
                 }
 
-                var fisler = new FormBankaFisleri();
-                fisler.Show();
-                Alan<ComboBoxEdit>(fisler, "comboBoxEditTur").SelectedIndex = 1;
-                Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
-                var fis = Acik<FormBankaFisYeni>().Single();
+                var fis = YeniGelenEftFisi();
                 Assert.Equal("BF0001", Alan<TextEdit>(fis, "textEditFisno").Text);
-                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
-                kalemler.SetRowCellValue(kalemler.FocusedRowHandle, "HesapKodu", "102.01");
-                kalemler.UpdateCurrentRow();
-                kalemler.SetRowCellValue(0, "HesapAdi", "Ziraat TL");
-                kalemler.SetRowCellValue(0, "D1", "TL");
-                kalemler.SetRowCellValue(0, "Tutar", 1000m);
+                Alan<GridView>(fis, "gridViewKalemler").SetRowCellValue(0, "Tutar", 1000m);
                 Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
                 Assert.True(ortam.MesajVar("Cari Hesap Seçilmesi Gerekli"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())
