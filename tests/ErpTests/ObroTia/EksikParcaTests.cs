@@ -350,6 +350,44 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// A shift closed at the given time, with the company's retail account PER (active or not),
+        /// cash box K01, POS P01 on bank account B01 and staff P1; their ids.
+        /// </summary>
+        static (int vardiya, int personel, int cari, int kasa, int pos) KapanmisVardiya(bool cariAktif, DateTime kapanis)
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                erp.Sirketler.Single().IstasyonPerakendeCariKodu = "PER";
+                int cariId = Ekle(erp, new Cari { Kodu = "PER", Adi = "Perakende Müşteri", SirketKodu = "001", Aktif = cariAktif }, c => c.CariId);
+                int kasaId = Ekle(erp, new KasaKarti { KasaKodu = "K01", Adi = "Merkez Kasa", SirketKodu = "001", DovizTuru = 1 }, k => k.ID);
+                int hesap = Ekle(erp, new BankaHesaplari { HesapKodu = "B01", HesapAdi = "Pos Hesabı", SirketKodu = "001", DovizTuru = 1 }, h => h.ID);
+                int posId = Ekle(erp, new VisaPoslar { PosId = 1, Kodu = "P01", Adi = "Banka Pos", SirketKodu = "001", BankaHesapId = hesap }, p => p.PosId);
+                int personelId = Ekle(erp, new Personel { Kodu = "P1", Adi = "Pompacı Ali", SirketKodu = "001" }, p => p.PersonelId);
+                int vardiyaId = Ekle(erp, new IstasyonVardiya { AcilisTarihi = DateTime.Today.AddHours(-10), KapanisTarihi = kapanis, Kapandi = true }, v => v.Id);
+                return (vardiyaId, personelId, cariId, kasaId, posId);
+            }
+        }
+
+        /// <summary>The shift's collections screen: a cash collection of 250 into K01 and a card collection of 100 on P01 typed in by the staff member, Enter in the amount saving each.</summary>
+        static ObroTia.ModulIstasyon.FormVardiyaTahsilatlari NakitVeKartTahsilati(int vardiyaId, int personelId)
+        {
+            var tahsilat = new ObroTia.ModulIstasyon.FormVardiyaTahsilatlari { gelenid = vardiyaId };
+            tahsilat.Show();
+            Action<int, string, string> yaz = (tur, kod, tutar) =>
+            {
+                Alan<ComboBoxEdit>(tahsilat, "comboBoxEditGelirrGider").SelectedIndex = tur;
+                Alan<ButtonEdit>(tahsilat, "buttonEditKod").Text = kod;
+                Alan<LookUpEdit>(tahsilat, "lookUpEditPersonel").EditValue = personelId;
+                var tutarKutusu = Alan<TextEdit>(tahsilat, "textEditDovizTutar");
+                tutarKutusu.Text = tutar;
+                Cagir(tahsilat, "textEditDovizTutar_KeyDown", tutarKutusu, new KeyEventArgs(Keys.Enter));
+            };
+            yaz(0, "K01", "250");
+            yaz(1, "P01", "100");
+            return tahsilat;
+        }
+
+        /// <summary>
         /// A shift's collections, as the shift screen opens them: a cash and a card collection
         /// typed in (Enter in the amount saves) are recorded against the shift at its closing date
         /// with their vouchers, and listed.
@@ -360,32 +398,10 @@ namespace ErpTests
             using (var ortam = new ObroTiaOrtami())
             {
                 YoneticiVeSirket("yonetici", "parola", "001");
-                int vardiyaId, personelId, kasaId, posId, cariId;
                 DateTime kapanis = DateTime.Today.AddHours(-2);
-                using (var erp = new Erp_EntitiyEntities())
-                {
-                    erp.Sirketler.Single().IstasyonPerakendeCariKodu = "PER";
-                    cariId = Ekle(erp, new Cari { Kodu = "PER", Adi = "Perakende Müşteri", SirketKodu = "001", Aktif = true }, c => c.CariId);
-                    kasaId = Ekle(erp, new KasaKarti { KasaKodu = "K01", Adi = "Merkez Kasa", SirketKodu = "001", DovizTuru = 1 }, k => k.ID);
-                    int hesap = Ekle(erp, new BankaHesaplari { HesapKodu = "B01", HesapAdi = "Pos Hesabı", SirketKodu = "001", DovizTuru = 1 }, h => h.ID);
-                    posId = Ekle(erp, new VisaPoslar { PosId = 1, Kodu = "P01", Adi = "Banka Pos", SirketKodu = "001", BankaHesapId = hesap }, p => p.PosId);
-                    personelId = Ekle(erp, new Personel { Kodu = "P1", Adi = "Pompacı Ali", SirketKodu = "001" }, p => p.PersonelId);
-                    vardiyaId = Ekle(erp, new IstasyonVardiya { AcilisTarihi = DateTime.Today.AddHours(-10), KapanisTarihi = kapanis, Kapandi = true }, v => v.Id);
-                }
+                var (vardiyaId, personelId, cariId, kasaId, posId) = KapanmisVardiya(true, kapanis);
                 OturumAc("yonetici", "001");
-                var tahsilat = new ObroTia.ModulIstasyon.FormVardiyaTahsilatlari { gelenid = vardiyaId };
-                tahsilat.Show();
-                Action<int, string, string> yaz = (tur, kod, tutar) =>
-                {
-                    Alan<ComboBoxEdit>(tahsilat, "comboBoxEditGelirrGider").SelectedIndex = tur;
-                    Alan<ButtonEdit>(tahsilat, "buttonEditKod").Text = kod;
-                    Alan<LookUpEdit>(tahsilat, "lookUpEditPersonel").EditValue = personelId;
-                    var tutarKutusu = Alan<TextEdit>(tahsilat, "textEditDovizTutar");
-                    tutarKutusu.Text = tutar;
-                    Cagir(tahsilat, "textEditDovizTutar_KeyDown", tutarKutusu, new KeyEventArgs(Keys.Enter));
-                };
-                yaz(0, "K01", "250");
-                yaz(1, "P01", "100");
+                var tahsilat = NakitVeKartTahsilati(vardiyaId, personelId);
 
                 using (var erp = new Erp_EntitiyEntities())
                 {
@@ -411,31 +427,9 @@ namespace ErpTests
             using (var ortam = new ObroTiaOrtami())
             {
                 YoneticiVeSirket("yonetici", "parola", "001");
-                int vardiyaId, personelId;
-                using (var erp = new Erp_EntitiyEntities())
-                {
-                    erp.Sirketler.Single().IstasyonPerakendeCariKodu = "PER";
-                    Ekle(erp, new Cari { Kodu = "PER", Adi = "Perakende Müşteri", SirketKodu = "001", Aktif = false }, c => c.CariId);
-                    Ekle(erp, new KasaKarti { KasaKodu = "K01", Adi = "Merkez Kasa", SirketKodu = "001", DovizTuru = 1 }, k => k.ID);
-                    int hesap = Ekle(erp, new BankaHesaplari { HesapKodu = "B01", HesapAdi = "Pos Hesabı", SirketKodu = "001", DovizTuru = 1 }, h => h.ID);
-                    Ekle(erp, new VisaPoslar { PosId = 1, Kodu = "P01", Adi = "Banka Pos", SirketKodu = "001", BankaHesapId = hesap }, p => p.PosId);
-                    personelId = Ekle(erp, new Personel { Kodu = "P1", Adi = "Pompacı Ali", SirketKodu = "001" }, p => p.PersonelId);
-                    vardiyaId = Ekle(erp, new IstasyonVardiya { AcilisTarihi = DateTime.Today.AddHours(-10), KapanisTarihi = DateTime.Today.AddHours(-2), Kapandi = true }, v => v.Id);
-                }
+                var (vardiyaId, personelId, _, _, _) = KapanmisVardiya(false, DateTime.Today.AddHours(-2));
                 OturumAc("yonetici", "001");
-                var tahsilat = new ObroTia.ModulIstasyon.FormVardiyaTahsilatlari { gelenid = vardiyaId };
-                tahsilat.Show();
-                Action<int, string, string> yaz = (tur, kod, tutar) =>
-                {
-                    Alan<ComboBoxEdit>(tahsilat, "comboBoxEditGelirrGider").SelectedIndex = tur;
-                    Alan<ButtonEdit>(tahsilat, "buttonEditKod").Text = kod;
-                    Alan<LookUpEdit>(tahsilat, "lookUpEditPersonel").EditValue = personelId;
-                    var tutarKutusu = Alan<TextEdit>(tahsilat, "textEditDovizTutar");
-                    tutarKutusu.Text = tutar;
-                    Cagir(tahsilat, "textEditDovizTutar_KeyDown", tutarKutusu, new KeyEventArgs(Keys.Enter));
-                };
-                yaz(0, "K01", "250");
-                yaz(1, "P01", "100");
+                var tahsilat = NakitVeKartTahsilati(vardiyaId, personelId);
 
                 Assert.True(ortam.MesajVar("Cari Hesap Aktif Değil"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())
