@@ -79,5 +79,32 @@ namespace ObroTia
                 dbErp.SaveChanges();
             }
         }
+
+        /// <summary>
+        /// Starts the worker. A worker that is still busy is asked to stop, since CancelAsync only
+        /// requests it, and is started again once it completes, so the request is not lost.
+        /// </summary>
+        public static void IsciyiYenidenBaslat(System.ComponentModel.BackgroundWorker isci)
+        {
+            if (!isci.IsBusy)
+            {
+                isci.RunWorkerAsync();
+                return;
+            }
+            isci.CancelAsync();
+            System.ComponentModel.RunWorkerCompletedEventHandler yeniden = null;
+            yeniden = (s, a) =>
+            {
+                isci.RunWorkerCompleted -= yeniden;
+                try
+                {
+                    isci.RunWorkerAsync();
+                }
+                catch (Exception)
+                {
+                }
+            };
+            isci.RunWorkerCompleted += yeniden;
+        }
     }
 }

@@ -782,29 +782,9 @@ namespace ObroTia
 
             try
             {
-                // CancelAsync only requests a stop. If the worker has not finished yet, the
-                // totals are recalculated once it completes.
-                if (backgroundWorkerToplamlariHesapla.IsBusy)
-                {
-                    backgroundWorkerToplamlariHesapla.CancelAsync();
-                    RunWorkerCompletedEventHandler yenidenHesapla = null;
-                    yenidenHesapla = (s, a) =>
-                    {
-                        backgroundWorkerToplamlariHesapla.RunWorkerCompleted -= yenidenHesapla;
-                        try
-                        {
-                            backgroundWorkerToplamlariHesapla.RunWorkerAsync();
-                        }
-                        catch (Exception)
-                        {
-                        }
-                    };
-                    backgroundWorkerToplamlariHesapla.RunWorkerCompleted += yenidenHesapla;
-                }
-                else
-                {
-                    backgroundWorkerToplamlariHesapla.RunWorkerAsync();
-                }
+                // If the worker has not finished yet, the totals are recalculated once it
+                // completes.
+                Erp.IsciyiYenidenBaslat(backgroundWorkerToplamlariHesapla);
             }
             catch (Exception)
             {

@@ -1013,11 +1013,9 @@ namespace ObroTia
 
             try
             {
-                // CancelAsync only requests a stop. If the worker has not finished yet,
-                // RunWorkerAsync throws and the catch drops this request, so the totals are not
-                // recalculated for this change.
-                backgroundWorkerToplamlariHesapla.CancelAsync();
-                backgroundWorkerToplamlariHesapla.RunWorkerAsync();
+                // If the worker has not finished yet, the totals are recalculated once it
+                // completes.
+                Erp.IsciyiYenidenBaslat(backgroundWorkerToplamlariHesapla);
             }
             catch (Exception)
             {
