@@ -505,11 +505,10 @@ namespace ObroTia
 
                     if (BelgeEntx != null)
                     {
-                        // GetTempFileName creates an empty file in the temp folder, and only its
-                        // folder is used. Path.GetFileName drops any folder part of the stored
-                        // name, so the copy is written directly in the temp folder.
+                        // Only the temp folder is used. Path.GetFileName drops any folder part of
+                        // the stored name, so the copy is written directly in the temp folder.
                         // FileMode.Create replaces an earlier file with the same name.
-                        FileInfo fi = new FileInfo(System.IO.Path.GetTempFileName());
+                        FileInfo fi = new FileInfo(System.IO.Path.GetTempPath());
                         string dirName = fi.DirectoryName + "\\" + System.IO.Path.GetFileName(BelgeEntx.DosyaAdi);
 
                         int bufferSize = 1048576;

@@ -417,10 +417,9 @@ namespace ObroTia
                     if (DokYon != null)
                     {
             
-                        // GetTempFileName creates an empty file and is used here only to find the
-                        // temp directory. The stored file name is kept so the extension decides
-                        // which program opens it.
-                        FileInfo dd = new FileInfo(Path.GetTempFileName());
+                        // GetTempPath gives the temp directory. The stored file name is kept so
+                        // the extension decides which program opens it.
+                        FileInfo dd = new FileInfo(Path.GetTempPath());
                         string TempDosyaAdi = Path.Combine(dd.DirectoryName, Path.GetFileName(DokYon.DosyaAdi));
 
                         int bufferSize = 1048576;

@@ -217,9 +217,8 @@ namespace ObroTia
                     if (dokumankaydi != null)
                     {
 
-                        // GetTempFileName creates an empty temp file. Only its directory is used
-                        // here.
-                        FileInfo fi = new FileInfo(System.IO.Path.GetTempFileName());
+                        // Only the temp directory is used here.
+                        FileInfo fi = new FileInfo(System.IO.Path.GetTempPath());
                         string GeciciKonum = fi.DirectoryName + "\\" + dokumankaydi.DosyaAdi;
                         Int32 bufferSize = 1048576;
 

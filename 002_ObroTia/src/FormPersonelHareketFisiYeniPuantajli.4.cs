@@ -154,10 +154,9 @@ namespace ObroTia
                     PersonelHareketFisDokuman pm = db.PersonelHareketFisDokuman.Where(b => b.Id == id).FirstOrDefault();
                     if (pm != null)
                     {
-                        System.IO.FileInfo dirinfo = new System.IO.FileInfo(System.IO.Path.GetTempFileName());
+                        System.IO.FileInfo dirinfo = new System.IO.FileInfo(System.IO.Path.GetTempPath());
                         // Only the name part of DosyaAdi is used, so the file is always written
-                        // into the temp directory. GetTempFileName is called just to find that
-                        // directory, and it also leaves an empty temp file behind. FileMode.Create
+                        // into the temp directory, which GetTempPath gives. FileMode.Create
                         // overwrites an earlier copy with the same name.
                         string dosyaadi = System.IO.Path.Combine(dirinfo.DirectoryName, System.IO.Path.GetFileName(pm.DosyaAdi));
                         using (System.IO.FileStream fs = new System.IO.FileStream(dosyaadi, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))

@@ -112,11 +112,11 @@ namespace ObroTia
                     {
                       
 
-                        // Path.GetTempFileName creates an empty file only to find the temp
-                        // directory. The document is then written next to it under its stored
+                        // Path.GetTempPath gives the temp directory. The document is then written
+                        // there under its stored
                         // name. FileMode.Create overwrites any earlier copy with the same name, so
                         // opening the same document twice reuses one path.
-                        FileInfo f = new FileInfo(Path.GetTempFileName());
+                        FileInfo f = new FileInfo(Path.GetTempPath());
                         string dosyayolu = f.DirectoryName + @"\" + Tekfat.DosyaAdi;
 
                         using (FileStream fs = new FileStream(dosyayolu, FileMode.Create, FileAccess.Write, FileShare.None))

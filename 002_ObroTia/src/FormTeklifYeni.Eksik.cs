@@ -1596,9 +1596,8 @@ namespace ObroTia
                     ErpEntityLibrary.TeklifDokuman doktt = db.TeklifDokuman.Where(a => a.Id == belgeunikid).FirstOrDefault();
                     if (doktt != null)
                     {
-                        // Path.GetTempFileName also creates an empty file in the temp folder. Here
-                        // it serves only to find that folder.
-                        FileInfo tdosya = new FileInfo(Path.GetTempFileName());
+                        // Path.GetTempPath gives the temp folder.
+                        FileInfo tdosya = new FileInfo(Path.GetTempPath());
                         // Path.GetFileName drops any directory part of the stored name, so
                         // "a\b\c.pdf" becomes "c.pdf". Empty, "." and ".." are refused because
                         // they would name the temp folder itself or its parent.

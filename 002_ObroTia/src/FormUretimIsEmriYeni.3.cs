@@ -266,9 +266,8 @@ namespace ObroTia
                     UretimReceteAsamalariDokumanBelge urunbelgesi = db.UretimReceteAsamalariDokumanBelge.Where(b => b.Id == SelecteduretimBelgeId).FirstOrDefault();
                     if (urunbelgesi != null)
                     {
-                        // GetTempFileName is used only to find the temp folder. It also creates an
-                        // empty file there as a side effect.
-                        FileInfo f = new FileInfo(Path.GetTempFileName());
+                        // GetTempPath gives the temp folder.
+                        FileInfo f = new FileInfo(Path.GetTempPath());
                         // GetFileName drops any folder part of the stored name, so the copy always
                         // lands in the temp folder. FileMode.Create overwrites an earlier copy
                         // with the same name.

@@ -299,10 +299,10 @@ namespace ObroTia
                     if (belge != null)
                     {
                         System.IO.FileInfo fi;
-                        // GetTempFileName creates an empty file just to find the temp directory.
-                        // The document is then written there under its stored name, and
+                        // GetTempPath gives the temp directory. The document is then written
+                        // there under its stored name, and
                         // FileMode.Create overwrites any file already there with that name.
-                        fi = new System.IO.FileInfo(System.IO.Path.GetTempFileName());
+                        fi = new System.IO.FileInfo(System.IO.Path.GetTempPath());
                         string dosyaAdi = fi.DirectoryName + "\\" + belge.DosyaAdi;
 
                         using (System.IO.FileStream fs = new System.IO.FileStream(dosyaAdi, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))

@@ -533,7 +533,7 @@ namespace ObroTia.ModulDepo
                                 // Nothing happens when the lot has no stored document.
                                 if (lotlar.Dokuman != null)
                                 {
-                                    FileInfo fi = new FileInfo(Path.GetTempFileName());
+                                    FileInfo fi = new FileInfo(Path.GetTempPath());
                                     string path = fi.DirectoryName + "\\" + lotlar.DosyaAdi;
                                     MemoryStream ms = new MemoryStream(lotlar.Dokuman);
                                     FormPdfGoruntuleyici frm = new FormPdfGoruntuleyici();
@@ -566,7 +566,7 @@ namespace ObroTia.ModulDepo
 
                                 if (lotlar.Dokuman != null)
                                 {
-                                    FileInfo fi = new FileInfo(Path.GetTempFileName());
+                                    FileInfo fi = new FileInfo(Path.GetTempPath());
                                     string path = fi.DirectoryName + "\\" + lotlar.DosyaAdi;
                                     MemoryStream ms = new MemoryStream(lotlar.Dokuman);
                                     FormPdfGoruntuleyici frm = new FormPdfGoruntuleyici();

@@ -359,7 +359,7 @@ namespace ObroTia.ModulDepo
                                 if (lotk.Dokuman != null)
                                 {
                                     //Geçici dosya için yol .Net varsayılan olarak Geçiçi dosya yolunu oluşturuyor
-                                    var fileInfo = new FileInfo(Path.GetTempFileName());
+                                    var fileInfo = new FileInfo(Path.GetTempPath());
                                     var indirilenDok = fileInfo.DirectoryName + "\\" + lotk.DosyaAdi;
                                     MemoryStream stream = new MemoryStream(lotk.Dokuman);
                                     FormPdfGoruntuleyici fpg = new FormPdfGoruntuleyici();
@@ -390,7 +390,7 @@ namespace ObroTia.ModulDepo
                                 if (lotk.Dokuman != null)
                                 {
                                     //Geçici dosya için yol .Net varsayılan olarak Geçiçi dosya yolunu oluşturuyor
-                                    var fileInfo = new FileInfo(Path.GetTempFileName());
+                                    var fileInfo = new FileInfo(Path.GetTempPath());
                                     var indirilenDok = fileInfo.DirectoryName + "\\" + lotk.DosyaAdi;
                                     MemoryStream stream = new MemoryStream(lotk.Dokuman);
                                     FormPdfGoruntuleyici fpg = new FormPdfGoruntuleyici();

@@ -164,10 +164,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     var belge = dbe.RsDokuman.Where(b => b.Id == Id).FirstOrDefault();
                     if (belge != null)
                     {
-                        // Only the folder of this temp file is used. The document is written there
+                        // Only the temp folder is used. The document is written there
                         // under its stored name, and Path.GetFileName drops any folder part of
                         // that name so the write stays in the temp folder.
-                        FileInfo fi = new FileInfo(Path.GetTempFileName());
+                        FileInfo fi = new FileInfo(Path.GetTempPath());
                         string dosyayolu = Path.Combine(fi.DirectoryName, Path.GetFileName(belge.DosyaAdi));
 
                         const int BUFFER_SIZE = 1024 * 1024; // 1 MB

@@ -185,8 +185,8 @@ namespace ObroTia.ModulTalep
                     var dsor = db.TalepDokuman.Where(x => x.Id == id).FirstOrDefault();
                     if (dsor != null)
                     {
-                        // GetTempFileName creates an empty file. Only its directory is used here.
-                        FileInfo TempfileInfo = new FileInfo(Path.GetTempFileName());
+                        // Only the temp directory is used here.
+                        FileInfo TempfileInfo = new FileInfo(Path.GetTempPath());
                         string gecici = TempfileInfo.DirectoryName + "\\" + Path.GetFileName(dsor.DosyaAdi);
                         int sayi = 1048576;
                         Byte[] chunk = new Byte[sayi];

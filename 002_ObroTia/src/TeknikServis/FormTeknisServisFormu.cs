@@ -540,9 +540,8 @@ namespace ObroTia.TeknikServis
                     TeknikServisFisiDokumanBelge belge = context.TeknikServisFisiDokumanBelge.Where(b => b.Id == urunid).FirstOrDefault();
                     if (belge != null)
                     {
-                        // The temp file is used only to find the temp folder. GetTempFileName also
-                        // creates an empty file there.
-                        System.IO.FileInfo fi1 = new System.IO.FileInfo(System.IO.Path.GetTempFileName());
+                        // GetTempPath gives the temp folder.
+                        System.IO.FileInfo fi1 = new System.IO.FileInfo(System.IO.Path.GetTempPath());
 
                         string dosyayolu = "";
                         // GetFileName drops any folder part of the stored name, so the copy always

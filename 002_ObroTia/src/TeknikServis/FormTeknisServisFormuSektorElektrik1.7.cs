@@ -164,7 +164,7 @@ namespace ObroTia.TeknikServis
                     if (dokuman != null)
                     {
                         //dosyanın binary halini byte formatında fiziksel yola kopyalayacağız...
-                        FileInfo bilgi = new FileInfo(Path.GetTempFileName());
+                        FileInfo bilgi = new FileInfo(Path.GetTempPath());
                         // Only the bare file name of the stored name is kept and joined to the
                         // temp folder.
                         string yenidosyadir = Path.GetFullPath(Path.Combine(bilgi.DirectoryName, Path.GetFileName(dokuman.DosyaAdi)));

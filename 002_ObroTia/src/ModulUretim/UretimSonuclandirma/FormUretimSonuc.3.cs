@@ -30,9 +30,9 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
                     UretimReceteAsamalariDokumanBelge fatdosya = db.UretimReceteAsamalariDokumanBelge.Where(b => b.Id == belgeid).FirstOrDefault();
                     if (fatdosya != null)
                     {
-                        // GetTempFileName creates an empty temp file. Only its folder is used
-                        // here, as the place where the document is written before it is opened.
-                        FileInfo fList = new FileInfo(Path.GetTempFileName());
+                        // The temp folder is used here as the place where the document is written
+                        // before it is opened.
+                        FileInfo fList = new FileInfo(Path.GetTempPath());
 
                         string dosyaAdi = Path.GetFileName(fatdosya.DosyaAdi);
                         string path = Path.Combine(fList.DirectoryName, dosyaAdi ?? string.Empty);
