@@ -122,13 +122,13 @@ namespace ObroTia
         /// </summary>
         private void backgroundWorkerToplamlariHesaplaMaliyetli_DoWork(object sender, DoWorkEventArgs e)
         {
-            progressPaneltoplamlar.Show();
+            progressPaneltoplamlar.Invoke((MethodInvoker)(() => progressPaneltoplamlar.Show()));
             toplamlarihesapla(true);
         }
 
         private void backgroundWorkerToplamlariHesapla_DoWork(object sender, DoWorkEventArgs e)
         {
-            progressPaneltoplamlar.Show();
+            progressPaneltoplamlar.Invoke((MethodInvoker)(() => progressPaneltoplamlar.Show()));
             toplamlarihesapla(false);
         }
 

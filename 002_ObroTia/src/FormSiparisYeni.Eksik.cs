@@ -1718,7 +1718,7 @@ namespace ObroTia
         /// </summary>
         private void backgroundWorkerToplamlariHesaplaMaliyetli_DoWork(object sender, DoWorkEventArgs e)
         {
-            progressPaneltoplamlar.Show();
+            progressPaneltoplamlar.Invoke((MethodInvoker)(() => progressPaneltoplamlar.Show()));
             Toplamlarihesapla(true).Wait();
         }
 
