@@ -1116,9 +1116,9 @@ namespace ObroTia
             {
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
-                    // The loop visits lines through their visible handles, so they are processed
-                    // in the grid's current display order.
-                    int satirIndex = gridViewKalemler.GetVisibleRowHandle(i);
+                    // The loop visits lines by data row handle, so a grouped or filtered grid
+                    // still has every line processed.
+                    int satirIndex = i;
 
                     // Each discount cell is set on its own, so a failure in one column does not
                     // stop the others or the recalculation.
