@@ -125,26 +125,30 @@ namespace ErpEntityLibrary
             }
 
             // At most one row: LIMIT 1, or distinct keys of rows whose filter fixes every key
-            // (rows.Where(r => r.Key == outer.Key).DefaultIfEmpty().GroupBy(r => r.Key)).
+            // (rows.Where(r => r.Key == outer.Key).DefaultIfEmpty().GroupBy(r => r.Key)). EF writes
+            // those keys as a DISTINCT projection or, now and then, as a GROUP BY with no aggregates.
             static bool TekSatir(DbExpression sag)
             {
                 var sinir = sag as DbLimitExpression;
                 if (sinir != null) return sinir.Limit is DbConstantExpression && Convert.ToInt64(((DbConstantExpression)sinir.Limit).Value) == 1;
                 var ayrik = sag as DbDistinctExpression;
                 var anahtarlar = ayrik == null ? null : ayrik.Argument as DbProjectExpression;
-                var birlesim = anahtarlar == null ? null : anahtarlar.Input.Expression as DbJoinExpression;
+                var grup = sag as DbGroupByExpression;
+                if (grup != null && grup.Aggregates.Count > 0) grup = null;
+                var birlesim = (anahtarlar != null ? anahtarlar.Input.Expression : grup != null ? grup.Input.Expression : null) as DbJoinExpression;
+                var girdi = anahtarlar != null ? anahtarlar.Input.VariableName : grup != null ? grup.Input.VariableName : null;
                 var satirlar = birlesim == null ? null : birlesim.Right.Expression as DbProjectExpression;
                 var suzgec = satirlar == null ? null : satirlar.Input.Expression as DbFilterExpression;
-                if (suzgec == null || !(birlesim.Left.Expression is DbNewInstanceExpression) || !(anahtarlar.Projection is DbNewInstanceExpression) || !(satirlar.Projection is DbNewInstanceExpression)) return false;
+                if (suzgec == null || !(birlesim.Left.Expression is DbNewInstanceExpression) || (anahtarlar != null && !(anahtarlar.Projection is DbNewInstanceExpression)) || !(satirlar.Projection is DbNewInstanceExpression)) return false;
                 var sabitler = new HashSet<string>();
                 Esitlikler(suzgec.Predicate, suzgec.Input.VariableName, sabitler);
                 var kolonlar = (DbNewInstanceExpression)satirlar.Projection;
                 var tip = (RowType)kolonlar.ResultType.EdmType;
-                foreach (var a in ((DbNewInstanceExpression)anahtarlar.Projection).Arguments)
+                foreach (var a in anahtarlar != null ? ((DbNewInstanceExpression)anahtarlar.Projection).Arguments : grup.Keys)
                 {
                     var k = a as DbPropertyExpression;
                     var s = k == null ? null : k.Instance as DbPropertyExpression;
-                    if (s == null || s.Property.Name != birlesim.Right.VariableName || Kok(s) != anahtarlar.Input.VariableName) return false;
+                    if (s == null || s.Property.Name != birlesim.Right.VariableName || Kok(s) != girdi) return false;
                     var kaynak = kolonlar.Arguments[tip.Properties.IndexOf(tip.Properties[k.Property.Name])] as DbPropertyExpression;
                     if (kaynak == null || Kok(kaynak) != satirlar.Input.VariableName || !(kaynak.Instance is DbVariableReferenceExpression) || !sabitler.Contains(kaynak.Property.Name)) return false;
                 }
