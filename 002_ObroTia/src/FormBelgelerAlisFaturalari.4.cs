@@ -300,6 +300,10 @@ namespace ObroTia
         /// </summary>
         private void dbsKaydıSilToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (gridViewliste.FocusedRowHandle < 0)
+            {
+                return;
+            }
             using (var ctx = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
                 var belgeid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
@@ -385,14 +389,14 @@ namespace ObroTia
                                     var cevap2 = FormMesaj.ShowBox("Gizli Belgeler  Muhasebeleşmez! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
                                     return;
                                 }
-                                // sayac counts only documents handed to FaturaMuhasebelestirDetay.
-                                // The summary and the list refresh appear only when it is above
-                                // zero.
-                                sayac = sayac + 1;
+                                // sayac counts only documents that FaturaMuhasebelestirDetay finished
+                                // without an error. The summary and the list refresh appear only
+                                // when it is above zero.
                                 ObroTia.ModulMuhasebe.FormMuhasebelestirme frm = new ObroTia.ModulMuhasebe.FormMuhasebelestirme();
                                 frm.GelenModulNo = 3;
                                 frm.GelenReferansId = belge.BelgeId;
                                 frm.FaturaMuhasebelestirDetay(belge.BelgeId);
+                                sayac = sayac + 1;
 
 
 
@@ -400,8 +404,9 @@ namespace ObroTia
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
 
 
                 }
@@ -462,7 +467,6 @@ namespace ObroTia
                                         // one SaveChanges, so they are committed together. EF6
                                         // wraps SaveChanges in a transaction, so a document is
                                         // never left half converted.
-                                        sayac = sayac + 1;
                                         // Only detail lines still at Turu 1 are moved, so lines of
                                         // any other type on the same document keep their value.
                                         var belgedetaylari = ctx.BelgeDetaylari.Where(d => d.BelgeId == belgeid && d.Turu == 1);
@@ -486,6 +490,7 @@ namespace ObroTia
                                         belge.Turu = 3;
 
                                         ctx.SaveChanges();
+                                        sayac = sayac + 1;
                                     }
 
 
@@ -493,8 +498,9 @@ namespace ObroTia
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
 
 
                     }
@@ -544,7 +550,6 @@ namespace ObroTia
                                     }
                                     else
                                     {
-                                        sayac = sayac + 1;
                                         var belgedetaylari = ctx.BelgeDetaylari.Where(d => d.BelgeId == belgeid && d.Turu == 3);
                                         foreach (var bd in belgedetaylari)
                                         {
@@ -561,6 +566,7 @@ namespace ObroTia
                                         belge.Turu = 1;
 
                                         ctx.SaveChanges();
+                                        sayac = sayac + 1;
                                     }
 
 
@@ -568,8 +574,9 @@ namespace ObroTia
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
 
 
                     }
