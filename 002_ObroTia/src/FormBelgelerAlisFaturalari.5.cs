@@ -19,7 +19,7 @@ namespace ObroTia
                 if (checkEditOnizleme.Checked == true)
                 {
                     // Any exception, such as a null BelgeId cell or a database error, is discarded
-                    // and the preview keeps its previous rows.
+                    // and the preview is cleared.
                     try
                     {
                         int belgeId = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
@@ -61,6 +61,7 @@ namespace ObroTia
                     }
                     catch
                     {
+                        gridControlOnizleme.DataSource = null;
                     }
                 }
             }

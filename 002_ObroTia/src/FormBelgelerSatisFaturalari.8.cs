@@ -13,7 +13,7 @@ namespace ObroTia
             // Negative handles, such as group rows or no focused row, have no BelgeId to read.
             if (this.gridViewliste.FocusedRowHandle > -1 && this.checkEditOnizleme.Checked)
             {
-                // Any failure, such as a null BelgeId, keeps the previous preview.
+                // Any failure, such as a null BelgeId, clears the preview.
                 try
                 {
                     int id = Convert.ToInt32(this.gridViewliste.GetRowCellValue(this.gridViewliste.FocusedRowHandle, "BelgeId").ToString());
@@ -50,6 +50,7 @@ namespace ObroTia
                 }
                 catch
                 {
+                    this.gridControlOnizleme.DataSource = null;
                 }
             }
         }
