@@ -143,8 +143,9 @@ namespace ObroTia
                 {
                     try
                     {
-                        // A missing or unreadable value falls back to the first type.
+                        // A missing, unreadable or out-of-range value falls back to the first type.
                         comboBoxEditTur.SelectedIndex = Convert.ToInt32(regeditislem.reg_oku(@"Software\EvroRel\ErpEntity\SonIslem", Name));
+                        if (comboBoxEditTur.SelectedIndex < 0) comboBoxEditTur.SelectedIndex = 0;
                     }
                     catch
                     {
@@ -368,7 +369,7 @@ namespace ObroTia
         /// <summary>
         /// Guards run in this order: edit permission, period lock on the invoice date, e-invoice
         /// sent, installments, archived, checked, linked DBS record, posted to accounting. Any
-        /// exception in here is swallowed and nothing opens.
+        /// exception in here is shown as an error.
         /// </summary>
         private void düzenleToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -418,12 +419,13 @@ namespace ObroTia
                             if (belge.Arsivlendi == true)
                             {
                                 var dr = FormMesaj.ShowBox("Fatura Arşivlenmiş!!!!", "Dikkat!!", 999, Color.Red, "İncele", "Değiştir.", FormMesaj.MesajTuru.Soru);
-                                // Unlike the e-invoice case, choosing "İncele" here does not
-                                // return, so the checks below still run.
+                                // As in the e-invoice case, choosing "İncele" here returns, so
+                                // the checks below are skipped.
                                 if (dr == "1")
                                 {
                                     frm.geleninceleme = true;
                                     frm.Show();
+                                    return;
                                 }
                             }
 
@@ -434,6 +436,7 @@ namespace ObroTia
                                 {
                                     frm.geleninceleme = true;
                                     frm.Show();
+                                    return;
                                 }
                             }
 
@@ -480,8 +483,9 @@ namespace ObroTia
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception h)
                 {
+                    string hata1 = FormMesaj.ShowBox("Hata Oluştu :" + h.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -523,16 +527,15 @@ namespace ObroTia
             System.Windows.Forms.SaveFileDialog save = new System.Windows.Forms.SaveFileDialog();
             save.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             save.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            save.ShowDialog();
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     gridControlListe.ExportToPdf(save.FileName);
                 }
-                catch
+                catch (Exception h)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydedilemedi. " + h.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -542,16 +545,15 @@ namespace ObroTia
             System.Windows.Forms.SaveFileDialog save = new System.Windows.Forms.SaveFileDialog();
             save.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             save.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            save.ShowDialog();
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     gridControlListe.ExportToXlsx(save.FileName);
                 }
-                catch
+                catch (Exception h)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydedilemedi. " + h.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -512,7 +512,7 @@ namespace ObroTia
                     {
                         var gelen = DB.MalzemeFisleri.Where(p => p.Id == aktfatid).FirstOrDefault();
                         // Fails if no note has this Id or its Tarih is null; the catch below then
-                        // ends the handler without a message.
+                        // shows the error.
                         if (Erp.ModulKitlimi(Erp.Modul.FaturaIrsaliye, gelen.Tarih.Value))
                         {
                             string cevap20 = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
@@ -545,9 +545,9 @@ namespace ObroTia
                 }
             }
 
-            catch
+            catch (Exception ex)
             {
-                return;
+                FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
 
 

@@ -347,8 +347,8 @@ namespace ObroTia
                 try
                 {
 
-                    // BelgeId comes from a hidden column. A missing value throws, and the empty
-                    // catch below swallows it.
+                    // BelgeId comes from a hidden column. A missing value throws, and the catch
+                    // below shows the error.
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
                     using (var entitiy = new Erp_EntitiyEntities())
                     {
@@ -422,6 +422,7 @@ namespace ObroTia
                 }
                 catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -801,10 +802,9 @@ namespace ObroTia
         {
             SaveFileDialog file = new SaveFileDialog();
             file.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            file.ShowDialog();
             file.Title = ("Pdf Dosyası (Adobe Reader) Olarak Kaydet.");
 
-            if (file.FileName != null)
+            if (file.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -812,9 +812,9 @@ namespace ObroTia
                     gridControlListe.ExportToPdf(file.FileName);
 
                 }
-                catch
+                catch (Exception h)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj("Dosya Kaydedilemedi. " + h.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -823,19 +823,18 @@ namespace ObroTia
         {
             SaveFileDialog file = new SaveFileDialog();
             file.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            file.ShowDialog();
             file.Title = ("Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.");
 
-            if (file.FileName != null)
+            if (file.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     gridControlListe.ExportToXlsx(file.FileName);
 
                 }
-                catch
+                catch (Exception h)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj("Dosya Kaydedilemedi. " + h.Message, "Hata Oluştu!");
                 }
             }
         }
