@@ -189,7 +189,7 @@ namespace ObroTia
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int belgeid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
-                var context = new ErpEntityLibrary.Erp_EntitiyEntities();
+                using (var context = new ErpEntityLibrary.Erp_EntitiyEntities())
                 // A zero or negative id shows no record info.
                 if (belgeid > 0)
                 {

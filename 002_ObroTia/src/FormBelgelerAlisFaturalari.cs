@@ -299,7 +299,7 @@ namespace ObroTia
 
                         // The lot location row is removed only once no movement refers to it.
                         var lotkontrol = db.TBL_DEPO_LOTHAREKET.Where(h => h.LOTURUNYERIID == belgedetay.LotId);
-                        if (lotkontrol.Count() == 0)
+                        if (lotkontrol.Count() == 0 && lotyeri != null)
                         {
                             db.TBL_DEPO_LOTURUNYERI.Remove(lotyeri);
                             db.SaveChanges();

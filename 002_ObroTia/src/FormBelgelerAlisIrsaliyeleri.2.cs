@@ -43,7 +43,7 @@ namespace ObroTia
                         // The lot location is deleted only when no movement refers to it any more.
                         // Other lines sharing the same LotId keep it alive.
                         var kayitlar = _Entities.TBL_DEPO_LOTHAREKET.Where(h => h.LOTURUNYERIID == belgedetay.LotId);
-                        if (kayitlar.Count() == 0)
+                        if (kayitlar.Count() == 0 && loturunyeri != null)
                         {
                             _Entities.TBL_DEPO_LOTURUNYERI.Remove(loturunyeri);
                             _Entities.SaveChanges();
@@ -61,19 +61,16 @@ namespace ObroTia
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     gridControlListe.ExportToPdf(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception h)
                 {
-                    // Every export failure is reported with the same cancelled message, whatever
-                    // the cause.
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj("Dosya Kaydedilemedi. " + h.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -82,17 +79,16 @@ namespace ObroTia
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     gridControlListe.ExportToXlsx(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception h)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj("Dosya Kaydedilemedi. " + h.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -185,6 +181,10 @@ namespace ObroTia
                 MalzemeFisleri sonEklenen =
                                       _Entities.MalzemeFisleri.Where(s => s.Id == id)
                                       .FirstOrDefault();
+                if (sonEklenen == null)
+                {
+                    return;
+                }
                 // The print counter starts at 1 when it has never been set. The count and time are
                 // saved before the print form opens, so a cancelled print still counts.
                 if (sonEklenen.YazdirlimaSayisi == null)
@@ -282,6 +282,10 @@ namespace ObroTia
                 MalzemeFisleri sonEklenen =
                                       _Entities.MalzemeFisleri.Where(s => s.Id == id)
                                       .FirstOrDefault();
+                if (sonEklenen == null)
+                {
+                    return;
+                }
                 if (sonEklenen.YazdirlimaSayisi == null)
                 {
                     sonEklenen.YazdirlimaSayisi = 1;
@@ -417,7 +421,7 @@ namespace ObroTia
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                Erp_EntitiyEntities _Entities = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities _Entities = new Erp_EntitiyEntities())
                 {
                     if (id > 0)
                     {

@@ -782,7 +782,7 @@ namespace ObroTia
                             _dbContext.SaveChanges();
                         }
                         var lotharhekler = _dbContext.TBL_DEPO_LOTHAREKET.Where(h => h.LOTURUNYERIID == belgedetay.LotId);
-                        if (lotharhekler.Count() == 0)
+                        if (lotharhekler.Count() == 0 && lot != null)
                         {
                             _dbContext.TBL_DEPO_LOTURUNYERI.Remove(lot);
                             _dbContext.SaveChanges();

@@ -107,7 +107,7 @@ namespace ObroTia
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
-                Erp_EntitiyEntities saha = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities saha = new Erp_EntitiyEntities())
                 // Ids of zero or below are not looked up.
                 if (id > 0)
                 {

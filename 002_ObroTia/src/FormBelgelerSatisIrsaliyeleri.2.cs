@@ -133,7 +133,7 @@ namespace ObroTia
                         // The count covers every movement of this lot location, not just this
                         // document's, so a lot shared with other documents is kept.
                         var hareketsayisi = db.TBL_DEPO_LOTHAREKET.Where(h => h.LOTURUNYERIID == belgedetay.LotId);
-                        if (hareketsayisi.Count() == 0)
+                        if (hareketsayisi.Count() == 0 && bulunanlot != null)
                         {
                             db.TBL_DEPO_LOTURUNYERI.Remove(bulunanlot);
 
@@ -510,7 +510,7 @@ namespace ObroTia
                 // Nothing is shown for an Id of zero or less.
                 int Id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
 
-                Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
 
                 if (Id > 0)
                 {
