@@ -38,8 +38,7 @@ namespace ObroTia
                 // otherwise.
                 if (checkEditOnizleme.Checked == true)
                 {
-                    // Any failure reading the Id or querying leaves the preview showing its
-                    // previous rows.
+                    // Any failure reading the Id or querying clears the preview rows.
                     try
                     {
                         int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
@@ -68,7 +67,7 @@ namespace ObroTia
                             gridViewOnizleme.BestFitColumns();
                         }
                     }
-                    catch { }
+                    catch { gridControlOnizleme.DataSource = null; }
                 }
             }
         }
@@ -107,7 +106,7 @@ namespace ObroTia
                     {
                         MalzemeFisleri fis = erp.MalzemeFisleri.Where(b => b.Id == id).FirstOrDefault();
                         // A null SirketAktarildi counts as not yet transferred, the same as false.
-                        if (fis.SirketAktarildi != true)
+                        if (fis != null && fis.SirketAktarildi != true)
                         {
                             AktifAktarilacakId = fis.Id;
                         }

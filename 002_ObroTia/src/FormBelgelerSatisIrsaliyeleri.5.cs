@@ -30,8 +30,8 @@ namespace ObroTia
                 {
                     try
                     {
-                        // A null or non-numeric Id throws here. The empty catch then leaves the
-                        // preview grid showing the previous note's lines.
+                        // A null or non-numeric Id throws here. The catch then clears the preview
+                        // grid.
                         int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
 
                         using (var erp = new Erp_EntitiyEntities())
@@ -68,6 +68,7 @@ namespace ObroTia
                     }
                     catch 
                     {
+                        gridControlOnizleme.DataSource = null;
                     }
                 }
             }

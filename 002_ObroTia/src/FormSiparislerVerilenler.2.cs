@@ -34,7 +34,7 @@ namespace ObroTia
 
 
                         // Any failure from here on, such as a null SiparisId, is swallowed below
-                        // and leaves the previous preview in place.
+                        // and clears the preview.
                         int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
                         using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                         {
@@ -65,7 +65,7 @@ namespace ObroTia
                     }
                     catch
                     {
-
+                        gridControlOnizleme.DataSource = null;
                     }
 
                 }
