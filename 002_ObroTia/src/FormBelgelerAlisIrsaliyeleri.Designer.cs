@@ -32,7 +32,7 @@ namespace ObroTia
                     {
 
                         f = oqe.MalzemeFisleri.Where(b => b.Id == Id).FirstOrDefault();
-                        if (f.SirketAktarildi.GetValueOrDefault() == false)
+                        if (f != null && f.SirketAktarildi.GetValueOrDefault() == false)
                         {
                             AktifAktarilacakId = f.Id;
                         }
