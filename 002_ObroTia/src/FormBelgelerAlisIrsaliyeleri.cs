@@ -59,7 +59,7 @@ namespace ObroTia
             // translated menu, column, nav bar and form captions.
             if (FormMenu.Culture != "tr")
             {
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i += 1)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i += 1)
                 {
                     // Separators are skipped; only menu items have text to translate.
                     if (contextMenuStrip1.Items[i] is ToolStripMenuItem)
@@ -67,7 +67,7 @@ namespace ObroTia
                         contextMenuStrip1.Items[i].Text = ErpDil.Cevir(contextMenuStrip1.Items[i].Text);
                     }
                 }
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i += 1)
+                for (int i = 0; i < gridViewliste.Columns.Count; i += 1)
                 {
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                 }
