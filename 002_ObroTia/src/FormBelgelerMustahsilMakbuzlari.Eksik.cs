@@ -101,6 +101,7 @@ namespace ObroTia
                                 PlasiyerAdi = erp.Plasiyer.Where(p => p.PlasiyerId == b.PlasiyerId).Select(p => p.Adi).FirstOrDefault(),
                                 b.Brut,
                                 b.Isk,
+                                b.GenelIsk1,
                                 b.GenelIskTutar1,
                                 b.Net,
                                 b.Kdv,
