@@ -306,8 +306,9 @@ namespace ObroTia
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception h)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + h.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }

@@ -287,7 +287,7 @@ namespace ObroTia
             }
             else
             {
-                comboBoxEditTur.SelectedIndex = 2;
+                comboBoxEditTur.SelectedIndex = 0;
             }
         }
 
@@ -373,6 +373,7 @@ namespace ObroTia
                                 {
                                     yeniCari.geleninceleme = true;
                                     yeniCari.Show();
+                                    return;
                                 }
 
                             }
@@ -505,6 +506,10 @@ namespace ObroTia
                                             return;
                                         }
 
+                                    }
+                                    else
+                                    {
+                                        return;
                                     }
                                 }
                                 // Waybills are linked to the receipt through
@@ -1130,7 +1135,7 @@ namespace ObroTia
             {
 
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
-                Erp_EntitiyEntities entity = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities entity = new Erp_EntitiyEntities())
                 if (id > 0)
                 {
 
@@ -1331,6 +1336,7 @@ namespace ObroTia
                 }
                 catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
