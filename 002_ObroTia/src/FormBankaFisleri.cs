@@ -432,6 +432,7 @@ namespace ObroTia
                                         {
                                             fr2.geleninceleme = true;
                                             fr2.Show();
+                                            return;
                                         }
 
                                     }

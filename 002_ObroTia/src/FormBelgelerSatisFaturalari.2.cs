@@ -360,6 +360,7 @@ namespace ObroTia
                             {
                                 f.geleninceleme = true;
                                 f.Show();
+                                return;
                             }
                         }
                         if (aktiffis.Arsivlendi == true)
@@ -369,6 +370,7 @@ namespace ObroTia
                             {
                                 f.geleninceleme = true;
                                 f.Show();
+                                return;
                             }
 
                         }
@@ -434,9 +436,9 @@ namespace ObroTia
                     }
                 }
             }
-            catch
+            catch (Exception hata)
             {
-
+                FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
             }
 
 
@@ -492,16 +494,15 @@ namespace ObroTia
             SaveFileDialog fdialog = new SaveFileDialog();
             fdialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             fdialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            fdialog.ShowDialog();
-            if (fdialog.FileName != null)
+            if (fdialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     this.gridControlListe.ExportToPdf(fdialog.FileName);
                 }
-                catch
+                catch (Exception hata)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(hata.Message, "Hata Oluştu!");
                 }
 
 
@@ -515,16 +516,15 @@ namespace ObroTia
             SaveFileDialog fdialog = new SaveFileDialog();
             fdialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             fdialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            fdialog.ShowDialog();
-            if (fdialog.FileName != null)
+            if (fdialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     this.gridControlListe.ExportToXlsx(fdialog.FileName);
                 }
-                catch
+                catch (Exception hata)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(hata.Message, "Hata Oluştu!");
                 }
 
 

@@ -157,18 +157,16 @@ namespace ObroTia
             kaydetsor.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
 
             kaydetsor.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            kaydetsor.ShowDialog();
 
-            if (kaydetsor.FileName != null)
+            if (kaydetsor.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
-                    // The catch reports any export failure as a cancelled save.
                     gridControlListe.ExportToPdf(kaydetsor.FileName);
                 }
-                catch
+                catch (Exception hata)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(hata.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -179,17 +177,16 @@ namespace ObroTia
             kaydetsor.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
 
             kaydetsor.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            kaydetsor.ShowDialog();
 
-            if (kaydetsor.FileName != null)
+            if (kaydetsor.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     gridControlListe.ExportToXlsx(kaydetsor.FileName);
                 }
-                catch
+                catch (Exception hata)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(hata.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -81,6 +81,7 @@ namespace ObroTia.ModuleControl {
                                 {
                                     frm.geleninceleme = true;
                                     frm.Show();
+                                    return;
                                 }
                             }
                             if (belge.Taksitlendirildi.GetValueOrDefault())
@@ -120,8 +121,9 @@ namespace ObroTia.ModuleControl {
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception hata)
                 {
+                    FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
