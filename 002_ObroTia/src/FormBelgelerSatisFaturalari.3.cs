@@ -112,7 +112,8 @@ namespace ObroTia
                 if (id > 0)
                 {
                     Belgeler kayit = saha.Belgeler.Where(p => p.BelgeId == id).FirstOrDefault();
-                    FormKullaniciBilgisi.ShowBox(kayit.EkleyenKullaniciAdiSoyadi, kayit.EklemeZamani, kayit.DuzeltenKullaniciAdiSoyadi, kayit.DuzeltmeZamani, 3, 0, kayit.BelgeId);
+                    if (kayit != null)
+                        FormKullaniciBilgisi.ShowBox(kayit.EkleyenKullaniciAdiSoyadi, kayit.EklemeZamani, kayit.DuzeltenKullaniciAdiSoyadi, kayit.DuzeltmeZamani, 3, 0, kayit.BelgeId);
                 }
             }
         }
@@ -532,6 +533,8 @@ namespace ObroTia
             using (Erp_EntitiyEntities saha = new Erp_EntitiyEntities())
             {
                 Belgeler seciliBelge = saha.Belgeler.Where(s => s.BelgeId == id).FirstOrDefault();
+                if (seciliBelge == null)
+                    return;
                 // Documents whose date falls in a locked FaturaIrsaliye period cannot change print
                 // status.
                 if (Erp.ModulKitlimi(Erp.Modul.FaturaIrsaliye, seciliBelge.Tarih.Value))
@@ -579,6 +582,8 @@ namespace ObroTia
             using (Erp_EntitiyEntities saha = new Erp_EntitiyEntities())
             {
                 Belgeler seciliBelge = saha.Belgeler.Where(s => s.BelgeId == id).FirstOrDefault();
+                if (seciliBelge == null)
+                    return;
                 if (Erp.ModulKitlimi(Erp.Modul.FaturaIrsaliye, seciliBelge.Tarih.Value))
 
                 {
