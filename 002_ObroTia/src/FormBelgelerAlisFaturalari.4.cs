@@ -372,6 +372,11 @@ namespace ObroTia
                             // open its existing voucher read-only, using MuhasebeFisId.
                             if (belge.Muhasebelesti == true)
                             {
+                                if (belge.MuhasebeFisId.Value <= 0)
+                                {
+                                    FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    continue;
+                                }
                                 var cevap2 = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
                                 if (cevap2 == "1")
                                 {
@@ -451,6 +456,11 @@ namespace ObroTia
                                     }
                                     if (belge.Muhasebelesti == true)
                                     {
+                                        if (belge.MuhasebeFisId.Value <= 0)
+                                        {
+                                            FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                            continue;
+                                        }
                                         var cevap = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
                                         if (cevap == "1")
                                         {
@@ -538,6 +548,11 @@ namespace ObroTia
                                     }
                                     if (belge.Muhasebelesti == true)
                                     {
+                                        if (belge.MuhasebeFisId.Value <= 0)
+                                        {
+                                            FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                            continue;
+                                        }
                                         var cevap = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
                                         if (cevap == "1")
                                         {

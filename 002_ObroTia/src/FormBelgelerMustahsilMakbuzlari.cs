@@ -1301,6 +1301,11 @@ namespace ObroTia
                             }
                             if (_belge.Muhasebelesti == true)
                             {
+                                if (_belge.MuhasebeFisId.Value <= 0)
+                                {
+                                    FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
 
 
                                 string cevap = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, System.Drawing.Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);

@@ -44,6 +44,11 @@ namespace ObroTia
 							}
 							if (icarikartentity.Muhasebelesti == true)
 							{
+								if (icarikartentity.MuhasebeFisId.Value <= 0)
+								{
+									FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+									return;
+								}
 								string cevap_ = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
 								// ShowBox returns the pressed button's position as a string: "1"
 								// for the first button ("Fişi Aç"), "2" for the second.
@@ -212,8 +217,9 @@ namespace ObroTia
 						}
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					FormMesaj.ShowBox(ex.Message, "Hata", FormMesaj.MesajTuru.Hata);
 
 
 				}
@@ -386,6 +392,11 @@ namespace ObroTia
 							}
 							if (icarikartentity.Muhasebelesti == true)
 							{
+								if (icarikartentity.MuhasebeFisId.Value <= 0)
+								{
+									FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+									return;
+								}
 								string cevap_ = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
 								if (cevap_ == "1")
 								{

@@ -336,6 +336,11 @@ namespace ObroTia
                             // existing voucher, and the row is not counted.
                             if (belge.Muhasebelesti == true)
                             {
+                                if (belge.MuhasebeFisId.Value <= 0)
+                                {
+                                    FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    continue;
+                                }
                                 string tercih = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
                                 if (tercih == "1")
                                 {
@@ -411,6 +416,11 @@ namespace ObroTia
                                     }
                                     if (belge.Muhasebelesti == true)
                                     {
+                                        if (belge.MuhasebeFisId.Value <= 0)
+                                        {
+                                            FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                            continue;
+                                        }
                                         string tercih = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
                                         if (tercih == "1")
                                         {
