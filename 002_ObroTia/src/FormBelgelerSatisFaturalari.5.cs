@@ -95,16 +95,20 @@ namespace ObroTia
 
                                         // The summed totals are saved first, and the absorbed
                                         // lines are removed in a second, separate save.
-                                        context.SaveChanges();
-
-                                        foreach (int silinecekid in silinecekler)
+                                        using (var islem = context.Database.BeginTransaction())
                                         {
-                                            // Each absorbed line is loaded again by ID and
-                                            // removed.
-                                            BelgeDetaylari sil2 = context.BelgeDetaylari.Where(s => s.ID == silinecekid).FirstOrDefault();
-                                            context.BelgeDetaylari.Remove(sil2);
+                                            context.SaveChanges();
+
+                                            foreach (int silinecekid in silinecekler)
+                                            {
+                                                // Each absorbed line is loaded again by ID and
+                                                // removed.
+                                                BelgeDetaylari sil2 = context.BelgeDetaylari.Where(s => s.ID == silinecekid).FirstOrDefault();
+                                                context.BelgeDetaylari.Remove(sil2);
+                                            }
+                                            context.SaveChanges();
+                                            islem.Commit();
                                         }
-                                        context.SaveChanges();
 
                                         FormMesaj.ShowBox("Kayıt Birleştirildi. ", "Tamam.", 999, Color.Green, FormMesaj.MesajTuru.Ok);
 
