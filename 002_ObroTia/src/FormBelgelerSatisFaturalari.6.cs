@@ -65,8 +65,8 @@ namespace ObroTia
                     {
                         if (gelenid > 0)
                         {
-                            // If no document is found, the next line throws and the empty catch
-                            // hides it.
+                            // If no document is found, the next line throws and the catch shows
+                            // the error.
                             var belge = dc.Belgeler.Where(p => p.BelgeId == gelenid).FirstOrDefault();
                             ErpModuleFatura fat = new ErpModuleFatura();
                             // The row is refreshed only when the update reports success.
@@ -78,7 +78,7 @@ namespace ObroTia
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex) { FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata); }
             }
         }
         private void tümFaturalarıÖdemeGüncelleÖdemeTipiBoşKalemleriToolStripMenuItem_Click(object sender, EventArgs e)
@@ -167,7 +167,7 @@ namespace ObroTia
 
                     }
                 }
-                catch { }
+                catch (Exception ex) { FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata); }
             }
         }
         private void karlılıkAnaliziToolStripMenuItem_Click(object sender, EventArgs e)
@@ -243,6 +243,7 @@ namespace ObroTia
         }
         private void dbsKaydıSilToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (gridViewliste.FocusedRowHandle <= -1) return;
             using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
             {
                 var gelenid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
@@ -310,7 +311,7 @@ namespace ObroTia
         private void seçilenleriMuhasebeleştirToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // These are row handles from the grid, not BelgeId values. Each row opens its own
-            // context, and any exception is swallowed so the next row still runs.
+            // context, and any exception is shown and the next row still runs.
             var gelenler = gridViewliste.GetSelectedRows();
             int islemsayisi = 0;
             foreach (var gelen in gelenler)
@@ -324,13 +325,12 @@ namespace ObroTia
                         if (gelenid > 0)
                         {
                             var belge = dc.Belgeler.Where(p => p.BelgeId == gelenid).FirstOrDefault();
-                            // Returning here ends the whole batch. Later selected rows are not
-                            // processed, and no summary or refresh appears for rows already
-                            // posted.
+                            // A locked date skips this row; later selected rows are still
+                            // processed.
                             if (Erp.ModulKitlimi(Erp.Modul.FaturaIrsaliye, (DateTime)belge.Tarih) == true)
                             {
                                 string mesaj = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
-                                return;
+                                continue;
                             }
                             // Posted documents are not posted again. The user may open the
                             // existing voucher, and the row is not counted.
@@ -346,7 +346,7 @@ namespace ObroTia
                                 {
                                     var frm = new ObroTia.ModulMuhasebe.FormMuhasebeHareketFisiYeni();
                                     // The cast throws if MuhasebeFisId is null; the exception is
-                                    // swallowed by the per-row catch.
+                                    // handled by the per-row catch.
                                     frm.gelenid = (int)belge.MuhasebeFisId;
                                     frm.geleninceleme = true;
                                     frm.MdiParent = frmana;
@@ -357,27 +357,28 @@ namespace ObroTia
                             else
                             {
 
-                                // A hidden document also ends the whole batch, not just this row.
+                                // A hidden document skips only this row.
                                 if (belge.GizliBelge == true)
                                 {
                                     string tercih = FormMesaj.ShowBox("Gizli Belgeler  Muhasebeleşmez! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
-                                    return;
+                                    continue;
                                 }
-                                // The count goes up before posting, so a row whose posting throws
-                                // is still counted in the summary.
-                                islemsayisi++;
+                                // The count goes up after posting, so a row whose posting throws
+                                // is not counted in the summary.
                                 ObroTia.ModulMuhasebe.FormMuhasebelestirme frm = new ModulMuhasebe.FormMuhasebelestirme();
                                 frm.GelenModulNo = 3;
                                 frm.GelenReferansId = belge.BelgeId;
                                 frm.FaturaMuhasebelestirDetay(belge.BelgeId);
+                                islemsayisi++;
                             }
 
                         }
 
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
                 }
             }
             if (islemsayisi > 0)
@@ -412,7 +413,7 @@ namespace ObroTia
                                     if (Erp.ModulKitlimi(Erp.Modul.Dekont, (DateTime)belge.Tarih) == true)
                                     {
                                         string mesaj = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
-                                        return;
+                                        continue;
                                     }
                                     if (belge.Muhasebelesti == true)
                                     {
@@ -434,9 +435,8 @@ namespace ObroTia
                                     }
                                     else
                                     {
-                                        // Counted before SaveChanges; if saving throws, the row is
-                                        // still counted.
-                                        islemsayisi++;
+                                        // Counted after SaveChanges; if saving throws, the row is
+                                        // not counted.
 
                                         // Document, line and movement type changes are all saved
                                         // by the single SaveChanges below, so they commit together
@@ -458,6 +458,7 @@ namespace ObroTia
 
                                         belge.Turu = 1;
                                         dc.SaveChanges();
+                                        islemsayisi++;
                                     }
 
                                 }
@@ -465,8 +466,9 @@ namespace ObroTia
 
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
                     }
                 }
                 if (islemsayisi > 0)
@@ -499,7 +501,7 @@ namespace ObroTia
                                 belge.KalemSayisi = dc.BelgeDetaylari.Where(d => d.BelgeId == belge.BelgeId && d.Turu == belge.Turu).Count();
                                 dc.SaveChanges();
                             }
-                            catch { }
+                            catch { try { dc.Entry(belge).Reload(); } catch { } }
                         }
                     }
                     listele();
