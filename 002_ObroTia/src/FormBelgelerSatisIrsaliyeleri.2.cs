@@ -69,8 +69,9 @@ namespace ObroTia
                     }
                     else { FormMesaj.ShowBox("Faturalanmış İrsaliye Düzenlenemez! Düzenlemelerinizi Faturalardan Yapınız.", "Dikkat İrsaliye Faturalanmış.", 100, Color.Red, FormMesaj.MesajTuru.Hata); }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -230,8 +231,9 @@ namespace ObroTia
                     frm.Show();
 
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -276,6 +278,8 @@ namespace ObroTia
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 var irsaliyenin = db.MalzemeFisleri.Where(s => s.Id == dd).FirstOrDefault();
+                if (irsaliyenin == null)
+                    return;
                 // A note never printed has a null count, so its first print sets 1 instead of
                 // adding to null.
                 if (irsaliyenin.YazdirlimaSayisi == null)
@@ -372,6 +376,8 @@ namespace ObroTia
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 var irsaliyenin = db.MalzemeFisleri.Where(s => s.Id == dd).FirstOrDefault();
+                if (irsaliyenin == null)
+                    return;
                 if (irsaliyenin.YazdirlimaSayisi == null)
                 {
                     irsaliyenin.YazdirlimaSayisi = 1;
@@ -423,8 +429,9 @@ namespace ObroTia
                     frm.gelenirsaliyeFaturalama = true;
                     frm.Show();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -512,6 +519,8 @@ namespace ObroTia
                 if (Id > 0)
                 {
                     var belge = db.MalzemeFisleri.Where(p => p.Id == Id).FirstOrDefault();
+                    if (belge == null)
+                        return;
 
                     FormKullaniciBilgisi.ShowBox(belge.EkleyenKullaniciAdiSoyadi, belge.EklemeZamani, belge.DuzeltenKullaniciAdiSoyadi, belge.DuzeltmeZamani, 3, 1, belge.Id);
                 }
