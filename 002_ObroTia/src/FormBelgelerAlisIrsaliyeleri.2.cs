@@ -604,7 +604,7 @@ namespace ObroTia
                 {
                     int ilkid = incelenenler[0];
                     var kayit = _Entities.MalzemeFisleri.Where(f => f.Id == ilkid).FirstOrDefault();
-                    if (kayit != null)
+                    if (kayit != null && kayit.CariId.HasValue && kayit.Turu.HasValue && kayit.AmbarId.HasValue)
                     {
 
                         ErpModuleFatura efat = new ErpModuleFatura();

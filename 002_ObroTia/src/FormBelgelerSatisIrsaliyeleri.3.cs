@@ -26,7 +26,7 @@ namespace ObroTia
                     // Zero means "not seen yet". A row whose CariId is 0 or cannot be read leaves
                     // it at 0, so the next ticked row becomes the reference instead.
                     if (Cariid == 0) { try { Cariid = Convert.ToInt32(gridView1.GetRowCellValue(i, "CariId").ToString()); } catch { } }
-                    else { try { if (Cariid != Convert.ToInt32(gridView1.GetRowCellValue(i, "CariId").ToString())) { FormMesaj.ShowBox("Aynı Anda Tek Bir Cari Irsaliyeleri Toplu Faturalaştırabilirsiniz.", "Dikkat!", 999, FormMesaj.MesajTuru.Hata); return; } } catch { } }
+                    else { try { if (Cariid != Convert.ToInt32(gridView1.GetRowCellValue(i, "CariId").ToString())) { FormMesaj.ShowBox("Aynı Anda Tek Bir Cari Irsaliyeleri Toplu Faturalaştırabilirsiniz.", "Dikkat!", 999, FormMesaj.MesajTuru.Hata); return; } } catch { FormMesaj.ShowBox("Aynı Anda Tek Bir Cari Irsaliyeleri Toplu Faturalaştırabilirsiniz.", "Dikkat!", 999, FormMesaj.MesajTuru.Hata); return; } }
 
                     if (Tur == 0) { try { Tur = Convert.ToInt32(gridView1.GetRowCellValue(i, "Turu").ToString()); } catch { } }
                     else { try { if (Tur != Convert.ToInt32(gridView1.GetRowCellValue(i, "Turu").ToString())) { FormMesaj.ShowBox("Aynı Anda Tek Bir Tür Irsaliyeleri Toplu Faturalaştırabilirsiniz.", "Dikkat!", 999, FormMesaj.MesajTuru.Hata); return; } } catch { } }
@@ -43,14 +43,14 @@ namespace ObroTia
                 {
                     int ilkid = Idler[0];
                     MalzemeFisleri ilkmalzemefisi = Db.MalzemeFisleri.Where(f => f.Id == ilkid).FirstOrDefault();
-                    if (ilkmalzemefisi != null)
+                    if (ilkmalzemefisi != null && ilkmalzemefisi.CariId.HasValue && ilkmalzemefisi.Turu.HasValue && ilkmalzemefisi.AmbarId.HasValue)
                     {
                         ErpModuleFatura erpfatura = new ErpModuleFatura();
                         // Customer and type were checked to match across the ticked rows.
                         // GizliBelge, AmbarId and BolumKodu are not compared, so the first note's
-                        // values are used for the whole invoice. A null in any of these throws on
-                        // .Value.
-                        EklenenFaturaId = erpfatura.TopluIrsaliyeFaturaOlustur(Idler, ilkmalzemefisi.CariId.Value, ilkmalzemefisi.Turu.Value, ilkmalzemefisi.GizliBelge.Value, ilkmalzemefisi.AmbarId.Value,ilkmalzemefisi.BolumKodu);
+                        // values are used for the whole invoice. A null hidden flag counts as not
+                        // hidden; a null customer, type or store makes no invoice.
+                        EklenenFaturaId = erpfatura.TopluIrsaliyeFaturaOlustur(Idler, ilkmalzemefisi.CariId.Value, ilkmalzemefisi.Turu.Value, ilkmalzemefisi.GizliBelge == true, ilkmalzemefisi.AmbarId.Value,ilkmalzemefisi.BolumKodu);
                     }
                 }
             }
@@ -174,7 +174,7 @@ namespace ObroTia
                             // Notes already marked transferred are skipped, and null counts as not
                             // transferred. Rerunning after a partial failure retries only the
                             // rest.
-                            if (objsa.SirketAktarildi != true)
+                            if (objsa != null && objsa.SirketAktarildi != true)
                             {
                                 if (DuzTransfer)
                                 {
@@ -313,9 +313,8 @@ namespace ObroTia
                         dateTimePickerTarih.DateTime = (DateTime)malzemefisi.First().Tarih;
                         textEditBelgeNo.Text = malzemefisi.First().BelgeNo;
                         // Setting this text raises textEditFisno_EditValueChanged. The date is
-                        // already loaded, but Aktifcari is still null here, so the number check
-                        // labels are hidden when the popup opens and reappear only when the number
-                        // is edited.
+                        // already loaded, but Aktifcari is still null here, so the check is run
+                        // again once the customer is loaded below.
                         textEditFisno.Text = malzemefisi.First().No;
                         try { gridLookUpEditTasiyici.EditValue = malzemefisi.First().TasiyiciFirmaId; } catch { }
                         try { gridLookUpEditTasiyiciPersonel.EditValue = malzemefisi.First().TasiciPersonelId; } catch { }
@@ -329,6 +328,7 @@ namespace ObroTia
                             Aktifcari = Db.Cariler.Where(p => p.CariId == cariId).FirstOrDefault();
                         }
                         catch { Aktifcari = null; }
+                        textEditFisno_EditValueChanged(textEditFisno, EventArgs.Empty);
                         memoEditAciklama.Text = malzemefisi.First().Aciklama;
                         popupContainerControlIrsaliyeBaslik.Show();
                     }
@@ -356,8 +356,8 @@ namespace ObroTia
         {
             if (AktifId > 0)
             {
-                // The lock is checked against the date picked in the popup, not the date stored on
-                // the note.
+                // The lock is checked against the date picked in the popup here, and against the
+                // date stored on the note below.
                 if (Erp.ModulKitlimi(Erp.Modul.FaturaIrsaliye, (DateTime)dateTimePickerTarih.DateTime) == true)
                 { string str2 = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata); }
                 else
@@ -367,6 +367,8 @@ namespace ObroTia
                         MalzemeFisleri malzemefisi = Db.MalzemeFisleri.Where(irsaliye => irsaliye.Id == AktifId).FirstOrDefault();
                         if (malzemefisi != null)
                         {
+                            if (malzemefisi.Tarih.HasValue && Erp.ModulKitlimi(Erp.Modul.FaturaIrsaliye, malzemefisi.Tarih.Value) == true)
+                            { string str3 = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata); return; }
                             int TasiyiciFirmaId = 0;
                             int TasiciPersonelId = 0;
                             // Convert.ToInt32(null) returns 0, so an empty lookup gives 0 rather
@@ -392,7 +394,8 @@ namespace ObroTia
                             malzemefisi.Aciklama = memoEditAciklama.Text;
                             try
                             {
-                                // When no carrier or driver row matches the id, the copied
+                                // When a cleared carrier or driver gives id 0, the copied fields
+                                // are cleared. When a nonzero id matches no row, the copied
                                 // TasiyiciVkno, TasiyiciAdi, TasiyiciPlaka and SoforAdi keep their
                                 // previous values. A lookup failure is swallowed and the header is
                                 // still saved.
@@ -402,6 +405,11 @@ namespace ObroTia
                                     malzemefisi.TasiyiciVkno = tfirma.VergiNo;
                                     malzemefisi.TasiyiciAdi = tfirma.Adi;
                                 }
+                                else if (TasiyiciFirmaId == 0)
+                                {
+                                    malzemefisi.TasiyiciVkno = "";
+                                    malzemefisi.TasiyiciAdi = "";
+                                }
                                 TasiyiciPersoneller pers = Db.TasiyiciPersoneller.Where(t => t.Id == TasiciPersonelId).FirstOrDefault();
                                 if (pers != null)
                                 {
@@ -410,6 +418,11 @@ namespace ObroTia
                                     // concatenates as empty, so Soyadi "X" with a null Adi gives "
                                     // X".
                                     malzemefisi.SoforAdi = pers.Adi + " " + pers.Soyadi;
+                                }
+                                else if (TasiciPersonelId == 0)
+                                {
+                                    malzemefisi.TasiyiciPlaka = "";
+                                    malzemefisi.SoforAdi = "";
                                 }
                             }
                             catch { }
