@@ -31,7 +31,6 @@ namespace ObroTia
         /// </summary>
         private void FormTest_Load(object sender, EventArgs e)
         {
-            Control.CheckForIllegalCrossThreadCalls = false;
             dateEdit1.DateTime = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now);
             dateEdit2.DateTime = System.DateTime.Now;
             // This must run before the first IniReadValue, or reads go to whatever path the file
@@ -157,31 +156,44 @@ namespace ObroTia
             BrasarelService.WsUser user = new BrasarelService.WsUser();
             // Here CustomerNo carries the customer number, user name and company number joined by
             // colons, e.g. "C1:u1:3". The fetch button sends the plain customer number instead.
-            var loginkodu = textEditCustomer.Text + ":" + textEditKullanıcı.Text + ":" + FormMenu.SirketNo;
-            string KategoriKodu = lookUpEditKategori.EditValue.ToString();
-            user.UserName = textEditKullanıcı.Text;
-            user.Password = textEditParola.Text;
+            string musteriNo = "", kullaniciAdi = "", parola = "", KategoriKodu = "";
+            this.Invoke((MethodInvoker)delegate
+            {
+                musteriNo = textEditCustomer.Text;
+                kullaniciAdi = textEditKullanıcı.Text;
+                parola = textEditParola.Text;
+                KategoriKodu = lookUpEditKategori.EditValue.ToString();
+            });
+            var loginkodu = musteriNo + ":" + kullaniciAdi + ":" + FormMenu.SirketNo;
+            user.UserName = kullaniciAdi;
+            user.Password = parola;
             user.CustomerNo = loginkodu;
             //----------login--------------
             BrasarelService.ProcessResult loginsonuc = wsSoapClient.CheckWsUser(user);
-            if (loginsonuc != null)
+            if (loginsonuc == null || !loginsonuc.Success)
             {
-                if (loginsonuc.Success)
+                string loginhata = loginsonuc != null ? loginsonuc.Message : "";
+                this.Invoke((MethodInvoker)delegate
                 {
-                    //loging true
-                }
-                else
-                {
-                    FormMesaj.ShowBox("Login Olunamadı!Hata: " + loginsonuc.Message, FormMesaj.MesajTuru.Hata);
-                }
+                    FormMesaj.ShowBox("Login Olunamadı!Hata: " + loginhata, FormMesaj.MesajTuru.Hata);
+                });
+                return;
             }
-            listBoxControlReport.Items.Add("Brasarel Login Olundu." + loginkodu);
-            listBoxControlReport.SelectedIndex = listBoxControlReport.Items.Count - 1;
+            this.Invoke((MethodInvoker)delegate
+            {
+                listBoxControlReport.Items.Add("Brasarel Login Olundu." + loginkodu);
+                listBoxControlReport.SelectedIndex = listBoxControlReport.Items.Count - 1;
+            });
             //----kayıt---
             int[] izmalz = new int[] { 175, 823, 529, 477, 477, 747 };
             // Both ends are inclusive and keep their time of day; the end defaults to the moment
             // the form was opened.
-            DateTime baslangic = dateEdit1.DateTime, bitis = dateEdit2.DateTime;
+            DateTime baslangic = DateTime.Now, bitis = DateTime.Now;
+            this.Invoke((MethodInvoker)delegate
+            {
+                baslangic = dateEdit1.DateTime;
+                bitis = dateEdit2.DateTime;
+            });
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities(FormLogin.conString))
             {
                 // The two from clauses with f.Fisnox == d.Fisnox act as a join. Only
@@ -244,9 +256,12 @@ namespace ObroTia
                     {
                         // The query is materialized once here. Distinct over the customer, date
                         // and filter gives one loop pass per customer per day.
-                        foreach (var item in query.ToArray().Select(a => new { a.FaturaMusteriKodu, a.Tarih2, a.Filter }).Distinct().ToArray())
+                        var satirlar = query.ToArray();
+                        foreach (var item in satirlar.Select(a => new { a.FaturaMusteriKodu, a.Tarih2, a.Filter }).Distinct().ToArray())
                         {
-                            var faturaltibilgi = db.Fatura.FirstOrDefault(f => f.FaturaGUID == query.FirstOrDefault().FaturaID);
+                            var ilksatir = satirlar.First(a => a.FaturaMusteriKodu == item.FaturaMusteriKodu && a.Tarih2 == item.Tarih2 && a.Filter == item.Filter);
+                            var faturaId = ilksatir.FaturaID;
+                            var faturaltibilgi = db.Fatura.FirstOrDefault(f => f.FaturaGUID == faturaId);
 
                             // The current-account movement is looked up only when a header was
                             // found. Without both, the group is skipped with no message.
@@ -275,10 +290,10 @@ namespace ObroTia
                                         {
                                             invoice.Type = 6;
                                         }
-                                        if (!string.IsNullOrEmpty(query.FirstOrDefault().FaturaMusteriKodu))
+                                        if (!string.IsNullOrEmpty(ilksatir.FaturaMusteriKodu))
                                         {
 
-                                            invoice.CustomerID = query.FirstOrDefault().FaturaMusteriKodu;//cari kodu
+                                            invoice.CustomerID = ilksatir.FaturaMusteriKodu;//cari kodu
                                         }
                                         else
                                         {
@@ -292,18 +307,18 @@ namespace ObroTia
                                         {
                                             invoice.CustomerAlias = "";
                                         }
-                                        if (!string.IsNullOrEmpty(query.FirstOrDefault().FaturaMusteriUnvan))
+                                        if (!string.IsNullOrEmpty(ilksatir.FaturaMusteriUnvan))
                                         {
-                                            invoice.CustomerTitle = query.FirstOrDefault().FaturaMusteriUnvan;
+                                            invoice.CustomerTitle = ilksatir.FaturaMusteriUnvan;
                                         }
                                         else
                                         {
                                             invoice.CustomerTitle = "";
                                         }
-                                        invoice.Date = Convert.ToDateTime(query.FirstOrDefault().Tarih2.ToString());
-                                        if (!string.IsNullOrEmpty(query.FirstOrDefault().FaturaKodu))
+                                        invoice.Date = Convert.ToDateTime(ilksatir.Tarih2.ToString());
+                                        if (!string.IsNullOrEmpty(ilksatir.FaturaKodu))
                                         {
-                                            invoice.Number = string.IsNullOrEmpty(faturaltibilgi.Seri) ? query.FirstOrDefault().FaturaKodu : faturaltibilgi.Seri + query.FirstOrDefault().FaturaKodu;
+                                            invoice.Number = string.IsNullOrEmpty(faturaltibilgi.Seri) ? ilksatir.FaturaKodu : faturaltibilgi.Seri + ilksatir.FaturaKodu;
                                         }
                                         else
                                         {
@@ -416,10 +431,6 @@ namespace ObroTia
                                         if (faturaltibilgi.FaturaTuru == BalanceConstant.ALIS_IADE_IRSALIYESI)
                                         {
                                             invoice.CustomFields = invoice.CustomFields + "," + "ACTIONTYPE" + ":" + "VENDER";
-                                        }
-                                        if (!string.IsNullOrEmpty(faturaltibilgi.Banka))
-                                        {
-                                            invoice.CustomFields = invoice.CustomFields + "," + "BANKEXP" + ":" + faturaltibilgi.Banka;
                                         }
                                         if (faturaltibilgi.FaturaTuru == BalanceConstant.TOPTAN_SATIS_FATURASI ||
                                             faturaltibilgi.FaturaTuru == BalanceConstant.TOPTAN_SATIS_IADE_FATURASI ||
@@ -542,10 +553,21 @@ namespace ObroTia
             // The whole list goes in a single call. When nothing matched, an empty array is still
             // sent.
             BrasarelService.ProcessResult sonuc = wsSoapClient.SaveInvoices(koskafaturadetayliste.ToArray(), user);
-            if (sonuc.Success)
+            if (sonuc != null && sonuc.Success)
             {
-                listBoxControlReport.Items.Add("Brasarel  Aktarım Tamamlandı."+sonuc.Message);
-                listBoxControlReport.SelectedIndex = listBoxControlReport.Items.Count - 1;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    listBoxControlReport.Items.Add("Brasarel  Aktarım Tamamlandı."+sonuc.Message);
+                    listBoxControlReport.SelectedIndex = listBoxControlReport.Items.Count - 1;
+                });
+            }
+            else
+            {
+                string kayithata = sonuc != null ? sonuc.Message : "";
+                this.Invoke((MethodInvoker)delegate
+                {
+                    FormMesaj.ShowBox("Brasarel Aktarım Yapılamadı!Hata: " + kayithata, FormMesaj.MesajTuru.Hata);
+                });
             }
 
         }
