@@ -65,8 +65,10 @@ namespace ObroTia
             if (Secmekicinac)
             {
                 newCariAltGruplari.buttonSecVeKapat.Text = "Seç";
+                KategoriKodu = null;
                 try { newCariAltGruplari.ShowDialog(); }
                 catch { }
+                finally { newCariAltGruplari.Dispose(); }
                 return KategoriKodu;
             }
             else
@@ -123,11 +125,11 @@ namespace ObroTia
                 DataTable Tablo = new DataTable();
                 Tablo = EntityGerecleri.LINQToDataTable(Kategori);
                 // With no rows returned, the three field names are added by hand so the grid and
-                // the name-based reads below still resolve. Columns added this way are untyped
-                // strings.
+                // the name-based reads below still resolve. The ID column is typed as int; the
+                // other two are untyped strings.
                 if (Tablo.Rows.Count == 0)
                 {
-                    Tablo.Columns.Add("ID");
+                    Tablo.Columns.Add("ID", typeof(int));
                     Tablo.Columns.Add("AltGrupKodu");
                     Tablo.Columns.Add("Adi");
                 }
@@ -185,6 +187,7 @@ namespace ObroTia
                                 // The new row is saved at once so that its generated ID is filled
                                 // in before it goes into the log entry.
                                 ErpEntitiy.SaveChanges();
+                                gridView1.SetRowCellValue(i, "ID", cariAltGrup.ID);
                                 Erp.LogEkle("Finans Cari Alt Grup Kodu Ekledi Kodu : " + cariAltGrup.AltGrupKodu + " Adı : " + cariAltGrup.Adi, "Finans Cari Alt Grup Kodu Ekledi Kodu : " + cariAltGrup.AltGrupKodu + " Adı : " + cariAltGrup.Adi, 2, 5, cariAltGrup.ID, false, false, true);
                             }
                             else
@@ -255,7 +258,7 @@ namespace ObroTia
                 try
                 {
                     int id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ID");
-                    Erp_EntitiyEntities ErpEntities = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities ErpEntities = new Erp_EntitiyEntities())
                     // Only rows with a positive ID exist in the database, so nothing is removed
                     // otherwise.
                     if (id > 0)
