@@ -82,13 +82,6 @@ namespace ObroTia
                         textEditFisno.Focus();
                         return;
                     }
-
-                    // The number counter moves on only when the saved number equals the next
-                    // suggested number. A number typed in by hand leaves the counter unchanged.
-                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Cari, gelenbelgeturu))
-                    {
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Cari, gelenbelgeturu);
-                    }
                     
 
                 }
@@ -162,6 +155,37 @@ namespace ObroTia
                                 {
                                     string aranan = gridViewKalemler.GetRowCellValue(i, "Kodu").ToString();
                                     FormMesaj.ShowBox(aranan + " Kodlu Hesapta Visa Pos Seçilmesi Gerekli ", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
+                            }
+                        }
+                    }
+                }
+
+                // For card payment vouchers every row whose account exists must name an existing
+                // card.
+                if (gelenbelgeturu == 11)
+                {
+                    for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
+                    {
+                        if (gridViewKalemler.GetRowCellValue(i, "Kodu") != null)
+                        {
+                            string carikodu = gridViewKalemler.GetRowCellValue(i, "Kodu").ToString();
+                            if (entitem.Cariler.Any(p => p.Kodu == carikodu && p.SirketKodu == FormMenu.SirketNo))
+                            {
+                                int kartid = 0;
+                                try
+                                {
+                                    kartid = (int)gridViewKalemler.GetRowCellValue(i, "KrediKartId");
+                                }
+                                catch
+                                {
+
+                                }
+                                if (!entitem.KrediKartlari.Any(k => k.Id == kartid))
+                                {
+                                    int arvu = i + 1;
+                                    string arvt = FormMesaj.ShowBox(arvu.ToString() + " Nolu Satıdaki Pos Kodu Hatalıydı Kayıt Yapılmadı.!", "Pos Seçimi Hatalı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                                     return;
                                 }
                             }
@@ -282,6 +306,22 @@ namespace ObroTia
                                 entitem.Entry(kasahareket).State = System.Data.Entity.EntityState.Deleted;
                             }
                         }
+
+                        if (gelenbelgeturu==11)
+                        {
+                            // Card spending rows and their instalments created from this line are
+                            // deleted too, so a re-save does not duplicate them.
+                            var cariFisId = cr.ID;
+                            foreach (var harcama in entitem.KrediKartHarcama.Where(kh => kh.CariFisId == cariFisId).ToList())
+                            {
+                                var harcamaId = harcama.HarcamaId;
+                                foreach (var taksit in entitem.KrediKartHarcamaDetay.Where(kd => kd.HarcamaId == harcamaId).ToList())
+                                {
+                                    entitem.Entry(taksit).State = System.Data.Entity.EntityState.Deleted;
+                                }
+                                entitem.Entry(harcama).State = System.Data.Entity.EntityState.Deleted;
+                            }
+                        }
                     }
 
                     // Deletions and header changes are saved together before the new lines are
@@ -300,6 +340,13 @@ namespace ObroTia
                     FormFisi.EklemeZamani = DateTime.Now;
                     FormFisi.EkleyenKullaniciAdiSoyadi = FormMenu.AktifKullanici.AdiSoyadi;
                     FormFisi.EkleyenKullaniciId = FormMenu.AktifKullanici.ID;
+
+                    // The number counter moves on only when the saved number equals the next
+                    // suggested number. A number typed in by hand leaves the counter unchanged.
+                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Cari, gelenbelgeturu))
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.Cari, gelenbelgeturu);
+                    }
 
                     entitem.CariHareketFisleri.Add(FormFisi);
                     // The new voucher is saved before any line is built, so FormFisi.ID is filled
@@ -683,7 +730,7 @@ namespace ObroTia
                                     ktkrtdet.HarcamaId = ktkrt.HarcamaId;
                                     ktkrtdet.Vade = CariFisHareketi.Tarih;
                                     ktkrtdet.Tutar = CariFisHareketi.Tutar;
-                                    ktkrtdet.TaksitNo = i + 1;
+                                    ktkrtdet.TaksitNo = 1;
                                     ktkrtdet.Aciklama = " Tek Ödeme , Cari Hesap :" + buCari.Adi;
                                     ktkrtdet.KrediKartId = KrediKartUstu.Id;
                                     ktkrtdet.Odendi = false;
