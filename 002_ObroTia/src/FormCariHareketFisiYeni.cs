@@ -274,7 +274,7 @@ namespace ObroTia
                             gridViewKalemler.SaveLayoutToStream(Str, OptionsLayoutGrid);
                             // Rows are matched by form, grid and user. When duplicates exist, the
                             // one with the highest Id wins, and only that row is updated.
-                            var kayit = DB.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == gridControlKalemler.Name && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
+                            var kayit = DB.KullaniciRehberGorunum.Where(k => k.FormName == this.Name && k.GridName == gridControlKalemler.Name && k.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(k => k.Id).FirstOrDefault();
                             if (kayit != null)
                             {
                                 kayit.LayoutStream = Str.ToArray();
@@ -317,7 +317,7 @@ namespace ObroTia
                     {
                         // Must match the save query exactly; otherwise a restore could read a
                         // different row than the one last written.
-                        var kayit = DB.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == gridControlKalemler.Name && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
+                        var kayit = DB.KullaniciRehberGorunum.Where(k => k.FormName == this.Name && k.GridName == gridControlKalemler.Name && k.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(k => k.Id).FirstOrDefault();
                         if (kayit != null)
                         {
                             MemoryStream Str = new MemoryStream(kayit.LayoutStream);
