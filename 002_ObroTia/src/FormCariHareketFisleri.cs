@@ -75,12 +75,12 @@ namespace ObroTia
                 navBarItemExcel.Caption = Localization.Kaydet_Excel;
                 navBarItemPdfKaydet.Caption = Localization.Kaydet_Pdf;
                 navBarItemYazdir.Caption = Localization.Yazdır;
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i++)
                 {
                     if (contextMenuStrip1.Items[i] is ToolStripMenuItem)
                     { contextMenuStrip1.Items[i].Text = ErpDil.Cevir(contextMenuStrip1.Items[i].Text); }
                 }
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewliste.Columns.Count; i++)
                 {
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                 }
@@ -219,7 +219,7 @@ namespace ObroTia
                     // translated again after the restore.
                     if (FormMenu.Culture != "tr")
                     {
-                        for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                        for (int i = 0; i < gridViewliste.Columns.Count; i++)
                         {
                             gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                         }
@@ -335,7 +335,10 @@ namespace ObroTia
                     frm.MdiParent = frmana;
                     frm.Show();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    string cevap = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
         private void silToolStripMenuItem_Click(object sender, EventArgs e)
@@ -369,8 +372,8 @@ namespace ObroTia
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            kaydet.ShowDialog();
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
+            kaydet.ShowDialog();
             if (kaydet.FileName != null)
                 try
                 {
@@ -386,8 +389,8 @@ namespace ObroTia
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydet.ShowDialog();
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            kaydet.ShowDialog();
             if (kaydet.FileName != null)
                 try
                 {
@@ -570,7 +573,7 @@ namespace ObroTia
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int gelenid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
-                Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 if (gelenid > 0)
                 {
                     CariHareketFisleri kayit = db.CariHareketFisleri.Where(p => p.ID == gelenid).FirstOrDefault();
@@ -750,6 +753,7 @@ namespace ObroTia
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 CariHareketFisleri kayit = db.CariHareketFisleri.Where(s => s.ID == id).FirstOrDefault();
+                if (kayit == null) { return; }
                 // A null count starts at 1. The count and the print time are saved before the
                 // print form opens, so cancelling there still counts as a print.
                 if (kayit.YazdirlimaSayisi == null)
@@ -790,6 +794,7 @@ namespace ObroTia
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 CariHareketFisleri kayit = db.CariHareketFisleri.Where(s => s.ID == id).FirstOrDefault();
+                if (kayit == null) { return; }
                 if (kayit.YazdirlimaSayisi == null)
                 {
                     kayit.YazdirlimaSayisi = 1;

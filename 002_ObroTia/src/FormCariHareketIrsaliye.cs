@@ -239,8 +239,8 @@ namespace ObroTia
         {
             SaveFileDialog dosyayeri = new SaveFileDialog();
             dosyayeri.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dosyayeri.ShowDialog();
             dosyayeri.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
+            dosyayeri.ShowDialog();
             if (dosyayeri.FileName != null)
             {
                 try
@@ -261,8 +261,8 @@ namespace ObroTia
         {
             SaveFileDialog dosyayeri = new SaveFileDialog();
             dosyayeri.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosyayeri.ShowDialog();
             dosyayeri.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            dosyayeri.ShowDialog();
             if (dosyayeri.FileName != null)
             {
                 try
