@@ -577,6 +577,7 @@ namespace ObroTia
                 if (gelenid > 0)
                 {
                     CariHareketFisleri kayit = db.CariHareketFisleri.Where(p => p.ID == gelenid).FirstOrDefault();
+                    if (kayit == null) { return; }
                     FormKullaniciBilgisi.ShowBox(kayit.EkleyenKullaniciAdiSoyadi, kayit.EklemeZamani, kayit.DuzeltenKullaniciAdiSoyadi, kayit.DuzeltmeZamani, 2, 1, kayit.ID);
                 }
             }
@@ -602,6 +603,10 @@ namespace ObroTia
                             { string mesaj = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata); return; }
                             if (kayit.Muhasebelesti == true)
                             {
+                                if (kayit.MuhasebeFisId.Value <= 0)
+                                {
+                                    string mesaj = FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata); return;
+                                }
                                 string cevap = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
                                 if (cevap == "1")
                                 {
@@ -736,7 +741,10 @@ namespace ObroTia
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
         private void yazdırToolStripMenuItem_Click_1(object sender, EventArgs e)

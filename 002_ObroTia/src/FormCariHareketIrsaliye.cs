@@ -35,7 +35,7 @@ namespace ObroTia
                 navBarItemPdfKaydet.Caption = Localization.Kaydet_Pdf;
                 navBarItemYazdir.Caption = Localization.Yazdır;
 
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i++)
                 {
                     // Separators carry no text, so only menu items are passed to ErpDil.Cevir.
                     if (contextMenuStrip1.Items[i] is ToolStripMenuItem)
@@ -43,7 +43,7 @@ namespace ObroTia
                         contextMenuStrip1.Items[i].Text = ErpDil.Cevir(contextMenuStrip1.Items[i].Text);
                     }
                 }
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewliste.Columns.Count; i++)
                 {
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                 }
@@ -196,7 +196,7 @@ namespace ObroTia
                     // translated again once the layout has been applied.
                     if (FormMenu.Culture != "tr")
                     {
-                        for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                        for (int i = 0; i < gridViewliste.Columns.Count; i++)
                         {
                             gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                         }
@@ -454,10 +454,14 @@ namespace ObroTia
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
-                Erp_EntitiyEntities entityDB = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities entityDB = new Erp_EntitiyEntities())
                 if (id > 0)
                 {
                     CariHareketFisleri evraklar = entityDB.CariHareketFisleri.Where(p => p.ID == id).FirstOrDefault();
+                    if (evraklar == null)
+                    {
+                        return;
+                    }
                     FormKullaniciBilgisi.ShowBox(evraklar.EkleyenKullaniciAdiSoyadi, evraklar.EklemeZamani, evraklar.DuzeltenKullaniciAdiSoyadi, evraklar.DuzeltmeZamani,
                         2, 1, evraklar.ID);
                 }
@@ -491,6 +495,12 @@ namespace ObroTia
 
                             if (cariFis.Muhasebelesti == true)
                             {
+                                if (cariFis.MuhasebeFisId.Value <= 0)
+                                {
+                                    FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ",
+                                 "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
                                 string cevap = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ",
                                 "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
                                 if (cevap == "1")
@@ -619,7 +629,10 @@ namespace ObroTia
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
@@ -641,6 +654,10 @@ namespace ObroTia
             using (Erp_EntitiyEntities entityDB = new Erp_EntitiyEntities())
             {
                 CariHareketFisleri fis = entityDB.CariHareketFisleri.Where(s => s.ID == Id).FirstOrDefault();
+                if (fis == null)
+                {
+                    return;
+                }
                 // A null count starts at 1, because null + 1 on a nullable int stays null.
                 if (fis.YazdirlimaSayisi == null)
                 {
@@ -679,6 +696,10 @@ namespace ObroTia
             using (Erp_EntitiyEntities entityDB = new Erp_EntitiyEntities())
             {
                 CariHareketFisleri fis = entityDB.CariHareketFisleri.Where(s => s.ID == Id).FirstOrDefault();
+                if (fis == null)
+                {
+                    return;
+                }
                 if (fis.YazdirlimaSayisi == null)
                 {
                     fis.YazdirlimaSayisi = 1;
