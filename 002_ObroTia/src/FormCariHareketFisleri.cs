@@ -300,6 +300,18 @@ namespace ObroTia
                             if (Erp.ModulKitlimi(Erp.Modul.Cari, kayit.Tarih.Value) == true)
                             { string mesaj = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata); return; }
 
+                            // Type 2 vouchers with POS blocks already released on their bank
+                            // movements cannot be edited until those releases are undone.
+                            if (kayit.Turu == 2)//kredi kartı tahsilatı
+                            {
+                                var blokelikchareket = db.BankaHareketleri
+                                        .Where(c => c.Turu == (short)Erp.BankaHareketleriIslemTuru.KrediKartiHarcama && c.HareketBelgeId == gelenid && c.VisaPosCozuldu == true);
+                                if (blokelikchareket.Count() > 0)
+                                {
+                                    string mesaj = FormMesaj.ShowBox("İlgili Fişde Pos Blokeleri Çözülmüş Kayıtlar var!\nLütfen Çözüm İşlemlerini Geri Alıp Yeniden Deneyiniz.\nİşlem Yapılamaz!", "Pos Blokeleri Çözülmüş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata); return;
+                                }
+                            }
+
                             // A posted voucher can only be edited after its accounting voucher is
                             // removed. Answer "1" is the first button, "İptal".
                             if (kayit.Muhasebelesti == true)
@@ -313,18 +325,6 @@ namespace ObroTia
                                     // abandoned.
                                     bool sonuc = ErpSil.MuhasebeFisiSil(muhfisid, true);
                                     if (sonuc == false) { return; }
-                                }
-                            }
-
-                            // Type 2 vouchers with POS blocks already released on their bank
-                            // movements cannot be edited until those releases are undone.
-                            if (kayit.Turu == 2)//kredi kartı tahsilatı
-                            {
-                                var blokelikchareket = db.BankaHareketleri
-                                        .Where(c => c.Turu == (short)Erp.BankaHareketleriIslemTuru.KrediKartiHarcama && c.HareketBelgeId == gelenid && c.VisaPosCozuldu == true);
-                                if (blokelikchareket.Count() > 0)
-                                {
-                                    string mesaj = FormMesaj.ShowBox("İlgili Fişde Pos Blokeleri Çözülmüş Kayıtlar var!\nLütfen Çözüm İşlemlerini Geri Alıp Yeniden Deneyiniz.\nİşlem Yapılamaz!", "Pos Blokeleri Çözülmüş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata); return;
                                 }
                             }
                         }

@@ -53,14 +53,14 @@ namespace ObroTia
                 navBarItemIncele.Caption = Localization.İncele;
                 navBarItemTahsilatMakbuzYaz.Caption = Localization.Yazdır;
                 navBarItemExtre.Caption = Localization.Hesap_Extresi;
-                for (int f = 0; f < contextMenuStrip1.Items.Count - 1; f++)
+                for (int f = 0; f < contextMenuStrip1.Items.Count; f++)
                 {
                     if (contextMenuStrip1.Items[f] is ToolStripMenuItem)
                     {
                         contextMenuStrip1.Items[f].Text = ErpDil.Cevir(contextMenuStrip1.Items[f].Text);
                     }
                 }
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewliste.Columns.Count; i++)
                 {
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                 }
@@ -165,15 +165,15 @@ namespace ObroTia
                     Kutuphanem.Utilty.FormAyarlariniRegedittenGetir("EvroRel\\ErpEntity", this, true);
                     if (FormMenu.Culture != "tr")
                     {
-                        for (int y = 0; y < gridViewliste.Columns.Count - 1; y++)
+                        for (int y = 0; y < gridViewliste.Columns.Count; y++)
                         {
                             gridViewliste.Columns[y].Caption = ErpDil.Cevir(gridViewliste.Columns[y].Caption);
                         }
-                        for (int t = 0; t < gridViewToplamlar.Columns.Count - 1; t++)
+                        for (int t = 0; t < gridViewToplamlar.Columns.Count; t++)
                         {
                             gridViewToplamlar.Columns[t].Caption = ErpDil.Cevir(gridViewToplamlar.Columns[t].Caption);
                         }
-                        for (int k = 0; k < gridViewIslemTurleri.Columns.Count - 1; k++)
+                        for (int k = 0; k < gridViewIslemTurleri.Columns.Count; k++)
                         {
                             gridViewIslemTurleri.Columns[k].Caption = ErpDil.Cevir(gridViewIslemTurleri.Columns[k].Caption);
                         }
@@ -255,6 +255,19 @@ namespace ObroTia
                                     string soru7 = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                                     return;
                                 }
+                                if ((int?)fiserp.Turu == 2)
+                                {
+                                    var hareketler = entities.BankaHareketleri.Where(c => c.Turu == 22 && c.HareketBelgeId == fiserp.ID && c.VisaPosCozuldu == true);
+                                    if (hareketler.Count() > 0)
+                                    {
+                                        string solikBelirt = FormMesaj.ShowBox("İlgili Fişde Pos Blokeleri Çözülmüş Kayıtlar var!\n" +
+                                            "Lütfen Çözüm İşlemlerini Geri Alıp Yeniden Deneyiniz.\n" +
+                                            "İşlem Yapılamaz!", "Pos Blokeleri Çözülmüş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                                        return;
+                                    }
+                                }
+
+
                                 if (fiserp.Muhasebelesti == true)
                                 {
                                     string muhmsg = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş.",
@@ -273,19 +286,6 @@ namespace ObroTia
                                         {
                                             return;
                                         }
-                                    }
-                                }
-
-
-                                if ((int?)fiserp.Turu == 2)
-                                {
-                                    var hareketler = entities.BankaHareketleri.Where(c => c.Turu == 22 && c.HareketBelgeId == fiserp.ID && c.VisaPosCozuldu == true);
-                                    if (hareketler.Count() > 0)
-                                    {
-                                        string solikBelirt = FormMesaj.ShowBox("İlgili Fişde Pos Blokeleri Çözülmüş Kayıtlar var!\n" +
-                                            "Lütfen Çözüm İşlemlerini Geri Alıp Yeniden Deneyiniz.\n" +
-                                            "İşlem Yapılamaz!", "Pos Blokeleri Çözülmüş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
-                                        return;
                                     }
                                 }
                                 FormCariHareketFisiYeni frmbelge = new FormCariHareketFisiYeni();
@@ -520,9 +520,9 @@ namespace ObroTia
                             break;
                     }
                 }
-                catch
+                catch (Exception exc)
                 {
-
+                    FormMesaj.ShowBox(exc.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -655,11 +655,22 @@ namespace ObroTia
                             break;
 
                         case (int)Erp.Modul.FaturaIrsaliye:
-                            FormBelgeYeni fovsatis = new FormBelgeYeni();
-                            fovsatis.gelenid = belgeid;
-                            fovsatis.MdiParent = frmana;
-                            fovsatis.geleninceleme = true;
-                            fovsatis.Show();
+                            if (turu == 22)
+                            {
+                                FormMustahsilFisiYeni mustahsilfrm = new FormMustahsilFisiYeni();
+                                mustahsilfrm.gelenid = belgeid;
+                                mustahsilfrm.MdiParent = frmana;
+                                mustahsilfrm.geleninceleme = true;
+                                mustahsilfrm.Show();
+                            }
+                            else
+                            {
+                                FormBelgeYeni fovsatis = new FormBelgeYeni();
+                                fovsatis.gelenid = belgeid;
+                                fovsatis.MdiParent = frmana;
+                                fovsatis.geleninceleme = true;
+                                fovsatis.Show();
+                            }
                             break;
 
                         case (int)Erp.Modul.CekSenet:
@@ -894,7 +905,10 @@ namespace ObroTia
                 {
                     int odemeplanId = 0;
 
-                    odemeplanId = Convert.ToInt32(gridLookUpEditOdemePlaniTaksit.EditValue.ToString());
+                    if (gridLookUpEditOdemePlaniTaksit.EditValue != null)
+                    {
+                        odemeplanId = Convert.ToInt32(gridLookUpEditOdemePlaniTaksit.EditValue.ToString());
+                    }
 
                     if (odemeplanId > 0)
                     {
@@ -933,6 +947,7 @@ namespace ObroTia
                             {
                                 FormMesaj.ShowBox("Eski Ödeme Hareketlerini Silmede Hata : " + exc.ToString(),
                                 "Hata Oluştu!", 100, FormMesaj.MesajTuru.Hata);
+                                return;
                             }
                             List<OdemeHareketleri> harlistesi = Erp.TaslakOdemeHareketleriOlustur((decimal)har.Tutar, odemeplanId, (int)har.HareketBelgeId, har.ID, (int)har.CariId, (short)har.DovizTuru, (decimal)har.DovizTutar, (DateTime)har.Tarih, (int)har.HareketModul);
                             entities.OdemeHareketleri.AddRange(harlistesi);
@@ -1863,7 +1878,7 @@ namespace ObroTia
             {
                 using (Erp_EntitiyEntities entities = new Erp_EntitiyEntities())
                 {
-                    var prod = entities.Cariler.Where(c => String.Compare(c.Kodu, carikod) < 0).OrderByDescending(c => c.Kodu).FirstOrDefault();
+                    var prod = entities.Cariler.Where(c => String.Compare(c.Kodu, carikod) < 0 && c.SirketKodu == FormMenu.SirketNo).OrderByDescending(c => c.Kodu).FirstOrDefault();
                     if (prod != null)
                     {
                         Aktifcari = prod;
@@ -1882,7 +1897,7 @@ namespace ObroTia
             {
                 using (Erp_EntitiyEntities entities = new Erp_EntitiyEntities())
                 {
-                    var prod = entities.Cariler.Where(c => String.Compare(c.Kodu, carikod) > 0).OrderBy(c => c.Kodu).FirstOrDefault();
+                    var prod = entities.Cariler.Where(c => String.Compare(c.Kodu, carikod) > 0 && c.SirketKodu == FormMenu.SirketNo).OrderBy(c => c.Kodu).FirstOrDefault();
                     if (prod != null)
                     {
                         Aktifcari = prod;

@@ -162,6 +162,19 @@ namespace ObroTia
                                     var F = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red,FormMesaj.MesajTuru.Hata);
                                     return;
                                 }
+                                // A current-account slip of type 2 cannot be edited while any of
+                                // its type 22 bank movements are released. The release must be
+                                // undone first.
+                                if (fiserp.Turu == 2)
+                                {
+                                    var blokeliPosSatirlari = V.BankaHareketleri.Where(c => c.Turu == (short)22 && c.HareketBelgeId == fiserp.ID && c.VisaPosCozuldu == true);
+                                    if (blokeliPosSatirlari.Count() > 0)
+                                    {
+                                        var F = FormMesaj.ShowBox("İlgili Fişde Pos Blokeleri Çözülmüş Kayıtlar var!\nLütfen Çözüm İşlemlerini Geri Alıp Yeniden Deneyiniz.\nİşlem Yapılamaz!", "Pos Blokeleri Çözülmüş!.", 5, Color.Red,  FormMesaj.MesajTuru.Hata);
+                                        return;
+                                    }
+                                }
+
                                 // An accounted slip is editable only after its accounting slip is
                                 // deleted. Answer "1" is the İptal button and stops here. If the
                                 // deletion fails, the editor is not opened.
@@ -176,19 +189,6 @@ namespace ObroTia
                                     bool sonuc = ErpSil.MuhasebeFisiSil(muhid, true);
                                     if (sonuc == false)
                                     {
-                                        return;
-                                    }
-                                }
-
-                                // A current-account slip of type 2 cannot be edited while any of
-                                // its type 22 bank movements are released. The release must be
-                                // undone first.
-                                if (fiserp.Turu == 2)
-                                {
-                                    var blokeliPosSatirlari = V.BankaHareketleri.Where(c => c.Turu == (short)22 && c.HareketBelgeId == fiserp.ID && c.VisaPosCozuldu == true);
-                                    if (blokeliPosSatirlari.Count() > 0)
-                                    {
-                                        var F = FormMesaj.ShowBox("İlgili Fişde Pos Blokeleri Çözülmüş Kayıtlar var!\nLütfen Çözüm İşlemlerini Geri Alıp Yeniden Deneyiniz.\nİşlem Yapılamaz!", "Pos Blokeleri Çözülmüş!.", 5, Color.Red,  FormMesaj.MesajTuru.Hata);
                                         return;
                                     }
                                 }
