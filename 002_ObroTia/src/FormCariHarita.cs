@@ -232,6 +232,7 @@ namespace ObroTia
             //Hide the data provider's built-in visual interface for information search results.
             searchProvider.ShowSearchPanel = false;
             //Subscribe to the DataProvider's search completion event.
+            searchProvider.SearchCompleted -= searchDataProvider_SearchCompleted;
             searchProvider.SearchCompleted += searchDataProvider_SearchCompleted;
 
         }
@@ -294,7 +295,10 @@ namespace ObroTia
 
                         mapControl1.ZoomLevel = 14;
                     }
-                    vt.Add(new HaritaKonumDizisi() { Latitude = (double)kaydet.KonumLatitude.Value, Longitude = (double)kaydet.KonumLongitude.Value, Aciklama = kaydet.Not1, Adi = "Ana Cari : " + kaydet.Adi, Adres = kaydet.Adres });
+                    if (kaydet.KonumLatitude.HasValue && kaydet.KonumLongitude.HasValue)
+                    {
+                        vt.Add(new HaritaKonumDizisi() { Latitude = (double)kaydet.KonumLatitude.Value, Longitude = (double)kaydet.KonumLongitude.Value, Aciklama = kaydet.Not1, Adi = "Ana Cari : " + kaydet.Adi, Adres = kaydet.Adres });
+                    }
                 }
 
 
@@ -423,7 +427,7 @@ namespace ObroTia
                     int satirid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "CariSubeId").ToString());
                     try
                     {
-                        Erp_EntitiyEntities entity = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities entity = new Erp_EntitiyEntities())
                         if (satirid > 0)
                         {
                             ErpEntityLibrary.CariSube kaydet = entity.CariSube.Where(p => p.CariSubeId == satirid).FirstOrDefault();
@@ -472,15 +476,16 @@ namespace ObroTia
                 {
                     int satirid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "CariSubeId").ToString());
 
-                    Erp_EntitiyEntities entity = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities entity = new Erp_EntitiyEntities())
+                    {
+                        CariSube kaydet = entity.CariSube.Where(cari => cari.CariSubeId == satirid).FirstOrDefault();
+                        // If no right click has happened yet, this writes 0,0 to the branch, which the
+                        // map then treats as having no location.
+                        kaydet.KonumLatitude = AktifsonHaritaMouseLatitude;
+                        kaydet.KonumLongitude = AktifsonHaritaMouseLongitude;
 
-                    CariSube kaydet = entity.CariSube.Where(cari => cari.CariSubeId == satirid).FirstOrDefault();
-                    // If no right click has happened yet, this writes 0,0 to the branch, which the
-                    // map then treats as having no location.
-                    kaydet.KonumLatitude = AktifsonHaritaMouseLatitude;
-                    kaydet.KonumLongitude = AktifsonHaritaMouseLongitude;
-
-                    entity.SaveChanges();
+                        entity.SaveChanges();
+                    }
                     SubeListele();
                 }
                 catch (Exception ex)
@@ -495,7 +500,7 @@ namespace ObroTia
         {
             FormCariSube frm = new FormCariSube();
             frm.gelenAnaCariid = gelenid;
-            // The new branch form receives the shifted right-click point, or 0,0 if the map has
+            // The new branch form receives the right-click point, or 0,0 if the map has
             // not been right-clicked yet.
             frm.GelenLatitude = AktifsonHaritaMouseLatitude;
             frm.GelenLong = AktifsonHaritaMouseLongitude;
@@ -513,7 +518,7 @@ namespace ObroTia
                     {
                         CariSube kaydet = entity.CariSube.Where(p => p.CariSubeId == satirid).FirstOrDefault();
                         // A branch whose latitude is 0 has no location, so the map does not move.
-                        if (kaydet.KonumLatitude != 0)
+                        if (kaydet.KonumLatitude != 0 && kaydet.KonumLatitude.HasValue && kaydet.KonumLongitude.HasValue)
                         {
                             mapControl1.CenterPoint = new GeoPoint((double)kaydet.KonumLatitude, (double)kaydet.KonumLongitude);
                             mapControl1.ZoomLevel = 16;
@@ -537,7 +542,7 @@ namespace ObroTia
                 if (kaydet != null)
                 {
                     // As with branches, a latitude of 0 leaves the map where it is.
-                    if (kaydet.KonumLatitude != 0)
+                    if (kaydet.KonumLatitude != 0 && kaydet.KonumLatitude.HasValue && kaydet.KonumLongitude.HasValue)
                     {
                         mapControl1.CenterPoint = new GeoPoint((double)kaydet.KonumLatitude, (double)kaydet.KonumLongitude);
                         mapControl1.ZoomLevel = 16;
@@ -612,15 +617,13 @@ namespace ObroTia
             if (e.Button == MouseButtons.Right)
             {
                 // The result is cast to GeoPoint, so the map must use geographic coordinates.
-                GeoPoint kordinat = (GeoPoint)mapControl1.ScreenPointToCoordPoint(mapControl1.PointToClient(new System.Drawing.Point(e.X, e.Y)));
+                GeoPoint kordinat = (GeoPoint)mapControl1.ScreenPointToCoordPoint(new System.Drawing.Point(e.X, e.Y));
                 sonHaritaMouseLatitude = Convert.ToDecimal(kordinat.Latitude);
                 sonHaritaMouseLongitude = Convert.ToDecimal(kordinat.Longitude);
 
-                // The context-menu actions never use the raw clicked point. They use it shifted by
-                // these fixed offsets. For example, a click at 39.9000000000, 32.9000000000 is
-                // stored as 39.8998546894, 32.9003501030.
-                AktifsonHaritaMouseLatitude = sonHaritaMouseLatitude - (decimal)0.0001453106;
-                AktifsonHaritaMouseLongitude = sonHaritaMouseLongitude + (decimal)0.0003501030;
+                // The context-menu actions use the clicked point as it is.
+                AktifsonHaritaMouseLatitude = sonHaritaMouseLatitude;
+                AktifsonHaritaMouseLongitude = sonHaritaMouseLongitude;
 
 
             }
