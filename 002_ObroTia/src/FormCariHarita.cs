@@ -84,10 +84,9 @@ namespace ObroTia
                             }
                             catch
                             {
-                                // Text that cannot be parsed is saved as 0,0. The map and the
-                                // "show" buttons then treat the head office as having no location.
-                                kaydet.KonumLatitude = 0;
-                                kaydet.KonumLongitude = 0;
+                                // Text that cannot be parsed is not saved.
+                                FormMesaj.ShowBox("Konum Bilgisi Geçersiz, Kayıt Yapılmadı.", "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
+                                return;
                             }
                             entity.SaveChanges();
                             string s1 = FormMesaj.ShowBox(kaydet.Kodu + " Kodlu Cari Harita Konumu Kayıt Edildi.(" + kaydet.CariId.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);

@@ -83,8 +83,8 @@ namespace ObroTia
                         }
                         catch
                         {
-                            query.KonumLatitude = 0;
-                            query.KonumLongitude = 0;
+                            FormMesaj.ShowBox("Konum Bilgisi Geçersiz, Kayıt Yapılmadı.", "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
+                            return;
 
                         }
                         dataContext.SaveChanges();//Gncellenecek kayt iin sadece bu satr yetmektedir.  <<<<<<<<<<<<<<<<      
@@ -146,7 +146,7 @@ namespace ObroTia
                         textEditKodu.Text = sorgu.Kodu;
                         textEditAdreArama.Text = sorgu.Adres;
                         // A null coordinate shows as empty text. Saving that text then fails
-                        // conversion and stores 0,0.
+                        // conversion and nothing is stored.
                         textEditMerkezKonumLatitude.Text = sorgu.KonumLatitude.ToString();
                         textEditMerkezKonumLongitude.Text = sorgu.KonumLongitude.ToString();
 
@@ -202,7 +202,8 @@ namespace ObroTia
                     double lng = data.lng;
                     sontiklanankonumlng = lng;
                     // Latitude ve longitude deerini etikete yansyor
-                    labelControlSonKonum.Text = $"Tıklanan konum:\nLat: {lat}\nLng: {lng}";
+                    string konumMetni = $"Tıklanan konum:\nLat: {lat}\nLng: {lng}";
+                    this.BeginInvoke(new Action(() => labelControlSonKonum.Text = konumMetni));
                     // title değerine eriim
                     string title = data.title;
 
@@ -268,9 +269,9 @@ namespace ObroTia
                 // UI thread'inde JavaScript execute et
                 this.BeginInvoke(new Action(async () =>
                 {
+                    await browser.EvaluateScriptAsync("MapApi.clearMarkers()");
                     HaritaListele();
 
-                    await browser.EvaluateScriptAsync("MapApi.clearMarkers()");
                     await browser.EvaluateScriptAsync("MapApi.fitToMarkers()");
                     await browser.EvaluateScriptAsync("MapApi.setCenterZoom(41.0082, 28.9784, 12)");
 
@@ -408,7 +409,8 @@ namespace ObroTia
                         int satirid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "CariSubeId").ToString());
                     try
                     {
-                        Erp_EntitiyEntities dataContext = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities dataContext = new Erp_EntitiyEntities())
+                        {
 
                         // Id 0 or less is never looked up or deleted.
                         if (satirid > 0)
@@ -439,6 +441,7 @@ namespace ObroTia
                                 SubeListele();
                                 return;
                             }
+                        }
                         }
 
                     }
@@ -570,11 +573,13 @@ namespace ObroTia
                 try
                 {
                     int satirid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "CariSubeId").ToString());
-                    Erp_EntitiyEntities dataContext = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities dataContext = new Erp_EntitiyEntities())
+                    {
                     var query = dataContext.CariSube.Where(cari => cari.CariSubeId == satirid).FirstOrDefault();
                     query.KonumLatitude = Convert.ToDecimal(sontiklanankonumlat);
                     query.KonumLongitude = Convert.ToDecimal(sontiklanankonumlng);
                     dataContext.SaveChanges();//Gncellenecek kayt iin sadece bu satr yetmektedir.  <<<<<<<<<<<<<<<<
+                    }
                 }
                 catch (Exception ex)
                 {

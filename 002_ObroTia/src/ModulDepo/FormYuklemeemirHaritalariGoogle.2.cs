@@ -327,9 +327,9 @@ namespace ObroTia.ModulDepo
                 // this, so frames loading inside the page don't redraw the markers.
                 this.BeginInvoke(new Action(async () =>
                 {
-                    HaritaListele();
                     var browser = sender as ChromiumWebBrowser;
                     await browser.EvaluateScriptAsync("MapApi.clearMarkers()");
+                    HaritaListele();
                     await browser.EvaluateScriptAsync("MapApi.fitToMarkers()");
                     await browser.EvaluateScriptAsync("MapApi.setCenterZoom(41.0082, 28.9784, 12)");
 

@@ -44,7 +44,8 @@ namespace ObroTia.ModulDepo
                     sontiklanankonumlat = message.lat;
                     sontiklanankonumlng = message.lng;
 
-                    labelControlSonKonum.Text = $"Tıklanan konum:\nLat: {sontiklanankonumlat}\nLng: {sontiklanankonumlng}";
+                    string konumMetni = $"Tıklanan konum:\nLat: {sontiklanankonumlat}\nLng: {sontiklanankonumlng}";
+                    this.BeginInvoke(new Action(() => labelControlSonKonum.Text = konumMetni));
                     string title = message.title;
                     int id = 0;
                     try
