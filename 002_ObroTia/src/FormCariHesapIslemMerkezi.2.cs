@@ -119,24 +119,28 @@ namespace ObroTia
                     }
                     if (this.Aktifcari != null)
                     {
+                        this.cariId = this.Aktifcari.CariId;
+                        var KapalıMı = this.Aktifcari.Aktif;
+                        this.buttonEditCariAdi.Text = this.Aktifcari.Adi;
                         // Writing the code box can raise its EditValueChanged, which runs this
                         // method again as a lookup by code.
                         this.buttonEditCariKodu.Text = this.Aktifcari.Kodu;
-                        this.buttonEditCariAdi.Text = this.Aktifcari.Adi;
-                        var KapalıMı = this.Aktifcari.Aktif;
-                        // An inactive account still becomes Aktifcari, but returning here skips
+                        // An inactive account is not kept as Aktifcari, and returning here skips
                         // RiskToplamlari.
                         if (KapalıMı == false)
                         {
                             FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!", 9999, Color.Red, FormMesaj.MesajTuru.Hata);
+                            this.Aktifcari = null;
                             return;
                         }
                     }
                     else
                     {
-                        // An unknown code clears both boxes and leaves Aktifcari null, so every
-                        // tile answers with the "select account" message.
-                        this.buttonEditCariKodu.Text = "";
+                        // An unknown account clears the name box (and the code box when looked up
+                        // by id) and leaves Aktifcari null, so every tile answers with the
+                        // "select account" message.
+                        if (!kodagore)
+                            this.buttonEditCariKodu.Text = "";
                         this.buttonEditCariAdi.Text = "";
                     }
 
@@ -334,15 +338,16 @@ namespace ObroTia
                         // on screen.
                         return;
                     }
+                    this.kasaid = this.AktifKasa.ID;
                     this.buttonEditKasaKodu.Text = this.AktifKasa.KasaKodu;
                     this.buttonEditKasaAdi.Text = this.AktifKasa.Adi;
-                    // If no currency row matches the register's DovizTuru, reading
-                    // MerkezBankasıKodu throws. The outer catch then shows the error, and the
-                    // balance is not refreshed.
+                    // If no currency row matches the register's DovizTuru, the currency label
+                    // keeps its previous text and the balance is still refreshed.
                     ErpEntityLibrary.Dovizturleri _dovizturu = (from p in entities.Dovizturleri
                                                                 where (int)p.DovizTuru == (int?)this.AktifKasa.DovizTuru
                                                                 select p).FirstOrDefault();
-                    this.labelControlDovizTuru.Text = _dovizturu.MerkezBankasıKodu;
+                    if (_dovizturu != null)
+                        this.labelControlDovizTuru.Text = _dovizturu.MerkezBankasıKodu;
                     var KasaBakiyeleri = entities.KasaFisleri.Where(kasabakiye => kasabakiye.KasaId == this.AktifKasa.ID);
 
                     // toplam bakiyeyi bulalım.
