@@ -86,9 +86,8 @@ namespace ObroTia
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            sfd.ShowDialog();
             sfd.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -106,9 +105,8 @@ namespace ObroTia
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sfd.ShowDialog();
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -328,7 +326,10 @@ namespace ObroTia
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    Kutuphanem.messageboxlarım.hata_mesaj(ex.Message, "Hata Oluştu!");
+                }
 
             }
 
@@ -416,6 +417,12 @@ namespace ObroTia
             if (kasaId == 0)
             {
                 FormMesaj.ShowBox("Kasa Seçilmemiş!!", FormMesaj.MesajTuru.Hata);
+            }
+            else if (dovizlitutar <= 0 || tutar <= 0 || (AktifCarihareket.DovizTuru > 1
+                ? dovizlitutar > (decimal)AktifTaksit.DovizTutari - (decimal)AktifTaksit.KapananDovizTutar
+                : tutar > (decimal)AktifTaksit.Tutar - (decimal)AktifTaksit.KapananTutar))
+            {
+                FormMesaj.ShowBox("Tutar Geçersiz!!", FormMesaj.MesajTuru.Hata);
             }
             else
             {
