@@ -93,8 +93,8 @@ namespace ObroTia
                         // First throws when no branch has this id. The outer catch reports it
                         // along with gelenid.
                         CariSube carim = _context.CariSube.Where(cari => cari.CariSubeId == gelenid).First();
-                        // cariana is assigned only on this edit path. The label lookups below read
-                        // its tax numbers.
+                        // cariana holds the parent account on both paths. The label lookups below
+                        // read its tax numbers.
                         cariana = _context.Cariler.Where(cari=>cari.CariId==carim.CariId).First();
 
                         this.Text = " Cari Şube " + carim.Adi;
@@ -194,6 +194,7 @@ namespace ObroTia
                     using (var _context = new Erp_EntitiyEntities())
                     {
                       ErpEntityLibrary.Cari ana = _context.Cariler.Where(cari => cari.CariId == gelenAnaCariid).First();
+                        cariana = ana;
                         textEditAnaCari.Text = ana.Kodu + " - " + ana.Adi;
                     }
                 }
