@@ -238,11 +238,11 @@ namespace ObroTia
             linearScaleRange1.StartThickness = 11F;
             linearScaleRange2.AppearanceRange.ContentBrush = new DevExpress.XtraGauges.Core.Drawing.SolidBrushObject("Color:#F5E16B");
             linearScaleRange2.EndThickness = 11F;
-            linearScaleRange2.EndValue = 60F;
+            linearScaleRange2.EndValue = 80F;
             linearScaleRange2.Name = "Range1";
             linearScaleRange2.ShapeOffset = 10F;
             linearScaleRange2.StartThickness = 11F;
-            linearScaleRange2.StartValue = 80F;
+            linearScaleRange2.StartValue = 60F;
             linearScaleRange3.AppearanceRange.ContentBrush = new DevExpress.XtraGauges.Core.Drawing.SolidBrushObject("Color:#D54367");
             linearScaleRange3.EndThickness = 11F;
             linearScaleRange3.EndValue = 100F;
