@@ -18,10 +18,11 @@ namespace ObroTia
         /// Saves the account card from the form fields in a single context. When gelenid is above 0
         /// the card with that id is updated, otherwise a new card is inserted. Returns the card's
         /// CariId on success, or 0 when validation stops the save, the user cancels, or an
-        /// exception occurs.
+        /// exception occurs before a new card is stored. Once stored, its CariId is returned.
         /// </summary>
         private Int32 Kaydet()
         {
+            Int32 kaydedilenId = 0;
             try
             {
                 using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
@@ -593,6 +594,7 @@ namespace ObroTia
                         // This first save makes the database assign CariId, which the picture row,
                         // the log entry and the bank rows below all need.
                         context.SaveChanges();
+                        kaydedilenId = CR.CariId;
                         // A new card's picture row was created above but not yet added, so it is
                         // added only once the first SaveChanges has given CR its CariId.
                         CT.CariId = CR.CariId;
@@ -701,12 +703,12 @@ namespace ObroTia
             }
             catch (Exception hata)
             {
-                // Any exception shows its full text and the method returns 0. Data already written
-                // by an earlier SaveChanges, for example the new card itself, stays in the
-                // database.
+                // Any exception shows its full text and the method returns 0, or the new card's
+                // CariId once it has been stored. Data already written by an earlier SaveChanges,
+                // for example the new card itself, stays in the database.
                 String menu10 = FormMesaj.ShowBox("Hata Oluştu :" + hata.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
-            return 0;
+            return kaydedilenId;
         }
 
     }
