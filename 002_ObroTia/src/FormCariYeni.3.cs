@@ -426,13 +426,12 @@ namespace ObroTia
                         // nullable returns "".
                         textEditMerkezKonumLatitude.Text = carim.KonumLatitude.ToString();
                         textEditMerkezKonumLongitude.Text = carim.KonumLongitude.ToString();
-                        // EmailBform shares this try with the SirketTuru cast. When SirketTuru is
-                        // null or outside the combo range, the type falls back to index 0 and the
-                        // e-mail field stays unset.
+                        // When SirketTuru is null or outside the combo range, the type falls back
+                        // to index 0.
+                        textEditEmailBform.Text = carim.EmailBform;
                         try
                         {
                             comboBoxEditSirketTuru.SelectedIndex = (int)carim.SirketTuru;
-                            textEditEmailBform.Text = carim.EmailBform;
                         }
                         catch
                         {
@@ -571,10 +570,18 @@ namespace ObroTia
                         catch { }
                         try
                         {
-                            // All three day indexes share one try. A null or out-of-range RutGunu
-                            // leaves SevkGunu and BildirimGunu unset as well.
+                            // Each day index has its own try, so a null or out-of-range value
+                            // leaves only that field unset.
                             comboBoxEditRutGunu.SelectedIndex = (int)carim.RutGunu;
+                        }
+                        catch { }
+                        try
+                        {
                             comboBoxEditSevkGunu.SelectedIndex = (int)carim.SevkGunu;
+                        }
+                        catch { }
+                        try
+                        {
                             comboBoxEditBildirimGunu.SelectedIndex = (int)carim.BildirimGunu;
                         }
                         catch { }
@@ -709,10 +716,12 @@ namespace ObroTia
                             comboBoxEditOdemeTipi.Text = carim.OdemeTipiYazi;
                         }
                         catch { }
-                        // This cast has no inner try. A null or out-of-range Turu jumps to the
-                        // outer catch, and the images, bank accounts, branches and documents below
-                        // are then not loaded.
-                        comboBoxTuru.SelectedIndex = (int)carim.Turu;
+                        // A null or out-of-range Turu leaves the type at its default index 0.
+                        try
+                        {
+                            comboBoxTuru.SelectedIndex = (int)carim.Turu;
+                        }
+                        catch { }
                         // Only the first image row is used. A null img1 or img2 leaves that
                         // picture box empty.
                         if (cariresimleri.Count() > 0)
