@@ -21,10 +21,10 @@ namespace ObroTia
             // above stays in effect.
             try
             {
-                tarihbas = Convert.ToDateTime("01-01-" + comboBoxEditHesapToplamlariYil.SelectedText);
-                // The end is pushed to the last second of 31 December so that movements timed
-                // during that day still pass the <= filter.
-                tarihbit = Convert.ToDateTime("31-12-" + comboBoxEditHesapToplamlariYil.SelectedText)
+                tarihbas = Convert.ToDateTime("01-01-" + comboBoxEditHesapToplamlariYil.Text);
+                // The end is pushed to the last second of 31 December; the query compares against
+                // the following midnight so that movements timed during that day are included.
+                tarihbit = Convert.ToDateTime("31-12-" + comboBoxEditHesapToplamlariYil.Text)
                     .AddHours(23)
                     .AddMinutes(59)
                     .AddSeconds(59)
@@ -34,9 +34,10 @@ namespace ObroTia
             {
             }
 
+            DateTime tarihbitSonrasi = tarihbit.Date.AddDays(1);
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
-                var hareketler = db.CariHareketleri.Where(carihar => carihar.CariId == gelenid && carihar.Tarih >= tarihbas && carihar.Tarih <= tarihbit);
+                var hareketler = db.CariHareketleri.Where(carihar => carihar.CariId == gelenid && carihar.Tarih >= tarihbas && carihar.Tarih < tarihbitSonrasi);
                 // Grouping by month alone is enough because the filter above limits rows to one
                 // year, and rows with a null Tarih fail the date comparison.
                 var aylikHareketler = hareketler
