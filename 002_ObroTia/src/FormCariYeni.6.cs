@@ -69,7 +69,7 @@ namespace ObroTia
 
                     if (query != null)
                     {
-                        topcek = query.Toplam.Value;
+                        topcek = query.Toplam.GetValueOrDefault();
                     }
                 }
 
