@@ -75,11 +75,11 @@ namespace ObroTia
                                 if (d is DevExpress.XtraEditors.LabelControl || d is Label || d is Button || d is DevExpress.XtraEditors.SimpleButton) d.Text = ErpDil.Cevir(d.Text);
                     }
                 }
-                for (int i = 0; i < gridViewBankaHesaplari.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewBankaHesaplari.Columns.Count; i++)
                 {
                     gridViewBankaHesaplari.Columns[i].Caption = ErpDil.Cevir(gridViewBankaHesaplari.Columns[i].Caption);
                 }
-                for (int i = 0; i < gridViewHesapToplamlari.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewHesapToplamlari.Columns.Count; i++)
                 {
                     gridViewHesapToplamlari.Columns[i].Caption = ErpDil.Cevir(gridViewHesapToplamlari.Columns[i].Caption);
                 }
@@ -534,10 +534,11 @@ namespace ObroTia
                             SaveFileDialog sd = new SaveFileDialog();
                             sd.FileName = dirName;
                             sd.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
-                            sd.ShowDialog();
-                            // The stored extension is appended to the chosen path, so "rapor"
+                            if (sd.ShowDialog() != DialogResult.OK) return;
+                            // The stored extension is appended to the chosen path when it is missing, so "rapor"
                             // becomes "rapor.pdf" for a document stored with ".pdf".
-                            dirName = sd.FileName + BelgeEntx.Uzanti;
+                            dirName = sd.FileName;
+                            if (!dirName.EndsWith(BelgeEntx.Uzanti, StringComparison.OrdinalIgnoreCase)) dirName += BelgeEntx.Uzanti;
                             using (FileStream fs = new FileStream(dirName, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
                             {
                                 fs.Write(BelgeEntx.Belge, 0, BelgeEntx.Belge.Length);
@@ -762,7 +763,10 @@ namespace ObroTia
                         textEditBelgeAciklama.Text = "";
 
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                    }
                     // The list is reloaded whether or not the insert succeeded.
                     DokumanBelgeleriListele();
 
@@ -910,19 +914,19 @@ namespace ObroTia
             DevExpress.XtraEditors.Camera.TakePictureDialog f = new DevExpress.XtraEditors.Camera.TakePictureDialog();
             // Camera capture is fixed at 1600x1200.
             f.ResolutionMode = DevExpress.XtraEditors.Camera.ResolutionMode.Resolution1600x1200;
-            f.ShowDialog();
-            pictureBox1.Image = f.Image;
+            if (f.ShowDialog() == DialogResult.OK)
+                pictureBox1.Image = f.Image;
         }
 
         private void simpleButton4_Click(object sender, EventArgs e)
         {
             try
             {
-                save_resim.ShowDialog();
+                if (save_resim.ShowDialog() != DialogResult.OK) return;
                 string yol = save_resim.FileName;
                 // ".png" is always appended to the chosen name, so "musteri" is saved as
-                // "musteri.png". A cancelled dialog or an empty picture ends in the caught
-                // exception.
+                // "musteri.png". A cancelled dialog saves nothing, and an empty picture ends in
+                // the caught exception.
                 pictureBox1.Image.Save(yol + ".png", System.Drawing.Imaging.ImageFormat.Png);
             }
             catch { }
@@ -933,15 +937,15 @@ namespace ObroTia
         {
             DevExpress.XtraEditors.Camera.TakePictureDialog f = new DevExpress.XtraEditors.Camera.TakePictureDialog();
             f.ResolutionMode = DevExpress.XtraEditors.Camera.ResolutionMode.Resolution1600x1200;
-            f.ShowDialog();
-            pictureBox2.Image = f.Image;
+            if (f.ShowDialog() == DialogResult.OK)
+                pictureBox2.Image = f.Image;
         }
 
         private void simpleButton6_Click(object sender, EventArgs e)
         {
             try
             {
-                save_resim.ShowDialog();
+                if (save_resim.ShowDialog() != DialogResult.OK) return;
                 string yol = save_resim.FileName;
                 pictureBox2.Image.Save(yol + ".png", System.Drawing.Imaging.ImageFormat.Png);
             }
@@ -1259,8 +1263,8 @@ namespace ObroTia
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            saveFileDialog1.ShowDialog();
 
             if (saveFileDialog1.FileName != null)
             {
@@ -1305,11 +1309,12 @@ namespace ObroTia
                     try
                     {
                         id = Convert.ToInt32(winExplorerView1.GetRowCellValue(winExplorerView1.FocusedRowHandle, "ID").ToString());
-                        // The current main image of this account loses its flag here. Nothing is
+                        // The current main image of this account loses its flag here only when it
+                        // is the image being deleted. Nothing is
                         // written until the SaveChanges after confirmation, so cancelling drops
                         // the change together with the context.
                         ErpEntityLibrary.CariHesapGaleriResimleri GalResimx = (from b in EntDbx.CariHesapGaleriResimleri where b.AnaResim == true && b.CariId == gelenid select b).FirstOrDefault();
-                        if (GalResimx != null) { GalResimx.AnaResim = false; }
+                        if (GalResimx != null && GalResimx.ID == id) { GalResimx.AnaResim = false; }
 
                         ErpEntityLibrary.CariHesapGaleriResimleri GalResimx2 = (from b in EntDbx.CariHesapGaleriResimleri where b.ID == id select b).FirstOrDefault();
                         if (GalResimx2 != null)

@@ -497,7 +497,7 @@ namespace DevExpress.XtraEditors.Camera
     public partial class TakePictureDialog
     {
         public global::System.Drawing.Image Image { get; set; }
-      public void ShowDialog() { }
+      public global::System.Windows.Forms.DialogResult ShowDialog() { return global::System.Windows.Forms.DialogResult.Cancel; }
         public global::DevExpress.XtraEditors.Camera.ResolutionMode ResolutionMode { get; set; }
     }
 }

@@ -376,8 +376,8 @@ namespace ObroTia.ModulKooperatif
         {
             DevExpress.XtraEditors.Camera.TakePictureDialog td = new DevExpress.XtraEditors.Camera.TakePictureDialog();
             td.ResolutionMode = DevExpress.XtraEditors.Camera.ResolutionMode.HD;
-            td.ShowDialog();
-            pictureBox1.Image = td.Image;
+            if (td.ShowDialog() == DialogResult.OK)
+                pictureBox1.Image = td.Image;
         }
 
         private void buttonEditGrup_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
