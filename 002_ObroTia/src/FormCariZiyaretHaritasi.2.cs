@@ -51,7 +51,7 @@ namespace ObroTia
                 foreach (var item in gelen.ToList())
                 {
 
-                    // A coordinate that fails to convert stays at 0.
+                    // A latitude that fails to convert stays at 0.
                     double enlem = 0, boylam = 0;
                     try
                     {
@@ -63,10 +63,11 @@ namespace ObroTia
                     }
                     try
                     {
-                        boylam = Convert.ToDouble(item.Longutude);
+                        boylam = double.Parse(item.Longutude);
                     }
                     catch
                     {
+                        continue;
                     }
                     string str = "";
                     try
@@ -77,8 +78,8 @@ namespace ObroTia
                     {
                     }
                     // Only a latitude above zero adds a point, so an order whose latitude failed
-                    // to convert is left off the map, while a failed longitude still yields a
-                    // point at longitude 0.
+                    // to convert is left off the map, as is an order whose longitude failed to
+                    // convert.
                     if (enlem > 0)
                         gelenler.Add(new HaritaKonumDizisiZiyaret
                         {
