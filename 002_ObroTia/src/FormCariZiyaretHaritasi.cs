@@ -63,24 +63,25 @@ namespace ObroTia
                  // Materialised here so every row is read before the context is disposed.
                  foreach (var konumCari in zis.ToList())
                 {
-                    // A latitude or longitude that fails conversion stays 0, so that record is
-                    // still added as a point at 0.
+                    // A latitude or longitude that fails conversion skips that record, so it is
+                    // not added as a point.
                     double konumEnlem = 0;
                     try
                     {
-                        konumEnlem = Convert.ToDouble(konumCari.Latide);
+                        konumEnlem = double.Parse(konumCari.Latide);
                     }
                     catch
                     {
+                        continue;
                     }
                   
                 
                     double konumBoylam = 0;
                     try
                     {
-                        konumBoylam = Convert.ToDouble(konumCari.Longutude);
+                        konumBoylam = double.Parse(konumCari.Longutude);
                     } catch {
-
+                        continue;
                     }
                      
                     string cariAdi = "";
