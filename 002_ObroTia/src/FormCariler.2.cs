@@ -504,7 +504,7 @@ namespace ObroTia
 
         /// <summary>
         /// Deletion is allowed only for inactive accounts with no movements, and only after the
-        /// user answers "1" (Sil). The log entry is added before SaveChanges.
+        /// user answers "1" (Sil). The log entry is added after SaveChanges succeeds.
         /// </summary>
         private void silToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -522,7 +522,7 @@ namespace ObroTia
                     try
                     {
                         Cari THESAP;
-                        Erp_EntitiyEntities context = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
                         // An id of 0 or below does nothing.
                         if (id > 0)
                         {
@@ -544,7 +544,6 @@ namespace ObroTia
                                         {
                                             context.CariResimleri.Remove(oncekiResim);
                                         }
-                                        Erp.LogEkle("Cari Hesap Sildi. Cari Adı : " + THESAP.Adi, "Cari Hesap Sildi Cari Adı : " + THESAP.Adi + " Kodu" + THESAP.Kodu + " Adres: " + THESAP.Adres, 2, 0, THESAP.CariId);
 
                                         var dokumanlar = context.CariDokumanBelge.Where(bl => bl.CariId == THESAP.CariId);
                                         foreach (var item in dokumanlar)
@@ -556,6 +555,7 @@ namespace ObroTia
 
 
                                         context.SaveChanges();
+                                        Erp.LogEkle("Cari Hesap Sildi. Cari Adı : " + THESAP.Adi, "Cari Hesap Sildi Cari Adı : " + THESAP.Adi + " Kodu" + THESAP.Kodu + " Adres: " + THESAP.Adres, 2, 0, THESAP.CariId);
                                         try
                                         {
                                             Threadliste();
@@ -615,8 +615,8 @@ namespace ObroTia
         {
             SaveFileDialog dosya = new SaveFileDialog();
             dosya.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dosya.ShowDialog();
             dosya.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
+            dosya.ShowDialog();
             if (dosya.FileName != null)
             {
                 try
@@ -640,8 +640,8 @@ namespace ObroTia
         {
             SaveFileDialog dosya = new SaveFileDialog();
             dosya.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosya.ShowDialog();
             dosya.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            dosya.ShowDialog();
             if (dosya.FileName != null)
             {
                 try
