@@ -60,8 +60,9 @@ namespace ObroTia
                     dateEditExtreBitis.DateTime = DateTime.Today;
                     popupContainerControlEmail.Show();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox(ex.Message, "Hata.", FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -73,8 +74,8 @@ namespace ObroTia
             {
                 try
                 {
-                    // A null CariId cell makes ToString throw, and the empty catch then ends the
-                    // handler without showing the popup.
+                    // A null CariId cell makes ToString throw, and the catch then shows the error
+                    // without showing the popup.
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "CariId").ToString());
                     // The id is stored before the popup opens. The popup buttons read this field,
                     // so they act on the customer focused when the popup opened, even if the grid
@@ -92,9 +93,9 @@ namespace ObroTia
                     popupContainerControlBorclarEmail.Show();
 
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox(ex.Message, "Hata.", FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -172,9 +173,9 @@ namespace ObroTia
                     }
                     frm.Show();
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox(ex.Message, "Hata.", FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -228,9 +229,12 @@ namespace ObroTia
                     frm.Gelenmodul = 2;
                     frm.GelenTur = 9;
                     frm.GelenYazdırilacakBelgeFisId = id;
-                    // Unlike the statement report, this one always sets frmana as MDI parent,
-                    // without checking visibility.
-                    frm.MdiParent = frmana;
+                    // As in the statement report, frmana becomes MDI parent only while it is
+                    // visible.
+                    if (frmana.Visible)
+                    {
+                        frm.MdiParent = frmana;
+                    }
                     frm.Text = "Cari Hareket Dökümü Filtreleri";
                     frm.Show();
                 }
@@ -254,7 +258,10 @@ namespace ObroTia
                     frm.GelenTur = 102;
                     // As in the movement report, the customer id goes into the document id field.
                     frm.GelenYazdırilacakBelgeFisId = id;
-                    frm.MdiParent = frmana;
+                    if (frmana.Visible)
+                    {
+                        frm.MdiParent = frmana;
+                    }
                     frm.Text = "Fatura Dökümü Filtreleri";
                     frm.Show();
                 }
@@ -322,13 +329,14 @@ namespace ObroTia
                     }
                     frm.Show();
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox(ex.Message, "Hata.", FormMesaj.MesajTuru.Hata);
+                    return;
                 }
 
                 // This runs outside the try. When buttonSecveKapat is visible, this list closes
-                // whether or not the emanet form opened.
+                // once the emanet form has opened.
                 if (buttonSecveKapat.Visible)
                 {
                     Close();
@@ -423,11 +431,12 @@ namespace ObroTia
                     popupContainerControlSmsBildirim.Show();
 
                 }
-                catch
+                catch (Exception ex)
                 {
                     // A failed lookup clears the held customer, so the SMS popup never keeps the
                     // previous account.
                     aktifmesajcarim = null;
+                    FormMesaj.ShowBox(ex.Message, "Hata.", FormMesaj.MesajTuru.Hata);
                 }
             }
         }
