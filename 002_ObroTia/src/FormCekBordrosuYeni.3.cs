@@ -197,6 +197,8 @@ namespace ObroTia
                         int kimlik = 0;
 
                         if (gridViewKalemler.GetRowCellValue(pkz, "CekSenetId") == null) continue;
+                        try { kimlik = Convert.ToInt32(gridViewKalemler.GetRowCellValue(pkz, "CekSenetId").ToString()); }
+                        catch { }
 
                         if (kimlik > 0)
                         {
@@ -565,7 +567,7 @@ namespace ObroTia
 
                             #region Kayıt Değerlerinin Atandığı Satırlar...
 
-                            try { cc.Aciklama = gridViewKalemler.GetRowCellValue(i, "CekSenetId").ToString(); }
+                            try { cc.Aciklama = gridViewKalemler.GetRowCellValue(i, "Aciklama").ToString(); }
                             catch { }
                             try { cc.Banka = gridViewKalemler.GetRowCellValue(i, "Banka").ToString(); }
                             catch { }
@@ -626,7 +628,7 @@ namespace ObroTia
                             catch { cc.DovizKuru = 0; }
 
 
-                            try { cc.DovizKuru = cc.Tutar / cc.DovizTutari; }
+                            try { cc.DovizKuru = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(i, "Tutar").ToString()) / cc.DovizTutari; }
                             catch { }
 
                             if (gelenbelgeturu == 1)
