@@ -27,9 +27,9 @@ namespace ObroTia
             {
                 satirguncelle(e.RowHandle);
             }
-            // Totals are recomputed only while the user is editing the Tutar cell. Tutar values
-            // written by code while another column has focus do not trigger it.
-            if (e.Column.FieldName == "Tutar" && gridViewKalemler.FocusedColumn.FieldName == "Tutar")
+            // Totals are recomputed whenever Tutar changes, whether edited by the user or
+            // written by code.
+            if (e.Column.FieldName == "Tutar")
             {
                 toplamlarihesapla();
             }
@@ -180,6 +180,10 @@ namespace ObroTia
                         dovizturleri = erpEntitiyEntities.Dovizturleri.Where(p => p.DovizTuru == 1).FirstOrDefault();
                     }
 
+                    // This is written before the amount and rate, so the rate fetched by the
+                    // DovizTuruYazi branch of CellValueChanged is replaced by the values set below.
+                    gridViewKalemler.SetRowCellValue(satirindex, "DovizTuruYazi", dovizturleri.MerkezBankasıKodu);
+
                     if (dovizturleri.DovizTuru == 1)
                     {
                         gridViewKalemler.SetRowCellValue(satirindex, "DovizKuru", 1);
@@ -210,10 +214,6 @@ namespace ObroTia
                         gridViewKalemler.SetRowCellValue(satirindex, "DovizKuru", kur);
                     }
 
-
-                    // This is written after the amount and rate. The DovizTuruYazi branch of
-                    // CellValueChanged then fetches a rate and recalculates Tutar for this row.
-                    gridViewKalemler.SetRowCellValue(satirindex, "DovizTuruYazi", dovizturleri.MerkezBankasıKodu);
 
                     gridViewKalemler.SetRowCellValue(satirindex, "BorcluAdi", sonuccek.First().BorcluAdi);
                     gridViewKalemler.SetRowCellValue(satirindex, "BorcluVergiNoTckNo", sonuccek.First().BorcluVergiNoTckNo);
