@@ -38,12 +38,16 @@ namespace ObroTia
                         buttonEditHesapKodu.Text = Aktifcari.Kodu;
                         buttonEditHesapAdi.Text = Aktifcari.Adi;
 
-                        // Returns before the balance and limit labels are refreshed, so they keep
-                        // the values from the previous account. Aktifcari and the code and name
-                        // boxes still hold the inactive account.
+                        // Clears Aktifcari, the code and name boxes and the balance and limit
+                        // labels before returning.
                         if (Aktifcari.Aktif == false)
                         {
                             FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", $"Cari Hesap Kapalı!", 9999, Color.Red, FormMesaj.MesajTuru.Hata);
+                            Aktifcari = null;
+                            buttonEditHesapKodu.Text = "";
+                            buttonEditHesapAdi.Text = "";
+                            labelControlCariBakiye.Text = "";
+                            labelControlKalanLimit.Text = "";
                             return;
 
                         }
@@ -99,7 +103,7 @@ namespace ObroTia
 
 
                             // Positive means the account owes (red) and negative means it is owed
-                            // (blue). Zero leaves the colour from the previous lookup.
+                            // (blue). Zero uses the default colour.
                             if (bakiye > 0)// Borçlu ise
                             {
                                 // parabirimi is null when no currency row matches, and this line
@@ -116,17 +120,18 @@ namespace ObroTia
                             else
                             {
                                 labelControlCariBakiye.Text = $"Hesap Bakiyesi : {bakiye.ToString("N2")} {parabirimi.MerkezBankasıKodu}";
+                                labelControlCariBakiye.ForeColor = Color.Empty;
                             }
 
                             decimal cariToplamRisk = 0;
-                            // If the risk lookup fails, the risk counts as 0.
+                            // If the risk lookup fails, the error goes to the outer handler.
                             try
                             {
                                 cariToplamRisk = Erp.CariHesapDovizliToplamRiskiGetir(Aktifcari.CariId);
                             }
                             catch
                             {
-
+                                throw;
                             }
 
                             decimal fark = 0;
@@ -191,6 +196,7 @@ namespace ObroTia
                             else
                             {
                                 labelControlCariBakiye.Text = $"Hesap Bakiyesi : {bakiye.ToString("N2")}";
+                                labelControlCariBakiye.ForeColor = Color.Empty;
                             }
 
                             decimal toplamRisk = 0;
@@ -200,7 +206,7 @@ namespace ObroTia
                             }
                             catch
                             {
-
+                                throw;
                             }
                             decimal fark = 0;
                             try

@@ -106,6 +106,7 @@ namespace ObroTia
                             else
                             {
                                 labelControlCariBakiye.Text = "Hesap Bakiyesi : " + bakiye.ToString("N2") + " " + dovizinfo.MerkezBankasıKodu;
+                                labelControlCariBakiye.ForeColor = Color.Empty;
                             }
 
                             decimal dovizliemanet = 0;
@@ -182,6 +183,7 @@ namespace ObroTia
                             else
                             {
                                 labelControlCariBakiye.Text = "Hesap Bakiyesi : " + bakiye.ToString("N2");
+                                labelControlCariBakiye.ForeColor = Color.Empty;
                             }
 
 
