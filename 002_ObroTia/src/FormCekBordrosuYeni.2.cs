@@ -302,7 +302,7 @@ namespace ObroTia
 
                 gridry = FormCariler.ShowBox("Cari Hesaplar", true);
 
-                ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities();
+                using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
 
                 // Only a positive id from the picker is looked up.
                 if (gridry > 0)

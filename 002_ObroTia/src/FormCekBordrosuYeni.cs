@@ -410,7 +410,7 @@ namespace ObroTia
                 }
 
 
-                Erp_EntitiyEntities context = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
                 // ShowBox returns a positive ID only when an account was chosen. Zero or less
                 // means the picker was cancelled.
                 if (id > 0)
