@@ -80,12 +80,13 @@ namespace ObroTia
                     return;
                 string resimyolu = save_resim.FileName;
                 // ".png" is always appended to the chosen name, and the image is always encoded as
-                // PNG. With no image loaded, Save throws and the empty catch discards it, so
-                // nothing is written and no message appears.
+                // PNG. With no image loaded, Save throws and the catch shows the error, so
+                // nothing is written and the user is told.
                 pictureBox1.Image.Save(resimyolu + ".png", System.Drawing.Imaging.ImageFormat.Png);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -99,8 +100,9 @@ namespace ObroTia
                 // Same rule as the first image: ".png" is appended and the file is written as PNG.
                 pictureBox2.Image.Save(resimyolu+".png", System.Drawing.Imaging.ImageFormat.Png);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             
         }       
@@ -850,13 +852,13 @@ namespace ObroTia
             // 
             // resimacfiledylg
             // 
-            this.resimacfiledylg.Filter = "Resim Dosyaları (*.bmp;*.jpeg;*.jpg*.ico)|*.bmp;*.jpeg;*.jpg*;.ico|Bitmaps (*.bmp)" +
+            this.resimacfiledylg.Filter = "Resim Dosyaları (*.bmp;*.jpeg;*.jpg*.ico)|*.bmp;*.jpeg;*.jpg*;*.ico|Bitmaps (*.bmp)" +
     "|*.bmp|Jpeg (*.jpeg;*.jpg*)|*.jpeg;*.jpg*;|Icons (*.ico)|*.ico| Tüm Dosyalar|*.*";
             this.resimacfiledylg.FileOk += new System.ComponentModel.CancelEventHandler(this.resimacfiledylg_FileOk);
             // 
             // resimacfiledylg2
             // 
-            this.resimacfiledylg2.Filter = "Resim Dosyaları (*.bmp;*.jpeg;*.jpg*.ico)|*.bmp;*.jpeg;*.jpg*;.ico|Bitmaps (*.bmp)" +
+            this.resimacfiledylg2.Filter = "Resim Dosyaları (*.bmp;*.jpeg;*.jpg*.ico)|*.bmp;*.jpeg;*.jpg*;*.ico|Bitmaps (*.bmp)" +
     "|*.bmp|Jpeg (*.jpeg;*.jpg*)|*.jpeg;*.jpg*;|Icons (*.ico)|*.ico| Tüm Dosyalar|*.*";
             this.resimacfiledylg2.FileOk += new System.ComponentModel.CancelEventHandler(this.resimacfiledylg2_FileOk);
             // 
