@@ -316,6 +316,7 @@ namespace ObroTia
                                 return;
                             }
 
+                            List<int> fisIdleri = new List<int>();
                             if (bordrofis.Muhasebelesti == true)
                             {
                                 var mesaj = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş.", "Dikkat!!", 999, Color.Red, "İptal", "M.Kaldır.", FormMesaj.MesajTuru.Soru);
@@ -327,7 +328,6 @@ namespace ObroTia
                                 }
                                 else
                                 {
-                                    List<int> fisIdleri = new List<int>();
                                     // Voucher ids are gathered from every voucher line whose
                                     // source type is 6 and whose reference is this batch, plus the
                                     // header's own voucher id. Duplicates are dropped so each
@@ -339,21 +339,6 @@ namespace ObroTia
                                     }
 
                                     if (fisIdleri.Contains(bordrofis.MuhasebeFisId.Value) == false) fisIdleri.Add(bordrofis.MuhasebeFisId.Value);
-
-                                    // This runs after the unposting choice, so by the time the
-                                    // card check below refuses an edit, the vouchers are already
-                                    // deleted.
-                                    foreach (var item in fisIdleri)
-                                    {
-                                        // Deletion stops at the first voucher that fails. Vouchers
-                                        // deleted before it stay deleted, and the editor is not
-                                        // opened.
-                                        var result = ErpSil.MuhasebeFisiSil(item, false);
-                                        if (result == false)
-                                        {
-                                            return;
-                                        }
-                                    }
                                 }
                             }
 
@@ -437,6 +422,20 @@ namespace ObroTia
 
                             }
 
+                            // The vouchers gathered above are deleted only after the card check
+                            // has passed, so a refused edit leaves the posting in place.
+                            foreach (var item in fisIdleri)
+                            {
+                                // Deletion stops at the first voucher that fails. Vouchers
+                                // deleted before it stay deleted, and the editor is not
+                                // opened.
+                                var result = ErpSil.MuhasebeFisiSil(item, false);
+                                if (result == false)
+                                {
+                                    return;
+                                }
+                            }
+
                             // The row's Turu picks the editor: above 10 opens the note editor,
                             // otherwise the cheque editor.
                             if (bordrotur > 10)
@@ -514,8 +513,8 @@ namespace ObroTia
         {
             SaveFileDialog kaydetmedialog = new SaveFileDialog();
             kaydetmedialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            kaydetmedialog.ShowDialog();
             kaydetmedialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
+            kaydetmedialog.ShowDialog();
             // After Cancel, FileName is an empty string, not null, so the export is still
             // attempted. Any failure ends in the message below.
             if (kaydetmedialog.FileName != null)
@@ -535,8 +534,8 @@ namespace ObroTia
         {
             SaveFileDialog kaydetmedialog = new SaveFileDialog();
             kaydetmedialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydetmedialog.ShowDialog();
             kaydetmedialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            kaydetmedialog.ShowDialog();
             // After Cancel, FileName is an empty string, not null, so the export is still
             // attempted. Any failure ends in the message below.
             if (kaydetmedialog.FileName != null)
@@ -875,7 +874,7 @@ namespace ObroTia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
-                    Erp_EntitiyEntities dc = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         List<int> BelgeIdleri = new List<int>();
@@ -929,7 +928,7 @@ namespace ObroTia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
-                    Erp_EntitiyEntities dc = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         var bordrofis = dc.CekSenetBordrolari.Where(p => p.ID == id).FirstOrDefault();
@@ -969,7 +968,7 @@ namespace ObroTia
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
-                Erp_EntitiyEntities dc = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
                 if (id > 0)
                 {
                     var bordrofis = dc.CekSenetBordrolari.Where(p => p.ID == id).FirstOrDefault();
@@ -1095,15 +1094,14 @@ namespace ObroTia
             {
                 try
                 {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
+                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
                     using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
                     {
                         if (id > 0)
                         {
-                            // This toggle reads and writes the Belgeler record found by the row's
-                            // BelgeId, not the CekSenetBordrolari batch that the other accounting
-                            // items use.
-                            var Belge = dc.Belgeler.Where(p => p.BelgeId == id).FirstOrDefault();
+                            // This toggle reads and writes the CekSenetBordrolari batch found by
+                            // the row's ID, the same record the other accounting items use.
+                            var Belge = dc.CekSenetBordrolari.Where(p => p.ID == id).FirstOrDefault();
                             if (Erp.ModulKitlimi(Erp.Modul.CekSenet, Belge.Tarih.Value))
                             {
                                 string mesaj1 = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
