@@ -167,7 +167,7 @@ namespace ObroTia
                 var par = dc.ZiraatSabitleriGenel.Where(sic => sic.Yil == yil).FirstOrDefault();
                 // Fees are offered only when both settings flags for the year are set, and at
                 // least one of them is true.
-                if (par.OtoTebligatUcreti1Var != null && par.OtoTebligatUcreti2Var != null)
+                if (par != null && par.OtoTebligatUcreti1Var != null && par.OtoTebligatUcreti2Var != null)
                 {
                     if (par.OtoTebligatUcreti1Var == true || par.OtoTebligatUcreti2Var == true)
                     {
@@ -185,7 +185,7 @@ namespace ObroTia
                                 VadeSekli = dc.ZiraatSabitleriGenel.Where(erppar => erppar.Yil == yil).FirstOrDefault().VadeSekli.Value;
                                 if (VadeSekli == 0) { VadeTarihi = dc.ZiraatSabitleriGenel.Where(erppar => erppar.Yil == yil).FirstOrDefault().SabitVade.Value; }
                                 else if (VadeSekli == 1) { VadeTarihi = VadeTarihi.AddDays(dc.ZiraatSabitleriGenel.Where(erppar => erppar.Yil == yil).FirstOrDefault().SabitVadeGun.Value); }
-                                else if (VadeSekli == 2) { VadeTarihi = Convert.ToDateTime("31-12-" + yil.ToString()); }
+                                else if (VadeSekli == 2) { VadeTarihi = new DateTime(yil, 12, 31); }
                             }
                             catch { }
                             if (par.OtoTebligatUcreti1Var == true)

@@ -111,9 +111,7 @@ namespace ObroTia.ModulZiraat
                     }
                     else if (VadeSekli == 2)
                     {
-                        // The "dd-MM-yyyy" string is parsed with the current culture, so this
-                        // relies on that culture reading the day first.
-                        VadeTarihi = Convert.ToDateTime("31-12-" + Yil.ToString());
+                        VadeTarihi = new DateTime(Yil, 12, 31);
                     }
                 }
                 catch { }
