@@ -219,11 +219,16 @@ namespace ObroTia
         {
             try
             {
-                save_resim.ShowDialog();
-                string dosyalocation = save_resim.FileName;
-                pictureBox1.Image.Save(dosyalocation + ".bmp", ImageFormat.Jpeg);
+                if (save_resim.ShowDialog() == DialogResult.OK)
+                {
+                    string dosyalocation = save_resim.FileName;
+                    pictureBox1.Image.Save(dosyalocation + ".jpg", ImageFormat.Jpeg);
+                }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                FormMesaj.ShowBox("Resim Kaydedilemedi! Hata Detayı :" + ex.Message, "Hata.", 4, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
         }
 
         private void buttonResim1Yukle_Click(object sender, EventArgs e)
@@ -245,11 +250,16 @@ namespace ObroTia
         {
             try
             {
-                save_resim.ShowDialog();
-                string dosyalocation = save_resim.FileName;
-                pictureBox2.Image.Save(dosyalocation + ".bmp", ImageFormat.Jpeg);
+                if (save_resim.ShowDialog() == DialogResult.OK)
+                {
+                    string dosyalocation = save_resim.FileName;
+                    pictureBox2.Image.Save(dosyalocation + ".jpg", ImageFormat.Jpeg);
+                }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                FormMesaj.ShowBox("Resim Kaydedilemedi! Hata Detayı :" + ex.Message, "Hata.", 4, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
         }
 
         private void buttonResim2Sil_Click(object sender, EventArgs e)
