@@ -161,7 +161,7 @@ namespace ObroTia
 
                     kayit.KistAmortismani = checkEditKistAmortisman.Checked;
 
-                    try { kayit.AmortismanTuru = (byte)comboBoxEditAmortismanTuru.SelectedIndex; } catch { kayit.AmortismanTuru = 0; }
+                    try { kayit.AmortismanTuru = checked((byte)comboBoxEditAmortismanTuru.SelectedIndex); } catch { kayit.AmortismanTuru = 0; }
 
                     kayit.MuhasebeHesabi = buttonEditMuhasebeHesabi.Text;
                     kayit.MuhasebeHesapAlisKdv = buttonEditMuhasebeHesapAlisKdv.Text;
