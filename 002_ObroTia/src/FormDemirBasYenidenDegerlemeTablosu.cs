@@ -407,7 +407,7 @@ kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayi
                                 // are still readable for the log text because the object stays in
                                 // memory.
                                 listele();
-                                Erp.LogEkle("Demirbaş Yeniden Değerleme Sildi!\n" + ozelkod.Tarih.ToString() + "\n" + ozelkod.DegerOncesi.Value.ToString("N2") + "\nDemirbasId:" + ozelkod.DemirBasId.ToString(), "", 0, 0, id, true, false, false);
+                                Erp.LogEkle("Demirbaş Yeniden Değerleme Sildi!\n" + ozelkod.Tarih.ToString() + "\n" + string.Format("{0:N2}", ozelkod.DegerOncesi) + "\nDemirbasId:" + ozelkod.DemirBasId.ToString(), "", 0, 0, id, true, false, false);
                             }
                             else
                             {
