@@ -56,9 +56,6 @@ namespace ObroTia
                                 string sonucpp1 = FormMesaj.ShowBox(textEditFisno.Text + " Numaralı Kayıtlı Bir Demirbaş Fişi Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Demirbaş Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                                 this.ActiveControl = textEditFisno;
                                 textEditFisno.Focus();
-                                // On a clash, the module counter for this document type is
-                                // advanced before returning, and nothing has been written yet.
-                                Erp.YeniKayitNumaraArtir(Erp.Modul.DuranVarlikYonetimi, gelenbelgeturu);
                                 return;
 
                             }
