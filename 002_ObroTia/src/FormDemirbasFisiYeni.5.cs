@@ -708,7 +708,7 @@ namespace ObroTia
 
 
 
-                    Brut = Miktar * BrmFiyati;
+                    Brut = Miktar * (DovizBrmFiyati * (double)kur);
                     IskTutari = Brut;
                     IskTutari = IskTutari - (((IskTutari / 100)) * Isk1);
                     IskTutari = IskTutari - (((IskTutari / 100)) * Isk2);
@@ -818,7 +818,7 @@ namespace ObroTia
 
                     try
                     {
-                        gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", (GenelTutar / (double)kur));
+                        gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", kur != 0 ? (GenelTutar / (double)kur) : 0);
 
 
                     }
@@ -935,7 +935,7 @@ namespace ObroTia
 
 
 
-                        Brut = Miktar * BrmFiyati;
+                        Brut = Miktar * (DovizBrmFiyati * (double)kur);
                         IskTutari = Brut;
                         IskTutari = IskTutari - (((IskTutari / 100)) * Isk1);
                         IskTutari = IskTutari - (((IskTutari / 100)) * Isk2);
@@ -1044,7 +1044,7 @@ namespace ObroTia
 
                         try
                         {
-                            gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", (GenelTutar / (double)kur));
+                            gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", kur != 0 ? (GenelTutar / (double)kur) : 0);
 
 
                         }
