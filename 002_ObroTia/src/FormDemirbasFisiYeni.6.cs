@@ -110,14 +110,15 @@ namespace ObroTia
                             }
 
                             decimal dovizliemanet = 0;
-                            // If the risk lookup fails, the risk counts as 0, so the remaining
-                            // limit equals the full limit.
+                            // If the risk lookup fails, the error is passed on to the outer
+                            // catch, which reports it.
                             try
                             {
                                 dovizliemanet = Erp.CariHesapDovizliToplamRiskiGetir(Aktifcari.CariId);
                             }
                             catch (Exception)
                             {
+                                throw;
                             }
 
                             decimal kalanlimit = 0;
@@ -194,6 +195,7 @@ namespace ObroTia
                             }
                             catch (Exception)
                             {
+                                throw;
                             }
 
                             decimal kalanlimit = 0;
