@@ -50,7 +50,10 @@ namespace ObroTia
                     gridControlListe.DataSource = logoMalzemeleri.ToList();
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
 
