@@ -73,6 +73,7 @@ namespace ObroTia
             }
             catch (Exception hata)
             {
+				XtraMessageBox.Show(hata.Message);
 				
 			}
 		}
