@@ -23,8 +23,9 @@ namespace ObroTia
                     gridControlListe.DataSource = erp.MezbaaHayvanlar.Where(cari => cari.SirketKodu == FormMenu.SirketNo && cari.GirisTarihi >= alqn.baslangic && cari.GirisTarihi <= alqn.bitis).GroupBy(cari => new { cari.CariAdi, cari.CariKodu }).Select(g => new { CariAdi = g.Key.CariAdi, CariKodu = g.Key.CariKodu, ToplamAdet = g.Count(), NetKgToplami = g.Sum(car => car.SicakTartimKgNet), Adet = g.Sum(car => car.KucukbasAdet), TartilanAdet = erp.MezbaaHayvanlar.Where(car1 => car1.SirketKodu == FormMenu.SirketNo && car1.GirisTarihi >= alqn.baslangic && car1.GirisTarihi <= alqn.bitis && car1.SevkEdildi == (bool?)false && car1.CariAdi == g.Key.CariAdi && car1.TartimYapildi == (bool?)true).Count(), KesilenAdet = erp.MezbaaHayvanlar.Where(car2 => car2.SirketKodu == FormMenu.SirketNo && car2.GirisTarihi >= alqn.baslangic && car2.GirisTarihi <= alqn.bitis && car2.SevkEdildi == (bool?)false && car2.CariAdi == g.Key.CariAdi && car2.KesimYapildi == (bool?)true).Count() }).ToList();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
             }
         }
     }

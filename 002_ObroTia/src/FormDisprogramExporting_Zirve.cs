@@ -34,9 +34,9 @@ namespace ObroTia
                     gridControlListe.DataSource = SonucListesi;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
