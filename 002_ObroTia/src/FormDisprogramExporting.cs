@@ -286,22 +286,30 @@ namespace ObroTia
                         // MalzemeId to a new material, which the barcode needs. Rows saved earlier
                         // stay saved if a later row throws into the outer catch.
                         db.SaveChanges();
-                        // A barcode row is added on every run, for existing materials as well as
-                        // new ones. Any failure here is swallowed and the loop goes on to the next
-                        // row.
+                        // A barcode row is added only when the material has no row with the same
+                        // barcode yet. Any failure here is swallowed, the failed row is dropped
+                        // from the context, and the loop goes on to the next row.
+                        MalzemeBarkodlari barkod = null;
                         try
                         {
-                            MalzemeBarkodlari barkod = new MalzemeBarkodlari()
+                            string barkodNo = gridViewliste.GetRowCellValue(i, "Barkod1").ToString();
+                            if (!db.MalzemeBarkodlari.Any(b => b.MalzemeId == malzeme.MalzemeId && b.Barkod == barkodNo))
                             {
-                                Barkod = gridViewliste.GetRowCellValue(i, "Barkod1").ToString(),
-                                BirimSira = 1,
-                                MalzemeId = malzeme.MalzemeId,
-                                SirketKodu = FormMenu.SirketNo
-                            };
-                            db.MalzemeBarkodlari.Add(barkod);
-                            db.SaveChanges();
+                                barkod = new MalzemeBarkodlari()
+                                {
+                                    Barkod = barkodNo,
+                                    BirimSira = 1,
+                                    MalzemeId = malzeme.MalzemeId,
+                                    SirketKodu = FormMenu.SirketNo
+                                };
+                                db.MalzemeBarkodlari.Add(barkod);
+                                db.SaveChanges();
+                            }
                         }
-                        catch { }
+                        catch
+                        {
+                            if (barkod != null) db.MalzemeBarkodlari.Remove(barkod);
+                        }
                     }
                     db.SaveChanges();
                 }
@@ -322,6 +330,7 @@ namespace ObroTia
         /// </summary>
         private void simpleButtonBaglan_Click(object sender, EventArgs e)
         {
+            if (baglanti != null) baglanti.Dispose();
             baglanti = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullanici.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlName.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlVeritabani.Text + ";MultipleActiveResultSets=True;Connect Timeout=15");
             try
             {
@@ -529,12 +538,14 @@ namespace ObroTia
                 labelAktarimDurum.Text = "Hata :" + ex.ToString();
                 labelAktarimDurum.ForeColor = Color.Red;
                 simpleButtonLogoAktar.Enabled = true;
+                try { logo.baglanti_kes(); }
+                catch { }
                 return;
             }
             try
             {
-                // The session is closed only after all rows are handled. The list is refreshed
-                // only when closing succeeds.
+                // On success the session is closed after all rows are handled. The list is
+                // refreshed only when closing succeeds.
                 logo.baglanti_kes();
                 labelAktarimDurum.Text = "Logo Bağlantısı Kesildi..";
                 labelAktarimDurum.ForeColor = Color.Black;

@@ -276,6 +276,7 @@ namespace ObroTia
             if (xtraTabControl1.SelectedTabPageIndex == 10)
             {
                 // The port is fixed at 3309, whatever server is entered.
+                if (baglantimysql != null) baglantimysql.Dispose();
                 baglantimysql = new MySqlConnection(
                     "Server=" + textEditSqlName.Text + ";Database=" + textEditSqlVeritabani.Text +
                     ";Uid=" + textEditSqlKullanici.Text + ";Pwd =" + textEditSqlParola.Text + ";port=3309;");
@@ -299,6 +300,7 @@ namespace ObroTia
             {
                 // This uses SQL Server authentication with the entered user and password, with
                 // MultipleActiveResultSets on and a 15-second connect timeout.
+                if (baglanti != null) baglanti.Dispose();
                 baglanti = new SqlConnection(
                      "workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullanici.Text + ";password =" +
                      textEditSqlParola.Text + ";data source=" + textEditSqlName.Text + 
