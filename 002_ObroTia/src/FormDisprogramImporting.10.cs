@@ -358,7 +358,7 @@ namespace ObroTia
                             if (TeslimCariKodu != "")
                             {
                                 var cari1 = db.Cariler.Where(malz => malz.Kodu == TeslimCariKodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                                if (cari != null)
+                                if (cari != null && cari1 != null)
                                 {
                                     var cariSale = db.CariSube.Where(s => (s.CariId == belge.CariId) && (s.Kodu == TeslimCariKodu)).FirstOrDefault();
                                     if (cariSale == null)
