@@ -183,7 +183,7 @@ namespace ObroTia
                         Sira += "[DepoKodu]=DEPO_KODU,";
                         Sira += "[Birim]=(SELECT DBO.TRK(OLCU_BR1) FROM TBLSTSABIT WHERE STOK_KODU=T1.STOK_KODU),";
                         Sira += "[BirimFiyat]=STHAR_BF,";
-                        Sira += "[Isk1]=STHAR_SATISK*100000,";
+                        Sira += "[Isk1]=STHAR_SATISK,";
                         Sira += "[Isk2]=STHAR_SATISK2,";
                         Sira += "[Isk3]=STRA_SATISK3,";
                         Sira += "[Isk4]=STRA_SATISK4,";
@@ -226,11 +226,11 @@ namespace ObroTia
 
                         if (Tbl.Rows.Count > 0)
                         {
-                            // An order is skipped when a Belgeler record already has the same
+                            // An order is skipped when a Siparisler record already has the same
                             // prefixed number, date, type and company. This is what lets a second
                             // run leave earlier imports alone. Orders skipped here, or with no
                             // open lines, report no progress.
-                            Belgeler belgeres = dbmaster.Belgeler.Where(fi => fi.BelgeNo == Referans && fi.Tarih == Tarih && fi.Turu == Turu && fi.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            Siparisler belgeres = dbmaster.Siparisler.Where(fi => fi.BelgeNo == Referans && fi.Tarih == Tarih && fi.Turu == Turu && fi.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                             if (belgeres == null)
                             {
                                 Siparisler belge = new Siparisler();
@@ -456,13 +456,12 @@ namespace ObroTia
                                     ayrinti.DovizTuru = Dovtip;
                                     // The line rate derived from the two unit prices is replaced
                                     // by the header rate whenever they differ, so a foreign line
-                                    // always carries the header rate. A zero BirimFiyat makes this
-                                    // division throw outside any inner try. The outer catch then
-                                    // ends the whole run.
+                                    // always carries the header rate. A zero foreign unit price
+                                    // takes the header rate directly.
                                     if (ayrinti.DovizTuru > 1)
                                     {
                                         ayrinti.DovizBirimFiyat = DovizBirimFiyat;
-                                        ayrinti.DovizKuru = ayrinti.DovizBirimFiyat / BirimFiyat;
+                                        ayrinti.DovizKuru = DovizBirimFiyat != 0 ? BirimFiyat / DovizBirimFiyat : belge.DovizKuru;
 
                                         if (belge.DovizKuru != ayrinti.DovizKuru)
                                         {
