@@ -588,7 +588,8 @@ namespace ObroTia
                             if (stok2.DovizTuru > 1)
                             {
                                 stok2.DovizBirimFiyat = DMFiat;
-                                stok2.DovizKuru = stok2.DovizBirimFiyat / MFiat;
+                                if (stok2.DovizBirimFiyat != 0)
+                                    stok2.DovizKuru = MFiat / stok2.DovizBirimFiyat;
                                 if (belge.DovizKuru != stok2.DovizKuru)
                                 {
                                     stok2.DovizKuru = belge.DovizKuru;

@@ -179,7 +179,7 @@ namespace ObroTia
                             sqlcmdmstr +=
                                 "[Birim]=(SELECT DBO.TRK(OLCU_BR1) FROM TBLSTSABIT WHERE STOK_KODU=T1.STOK_KODU),";
                             sqlcmdmstr += "[BirimFiyat]=STHAR_BF,";
-                            sqlcmdmstr += "[Isk1]=STHAR_SATISK*100000,";
+                            sqlcmdmstr += "[Isk1]=STHAR_SATISK,";
                             sqlcmdmstr += "[Isk2]=STHAR_SATISK2,";
                             sqlcmdmstr += "[Isk3]=STRA_SATISK3,";
                             sqlcmdmstr += "[Isk4]=STRA_SATISK4,";
@@ -513,7 +513,8 @@ namespace ObroTia
                                     if (belgedetaylari.DovizTuru > 1)
                                     {
                                         belgedetaylari.DovizBirimFiyat = DovizBirimFiyat;
-                                        belgedetaylari.DovizKuru = belgedetaylari.DovizBirimFiyat / BirimFiyat;
+                                        if (belgedetaylari.DovizBirimFiyat != 0)
+                                            belgedetaylari.DovizKuru = BirimFiyat / belgedetaylari.DovizBirimFiyat;
                                         // Whatever the line-level computation gives, the line's
                                         // rate ends up equal to the document's rate.
                                         if (belge.DovizKuru != belgedetaylari.DovizKuru)

@@ -412,7 +412,8 @@ namespace ObroTia
                                 if (detay.DovizTuru > 1)
                                 {
                                     detay.DovizBirimFiyat = DovizBirimFiyat;
-                                    detay.DovizKuru = detay.DovizBirimFiyat / BirimFiyat;
+                                    if (detay.DovizBirimFiyat != 0)
+                                        detay.DovizKuru = BirimFiyat / detay.DovizBirimFiyat;
                                     if (belge.DovizKuru != detay.DovizKuru) { detay.DovizKuru = belge.DovizKuru; }
                                 }
                                 detay.Tarih = belge.Tarih;
