@@ -447,9 +447,9 @@ namespace ObroTia
 
 
                         }
-                        // The description is rebuilt from the entry date, the given code and the
-                        // exit date. Each part that is missing or unparseable is left out.
-                        dbDepo.Aciklama = "";
+                        // The description keeps the guarantor and adds the entry date, the given
+                        // code and the exit date. Each part that is missing or unparseable is left out.
+                        dbDepo.Aciklama = dbDepo.Aciklama != "" ? dbDepo.Aciklama + "\n " : "";
                         try { dbDepo.Aciklama = dbDepo.Aciklama + "Giriş Tarihi :" + Convert.ToDateTime(gridViewliste.GetRowCellValue(j, "GirisTarihi").ToString()).ToShortDateString(); } catch { }
                         try { dbDepo.Aciklama = dbDepo.Aciklama + "\n Verilen Kodu :" + gridViewliste.GetRowCellValue(j, "VerilenKodu").ToString(); } catch { }
                         try { dbDepo.Aciklama = dbDepo.Aciklama + "\n Çıkış Tarihi :" + Convert.ToDateTime(gridViewliste.GetRowCellValue(j, "CikisTarihi").ToString()).ToShortDateString(); } catch { }

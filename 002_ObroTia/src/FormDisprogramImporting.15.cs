@@ -137,7 +137,7 @@ namespace ObroTia
                         }
                         // Each description part is appended only if its cell reads and parses. An
                         // unreadable part is omitted without leaving a gap marker.
-                        Sene.Aciklama = "";
+                        Sene.Aciklama = Sene.Aciklama != "" ? Sene.Aciklama + "\n " : "";
                         try
                         {
                             Sene.Aciklama += "Giriş Tarihi :" + Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "GirisTarihi").ToString()).ToShortDateString();
