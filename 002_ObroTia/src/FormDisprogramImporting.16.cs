@@ -206,13 +206,15 @@ namespace ObroTia
                             fis.DovizKuru = 0;
                             fis.DovizTuru = (short)FormMenu.AktifSirketDovizTuru;
                             fis.DovizGenelToplam = Genel;
-                            fis.DovizTuru = 1;
                             fis.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
-                            fis.AmbarId = ambar.ID;
+                            if (ambar != null)
+                            {
+                                fis.AmbarId = ambar.ID;
+                            }
 
                             // Only type 20 has a target warehouse. For other types, KarsiAmbar is
                             // read but never used.
-                            if (fis.Turu == 20)
+                            if (fis.Turu == 20 && karsiambar != null)
                             {
                                 fis.HedefAmbarId = karsiambar.ID;
                             }
@@ -324,15 +326,21 @@ namespace ObroTia
                                 if (malzemeambar != null)
                                 {
                                     detay.AmbarKodu = malzemeambar.AmbarKodu;
-                                    // This overwrites the header's AmbarId for every line, so
-                                    // after SaveChanges the header holds the warehouse of the last
-                                    // line.
-                                    fis.AmbarId = malzemeambar.ID;
+                                    // When the header has no warehouse of its own, this sets the
+                                    // header's AmbarId from each line, so after SaveChanges it
+                                    // holds the warehouse of the last line.
+                                    if (ambar == null)
+                                    {
+                                        fis.AmbarId = malzemeambar.ID;
+                                    }
                                 }
                                 else
                                 {
                                     detay.AmbarKodu = "0";
-                                    fis.AmbarId = 1;
+                                    if (ambar == null)
+                                    {
+                                        fis.AmbarId = 1;
+                                    }
                                 }
 
                                 // For type 20, a line whose warehouse differs from the header's
@@ -341,7 +349,7 @@ namespace ObroTia
                                 // (-1).
                                 if (fis.Turu == 20)
                                 {
-                                    if (ambar.AmbarKodu != malzemeambar.AmbarKodu)
+                                    if (ambar != null && ambar.AmbarKodu != detay.AmbarKodu)
                                     {
                                         detay.AmbarFisAltSatiri = true;
                                     }

@@ -267,7 +267,6 @@ namespace ObroTia
                             belge.DovizKuru = 0;
                             belge.DovizTuru = (short)FormMenu.AktifSirketDovizTuru;
                             belge.DovizGenelToplam = Genel;
-                            belge.DovizTuru = (short)1;
                             // With no section selected, this throws and stops the whole import.
                             // Slips saved before this point stay in the database.
                             belge.BolumKodu = gridLookUpEditBolum.EditValue.ToString();

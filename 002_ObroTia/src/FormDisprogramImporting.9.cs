@@ -340,7 +340,6 @@ namespace ObroTia
                             belge.DovizKuru = 0;
                             belge.DovizTuru = (short)FormMenu.AktifSirketDovizTuru;
                             belge.DovizGenelToplam = Genel;
-                            belge.DovizTuru = (short)1;
                             belge.Pesin = false;
                             belge.Vade = FaturaVadesi;
                             belge.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
