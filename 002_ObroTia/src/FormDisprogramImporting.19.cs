@@ -468,7 +468,8 @@ namespace ObroTia
 
                                     }
 
-                                    short DovizTuru2 = 1;
+                                    // The line query has no currency column, so a line takes the order's currency.
+                                    short DovizTuru2 = DovizTuru;
                                     try
                                     {
                                         DovizTuru2 = Convert.ToInt16(row["DovizTuru"].ToString());
@@ -557,8 +558,12 @@ namespace ObroTia
                                     // line therefore ends up with the order's rate.
                                     if (siparisDetaylari.DovizTuru > 1)
                                     {
+                                        if (DovizBirimFiyat == 0 && Convert.ToDecimal(belge.DovizKuru) > 0)
+                                        {
+                                            DovizBirimFiyat = BirimFiyat / Convert.ToDecimal(belge.DovizKuru);
+                                        }
                                         siparisDetaylari.DovizBirimFiyat = DovizBirimFiyat;
-                                        siparisDetaylari.DovizKuru = siparisDetaylari.DovizBirimFiyat / BirimFiyat;
+                                        siparisDetaylari.DovizKuru = BirimFiyat != 0 ? DovizBirimFiyat / BirimFiyat : Convert.ToDecimal(belge.DovizKuru);
                                         if (belge.DovizKuru != siparisDetaylari.DovizKuru)
                                         {
                                             siparisDetaylari.DovizKuru = belge.DovizKuru;
