@@ -26,7 +26,7 @@ namespace ObroTia
 					{
 						string Kodu = gridViewliste.GetRowCellValue(i, "Kodu").ToString();
 
-						ErpEntityLibrary.MuhasebeHesapPlani  hp = context.MuhasebeHesapPlani.Where(malz => malz.Kod == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+						ErpEntityLibrary.MuhasebeHesapPlani  hp = context.MuhasebeHesapPlani.Local.Where(malz => malz.Kod == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault() ?? context.MuhasebeHesapPlani.Where(malz => malz.Kod == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
 						bool Eklenen = false;
 						if (hp == null)
 						{
@@ -214,10 +214,10 @@ namespace ObroTia
 						}
 
 
+						var tx = context.Database.BeginTransaction();
 						context.MuhasebeFisleri.Add(MuhasebeFisleri);
 						// The header is saved before its lines so that MuhasebeFisleri.Id is
-						// filled for FisId. If a line fails after this, the header stays saved,
-						// and a rerun skips it as a duplicate.
+						// filled for FisId. Header and lines are committed together.
 						context.SaveChanges();
 
 
@@ -340,6 +340,7 @@ namespace ObroTia
 							context.MuhasebeFisDetaylari.Add(MuhasebeFisDetaylari);
 						}
 						context.SaveChanges();
+						tx.Commit();
 						// The value reported is the zero-based row index, against a Maximum of
 						// DataRowCount.
 						backgroundWorkerMuhasebeFisiAktarLogo.ReportProgress(i);
@@ -515,6 +516,7 @@ namespace ObroTia
 
 						}
 
+						var tx = context.Database.BeginTransaction();
 						context.MuhasebeFisleri.Add(MuhasebeFisleri);
 						// Saved first so the generated Id exists for the lines' FisId.
 						context.SaveChanges();
@@ -642,6 +644,7 @@ namespace ObroTia
 							context.MuhasebeFisDetaylari.Add(MuhasebeFisDetaylari);
 						}
 						context.SaveChanges();
+						tx.Commit();
 						backgroundWorkerMuhasebefisiAktarNetsis.ReportProgress(i);
 
 					}
