@@ -310,11 +310,11 @@ namespace ObroTia
                             bnkHrk.DovizKuru = si;
                             try
                             {
-                                // For foreign currency the rate is DovizTutar divided by the local
-                                // amount; for example, 100 over 3000 gives about 0.0333. A zero
-                                // local amount throws a divide-by-zero exception, which is caught,
+                                // For foreign currency the rate is the local amount divided by
+                                // DovizTutar; for example, 3000 over 100 gives 30. A zero
+                                // DovizTutar throws a divide-by-zero exception, which is caught,
                                 // so the rate stays at si.
-                                bnkHrk.DovizKuru = DovizTuru > 1 ? DovizTutar / bnkHrk.Tutar : si;
+                                bnkHrk.DovizKuru = DovizTuru > 1 ? bnkHrk.Tutar / DovizTutar : si;
                             }
                             catch
                             { }
@@ -472,18 +472,22 @@ namespace ObroTia
                             // barcode row needs.
                             db.SaveChanges();
 
-                            // A barcode row is added on every run, for new and matched items
-                            // alike. Any failure here is swallowed, and the item as already saved
-                            // stays.
+                            // A barcode row is added for new and matched items alike, unless the
+                            // item already has that barcode. Any failure here is swallowed, and the
+                            // item as already saved stays.
                             try
                             {
                                 ErpEntityLibrary.MalzemeBarkodlari ilk = new ErpEntityLibrary.MalzemeBarkodlari();
-                                ilk.Barkod = gridViewliste.GetRowCellValue(s, "Barkod1").ToString();
+                                string barkod = gridViewliste.GetRowCellValue(s, "Barkod1").ToString();
+                                ilk.Barkod = barkod;
                                 ilk.BirimSira = 1;
                                 ilk.MalzemeId = malzkart.MalzemeId;
                                 ilk.SirketKodu = FormMenu.SirketNo;
-                                db.MalzemeBarkodlari.Add(ilk);
-                                db.SaveChanges();
+                                if (!db.MalzemeBarkodlari.Any(b => b.MalzemeId == malzkart.MalzemeId && b.Barkod == barkod))
+                                {
+                                    db.MalzemeBarkodlari.Add(ilk);
+                                    db.SaveChanges();
+                                }
                             }
                             catch
                             { }
