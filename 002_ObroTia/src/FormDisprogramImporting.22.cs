@@ -27,7 +27,8 @@ namespace ObroTia
                         string Kodu = gridViewliste.GetRowCellValue(i, "Kodu").ToString();
                         // Matching is by code within the current company only, so the same code
                         // under another company yields a new card.
-                        clr = _Entities.Cariler.Where(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        clr = _Entities.Cariler.Where(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault()
+                            ?? _Entities.Cariler.Local.FirstOrDefault(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo);
                         bool eklenecek = false;
                         if (clr == null)
                         {

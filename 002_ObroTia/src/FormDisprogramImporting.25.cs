@@ -340,7 +340,8 @@ namespace ObroTia
                     while (satir < gridViewliste.DataRowCount)
                     {
                         string Kodu = gridViewliste.GetRowCellValue(satir, "Kodu").ToString();
-                        cari = context.Cariler.Where(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        cari = context.Cariler.Where(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault()
+                            ?? context.Cariler.Local.FirstOrDefault(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo);
                         bool yeniekleme = false;
 
                         if (cari == null)

@@ -168,7 +168,8 @@ namespace ObroTia
                     for (int i = 0; i < gridViewliste.DataRowCount; i++)
                     {
                         string Kodu = gridViewliste.GetRowCellValue(i, "Kodu").ToString();
-                        cari = (from malz in db.Cariler where malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo select malz).FirstOrDefault();
+                        cari = (from malz in db.Cariler where malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo select malz).FirstOrDefault()
+                            ?? db.Cariler.Local.FirstOrDefault(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo);
                         bool YeniMi = false;
                         if (cari == null)
                         {
@@ -455,7 +456,8 @@ namespace ObroTia
                         // The lookup uses the converted code, so it matches accounts stored in
                         // that same converted form.
                         string Kodu = MysqlStringConvert(gridViewliste.GetRowCellValue(i, "Kodu").ToString());
-                        cari = (from malz in db.Cariler where malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo select malz).FirstOrDefault();
+                        cari = (from malz in db.Cariler where malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo select malz).FirstOrDefault()
+                            ?? db.Cariler.Local.FirstOrDefault(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo);
                         bool YeniMi = false;
                         if (cari == null)
                         {

@@ -19,7 +19,8 @@ namespace ObroTia
                         string Kodu = gridViewliste.GetRowCellValue(I, "Kodu").ToString();
                         // The match is on code and company together, so the same code under
                         // another company number counts as a new account.
-                        Cari cari = erpContext.Cariler.Where(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        Cari cari = erpContext.Cariler.Where(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault()
+                            ?? erpContext.Cariler.Local.FirstOrDefault(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo);
                         bool yeniKayit = false;
                         if (cari == null)
                         {
