@@ -473,11 +473,12 @@ namespace ObroTia
                             db.SaveChanges();
 
                             // A barcode row is added for new and matched items alike, unless the
-                            // item already has that barcode. Any failure here is swallowed, and the
-                            // item as already saved stays.
+                            // item already has that barcode. Any failure here is swallowed, the failed
+                            // row is dropped from the context, and the item as already saved stays.
+                            ErpEntityLibrary.MalzemeBarkodlari ilk = null;
                             try
                             {
-                                ErpEntityLibrary.MalzemeBarkodlari ilk = new ErpEntityLibrary.MalzemeBarkodlari();
+                                ilk = new ErpEntityLibrary.MalzemeBarkodlari();
                                 string barkod = gridViewliste.GetRowCellValue(s, "Barkod1").ToString();
                                 ilk.Barkod = barkod;
                                 ilk.BirimSira = 1;
@@ -490,7 +491,7 @@ namespace ObroTia
                                 }
                             }
                             catch
-                            { }
+                            { if (ilk != null) db.Entry(ilk).State = System.Data.Entity.EntityState.Detached; }
                         }
                     }
                     db.SaveChanges();

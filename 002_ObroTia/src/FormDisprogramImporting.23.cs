@@ -294,9 +294,9 @@ namespace ObroTia
                         // A new barcode row is added for every grid row, also for existing
                         // materials. Failures here are ignored so the material stays saved and the
                         // loop goes on.
+                        ErpEntityLibrary.MalzemeBarkodlari stokBarkodu = new ErpEntityLibrary.MalzemeBarkodlari();
                         try
                         {
-                            ErpEntityLibrary.MalzemeBarkodlari stokBarkodu = new ErpEntityLibrary.MalzemeBarkodlari();
                             stokBarkodu.Barkod = gridViewliste.GetRowCellValue(i, "Barkod1").ToString();
                             stokBarkodu.BirimSira = 1;
                             stokBarkodu.MalzemeId = malazeme.MalzemeId;
@@ -304,7 +304,7 @@ namespace ObroTia
                             c.MalzemeBarkodlari.Add(stokBarkodu);
                             c.SaveChanges();
                         }
-                        catch { }
+                        catch { if (c.MalzemeBarkodlari.Local.Contains(stokBarkodu)) c.MalzemeBarkodlari.Remove(stokBarkodu); }
                     }
                     c.SaveChanges();
                 }
@@ -329,9 +329,9 @@ namespace ObroTia
                     {
                         String Kodu = gridViewliste.GetRowCellValue(i, "Kodu").ToString();
                         // Accounts are matched by code within the current company. The lookup goes
-                        // to the database, so a new code repeated in the grid is not found a
-                        // second time and both rows are added, unless a save has run in between.
+                        // to the database and then to the accounts queued but not yet saved.
                         cari = c.Cariler.Where(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        if (cari == null) { cari = c.Cariler.Local.FirstOrDefault(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo); }
                         bool kaydet = false;
                         if (cari == null)
                         {

@@ -269,9 +269,10 @@ namespace ObroTia
 
                             #region barkodlar
                             ////Barkodlarar
+                            ErpEntityLibrary.MalzemeBarkodlari malzemeBarkodlari = null;
                             try
                             {
-                                ErpEntityLibrary.MalzemeBarkodlari malzemeBarkodlari = new ErpEntityLibrary.MalzemeBarkodlari();
+                                malzemeBarkodlari = new ErpEntityLibrary.MalzemeBarkodlari();
                                 // The first barcode is added even when the cell is empty. Barkod2
                                 // is checked for an empty string, but this one is not. A failure
                                 // is swallowed and the item stays saved.
@@ -286,13 +287,13 @@ namespace ObroTia
                             }
                             catch
                             {
-
+                                if (malzemeBarkodlari != null) db.Entry(malzemeBarkodlari).State = System.Data.Entity.EntityState.Detached;
                             }
                             try
                             {
                                 if (gridViewliste.GetRowCellValue(a, "Barkod2").ToString() != "")
                                 {
-                                    ErpEntityLibrary.MalzemeBarkodlari malzemeBarkodlari = new ErpEntityLibrary.MalzemeBarkodlari();
+                                    malzemeBarkodlari = new ErpEntityLibrary.MalzemeBarkodlari();
                                     malzemeBarkodlari.Barkod = gridViewliste.GetRowCellValue(a, "Barkod2").ToString();
                                     malzemeBarkodlari.BirimSira = 2;
                                     malzemeBarkodlari.MalzemeId = malzeme.MalzemeId;
@@ -303,7 +304,7 @@ namespace ObroTia
                             }
                             catch
                             {
-
+                                if (malzemeBarkodlari != null) db.Entry(malzemeBarkodlari).State = System.Data.Entity.EntityState.Detached;
                             }
                             #endregion
                         }
