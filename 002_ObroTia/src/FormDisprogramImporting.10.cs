@@ -401,6 +401,7 @@ namespace ObroTia
 
                         // The document is saved before its lines so that belge.Id exists for
                         // BelgeId and IrsaliyeId.
+                        var tx = db.Database.BeginTransaction();
                         db.MalzemeFisleri.Add(belge);
                         db.SaveChanges();
 
@@ -779,6 +780,8 @@ namespace ObroTia
                         }
                         // Writes all lines of this note together before its progress is reported.
                         db.SaveChanges();
+                        tx.Commit();
+                        tx.Dispose();
                         // Passes the row index, which stays within the Maximum set above.
                         backgroundWorkerNetsisFaturaAktar.ReportProgress(d);
                     }

@@ -281,6 +281,7 @@ namespace ObroTia
                         }
                         // The document is saved before the ledger entry and lines so that BelgeId
                         // is assigned for HareketBelgeId and bd.BelgeId.
+                        var tx = context.Database.BeginTransaction();
                         context.Belgeler.Add(belge);
                         context.SaveChanges();
 
@@ -696,9 +697,12 @@ namespace ObroTia
                             bd.TevfikatTutar = 0;
                             context.BelgeDetaylari.Add(bd);
                         }
+                        bh.AmbarId = belge.AmbarId;
                         // One save per document persists all its lines together with the
                         // document's last warehouse.
                         context.SaveChanges();
+                        tx.Commit();
+                        tx.Dispose();
                     }
                     backgroundWorkerNetsisFaturaAktar.ReportProgress(r);
                 }

@@ -356,6 +356,7 @@ namespace ObroTia
                                                 }
                                             }
 
+                                var tx = dbmaster.Database.BeginTransaction();
                                 dbmaster.Siparisler.Add(belge);
                                 // The order is saved before its lines are built, so that SiparisId
                                 // is filled in for each line's SiparisId.
@@ -660,6 +661,8 @@ namespace ObroTia
                                 // Each order's lines are written in one save, after the header
                                 // already exists.
                                 dbmaster.SaveChanges();
+                                tx.Commit();
+                                tx.Dispose();
 
                                 backgroundWorkerNetsisFaturaAktar.ReportProgress(i);
                             }

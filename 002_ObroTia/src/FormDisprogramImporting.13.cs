@@ -335,6 +335,7 @@ namespace ObroTia
                                     }
                                 }
 
+                                var tx = entity.Database.BeginTransaction();
                                 entity.MalzemeFisleri.Add(belge);
                                 // The header is saved before the lines so that belge.Id is
                                 // populated for BelgeDetaylari.BelgeId.
@@ -693,6 +694,8 @@ namespace ObroTia
                                 // All lines of one document are written in a single save, after
                                 // the header already exists.
                                 entity.SaveChanges();
+                                tx.Commit();
+                                tx.Dispose();
                             }
                             else
                             {

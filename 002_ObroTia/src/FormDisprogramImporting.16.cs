@@ -219,6 +219,7 @@ namespace ObroTia
                                 fis.HedefAmbarId = karsiambar.ID;
                             }
 
+                            var tx = entity.Database.BeginTransaction();
                             entity.MalzemeFisleri.Add(fis);
                             // The header is saved before its lines so that fis.Id holds the
                             // database key used for detay.BelgeId further down.
@@ -531,6 +532,8 @@ namespace ObroTia
                             // processed. If a later row fails, the slips already saved stay
                             // stored.
                             entity.SaveChanges();
+                            tx.Commit();
+                            tx.Dispose();
                         }
 
                     }

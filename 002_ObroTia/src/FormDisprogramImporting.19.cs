@@ -359,6 +359,7 @@ namespace ObroTia
 
                                 // The header is saved before its lines are built, so the generated
                                 // SiparisId can be written into each line.
+                                var tx = verModel.Database.BeginTransaction();
                                 verModel.Siparisler.Add(belge);
                                 verModel.SaveChanges();
 
@@ -796,6 +797,8 @@ namespace ObroTia
                                 // All lines of the order are written together here. The header was
                                 // already saved separately.
                                 verModel.SaveChanges();
+                                tx.Commit();
+                                tx.Dispose();
                             }
                             else
                             {

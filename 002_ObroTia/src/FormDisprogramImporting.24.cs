@@ -251,6 +251,7 @@ namespace ObroTia
                                     }
                                 }
                             }
+                            var tx = db.Database.BeginTransaction();
                             db.Belgeler.Add(belge);
                             // This save must come before the movement and lines, because they copy
                             // belge.BelgeId, which is only generated here.
@@ -543,7 +544,10 @@ namespace ObroTia
                             }
 
                             belge.TevfikatTutar = genelTevfikat;
+                            oto.AmbarId = belge.AmbarId;
                             db.SaveChanges();
+                            tx.Commit();
+                            tx.Dispose();
                         }
                         // Progress is reported only for rows that get this far. Rows skipped as
                         // duplicates continue before reaching it.

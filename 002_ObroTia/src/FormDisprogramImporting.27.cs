@@ -273,6 +273,7 @@ namespace ObroTia
 
                         // The fiche must be saved first, because the account movement and every
                         // line copy its generated Id.
+                        var tx = con.Database.BeginTransaction();
                         con.MalzemeFisleri.Add(malzemeFisi);
                         con.SaveChanges();
 
@@ -281,9 +282,10 @@ namespace ObroTia
                         // A movement is booked when the company setting is on or the type is 19.
                         // Types 18 and 19 debit the customer, and any other type credits. Durumu
                         // is 0 at this point, so the add below always runs.
+                        CariHareketleri cariHareket = null;
                         if (FormMenu.AktifSirket.SatisIrsaliyelerCariyeIslensin == true || malzemeFisi.Turu == 19)
                         {
-                            CariHareketleri cariHareket = new CariHareketleri();
+                            cariHareket = new CariHareketleri();
                             cariHareket.Aciklama = malzemeFisi.Aciklama;
                             cariHareket.DovizTutar = malzemeFisi.DovizGenelToplam;
                             cariHareket.BolumKodu = malzemeFisi.BolumKodu;
@@ -303,8 +305,8 @@ namespace ObroTia
                             cariHareket.Vade = malzemeFisi.Vade;
                             cariHareket.BelgeOzelKodu = malzemeFisi.Ozelkod;
                             cariHareket.BelgeNo = malzemeFisi.No;
-                            // AmbarId is assigned only later, in the line loop. The movement takes
-                            // whatever the fiche holds before any line is processed.
+                            // AmbarId is assigned only later, in the line loop, and copied again
+                            // after it.
                             cariHareket.AmbarId = malzemeFisi.AmbarId;
 
                             if (malzemeFisi.Turu == 18 || malzemeFisi.Turu == 19)
@@ -638,9 +640,12 @@ namespace ObroTia
                             con.BelgeDetaylari.Add(syplan);
 
                         }
+                        if (cariHareket != null) { cariHareket.AmbarId = malzemeFisi.AmbarId; }
                         // One save per note stores all its lines together with the fiche's updated
                         // warehouse.
                         con.SaveChanges();
+                        tx.Commit();
+                        tx.Dispose();
 
                         backgroundWorkerNetsisFaturaAktar.ReportProgress(i);
                     }

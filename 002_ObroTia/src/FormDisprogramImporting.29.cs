@@ -347,6 +347,7 @@ namespace ObroTia
                                 }
                                 // The document is saved before the account entry and lines are
                                 // built, because both need the database-generated BelgeId.
+                                var tx = dc.Database.BeginTransaction();
                                 dc.Belgeler.Add(belge);
                                 dc.SaveChanges();
 
@@ -774,8 +775,10 @@ namespace ObroTia
 
                                 // One save per invoice writes its lines and the document's
                                 // warehouse. If it fails, the document and its account entry are
-                                // already stored without lines, and the run ends.
+                                // rolled back, and the run ends.
                                 dc.SaveChanges();
+                                tx.Commit();
+                                tx.Dispose();
 
                             }
                             else

@@ -226,6 +226,7 @@ namespace ObroTia
                                         }
                                     }
                                 }
+                                var tx = db.Database.BeginTransaction();
                                 db.Belgeler.Add(belge);
                                 // The document is saved here because its BelgeId is read right
                                 // after, for the movement and for every line.
@@ -255,9 +256,9 @@ namespace ObroTia
                                 ch.Vade = belge.Vade;
                                 ch.BelgeOzelKodu = belge.Ozelkod;
                                 ch.BelgeNo = belge.No;
-                                // The movement copies AmbarId before the line loop sets it. The
-                                // document itself ends up with the warehouse of its last line,
-                                // which is saved by the SaveChanges after the loop.
+                                // The movement copies AmbarId before the line loop sets it, and
+                                // again after it. The document itself ends up with the warehouse
+                                // of its last line, which is saved by the SaveChanges after the loop.
                                 ch.AmbarId = belge.AmbarId;
                                 if (belge.Turu * 1 == 8 || belge.Turu * 1 == 6 || belge.Turu * 1 == 7 || belge.Turu * 1 == 9)
                                 {
@@ -498,7 +499,10 @@ namespace ObroTia
                                     bddd.TevfikatTutar = decimal.Zero;
                                     db.BelgeDetaylari.Add(bddd);
                                 }
+                                ch.AmbarId = belge.AmbarId;
                                 db.SaveChanges();
+                                tx.Commit();
+                                tx.Dispose();
                             }
                             else
                             {

@@ -322,6 +322,7 @@ namespace ObroTia
 
                             // The header is saved before its lines so that the database assigns
                             // belge.Id, which every line copies into BelgeId.
+                            var tx = entity.Database.BeginTransaction();
                             entity.MalzemeFisleri.Add(belge);
                             entity.SaveChanges();
                                 foreach (DataRow pages in IrsInfo.Rows)
@@ -682,6 +683,8 @@ namespace ObroTia
                             // This saves the lines and the final header warehouse for this note
                             // before the next row is processed.
                             entity.SaveChanges();
+                            tx.Commit();
+                            tx.Dispose();
                         }
                         // Progress is reported for every row, including skipped ones.
                         backgroundWorkerIrsaliyeAktarBellavex.ReportProgress(i);

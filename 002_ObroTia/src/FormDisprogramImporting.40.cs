@@ -321,6 +321,7 @@ namespace ObroTia
 							}
 							// Saving here assigns BelgeId, which the movement and every line below
 							// refer to.
+							var tx = db.Database.BeginTransaction();
 							db.Belgeler.Add(belge);
 							db.SaveChanges();
 							CariHareketleri cariHareketleri = new CariHareketleri();
@@ -702,6 +703,8 @@ namespace ObroTia
 							// This stores the lines and the warehouse id set on the header during
 							// the loop.
 							db.SaveChanges();
+							tx.Commit();
+							tx.Dispose();
 						}
 						else
 						{

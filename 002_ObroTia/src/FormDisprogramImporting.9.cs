@@ -421,13 +421,15 @@ namespace ObroTia
                             }
                             // The document is saved before the movement and the lines because both
                             // read belge.BelgeId, which this save fills in.
+                            var tx = erp.Database.BeginTransaction();
                             erp.Belgeler.Add(belge);
                             erp.SaveChanges();
                             // Only invoices with a customer get an account movement, so
                             // blank-customer invoices carry lines but no balance effect.
+                            CariHareketleri HareketAcilisSatranVeyaIrsaliye = null;
                             if (belge.CariId > 0)
                             {
-                                CariHareketleri HareketAcilisSatranVeyaIrsaliye = new CariHareketleri();
+                                HareketAcilisSatranVeyaIrsaliye = new CariHareketleri();
                                 
                                     HareketAcilisSatranVeyaIrsaliye.Aciklama = belge.Aciklama;
                                     HareketAcilisSatranVeyaIrsaliye.DovizTutar = belge.DovizGenelToplam;
@@ -970,9 +972,12 @@ namespace ObroTia
 
                                 erp.BelgeDetaylari.Add(detay);
                             }
+                            if (HareketAcilisSatranVeyaIrsaliye != null) { HareketAcilisSatranVeyaIrsaliye.AmbarId = belge.AmbarId; }
                             // This saves the lines and the document's last warehouse assignment in
                             // one call.
                             erp.SaveChanges();
+                            tx.Commit();
+                            tx.Dispose();
 
                             LogYaz("Belge Aktarıldı..:" + belge.No);
   

@@ -334,6 +334,7 @@ namespace ObroTia
 
                                 }
                             }
+                            var tx = ent.Database.BeginTransaction();
                             ent.Belgeler.Add(fis);
                             ent.SaveChanges();
 
@@ -751,8 +752,10 @@ namespace ObroTia
                             fis.Isk = (topyek - topnet);
 
 
-
+                            ch.AmbarId = fis.AmbarId;
                             ent.SaveChanges();
+                            tx.Commit();
+                            tx.Dispose();
                         }
                         else
                         {
