@@ -296,9 +296,9 @@ namespace ObroTia
                         // A barcode for unit 1 is added for every row, whether the item is new or
                         // already existed. Any exception here is swallowed so the item import goes
                         // on.
+                        MalzemeBarkodlari malzemebarkodlari = new MalzemeBarkodlari();
                         try
                         {
-                            MalzemeBarkodlari malzemebarkodlari = new MalzemeBarkodlari();
                             malzemebarkodlari.Barkod = gridViewliste.GetRowCellValue(satir, "Barkod1").ToString();
                             malzemebarkodlari.BirimSira = 1;
                             malzemebarkodlari.MalzemeId = malzeme.MalzemeId;
@@ -307,7 +307,10 @@ namespace ObroTia
                             context.SaveChanges();
 
                         }
-                        catch { }
+                        catch
+                        {
+                            context.Entry(malzemebarkodlari).State = EntityState.Detached;
+                        }
 
                         satir++;
                     }
