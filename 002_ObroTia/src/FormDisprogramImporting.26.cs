@@ -331,14 +331,14 @@ namespace ObroTia
                                         kasafisi.DovizToplami = Tutar;
                                     }
                                     kasafisi.Toplam = kasafisi.DovizToplami;
-                                    // Borc is set only for Turu 70 and Alacak only for Turu 1. For
+                                    // Borc is set only for Turu 70 and Alacak only for Turu 71. For
                                     // any other type both are left unset.
                                     if (kasafisi.Turu == 70)
                                     {
                                         kasafisi.Borc = kasafisi.DovizToplami;
                                         kasafisi.Alacak = 0;
                                     }
-                                    else if (kasafisi.Turu == 1)
+                                    else if (kasafisi.Turu == 71)
                                     {
                                         kasafisi.Alacak = kasafisi.DovizToplami;
                                         kasafisi.Borc = 0;
