@@ -122,10 +122,11 @@ namespace ObroTia
 
 
                         // A note counts as already imported when a fiche with the same reference,
-                        // date, type and company exists. The check runs with the type read from
-                        // the grid, before the checkbox below may switch it to 19. Skipped notes
-                        // never reach ReportProgress.
-                        MalzemeFisleri varMalzemeFisi = con.MalzemeFisleri.Where(fi => fi.BelgeNo == Referans && fi.Tarih == tarih && fi.Turu == Turu && fi.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        // date, type and company exists. The check uses the type the fiche will
+                        // be saved with, so the switch to 19 below is taken into account. Skipped
+                        // notes never reach ReportProgress.
+                        short arananTuru = checkEditIrsaliyeleriVeresiyefisiolarakalMicro.Checked ? (short)19 : Turu;
+                        MalzemeFisleri varMalzemeFisi = con.MalzemeFisleri.Where(fi => fi.BelgeNo == Referans && fi.Tarih == tarih && fi.Turu == arananTuru && fi.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
 
                         if (varMalzemeFisi != null)
                         {
@@ -183,6 +184,7 @@ namespace ObroTia
                         malzemeFisi.Ozelkod = "Aktarım";
                         malzemeFisi.SirketKodu = FormMenu.SirketNo;
                         malzemeFisi.Tarih = tarih;
+                        malzemeFisi.Vade = vade;
                         malzemeFisi.Turu = Turu;
 
                         malzemeFisi.MiktarBrutKg = 0;
@@ -233,7 +235,7 @@ namespace ObroTia
 
                                     CariSube varTeslimCariSube = con.CariSube.Where(s => s.CariId == malzemeFisi.CariId && s.Kodu == TeslimCariKodu).FirstOrDefault();
 
-                                    if (varTeslimCariSube == null)
+                                    if (varTeslimCariSube == null && varTeslimCari != null)
                                     {
                                         varTeslimCariSube = new CariSube();
                                         varTeslimCariSube.Kodu = varTeslimCari.Kodu;
@@ -265,7 +267,10 @@ namespace ObroTia
                                         con.SaveChanges();
                                     }
 
-                                    malzemeFisi.CariSubeId = varTeslimCariSube.CariSubeId;
+                                    if (varTeslimCariSube != null)
+                                    {
+                                        malzemeFisi.CariSubeId = varTeslimCariSube.CariSubeId;
+                                    }
 
                                 }
                             }
@@ -440,7 +445,10 @@ namespace ObroTia
                             if (syplan.DovizTuru > 1)
                             {
                                 syplan.DovizBirimFiyat = DovizBirimFiyat;
-                                syplan.DovizKuru = syplan.DovizBirimFiyat / BirimFiyat;
+                                if (BirimFiyat != 0)
+                                {
+                                    syplan.DovizKuru = syplan.DovizBirimFiyat / BirimFiyat;
+                                }
                                 if (syplan.DovizKuru != malzemeFisi.DovizKuru)
                                 {
                                     syplan.DovizKuru = malzemeFisi.DovizKuru;

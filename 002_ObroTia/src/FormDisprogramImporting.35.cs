@@ -237,6 +237,7 @@ namespace ObroTia
                                 belge.Ozelkod = "Aktarım";
                                 belge.SirketKodu = FormMenu.SirketNo;
                                 belge.Tarih = Tarih;
+                                belge.Vade = Vade;
                                 belge.Turu = Turu;
                                 belge.MiktarBrutKg = 0;
                                 belge.MiktarNetKg = 0;
