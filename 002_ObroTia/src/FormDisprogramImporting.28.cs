@@ -164,6 +164,10 @@ namespace ObroTia
                         }
                         catch 
                         {
+                            foreach (var brk in db.ChangeTracker.Entries<MalzemeBarkodlari>().Where(x => x.State == EntityState.Added).ToList())
+                            {
+                                brk.State = EntityState.Detached;
+                            }
                         }
 
                     }
@@ -195,7 +199,8 @@ namespace ObroTia
 
                         string Kodu = gridViewliste.GetRowCellValue(i, "Kodu").ToString();
 
-                        crj = db.Cariler.Where(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        crj = db.Cariler.Local.FirstOrDefault(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo)
+                            ?? db.Cariler.Where(malz => malz.Kodu == Kodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                         bool Ekle = false;
                         if (crj == null)
                         {
@@ -236,8 +241,7 @@ namespace ObroTia
                             crj.Turu = 0;
                         }
                         // New accounts are written by the next update row's save or by the final
-                        // save. Until then the lookup cannot find them, so a Kodu repeated before
-                        // that creates two accounts.
+                        // save. Until then the lookup finds them among the tracked entities.
                         if (Ekle == true) { db.Cariler.Add(crj); }
                         else { db.SaveChanges(); }
                     }
