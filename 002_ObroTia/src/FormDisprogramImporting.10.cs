@@ -45,7 +45,10 @@ namespace ObroTia
                 {
                     // One progress step per grid row, matching the row index passed to
                     // ReportProgress below.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    this.Invoke(new EmptyDelegate(delegate
+                    {
+                        progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    }));
                     for (int d = 0; d < gridViewliste.DataRowCount; d++)
                     {
 

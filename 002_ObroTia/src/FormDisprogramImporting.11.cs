@@ -44,7 +44,7 @@ namespace ObroTia
 
                 // ReportProgress receives the zero-based row index, so the last report is one
                 // below Maximum.
-                progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
 
                 // Döngü
                 for (int r = 0; r < gridViewliste.DataRowCount; r++)

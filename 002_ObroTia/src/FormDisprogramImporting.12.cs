@@ -40,7 +40,10 @@ namespace ObroTia
                 {
                     // Progress is reported with the row index, so the highest value reported is
                     // one below Maximum.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    this.Invoke(new EmptyDelegate(delegate
+                    {
+                        progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    }));
 
                     int i = 0;
 

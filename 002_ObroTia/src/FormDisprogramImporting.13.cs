@@ -30,7 +30,10 @@ namespace ObroTia
                 {
                     // The bar's maximum is the row count because ReportProgress below is passed
                     // the row index, not a percentage.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    this.Invoke(new EmptyDelegate(delegate
+                    {
+                        progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    }));
                     for (var t = 0; t < gridViewliste.DataRowCount; t++)
                     {
                         // A missing or unparsable date falls back to today. The due date falls

@@ -29,7 +29,7 @@ namespace ObroTia
                 {
                     // The bar's maximum is the number of grid rows, and progress is reported with
                     // the row index.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int action = 0; action < gridViewliste.DataRowCount; action++)
                     {
                         DateTime Tarih = DateTime.Today;

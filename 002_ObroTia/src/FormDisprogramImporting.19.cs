@@ -40,7 +40,10 @@ namespace ObroTia
                 {
                     // The bar's maximum is the row count, and ReportProgress(i) reports the
                     // zero-based index of the current row.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    this.Invoke(new EmptyDelegate(delegate
+                    {
+                        progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    }));
                     for (int i = 0; i < gridViewliste.DataRowCount; i++)
                     {
                         // Each header field is parsed in its own try block, so an empty or

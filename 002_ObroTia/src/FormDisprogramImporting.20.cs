@@ -87,7 +87,10 @@ namespace ObroTia
 			{
 				using (ErpEntityLibrary.Erp_EntitiyEntities context = new ErpEntityLibrary.Erp_EntitiyEntities())
 				{
-					progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+					this.Invoke(new EmptyDelegate(delegate
+					{
+						progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+					}));
 					for (int i = 0; i < gridViewliste.DataRowCount; i++)
 					{
 						// The date is part of the duplicate key. A row whose date fails to parse
@@ -368,7 +371,10 @@ namespace ObroTia
 			{
 				using (ErpEntityLibrary.Erp_EntitiyEntities context = new ErpEntityLibrary.Erp_EntitiyEntities())
 				{
-					progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+					this.Invoke(new EmptyDelegate(delegate
+					{
+						progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+					}));
 					for (int i = 0; i < gridViewliste.DataRowCount; i++)
 					{
 						DateTime tarih = DateTime.Today;

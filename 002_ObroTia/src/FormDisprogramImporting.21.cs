@@ -16,7 +16,10 @@ namespace ObroTia
                 {
                     // The bar's maximum is the grid row count, matching the row index reported
                     // after each import.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    this.Invoke(new EmptyDelegate(delegate
+                    {
+                        progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    }));
                     for (int s = 0; s < gridViewliste.DataRowCount; s++)
                     {
                         DateTime tarih = DateTime.Today;

@@ -36,7 +36,7 @@ namespace ObroTia
                 {
                     // Progress runs from 0 to the row count, matching the Sira index reported at
                     // the end of each pass.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int Sira = 0; Sira < gridViewliste.DataRowCount; Sira++)
                     {
                         DateTime Tarih = DateTime.Today;

@@ -393,7 +393,7 @@ namespace ObroTia
                 
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int i = 0; i < gridViewliste.DataRowCount; i++)
                     {
                  

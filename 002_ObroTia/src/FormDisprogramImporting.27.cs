@@ -31,7 +31,7 @@ namespace ObroTia
                 {
                     // ReportProgress below passes the row index, not a percentage, so the bar's
                     // maximum is the row count.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
 
                     for (int i = 0; i < gridViewliste.DataRowCount; i++)
                     {

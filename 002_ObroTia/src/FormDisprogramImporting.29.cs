@@ -37,7 +37,10 @@ namespace ObroTia
 
                     // Progress is reported as the zero-based row index, so the bar runs from 0 up
                     // to DataRowCount - 1.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    this.Invoke(new EmptyDelegate(delegate
+                    {
+                        progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    }));
 
 
                     for (int s = 0; s < gridViewliste.DataRowCount; s++)
@@ -773,6 +776,7 @@ namespace ObroTia
                                 }
 
 
+                                toplamcarihareketi.AmbarId = belge.AmbarId;
                                 // One save per invoice writes its lines and the document's
                                 // warehouse. If it fails, the document and its account entry are
                                 // rolled back, and the run ends.

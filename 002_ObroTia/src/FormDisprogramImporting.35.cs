@@ -31,7 +31,7 @@ namespace ObroTia
             {
                 using (Erp_EntitiyEntities entity = new Erp_EntitiyEntities())
                 {    
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; 
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
 
                     // This is the source program's company id. It filters both the line query and
                     // the unit lookup.

@@ -52,7 +52,7 @@ namespace ObroTia
                     string VegaDonemNo = textEditVegaDonemNo.Text;
                     // Progress is reported by 0-based row index, so the last reported value is one
                     // less than this maximum.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int j = 0; j < gridViewliste.DataRowCount; j++)
                     {
                         // The date falls back to today when the cell is missing or cannot be

@@ -22,7 +22,7 @@ namespace ObroTia
                 using( var dbEntities = new Erp_EntitiyEntities())
                 {
                     #region Ticari
-                    progressBarControl1.Properties.Maximum = this.gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = this.gridViewliste.DataRowCount; }));
                     for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridViewliste).DataRowCount; i++)
                     {
                         DateTime TarihAktar = DateTime.Today;
@@ -204,7 +204,7 @@ namespace ObroTia
             {
                 using (Erp_EntitiyEntities dbEntities = new Erp_EntitiyEntities())
                 {
-                    progressBarControl1.Properties.Maximum = this.gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = this.gridViewliste.DataRowCount; }));
                             int exchangeRate = 1;
                     for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridViewliste).DataRowCount; i++)
                     {

@@ -29,7 +29,7 @@ namespace ObroTia
 					string vegaDonemNo = textEditVegaDonemNo.Text;
 					// Progress is reported as the zero-based row index; rows skipped as already
 					// imported report nothing.
-					progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+					Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
 					for (int satir = 0; satir < gridViewliste.DataRowCount; satir++)
 					{
 						// Each parse below falls back to its default when the cell is null or not

@@ -28,7 +28,7 @@ namespace ObroTia
                 {
                     // Progress is reported as the row index, not a percentage. With 50 rows,
                     // Maximum is 50 and the reported values run from 0 to 49.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int j = 0; j < gridViewliste.DataRowCount; j++)
                     {
                         // If conversion fails, Turu stays 0 and Miktar stays 0, and the row is

@@ -27,7 +27,7 @@ namespace ObroTia
             {
                 using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
                 {
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int a = 0; a < gridViewliste.DataRowCount; a++)
                     {
                         // Fiziksel, Kodu, Adı, Durumu and Brm1 are read without their own try. An
@@ -513,7 +513,7 @@ namespace ObroTia
                 using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
                 {
                     List<ErpEntityLibrary.Fiyatlar> fiyatlarListe = new List<ErpEntityLibrary.Fiyatlar>();
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int a = 0; a < gridViewliste.DataRowCount; a++)
                     {
                         string FizikselKod = gridViewliste.GetRowCellValue(a, "MalzemeKodu").ToString();

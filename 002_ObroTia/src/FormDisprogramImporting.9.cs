@@ -33,7 +33,7 @@ namespace ObroTia
             {
                 using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                 {
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int a = 0; a < gridViewliste.DataRowCount; a++)
                     {
                         // An unreadable Tarih falls back to today, and the due date then defaults

@@ -16,7 +16,7 @@ namespace ObroTia
             {
                 using (Erp_EntitiyEntities ent = new Erp_EntitiyEntities())
                 {
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int t = 0; t < gridViewliste.DataRowCount; t++)
                     {
                         DateTime fistarihi = System.DateTime.Today;

@@ -15,7 +15,7 @@ namespace ObroTia
         {
             using (var dbEntities = new Erp_EntitiyEntities())
             {
-                progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                 for (int i = 0; i < gridViewliste.DataRowCount; i++)
                 {
                     DateTime TarihAktar = DateTime.Today;
