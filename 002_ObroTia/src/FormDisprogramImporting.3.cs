@@ -398,9 +398,9 @@ namespace ObroTia
                 sorgu = sorgu + "[DovizTuru]=CASE DOVTIP WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 1 END, ";
                 sorgu = sorgu + "[DovizTutar]= DOVTUT  ";
                 sorgu = sorgu + "  FROM TBLMCEK WHERE 1=1 ";
-                if (this.textEditLogoSqlFiltre.Text != "")
+                if (this.textEditNetsisSqlFiltre.Text != "")
                 {
-                    sorgu = sorgu + " and " + this.textEditLogoSqlFiltre.Text;
+                    sorgu = sorgu + " and " + this.textEditNetsisSqlFiltre.Text;
                 }
                 sorgu = sorgu + "  UNION ALL SELECT Turu=2, Durum=(CASE WHEN SC_SONDUR='B' AND SC_YERI='P' THEN 0  ELSE (  ";
                 sorgu = sorgu + " (CASE WHEN SC_SONDUR='O' THEN 8  ELSE (   ";
@@ -417,9 +417,9 @@ namespace ObroTia
                 sorgu = sorgu + "[DovizTuru]=CASE DOVTIP WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 1 END, ";
                 sorgu = sorgu + "[DovizTutar]= DOVTUT  ";
                 sorgu = sorgu + "  FROM TBLBCEK WHERE 1=1 ";
-                if (this.textEditLogoSqlFiltre.Text != "")
+                if (this.textEditNetsisSqlFiltre.Text != "")
                 {
-                    sorgu = sorgu + " and " + this.textEditLogoSqlFiltre.Text;
+                    sorgu = sorgu + " and " + this.textEditNetsisSqlFiltre.Text;
                 }
                 sorgu = sorgu + "  ORDER BY SC_NO,VADETRH ";
 
@@ -456,9 +456,9 @@ namespace ObroTia
                 sorgu = sorgu + "[DovizTuru]=CASE DOVTIP WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 1 END, ";
                 sorgu = sorgu + "[DovizTutar]= DOVTUT  ";
                 sorgu = sorgu + "  FROM TBLMSEN WHERE 1=1 ";
-                if (this.textEditLogoSqlFiltre.Text != "")
+                if (this.textEditNetsisSqlFiltre.Text != "")
                 {
-                    sorgu = sorgu + " and " + this.textEditLogoSqlFiltre.Text;
+                    sorgu = sorgu + " and " + this.textEditNetsisSqlFiltre.Text;
                 }
                 sorgu = sorgu + " UNION ALL SELECT Turu=2, Durum=(CASE WHEN SC_SONDUR='B' AND SC_YERI='P' THEN 0  ELSE (  ";
                 sorgu = sorgu + " (CASE WHEN SC_SONDUR='O' THEN 8  ELSE (   ";
@@ -475,9 +475,9 @@ namespace ObroTia
                 sorgu = sorgu + "[DovizTuru]=CASE DOVTIP WHEN 1 THEN 2 WHEN 2 THEN 3 ELSE 1 END, ";
                 sorgu = sorgu + "[DovizTutar]= DOVTUT  ";
                 sorgu = sorgu + "  FROM TBLBSEN WHERE 1=1 ";
-                if (this.textEditLogoSqlFiltre.Text != "")
+                if (this.textEditNetsisSqlFiltre.Text != "")
                 {
-                    sorgu = sorgu + " and " + this.textEditLogoSqlFiltre.Text;
+                    sorgu = sorgu + " and " + this.textEditNetsisSqlFiltre.Text;
                 }
 
                 sorgu = sorgu + "  ORDER BY SC_NO,VADETRH ";

@@ -28,9 +28,9 @@ namespace ObroTia
                 sqlComutu=sqlComutu + "[AciklamaNts]=ACIKLAMA ";
                 sqlComutu = sqlComutu + " FROM TBLFATUIRS INV  WHERE   FTIRSIP IN ('8','9')";
 
-                if(textEditEtaSqlFiltresi.Text!="") 
+                if(textEditNetsisSqlFiltre.Text!="") 
                 {
-                    sqlComutu= sqlComutu + " and  " + textEditEtaSqlFiltresi.Text;
+                    sqlComutu= sqlComutu + " and  " + textEditNetsisSqlFiltre.Text;
                 }
                 sqlComutu= sqlComutu + " and TARIH>= convert(datetime,'" + dateEditBaslangic.DateTime.Day.ToString() + "-" + dateEditBaslangic.DateTime.Month.ToString() + "-" + dateEditBaslangic.DateTime.Year.ToString() + "',103) ";
                 sqlComutu = sqlComutu + " and TARIH<= convert(datetime,'" + dateEditBitis.DateTime.Day.ToString() + "-" + dateEditBitis.DateTime.Month.ToString() + "-" + dateEditBitis.DateTime.Year.ToString() + "',103) ";
@@ -72,9 +72,9 @@ namespace ObroTia
                 sqlComutu = sqlComutu + "[GcKod]=STHAR_GCKOD ";
                 sqlComutu = sqlComutu + " FROM TBLSTHAR WHERE (FISNO not  IN (select FATIRS_NO  from TBLFATUIRS  )  OR FISNO IS NULL)  ";
 
-                if (textEditEtaSqlFiltresi.Text != "")
+                if (textEditNetsisSqlFiltre.Text != "")
                 {
-                    sqlComutu = sqlComutu + " and  " + textEditEtaSqlFiltresi.Text;
+                    sqlComutu = sqlComutu + " and  " + textEditNetsisSqlFiltre.Text;
                 }
                 sqlComutu = sqlComutu + " and STHAR_TARIH >= convert(datetime,'" + dateEditBaslangic.DateTime.Day.ToString() + "-" + dateEditBaslangic.DateTime.Month.ToString() + "-" + dateEditBaslangic.DateTime.Year.ToString() + "',103) ";
                 sqlComutu = sqlComutu + " and STHAR_TARIH <= convert(datetime,'" + dateEditBitis.DateTime.Day.ToString() + "-" + dateEditBitis.DateTime.Month.ToString() + "-" + dateEditBitis.DateTime.Year.ToString() + "',103) ";
@@ -122,9 +122,9 @@ namespace ObroTia
                 sqlComutu = sqlComutu + "(CASE WHEN (SELECT SUM(STHAR_GCMIK) FROM TBLSTHAR WHERE TBLSTHAR.STHAR_SIPNUM=SIP.FISNO AND TBLSTHAR.STHAR_ACIKLAMA=SIP.STHAR_ACIKLAMA AND TBLSTHAR.STOK_KODU=SIP.STOK_KODU   )IS NULL THEN 0 ELSE   ";
                 sqlComutu = sqlComutu + "(SELECT SUM(STHAR_GCMIK) FROM TBLSTHAR WHERE TBLSTHAR.STHAR_SIPNUM=SIP.FISNO AND TBLSTHAR.STHAR_ACIKLAMA=SIP.STHAR_ACIKLAMA AND TBLSTHAR.STOK_KODU=SIP.STOK_KODU   ) ";
                 sqlComutu = sqlComutu + " END)  <SIP.STHAR_GCMIK  )";
-                if (textEditEtaSqlFiltresi.Text != "")
+                if (textEditNetsisSqlFiltre.Text != "")
                 {
-                    sqlComutu = sqlComutu + " and  " + textEditEtaSqlFiltresi.Text;
+                    sqlComutu = sqlComutu + " and  " + textEditNetsisSqlFiltre.Text;
                 }
                 sqlComutu = sqlComutu + " and TARIH>= convert(datetime,'" + dateEditBaslangic.DateTime.Day.ToString() + "-" + dateEditBaslangic.DateTime.Month.ToString() + "-" + dateEditBaslangic.DateTime.Year.ToString() + "',103) ";
                 sqlComutu = sqlComutu + " and TARIH<= convert(datetime,'" + dateEditBitis.DateTime.Day.ToString() + "-" + dateEditBitis.DateTime.Month.ToString() + "-" + dateEditBitis.DateTime.Year.ToString() + "',103) ";
