@@ -292,7 +292,8 @@ namespace ObroTia
                         c.SaveChanges();
 
                         // A new barcode row is added for every grid row, also for existing
-                        // materials. Failures here are ignored so the material stays saved and the
+                        // materials, unless the material already has that barcode. Failures here are
+                        // ignored so the material stays saved and the
                         // loop goes on.
                         ErpEntityLibrary.MalzemeBarkodlari stokBarkodu = new ErpEntityLibrary.MalzemeBarkodlari();
                         try
@@ -301,8 +302,11 @@ namespace ObroTia
                             stokBarkodu.BirimSira = 1;
                             stokBarkodu.MalzemeId = malazeme.MalzemeId;
                             stokBarkodu.SirketKodu = FormMenu.SirketNo;
+                            if (!c.MalzemeBarkodlari.Any(x => x.MalzemeId == stokBarkodu.MalzemeId && x.Barkod == stokBarkodu.Barkod && x.SirketKodu == FormMenu.SirketNo))
+                            {
                             c.MalzemeBarkodlari.Add(stokBarkodu);
                             c.SaveChanges();
+                            }
                         }
                         catch { if (c.MalzemeBarkodlari.Local.Contains(stokBarkodu)) c.MalzemeBarkodlari.Remove(stokBarkodu); }
                     }

@@ -294,7 +294,8 @@ namespace ObroTia
                         context.SaveChanges();
 
                         // A barcode for unit 1 is added for every row, whether the item is new or
-                        // already existed. Any exception here is swallowed so the item import goes
+                        // already existed, unless the item already has that barcode. Any exception
+                        // here is swallowed so the item import goes
                         // on.
                         MalzemeBarkodlari malzemebarkodlari = new MalzemeBarkodlari();
                         try
@@ -303,8 +304,11 @@ namespace ObroTia
                             malzemebarkodlari.BirimSira = 1;
                             malzemebarkodlari.MalzemeId = malzeme.MalzemeId;
                             malzemebarkodlari.SirketKodu = FormMenu.SirketNo;
+                            if (!context.MalzemeBarkodlari.Any(x => x.MalzemeId == malzemebarkodlari.MalzemeId && x.Barkod == malzemebarkodlari.Barkod && x.SirketKodu == FormMenu.SirketNo))
+                            {
                             context.MalzemeBarkodlari.Add(malzemebarkodlari);
                             context.SaveChanges();
+                            }
 
                         }
                         catch

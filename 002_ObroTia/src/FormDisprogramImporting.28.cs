@@ -151,16 +151,20 @@ namespace ObroTia
 
                         try
                         {
-                        // A barcode row is added on every run, also for existing materials; any
+                        // A barcode row is added on every run, also for existing materials, unless
+                        // the material already has that barcode; any
                         // failure here is ignored and the import goes on.
                         MalzemeBarkodlari mlzzrkkdd = new MalzemeBarkodlari();
                         mlzzrkkdd.Barkod = gridViewliste.GetRowCellValue(i, "Barkod1").ToString();
                         mlzzrkkdd.BirimSira = 1;
                         mlzzrkkdd.MalzemeId = mlz.MalzemeId;
                         mlzzrkkdd.SirketKodu = FormMenu.SirketNo;
+                        if (!db.MalzemeBarkodlari.Any(x => x.MalzemeId == mlzzrkkdd.MalzemeId && x.Barkod == mlzzrkkdd.Barkod && x.SirketKodu == FormMenu.SirketNo))
+                        {
                         db.MalzemeBarkodlari.Add(mlzzrkkdd);
 
                         db.SaveChanges();
+                        }
                         }
                         catch 
                         {

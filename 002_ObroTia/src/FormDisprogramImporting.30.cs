@@ -493,19 +493,27 @@ namespace ObroTia
                         }
 
                         //Birim Barkoduna Ekle
+                        MalzemeBarkodlari barkod = new MalzemeBarkodlari();
                         try
                         {
-                            MalzemeBarkodlari barkod = new MalzemeBarkodlari();
                             barkod.Barkod = gridViewliste.GetRowCellValue(k, "Barkod1").ToString();
                             barkod.BirimSira = 1;
                             barkod.MalzemeId = malzeme.MalzemeId;
                             barkod.SirketKodu = FormMenu.SirketNo;
-                            sqlContext.MalzemeBarkodlari.Add(barkod);
-                            sqlContext.SaveChanges();
+                            string barkodKodu = barkod.Barkod;
+                            int? barkodMalzemeId = barkod.MalzemeId;
+                            if (!sqlContext.MalzemeBarkodlari.Any(x => x.MalzemeId == barkodMalzemeId && x.Barkod == barkodKodu && x.SirketKodu == FormMenu.SirketNo))
+                            {
+                                sqlContext.MalzemeBarkodlari.Add(barkod);
+                                sqlContext.SaveChanges();
+                            }
                         }
                         catch
                         {
-
+                            if (sqlContext.MalzemeBarkodlari.Local.Contains(barkod))
+                            {
+                                sqlContext.MalzemeBarkodlari.Remove(barkod);
+                            }
                         }
                     }
 
@@ -582,12 +590,12 @@ namespace ObroTia
                         {
                             cari.Turu = 0;
                         }
-                        // New accounts are only queued here. They are written by the next
-                        // SaveChanges, either when an existing account row is saved or after the
-                        // loop.
+                        // New accounts are saved as soon as they are added, so later rows with the
+                        // same code find them.
                         if (yeni)
                         {
                             sqlContext.Cariler.Add(cari);
+                            sqlContext.SaveChanges();
                         }
                         else
                         {
