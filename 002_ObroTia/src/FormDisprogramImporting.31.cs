@@ -23,7 +23,7 @@ namespace ObroTia
                 using (var db = new Erp_EntitiyEntities())
                 {
                     // Progress runs from 0 to the row count, and each row reports its own index.
-                    progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                    Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int k = 0; k < gridViewliste.DataRowCount; k++)
                     {
                         DateTime dtarihBelge = DateTime.Today;
