@@ -413,21 +413,30 @@ namespace ObroTia
                         // key for a new item.
                         db.SaveChanges();
 
-                        // A barcode row is added for every grid row, whether the item is new or
-                        // matched. Any failure here is swallowed, so the item already saved above
-                        // stays.
+                        // A barcode row is added for the item, whether new or matched, unless the
+                        // item already has that barcode. Any failure here is swallowed, so the
+                        // item already saved above stays.
+                        MalzemeBarkodlari barkod = null;
                         try
                         {
-                            MalzemeBarkodlari barkod = new MalzemeBarkodlari();
-                            barkod.Barkod = MysqlStringConvert(gridViewliste.GetRowCellValue(i, "Barkod").ToString());
-                            barkod.BirimSira = 1;
-                            barkod.MalzemeId = malzeme.MalzemeId;
-                            barkod.SirketKodu = FormMenu.SirketNo;
-                            db.MalzemeBarkodlari.Add(barkod);
-                            db.SaveChanges();
+                            string barkodNo = MysqlStringConvert(gridViewliste.GetRowCellValue(i, "Barkod").ToString());
+                            int malzemeId = malzeme.MalzemeId;
+                            bool barkodVar = db.MalzemeBarkodlari.Any(b => b.Barkod == barkodNo && b.MalzemeId == malzemeId && b.SirketKodu == FormMenu.SirketNo);
+                            if (!barkodVar)
+                            {
+                                barkod = new MalzemeBarkodlari();
+                                barkod.Barkod = barkodNo;
+                                barkod.BirimSira = 1;
+                                barkod.MalzemeId = malzemeId;
+                                barkod.SirketKodu = FormMenu.SirketNo;
+                                db.MalzemeBarkodlari.Add(barkod);
+                                db.SaveChanges();
+                            }
                         }
                         catch
                         {
+                            if (barkod != null)
+                                db.MalzemeBarkodlari.Remove(barkod);
                         }
                     }
 
@@ -495,7 +504,7 @@ namespace ObroTia
                         }
                         else
                         {
-                            cari.Adi = gridViewliste.GetRowCellValue(i, "Adi").ToString();
+                            cari.Adi = MysqlStringConvert(gridViewliste.GetRowCellValue(i, "Adi").ToString());
                         }
                         try
                         {
