@@ -42,7 +42,7 @@ namespace ObroTia
                         {
                             tarih = Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "Tarih").ToString());
                         }
-                        catch { }
+                        catch { throw; }
                         DateTime vade = tarih;
                         try
                         {
@@ -60,13 +60,13 @@ namespace ObroTia
                         {
                             borc = Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "Borc").ToString());
                         }
-                        catch { }
+                        catch { if (!string.IsNullOrWhiteSpace(Convert.ToString(gridViewliste.GetRowCellValue(i, "Borc")))) throw; }
                         decimal alacak = 0;
                         try
                         {
                             alacak = Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "Alacak").ToString());
                         }
-                        catch { }
+                        catch { if (!string.IsNullOrWhiteSpace(Convert.ToString(gridViewliste.GetRowCellValue(i, "Alacak")))) throw; }
                         decimal dovizTutar = 0;
                         try
                         {
