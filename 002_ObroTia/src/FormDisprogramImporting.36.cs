@@ -497,11 +497,11 @@ namespace ObroTia
                         cari.Il = gridViewliste.GetRowCellValue(satir, "EV_IL").ToString();
                         cari.Tel1 = gridViewliste.GetRowCellValue(satir, "EV_TEL").ToString();
                         cari.CepTel1 = gridViewliste.GetRowCellValue(satir, "GSM").ToString();
-                        cari.CepTel2 = gridViewliste.GetRowCellValue(satir, "IS_EMAIL").ToString();
                         cari.VergiNo = gridViewliste.GetRowCellValue(satir, "VERGINO").ToString();
                         cari.TckNo = gridViewliste.GetRowCellValue(satir, "TCKIMLIKNNO").ToString();
                         string Gsm2 = "";
                         try { Gsm2 = gridViewliste.GetRowCellValue(satir, "Aciklama1").ToString(); } catch { }
+                        cari.CepTel2 = Gsm2;
 
                         // Optional: a failure keeps the card's previous group code.
                         try { cari.GrupKodu = gridViewliste.GetRowCellValue(satir, "GRUPKOD").ToString(); } catch { }
