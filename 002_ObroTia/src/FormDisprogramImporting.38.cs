@@ -331,6 +331,8 @@ namespace ObroTia
 
                             // The document is saved before the account movement and lines are
                             // built. That save generates BelgeId, which both of them reference.
+                            using (DbContextTransaction tx = db.Database.BeginTransaction())
+                            {
                             db.Belgeler.Add(belge);
                             db.SaveChanges();
 
@@ -733,9 +735,12 @@ namespace ObroTia
                                 belgedetay.TevfikatTutar = 0;
                                 db.BelgeDetaylari.Add(belgedetay);
                             }
+                            cha.AmbarId = belge.AmbarId;
                             // All lines of one document are saved together. This save also stores
                             // the header warehouse changes made in the line loop.
                             db.SaveChanges();
+                            tx.Commit();
+                            }
                         }
                     // Reached for rows with and without a matching customer, but not for
                     // duplicates skipped by continue.
