@@ -26,7 +26,7 @@ namespace ObroTia
                     for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridViewliste).DataRowCount; i++)
                     {
                         DateTime TarihAktar = DateTime.Today;
-                        try { TarihAktar = Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "Tarih").ToString()); } catch { }
+                        try { TarihAktar = Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "Tarih").ToString()); } catch { continue; }
                         DateTime VadeAktar = TarihAktar;
                         try { VadeAktar = Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "Vade").ToString()); } catch { }
                         short Turu = 1;
@@ -93,7 +93,7 @@ namespace ObroTia
                                     fi.DovizToplami = DovizTutar;
                                 else if (fi.DovizTuru == 1)
                                     fi.DovizToplami = Tutar;
-                                fi.Toplam = fi.DovizToplami;
+                                fi.Toplam = Tutar != 0 ? Tutar : fi.DovizToplami;
 
                                 #region Ozel
                                 if (fi.Turu == 2)
@@ -218,7 +218,7 @@ namespace ObroTia
                         string Referans =  "Akt-" + gridViewliste.GetRowCellValue(i, "Id").ToString();
 
                         DateTime TarihAktar = DateTime.Today;
-                        try { TarihAktar = Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "Tarih").ToString()); } catch { }
+                        try { TarihAktar = Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "Tarih").ToString()); } catch { continue; }
 
                         short HareketTur = 90;
                         try { HareketTur = Convert.ToInt16(gridViewliste.GetRowCellValue(i, "Tur").ToString()); } catch { }
