@@ -63,7 +63,7 @@ namespace ObroTia
                 sqlComutu = sqlComutu + "[CariKodu]='' ,";
                 sqlComutu = sqlComutu + "[Referans]=FISNO ,";
                 sqlComutu = sqlComutu + "[Brut]=SUM(STHAR_NF*STHAR_GCMIK),";
-                sqlComutu = sqlComutu + "[IskTutar]=SUM(STHAR_NF*STHAR_GCMIK),";
+                sqlComutu = sqlComutu + "[IskTutar]=0,";
                 sqlComutu = sqlComutu + "[Net]=SUM(STHAR_NF*STHAR_GCMIK),";
                 sqlComutu = sqlComutu + "[Kdv]=0,";
                 sqlComutu = sqlComutu + "[Genel]=SUM(STHAR_NF*STHAR_GCMIK),[Aciklama]='', ";
