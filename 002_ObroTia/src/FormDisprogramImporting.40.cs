@@ -346,7 +346,7 @@ namespace ObroTia
 							cariHareketleri.Vade = belge.Vade;
 							cariHareketleri.BelgeOzelKodu = belge.Ozelkod;
 							cariHareketleri.BelgeNo = belge.No;
-							// belge.AmbarId is read here before the line loop assigns it.
+							// belge.AmbarId is read here before the line loop assigns it, and again after it.
 							cariHareketleri.AmbarId = belge.AmbarId;
 							short? belgeTuru = belge.Turu;
 							// Types 8, 6, 7 and 9 post as debit with direction -1, all others as
@@ -700,6 +700,7 @@ namespace ObroTia
 								belgeDetaylari.TevfikatTutar = 0m;
 								db.BelgeDetaylari.Add(belgeDetaylari);
 							}
+							cariHareketleri.AmbarId = belge.AmbarId;
 							// This stores the lines and the warehouse id set on the header during
 							// the loop.
 							db.SaveChanges();
