@@ -163,5 +163,30 @@ namespace ErpTests
                 Assert.Equal(300m, Convert.ToDecimal(hliste.GetRowCellValue(0, "Bakiye")));
             }
         }
+
+        /// <summary>The movement list's Sonraki passes over another company's account to this company's next one.</summary>
+        [Fact]
+        public void CariHareketleriSonrakiBaskaSirketinCarisiniAtlar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int cariId = CariEkle("120.01", "Birinci Cari");
+                int baskaSirketId = CariEkle("120.02", "Başka Şirketin Carisi");
+                CariEkle("120.03", "Üçüncü Cari");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Find(baskaSirketId).SirketKodu = "002";
+                    erp.SaveChanges();
+                }
+                MenuAc();
+                var hareketler = new FormCariHareketleri { gelencariid = cariId };
+                hareketler.Show();
+
+                Cagir(hareketler, "simpleButtonSonraki_Click", hareketler, EventArgs.Empty);
+                Assert.Equal("120.03", Alan<ButtonEdit>(hareketler, "buttonEditKodu").Text);
+            }
+        }
     }
 }
