@@ -80,6 +80,39 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Kayıtlı kredi kartı ile ödeme fişi (120.01 300, Kurumsal Kart) iki kez açılıp değiştirilmeden kaydedilir; kart harcaması bir tane kalır.</summary>
+        [Fact]
+        public void KrediKartiIleOdemeFisiYenidenKaydedilinceHarcamaCogalmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int fisId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kart = new KrediKartlari { KartAdi = "Kurumsal Kart", SirketKodu = "001" };
+                    var fis = new CariHareketFisleri { No = "KK-1", Turu = 11, Durumu = 0, Tarih = DateTime.Today, SirketKodu = "001", BolumKodu = "0", Tutar = 300m };
+                    erp.KrediKartlari.Add(kart);
+                    erp.CariHareketFisleri.Add(fis);
+                    erp.SaveChanges();
+                    erp.CariHareketleri.Add(new CariHareketleri { HareketBelgeId = fis.ID, Turu = 11, No = "KK-1", CariId = erp.Cariler.Single(c => c.Kodu == "120.01").CariId, KrediKartId = kart.Id, Borc = 300m, Alacak = 0m, Tutar = 300m, DovizTuru = 1, Tarih = DateTime.Today, SirketKodu = "001", BolumKodu = "0" });
+                    erp.SaveChanges();
+                    fisId = fis.ID;
+                }
+
+                for (int i = 0; i < 2; i++)
+                {
+                    var duzenle = new FormCariHareketFisiYeni { gelenid = fisId };
+                    duzenle.Show();
+                    Alan<SimpleButton>(duzenle, "simpleButtonKaydet").PerformClick();
+                }
+
+                Assert.Equal(2, ortam.Mesajlar.Count(m => m.Contains("KK-1 Numaralı Cari Fişi Kayıt Edildi")));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new[] { 300m }, erp.KrediKartHarcama.Select(h => h.Tutar ?? 0).ToArray());
+            }
+        }
+
         /// <summary>Toplu tahsilata iki nakit tahsilat satırı yazılır; Kaydet ikisini de cari alacak ve kasa girişi olarak kaydeder.</summary>
         [Fact]
         public void TopluTahsilatYazilanIkiSatirlaKaydedilir()
