@@ -12,7 +12,8 @@ namespace ObroTia
     /// </summary>
     public partial class FormLogin : DevExpress.XtraEditors.XtraForm
     {
-        public static string conString;
+        // The logged-in company's connection, as Erp_EntitiyEntities() opens it.
+        public static string conString => "name=" + ErpEntityLibrary.Baglanti.ConnectionAdi;
 
         public FormLogin()
         {
