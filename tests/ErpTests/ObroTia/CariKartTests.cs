@@ -188,5 +188,31 @@ namespace ErpTests
                 Assert.Equal("120.03", Alan<ButtonEdit>(hareketler, "buttonEditKodu").Text);
             }
         }
+
+        /// <summary>A card stored with no company type keeps its B-form e-mail when opened and saved again.</summary>
+        [Fact]
+        public void SirketTuruBosKartKaydedilinceBformEpostasiKorunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int cariId = CariEkle("120.01", "Alıcı Cari");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = erp.Cariler.Single();
+                    cari.VergiNo = "1112223334";
+                    cari.EmailBform = "bform@alici.com";
+                    erp.SaveChanges();
+                }
+                var kart = new FormCariYeni { gelenid = cariId };
+                kart.Show();
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("120.01 Kodlu Cari Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal("bform@alici.com", erp.Cariler.Single().EmailBform);
+            }
+        }
     }
 }
