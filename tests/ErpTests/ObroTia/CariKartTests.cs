@@ -214,5 +214,30 @@ namespace ErpTests
                     Assert.Equal("bform@alici.com", erp.Cariler.Single().EmailBform);
             }
         }
+
+        /// <summary>The card's yearly totals for a past year picked in the year box include a movement of that year's last second.</summary>
+        [Fact]
+        public void HesapToplamlariSecilenGecmisYilinSonHareketiniIcerir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int cariId = CariEkle("120.01", "Borçlu Cari");
+                int yil = DateTime.Today.Year - 1;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.CariHareketleri.Add(new CariHareketleri { CariId = cariId, Turu = 16, No = "CF0001", Tarih = new DateTime(yil, 12, 31, 23, 59, 59, 500), SirketKodu = "001", BolumKodu = "0", Borc = 300m, Alacak = 0m, DovizTuru = 1 });
+                    erp.SaveChanges();
+                }
+                var kart = new FormCariYeni { gelenid = cariId };
+                kart.Show();
+                Alan<ComboBoxEdit>(kart, "comboBoxEditHesapToplamlariYil").SelectedIndex = 9;
+
+                var toplamlar = (System.Data.DataTable)Alan<DevExpress.XtraGrid.GridControl>(kart, "gridControlHesapToplamlari").DataSource;
+                Assert.Equal(300d, toplamlar.Rows[11]["Borc"]);
+                Assert.Equal(300d, toplamlar.Rows[12]["Borc"]);
+            }
+        }
     }
 }
