@@ -150,6 +150,38 @@ namespace ErpTests
         }
 
         [Fact]
+        public void BaslikDuzenlemedeTasiyiciKaldirilincaBilgileriSilinir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                var irsaliyeler = SatisIrsaliyeleri();
+                SatisIrsaliyesiGir(irsaliyeler, "IR0001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var firma = new TasiyiciFirma { Kodu = "T01", Adi = "Taşıyıcı Firma", VergiNo = "1234567890", SirketKodu = "001", Aktif = true };
+                    erp.TasiyiciFirma.Add(firma);
+                    erp.SaveChanges();
+                    var fis = erp.MalzemeFisleri.Single();
+                    fis.TasiyiciFirmaId = firma.Id;
+                    fis.TasiyiciAdi = firma.Adi;
+                    fis.TasiyiciVkno = firma.VergiNo;
+                    erp.SaveChanges();
+                }
+                Cagir(irsaliyeler, "listele");
+                Alan<GridView>(irsaliyeler, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(irsaliyeler, "faturalaşmışİrsaliyeBaşlıkDüzenlemeToolStripMenuItem_Click", irsaliyeler, EventArgs.Empty);
+                Alan<GridLookUpEdit>(irsaliyeler, "gridLookUpEditTasiyici").EditValue = null;
+                Cagir(irsaliyeler, "simpleButtonIrsaliyeBaslikKaydet_Click", irsaliyeler, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var fis = erp.MalzemeFisleri.Single();
+                    Assert.Equal(new object[] { 0, "", "" }, new object[] { fis.TasiyiciFirmaId, fis.TasiyiciAdi, fis.TasiyiciVkno });
+                }
+            }
+        }
+
+        [Fact]
         public void MusteriSiparisiCariIleKalemleriVeToplamlariylaKaydedilir()
         {
             using (var ortam = new ObroTiaOrtami())
