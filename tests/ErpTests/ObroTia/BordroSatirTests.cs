@@ -90,6 +90,26 @@ namespace ErpTests
             }
         }
 
+        /// <summary>120.01'in çek giriş bordrosuna açıklamasıyla yazılan çek: Kaydet çeki o açıklamayla kaydeder.</summary>
+        [Fact]
+        public void CekGirisBordrosundaCekAciklamasiKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                var bordro = BordroAc<FormCekBordrosuYeni>(0, "120.01");
+                SatirlariYaz(Alan<GridView>(bordro, "gridViewKalemler"),
+                    new[] { "Vade", "30.06.2027", "Tutar", "500", "Açıklama", "Kira" });
+                Alan<SimpleButton>(bordro, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(Bekle(() => bordro.IsDisposed || !bordro.Visible, 10), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal("Kira", erp.Cekler.Single().Aciklama);
+                }
+            }
+        }
+
         /// <summary>120.01'in senet giriş bordrosuna yeni satıra yazılan iki senet, 400 ve 250: Kaydet ikisini de kaydeder.</summary>
         [Fact]
         public void SenetGirisBordrosunaYazilanIkiSenetKaydedilir()
