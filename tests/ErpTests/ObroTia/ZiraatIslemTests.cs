@@ -55,5 +55,35 @@ namespace ErpTests
                 Assert.Empty(ortam.Mesajlar);
             }
         }
+
+        /// <summary>
+        /// Printing the notice for a year whose general settings were never entered: no fee is
+        /// offered and the notice's print design opens.
+        /// </summary>
+        [Fact]
+        public void SabitleriGirilmemisYildaTebligatYazdirilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int sicilId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sicil = new SicilKartlari { Kodu = "S-1", Adi = "Ali", Soyadi = "Çiftçi", Aktif = true, SirketKodu = "001" };
+                    erp.SicilKartlari.Add(sicil);
+                    erp.SaveChanges();
+                    sicilId = sicil.Id;
+                }
+                bool acildi = false;
+                ortam.Acilinca<FormYazdirDizayn>(f => { acildi = true; f.Close(); });
+
+                var merkez = new FormCmkIslemMerkezi();
+                merkez.GelenId = sicilId;
+                merkez.Show();
+                Cagir(merkez, "simpleButtonTebligatyaz_Click", merkez, EventArgs.Empty);
+                Assert.True(acildi);
+            }
+        }
     }
 }
