@@ -59,5 +59,22 @@ namespace ErpTests
                 Assert.Equal(belgeId, Alan<int>(duzenle, "gelenid"));
             }
         }
+
+        /// <summary>"Dbs Kaydı Sil" on an empty purchase invoice list does nothing.</summary>
+        [Fact]
+        public void AlimFaturalariBosListedeDbsKaydiSilHicbirSeyYapmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var faturalar = new FormBelgelerAlisFaturalari();
+                faturalar.Show();
+                Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur").SelectedIndex = 0;
+
+                MenuSecenegi(faturalar, "gridControlListe", "Dbs Kaydı Sil").PerformClick();
+                Assert.Empty(ortam.Mesajlar);
+            }
+        }
     }
 }
