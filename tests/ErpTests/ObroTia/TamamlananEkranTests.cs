@@ -114,6 +114,27 @@ namespace ErpTests
             }
         }
 
+        /// <summary>With the column-reset setting on, "Yeni" in "Müstahsil Makbuzları" opens a receipt.</summary>
+        [Fact]
+        public void MustahsilMakbuzlariKolonlarSifirlanirkenYeniMakbuzAcar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                FormMenu.GridKolonlarınıYenidenAyarla = true;
+                try
+                {
+                    var liste = MenudenAc<FormBelgelerMustahsilMakbuzlari>("Müstahsil Makbuzları");
+                    Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                    Acik<FormMustahsilFisiYeni>().Single().Dispose();
+                }
+                finally
+                {
+                    FormMenu.GridKolonlarınıYenidenAyarla = false;
+                }
+            }
+        }
+
         /// <summary>
         /// "Serbest Meslek Makbuzları" opens the received receipt (type 5): the account picked by
         /// its list or by its name, a line filled from the typed code with a 20 % withholding, each
