@@ -37,10 +37,10 @@ namespace ObroTia
          
            OpenFileDialog file = new OpenFileDialog();
             file.Multiselect = false;
-            // The dialog result is not checked. If the user cancels, FileName is an empty string
-            // and the path box is cleared.
-            file.ShowDialog();
-            textEditFirebirdYol.Text = file.FileName;
+            // The path box is only updated when the user confirms the dialog, so cancelling keeps
+            // the path already entered.
+            if (file.ShowDialog() == DialogResult.OK)
+                textEditFirebirdYol.Text = file.FileName;
         }
 
         private bool fbConn()
@@ -82,9 +82,9 @@ namespace ObroTia
 
         private void backgroundWorkerVegaFaturaAktar_DoWork(object sender, DoWorkEventArgs e)
         {
-            // This runs on the worker thread. The exception is caught here, so it never reaches
-            // RunWorkerCompleted: e.Error stays null and the completion message is still shown
-            // after a failed transfer. The same pattern repeats in every DoWork handler below.
+            // This runs on the worker thread. The exception is shown and then rethrown, so it reaches
+            // RunWorkerCompleted as e.Error and the completion message is skipped after a failed
+            // transfer. Several other DoWork handlers below catch the exception without rethrowing it.
             try
             {
                 FaturaAktarVega();
@@ -92,6 +92,7 @@ namespace ObroTia
             catch (Exception Hata)
             {
                 FormMesaj.ShowBox(Hata.ToString(), "Hata oluştu", 999, FormMesaj.MesajTuru.Hata);
+                throw;
             }
         }
 
@@ -105,9 +106,10 @@ namespace ObroTia
 
         private void backgroundWorkerVegaFaturaAktar_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            FormMesaj.ShowBox("Vega Fatura Aktarım Tamamlandı", "Tamam", 9999, FormMesaj.MesajTuru.Ok);
-            // The bar goes back to 0 so the next transfer starts from an empty bar. Because DoWork
-            // swallows errors, this also happens after a failure.
+            if (e.Error == null)
+                FormMesaj.ShowBox("Vega Fatura Aktarım Tamamlandı", "Tamam", 9999, FormMesaj.MesajTuru.Ok);
+            // The bar goes back to 0 so the next transfer starts from an empty bar. This also
+            // happens after a failure.
             progressBarControl1.EditValue = 0;
         }
 
@@ -120,6 +122,7 @@ namespace ObroTia
             catch (Exception Hata)
             {
                 FormMesaj.ShowBox(Hata.ToString(), "Hata oluştu", 999, FormMesaj.MesajTuru.Hata);
+                throw;
             }
         }
 
@@ -130,7 +133,8 @@ namespace ObroTia
 
         private void backgroundWorkerKasaFisiAktarVega_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            FormMesaj.ShowBox("Vega Kasa Aktarım Tamamlandı", "Tamam", 9999, FormMesaj.MesajTuru.Ok);
+            if (e.Error == null)
+                FormMesaj.ShowBox("Vega Kasa Aktarım Tamamlandı", "Tamam", 9999, FormMesaj.MesajTuru.Ok);
             progressBarControl1.EditValue = 0;
         }
 
@@ -143,6 +147,7 @@ namespace ObroTia
             catch (Exception Hata)
             {
                 FormMesaj.ShowBox(Hata.ToString(), "Hata oluştu", 999, FormMesaj.MesajTuru.Hata);
+                throw;
             }
         }
 
@@ -153,7 +158,8 @@ namespace ObroTia
 
         private void backgroundWorkerBankaAktarVega_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            FormMesaj.ShowBox("Vega Banka Aktarım Tamamlandı", "Tamam", 9999, FormMesaj.MesajTuru.Ok);
+            if (e.Error == null)
+                FormMesaj.ShowBox("Vega Banka Aktarım Tamamlandı", "Tamam", 9999, FormMesaj.MesajTuru.Ok);
             progressBarControl1.EditValue = 0;
         }
 
@@ -166,6 +172,7 @@ namespace ObroTia
             catch (Exception Hata)
             {
                 FormMesaj.ShowBox(Hata.ToString(), "Hata oluştu", 999, FormMesaj.MesajTuru.Hata);
+                throw;
             }
         }
 
@@ -176,7 +183,8 @@ namespace ObroTia
 
         private void backgroundWorkerMalzemeAkar_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            FormMesaj.ShowBox("Malzeme Aktarım Tamamlandı", "Tamam", 9999, FormMesaj.MesajTuru.Ok);
+            if (e.Error == null)
+                FormMesaj.ShowBox("Malzeme Aktarım Tamamlandı", "Tamam", 9999, FormMesaj.MesajTuru.Ok);
             progressBarControl1.EditValue = 0;
         }
 
