@@ -117,7 +117,7 @@ namespace ObroTia
                 qr += "[BelgeNo]=(cha_belge_no) ,";
                 if (checkEditMikroYeniVersiyon.Checked)
                 {
-                    qr += "[Referans]=max(cha_Guid) ,";
+                    qr += "[Referans]=convert(uniqueidentifier,max(convert(char(36),cha_Guid))) ,";
                 }
                 else
                 {
@@ -125,7 +125,7 @@ namespace ObroTia
                 }
                 qr += "[Vade]=cha_tarihi, ";
                 qr += "[Brut]=(SELECT SUM(sth_tutar) FROM STOK_HAREKETLERI WHERE STOK_HAREKETLERI.sth_evrakno_seri=CARI_HESAP_HAREKETLERI.cha_evrakno_seri AND STOK_HAREKETLERI.sth_evrakno_sira=CARI_HESAP_HAREKETLERI.cha_evrakno_sira AND  STOK_HAREKETLERI.sth_cari_kodu=CARI_HESAP_HAREKETLERI.cha_kod),";
-                qr += "[IskTutar]=(SELECT SUM(sth_iskonto1 +sth_iskonto2 +sth_iskonto3+sth_iskonto4+sth_iskonto4+sth_iskonto5+sth_iskonto6 ) FROM STOK_HAREKETLERI WHERE STOK_HAREKETLERI.sth_evrakno_seri=CARI_HESAP_HAREKETLERI.cha_evrakno_seri AND STOK_HAREKETLERI.sth_evrakno_sira=CARI_HESAP_HAREKETLERI.cha_evrakno_sira AND  STOK_HAREKETLERI.sth_cari_kodu=CARI_HESAP_HAREKETLERI.cha_kod),";
+                qr += "[IskTutar]=(SELECT SUM(sth_iskonto1 +sth_iskonto2 +sth_iskonto3+sth_iskonto4+sth_iskonto5+sth_iskonto6 ) FROM STOK_HAREKETLERI WHERE STOK_HAREKETLERI.sth_evrakno_seri=CARI_HESAP_HAREKETLERI.cha_evrakno_seri AND STOK_HAREKETLERI.sth_evrakno_sira=CARI_HESAP_HAREKETLERI.cha_evrakno_sira AND  STOK_HAREKETLERI.sth_cari_kodu=CARI_HESAP_HAREKETLERI.cha_kod),";
                 qr += "[Net]=sum(cha_aratoplam*cha_d_kur),";
                 qr += "[Kdv]=sum((cha_meblag-cha_aratoplam)*cha_d_kur),";
                 qr += "[Genel]=sum(cha_meblag*cha_d_kur) ,";
@@ -309,14 +309,15 @@ namespace ObroTia
                 qr += " [DovizTutar]= msg_S_0401,  ";
                 qr += " [TeslimCariKodu]= '',  ";
                 qr += " [Satici]= ''   ";
-                qr += " FROM  fn_IrsaliyeSecimiQua(1,1,null,'00000000-0000-0000-0000-000000000000','20200520','21000520',0,0,N'',N'',0,0,0,N'')  ";
+                qr += " FROM  fn_IrsaliyeSecimiQua(1,1,null,'00000000-0000-0000-0000-000000000000',@baslangic,'21000520',0,0,N'',N'',0,0,0,N'')  ";
                 qr += " where 1=1 ";
-                if (textEditNetsisSqlFiltre.Text != "") { qr += " and  " + this.textEditNetsisSqlFiltre.Text; }
+                if (textEditMikroSqlFiltresi.Text != "") { qr += " and  " + this.textEditMikroSqlFiltresi.Text; }
                 qr += " and msg_S_0089>= convert(datetime,'" + this.dateEditBaslangic.DateTime.Day.ToString() + "-" + this.dateEditBaslangic.DateTime.Month.ToString() + "-" + this.dateEditBaslangic.DateTime.Year.ToString() + "',103) ";
                 qr += " and msg_S_0089<= convert(datetime,'" + this.dateEditBitis.DateTime.Day.ToString() + "-" + this.dateEditBitis.DateTime.Month.ToString() + "-" + this.dateEditBitis.DateTime.Year.ToString() + "',103) ";
                 qr += "  ORDER BY msg_S_0089 ";
                 DataTable dt = new DataTable();
                 SqlDataAdapter da = new SqlDataAdapter(qr, baglanti);
+                da.SelectCommand.Parameters.AddWithValue("@baslangic", this.dateEditBaslangic.DateTime.ToString("yyyyMMdd"));
                 da.Fill(dt);
                 gridControlListe.DataSource = dt;
             }
