@@ -469,9 +469,9 @@ namespace ObroTia
                 cmdtext = cmdtext + " from carih  where FirmaKodu=@firmakodu and IslemTipi Like '%Fatura%'  ";
 
 
-                if (this.textEditEtaSqlFiltresi.Text != "")
+                if (this.textEditPratikOfisSqlFiltre.Text != "")
                 {
-                    cmdtext = cmdtext + " and  " + this.textEditEtaSqlFiltresi.Text;
+                    cmdtext = cmdtext + " and  " + this.textEditPratikOfisSqlFiltre.Text;
                 }
 
                 cmdtext = cmdtext + " and Tarih>= CAST('" + this.dateEditBaslangic.DateTime.Year.ToString() + "-" + this.dateEditBaslangic.DateTime.Month.ToString() + "-" + this.dateEditBaslangic.DateTime.Day.ToString() + "' AS DATE) ";
@@ -533,9 +533,9 @@ namespace ObroTia
                 cmdtext = cmdtext + " from carih  where FirmaKodu=@firmakodu and IslemTipi not Like '%Fatura%'  ";
 
 
-                if (this.textEditEtaSqlFiltresi.Text != "")
+                if (this.textEditPratikOfisSqlFiltre.Text != "")
                 {
-                    cmdtext = cmdtext + " and  " + this.textEditEtaSqlFiltresi.Text;
+                    cmdtext = cmdtext + " and  " + this.textEditPratikOfisSqlFiltre.Text;
                 }
 
                 cmdtext = cmdtext + " and Tarih>= CAST('" + this.dateEditBaslangic.DateTime.Year.ToString() + "-" + this.dateEditBaslangic.DateTime.Month.ToString() + "-" + this.dateEditBaslangic.DateTime.Day.ToString() + "' AS DATE) ";
@@ -908,7 +908,7 @@ namespace ObroTia
 
                 cmdtext = (cmdtext + "[Satici]= ''   ");
 
-                cmdtext = cmdtext + " FROM DELIVERY INV  WHERE GROUPCODE IS NULL ";
+                cmdtext = cmdtext + " FROM DELIVERY INV  WHERE GROUPCODE IS NULL AND COMPANYID=@comyid ";
 
                 if (this.textEditBellavexSql.Text != "")
                 {
@@ -924,6 +924,8 @@ namespace ObroTia
                 DataTable cariktable = new DataTable();
 
                 SqlDataAdapter Cdr = new SqlDataAdapter(cmdtext, baglanti);
+
+                Cdr.SelectCommand.Parameters.AddWithValue("@comyid", comyid);
 
                 Cdr.Fill(cariktable);
 
