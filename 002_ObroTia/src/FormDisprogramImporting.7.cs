@@ -57,6 +57,7 @@ namespace ObroTia
                             malzeme.SirketKodu = FormMenu.SirketNo;
                             malzeme.Kodu = kodu;
                             malzeme.Adi = stringislem.Soldan(gridViewliste.GetRowCellValue(a, "Adı").ToString(), 499);
+                            malzeme.Brm1 = stringislem.Soldan(gridViewliste.GetRowCellValue(a, "Brm1").ToString(), 50);
                             try
                             {
                                 if (malzeme.Brm1 == "KG" || malzeme.Brm1 == "Kg" || malzeme.Brm1 == "kg")
@@ -250,7 +251,7 @@ namespace ObroTia
                             // them.
                             if (checkEditKodlarGuncellensin.Checked == true)
                             {
-                                malzeme.Kodu = stringislem.Soldan(gridViewliste.GetRowCellValue(a, "Kodu").ToString(), 100);
+                                malzeme.Kodu = kodu;
                                 db.SaveChanges();
                             }
                             if (checkEditAciklamalarGuncellensin.Checked == true)
@@ -317,7 +318,8 @@ namespace ObroTia
             }
             catch (Exception hata)
             {
-                FormMesaj.ShowBox(hata.ToString() + " \n" + hata.StackTrace + " \n" + hata.TargetSite, "Hata Oluştu!", 9999, FormMesaj.MesajTuru.Hata);
+                // The worker's DoWork shows the error and hands it on to RunWorkerCompleted.
+                throw;
             }
         }
 
