@@ -30,7 +30,8 @@ namespace ObroTia
                         // This is the company number in the external database and feeds @sirket.
                         // Local records use FormMenu.SirketNo instead.
                         string sirket = textEditBellavexComyNo.Text;
-                        progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount;
+                        this.Invoke(new EmptyDelegate(() =>
+                        { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                         for (int i = 0; i < gridViewliste.DataRowCount; i++)
                         {
                             // Each header field falls back to a default when its cell is missing
@@ -156,6 +157,7 @@ namespace ObroTia
                                 // and company all match, so the same invoice with a different date
                                 // is imported again.
                                 Belgeler belgeKontrol = erp.Belgeler.FirstOrDefault(fi => fi.BelgeNo == referans && fi.Tarih == tarih && fi.Turu == turu && fi.SirketKodu == FormMenu.SirketNo);
+                                using (var tran = erp.Database.BeginTransaction())
                                 if (belgeKontrol == null)
                                 {
                                     Belgeler belge = new Belgeler
@@ -695,7 +697,9 @@ namespace ObroTia
 
                                     // This one save stores all the line items together with the
                                     // document's last AmbarId change.
+                                    hareket.AmbarId = belge.AmbarId;
                                     erp.SaveChanges();
+                                    tran.Commit();
                                 }
                                 else
                                 {
