@@ -252,15 +252,15 @@ namespace ObroTia
                     int Efaturabul = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
                     try
                     {
-                        var Db = new Erp_EntitiyEntities();
+                        using (var Db = new Erp_EntitiyEntities())
                         if (Efaturabul > 0)
                         {
-                            Personelizin Efaturacu = Db.Personelizin.Where(p => p.ID == Efaturabul).FirstOrDefault();
+                            ReportsLayout Efaturacu = Db.ReportsLayout.Where(p => p.ID == Efaturabul).FirstOrDefault();
 
-                            string sonuc = FormMesaj.ShowBox(Efaturacu.ID.ToString() + " Referanslı İzin  Silinsinmi?", "Dikkat ?", 100, System.Drawing.Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
+                            string sonuc = FormMesaj.ShowBox(Efaturacu.Adi + "  İsimli Dizayn Silinsinmi?", "Dikkat ?", 100, System.Drawing.Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
                             if (sonuc == "1")
                             {
-                                Db.Personelizin.Remove(Efaturacu);
+                                Db.ReportsLayout.Remove(Efaturacu);
                                 Db.SaveChanges();
 
                                 listele();
@@ -302,9 +302,8 @@ namespace ObroTia
             SaveFileDialog sfdGoster = new SaveFileDialog();
 
             sfdGoster.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            sfdGoster.ShowDialog();
             sfdGoster.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (sfdGoster.FileName != null)
+            if (sfdGoster.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -328,9 +327,8 @@ namespace ObroTia
             SaveFileDialog sfdGoster = new SaveFileDialog();
 
             sfdGoster.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sfdGoster.ShowDialog();
             sfdGoster.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (sfdGoster.FileName != null)
+            if (sfdGoster.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -430,12 +428,13 @@ namespace ObroTia
                         var registri1 = Db.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == gridControlListe.Name && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
                         if (registri1 != null)
                         {
-                            // Only the newest SQL row is removed. Any registry copy under this
-                            // form's key is left in place.
+                            // Only the newest SQL row is removed. The registry copy under this
+                            // form's key is deleted as well.
                             Db.KullaniciRehberGorunum.Remove(registri1);
 
                         }
                         Db.SaveChanges();
+                        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\EvroRel\ErpEntity\GridReportLayout\" + this.Name, false);
                         // The flag is set before Close so FormClosing skips the save. The user has
                         // to reopen the form to get the default layout.
                         GridLayoutKaydedilmeyecek = true;
@@ -449,6 +448,21 @@ namespace ObroTia
                         FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                     }
 
+                }
+                else
+                {
+                    try
+                    {
+                        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\EvroRel\ErpEntity\GridReportLayout\" + this.Name, false);
+                        GridLayoutKaydedilmeyecek = true;
+                        FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, FormMesaj.MesajTuru.Ok);
+                        this.Close();
+                    }
+                    catch (Exception hata)
+                    {
+
+                        FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                    }
                 }
             }
         }
@@ -466,9 +480,8 @@ namespace ObroTia
             {
                 SaveFileDialog sfdGoster = new SaveFileDialog();
                 sfdGoster.Filter = "Xml Dosyası (*.xml)|*.xml";
-                sfdGoster.ShowDialog();
                 sfdGoster.Title = "Xml Dosyası Olarak Kaydet.";
-                if (sfdGoster.FileName != null)
+                if (sfdGoster.ShowDialog() == DialogResult.OK)
                 {
 
 
@@ -521,9 +534,8 @@ namespace ObroTia
 
             OpenFileDialog sfdGoster = new OpenFileDialog();
             sfdGoster.Filter = "Xml Dosyası (*.xml)|*.xml";
-            sfdGoster.ShowDialog();
             sfdGoster.Title = "Xml Dosyası Olarak Kaydet.";
-            if (sfdGoster.FileName != null)
+            if (sfdGoster.ShowDialog() == DialogResult.OK)
             {
 
 
@@ -599,15 +611,21 @@ namespace ObroTia
                         frmcc.dizaynAyarla(dizaynid, false, "");
                     }
                 }
-                catch
+                catch (Exception hata)
                 {
 
+                    FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
 
         private void sİlToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (Erp.MenuSilmeYetkileriniKontrolEt(this.Name, -1) == false)
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 try
@@ -639,9 +657,10 @@ namespace ObroTia
 
 
                 }
-                catch
+                catch (Exception hata)
                 {
 
+                    FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
