@@ -158,6 +158,10 @@ namespace ObroTia
         public static int ShowBox(string text, bool Secmekicinac)
         {
             newbankahesap = new FormEmtiaHesaplari();
+            if (newbankahesap.IsDisposed)
+            {
+                return 0;
+            }
 
             if (text != "")
             {
@@ -177,6 +181,10 @@ namespace ObroTia
         public static int ShowBox(string text, bool Secmekicinac, int[] hesapturleri)
         {
             newbankahesap = new FormEmtiaHesaplari();
+            if (newbankahesap.IsDisposed)
+            {
+                return 0;
+            }
 
             if (text != "")
             {
@@ -315,7 +323,7 @@ namespace ObroTia
                         d.Rows[i]["Miktar"] = bakiye;
                         d.Rows[i]["TLDegeri"] = bakiye * guncelbirimdeger;
                         // Cost of the holding is found by matching the current balance against
-                        // movements from newest to oldest, pricing each matched quantity at that
+                        // incoming movements from newest to oldest, pricing each matched quantity at that
                         // movement's Fiyat. Example: balance 10, newest movement 4 at 100, next 8
                         // at 90 gives 4×100 + 6×90 = 940.
                         decimal tlbutoplam = bakiye;
@@ -332,6 +340,10 @@ namespace ObroTia
                             if (tlbutoplam <= 0)
                             {
                                 break;
+                            }
+                            if (hareket.GirisCikisKodu < 0)
+                            {
+                                continue;
                             }
                             decimal miktar = 0;
                             try
@@ -499,7 +511,7 @@ namespace ObroTia
 
                     try
                     {
-                        var erp = new Erp_EntitiyEntities();
+                        using (var erp = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             var silinecek = erp.VarlikEmtia.Where(p => p.Id == id).FirstOrDefault();
@@ -512,12 +524,11 @@ namespace ObroTia
                                     if (ac == "1")
                                     {
 
-                                        // The log entry is written before the record is removed
+                                        // The log entry is written after the record is removed
                                         // and saved.
-                                        Erp.LogEkle("Emtia Hesabı Sildi. Hesap Kodu " + silinecek.EmtiaKodu + "Adı: " + silinecek.EmtiaAdi, "", 37, 0, silinecek.Id);
-
                                         erp.VarlikEmtia.Remove(silinecek);
                                         erp.SaveChanges();
+                                        Erp.LogEkle("Emtia Hesabı Sildi. Hesap Kodu " + silinecek.EmtiaKodu + "Adı: " + silinecek.EmtiaAdi, "", 37, 0, silinecek.Id);
                                         listele();
 
                                     }
@@ -572,9 +583,8 @@ namespace ObroTia
         {
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            save.ShowDialog();
             save.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -598,9 +608,8 @@ namespace ObroTia
         {
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            save.ShowDialog();
             save.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -743,7 +752,8 @@ namespace ObroTia
 
                     try
                     {
-                        decimal bakiye = (decimal)View.GetRowCellValue(e.RowHandle, View.Columns["CanliBakiye"]);
+                        object miktarDegeri = View.GetRowCellValue(e.RowHandle, "Miktar");
+                        decimal bakiye = (miktarDegeri is double) ? Convert.ToDecimal(miktarDegeri) : 0;
                         if (bakiye > 0)
                         {
                             e.Appearance.ForeColor = System.Drawing.Color.Green;
@@ -835,8 +845,23 @@ namespace ObroTia
                             erp.KullaniciRehberGorunum.Remove(dbs);
                         }
                         erp.SaveChanges();
+                        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\EvroRel\ErpEntity\GridReportLayout\" + Name, false);
                         // Set before Close so the closing handler does not write back the layout
                         // that was just deleted.
+                        GridLayoutKaydedilmeyecek = true;
+                        FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, FormMesaj.MesajTuru.Ok);
+                        Close();
+                    }
+                    catch (Exception exception)
+                    {
+                        FormMesaj.ShowBox(exception.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                    }
+                }
+                else
+                {
+                    try
+                    {
+                        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\EvroRel\ErpEntity\GridReportLayout\" + Name, false);
                         GridLayoutKaydedilmeyecek = true;
                         FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, FormMesaj.MesajTuru.Ok);
                         Close();
@@ -867,6 +892,10 @@ namespace ObroTia
                     if (id > 0)
                     {
                         var kayit = erp.VarlikEmtia.Where(p => p.Id == id).FirstOrDefault();
+                        if (kayit == null)
+                        {
+                            return;
+                        }
                         FormKullaniciBilgisi.ShowBox(kayit.EkleyenKullaniciAdiSoyadi, kayit.EklemeZamani, kayit.DuzeltenKullaniciAdiSoyadi, kayit.DuzeltmeZamani, 7, 0, kayit.Id);
 
                     }
