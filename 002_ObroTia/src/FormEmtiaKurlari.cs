@@ -363,7 +363,7 @@ namespace ObroTia
                 {
                     int id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ID");
 
-                    Erp_EntitiyEntities context = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
                     // Rows with an id of 0 or below are ignored.
                     if (id > 0)
                     {
@@ -540,6 +540,8 @@ namespace ObroTia
         /// </summary>
         private void openFileDialog1_FileOk(object sender, CancelEventArgs e)
         {
+            try
+            {
             string filePath = openFileDialog1.FileName; // CSV dosya yolu
             var data = ReadCsv(filePath);
 
@@ -581,6 +583,11 @@ namespace ObroTia
             }
 
             listele();
+            }
+            catch (Exception hata)
+            {
+                FormMesaj.ShowBox("Hata Oluştu :" + hata.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
         }
 
         protected override void Dispose(bool disposing)
