@@ -493,13 +493,13 @@ namespace ObroTia
             try
             {
                 // The end date is pushed forward to cover the chosen day. A value at midnight
-                // becomes 23:59:59.099 of that same day. Unlike the start date it is not passed
+                // becomes 23:59:59.999 of that same day. Unlike the start date it is not passed
                 // through .Date first, so this assumes the cell holds a midnight value.
                 formyazdirDizayn.ReportGelenTarihbit = Convert.ToDateTime(vGridControl1.GetCellValue(rowTarihAraligi, 0, 1));
                 formyazdirDizayn.ReportGelenTarihbit = formyazdirDizayn.ReportGelenTarihbit.AddHours(23);
                 formyazdirDizayn.ReportGelenTarihbit = formyazdirDizayn.ReportGelenTarihbit.AddMinutes(59);
                 formyazdirDizayn.ReportGelenTarihbit = formyazdirDizayn.ReportGelenTarihbit.AddSeconds(59);
-                formyazdirDizayn.ReportGelenTarihbit = formyazdirDizayn.ReportGelenTarihbit.AddMilliseconds(99);
+                formyazdirDizayn.ReportGelenTarihbit = formyazdirDizayn.ReportGelenTarihbit.AddMilliseconds(999);
             }
             catch (Exception)
             {
@@ -1139,13 +1139,17 @@ namespace ObroTia
                 }
                 else if (Gelenmodul == 18)
                 {
+                    if (Secilipersonel == null)
+                    {
+                        return;
+                    }
                     if (GelenTur == 1)
                     {
                         formyazdirDizayn.Gelenmodul = Gelenmodul;
                         formyazdirDizayn.GelenTur = GelenTur;
                         // This dereferences the personnel lookup result. Module 18 needs the name
-                        // in the grid to match a record in the current company, or a null here
-                        // throws.
+                        // in the grid to match a record in the current company, otherwise nothing
+                        // is shown.
                         formyazdirDizayn.GelenYazdırilacakBelgeFisId = Secilipersonel.PersonelId;
 
                         formyazdirDizayn.MdiParent = frmana;
