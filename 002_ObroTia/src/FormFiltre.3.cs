@@ -203,7 +203,7 @@ namespace ObroTia
         {
             try { vGridControl1.SetCellValue(vGridControl1.FocusedRow, 0, null); }
             catch { }
-            try { vGridControl1.SetCellValue((DevExpress.XtraVerticalGrid.Rows.MultiEditorRow)vGridControl1.FocusedRow, 1, 1, null); }
+            try { vGridControl1.SetCellValue((DevExpress.XtraVerticalGrid.Rows.MultiEditorRow)vGridControl1.FocusedRow, 0, 1, null); }
             catch { }
         }
 
@@ -217,7 +217,7 @@ namespace ObroTia
             {
                 try { vGridControl1.SetCellValue(vGridControl1.Rows[i], 0, null); }
                 catch { }
-                try { vGridControl1.SetCellValue((DevExpress.XtraVerticalGrid.Rows.MultiEditorRow)vGridControl1.Rows[i], 1, 1, null); }
+                try { vGridControl1.SetCellValue((DevExpress.XtraVerticalGrid.Rows.MultiEditorRow)vGridControl1.Rows[i], 0, 1, null); }
                 catch { }
             }
         }
@@ -237,8 +237,8 @@ namespace ObroTia
             // changes in the shared context.
             FormMenu.erpsistem.SaveChanges();
             // AktifKullanici now points at the tracked entity, so later reads see the new setting.
-            // When no user matches, it becomes null.
-            FormMenu.AktifKullanici = kullanici;
+            // When no user matches, it keeps its previous value.
+            if (kullanici != null) FormMenu.AktifKullanici = kullanici;
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace ObroTia
                 kullanici.ParamRaporOndegerDizanynKullan = this.checkEditOndegerDizayn.Checked;
             }
             FormMenu.erpsistem.SaveChanges();
-            FormMenu.AktifKullanici = kullanici;
+            if (kullanici != null) FormMenu.AktifKullanici = kullanici;
         }
     }
 }
