@@ -67,9 +67,9 @@ namespace ObroTia
             sSQL = sSQL + "[GenelTutar]=(BelgeDetaylari.GenelTutar*GirisCikisKodu*-1) ,";
             sSQL = sSQL + "[BrimFiyat]=BelgeDetaylari.BrmFiyati ,";
             sSQL = sSQL + "[AnaBrimFiyat]=(BelgeDetaylari.BrmFiyati/BelgeDetaylari.BrmCarpani) ,";
-            sSQL = sSQL + "[BrimFiyatNet]=(BelgeDetaylari.Net/BelgeDetaylari.Miktar) ,";
-            sSQL = sSQL + "[AnaBrimFiyatNet]=(BelgeDetaylari.Net/BelgeDetaylari.AnaMiktari) ,";
-            sSQL = sSQL + "[AnaBrimFiyatNetKdvli]=(BelgeDetaylari.GenelTutar/BelgeDetaylari.AnaMiktari) ,";
+            sSQL = sSQL + "[BrimFiyatNet]=(BelgeDetaylari.Net/NULLIF(BelgeDetaylari.Miktar,0)) ,";
+            sSQL = sSQL + "[AnaBrimFiyatNet]=(BelgeDetaylari.Net/NULLIF(BelgeDetaylari.AnaMiktari,0)) ,";
+            sSQL = sSQL + "[AnaBrimFiyatNetKdvli]=(BelgeDetaylari.GenelTutar/NULLIF(BelgeDetaylari.AnaMiktari,0)) ,";
             sSQL = sSQL + "[IskTutar]=(BelgeDetaylari.IskTutari*GirisCikisKodu*-1), ";
             sSQL = sSQL + "[IskOran1]=(BelgeDetaylari.Isk1), ";
             sSQL = sSQL + "[IskOran2]=(BelgeDetaylari.Isk2), ";
@@ -194,9 +194,9 @@ namespace ObroTia
             sSQL = sSQL + "[GenelTutar]=(BelgeDetaylari.GenelTutar*GirisCikisKodu*-1) ,";
             sSQL = sSQL + "[BrimFiyat]=BelgeDetaylari.BrmFiyati ,";
             sSQL = sSQL + "[AnaBrimFiyat]=(BelgeDetaylari.BrmFiyati/BelgeDetaylari.BrmCarpani) ,";
-            sSQL = sSQL + "[BrimFiyatNet]=(BelgeDetaylari.Net/BelgeDetaylari.Miktar) ,";
-            sSQL = sSQL + "[AnaBrimFiyatNet]=(BelgeDetaylari.Net/BelgeDetaylari.AnaMiktari) ,";
-            sSQL = sSQL + "[AnaBrimFiyatNetKdvli]=(BelgeDetaylari.GenelTutar/BelgeDetaylari.AnaMiktari) ,";
+            sSQL = sSQL + "[BrimFiyatNet]=(BelgeDetaylari.Net/NULLIF(BelgeDetaylari.Miktar,0)) ,";
+            sSQL = sSQL + "[AnaBrimFiyatNet]=(BelgeDetaylari.Net/NULLIF(BelgeDetaylari.AnaMiktari,0)) ,";
+            sSQL = sSQL + "[AnaBrimFiyatNetKdvli]=(BelgeDetaylari.GenelTutar/NULLIF(BelgeDetaylari.AnaMiktari,0)) ,";
             sSQL = sSQL + "[IskTutar]=(BelgeDetaylari.IskTutari*GirisCikisKodu*-1), ";
             sSQL = sSQL + "[IskOran1]=(BelgeDetaylari.Isk1), ";
             sSQL = sSQL + "[IskOran2]=(BelgeDetaylari.Isk2), ";
