@@ -95,9 +95,9 @@ namespace ObroTia
             Sql = Sql + "[AnaMiktar]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu) ,";
             // Converts the signed base quantity into unit 2. For example, 24 base units with
             // Brm2Carpan 12 gives 2.
-            Sql = Sql + "[2.Brm]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu)/malzemeler.Brm2Carpan ,";
-            Sql = Sql + "[3.Brm]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu)/malzemeler.Brm3Carpan ,";
-            Sql = Sql + "[4.Brm]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu)/malzemeler.Brm4Carpan ,";
+            Sql = Sql + "[2.Brm]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu)/case when malzemeler.Brm2Carpan = 0 then 1 else malzemeler.Brm2Carpan end ,";
+            Sql = Sql + "[3.Brm]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu)/case when malzemeler.Brm3Carpan = 0 then 1 else malzemeler.Brm3Carpan end ,";
+            Sql = Sql + "[4.Brm]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu)/case when malzemeler.Brm4Carpan = 0 then 1 else malzemeler.Brm4Carpan end ,";
             Sql = Sql + "[Net]=(BelgeDetaylari.Net*GirisCikisKodu) ,";
             Sql = Sql + "[Brut]=(BelgeDetaylari.Brut*GirisCikisKodu) ,";
             Sql = Sql + "[KdvTutar]=(BelgeDetaylari.Kdv*GirisCikisKodu) ,";
@@ -109,15 +109,15 @@ namespace ObroTia
             Sql = Sql + "[AnaBrimFiyat]=(BelgeDetaylari.BrmFiyati/BelgeDetaylari.BrmCarpani) ,";
             // Net per unit in the line's own unit. The next line gives net per base unit, and
             // AnaBrimFiyatNetKdvli gives the tax-inclusive amount per base unit.
-            Sql = Sql + "[BrimFiyatNet]=(BelgeDetaylari.Net/BelgeDetaylari.Miktar) ,";
-            Sql = Sql + "[AnaBrimFiyatNet]=(BelgeDetaylari.Net/BelgeDetaylari.AnaMiktari) ,";
+            Sql = Sql + "[BrimFiyatNet]=(BelgeDetaylari.Net/NULLIF(BelgeDetaylari.Miktar,0)) ,";
+            Sql = Sql + "[AnaBrimFiyatNet]=(BelgeDetaylari.Net/NULLIF(BelgeDetaylari.AnaMiktari,0)) ,";
             Sql = Sql + "[IskOran1]=(BelgeDetaylari.Isk1), ";
             Sql = Sql + "[IskOran2]=(BelgeDetaylari.Isk2), ";
             Sql = Sql + "[IskOran3]=(BelgeDetaylari.Isk3), ";
             Sql = Sql + "[IskOran4]=(BelgeDetaylari.Isk4), ";
             Sql = Sql + "[IskOran5]=(BelgeDetaylari.Isk5), ";
             Sql = Sql + "[IskOran6]=(BelgeDetaylari.Isk6), ";
-            Sql = Sql + "[AnaBrimFiyatNetKdvli]=(BelgeDetaylari.GenelTutar/BelgeDetaylari.AnaMiktari) ,";
+            Sql = Sql + "[AnaBrimFiyatNetKdvli]=(BelgeDetaylari.GenelTutar/NULLIF(BelgeDetaylari.AnaMiktari,0)) ,";
             Sql = Sql + "[IskTutar1]=(BelgeDetaylari.Isk1Tutar), ";
             Sql = Sql + "[IskTutar2]=(BelgeDetaylari.Isk2Tutar), ";
             Sql = Sql + "[IskTutar3]=(BelgeDetaylari.Isk3Tutar), ";
@@ -151,7 +151,7 @@ namespace ObroTia
             Sql = Sql + " where BelgeDetaylari .BelgeId =Belgeler.BelgeId and ";
             Sql = Sql + " BelgeDetaylari.MalzemeId=Malzemeler.MalzemeId and";
             Sql = Sql + " Belgeler.CariId =Cariler.CariId And";
-            Sql = Sql + " BelgeDetaylari.Turu In(1,2,6,4,11,16)";
+            Sql = Sql + " BelgeDetaylari.Turu In(1,2,6,4)";
             // Only documents with Durumu 0 are reported.
             Sql = Sql + " And Belgeler.Durumu =0 ";
             Sql = Sql + " And BelgeDetaylari.SirketKodu ='" + FormMenu.SirketNo + "' ";
@@ -258,8 +258,8 @@ namespace ObroTia
             // columns aligned.
             Sql = Sql + "[BelgeVade]=MalzemeFisleri.Tarih,";
 
-            Sql = Sql + "[MalzemeKodu]=Malzemeler.Kodu,";
             Sql = Sql + "[MalzemeAdi]=Malzemeler.Adi,";
+            Sql = Sql + "[MalzemeKodu]=Malzemeler.Kodu,";
             Sql = Sql + "[MalzemeOzelKodu1]=Malzemeler.Ozelkod1,";
             Sql = Sql + "[MalzemeOzelKodu2]=Malzemeler.Ozelkod2,";
             Sql = Sql + "[MalzemeOzelKodu3]=Malzemeler.Ozelkod3,";
@@ -293,15 +293,15 @@ namespace ObroTia
 
             Sql = Sql + "[BrimFiyat]=BelgeDetaylari.BrmFiyati ,";
             Sql = Sql + "[AnaBrimFiyat]=(BelgeDetaylari.BrmFiyati/BelgeDetaylari.BrmCarpani) ,";
-            Sql = Sql + "[BrimFiyatNet]=(BelgeDetaylari.Net/BelgeDetaylari.Miktar) ,";
-            Sql = Sql + "[AnaBrimFiyatNet]=(BelgeDetaylari.Net/BelgeDetaylari.AnaMiktari) ,";
+            Sql = Sql + "[BrimFiyatNet]=(BelgeDetaylari.Net/NULLIF(BelgeDetaylari.Miktar,0)) ,";
+            Sql = Sql + "[AnaBrimFiyatNet]=(BelgeDetaylari.Net/NULLIF(BelgeDetaylari.AnaMiktari,0)) ,";
             Sql = Sql + "[IskOran1]=(BelgeDetaylari.Isk1), ";
             Sql = Sql + "[IskOran2]=(BelgeDetaylari.Isk2), ";
             Sql = Sql + "[IskOran3]=(BelgeDetaylari.Isk3), ";
             Sql = Sql + "[IskOran4]=(BelgeDetaylari.Isk4), ";
             Sql = Sql + "[IskOran5]=(BelgeDetaylari.Isk5), ";
             Sql = Sql + "[IskOran6]=(BelgeDetaylari.Isk6), ";
-            Sql = Sql + "[AnaBrimFiyatNetKdvli]=(BelgeDetaylari.GenelTutar/BelgeDetaylari.AnaMiktari) ,";
+            Sql = Sql + "[AnaBrimFiyatNetKdvli]=(BelgeDetaylari.GenelTutar/NULLIF(BelgeDetaylari.AnaMiktari,0)) ,";
             Sql = Sql + "[IskTutar1]=(BelgeDetaylari.Isk1Tutar), ";
             Sql = Sql + "[IskTutar2]=(BelgeDetaylari.Isk2Tutar), ";
             Sql = Sql + "[IskTutar3]=(BelgeDetaylari.Isk3Tutar), ";
