@@ -35,7 +35,7 @@ namespace ObroTia
             tablo.Columns.Add("Renk");
             tablo.Columns.Add("YaziTipi");
 
-            Erp_EntitiyEntities entityler;
+            Erp_EntitiyEntities entityler = null;
             IQueryable<ErpEntityLibrary.Cari> Cariler;
             IQueryable<ErpEntityLibrary.Belgeler> Belgeler;
             try
@@ -197,6 +197,13 @@ namespace ObroTia
                 // Any failure shows the full exception text, and the rows built so far are
                 // discarded.
                 FormMesaj.ShowBox(hata.ToString(), "Hata oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+            finally
+            {
+                if (entityler != null)
+                {
+                    entityler.Dispose();
+                }
             }
 
         }
