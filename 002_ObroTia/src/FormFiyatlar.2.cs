@@ -113,7 +113,7 @@ namespace ObroTia
                     dt.Columns.Add("BolumKodu");
                     dt.Columns.Add("SirketKodu");
                     dt.Columns.Add("CariKodu");
-                    dt.Columns.Add("DovizTuru", System.Type.GetType("System.Int32"));
+                    dt.Columns.Add("DovizTuru");
                     dt.Columns.Add("Aktif", System.Type.GetType("System.Boolean"));
                     dt.Columns.Add("BaslangicTarihi", System.Type.GetType("System.DateTime"));
                     dt.Columns.Add("BitisTarihi", System.Type.GetType("System.DateTime"));
