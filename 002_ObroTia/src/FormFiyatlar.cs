@@ -128,8 +128,8 @@ namespace ObroTia
         static FormFiyatlar newFiyatlar;
       
         /// <summary>
-        /// This is static and is not reset in ShowBox, so a picking dialog closed without a choice
-        /// returns the last chosen ID, or 0 before any choice.
+        /// This is static and is reset to 0 in ShowBox, so a picking dialog closed without a choice
+        /// returns 0.
         /// </summary>
         static int Fiyatid = 0;
         public int GelenFiyatTuru = 0; 
@@ -155,17 +155,18 @@ namespace ObroTia
                 // Load handler test, so changing this text changes the behaviour, not just the
                 // label.
                 newFiyatlar.buttonSecVeKapat.Text = "Seç";
+                Fiyatid = 0;
             
                
                     try
                     {
-                        // Any exception from the dialog is swallowed and Fiyatid is still
-                        // returned.
+                        // Any exception from the dialog is shown and 0 is returned.
                         newFiyatlar.ShowDialog();
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                  
+                        Fiyatid = 0;
+                        FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                     }
                     return Fiyatid;
                 }
