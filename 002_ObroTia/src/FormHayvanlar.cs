@@ -211,10 +211,9 @@ namespace ObroTia
         {
             SaveFileDialog dosyayeri = new SaveFileDialog();
             dosyayeri.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dosyayeri.ShowDialog();
             dosyayeri.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (dosyayeri.FileName != null)
+            if (dosyayeri.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -235,9 +234,8 @@ namespace ObroTia
         private void listeyiKaydetToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SaveFileDialog dosyayeri = new SaveFileDialog { Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx" };
-            dosyayeri.ShowDialog();
             dosyayeri.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (dosyayeri.FileName != null)
+            if (dosyayeri.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -338,8 +336,8 @@ namespace ObroTia
         }
 
         /// <summary>
-        /// Acts only when layouts are kept in SQL. It removes one matching row for this user, form
-        /// and grid.
+        /// Removes the registry layout of this form and, when layouts are kept in SQL, one matching
+        /// row for this user, form and grid.
         /// </summary>
         private void rehberDüzeniSıfırlaToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -352,14 +350,30 @@ namespace ObroTia
                         KullaniciRehberGorunum k = context.KullaniciRehberGorunum
                                                         .Where(kayit => kayit.FormName == this.Name && kayit.GridName == this.gridControlListe.Name
                                                             && kayit.KullaniciId == FormMenu.AktifKullanici.ID)
+                                                            .OrderByDescending(kayit => kayit.Id)
                                                             .FirstOrDefault();
                         if (k != null)
                         {
                             context.KullaniciRehberGorunum.Remove(k);
                         }
                         context.SaveChanges();
+                        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\EvroRel\ErpEntity\GridReportLayout\" + Name, false);
                         // Set before Close so FormClosing does not save the current layout
                         // straight back.
+                        GridLayoutKaydedilmeyecek = true;
+                        FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, FormMesaj.MesajTuru.Ok);
+                        Close();
+                    }
+                    catch (Exception hata)
+                    {
+                        FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                    }
+                }
+                else
+                {
+                    try
+                    {
+                        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\EvroRel\ErpEntity\GridReportLayout\" + Name, false);
                         GridLayoutKaydedilmeyecek = true;
                         FormMesaj.ShowBox("Rehber Sıfırlandı.Yeniden Başlatın.", "Rehber Sıfırlandı.", 99, FormMesaj.MesajTuru.Ok);
                         Close();
