@@ -319,8 +319,10 @@ namespace ObroTia
                 if (kurcarpan == 0)
                 {
                     FormMesaj.ShowBox("Döviz Kuru Bulunamadı!", FormMesaj.MesajTuru.Hata);
-                    FormDovizKurlari frm=new FormDovizKurlari();
-                    frm.ShowDialog();
+                    using (FormDovizKurlari frm = new FormDovizKurlari())
+                    {
+                        frm.ShowDialog();
+                    }
                 }
             }
 
