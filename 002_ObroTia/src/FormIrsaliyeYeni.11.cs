@@ -394,7 +394,7 @@ namespace ObroTia
 
                         //Alımda stok bakiyesini Kontrol Eder.
                         //burada satır bulunan kendi belgesinde miktarı çıkarıyoruz.
-                        var malhareket = (from har in db.BelgeDetaylari where har.BelgeId == gelenid && har.Turu == gelenbelgeturu && har.MalzemeId == malzeme.MalzemeId select har);
+                        var malhareket = (from har in db.BelgeDetaylari where gelenSiparisFaturalama == false && har.BelgeId == gelenid && har.Turu == gelenbelgeturu && har.MalzemeId == malzeme.MalzemeId select har);
                         // When editing, the lines already stored for this note are already inside
                         // Sistemde. Their AnaMiktari is added back so the note is not checked
                         // against its own earlier quantities. For a new note no stored lines
@@ -625,10 +625,6 @@ namespace ObroTia
                 {
                     irsaliye = new MalzemeFisleri();
                     irsaliye.Muhasebelesti = false;
-                    string opr = Erp.MalzemeFisi_Turu_SozelGetir((short)gelenbelgeturu);
-                    string opt = "";
-                    if (Aktifcari != null) opt = Aktifcari.Kodu + " " + Aktifcari.Adi;
-                    Erp.LogEkle($"Siparişi Sevk için İrsaliye Ekledi. Türü:{opr}  İrsaliye No : {textEditFisno.Text} Tarihi :{dateTimePickerTarih.DateTime.ToShortDateString()} Cari Hesap :{opt}", "", 3, 1, irsaliye.Id, false, false, true);
                     //aynı numarada kayıtlı irsaliye varmı kontrol eder.
                     var org = db.MalzemeFisleri.Where(h => h.No == textEditFisno.Text && h.Turu == gelenbelgeturu && h.SirketKodu == FormMenu.SirketNo);
                     if (org.Count() != 0)
@@ -1241,6 +1237,10 @@ namespace ObroTia
                     db.SaveChanges();
                     string geh1 = Erp.Fatura_Turu_SozelGetir((short)irsaliye.Turu);
                     Erp.LogEkle("İrsaliye İle Sipariş Sevki Ekledi.Türü:" + geh1 + "  İrsaliye No : " + irsaliye.No, "İrsaliye İle Sipariş Sevki  Ekledi. Türü:" + geh1 + "  İrsaliye No : " + irsaliye.No + " Tarihi :" + irsaliye.Tarih.Value.ToShortDateString(), 3, 1, irsaliye.Id, false, false, true);
+                    string opr = Erp.MalzemeFisi_Turu_SozelGetir((short)gelenbelgeturu);
+                    string opt = "";
+                    if (Aktifcari != null) opt = Aktifcari.Kodu + " " + Aktifcari.Adi;
+                    Erp.LogEkle($"Siparişi Sevk için İrsaliye Ekledi. Türü:{opr}  İrsaliye No : {textEditFisno.Text} Tarihi :{dateTimePickerTarih.DateTime.ToShortDateString()} Cari Hesap :{opt}", "", 3, 1, irsaliye.Id, false, false, true);
 
 
                 }
