@@ -35,7 +35,7 @@ namespace ObroTia
             // Turkish is the designer language, so translation runs only for other cultures.
             if (FormMenu.Culture != "tr")
             {
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i++)
                 {
                     if (contextMenuStrip1.Items[i] is ToolStripMenuItem)
                     {
@@ -43,7 +43,7 @@ namespace ObroTia
                     }
                 }
 
-                for (int i = 0; i < gridViewKalemler.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewKalemler.Columns.Count; i++)
                 {
                     gridViewKalemler.Columns[i].Caption = ErpDil.Cevir(gridViewKalemler.Columns[i].Caption);
                 }
