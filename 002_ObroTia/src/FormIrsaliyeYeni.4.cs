@@ -161,11 +161,11 @@ namespace ObroTia
 
             try
             {
-                // The loop index i is a visible position, so rows are processed in the order shown
-                // in the grid.
+                // The loop index i is a data row handle, so every data row is processed in the
+                // grid's sort order, including rows inside collapsed groups.
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
-                    int rowhandle = gridViewKalemler.GetVisibleRowHandle(i);
+                    int rowhandle = i;
                     // If BrmSira is null or not a number, the row is treated as unit order 1. An
                     // unreadable Miktar counts as 0.
                     int satirSira = 1;
@@ -226,10 +226,18 @@ namespace ObroTia
                         // Kaydetme işlemini gerçekleştirelim.
 
 
-                        using (FileStream fs = new FileStream(GeciciKonum, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
+                        try
                         {
-                            fs.Write(dokumankaydi.Belge, 0, dokumankaydi.Belge.Length);
+                            using (FileStream fs = new FileStream(GeciciKonum, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
+                            {
+                                fs.Write(dokumankaydi.Belge, 0, dokumankaydi.Belge.Length);
 
+                            }
+                        }
+                        catch (IOException x)
+                        {
+                            FormMesaj.ShowBox(x.Message, "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                            return;
                         }
 
                         try
@@ -245,11 +253,19 @@ namespace ObroTia
                         {
 
                             SaveFileDialog kaydet = new SaveFileDialog();
-                            kaydet.FileName = GeciciKonum;
+                            kaydet.FileName = dokumankaydi.DosyaAdi;
                             kaydet.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
-                            kaydet.ShowDialog();
-                            // The stored extension is appended to the name chosen in the dialog.
-                            GeciciKonum = kaydet.FileName + dokumankaydi.Uzanti;
+                            if (kaydet.ShowDialog() != DialogResult.OK)
+                            {
+                                return;
+                            }
+                            // The stored extension is appended to the name chosen in the dialog
+                            // when that name does not already end with it.
+                            GeciciKonum = kaydet.FileName;
+                            if (!String.IsNullOrEmpty(dokumankaydi.Uzanti) && !GeciciKonum.EndsWith(dokumankaydi.Uzanti, StringComparison.OrdinalIgnoreCase))
+                            {
+                                GeciciKonum += dokumankaydi.Uzanti;
+                            }
                             using (FileStream fs = new FileStream(GeciciKonum, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
                             {
                                 fs.Write(dokumankaydi.Belge, 0, dokumankaydi.Belge.Length);
@@ -396,7 +412,10 @@ namespace ObroTia
                         entities.SaveChanges();
                         textEditBelgeAciklama.Text = "";
                     }
-                    catch { }
+                    catch (Exception x)
+                    {
+                        FormMesaj.ShowBox(x.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                    }
 
                     DokumanBelgeleriListele();
 
@@ -663,9 +682,8 @@ namespace ObroTia
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
