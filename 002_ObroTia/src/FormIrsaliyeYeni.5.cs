@@ -28,13 +28,14 @@ namespace ObroTia
             {
                 using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                 {
-                    try
+                    bool hataVar = false;
+                    for (int i = 0; i < this.gridViewKalemler.DataRowCount; i++)
                     {
-                        for (int i = 0; i < this.gridViewKalemler.DataRowCount; i++)
+                        try
                         {
-                            // The loop index is mapped to a row handle, so reads and writes go to
-                            // that handle rather than to the raw index.
-                            int rowHandle = this.gridViewKalemler.GetVisibleRowHandle(i);
+                            // The loop index is used directly as the data row handle, so group
+                            // rows are never visited.
+                            int rowHandle = i;
                             string urunkodu = this.gridViewKalemler.GetRowCellValue(rowHandle, "Kodu").ToString();
                             // Materials with Turu 5 and materials of other companies never match.
                             // A row whose code finds nothing is skipped and keeps its old
@@ -216,8 +217,15 @@ namespace ObroTia
                                 }
                             }
                         }
+                        catch
+                        {
+                            hataVar = true;
+                        }
                     }
-                    catch { }
+                    if (hataVar)
+                    {
+                        FormMesaj.ShowBox("Bazı Satırların Koşulları Güncellenemedi!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
+                    }
                 }
             }
         }
@@ -304,6 +312,10 @@ namespace ObroTia
                     using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                     {
                         Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        if (Malz == null)
+                        {
+                            return;
+                        }
                         // The unit multiplier falls back to 1 when BrmCarpani is empty or cannot
                         // be parsed as a decimal.
                         decimal Cİk = 1;
@@ -343,6 +355,10 @@ namespace ObroTia
                     using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                     {
                         Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        if (Malz == null)
+                        {
+                            return;
+                        }
                         decimal Cİk = 1;
                         try
                         {
@@ -386,6 +402,10 @@ namespace ObroTia
                         using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                         {
                             Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (Malz == null)
+                            {
+                                return;
+                            }
                             decimal Cİk = 1;
                             try
                             {
@@ -429,6 +449,10 @@ namespace ObroTia
                         using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                         {
                             Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (Malz == null)
+                            {
+                                return;
+                            }
                             decimal Cİk = 1;
                             try
                             {
@@ -471,6 +495,10 @@ namespace ObroTia
                         using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                         {
                             Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (Malz == null)
+                            {
+                                return;
+                            }
                             decimal Cİk = 1;
                             try
                             {
@@ -515,6 +543,10 @@ namespace ObroTia
                         using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                         {
                             Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (Malz == null)
+                            {
+                                return;
+                            }
                             decimal Cİk = 1;
                             try
                             {
@@ -551,6 +583,10 @@ namespace ObroTia
                     using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                     {
                         Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        if (Malz == null)
+                        {
+                            return;
+                        }
                         decimal Cİk = 1;
                         try
                         {
@@ -591,6 +627,10 @@ namespace ObroTia
                         catch
                         {
 
+                        }
+                        if (Malz == null)
+                        {
+                            return;
                         }
                         // A zero result still replaces the current price, then the row is
                         // recalculated.
