@@ -67,6 +67,10 @@ namespace ObroTia
             // popupContainerControlefatura
             // 
             this.popupContainerControlefatura.Controls.Add(this.textEditTasiyiciPlaka);
+            this.popupContainerControlefatura.Controls.Add(this.textEditSoforAdi);
+            this.popupContainerControlefatura.Controls.Add(this.textEditDorsePlaka);
+            this.popupContainerControlefatura.Controls.Add(this.textEditTasiyiciVkno);
+            this.popupContainerControlefatura.Controls.Add(this.textEditTasiyici);
             this.popupContainerControlefatura.Controls.Add(this.labelControl23);
             this.popupContainerControlefatura.Controls.Add(this.simpleButton2);
             this.popupContainerControlefatura.Controls.Add(this.labelControl25);
