@@ -400,7 +400,7 @@ using ErpEntityLibrary;
             // A missing or unreadable BrmCarpani leaves the old multiplier at 1, so the old price
             // is taken as a base-unit price.
             double yenibirimfiyat = oncekibirimfiyat / oncekibirimcarpani;
-            String urunkodu = gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu").ToString();
+            String urunkodu = Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu"));
             using (Erp_EntitiyEntities EE = new Erp_EntitiyEntities())
             {
                 // Materials with Turu 5 are excluded from the multiplier lookup.
@@ -468,6 +468,7 @@ using ErpEntityLibrary;
             FR.GelenModul = 3;
             FR.GelenTur = gelenbelgeturu;
             FR.ShowDialog();
+            FR.Dispose();
         }
     }
 }
