@@ -430,8 +430,10 @@ namespace ObroTia
                         if (comboBoxEditRaporlamaTuru.SelectedIndex == 0)
                         {
 
-                            var sips = db.RaporFifoTemp.Where(gir => gir.Kullanici == FormMenu.AktifKullanici.KullaniciAdi && gir.StokKodu == stokkodu && gir.AmbarKodu == AmbarKodu).OrderBy(gir => gir.Tarih);
-                            // Layers are built once per item and warehouse per run. Later lines
+                            bool depoBagimsiz = checkEditMaliyetDepoBagimsiz.Checked;
+                            var sips = db.RaporFifoTemp.Where(gir => gir.Kullanici == FormMenu.AktifKullanici.KullaniciAdi && gir.StokKodu == stokkodu && (depoBagimsiz || gir.AmbarKodu == AmbarKodu)).OrderBy(gir => gir.Tarih);
+                            // Layers are built once per item and warehouse per run (once per item
+                            // in warehouse-independent mode). Later lines
                             // for the same item reuse them, so each sale consumes what earlier
                             // (newer) sales left in Kalan.
                             if (sips.Count() <= 0)
@@ -550,11 +552,10 @@ namespace ObroTia
                                     // Unit cost is net plus reflected expenses and foreign-trade
                                     // costs, minus price-difference income, per unit. Example: net
                                     // 1000, qty 10, expenses 50, foreign trade 20, income 30 gives
-                                    // 100 + 5 + 2 − 3 = 104. Unlike the three adjustments below,
-                                    // this division is not wrapped, so a zero quantity raises a
-                                    // decimal DivideByZeroException that the outer catch turns
-                                    // into a failed report.
-                                    decimal neti = net1 / miktar1;
+                                    // 100 + 5 + 2 − 3 = 104. A zero quantity gives a unit cost
+                                    // of zero, and the three adjustments below are skipped by
+                                    // their catch blocks.
+                                    decimal neti = miktar1 != 0 ? net1 / miktar1 : 0;
                                     try
                                     {
                                         neti = neti + (NetMasraf1 / miktar1);
@@ -1038,7 +1039,7 @@ namespace ObroTia
                     amb,brut_kar,karlilik,
                     (amb/miktar),
                     (net/miktar),
-                    raporaciklamasi,Kategori,Kategori,AltKategori});
+                    raporaciklamasi,msf.Rows[i]["MalzemeOzelKodu1"].ToString(),Kategori,AltKategori});
 
                         // Writes cost and profit back to the invoice line.
                         if (checkEditBelgeDetayKalemKaydet.Checked)
@@ -1081,16 +1082,20 @@ namespace ObroTia
                 }
                 gridControlSiparisler.DataSource = tablo;
 
+                pivotGridControlCariozet.CustomCellDisplayText -= pivotGridControl1_CustomCellDisplayText;
                 pivotGridControlCariozet.CustomCellDisplayText += pivotGridControl1_CustomCellDisplayText;
                 pivotGridControlCariozet.DataSource = tablo;
 
+                pivotGridControlMalzemeOzet.CustomCellDisplayText -= pivotGridControl1_CustomCellDisplayText2;
                 pivotGridControlMalzemeOzet.CustomCellDisplayText += pivotGridControl1_CustomCellDisplayText2;
                 pivotGridControlMalzemeOzet.DataSource = tablo;
 
+                pivotGridControlBelgeOzet.CustomCellDisplayText -= pivotGridControl1_CustomCellDisplayText3;
                 pivotGridControlBelgeOzet.CustomCellDisplayText += pivotGridControl1_CustomCellDisplayText3;
                 pivotGridControlBelgeOzet.DataSource = tablo;
 
 
+                pivotGridControlPlasiyerKateogri.CustomCellDisplayText -= pivotGridControl1_CustomCellDisplayText4;
                 pivotGridControlPlasiyerKateogri.CustomCellDisplayText += pivotGridControl1_CustomCellDisplayText4;
                 pivotGridControlPlasiyerKateogri.DataSource = tablo;
                 var gecen = DateTime.Now - basla;
