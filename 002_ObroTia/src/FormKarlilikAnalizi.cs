@@ -264,12 +264,12 @@ namespace ObroTia
                 PivotDrillDownDataRow row = ds[i];
                 decimal maliyet = Convert.ToDecimal(row["Maliyet"]);
                 decimal netTutar = Convert.ToDecimal(row["Net Tutar"]);
-                karTutar += (maliyet - netTutar);
+                karTutar += (netTutar - maliyet);
                 maliyetTutar += maliyet;
             }
             // If the summed cost is zero, the value is 0 rather than a division error. This also
             // covers a cell with no underlying rows.
-            e.CustomValue = maliyetTutar == 0 ? 0 : karTutar / maliyetTutar;
+            e.CustomValue = maliyetTutar == 0 ? 0 : karTutar / maliyetTutar * 100;
         }
 
         /// <summary>
@@ -285,18 +285,19 @@ namespace ObroTia
         {
             SaveFileDialog dosya_kaydet = new SaveFileDialog();
             dosya_kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
+            dosya_kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             // The result of ShowDialog is not checked. Cancelling leaves FileName empty, and the
             // test below is what skips the export in that case.
             dosya_kaydet.ShowDialog();
-            dosya_kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             // An empty file name means the dialog was cancelled, and nothing is exported.
             if (!string.IsNullOrEmpty(dosya_kaydet.FileName))
             {
+                PrintingSystem ps = null;
                 try
                 {
                     // A fresh printing system and link are built for each export, so no page
                     // settings carry over between exports.
-                    PrintingSystem ps = new PrintingSystem();
+                    ps = new PrintingSystem();
                     DevExpress.XtraPrintingLinks.PrintableComponentLinkBase link1 = new DevExpress.XtraPrintingLinks.PrintableComponentLinkBase();
                     link1.PrintingSystemBase = ps;
                     // The form's caption becomes the report header written above the grid.
@@ -328,7 +329,12 @@ namespace ObroTia
                     FormMesaj.ShowBox("Dosya Kaydetmesi İptal Edildi!  " + ex.ToString(), "Dosya Kaydetmesi İptal Edildi!", 999, FormMesaj.MesajTuru.Hata);
 
                 }
+                finally
+                {
+                    if (ps != null) ps.Dispose();
+                }
             }
+            dosya_kaydet.Dispose();
         }
 
         private void simpleButtonPivot1Excel_Click(object sender, EventArgs e)
@@ -338,20 +344,21 @@ namespace ObroTia
             // value-only export apply.
             SaveFileDialog dosya_kaydet = new SaveFileDialog();
             dosya_kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosya_kaydet.ShowDialog();
             dosya_kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            dosya_kaydet.ShowDialog();
             if (!string.IsNullOrEmpty(dosya_kaydet.FileName))
             {
+                PrintingSystem ps = null;
                 try
                 {
-                    PrintingSystem ps = new PrintingSystem();
+                    ps = new PrintingSystem();
                     DevExpress.XtraPrintingLinks.PrintableComponentLinkBase link1 = new DevExpress.XtraPrintingLinks.PrintableComponentLinkBase();
                     link1.PrintingSystemBase = ps;
                     link1.RtfReportHeader = this.Text;
 
                     link1.Component = pivotGridControlCariozet;
                     // Because values are exported rather than display text, KarlilikOrani columns
-                    // carry the custom summary value and not the percentage shown on screen.
+                    // carry the custom summary value and not the formatted text shown on screen.
                     XlsxExportOptions secenekler = new XlsxExportOptions(TextExportMode.Value, false, false);
                     secenekler.ExportMode = XlsxExportMode.SingleFile;
                     link1.ExportToXlsx(dosya_kaydet.FileName, secenekler);
@@ -367,7 +374,12 @@ namespace ObroTia
                     FormMesaj.ShowBox("Dosya Kaydetmesi İptal Edildi!  " + ex.ToString(), "Dosya Kaydetmesi İptal Edildi!", 999, FormMesaj.MesajTuru.Hata);
 
                 }
+                finally
+                {
+                    if (ps != null) ps.Dispose();
+                }
             }
+            dosya_kaydet.Dispose();
         }
 
         /// <summary>
