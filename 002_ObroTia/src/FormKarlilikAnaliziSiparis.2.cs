@@ -41,7 +41,7 @@ namespace ObroTia
             // export runs.
             dialog.ShowDialog();
 
-            if (dialog.FileName != null)
+            if (!string.IsNullOrEmpty(dialog.FileName))
             {
                 try
                 {
@@ -111,7 +111,7 @@ namespace ObroTia
             dialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             dialog.ShowDialog();
 
-            if (dialog.FileName != null)
+            if (!string.IsNullOrEmpty(dialog.FileName))
             {
                 try
                 {
@@ -148,7 +148,7 @@ namespace ObroTia
             dialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             dialog.ShowDialog();
 
-            if (dialog.FileName != null)
+            if (!string.IsNullOrEmpty(dialog.FileName))
             {
                 try
                 {
@@ -185,7 +185,7 @@ namespace ObroTia
             dialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             dialog.ShowDialog();
 
-            if (dialog.FileName != null)
+            if (!string.IsNullOrEmpty(dialog.FileName))
             {
                 try
                 {
@@ -242,7 +242,7 @@ namespace ObroTia
             dialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             dialog.ShowDialog();
 
-            if (dialog.FileName != null)
+            if (!string.IsNullOrEmpty(dialog.FileName))
             {
                 try
                 {
@@ -286,7 +286,7 @@ namespace ObroTia
             dialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             dialog.ShowDialog();
 
-            if (dialog.FileName != null)
+            if (!string.IsNullOrEmpty(dialog.FileName))
             {
                 try
                 {
