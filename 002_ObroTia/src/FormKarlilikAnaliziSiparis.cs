@@ -256,8 +256,8 @@ namespace ObroTia
         }
         /// <summary>
         /// Custom total for KarlilikOrani, built from the raw records behind the cell. Result =
-        /// sum(Maliyet - Net Tutar) / sum(Maliyet), as a plain fraction with no *100. Example:
-        /// records (Maliyet 100, Net 120) and (50, 40) give (-20 + 10) / 150 = -0.0667. A zero
+        /// sum(Net Tutar - Maliyet) / sum(Maliyet) * 100, as a percentage. Example:
+        /// records (Maliyet 100, Net 120) and (50, 40) give (20 - 10) / 150 * 100 = 6.667. A zero
         /// total cost yields 0.
         /// </summary>
         private void pivotGridControl1_CustomSummary(object sender, DevExpress.XtraPivotGrid.PivotGridCustomSummaryEventArgs e)
@@ -277,11 +277,11 @@ namespace ObroTia
                 DevExpress.XtraPivotGrid.PivotDrillDownDataRow drillDownDataRow = drillDownDataSource[i];
                 decimal maliyet = Convert.ToDecimal(drillDownDataRow["Maliyet"]);
                 decimal netTutar = Convert.ToDecimal(drillDownDataRow["Net Tutar"]);
-                toplamKarlilikOrani += maliyet - netTutar;
+                toplamKarlilikOrani += netTutar - maliyet;
                 toplamMaliyet += maliyet;
             }
 
-            e.CustomValue = toplamMaliyet == 0 ? 0 : toplamKarlilikOrani / toplamMaliyet;
+            e.CustomValue = toplamMaliyet == 0 ? 0 : toplamKarlilikOrani / toplamMaliyet * 100;
         }
 
         /// <summary>
@@ -300,33 +300,34 @@ namespace ObroTia
         {
             SaveFileDialog fileDialog = new SaveFileDialog();
             fileDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            fileDialog.ShowDialog();
             fileDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            fileDialog.ShowDialog();
             // A fresh SaveFileDialog starts with an empty FileName and keeps it empty on cancel,
             // so nothing is exported when the user cancels.
             if (!string.IsNullOrEmpty(fileDialog.FileName))
             {
                 try
                 {
-                    PrintingSystem ps = new PrintingSystem();
-                    PrintableComponentLinkBase link1 = new PrintableComponentLinkBase(ps);
-
-                    // The sheet header uses the form's caption text.
-                    link1.RtfReportHeader = this.Text;
-
-                    //Gridview klendi
-                    link1.Component = gridControlSiparisler;
-
-                    //import export işlemleri burada yapılıyor.
-                    XlsxExportOptions opt = new DevExpress.XtraPrinting.XlsxExportOptions(DevExpress.XtraPrinting.TextExportMode.Value, false, false);
-                    // SingleFile puts the whole output into one workbook file.
-                    opt.ExportMode = DevExpress.XtraPrinting.XlsxExportMode.SingleFile;
-
-                    link1.ExportToXlsx(fileDialog.FileName, opt);
-                    // Opens the saved file only when ShowBox returns "1".
-                    if (FormMesaj.ShowBox(fileDialog.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, Color.Green, "Dosyayı Aç", "Kapat") == "1")
+                    using (PrintingSystem ps = new PrintingSystem())
+                    using (PrintableComponentLinkBase link1 = new PrintableComponentLinkBase(ps))
                     {
-                        System.Diagnostics.Process.Start(fileDialog.FileName);
+                        // The sheet header uses the form's caption text.
+                        link1.RtfReportHeader = this.Text;
+
+                        //Gridview klendi
+                        link1.Component = gridControlSiparisler;
+
+                        //import export işlemleri burada yapılıyor.
+                        XlsxExportOptions opt = new DevExpress.XtraPrinting.XlsxExportOptions(DevExpress.XtraPrinting.TextExportMode.Value, false, false);
+                        // SingleFile puts the whole output into one workbook file.
+                        opt.ExportMode = DevExpress.XtraPrinting.XlsxExportMode.SingleFile;
+
+                        link1.ExportToXlsx(fileDialog.FileName, opt);
+                        // Opens the saved file only when ShowBox returns "1".
+                        if (FormMesaj.ShowBox(fileDialog.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, Color.Green, "Dosyayı Aç", "Kapat") == "1")
+                        {
+                            System.Diagnostics.Process.Start(fileDialog.FileName);
+                        }
                     }
 
                 }
@@ -347,26 +348,28 @@ namespace ObroTia
         {
             SaveFileDialog fileDialog = new SaveFileDialog();
             fileDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            fileDialog.ShowDialog();
             fileDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            fileDialog.ShowDialog();
             if (!string.IsNullOrEmpty(fileDialog.FileName))
             {
                 try
                 {
-                    PrintingSystem ps = new PrintingSystem();
-                    PrintableComponentLinkBase link1 = new PrintableComponentLinkBase(ps);
-                    link1.RtfReportHeader = this.Text;
-                    link1.Component = pivotGridControlCariozet;
-                    // In Value mode the pivot exports the KarlilikOrani summary value, not the
-                    // percentage text set in CustomCellDisplayText.
-                    XlsxExportOptions opt = new DevExpress.XtraPrinting.XlsxExportOptions(DevExpress.XtraPrinting.TextExportMode.Value, false, false);
-                    opt.ExportMode = DevExpress.XtraPrinting.XlsxExportMode.SingleFile;
-
-                    link1.ExportToXlsx(fileDialog.FileName, opt);
-                    // Opens the saved file only when ShowBox returns "1".
-                    if (FormMesaj.ShowBox(fileDialog.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, Color.Green, "Dosyayı Aç", "Kapat") == "1")
+                    using (PrintingSystem ps = new PrintingSystem())
+                    using (PrintableComponentLinkBase link1 = new PrintableComponentLinkBase(ps))
                     {
-                        System.Diagnostics.Process.Start(fileDialog.FileName);
+                        link1.RtfReportHeader = this.Text;
+                        link1.Component = pivotGridControlCariozet;
+                        // In Value mode the pivot exports the KarlilikOrani summary value, not the
+                        // percentage text set in CustomCellDisplayText.
+                        XlsxExportOptions opt = new DevExpress.XtraPrinting.XlsxExportOptions(DevExpress.XtraPrinting.TextExportMode.Value, false, false);
+                        opt.ExportMode = DevExpress.XtraPrinting.XlsxExportMode.SingleFile;
+
+                        link1.ExportToXlsx(fileDialog.FileName, opt);
+                        // Opens the saved file only when ShowBox returns "1".
+                        if (FormMesaj.ShowBox(fileDialog.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, Color.Green, "Dosyayı Aç", "Kapat") == "1")
+                        {
+                            System.Diagnostics.Process.Start(fileDialog.FileName);
+                        }
                     }
                 }
                 catch (Exception hata)
