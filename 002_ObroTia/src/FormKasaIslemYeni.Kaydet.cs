@@ -244,7 +244,7 @@ namespace ObroTia
                 }
 
                 #region Şube Bölüm
-                if (gridLookUpEditBolum.EditValue.ToString() != "")
+                if (gridLookUpEditBolum.EditValue != null && gridLookUpEditBolum.EditValue.ToString() != "")
                 {
                     kasafis.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
                 }
@@ -387,12 +387,20 @@ namespace ObroTia
                 try
                 {
                     // If the rate text does not parse, DovizKuru keeps its previous value. On an
-                    // edit that is the stored rate.
+                    // edit that is the stored rate. A foreign customer collection or payment
+                    // stops here instead.
                     kasafis.DovizKuru = Convert.ToDecimal(textEditDovizKuru.Text);
                 }
                 catch
                 {
-
+                    if (kasafis.DovizTuru != 1 &&
+                        (gelenbelgeturu == (int)Belge_Turu.KasaTahsilabi || gelenbelgeturu == (int)Belge_Turu.KasaOdemesi))
+                    {
+                        FormMesaj.ShowBox("Dikkat Döviz Kuru Girilen Değer Hatalı.", "Dikkat", 99, Color.Red, FormMesaj.MesajTuru.Hata);
+                        this.ActiveControl = textEditDovizKuru;
+                        textEditDovizKuru.Focus();
+                        return;
+                    }
                 }
 
 
@@ -507,6 +515,17 @@ namespace ObroTia
                 }
                 #endregion
 
+                if (kasafis.Turu == (int)Belge_Turu.KasaTahsilabi || kasafis.Turu == (int)Belge_Turu.KasaOdemesi)
+                {
+                    caribilgilerigetir(true, false);
+                    if (Aktifcari != null && Aktifcari.Aktif == false)
+                    {
+                        FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!", 9999, Color.Red,
+                            FormMesaj.MesajTuru.Hata);
+                        return;
+                    }
+                }
+
                 #region Eski Kasa Fişini Kayıt Edip Yeniden Kayıt yapmak için Eski Kasa Fiş Detaylarındaki Bilgiğeri Kaydediyoruz Eski Fişi Con.Silinmiyor ve İşlemleri burada gerçekleştiriliyor
                 // These are fallbacks for the original creator of the customer move. They are
                 // overwritten from the deleted row so that the rebuilt move keeps its first
@@ -561,6 +580,16 @@ namespace ObroTia
                         {
                             db.Entry(x).State = EntityState.Deleted;
                         }
+                        if (kasafis.Turu == (int)Belge_Turu.KrediKartiTahsilati)
+                        {
+                            var eskiOdenenHarcamalar = db.KrediKartHarcamaDetay.Where(d => d.OdemeKasaId == kasafis.ID);
+                            foreach (var item in eskiOdenenHarcamalar.ToList())
+                            {
+                                item.Odendi = false;
+                                item.OdenenTutar = 0;
+                                item.OdemeKasaId = null;
+                            }
+                        }
 
 
                     }
@@ -570,11 +599,10 @@ namespace ObroTia
                         foreach (var hareket in eskiCekHareketler.ToList())
                         {
                             #region Cek Kasa Hareketinden Senedin Durumuna Geri Gönderili
-                            // kasafis.CekSenId was already reassigned above from the currently
-                            // selected cheque or note. That record's status is the one restored
-                            // from the movement's OncekiDurum.
-                            var cek = db.Cekler.Where(cekim => cekim.Id == kasafis.CekSenId).FirstOrDefault();
-                            if (hareket.OncekiDurum != null)
+                            // The cheque is found through the movement's own CekSenetId, so the
+                            // record that movement changed gets its OncekiDurum back.
+                            var cek = db.Cekler.Where(cekim => cekim.Id == hareket.CekSenetId).FirstOrDefault();
+                            if (hareket.OncekiDurum != null && cek != null)
                             {
                                 cek.Durumu = hareket.OncekiDurum;
 
@@ -590,8 +618,8 @@ namespace ObroTia
                         foreach (var hareket in eskiCekHareketler.ToList())
                         {
                             #region Cek Kasa Hareketinden Senedin Durumuna Geri Gönderili
-                            var cek = db.Cekler.Where(cekim => cekim.Id == kasafis.CekSenId).FirstOrDefault();
-                            if (hareket.OncekiDurum != null)
+                            var cek = db.Cekler.Where(cekim => cekim.Id == hareket.CekSenetId).FirstOrDefault();
+                            if (hareket.OncekiDurum != null && cek != null)
                             {
                                 cek.Durumu = hareket.OncekiDurum;
 
@@ -609,8 +637,8 @@ namespace ObroTia
                         foreach (var hareket in eskiSenetHareketler.ToList())
                         {
                             #region Senet Kasa Hareketinden Senedin Durumuna Geri Gönderili
-                            var senet = db.Senetler.Where(cekim => cekim.Id == kasafis.CekSenId).FirstOrDefault();
-                            if (hareket.OncekiDurum != null)
+                            var senet = db.Senetler.Where(cekim => cekim.Id == hareket.CekSenetId).FirstOrDefault();
+                            if (hareket.OncekiDurum != null && senet != null)
                             {
                                 senet.Durumu = hareket.OncekiDurum;
 
@@ -637,8 +665,8 @@ namespace ObroTia
                         foreach (var hareket in eskiSenetHareketler.ToList())
                         {
                             #region Senet Kasa Hareketinden Senedin Durumuna Geri Gönderili
-                            var senet = db.Senetler.Where(cekim => cekim.Id == kasafis.CekSenId).FirstOrDefault();
-                            if (hareket.OncekiDurum != null)
+                            var senet = db.Senetler.Where(cekim => cekim.Id == hareket.CekSenetId).FirstOrDefault();
+                            if (hareket.OncekiDurum != null && senet != null)
                             {
                                 senet.Durumu = hareket.OncekiDurum;
 
@@ -666,8 +694,8 @@ namespace ObroTia
                         foreach (var x in eskiSenetHareketler.ToList())
                         {
                             #region Senet Kasa Hareketinden Senedin Durumuna Geri Gönderili
-                            var senet = db.Senetler.Where(cekim => cekim.Id == kasafis.CekSenId).FirstOrDefault();
-                            if (x.OncekiDurum != null)
+                            var senet = db.Senetler.Where(cekim => cekim.Id == x.CekSenetId).FirstOrDefault();
+                            if (x.OncekiDurum != null && senet != null)
                             {
                                 senet.Durumu = x.OncekiDurum;
 
@@ -711,9 +739,8 @@ namespace ObroTia
                     if (Aktifcari != null)
                     {
 
-                        // The voucher is already committed at this point, and on an edit so is the
-                        // deletion of its old moves. Returning here leaves the voucher without a
-                        // customer move.
+                        // The same check already ran before the first save, so an inactive
+                        // account normally stops the save there.
                         if (Aktifcari.Aktif == false)
                         {
 
@@ -775,8 +802,7 @@ namespace ObroTia
                         }
                         else
                         {
-                            // If the rate does not parse it stays 0, so the posted local amount
-                            // becomes 0.
+                            // The rate text was checked before the first save, so it parses here.
                             decimal payy = 0; try
                             {
                                 payy = Convert.ToDecimal(textEditDovizKuru.Text);
@@ -1140,7 +1166,7 @@ namespace ObroTia
                     oto.DovizTutar = kasafis.DovizToplami;
 
                     // The card's bank move is added only for status 0. The spending allocation
-                    // below runs regardless of status.
+                    // below also runs only for status 0.
                     if (kasafis.Durumu == 0)
                     {
                         db.BankaHareketleri.Add(oto);
@@ -1150,7 +1176,7 @@ namespace ObroTia
                     // remains. The second is larger than 600, so it gets OdenenTutar 600, stays
                     // open for its remaining 100 and the remainder drops to 0. Later spendings are
                     // left as they are.
-                    if (checkEditKartOtomatikHarcamalariOdendiYap.Checked)
+                    if (checkEditKartOtomatikHarcamalariOdendiYap.Checked && kasafis.Durumu == 0)
                     {
                         var odenmemisKarttakiHarcamalar = db.KrediKartHarcamaDetay.Where(d => d.KrediKartId == AktifKrediKarti.Id && d.Odendi != true)
                             .OrderBy(d => d.Vade);
@@ -1305,7 +1331,7 @@ namespace ObroTia
                         decimal parcali = 0;
                         try
                         {
-                            parcali = Aktifsenet.ParcaliTahsilati.Value;
+                            parcali = db.Senetler.Where(sen => sen.Id == Aktifsenet.Id).FirstOrDefault().ParcaliTahsilati.Value;
                         }
 
                         catch
@@ -1339,7 +1365,7 @@ namespace ObroTia
                         yeni.CekSenetTuru = (short?)Aktifsenet.Tur;
                         yeni.OncekiDurum = Aktifsenet.Durumu;
                         yeni.PlasiyerId = kasafis.PlasiyerId;
-                        yeni.Senet = false;
+                        yeni.Senet = true;
                         yeni.SirketKodu = kasafis.SirketKodu;
                         if (KalanKismiTekParaCekme == true)
                         {
