@@ -64,7 +64,7 @@ namespace ObroTia
             // Designer texts are Turkish, so they are translated only for other cultures.
             if (FormMenu.Culture != "tr")
             {
-                for (int j = 0; j < contextMenuStrip1.Items.Count - 1; j++)
+                for (int j = 0; j < contextMenuStrip1.Items.Count; j++)
                 {
                     // Separators are not ToolStripMenuItem and are skipped.
                     if (contextMenuStrip1.Items[j] is ToolStripMenuItem)
@@ -72,7 +72,7 @@ namespace ObroTia
                         contextMenuStrip1.Items[j].Text = ErpDil.Cevir(contextMenuStrip1.Items[j].Text);
                     }
                 }
-                for (int i = 0; i < ((DevExpress.XtraGrid.Columns.ColumnCollection)this.gridViewliste.Columns).Count - 1; i++)
+                for (int i = 0; i < ((DevExpress.XtraGrid.Columns.ColumnCollection)this.gridViewliste.Columns).Count; i++)
                 {
                     this.gridViewliste.Columns[i].Caption = ErpDil.Cevir(this.gridViewliste.Columns[i].Caption);
                 }
@@ -426,7 +426,7 @@ namespace ObroTia
                     int gelenid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
                     try
                     {
-                        var conn = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (var conn = new ErpEntityLibrary.Erp_EntitiyEntities())
                         if (gelenid > 0)
                         {
                             ErpEntityLibrary.KasaFisi belge = conn.KasaFisleri.Where(p => p.ID == gelenid).FirstOrDefault();
@@ -572,10 +572,8 @@ namespace ObroTia
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            kaydet.ShowDialog();
-            // After a cancelled dialog FileName is an empty string, not null. The export then
-            // throws, and the catch reports it as a cancelled save.
-            if (kaydet.FileName != null)
+            // A cancelled dialog exports nothing.
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -593,8 +591,7 @@ namespace ObroTia
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            kaydet.ShowDialog();
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -897,11 +894,12 @@ namespace ObroTia
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int gelenid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
-                var Ctx = new ErpEntityLibrary.Erp_EntitiyEntities();
+                using (var Ctx = new ErpEntityLibrary.Erp_EntitiyEntities())
                 if (gelenid > 0)
                 {
                     ErpEntityLibrary.KasaFisi ky = Ctx.KasaFisleri.Where(p => p.ID == gelenid).FirstOrDefault();
-                    FormKullaniciBilgisi.ShowBox(ky.EkleyenKullaniciAdiSoyadi, ky.EklemeZamani, ky.DuzeltenKullaniciAdiSoyadi, ky.DuzeltmeZamani, 4, 1, ky.ID);
+                    if (ky != null)
+                        FormKullaniciBilgisi.ShowBox(ky.EkleyenKullaniciAdiSoyadi, ky.EklemeZamani, ky.DuzeltenKullaniciAdiSoyadi, ky.DuzeltmeZamani, 4, 1, ky.ID);
                 }
             }
         }
