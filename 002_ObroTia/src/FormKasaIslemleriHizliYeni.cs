@@ -366,8 +366,7 @@ namespace ObroTia
             SaveFileDialog kaydetDialog = new SaveFileDialog();
             kaydetDialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             kaydetDialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            kaydetDialog.ShowDialog();
-            if (kaydetDialog.FileName != null)
+            if (kaydetDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -385,8 +384,7 @@ namespace ObroTia
             SaveFileDialog kaydetDialog = new SaveFileDialog();
             kaydetDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             kaydetDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            kaydetDialog.ShowDialog();
-            if (kaydetDialog.FileName != null)
+            if (kaydetDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -525,8 +523,8 @@ namespace ObroTia
         }
 
         /// <summary>
-        /// Opens the print designer for the focused voucher's ID. Errors are swallowed and nothing
-        /// prints.
+        /// Opens the print designer for the focused voucher's ID. Errors are shown in a message and
+        /// nothing prints.
         /// </summary>
         private void yazdırToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -542,8 +540,9 @@ namespace ObroTia
                     frmYazdir.MdiParent = frmana;
                     frmYazdir.Show();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -571,14 +570,14 @@ namespace ObroTia
                     {
                         // A null or non-decimal Borc makes the cast throw; the catch treats that
                         // side as 0 so one empty cell does not stop the total.
-                        bakiye += (decimal)view.GetRowCellValue(satir, view.Columns["Borc"]);
+                        bakiye += (decimal)view.GetListSourceRowCellValue(satir, "Borc");
                     }
                     catch
                     {
                     }
                     try
                     {
-                        bakiye -= (decimal)view.GetRowCellValue(satir, view.Columns["Alacak"]);
+                        bakiye -= (decimal)view.GetListSourceRowCellValue(satir, "Alacak");
                     }
                     catch
                     {
@@ -593,11 +592,14 @@ namespace ObroTia
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
-                Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 if (id > 0)
                 {
                     KasaFisi belge = db.KasaFisleri.Where(p => p.ID == id).FirstOrDefault();
-                    FormKullaniciBilgisi.ShowBox(belge.EkleyenKullaniciAdiSoyadi, belge.EklemeZamani, belge.DuzeltenKullaniciAdiSoyadi, belge.DuzeltmeZamani, 4, 1, belge.ID);
+                    if (belge != null)
+                    {
+                        FormKullaniciBilgisi.ShowBox(belge.EkleyenKullaniciAdiSoyadi, belge.EklemeZamani, belge.DuzeltenKullaniciAdiSoyadi, belge.DuzeltmeZamani, 4, 1, belge.ID);
+                    }
                 }
             }
         }
@@ -670,7 +672,7 @@ namespace ObroTia
         /// </summary>
         private void Kaydet()
         {
-            // An empty or unparsable amount silently becomes 0 rather than stopping the save.
+            // An empty or unparsable amount stops the save with a message.
             decimal tutar = 0;
             try
             {
@@ -678,10 +680,12 @@ namespace ObroTia
             }
             catch
             {
+                FormMesaj.ShowBox("Tutar Hatalı!", "Tutar Hatalı!", FormMesaj.MesajTuru.Hata);
+                return;
             }
-            // An empty or unparsable rate falls back to 1, so a local-currency entry needs no
-            // rate. For example, tutar 100 with rate 32.5 posts kur * tutar = 3250 as the local
-            // amount and 100 as the currency amount.
+            // An empty rate falls back to 1, so a local-currency entry needs no rate; an
+            // unparsable rate stops the save. For example, tutar 100 with rate 32.5 posts
+            // kur * tutar = 3250 as the local amount and 100 as the currency amount.
             decimal kur = 1;
             try
             {
@@ -689,6 +693,11 @@ namespace ObroTia
             }
             catch
             {
+                if (textEditDovizKuru.Text.Trim() != "")
+                {
+                    FormMesaj.ShowBox("Döviz Kuru Hatalı!", "Kur Hatalı!", FormMesaj.MesajTuru.Hata);
+                    return;
+                }
             }
             // Index 1 is "Gider(Tediye Çıkış)" (payment out); index 0, and any other index, saves
             // as income.

@@ -709,6 +709,12 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = Columns[fieldName];
             return col != null ? GetCellValue(row, col, GetDataSourceRowIndex(rowHandle)) : VeriDegeri(row, fieldName);
         }
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName)
+        {
+            if (rows == null || listSourceRowIndex < 0 || listSourceRowIndex >= rows.Count) return null;
+            var col = Columns[fieldName];
+            return col != null ? GetCellValue(rows[listSourceRowIndex], col, listSourceRowIndex) : VeriDegeri(rows[listSourceRowIndex], fieldName);
+        }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : GetDisplayText(GetRowCellValue(rowHandle, column), column); }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName)); }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
