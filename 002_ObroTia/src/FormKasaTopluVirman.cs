@@ -51,7 +51,7 @@ namespace ObroTia
             // runs only for other cultures.
             if (FormMenu.Culture != "tr")
             {
-                for (int i = 0; i < this.contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < this.contextMenuStrip1.Items.Count; i++)
                 {
                     if (this.contextMenuStrip1.Items[i] is ToolStripMenuItem)
                     {
@@ -59,7 +59,7 @@ namespace ObroTia
                     }
                 }
 
-                for (int i = 0; i < this.gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < this.gridViewliste.Columns.Count; i++)
                 {
                     this.gridViewliste.Columns[i].Caption = ErpDil.Cevir(this.gridViewliste.Columns[i].Caption);
                 }
@@ -425,7 +425,7 @@ namespace ObroTia
                     try
                     {
 
-                        Erp_EntitiyEntities dbx = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities dbx = new Erp_EntitiyEntities())
 
                         if (cellValueIDCol1 > 0)
                         {
@@ -489,10 +489,9 @@ namespace ObroTia
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            sfd.ShowDialog();
             sfd.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK && sfd.FileName != null)
             {
                 try
                 {
@@ -510,10 +509,9 @@ namespace ObroTia
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sfd.ShowDialog();
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK && sfd.FileName != null)
             {
                 try
                 {
@@ -813,9 +811,9 @@ namespace ObroTia
 
                 }
 
-                // Rows without a register id, or with an amount that is not above 0, are skipped
-                // and not counted. Unreadable cells count as 0.
-                if (KasaId > 0)
+                // Rows without a register id, rows of the target register itself, or with an
+                // amount that is not above 0, are skipped and not counted. Unreadable cells count as 0.
+                if (KasaId > 0 && KasaId != AktifKasa.ID)
                 {
 
                     if (VirmanTutarı > 0)
