@@ -203,6 +203,10 @@ namespace ObroTia
         public static int ShowBox(string text, bool Secmekicinac)
         {
             newKasalar = new FormKasalar();
+            if (newKasalar.IsDisposed)
+            {
+                return 0;
+            }
 
             if (text != "")
             {
@@ -329,7 +333,7 @@ namespace ObroTia
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             // A row already removed elsewhere gives null here. It ends in the
@@ -396,8 +400,7 @@ namespace ObroTia
             SaveFileDialog kydt = new SaveFileDialog();
             kydt.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             kydt.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            kydt.ShowDialog();
-            if (kydt.FileName != null)
+            if (kydt.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -415,8 +418,7 @@ namespace ObroTia
             SaveFileDialog kydt = new SaveFileDialog();
             kydt.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             kydt.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            kydt.ShowDialog();
-            if (kydt.FileName != null)
+            if (kydt.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
