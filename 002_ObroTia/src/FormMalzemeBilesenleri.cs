@@ -20,7 +20,7 @@ namespace ObroTia
         static FormMalzemeBilesenleri newmalzemebilesen;
         /// <summary>
         /// Static so ShowBox can still read the chosen code after the modal dialog has closed. It
-        /// is never cleared between calls.
+        /// is cleared at the start of each picker call.
         /// </summary>
         static string kodu;
         int seciliindexsatiri;
@@ -48,6 +48,7 @@ namespace ObroTia
                     // This button text also serves as the picker-mode flag that the Enter key and
                     // double-click handlers test.
                     newmalzemebilesen.buttonSecVeKapat.Text = "Seç";
+                    kodu = null;
                     try
                     {
                         newmalzemebilesen.ShowDialog();
@@ -264,8 +265,8 @@ namespace ObroTia
                 {
                     try
                     {
-                        int id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ID");
-                        var pdbs = new Erp_EntitiyEntities();
+                        int id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id");
+                        using (var pdbs = new Erp_EntitiyEntities())
 
                         // Only a positive Id points to a stored record.
                         if (id > 0)
@@ -315,8 +316,18 @@ namespace ObroTia
             if (yenisatirsayisi > 0)
             {
                 string c = FormMesaj.ShowBox("Kayıt Edilmemiş Kayıtlar Var! Kaydedilsin mi?", "Dikkat!", 1000, System.Drawing.Color.Blue, "Kaydet", "Kaydetme!", FormMesaj.MesajTuru.Soru);
-                // The close goes ahead whether or not the save succeeds.
-                if (c == "1") { buttonKaydet.PerformClick(); }
+                // The close is cancelled if new rows are still unsaved after the save attempt.
+                if (c == "1")
+                {
+                    buttonKaydet.PerformClick();
+                    for (int i = 0; i < gridView1.DataRowCount; i++)
+                    {
+                        if (gridView1.GetRowCellValue(i, "Id").ToString() == "" && gridView1.GetRowCellValue(i, "Kodu").ToString() != "")
+                        {
+                            e.Cancel = true;
+                        }
+                    }
+                }
             }
 
         }
