@@ -582,6 +582,9 @@ namespace ObroTia
           Decimal Nettoplamagirlik = 0;
           Decimal Brunettoplamagirlik = 0;
           Decimal Nethacimtoplam = 0;
+          dblMiktar = 0;
+          dblBrmCarpani = 1;
+          brmsira = 1;
           // Rows without a material code are skipped.
           if (gridViewKalemler.GetRowCellValue(row, "Kodu") == null)
           {
@@ -612,7 +615,7 @@ namespace ObroTia
           {
           }
 
-          String Brmm1Teki = gridViewKalemler.GetRowCellValue(row, "Brm").ToString();
+          String Brmm1Teki = Convert.ToString(gridViewKalemler.GetRowCellValue(row, "Brm"));
 
           using (Erp_EntitiyEntities entities = new Erp_EntitiyEntities())
           {
@@ -622,11 +625,20 @@ namespace ObroTia
             // * 5 = 1.2.
             if (FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen)
             {
-              // A missing material or a null figure throws here. The outer catch then ends the
-              // loop, and the totals gathered so far are still shown.
-              Nettoplamagirlik = malzeme.Brm1BrutKg.Value;
-              Brunettoplamagirlik = malzeme.Brm1NetKg.Value;
-              Nethacimtoplam = malzeme.Brm1Hacim.Value;
+              // A missing material or a null figure is caught just below, so the row adds 0 and
+              // the loop goes on.
+              try
+              {
+                Nettoplamagirlik = malzeme.Brm1BrutKg.Value;
+                Brunettoplamagirlik = malzeme.Brm1NetKg.Value;
+                Nethacimtoplam = malzeme.Brm1Hacim.Value;
+              }
+              catch
+              {
+                Nettoplamagirlik = 0;
+                Brunettoplamagirlik = 0;
+                Nethacimtoplam = 0;
+              }
               Nettoplamagirlik *= dblBrmCarpani;
               Brunettoplamagirlik *= dblBrmCarpani;
               Nethacimtoplam *= dblBrmCarpani;
