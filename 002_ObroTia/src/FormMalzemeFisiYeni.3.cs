@@ -390,6 +390,8 @@ namespace ObroTia
                 {
                     gridViewKalemler.DeleteRow(i);
                 }
+                toplamlarihesapla();
+                return;
             }
             if (gelenkopya == false)
             {
@@ -549,7 +551,7 @@ namespace ObroTia
                         if (cevap == "1")
                         {
                             // The flag suppresses the per-cell handler for each pasted quantity.
-                            // Only the totals are recalculated, after the loop.
+                            // Each filled line is recalculated directly, and the totals once after the loop.
                             rehberdenaliniyor = true;
                             // Pasted values go to consecutive rows starting at the focused row.
                             // For example, with row 3 focused and four values, rows 3 to 6 are
@@ -570,6 +572,7 @@ namespace ObroTia
                                     if (gridViewKalemler.DataRowCount > kontrolrow + row)
                                     {
                                         gridViewKalemler.SetRowCellValue(kontrolrow + row, "Miktar", miktar);
+                                        satirhesapla(kontrolrow + row, false, false);
                                     }
                                 }
                             }
@@ -600,6 +603,7 @@ namespace ObroTia
                                         if (gridViewKalemler.DataRowCount > kontrolrow + row)
                                         {
                                             gridViewKalemler.SetRowCellValue(kontrolrow + row, "BrmFiyati", miktar);
+                                            satirhesapla(kontrolrow + row, false, false);
                                         }
                                     }
                                 }
