@@ -40,17 +40,17 @@ namespace ObroTia
             // Type 20 moves stock from gridLookUpEditAmbar to gridLookUpEditAmbarGiris. When both
             // are the same, the save still goes on, as a move within one warehouse. The note is
             // added to the description before any check, so an attempt that stops later keeps it,
-            // and the next attempt appends it again.
+            // and the next attempt does not append it again while it is already there.
             if (gelenbelgeturu == 20)
             {
-                if (gridLookUpEditAmbar.EditValue.ToString() == gridLookUpEditAmbarGiris.EditValue.ToString())
+                if (gridLookUpEditAmbar.EditValue != null && gridLookUpEditAmbarGiris.EditValue != null && gridLookUpEditAmbar.EditValue.ToString() == gridLookUpEditAmbarGiris.EditValue.ToString())
                 {
                     FormMesaj.ShowBox("Ambar Fişinde Giriş ve Çıkış Aynı Ambar.\nAynı Ambarda Yer Değiştirme Olarak İşlenecek. ", "Aynı Ambarda Yer Değiştirme Olarak İşlenecek ", 999, Color.Red, FormMesaj.MesajTuru.Bilinmeyen);
                     if (memoEditAciklama.Text == "")
                     {
                         memoEditAciklama.Text = "Yer Değiştirme";
                     }
-                    else
+                    else if (!memoEditAciklama.Text.Contains("Yer Değiştirme"))
                     {
                         memoEditAciklama.Text += "\n Yer Değiştirme ";
                     }
@@ -208,7 +208,7 @@ namespace ObroTia
                         // above, so without this the edited quantity would be counted twice.
                         // Example: a balance of 70 that includes this slip's own exit of 20 gives
                         // 90 available for the new total.
-                        var dets = entity.BelgeDetaylari.Where(det => det.BelgeId == gelenid && det.Turu == gelenbelgeturu && det.MalzemeId == malzeme.MalzemeId);
+                        var dets = entity.BelgeDetaylari.Where(det => det.BelgeId == gelenid && det.Turu == gelenbelgeturu && det.MalzemeId == malzeme.MalzemeId && det.GirisCikisKodu == -1);
                         foreach (BelgeDetaylari item2 in dets.ToList())
                         {
                             belgeid += item2.AnaMiktari.Value;
@@ -481,11 +481,14 @@ namespace ObroTia
                     }
                     catch { }
                 }
-                // With a number template, its counter is advanced on every save, edits included.
+                // With a number template, its counter is advanced only when a new slip is saved.
                 if (yeninumaraSablonu != null)
                 {
                     fis.DinamikNumaraSablonuId = yeninumaraSablonu.SablonId;
-                    Erp.YeniKayitNumarasiDinamikVeArttir(fis.DinamikNumaraSablonuId.Value, 0);
+                    if (gelenid <= 0)
+                    {
+                        Erp.YeniKayitNumarasiDinamikVeArttir(fis.DinamikNumaraSablonuId.Value, 0);
+                    }
                 }
                 // A new header is saved at once so that fis.Id is generated; every line takes it
                 // as BelgeId. For an edit, the header changes are saved later, together with the
@@ -924,7 +927,7 @@ namespace ObroTia
                                 sonraki.AmbarFisiUstSatirId = belgedetay.ID;
                                 // An existing paired line is tracked and updated by SaveChanges,
                                 // so only a new one is added.
-                                if (yeni)
+                                if (yeni || sonraki.ID == 0)
                                 {
                                     entity.BelgeDetaylari.Add(sonraki);
                                 }
