@@ -16,11 +16,11 @@ namespace ObroTia
                 // context.
                 var list = db.TasiyiciPersoneller
                                    .Where(h => h.SirketKodu == FormMenu.SirketNo)
-                                    .Select(h => new { h.Id, h.TckNo, h.Adi, h.Soyadi, h.Plaka })
+                                    .Select(h => new { h.Id, h.TckNo, h.Adi, h.Soyadi, h.Plaka, AdiSoyadi = h.Adi + " " + h.Soyadi })
                                     .ToList();
 
                 gridLookUpEditTasiyiciPersonel.Properties.DataSource = list;
-                gridLookUpEditTasiyiciPersonel.Properties.DisplayMember = "{Adi} {Soyadi}";
+                gridLookUpEditTasiyiciPersonel.Properties.DisplayMember = "AdiSoyadi";
                 // The member names are plain strings matched against the projected property names.
                 // Renaming or dropping a property in the Select breaks the binding with no compile
                 // error.
