@@ -130,14 +130,14 @@ namespace ObroTia
             // keeps the designer text.
             if (FormMenu.Culture != "tr")
             {
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i++)
                 {
                     if (contextMenuStrip1.Items[i] is ToolStripMenuItem)
                     {
                         contextMenuStrip1.Items[i].Text = ErpDil.Cevir(contextMenuStrip1.Items[i].Text);
                     }
                 }
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewliste.Columns.Count; i++)
                 {
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                 }
