@@ -63,9 +63,11 @@ namespace ObroTia
                     fis = new MalzemeSayimları();
                     // For a new slip the 201 counter is consumed only when the user kept the
                     // suggested number. A typed number leaves the counter unchanged.
+                    bool numaraArtirildi = false;
                     if (textEditFisno.Text==Erp.YeniKayitNumarasiGetir(Erp.Modul.Malzeme, 201))
                     {
                         Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 201);
+                        numaraArtirildi = true;
                     }
                     if (entity.MalzemeSayimları.Where(h => h.No == textEditFisno.Text && h.SirketKodu == FormMenu.SirketNo).Count() != 0)
                     {
@@ -73,7 +75,10 @@ namespace ObroTia
                         
                         this.ActiveControl = textEditFisno;
                         textEditFisno.Focus();
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 201);
+                        if (!numaraArtirildi)
+                        {
+                            Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 201);
+                        }
                         return 0;
                     }
                 }
@@ -108,8 +113,21 @@ namespace ObroTia
                 fis.SirketKodu = FormMenu.SirketNo;
                 fis.Tarih = dateTimePickerTarih.Value;
 
+                // Both document numbers are taken and their counters advanced up front, before it
+                // is known whether either document will keep any lines.
+                MalzemeFisleri ihrac = new MalzemeFisleri();
+                MalzemeFisleri ithalat = new MalzemeFisleri();
+                ihrac.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Malzeme, 22);
+                Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 22);
+                ithalat.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Malzeme, 21);
+                Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 21);
+
+                // All writes below run in one transaction that is committed only when the save
+                // completes.
+                var islem = entity.Database.BeginTransaction();
+
                 // When editing, the old count lines, the linked adjustment documents and their
-                // lines are deleted and committed first, so a re-save replaces them instead of
+                // lines are deleted and saved first, so a re-save replaces them instead of
                 // adding a second set.
                 if (gelenid>0)
                 {
@@ -145,14 +163,6 @@ namespace ObroTia
                 }
 
 
-                // Both document numbers are taken and their counters advanced up front, before it
-                // is known whether either document will keep any lines.
-                MalzemeFisleri ihrac = new MalzemeFisleri();
-                MalzemeFisleri ithalat = new MalzemeFisleri();
-                ihrac.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Malzeme, 22);
-                Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 22);
-                ithalat.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Malzeme, 21);
-                Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 21);
                 
                 ihrac.Aciklama = fis.No + " Nolu Sayım Fişinden Oluşan";
                 ithalat.Aciklama = fis.No + " Nolu Sayım Fişinden Oluşan";
@@ -233,7 +243,7 @@ namespace ObroTia
                 entity.SaveChanges();
 
                 // The slip is marked finished before its lines are written. If a later row fails,
-                // the flag is already committed.
+                // the flag is rolled back with the rest.
                 fis.Sonuclandi = true;
                 entity.SaveChanges();
 
@@ -559,9 +569,8 @@ namespace ObroTia
                             }
                         }
 
-                        // Each grid row is committed on its own. If an exception occurs later,
-                        // rows, documents and the finished flag saved up to that point stay in the
-                        // database even though the method returns 0.
+                        // Each grid row is saved on its own. If an exception occurs later, the
+                        // transaction is rolled back and the method returns 0.
                         entity.SaveChanges();
 
                     }
@@ -594,6 +603,7 @@ namespace ObroTia
 
                     entity.SaveChanges();
 
+                    islem.Commit();
                     FormMesaj.ShowBox(fis.No + " Numaralı Malzeme Sayım Fişi Kayıt Edildi.(" + fis.Id.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
                     // The slip Id is returned only after every row and both adjustment documents
                     // have been committed.
@@ -603,6 +613,7 @@ namespace ObroTia
                 {
                     // The full exception text is shown, and 0 tells the caller the save did not
                     // complete.
+                    islem.Rollback();
                     FormMesaj.ShowBox("Kayıt Edilemedi! Hata :" + ex.ToString(), "Hata!.", 9999, FormMesaj.MesajTuru.Hata);
                     return 0;
                 }
