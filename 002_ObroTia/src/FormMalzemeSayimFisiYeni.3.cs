@@ -31,7 +31,7 @@ namespace ObroTia
             GenericSfd.ShowDialog();
             GenericSfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (GenericSfd.FileName != null)
+            if (!string.IsNullOrEmpty(GenericSfd.FileName))
             {
                 try
                 {
