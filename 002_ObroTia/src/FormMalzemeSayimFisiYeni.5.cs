@@ -156,8 +156,7 @@ namespace ObroTia
                     {
 
                         decimal stokmiktari = 0;
-                        // Any exception from the stock query leaves stock at 0, and the row is
-                        // still added.
+                        // Any exception from the stock query is reported, and no row is added.
                         try
                         {
 
@@ -175,7 +174,8 @@ namespace ObroTia
                         }
                         catch
                         {
-
+                            FormMesaj.ShowBox("Stok miktarı hesaplanamadı!", FormMesaj.MesajTuru.Hata);
+                            return;
                         }
 
                         gridViewKalemler.AddNewRow();
