@@ -78,7 +78,7 @@ namespace ObroTia
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = dtCarikategori.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = dtCarikategori.Rows[i][0];
                 }
             }
 
