@@ -163,9 +163,9 @@ namespace ObroTia
                             // surplus vouchers.
                             string cevap2 = FormMesaj.ShowBox(silinecek.No + " Numaralı   Malzeme Sayım Fişine Bağlı Eksik Ve Fazla Malzeme Fişleri Silinecek ? !",
                                       " Belge Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
-                            // Only an answer of "2" keeps the linked vouchers; any other answer
-                            // from the dialog goes on to delete them.
-                            if (cevap2 == "2") { return; }
+                            // Only an answer of "1" goes on to delete the linked vouchers; any
+                            // other answer from the dialog keeps them.
+                            if (cevap2 != "1") { return; }
                             var eksifazlaFisler = db.MalzemeFisleri.Where(det => det.SayimFisId == id);
                             foreach (MalzemeFisleri detayim in eksifazlaFisler.ToList())
                             {
@@ -308,6 +308,7 @@ namespace ObroTia
                 if (id > 0)
                 {
                     MalzemeSayimları silinecek = db.MalzemeSayimları.Where(p => p.Id == id).FirstOrDefault();
+                    if (silinecek == null) { return; }
                     // False marks the count as not concluded, so it is open for mobile counting
                     // again; the reload shows the new flag.
                     silinecek.Sonuclandi = false;
@@ -326,6 +327,7 @@ namespace ObroTia
                 if (id > 0)
                 {
                     MalzemeSayimları silinecek = db.MalzemeSayimları.Where(p => p.Id == id).FirstOrDefault();
+                    if (silinecek == null) { return; }
                     // True marks the count as concluded, closing it for mobile counting.
                     silinecek.Sonuclandi = true;
                     db.SaveChanges();
