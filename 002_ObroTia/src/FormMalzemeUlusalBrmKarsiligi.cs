@@ -22,7 +22,7 @@ namespace ObroTia
     {
         /// <summary>
         /// The form and the chosen code are static, so a later ShowBox call replaces the form.
-        /// KategoriKodu also keeps the last picked code until a new pick overwrites it.
+        /// KategoriKodu is cleared when a picker opens, so it holds only that dialog's pick.
         /// </summary>
         private static FormMalzemeUlusalBrmKarsiligi newMalzemeKategori;
         private static string KategoriKodu;
@@ -55,6 +55,7 @@ namespace ObroTia
                     // The caption "Seç" doubles as the picker-mode flag that KeyDown and
                     // DoubleClick test, so both places must change together.
                     newMalzemeKategori.buttonSecVeKapat.Text = "Seç";
+                    KategoriKodu = "";
 
                     try
                     {
@@ -64,8 +65,7 @@ namespace ObroTia
                     {
                     }
 
-                    // If the dialog is closed without a row, this returns whatever code the
-                    // previous pick left.
+                    // If the dialog is closed without a row, this returns an empty string.
                     return KategoriKodu;
                 }
                 else
@@ -181,6 +181,7 @@ namespace ObroTia
             try
             {
                 using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
+                using (var islem = context.Database.BeginTransaction())
                 {
                     for (int i = 0; i < gridView1.DataRowCount; i++)
                     {
@@ -237,12 +238,12 @@ namespace ObroTia
                             kategori.ErpBrm = ErpBrm;
                         }
 
-                        // Each row is committed before the next is checked. For rows 0–2 with a
-                        // duplicate at row 2, rows 0 and 1 stay saved. The grid is not reloaded on
-                        // that early return.
+                        // Each row is saved inside one transaction before the next is checked. On
+                        // an early return the transaction is not committed, so nothing is stored.
                         context.SaveChanges();
 
                     }
+                    islem.Commit();
                 }
 
                 listele();
@@ -336,9 +337,12 @@ namespace ObroTia
             {
                 if (FormMesaj.ShowBox("Kayıt Edilmemiş Kayıtlar Var! Kaydedilsin mi?", "Dikkat!", 1000, Color.Blue, "Kaydet", "Kaydetme!", FormMesaj.MesajTuru.Soru) == "1")
                 {
-                    // The save runs inside the close and the close is not cancelled. If the save
-                    // stops at a duplicate, the form closes anyway.
+                    // The save runs inside the close. If unsaved rows remain afterwards, the close
+                    // is cancelled.
                     buttonKaydet.PerformClick();
+                    for (int i = 0; i < gridView1.DataRowCount; i++)
+                        if (gridView1.GetRowCellValue(i, "Id").ToString() == "" && gridView1.GetRowCellValue(i, "ErpBrm").ToString() != "")
+                            e.Cancel = true;
                 }
             }
         }
