@@ -490,7 +490,7 @@ namespace ObroTia
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "MalzemeId").ToString());
                     try
                     {
-                        ErpEntityLibrary.Erp_EntitiyEntities yeni = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities yeni = new ErpEntityLibrary.Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             // An id with no matching card leaves hsp null. The resulting exception
@@ -547,9 +547,9 @@ namespace ObroTia
 
             SaveFileDialog fdyeniad = new SaveFileDialog();
             fdyeniad.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            fdyeniad.ShowDialog();
             fdyeniad.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (fdyeniad.FileName != null)
+            fdyeniad.ShowDialog();
+            if (!string.IsNullOrEmpty(fdyeniad.FileName))
             {
                 try
                 {
@@ -569,9 +569,9 @@ namespace ObroTia
 
             SaveFileDialog fdyeniad = new SaveFileDialog();
             fdyeniad.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            fdyeniad.ShowDialog();
             fdyeniad.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (fdyeniad.FileName != null)
+            fdyeniad.ShowDialog();
+            if (!string.IsNullOrEmpty(fdyeniad.FileName))
             {
                 try
                 {
