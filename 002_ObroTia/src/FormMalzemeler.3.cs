@@ -263,6 +263,9 @@ namespace ObroTia
 
                 yenimap.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Jpeg);
                 byte[] resimDosyasi = memoryStream.ToArray();
+                memoryStream.Dispose();
+                cizilecekobje.Dispose();
+                yenimap.Dispose();
 
 
 
@@ -350,11 +353,13 @@ namespace ObroTia
 
 
 
-                        Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities();
-                        Malzeme malzeme = erpsistem.Malzemeler.Where(p => p.MalzemeId == SeciliMalzemeId).FirstOrDefault();
-                        malzeme.Aktif = true;
-                        erpsistem.SaveChanges();
-                        Erp.LogEkle("Malzeme Değiştirdi. Malzeme Adı : " + malzeme.Adi, "Malzeme Değiştirdi. Kullanıma Aldı Malzeme Adı : " + malzeme.Adi + " Kodu" + malzeme.Kodu, 1, 0, malzeme.MalzemeId, false, true, false);
+                        using (Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities())
+                        {
+                            Malzeme malzeme = erpsistem.Malzemeler.Where(p => p.MalzemeId == SeciliMalzemeId).FirstOrDefault();
+                            malzeme.Aktif = true;
+                            erpsistem.SaveChanges();
+                            Erp.LogEkle("Malzeme Değiştirdi. Malzeme Adı : " + malzeme.Adi, "Malzeme Değiştirdi. Kullanıma Aldı Malzeme Adı : " + malzeme.Adi + " Kodu" + malzeme.Kodu, 1, 0, malzeme.MalzemeId, false, true, false);
+                        }
 
 
                         listele();
@@ -393,12 +398,14 @@ namespace ObroTia
 
 
 
-                        Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities();
-                        Malzeme malzeme = erpsistem.Malzemeler.Where(p => p.MalzemeId == SeciliMalzemeId).FirstOrDefault();
-                        // Here LogEkle is called before SaveChanges, unlike activation.
-                        malzeme.Aktif = false;
-                        Erp.LogEkle("Malzeme Değiştirdi. Malzeme Adı : " + malzeme.Adi, "Malzeme Değiştirdi. Kullanım Dışına Aldı Malzeme Adı : " + malzeme.Adi + " Kodu" + malzeme.Kodu, 1, 0, malzeme.MalzemeId, false, true, false);
-                        erpsistem.SaveChanges();
+                        using (Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities())
+                        {
+                            Malzeme malzeme = erpsistem.Malzemeler.Where(p => p.MalzemeId == SeciliMalzemeId).FirstOrDefault();
+                            // LogEkle runs only after SaveChanges has succeeded, as in activation.
+                            malzeme.Aktif = false;
+                            erpsistem.SaveChanges();
+                            Erp.LogEkle("Malzeme Değiştirdi. Malzeme Adı : " + malzeme.Adi, "Malzeme Değiştirdi. Kullanım Dışına Aldı Malzeme Adı : " + malzeme.Adi + " Kodu" + malzeme.Kodu, 1, 0, malzeme.MalzemeId, false, true, false);
+                        }
                         listele();
 
                     }
@@ -513,7 +520,7 @@ namespace ObroTia
             {
                 // Ids of 0 or less show no record information.
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "MalzemeId").ToString());
-                Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities())
                 if (id > 0)
                 {
                     var malzeme = erpsistem.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
@@ -659,7 +666,7 @@ namespace ObroTia
                             {
                                 try
                                 {
-                                    pictureBox2.LoadAsync("http://image.example/urunresimleri/" + barkod.Barkod + ".jpg");
+                                    pictureBox2.Load("http://image.example/urunresimleri/" + barkod.Barkod + ".jpg");
                                 }
                                 catch
                                 {
@@ -745,11 +752,13 @@ namespace ObroTia
 
 
 
-                        Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities();
-                        Malzeme malzeme = erpsistem.Malzemeler.Where(p => p.MalzemeId == SeciliMalzemeId).FirstOrDefault();
-                        malzeme.Aktif = true;
-                        erpsistem.SaveChanges();
-                        Erp.LogEkle("Malzeme Değiştirdi. Malzeme Adı : " + malzeme.Adi, "Malzeme Değiştirdi. Kullanıma Aldı Malzeme Adı : " + malzeme.Adi + " Kodu" + malzeme.Kodu, 1, 0, malzeme.MalzemeId, false, true, false);
+                        using (Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities())
+                        {
+                            Malzeme malzeme = erpsistem.Malzemeler.Where(p => p.MalzemeId == SeciliMalzemeId).FirstOrDefault();
+                            malzeme.Aktif = true;
+                            erpsistem.SaveChanges();
+                            Erp.LogEkle("Malzeme Değiştirdi. Malzeme Adı : " + malzeme.Adi, "Malzeme Değiştirdi. Kullanıma Aldı Malzeme Adı : " + malzeme.Adi + " Kodu" + malzeme.Kodu, 1, 0, malzeme.MalzemeId, false, true, false);
+                        }
 
 
 
@@ -793,11 +802,13 @@ namespace ObroTia
 
 
 
-                        Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities();
-                        Malzeme malzeme = erpsistem.Malzemeler.Where(p => p.MalzemeId == SeciliMalzemeId).FirstOrDefault();
-                        malzeme.Aktif = false;
-                        Erp.LogEkle("Malzeme Değiştirdi. Malzeme Adı : " + malzeme.Adi, "Malzeme Değiştirdi. Kullanım Dışına Aldı Malzeme Adı : " + malzeme.Adi + " Kodu" + malzeme.Kodu, 1, 0, malzeme.MalzemeId, false, true, false);
-                        erpsistem.SaveChanges();
+                        using (Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities())
+                        {
+                            Malzeme malzeme = erpsistem.Malzemeler.Where(p => p.MalzemeId == SeciliMalzemeId).FirstOrDefault();
+                            malzeme.Aktif = false;
+                            erpsistem.SaveChanges();
+                            Erp.LogEkle("Malzeme Değiştirdi. Malzeme Adı : " + malzeme.Adi, "Malzeme Değiştirdi. Kullanım Dışına Aldı Malzeme Adı : " + malzeme.Adi + " Kodu" + malzeme.Kodu, 1, 0, malzeme.MalzemeId, false, true, false);
+                        }
                     }
                     catch
                     {
