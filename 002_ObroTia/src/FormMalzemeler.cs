@@ -76,7 +76,7 @@ namespace ObroTia
                 navBarItemExcel.Caption = Localization.Kaydet_Excel;
                 navBarItemPdfKaydet.Caption = Localization.Kaydet_Pdf;
                 navBarItemYazdir.Caption = Localization.Yazdır;
-                for (int i = 0; i < (contextMenuStrip1.Items.Count) - 1; i++)
+                for (int i = 0; i < (contextMenuStrip1.Items.Count); i++)
                 {
                     // Separators have no text to translate, so only menu items are passed to
                     // ErpDil.Cevir.
@@ -85,7 +85,7 @@ namespace ObroTia
                         contextMenuStrip1.Items[i].Text = ErpDil.Cevir(contextMenuStrip1.Items[i].Text);
                     }
                 }
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewliste.Columns.Count; i++)
                 {
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                 }
@@ -242,7 +242,7 @@ namespace ObroTia
                         gridViewliste.RestoreLayoutFromRegistry(path, optionsLayout);
                     }
                     // BU KISMI SİLMEYİN, GRİDDEKİ AYARLARIN FORMDAKİ AYARLARLA ÇAKIŞMAMASI İÇİN BÖYLE YAPILDI
-                    Kutuphanem.Utilty.FormAyarlariniRegedittenGetir("EvroRel\\ErpEntity", this, true);
+                    Kutuphanem.Utilty.FormAyarlariniRegedittenGetir("Quantum\\ErpEntity", this, true);
 
                 }
 
@@ -268,7 +268,7 @@ namespace ObroTia
                     // captions are translated again after the restore.
                     if (FormMenu.Culture != "tr")
                     {
-                        for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                        for (int i = 0; i < gridViewliste.Columns.Count; i++)
                         {
                             gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                         }
@@ -346,6 +346,10 @@ namespace ObroTia
         public static int ShowBox(string text, bool Secmekicinac)
         {
             newMalzemeler = new FormMalzemeler();
+            if (newMalzemeler.IsDisposed)
+            {
+                return 0;
+            }
             newMalzemeler.buttonSecveKapat.Visible = true;
             newMalzemeler.gelenrehber = true;
             if (text != "")
@@ -369,6 +373,10 @@ namespace ObroTia
         public static int ShowBox(string text, bool Secmekicinac, int[] listelenecektur)
         {
             newMalzemeler = new FormMalzemeler();
+            if (newMalzemeler.IsDisposed)
+            {
+                return 0;
+            }
             newMalzemeler.buttonSecveKapat.Visible = true;
             newMalzemeler.gelenrehber = true;
             if (text != "")
