@@ -338,6 +338,7 @@ namespace ObroTia
                 if (ret != "1")
                 {
                     e.Cancel = true;
+                    return;
                 }
                 // Clears any pending logout order for this terminal on the shared context, so the
                 // next login is not prompted again.
@@ -574,6 +575,11 @@ namespace ObroTia
             else
             {
                 sirketdegistirme = false;
+                try
+                {
+                    kh.UnHook();
+                }
+                catch { }
             }
 
         }
@@ -806,7 +812,7 @@ namespace ObroTia
         private void barButtonItemYedekler_ItemClick(object sender, ItemClickEventArgs e)
         {
             SaveFileDialog sd = new SaveFileDialog();
-            sd.Filter = ".bak* | Yedek Dosyası";
+            sd.Filter = "Yedek Dosyası|*.bak";
             sd.ShowDialog();
             if (sd.FileName != "")
             {
@@ -1669,11 +1675,13 @@ namespace ObroTia
         {
             try
             {
-                ErpEntityLibrary.ClientKayitlari clkpt = erpsistem.ClientKayitlari.Where(cl => cl.TerminalName == FormMenu.TerminalAdi).FirstOrDefault();
+                using (ErpEntityLibrary.Erp_EntitiyEntities dbsistem = new ErpEntityLibrary.Erp_EntitiyEntities())
+                {
+                ErpEntityLibrary.ClientKayitlari clkpt = dbsistem.ClientKayitlari.Where(cl => cl.TerminalName == FormMenu.TerminalAdi).FirstOrDefault();
                 if (clkpt != null)
                 {
                     clkpt.SonOnlineZamani = DateTime.Now;
-                    erpsistem.SaveChanges();
+                    dbsistem.SaveChanges();
                     // A logout order is honoured only while OturumdanCikarilmaEmirSonu is not yet
                     // past. Once that deadline has passed, the flag may still be true but no
                     // prompt is shown.
@@ -1695,7 +1703,7 @@ namespace ObroTia
                                 // The order is cleared and saved before exiting, so the next start
                                 // on this terminal is not asked to log out again.
                                 clkpt.OturumdanCikarilsin = false;
-                                erpsistem.SaveChanges();
+                                dbsistem.SaveChanges();
                                 Application.Exit();
                             }
                         }
@@ -1709,6 +1717,7 @@ namespace ObroTia
                         sirketdegistirme = true;
                         Application.Exit();
                     }
+                }
                 }
             }
             catch { }
@@ -1747,6 +1756,7 @@ namespace ObroTia
             {
                 // sonbildirimZamani starts as DateTime.MinValue, so the first pass after login
                 // takes every matching row, old ones included.
+                DateTime sorguZamani = DateTime.Now;
                 var webServisKayitlari = dbsistem.BildirimMerkezi.Where(cl => (cl.OlusturanKullanici != AktifKullanici.ID || cl.OlusturanKullanici == null) && cl.Tarih > sonbildirimZamani);
                 // Only admins see rows marked YetkiliBildirimi. A null AdminYetki counts as not an
                 // admin here.
@@ -1756,11 +1766,11 @@ namespace ObroTia
                 }
                 foreach (var item in webServisKayitlari)
                 {
-                    BildirimGoster("Bildirim.", item.Konu, item.Aciklama);
+                    this.Invoke(new Action(() => BildirimGoster("Bildirim.", item.Konu, item.Aciklama)));
                 }
-                // The stamp is taken after the loop has run, not at query time. The next pass
+                // The stamp is taken before the query runs, not after the loop. The next pass
                 // shows only rows dated later than this moment.
-                sonbildirimZamani = DateTime.Now;
+                sonbildirimZamani = sorguZamani;
             }
         }
 
