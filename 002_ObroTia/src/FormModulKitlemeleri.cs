@@ -315,19 +315,17 @@ namespace ObroTia
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            kaydet.ShowDialog();
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            // A cancelled dialog leaves FileName empty rather than null. Cancelling therefore
-            // still reaches the export, which fails, and the catch reports the cancellation.
-            if (kaydet.FileName != null)
+            // A cancelled dialog skips the export; an export failure shows its own message.
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     gridControlListe.ExportToPdf(kaydet.FileName);
                 }
-                catch
+                catch (Exception ex)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(ex.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -341,19 +339,17 @@ namespace ObroTia
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydet.ShowDialog();
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            // Cancelling behaves the same as for the PDF export: the empty name makes the export
-            // fail and the cancellation message is shown.
-            if (kaydet.FileName != null)
+            // Cancelling behaves the same as for the PDF export: the export is skipped.
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     gridControlListe.ExportToXlsx(kaydet.FileName);
                 }
-                catch
+                catch (Exception ex)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(ex.Message, "Hata Oluştu!");
                 }
 
             }
@@ -387,9 +383,9 @@ namespace ObroTia
                     frm.gelenkopya = true;
                     frm.Show();
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
 
 
@@ -480,16 +476,12 @@ namespace ObroTia
                     try
                     {
 
-                        // Reset deletes only the row saved under the current ProgramVersiyonu.
-                        // Load (110) ignores Versiyon and takes the newest row by Id, so a row
-                        // from another version can still be restored after a reset.
-                        var kayit = context.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name &&
+                        // Reset deletes every row saved for this form, grid and user, whatever
+                        // its Versiyon, so load falls back to the registry layout.
+                        var kayitlar = context.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name &&
                                                                           kayit.GridName == this.gridControlListe.Name &&
-                                                                          kayit.KullaniciId == FormMenu.AktifKullanici.ID && kayit.Versiyon == FormMenu.ProgramVersiyonu).FirstOrDefault();
-                        if (kayit != null)
-                        {
-                            context.KullaniciRehberGorunum.Remove(kayit);
-                        }
+                                                                          kayit.KullaniciId == FormMenu.AktifKullanici.ID).ToList();
+                        context.KullaniciRehberGorunum.RemoveRange(kayitlar);
                         context.SaveChanges();
                         // Keeps FormClosing from writing the current layout straight back. Without
                         // this flag the reset would be undone by the Close below.
