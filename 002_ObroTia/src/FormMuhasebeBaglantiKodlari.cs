@@ -41,6 +41,7 @@ namespace ObroTia
             if (Secmekicinac)
             {
                 newNumaraSablonlari.buttonSecVeKapat.Text = "Seç";
+                Numarasablon = 0;
                 try
                 {
                     // Any exception from the modal dialog is swallowed, and the stored value is
@@ -48,6 +49,7 @@ namespace ObroTia
                     newNumaraSablonlari.ShowDialog();
                 }
                 catch { }
+                newNumaraSablonlari.Dispose();
 
                 return Numarasablon;
             }
@@ -111,12 +113,11 @@ namespace ObroTia
                 {
                     for (int i = 0; i < gridView1.DataRowCount; i++)
                     {
-                        // A null cell makes ToString throw into the outer catch, which stops the
-                        // loop at this row and skips the listele call.
-                        string aciklama = gridView1.GetRowCellValue(i, "Aciklama").ToString();
-                        string AmbarKodu = (gridView1.GetRowCellValue(i, "AmbarKodu")).ToString();
-                        string MKategoriKodu = gridView1.GetRowCellValue(i, "MalzemeKategoriKodu").ToString();
-                        string cariGrupKodu = gridView1.GetRowCellValue(i, "CariGrupKodu").ToString();
+                        // A null cell is read as an empty string.
+                        string aciklama = Convert.ToString(gridView1.GetRowCellValue(i, "Aciklama"));
+                        string AmbarKodu = Convert.ToString(gridView1.GetRowCellValue(i, "AmbarKodu"));
+                        string MKategoriKodu = Convert.ToString(gridView1.GetRowCellValue(i, "MalzemeKategoriKodu"));
+                        string cariGrupKodu = Convert.ToString(gridView1.GetRowCellValue(i, "CariGrupKodu"));
                         
                         int tipikodu = 0;
                         try
@@ -232,7 +233,7 @@ namespace ObroTia
                 try
                 {
                     int id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id");
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     // Rows with Id 0 or less are not looked up, and nothing is deleted for them.
                     if (id > 0)
                     {
