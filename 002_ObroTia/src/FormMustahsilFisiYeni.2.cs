@@ -258,6 +258,7 @@ namespace ObroTia
             
             try
             {
+                tutar = Convert.ToDouble(textEditOdenecek.Text);
                 using (var db = new Erp_EntitiyEntities())
                 {
                     var silinecek = db.OdemeHareketleri.Where(s => s.SirketKodu == FormMenu.SirketNo && s.ModulNo == 3 && s.BelgeId == belgeid);
@@ -388,6 +389,9 @@ namespace ObroTia
                     decimal brutu = 0;
                     decimal netkgsi = 0;
                     decimal hacmi = 0;
+                    miktar = 0;
+                    carpan = 1;
+                    brmsira = 1;
 
                     try
                     {
