@@ -306,7 +306,7 @@ namespace ObroTia
             }
             double fiyatkucuk = fiyat / miktarcarpan;
 
-            string urunkodu = (gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu").ToString()).ToString();
+            string urunkodu = Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu"));
             using (ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
 
@@ -480,7 +480,7 @@ namespace ObroTia
                         using (ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities())
                         {
                             string cevapcb = FormMesaj.ShowBox("Panodaki Veriler Miktar Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "Miktar", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
-                            if (cevapcb == "1")
+                            if (cevapcb == "1" && SonClipboard != null)
                             {
                                 for (int i = 0; i < SonClipboard.Rows.Count; i++)
                                 {
@@ -512,7 +512,7 @@ namespace ObroTia
                         using (ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities())
                         {
                             string cevapcb = FormMesaj.ShowBox("Panodaki Veriler Fiyat Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "Brm Fiyat", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
-                            if (cevapcb == "1")
+                            if (cevapcb == "1" && SonClipboard != null)
                             {
                                 for (int i = 0; i < SonClipboard.Rows.Count; i++)
                                 {
