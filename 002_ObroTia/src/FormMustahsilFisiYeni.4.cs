@@ -57,7 +57,7 @@ namespace ObroTia
                                 // A BrmSira that cannot be read counts as 0, so such a row matches
                                 // only when brmsirano is 0.
                                 try { brmsira = Convert.ToInt32(gridViewKalemler.GetRowCellValue(i, "BrmSira").ToString()); } catch { }
-                                string gridurunkodu = gridViewKalemler.GetRowCellValue(i, "Kodu").ToString();
+                                string gridurunkodu = Convert.ToString(gridViewKalemler.GetRowCellValue(i, "Kodu"));
 
                                 if (gridurunkodu == Urunbul.Kodu && brmsira == brmsirano)
                                 {
@@ -138,7 +138,7 @@ namespace ObroTia
 
                     // Units are listed in order and listing stops at the first empty one. Example:
                     // Brm1 "KG", Brm2 "", Brm3 "KOLI" lists only "KG".
-                    if (stlar.First().Brm1 != "")
+                    if (stlar.FirstOrDefault() != null && stlar.First().Brm1 != "")
                     {
                         try
                         {
@@ -316,14 +316,14 @@ namespace ObroTia
                     // Only rows that pass the current filters are visited, in their visible order.
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        int ii = gridViewKalemler.GetVisibleRowHandle(i);
+                        int ii = i;
 
                         int brmsira = 1;
                         try { brmsira = Convert.ToInt32(gridViewKalemler.GetRowCellValue(ii, "BrmSira").ToString()); } catch { }
 
                         double miktar = 0;
                         try { miktar = Convert.ToDouble(gridViewKalemler.GetRowCellValue(ii, "Miktar").ToString()); } catch { }
-                        string Kodu = gridViewKalemler.GetRowCellValue(ii, "Kodu").ToString();
+                        string Kodu = Convert.ToString(gridViewKalemler.GetRowCellValue(ii, "Kodu"));
                         decimal det = 0;
                         var stkkayit =ent.Malzemeler.Where(p => p.Kodu == Kodu && p.SirketKodu==FormMenu.SirketNo).FirstOrDefault();
                         // Lines whose code matches no product of the active company keep their
@@ -337,9 +337,9 @@ namespace ObroTia
                     }
                 }
             }
-            catch 
+            catch (Exception ex)
             {
-
+                FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
             }
         }
 
@@ -359,12 +359,12 @@ namespace ObroTia
                 {
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        int ii = gridViewKalemler.GetVisibleRowHandle(i);
+                        int ii = i;
                         int brmsira = 1;
                         try { brmsira = Convert.ToInt32(gridViewKalemler.GetRowCellValue(ii, "BrmSira").ToString()); } catch { }
                         double miktar = 0;
                         try { miktar = Convert.ToDouble(gridViewKalemler.GetRowCellValue(ii, "Miktar").ToString()); } catch { }
-                        string Kodu = gridViewKalemler.GetRowCellValue(ii, "Kodu").ToString();
+                        string Kodu = Convert.ToString(gridViewKalemler.GetRowCellValue(ii, "Kodu"));
                         decimal det = 0;
                         var stkkayit = ent.Malzemeler.Where(p => p.Kodu == Kodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                         if (stkkayit != null)
@@ -376,9 +376,9 @@ namespace ObroTia
                     }
                 }
             }
-            catch 
+            catch (Exception ex)
             {
-
+                FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
             }
         }
 
@@ -398,14 +398,14 @@ namespace ObroTia
                 {
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        int ii = gridViewKalemler.GetVisibleRowHandle(i);
+                        int ii = i;
 
                         int brmsira = 1;
                         try { brmsira = Convert.ToInt32(gridViewKalemler.GetRowCellValue(ii, "BrmSira").ToString()); } catch { }
 
                         double miktar = 0;
                         try { miktar = Convert.ToDouble(gridViewKalemler.GetRowCellValue(ii, "Miktar").ToString()); } catch { }
-                        string Kodu = gridViewKalemler.GetRowCellValue(ii, "Kodu").ToString();
+                        string Kodu = Convert.ToString(gridViewKalemler.GetRowCellValue(ii, "Kodu"));
                         decimal det = 0;
                         var stkkayit =ent.Malzemeler.Where(p => p.Kodu == Kodu && p.SirketKodu==FormMenu.SirketNo).FirstOrDefault();
                         if (stkkayit != null)
@@ -417,9 +417,9 @@ namespace ObroTia
                     }
                 }
             }
-            catch 
+            catch (Exception ex)
             {
-
+                FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
             }
         }
 
