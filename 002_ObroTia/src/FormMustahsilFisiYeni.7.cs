@@ -40,7 +40,6 @@ namespace ObroTia
                             string dovs3 = FormMesaj.ShowBox(textEditFisno.Text + " Numaralı Kayıtlı Bir Müstahsil Makbuzu Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Malzeme Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                             this.ActiveControl = textEditFisno;
                             this.textEditFisno.Focus();
-                            Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
                             return;
 
                         }
@@ -52,30 +51,13 @@ namespace ObroTia
                     #region Yeni Ok
                     fis = new ErpEntityLibrary.Belgeler();
                     var varmi = erpe.Belgeler.Where(h => h.No == textEditFisno.Text && h.Turu == gelenbelgeturu && h.SirketKodu == FormMenu.SirketNo);
-                    // When the typed number equals the value YeniKayitNumarasiGetir returns for
-                    // this type, that counter is advanced.
-                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu))
-                    {
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
-                    }
-                    // For e-receipt users, the Efatura counter of type 12 is advanced on the same
-                    // condition.
-                    if (FormMenu.AktifSirket.EmustahsilKullanicisi == true)
-                    {
-                        if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 12))
-                        {
-                            Erp.YeniKayitNumaraArtir(Erp.Modul.Efatura, 12);
-                        }
-                    }
-                    // varmi is a deferred query and runs only here. By this point the counters
-                    // above may already have been advanced, even if the number turns out to be
-                    // taken.
+                    // varmi is a deferred query and runs only here. The number counters are
+                    // advanced later, only once every check has passed.
                     if (varmi.Count() != 0)
                     {
                         string dovs3 = FormMesaj.ShowBox(textEditFisno.Text + " Numaralı Kayıtlı Bir Müstahsil Makbuzu  Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Malzeme Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                         this.ActiveControl = textEditFisno;
                         this.textEditFisno.Focus();
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
                         return;
                     }
 
@@ -110,6 +92,7 @@ namespace ObroTia
 
                 // Net is also taken from the gross field, and Kdv and Isk are fixed at zero. That
                 // makes GenelToplam depend only on the gross amount and the deductions.
+                decimal? eskiNet = fis.Net;
                 fis.Brut = Convert.ToDecimal(textEditBrut.Text);
                 fis.Net = Convert.ToDecimal(textEditBrut.Text);
                 fis.Kdv = 0;
@@ -122,7 +105,7 @@ namespace ObroTia
                 fis.TuccarPlasiyerFaturasiCariEtkisiz = checkEditTuccarPlasiyerFaturasiCariEtkisiz.Checked;
                 if (gelenid > 0)
                 {
-                    Erp.LogEkle("Müstahsil Makbuzu Değiştirildi.  Makbuz No : " + fis.No, "Müstahsil Makbuzu Değiştirildi.  Makbuz No : " + fis.No + " Tarihi :" + fis.Tarih.Value.ToShortDateString() + " Eski Tutar : " + fis.Net.Value.ToString("N2") + " Yeni Tutar : " + textEditBrut.Text, 3, 5, fis.BelgeId, false, true, false);
+                    Erp.LogEkle("Müstahsil Makbuzu Değiştirildi.  Makbuz No : " + fis.No, "Müstahsil Makbuzu Değiştirildi.  Makbuz No : " + fis.No + " Tarihi :" + fis.Tarih.Value.ToShortDateString() + " Eski Tutar : " + eskiNet.GetValueOrDefault().ToString("N2") + " Yeni Tutar : " + textEditBrut.Text, 3, 5, fis.BelgeId, false, true, false);
                 }
                 // GenelToplam is net minus the four deductions. For example, net 1000, stopaj 20,
                 // pasture fund 2, exchange fee 1 and SGK 22 gives 955. That amount becomes the
@@ -202,6 +185,21 @@ namespace ObroTia
                 // the movement copy it.
                 if (gelenid <= 0)
                 {
+                    // When the typed number equals the value YeniKayitNumarasiGetir returns for
+                    // this type, that counter is advanced.
+                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu))
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
+                    }
+                    // For e-receipt users, the Efatura counter of type 12 is advanced on the same
+                    // condition.
+                    if (FormMenu.AktifSirket.EmustahsilKullanicisi == true)
+                    {
+                        if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 12))
+                        {
+                            Erp.YeniKayitNumaraArtir(Erp.Modul.Efatura, 12);
+                        }
+                    }
                     fis.EklemeZamani = DateTime.Now;
                     fis.EkleyenKullaniciAdiSoyadi = FormMenu.AktifKullanici.AdiSoyadi;
                     fis.EkleyenKullaniciId = FormMenu.AktifKullanici.ID;
@@ -270,9 +268,9 @@ namespace ObroTia
                         // multiplier 12 gives 60.
                         DMiktar = miktar * brmcarpani;
 
-                        // Brm, KunyeNumarasi and GvStopajKodu have no catch, so a null cell in any
-                        // of them throws here.
-                        string birim = gridViewKalemler.GetRowCellValue(i, "Brm").ToString();
+                        // Brm, KunyeNumarasi and GvStopajKodu have no catch; a null cell in any
+                        // of them gives an empty string.
+                        string birim = Convert.ToString(gridViewKalemler.GetRowCellValue(i, "Brm"));
                         decimal birimfiyat = 0;
                         try
                         {
@@ -358,8 +356,8 @@ namespace ObroTia
                         catch
                         {
                         }
-                        string kunyenumarasi = gridViewKalemler.GetRowCellValue(i, "KunyeNumarasi").ToString();
-                        string gvstopajkodu = gridViewKalemler.GetRowCellValue(i, "GvStopajKodu").ToString();
+                        string kunyenumarasi = Convert.ToString(gridViewKalemler.GetRowCellValue(i, "KunyeNumarasi"));
+                        string gvstopajkodu = Convert.ToString(gridViewKalemler.GetRowCellValue(i, "GvStopajKodu"));
 
 
                         gd.Tarih = fis.Tarih;
