@@ -209,7 +209,7 @@ namespace ObroTia
                         contextMenuStrip1.Items[v].Text = ErpDil.Cevir(contextMenuStrip1.Items[v].Text);
                     }
                 }
-                for (int gv = 0; gv < gridViewKalemler.Columns.Count - 1; gv++)
+                for (int gv = 0; gv < gridViewKalemler.Columns.Count; gv++)
                 {
                     gridViewKalemler.Columns[gv].Caption = ErpDil.Cevir(gridViewKalemler.Columns[gv].Caption);
                 }
