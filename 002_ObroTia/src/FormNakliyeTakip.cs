@@ -29,8 +29,10 @@ namespace ObroTia
             // for adding.
             if (!ObroTia.Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1)) { FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", ObroTia.FormMesaj.MesajTuru.Hata); return; }
             ObroTia.ModulKantar.FormKantarTartimYeni f = new ModulKantar.FormKantarTartimYeni();
+            f.FormClosed += (s, a) => { if (!IsDisposed) listele(); };
             f.Show();
-            // Show returns at once, so this refresh runs before the new form has saved anything.
+            // Show returns at once, so this refresh runs before the new form has saved anything;
+            // the list is refreshed again when the form closes.
             listele();
         }
 
@@ -306,7 +308,7 @@ namespace ObroTia
                 {
                     // Read through a context that is never disposed.
                     KantarTartim k = erp.KantarTartim.Where(p => p.Id == id).FirstOrDefault();
-                    FormKullaniciBilgisi.ShowBox(k.TartimYapan, k.Tarih, k.SonTartimYapan, k.SonTartimTarih, 19, 3, k.Id);
+                    if (k != null) FormKullaniciBilgisi.ShowBox(k.TartimYapan, k.Tarih, k.SonTartimYapan, k.SonTartimTarih, 19, 3, k.Id);
                 }
 
             }
