@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Globalization;
@@ -75,6 +76,7 @@ namespace ObroTia
     public static int ShowBox(string text, bool Secmekicinac)
     {
       FormNumaraSablonlari.newNumaraSablonlari = new FormNumaraSablonlari();
+      FormNumaraSablonlari.Numarasablon = 0;
       if (text != "")
         FormNumaraSablonlari.newNumaraSablonlari.Text = text;
       if (Secmekicinac)
@@ -87,6 +89,7 @@ namespace ObroTia
         catch
         {
         }
+        FormNumaraSablonlari.newNumaraSablonlari.Dispose();
         return FormNumaraSablonlari.Numarasablon;
       }
       FormNumaraSablonlari.newNumaraSablonlari.buttonSecVeKapat.Text = "Kapat";
@@ -128,6 +131,7 @@ namespace ObroTia
       try
       {
         using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+        using (DbContextTransaction transaction = db.Database.BeginTransaction())
         {
           for (int RowHandle = 0; RowHandle < this.gridView1.DataRowCount; ++RowHandle)
           {
@@ -234,6 +238,7 @@ namespace ObroTia
               }
             }
           }
+          transaction.Commit();
         }
         this.listele();
       }
@@ -257,7 +262,7 @@ namespace ObroTia
       try
       {
         int id = (int) this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "ID");
-        Erp_EntitiyEntities entitiyEntities = new Erp_EntitiyEntities();
+        using (Erp_EntitiyEntities entitiyEntities = new Erp_EntitiyEntities())
         if (id > 0)
         {
           NumaraSablonu entity = entitiyEntities.NumaraSablonu.Where<NumaraSablonu>(p => p.ID == id).FirstOrDefault<NumaraSablonu>();
@@ -301,7 +306,7 @@ namespace ObroTia
       try
       {
         int id = (int) this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "ID");
-        Erp_EntitiyEntities entitiyEntities = new Erp_EntitiyEntities();
+        using (Erp_EntitiyEntities entitiyEntities = new Erp_EntitiyEntities())
         if (id > 0)
         {
           this.Aktifnosablon = entitiyEntities.NumaraSablonu.Where<NumaraSablonu>(p => p.ID == id).FirstOrDefault<NumaraSablonu>();
@@ -330,14 +335,14 @@ namespace ObroTia
         tarih = tarih.AddHours(23.0);
         tarih = tarih.AddMinutes(59.0);
         tarih = tarih.AddSeconds(59.0);
-        DateTime bitis = tarih.AddMilliseconds(99.0);
+        DateTime bitis = tarih.AddSeconds(1.0);
         int modulNo = this.Aktifnosablon.ModulNo.GetValueOrDefault();
         int islemtipi = this.Aktifnosablon.Islemtipi.GetValueOrDefault();
         bool muhasebeFisi = modulNo == 11 && (islemtipi == 1 || islemtipi == 2 || islemtipi == 3 || islemtipi == 4);
         bool bankaFisi = modulNo == 7 && (islemtipi >= 1 && islemtipi <= 11 || islemtipi == 13);
         if (muhasebeFisi)
         {
-          foreach (MuhasebeFisleri muhasebeFisleri in entitiyEntities.MuhasebeFisleri.Where<MuhasebeFisleri>(hsp => hsp.Tarih >= baslangic && hsp.Tarih <= bitis && hsp.SirketKodu == FormMenu.SirketNo && (int?) hsp.Turu == this.Aktifnosablon.Islemtipi).OrderBy<MuhasebeFisleri, DateTime?>(hsp => hsp.Tarih).ToList<MuhasebeFisleri>())
+          foreach (MuhasebeFisleri muhasebeFisleri in entitiyEntities.MuhasebeFisleri.Where<MuhasebeFisleri>(hsp => hsp.Tarih >= baslangic && hsp.Tarih < bitis && hsp.SirketKodu == FormMenu.SirketNo && (int?) hsp.Turu == this.Aktifnosablon.Islemtipi).OrderBy<MuhasebeFisleri, DateTime?>(hsp => hsp.Tarih).ToList<MuhasebeFisleri>())
           {
             muhasebeFisleri.EskiNo = muhasebeFisleri.No;
             muhasebeFisleri.No = Erp.YeniKayitNumarasiGetir((Erp.Modul) this.Aktifnosablon.ModulNo.Value, this.Aktifnosablon.Islemtipi.Value);
@@ -348,7 +353,7 @@ namespace ObroTia
         }
         else if (bankaFisi)
         {
-          foreach (BankaFisleri bankaFisleri in entitiyEntities.BankaFisleri.Where<BankaFisleri>(hsp => hsp.Tarih >= baslangic && hsp.Tarih <= bitis && hsp.SirketKodu == FormMenu.SirketNo && (int?) hsp.Turu == this.Aktifnosablon.Islemtipi).OrderBy<BankaFisleri, DateTime?>(hsp => hsp.Tarih).ToList<BankaFisleri>())
+          foreach (BankaFisleri bankaFisleri in entitiyEntities.BankaFisleri.Where<BankaFisleri>(hsp => hsp.Tarih >= baslangic && hsp.Tarih < bitis && hsp.SirketKodu == FormMenu.SirketNo && (int?) hsp.Turu == this.Aktifnosablon.Islemtipi).OrderBy<BankaFisleri, DateTime?>(hsp => hsp.Tarih).ToList<BankaFisleri>())
           {
             bankaFisleri.EskiNo = bankaFisleri.No;
             bankaFisleri.No = Erp.YeniKayitNumarasiGetir((Erp.Modul) this.Aktifnosablon.ModulNo.Value, this.Aktifnosablon.Islemtipi.Value);
