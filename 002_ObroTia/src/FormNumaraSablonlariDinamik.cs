@@ -15,8 +15,8 @@ namespace ObroTia
         private static FormNumaraSablonlariDinamik newNumaraSablonlari;
         /// <summary>
         /// sono and sonid are static, so every instance and every static opener shares them.
-        /// Nothing resets them before a dialog opens, so a dialog closed without a pick returns
-        /// whatever the previous call left.
+        /// Each picker call resets them before its dialog opens, so a dialog closed without a pick
+        /// returns null and 0.
         /// </summary>
         static string sono;
         static int sonid;
@@ -47,8 +47,7 @@ namespace ObroTia
         }
         /// <summary>
         /// Opens the picker and returns the number made from the chosen template, with NumaraArttir
-        /// true so the counter is advanced. If nothing was picked, the earlier static value comes
-        /// back.
+        /// true so the counter is advanced. If nothing was picked, null comes back.
         /// </summary>
         public static string NumaraSecVeArttir(string text, int Gelenmodul, int GelenIslem)
         {
@@ -60,6 +59,8 @@ namespace ObroTia
             newNumaraSablonlari.GelenIslem = GelenIslem;
             newNumaraSablonlari.Gelenmodul = Gelenmodul;
             newNumaraSablonlari.NumaraArttir = true;
+            sono = null;
+            sonid = 0;
             // The button text is the mode flag for the whole form. Load, Enter, double-click and
             // the button handler all test for "Seç", so it must be set before ShowDialog runs
             // Load. The designer default "Kapat" means manage-only mode.
@@ -89,6 +90,8 @@ namespace ObroTia
             newNumaraSablonlari.GelenIslem = GelenIslem;
             newNumaraSablonlari.Gelenmodul = Gelenmodul;
             newNumaraSablonlari.NumaraArttir = false;
+            sono = null;
+            sonid = 0;
             newNumaraSablonlari.buttonSecVeKapat.Text = "Seç";
             try
             {
@@ -113,7 +116,7 @@ namespace ObroTia
 
             using (Erp_EntitiyEntities em = new Erp_EntitiyEntities())
             {
-               var sablon = em.NumaraSablonuDinamik.Where(d => d.ModulNo == Gelenmodul && d.Islemtipi==GelenIslem && d.KullaniciId==FormMenu.AktifKullanici.ID).FirstOrDefault();
+               var sablon = em.NumaraSablonuDinamik.Where(d => d.ModulNo == Gelenmodul && d.Islemtipi==GelenIslem && d.KullaniciId==FormMenu.AktifKullanici.ID && d.SirketKodu==FormMenu.SirketNo).FirstOrDefault();
                 if (sablon==null)
                 {
                     return null;
@@ -153,7 +156,9 @@ namespace ObroTia
                     catch
                     {
                         // The dialog closes even if reading the ID or making the number fails.
-                        // sonid may already hold the new ID while sono still holds the old number.
+                        // The result is cleared, so no ID is returned without its number.
+                        sono = null;
+                        sonid = 0;
                         BeginInvoke(new MethodInvoker(() =>
                         {
 
@@ -307,6 +312,7 @@ namespace ObroTia
                     dataTablo.Columns.Add("ModulAdi");
                     dataTablo.Columns.Add("Onek");
                     dataTablo.Columns.Add("KullaniciId", Type.GetType("System.Int32"));
+                    dataTablo.Columns.Add("Islemtipi", Type.GetType("System.Int32"));
 
                 }
 
@@ -441,7 +447,7 @@ namespace ObroTia
 
                         }
                         // Each row is saved on its own. If a later row fails, the earlier rows
-                        // stay saved and the grid is not reloaded.
+                        // stay saved and the grid is reloaded after the error message.
                         em.SaveChanges();
                     }
 
@@ -461,6 +467,7 @@ namespace ObroTia
                 if (reply.Equals("2"))
                 {
                 }
+                try { listele(); } catch { }
             }
         }
 
@@ -491,7 +498,7 @@ namespace ObroTia
                 try
                 {
                     int id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ID");
-                    Erp_EntitiyEntities erpHizmetKartlariEntity = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities erpHizmetKartlariEntity = new Erp_EntitiyEntities())
                     // Removal runs only for a positive ID and only when the confirmation returns
                     // "1".
                     if (id>0)
