@@ -62,7 +62,7 @@ namespace ObroTia
 				tarihbit = tarihbit.AddHours(23.0);
 				tarihbit = tarihbit.AddMinutes(59.0);
 				tarihbit = tarihbit.AddSeconds(59.0);
-				tarihbit = tarihbit.AddMilliseconds(99.0);
+				tarihbit = tarihbit.AddMilliseconds(997.0);
 
 				var sorgu = from malzeme in erp.Malzemeler
 							where listelenecekturler.Contains((int)malzeme.Turu) && malzeme.SirketKodu == FormMenu.SirketNo
@@ -273,11 +273,11 @@ namespace ObroTia
 							// code; with several, an empty warehouse code is passed instead.
 							if (ambarkodlari.Length == 1)
 							{
-								fiyat = Erp.StokFifoDegeriGetirBrmFiyat(x.MalzemeId, DateTime.Now, ambarkodlari[0], "", false);
+								fiyat = Erp.StokFifoDegeriGetirBrmFiyat(x.MalzemeId, tarihbit, ambarkodlari[0], "", false);
 							}
 							else
 							{
-								fiyat = Erp.StokFifoDegeriGetirBrmFiyat(x.MalzemeId, DateTime.Now, "", "", false);
+								fiyat = Erp.StokFifoDegeriGetirBrmFiyat(x.MalzemeId, tarihbit, "", "", false);
 							}
 							// A FIFO result of zero or less falls back to the purchase price and
 							// then to the Turu 26 price only; other cost type indices leave the
