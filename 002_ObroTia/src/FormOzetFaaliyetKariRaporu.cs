@@ -134,7 +134,7 @@ namespace ObroTia
             ambar3.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
 
-            if (ambar3.FileName != null)
+            if (!string.IsNullOrEmpty(ambar3.FileName))
             {
                 try
                 {
@@ -148,6 +148,8 @@ namespace ObroTia
                     // page by page.
                     optionsxlsx.ExportMode = XlsxExportMode.SingleFile;
                     link.ExportToXlsx(ambar3.FileName, optionsxlsx);
+                    link.Dispose();
+                    ps.Dispose();
                     // ShowBox returns "1" for the first button, and only then is the file opened.
                     // Process.Start on a file path opens it with its associated program.
                     if (FormMesaj.ShowBox(ambar3.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, Color.Green, "Dosyayı Aç", "Kapat", FormMesaj.MesajTuru.Ok) == "1")
@@ -171,7 +173,7 @@ namespace ObroTia
             ambar3.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
 
-            if (ambar3.FileName != null)
+            if (!string.IsNullOrEmpty(ambar3.FileName))
             {
                 try
                 {
@@ -345,7 +347,10 @@ namespace ObroTia
 
             // Materials whose Turu is 4, 5 or 6 never enter the report, in any grouping.
             sayiSorgusu = sayiSorgusu + " FROM Malzemeler AS M1 WHERE Turu NOT IN (4,5,6) ";
-            sayiSorgusu = sayiSorgusu + "AND GrupKodu BETWEEN'" + SqlMetni(buttonEditMalzemeGrupKodBas.Text) + "'AND'" + SqlMetni(buttonEditMalzemeGrupKodBit.Text) + "' ";
+            if (buttonEditMalzemeGrupKodBas.Text != "" && buttonEditMalzemeGrupKodBit.Text != "")
+            {
+                sayiSorgusu = sayiSorgusu + "AND GrupKodu BETWEEN'" + SqlMetni(buttonEditMalzemeGrupKodBas.Text) + "'AND'" + SqlMetni(buttonEditMalzemeGrupKodBit.Text) + "' ";
+            }
             // A range is added only when both ends are filled in; a single filled end is ignored.
             if (buttonEditKategoriKodBas.Text != "" && buttonEditKategoriKodBit.Text != "")
             {
@@ -533,7 +538,7 @@ namespace ObroTia
             // This extra row takes company-wide service totals for the period, not narrowed to any
             // material, and subtracts the running totals gathered in the loop. Its profit is the
             // first service column minus the second. All stock, purchase and sales cells are zero.
-            YeniTablo.Rows.Add("", "Diğer Hizmet Gelir Ve Giderleri", 0, 0, 0, 0, 0, digerhizmetgelir - toplamalinanhizmet, digerhizmetgider - toplamverilenhizmet, 0, digerhizmetgelir - toplamalinanhizmet - (digerhizmetgider - toplamverilenhizmet));
+            YeniTablo.Rows.Add("", "Diğer Hizmet Gelir Ve Giderleri", 0, 0, 0, 0, 0, digerhizmetgelir - toplamverilenhizmet, digerhizmetgider - toplamalinanhizmet, 0, digerhizmetgelir - toplamverilenhizmet - (digerhizmetgider - toplamalinanhizmet));
 
 
 
