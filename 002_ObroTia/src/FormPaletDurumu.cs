@@ -315,10 +315,9 @@ namespace ObroTia
                 {
                     try
                     {
-                        // This match also requires the current program version, whereas saving and
-                        // loading ignore Versiyon. A record written under another version is
-                        // therefore not removed here.
-                        KullaniciRehberGorunum alinanveri = db.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == gridControlListe.Name && kayit.KullaniciId == FormMenu.AktifKullanici.ID && kayit.Versiyon == FormMenu.ProgramVersiyonu).FirstOrDefault();
+                        // This match picks the same newest record by Id that saving and loading
+                        // use, whatever its Versiyon.
+                        KullaniciRehberGorunum alinanveri = db.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == gridControlListe.Name && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
                         if (alinanveri != null)
                         {
                             db.KullaniciRehberGorunum.Remove(alinanveri);
