@@ -31,8 +31,7 @@ namespace ObroTia
                     Invoke(new EmptyDelegate(delegate () { progressBarControl1.Properties.Maximum = gridViewliste.DataRowCount; }));
                     for (int j = 0; j < gridViewliste.DataRowCount; j++)
                     {
-                        // If conversion fails, Turu stays 0 and Miktar stays 0, and the row is
-                        // still imported with those values.
+                        // If conversion of Turu or Miktar fails, the row is logged and skipped.
                         Int16 Turu = 0;
                         try
                         {
@@ -40,7 +39,8 @@ namespace ObroTia
                         }
                         catch (Exception ex)
                         {
-
+                            LogYaz("Ürün Ağacı Türü Okunamadı!. " + gridViewliste.GetRowCellValue(j, "Kod"));
+                            continue;
                         }
                         decimal Miktar = 0;
                         try
@@ -49,7 +49,8 @@ namespace ObroTia
                         }
                         catch (Exception ex)
                         {
-
+                            LogYaz("Ürün Ağacı Miktarı Okunamadı!. " + gridViewliste.GetRowCellValue(j, "Kod"));
+                            continue;
                         }
 
                         // Kod and Referans are read outside any per-row try. A null cell throws
@@ -356,8 +357,11 @@ namespace ObroTia
                 return;
             }
 
-            // RunWorkerAsync throws InvalidOperationException if this worker is still running from
-            // an earlier click.
+            // A click while this worker is still running from an earlier click starts nothing.
+            if (backgroundWorkerEnziraat.IsBusy)
+            {
+                return;
+            }
             backgroundWorkerEnziraat.RunWorkerAsync();
         }
 
