@@ -26,6 +26,8 @@ namespace ObroTia
                         }
                         catch
                         {
+                            LogYaz("Belge Tarihi Okunamadı!. " + gridViewliste.GetRowCellValue(t, "No"));
+                            continue;
                         }
                         DateTime vade = fistarihi;
                         try
@@ -560,7 +562,7 @@ namespace ObroTia
                                 if (bd.DovizTuru > 1)
                                 {
                                     bd.DovizBirimFiyat = doviz_fiyat;
-                                    bd.DovizKuru = bd.DovizBirimFiyat / fiyat;
+                                    bd.DovizKuru = (fiyat != 0 && doviz_fiyat != 0) ? fiyat / doviz_fiyat : fis.DovizKuru;
                                     if (fis.DovizKuru != bd.DovizKuru)
                                     {
                                         bd.DovizKuru = fis.DovizKuru;
