@@ -110,5 +110,44 @@ namespace ErpTests
                 Assert.Equal(10m, Convert.ToDecimal(liste.GetRowCellValue(liste.LocateByValue("Kodu", "M001"), "Bakiye")));
             }
         }
+
+        /// <summary>
+        /// A new material in kilograms taken over by the import from another program
+        /// lands with a net and gross weight of 1 kg for its unit.
+        /// </summary>
+        [Fact]
+        public void DisProgramdanAlinanKgMalzemeBirKgGelir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                TerminaliKaydet();
+                // The settings file the login names keeps the other program's connection.
+                FormMenu.inifile_path = System.IO.Path.GetTempFileName();
+                try
+                {
+                    var menu = new FormMenu();
+                    menu.Show();
+                    Cagir(menu, "barButtonItemDisProgramVeriAl_ItemClick", null, null);
+                    var form = Acik<FormDisprogramImporting>().Single();
+                    var satirlar = new System.Data.DataTable();
+                    foreach (var kolon in new[] { "Fiziksel", "Kodu", "Adı", "Durumu", "Brm1" }) satirlar.Columns.Add(kolon);
+                    satirlar.Rows.Add("F001", "M001", "Un", "0", "KG");
+                    Alan<DevExpress.XtraGrid.GridControl>(form, "gridControlListe").DataSource = satirlar;
+
+                    Cagir(form, "MalzemeAktar");
+                }
+                finally { System.IO.File.Delete(FormMenu.inifile_path); FormMenu.inifile_path = null; }
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var malzeme = erp.Malzemeler.Single();
+                    Assert.Equal("KG", malzeme.Brm1);
+                    Assert.Equal(1m, malzeme.Brm1NetKg);
+                    Assert.Equal(1m, malzeme.Brm1BrutKg);
+                }
+            }
+        }
     }
 }
