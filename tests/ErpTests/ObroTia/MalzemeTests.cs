@@ -149,5 +149,46 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// On the import tab that puts a prefix before the codes, a material already taken over
+        /// with that prefix keeps its prefixed code when the import runs again with code update on.
+        /// </summary>
+        [Fact]
+        public void OnEkliAktarimdaKodGuncellenincePrefixKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "P-M001", Adi = "Un", Brm1 = "KG", Turu = 0, Aktif = true });
+                    erp.SaveChanges();
+                }
+                TerminaliKaydet();
+                FormMenu.inifile_path = System.IO.Path.GetTempFileName();
+                try
+                {
+                    var menu = new FormMenu();
+                    menu.Show();
+                    Cagir(menu, "barButtonItemDisProgramVeriAl_ItemClick", null, null);
+                    var form = Acik<FormDisprogramImporting>().Single();
+                    Alan<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 12;
+                    Alan<DevExpress.XtraEditors.TextEdit>(form, "textEditUsisKodOnEk").Text = "P-";
+                    Alan<DevExpress.XtraEditors.CheckEdit>(form, "checkEditKodlarGuncellensin").Checked = true;
+                    var satirlar = new System.Data.DataTable();
+                    foreach (var kolon in new[] { "Fiziksel", "Kodu", "Adı", "Durumu", "Brm1" }) satirlar.Columns.Add(kolon);
+                    satirlar.Rows.Add("F001", "M001", "Un", "0", "KG");
+                    Alan<DevExpress.XtraGrid.GridControl>(form, "gridControlListe").DataSource = satirlar;
+
+                    Cagir(form, "MalzemeAktar");
+                }
+                finally { System.IO.File.Delete(FormMenu.inifile_path); FormMenu.inifile_path = null; }
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal("P-M001", erp.Malzemeler.Single().Kodu);
+            }
+        }
     }
 }
