@@ -303,8 +303,9 @@ namespace ObroTia
 
                         textEditBelgeAciklama.Text = "";
                     }
-                    catch
+                    catch (Exception hata)
                     {
+                        FormMesaj.ShowBox(hata.Message, "Hata", FormMesaj.MesajTuru.Hata);
                     }
 
                     // Runs even when the upload failed, so the list always reflects the database.
@@ -375,6 +376,11 @@ namespace ObroTia
                         if (BelgeSayisi.Count() > 0)
                         {
                             FormMesaj.ShowBox("Klasörde Dosyalar Var Silinemez!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
+                            return;
+                        }
+                        if (db.DokumanYonetimKlasorler.Any(k => k.UstKlasorId == rootid))
+                        {
+                            FormMesaj.ShowBox("Klasörde Alt Klasörler Var Silinemez!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
                             return;
                         }
 
