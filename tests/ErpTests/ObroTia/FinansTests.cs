@@ -118,5 +118,34 @@ namespace ErpTests
                 Assert.Contains("120.01 - Alıcı Cari", Alan<LabelControl>(form, "labelControlCari").Text);
             }
         }
+
+        /// <summary>
+        /// The commodity holdings list prices the held quantity at the purchases it came from: 10
+        /// bought at 100, then 4 sold at 150, leaves 6 costing 600, worth 720 at 120, a gain of 120.
+        /// </summary>
+        [Fact]
+        public void EmtiaHesaplariMaliyetiSatistanSonrakiAlislardanHesaplar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var altin = new VarlikEmtia { EmtiaKodu = "ALT01", EmtiaAdi = "Gram Altın", SirketKodu = "001", HesapTuru = 0, Aktif = true, GuncelBrmDegeri = 120m };
+                    erp.VarlikEmtia.Add(altin);
+                    erp.SaveChanges();
+                    erp.VarlikEmtiaHareketleri.Add(new VarlikEmtiaHareketleri { VarlikEmtiaId = altin.Id, Tarih = DateTime.Today.AddDays(-10), Miktar = 10m, Fiyat = 100m, GirisCikisKodu = 1 });
+                    erp.VarlikEmtiaHareketleri.Add(new VarlikEmtiaHareketleri { VarlikEmtiaId = altin.Id, Tarih = DateTime.Today.AddDays(-2), Miktar = 4m, Fiyat = 150m, GirisCikisKodu = -1 });
+                    erp.SaveChanges();
+                }
+
+                var form = new FormEmtiaHesaplari();
+                form.Show();
+                var gorunum = Alan<GridView>(form, "gridViewliste");
+                Assert.Equal(1, gorunum.RowCount);
+                Assert.Equal(new object[] { 6d, 720d, 600d, 120d }, new[] { "Miktar", "TLDegeri", "TLDegeriGiris", "Kazanc" }.Select(a => gorunum.GetRowCellValue(0, a)).ToArray());
+            }
+        }
     }
 }
