@@ -145,6 +145,38 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// "Satış Fiyat Kayıtları" with no prices yet: a price whose currency is picked from the
+        /// column's list of currency codes is saved in that currency.
+        /// </summary>
+        [Fact]
+        public void BosFiyatListesindeSecilenDovizKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int masa;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 1, MerkezBankasıKodu = "TRY" });
+                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 2, MerkezBankasıKodu = "USD" });
+                    masa = Ekle(erp, new Malzeme { Kodu = "M001", Adi = "Masa", SirketKodu = "001", Turu = 0, Aktif = true, Kdv = 20, AlisKdv = 20 }, m => m.MalzemeId);
+                }
+                var fiyatlar = MenudenAc<FormFiyatlar>("Satış Fiyat Kayıtları");
+                Alan<Button>(fiyatlar, "btnDuzenle").PerformClick();
+                var liste = Alan<GridView>(fiyatlar, "gridViewFiyatlar");
+                liste.FocusedRowHandle = liste.DataRowCount - 1;
+                liste.SetFocusedRowCellValue("MalzemeId", masa);
+                liste.SetFocusedRowCellValue("FiyatYeni", 50m);
+                liste.SetFocusedRowCellValue("DovizTuru", "USD");
+                liste.UpdateCurrentRow();
+                Alan<Button>(fiyatlar, "buttonKaydet").PerformClick();
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal((short?)2, erp.Fiyatlar.Single().DovizTuru);
+            }
+        }
+
+        /// <summary>
         /// A new account reconciliation from "Cari Hesap Mutabakatları Online": Listele lists the
         /// accounts with their balance at the balance date, the two picked ones are sent as two
         /// requests with those balances.
