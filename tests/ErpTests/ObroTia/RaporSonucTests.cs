@@ -168,6 +168,40 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"Satınalma Hareketleri Dökümü" lists a goods-received slip's line once, with the item's code under Malzeme Kodu, beside an invoice of the same number.</summary>
+        [Fact]
+        public void SatinalmaHareketleriIrsaliyeSatiriniBirKezListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "320.01", Adi = "Satıcı A.Ş.", SirketKodu = "001", Aktif = true };
+                    var malzeme = new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Vida", Brm1 = "ADET", Turu = 0, Aktif = true };
+                    erp.Cariler.Add(cari);
+                    erp.Malzemeler.Add(malzeme);
+                    erp.SaveChanges();
+                    var fatura = new Belgeler { SirketKodu = "001", BolumKodu = "0", Turu = 1, Durumu = 0, No = "AF0001", Tarih = DateTime.Today, CariId = cari.CariId };
+                    var irsaliye = new MalzemeFisleri { SirketKodu = "001", BolumKodu = "0", Turu = 11, Durumu = 0, No = "IR0001", Tarih = DateTime.Today, CariId = cari.CariId };
+                    erp.Belgeler.Add(fatura);
+                    erp.MalzemeFisleri.Add(irsaliye);
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { SirketKodu = "001", BelgeId = fatura.BelgeId, MalzemeId = malzeme.MalzemeId, AmbarKodu = "01", Turu = 1, Tarih = DateTime.Today, Miktar = 5, AnaMiktari = 5, GirisCikisKodu = 1, Net = 50 });
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { SirketKodu = "001", BelgeId = irsaliye.Id, MalzemeId = malzeme.MalzemeId, AmbarKodu = "01", Turu = 11, Tarih = DateTime.Today, Miktar = 3, AnaMiktari = 3, GirisCikisKodu = 1, Net = 30 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Satınalma Hareketleri Dökümü", true, false);
+                var filtre = Acik<FormFiltre>().Single();
+                Cagir(filtre, "simpleButtonRaporla_Click", filtre, EventArgs.Empty);
+                var rapor = Acik<ObroTia.ModulRapor.FormRaporlamaRaporGoster>().SingleOrDefault();
+                Assert.True(rapor != null, string.Join(" | ", ortam.Mesajlar));
+                var satirlar = rapor.gelentablo.Rows.Cast<System.Data.DataRow>().ToList();
+                Assert.Equal(new[] { 5m, 3m }, satirlar.Select(r => Convert.ToDecimal(r["AnaMiktar"])).OrderByDescending(m => m));
+                Assert.All(satirlar, r => Assert.Equal("M001", Convert.ToString(r["MalzemeKodu"])));
+            }
+        }
+
         /// <summary>Kalite Kontrol Formları' Yazdır shows the chosen result's lines with the checker's note.</summary>
         [Fact]
         public void KaliteKontrolSonucununNotuGosterilir()
