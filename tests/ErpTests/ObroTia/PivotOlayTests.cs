@@ -79,6 +79,44 @@ namespace ErpTests
             }
         }
 
+        /// <summary>The profitability analysis' detail list shows the item's special code 1 under "Malzeme ÖzelKod1", not its category.</summary>
+        [Fact]
+        public void KarlilikAnaliziMalzemeOzelKodunuGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                AlisVeSatis();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeKategorileri.Add(new MalzemeKategorileri { Kategorikodu = "K1", Adi = "Bağlantı", SirketKodu = "001" });
+                    var malzeme = erp.Malzemeler.Single();
+                    malzeme.Ozelkod1 = "OZ1";
+                    malzeme.Kategorikodu = "K1";
+                    erp.SaveChanges();
+                }
+                FormMenu.inifile_path = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllText(FormMenu.inifile_path, "[KarlilikAnalizi]\nAmbar=01\n");
+                try
+                {
+                    Cagir(ProgramTuru("Erp"), "MenuAc", "Satış Faturaları", true, false);
+                    var faturalar = Acik<FormBelgelerSatisFaturalari>().Single();
+                    var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
+                    tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
+                    var liste = Alan<GridView>(faturalar, "gridViewliste");
+                    Cagir(faturalar, "gridViewliste_KeyDown", liste, new KeyEventArgs(Keys.F5));
+                    Assert.True(Bekle(() => liste.DataRowCount == 1, 10), string.Join(" | ", ortam.Mesajlar));
+                    liste.FocusedRowHandle = 0;
+                    Cagir(faturalar, "karlılıkAnaliziToolStripMenuItem_Click", faturalar, EventArgs.Empty);
+                    var analiz = Acik<FormKarlilikAnalizi>().Single();
+                    var izgara = Alan<DevExpress.XtraGrid.GridControl>(analiz, "gridControlSiparisler");
+                    Assert.True(Bekle(() => (izgara.DataSource as System.Data.DataTable)?.Rows.Count == 1, 30), string.Join(" | ", ortam.Mesajlar));
+                    var satir = ((System.Data.DataTable)izgara.DataSource).Rows[0];
+                    Assert.Equal(new[] { "OZ1", "Bağlantı" }, new[] { Convert.ToString(satir["Malzeme ÖzelKod1"]), Convert.ToString(satir["Kategori"]) });
+                }
+                finally { System.IO.File.Delete(FormMenu.inifile_path); FormMenu.inifile_path = null; }
+            }
+        }
+
         /// <summary>"Dinamik Satış Raporu" starts with every field in the filter area; Net moved to the data area from its header's menu shows the sales' sum.</summary>
         [Fact]
         public void DinamikRaporVeriAlaninaTasinanAlaninToplaminiGosterir()
