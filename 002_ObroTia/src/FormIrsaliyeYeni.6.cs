@@ -31,6 +31,10 @@ namespace ObroTia
                     // Only non-service items of the current company are matched. FirstOrDefault
                     // gives null when no such item has this code.
                     Malzeme malzeme = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != (byte)MalzemeTuru.Hizmet && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                    if (malzeme == null)
+                    {
+                        return;
+                    }
                     // The multiplier falls back to 1 when BrmCarpani is missing or not a number,
                     // so the price stays per base unit. Example: a unit price of 10 with a
                     // multiplier of 12 writes 120 into BrmFiyati.
@@ -69,6 +73,10 @@ namespace ObroTia
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
                     Malzeme malzeme = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != (byte)MalzemeTuru.Hizmet && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                    if (malzeme == null)
+                    {
+                        return;
+                    }
                     decimal malzemecarpani = 1;
                     try
                     {
@@ -98,6 +106,10 @@ namespace ObroTia
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
                     Malzeme malzeme = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != (byte)MalzemeTuru.Hizmet && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                    if (malzeme == null)
+                    {
+                        return;
+                    }
                     decimal malzemecarpani = 1;
                     try
                     {
