@@ -128,6 +128,32 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A purchase order shipped to a waybill under a number already in use is refused, and no "waybill added" entry is logged.</summary>
+        [Fact]
+        public void KullanilmisNumarayaSiparisSevkiKayitEklendiLoguBirakmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeFisleri.Add(new MalzemeFisleri { No = "AI0001", Turu = 11, SirketKodu = "001", Tarih = DateTime.Today });
+                    erp.SaveChanges();
+                }
+                var siparisler = VerilenSiparis(ortam);
+                Cagir(siparisler, "sevkEdildiMalAlımİrsaliyesiOluşturToolStripMenuItem_Click", siparisler, EventArgs.Empty);
+                var irsaliye = Acik<FormIrsaliyeYeni>().Single();
+                Alan<TextEdit>(irsaliye, "textEditFisno").Text = "AI0001";
+                Cagir(irsaliye, "simpleButtonKaydet_Click", irsaliye, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("AI0001 Numaralı Kayıtlı Bir İrsaliye Var"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(1, erp.MalzemeFisleri.Count());
+                    Assert.False(erp.Log.Any(l => l.Header.Contains("Siparişi Sevk için İrsaliye Ekledi")));
+                }
+            }
+        }
+
         /// <summary>A purchase order invoiced in full is marked as done (GerceklesmeDurumu 1).</summary>
         [Fact]
         public void FaturalananSiparisGerceklestiOlur()
