@@ -92,6 +92,32 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"Tanımlı Satış Fiyatı" on a waybill line holding a service leaves the line as it was instead of failing.</summary>
+        [Fact]
+        public void HizmetSatirindaTanimliSatisFiyatiHataVermez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "H001", Adi = "Nakliye Hizmeti", SirketKodu = "001", Turu = 2, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                    erp.SaveChanges();
+                }
+                var irsaliyeler = SatisIrsaliyeleri();
+                Cagir(irsaliyeler, "yeniToolStripMenuItem_Click", irsaliyeler, EventArgs.Empty);
+                var irsaliye = Acik<FormIrsaliyeYeni>().Last();
+                var kalemler = Alan<GridView>(irsaliye, "gridViewKalemler");
+                kalemler.AddNewRow();
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "H001");
+                kalemler.UpdateCurrentRow();
+                int satir = kalemler.DataRowCount - 1;
+                HucreGir(kalemler, satir, "BrmFiyati", 50m);
+                Cagir(irsaliye, "tanımlıSatışFiyatıToolStripMenuItem_Click", irsaliye, EventArgs.Empty);
+                Assert.Equal(50m, Convert.ToDecimal(kalemler.GetRowCellValue(satir, "BrmFiyati")));
+            }
+        }
+
         [Fact]
         public void IrsaliyeFaturalastirilirKalemleriyle()
         {
