@@ -60,6 +60,40 @@ namespace ErpTests
             }
         }
 
+        /// <summary>An amount typed on the chosen box's own row is not saved as a transfer from that box to itself; the other box's transfer still is.</summary>
+        [Fact]
+        public void TopluVirmanHedefKasayaKendisindenVirmanYazmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                int hedef, kaynak;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var k1 = new KasaKarti { KasaKodu = "K1", Adi = "Merkez Kasa", SirketKodu = "001", DovizTuru = 1, Aktif = true };
+                    var k2 = new KasaKarti { KasaKodu = "K2", Adi = "Şube Kasa", SirketKodu = "001", DovizTuru = 1, Aktif = true };
+                    erp.KasaKartlari.Add(k1);
+                    erp.KasaKartlari.Add(k2);
+                    erp.SaveChanges();
+                    hedef = k1.ID;
+                    kaynak = k2.ID;
+                }
+                var form = new FormKasaTopluVirman();
+                form.Show();
+                Cagir(form, "AktifKasagetir", hedef);
+                Alan<SimpleButton>(form, "simpleButton1").PerformClick();
+                var liste = Alan<GridView>(form, "gridViewliste");
+                liste.SetRowCellValue(liste.LocateByValue("KasaKodu", "K1"), "VirmanTutarı", 100m);
+                liste.SetRowCellValue(liste.LocateByValue("KasaKodu", "K2"), "VirmanTutarı", 250m);
+                Alan<SimpleButton>(form, "simpleButtonKaydet").PerformClick();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.False(erp.KasaFisleri.Any(f => f.KasaId == hedef && f.Alacak > 0), string.Join(" | ", ortam.Mesajlar));
+                    Assert.True(erp.KasaFisleri.Any(f => f.KasaId == kaynak && f.Alacak == 250m), string.Join(" | ", ortam.Mesajlar));
+                }
+            }
+        }
+
         /// <summary>The account picked with the account box's button and a line added with Kalem Ekle: the contract is saved with its account and the line, and Kalem Sil removes it.</summary>
         [Fact]
         public void SozlesmeKalemiyleKaydedilir()
