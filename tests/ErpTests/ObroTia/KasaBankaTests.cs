@@ -103,6 +103,41 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Kasa Hızlı İşlem with a mistyped amount ("12a"): the entry is refused and no zero cash voucher is saved.</summary>
+        [Fact]
+        public void KasaHizliIslemdeHataliTutarSifirFisYazmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                TerminaliKaydet();
+                DovizVeCari();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.KasaKartlari.Add(new KasaKarti { KasaKodu = "100.01", Adi = "Merkez", DovizTuru = 1, Aktif = true, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                new FormMenu().Show();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Kasa Kartları", true, false);
+                var kasalar = Acik<FormKasalar>().Single();
+                Alan<GridView>(kasalar, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(kasalar, "kasaHızlıİşlemToolStripMenuItem_Click", kasalar, EventArgs.Empty);
+                var hizli = Acik<FormKasaIslemleriHizliYeni>().Single();
+                Alan<ComboBoxEdit>(hizli, "comboBoxEditTur").SelectedIndex = 0;
+                Alan<ComboBoxEdit>(hizli, "comboBoxEditGelirrGider").SelectedIndex = 0;
+                Alan<ButtonEdit>(hizli, "buttonEditKod").Text = "120.01";
+                Alan<TextEdit>(hizli, "textEditDovizTutar").Text = "12a";
+                Cagir(hizli, "Kaydet");
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.False(erp.KasaFisleri.Any(), string.Join(" | ", ortam.Mesajlar));
+                    Assert.False(erp.CariHareketleri.Any());
+                }
+            }
+        }
+
         /// <summary>A bank account card saved, then a "2-Gelen Eft." slip of 1000: header, bank line (debit), account credit (type 72).</summary>
         [Fact]
         public void BankaHesabiVeGelenEftFisiBankaHareketiVeCariAlacagiYazar()
