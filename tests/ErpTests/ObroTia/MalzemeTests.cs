@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
 using ObroTia;
@@ -188,6 +189,46 @@ namespace ErpTests
 
                 using (var erp = new Erp_EntitiyEntities())
                     Assert.Equal("P-M001", erp.Malzemeler.Single().Kodu);
+            }
+        }
+
+        /// <summary>
+        /// A slip line whose quantity is not typed yet adds no weight: with M001 (2 kg) times 5
+        /// and an M002 (3 kg) line without a quantity, the slip shows a gross weight of 10.
+        /// </summary>
+        [Fact]
+        public void MiktariBosSatirAgirligaEklenmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "01", Adi = "Merkez Ambar" });
+                    erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Vida", Brm1 = "ADET", Brm1BrutKg = 2, Brm1NetKg = 2, Brm1Hacim = 0, Turu = 0, Aktif = true });
+                    erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "M002", Adi = "Somun", Brm1 = "ADET", Brm1BrutKg = 3, Brm1NetKg = 3, Brm1Hacim = 0, Turu = 0, Aktif = true });
+                    erp.SaveChanges();
+                }
+                TerminaliKaydet();
+                new FormMenu().Show();
+
+                var fis = new FormMalzemeFisiYeni { gelenbelgeturu = 21 };
+                fis.Show();
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                kalemler.AddNewRow();
+                kalemler.FocusedColumn = kalemler.Columns["Kodu"];
+                kalemler.SetFocusedRowCellValue("Kodu", "M001");
+                kalemler.FocusedColumn = kalemler.Columns["Miktar"];
+                kalemler.SetFocusedRowCellValue("Miktar", 5m);
+                kalemler.UpdateCurrentRow();
+                kalemler.AddNewRow();
+                kalemler.FocusedColumn = kalemler.Columns["Kodu"];
+                kalemler.SetFocusedRowCellValue("Kodu", "M002");
+                kalemler.UpdateCurrentRow();
+                Cagir(fis, "toplamlarihesapla");
+
+                Assert.Equal(10m, Convert.ToDecimal(Alan<TextEdit>(fis, "textEditBrutkg").Text));
             }
         }
     }
