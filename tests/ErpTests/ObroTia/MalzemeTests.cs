@@ -231,5 +231,40 @@ namespace ErpTests
                 Assert.Equal(10m, Convert.ToDecimal(Alan<TextEdit>(fis, "textEditBrutkg").Text));
             }
         }
+
+        /// <summary>
+        /// Closing the component list with a new row whose code is already stored, and choosing
+        /// "Kaydet": the duplicate message comes and the list stays open with the unsaved row.
+        /// </summary>
+        [Fact]
+        public void KaydedilemeyenYeniBilesenSatiriKapanistaKaybolmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeBilesenleri.Add(new MalzemeBilesenleri { SirketKodu = "001", Kodu = "B01", Adi = "Vida Başı", Brm = "ADET", GrupKodu = "" });
+                    erp.SaveChanges();
+                }
+                TerminaliKaydet();
+                new FormMenu().Show();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Malzeme Bileşenleri", true, false);
+                var form = Acik<FormMalzemeBilesenleri>().Single();
+                var liste = Alan<GridView>(form, "gridView1");
+                Bekle(() => liste.DataRowCount > 0, 10);
+                Cagir(form, "btnDuzenle_Click", form, EventArgs.Empty);
+                liste.AddNewRow();
+                liste.SetFocusedRowCellValue("Kodu", "B01");
+                liste.SetFocusedRowCellValue("Adi", "Somun Başı");
+                liste.UpdateCurrentRow();
+
+                var mesajlar = ZiraatKayitTests.SilOnaylanarak(ortam, () => form.Close());
+                Assert.Contains(mesajlar, m => m.Contains("B01 Kodlu Malzeme Bileşeni Zaten Kayıtlı"));
+                Assert.False(form.IsDisposed);
+                Assert.Equal(2, liste.DataRowCount);
+            }
+        }
     }
 }
