@@ -306,6 +306,39 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// A new count slip whose suggested number is already taken: the save is refused, and the
+        /// next suggestion is the following number, which then saves.
+        /// </summary>
+        [Fact]
+        public void SayimFisiAlinmisNumaradaSonrakiNumarayiOnerir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "01", Adi = "Merkez Ambar" });
+                    foreach (int tip in new[] { 21, 22, 201 })
+                        erp.NumaraSablonu.Add(new NumaraSablonu { SirketKodu = "001", ModulNo = 1, Islemtipi = tip, Onek = "S" + tip, No = 0, Uzunluk = 8 });
+                    erp.MalzemeSayimları.Add(new MalzemeSayimları { SirketKodu = "001", No = "S2010001", Tarih = DateTime.Today });
+                    erp.SaveChanges();
+                }
+
+                var sayim = new FormMalzemeSayimFisiYeni();
+                sayim.Show();
+                Assert.Equal("S2010001", Alan<TextEdit>(sayim, "textEditFisno").Text);
+                Cagir(sayim, "simpleButtonKaydet_Click", sayim, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Numaralı Kayıtlı Bir Malzeme Sayım Fişi Var"), string.Join(" | ", ortam.Mesajlar));
+
+                var yeni = new FormMalzemeSayimFisiYeni();
+                yeni.Show();
+                Assert.Equal("S2010002", Alan<TextEdit>(yeni, "textEditFisno").Text);
+                Cagir(yeni, "simpleButtonKaydet_Click", yeni, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("S2010002 Numaralı Malzeme Sayım Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
+        /// <summary>
         /// "Yeni" on the call-records and the sales-contracts lists opens the new record as a child
         /// of the menu: the run's window manager lets Mono report the active window.
         /// </summary>
