@@ -25,6 +25,44 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// Two new unit mappings saved where the second repeats a stored unit: the save is
+        /// refused; once the second is changed, both save, each once.
+        /// </summary>
+        [Fact]
+        public void BirimEslemesiTekrarDuzeltilinceHepsiBirKezKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeUlusalBrmEsleme.Add(new MalzemeUlusalBrmEsleme { SirketKodu = "001", ErpBrm = "ADET", UlusalBrm = "C62" });
+                    erp.SaveChanges();
+                }
+                var form = new FormMalzemeUlusalBrmKarsiligi();
+                form.Show();
+                var satirlar = Alan<GridView>(form, "gridView1");
+                foreach (var yeni in new[] { new[] { "KG", "KGM" }, new[] { "ADET", "H87" } })
+                {
+                    satirlar.AddNewRow();
+                    satirlar.SetRowCellValue(satirlar.FocusedRowHandle, "ErpBrm", yeni[0]);
+                    satirlar.SetRowCellValue(satirlar.FocusedRowHandle, "UlusalBrm", yeni[1]);
+                    satirlar.UpdateCurrentRow();
+                }
+                Cagir(form, "buttonKaydet_Click", form, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("ADET Kodlu Birim Zaten Kayıtlı"), string.Join(" | ", ortam.Mesajlar));
+
+                ortam.Mesajlar.Clear();
+                satirlar.SetRowCellValue(2, "ErpBrm", "LT");
+                Cagir(form, "buttonKaydet_Click", form, EventArgs.Empty);
+                Assert.False(ortam.MesajVar("Zaten Kayıtlı"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new[] { "ADET", "KG", "LT" }, erp.MalzemeUlusalBrmEsleme.Select(b => b.ErpBrm).OrderBy(b => b).ToArray());
+            }
+        }
+
+        /// <summary>
         /// A card saved from the list's Yeni lands in Malzemeler with its code, name and unit; a
         /// second card with the same code is refused with the card's message and not saved.
         /// </summary>
