@@ -109,6 +109,52 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// A saved producer receipt books its payable amount (gross less the deductions) as the
+        /// account's payment row, not zero.
+        /// </summary>
+        [Fact]
+        public void MustahsilMakbuzuOdemeSatiriOdenecekTutarlaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                ortam.Acilinca<FormCariler>(rehber =>
+                {
+                    var cariler = Alan<GridView>(rehber, "gridViewliste");
+                    Bekle(() => cariler.DataRowCount > 0, 10);
+                    cariler.FocusedRowHandle = cariler.LocateByValue("Kodu", "320.01");
+                    Cagir(rehber, "gridViewliste_DoubleClick", cariler, EventArgs.Empty);
+                    if (!rehber.IsDisposed && rehber.Visible) rehber.Close();
+                });
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Müstahsil Makbuzları", true, false);
+                var liste = Acik<FormBelgelerMustahsilMakbuzlari>().Single();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var fis = Acik<FormMustahsilFisiYeni>().Single();
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                Alan<TextEdit>(fis, "textEditFisno").Text = "MM0002";
+                var cariKodu = Alan<ButtonEdit>(fis, "buttonEditCariKodu");
+                cariKodu.PerformButtonClick(cariKodu.Properties.Buttons[0]);
+                kalemler.AddNewRow();
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.UpdateCurrentRow();
+                HucreGir(kalemler, 0, "Miktar", 10m);
+                HucreGir(kalemler, 0, "BrmFiyati", 50m);
+                HucreGir(kalemler, 0, "GvStopajOrani", 2m);
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("MM0002 Numaralı Müstahsil Makbuzu Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                fis.Dispose();
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int belgeId = erp.Belgeler.Single(b => b.No == "MM0002").BelgeId;
+                    var odeme = erp.OdemeHareketleri.Single(o => o.BelgeId == belgeId && o.ModulNo == 3);
+                    Assert.Equal(490m, odeme.Tutar);
+                    Assert.Equal(490m, odeme.DovizTutari);
+                }
+            }
+        }
+
+        /// <summary>
         /// The shop-floor panel lists its work orders under their captions: order number,
         /// product, quantities, status and dates.
         /// </summary>
