@@ -155,6 +155,39 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// On a producer receipt, a line whose quantity is left empty adds no weight: only the
+        /// filled line counts towards the net kg total.
+        /// </summary>
+        [Fact]
+        public void MustahsilMakbuzuMiktarsizSatirAgirligaEklenmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M002", Adi = "Arpa", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "KG", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20, Brm1NetKg = 1.5m, Brm1BrutKg = 2m, Brm1Hacim = 0m });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Müstahsil Makbuzları", true, false);
+                var liste = Acik<FormBelgelerMustahsilMakbuzlari>().Single();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var fis = Acik<FormMustahsilFisiYeni>().Single();
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                kalemler.AddNewRow();
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M002");
+                kalemler.UpdateCurrentRow();
+                HucreGir(kalemler, 0, "Miktar", 10m);
+                kalemler.AddNewRow();
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M002");
+                kalemler.UpdateCurrentRow();
+                HucreGir(kalemler, 1, "Miktar", null);
+                Assert.Equal(15m, Convert.ToDecimal(Alan<TextEdit>(fis, "textEditnetkg").Text));
+                fis.Dispose();
+            }
+        }
+
+        /// <summary>
         /// The shop-floor panel lists its work orders under their captions: order number,
         /// product, quantities, status and dates.
         /// </summary>
