@@ -373,8 +373,7 @@ namespace ObroTia
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            kaydet.ShowDialog();
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
                 try
                 {
                     gridControlListe.ExportToPdf(kaydet.FileName);
@@ -390,8 +389,7 @@ namespace ObroTia
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            kaydet.ShowDialog();
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
                 try
                 {
                     gridControlListe.ExportToXlsx(kaydet.FileName);

@@ -240,8 +240,7 @@ namespace ObroTia
             SaveFileDialog dosyayeri = new SaveFileDialog();
             dosyayeri.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             dosyayeri.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            dosyayeri.ShowDialog();
-            if (dosyayeri.FileName != null)
+            if (dosyayeri.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -262,8 +261,7 @@ namespace ObroTia
             SaveFileDialog dosyayeri = new SaveFileDialog();
             dosyayeri.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             dosyayeri.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            dosyayeri.ShowDialog();
-            if (dosyayeri.FileName != null)
+            if (dosyayeri.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

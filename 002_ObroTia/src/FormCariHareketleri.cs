@@ -539,10 +539,9 @@ namespace ObroTia
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = @"Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = @"Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 try
                 {
                     gridControlListe.ExportToPdf(saveFileDialog1.FileName);
@@ -559,10 +558,9 @@ namespace ObroTia
 
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = @"Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = @"Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 try
                 {
                     gridControlListe.ExportToXlsx(saveFileDialog1.FileName);

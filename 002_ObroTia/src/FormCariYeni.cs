@@ -1264,9 +1264,8 @@ namespace ObroTia
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             saveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            saveFileDialog1.ShowDialog();
 
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 // Any export failure, including an empty file name, shows the single cancellation
                 // message.

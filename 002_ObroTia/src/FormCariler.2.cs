@@ -616,8 +616,7 @@ namespace ObroTia
             SaveFileDialog dosya = new SaveFileDialog();
             dosya.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             dosya.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            dosya.ShowDialog();
-            if (dosya.FileName != null)
+            if (dosya.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -641,8 +640,7 @@ namespace ObroTia
             SaveFileDialog dosya = new SaveFileDialog();
             dosya.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             dosya.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            dosya.ShowDialog();
-            if (dosya.FileName != null)
+            if (dosya.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

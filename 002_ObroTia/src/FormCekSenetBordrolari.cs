@@ -514,10 +514,7 @@ namespace ObroTia
             SaveFileDialog kaydetmedialog = new SaveFileDialog();
             kaydetmedialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             kaydetmedialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            kaydetmedialog.ShowDialog();
-            // After Cancel, FileName is an empty string, not null, so the export is still
-            // attempted. Any failure ends in the message below.
-            if (kaydetmedialog.FileName != null)
+            if (kaydetmedialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -535,10 +532,7 @@ namespace ObroTia
             SaveFileDialog kaydetmedialog = new SaveFileDialog();
             kaydetmedialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             kaydetmedialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            kaydetmedialog.ShowDialog();
-            // After Cancel, FileName is an empty string, not null, so the export is still
-            // attempted. Any failure ends in the message below.
-            if (kaydetmedialog.FileName != null)
+            if (kaydetmedialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -613,11 +613,8 @@ namespace ObroTia
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog.ShowDialog();
             saveFileDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            // A cancelled dialog leaves FileName empty, not null. The export then throws, and the
-            // catch reports that saving was cancelled.
-            if (saveFileDialog.FileName != null)
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

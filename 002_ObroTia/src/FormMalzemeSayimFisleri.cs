@@ -205,8 +205,7 @@ namespace ObroTia
             SaveFileDialog fldr = new SaveFileDialog();
             fldr.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             fldr.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            fldr.ShowDialog();
-            if (fldr.FileName != null)
+            if (fldr.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -225,8 +224,7 @@ namespace ObroTia
             SaveFileDialog fldr = new SaveFileDialog();
             fldr.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             fldr.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            fldr.ShowDialog();
-            if (fldr.FileName != null)
+            if (fldr.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

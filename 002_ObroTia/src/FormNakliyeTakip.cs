@@ -81,8 +81,7 @@ namespace ObroTia
             SaveFileDialog dialog1 = new SaveFileDialog();
             dialog1.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             dialog1.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            dialog1.ShowDialog();
-            if (dialog1.FileName != null)
+            if (dialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -106,9 +105,8 @@ namespace ObroTia
             SaveFileDialog dialog1 = new SaveFileDialog();
             dialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             dialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            dialog1.ShowDialog();
 
-            if (dialog1.FileName != null)
+            if (dialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -205,8 +205,7 @@ namespace ObroTia
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             save.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            save.ShowDialog();
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -229,8 +228,7 @@ namespace ObroTia
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             save.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            save.ShowDialog();
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -347,10 +347,9 @@ namespace ObroTia
             SaveFileDialog kaydetdosya = new SaveFileDialog();
             kaydetdosya.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             kaydetdosya.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            kaydetdosya.ShowDialog();
 
 
-            if (kaydetdosya.FileName != null)
+            if (kaydetdosya.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -373,10 +372,9 @@ namespace ObroTia
             SaveFileDialog kaydetdosya = new SaveFileDialog();
             kaydetdosya.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             kaydetdosya.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            kaydetdosya.ShowDialog();
 
 
-            if (kaydetdosya.FileName != null)
+            if (kaydetdosya.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

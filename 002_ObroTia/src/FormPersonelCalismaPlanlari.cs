@@ -139,11 +139,8 @@ namespace ObroTia
         {
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dialog.ShowDialog();
             dialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            // A cancelled dialog leaves FileName as an empty string. The export then throws, and
-            // the catch reports the save as cancelled.
-            if (dialog.FileName != null)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -161,11 +158,8 @@ namespace ObroTia
         {
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dialog.ShowDialog();
             dialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            // A cancelled dialog leaves FileName as an empty string. The export then throws, and
-            // the catch reports the save as cancelled.
-            if (dialog.FileName != null)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -300,9 +300,8 @@ namespace ObroTia
         {
             SaveFileDialog f = new SaveFileDialog();
             f.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            f.ShowDialog();
             f.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (f.FileName != null)
+            if (f.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -288,8 +288,7 @@ namespace ObroTia
             SaveFileDialog fileDialog = new SaveFileDialog();
             fileDialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf"; ;
             fileDialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            fileDialog.ShowDialog();
-            if (fileDialog.FileName != null)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -313,8 +312,7 @@ namespace ObroTia
             SaveFileDialog fileDialog = new SaveFileDialog();
             fileDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx"; ;
             fileDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            fileDialog.ShowDialog();
-            if (fileDialog.FileName != null)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

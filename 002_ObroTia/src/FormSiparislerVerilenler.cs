@@ -470,10 +470,9 @@ namespace ObroTia
         {
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dlg.ShowDialog();
             dlg.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (dlg.FileName != null)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -494,10 +493,9 @@ namespace ObroTia
         {
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dlg.ShowDialog();
             dlg.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (dlg.FileName != null)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -378,12 +378,9 @@ namespace ObroTia
         {
             SaveFileDialog dosyakaydet = new SaveFileDialog();
             dosyakaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dosyakaydet.ShowDialog();
 
             dosyakaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            // Whatever the dialog returns, the export is attempted. Any failure shows the
-            // cancelled-save message.
-            if (dosyakaydet.FileName != null)
+            if (dosyakaydet.ShowDialog() == DialogResult.OK)
             {
 
                 try
@@ -407,9 +404,8 @@ namespace ObroTia
         {
             SaveFileDialog dosyakaydet = new SaveFileDialog();
             dosyakaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosyakaydet.ShowDialog();
             dosyakaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (dosyakaydet.FileName != null)
+            if (dosyakaydet.ShowDialog() == DialogResult.OK)
             {
 
                 try

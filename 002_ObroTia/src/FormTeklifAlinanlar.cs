@@ -325,12 +325,9 @@ namespace ObroTia
         {
             System.Windows.Forms.SaveFileDialog saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             saveFileDialog1.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
             {
-                // A cancelled dialog leaves FileName empty, not null. The export call then throws,
-                // and the catch reports the save as cancelled.
-                if (saveFileDialog1.FileName != null)
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {
@@ -348,11 +345,9 @@ namespace ObroTia
         {
             System.Windows.Forms.SaveFileDialog saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             saveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             {
-                // Same handling as the PDF export: a cancelled dialog ends in the catch message.
-                if (saveFileDialog1.FileName != null)
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {

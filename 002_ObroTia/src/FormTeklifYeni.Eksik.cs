@@ -1654,9 +1654,8 @@ namespace ObroTia
         {
             SaveFileDialog kayityeri = new SaveFileDialog();
             kayityeri.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kayityeri.ShowDialog();
             kayityeri.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (kayityeri.FileName != null)
+            if (kayityeri.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

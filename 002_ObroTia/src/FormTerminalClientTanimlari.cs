@@ -121,12 +121,8 @@ namespace ObroTia
 
             kaydetPDF.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            kaydetPDF.ShowDialog();
 
-            // A cancelled dialog leaves FileName as an empty string, not null, so the export
-            // throws and the catch shows the cancelled message. Any other export failure shows the
-            // same message.
-            if (kaydetPDF.FileName != null)
+            if (kaydetPDF.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -149,9 +145,8 @@ namespace ObroTia
 
             kaydetExcel.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            kaydetExcel.ShowDialog();
 
-            if (kaydetExcel.FileName != null)
+            if (kaydetExcel.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -273,11 +273,10 @@ namespace ObroTia
         {
             System.Windows.Forms.SaveFileDialog dosya = new System.Windows.Forms.SaveFileDialog();
             dosya.Filter = @"Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dosya.ShowDialog();
             dosya.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
 
-            if (dosya.FileName != null)
+            if (dosya.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -296,10 +295,9 @@ namespace ObroTia
         {
             System.Windows.Forms.SaveFileDialog dosya = new System.Windows.Forms.SaveFileDialog();
             dosya.Filter = @"Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosya.ShowDialog();
             dosya.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (dosya.FileName != null)
+            if (dosya.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

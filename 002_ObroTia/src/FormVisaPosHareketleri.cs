@@ -252,9 +252,8 @@ namespace ObroTia
         {
             SaveFileDialog fbd = new SaveFileDialog();
             fbd.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            fbd.ShowDialog();
             fbd.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (fbd.FileName != null)
+            if (fbd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -274,9 +273,8 @@ namespace ObroTia
         {
             SaveFileDialog fbd = new SaveFileDialog();
             fbd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            fbd.ShowDialog();
             fbd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (fbd.FileName != null)
+            if (fbd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

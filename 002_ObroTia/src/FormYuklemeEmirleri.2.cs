@@ -234,8 +234,7 @@ namespace ObroTia
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            kaydet.ShowDialog();
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

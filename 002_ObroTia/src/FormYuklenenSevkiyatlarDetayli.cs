@@ -252,9 +252,8 @@ namespace ObroTia
         {
             SaveFileDialog kydt = new SaveFileDialog();
             kydt.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            kydt.ShowDialog();
             kydt.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (kydt.FileName != null)
+            if (kydt.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -273,9 +272,8 @@ namespace ObroTia
         {
             SaveFileDialog kydt = new SaveFileDialog();
             kydt.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kydt.ShowDialog();
             kydt.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (kydt.FileName != null)
+            if (kydt.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

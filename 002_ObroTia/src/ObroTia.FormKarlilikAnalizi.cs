@@ -16,9 +16,8 @@ namespace ObroTia
         {
             SaveFileDialog ThisDialog = new SaveFileDialog();
             ThisDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            ThisDialog.ShowDialog();
             ThisDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (ThisDialog.FileName != null)
+            if (ThisDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -91,9 +90,8 @@ namespace ObroTia
         {
             SaveFileDialog ThisDialog = new SaveFileDialog();
             ThisDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            ThisDialog.ShowDialog();
             ThisDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (ThisDialog.FileName != null)
+            if (ThisDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -125,9 +123,8 @@ namespace ObroTia
         {
             SaveFileDialog ThisDialog = new SaveFileDialog();
             ThisDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            ThisDialog.ShowDialog();
             ThisDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (ThisDialog.FileName != null)
+            if (ThisDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -159,9 +156,8 @@ namespace ObroTia
         {
             SaveFileDialog ThisDialog = new SaveFileDialog();
             ThisDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            ThisDialog.ShowDialog();
             ThisDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (ThisDialog.FileName != null)
+            if (ThisDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -221,9 +217,8 @@ namespace ObroTia
         {
             SaveFileDialog ThisDialog = new SaveFileDialog();
             ThisDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            ThisDialog.ShowDialog();
             ThisDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (ThisDialog.FileName != null)
+            if (ThisDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -263,9 +258,8 @@ namespace ObroTia
         {
             SaveFileDialog ThisDialog = new SaveFileDialog();
             ThisDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            ThisDialog.ShowDialog();
             ThisDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (ThisDialog.FileName != null)
+            if (ThisDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

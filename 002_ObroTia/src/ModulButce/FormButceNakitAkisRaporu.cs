@@ -2293,10 +2293,9 @@ namespace ObroTia.ModulButce
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter ="Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydet.ShowDialog();
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

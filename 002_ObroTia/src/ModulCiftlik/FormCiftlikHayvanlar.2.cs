@@ -183,10 +183,9 @@ namespace ObroTia.ModulCiftlik
         {
             SaveFileDialog info = new SaveFileDialog();
             info.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            info.ShowDialog();
             info.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (info.FileName != null)
+            if (info.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -208,10 +207,9 @@ namespace ObroTia.ModulCiftlik
         {
             SaveFileDialog info = new SaveFileDialog();
             info.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            info.ShowDialog();
             info.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (info.FileName != null)
+            if (info.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

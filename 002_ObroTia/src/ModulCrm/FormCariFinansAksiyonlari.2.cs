@@ -379,10 +379,9 @@ namespace ObroTia.ModulCrm
 
             SaveFileDialog sDialog = new SaveFileDialog();
             sDialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            sDialog.ShowDialog();
             sDialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (sDialog.FileName != null)
+            if (sDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -399,10 +398,9 @@ namespace ObroTia.ModulCrm
 
             SaveFileDialog sDialog = new SaveFileDialog();
             sDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sDialog.ShowDialog();
             sDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (sDialog.FileName != null)
+            if (sDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

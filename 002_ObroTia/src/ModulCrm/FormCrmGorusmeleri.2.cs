@@ -414,11 +414,8 @@ namespace ObroTia.ModulCrm
         {
             SaveFileDialog save1 = new SaveFileDialog();
             save1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            save1.ShowDialog();
             save1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            // A cancelled dialog leaves FileName empty. The export then fails and ends in the
-            // catch below, whose message reports the save as cancelled.
-            if (save1.FileName != null)
+            if (save1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -435,9 +432,8 @@ namespace ObroTia.ModulCrm
         {
             SaveFileDialog save1 = new SaveFileDialog();
             save1.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            save1.ShowDialog();
             save1.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (save1.FileName != null)
+            if (save1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -155,9 +155,8 @@ namespace ObroTia.ModulCrm
         {
             SaveFileDialog f1 = new SaveFileDialog();
             f1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            f1.ShowDialog();
             f1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (f1.FileName != null)
+            if (f1.ShowDialog() == DialogResult.OK)
                 try
                 {
 
@@ -175,9 +174,8 @@ namespace ObroTia.ModulCrm
         {
             SaveFileDialog f1 = new SaveFileDialog();
             f1.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            f1.ShowDialog();
             f1.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (f1.FileName != null)
+            if (f1.ShowDialog() == DialogResult.OK)
                 try
                 {
 

@@ -255,9 +255,8 @@ namespace ObroTia.ModulCrm
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sfd.ShowDialog();
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 // Any export error shows the same cancelled message, and the exception details are
                 // discarded.
@@ -276,9 +275,8 @@ namespace ObroTia.ModulCrm
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            sfd.ShowDialog();
             sfd.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 // Same handling as the Excel export: every failure shows the cancelled message.
                 try

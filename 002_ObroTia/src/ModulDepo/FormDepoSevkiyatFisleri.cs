@@ -290,9 +290,8 @@ namespace ObroTia.ModulDepo
         {
             SaveFileDialog sf = new SaveFileDialog();
             sf.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            sf.ShowDialog();
             sf.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (sf.FileName != null)
+            if (sf.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -314,9 +313,8 @@ namespace ObroTia.ModulDepo
         {
             SaveFileDialog sf = new SaveFileDialog();
             sf.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sf.ShowDialog();
             sf.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (sf.FileName != null)
+            if (sf.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -1986,9 +1986,8 @@ namespace ObroTia.ModulDepo
             gridControl1.DataSource = aa;
             System.Windows.Forms.SaveFileDialog Kaydet = new SaveFileDialog();
             Kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            Kaydet.ShowDialog();
             Kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (Kaydet.FileName != null)
+            if (Kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -2030,9 +2029,8 @@ namespace ObroTia.ModulDepo
         {
             System.Windows.Forms.SaveFileDialog Kaydet = new SaveFileDialog();
             Kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            Kaydet.ShowDialog();
             Kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (Kaydet.FileName != null)
+            if (Kaydet.ShowDialog() == DialogResult.OK)
             {
                 excel_islem.Datagrid_Oku_Excele_Yaz_RenkliCalisma(dataGridView1, Kaydet.FileName);
             }

@@ -449,11 +449,8 @@ namespace ObroTia.ModulDepo
         {
             SaveFileDialog file = new SaveFileDialog();
             file.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            file.ShowDialog();
             file.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            // On cancel, SaveFileDialog leaves FileName as an empty string, not null. The export
-            // then throws, and the catch shows the cancelled message.
-            if (file.FileName != null)
+            if (file.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -692,9 +692,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             sd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             // The dialog result is not checked. Cancel leaves FileName as an empty string, never
             // null, so ExportToXlsx throws and the catch shows the "cancelled" message.
-            sd.ShowDialog();
             sd.Title = @"Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (sd.FileName != null)
+            if (sd.ShowDialog() == DialogResult.OK)
                 try
                 {
                     gridViewdetaylar.ExportToXlsx(sd.FileName);
@@ -711,9 +710,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             {
                 SaveFileDialog sd = new SaveFileDialog();
                 sd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-                sd.ShowDialog();
                 sd.Title = @"Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-                if (sd.FileName != null)
+                if (sd.ShowDialog() == DialogResult.OK)
                     try
                     {
                         gridViewSacListesi.ExportToXlsx(sd.FileName);
@@ -727,9 +725,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             {
                 SaveFileDialog sd = new SaveFileDialog();
                 sd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-                sd.ShowDialog();
                 sd.Title = @"Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-                if (sd.FileName != null)
+                if (sd.ShowDialog() == DialogResult.OK)
                     try
                     {
                         gridViewDetaytoplam.ExportToXlsx(sd.FileName);

@@ -1158,8 +1158,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             // On cancel FileName is an empty string, not null. The export then throws, and the
             // catch reports that saving was cancelled.
-            sfd.ShowDialog();
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -801,11 +801,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 		{
 			SaveFileDialog sfd = new SaveFileDialog();
 			sfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-			sfd.ShowDialog();
 			sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-			// After a cancelled dialog FileName is an empty string rather than null, so the export
-			// is still attempted with it.
-			if (sfd.FileName != null)
+			if (sfd.ShowDialog() == DialogResult.OK)
 			{
 				try
 				{

@@ -341,9 +341,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -360,9 +359,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -514,9 +512,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Xml Dosyası (*.xml)|*.xml";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Xml Dosyası Olarak Kaydet.";
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -557,9 +554,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             OpenFileDialog saveFileDialog1 = new OpenFileDialog();
             saveFileDialog1.Filter = "Xml Dosyası (*.xml)|*.xml";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Xml Dosyası Olarak Kaydet.";
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

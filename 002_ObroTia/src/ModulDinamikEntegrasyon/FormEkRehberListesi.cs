@@ -194,10 +194,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dlg.ShowDialog();
             dlg.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (dlg.FileName != null)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -214,10 +213,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dlg.ShowDialog();
             dlg.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (dlg.FileName != null)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -316,10 +314,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
 
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Xml Dosyası (*.xml)|*.xml";
-            dlg.ShowDialog();
             dlg.Title = "Xml Dosyası Olarak Kaydet.";
 
-            if (dlg.FileName != null)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -361,10 +358,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
 
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.Filter = "Xml Dosyası (*.xml)|*.xml";
-            dlg.ShowDialog();
             dlg.Title = "Xml Dosyası Olarak Kaydet.";
 
-            if (dlg.FileName != null)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

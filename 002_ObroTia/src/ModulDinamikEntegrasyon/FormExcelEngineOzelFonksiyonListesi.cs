@@ -231,9 +231,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            kaydet.ShowDialog();
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -252,9 +251,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydet.ShowDialog();
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -628,9 +626,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Xml Dosyası (*.xml)|*.xml";
-            kaydet.ShowDialog();
             kaydet.Title = "Xml Dosyası Olarak Kaydet.";
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -678,9 +675,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             OpenFileDialog ac = new OpenFileDialog();
             ac.Filter = "Xml Dosyası (*.xml)|*.xml";
-            ac.ShowDialog();
             ac.Title = "Xml Dosyası Olarak Kaydet.";
-            if (ac.FileName != null)
+            if (ac.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

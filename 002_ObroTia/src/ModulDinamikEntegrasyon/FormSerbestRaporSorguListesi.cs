@@ -184,10 +184,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            kaydet.ShowDialog();
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -205,10 +204,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydet.ShowDialog();
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -313,10 +311,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Xml Dosyası (*.xml)|*.xml";
-            kaydet.ShowDialog();
             kaydet.Title = "Xml Dosyası Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -359,10 +356,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
         {
             OpenFileDialog kaydet = new OpenFileDialog();
             kaydet.Filter = "Xml Dosyası (*.xml)|*.xml";
-            kaydet.ShowDialog();
             kaydet.Title = "Xml Dosyası Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -111,8 +111,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
             SaveFileDialog savedialog = new SaveFileDialog();
             savedialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             savedialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            savedialog.ShowDialog();
-            if (savedialog.FileName != null)
+            if (savedialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -132,8 +131,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
             SaveFileDialog savedialog = new SaveFileDialog();
             savedialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             savedialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            savedialog.ShowDialog();
-            if (savedialog.FileName != null)
+            if (savedialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

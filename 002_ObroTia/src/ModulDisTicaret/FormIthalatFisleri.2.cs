@@ -446,9 +446,8 @@ namespace ObroTia.ModulDisTicaret
         {
             SaveFileDialog dosyakaydet = new SaveFileDialog();
             dosyakaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosyakaydet.ShowDialog();
             dosyakaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (dosyakaydet.FileName != null)
+            if (dosyakaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -465,9 +464,8 @@ namespace ObroTia.ModulDisTicaret
         {
             SaveFileDialog dosyakaydet = new SaveFileDialog();
             dosyakaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dosyakaydet.ShowDialog();
             dosyakaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (dosyakaydet.FileName != null)
+            if (dosyakaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -162,9 +162,7 @@ namespace ObroTia.ModulEdefter
             SaveFileDialog fileDialog = new SaveFileDialog();
             fileDialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             fileDialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            fileDialog.ShowDialog();
-            // Any failure of the export below is reported as a cancelled save.
-            if (fileDialog.FileName != null)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -182,9 +180,7 @@ namespace ObroTia.ModulEdefter
             SaveFileDialog fileDialog = new SaveFileDialog();
             fileDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             fileDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            fileDialog.ShowDialog();
-            // Same handling as the PDF export: any failure is reported as a cancelled save.
-            if (fileDialog.FileName != null)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -354,8 +354,7 @@ namespace ObroTia.ModulFinansGenel
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            sfd.ShowDialog();
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -375,8 +374,7 @@ namespace ObroTia.ModulFinansGenel
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             sfd.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            sfd.ShowDialog();
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

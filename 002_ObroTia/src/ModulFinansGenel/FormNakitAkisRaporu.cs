@@ -609,9 +609,8 @@ namespace ObroTia.ModulFinansGenel
         {
             SaveFileDialog excelsave = new SaveFileDialog();
             excelsave.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            excelsave.ShowDialog();
             excelsave.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (excelsave.FileName != null)
+            if (excelsave.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -647,9 +646,8 @@ namespace ObroTia.ModulFinansGenel
         {
             SaveFileDialog excelsave = new SaveFileDialog();
             excelsave.Filter = "Excel Dosyası (2007-2010) (*.xlsx)|*.xlsx";
-            excelsave.ShowDialog();
             excelsave.Title = "Excel Dosyası (2007-2010 Formatı) Olarak Kaydet.";
-            if (excelsave.FileName != null)
+            if (excelsave.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

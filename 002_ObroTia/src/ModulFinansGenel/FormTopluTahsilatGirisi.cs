@@ -1321,10 +1321,9 @@ namespace ObroTia.ModulFinansGenel
         {
             SaveFileDialog dosya = new SaveFileDialog();
             dosya.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosya.ShowDialog();
             dosya.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (dosya.FileName != null)
+            if (dosya.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

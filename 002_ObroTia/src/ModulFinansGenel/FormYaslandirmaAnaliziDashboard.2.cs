@@ -451,10 +451,9 @@ namespace ObroTia.ModulFinansGenel
 
             SaveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             SaveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            SaveFileDialog1.ShowDialog();
 
 
-            if (SaveFileDialog1.FileName != null)
+            if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

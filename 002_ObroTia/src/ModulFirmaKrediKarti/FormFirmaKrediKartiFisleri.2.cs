@@ -398,9 +398,8 @@ namespace ObroTia.ModulFirmaKrediKarti
         {
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            save.ShowDialog();
             save.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -418,9 +417,8 @@ namespace ObroTia.ModulFirmaKrediKarti
         {
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            save.ShowDialog();
             save.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -312,8 +312,7 @@ namespace ObroTia.ModulFirmaKrediKarti
             SaveFileDialog sd = new SaveFileDialog();
             sd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             sd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            sd.ShowDialog();
-            if (sd.FileName != null)
+            if (sd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -331,8 +330,7 @@ namespace ObroTia.ModulFirmaKrediKarti
 
             sd.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             sd.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            sd.ShowDialog();
-            if (sd.FileName != null)
+            if (sd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

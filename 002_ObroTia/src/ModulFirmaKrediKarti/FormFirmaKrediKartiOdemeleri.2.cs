@@ -353,9 +353,8 @@ namespace ObroTia.ModulFirmaKrediKarti
         {
             SaveFileDialog sdialog = new SaveFileDialog();
             sdialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sdialog.ShowDialog();
             sdialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (sdialog.FileName != null)
+            if (sdialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -374,9 +373,8 @@ namespace ObroTia.ModulFirmaKrediKarti
         {
             SaveFileDialog sdialog = new SaveFileDialog();
             sdialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            sdialog.ShowDialog();
             sdialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (sdialog.FileName != null)
+            if (sdialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -505,11 +505,8 @@ namespace ObroTia.ModulFirmaKrediKarti
 
             saveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             saveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            saveFileDialog1.ShowDialog();
 
-            // A cancelled dialog leaves FileName empty rather than null. The export then throws,
-            // and the catch reports the save as cancelled.
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -531,9 +528,8 @@ namespace ObroTia.ModulFirmaKrediKarti
 
             saveFileDialog1.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             saveFileDialog1.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            saveFileDialog1.ShowDialog();
 
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -183,8 +183,7 @@ namespace ObroTia.ModulIsTanimlari
             SaveFileDialog pdfkaydetdlg = new SaveFileDialog();
             pdfkaydetdlg.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             pdfkaydetdlg.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            pdfkaydetdlg.ShowDialog();
-            if (pdfkaydetdlg.FileName != null)
+            if (pdfkaydetdlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -209,8 +208,7 @@ namespace ObroTia.ModulIsTanimlari
             SaveFileDialog pdfkaydetdlg = new SaveFileDialog();
             pdfkaydetdlg.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             pdfkaydetdlg.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            pdfkaydetdlg.ShowDialog();
-            if (pdfkaydetdlg.FileName != null)
+            if (pdfkaydetdlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -125,10 +125,9 @@ namespace ObroTia.ModulIstasyon
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
 
-            kaydet.ShowDialog();
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 // Any export failure, including a cancelled dialog, ends up in this catch and
                 // shows the same "save cancelled" message.
@@ -147,10 +146,9 @@ namespace ObroTia.ModulIstasyon
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydet.ShowDialog();
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -329,10 +327,9 @@ namespace ObroTia.ModulIstasyon
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydet.ShowDialog();
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -351,10 +348,9 @@ namespace ObroTia.ModulIstasyon
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
 
-            kaydet.ShowDialog();
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -372,9 +372,8 @@ namespace ObroTia.ModulIstasyon
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            sfd.ShowDialog();
             sfd.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -396,9 +395,8 @@ namespace ObroTia.ModulIstasyon
         {
             SaveFileDialog sf = new SaveFileDialog();
             sf.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sf.ShowDialog();
             sf.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (sf.FileName != null)
+            if (sf.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -161,10 +161,7 @@ namespace ObroTia.ModulKooperatif
             SaveFileDialog s1 = new SaveFileDialog();
             s1.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             s1.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            s1.ShowDialog();
-            // Any export error, including a cancelled dialog, ends up in the catch and is reported
-            // as a cancelled save.
-            if (s1.FileName != null)
+            if (s1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -187,8 +184,7 @@ namespace ObroTia.ModulKooperatif
             SaveFileDialog s1 = new SaveFileDialog();
             s1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             s1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            s1.ShowDialog();
-            if (s1.FileName != null)
+            if (s1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -282,8 +282,7 @@ namespace ObroTia.ModulMalzeme
             SaveFileDialog file = new SaveFileDialog();
             file.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             file.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            file.ShowDialog();
-            if (file.FileName != null)
+            if (file.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -176,11 +176,10 @@ namespace ObroTia.ModulMalzeme
 
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sfd.ShowDialog();
 
 
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

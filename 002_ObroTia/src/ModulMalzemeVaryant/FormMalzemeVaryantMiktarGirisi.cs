@@ -458,9 +458,8 @@ namespace ObroTia.ModulMalzemeVaryant
         {
             SaveFileDialog sv = new SaveFileDialog();
             sv.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            sv.ShowDialog();
             sv.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (sv.FileName != null)
+            if (sv.ShowDialog() == DialogResult.OK)
                 try
                 {
                     gridControlListe.ExportToPdf(sv.FileName);
@@ -483,9 +482,8 @@ namespace ObroTia.ModulMalzemeVaryant
             SaveFileDialog sv = new SaveFileDialog();
             sv.Filter =
                 "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sv.ShowDialog();
             sv.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (sv.FileName != null)
+            if (sv.ShowDialog() == DialogResult.OK)
                 try
                 {
                     gridControlListe.ExportToXlsx(sv.FileName);

@@ -87,11 +87,10 @@ namespace ObroTia.ModulMalzemeVaryant
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            kaydet.ShowDialog();
 
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -113,11 +112,10 @@ namespace ObroTia.ModulMalzemeVaryant
         {
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            kaydet.ShowDialog();
 
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

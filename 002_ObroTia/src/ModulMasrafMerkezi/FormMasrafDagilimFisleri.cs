@@ -247,8 +247,7 @@ namespace ObroTia.ModulMasrafMerkezi
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             kaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            kaydet.ShowDialog();
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -266,8 +265,7 @@ namespace ObroTia.ModulMasrafMerkezi
             SaveFileDialog kaydet = new SaveFileDialog();
             kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            kaydet.ShowDialog();
-            if (kaydet.FileName != null)
+            if (kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -174,9 +174,8 @@ namespace ObroTia.ModulMatbaa
 
             System.Windows.Forms.SaveFileDialog dosyakaydet = new System.Windows.Forms.SaveFileDialog();
             dosyakaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dosyakaydet.ShowDialog();
             dosyakaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (dosyakaydet.FileName != null)
+            if (dosyakaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -199,9 +198,8 @@ namespace ObroTia.ModulMatbaa
 
             System.Windows.Forms.SaveFileDialog dosyakaydet = new System.Windows.Forms.SaveFileDialog();
             dosyakaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosyakaydet.ShowDialog();
             dosyakaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (dosyakaydet.FileName != null)
+            if (dosyakaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -91,8 +91,7 @@ namespace ObroTia.ModulMezbaa
             SaveFileDialog sva = new SaveFileDialog();
             sva.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             sva.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            sva.ShowDialog();
-            if (sva.FileName != null)
+            if (sva.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -111,8 +110,7 @@ namespace ObroTia.ModulMezbaa
             SaveFileDialog sva = new SaveFileDialog();
             sva.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             sva.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            sva.ShowDialog();
-            if (sva.FileName != null)
+            if (sva.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

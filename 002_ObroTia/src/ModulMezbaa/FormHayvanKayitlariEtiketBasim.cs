@@ -144,12 +144,9 @@ namespace ObroTia.ModulMezbaa
             SaveFileDialog fileDialog = new SaveFileDialog();
 
             fileDialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            fileDialog.ShowDialog();
 
             fileDialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            // A cancelled dialog leaves FileName empty rather than null. The export then fails,
-            // and the catch reports the save as cancelled.
-            if (fileDialog.FileName != null)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -167,10 +164,9 @@ namespace ObroTia.ModulMezbaa
             SaveFileDialog fileDialog = new SaveFileDialog();
 
             fileDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            fileDialog.ShowDialog();
 
             fileDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (fileDialog.FileName != null)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

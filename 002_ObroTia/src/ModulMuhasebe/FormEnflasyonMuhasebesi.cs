@@ -195,9 +195,8 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
    private void kaydetPdfToolStripMenuItem_Click(object sender, EventArgs e) {
       var saveFile = new SaveFileDialog();
       saveFile.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-      saveFile.ShowDialog();
       saveFile.Title = @"Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-      if (saveFile.FileName != null) {
+      if (saveFile.ShowDialog() == DialogResult.OK) {
          try {
             gridControlListe.ExportToPdf(saveFile.FileName);
          } catch {
@@ -209,9 +208,8 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
    private void listeyiKaydetToolStripMenuItem_Click(object sender, EventArgs e) {
       var saveFile = new SaveFileDialog();
       saveFile.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-      saveFile.ShowDialog();
       saveFile.Title = @"Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-      if (saveFile.FileName != null) {
+      if (saveFile.ShowDialog() == DialogResult.OK) {
          try {
             gridControlListe.ExportToXlsx(saveFile.FileName);
          } catch {

@@ -214,8 +214,7 @@ namespace ObroTia.ModulMuhasebe
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             dlg.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            dlg.ShowDialog();
-            if (dlg.FileName != null)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -232,8 +231,7 @@ namespace ObroTia.ModulMuhasebe
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             dlg.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            dlg.ShowDialog();
-            if (dlg.FileName != null)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -1085,11 +1085,8 @@ namespace ObroTia.ModulPerakende
 
             System.Windows.Forms.SaveFileDialog saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             saveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            // A cancelled dialog leaves FileName empty rather than null. The catch turns any
-            // export failure into the cancel message.
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

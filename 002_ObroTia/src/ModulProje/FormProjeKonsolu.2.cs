@@ -126,9 +126,8 @@ namespace ObroTia.ModulProje
                    "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             fdlg.Title =
                  "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            fdlg.ShowDialog();
 
-            if (fdlg.FileName != null)
+            if (fdlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -186,9 +185,8 @@ namespace ObroTia.ModulProje
                    "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             fdlg.Title =
                  "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            fdlg.ShowDialog();
 
-            if (fdlg.FileName != null)
+            if (fdlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -252,9 +252,8 @@ namespace ObroTia.ModulProje
         {
             SaveFileDialog SaveDialog = new SaveFileDialog();
             SaveDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            SaveDialog.ShowDialog();
             SaveDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (SaveDialog.FileName != null)
+            if (SaveDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -283,9 +282,8 @@ namespace ObroTia.ModulProje
         {
             SaveFileDialog SaveDialog = new SaveFileDialog();
             SaveDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            SaveDialog.ShowDialog();
             SaveDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (SaveDialog.FileName != null)
+            if (SaveDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -407,9 +407,8 @@ namespace ObroTia.ModulProje
         {
             SaveFileDialog SFD = new SaveFileDialog();
             SFD.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            SFD.ShowDialog();
             SFD.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (SFD.FileName != null)
+            if (SFD.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -434,9 +433,8 @@ namespace ObroTia.ModulProje
         {
             SaveFileDialog SFD = new SaveFileDialog();
             SFD.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            SFD.ShowDialog();
             SFD.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (SFD.FileName != null)
+            if (SFD.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -157,9 +157,8 @@ namespace ObroTia.ModulRapor
         {
             System.Windows.Forms.SaveFileDialog sfd = new System.Windows.Forms.SaveFileDialog();
             sfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            sfd.ShowDialog();
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (sfd.FileName != null)
+            if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 try
                 {

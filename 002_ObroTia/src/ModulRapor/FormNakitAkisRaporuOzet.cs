@@ -223,9 +223,8 @@ namespace ObroTia.ModulRapor
             save.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             // Export failures, including a cancelled dialog, end in the catch and show an error
             // message.
-            save.ShowDialog();
 
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
 
 

@@ -159,9 +159,8 @@ namespace ObroTia.ModulRapor
         {
             SaveFileDialog Kaydet = new SaveFileDialog();
             Kaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            Kaydet.ShowDialog();
             Kaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (Kaydet.FileName != null)
+            if (Kaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

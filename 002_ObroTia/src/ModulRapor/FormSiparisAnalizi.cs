@@ -27,9 +27,8 @@ namespace ObroTia.ModulRapor
         {
             SaveFileDialog fileDialog = new SaveFileDialog();
             fileDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            fileDialog.ShowDialog();
             fileDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (fileDialog.FileName != null)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

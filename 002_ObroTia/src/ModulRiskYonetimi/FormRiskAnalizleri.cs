@@ -347,7 +347,7 @@ namespace ObroTia.ModulRiskYonetimi
         {
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            save.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet."; save.ShowDialog(); if (save.FileName != null)
+            save.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet."; if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -365,8 +365,7 @@ namespace ObroTia.ModulRiskYonetimi
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             save.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            save.ShowDialog();
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -237,9 +237,8 @@ namespace ObroTia.ModulTalep
         {
             SaveFileDialog b = new SaveFileDialog();
             b.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            b.ShowDialog();
             b.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (b.FileName != null)
+            if (b.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -256,9 +255,8 @@ namespace ObroTia.ModulTalep
         {
             SaveFileDialog b = new SaveFileDialog();
             b.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            b.ShowDialog();
             b.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (b.FileName != null)
+            if (b.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -183,9 +183,8 @@ namespace ObroTia.ModulTalep
             SaveFileDialog dosyayolu = new SaveFileDialog();
             dosyayolu.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             dosyayolu.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            dosyayolu.ShowDialog();
 
-            if (dosyayolu.FileName != null)
+            if (dosyayolu.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -204,9 +203,8 @@ namespace ObroTia.ModulTalep
             SaveFileDialog dosyayolu = new SaveFileDialog();
             dosyayolu.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             dosyayolu.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            dosyayolu.ShowDialog();
 
-            if (dosyayolu.FileName != null)
+            if (dosyayolu.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -1466,10 +1466,9 @@ namespace ObroTia.ModulUretim
         {
             SaveFileDialog diyalog = new SaveFileDialog();
             diyalog.Filter = "Excel Dosyası (2007-2010) (*.xlsx)|*.xlsx";
-            diyalog.ShowDialog();
             diyalog.Title = "Excel Dosyası (2007-2010 Formatı) Olarak Kaydet.";
 
-            if (diyalog.FileName != null)
+            if (diyalog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -557,10 +557,7 @@ namespace ObroTia.ModulUrunAgaci
             SaveFileDialog fileDialog = new SaveFileDialog();
             fileDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             fileDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            fileDialog.ShowDialog();
-            // On cancel the dialog leaves FileName empty, not null. The export then fails, and the
-            // catch shows the cancel message.
-            if (fileDialog.FileName != null)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try { gridViewDetay.ExportToXlsx(fileDialog.FileName); }
                 catch { Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }

@@ -491,9 +491,8 @@ namespace ObroTia.ModulUrunAgaci
         {
             SaveFileDialog dosyakaydet2 = new SaveFileDialog();
             dosyakaydet2.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosyakaydet2.ShowDialog();
             dosyakaydet2.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (dosyakaydet2.FileName != null)
+            if (dosyakaydet2.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

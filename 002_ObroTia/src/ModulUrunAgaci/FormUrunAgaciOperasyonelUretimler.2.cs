@@ -266,9 +266,8 @@ namespace ObroTia.ModulUrunAgaci
         {
             SaveFileDialog dosyaKaydet = new SaveFileDialog();
             dosyaKaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dosyaKaydet.ShowDialog();
             dosyaKaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (dosyaKaydet.FileName != null)
+            if (dosyaKaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -290,9 +289,8 @@ namespace ObroTia.ModulUrunAgaci
         {
             SaveFileDialog dosyaKaydet = new SaveFileDialog();
             dosyaKaydet.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dosyaKaydet.ShowDialog();
             dosyaKaydet.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (dosyaKaydet.FileName != null)
+            if (dosyaKaydet.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

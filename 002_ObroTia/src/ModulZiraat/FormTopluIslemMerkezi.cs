@@ -214,10 +214,9 @@ namespace ObroTia.ModulZiraat
         private void excelEKaydetToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SaveFileDialog save = new SaveFileDialog { Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx" };
-            save.ShowDialog();
             save.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

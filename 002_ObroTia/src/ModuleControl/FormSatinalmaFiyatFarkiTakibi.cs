@@ -307,12 +307,9 @@ namespace ObroTia.ModuleControl
 
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            // A cancelled dialog leaves FileName empty. The export then throws and the catch shows
-            // the "cancelled" message.
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -330,10 +327,9 @@ namespace ObroTia.ModuleControl
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            saveFileDialog1.ShowDialog();
             saveFileDialog1.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

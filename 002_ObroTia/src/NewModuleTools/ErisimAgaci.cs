@@ -610,9 +610,8 @@ namespace ObroTia.NewModuleTools
 
             saveFileDialog1.Title = "Xml Olarak Kaydet.";
 
-            saveFileDialog1.ShowDialog();
 
-            if (saveFileDialog1.FileName != null)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

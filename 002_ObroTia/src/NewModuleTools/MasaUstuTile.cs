@@ -353,10 +353,9 @@ namespace ObroTia.NewModuleTools
 
             SaveFileDialog SaveFileDialogdosya = new SaveFileDialog();
             SaveFileDialogdosya.Filter = "Xml Dosyası (*.xml)|*.xml";
-            SaveFileDialogdosya.ShowDialog();
 
             SaveFileDialogdosya.Title = "Xml Dosyası Olarak Kaydet.";
-            if (SaveFileDialogdosya.FileName != null)
+            if (SaveFileDialogdosya.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -398,10 +397,9 @@ namespace ObroTia.NewModuleTools
 
             OpenFileDialog SaveFileDialogdosya = new OpenFileDialog();
             SaveFileDialogdosya.Filter = "Xml Dosyası (*.xml)|*.xml";
-            SaveFileDialogdosya.ShowDialog();
 
             SaveFileDialogdosya.Title = "Xml Dosyası Olarak Kaydet.";
-            if (SaveFileDialogdosya.FileName != null)
+            if (SaveFileDialogdosya.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -506,10 +504,9 @@ namespace ObroTia.NewModuleTools
         {
             OpenFileDialog SaveFileDialogdosya = new OpenFileDialog();
             SaveFileDialogdosya.Filter = "Resim Dosyaları|*.jpg;*.jpeg;*.png;*.gif;*.tif;...";
-            SaveFileDialogdosya.ShowDialog();
             SaveFileDialogdosya.Title = "Arka plan Resim Yükle.";
 
-            if (SaveFileDialogdosya.FileName != null)
+            if (SaveFileDialogdosya.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

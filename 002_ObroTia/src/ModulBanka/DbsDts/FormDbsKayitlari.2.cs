@@ -375,9 +375,8 @@ namespace ObroTia.ModulBanka.DbsDts
             SaveFileDialog fileDialog = new System.Windows.Forms.SaveFileDialog();
             fileDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             fileDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            fileDialog.ShowDialog();
 
-            if (fileDialog.FileName != null)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -396,9 +395,8 @@ namespace ObroTia.ModulBanka.DbsDts
             SaveFileDialog fileDialog = new System.Windows.Forms.SaveFileDialog();
             fileDialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             fileDialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            fileDialog.ShowDialog();
 
-            if (fileDialog.FileName != null)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -233,11 +233,8 @@ namespace ObroTia.ModulBanka.DbsDts
         {
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            dlg.ShowDialog();
             dlg.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            // Cancelling the dialog leaves FileName empty rather than null, so the export throws
-            // and the catch reports the cancellation.
-            if (dlg.FileName != null)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -255,9 +252,8 @@ namespace ObroTia.ModulBanka.DbsDts
         {
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            dlg.ShowDialog();
             dlg.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (dlg.FileName != null)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

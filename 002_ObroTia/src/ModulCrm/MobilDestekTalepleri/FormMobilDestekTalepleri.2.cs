@@ -309,9 +309,8 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
         {
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            save.ShowDialog();
             save.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -328,9 +327,8 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
         {
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            save.ShowDialog();
             save.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (save.FileName != null)
+            if (save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

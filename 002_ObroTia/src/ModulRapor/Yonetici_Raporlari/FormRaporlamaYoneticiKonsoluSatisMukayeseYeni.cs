@@ -540,9 +540,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             {
                 SaveFileDialog dialog1 = new SaveFileDialog();
                 dialog1.Filter = "Excel Dosyası (2003) (*.xls)|*.xls";
-                dialog1.ShowDialog();
                 dialog1.Title = "Excel Dosyası (2003 Ve Öncesi Formatı) Olarak Kaydet.";
-                if (dialog1.FileName != null)
+                if (dialog1.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {
@@ -582,9 +581,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             {
                 SaveFileDialog dialog1 = new SaveFileDialog();
                 dialog1.Filter = "Excel Dosyası (2003) (*.xls)|*.xls";
-                dialog1.ShowDialog();
                 dialog1.Title = "Excel Dosyası (2003 Ve Öncesi Formatı) Olarak Kaydet.";
-                if (dialog1.FileName != null)
+                if (dialog1.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {
@@ -624,9 +622,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             {
                 SaveFileDialog dialog1 = new SaveFileDialog();
                 dialog1.Filter = "Excel Dosyası (2003) (*.xls)|*.xls";
-                dialog1.ShowDialog();
                 dialog1.Title = "Excel Dosyası (2003 Ve Öncesi Formatı) Olarak Kaydet.";
-                if (dialog1.FileName != null)
+                if (dialog1.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {
@@ -667,9 +664,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             {
                 SaveFileDialog dialog1 = new SaveFileDialog();
                 dialog1.Filter = "Excel Dosyası (2003) (*.xls)|*.xls";
-                dialog1.ShowDialog();
                 dialog1.Title = "Excel Dosyası (2003 Ve Öncesi Formatı) Olarak Kaydet.";
-                if (dialog1.FileName != null)
+                if (dialog1.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {
@@ -710,9 +706,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             {
                 SaveFileDialog dialog1 = new SaveFileDialog();
                 dialog1.Filter = "Excel Dosyası (2003) (*.xls)|*.xls";
-                dialog1.ShowDialog();
                 dialog1.Title = "Excel Dosyası (2003 Ve Öncesi Formatı) Olarak Kaydet.";
-                if (dialog1.FileName != null)
+                if (dialog1.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {

@@ -381,9 +381,8 @@ namespace ObroTia.ModulSatisVeAlim.ModulFiyatSozlesmeleri
         {
             SaveFileDialog file = new SaveFileDialog();
             file.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            file.ShowDialog();
             file.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            if (file.FileName != null)
+            if (file.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -401,9 +400,8 @@ namespace ObroTia.ModulSatisVeAlim.ModulFiyatSozlesmeleri
         {
             SaveFileDialog file = new SaveFileDialog();
             file.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            file.ShowDialog();
             file.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
-            if (file.FileName != null)
+            if (file.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
