@@ -318,6 +318,7 @@ namespace ObroTia
             double dovizlitoplam = 0;
             try
             {
+                dovizlitoplam = Convert.ToDouble(textEditOdenecek.Text);
                 using (Erp_EntitiyEntities ses = new Erp_EntitiyEntities())
                 {
                     // ModulNo 3 here must match the value set on the new entry below; otherwise
