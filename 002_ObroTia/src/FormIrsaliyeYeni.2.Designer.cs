@@ -10,6 +10,10 @@ namespace ObroTia
             DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
             DevExpress.XtraGrid.GridLevelNode gridLevelNode2 = new DevExpress.XtraGrid.GridLevelNode();
             this.popupContainerControlefatura.Controls.Add(this.textEditTasiyiciPlaka);
+            this.popupContainerControlefatura.Controls.Add(this.textEditSoforAdi);
+            this.popupContainerControlefatura.Controls.Add(this.textEditDorsePlaka);
+            this.popupContainerControlefatura.Controls.Add(this.textEditTasiyiciVkno);
+            this.popupContainerControlefatura.Controls.Add(this.textEditTasiyici);
             this.popupContainerControlefatura.Controls.Add(this.labelControl23);
             this.popupContainerControlefatura.Controls.Add(this.simpleButton2);
             this.popupContainerControlefatura.Controls.Add(this.labelControl25);
