@@ -170,13 +170,13 @@ namespace ObroTia
             // culture is "tr".
             if (FormMenu.Culture != "tr")
             {
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i++)
                 {
                     if (contextMenuStrip1.Items[i] is ToolStripMenuItem)
                         contextMenuStrip1.Items[i].Text = ErpDil.Cevir(contextMenuStrip1.Items[i].Text);
                 }
 
-                for (int i = 0; i < gridViewKalemler.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewKalemler.Columns.Count; i++)
                 {
                     gridViewKalemler.Columns[i].Caption = ErpDil.Cevir(gridViewKalemler.Columns[i].Caption);
                 }

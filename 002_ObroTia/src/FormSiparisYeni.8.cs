@@ -24,7 +24,7 @@ namespace ObroTia
             // handed to ErpDil.Cevir, and nothing is translated when the culture is "tr".
             if (FormMenu.Culture != "tr")
             {
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i++)
                 {
                     // Only ToolStripMenuItem entries are renamed; separators and other item types
                     // keep their text.
@@ -33,11 +33,11 @@ namespace ObroTia
                         contextMenuStrip1.Items[i].Text = ErpDil.Cevir(contextMenuStrip1.Items[i].Text);
                     }
                 }
-                for (int i = 0; i < gridViewKalemler.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewKalemler.Columns.Count; i++)
                 {
                     gridViewKalemler.Columns[i].Caption = ErpDil.Cevir(gridViewKalemler.Columns[i].Caption);
                 }
-                for (int i = 0; i < gridViewKalemler.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewKalemler.Columns.Count; i++)
                 {
                     gridViewKalemler.Columns[i].Caption = ErpDil.Cevir(gridViewKalemler.Columns[i].Caption);
                 }

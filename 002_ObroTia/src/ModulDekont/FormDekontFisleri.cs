@@ -76,7 +76,7 @@ namespace ObroTia.ModulDekont
                 navBarItemPdfKaydet.Caption = Localization.Kaydet_Pdf;
                 navBarItemYazdir.Caption = Localization.Yazdır;
                 //Ana Menü sağ tik menüsü
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i++)
                 {
                     // Separators are left as they are; only menu items get translated text.
                     if ((contextMenuStrip1.Items[i]) is System.Windows.Forms.ToolStripMenuItem)
@@ -85,7 +85,7 @@ namespace ObroTia.ModulDekont
                     }
                 }
                 //Liste
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewliste.Columns.Count; i++)
                 {
 
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);

@@ -125,7 +125,7 @@ namespace ObroTia.ModulDepo
                     // the restored layout brought in.
                     if (FormMenu.Culture != "tr")
                     {
-                        for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                        for (int i = 0; i < gridViewliste.Columns.Count; i++)
                         {
                             gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                         }

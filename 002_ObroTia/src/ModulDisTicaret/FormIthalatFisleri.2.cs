@@ -64,7 +64,7 @@ namespace ObroTia.ModulDisTicaret
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(FormMenu.Culture);
             if (FormMenu.Culture != "tr")
             {
-                for (int i = 0; i < contextMenuStrip1.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip1.Items.Count; i++)
                     if (contextMenuStrip1.Items[i] is System.Windows.Forms.ToolStripMenuItem)
                         contextMenuStrip1.Items[i].Text = ErpDil.Cevir(contextMenuStrip1.Items[i].Text);
 
@@ -73,7 +73,7 @@ namespace ObroTia.ModulDisTicaret
                 tileBarIteTumu.Text = ErpDil.Cevir(tileBarIteTumu.Text);
                 tileBarItemKapalilar.Text = ErpDil.Cevir(tileBarItemKapalilar.Text);
                 
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewliste.Columns.Count; i++)
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                
                 navBarGroup1.Caption = Localization.İşlemler;

@@ -55,12 +55,12 @@ namespace ObroTia.ModulEdevlet
                 simpleButtonBaskionizleme.Text = Localization.Baskı_Önizleme;
                 simpleButtonEfaturaGonder.Text = Localization.Gibe_Gönder;
                 simpleButtonYaz.Text = Localization.Yazdır;
-                for (int i = 0; i < contextMenuStrip.Items.Count - 1; i++)
+                for (int i = 0; i < contextMenuStrip.Items.Count; i++)
                 {
                     if (contextMenuStrip.Items[i] is ToolStripMenuItem == true)
                         contextMenuStrip.Items[i].Text = ErpDil.Cevir(contextMenuStrip.Items[i].Text);
                 }
-                for (int i = 0; i < gridViewliste.Columns.Count - 1; i++)
+                for (int i = 0; i < gridViewliste.Columns.Count; i++)
                     gridViewliste.Columns[i].Caption = ErpDil.Cevir(gridViewliste.Columns[i].Caption);
                 Text = ErpDil.Cevir(Text);
             }
