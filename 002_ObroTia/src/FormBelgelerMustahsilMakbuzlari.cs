@@ -518,11 +518,11 @@ namespace ObroTia
                                 if (faturaya_bagli_irsaliyeler.Count() > 0)
                                 {
                                     string cevap2 = FormMesaj.ShowBox(belge.No + " Numaralı " + Erp.Fatura_Turu_SozelGetir(belge.Turu.Value) + " Bağlı " + faturaya_bagli_irsaliyeler.Count() + " Adet İrsaliye Silinsinmi ? !", " Belge Silinecek Dikkat!", 9999, System.Drawing.Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
-                                    // Answer "2" keeps the waybills. Their lines move back under
+                                    // Any answer but "1" keeps the waybills. Their lines move back under
                                     // the waybill id with the type raised by 10 (a type-2 line
                                     // becomes 12), and the waybill is unlinked by setting FaturaId
-                                    // to 0. Any other answer deletes the waybill rows.
-                                    if (cevap2 == "2")
+                                    // to 0. Answer "1" deletes the waybill rows.
+                                    if (cevap2 != "1")
                                     {
                                         foreach (var irsaliyem in faturaya_bagli_irsaliyeler.ToList())
                                         {
