@@ -754,9 +754,8 @@ namespace ObroTia
             catch (Exception ex)
             {
                 // Any error stops the remaining rows. Documents already saved stay in the
-                // database. Invoke shows the message on the form's UI thread.
-                EmptyDelegate SayacArttir = () => { FormMesaj.ShowBox(ex.ToString() + " \n" + ex.StackTrace + " \n" + ex.TargetSite, "Hata Oluştu!", 9999, FormMesaj.MesajTuru.Hata); };
-                this.Invoke(SayacArttir);
+                // database. The worker's DoWork shows the error and hands it on to RunWorkerCompleted.
+                throw;
 
             }
         }

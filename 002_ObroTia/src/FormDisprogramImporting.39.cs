@@ -185,13 +185,8 @@ namespace ObroTia
             }
             catch (Exception hata)
             {
-
-                EmptyDelegate d = delegate ()
-                {
-
-                    FormMesaj.ShowBox(hata.ToString() + " \n" + hata.StackTrace + " \n" + hata.TargetSite?.ToString(), "Hata Oluştu!", 9999, FormMesaj.MesajTuru.Hata);
-                };
-                this.Invoke(d);
+                // The worker's DoWork shows the error and hands it on to RunWorkerCompleted.
+                throw;
             }
         }
 
@@ -340,9 +335,8 @@ namespace ObroTia
             }
             catch (Exception hata)
             {
-               
-                    FormMesaj.ShowBox(hata.ToString() + " \n" + hata.StackTrace + " \n" + hata.TargetSite?.ToString(), "Hata Oluştu!",9999, FormMesaj.MesajTuru.Hata);
-                
+                // The worker's DoWork shows the error and hands it on to RunWorkerCompleted.
+                throw;
             }
         }
 
