@@ -33,9 +33,9 @@ namespace ObroTia
             {
                 gridLookUpEditTasiyiciPersonel.Properties.DataSource = db.TasiyiciPersoneller
                     .Where(h => h.SirketKodu == FormMenu.SirketNo)
-                    .Select(h => new { h.Id, h.TckNo, h.Adi, h.Soyadi, h.Plaka })
+                    .Select(h => new { h.Id, h.TckNo, h.Adi, h.Soyadi, h.Plaka, AdiSoyadi = h.Adi + " " + h.Soyadi })
                     .ToList();
-                gridLookUpEditTasiyiciPersonel.Properties.DisplayMember = "{Adi} {Soyadi}";
+                gridLookUpEditTasiyiciPersonel.Properties.DisplayMember = "AdiSoyadi";
                 gridLookUpEditTasiyiciPersonel.Properties.ValueMember = "Id";
             }
         }
