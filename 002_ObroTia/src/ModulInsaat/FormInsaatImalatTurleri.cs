@@ -45,6 +45,7 @@ namespace ObroTia.ModulInsaat
                 // gridView1_DoubleClick compare against, so the literal must match in all three
                 // places.
                 newMalzemeGruplari.buttonSecVeKapat.Text = "Seç";
+                KategoriKodu = "";
                 try { newMalzemeGruplari.ShowDialog(); }
                 catch { }
                 return KategoriKodu;

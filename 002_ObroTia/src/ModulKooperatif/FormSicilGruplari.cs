@@ -24,8 +24,8 @@ namespace ObroTia.ModulKooperatif
         /// </summary>
         static FormSicilGruplari newCariGruplari;
         /// <summary>
-        /// Set only by buttonSecVeKapat_Click. Nothing here clears it, so a value stays from one
-        /// ShowBox call to the next.
+        /// Set by buttonSecVeKapat_Click and cleared when a picker opens, so it holds only that
+        /// dialog's pick.
         /// </summary>
         static string KategoriKodu;
         private int seciliindexsatiri=0;
@@ -49,6 +49,7 @@ namespace ObroTia.ModulKooperatif
                 // gridView1_DoubleClick compare it to "Seç", so changing this text breaks Enter
                 // and double-click picking.
                 newCariGruplari.buttonSecVeKapat.Text = "Seç";
+                KategoriKodu = "";
                 try
                 {
                     // ShowDialog blocks until the form closes, so the code read below is the one
