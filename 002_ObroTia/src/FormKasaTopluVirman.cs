@@ -491,7 +491,7 @@ namespace ObroTia
             sfd.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             sfd.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
 
-            if (sfd.ShowDialog() == DialogResult.OK && sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -511,7 +511,7 @@ namespace ObroTia
             sfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
 
-            if (sfd.ShowDialog() == DialogResult.OK && sfd.FileName != null)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
