@@ -51,6 +51,7 @@ namespace ObroTia
                 else
                 {
                     newPaletler.buttonSecVeKapat.Text = "Seç";
+                    Kodu = "";
                     try { 
                     newPaletler.ShowDialog();
                     }
@@ -58,6 +59,7 @@ namespace ObroTia
                     {
 
                     }
+                    newPaletler.Dispose();
                     return Kodu;
                 }
                 
@@ -283,8 +285,9 @@ namespace ObroTia
              {
                  try
                  {
-                     int id = (int)this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "PaletId");
-                     Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                     int id;
+                     int.TryParse(Convert.ToString(this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "PaletId")), out id);
+                     using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                  
                      // Only rows already stored have a positive id; anything else is not deleted.
                      if (id > 0)
