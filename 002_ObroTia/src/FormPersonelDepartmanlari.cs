@@ -42,6 +42,7 @@ namespace ObroTia
                     newPersonelDepertman.ShowDialog();
                 }
                 catch { }
+                newPersonelDepertman.Dispose();
                 // DepertmanKodu is static and is cleared in Load, so closing without choosing
                 // returns "". It holds the code of the last row chosen in any instance.
                 return DepertmanKodu;
@@ -231,7 +232,8 @@ namespace ObroTia
                 try
                 {
 
-                    int id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ID");
+                    int id;
+                    int.TryParse(Convert.ToString(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ID")), out id);
                     // Only rows already in the database can be deleted. The record is removed only
                     // when the dialog returns "1", the "Sil" choice.
                     if (id > 0)
@@ -357,12 +359,13 @@ namespace ObroTia
 
         private void silToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (gridView1.FocusedRowHandle > -1)
+            if (gridView2.FocusedRowHandle > -1)
             {
                 try
                 {
 
-                    int id = (int)gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "Id");
+                    int id;
+                    int.TryParse(Convert.ToString(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "Id")), out id);
                     if (id > 0)
                     {
                         PersonelDepertmanGorevleri s = FormMenu.erpsistem.PersonelDepertmanGorevleri.Where(p => p.Id == id).FirstOrDefault();
@@ -372,7 +375,7 @@ namespace ObroTia
 
                             FormMenu.erpsistem.PersonelDepertmanGorevleri.Remove(s);
                             FormMenu.erpsistem.SaveChanges();
-                            listele();
+                            GorevListele(Aktifdepertman);
                         }
 
                     }
