@@ -143,7 +143,7 @@ namespace ObroTia
                 
                     // Editing replaces the old lines rather than updating them. Each old line of
                     // the same slip type is deleted along with the type 80 cash record and the
-                    // type 72 or 73 bank record that point to it through the line's ID.
+                    // type 72, 73, 74 or 75 bank record that point to it through the line's ID.
                     var detaylar = db.PersonelHareketleri.Where(det =>
                         det.HareketBelgeId == gelenid && (int?)det.Turu == fis.Turu);
                     foreach (var detayim in detaylar.ToList())
@@ -154,12 +154,18 @@ namespace ObroTia
                             db.KasaFisleri.Remove(kasakayit);
                         }
                         var bankakayit = db.BankaHareketleri.Where(kas => kas.PersonelFisHareketId == detayim.ID &&
-                        (kas.Turu == 72 || kas.Turu == 73)).FirstOrDefault();
+                        (kas.Turu == 72 || kas.Turu == 73 || kas.Turu == 74 || kas.Turu == 75)).FirstOrDefault();
                         if (bankakayit != null)
                         {
                             db.BankaHareketleri.Remove(bankakayit);
                         }
                         db.Entry(detayim).State = System.Data.Entity.EntityState.Deleted;
+                    }
+                    var ozetbankakayitlari = db.BankaHareketleri.Where(kas => kas.PersonelFisId == fis.ID &&
+                        kas.PersonelFisHareketId == -1 && kas.HareketModul == 18).ToList();
+                    foreach (var ozetbanka in ozetbankakayitlari)
+                    {
+                        db.BankaHareketleri.Remove(ozetbanka);
                     }
                     // This commits the deletions now. The header changes on the tracked slip are
                     // also written by this call.
@@ -168,10 +174,14 @@ namespace ObroTia
                 }
                 if (gelenid<1)
                 {
+                    db.PersonelHareketFisleri.Add(fis);
+                    // This save must run before the line loop, because every line copies fis.ID
+                    // into HareketBelgeId.
+                    db.SaveChanges();
                     try
                     {
-                        // The log entry is written before Add and SaveChanges, so fis.ID here is
-                        // not yet a stored key. Any failure in building or writing the log is
+                        // The log entry is written after Add and SaveChanges, so fis.ID here is
+                        // the stored key. Any failure in building or writing the log is
                         // ignored and does not stop the save.
                         var fisturu = Erp.PersonelFisi_Turu_SozelGetir((short)fis.Turu);
                           Erp.LogEkle("Personel Hesap Fişi Ekledi.Türü:" + fisturu + "  Fiş No : " + fis.No,
@@ -181,11 +191,6 @@ namespace ObroTia
                     {
 
                     }
-
-                    db.PersonelHareketFisleri.Add(fis);
-                    // This save must run before the line loop, because every line copies fis.ID
-                    // into HareketBelgeId.
-                    db.SaveChanges();
                 }
                 else
                 {
@@ -247,7 +252,7 @@ namespace ObroTia
                             det.Turu = fis.Turu;
                             det.SirketKodu = fis.SirketKodu;
                             det.BolumKodu = fis.BolumKodu;
-                            det.Aciklama = gridViewKalemler.GetRowCellValue(i, "Aciklama").ToString();
+                            det.Aciklama = Convert.ToString(gridViewKalemler.GetRowCellValue(i, "Aciklama"));
                             try
                             {
                                 det.Borc = (decimal)gridViewKalemler.GetRowCellValue(i, "Borc");
@@ -532,8 +537,7 @@ namespace ObroTia
                             banka.Komisyon = 0;
                             banka.No = fis.No;
                             // The value -1 marks a record that belongs to no single line. The edit
-                            // path looks up bank records by line ID, so it never matches this
-                            // record.
+                            // path finds this record by slip ID and this value and removes it.
                             banka.PersonelFisHareketId = -1;
                             banka.PersonelFisId = fis.ID;
                             banka.PlasiyerId = 0;
