@@ -36,6 +36,8 @@ namespace ObroTia
                     gridViewKalemler.SetRowCellValue(satirindex, "Adi", Personeller.First().Adi);
                     gridViewKalemler.SetRowCellValue(satirindex, "GelirVergisiTutar", 0);
                     gridViewKalemler.SetRowCellValue(satirindex, "SgkTutar", 0);
+                    gridViewKalemler.SetRowCellValue(satirindex, "SgkIsverenTutar", 0);
+                    gridViewKalemler.SetRowCellValue(satirindex, "SgkIssizlikIsveren", 0);
                     gridViewKalemler.SetRowCellValue(satirindex, "PrimTutar", 0);
                     gridViewKalemler.SetRowCellValue(satirindex, "FazlaMesaiTutar", 0);
                     gridViewKalemler.SetRowCellValue(satirindex, "DamgaVergisiTutar", 0);
@@ -235,11 +237,11 @@ namespace ObroTia
             if (e.Column.FieldName == "Kodu")
             {
                 // A negative handle is not an ordinary data row, so a new row is added before the
-                // lookup.
+                // lookup. That posts the edited row, which is then the last data row.
                 if (e.RowHandle < 0)
                 {
                     gridViewKalemler.AddNewRow();
-                    satirguncelle(0, 1, 0);
+                    satirguncelle(gridViewKalemler.DataRowCount - 1, 1, 0);
                 }
                 else
                 {
