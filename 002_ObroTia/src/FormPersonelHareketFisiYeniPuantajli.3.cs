@@ -490,15 +490,19 @@ namespace ObroTia
                 // Only Aktif staff of the current company are included. The Kodu ordering sets the
                 // order in which codes reach the grid.
                 var prs = dB.Personel.Where(per => per.SirketKodu == FormMenu.SirketNo && per.Aktif == true).OrderBy(per => per.Kodu).ToList();
-                // The start handle is read once. It then advances once per staff, so the n-th
-                // staff in Kodu order is written to the handle n places below the starting row.
+                // An empty focused line is filled first. Every other staff goes into a newly
+                // added row, so existing lines keep their codes.
                 int rowhandle = gridViewKalemler.FocusedRowHandle;
                 foreach (var item in prs)
                 {
-                    gridViewKalemler.AddNewRow();
-                    gridViewKalemler.SetRowCellValue(rowhandle, "Kodu", item.Kodu);
+                    if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+                    {
+                        gridViewKalemler.AddNewRow();
+                    }
+                    gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", item.Kodu);
                     rowhandle++;
                 }
+                gridViewKalemler.UpdateCurrentRow();
             }
         }
         /// <summary>
@@ -521,10 +525,14 @@ namespace ObroTia
                 int rowhandle = gridViewKalemler.FocusedRowHandle;
                 foreach (var item in prs)
                 {
-                    gridViewKalemler.AddNewRow();
-                    gridViewKalemler.SetRowCellValue(rowhandle, "Kodu", item.Kodu);
+                    if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+                    {
+                        gridViewKalemler.AddNewRow();
+                    }
+                    gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", item.Kodu);
                     rowhandle++;
                 }
+                gridViewKalemler.UpdateCurrentRow();
             }
         }
 
