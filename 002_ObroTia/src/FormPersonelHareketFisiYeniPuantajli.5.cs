@@ -78,41 +78,40 @@ namespace ObroTia
                         yl.SessionCode = aktifSession;
                         yl.KullaniciId = FormMenu.AktifKullanici.ID;
 
-                        // Extensions match only in all lower or all upper case, so ".Pdf" falls
-                        // through to "application/diger".
-                        if (f.Extension == ".pdf" || f.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(f.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             yl.DosyaTuru = "application/pdf";
                         }
-                        else if (f.Extension == ".xls" || f.Extension == ".XLS")
+                        else if (string.Equals(f.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             yl.DosyaTuru = "application/xls";
                         }
-                        else if (f.Extension == ".xlsx" || f.Extension == ".XLSX")
+                        else if (string.Equals(f.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             yl.DosyaTuru = "application/xlsx";
                         }
-                        else if (f.Extension == ".jpg" || f.Extension == ".JPG")
+                        else if (string.Equals(f.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             yl.DosyaTuru = "application/jpg";
                         }
-                        else if (f.Extension == ".png" || f.Extension == ".PNG")
+                        else if (string.Equals(f.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             yl.DosyaTuru = "application/png";
                         }
-                        else if (f.Extension == ".doc" || f.Extension == ".DOC")
+                        else if (string.Equals(f.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             yl.DosyaTuru = "application/doc";
                         }
-                        else if (f.Extension == ".docx" || f.Extension == ".DOCX")
+                        else if (string.Equals(f.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             yl.DosyaTuru = "application/docx";
                         }
-                        else if (f.Extension == ".zip" || f.Extension == ".ZIP")
+                        else if (string.Equals(f.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             yl.DosyaTuru = "application/zip";
                         }
-                        else if (f.Extension == ".rar" || f.Extension == ".RAR")
+                        else if (string.Equals(f.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             yl.DosyaTuru = "application/rar";
                         }
@@ -127,9 +126,12 @@ namespace ObroTia
                         // keeps what the user typed.
                         textEditBelgeAciklama.Text = ""; // Boşalt
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show(ex.Message);
+                    }
 
-                    // This runs after a failed read or save too, because the catch above swallows
+                    // This runs after a failed read or save too, because the catch above handles
                     // the error, so the list always reflects the database.
                     DokumanBelgeleriListele();
                 }
@@ -143,10 +145,11 @@ namespace ObroTia
                 var seciliSatir = gridViewKalemler.FocusedRowHandle;
                 var dt = (DataTable)gridControlKalemler.DataSource;
                 var rows = dt.NewRow();
-                // The focused row handle is used as the table index, so the blank row lands before
-                // the focused one. A negative handle makes InsertAt throw, the empty catch absorbs
-                // it, and no row is added.
-                dt.Rows.InsertAt(rows, seciliSatir);
+                // The focused row handle is mapped to its table index, so the blank row lands before
+                // the focused one. With no data row focused, the row is added at the end.
+                var tabloIndex = gridViewKalemler.GetDataSourceRowIndex(seciliSatir);
+                if (tabloIndex < 0) tabloIndex = dt.Rows.Count;
+                dt.Rows.InsertAt(rows, tabloIndex);
             }
             catch { }
         }
