@@ -176,6 +176,10 @@ namespace ObroTia
                 }
                 else
                 {
+                    // The insert happens here, before the log call below. SaveChanges assigns the
+                    // ID that the log entry, the document link, the lines and the invoice all depend on.
+                    Entity.PersonelHareketFisleri.Add(yenifisim);
+                    Entity.SaveChanges();
                     string sozelturu;
                     try
                     {
@@ -187,10 +191,6 @@ namespace ObroTia
                         ;
                     }
 
-                    // The insert happens here, after the log call above. SaveChanges assigns the
-                    // ID that the document link, the lines and the invoice all depend on.
-                    Entity.PersonelHareketFisleri.Add(yenifisim);
-                    Entity.SaveChanges();
                 }
 
                 // Documents attached before the voucher existed are stored under the session code.
@@ -321,9 +321,8 @@ namespace ObroTia
                                 yenihareket.Turu = yenifisim.Turu;
                                 yenihareket.SirketKodu = yenifisim.SirketKodu;
                                 yenihareket.BolumKodu = yenifisim.BolumKodu;
-                                // A null description cell throws here. Unlike the amount cells, it
-                                // has no fallback.
-                                yenihareket.Aciklama = (gridViewKalemler.GetRowCellValue(sayi, "Aciklama")).ToString();
+                                // A null description cell is stored as an empty string.
+                                yenihareket.Aciklama = Convert.ToString(gridViewKalemler.GetRowCellValue(sayi, "Aciklama"));
                                 // The full amount is booked as a credit to the employee, with no
                                 // debit, in Turkish lira and with no currency amount.
                                 yenihareket.Alacak = yenihareket.Tutar;
