@@ -66,7 +66,7 @@ namespace ObroTia
                                 // the salary and is zeroed again when row 2 is reached.
                                 for (int i1 = 0; i1 < i; i1++)
                                 {
-                                    if (gridViewKalemler.GetRowCellValue(i, "Kodu") != null)
+                                    if (gridViewKalemler.GetRowCellValue(i1, "Kodu") != null)
                                     {
                                         string cellstr1 = gridViewKalemler.GetRowCellValue(i1, "Kodu").ToString();
                                         if (personel.Kodu == cellstr1)
@@ -124,7 +124,7 @@ namespace ObroTia
                                 // once, on the last row.
                                 for (int i1 = 0; i1 < i; i1++)
                                 {
-                                    if (gridViewKalemler.GetRowCellValue(i, "Kodu") != null)
+                                    if (gridViewKalemler.GetRowCellValue(i1, "Kodu") != null)
                                     {
                                         string cellstr1 = gridViewKalemler.GetRowCellValue(i1, "Kodu").ToString();
                                         if (personel.Kodu == cellstr1)
@@ -180,7 +180,7 @@ namespace ObroTia
                                 // payment total appears only on the last matching row.
                                 for (int i1 = 0; i1 < i; i1++)
                                 {
-                                    if (gridViewKalemler.GetRowCellValue(i, "Kodu") != null)
+                                    if (gridViewKalemler.GetRowCellValue(i1, "Kodu") != null)
                                     {
                                         string cellstr1 = gridViewKalemler.GetRowCellValue(i1, "Kodu").ToString();
                                         if (personel.Kodu == cellstr1)
@@ -216,12 +216,16 @@ namespace ObroTia
 
                     foreach (var person in personeller)
                     {
-                        // One new row is added per employee. The codes are written to consecutive
-                        // row handles, starting at the row that had focus.
-                        gridViewKalemler.AddNewRow();
-                        gridViewKalemler.SetRowCellValue(kayitSatirNo, "Kodu", person.Kodu);
+                        // An empty focused row is filled first. Every other employee goes into a
+                        // newly added row.
+                        if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+                        {
+                            gridViewKalemler.AddNewRow();
+                        }
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", person.Kodu);
                         kayitSatirNo++;
                     }
+                    gridViewKalemler.UpdateCurrentRow();
                 }
             }
         }
@@ -239,10 +243,14 @@ namespace ObroTia
 
                     foreach (var person in personeller)
                     {
-                        gridViewKalemler.AddNewRow();
-                        gridViewKalemler.SetRowCellValue(kayitSatirNo, "Kodu", person.Kodu);
+                        if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+                        {
+                            gridViewKalemler.AddNewRow();
+                        }
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", person.Kodu);
                         kayitSatirNo++;
                     }
+                    gridViewKalemler.UpdateCurrentRow();
                 }
             }
         }
