@@ -294,7 +294,7 @@ namespace ObroTia
 
                     }
 
-                    this.Text = this.Text + Erp.PersonelFisi_Turu_SozelGetir(5) + "  ( " + textEditFisno.Text + " )";
+                    this.Text = this.Text + "  ( " + textEditFisno.Text + " )";
                 }
 
                 // Inspection mode locks every header editor, the grid and the save and lookup
@@ -328,7 +328,7 @@ namespace ObroTia
             else
             {
 
-                this.Text = this.Text + Erp.PersonelFisi_Turu_SozelGetir(5) + " ( Yeni )";
+                this.Text = this.Text + " ( Yeni )";
                 comboBoxEditBelgeDurumu.SelectedIndex = 0;
                 textEditFisno.Text = Erp.YeniKayitNumarasiGetir(Erp.Modul.Personel, 5);
                 gridViewKalemler.OptionsBehavior.Editable = true;
