@@ -71,7 +71,7 @@ namespace ObroTia
 
 
 
-                    if (textEditKodu.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Cari, 210)) { Erp.YeniKayitNumaraArtir(Erp.Modul.Cari, 210); }
+                    if (textEditKodu.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Personel, 110)) { Erp.YeniKayitNumaraArtir(Erp.Modul.Personel, 110); }
 
 
 
@@ -328,15 +328,15 @@ namespace ObroTia
                     // the save.
                     if (gelenid <= 0)
                     {
+                        // This SaveChanges gives the new record its PersonelId. The family rows
+                        // below reference that id, so it must come before the loop.
+                        dbx.Personel.Add(tpersonel);
+                        dbx.SaveChanges();
                         try
                         {
                             Erp.LogEkle("Personel Kartı Ekle. Personel Adı : " + tpersonel.Adi, "Personel Karrtı Ekle, Personel Adı : " + tpersonel.Adi + " Kodu" + tpersonel.Kodu + " Adres: " + tpersonel.Adres, 18, 0, tpersonel.PersonelId, false, false, true);
                         }
                         catch { }
-                        // This SaveChanges gives the new record its PersonelId. The family rows
-                        // below reference that id, so it must come before the loop.
-                        dbx.Personel.Add(tpersonel);
-                        dbx.SaveChanges();
                     }
                     else
                     {
@@ -416,6 +416,10 @@ namespace ObroTia
                                     paile.Yakınligi = Yakinlik;
                                     paile.AgiTabii = AgiTabii;
                                     dbx.PersonelAile.Add(paile);
+                                    // The stored id goes back into the row, so a save retried after a
+                                    // refused row updates this member instead of refusing it too.
+                                    dbx.SaveChanges();
+                                    gridviewaile.SetRowCellValue(x, "ID", paile.ID);
                                 }
                                 else
                                 {
@@ -425,6 +429,7 @@ namespace ObroTia
                                     // the offending row focused.
                                     FormMesaj.ShowBox(TckNo + " TckNo lu Kayıtlı Bir Aile Bireyi Var Lütfen Kontrol Ediniz.!", "Dikkat!", 15, System.Drawing.Color.Red, MesajTuru: FormMesaj.MesajTuru.Hata);
                                     gridviewaile.FocusedRowHandle = x;
+                                    gelenid = tpersonel.PersonelId;
                                     return;
                                 }
                             }
