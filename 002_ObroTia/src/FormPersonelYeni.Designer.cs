@@ -55,7 +55,11 @@ private void DokumanBelgeleriListele()
 private void buttonEditMuhasebeHesabı_ButtonClick(object sender, ButtonPressedEventArgs e)
 {
     int secilenID = FormMuhasebeHesapPlani.ShowBox("Personel Hesabı İçin Hesap Planı 335 vb Hesap Seçiniz.", true);
-    buttonEditMuhasebeHesabı.Text = MuhHesapKoduGetir(secilenID);
+    string hesapKodu = MuhHesapKoduGetir(secilenID);
+    if (hesapKodu != "")
+    {
+        buttonEditMuhasebeHesabı.Text = hesapKodu;
+    }
 }
 private string MuhHesapKoduGetir(int id)
 {
