@@ -75,11 +75,11 @@ namespace ObroTia
             SqlSorgu += "[IskOran6]=(BelgeDetaylari.Isk6), ";
             SqlSorgu += "DovizTuru=(select MerkezBankasıKodu from Dovizturleri where Dovizturleri.DovizTuru=BelgeDetaylari.DovizTuru) ,";
             SqlSorgu += "DovizKuru=( BelgeDetaylari.DovizKuru), ";
-            SqlSorgu += "DovizGenelTutar=( BelgeDetaylari.DovizGenelTutar), ";
+            SqlSorgu += "DovizGenelTutar=( BelgeDetaylari.DovizGenelTutar*GirisCikisKodu), ";
             SqlSorgu += "[NetKg]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu*malzemeler.Brm1NetKg) ,";
             SqlSorgu += "[BrutKg]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu*malzemeler.Brm1BrutKg), ";
             SqlSorgu += "[Litre]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu*malzemeler.Brm1Hacim), ";
-            SqlSorgu += "DovizNetTutar=(case when BelgeDetaylari.DovizKuru>0 and BelgeDetaylari.Net>0 then   BelgeDetaylari.Net / BelgeDetaylari.DovizKuru else BelgeDetaylari.Net   end ) , ";
+            SqlSorgu += "DovizNetTutar=(case when BelgeDetaylari.DovizKuru>0 and BelgeDetaylari.Net>0 then   BelgeDetaylari.Net / BelgeDetaylari.DovizKuru else BelgeDetaylari.Net   end )*GirisCikisKodu , ";
             SqlSorgu += "[Proje Kodu]=(select Kodu from ProjeKodlari  where ProjeKodlari.Id=BelgeDetaylari.ProjeId) ,";
             SqlSorgu += "[Proje Adi]=(select Adi from ProjeKodlari  where ProjeKodlari.Id=BelgeDetaylari.ProjeId)  ";
 
