@@ -113,12 +113,12 @@ namespace ObroTia
                 }
                 try
                 {
-                    ErpEntityLibrary.Erp_EntitiyEntities veri = new ErpEntityLibrary.Erp_EntitiyEntities();
+                    using (ErpEntityLibrary.Erp_EntitiyEntities veri = new ErpEntityLibrary.Erp_EntitiyEntities())
                     // An ID of zero or less skips both the delete and the refresh.
                     if (silinecek_id > 0)
                     {
                         ErpEntityLibrary.ReportsPivotLayout model = veri.ReportsPivotLayout.Where(p => p.ID == silinecek_id).FirstOrDefault();
-                        string cevaplama = FormMesaj.ShowBox(model.Adi + " İsimli Kayıt Silinsinmi?", "Dikkat ?", 100, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
+                        string cevaplama = model == null ? "" : FormMesaj.ShowBox(model.Adi + " İsimli Kayıt Silinsinmi?", "Dikkat ?", 100, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
                         // Only the answer "1" removes the record. The list is reloaded either way.
                         if (cevaplama == "1")
                         {
@@ -137,7 +137,7 @@ namespace ObroTia
                 }
                 catch
                 {
-
+                    Kutuphanem.messageboxlarım.hata_mesaj("Rapor Silinemedi!", "Rapor Silme Hatası!");
                 }
             }
         }
@@ -172,6 +172,7 @@ namespace ObroTia
                 {
                     pivotGridControl1.SaveLayoutToXml(kaydet.FileName,DevExpress.Utils.OptionsLayoutBase.FullLayout);
                 }
+                kaydet.Dispose();
 
             }
         }
