@@ -57,13 +57,13 @@ namespace ObroTia
                 string isim = save_resim.FileName;
 
                 // The file is always written as PNG, with ".png" added to whatever name the dialog
-                // returned. Any error, including an empty picture box, lands in the empty catch
-                // with no message.
+                // returned. Any error, including an empty picture box, is shown to the user in a
+                // message box.
                 pictureBox1.Image.Save(isim + ".png", System.Drawing.Imaging.ImageFormat.Png);
             }
-            catch
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -143,6 +143,7 @@ namespace ObroTia
             frm.Gelencarikodu = textEditKodu.Text;
             frm.GelenCariDashboarddizayni = true;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void dashboardViewerCari_ConfigureDataConnection(object sender, DevExpress.DashboardCommon.DashboardConfigureDataConnectionEventArgs e)
