@@ -420,7 +420,7 @@ namespace ObroTia
                     id = FormBankaHesaplari.ShowBox("Banka Hesap", true, new int[1]);
                 }
 
-                Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 // A positive id means an account was picked. Cancelling leaves the code and name
                 // cells as they were.
                 if (id > 0)
