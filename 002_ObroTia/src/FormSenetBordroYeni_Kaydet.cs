@@ -157,6 +157,7 @@ namespace ObroTia
 
                                 if (ceksenetid > 0)
                                 {
+                                    ProjeId = 0;
                                     try
                                     { ProjeId = (int)gridViewKalemler.GetRowCellValue(i, "ProjeId"); }
                                     catch { }
@@ -458,6 +459,7 @@ namespace ObroTia
                             }
                             catch { }
 
+                            ProjeId = 0;
                             try
                             { ProjeId = Convert.ToInt32(gridViewKalemler.GetRowCellValue(i, "ProjeId").ToString()); }
                             catch { }
@@ -602,20 +604,21 @@ namespace ObroTia
 
                                             string BelgeTuru = Erp.Senet_Turu_SozelGetir((int)varcek.Tur);
 
-                                            Erp.LogEkle("Senet Ekledi." + "Türü:" + BelgeTuru + "   No : " + varcek.No, "Senet Ekledi." + "Türü:" + BelgeTuru + "   No : " + varcek.No + " Vade :" + varcek.Vade.Value.ToShortDateString() + " Borçlu :" + varcek.BorcluAdi, (int)Erp.LogTablolar.Senetler, 1, varcek.Id);
+                                            Erp.LogEkle("Senet Ekledi." + "Türü:" + BelgeTuru + "   No : " + varcek.No, "Senet Ekledi." + "Türü:" + BelgeTuru + "   No : " + varcek.No + " Vade :" + (varcek.Vade.HasValue ? varcek.Vade.Value.ToShortDateString() : "") + " Borçlu :" + varcek.BorcluAdi, (int)Erp.LogTablolar.Senetler, 1, varcek.Id);
 
                                         }
                                         catch (System.Data.Entity.Validation.DbEntityValidationException ex)
                                         {
+                                            Erp_Cs_Context.Entry(varcek).State = System.Data.Entity.EntityState.Detached;
                                             FormMesaj.ShowBox("Hata : " + ex.ToString(), "Hata Oluştu", FormMesaj.MesajTuru.Hata);
                                         }
                                         // The series counter advances inside the positive-amount
-                                        // branch, after the insert attempt.
-                                        if (Bordrom.GizliBelge == true)
+                                        // branch, after a successful insert.
+                                        if (varcek.Id > 0 && Bordrom.GizliBelge == true)
                                         {
                                             Erp.YeniKayitNumaraArtir(Erp.Modul.CekSenet, (int)varcek.Tur + 26);
                                         }
-                                        else
+                                        else if (varcek.Id > 0)
                                         {
                                             Erp.YeniKayitNumaraArtir(Erp.Modul.CekSenet, (int)varcek.Tur + 22);
                                         }
@@ -959,6 +962,7 @@ namespace ObroTia
                                             }
 
 
+                                            ProjeId = 0;
                                             try { ProjeId = Convert.ToInt32(gridViewKalemler.GetRowCellValue(i2, "ProjeId").ToString()); }
                                             catch { }
                                             CH_Destek.ProjeId = ProjeId;
@@ -1090,6 +1094,7 @@ namespace ObroTia
                                         }
 
 
+                                        ProjeId = 0;
                                         try { ProjeId = Convert.ToInt32(gridViewKalemler.GetRowCellValue(i2, "ProjeId").ToString()); }
                                         catch { }
                                         CH_Destek.ProjeId = ProjeId;
