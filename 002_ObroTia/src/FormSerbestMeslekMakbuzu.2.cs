@@ -93,7 +93,7 @@ namespace ObroTia
             {
                 if (sd == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = dtAmbarlar.Rows[sd][0].ToString();
+                    gridLookUpEditAmbar.EditValue = dtAmbarlar.Rows[sd][0];
                 }
             }
 
