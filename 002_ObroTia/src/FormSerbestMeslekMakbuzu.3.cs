@@ -64,7 +64,8 @@ namespace ObroTia
 
                     // The counter is advanced only when the suggested number was kept, so a typed
                     // number does not use it up.
-                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu))
+                    bool numaraArtirildi = textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
+                    if (numaraArtirildi)
                     {
                         Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
                     }
@@ -86,7 +87,8 @@ namespace ObroTia
                         string msgsonuc = FormMesaj.ShowBox(textEditFisno.Text + " Numaralı Kayıtlı Bir Serbest Meslek Makbuzu  Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Malzeme Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                         this.ActiveControl = textEditFisno;
                         textEditFisno.Focus();
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
+                        if (!numaraArtirildi)
+                            Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
                         return;
                     }
                 }
@@ -121,6 +123,7 @@ namespace ObroTia
                     gridLookUpEditBolum.Focus();
                     return;
                 }
+                decimal? eskiNet = fis.Net;
                 fis.Brut = Convert.ToDecimal(textEditBrut.Text);
                 fis.Net = Convert.ToDecimal(textEditBrut.Text);
                 fis.Kdv = 0;
@@ -133,7 +136,7 @@ namespace ObroTia
                 fis.Net = fis.Brut - fis.GvStopajTutari;
                 if (gelenid > 0)
                 {
-                    Erp.LogEkle("Serbest Meslek Makbuzu Değiştirildi.  Makbuz No : " + fis.No, "Serbest Meslek Makbuzu Değiştirildi.  Makbuz No : " + fis.No + " Tarihi :" + fis.Tarih.Value.ToShortDateString() + " Eski Tutar : " + fis.Net.Value.ToString("N2") + " Yeni Tutar : " + textEditBrut.Text, 3, 5, fis.BelgeId, false, true, false);
+                    Erp.LogEkle("Serbest Meslek Makbuzu Değiştirildi.  Makbuz No : " + fis.No, "Serbest Meslek Makbuzu Değiştirildi.  Makbuz No : " + fis.No + " Tarihi :" + fis.Tarih.Value.ToShortDateString() + " Eski Tutar : " + (eskiNet ?? 0).ToString("N2") + " Yeni Tutar : " + textEditBrut.Text, 3, 5, fis.BelgeId, false, true, false);
                 }
 
                 fis.GenelToplam = fis.Brut - fis.GvStopajTutari + fis.Kdv;
