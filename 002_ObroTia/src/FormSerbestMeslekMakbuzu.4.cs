@@ -256,7 +256,7 @@ namespace ObroTia
             try
             {
                 stopajtutari = (brut / 100) * stopajorani;
-                gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "GvStopajTutari", stopajtutari);
+                gridViewKalemler.SetRowCellValue(satirindex, "GvStopajTutari", stopajtutari);
             }
             catch
             {
@@ -264,7 +264,7 @@ namespace ObroTia
             double kdvoran = 0;
             try
             {
-                kdvoran = Convert.ToDouble(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "KdvOran"));
+                kdvoran = Convert.ToDouble(gridViewKalemler.GetRowCellValue(satirindex, "KdvOran"));
             }
             catch
             {
@@ -277,7 +277,7 @@ namespace ObroTia
             try
             {
                 kdvtutari = (brut / 100) * kdvoran;
-                gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kdv", kdvtutari);
+                gridViewKalemler.SetRowCellValue(satirindex, "Kdv", kdvtutari);
             }
             catch
             {
@@ -437,6 +437,9 @@ namespace ObroTia
                     decimal localBrutKg = 0;
                     decimal localNetKg = 0;
                     decimal localHacim = 0;
+                    miktar = 0;
+                    birimcarpani = 1;
+                    birimsirasi = 1;
                     
                     // Rows without a code, such as a newly added empty row, are left out of all
                     // totals.
@@ -464,7 +467,7 @@ namespace ObroTia
                     catch
                     {
                     }
-                    string brim = gridViewKalemler.GetRowCellValue(rowhandle, "Brm").ToString();
+                    string brim = Convert.ToString(gridViewKalemler.GetRowCellValue(rowhandle, "Brm"));
                     using (Erp_EntitiyEntities ses = new Erp_EntitiyEntities())
                     {
 
@@ -472,11 +475,11 @@ namespace ObroTia
                         // In this mode only the Brm1 values are used, scaled by the row's unit
                         // multiplier. For example, Brm1NetKg 0.5 with multiplier 12 and quantity 3
                         // gives 0.5 × 12 × 3 = 18 kg.
-                        if (FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen)
+                        if (urun != null && FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen)
                         {
-                            localBrutKg = urun.Brm1BrutKg.Value;
-                            localNetKg = urun.Brm1NetKg.Value;
-                            localHacim = urun.Brm1Hacim.Value;
+                            localBrutKg = urun.Brm1BrutKg.GetValueOrDefault();
+                            localNetKg = urun.Brm1NetKg.GetValueOrDefault();
+                            localHacim = urun.Brm1Hacim.GetValueOrDefault();
                             localBrutKg = localBrutKg * birimcarpani;
                             localNetKg = localNetKg * birimcarpani;
                             localHacim = localHacim * birimcarpani;
