@@ -34,8 +34,10 @@ namespace ObroTia
                         if (Aktifcari.Aktif == false)
                         {
                             FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!", 9999, Color.Red, FormMesaj.MesajTuru.Hata);
-                            // For an inactive account, returning here leaves the balance and limit
-                            // labels unchanged.
+                            // For an inactive account, the balance and limit labels are cleared
+                            // before returning.
+                            labelControlCariBakiye.Text = "";
+                            labelControlKalanLimit.Text = "";
                             return;
                         }
                         // Values above 1 take the foreign-currency path. Other values use the
@@ -75,14 +77,16 @@ namespace ObroTia
                                 labelControlCariBakiye.Text = "Hesap Bakiyesi : " + bakiyeDovizli.ToString("N2") + " " + dovizturu.MerkezBankasıKodu;
                             }
                             decimal toplamchekriski = 0;
-                            // A failed risk lookup leaves the total risk at 0, so the whole limit
-                            // shows as remaining.
+                            // A failed risk lookup clears the limit label and is reported by the
+                            // outer catch.
                             try
                             {
                                 toplamchekriski = Erp.CariHesapDovizliToplamRiskiGetir(Aktifcari.CariId);
                             }
                             catch (Exception)
                             {
+                                labelControlKalanLimit.Text = "";
+                                throw;
                             }
                             decimal kalanrisk = 0;
                             try
@@ -123,6 +127,9 @@ namespace ObroTia
                             }
                             catch (Exception)
                             {
+                                labelControlCariBakiye.Text = "";
+                                labelControlKalanLimit.Text = "";
+                                throw;
                             }
                             if (Bakiye > 0)
                             {
@@ -145,6 +152,8 @@ namespace ObroTia
                             }
                             catch (Exception)
                             {
+                                labelControlKalanLimit.Text = "";
+                                throw;
                             }
                             decimal kalanrisk = 0;
                             try
@@ -235,8 +244,9 @@ namespace ObroTia
                         }
                     }
 
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        FormMesaj.ShowBox("Döviz Kuru Okunamadı! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
