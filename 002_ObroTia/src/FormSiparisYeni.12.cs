@@ -287,9 +287,9 @@ namespace ObroTia
 
                                     gridViewKalemler.SetRowCellValue(e.RowHandle, "DovizKuru", dby);
                                 }
-                                catch
+                                catch (Exception ex)
                                 {
-
+                                    MessageBox.Show("Döviz kuru alınamadı, satırdaki kur güncellenmedi: " + ex.Message, "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
                                 // Runs even if fetching the rate failed, because DovizTuru has
                                 // already been written.
@@ -378,12 +378,13 @@ namespace ObroTia
             using (var db = new Erp_EntitiyEntities())
             {
                 // Package products (Turu 5) are filtered out. For them First throws, the
-                // multiplier stays 1, and the price becomes the base-unit price.
+                // multiplier stays 1, and the price is kept as it was.
                 var query = from urun in db.Malzemeler
                             where urun.Kodu == urunkodu
                             && urun.Turu != 5 // Paket ise fiyata dokanma
                             && urun.SirketKodu == FormMenu.SirketNo
                             select urun;
+                bool paket = db.Malzemeler.Any(u => u.Kodu == urunkodu && u.Turu == 5 && u.SirketKodu == FormMenu.SirketNo);
                 double yenibirimfiyati = 0;
                 double yenibirimcarpani = 1;
                 // SelectedIndex 0 is the base unit, so its multiplier is always 1.
@@ -406,6 +407,10 @@ namespace ObroTia
                 {
                     try { yenibirimcarpani = (double)query.First().Brm4Carpan.Value; } catch { }
                     yenibirimfiyati = yenibirimcarpani * birimfiyatiyeniminimum;
+                }
+                if (paket)
+                {
+                    yenibirimfiyati = birimfiyati;
                 }
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", yenibirimfiyati);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani", yenibirimcarpani);
