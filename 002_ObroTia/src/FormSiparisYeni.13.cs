@@ -58,8 +58,8 @@ namespace ObroTia
         /// Continues the form's control setup; every field used here must already be constructed.
         /// On-screen order comes from VisibleIndex, not AddRange order, and columns never made
         /// Visible (ID, BrmCarpani, MalzemeId) stay bound but hidden. With sorting off and new rows
-        /// added at the bottom, rows keep entry order. The cost-centre lookup stores Adi; the
-        /// project and job lookups store Id.
+        /// added at the bottom, rows keep entry order. The cost-centre, project and job lookups
+        /// store Id.
         /// </summary>
         private void InitializeComponentPart3()
         {
@@ -615,7 +615,7 @@ namespace ObroTia
             repositoryItemLookUpEditMasrafMerkezi.Name = "repositoryItemLookUpEditMasrafMerkezi";
             repositoryItemLookUpEditMasrafMerkezi.NullText = "Masraf Merkezi Seçiniz";
             repositoryItemLookUpEditMasrafMerkezi.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.StartsWith;
-            repositoryItemLookUpEditMasrafMerkezi.ValueMember = "Adi";
+            repositoryItemLookUpEditMasrafMerkezi.ValueMember = "Id";
             gridColumn3.Caption = "Fiyat Kdv Dahile Çevrildi";
             gridColumn3.FieldName = "FiyatKdvDahileDondu";
             gridColumn3.Name = "gridColumn3";
