@@ -29,6 +29,7 @@ namespace ObroTia
             try
             {
                 Siparisler belge = null;
+                Action degisiklikLogu = null;
         if (this.textEditFisno.Text == "")
                     {
                         string mesajcik = ObroTia.FormMesaj.ShowBox("Fiş No Boş Olamaz", "Boş Alanlar Var.", 5, Color.PowderBlue, ObroTia.FormMesaj.MesajTuru.Hata);
@@ -330,7 +331,10 @@ namespace ObroTia
                     catch { }
                     byte[] fisbyte = null;
                     fisbyte = Erp.LogHtmlOlusturByte(siptursoz, new string[] { " No : " + belge.No, " Tarihi :" + belge.Tarih.Value.ToShortDateString(), " Cari Hesap :" + caritanki, " Açıklama :" + belge.Aciklama, " Belge No :" + belge.BelgeNo, " OzelKodu  :" + belge.Ozelkod }, this.OncekiHaliHtml, new string[] { "Eski Brüt Tutar : " + belge.Brut.Value.ToString("N2"), "Eski Net Tutar : " + belge.Net.Value.ToString("N2"), "Eski Kdv Tutar : " + belge.Kdv.Value.ToString("N2"), "Eski Genel Tutar : " + belge.GenelToplam.Value.ToString("N2") });
-                    Erp.LogEkle("Sipariş Değiştirildi.Türü:" + siptursoz + "  Sipariş No : " + belge.No, "Sipariş Değiştirildi. Türü:" + siptursoz + "  Sipariş No : " + belge.No + " Tarihi :" + belge.Tarih.Value.ToShortDateString() + " Eski Tutar : " + belge.GenelToplam.Value.ToString("N2") + " Yeni Tutar : " + this.textEditGenelTutar.Text, 3, 2, belge.SiparisId, false, true, false, fisbyte);
+                    string logbaslik = "Sipariş Değiştirildi.Türü:" + siptursoz + "  Sipariş No : " + belge.No;
+                    string logaciklama = "Sipariş Değiştirildi. Türü:" + siptursoz + "  Sipariş No : " + belge.No + " Tarihi :" + belge.Tarih.Value.ToShortDateString() + " Eski Tutar : " + belge.GenelToplam.Value.ToString("N2") + " Yeni Tutar : " + this.textEditGenelTutar.Text;
+                    var logsiparisid = belge.SiparisId;
+                    degisiklikLogu = () => Erp.LogEkle(logbaslik, logaciklama, 3, 2, logsiparisid, false, true, false, fisbyte);
 
                 }
                 else
@@ -712,6 +716,7 @@ namespace ObroTia
                             {
                                 var xxx = ObroTia.FormMesaj.ShowBox((i + 1).ToString() + " Nolu Satıdaki Malzeme Kodu Hatalıydı Kayıt Yapılmadı.!", "Malzeme Seçimi Hatalı!.", 5, Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
                             }
+                                TeklifMiktariGeriEkle(db, belgedetay);
                                 continue;
                         }
                         belgedetay.MalzemeId = malzeme.MalzemeId;
@@ -728,6 +733,7 @@ namespace ObroTia
                         // line in that state keeps its stored values unchanged.
                         if (miktar == 0)
                         {
+                            TeklifMiktariGeriEkle(db, belgedetay);
                             continue;
                         }
                         decimal gerceklesenmik = 0;
@@ -1031,11 +1037,14 @@ namespace ObroTia
                         if (belgedetay.TeklifDetayId != 0)
                         {
                             var teklif = db.TeklifDetaylari.Where(teklifdetay => teklifdetay.ID == belgedetay.TeklifDetayId).FirstOrDefault();
+                            if (teklif != null)
+                            {
                             if (teklif.GerceklesenMiktar == null)
                             {
                                 teklif.GerceklesenMiktar = belgedetay.Miktar;
                             }
                             else { teklif.GerceklesenMiktar = teklif.GerceklesenMiktar + belgedetay.Miktar; } 
+                            }
 
                         }
                         try
@@ -1194,6 +1203,7 @@ namespace ObroTia
                     db.SaveChanges();
                     // Set only once all writes have succeeded.
                     kayitedildi = true;
+                    if (degisiklikLogu != null) degisiklikLogu();
                     ObroTia.FormMesaj.ShowBox(belge.No + " Numaralı Sipariş Kayıt Edildi."+"("+belge.SiparisId+")", "Kayıt Başarılı.", 1, ObroTia.FormMesaj.MesajTuru.Ok);
                     // The order is already stored at this point. Any failure while printing or
                     // refreshing is swallowed and does not stop the form from closing.
@@ -1274,6 +1284,22 @@ namespace ObroTia
             finally
             {
                 db.Dispose();
+            }
+        }
+
+        private void TeklifMiktariGeriEkle(Erp_EntitiyEntities db, SiparisDetaylari detay)
+        {
+            if (this.gelenid > 0 && detay.ID > 0 && detay.TeklifDetayId != null && detay.TeklifDetayId != 0)
+            {
+                var teklif = db.TeklifDetaylari.Where(t => t.ID == detay.TeklifDetayId).FirstOrDefault();
+                if (teklif != null)
+                {
+                    if (teklif.GerceklesenMiktar == null)
+                    {
+                        teklif.GerceklesenMiktar = detay.Miktar;
+                    }
+                    else { teklif.GerceklesenMiktar = teklif.GerceklesenMiktar + detay.Miktar; }
+                }
             }
         }
     }
