@@ -395,7 +395,7 @@ namespace ObroTia
 					int odemeid = 0;
 					try
 					{
-						odemeid = Convert.ToInt32(gridViewKalemler.GetRowCellValue(i, "OdemeId").ToString());
+						odemeid = Convert.ToInt32(gridViewKalemler.GetRowCellValue(rowHandle, "OdemeId").ToString());
 					}
 					catch
 					{
@@ -483,8 +483,8 @@ namespace ObroTia
 			decimal Topbrutkg = 0m;
 			decimal Topnetkg = 0m;
 			decimal Tophacim = 0m;
-			// These are declared outside the loop, so a row whose cell cannot be parsed reuses the
-			// previous row's value.
+			// These are declared outside the loop and reset for each row, so a cell that cannot
+			// be parsed gives the default instead of the previous row's value.
 			decimal miktar = 0m;
 			decimal brmcarpan = new decimal(1);
 			int brmsira = 1;
@@ -497,6 +497,9 @@ namespace ObroTia
 					decimal brutkg = 0m;
 					decimal netkg = 0m;
 					decimal hacim = 0m;
+					miktar = 0m;
+					brmcarpan = new decimal(1);
+					brmsira = 1;
 					// Rows without a material code are skipped entirely.
 					if (gridViewKalemler.GetRowCellValue(rowHandle, "Kodu") == null)
 					{
@@ -529,17 +532,25 @@ namespace ObroTia
 					{
 						Malzeme malzeme = erp.Malzemeler.Where((Malzeme p) => p.Kodu == kodu && (int)p.Turu != 5 && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
 						// In simple mode, the main unit's figures are scaled by BrmCarpani. For
-						// example, 0.5 kg × 12 × Miktar 3 = 18 kg. A null main-unit figure here
-						// throws to the outer catch, which ends the loop, so the remaining rows
-						// are not counted.
+						// example, 0.5 kg × 12 × Miktar 3 = 18 kg. A null main-unit figure here,
+						// or a missing material, leaves that row at 0.
 						if (FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen)
 						{
-							brutkg = malzeme.Brm1BrutKg.Value;
-							netkg = malzeme.Brm1NetKg.Value;
-							hacim = malzeme.Brm1Hacim.Value;
-							brutkg *= brmcarpan;
-							netkg *= brmcarpan;
-							hacim *= brmcarpan;
+							try
+							{
+								brutkg = malzeme.Brm1BrutKg.Value;
+								netkg = malzeme.Brm1NetKg.Value;
+								hacim = malzeme.Brm1Hacim.Value;
+								brutkg *= brmcarpan;
+								netkg *= brmcarpan;
+								hacim *= brmcarpan;
+							}
+							catch
+							{
+								brutkg = 0m;
+								netkg = 0m;
+								hacim = 0m;
+							}
 						}
 						else
 						{
