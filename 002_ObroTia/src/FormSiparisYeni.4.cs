@@ -277,7 +277,7 @@ namespace ObroTia
                         // the focused item each time. Units are added in order Brm1 to Brm4, and
                         // the list stops at the first empty one.
                         repositoryItemComboBoxBirimi.Items.Clear();
-                        if (xUrun.First().Brm1 != "")
+                        if (xUrun.Any() && xUrun.First().Brm1 != "")
                         {
                             repositoryItemComboBoxBirimi.Items.Add(xUrun.First().Brm1);
                             if (xUrun.First().Brm2 != "")
