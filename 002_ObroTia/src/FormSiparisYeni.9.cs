@@ -86,15 +86,14 @@ namespace ObroTia
                         this.buttonEditCariKodu.Text = Aktifcari.Kodu;
                         this.lookUpEditCariHesaplar.EditValue = Aktifcari.CariId;
 
-                        // The code and account fields are already filled at this point. Returning
-                        // here skips the sales rep, currency, balance and limit updates and also
-                        // SubeListele, so those keep whatever they showed before.
+                        // The code and account fields are already filled at this point. An
+                        // inactive account is only warned about here, so the sales rep, currency,
+                        // balance and limit updates and SubeListele still follow this account.
                         if (Aktifcari.Aktif == false)
                         {
 
                             FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!",9999, Color.Red, FormMesaj.MesajTuru.Hata);
 
-                            return;
                         }
                         var plsyr = _context.Plasiyer.Where(dov => dov.PlasiyerId == Aktifcari.PlasiyerId).FirstOrDefault();
                         if (plsyr != null)
@@ -156,11 +155,15 @@ namespace ObroTia
                             // If no currency row matches, doviz is null, and the outer catch shows
                             // the error box before any label is set.
                             this.gridLookUpEditDovizSecimi.EditValue = doviz.DovizTuru;
-                            // This branch only disables the currency picker. It never re-enables
-                            // it.
+                            // The currency picker is disabled for a locked account and enabled
+                            // otherwise.
                             if (Aktifcari.DovizTuruKilitli == true)
                             {
                                 gridLookUpEditDovizSecimi.Enabled = false;
+                            }
+                            else
+                            {
+                                gridLookUpEditDovizSecimi.Enabled = true;
                             }
 
 
@@ -373,10 +376,11 @@ namespace ObroTia
                             try
                             {
                                 // This overwrites the company currency set above with the
-                                // account's own currency, so the earlier value survives only if
-                                // this block throws. In that case the catch resets the picker to 1
-                                // and unlocks it.
-                                this.gridLookUpEditDovizSecimi.EditValue = Aktifcari.DovizTuru;
+                                // account's own currency when the account has one, so the earlier
+                                // value survives otherwise. If this block throws, the catch resets
+                                // the picker to 1 and unlocks it.
+                                if (Aktifcari.DovizTuru > 0)
+                                    this.gridLookUpEditDovizSecimi.EditValue = Aktifcari.DovizTuru;
 
                                 if (Aktifcari.DovizTuruKilitli == true)
                                 {
@@ -409,8 +413,7 @@ namespace ObroTia
                         gridLookUpEditSevkSube.EditValue = null;
                     }
                 }
-                // This runs after the context is disposed. It is skipped on the early return for
-                // an inactive account and on any exception.
+                // This runs after the context is disposed. It is skipped on any exception.
                 SubeListele();
             }
             catch (Exception e)
