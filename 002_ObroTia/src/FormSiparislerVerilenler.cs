@@ -355,7 +355,7 @@ namespace ObroTia
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             #region Silme[
@@ -581,6 +581,10 @@ namespace ObroTia
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Siparisler faturam = db.Siparisler.Where(s => s.SiparisId == id).FirstOrDefault();
+                if (faturam == null)
+                {
+                    return;
+                }
                 // A null counter means the order was never printed, so the first print sets it to
                 // 1 and later prints add 1.
                 if (faturam.YazdirlimaSayisi == null)
@@ -677,6 +681,10 @@ namespace ObroTia
             using(Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Siparisler faturam = db.Siparisler.Where(s => s.SiparisId == id).FirstOrDefault();
+                if (faturam == null)
+                {
+                    return;
+                }
                 if (faturam.YazdirlimaSayisi == null)
                 {
                     faturam.YazdirlimaSayisi = 1;
@@ -791,7 +799,7 @@ namespace ObroTia
                 // Only ids above zero are looked up. The dialog shows who created and who last
                 // changed the order.
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
-                Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 if (id > 0)
                 {
                     Siparisler faturam = db.Siparisler.Where(p => p.SiparisId == id).FirstOrDefault();
@@ -829,6 +837,10 @@ namespace ObroTia
                 }
 
                 Siparisler irs = db.Siparisler.Where(s => s.SiparisId == id).FirstOrDefault();
+                if (irs == null)
+                {
+                    return;
+                }
                 // A locked date blocks approval as well as edits.
                 if (Erp.ModulKitlimi( Erp.Modul.Siparis, irs.Tarih.Value))
                 {
@@ -878,6 +890,10 @@ namespace ObroTia
 
 
                 Siparisler irs = db.Siparisler.Where(s => s.SiparisId == id).FirstOrDefault();
+                if (irs == null)
+                {
+                    return;
+                }
                 if (Erp.ModulKitlimi(Erp.Modul.Siparis, irs.Tarih.Value) == true)
                 {
                     string uyari = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
@@ -924,7 +940,7 @@ namespace ObroTia
                         Erp.DigerSirketeSiparisAktar(seçilenSirketNo, siparisId, checkEditCaprazAktarim.Checked);
                         FormMesaj.ShowBox("Aktarıldı.", "Aktarım Tamam", 999, FormMesaj.MesajTuru.Ok);
                         // The popup closes only after a transfer without errors. Any exception is
-                        // swallowed below and the popup stays open.
+                        // shown below and the popup stays open.
                         popupContainerControl2.Hide();
                     }
                     else
@@ -933,9 +949,9 @@ namespace ObroTia
                     }
                   
                 }
-                catch
+                catch (Exception ee)
                 {
-
+                    string uyari = FormMesaj.ShowBox("Hata Oluştu :" + ee.ToString() + "\n" + ee.InnerException?.ToString() + "\n" + ee.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
          
@@ -957,7 +973,7 @@ namespace ObroTia
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             Siparisler fatura = db.Siparisler.Where(p => p.SiparisId == id).FirstOrDefault();
@@ -1088,9 +1104,9 @@ namespace ObroTia
                         fbel.Show();
                     }
                 }
-                catch
+                catch (Exception ee)
                 {
-
+                    string uyari = FormMesaj.ShowBox("Hata Oluştu :" + ee.ToString() + "\n" + ee.InnerException?.ToString() + "\n" + ee.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -1175,9 +1191,9 @@ namespace ObroTia
                         yenifatura.Show();
                     }
                 }
-                catch
+                catch (Exception ee)
                 {
-
+                    string uyari = FormMesaj.ShowBox("Hata Oluştu :" + ee.ToString() + "\n" + ee.InnerException?.ToString() + "\n" + ee.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -1198,7 +1214,7 @@ namespace ObroTia
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             Siparisler sip = db.Siparisler.Where(p => p.SiparisId == id).FirstOrDefault();
@@ -1251,7 +1267,7 @@ namespace ObroTia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         Siparisler f = db.Siparisler.Where(p => p.SiparisId == id).FirstOrDefault();
@@ -1298,7 +1314,7 @@ namespace ObroTia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         Siparisler f = db.Siparisler.Where(p => p.SiparisId == id).FirstOrDefault();
@@ -1368,7 +1384,7 @@ namespace ObroTia
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             Siparisler sip = db.Siparisler.Where(p => p.SiparisId == id).FirstOrDefault();
