@@ -127,7 +127,7 @@ namespace ObroTia
                 }
                 catch
                 {
-                    gridViewBanka.FocusedRowHandle = gridViewBolumler.DataRowCount - 1;
+                    gridViewBanka.FocusedRowHandle = gridViewBanka.DataRowCount - 1;
                 }
             }
         }
