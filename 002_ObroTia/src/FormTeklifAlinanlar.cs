@@ -33,7 +33,7 @@ namespace ObroTia
             // Designer captions are Turkish, so they are translated only for other cultures.
             if (FormMenu.Culture != "tr")
             {
-                for (int I = 0; I < contextMenuStrip1.Items.Count - 1; I++)
+                for (int I = 0; I < contextMenuStrip1.Items.Count; I++)
                 {
                     // Only menu items are translated; separators have no text.
                     if (contextMenuStrip1.Items[I] is ToolStripMenuItem)
@@ -41,7 +41,7 @@ namespace ObroTia
                         contextMenuStrip1.Items[I].Text = ErpDil.Cevir(contextMenuStrip1.Items[I].Text);
                     }
                 }
-                for (int I = 0; I < gridViewliste.Columns.Count - 1; I++)
+                for (int I = 0; I < gridViewliste.Columns.Count; I++)
                 {
                     gridViewliste.Columns[I].Caption = ErpDil.Cevir(gridViewliste.Columns[I].Caption);
                 }
@@ -231,7 +231,7 @@ namespace ObroTia
             else
             {
                 // Negative row handles (no focus, the new-item row) are ignored. Any failure while
-                // reading the id or opening the form is silently dropped.
+                // reading the id or opening the form is shown in an error box.
                 if (gridViewliste.FocusedRowHandle > -1)
                 {
                     try
@@ -242,8 +242,9 @@ namespace ObroTia
                         frmTekYen.MdiParent = frmana;
                         frmTekYen.Show();
                     }
-                    catch
+                    catch (Exception hata)
                     {
+                        string cevap = FormMesaj.ShowBox("Hata Oluştu :" + hata.ToString() + "\n" + hata.InnerException?.ToString() + "\n" + hata.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -265,7 +266,7 @@ namespace ObroTia
                         try
                         {
                             Teklifler belge;
-                            var _DbContext = new Erp_EntitiyEntities();
+                            using (var _DbContext = new Erp_EntitiyEntities())
                             if (id > 0)
                             {
                                 belge = _DbContext.Teklifler.Where(p => p.TeklifId == id).FirstOrDefault();
@@ -380,8 +381,9 @@ namespace ObroTia
                         frmTekYen.gelenkopya = true;
                         frmTekYen.Show();
                     }
-                    catch
+                    catch (Exception hata)
                     {
+                        string cevap = FormMesaj.ShowBox("Hata Oluştu :" + hata.ToString() + "\n" + hata.InnerException?.ToString() + "\n" + hata.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -520,7 +522,7 @@ namespace ObroTia
                         try
                         {
                             Teklifler belge;
-                            var _DbContext = new Erp_EntitiyEntities();
+                            using (var _DbContext = new Erp_EntitiyEntities())
                             if (id > 0)
                             {
                                 belge = _DbContext.Teklifler.Where(p => p.TeklifId == id).FirstOrDefault();
@@ -589,7 +591,7 @@ namespace ObroTia
                     try
                     {
                         int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "TeklifId").ToString());
-                        Erp_EntitiyEntities _DbContext = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities _DbContext = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             Teklifler belge = _DbContext.Teklifler.Where(p => p.TeklifId == id).FirstOrDefault();
@@ -629,8 +631,9 @@ namespace ObroTia
                         frmSipYen.MdiParent = frmana;
                         frmSipYen.Show();
                     }
-                    catch
+                    catch (Exception hata)
                     {
+                        string cevap = FormMesaj.ShowBox("Hata Oluştu :" + hata.ToString() + "\n" + hata.InnerException?.ToString() + "\n" + hata.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -652,7 +655,7 @@ namespace ObroTia
                         try
                         {
                             Teklifler belge;
-                            var _DbContext = new Erp_EntitiyEntities();
+                            using (var _DbContext = new Erp_EntitiyEntities())
                             if (id > 0)
                             {
                                 belge = _DbContext.Teklifler.Where(p => p.TeklifId == id).FirstOrDefault();
@@ -720,8 +723,9 @@ namespace ObroTia
                         frmTekYen.geleninceleme = true;
                         frmTekYen.Show();
                     }
-                    catch
+                    catch (Exception hata)
                     {
+                        string cevap = FormMesaj.ShowBox("Hata Oluştu :" + hata.ToString() + "\n" + hata.InnerException?.ToString() + "\n" + hata.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -786,7 +790,7 @@ namespace ObroTia
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "TeklifId").ToString());
-                Erp_EntitiyEntities _DbContext = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities _DbContext = new Erp_EntitiyEntities())
                 if (id > 0)
                 {
                     Teklifler Fatura = _DbContext.Teklifler.Where(p => p.TeklifId == id).FirstOrDefault();
@@ -865,8 +869,9 @@ namespace ObroTia
                             frmfatyeni.Show();
                         }
                     }
-                    catch
+                    catch (Exception hata)
                     {
+                        string cevap = FormMesaj.ShowBox("Hata Oluştu :" + hata.ToString() + "\n" + hata.InnerException?.ToString() + "\n" + hata.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
