@@ -161,9 +161,11 @@ namespace ObroTia
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Teklifler belge;
+                Teklifler eskiBelge = null;
                 if (gelenid > 0)
                 {
                    belge = db.Teklifler.Where(p => p.TeklifId == gelenid).FirstOrDefault();
+                   eskiBelge = db.Teklifler.AsNoTracking().Where(p => p.TeklifId == gelenid).FirstOrDefault();
                 }
                 else
                 {
@@ -423,7 +425,7 @@ namespace ObroTia
                 // is enabled.
                 if (gridLookUpEditPlasiyer.EditValue != null)
                 {
-                    if (gridLookUpEditPlasiyer.EditValue != "")
+                    if (gridLookUpEditPlasiyer.EditValue is int)
                     {
                         belge.PlasiyerId = (int)gridLookUpEditPlasiyer.EditValue;
                     }
@@ -608,7 +610,7 @@ namespace ObroTia
                     // If the account cannot be found, the catch leaves the name empty in the log.
                     try
                     {
-                        eskicaribilgi = db.Cariler.Where(c => c.CariId == belge.CariId).FirstOrDefault().Adi;
+                        eskicaribilgi = db.Cariler.Where(c => c.CariId == eskiBelge.CariId).FirstOrDefault().Adi;
                     }
                     catch
                     {
@@ -616,10 +618,10 @@ namespace ObroTia
 
                     // OncekiHaliHtml is attached to the log entry as the previous state of the
                     // quotation.
-                    byte[] haliOnceki = Erp.LogHtmlOlusturByte(belgetur, new string[] { " No : " + belge.No, " Tarihi :" + belge.Tarih.Value.ToShortDateString(), " Cari Hesap :" + eskicaribilgi, " Açıklama :" + belge.Aciklama, " Belge No :" + belge.BelgeNo, " OzelKodu  :" + belge.Ozelkod }, OncekiHaliHtml, new string[] { "Eski Brüt Tutar : " + belge.Brut.Value.ToString("N2"), "Eski Net Tutar : " + belge.Net.Value.ToString("N2"), "Eski Kdv Tutar : " + belge.Kdv.Value.ToString("N2"), "Eski Genel Tutar : " + belge.GenelToplam.Value.ToString("N2") });
+                    byte[] haliOnceki = Erp.LogHtmlOlusturByte(belgetur, new string[] { " No : " + eskiBelge.No, " Tarihi :" + eskiBelge.Tarih.Value.ToShortDateString(), " Cari Hesap :" + eskicaribilgi, " Açıklama :" + eskiBelge.Aciklama, " Belge No :" + eskiBelge.BelgeNo, " OzelKodu  :" + eskiBelge.Ozelkod }, OncekiHaliHtml, new string[] { "Eski Brüt Tutar : " + eskiBelge.Brut.Value.ToString("N2"), "Eski Net Tutar : " + eskiBelge.Net.Value.ToString("N2"), "Eski Kdv Tutar : " + eskiBelge.Kdv.Value.ToString("N2"), "Eski Genel Tutar : " + eskiBelge.GenelToplam.Value.ToString("N2") });
 
 
-                        Erp.LogEkle("Teklif Değiştirildi.Türü:" + belgetur + "  Teklif No : " + belge.No, "Teklif Değiştirildi. Türü:" + belgetur + "  Sipariş No : " + belge.No + " Tarihi :" + belge.Tarih.Value.ToShortDateString() + " Eski Tutar : " + belge.GenelToplam.Value.ToString("N2") + " Yeni Tutar : " + textEditGenelTutar.Text, 3, 3, belge.TeklifId, false, true, false, haliOnceki);
+                        Erp.LogEkle("Teklif Değiştirildi.Türü:" + belgetur + "  Teklif No : " + belge.No, "Teklif Değiştirildi. Türü:" + belgetur + "  Sipariş No : " + belge.No + " Tarihi :" + belge.Tarih.Value.ToShortDateString() + " Eski Tutar : " + eskiBelge.GenelToplam.Value.ToString("N2") + " Yeni Tutar : " + textEditGenelTutar.Text, 3, 3, belge.TeklifId, false, true, false, haliOnceki);
                 }
                 else
                 {
