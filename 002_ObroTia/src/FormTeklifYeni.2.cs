@@ -289,9 +289,10 @@ namespace ObroTia
                 {
                     // The unit price is derived from the entered Brut divided by Miktar. Quantity
                     // 10 and Brut 1000 give 100.
-                    brmfiyat = (tempbrut / miktar);
+                    brmfiyat = miktar != 0 ? (tempbrut / miktar) : 0;
                 }
                 catch { }
+                double kdvharicfiyat = brmfiyat;
                 if (gelenbelgeturu == 2)
                 {
                     if (FormMenu.SatisBelgelerindeFiyatKdvDahil)
@@ -329,7 +330,6 @@ namespace ObroTia
                 kdvtutar = net / 100 * kdvoran;
                 gridViewKalemler.SetRowCellValue(satirindex, "IskTutari", isktutar);
                 gridViewKalemler.SetRowCellValue(satirindex, "Net", net);
-                gridViewKalemler.SetRowCellValue(satirindex, "Kdv", kdvtutar);
 
                 try
                 {
@@ -352,6 +352,7 @@ namespace ObroTia
                     kdvtutar = 0;
                 }
                 gridViewKalemler.SetRowCellValue(satirindex, "TevfikatTutar", tevfikattutar);
+                gridViewKalemler.SetRowCellValue(satirindex, "Kdv", kdvtutar);
                 double geneltutar = net + kdvtutar;
 
 
@@ -403,7 +404,7 @@ namespace ObroTia
                 {
                     gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", geneltutar / (double)kur);
                     gridViewKalemler.SetRowCellValue(satirindex, "DovizKuru", kur);
-                    gridViewKalemler.SetRowCellValue(satirindex, "DovizBirimFiyat", brmfiyat / (double)kur);
+                    gridViewKalemler.SetRowCellValue(satirindex, "DovizBirimFiyat", kdvharicfiyat / (double)kur);
                 }
                 else
                 {
@@ -445,9 +446,10 @@ namespace ObroTia
                     // Brut is divided by quantity to get the unit price. For example, Brut 1000
                     // with quantity 10 gives 100. The VAT-inclusive setting then decides whether
                     // VAT is added back for display.
-                    brmfiyat = (brut / miktar);
+                    brmfiyat = miktar != 0 ? (brut / miktar) : 0;
                 }
                 catch { }
+                double kdvharicfiyat = brmfiyat;
                 if (gelenbelgeturu == 2)
                 {
                     if (FormMenu.SatisBelgelerindeFiyatKdvDahil)
@@ -540,7 +542,7 @@ namespace ObroTia
                 {
                     gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", tempgenel / (double)kur);
                     gridViewKalemler.SetRowCellValue(satirindex, "DovizKuru", kur);
-                    gridViewKalemler.SetRowCellValue(satirindex, "DovizBirimFiyat", brmfiyat / (double)kur);
+                    gridViewKalemler.SetRowCellValue(satirindex, "DovizBirimFiyat", kdvharicfiyat / (double)kur);
                 }
                 else
                 {
@@ -613,6 +615,7 @@ namespace ObroTia
                 {
                     brmfiyat = 0;
                 }
+                double kdvharicfiyat = brmfiyat;
 
                 if (gelenbelgeturu == 2)
                 {
@@ -631,7 +634,7 @@ namespace ObroTia
 
                 gridViewKalemler.SetRowCellValue(satirindex, "BrmFiyati", brmfiyat);
 
-                brut = miktar * brmfiyat;
+                brut = miktar * kdvharicfiyat;
                 net = brut;
                 net -= (net / 100) * isk1oran;
                 net -= (net / 100) * isk2oran;
@@ -679,7 +682,7 @@ namespace ObroTia
 
                 try
                 {
-                    gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", geneltutar / (double)kur);
+                    gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", kur != 0 ? geneltutar / (double)kur : 0);
                 }
                 catch
                 {
@@ -729,6 +732,7 @@ namespace ObroTia
                 {
                     brmfiyat = 0;
                 }
+                double kdvharicfiyat = brmfiyat;
 
                 if (gelenbelgeturu == 2)
                 {
@@ -747,7 +751,7 @@ namespace ObroTia
 
                 gridViewKalemler.SetRowCellValue(satirindex, "BrmFiyati", brmfiyat);
 
-                brut = miktar * brmfiyat;
+                brut = miktar * kdvharicfiyat;
                 net = brut;
                 net -= (net / 100) * isk1oran;
                 net -= (net / 100) * isk2oran;
@@ -797,7 +801,7 @@ namespace ObroTia
                 // edited.
                 try
                 {
-                    gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", geneltutar / (double)kur);
+                    gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", kur != 0 ? geneltutar / (double)kur : 0);
                 }
                 catch
                 {
