@@ -33,6 +33,8 @@ namespace ObroTia
                 // be parsed, ToString or Convert throws, the error is swallowed and the multiplier
                 // stays 1. Example: 12.50 × 6 = 75.00.
                 try { koddegeri = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); } catch { }
+                if (urunal == null)
+                    return;
                 decimal sonalisfiyatı = Erp.StokSonSatisFiyatiGetir(urunal.MalzemeId, 0, 0);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", sonalisfiyatı * koddegeri);
                 // Called after BrmFiyati is set, so it sees the new price.
@@ -56,6 +58,8 @@ namespace ObroTia
                 try { koddegeri = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); } catch { }
                 // The FIFO value is taken as of the document date, so changing the date can change
                 // the result.
+                if (urunal == null)
+                    return;
                 decimal sonalisfiyatı = Erp.StokFifoDegeriGetirBrmFiyat(urunal.MalzemeId, dateEditTarih.DateTime, "", "", false);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", sonalisfiyatı * koddegeri);
                 satirhesapla(gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
@@ -78,6 +82,8 @@ namespace ObroTia
                 try { koddegeri = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); } catch { }
                 // The product's Kdv is passed with its id. Kdv must have a value here, or .Value
                 // throws.
+                if (urunal == null || !urunal.Kdv.HasValue)
+                    return;
                 decimal stat = SatisFiyatGetir(urunal.MalzemeId, gridViewKalemler.FocusedRowHandle, urunal.Kdv.Value);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", stat * koddegeri);
                 satirhesapla(gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
@@ -98,6 +104,8 @@ namespace ObroTia
                 var urunal = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                 decimal koddegeri = 1;
                 try { koddegeri = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); } catch { }
+                if (urunal == null || !urunal.Kdv.HasValue)
+                    return;
                 decimal stat = AlisFiyatgetir(urunal.MalzemeId, gridViewKalemler.FocusedRowHandle, urunal.Kdv.Value);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmFiyati", stat * koddegeri);
                 satirhesapla(gridViewKalemler.FocusedRowHandle, true, false, false, false, false);
@@ -118,6 +126,8 @@ namespace ObroTia
                 decimal koddegeri = 1;
                 try { koddegeri = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); } catch { }
 
+                if (urunal == null)
+                    return;
                 // koddegeri goes into the dialog, so the value it returns is written as is and not
                 // multiplied again here. A result of zero or less leaves the current price
                 // unchanged.
@@ -144,6 +154,8 @@ namespace ObroTia
                 decimal koddegeri = 1;
                 try { koddegeri = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); } catch { }
 
+                if (urunal == null)
+                    return;
                 // Same as the sales picker but with the type list { 1, 2, 4 }. A customer id of 0
                 // means the choice is not limited to one account.
                 decimal stat = FormMalzemeSonFiyatSec.ShowBox("Son Alış Fiyatı Seç", true, urunal.MalzemeId, new int[] { 1, 2, 4 }, 0, koddegeri);
@@ -177,6 +189,8 @@ namespace ObroTia
                 decimal koddegeri = 1;
                 try { koddegeri = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); } catch { }
 
+                if (urunal == null)
+                    return;
                 // Passing Aktifcari.CariId limits the choice to this account. The general picker
                 // passes 0 instead.
                 decimal stat = FormMalzemeSonFiyatSec.ShowBox(Aktifcari.Adi + " Carisinden Son Satış Fiyatı Seç", true, urunal.MalzemeId, new int[] { 8, 9, 7 }, Aktifcari.CariId, koddegeri);
@@ -208,6 +222,8 @@ namespace ObroTia
                 decimal koddegeri = 1;
                 try { koddegeri = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "BrmCarpani").ToString()); } catch { }
 
+                if (urunal == null)
+                    return;
                 decimal stat = FormMalzemeSonFiyatSec.ShowBox(Aktifcari.Adi + " Carisinden Son Alış Fiyatı Seç", true, urunal.MalzemeId, new int[] { 1, 2, 4 }, Aktifcari.CariId, koddegeri);
                 if (stat > 0)
                 {
@@ -301,11 +317,11 @@ namespace ObroTia
             try
             {
                 // DataRowCount counts only rows that pass the current filter, and
-                // GetVisibleRowHandle maps each index to its handle. Rows hidden by a filter keep
+                // each index below it is a data row handle. Rows hidden by a filter keep
                 // their old discounts.
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
-                    int satirIndex = gridViewKalemler.GetVisibleRowHandle(i);
+                    int satirIndex = i;
                     // Each cell is set in its own try, so one failing column does not stop the
                     // others on the same row.
                     try { gridViewKalemler.SetRowCellValue(satirIndex, "Isk1", isk1); } catch { }
