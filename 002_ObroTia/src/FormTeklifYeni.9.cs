@@ -110,6 +110,10 @@ namespace ObroTia
                             {
                                 this.gridLookUpEditDovizSecimi.Enabled = false;
                             }
+                            else
+                            {
+                                this.gridLookUpEditDovizSecimi.Enabled = true;
+                            }
 
 
                             // Fark is the DovizTutar sum of debit rows minus that of credit rows,
@@ -155,13 +159,13 @@ namespace ObroTia
                             }
                             catch (Exception)
                             {
-
+                                throw;
                             }
 
                             decimal kalanlimit = default(decimal);
 
                             // A null Risklimit makes .Value throw, which leaves the remaining
-                            // limit at 0. A failed risk lookup above leaves the risk at 0. For
+                            // limit at 0. A failed risk lookup above goes to the outer catch. For
                             // example, a limit of 10,000 with a risk of 12,500 gives -2,500, shown
                             // in red as exceeded.
                             try
@@ -259,7 +263,7 @@ namespace ObroTia
                             }
                             catch (Exception)
                             {
-
+                                throw;
                             }
 
 
@@ -312,7 +316,7 @@ namespace ObroTia
                             }
                             try
                             {
-                                // Unlike the foreign-currency path, this path also re-enables the
+                                // This path also re-enables the
                                 // currency editor when the account is not locked. On any failure
                                 // it falls back to currency 1, unlocked.
                                 this.gridLookUpEditDovizSecimi.EditValue = Aktifcari.DovizTuru;
