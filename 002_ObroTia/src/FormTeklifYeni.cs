@@ -229,6 +229,7 @@ namespace ObroTia
                             {
                                 brmsira = 2;
                             }
+                            gridViewKalemler.SetRowCellValue(satirindex, "BrmSira", brmsira);
                         }
                     }
 
