@@ -96,7 +96,11 @@ namespace ObroTia
                 else
                 {
                     // A full reload removes all bubbles, so positions restart from the top.
+                    Control[] eskiBalonlar = new Control[xtraScrollableControlSohbetPenceresi.Controls.Count];
+                    xtraScrollableControlSohbetPenceresi.Controls.CopyTo(eskiBalonlar, 0);
                     xtraScrollableControlSohbetPenceresi.Controls.Clear();
+                    foreach (Control eskiBalon in eskiBalonlar)
+                        eskiBalon.Dispose();
                     yposition = 0;
 
                 }
@@ -165,7 +169,7 @@ namespace ObroTia
                     // one's own, even if a different user sent it.
                     if (item.Kullanici != FormMenu.AktifKullanici.AdiSoyadi)
                     {
-                        notificationBox1.NotifiCationTextYeni = item.Kullanici + " " + item.Tarih.Value.ToShortDateString() + " " + item.Tarih.Value.ToShortTimeString();
+                        notificationBox1.NotifiCationTextYeni = item.Kullanici + " " + (item.Tarih.HasValue ? item.Tarih.Value.ToShortDateString() + " " + item.Tarih.Value.ToShortTimeString() : "");
                         notificationBox1.NotificationType = NotificationBox.Type.Success;
                         notificationBox1.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left)));
 
@@ -201,7 +205,7 @@ namespace ObroTia
 
 
                         }
-                        notificationBox1.NotifiCationTextYeni = item.Kullanici + adl + " " + item.Tarih.Value.ToShortDateString() + " " + item.Tarih.Value.ToShortTimeString();
+                        notificationBox1.NotifiCationTextYeni = item.Kullanici + adl + " " + (item.Tarih.HasValue ? item.Tarih.Value.ToShortDateString() + " " + item.Tarih.Value.ToShortTimeString() : "");
                         notificationBox1.NotificationType = NotificationBox.Type.Notice;
                         // Own messages sit at x = 350 and are anchored right, so they stay on the
                         // right side when the panel is resized.
@@ -217,9 +221,9 @@ namespace ObroTia
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message);
             }
             ((DevExpress.XtraEditors.XtraScrollProperties)xtraScrollableControlSohbetPenceresi.VerticalScroll).Value = ((DevExpress.XtraEditors.XtraScrollProperties)xtraScrollableControlSohbetPenceresi.VerticalScroll).Maximum;
             // This restarts the 10-second thread timer. It runs even after a failed load.
@@ -269,6 +273,7 @@ namespace ObroTia
 
                 // 100 on the gauge marks a failed send.
                 linearScaleComponent1.Value = 100;
+                simpleButtonGonder.Enabled = true;
             }
 
 
