@@ -44,6 +44,7 @@ namespace ObroTia
         private DevExpress.XtraEditors.TextEdit textEditEmail;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private System.ComponentModel.IContainer components = null;
+        private Font kalinFont;
 
         public FormTicketlar()
         {
@@ -95,9 +96,8 @@ namespace ObroTia
                   dataGridKisisler.Rows.Add();
                   dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[0].Value = item.Id;
                   dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[3].Value = item.Konu;
-                  // Tarih.Value throws on a null date. The outer catch then ends the loop, and the
-                  // tickets after it are not shown.
-                  dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[4].Value = item.Tarih.Value.ToShortDateString() + " " + item.Tarih.Value.ToShortTimeString();
+                  // A ticket without a date gets an empty date cell.
+                  dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[4].Value = item.Tarih.HasValue ? item.Tarih.Value.ToShortDateString() + " " + item.Tarih.Value.ToShortTimeString() : "";
                   dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[5].Value = item.IslemYapan;
                   dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[6].Value = item.Detaylar;
                   dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[7].Value = item.DurumYazi;
@@ -106,12 +106,14 @@ namespace ObroTia
                   // and column 2 is also drawn red.
                   if (item.DurumKodu == 0)
                   {
-                      dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[2].Style.Font = new Font(dataGridKisisler.DefaultCellStyle.Font, FontStyle.Bold);
+                      if (kalinFont == null)
+                          kalinFont = new Font(dataGridKisisler.DefaultCellStyle.Font, FontStyle.Bold);
+                      dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[2].Style.Font = kalinFont;
                       dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[2].Style.ForeColor = Color.Red;
 
-                      dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[3].Style.Font = new Font(dataGridKisisler.DefaultCellStyle.Font, FontStyle.Bold);
-                      dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[5].Style.Font = new Font(dataGridKisisler.DefaultCellStyle.Font, FontStyle.Bold);
-                      dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[4].Style.Font = new Font(dataGridKisisler.DefaultCellStyle.Font, FontStyle.Bold);
+                      dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[3].Style.Font = kalinFont;
+                      dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[5].Style.Font = kalinFont;
+                      dataGridKisisler.Rows[dataGridKisisler.Rows.Count - 1].Cells[4].Style.Font = kalinFont;
 
                   }
 
@@ -223,6 +225,10 @@ namespace ObroTia
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && kalinFont != null)
+            {
+                kalinFont.Dispose();
             }
             base.Dispose(disposing);
         }
