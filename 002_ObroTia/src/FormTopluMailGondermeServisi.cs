@@ -25,9 +25,9 @@ namespace ObroTia
             // through it.
             using (Erp_EntitiyEntities ctx = new Erp_EntitiyEntities())
             {
-                // The window runs from midnight today up to bitis. Anything added before midnight
-                // is never picked up again. Just after midnight the window is empty, for example
-                // at 00:10 with a 30 minute wait, bitis is 23:40 of the day before.
+                // The window starts the wait before midnight today and runs up to bitis, so
+                // records added in the last minutes before midnight, too young then, are still
+                // picked up today. For example, with a 30 minute wait it starts at 23:30.
                 DateTime baslangic = DateTime.Today.Date;
                 DateTime bitis = DateTime.Now.AddMinutes(-30);
 
@@ -41,6 +41,7 @@ namespace ObroTia
                 catch 
                 {
                 }
+                baslangic = DateTime.Today.Date.Add(bitis - DateTime.Now);
 
 
                 if (aktifparametre.TumEklenenFaturalarYonetimeMailGonderilsin == true)
@@ -324,6 +325,7 @@ namespace ObroTia
                 catch 
                 {
                 }
+                baslangic = DateTime.Today.Date.Add(bitis - DateTime.Now);
 
                 if (aktifparametre.TumEklenenSiparislerYonetimeMailGonderilsin == true)
                 {
