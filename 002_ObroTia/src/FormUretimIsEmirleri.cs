@@ -126,10 +126,9 @@ namespace ObroTia
                     double isemrimik = 0;
                     try { isemrimik = Convert.ToDouble(dt.Rows[i]["AnaMiktari"].ToString()); } catch { }
                     // With a planned quantity of 0, or a missing or unreadable one, the ratio
-                    // comes out as NaN when nothing was produced and Infinity otherwise. Infinity
-                    // passes the 100 check below. For example, 50 produced against 200 planned
+                    // stays 0. For example, 50 produced against 200 planned
                     // gives 25.
-                    oran = tophamgerceklesenmiktar / isemrimik * 100;
+                    if (isemrimik != 0) oran = tophamgerceklesenmiktar / isemrimik * 100;
                     dt.Rows[i]["GerceklesmeOran"] = (double)oran;
 
                     // başlangıç tarihleri bul
