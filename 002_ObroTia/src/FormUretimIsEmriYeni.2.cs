@@ -83,7 +83,7 @@ namespace ObroTia
                     // every pass.
                     MalzemeAmbarlari AmbarRow = (from m in db.MalzemeAmbarlari where m.ID == this.AktifRecete.AmbarId select m).FirstOrDefault();
                     decimal FifoMaliyeti = 0;
-                    string Faturalar;
+                    string Faturalar = "";
                     // UretimMaliyetYontemi picks the price source. 1 uses StokSonAlisFiyatiGetir,
                     // then StokSonGirisFiyatiGetir. 2 uses AlisFiyatGetirNesne at the form date. 3
                     // uses BrmFiyati of the recipe detail row. Any other value uses
@@ -162,7 +162,11 @@ namespace ObroTia
                             catch { }
                         }
                     }
-                    Faturalar = Erp.StokFifoDegeriGetirFaturanolar(frow.MalzemeId, System.DateTime.Now, AmbarRow.AmbarKodu, AktifRecete.BolumKodu, false);
+                    try
+                    {
+                        Faturalar = Erp.StokFifoDegeriGetirFaturanolar(frow.MalzemeId, System.DateTime.Now, AmbarRow.AmbarKodu, AktifRecete.BolumKodu, false);
+                    }
+                    catch { }
                     gridViewKalemler.SetRowCellValue(rh, "FifoMaliyet", FifoMaliyeti);
                     gridViewKalemler.SetRowCellValue(rh, "Faturalar", Faturalar);
 
@@ -191,6 +195,9 @@ namespace ObroTia
                 decimal SatirBrut = 0;
                 decimal SatirNet = 0;
                 decimal SatirHacim = 0;
+                Miktar1 = 0;
+                Carpan1 = 1;
+                BrmSira = 1;
                 try
                 {
                     Miktar1 = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(satirno, "Miktar").ToString());
@@ -233,9 +240,13 @@ namespace ObroTia
                     // unscaled.
                     if (FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen)
                     {
-                        SatirBrut = urun.Brm1BrutKg.Value;
-                        SatirNet = urun.Brm1NetKg.Value;
-                        SatirHacim = urun.Brm1Hacim.Value;
+                        try
+                        {
+                            SatirBrut = urun.Brm1BrutKg.Value;
+                            SatirNet = urun.Brm1NetKg.Value;
+                            SatirHacim = urun.Brm1Hacim.Value;
+                        }
+                        catch { }
                         SatirBrut *= Carpan1;
                         SatirNet *= Carpan1;
                         SatirHacim *= Carpan1;
@@ -595,6 +606,7 @@ namespace ObroTia
 
                 // The row added before, which the AddNewRow above posted, is the last data row.
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "Kodu", Kodu);
+                satirguncelle(gridViewKalemler.DataRowCount - 1, BrmSira, Miktar, false);
             }
             rehberdenaliniyor = false;
         }
@@ -612,7 +624,7 @@ namespace ObroTia
                     // The unit combo is one editor shared by all rows, so its items are rebuilt
                     // for the focused row's material.
                     repositoryItemComboBoxBirimi.Items.Clear();
-                    if (urun.First().Brm1 != "")
+                    if (urun.Any() && urun.First().Brm1 != "")
                     {
                         repositoryItemComboBoxBirimi.Items.Add(urun.First().Brm1);
                         if (urun.First().Brm2 != "")
