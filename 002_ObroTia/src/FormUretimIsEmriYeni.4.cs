@@ -78,7 +78,7 @@ namespace ObroTia
                 {
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        int satirindex = gridViewKalemler.GetVisibleRowHandle(i);
+                        int satirindex = i;
 
                         int brmsira = 1;
                         try
@@ -101,7 +101,10 @@ namespace ObroTia
                             brmcarpan = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(satirindex, "BrmCarpani").ToString());
                         }
                         catch { }
-                        string Kodu = gridViewKalemler.GetRowCellValue(satirindex, "Kodu").ToString();
+                        object koduDeger = gridViewKalemler.GetRowCellValue(satirindex, "Kodu");
+                        if (koduDeger == null)
+                            continue;
+                        string Kodu = koduDeger.ToString();
                         decimal fifomaliyet = 0;
                         Malzeme m = context.Malzemeler.Where(p => p.Kodu == Kodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                         int ambarid = 0;
@@ -139,8 +142,9 @@ namespace ObroTia
                    
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Fiyat Güncelleme", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
