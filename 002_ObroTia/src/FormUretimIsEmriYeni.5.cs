@@ -52,7 +52,7 @@ namespace ObroTia
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbarCikti.EditValue = table_ambar.Rows[i][0].ToString();
+                    gridLookUpEditAmbarCikti.EditValue = table_ambar.Rows[i][0];
                 }
 
             }
