@@ -213,6 +213,10 @@ namespace ObroTia
                                                 CariHesap = ""
                                             };
                                 recetedetayDT = EntityGerecleri.LINQToDataTable(query);
+                                foreach (DataRow brmrow in recetedetayDT.Rows)
+                                {
+                                    brmrow["BrmYeni"] = brmrow["BrmSira"] + "." + brmrow["Brm"];
+                                }
                             }
                             // Rows.Add below fills columns by position in exactly this order: 23
                             // values, from ID through Faturalar. When the queries above produce
@@ -453,12 +457,12 @@ namespace ObroTia
                                 }
                                 catch { }
 
-                                // This uses the same division as above but sits outside any catch.
-                                // A zero toplammiktar therefore throws out of the method, and the
-                                // finally block still disposes the context. The value is the same
+                                // This uses the same division as above. A zero toplammiktar skips
+                                // it and leaves the earlier value. The value is the same
                                 // for every row, and with no rows it stays as set from
                                 // ortakrecetedetay.
-                                AktifAnaBirimOrani = AktifMiktarRecete / toplammiktar * 100;
+                                if (toplammiktar != 0)
+                                    AktifAnaBirimOrani = AktifMiktarRecete / toplammiktar * 100;
 
                                 // Rows are matched to materials by code and company, not by
                                 // MalzemeId. If nothing matches, malzeme is null, and the stock
