@@ -284,10 +284,9 @@ namespace ObroTia
 
                             if (miktar == 0m)
                                 continue;
-                            // Brm is read without a guard, and so is Aciklama below. Every row
-                            // that reaches here must have non-null values in both cells, or the
-                            // exception ends the save after the header has been stored.
-                            string birim = gridViewKalemler.GetRowCellValue(i, "Brm").ToString();
+                            // An empty Brm cell, like an empty Aciklama cell below, is stored as
+                            // an empty string.
+                            string birim = Convert.ToString(gridViewKalemler.GetRowCellValue(i, "Brm"));
                             decimal oran = 0m;
                             try
                             {
@@ -413,7 +412,7 @@ namespace ObroTia
                                 isemdet.AnaMiktari = isemdet.Miktar;
                             }
 
-                            isemdet.Aciklama = gridViewKalemler.GetRowCellValue(i, "Aciklama").ToString();
+                            isemdet.Aciklama = Convert.ToString(gridViewKalemler.GetRowCellValue(i, "Aciklama"));
                             try
                             {
                                 // It is preset to 0, so an unparseable ReceteDetayId is stored as
