@@ -40,6 +40,7 @@ namespace ObroTia
             }
 
             using (Erp_EntitiyEntities cxt = new Erp_EntitiyEntities())
+            using (var islem = cxt.Database.BeginTransaction())
             {
                 UretimReceteleri rsp;
                 // A positive gelenid loads an existing recipe for editing. Otherwise a new header
@@ -60,14 +61,6 @@ namespace ObroTia
                         this.ActiveControl = textEditFisno;
                         textEditFisno.Focus();
                         return;
-                    }
-
-                    // The counter advances only when the typed number equals the next suggested
-                    // one, so a hand-typed number leaves the sequence alone. This happens ahead of
-                    // the checks below, and nothing later in this method steps the counter back.
-                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Uretim, 1))
-                    {
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, 1);
                     }
                     
                 }
@@ -214,8 +207,8 @@ namespace ObroTia
                 try{rsp.DovizTuru = Convert.ToInt32(gridLookUpEditDovizSecimi.EditValue);}catch { }
 
                 // On edit, rsp is tracked, so the first SaveChanges also writes every header field
-                // set above. Each SaveChanges commits on its own. A failure further down leaves
-                // the header updated and the old lines already removed.
+                // set above. All SaveChanges calls run in one transaction that is committed only
+                // after the last of them, so a failure or return further down stores nothing.
                 if (gelenid > 0)
                 {
                     var rssp = from det in cxt.UretimReceteDetaylari where det.ReceteId == gelenid select det;
@@ -301,8 +294,8 @@ namespace ObroTia
                             catch
                             {
                                 FormMesaj.ShowBox("Satırda Ambar Seçilmemiş", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
-                                // Returning here drops the lines added so far in this loop, while
-                                // the header and the deletions above are already stored.
+                                // Returning here rolls back the header and the deletions above
+                                // together with the lines added so far in this loop.
                                 return;
                             }
 
@@ -323,7 +316,7 @@ namespace ObroTia
                             // The quantity is converted to the main unit. For example, 5 units
                             // with a multiplier of 25 give AnaMiktari 125.
                             malmktrtoplam = amnt * brmcarpani;
-                            string brm = gridViewKalemler.GetRowCellValue(rb, "Brm").ToString();
+                            string brm = Convert.ToString(gridViewKalemler.GetRowCellValue(rb, "Brm"));
 
                             decimal oran = 0;
                             try { oran = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(rb, "Oran").ToString()); } catch { }
@@ -348,7 +341,7 @@ namespace ObroTia
 
                             sth2.FireHesaplanmayacak = firehesaplanmayacak;
                             sth2.FiyatRecetesiId = fiyatrecetesiid;
-                            sth2.Aciklama = gridViewKalemler.GetRowCellValue(rb, "Aciklama").ToString();
+                            sth2.Aciklama = Convert.ToString(gridViewKalemler.GetRowCellValue(rb, "Aciklama"));
                             // Material lines are stored with Turu 1.
                             sth2.Turu = 1;
                             sth2.AnaMiktari = malmktrtoplam;
@@ -413,6 +406,10 @@ namespace ObroTia
                         var malzemekodu = gridViewGiderKalemleri.GetRowCellValue(rb, "Kodu").ToString();
                         // Expense lines match only materials with Turu 4.
                         var gdr = (from p in cxt.Malzemeler where p.Kodu == malzemekodu && p.Turu != 5 && p.SirketKodu == FormMenu.SirketNo && p.Turu == 4 select p).FirstOrDefault();
+                        if (gdr == null)
+                        {
+                            continue;
+                        }
 
                         decimal brmfiyati = 0;
                         try { brmfiyati = Convert.ToDecimal(gridViewGiderKalemleri.GetRowCellValue(rb, "BrmFiyati").ToString()); } catch { }
@@ -493,6 +490,15 @@ namespace ObroTia
                     }
                 }
                 cxt.SaveChanges();
+                islem.Commit();
+
+                // The counter advances only when the typed number equals the next suggested
+                // one, so a hand-typed number leaves the sequence alone. This happens only after
+                // the new recipe has been stored.
+                if (gelenid <= 0 && textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Uretim, 1))
+                {
+                    Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, 1);
+                }
 
                 // This is reached only after all four groups of writes have succeeded.
                 FormMesaj.ShowBox(rsp.No + " Numaralı Üretim Reçetesi Kayıt Edildi.(" + rsp.ReceteId.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
