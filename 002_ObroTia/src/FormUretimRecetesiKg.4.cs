@@ -68,6 +68,10 @@ namespace ObroTia
                     decimal birimbrutkg = 0;
                     decimal birimnetkg = 0;
                     decimal birimhacim = 0;
+                    miktar = 0;
+                    fire = 0;
+                    carpan = 1;
+                    sira = 1;
                     // Rows without a product code add nothing to weights, amounts or unit totals.
                     if (gridViewKalemler.GetRowCellValue(i, "Kodu") == null)
                     {
@@ -117,9 +121,9 @@ namespace ObroTia
                         // as they are, without the multiplier.
                         if (FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen)
                         {
-                            birimbrutkg = m.Brm1BrutKg.Value;
-                            birimnetkg = m.Brm1NetKg.Value;
-                            birimhacim = m.Brm1Hacim.Value;
+                            birimbrutkg = m != null ? m.Brm1BrutKg.GetValueOrDefault() : 0;
+                            birimnetkg = m != null ? m.Brm1NetKg.GetValueOrDefault() : 0;
+                            birimhacim = m != null ? m.Brm1Hacim.GetValueOrDefault() : 0;
                             birimbrutkg = birimbrutkg * carpan;
                             birimnetkg = birimnetkg * carpan;
                             birimhacim = birimhacim * carpan;
@@ -847,38 +851,21 @@ namespace ObroTia
                 }
 
                 // A row that already has a code is not overwritten. A new row is added when the
-                // focused row's code is null or empty.
-                if (gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu") == null)
+                // focused row already has a code.
+                if (gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu") != null && gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu").ToString() != "")
                 {
                     gridViewKalemler.AddNewRow();
-                    try
-                    {
-                        gridViewKalemler.FocusedRowHandle = gridViewKalemler.DataRowCount - 1;
-                    }
-                    catch
-                    {
-                    }
-                }
-                else if (gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu").ToString() == "")
-                {
-                    gridViewKalemler.AddNewRow();
-                    try
-                    {
-                        gridViewKalemler.FocusedRowHandle = gridViewKalemler.DataRowCount - 1;
-                    }
-                    catch
-                    {
-                    }
                 }
 
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
                     Malzeme m=db.Malzemeler.Where(p=>p.MalzemeId==Malzemeid).FirstOrDefault();
-                    if (gridViewKalemler.FocusedRowHandle >= 0)
+                    if (gridViewKalemler.FocusedRowHandle >= 0 || gridViewKalemler.IsNewItemRow(gridViewKalemler.FocusedRowHandle))
                     {
                         // Setting Kodu raises CellValueChanged, which calls satirguncelle for the
                         // row unless rehberdenaliniyor is set.
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", m.Kodu);
+                        gridViewKalemler.UpdateCurrentRow();
                     }
                     else
                     {
