@@ -74,6 +74,10 @@ namespace ObroTia
 
 
                     repositoryItemComboBoxBirimi.Items.Clear();
+                    if (!urunVarmi.Any())
+                    {
+                        return;
+                    }
                     if (urunVarmi.First().Brm1 != "")
                     {
                         repositoryItemComboBoxBirimi.Items.Add(urunVarmi.First().Brm1);
@@ -287,7 +291,7 @@ namespace ObroTia
                 if (tutardan)
                 {
                     double tutar = 0; try { tutar = Convert.ToDouble(gridViewGiderKalemleri.GetRowCellValue(i, "ToplamTutar").ToString()); } catch { }
-                    gridViewGiderKalemleri.SetRowCellValue(i, "BrmFiyati", tutar / miktar);
+                    gridViewGiderKalemleri.SetRowCellValue(i, "BrmFiyati", miktar != 0 ? tutar / miktar : 0);
                 }
                 else
                 {
@@ -395,7 +399,7 @@ namespace ObroTia
             {
                 if (!ReceteAmbalajlarOtomatikHesaplamaDevreDisi)
                 {
-                    satirhesaplaAmbalaj(true, false);
+                    satirhesaplaAmbalaj(false, false);
                 }
                 else
                 {
