@@ -197,6 +197,10 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(ex.ToString(), "Bağlantı Hatası!", 999, FormMesaj.MesajTuru.Hata);
             }
+            finally
+            {
+                baglanti.Close();
+            }
         }
         private void simpleButtonReceteBagliFiyatGuncelle_Click(object sender, EventArgs e)
         {
