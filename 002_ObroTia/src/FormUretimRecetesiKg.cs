@@ -88,7 +88,7 @@ namespace ObroTia
 
                 if (i == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = dtambarlar.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = dtambarlar.Rows[i][0];
                 }
 
                 // The combo box holds AmbarKodu values, while the lookups use ID as their value.
