@@ -172,6 +172,7 @@ namespace ObroTia
             int katsayi = 100;
             satirhesapla();
             using (var bak = new Erp_EntitiyEntities())
+            using (var islem = bak.Database.BeginTransaction())
             {
                 UretimReceteleri uretimRecetesi;
                 // When editing, the existing header is loaded into this context, so the
@@ -261,8 +262,8 @@ namespace ObroTia
                     {
                         bak.Entry(delete).State = System.Data.Entity.EntityState.Deleted;
                     }
-                    // The deletions are committed on their own, before any new detail row is
-                    // built.
+                    // The deletions are saved on their own, before any new detail row is
+                    // built; they become final only when the transaction commits at the end.
                     bak.SaveChanges();
                 }
                 // A new header is inserted and saved at once, so the database-generated ReceteId
@@ -386,10 +387,10 @@ namespace ObroTia
                         string ambar = "-1";
                         try
                         {
-                            ambar = gridViewKullanilanUrunler.GetRowCellValue(i, "UretimAmbarKodu").ToString();
+                            ambar = gridViewUretilecekUrunler.GetRowCellValue(i, "UretimAmbarKodu").ToString();
                         }
                         catch { }
-                        if (ambar == "-1")
+                        if (ambar == "-1" || !bak.MalzemeAmbarlari.Any(a => a.AmbarKodu == ambar && a.SirketKodu == FormMenu.SirketNo))
                         {
                             var ambarr = bak.MalzemeAmbarlari.Where(a => a.ID == uretimRecetesi.AmbarId).FirstOrDefault();
                             temelOrtakMalzeme.UretimAmbarId = uretimRecetesi.AmbarId;
@@ -1008,6 +1009,7 @@ namespace ObroTia
                 // The criteria are already saved individually above; this call commits nothing
                 // further unless some earlier change is still pending.
                 bak.SaveChanges();
+                islem.Commit();
                 // The message shows the description and the final ReceteId, which for a new or
                 // copied recipe is the newly generated id.
                 FormMesaj.ShowBox(uretimRecetesi.Aciklama + "  Üretim Reçetesi Kayıt Edildi.(" + uretimRecetesi.ReceteId.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
