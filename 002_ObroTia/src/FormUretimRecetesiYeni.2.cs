@@ -33,6 +33,8 @@ namespace ObroTia
                 {
                     // Only products of the current company are matched, and Turu 5 is excluded.
                     var malzeme = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                    if (malzeme == null)
+                        return;
 
                     // The multiplier defaults to 1 when BrmCarpani is empty or cannot be
                     // converted. Conversion errors are swallowed.
@@ -69,6 +71,8 @@ namespace ObroTia
                 using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                 {
                     var malzeme = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                    if (malzeme == null)
+                        return;
 
                     decimal carpan = 1;
                     try
@@ -285,6 +289,8 @@ namespace ObroTia
                     var sorgu = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.SirketKodu == FormMenu.SirketNo);
 
                     repositoryItemComboBoxuretimdencikanlar.Items.Clear();
+                    if (sorgu.Count() == 0)
+                        return;
                     // This check is written in the same style as the null checks on Brm2 to Brm4
                     // below.
                     if (sorgu.First().Brm1 != "")
@@ -341,9 +347,9 @@ namespace ObroTia
             }
 
             gridViewUretimdenCikanlar.DeleteRow(gridViewUretimdenCikanlar.FocusedRowHandle);
-            // Totals are recomputed after the row is removed, so the deleted quantity no longer
-            // counts.
-            toplamlarihesapla();
+            // Shares and totals are recomputed after the row is removed, so the deleted quantity
+            // no longer counts.
+            satirhesaplauretimdencikan();
 
         }
 
