@@ -80,7 +80,7 @@ namespace ObroTia
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = dtAmbar.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = dtAmbar.Rows[i][0];
                 }
             }
 
