@@ -61,12 +61,6 @@ namespace ObroTia
 
                     }
 
-                    // The module counter is advanced only when the user kept the suggested next
-                    // number. A number typed by hand leaves the counter where it is.
-                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Uretim, 1).ToString())
-                    {
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, 1);
-                    }
                 }
 
                 // Header fields are assigned while validation is still running. That is harmless
@@ -258,8 +252,10 @@ namespace ObroTia
 
 
 
+                DbContextTransaction islem = null;
                 if(gelenid > 0)
                 {
+                    islem = AticContext.Database.BeginTransaction();
                     // On edit, the ingredient and by-product lines are replaced wholesale rather
                     // than matched. Every old line is marked deleted, and the rows still present
                     // in the grids are added again further down.
@@ -274,8 +270,8 @@ namespace ObroTia
                     {
                         AticContext.Entry(det).State = EntityState.Deleted;
                     };
-                    // The deletions are committed here, in their own SaveChanges, separately from
-                    // the new lines, which are saved only at the end of the method.
+                    // The deletions are saved here inside the transaction opened above, and are
+                    // committed together with the new lines at the end of the method.
                     AticContext.SaveChanges();
                 }
 
@@ -289,6 +285,13 @@ namespace ObroTia
                     // in by the time the detail rows copy it.
                     AticContext.UretimReceteleri.Add(Any);
                     AticContext.SaveChanges();
+
+                    // The module counter is advanced only when the user kept the suggested next
+                    // number. A number typed by hand leaves the counter where it is.
+                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Uretim, 1).ToString())
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, 1);
+                    }
                 }
                 else
                 {
@@ -581,6 +584,10 @@ namespace ObroTia
                 // One save for all the added ingredient and by-product lines. On the edit path the
                 // header changes were already saved above.
                 AticContext.SaveChanges();
+                if (islem != null)
+                {
+                    islem.Commit();
+                }
                 FormMesaj.ShowBox(Any.No + " Numaralı Üretim Reçetesi Kayıt Edildi." + "(" + Any.ReceteId.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
                 // The new or existing id goes back to the caller. A non-zero result means the save
                 // went through.
