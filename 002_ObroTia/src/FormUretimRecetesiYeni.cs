@@ -325,10 +325,17 @@ namespace ObroTia
                             frm.FileName = dosyaAdi;
                             frm.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
 
-                            frm.ShowDialog();
+                            if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                            {
+                                return;
+                            }
                             // The stored extension is added to the name picked in the dialog
-                            // before the bytes are written.
-                            dosyaAdi = frm.FileName + belge.Uzanti;
+                            // when that name does not already end with it.
+                            dosyaAdi = frm.FileName;
+                            if (!string.IsNullOrEmpty(belge.Uzanti) && !dosyaAdi.EndsWith(belge.Uzanti, StringComparison.OrdinalIgnoreCase))
+                            {
+                                dosyaAdi += belge.Uzanti;
+                            }
 
                             using (System.IO.FileStream fs = new System.IO.FileStream(dosyaAdi, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
                             {
@@ -355,11 +362,12 @@ namespace ObroTia
                 using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
                 {
 
-                    // Rows are walked by visible index, and each index is turned into a row handle
-                    // before any cell is read.
+                    // Data row handles run from 0 to DataRowCount - 1, so each index is used
+                    // directly as a row handle and group rows are never visited.
+                    int atlanan = 0;
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        int rowHandle = gridViewKalemler.GetVisibleRowHandle(i);
+                        int rowHandle = i;
                         int birimSiraNo = 1;
                         try
                         {
@@ -388,10 +396,15 @@ namespace ObroTia
                         catch
                         {
                         }
-                        // A row with no Kodu throws here. The outer catch then ends the loop
-                        // silently, so rows already updated keep their new prices and satirhesapla
-                        // is not run.
-                        string Kodu = gridViewKalemler.GetRowCellValue(rowHandle, "Kodu").ToString();
+                        // A row with no Kodu is skipped and counted, and the user is told after
+                        // the loop.
+                        object koduDegeri = gridViewKalemler.GetRowCellValue(rowHandle, "Kodu");
+                        if (koduDegeri == null || koduDegeri.ToString() == "")
+                        {
+                            atlanan++;
+                            continue;
+                        }
+                        string Kodu = koduDegeri.ToString();
                         decimal sonFiyat = 0;
 
                         var urun = db.Malzemeler.Where(p => p.Kodu == Kodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
@@ -416,6 +429,8 @@ namespace ObroTia
 
                             // With a warehouse, FIFO cost is taken from that warehouse's code;
                             // without one, it is asked with an empty warehouse code instead.
+                            try
+                            {
                             if (ambar != null)
                             {
                                 // The FIFO value is taken as of the moment of the update.
@@ -427,12 +442,22 @@ namespace ObroTia
                                 sonFiyat = Erp.StokFifoDegeriGetirBrmFiyat(urun.MalzemeId, DateTime.Now, "", "", false);
 
                             }
+                            }
+                            catch
+                            {
+                                atlanan++;
+                                continue;
+                            }
 
                             gridViewKalemler.SetRowCellValue(rowHandle, "BrmFiyati", sonFiyat * birimCarpan);
                         }
                     }
                     // satirhesapla runs once, after all rows have their new unit price.
                     satirhesapla();
+                    if (atlanan > 0)
+                    {
+                        FormMesaj.ShowBox("Bazı satırların fiyatı güncellenemedi. Güncellenemeyen satır sayısı: " + atlanan, "Fiyat Güncelleme", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                    }
                 }
             }
             catch
