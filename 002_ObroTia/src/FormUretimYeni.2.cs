@@ -362,7 +362,7 @@ namespace ObroTia
 
  
                      
-                    var Barkodlarx_listesi = db.MalzemeBarkodlari.Where(b => b.MalzemeId == TempMalzemex.MalzemeId && b.BirimSira == 1).FirstOrDefault();
+                    var Barkodlarx_listesi = TempMalzemex == null ? null : db.MalzemeBarkodlari.Where(b => b.MalzemeId == TempMalzemex.MalzemeId && b.BirimSira == 1).FirstOrDefault();
                     string bracodex = "";
 
                     try
@@ -481,9 +481,16 @@ namespace ObroTia
                         }
                     }
 
-                    // Unlike the lookups above, this call has no catch of its own. An exception
-                    // here leaves the loop, and the totals at the end are not recalculated.
-                    string faturanolar = Erp.StokFifoDegeriGetirFaturanolar(TempMalzemex.MalzemeId, DateTime.Now, AmbarAktif.AmbarKodu, AktifRecete.BolumKodu, false);
+                    // Like the lookups above, a failure here leaves the invoice list empty and
+                    // the loop goes on to the next row.
+                    string faturanolar = "";
+                    try
+                    {
+                        faturanolar = Erp.StokFifoDegeriGetirFaturanolar(TempMalzemex.MalzemeId, DateTime.Now, AmbarAktif.AmbarKodu, AktifRecete.BolumKodu, false);
+                    }
+                    catch
+                    {
+                    }
 
                     gridViewKalemler.SetRowCellValue(i, "Faturalar", faturanolar);
                     gridViewKalemler.SetRowCellValue(i, "FifoMaliyet", malzemefiyatidegeri);
@@ -502,8 +509,8 @@ namespace ObroTia
         /// </summary>
         void toplamlarihesapla()
         {
-            // These are declared outside the loop. A row whose cell cannot be parsed keeps the
-            // quantity, multiplier or unit index of the previous row.
+            // These are declared outside the loop and reset for each row. A row whose cell cannot
+            // be parsed uses quantity 0, multiplier 1 or unit index 1.
             decimal Brutkg_ = default(decimal),
                 Netkg_ = default(decimal),
                 hacimds_ = default(decimal),
@@ -523,6 +530,9 @@ namespace ObroTia
                 }
               
                     string kodu = gridViewKalemler.GetRowCellValue(i, "Kodu").ToString();
+                    miktar1 = default(decimal);
+                    brmcarpan = 1;
+                    brmsira = 1;
                     try
                     {
                         miktar1 = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(i, "Miktar").ToString());
@@ -591,9 +601,12 @@ namespace ObroTia
                             // stored values.
                             if (FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen)
                             {
-                                 Hesapbirim1x = TempMalzemex.Brm1BrutKg.Value;
-                                 Hesapbirim2x = TempMalzemex.Brm1NetKg.Value;
-                                 Hesapbirim3x = TempMalzemex.Brm1Hacim.Value;
+                                if (TempMalzemex != null)
+                                {
+                                 Hesapbirim1x = TempMalzemex.Brm1BrutKg.GetValueOrDefault();
+                                 Hesapbirim2x = TempMalzemex.Brm1NetKg.GetValueOrDefault();
+                                 Hesapbirim3x = TempMalzemex.Brm1Hacim.GetValueOrDefault();
+                                }
 
 
                                 Hesapbirim1x *= brmcarpan;
@@ -746,7 +759,9 @@ namespace ObroTia
 
                 // Unit cost divides by the actual quantity, not the planned one. If the actual
                 // quantity is 0, the decimal division throws and the outer catch leaves both unit
-                // cost fields as they were.
+                // cost fields empty.
+                this.textEditBrmMaliyet.Text = "";
+                this.textEditBrmMaliyetYogunluklu.Text = "";
                 this.textEditBrmMaliyet.Text = (hammaddetutari / miktardigerkontrol).ToString("N3");
 
                 if (AktifRecete != null)
