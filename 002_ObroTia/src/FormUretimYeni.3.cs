@@ -36,7 +36,7 @@ namespace ObroTia
                     #region birimler
                     // Units are listed in order Brm1 to Brm4 and stop at the first empty one, so a
                     // later unit never appears after an empty earlier one.
-                    if (urun.First().Brm1 != "")
+                    if (urun.Any() && urun.First().Brm1 != "")
                     {
                         repositoryItemComboBoxBirimi.Items.Add(urun.First().Brm1);
                         if (urun.First().Brm2 != "")
@@ -336,6 +336,8 @@ namespace ObroTia
                 {
                 }
               
+                if (urun == null)
+                    return;
                 var fiyat = Erp.StokSonAlisFiyatiGetir(urun.MalzemeId, 0, 0);
                 // As with the FIFO pass, the stock price is scaled to the line's unit by the
                 // multiplier.
@@ -363,6 +365,8 @@ namespace ObroTia
                 {
                 }
 
+                if (urun == null)
+                    return;
                 var fiyat = Erp.StokSonSatisFiyatiGetir(urun.MalzemeId, 0, 0);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "FifoMaliyet", fiyat * brmcarpan);
                 toplamlarihesapla();
@@ -389,6 +393,8 @@ namespace ObroTia
                 }
 
                 // The FIFO value is taken as of the current moment, not the form's date.
+                if (urun == null)
+                    return;
                 var fiyat = Erp.StokFifoDegeriGetirBrmFiyat(urun.MalzemeId, DateTime.Now, "", "", false);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "FifoMaliyet", fiyat * brmcarpan);
                 toplamlarihesapla();
@@ -421,6 +427,8 @@ namespace ObroTia
                 catch
                 {
                 }
+                if (urun == null)
+                    return;
                 var fiyat =AlisFiyatgetir(urun.MalzemeId);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "FifoMaliyet", fiyat * brmcarpan);
                 toplamlarihesapla();
@@ -449,6 +457,8 @@ namespace ObroTia
               
                 // The multiplier is passed to the picker, and its result is written as returned
                 // without multiplying again.
+                if (urun == null)
+                    return;
                 decimal seciboxfiyat = FormMalzemeSonFiyatSec.ShowBox("Son Alış Fiyatı Seç", true, urun.MalzemeId,new int[] { 1,2,4 },0,brmcarpan);
                 // A result of zero or less leaves the cell and the totals unchanged.
                 if (seciboxfiyat > 0)
@@ -479,6 +489,8 @@ namespace ObroTia
                 catch
                 {
                 }
+                if (urun == null)
+                    return;
                 var fiyat = SatisFiyatGetir(urun.MalzemeId);
                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "FifoMaliyet", fiyat * brmcarpan);
                 toplamlarihesapla();
@@ -507,6 +519,8 @@ namespace ObroTia
 
 
                 // Same flow as the purchase picker, but with a different set of type codes.
+                if (urun == null)
+                    return;
                 decimal seciboxfiyat = FormMalzemeSonFiyatSec.ShowBox("Son Satış Fiyatı Seç", true, urun.MalzemeId, new int[] { 8, 9,7 }, 0, brmcarpan);
                 if (seciboxfiyat > 0)
                 {
