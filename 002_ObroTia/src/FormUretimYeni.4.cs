@@ -78,12 +78,6 @@ namespace ObroTia
                         return;
                     }
 
-                    // The shared counter is advanced only when the user kept the proposed number.
-                    // A hand-typed number leaves the counter unchanged.
-                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Uretim, 3))
-                    {
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, 3);
-                    }
                 }
 
                 // These are the consumption (25), production receipt (26) and waste (27) slips.
@@ -234,8 +228,18 @@ namespace ObroTia
                     textEditMiktarGerçek.Focus();
                     return;
                 }
+                if (comboBoxEditIslemDurumu.SelectedIndex == 2 && u.GercekMiktar == 0)
+                {
+                    string cz = FormMesaj.ShowBox("Gerçek Malzeme Miktarı Girilmemiş. \nÜretilecek Malzeme Gerçekleşen Miktarını Giriniz.!", "Üretilecek Malzeme Miktarı Girilmemiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                    ActiveControl = textEditMiktarGerçek;
+                    textEditMiktarGerçek.Focus();
+                    return;
+                }
                 u.Brm = comboBoxEditBirimi.Text;
-                u.ReceteId = AktifRecete.ReceteId;
+                if (AktifRecete != null)
+                {
+                    u.ReceteId = AktifRecete.ReceteId;
+                }
                 try
                 {
                     // The cost fields are optional, and unreadable text is stored as 0.
@@ -312,6 +316,13 @@ namespace ObroTia
                 {
                     v.Uretimler.Add(u);
                     v.SaveChanges();
+
+                    // The shared counter is advanced only when the user kept the proposed number.
+                    // A hand-typed number leaves the counter unchanged.
+                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Uretim, 3))
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, 3);
+                    }
                 }
 
 
@@ -1097,7 +1108,7 @@ namespace ObroTia
                                 t.AmbarId = u.AmbarId;
                             }
 
-                            string aciklama = gridViewKalemler.GetRowCellValue(k, "Aciklama").ToString();
+                            string aciklama = Convert.ToString(gridViewKalemler.GetRowCellValue(k, "Aciklama"));
 
                             t.Aciklama = aciklama;
 
