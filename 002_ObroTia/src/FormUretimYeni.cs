@@ -54,6 +54,7 @@ namespace ObroTia
             newUretim.GelenUretimMiktar = GelenUretimMiktar;
             newUretim.GelenUretimLotOlustur = GelenUretimLotOlustur;
             newUretim.ShowDialog();
+            newUretim.Dispose();
             return RehberDonenPersId;
         }
 
@@ -68,6 +69,7 @@ namespace ObroTia
             newUretim.GelenUretimLotOlustur = GelenUretimLotOlustur;
             newUretim.GelenLotNo = Lotno;
             newUretim.ShowDialog();
+            newUretim.Dispose();
             return RehberDonenPersId;
         }
 
@@ -134,7 +136,7 @@ namespace ObroTia
                     // The stored status is used directly as the combo index. Any status above 0
                     // locks work order, quantity and unit so a processed production cannot be
                     // changed.
-                    comboBoxEditIslemDurumu.SelectedIndex = (int)fis.First().Durumu;
+                    comboBoxEditIslemDurumu.SelectedIndex = (int)(fis.First().Durumu ?? 0);
                     if (fis.First().Durumu!=null && fis.First().Durumu > 0)
                     {
                         gridLookUpEditIsEmirleri.Properties.ReadOnly = true;
@@ -154,7 +156,7 @@ namespace ObroTia
                     // The data source must be set before EditValue so the lookup can resolve the
                     // id.
                     gridLookUpEditIsEmirleri.EditValue=fis.First().IsEmriId;
-                    this.dateEditTarih.DateTime = (DateTime)fis.First().Tarih;
+                    this.dateEditTarih.DateTime = fis.First().Tarih ?? dateEditTarih.DateTime;
                     this.textEditFisno.Text = fis.First().No;
                     this.memoEditAciklama.Text = fis.First().Aciklama;
                     gridLookUpEditBolum.EditValue = fis.First().BolumKodu;
