@@ -21,7 +21,7 @@ namespace ObroTia
                 using (var erp = new ErpEntityLibrary.Erp_EntitiyEntities())
                 {
                     var uretim = erp.Uretimler.FirstOrDefault(u => u.UretimId == id);
-                    IsEmriId = uretim.IsEmriId.Value;
+                    IsEmriId = uretim.IsEmriId ?? 0;
                     var liste = from b in erp.UretimSeriLot
                            where b.IsEmriId == IsEmriId
                            select new
