@@ -30,7 +30,7 @@ namespace ObroTia
         }
         private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            progressPanel1.Visible = true;
+            this.Invoke((MethodInvoker)delegate { progressPanel1.Visible = true; });
 
             Guncelle();
            
@@ -48,8 +48,15 @@ namespace ObroTia
             modelmig.ModelDbPath = Application.StartupPath + "\\Model.dbm";
             modelmig.SqlDatabase = FormMenu.SqlDatabaseName;
             modelmig.SqlName = FormMenu.SqlName;
-            modelmig.SqlUserName = FormMenu.SqlUserName;
-            modelmig.SqlUserPass = FormMenu.SqlUserPass;
+            if (FormMenu.SqlWindowsUserUse)
+            {
+                modelmig.Guvenlibaglanti = FormMenu.SqlWindowsUserUse;
+            }
+            else
+            {
+                modelmig.SqlUserName = FormMenu.SqlUserName;
+                modelmig.SqlUserPass = FormMenu.SqlUserPass;
+            }
             modelmig.DatabaseBuild();
 
             // One file name is built per run, so every failed query of this run goes to the same
@@ -99,6 +106,13 @@ namespace ObroTia
         }
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                progressPanel1.Visible = false;
+                FormMesaj.ShowBox("Hata Oluştu !" + e.Error.ToString(), "Hata Oluştu", 999, FormMesaj.MesajTuru.Hata);
+                this.Close();
+                return;
+            }
             // The success message is shown even when failures were logged.
             if (Log != "")
             {
@@ -139,19 +153,22 @@ namespace ObroTia
             {
                 simpleButtonmodelbuild.Visible = false;
             }
-            // DoWork sets progressPanel1.Visible from the worker thread, which this check would
-            // otherwise reject.
+            // Cross-thread control access checks are turned off.
             CheckForIllegalCrossThreadCalls = false;
             progressPanel1.Visible = false;
         }
         private void simpleButtonGuncelle_Click(object sender, EventArgs e)
         {
+            if (backgroundWorker1.IsBusy)
+                return;
             progressPanel1.Visible = true;
             backgroundWorker1.RunWorkerAsync();
         }
         
         private void simpleButtonmodelbuild_Click(object sender, EventArgs e)
         {
+            if (backgroundWorker2.IsBusy)
+                return;
             progressPanel1.Visible = true;
             backgroundWorker2.RunWorkerAsync();
         }
