@@ -355,7 +355,14 @@ public class SALESINVOICES
                     // ToString throws on it. That exception is also caught, so nothing opens.
                     if (Kodu != "")
                     {
-                        AktarimAc(Kodu, Aciklama);
+                        try
+                        {
+                            AktarimAc(Kodu, Aciklama);
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                        }
                     }
                 }
             }
