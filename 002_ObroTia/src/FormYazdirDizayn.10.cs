@@ -32,10 +32,11 @@ namespace ObroTia
             List<BirimToplamlari> BirimToplamlaris = new List<BirimToplamlari>();
 
             DataTable DataTablePlakalar = new DataTable();
+            Erp_EntitiyEntities erp = null;
 
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                erp = new Erp_EntitiyEntities();
                 // With no id, nothing is filled, but the report is still printed, previewed or
                 // mailed with empty tables.
                 if (BelgeFisId > 0)
@@ -614,6 +615,11 @@ namespace ObroTia
 
                 // Every failure not caught above ends here and shows the full exception text.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+            finally
+            {
+                if (erp != null)
+                    erp.Dispose();
             }
         }
     }
