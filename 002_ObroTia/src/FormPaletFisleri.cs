@@ -99,17 +99,17 @@ namespace ObroTia
             {
                 try
                 {
-                    // A missing or null FisId makes ToString or Convert throw, and the empty catch
-                    // below then drops the action with no message.
+                    // A missing or null FisId makes ToString or Convert throw, and the catch below
+                    // then shows the error to the user.
                     int fisid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "FisId").ToString());
 
                     FormPaletFisiYeni frmistoksayimibelgesievucutyap = new FormPaletFisiYeni();
                     frmistoksayimibelgesievucutyap.gelenid = fisid;
                     frmistoksayimibelgesievucutyap.Show();
                 }
-                catch
+                catch (Exception eee)
                 {
-
+                    string s = FormMesaj.ShowBox("Hata Oluştu :" + eee.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -133,7 +133,7 @@ namespace ObroTia
                     try
                     {
                         ErpEntityLibrary.PaletFisleri fis = new ErpEntityLibrary.PaletFisleri();
-                        ErpEntityLibrary.Erp_EntitiyEntities siparis = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities siparis = new ErpEntityLibrary.Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             // FirstOrDefault gives null if the row no longer exists, for example
@@ -201,9 +201,9 @@ namespace ObroTia
                     // Exports the grid as it is displayed.
                     this.gridControlListe.ExportToPdf(save.FileName);
                 }
-                catch
+                catch (Exception hata)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj("Dosya Kaydedilemedi: " + hata.Message, "Hata Oluştu!");
                 }
             }
 
@@ -223,9 +223,9 @@ namespace ObroTia
                     // Exports the grid as it is displayed.
                     this.gridControlListe.ExportToXlsx(save.FileName);
                 }
-                catch
+                catch (Exception hata)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj("Dosya Kaydedilemedi: " + hata.Message, "Hata Oluştu!");
                 }
             }
 
@@ -254,9 +254,9 @@ namespace ObroTia
                     frmistoksayimibelgesievucutyap.gelenkopya = true;
                     frmistoksayimibelgesievucutyap.Show();
                 }
-                catch
+                catch (Exception eee)
                 {
-
+                    string s = FormMesaj.ShowBox("Hata Oluştu :" + eee.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
 
@@ -445,9 +445,9 @@ namespace ObroTia
                     frmistoksayimibelgesievucutyap.geleninceleme = true;
                     frmistoksayimibelgesievucutyap.Show();
                 }
-                catch
+                catch (Exception eee)
                 {
-
+                    string s = FormMesaj.ShowBox("Hata Oluştu :" + eee.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -471,7 +471,7 @@ namespace ObroTia
                     try
                     {
                         ErpEntityLibrary.PaletFisleri fis;
-                        ErpEntityLibrary.Erp_EntitiyEntities f = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities f = new ErpEntityLibrary.Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             fis = f.PaletFisleri.Where(p => p.FisId == id).FirstOrDefault();
@@ -537,7 +537,7 @@ namespace ObroTia
                     try
                     {
                         ErpEntityLibrary.PaletFisleri fis;
-                        ErpEntityLibrary.Erp_EntitiyEntities f = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities f = new ErpEntityLibrary.Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             fis = f.PaletFisleri.Where(p => p.FisId == id).FirstOrDefault();
@@ -597,7 +597,7 @@ namespace ObroTia
                     try
                     {
                         ErpEntityLibrary.PaletFisleri fis;
-                        ErpEntityLibrary.Erp_EntitiyEntities f = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities f = new ErpEntityLibrary.Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             // Turu 3 is the sales return type, and its movements count as
@@ -656,7 +656,7 @@ namespace ObroTia
                     try
                     {
                         ErpEntityLibrary.PaletFisleri fis;
-                        ErpEntityLibrary.Erp_EntitiyEntities f = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities f = new ErpEntityLibrary.Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             // Turu 6 is the purchase return type, and its movements count as
