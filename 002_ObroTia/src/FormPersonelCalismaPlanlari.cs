@@ -80,7 +80,7 @@ namespace ObroTia
 
                     try
                     {
-                        ErpEntityLibrary.Erp_EntitiyEntities dbislem = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities dbislem = new ErpEntityLibrary.Erp_EntitiyEntities())
                         // Ids of zero or below do nothing and show no message.
                         if (id > 0)
                         {
@@ -147,9 +147,9 @@ namespace ObroTia
                     gridControlListe.ExportToPdf(dialog.FileName);
                 }
 
-                catch
+                catch (Exception hata)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydedilemedi: " + hata.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -166,9 +166,9 @@ namespace ObroTia
                     gridControlListe.ExportToXlsx(dialog.FileName);
                 }
 
-                catch
+                catch (Exception hata)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydedilemedi: " + hata.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -427,7 +427,7 @@ namespace ObroTia
                     try
                     {
 
-                        ErpEntityLibrary.Erp_EntitiyEntities dbislem = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities dbislem = new ErpEntityLibrary.Erp_EntitiyEntities())
                         if (duzenlenecekid > 0)
                         {
                             var Onaylanacak = dbislem.PersonelCalismaMain.Where(p => p.Id == duzenlenecekid).FirstOrDefault();
@@ -497,7 +497,7 @@ namespace ObroTia
                     try
                     {
 
-                        ErpEntityLibrary.Erp_EntitiyEntities dbislem = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities dbislem = new ErpEntityLibrary.Erp_EntitiyEntities())
                         if (duzenlenecekid > 0)
                         {
                             var Onaylanacak = dbislem.PersonelCalismaMain.Where(p => p.Id == duzenlenecekid).FirstOrDefault();
