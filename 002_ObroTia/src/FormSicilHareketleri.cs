@@ -292,12 +292,12 @@ namespace ObroTia
             {
                 try
                 {
-                    // Any exception during export is reported with the same "cancelled" message.
+                    // Any exception during export is reported with its reason.
                     gridControlListe.ExportToPdf(fileDialog.FileName);
                 }
-                catch
+                catch (Exception hata)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydedilemedi: " + hata.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -318,9 +318,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToXlsx(fileDialog.FileName);
                 }
-                catch
+                catch (Exception hata)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydedilemedi: " + hata.Message, "Hata Oluştu!");
                 }
 
             }
