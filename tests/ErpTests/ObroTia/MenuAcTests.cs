@@ -157,6 +157,35 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// Staff: a card saved with the code the staff numbering offered moves that numbering on,
+        /// so the next new card is offered the following code.
+        /// </summary>
+        [Fact]
+        public void PersonelKartiOnerilenKodlaKaydedilinceSiradakiKodOnerilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.NumaraSablonu.Add(new NumaraSablonu { SirketKodu = "001", ModulNo = 18, Islemtipi = 110, Aciklama = "Personel Kartı", No = 0, Onek = "P", Uzunluk = 5 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Personeller", true, false);
+                var liste = Acik<FormPersoneller>().Single();
+                Cagir(liste, "simpleButtonYeni_Click", liste, EventArgs.Empty);
+                var kart = Acik<FormPersonelYeni>().Single();
+                Assert.Equal("P0001", Alan<DevExpress.XtraEditors.TextEdit>(kart, "textEditKodu").Text);
+                Doldur(kart, "textEditAdi", "Ali Veli");
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ListedekiSatir(liste, "Kodu", "P0001") >= 0, string.Join(" | ", ortam.Mesajlar));
+
+                Cagir(liste, "simpleButtonYeni_Click", liste, EventArgs.Empty);
+                Assert.Equal("P0002", Alan<DevExpress.XtraEditors.TextEdit>(Acik<FormPersonelYeni>().Single(), "textEditKodu").Text);
+            }
+        }
+
         /// <summary>Ledger: an account made from the chart of accounts' Yeni is listed.</summary>
         [Fact]
         public void HesapPlaniYenidenHesapKaydedilirVeListelenir()
