@@ -186,6 +186,29 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Staff: the log entry of a newly saved card holds the id the card was stored with.</summary>
+        [Fact]
+        public void PersonelKartiEklemeKaydiKartinNumarasiniTasir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Personeller", true, false);
+                var liste = Acik<FormPersoneller>().Single();
+                Cagir(liste, "simpleButtonYeni_Click", liste, EventArgs.Empty);
+                var kart = Acik<FormPersonelYeni>().Single();
+                Doldur(kart, "textEditKodu", "P001", "textEditAdi", "Ali Veli");
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var personel = erp.Personel.Single(p => p.Kodu == "P001");
+                    var kayit = erp.Log.Single(l => l.Header.StartsWith("Personel Kartı Ekle"));
+                    Assert.Equal((int?)personel.PersonelId, kayit.KayitId);
+                }
+            }
+        }
+
         /// <summary>Ledger: an account made from the chart of accounts' Yeni is listed.</summary>
         [Fact]
         public void HesapPlaniYenidenHesapKaydedilirVeListelenir()
