@@ -209,6 +209,47 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// Staff: two new family members given the same id number are refused at the second; once
+        /// that number is corrected, saving the card again stores both members.
+        /// </summary>
+        [Fact]
+        public void PersonelKartiReddedilenAileSatiriDuzeltilinceIkiUyeDeKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Personel.Add(new Personel { Kodu = "P001", Adi = "Ali Veli", SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Personeller", true, false);
+                var liste = Acik<FormPersoneller>().Single();
+                Alan<DevExpress.XtraGrid.Views.Grid.GridView>(liste, "gridViewliste").FocusedRowHandle = ListedekiSatir(liste, "Kodu", "P001");
+                Cagir(liste, "simpleButtonDuzenle_Click", liste, EventArgs.Empty);
+                var kart = Acik<FormPersonelYeni>().Single();
+                var aile = (System.Data.DataTable)Alan<DevExpress.XtraGrid.GridControl>(kart, "gridControlAile").DataSource;
+                foreach (var uye in new[] { new[] { "Ayşe Veli", "Eşi" }, new[] { "Can Veli", "Oğlu" } })
+                {
+                    var satir = aile.NewRow();
+                    foreach (string kolon in new[] { "Adres", "AnaAdi", "BabaAdi", "CepTel", "Cinsiyet", "CocukIseDurumu", "Uyrugu", "DogumYeri" }) satir[kolon] = "";
+                    satir["Adi"] = uye[0];
+                    satir["Yakınligi"] = uye[1];
+                    satir["TckNo"] = "11111111111";
+                    aile.Rows.Add(satir);
+                }
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("11111111111 TckNo lu Kayıtlı Bir Aile Bireyi Var"), string.Join(" | ", ortam.Mesajlar));
+
+                Alan<DevExpress.XtraGrid.Views.Grid.GridView>(kart, "gridviewaile").SetRowCellValue(1, "TckNo", "22222222222");
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new[] { "Ayşe Veli/11111111111", "Can Veli/22222222222" }, erp.PersonelAile.OrderBy(a => a.ID).ToList().Select(a => a.Adi + "/" + a.TckNo).ToArray());
+            }
+        }
+
         /// <summary>Ledger: an account made from the chart of accounts' Yeni is listed.</summary>
         [Fact]
         public void HesapPlaniYenidenHesapKaydedilirVeListelenir()
