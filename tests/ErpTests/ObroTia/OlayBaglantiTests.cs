@@ -138,6 +138,69 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A bank slip of the given type with one line of 1500 through bank account B01, saved new and then opened and saved again.</summary>
+        static void BankaliPersonelFisiIkiKezKaydedilir(int turu)
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                erp.Personel.Add(new Personel { SirketKodu = "001", Kodu = "P001", Adi = "Ali Veli", Aktif = true });
+                erp.BankaHesaplari.Add(new BankaHesaplari { HesapKodu = "B01", HesapAdi = "Ziraat TL", SirketKodu = "001", DovizTuru = 1 });
+                erp.SaveChanges();
+            }
+            var fis = new FormPersonelHareketFisiYeni { gelenbelgeturu = turu };
+            fis.Show();
+            Alan<ButtonEdit>(fis, "buttonEditBankaHesapKodu").Text = "B01";
+            Cagir(fis, "BankaHesapbilgilerigetir", true);
+            var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+            kalemler.AddNewRow();
+            kalemler.SetFocusedRowCellValue("Kodu", "P001");
+            kalemler.UpdateCurrentRow();
+            kalemler.SetFocusedRowCellValue("Tutar", 1500m);
+            Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+            int fisId;
+            using (var erp = new Erp_EntitiyEntities()) fisId = erp.PersonelHareketFisleri.Single().ID;
+            var duzelt = new FormPersonelHareketFisiYeni { gelenbelgeturu = turu, gelenid = fisId };
+            duzelt.Show();
+            Alan<SimpleButton>(duzelt, "simpleButtonKaydet").PerformClick();
+        }
+
+        /// <summary>A transfer slip to staff (type 21) posts one bank record per line; saving it again replaces that record instead of adding a second one.</summary>
+        [Fact]
+        public void PersonelHavaleFisiYenidenKaydedilinceBankaHareketiCiftlenmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                BankaliPersonelFisiIkiKezKaydedilir(21);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(1500m, erp.PersonelHareketleri.Single().Tutar);
+                    var banka = erp.BankaHareketleri.Single();
+                    Assert.Equal(74, banka.Turu);
+                    Assert.Equal(1500m, banka.Tutar);
+                }
+            }
+        }
+
+        /// <summary>With bank movements posted as one record, saving a salary bank slip (type 12) again keeps one record for the slip total.</summary>
+        [Fact]
+        public void TekKayitBankaHareketiYenidenKaydedilinceCiftlenmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                FormMenu.AktifSirket.PersonelBankaHareketiTekKayittaAktarilsin = true;
+                BankaliPersonelFisiIkiKezKaydedilir(12);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(1500m, erp.PersonelHareketleri.Single().Tutar);
+                    var banka = erp.BankaHareketleri.Single();
+                    Assert.Equal(-1, banka.PersonelFisHareketId);
+                    Assert.Equal(1500m, banka.Tutar);
+                }
+            }
+        }
+
         /// <summary>A production of 5 from a work order: the form's own save timer presses Kaydet and the production is written as produced (status 2), its receipt into the recipe's warehouse.</summary>
         [Fact]
         public void IsEmrindenUretimKaydedilir()
