@@ -398,6 +398,54 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// A note entry slip whose first line has a project and whose second line has none: the
+        /// second note is stored without the first line's project.
+        /// </summary>
+        [Fact]
+        public void SenetGirisBordrosundaProjesizSatirOncekiSatirinProjesiniAlmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int projeId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var proje = new ProjeKodlari { Kodu = "P01", Adi = "Depo İnşaatı", SirketKodu = "001", Durumu = 0 };
+                    erp.ProjeKodlari.Add(proje);
+                    erp.SaveChanges();
+                    projeId = proje.Id;
+                }
+                CariSecilince(ortam, "320.01");
+                var liste = MenudenAc<FormCekSenetBordrolari>("Çek Senet Bordroları");
+                Alan<ComboBoxEdit>(liste, "comboBoxEditTur").SelectedIndex = 4;
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var bordro = Acik<FormSenetBordroYeni>().Single();
+                Alan<TextEdit>(bordro, "textEditFisno").Text = "SB001";
+                ButonaBas(Alan<ButtonEdit>(bordro, "buttonEditHesapKodu"));
+                var kalemler = Alan<GridView>(bordro, "gridViewKalemler");
+                foreach (var (tutar, proje) in new[] { (1000m, (object)projeId), (400m, null) })
+                {
+                    if (kalemler.DataRowCount > 0) kalemler.AddNewRow();
+                    HucreGir(kalemler, kalemler.FocusedRowHandle, "Vade", new DateTime(2025, 6, 30));
+                    kalemler.UpdateCurrentRow();
+                    int satir = kalemler.DataRowCount - 1;
+                    HucreGir(kalemler, satir, "Tutar", tutar);
+                    HucreGir(kalemler, satir, "BorcluAdi", "Üretici Cari");
+                    HucreGir(kalemler, satir, "DovizTuruYazi", "TL");
+                    if (proje != null) HucreGir(kalemler, satir, "ProjeId", proje);
+                }
+                Cagir(bordro, "simpleButtonKaydet_Click", bordro, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("SB001 Numaralı Bordro Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var senetler = erp.Senetler.OrderByDescending(s => s.Tutar).ToList();
+                    Assert.Equal(new[] { 1000m, 400m }, senetler.Select(s => s.Tutar.Value));
+                    Assert.Equal(new[] { projeId, 0 }, senetler.Select(s => s.ProjeId ?? 0));
+                }
+            }
+        }
+
+        /// <summary>
         /// "Fiyat Farkı Fişleri" on the purchase price list: two purchase invoices bought above
         /// the list price give one price difference record each, with its lines.
         /// </summary>
