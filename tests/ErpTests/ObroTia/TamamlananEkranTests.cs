@@ -445,6 +445,37 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A note entry slip whose note line has no maturity date saves the note with its movement.</summary>
+        [Fact]
+        public void SenetGirisBordrosuVadesizSenetleKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                CariSecilince(ortam, "320.01");
+                var liste = MenudenAc<FormCekSenetBordrolari>("Çek Senet Bordroları");
+                Alan<ComboBoxEdit>(liste, "comboBoxEditTur").SelectedIndex = 4;
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var bordro = Acik<FormSenetBordroYeni>().Single();
+                Alan<TextEdit>(bordro, "textEditFisno").Text = "SB001";
+                ButonaBas(Alan<ButtonEdit>(bordro, "buttonEditHesapKodu"));
+                var kalemler = Alan<GridView>(bordro, "gridViewKalemler");
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Tutar", 700m);
+                kalemler.UpdateCurrentRow();
+                HucreGir(kalemler, 0, "BorcluAdi", "Üretici Cari");
+                HucreGir(kalemler, 0, "DovizTuruYazi", "TL");
+                Cagir(bordro, "simpleButtonKaydet_Click", bordro, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("SB001 Numaralı Bordro Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var senet = erp.Senetler.Single();
+                    Assert.Equal(700m, senet.Tutar.Value);
+                    Assert.Null(senet.Vade);
+                    Assert.Equal(1, erp.CekSenetHareketleri.Count(h => h.CekSenetId == senet.Id));
+                }
+            }
+        }
+
         /// <summary>
         /// "Fiyat Farkı Fişleri" on the purchase price list: two purchase invoices bought above
         /// the list price give one price difference record each, with its lines.
