@@ -294,5 +294,51 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// An order made from a quotation is opened again and its line's quantity cleared to 0.
+        /// That line is kept as stored, so the quotation line still counts its 2 as realised.
+        /// </summary>
+        [Fact]
+        public void TekliftenSiparisSatiriSifirlanincaTeklifGerceklesenMiktariKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                var teklifler = new FormTeklifAlinanlar();
+                teklifler.Show();
+                Cagir(teklifler, "yeniToolStripMenuItem_Click", teklifler, EventArgs.Empty);
+                var teklif = Acik<FormTeklifYeni>().Single();
+                BelgeyiDoldur(teklif, "TK0001");
+                Cagir(teklif, "simpleButtonKaydet_Click", teklif, EventArgs.Empty);
+                Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.TeklifDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
+                Cagir(teklifler, "listele");
+                Alan<GridView>(teklifler, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(teklifler, "siparişVerildiToolStripMenuItem_Click", teklifler, EventArgs.Empty);
+                var siparis = Acik<FormSiparisYeni>().Single();
+                Alan<TextEdit>(siparis, "textEditFisno").Text = "VS0001";
+                Cagir(siparis, "simpleButtonKaydet_Click", siparis, EventArgs.Empty);
+                Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.SiparisDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
+                int siparisId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    siparisId = erp.Siparisler.Single().SiparisId;
+                    Assert.Equal(2m, erp.TeklifDetaylari.Single().GerceklesenMiktar);
+                }
+
+                var duzenle = new FormSiparisYeni { gelenid = siparisId };
+                duzenle.Show();
+                var kalemler = Alan<GridView>(duzenle, "gridViewKalemler");
+                Assert.Equal(1, kalemler.DataRowCount);
+                HucreGir(kalemler, 0, "Miktar", 0m);
+                Cagir(duzenle, "simpleButtonKaydet_Click", duzenle, EventArgs.Empty);
+                Assert.True(Bekle(() => ortam.Mesajlar.Count(m => m.Contains("VS0001 Numaralı Sipariş Kayıt Edildi")) >= 2, 20), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(2m, erp.SiparisDetaylari.Single().Miktar);
+                    Assert.Equal(2m, erp.TeklifDetaylari.Single().GerceklesenMiktar);
+                }
+            }
+        }
     }
 }
