@@ -83,6 +83,65 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A given quotation with a line of M001 (20% VAT) for the company 001 and account 120.01.</summary>
+        static FormTeklifYeni VerilenTeklifAc()
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                erp.Malzemeler.Add(new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                erp.SaveChanges();
+            }
+            TerminaliKaydet();
+            new FormMenu().Show();
+            var teklif = new FormTeklifYeni { gelenbelgeturu = 2, gelenid = 0 };
+            teklif.Show();
+            Alan<TextEdit>(teklif, "textEditFisno").Text = "VT0001";
+            Alan<ButtonEdit>(teklif, "buttonEditCariKodu").Text = "120.01";
+            var kalemler = Alan<GridView>(teklif, "gridViewKalemler");
+            kalemler.AddNewRow();
+            HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+            kalemler.UpdateCurrentRow();
+            return teklif;
+        }
+
+        /// <summary>
+        /// With prices entered VAT-inclusive, 2 × 100 in foreign currency at rate 1 is saved with
+        /// Brut 200 and a grand total of 240, not with the VAT-inclusive price as Brut.
+        /// </summary>
+        [Fact]
+        public void KdvDahilFiyattaDovizliFiyatTutariKdvsizKaydeder()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                bool onceki = FormMenu.SatisBelgelerindeFiyatKdvDahil;
+                FormMenu.SatisBelgelerindeFiyatKdvDahil = true;
+                try
+                {
+                    var teklif = VerilenTeklifAc();
+                    var kalemler = Alan<GridView>(teklif, "gridViewKalemler");
+                    HucreGir(kalemler, 0, "Miktar", 2m);
+                    HucreGir(kalemler, 0, "DovizKuru", 1m);
+                    HucreGir(kalemler, 0, "DovizBirimFiyat", 100m);
+                    Cagir(teklif, "simpleButtonKaydet_Click", teklif, EventArgs.Empty);
+                    Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.TeklifDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        var kalem = erp.TeklifDetaylari.Single();
+                        Assert.Equal(new decimal?[] { 200m, 40m, 240m }, new[] { kalem.Brut, kalem.Kdv, kalem.GenelTutar });
+                        Assert.Equal(240m, erp.Teklifler.Single().GenelToplam);
+                    }
+                }
+                finally
+                {
+                    FormMenu.SatisBelgelerindeFiyatKdvDahil = onceki;
+                }
+            }
+        }
+
         /// <summary>
         /// "Sirket Değiştir" in company 001's main window, then the login to company 002: the new
         /// main window shows 002 with its menu, and no exit question is asked.
