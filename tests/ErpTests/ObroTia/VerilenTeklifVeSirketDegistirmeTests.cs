@@ -143,6 +143,33 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// Brut 300 entered on a line with half the VAT withheld (5/10) is saved with the VAT left
+        /// after withholding, 30, which the grand total 330 is made of.
+        /// </summary>
+        [Fact]
+        public void TevkifatliSatirdaBruttenKdvTevkifattanSonraKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var teklif = VerilenTeklifAc();
+                var kalemler = Alan<GridView>(teklif, "gridViewKalemler");
+                HucreGir(kalemler, 0, "Miktar", 2m);
+                HucreGir(kalemler, 0, "BrmFiyati", 100m);
+                HucreGir(kalemler, 0, "TevfikatPay", 5m);
+                HucreGir(kalemler, 0, "TevfikatPayda", 10m);
+                HucreGir(kalemler, 0, "Brut", 300m);
+                Cagir(teklif, "simpleButtonKaydet_Click", teklif, EventArgs.Empty);
+                Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.TeklifDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kalem = erp.TeklifDetaylari.Single();
+                    Assert.Equal(new decimal?[] { 300m, 30m, 330m }, new[] { kalem.Brut, kalem.Kdv, kalem.GenelTutar });
+                    Assert.Equal(new decimal?[] { 30m, 330m }, new[] { erp.Teklifler.Single().Kdv, erp.Teklifler.Single().GenelToplam });
+                }
+            }
+        }
+
+        /// <summary>
         /// "Sirket Değiştir" in company 001's main window, then the login to company 002: the new
         /// main window shows 002 with its menu, and no exit question is asked.
         /// </summary>
