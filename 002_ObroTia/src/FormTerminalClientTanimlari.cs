@@ -128,9 +128,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToPdf(kaydetPDF.FileName);
                 }
-                catch
+                catch (Exception hata)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(hata.Message, "Hata Oluştu!");
                 }
 
             }
@@ -153,9 +153,9 @@ namespace ObroTia
                     // Cancelling here behaves the same as the PDF export above.
                     gridControlListe.ExportToXlsx(kaydetExcel.FileName);
                 }
-                catch
+                catch (Exception hata)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(hata.Message, "Hata Oluştu!");
                 }
 
             }
