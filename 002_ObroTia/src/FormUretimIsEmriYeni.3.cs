@@ -297,11 +297,14 @@ namespace ObroTia
                             SaveFileDialog s = new SaveFileDialog();
                             s.FileName = ResimAdi;
                             s.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
-                            s.ShowDialog();
+                            if (s.ShowDialog() != DialogResult.OK)
+                                return;
 
 
 
-                            ResimAdi = s.FileName + urunbelgesi.Uzanti;
+                            ResimAdi = s.FileName;
+                            if (!String.IsNullOrEmpty(urunbelgesi.Uzanti) && !ResimAdi.EndsWith(urunbelgesi.Uzanti, StringComparison.OrdinalIgnoreCase))
+                                ResimAdi += urunbelgesi.Uzanti;
                             using (FileStream fs = new FileStream(ResimAdi, FileMode.Create, FileAccess.Write, FileShare.None))
                             {
                                 fs.Write(urunbelgesi.Belge, 0, urunbelgesi.Belge.Length);
@@ -378,6 +381,7 @@ namespace ObroTia
 
                         }
                         catch { }
+                        if (urn == null) return;
                         decimal oran = AlisFiyatgetir(urn.MalzemeId);
                         // Whatever the price source, the result is stored in FifoMaliyet.
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "FifoMaliyet", oran * barkoacarpani);
@@ -407,6 +411,7 @@ namespace ObroTia
 
                         }
                         catch { }
+                        if (urn == null) return;
                         decimal oran = Erp.StokSonAlisFiyatiGetir(urn.MalzemeId, 0, 0);
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "FifoMaliyet", oran * barkoacarpani);
                         satirhesapla(gridViewKalemler.FocusedRowHandle, true);
@@ -435,6 +440,7 @@ namespace ObroTia
 
                         }
                         catch { }
+                        if (urn == null) return;
                         decimal oran = Erp.StokSonSatisFiyatiGetir(urn.MalzemeId, 0, 0);
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "FifoMaliyet", oran * barkoacarpani);
                         satirhesapla(gridViewKalemler.FocusedRowHandle, true);
@@ -462,6 +468,7 @@ namespace ObroTia
                         }
                         catch { }
                         // FIFO unit value as of the current moment.
+                        if (urn == null) return;
                         decimal oran = Erp.StokFifoDegeriGetirBrmFiyat(urn.MalzemeId, DateTime.Now, "", "", false);
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "FifoMaliyet", oran * barkoacarpani);
                         satirhesapla(gridViewKalemler.FocusedRowHandle, true);
@@ -490,6 +497,7 @@ namespace ObroTia
 
                         }
                         catch { }
+                        if (urn == null) return;
                         decimal oran = SatisFiyatGetir(urn.MalzemeId);
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "FifoMaliyet", oran * barkoacarpani);
                         satirhesapla(gridViewKalemler.FocusedRowHandle, true);
@@ -520,6 +528,7 @@ namespace ObroTia
                         // The multiplier is passed to the dialog, and its result is written as
                         // returned without a further multiplication. A result of 0 or less leaves
                         // the row unchanged.
+                        if (urn == null) return;
                         decimal oran = FormMalzemeSonFiyatSec.ShowBox("Son Satış Fiyatı Seç", true, urn.MalzemeId, new int[] { 8, 9, 7 }, 0, barkoacarpani);
                         if (oran > 0)
                         {
