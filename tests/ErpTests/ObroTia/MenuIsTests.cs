@@ -119,5 +119,62 @@ namespace ErpTests
                 Assert.True(Alan<GridView>(liste, "gridViewliste").LocateByValue("No", "IE0001") >= 0, string.Join(" | ", ortam.Mesajlar));
             }
         }
+
+        /// <summary>
+        /// Production: a work order whose recipe has a service line (a labour item, type 5). Moving
+        /// to that line and choosing "Tanımlı Alış Fiyatı" from its price menu leave the line as it
+        /// is, and the order saves with both lines.
+        /// </summary>
+        [Fact]
+        public void IsEmrindeHizmetSatirindaFiyatMenusuSatiriBozmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int urunId, receteId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var urun = new Malzeme { SirketKodu = "001", Kodu = "U001", Adi = "Masa", Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Turu = 2, Aktif = true };
+                    var iscilik = new Malzeme { SirketKodu = "001", Kodu = "H001", Adi = "Montaj İşçiliği", Brm1 = "SAAT", Brm2 = "", Brm3 = "", Brm4 = "", Turu = 5, Aktif = true };
+                    erp.Malzemeler.Add(urun);
+                    erp.Malzemeler.Add(iscilik);
+                    erp.SaveChanges();
+                    urunId = urun.MalzemeId;
+                    int ambarId = erp.MalzemeAmbarlari.First().ID;
+                    var recete = new UretimReceteleri { SirketKodu = "001", MalzemeId = urunId, No = "R1", Miktar = 1, Oran = 1, Aktif = true, AmbarId = ambarId, AmbarCiktiId = ambarId };
+                    erp.UretimReceteleri.Add(recete);
+                    erp.SaveChanges();
+                    erp.UretimReceteDetaylari.Add(new UretimReceteDetaylari { ReceteId = recete.ReceteId, MalzemeId = erp.Malzemeler.First(m => m.Kodu == "M001").MalzemeId, Miktar = 3, AnaMiktari = 3, Oran = 3, Brm = "ADET", BrmSira = 1, BrmCarpani = 1, SirketKodu = "001" });
+                    erp.SaveChanges();
+                    erp.UretimReceteDetaylari.Add(new UretimReceteDetaylari { ReceteId = recete.ReceteId, MalzemeId = iscilik.MalzemeId, Miktar = 2, AnaMiktari = 2, Oran = 2, Brm = "SAAT", BrmSira = 1, BrmCarpani = 1, SirketKodu = "001" });
+                    erp.SaveChanges();
+                    receteId = recete.ReceteId;
+                }
+                var liste = MenudenAc<FormUretimIsEmirleri>("İş Emirleri");
+                Cagir(liste, "simpleButtonYeni_Click", liste, EventArgs.Empty);
+                var isEmri = Acik<FormUretimIsEmriYeni>().Single();
+                Alan<TextEdit>(isEmri, "textEditFisno").Text = "IE0001";
+                Alan<GridLookUpEdit>(isEmri, "gridLookUpEditUretilecekMalzeme").EditValue = urunId;
+                Alan<GridLookUpEdit>(isEmri, "gridLookUpEditReceteler").EditValue = receteId;
+                Alan<TextEdit>(isEmri, "textEditMiktar").Text = "5";
+                var ambar = Alan<GridLookUpEdit>(isEmri, "gridLookUpEditAmbarCikti");
+                ambar.EditValue = ((System.Data.DataTable)ambar.Properties.DataSource).Rows[0]["ID"];
+
+                var kalemler = Alan<GridView>(isEmri, "gridViewKalemler");
+                int hizmet = kalemler.LocateByValue("Kodu", "H001");
+                Assert.True(hizmet >= 0);
+                kalemler.FocusedRowHandle = hizmet;
+                object maliyet = kalemler.GetRowCellValue(hizmet, "FifoMaliyet");
+                Cagir(isEmri, "tanımlıAlışFiyatıToolStripMenuItem_Click", isEmri, EventArgs.Empty);
+                Assert.Equal(maliyet, kalemler.GetRowCellValue(hizmet, "FifoMaliyet"));
+
+                Cagir(isEmri, "simpleButtonKaydet_Click", isEmri, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var emir = erp.UretimIsEmirleri.Single(e => e.No == "IE0001");
+                    Assert.Equal(new[] { "H001", "M001" }, erp.UretimIsEmriDetaylari.Where(d => d.IsEmriId == emir.IsEmriId).Select(d => d.MalzemeKodu).OrderBy(k => k).ToArray());
+                }
+            }
+        }
     }
 }
