@@ -102,8 +102,8 @@ namespace ObroTia
             {
                 try
                 {
-                    // A missing ReceteId cell or a missing recipe row throws, and the empty catch
-                    // at the end drops the action without a message.
+                    // A missing ReceteId cell or a missing recipe row throws, and the catch at the
+                    // end shows the error.
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ReceteId").ToString());
                     Erp_EntitiyEntities db = new Erp_EntitiyEntities();
                     if (id > 0)
@@ -116,7 +116,7 @@ namespace ObroTia
                         {
                             // Non-admins are blocked from in-use recipes; admins only get a
                             // warning and go on to the editor. A null AdminYetki throws, and the
-                            // empty catch below ends the action silently.
+                            // catch below ends the action with an error message.
                             if (FormMenu.AktifKullanici.AdminYetki.Value == false)
                             {
                                 FormMesaj.ShowBox("Kullanımda olan Reçeteler Değiştirilemez!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
@@ -164,9 +164,9 @@ namespace ObroTia
                     }
                 }
 
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -363,9 +363,9 @@ namespace ObroTia
                     }
                 }
 
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -598,7 +598,7 @@ namespace ObroTia
                     db.SaveChanges();
                     for (int i = 0; i < checkedListBoxControlMasrafMerkezleri.CheckedItems.Count; i++)
                     {
-                        int x = (int)checkedListBoxControlMasrafMerkezleri.CheckedItems[i];
+                        int x = ((ErpEntityLibrary.MasrafMerkezleri)checkedListBoxControlMasrafMerkezleri.CheckedItems[i]).Id;
                         var m = db.MasrafMerkezleri.Where(ma => ma.Id == x).FirstOrDefault();
                         // Checked ids with no matching MasrafMerkezleri row are skipped without a
                         // message.
@@ -669,9 +669,9 @@ namespace ObroTia
 
                         }
 
-                        catch
+                        catch (Exception ex)
                         {
-
+                            FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                         }
                     }
                 }
@@ -704,9 +704,9 @@ namespace ObroTia
 
                     }
 
-                    catch
+                    catch (Exception ex)
                     {
-
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -847,6 +847,11 @@ namespace ObroTia
 
         private void maliyetReçetesineKopyalaToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1))
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 try
@@ -875,9 +880,9 @@ namespace ObroTia
                     }
                 }
 
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -966,8 +971,9 @@ namespace ObroTia
                         frm.Show();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -1013,9 +1019,9 @@ namespace ObroTia
                     }
                 }
 
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
