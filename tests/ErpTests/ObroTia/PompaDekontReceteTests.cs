@@ -16,7 +16,7 @@ namespace ErpTests
 {
     /// <summary>
     /// A pump's free movement entered as Giriş, a memo slip with a copied line, and the recipe list's
-    /// "Hızlı Yazdır".
+    /// "Hızlı Yazdır" and cost centre links.
     /// </summary>
     public class PompaDekontReceteTests
     {
@@ -129,6 +129,33 @@ namespace ErpTests
                 })) != null, 60), string.Join(" | ", ortam.Mesajlar));
                 File.Delete(pdf);
                 Assert.DoesNotContain(ortam.Mesajlar, m => m.Contains("Exception"));
+            }
+        }
+
+        /// <summary>Üretim Reçeteleri's cost centre links: a cost centre ticked in the popup is linked to the focused recipe on Kaydet.</summary>
+        [Fact]
+        public void ReceteyeIsaretlenenMasrafMerkeziBaglanir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum(erp =>
+                {
+                    erp.UretimReceteleri.Add(new UretimReceteleri { No = "R-1", MAdi = "Boya", Miktar = 1, Brm = "KG", SirketKodu = "001", ReceteTuru = 1, Tarih = DateTime.Today });
+                    erp.MasrafMerkezleri.Add(new MasrafMerkezleri { Kodu = "MM-1", Adi = "Üretim", Aciklama = "Üretim", SirketKodu = "001" });
+                });
+                var receteler = MenudenAc<FormUretimReceteleri>("Üretim Reçeteleri");
+                Alan<GridView>(receteler, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(receteler, "masrafMerkeziBaglantilariToolStripMenuItem_Click", receteler, EventArgs.Empty);
+                var merkezler = Alan<CheckedListBoxControl>(receteler, "checkedListBoxControlMasrafMerkezleri");
+                merkezler.CheckedItems.Add(merkezler.Items[0]);
+                Cagir(receteler, "simpleButtonKaydet_Click", receteler, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var baglanti = erp.UretimRecetesiMasrafMerkeziBaglanti.Single();
+                    Assert.Equal(erp.UretimReceteleri.Single().ReceteId, baglanti.ReceteId);
+                    Assert.Equal(erp.MasrafMerkezleri.Single().Id, baglanti.MasrafMerkeziId);
+                }
             }
         }
     }
