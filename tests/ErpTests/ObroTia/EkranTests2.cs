@@ -94,5 +94,44 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// On a new kg recipe, two raw materials picked one after the other with "Rehberden Giriş"
+        /// give two lines: the second pick adds a line and leaves the first one's code alone.
+        /// </summary>
+        [Fact]
+        public void KgRecetesiRehberdenIkinciSecimYeniSatirEkler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "01", Adi = "Merkez Ambar" });
+                    erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "HM01", Adi = "Pigment", Brm1 = "KG", Turu = 1, Aktif = true });
+                    erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "HM02", Adi = "Reçine", Brm1 = "KG", Turu = 1, Aktif = true });
+                    erp.SaveChanges();
+                }
+
+                string secilecek = null;
+                ortam.Acilinca<FormMalzemeler>(rehber =>
+                {
+                    var liste = Alan<GridView>(rehber, "gridViewliste");
+                    Bekle(() => liste.DataRowCount > 0, 10);
+                    liste.FocusedRowHandle = liste.LocateByValue("Kodu", secilecek);
+                    Cagir(rehber, "buttonSecveKapat_Click", rehber, EventArgs.Empty);
+                });
+                var recete = new FormUretimRecetesiKg { gelenid = 0, gelenTur = 1 };
+                recete.Show();
+                var kalemler = Alan<GridView>(recete, "gridViewKalemler");
+                secilecek = "HM01";
+                Cagir(recete, "simpleButtonRehberGiris_Click", recete, EventArgs.Empty);
+                secilecek = "HM02";
+                Cagir(recete, "simpleButtonRehberGiris_Click", recete, EventArgs.Empty);
+
+                Assert.Equal(new[] { "HM01", "HM02" }, Enumerable.Range(0, kalemler.DataRowCount).Select(i => Convert.ToString(kalemler.GetRowCellValue(i, "Kodu"))).ToArray());
+            }
+        }
     }
 }
