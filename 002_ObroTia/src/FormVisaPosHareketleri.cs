@@ -511,6 +511,10 @@ namespace ObroTia
                                     har.VisaPosVirmanFisId = Sonuc;
                                     V.SaveChanges();
                                 }
+                                else
+                                {
+                                    FormMesaj.ShowBox(" Tek bir Posda uygulanabilir.!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
+                                }
                                 listele();                                
                             }
                             else
@@ -520,8 +524,9 @@ namespace ObroTia
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox(ex.Message, "Hata Oluştu!", FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -566,7 +571,7 @@ namespace ObroTia
                                 ////burada banka fişi başlığını buluyoruz.
                                 V.BankaFisleri.Remove(bankafis);
                                 V.SaveChanges();
-                                har.VisaPosVirmanFisId = 0;
+                                har.VisaPosVirmanFisId = null;
                             }
                             V.SaveChanges();    
                             listele();                            
