@@ -272,6 +272,48 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A production saved as produced with an actual quantity of 0 is refused before anything is written: no production and no slips.</summary>
+        [Fact]
+        public void GercekMiktariSifirUretimYarimKalmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int mamulId, receteId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var mamul = new Malzeme { SirketKodu = "001", Kodu = "U001", Adi = "Dolap", Brm1 = "ADET", Turu = 2, Aktif = true };
+                    var hammadde = new Malzeme { SirketKodu = "001", Kodu = "H001", Adi = "Sunta", Brm1 = "ADET", Turu = 1, Aktif = true };
+                    erp.Malzemeler.Add(mamul);
+                    erp.Malzemeler.Add(hammadde);
+                    erp.SaveChanges();
+                    var recete = new UretimReceteleri { SirketKodu = "001", MalzemeId = mamul.MalzemeId, Miktar = 1, Oran = 1, AmbarId = erp.MalzemeAmbarlari.Single().ID, BolumKodu = "0" };
+                    erp.UretimReceteleri.Add(recete);
+                    erp.SaveChanges();
+                    erp.UretimReceteDetaylari.Add(new UretimReceteDetaylari { ReceteId = recete.ReceteId, MalzemeId = hammadde.MalzemeId, Miktar = 3, Brm = "ADET" });
+                    erp.SaveChanges();
+                    mamulId = mamul.MalzemeId;
+                    receteId = recete.ReceteId;
+                }
+                var fis = new FormUretimYeni();
+                fis.Show();
+                Alan<TextEdit>(fis, "textEditFisno").Text = "UR0001";
+                Alan<TextEdit>(fis, "textEditMiktar").Text = "2";
+                Alan<GridLookUpEdit>(fis, "gridLookUpEditUretilecekMalzeme").EditValue = mamulId;
+                Alan<GridLookUpEdit>(fis, "gridLookUpEditReceteler").EditValue = receteId;
+                Alan<ComboBoxEdit>(fis, "comboBoxEditBirimi").SelectedIndex = 0;
+                Alan<ComboBoxEdit>(fis, "comboBoxEditIslemDurumu").SelectedIndex = 2;
+                Alan<TextEdit>(fis, "textEditMiktarGerçek").Text = "0";
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.False(erp.Uretimler.Any());
+                    Assert.False(erp.MalzemeFisleri.Any());
+                }
+            }
+        }
+
         /// <summary>A cheque entry bordro: the account code typed and left loads the account, the branch is set at open, one cheque of 500 is saved.</summary>
         [Fact]
         public void CekBordrosuKaydedilir()
