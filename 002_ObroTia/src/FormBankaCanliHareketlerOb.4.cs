@@ -74,10 +74,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToPdf(sfd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    // Any export failure shows the same "cancelled" message.
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 
@@ -102,9 +101,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToXlsx(sfd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 

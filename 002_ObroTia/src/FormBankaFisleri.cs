@@ -580,16 +580,15 @@ namespace ObroTia
             dialogKaydet.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
             dialogKaydet.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
             if (dialogKaydet.ShowDialog() != DialogResult.OK) return;
-            // Export errors, including a failed write, are reported as a cancelled save.
             if (dialogKaydet.FileName != null)
             {
                 try
                 {
                     gridControlListe.ExportToPdf(dialogKaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -608,9 +607,9 @@ namespace ObroTia
                     // column layout.
                     gridControlListe.ExportToXlsx(dialogKaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

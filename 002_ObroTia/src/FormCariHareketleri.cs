@@ -547,9 +547,9 @@ namespace ObroTia
                     gridControlListe.ExportToPdf(saveFileDialog1.FileName);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
         }
 
@@ -566,9 +566,9 @@ namespace ObroTia
                     gridControlListe.ExportToXlsx(saveFileDialog1.FileName);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
         }
 

@@ -1267,15 +1267,13 @@ namespace ObroTia
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                // Any export failure, including an empty file name, shows the single cancellation
-                // message.
                 try
                 {
                     gridControlBankaHesaplari.ExportToXlsx(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
 

@@ -623,9 +623,9 @@ namespace ObroTia
                     gridControlListe.ExportToPdf(dosya.FileName);
                     ;
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -647,9 +647,9 @@ namespace ObroTia
                     gridControlListe.ExportToXlsx(dosya.FileName);
                     ;
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -236,9 +236,9 @@ kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayi
                     // result.
                     gridControlListe.ExportToPdf(save.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -257,9 +257,9 @@ kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayi
                 {
                     gridControlListe.ExportToXlsx(save.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

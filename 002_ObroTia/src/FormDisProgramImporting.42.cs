@@ -620,10 +620,10 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToXlsx(saveFileDialog.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
 
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }

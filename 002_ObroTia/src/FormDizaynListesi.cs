@@ -309,8 +309,8 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToPdf(sfdGoster.FileName);
                 }
-                catch
-                { Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }
+                catch (Exception HATA)
+                { Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!"); }
 
             }
         }
@@ -334,8 +334,8 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToXlsx(sfdGoster.FileName);
                 }
-                catch
-                { Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }
+                catch (Exception HATA)
+                { Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!"); }
 
             }
         }
@@ -504,8 +504,8 @@ namespace ObroTia
 
                     }
 
-                    catch
-                    { Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }
+                    catch (Exception HATA)
+                    { Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!"); }
                 }
             }
 

@@ -591,10 +591,10 @@ namespace ObroTia
                     gridControlListe.ExportToPdf(save.FileName);
 
                 }
-                catch (Exception)
+                catch (Exception HATA)
                 {
 
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -616,10 +616,10 @@ namespace ObroTia
                     gridControlListe.ExportToXlsx(save.FileName);
 
                 }
-                catch (Exception)
+                catch (Exception HATA)
                 {
 
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -498,9 +498,9 @@ namespace ObroTia
                     this.gridControlListe.ExportToPdf(sfd.FileName);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -518,9 +518,9 @@ namespace ObroTia
                     this.gridControlListe.ExportToXlsx(sfd.FileName);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -406,9 +406,9 @@ namespace ObroTia
                 {
                     this.gridControlListe.ExportToPdf(kydt.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -424,9 +424,9 @@ namespace ObroTia
                 {
                     this.gridControlListe.ExportToXlsx(kydt.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -211,9 +211,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToPdf(fldr.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }
@@ -230,9 +230,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToXlsx(fldr.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }

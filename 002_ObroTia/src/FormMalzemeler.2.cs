@@ -555,10 +555,10 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToPdf(fdyeniad.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
 
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
 
                 }
             }
@@ -577,10 +577,10 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToXlsx(fdyeniad.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
 
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
 
                 }
             }

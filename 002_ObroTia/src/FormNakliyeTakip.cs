@@ -87,9 +87,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToPdf(dialog1.FileName);
                 }
-                catch (Exception)
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -112,9 +112,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToXlsx(dialog1.FileName);
                 }
-                catch (Exception)
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -179,9 +179,9 @@ namespace ObroTia
                 {
                     gridControl1.ExportToPdf(ambar3.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 

@@ -444,9 +444,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToPdf(kaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.","Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message,"Hata Oluştu!");
                 }
             }
         }
@@ -467,9 +467,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToXlsx(kaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -479,9 +479,9 @@ namespace ObroTia
                     // Exports the grid as currently filtered and laid out.
                     gridControlListe.ExportToPdf(dlg.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }
@@ -502,9 +502,9 @@ namespace ObroTia
                     // Exports the grid as currently filtered and laid out.
                     gridControlListe.ExportToXlsx(dlg.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }

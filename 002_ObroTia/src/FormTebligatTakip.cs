@@ -389,9 +389,9 @@ namespace ObroTia
                     // layout.
                     gridControlListe.ExportToPdf(dosyakaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -412,9 +412,9 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToXlsx(dosyakaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -334,9 +334,9 @@ namespace ObroTia
                     {
                         gridControlListe.ExportToPdf(saveFileDialog1.FileName); // this Xls, Xlsx, Pdf, Rtf, Html, Mht, Csv, Txt
                     }
-                    catch
+                    catch (Exception HATA)
                     {
-                        messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                        messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                     }
                 }
             };
@@ -354,9 +354,9 @@ namespace ObroTia
                     {
                         gridControlListe.ExportToXlsx(saveFileDialog1.FileName); // this Xls, Xlsx, Pdf, Rtf, Html, Mht, Csv, Txt
                     }
-                    catch
+                    catch (Exception HATA)
                     {
-                        messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                        messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                     }
                 }
             };

@@ -284,9 +284,9 @@ namespace ObroTia
                     // visible columns.
                     gridControlListe.ExportToPdf(dosya.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -303,10 +303,10 @@ namespace ObroTia
                 {
                     gridControlListe.ExportToXlsx(dosya.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
 
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

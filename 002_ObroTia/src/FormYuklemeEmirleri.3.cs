@@ -27,13 +27,12 @@ namespace ObroTia
             {
                 try
                 {
-                    // Any export exception is reported with the same cancellation message.
                     this.gridControlListe.ExportToXlsx(saveFileDialog1.FileName);
                 }
 
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

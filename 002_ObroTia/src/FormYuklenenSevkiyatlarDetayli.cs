@@ -257,13 +257,11 @@ namespace ObroTia
             {
                 try
                 {
-                    // Any export failure, not only a cancelled dialog, ends in the same
-                    // "cancelled" message.
                     gridControlListe.ExportToPdf(kydt.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -277,13 +275,11 @@ namespace ObroTia
             {
                 try
                 {
-                    // Any export failure, not only a cancelled dialog, ends in the same
-                    // "cancelled" message.
                     gridControlListe.ExportToXlsx(kydt.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -85,13 +85,11 @@ namespace ObroTia.ModulButce
             {
                 try
                 {
-                    // The catch shows the "cancelled" message for any export failure, not only for
-                    // cancellation.
                     gridControlListe.ExportToPdf(dosyaKaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -108,9 +106,9 @@ namespace ObroTia.ModulButce
                 {
                     gridControlListe.ExportToXlsx(dosyaKaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

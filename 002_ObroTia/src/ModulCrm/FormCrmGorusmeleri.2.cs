@@ -421,9 +421,9 @@ namespace ObroTia.ModulCrm
                 {
                     gridControlListe.ExportToXlsx(save1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -439,9 +439,9 @@ namespace ObroTia.ModulCrm
                 {
                     gridControlListe.ExportToPdf(save1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

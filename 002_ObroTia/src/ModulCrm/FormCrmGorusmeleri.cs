@@ -311,13 +311,11 @@ namespace ObroTia.ModulCrm
             {
                 try
                 {
-                    // Any export failure, whatever its cause, is reported with the same
-                    // "cancelled" message.
                     gridControlListe.ExportToXlsx(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -331,12 +329,11 @@ namespace ObroTia.ModulCrm
             {
                 try
                 {
-                    // As with the Excel export, every failure is shown as a cancelled save.
                     gridControlListe.ExportToPdf(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

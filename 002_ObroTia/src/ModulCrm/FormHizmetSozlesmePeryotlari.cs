@@ -160,13 +160,11 @@ namespace ObroTia.ModulCrm
                 try
                 {
 
-                    // Any failure during export, including a dialog closed without a name, is
-                    // reported as the save being cancelled.
                     gridControlListe.ExportToXlsx(f1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
         }
 
@@ -179,13 +177,11 @@ namespace ObroTia.ModulCrm
                 try
                 {
 
-                    // As with the Excel export, every export failure is reported as a cancelled
-                    // save.
                     gridControlListe.ExportToPdf(f1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
         }
 

@@ -258,15 +258,13 @@ namespace ObroTia.ModulCrm
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                // Any export error shows the same cancelled message, and the exception details are
-                // discarded.
                 try
                 {
                     gridControlListe.ExportToXlsx(sfd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -278,14 +276,13 @@ namespace ObroTia.ModulCrm
             sfd.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                // Same handling as the Excel export: every failure shows the cancelled message.
                 try
                 {
                     gridControlListe.ExportToPdf(sfd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -381,9 +381,9 @@ namespace ObroTia.ModulCrm
                     gridControlListe.ExportToXlsx(kaydet.FileName);
                 }
 
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -400,9 +400,9 @@ namespace ObroTia.ModulCrm
                     gridControlListe.ExportToPdf(kaydet.FileName);
                 }
 
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

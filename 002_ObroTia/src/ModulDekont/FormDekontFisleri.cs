@@ -275,15 +275,13 @@ namespace ObroTia.ModulDekont
             {
                 try
                 {
-                    // Any exception from the export is shown as the cancelled-save message,
-                    // including one caused by an empty file name after a cancelled dialog.
                     gridControlListe.ExportToPdf(kaydet.FileName);
 
 
                 }
-                catch (Exception)
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
 
                 }
             }
@@ -298,13 +296,11 @@ namespace ObroTia.ModulDekont
             {
                 try
                 {
-                    // Any exception from the export is shown as the cancelled-save message,
-                    // including one caused by an empty file name after a cancelled dialog.
                     gridControlListe.ExportToXlsx(kaydet.FileName);
                 }
-                catch (Exception)
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
 
                 }
             }

@@ -1995,9 +1995,9 @@ namespace ObroTia.ModulDepo
                     option.ExportMode = DevExpress.XtraPrinting.XlsxExportMode.SingleFile;
                     gridControl1.ExportToXlsx(Kaydet.FileName, option);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

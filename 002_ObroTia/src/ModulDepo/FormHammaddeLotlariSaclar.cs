@@ -456,9 +456,9 @@ namespace ObroTia.ModulDepo
                 {
                     gridViewliste.ExportToXlsx(file.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }

@@ -178,9 +178,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 {
                     gridControlListe.ExportToXlsx(kaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -197,9 +197,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 {
                     gridControlListe.ExportToPdf(kaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -690,17 +690,15 @@ namespace ObroTia.ModulDigerEntegrasyonlar
         {
             SaveFileDialog sd = new SaveFileDialog();
             sd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            // The dialog result is not checked. Cancel leaves FileName as an empty string, never
-            // null, so ExportToXlsx throws and the catch shows the "cancelled" message.
             sd.Title = @"Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
             if (sd.ShowDialog() == DialogResult.OK)
                 try
                 {
                     gridViewdetaylar.ExportToXlsx(sd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.","Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message,"Hata Oluştu!");
                 }
         }
         private void simpleButtonexcelsac_Click(object sender, EventArgs e)
@@ -716,9 +714,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     {
                         gridViewSacListesi.ExportToXlsx(sd.FileName);
                     }
-                    catch
+                    catch (Exception HATA)
                     {
-                        messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.","Hata Oluştu!");
+                        messageboxlarım.hata_mesaj(HATA.Message,"Hata Oluştu!");
                     }
             }
             else
@@ -731,9 +729,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     {
                         gridViewDetaytoplam.ExportToXlsx(sd.FileName);
                     }
-                    catch
+                    catch (Exception HATA)
                     {
-                        messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                        messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                     }
             }
             

@@ -1156,17 +1156,15 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             sfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            // On cancel FileName is an empty string, not null. The export then throws, and the
-            // catch reports that saving was cancelled.
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     gridView1.ExportToXlsx(sfd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

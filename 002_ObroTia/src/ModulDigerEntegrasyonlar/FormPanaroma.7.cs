@@ -284,9 +284,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 {                    
                     gridView1.ExportToXlsx(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -395,9 +395,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 {
                     gridViewDetay.ExportToXlsx(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -808,9 +808,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 				{
 					gridControlListe.ExportToXlsx(sfd.FileName);
 				}
-				catch (Exception)
+				catch (Exception HATA)
 				{
-					Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+					Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
 					return;
 				}
 			}

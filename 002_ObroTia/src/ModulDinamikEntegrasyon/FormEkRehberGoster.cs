@@ -349,9 +349,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
 
                     gridControlListe.ExportToPdf(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -367,9 +367,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
                     gridControlListe.ExportToXlsx(saveFileDialog1.FileName);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -588,9 +588,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
                         }
                     }
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -202,9 +202,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
                 {
                     this.gridControlListe.ExportToPdf(dlg.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -221,9 +221,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
                 {
                     gridControlListe.ExportToXlsx(dlg.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -240,9 +240,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
                     // columns carry into the file.
                     gridControlListe.ExportToPdf(kaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }
@@ -260,9 +260,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
                     // visible columns.
                     gridControlListe.ExportToXlsx(kaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }
@@ -713,9 +713,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
                         }
                     }
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }

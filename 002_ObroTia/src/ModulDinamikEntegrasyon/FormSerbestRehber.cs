@@ -117,9 +117,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
                 {
                     gridControlListe.ExportToPdf(savedialog.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -137,9 +137,9 @@ namespace ObroTia.ModulDinamikEntegrasyon
                 {
                     gridControlListe.ExportToXlsx(savedialog.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -453,9 +453,9 @@ namespace ObroTia.ModulDisTicaret
                 {
                     gridControlListe.ExportToXlsx(dosyakaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -471,9 +471,9 @@ namespace ObroTia.ModulDisTicaret
                 {
                     gridControlListe.ExportToPdf(dosyakaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

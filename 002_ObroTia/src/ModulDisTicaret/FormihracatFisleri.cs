@@ -401,9 +401,9 @@ namespace ObroTia.ModulDisTicaret
                 {
                     gridControlListe.ExportToXlsx(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -419,9 +419,9 @@ namespace ObroTia.ModulDisTicaret
                 {
                     gridControlListe.ExportToPdf(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

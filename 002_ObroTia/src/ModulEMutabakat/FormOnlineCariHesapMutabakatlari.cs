@@ -1105,9 +1105,9 @@ namespace ObroTia.ModulEMutabakat
                     gridControlListe.ExportToXlsx(saveFileDialog1.FileName);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); return;
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!"); return;
                 }
             }
 
@@ -1128,9 +1128,9 @@ namespace ObroTia.ModulEMutabakat
                     gridControlListe.ExportToPdf(saveFileDialog1.FileName);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); return;
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!"); return;
                 }
             }
 

@@ -229,7 +229,7 @@ namespace ObroTia.ModulEdevlet
 
                     if (FormMesaj.ShowBox(sfd.FileName + " Konumuna Pdf Dosyasına Kayıt Başarılı.", "Kayıt Edildi.", 10, Color.Green, "Dosyayı Aç", "Kapat", FormMesaj.MesajTuru.Ok) == "1"){System.Diagnostics.Process.Start(sfd.FileName);  }
                 }
-                catch { Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }
+                catch (Exception HATA) { Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!"); }
             }
         }
 

@@ -665,9 +665,9 @@ namespace ObroTia.ModulEdevlet
                                 }
                             }
                         }
-                        catch 
+                        catch (Exception HATA) 
                         {
-                            Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                            Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                         }
                     }
                 }

@@ -1242,9 +1242,9 @@ namespace ObroTia.ModulEdevlet
                                 Process.Start(saveFileDialog1.FileName);
                             }
                         }
-                        catch
+                        catch (Exception HATA)
                         {
-                            Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                            Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                         }
                 }
             }

@@ -361,9 +361,9 @@ namespace ObroTia.ModulFinansGenel
 
                     gridControlListe.ExportToXlsx(sfd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
 
                 }
             }
@@ -381,9 +381,9 @@ namespace ObroTia.ModulFinansGenel
 
                     gridControlListe.ExportToPdf(sfd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
 
                 }
             }

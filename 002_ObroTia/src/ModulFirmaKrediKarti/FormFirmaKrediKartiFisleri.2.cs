@@ -405,9 +405,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                 {
                     gridControlListe.ExportToXlsx(save.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 
@@ -424,9 +424,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                 {
                     gridControlListe.ExportToPdf(save.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 

@@ -318,9 +318,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                 {
                     gridControlListe.ExportToXlsx(sd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -336,9 +336,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                 {
                     gridControlListe.ExportToPdf(sd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -361,9 +361,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                     gridControlListe.ExportToXlsx(sdialog.FileName);
                 }
 
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
 
                 }
             }
@@ -381,9 +381,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                     gridControlListe.ExportToPdf(sdialog.FileName);
                 }
 
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

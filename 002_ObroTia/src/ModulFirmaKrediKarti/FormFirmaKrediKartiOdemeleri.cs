@@ -126,9 +126,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                 {
                     gridControlListe.ExportToXlsx(sd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -144,9 +144,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                 {
                     gridControlListe.ExportToPdf(sd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -513,9 +513,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                     gridControlListe.ExportToXlsx(saveFileDialog1.FileName);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
 
@@ -536,7 +536,7 @@ namespace ObroTia.ModulFirmaKrediKarti
                     gridControlListe.ExportToPdf(saveFileDialog1.FileName);
 
                 }
-                catch { Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }
+                catch (Exception HATA) { Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!"); }
 
 
             }

@@ -189,9 +189,9 @@ namespace ObroTia.ModulIsTanimlari
                 {
                     gridControlListe.ExportToPdf(pdfkaydetdlg.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -214,9 +214,9 @@ namespace ObroTia.ModulIsTanimlari
                 {
                     gridControlListe.ExportToXlsx(pdfkaydetdlg.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 

@@ -167,9 +167,9 @@ namespace ObroTia.ModulKooperatif
                 {
                     gridControlListe.ExportToPdf(s1.FileName.ToString());
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -190,9 +190,9 @@ namespace ObroTia.ModulKooperatif
                 {
                     gridControlListe.ExportToXlsx(s1.FileName.ToString());
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -289,9 +289,9 @@ namespace ObroTia.ModulMalzeme
                     this.gridViewliste.ExportToXlsx(file.FileName);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

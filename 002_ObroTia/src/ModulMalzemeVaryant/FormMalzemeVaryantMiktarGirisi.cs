@@ -464,9 +464,9 @@ namespace ObroTia.ModulMalzemeVaryant
                 {
                     gridControlListe.ExportToPdf(sv.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
         }
 
@@ -488,9 +488,9 @@ namespace ObroTia.ModulMalzemeVaryant
                 {
                     gridControlListe.ExportToXlsx(sv.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
         }
 

@@ -255,7 +255,7 @@ namespace ObroTia.ModulMasrafMerkezi
                 }
                 catch (Exception ex)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(ex.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -273,7 +273,7 @@ namespace ObroTia.ModulMasrafMerkezi
                 }
                 catch (Exception ex)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(ex.Message, "Hata Oluştu!");
                 }
             }
         }

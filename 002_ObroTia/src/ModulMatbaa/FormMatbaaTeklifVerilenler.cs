@@ -179,13 +179,11 @@ namespace ObroTia.ModulMatbaa
             {
                 try
                 {
-                    // Any failure during export, including one caused by the path the dialog
-                    // returned, is reported as a cancelled save.
                     gridControlListe.ExportToPdf(dosyakaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 
@@ -205,9 +203,9 @@ namespace ObroTia.ModulMatbaa
                 {
                     gridControlListe.ExportToXlsx(dosyakaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 

@@ -95,12 +95,11 @@ namespace ObroTia.ModulMezbaa
             {
                 try
                 {
-                    // Every export error shows the same "cancelled" message.
                     gridControlListe.ExportToPdf(sva.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -116,9 +115,9 @@ namespace ObroTia.ModulMezbaa
                 {
                     gridControlListe.ExportToXlsx(sva.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -199,8 +199,8 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
       if (saveFile.ShowDialog() == DialogResult.OK) {
          try {
             gridControlListe.ExportToPdf(saveFile.FileName);
-         } catch {
-            Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+         } catch (Exception HATA) {
+            Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
          }
       }
    }
@@ -212,8 +212,8 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
       if (saveFile.ShowDialog() == DialogResult.OK) {
          try {
             gridControlListe.ExportToXlsx(saveFile.FileName);
-         } catch {
-            Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+         } catch (Exception HATA) {
+            Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
          }
       }
    }

@@ -1093,9 +1093,9 @@ namespace ObroTia.ModulPerakende
                     gridViewbelgeler.ExportToXlsx(saveFileDialog1.FileName);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
 
                 }
             }

@@ -414,12 +414,12 @@ namespace ObroTia.ModulProje
                 {
                     gridControlListe.ExportToPdf(SFD.FileName);
                 }
-                catch (Exception)
+                catch (Exception HATA)
                 {
 
                     // Any export failure, including a dialog closed without a file, shows this
                     // message.
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -440,10 +440,10 @@ namespace ObroTia.ModulProje
                 {
                     gridControlListe.ExportToXlsx(SFD.FileName);
                 }
-                catch (Exception)
+                catch (Exception HATA)
                 {
 
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -165,9 +165,9 @@ namespace ObroTia.ModulRapor
                     // Any export error is reported with a message instead of being thrown.
                     gridControlRapor.ExportToXlsx(sfd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

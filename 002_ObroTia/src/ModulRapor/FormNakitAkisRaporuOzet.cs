@@ -221,8 +221,6 @@ namespace ObroTia.ModulRapor
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
             save.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
-            // Export failures, including a cancelled dialog, end in the catch and show an error
-            // message.
 
             if (save.ShowDialog() == DialogResult.OK)
             {
@@ -233,9 +231,9 @@ namespace ObroTia.ModulRapor
                 {
                     gridControlRapor.ExportToXlsx(save.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }

@@ -353,9 +353,9 @@ namespace ObroTia.ModulRiskYonetimi
                 {
                     gridControlListe.ExportToXlsx(save.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -371,9 +371,9 @@ namespace ObroTia.ModulRiskYonetimi
                 {
                     gridControlListe.ExportToPdf(save.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -560,7 +560,7 @@ namespace ObroTia.ModulUrunAgaci
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 try { gridViewDetay.ExportToXlsx(fileDialog.FileName); }
-                catch { Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!"); }
+                catch (Exception HATA) { Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!"); }
             }
         }
 

@@ -500,9 +500,9 @@ namespace ObroTia.ModulUrunAgaci
 
                     gridViewDetay.ExportToXlsx(dosyakaydet2.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
 
 
                 }

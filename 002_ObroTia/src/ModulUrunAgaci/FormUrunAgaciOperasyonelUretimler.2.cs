@@ -273,9 +273,9 @@ namespace ObroTia.ModulUrunAgaci
                 {
                     gridControlListe.ExportToPdf(dosyaKaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -296,9 +296,9 @@ namespace ObroTia.ModulUrunAgaci
                 {
                     gridControlListe.ExportToXlsx(dosyaKaydet.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

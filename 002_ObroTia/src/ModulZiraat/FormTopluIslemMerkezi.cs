@@ -224,11 +224,9 @@ namespace ObroTia.ModulZiraat
                     // layout.
                     gridControlSiciller.ExportToXlsx(save.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    // Any exception from the export shows this cancel message instead of the
-                    // exception text.
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

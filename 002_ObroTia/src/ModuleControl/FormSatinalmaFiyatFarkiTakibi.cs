@@ -315,9 +315,9 @@ namespace ObroTia.ModuleControl
                 {
                     gridControlListe.ExportToXlsx(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 
@@ -335,9 +335,9 @@ namespace ObroTia.ModuleControl
                 {
                     gridControlListe.ExportToPdf(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -617,10 +617,10 @@ namespace ObroTia.NewModuleTools
                 {
                     treeList1.ExportToXml(saveFileDialog1.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
 
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 

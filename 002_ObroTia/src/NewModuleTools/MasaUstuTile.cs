@@ -378,10 +378,10 @@ namespace ObroTia.NewModuleTools
                     FormMesaj.ShowBox(SaveFileDialogdosya.FileName + " Konumuna Başarılı Bir Şekilde Kayıt Edildi.", "İşlem tamam.", 5, FormMesaj.MesajTuru.Ok);
 
                 }
-                catch
+                catch (Exception HATA)
                 {
 
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }

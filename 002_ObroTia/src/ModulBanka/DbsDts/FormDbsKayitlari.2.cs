@@ -383,9 +383,9 @@ namespace ObroTia.ModulBanka.DbsDts
                     gridControlListe.ExportToXlsx(fileDialog.FileName);
                 }
 
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -403,9 +403,9 @@ namespace ObroTia.ModulBanka.DbsDts
                     gridControlListe.ExportToPdf(fileDialog.FileName);
                 }
 
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 

@@ -240,9 +240,9 @@ namespace ObroTia.ModulBanka.DbsDts
                 {
                     this.gridControlListe.ExportToXlsx(dlg.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }
@@ -259,9 +259,9 @@ namespace ObroTia.ModulBanka.DbsDts
                 {
                     this.gridControlListe.ExportToPdf(dlg.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }

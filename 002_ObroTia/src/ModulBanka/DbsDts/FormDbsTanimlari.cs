@@ -231,9 +231,9 @@ namespace ObroTia.ModulBanka.DbsDts
                 {
                     this.gridControlListe.ExportToXlsx(dlg.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }
@@ -250,9 +250,9 @@ namespace ObroTia.ModulBanka.DbsDts
                 {
                     this.gridControlListe.ExportToPdf(dlg.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
 
             }

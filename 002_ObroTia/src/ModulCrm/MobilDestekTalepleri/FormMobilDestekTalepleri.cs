@@ -197,13 +197,11 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
             {
                 try
                 {
-                    // Every export failure, whatever the cause, is reported with the same "save
-                    // cancelled" message.
                     gridControlListe.ExportToXlsx(sfd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
@@ -217,12 +215,11 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
             {
                 try
                 {
-                    // As with the Excel export, any failure is shown as a cancelled save.
                     gridControlListe.ExportToPdf(sfd.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -388,9 +388,9 @@ namespace ObroTia.ModulSatisVeAlim.ModulFiyatSozlesmeleri
                 {
                     gridControlListe.ExportToXlsx(file.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
 
@@ -407,9 +407,9 @@ namespace ObroTia.ModulSatisVeAlim.ModulFiyatSozlesmeleri
                 {
                     gridControlListe.ExportToPdf(file.FileName);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
