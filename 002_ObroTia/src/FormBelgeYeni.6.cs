@@ -54,43 +54,42 @@ namespace ObroTia
                         Yenidokuman.SessionCode = aktifSession;
                         Yenidokuman.KullaniciId = FormMenu.AktifKullanici.ID;
 
-                        // Only exact lowercase or uppercase extensions match. Mixed case such as
-                        // ".Pdf" falls through to "application/diger".
-                        if (bilgi.Extension == ".pdf" || bilgi.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(bilgi.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             Yenidokuman.DosyaTuru = "application/pdf";
                         }
-                        else if (bilgi.Extension == ".xls" || bilgi.Extension == ".XLS")
+                        else if (string.Equals(bilgi.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             Yenidokuman.DosyaTuru = "application/xls";
                         }
-                        else if (bilgi.Extension == ".xlsx" || bilgi.Extension == ".XLSX")
+                        else if (string.Equals(bilgi.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             Yenidokuman.DosyaTuru = "application/xlsx";
                         }
 
-                        else if (bilgi.Extension == ".jpg" || bilgi.Extension == ".JPG")
+                        else if (string.Equals(bilgi.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             Yenidokuman.DosyaTuru = "application/jpg";
                         }
-                        else if (bilgi.Extension == ".png" || bilgi.Extension == ".PNG")
+                        else if (string.Equals(bilgi.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             Yenidokuman.DosyaTuru = "application/png";
                         }
 
-                        else if (bilgi.Extension == ".doc" || bilgi.Extension == ".DOC")
+                        else if (string.Equals(bilgi.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             Yenidokuman.DosyaTuru = "application/doc";
                         }
-                        else if (bilgi.Extension == ".docx" || bilgi.Extension == ".DOCX")
+                        else if (string.Equals(bilgi.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             Yenidokuman.DosyaTuru = "application/docx";
                         }
-                        else if (bilgi.Extension == ".zip" || bilgi.Extension == ".ZIP")
+                        else if (string.Equals(bilgi.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             Yenidokuman.DosyaTuru = "application/zip";
                         }
-                        else if (bilgi.Extension == ".rar" || bilgi.Extension == ".RAR")
+                        else if (string.Equals(bilgi.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             Yenidokuman.DosyaTuru = "application/rar";
                         }

@@ -711,41 +711,41 @@ namespace ObroTia
                         Dokuman.CariId = gelenid;
                         Dokuman.KullaniciId = FormMenu.AktifKullanici.ID;
                         // These are the same nine extensions as in DokumanBelgeleriListele,
-                        // matched only in all lower or all upper case. Anything else, including
-                        // mixed case, is stored as "application/diger".
-                        if (fi.Extension == ".pdf" || fi.Extension == ".PDF")
+                        // compared without regard to letter case. Anything else is stored as
+                        // "application/diger".
+                        if (string.Equals(fi.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             Dokuman.DosyaTuru = "application/pdf";
                         }
-                        else if (fi.Extension == ".xls" || fi.Extension == ".XLS")
+                        else if (string.Equals(fi.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             Dokuman.DosyaTuru = "application/xls";
                         }
-                        else if (fi.Extension == ".xlsx" || fi.Extension == ".XLSX")
+                        else if (string.Equals(fi.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             Dokuman.DosyaTuru = "application/xlsx";
                         }
-                        else if (fi.Extension == ".jpg" || fi.Extension == ".JPG")
+                        else if (string.Equals(fi.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             Dokuman.DosyaTuru = "application/jpg";
                         }
-                        else if (fi.Extension == ".png" || fi.Extension == ".PNG")
+                        else if (string.Equals(fi.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             Dokuman.DosyaTuru = "application/png";
                         }
-                        else if (fi.Extension == ".doc" || fi.Extension == ".DOC")
+                        else if (string.Equals(fi.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             Dokuman.DosyaTuru = "application/doc";
                         }
-                        else if (fi.Extension == ".docx" || fi.Extension == ".DOCX")
+                        else if (string.Equals(fi.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             Dokuman.DosyaTuru = "application/docx";
                         }
-                        else if (fi.Extension == ".zip" || fi.Extension == ".ZIP")
+                        else if (string.Equals(fi.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             Dokuman.DosyaTuru = "application/zip";
                         }
-                        else if (fi.Extension == ".rar" || fi.Extension == ".RAR")
+                        else if (string.Equals(fi.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             Dokuman.DosyaTuru = "application/rar";
                         }

@@ -247,41 +247,40 @@ namespace ObroTia
                         Belgeler.Aciklama = textEditBelgeAciklama.Text;
                         Belgeler.YuklemeKonumu = xtraOpenFileDialog1.FileName;
 
-                        // Only all-lowercase or all-uppercase extensions match here; ".Pdf" and
-                        // similar are stored as application/diger.
-                        if (NewFile.Extension == ".pdf" || NewFile.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(NewFile.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             Belgeler.DosyaTuru = "application/pdf";
                         }
-                        else if (NewFile.Extension == ".xls" || NewFile.Extension == ".XLS")
+                        else if (string.Equals(NewFile.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             Belgeler.DosyaTuru = "application/xls";
                         }
-                        else if (NewFile.Extension == ".xlsx" || NewFile.Extension == ".XLSX")
+                        else if (string.Equals(NewFile.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             Belgeler.DosyaTuru = "application/xlsx";
                         }
-                        else if (NewFile.Extension == ".jpg" || NewFile.Extension == ".JPG")
+                        else if (string.Equals(NewFile.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             Belgeler.DosyaTuru = "application/jpg";
                         }
-                        else if (NewFile.Extension == ".png" || NewFile.Extension == ".PNG")
+                        else if (string.Equals(NewFile.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             Belgeler.DosyaTuru = "application/png";
                         }
-                        else if (NewFile.Extension == ".doc" || NewFile.Extension == ".DOC")
+                        else if (string.Equals(NewFile.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             Belgeler.DosyaTuru = "application/doc";
                         }
-                        else if (NewFile.Extension == ".docx" || NewFile.Extension == ".DOCX")
+                        else if (string.Equals(NewFile.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             Belgeler.DosyaTuru = "application/docx";
                         }
-                        else if (NewFile.Extension == ".zip" || NewFile.Extension == ".ZIP")
+                        else if (string.Equals(NewFile.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             Belgeler.DosyaTuru = "application/zip";
                         }
-                        else if (NewFile.Extension == ".rar" || NewFile.Extension == ".RAR")
+                        else if (string.Equals(NewFile.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             Belgeler.DosyaTuru = "application/rar";
                         }

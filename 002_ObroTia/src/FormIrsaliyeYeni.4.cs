@@ -363,41 +363,40 @@ namespace ObroTia
                         d.SessionCode = aktifSession;
                         d.KullaniciId = FormMenu.AktifKullanici.ID;
 
-                        // Only all-lower or all-upper extensions are matched. ".Pdf", for example,
-                        // falls through to "application/diger".
-                        if (fi.Extension == ".pdf" || fi.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(fi.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             d.DosyaTuru = "application/pdf";
                         }
-                        else if (fi.Extension == ".xls" || fi.Extension == ".XLS")
+                        else if (string.Equals(fi.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             d.DosyaTuru = "application/xls";
                         }
-                        else if (fi.Extension == ".xlsx" || fi.Extension == ".XLSX")
+                        else if (string.Equals(fi.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             d.DosyaTuru = "application/xlsx";
                         }
-                        else if (fi.Extension == ".jpg" || fi.Extension == ".JPG")
+                        else if (string.Equals(fi.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             d.DosyaTuru = "application/jpg";
                         }
-                        else if (fi.Extension == ".png" || fi.Extension == ".PNG")
+                        else if (string.Equals(fi.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             d.DosyaTuru = "application/png";
                         }
-                        else if (fi.Extension == ".doc" || fi.Extension == ".DOC")
+                        else if (string.Equals(fi.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             d.DosyaTuru = "application/doc";
                         }
-                        else if (fi.Extension == ".docx" || fi.Extension == ".DOCX")
+                        else if (string.Equals(fi.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             d.DosyaTuru = "application/docx";
                         }
-                        else if (fi.Extension == ".zip" || fi.Extension == ".ZIP")
+                        else if (string.Equals(fi.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             d.DosyaTuru = "application/zip";
                         }
-                        else if (fi.Extension == ".rar" || fi.Extension == ".RAR")
+                        else if (string.Equals(fi.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             d.DosyaTuru = "application/rar";
                         }

@@ -228,41 +228,40 @@ namespace ObroTia
                         // document is stored with PersonelId 0.
                         yenib.PersonelId = gelenid;
                         yenib.KullaniciId = FormMenu.AktifKullanici.ID;
-                        // These tests match only all-lower or all-upper extensions. A mixed-case
-                        // name such as "belge.Pdf" falls through to "application/diger".
-                        if (fi.Extension == ".pdf" || fi.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(fi.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             yenib.DosyaTuru = "application/pdf";
                         }
-                        else if (fi.Extension == ".xls" || fi.Extension == ".XLS")
+                        else if (string.Equals(fi.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             yenib.DosyaTuru = "application/xls";
                         }
-                        else if (fi.Extension == ".xlsx" || fi.Extension == ".XLSX")
+                        else if (string.Equals(fi.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             yenib.DosyaTuru = "application/xlsx";
                         }
-                        else if (fi.Extension == ".jpg" || fi.Extension == ".JPG")
+                        else if (string.Equals(fi.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             yenib.DosyaTuru = "application/jpg";
                         }
-                        else if (fi.Extension == ".png" || fi.Extension == ".PNG")
+                        else if (string.Equals(fi.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             yenib.DosyaTuru = "application/png";
                         }
-                        else if (fi.Extension == ".doc" || fi.Extension == ".DOC")
+                        else if (string.Equals(fi.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             yenib.DosyaTuru = "application/doc";
                         }
-                        else if (fi.Extension == ".docx" || fi.Extension == ".DOCX")
+                        else if (string.Equals(fi.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             yenib.DosyaTuru = "application/docx";
                         }
-                        else if (fi.Extension == ".zip" || fi.Extension == ".ZIP")
+                        else if (string.Equals(fi.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             yenib.DosyaTuru = "application/zip";
                         }
-                        else if (fi.Extension == ".rar" || fi.Extension == ".RAR")
+                        else if (string.Equals(fi.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             yenib.DosyaTuru = "application/rar";
                         }

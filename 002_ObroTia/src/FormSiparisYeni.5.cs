@@ -321,41 +321,40 @@ namespace ObroTia
                         dokuman.SessionCode = aktifSession;
                         dokuman.KullaniciId = FormMenu.AktifKullanici.ID;
 
-                        // Extensions are matched only in all-lowercase or all-uppercase form.
-                        // Mixed case such as ".Pdf" gets "application/diger".
-                        if (inf.Extension == ".pdf" || inf.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(inf.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             dokuman.DosyaTuru = "application/pdf";
                         }
-                        else if (inf.Extension == ".xls" || inf.Extension == ".XLS")
+                        else if (string.Equals(inf.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             dokuman.DosyaTuru = "application/xls";
                         }
-                        else if (inf.Extension == ".xlsx" || inf.Extension == ".XLSX")
+                        else if (string.Equals(inf.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             dokuman.DosyaTuru = "application/xlsx";
                         }
-                        else if (inf.Extension == ".jpg" || inf.Extension == ".JPG")
+                        else if (string.Equals(inf.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             dokuman.DosyaTuru = "application/jpg";
                         }
-                        else if (inf.Extension == ".png" || inf.Extension == ".PNG")
+                        else if (string.Equals(inf.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             dokuman.DosyaTuru = "application/png";
                         }
-                        else if (inf.Extension == ".doc" || inf.Extension == ".DOC")
+                        else if (string.Equals(inf.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             dokuman.DosyaTuru = "application/doc";
                         }
-                        else if (inf.Extension == ".docx" || inf.Extension == ".DOCX")
+                        else if (string.Equals(inf.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             dokuman.DosyaTuru = "application/docx";
                         }
-                        else if (inf.Extension == ".zip" || inf.Extension == ".ZIP")
+                        else if (string.Equals(inf.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             dokuman.DosyaTuru = "application/zip";
                         }
-                        else if (inf.Extension == ".rar" || inf.Extension == ".RAR")
+                        else if (string.Equals(inf.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             dokuman.DosyaTuru = "application/rar";
                         }

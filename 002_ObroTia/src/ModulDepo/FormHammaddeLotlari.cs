@@ -460,41 +460,40 @@ namespace ObroTia.ModulDepo
                         lotlar.Dokuman = ms.ToArray();
                         FileInfo fi = new FileInfo(xtraOpenFileDialog1.FileName);
                         lotlar.DosyaAdi = fi.Name;
-                        // Only all-lowercase or all-uppercase extensions are matched; mixed case
-                        // such as ".Pdf" falls through to "application/diger".
-                        if (fi.Extension == ".pdf" || fi.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(fi.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             lotlar.DosyaTuru = "application/pdf";
                         }
-                        else if (fi.Extension == ".xls" || fi.Extension == ".XLS")
+                        else if (string.Equals(fi.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             lotlar.DosyaTuru = "application/xls";
                         }
-                        else if (fi.Extension == ".xlsx" || fi.Extension == ".XLSX")
+                        else if (string.Equals(fi.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             lotlar.DosyaTuru = "application/xlsx";
                         }
-                        else if (fi.Extension == ".jpg" || fi.Extension == ".JPG")
+                        else if (string.Equals(fi.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             lotlar.DosyaTuru = "application/jpg";
                         }
-                        else if (fi.Extension == ".png" || fi.Extension == ".PNG")
+                        else if (string.Equals(fi.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             lotlar.DosyaTuru = "application/png";
                         }
-                        else if (fi.Extension == ".doc" || fi.Extension == ".DOC")
+                        else if (string.Equals(fi.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             lotlar.DosyaTuru = "application/doc";
                         }
-                        else if (fi.Extension == ".docx" || fi.Extension == ".DOCX")
+                        else if (string.Equals(fi.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             lotlar.DosyaTuru = "application/docx";
                         }
-                        else if (fi.Extension == ".zip" || fi.Extension == ".ZIP")
+                        else if (string.Equals(fi.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             lotlar.DosyaTuru = "application/zip";
                         }
-                        else if (fi.Extension == ".rar" || fi.Extension == ".RAR")
+                        else if (string.Equals(fi.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             lotlar.DosyaTuru = "application/rar";
                         }

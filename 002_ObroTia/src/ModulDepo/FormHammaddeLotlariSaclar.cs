@@ -287,41 +287,40 @@ namespace ObroTia.ModulDepo
                         deger.Dokuman = materialstream.ToArray();
                         FileInfo f = new FileInfo(xtraOpenFileDialog1.FileName);
                         deger.DosyaAdi = f.Name;
-                        // Only all-lowercase or all-uppercase extensions are recognised. A mixed
-                        // case such as ".Pdf" falls through to "application/diger".
-                        if (f.Extension == ".pdf" || f.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(f.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             deger.DosyaTuru = "application/pdf";
                         }
-                        else if (f.Extension == ".xls" || f.Extension == ".XLS")
+                        else if (string.Equals(f.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             deger.DosyaTuru = "application/xls";
                         }
-                        else if (f.Extension == ".xlsx" || f.Extension == ".XLSX")
+                        else if (string.Equals(f.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             deger.DosyaTuru = "application/xlsx";
                         }
-                        else if (f.Extension == ".jpg" || f.Extension == ".JPG")
+                        else if (string.Equals(f.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             deger.DosyaTuru = "application/jpg";
                         }
-                        else if (f.Extension == ".png" || f.Extension == ".PNG")
+                        else if (string.Equals(f.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             deger.DosyaTuru = "application/png";
                         }
-                        else if (f.Extension == ".doc" || f.Extension == ".DOC")
+                        else if (string.Equals(f.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             deger.DosyaTuru = "application/doc";
                         }
-                        else if (f.Extension == ".docx" || f.Extension == ".DOCX")
+                        else if (string.Equals(f.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             deger.DosyaTuru = "application/docx";
                         }
-                        else if (f.Extension == ".zip" || f.Extension == ".ZIP")
+                        else if (string.Equals(f.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             deger.DosyaTuru = "application/zip";
                         }
-                        else if (f.Extension == ".rar" || f.Extension == ".RAR")
+                        else if (string.Equals(f.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             deger.DosyaTuru = "application/rar";
                         }

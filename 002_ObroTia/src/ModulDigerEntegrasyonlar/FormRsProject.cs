@@ -253,41 +253,40 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         doc.KullaniciId = FormMenu.AktifKullanici.ID;
 
 
-                        // Only all-lower or all-upper extensions match. A mixed-case name such as
-                        // ".Pdf" falls through to "application/diger".
-                        if (fileInfo.Extension == ".pdf" || fileInfo.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(fileInfo.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             doc.DosyaTuru = "application/pdf";
                         }
-                        else if (fileInfo.Extension == ".xls" || fileInfo.Extension == ".XLS")
+                        else if (string.Equals(fileInfo.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             doc.DosyaTuru = "application/xls";
                         }
-                        else if (fileInfo.Extension == ".xlsx" || fileInfo.Extension == ".XLSX")
+                        else if (string.Equals(fileInfo.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             doc.DosyaTuru = "application/xlsx";
                         }
-                        else if (fileInfo.Extension == ".jpg" || fileInfo.Extension == ".JPG")
+                        else if (string.Equals(fileInfo.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             doc.DosyaTuru = "application/jpg";
                         }
-                        else if (fileInfo.Extension == ".png" || fileInfo.Extension == ".PNG")
+                        else if (string.Equals(fileInfo.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             doc.DosyaTuru = "application/png";
                         }
-                        else if (fileInfo.Extension == ".doc" || fileInfo.Extension == ".DOC")
+                        else if (string.Equals(fileInfo.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             doc.DosyaTuru = "application/doc";
                         }
-                        else if (fileInfo.Extension == ".docx" || fileInfo.Extension == ".DOCX")
+                        else if (string.Equals(fileInfo.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             doc.DosyaTuru = "application/docx";
                         }
-                        else if (fileInfo.Extension == ".zip" || fileInfo.Extension == ".ZIP")
+                        else if (string.Equals(fileInfo.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             doc.DosyaTuru = "application/zip";
                         }
-                        else if (fileInfo.Extension == ".rar" || fileInfo.Extension == ".RAR")
+                        else if (string.Equals(fileInfo.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             doc.DosyaTuru = "application/rar";
                         }

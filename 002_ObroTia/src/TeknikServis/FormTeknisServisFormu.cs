@@ -674,41 +674,40 @@ namespace ObroTia.TeknikServis
 
                         dokbelge.KullaniciId = FormMenu.AktifKullanici.ID;
 
-                        // Only all-lowercase or all-uppercase extensions match. ".Pdf" or ".Jpg"
-                        // falls through to "application/diger".
-                        if (fi.Extension == ".pdf" || fi.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(fi.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             dokbelge.DosyaTuru = "application/pdf";
                         }
-                        else if (fi.Extension == ".xls" || fi.Extension == ".XLS")
+                        else if (string.Equals(fi.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             dokbelge.DosyaTuru = "application/xls";
                         }
-                        else if (fi.Extension == ".xlsx" || fi.Extension == ".XLSX")
+                        else if (string.Equals(fi.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             dokbelge.DosyaTuru = "application/xlsx";
                         }
-                        else if (fi.Extension == ".jpg" || fi.Extension == ".JPG")
+                        else if (string.Equals(fi.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             dokbelge.DosyaTuru = "application/jpg";
                         }
-                        else if (fi.Extension == ".png" || fi.Extension == ".PNG")
+                        else if (string.Equals(fi.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             dokbelge.DosyaTuru = "application/png";
                         }
-                        else if (fi.Extension == ".doc" || fi.Extension == ".DOC")
+                        else if (string.Equals(fi.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             dokbelge.DosyaTuru = "application/doc";
                         }
-                        else if (fi.Extension == ".docx" || fi.Extension == ".DOCX")
+                        else if (string.Equals(fi.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             dokbelge.DosyaTuru = "application/docx";
                         }
-                        else if (fi.Extension == ".zip" || fi.Extension == ".ZIP")
+                        else if (string.Equals(fi.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             dokbelge.DosyaTuru = "application/zip";
                         }
-                        else if (fi.Extension == ".rar" || fi.Extension == ".RAR")
+                        else if (string.Equals(fi.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             dokbelge.DosyaTuru = "application/rar";
                         }

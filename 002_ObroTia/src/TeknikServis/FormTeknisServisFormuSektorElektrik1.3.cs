@@ -83,52 +83,42 @@ namespace ObroTia.TeknikServis
                         belge.YuklemeKonumu = xtraOpenFileDialog1.FileName;
                         belge.FisId = gelenid;
                         belge.KullaniciId = FormMenu.AktifKullanici.ID;
-                        // These checks only match all-lowercase or all-uppercase extensions, so a
-                        // mixed-case name such as ".Pdf" is stored as "application/diger".
-                        if (fİ.Extension == ".pdf"
-                           || fİ.Extension == ".PDF")
+                        // Extensions are compared without regard to letter case.
+                        if (string.Equals(fİ.Extension, ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
                             belge.DosyaTuru = "application/pdf";
                         }
-                        else if (fİ.Extension == ".xls"
-                           || fİ.Extension == ".XLS")
+                        else if (string.Equals(fİ.Extension, ".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             belge.DosyaTuru = "application/xls";
                         }
 
-                        else if (fİ.Extension == ".xlsx"
-                         || fİ.Extension == ".XLSX")
+                        else if (string.Equals(fİ.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                         {
                             belge.DosyaTuru = "application/xlsx";
                         }
-                        else if (fİ.Extension == ".jpg"
-                          || fİ.Extension == ".JPG")
+                        else if (string.Equals(fİ.Extension, ".jpg", StringComparison.OrdinalIgnoreCase))
                         {
                             belge.DosyaTuru = "application/jpg";
                         }
-                        else if (fİ.Extension == ".png"
-                          || fİ.Extension == ".PNG")
+                        else if (string.Equals(fİ.Extension, ".png", StringComparison.OrdinalIgnoreCase))
                         {
                             belge.DosyaTuru = "application/png";
                         }
-                        else if (fİ.Extension == ".doc"
-                          || fİ.Extension == ".DOC")
+                        else if (string.Equals(fİ.Extension, ".doc", StringComparison.OrdinalIgnoreCase))
                         {
                             belge.DosyaTuru = "application/doc";
                         }
-                        else if (fİ.Extension == ".docx"
-                         || fİ.Extension == ".DOCX")
+                        else if (string.Equals(fİ.Extension, ".docx", StringComparison.OrdinalIgnoreCase))
                         {
                             belge.DosyaTuru = "application/docx";
                         }
 
-                        else if (fİ.Extension == ".zip"
-                          || fİ.Extension == ".ZIP")
+                        else if (string.Equals(fİ.Extension, ".zip", StringComparison.OrdinalIgnoreCase))
                         {
                             belge.DosyaTuru = "application/zip";
                         }
-                        else if (fİ.Extension == ".rar"
-                         || fİ.Extension == ".RAR")
+                        else if (string.Equals(fİ.Extension, ".rar", StringComparison.OrdinalIgnoreCase))
                         {
                             belge.DosyaTuru = "application/rar";
                         }
