@@ -542,8 +542,13 @@ namespace ObroTia
                             {
                                 return;
                             }
-                            // The stored extension is appended to the name chosen in the dialog.
-                            dosyayolu = f.FileName + belgedokuman.Uzanti;
+                            // The stored extension is appended to the name chosen in the dialog
+                            // when that name does not already end with it.
+                            dosyayolu = f.FileName;
+                            if (!string.IsNullOrEmpty(belgedokuman.Uzanti) && !dosyayolu.EndsWith(belgedokuman.Uzanti, StringComparison.OrdinalIgnoreCase))
+                            {
+                                dosyayolu += belgedokuman.Uzanti;
+                            }
                             using (System.IO.FileStream filestream = new System.IO.FileStream(dosyayolu, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
                             {
                                 // Bayt Dizisi ndeki Belgemi FİLESTREAM e kayıt ediyorum. // 0 , belgedokuman.Belge.Length Kadar

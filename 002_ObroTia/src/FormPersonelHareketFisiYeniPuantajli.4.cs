@@ -175,12 +175,19 @@ namespace ObroTia
                         {
                             // If nothing can open the file, the user picks a place to save it
                             // instead, and the stored extension Uzanti is appended to the chosen
-                            // name.
+                            // name when that name does not already end with it.
                             SaveFileDialog f = new SaveFileDialog();
                             f.FileName = dosyaadi;
                             f.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
-                            f.ShowDialog();
-                            dosyaadi = f.FileName + pm.Uzanti;
+                            if (f.ShowDialog() != DialogResult.OK)
+                            {
+                                return;
+                            }
+                            dosyaadi = f.FileName;
+                            if (!string.IsNullOrEmpty(pm.Uzanti) && !dosyaadi.EndsWith(pm.Uzanti, StringComparison.OrdinalIgnoreCase))
+                            {
+                                dosyaadi += pm.Uzanti;
+                            }
                             using (System.IO.FileStream fs = new System.IO.FileStream(dosyaadi, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
                             {
                                 fs.Write(pm.Belge, 0, pm.Belge.Length);

@@ -145,7 +145,8 @@ namespace ObroTia
                             if (sfd.ShowDialog() != DialogResult.OK) return;
                             // Uzanti was stored from FileInfo.Extension, so it carries its leading
                             // dot: a chosen name "rapor" becomes "rapor.pdf".
-                            dosyayolu = sfd.FileName + Tekfat.Uzanti;
+                            dosyayolu = sfd.FileName;
+                            if (!string.IsNullOrEmpty(Tekfat.Uzanti) && !dosyayolu.EndsWith(Tekfat.Uzanti, StringComparison.OrdinalIgnoreCase)) dosyayolu += Tekfat.Uzanti;
                             using (FileStream fs = new FileStream(dosyayolu, FileMode.Create, FileAccess.Write, FileShare.None))
                             {
                                 fs.Write(Tekfat.Belge, 0, Tekfat.Belge.Length);

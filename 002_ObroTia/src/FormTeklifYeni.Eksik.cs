@@ -1636,8 +1636,15 @@ namespace ObroTia
                             SaveFileDialog kayityeri = new SaveFileDialog();
                             kayityeri.FileName = testhedef;
                             kayityeri.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
-                            kayityeri.ShowDialog();
-                            testhedef = kayityeri.FileName + doktt.Uzanti;
+                            if (kayityeri.ShowDialog() != DialogResult.OK)
+                            {
+                                return;
+                            }
+                            testhedef = kayityeri.FileName;
+                            if (!string.IsNullOrEmpty(doktt.Uzanti) && !testhedef.EndsWith(doktt.Uzanti, StringComparison.OrdinalIgnoreCase))
+                            {
+                                testhedef += doktt.Uzanti;
+                            }
                             using (FileStream fs = new FileStream(testhedef, FileMode.Create, FileAccess.Write, FileShare.None))
                             {
                                 fs.Write(doktt.Belge, 0, doktt.Belge.Length);

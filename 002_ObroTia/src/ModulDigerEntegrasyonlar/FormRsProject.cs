@@ -195,11 +195,18 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                             SaveFileDialog sfd = new SaveFileDialog();
                             sfd.FileName = dosyayolu;
                             sfd.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
-                            sfd.ShowDialog();
-                            // The stored extension is appended to whatever name the dialog
-                            // returns. For example, "C:\Belgeler\rapor" becomes
-                            // "C:\Belgeler\rapor.pdf".
-                            dosyayolu = sfd.FileName + belge.Uzanti;
+                            if (sfd.ShowDialog() != DialogResult.OK)
+                            {
+                                return;
+                            }
+                            // The stored extension is appended to the name the dialog returns
+                            // when that name does not already end with it. For example,
+                            // "C:\Belgeler\rapor" becomes "C:\Belgeler\rapor.pdf".
+                            dosyayolu = sfd.FileName;
+                            if (!string.IsNullOrEmpty(belge.Uzanti) && !dosyayolu.EndsWith(belge.Uzanti, StringComparison.OrdinalIgnoreCase))
+                            {
+                                dosyayolu += belge.Uzanti;
+                            }
 
                             using (FileStream stream = new FileStream(dosyayolu, FileMode.Create, FileAccess.Write, FileShare.None))
                             {

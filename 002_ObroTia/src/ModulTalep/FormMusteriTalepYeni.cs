@@ -206,12 +206,19 @@ namespace ObroTia.ModulTalep
                         {
                             // If no application can start the file, the user is offered a save
                             // location instead. The stored extension is appended to the chosen
-                            // name.
+                            // name when that name does not already end with it.
                             SaveFileDialog dialog = new SaveFileDialog();
                             dialog.FileName = gecici;
                             dialog.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
-                            dialog.ShowDialog();
-                            gecici = dialog.FileName + dsor.Uzanti;
+                            if (dialog.ShowDialog() != DialogResult.OK)
+                            {
+                                return;
+                            }
+                            gecici = dialog.FileName;
+                            if (!string.IsNullOrEmpty(dsor.Uzanti) && !gecici.EndsWith(dsor.Uzanti, StringComparison.OrdinalIgnoreCase))
+                            {
+                                gecici += dsor.Uzanti;
+                            }
                             using (FileStream fs = new FileStream(gecici, FileMode.Create, FileAccess.Write, FileShare.None))
                             {
                                 fs.Write(dsor.Belge, 0, dsor.Belge.Length);

@@ -580,10 +580,17 @@ namespace ObroTia.TeknikServis
                             System.Windows.Forms.SaveFileDialog savedialog = new System.Windows.Forms.SaveFileDialog();
                             savedialog.FileName = dosyayolu;
                             savedialog.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
-                            savedialog.ShowDialog();
-                            // The stored extension is appended to the chosen name, so "rapor"
-                            // becomes "rapor.pdf". The dialog result is not checked.
-                            dosyayolu = savedialog.FileName + belge.Uzanti;
+                            if (savedialog.ShowDialog() != DialogResult.OK)
+                            {
+                                return;
+                            }
+                            // The stored extension is appended to the chosen name when it is missing,
+                            // so "rapor" becomes "rapor.pdf".
+                            dosyayolu = savedialog.FileName;
+                            if (!string.IsNullOrEmpty(belge.Uzanti) && !dosyayolu.EndsWith(belge.Uzanti, StringComparison.OrdinalIgnoreCase))
+                            {
+                                dosyayolu += belge.Uzanti;
+                            }
                             using (System.IO.FileStream fs = new System.IO.FileStream(dosyayolu, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
                             {
                                 fs.Write(belge.Belge, 0, belge.Belge.Length);

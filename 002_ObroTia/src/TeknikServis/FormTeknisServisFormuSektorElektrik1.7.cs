@@ -198,9 +198,13 @@ namespace ObroTia.TeknikServis
                             sfd.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
                             if (sfd.ShowDialog() == DialogResult.OK)
                             {
-                                // The stored extension is appended to the chosen name. For
-                                // example, "rapor" with ".pdf" becomes "rapor.pdf".
-                                yenidosyadir = sfd.FileName + dokuman.Uzanti;
+                                // The stored extension is appended to the chosen name when it is
+                                // missing. For example, "rapor" with ".pdf" becomes "rapor.pdf".
+                                yenidosyadir = sfd.FileName;
+                                if (!string.IsNullOrEmpty(dokuman.Uzanti) && !yenidosyadir.EndsWith(dokuman.Uzanti, StringComparison.OrdinalIgnoreCase))
+                                {
+                                    yenidosyadir += dokuman.Uzanti;
+                                }
 
                                 using (var fs = new FileStream(yenidosyadir, FileMode.Create, FileAccess.Write, FileShare.None))
                                 {

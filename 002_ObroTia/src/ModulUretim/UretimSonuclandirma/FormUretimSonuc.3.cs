@@ -65,10 +65,17 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
                             SaveFileDialog dlg = new SaveFileDialog();
                             dlg.FileName = path;
                             dlg.Title = "Dosyayı Açacak Uygulama Sisteminizde Yok Kayıt Edilsin mi ?";
-                            dlg.ShowDialog();
+                            if (dlg.ShowDialog() != DialogResult.OK)
+                            {
+                                return;
+                            }
 
 
-                            path = dlg.FileName + fatdosya.Uzanti;
+                            path = dlg.FileName;
+                            if (!string.IsNullOrEmpty(fatdosya.Uzanti) && !path.EndsWith(fatdosya.Uzanti, StringComparison.OrdinalIgnoreCase))
+                            {
+                                path += fatdosya.Uzanti;
+                            }
 
                             using (FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write, FileShare.None))
                             {
