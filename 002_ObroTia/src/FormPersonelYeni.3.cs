@@ -412,7 +412,7 @@ namespace ObroTia
                     // The blank new row has no ID, so converting its empty text throws and the
                     // catch ends the delete.
                     int duzenaileId = Convert.ToInt32(gridviewaile.GetRowCellValue(gridviewaile.FocusedRowHandle, "ID").ToString());
-                    Erp_EntitiyEntities Eclass = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities Eclass = new Erp_EntitiyEntities())
                     // Only positive ids are looked up in the database.
                     if (duzenaileId > 0)
                     {

@@ -54,10 +54,13 @@ namespace ObroTia
                 string dosyaadi = this.save_resim.FileName;
                 // ".png" is always appended, so a name typed with an extension gets a second one:
                 // "foto.png" becomes "foto.png.png". With no image loaded, Image is null, the
-                // exception is swallowed and nothing is written.
+                // error is shown in a message box and nothing is written.
                 this.pictureBox1.Image.Save(dosyaadi + ".png", System.Drawing.Imaging.ImageFormat.Png);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
         }
 
         private void buttonResim2FarkliKaydet_Click(object sender, EventArgs e)
@@ -70,7 +73,10 @@ namespace ObroTia
                 // nothing.
                 this.pictureBox2.Image.Save(dosyaadi + ".png", System.Drawing.Imaging.ImageFormat.Png);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
         }
 
         private void buttonEditOzelKod_ButtonClick(object sender, ButtonPressedEventArgs e)
