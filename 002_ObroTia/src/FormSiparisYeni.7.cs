@@ -795,7 +795,7 @@ namespace ObroTia
             this.repositoryItemLookUpEditMasrafMerkezi.Name = "repositoryItemLookUpEditMasrafMerkezi";
             this.repositoryItemLookUpEditMasrafMerkezi.NullText = "Masraf Merkezi Seçiniz";
             this.repositoryItemLookUpEditMasrafMerkezi.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.Contains;
-            this.repositoryItemLookUpEditMasrafMerkezi.ValueMember = "Adi";
+            this.repositoryItemLookUpEditMasrafMerkezi.ValueMember = "Id";
             // 
             // gridColumn3
             // 
