@@ -1333,7 +1333,7 @@ namespace ObroTia
                                 // The newest row by Id wins when a user has several rows for this
                                 // form and grid; a save rewrites only that row's LayoutStream and
                                 // leaves its other fields and any older rows as they are.
-                                KullaniciRehberGorunum mevcutKayit = context.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == gridControlKalemler.Name && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
+                                KullaniciRehberGorunum mevcutKayit = context.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == gridIsim && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
                                 if (mevcutKayit != null)
                                 {
                                     mevcutKayit.LayoutStream = ms.ToArray();
@@ -1343,7 +1343,7 @@ namespace ObroTia
                                     KullaniciRehberGorunum _kayit = new KullaniciRehberGorunum();
                                     _kayit.LayoutStream = ms.ToArray();
                                     _kayit.KullaniciId = FormMenu.AktifKullanici.ID; ;
-                                    _kayit.GridName = gridControlKalemler.Name;
+                                    _kayit.GridName = gridIsim;
                                     _kayit.FormName = this.Name;
                                     _kayit.Versiyon = FormMenu.ProgramVersiyonu;
                                     // A new row also records FormMenu.ProgramVersiyonu alongside
@@ -1365,7 +1365,7 @@ namespace ObroTia
                     }
                     else
                     {
-                        this.gridViewKalemler.SaveLayoutToRegistry(registry, layoutGrid);
+                        this.gridViewKalemler.SaveLayoutToRegistry(registry + culturEk, layoutGrid);
                     }
                     // Form settings always go to the registry under EvroRel\ErpEntity, whichever
                     // store holds the grid layout. This line also runs after a failed database
@@ -1376,7 +1376,7 @@ namespace ObroTia
                 {
                     if (FormMenu.FormRehberGorunumleriniSqldeSakla)
                     {
-                        KullaniciRehberGorunum mevcutKayit = context.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == gridControlKalemler.Name && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
+                        KullaniciRehberGorunum mevcutKayit = context.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name && kayit.GridName == gridIsim && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
                         if (mevcutKayit != null)
                         {
                             MemoryStream ms = new MemoryStream(mevcutKayit.LayoutStream);
@@ -1387,12 +1387,12 @@ namespace ObroTia
                             // A user with no database row falls back to the registry copy, so a
                             // layout saved there earlier still loads after switching to database
                             // storage.
-                            this.gridViewKalemler.RestoreLayoutFromRegistry(registry, layoutGrid);
+                            this.gridViewKalemler.RestoreLayoutFromRegistry(registry + culturEk, layoutGrid);
                         }
                     }
                     else
                     {
-                        this.gridViewKalemler.RestoreLayoutFromRegistry(registry, layoutGrid);
+                        this.gridViewKalemler.RestoreLayoutFromRegistry(registry + culturEk, layoutGrid);
                     }
                     Utilty.FormAyarlariniRegedittenGetir("EvroRel\\ErpEntity", this, true);
                 }
