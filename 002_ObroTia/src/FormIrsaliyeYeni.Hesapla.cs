@@ -769,8 +769,8 @@ namespace ObroTia
                     }
                     gridViewKalemler.SetRowCellValue(satirindex, "BrmFiyati", BirimFiyat);
 
-                    // Gross is quantity times the unit price as written to BrmFiyati.
-                    brutTutar = miktar * BirimFiyat;
+                    // Gross is quantity times the converted unit price before any VAT is added.
+                    brutTutar = miktar * dovizviBrmFyt * (double)dovizKuru;
                     netTutar = brutTutar;
                     netTutar = netTutar - (netTutar / 100 * isk1);
                     netTutar = netTutar - (netTutar / 100 * isk2);
@@ -868,7 +868,7 @@ namespace ObroTia
                         }
                     }
                     gridViewKalemler.SetRowCellValue(satirindex, "BrmFiyati", BirimFiyat);
-                    brutTutar = miktar * BirimFiyat;
+                    brutTutar = miktar * kur * (double)dovizKuru;
                     netTutar = brutTutar;
                     netTutar = netTutar - (netTutar / 100 * isk1);
                     netTutar = netTutar - (netTutar / 100 * isk2);

@@ -277,6 +277,7 @@ namespace ObroTia
                 catch
                 {
                 }
+                double kdvharicfiyat = brmfiyat;
                 // Gross is VAT-exclusive. When the document type enters prices VAT-inclusive, VAT
                 // is added back so BrmFiyati keeps that convention. For example, 100 at 18% shows
                 // as 118.
@@ -391,7 +392,7 @@ namespace ObroTia
                 {
                     gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", geneltutar / ((double)kur));
                     gridViewKalemler.SetRowCellValue(satirindex, "DovizKuru", kur);
-                    gridViewKalemler.SetRowCellValue(satirindex, "DovizBirimFiyat", brmfiyat / ((double)kur));
+                    gridViewKalemler.SetRowCellValue(satirindex, "DovizBirimFiyat", kdvharicfiyat / ((double)kur));
                 }
                 else
                 {
@@ -435,6 +436,7 @@ namespace ObroTia
                 catch
                 {
                 }
+                double kdvharicfiyat = brmfiyat;
                 if (this.gelenbelgeturu == 2)
                 {
                     if (FormMenu.SatisBelgelerindeFiyatKdvDahil)
@@ -533,7 +535,7 @@ namespace ObroTia
                 {
                     gridViewKalemler.SetRowCellValue(satirindex, "DovizGenelTutar", tempgenel / ((double)kur));
                     gridViewKalemler.SetRowCellValue(satirindex, "DovizKuru", kur);
-                    gridViewKalemler.SetRowCellValue(satirindex, "DovizBirimFiyat", brmfiyat / ((double)kur));
+                    gridViewKalemler.SetRowCellValue(satirindex, "DovizBirimFiyat", kdvharicfiyat / ((double)kur));
                 }
                 else
                 {
@@ -614,6 +616,7 @@ namespace ObroTia
                 {
                     brmfiyat = 0;
                 }
+                double kdvharicfiyat = brmfiyat;
                 // VAT is added only under the VAT-inclusive setting, as in the other branches. So
                 // the entered foreign price is treated as VAT-exclusive.
                 if (this.gelenbelgeturu == 2)
@@ -627,7 +630,7 @@ namespace ObroTia
                         brmfiyat += (brmfiyat / 100) * kdvoran;
                 }
                 gridViewKalemler.SetRowCellValue(satirindex, "BrmFiyati", brmfiyat);
-                brut = miktar * brmfiyat;
+                brut = miktar * kdvharicfiyat;
                 net = brut;
                 net -= (net / 100) * isk1oran;
                 net -= (net / 100) * isk2oran;
@@ -717,6 +720,7 @@ namespace ObroTia
                 {
                     brmfiyat = 0;
                 }
+                double kdvharicfiyat = brmfiyat;
                 if (this.gelenbelgeturu == 2)
                 {
                     if (FormMenu.SatisBelgelerindeFiyatKdvDahil)
@@ -728,7 +732,7 @@ namespace ObroTia
                         brmfiyat += (brmfiyat / 100) * kdvoran;
                 }
                 gridViewKalemler.SetRowCellValue(satirindex, "BrmFiyati", brmfiyat);
-                brut = miktar * brmfiyat;
+                brut = miktar * kdvharicfiyat;
                 net = brut;
                 net -= (net / 100) * isk1oran;
                 net -= (net / 100) * isk2oran;

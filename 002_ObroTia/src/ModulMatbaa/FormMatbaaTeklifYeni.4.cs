@@ -617,7 +617,7 @@ namespace ObroTia.ModulMatbaa
 
 
 
-                Brut = (Miktar * BirimFiyati);
+                Brut = (Miktar * dovizfiyati * (double)Aktifdovizkuru2);
 
 
 
@@ -744,7 +744,7 @@ namespace ObroTia.ModulMatbaa
 
 
 
-                Brut = (Miktar * BirimFiyati);
+                Brut = (Miktar * dovizfiyati * (double)Aktifdovizkuru2);
 
 
 
