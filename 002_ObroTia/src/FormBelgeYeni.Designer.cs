@@ -118,7 +118,7 @@ namespace ObroTia
                             }
                             catch
                             {
-
+                                throw;
                             }
                             decimal karialandi = 0;
                             try
@@ -199,7 +199,7 @@ namespace ObroTia
                             }
                             catch
                             {
-
+                                throw;
                             }
                             decimal karialandi = 0;
                             try

@@ -193,7 +193,7 @@ namespace ObroTia
                                 }
                                 catch (Exception ex)
                                 {
-
+                                    throw;
                                 }
                                 decimal kalanrisk = 0;
                                 try
@@ -286,7 +286,7 @@ namespace ObroTia
                             }
                             catch (Exception ex)
                             {
-
+                                throw;
                             }
                             decimal kalanrisk = 0;
                             try

@@ -97,14 +97,14 @@ namespace ObroTia
                                 }
 
                                 decimal RiskToplamı = 0;
-                                // If the risk lookup throws, the risk total is treated as 0.
+                                // If the risk lookup throws, the outer catch reports it.
                                 try
                                 {
                                     RiskToplamı = Erp.CariHesapDovizliToplamRiskiGetir(Aktifcari.CariId);
                                 }
                                 catch
                                 {
-
+                                    throw;
                                 }
                                 decimal KalanRiskLimit = 0;
                                 // If Risklimit is null, the cast throws and the remaining limit
@@ -176,7 +176,7 @@ namespace ObroTia
                                 }
                                 catch
                                 {
-
+                                    throw;
                                 }
                                 decimal KalanRiskLimit = 0;
                                 try

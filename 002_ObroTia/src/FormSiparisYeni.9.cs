@@ -194,13 +194,12 @@ namespace ObroTia
                             Decimal dovizrisk = 0;
                             try
                             {
-                                // If the risk call fails, the risk stays 0 and the whole limit
-                                // counts as remaining.
+                                // A failed risk call goes to the outer catch.
                                 dovizrisk = Erp.CariHesapDovizliToplamRiskiGetir(Aktifcari.CariId);
                             }
                             catch
                             {
-                                
+                                throw;
                             }
                             Decimal limitdoviz = 0;
                             try
@@ -315,12 +314,12 @@ namespace ObroTia
                             Decimal dovizriskdovizsiz = 0;
                             try
                             {
-                                // If the risk call fails, the full Risklimit is shown as
-                                // remaining.
+                                // A failed risk call goes to the outer catch.
                                 dovizriskdovizsiz = Erp.CariHesapToplamRiskiGetir(Aktifcari.CariId);
                             }
                             catch
                             {
+                                throw;
                             }
                             decimal limitdovizsiz = 0;
                             try
