@@ -229,6 +229,48 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// With prices entered VAT-inclusive, an order line of 2 × 100 in foreign currency at rate
+        /// 1 is saved with Brut 200 and a grand total of 240, not with the VAT-inclusive price as
+        /// Brut.
+        /// </summary>
+        [Fact]
+        public void KdvDahilFiyattaSiparisDovizliFiyatTutariKdvsizKaydeder()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                bool onceki = FormMenu.SatisBelgelerindeFiyatKdvDahil;
+                FormMenu.SatisBelgelerindeFiyatKdvDahil = true;
+                try
+                {
+                    Kurulum();
+                    var siparis = new FormSiparisYeni { gelenbelgeturu = 2, gelenid = 0 };
+                    siparis.Show();
+                    Alan<TextEdit>(siparis, "textEditFisno").Text = "SP0001";
+                    Alan<ButtonEdit>(siparis, "buttonEditCariKodu").Text = "120.01";
+                    var kalemler = Alan<GridView>(siparis, "gridViewKalemler");
+                    kalemler.AddNewRow();
+                    HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "M001");
+                    kalemler.UpdateCurrentRow();
+                    HucreGir(kalemler, 0, "Miktar", 2m);
+                    HucreGir(kalemler, 0, "DovizKuru", 1m);
+                    HucreGir(kalemler, 0, "DovizBirimFiyat", 100m);
+                    Cagir(siparis, "simpleButtonKaydet_Click", siparis, EventArgs.Empty);
+                    Assert.True(Bekle(() => { using (var erp = new Erp_EntitiyEntities()) return erp.SiparisDetaylari.Any(); }, 20), string.Join(" | ", ortam.Mesajlar));
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        var kalem = erp.SiparisDetaylari.Single();
+                        Assert.Equal(new decimal?[] { 200m, 40m, 240m }, new[] { kalem.Brut, kalem.Kdv, kalem.GenelTutar });
+                        Assert.Equal(240m, erp.Siparisler.Single().GenelToplam);
+                    }
+                }
+                finally
+                {
+                    FormMenu.SatisBelgelerindeFiyatKdvDahil = onceki;
+                }
+            }
+        }
+
         [Fact]
         public void VerilenSiparisFaturalanirGerceklesenMiktarYazilir()
         {
