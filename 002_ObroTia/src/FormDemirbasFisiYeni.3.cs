@@ -96,7 +96,7 @@ namespace ObroTia
                 // down.
                 if (ii == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = tabloAmbarTanimlari.Rows[ii][0].ToString();
+                    gridLookUpEditAmbar.EditValue = tabloAmbarTanimlari.Rows[ii][0];
                 }
                 repositoryItemComboBoxAmbar.Items.Add(tabloAmbarTanimlari.Rows[ii][1].ToString());
             }

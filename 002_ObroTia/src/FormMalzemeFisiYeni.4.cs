@@ -144,7 +144,7 @@ namespace ObroTia
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = mlzAmbarlari.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = mlzAmbarlari.Rows[i][0];
 
                 }
             }
@@ -156,7 +156,7 @@ namespace ObroTia
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbarGiris.EditValue = mlzAmbarlari.Rows[i][0].ToString();
+                    gridLookUpEditAmbarGiris.EditValue = mlzAmbarlari.Rows[i][0];
 
                 }
             }

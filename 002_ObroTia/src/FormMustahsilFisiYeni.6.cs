@@ -72,7 +72,7 @@ namespace ObroTia
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = dtbl_Ambarlar.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = dtbl_Ambarlar.Rows[i][0];
                 }
             }
             DataTable dtbl_Dovizler = new DataTable();

@@ -123,7 +123,7 @@ namespace ObroTia
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = dt.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = dt.Rows[i][0];
                 }
             }
 

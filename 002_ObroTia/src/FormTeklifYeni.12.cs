@@ -74,7 +74,7 @@ namespace ObroTia
             // unset.
             for (int i = 0; i < dt2.Rows.Count; i++)
                 if (i == 0)
-                    gridLookUpEditAmbar.EditValue = dt2.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = dt2.Rows[i][0];
 
 
             // The line grid editor stores AmbarKodu, while the header lookup above stores the

@@ -46,9 +46,9 @@ namespace ObroTia
             for (int i = 0; i < depolar.Rows.Count; i++)
             {
                 if (i == 0)
-                    gridLookUpEditAmbarSarf.EditValue = depolar.Rows[i][0].ToString();
+                    gridLookUpEditAmbarSarf.EditValue = depolar.Rows[i][0];
                 if (i == 0)
-                    gridLookUpEditAmbarCikti.EditValue = depolar.Rows[i][0].ToString();
+                    gridLookUpEditAmbarCikti.EditValue = depolar.Rows[i][0];
             }
             // Labour material choices are limited to active materials of type 4 belonging to the
             // current company.

@@ -307,7 +307,7 @@ namespace ObroTia.ModulCiftlik
             {
                 if (f == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = Ambarlar.Rows[f][0].ToString();
+                    gridLookUpEditAmbar.EditValue = Ambarlar.Rows[f][0];
                 }
             }
 

@@ -175,7 +175,7 @@ namespace ObroTia.ModulCrm
                 for (int i = 0; i < dtambarlar.Rows.Count; i++)
                 {
                     if (i == 0)
-                        gridLookUpEditAmbar.EditValue = dtambarlar.Rows[i]["ID"].ToString();
+                        gridLookUpEditAmbar.EditValue = dtambarlar.Rows[i]["ID"];
                 }
 
 

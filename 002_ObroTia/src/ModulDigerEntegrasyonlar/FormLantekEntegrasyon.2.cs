@@ -137,9 +137,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             {
                 if (i == 0)
                 {
-                    // Column 0 is ID, matching the ValueMember. It is set as a string, so
-                    // EditValue holds text rather than the numeric type.
-                    gridLookUpEditAmbar.EditValue = (dt.Rows[i][0]).ToString();
+                    // Column 0 is ID, matching the ValueMember.
+                    gridLookUpEditAmbar.EditValue = dt.Rows[i][0];
                 }
             }
          

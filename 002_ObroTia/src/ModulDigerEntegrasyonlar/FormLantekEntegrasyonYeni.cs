@@ -120,7 +120,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = dt2.Rows[i]["ID"].ToString();
+                    gridLookUpEditAmbar.EditValue = dt2.Rows[i]["ID"];
                 }
             }
             try

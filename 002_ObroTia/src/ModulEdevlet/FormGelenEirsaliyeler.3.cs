@@ -515,7 +515,7 @@ namespace ObroTia.ModulEdevlet
             for (int index = 0; index < dataTable3.Rows.Count; ++index)
             {
               if (index == 0)
-                this.gridLookUpEditAmbar.EditValue = (object) dataTable3.Rows[index][0].ToString();
+                this.gridLookUpEditAmbar.EditValue = (object) dataTable3.Rows[index][0];
             }
             this.popupContainerControlEfatura.Show();
           }

@@ -704,7 +704,7 @@ namespace ObroTia.ModulEdevlet
                         {
                             if (i == 0)
                             {
-                                gridLookUpEditAmbar.EditValue = dtambar.Rows[i][0].ToString();
+                                gridLookUpEditAmbar.EditValue = dtambar.Rows[i][0];
                             }
                         }
 

@@ -61,7 +61,7 @@ namespace ObroTia.ModulEticaret
             {
                 if (i == 0)
                 {
-                    this.gridLookUpEditAmbar.EditValue = dataTabledepo.Rows[i][0].ToString();
+                    this.gridLookUpEditAmbar.EditValue = dataTabledepo.Rows[i][0];
                 }
             }
         }

@@ -78,7 +78,7 @@ namespace ObroTia.ModulKantar
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = dtAmbar.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = dtAmbar.Rows[i][0];
                 }
             }
             dosya_in.path = FormMenu.inifile_path;

@@ -55,7 +55,7 @@ namespace ObroTia.ModulLantekSacIsleme
             gridLookUpEditAmbar.Properties.ValueMember = "ID";
             // Only the first row is used; an empty table leaves the warehouse unset.
             for (int i = 0; i < dt2.Rows.Count; i++)
-                if (i == 0) gridLookUpEditAmbar.EditValue = dt2.Rows[i][0].ToString();
+                if (i == 0) gridLookUpEditAmbar.EditValue = dt2.Rows[i][0];
 
             repositoryItemGridLookUpAmbar.DataSource = dt2;
             repositoryItemGridLookUpAmbar.DisplayMember = "Adi";

@@ -68,7 +68,7 @@ namespace ObroTia.ModulMasrafMerkezi
                 {
                     if (i == 0)
                     {
-                    gridLookUpEditAmbar.EditValue = dt2.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = dt2.Rows[i][0];
 
                     }
                 }
@@ -81,7 +81,7 @@ namespace ObroTia.ModulMasrafMerkezi
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbarGiris.EditValue = dt2.Rows[i][0].ToString();
+                    gridLookUpEditAmbarGiris.EditValue = dt2.Rows[i][0];
 
                 }
             }

@@ -89,7 +89,7 @@ namespace ObroTia.ModulMatbaa
                 {
                     // The first warehouse is the default. For an existing quote it is later
                     // replaced by the stored AmbarId. With no warehouses nothing is selected.
-                    gridLookUpEditAmbar.EditValue = (string)tablo.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = tablo.Rows[i][0];
                 }
 
 

@@ -280,7 +280,7 @@ namespace ObroTia.ModulUretim.BilesenUretimi
             {
                 if (i == 0)
                 {
-                    gridLookUpEditAmbar.EditValue = tabloambar.Rows[i][0].ToString();
+                    gridLookUpEditAmbar.EditValue = tabloambar.Rows[i][0];
 
                 }
             }
