@@ -28,8 +28,8 @@ namespace ObroTia
         {
             SaveFileDialog GenericSfd = new SaveFileDialog();
             GenericSfd.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            GenericSfd.ShowDialog();
             GenericSfd.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            GenericSfd.ShowDialog();
 
             if (!string.IsNullOrEmpty(GenericSfd.FileName))
             {

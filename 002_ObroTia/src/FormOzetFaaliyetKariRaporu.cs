@@ -130,8 +130,8 @@ namespace ObroTia
 
             SaveFileDialog ambar3 = new SaveFileDialog();
             ambar3.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            ambar3.ShowDialog();
             ambar3.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            ambar3.ShowDialog();
 
 
             if (!string.IsNullOrEmpty(ambar3.FileName))
@@ -169,8 +169,8 @@ namespace ObroTia
         {
             SaveFileDialog ambar3 = new SaveFileDialog();
             ambar3.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            ambar3.ShowDialog();
             ambar3.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
+            ambar3.ShowDialog();
 
 
             if (!string.IsNullOrEmpty(ambar3.FileName))
