@@ -91,8 +91,8 @@ namespace ObroTia
                 "AmbarAdi=(select Adi from MalzemeAmbarlari where AmbarKodu=BelgeDetaylari.AmbarKodu and MalzemeAmbarlari.SirketKodu='" + FormMenu.SirketNo + "' ), " +
                 "DovizTuru=(select MerkezBankasıKodu from Dovizturleri where Dovizturleri.DovizTuru=BelgeDetaylari.DovizTuru) ," +
                 "DovizKuru=( BelgeDetaylari.DovizKuru), " +
-                "DovizGenelTutar=( BelgeDetaylari.DovizGenelTutar), " +
-                "DovizNetTutar=(case when BelgeDetaylari.DovizKuru>0 and BelgeDetaylari.Net>0 then   BelgeDetaylari.Net / BelgeDetaylari.DovizKuru else BelgeDetaylari.Net   end ), " +
+                "DovizGenelTutar=( BelgeDetaylari.DovizGenelTutar*GirisCikisKodu*-1), " +
+                "DovizNetTutar=(case when BelgeDetaylari.DovizKuru>0 and BelgeDetaylari.Net>0 then   BelgeDetaylari.Net / BelgeDetaylari.DovizKuru else BelgeDetaylari.Net   end )*GirisCikisKodu*-1, " +
                 "[NetKg]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu*-1*malzemeler.Brm1NetKg) ," +
                 "[BrutKg]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu*-1*malzemeler.Brm1BrutKg), " +
                 "[Litre]=(BelgeDetaylari.AnaMiktari*GirisCikisKodu*-1*malzemeler.Brm1Hacim), " +

@@ -238,8 +238,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
                     "AmbarAdi=(select Adi from MalzemeAmbarlari where AmbarKodu=BelgeDetaylari.AmbarKodu and MalzemeAmbarlari.SirketKodu='" + FormMenu.SirketNo + "' ), "+
                     "DovizTuru=(select MerkezBankasıKodu from Dovizturleri where Dovizturleri.DovizTuru=BelgeDetaylari.DovizTuru) ,"+
                     "DovizKuru=( BelgeDetaylari.DovizKuru), "+
-                    "DovizGenelTutar=( BelgeDetaylari.DovizGenelTutar), "+
-                    "DovizNetTutar=(case when BelgeDetaylari.DovizKuru>0 and BelgeDetaylari.Net>0 then   BelgeDetaylari.Net / BelgeDetaylari.DovizKuru else BelgeDetaylari.Net   end ) "+
+                    "DovizGenelTutar=( BelgeDetaylari.DovizGenelTutar*GirisCikisKodu*-1), "+
+                    "DovizNetTutar=(case when BelgeDetaylari.DovizKuru>0 and BelgeDetaylari.Net>0 then   BelgeDetaylari.Net / BelgeDetaylari.DovizKuru else BelgeDetaylari.Net   end )*GirisCikisKodu*-1 "+
                     " from   BelgeDetaylari ,Belgeler , Malzemeler"+
                     " where BelgeDetaylari .BelgeId =Belgeler.BelgeId and "+
                     " BelgeDetaylari.MalzemeId=Malzemeler.MalzemeId and";
@@ -317,8 +317,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
                     "AmbarAdi=(select Adi from " + gecenyildatabase + ".dbo.MalzemeAmbarlari where AmbarKodu=BelgeDetaylari.AmbarKodu and MalzemeAmbarlari.SirketKodu='" + gecenyilsirket + "' ), "+
                      "DovizTuru=(select MerkezBankasıKodu from " + gecenyildatabase + ".dbo.Dovizturleri where Dovizturleri.DovizTuru=BelgeDetaylari.DovizTuru) ,"+
                     "DovizKuru=( BelgeDetaylari.DovizKuru), "+
-                    "DovizGenelTutar=( BelgeDetaylari.DovizGenelTutar), "+
-                    "DovizNetTutar=(case when BelgeDetaylari.DovizKuru>0 and BelgeDetaylari.Net>0 then   BelgeDetaylari.Net / BelgeDetaylari.DovizKuru else BelgeDetaylari.Net   end ) "+
+                    "DovizGenelTutar=( BelgeDetaylari.DovizGenelTutar*GirisCikisKodu*-1), "+
+                    "DovizNetTutar=(case when BelgeDetaylari.DovizKuru>0 and BelgeDetaylari.Net>0 then   BelgeDetaylari.Net / BelgeDetaylari.DovizKuru else BelgeDetaylari.Net   end )*GirisCikisKodu*-1 "+
                     " from   " + gecenyildatabase + ".dbo.BelgeDetaylari ," + gecenyildatabase + ".dbo.Belgeler ," + gecenyildatabase + ".dbo.Malzemeler"+
                     " where BelgeDetaylari .BelgeId =Belgeler.BelgeId and "+
                     " BelgeDetaylari.MalzemeId=Malzemeler.MalzemeId and";
