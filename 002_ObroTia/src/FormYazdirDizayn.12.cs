@@ -10,7 +10,7 @@ namespace ObroTia
     {
         private void PersonelFisExtreliYazdir(XtraReportPersonelExtreliFis report, bool baskionizleme, bool email)
         {
-            ErpEntityLibrary.Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+            using ErpEntityLibrary.Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
             int id = GelenYazdırilacakBelgeFisId;
 
             // Header columns follow the dataset's column order. 0 to 6 come from the slip and 7

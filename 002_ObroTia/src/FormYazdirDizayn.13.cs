@@ -15,9 +15,10 @@ namespace ObroTia
 			DateTime date = DateTime.Now;
 			DataRow insertsiparis;
 			DataTable dt = new DataTable();
+			ErpEntityLibrary.Erp_EntitiyEntities eb = null;
 			try
 			{
-                ErpEntityLibrary.Erp_EntitiyEntities eb = new ErpEntityLibrary.Erp_EntitiyEntities();
+                eb = new ErpEntityLibrary.Erp_EntitiyEntities();
                 var query = from cari in eb.Cariler.Where(cari => cari.SirketKodu == FormMenu.SirketNo).DefaultIfEmpty()
                             orderby cari.Kodu
                             select new
@@ -633,6 +634,11 @@ namespace ObroTia
 				// Any error ends the whole run and shows its full text. Rows already added stay in
 				// the dataset, but nothing is printed.
 				FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+			}
+			finally
+			{
+				if (eb != null)
+					eb.Dispose();
 			}
 		}
 	}

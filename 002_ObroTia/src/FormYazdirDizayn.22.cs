@@ -22,9 +22,10 @@ namespace ObroTia
             DataRow dr;
             DataTable dtim = new DataTable();
 
+            Erp_EntitiyEntities erp = null;
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                erp = new Erp_EntitiyEntities();
 
                 // Entries are limited to the current company and ordered by date. The query runs
                 // in the database only at ToList, so filters added later are still applied there.
@@ -146,6 +147,11 @@ namespace ObroTia
                 // Any failure in querying, filling or output ends here as a message and is not
                 // rethrown.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+            finally
+            {
+                if (erp != null)
+                    erp.Dispose();
             }
         }
 

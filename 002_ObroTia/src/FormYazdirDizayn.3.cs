@@ -50,9 +50,10 @@ namespace ObroTia
             // column order of PuantajKaydi in the dataset.
             DataRow drk = report.dataSetPersonel2.PuantajKaydi.NewPuantajKaydiRow();
             DataTable dt = new DataTable();
+            Erp_EntitiyEntities dbe = null;
             try
             {
-                Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
+                dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.PersonelPuantajKaydi.Where(p => p.ID == id).FirstOrDefault();
@@ -196,6 +197,11 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
+            finally
+            {
+                if (dbe != null)
+                    dbe.Dispose();
+            }
 
         }
         /// <summary>
@@ -209,9 +215,10 @@ namespace ObroTia
             DateTime BasTarihi = DateTime.Now;
             DataRow drk = report.dataSetPersonel2.PuantajKaydi.NewPuantajKaydiRow();
             DataTable dt = new DataTable();
+            Erp_EntitiyEntities dbe = null;
             try
             {
-                Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
+                dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.PersonelPuantaj.Where(p => p.PersonelId == id && p.Ay == ReportGelenAy && p.BelgeTuru == ReportGelenPersonelBordroTuru && p.Yil == ReportGelenYil).FirstOrDefault();
@@ -352,6 +359,11 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
+            finally
+            {
+                if (dbe != null)
+                    dbe.Dispose();
+            }
         }
 
         /// <summary>
@@ -368,9 +380,10 @@ namespace ObroTia
             //For filtreleme
             DataRow drk = report.dataSetPalet1.DataTablePaletFis.NewDataTablePaletFisRow(); 
             DataTable dt = new DataTable();
+            Erp_EntitiyEntities dbe = null;
             try
             {
-                Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
+                dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.PaletFisleri.Where(p => p.FisId == id).FirstOrDefault();
@@ -449,6 +462,11 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
+            finally
+            {
+                if (dbe != null)
+                    dbe.Dispose();
+            }
 
         }
 
@@ -460,9 +478,10 @@ namespace ObroTia
         void PersonelKartBilgisiYazdir(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
             var id = this.GelenYazdırilacakBelgeFisId;
+            Erp_EntitiyEntities dbe = null;
             try
             {
-                Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
+                dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.Personel.Where(p => p.PersonelId == id);
@@ -499,6 +518,11 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
+            finally
+            {
+                if (dbe != null)
+                    dbe.Dispose();
+            }
         }
        /// <summary>
        /// Hiring form output. The data binding and output rules are the same as in
@@ -507,9 +531,10 @@ namespace ObroTia
        void PersonelGirisFormBas(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
             var id = this.GelenYazdırilacakBelgeFisId;
+            Erp_EntitiyEntities dbe = null;
             try
             {
-                Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
+                dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.Personel.Where(p => p.PersonelId == id);
@@ -542,6 +567,11 @@ namespace ObroTia
             catch (Exception Ex)
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+            finally
+            {
+                if (dbe != null)
+                    dbe.Dispose();
             }
         }
        /// <summary>
@@ -550,9 +580,10 @@ namespace ObroTia
        void PersonelCikisFormBas(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
             var id = this.GelenYazdırilacakBelgeFisId;
+            Erp_EntitiyEntities dbe = null;
             try
             {
-                Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
+                dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.Personel.Where(p => p.PersonelId == id);
@@ -585,6 +616,11 @@ namespace ObroTia
             catch (Exception Ex)
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+            finally
+            {
+                if (dbe != null)
+                    dbe.Dispose();
             }
         }
 

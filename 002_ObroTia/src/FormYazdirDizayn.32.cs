@@ -42,9 +42,10 @@ namespace ObroTia
             // dr first holds the single constants row, then is reused for each charge row below.
             DataRow dr = report.dataSetZiraat1.DataTableSabitler.NewDataTableSabitlerRow();
             DataTable dt = new DataTable();
+            Erp_EntitiyEntities data = null;
             try
             {
-                Erp_EntitiyEntities data = new Erp_EntitiyEntities();
+                data = new Erp_EntitiyEntities();
                 if (sicilid > 0)
                 {
                     var genel = data.ZiraatSabitleriGenel.Where(p => p.Yil == DateTime.Today.Year).FirstOrDefault();
@@ -383,6 +384,11 @@ namespace ObroTia
 
 
             }
+            finally
+            {
+                if (data != null)
+                    data.Dispose();
+            }
 
 
 
@@ -393,9 +399,10 @@ namespace ObroTia
             DateTime tarih = DateTime.Now;
             DataRow dr = report.dataSetZiraat1.DataTableSabitler.NewDataTableSabitlerRow();
             DataTable dt = new DataTable();
+            Erp_EntitiyEntities data = null;
             try
             {
-                Erp_EntitiyEntities data = new Erp_EntitiyEntities();
+                data = new Erp_EntitiyEntities();
                 if (sicilid > 0)
                 {
                     var genel = data.ZiraatSabitleriGenel.Where(p => p.Yil == DateTime.Today.Year).FirstOrDefault();
@@ -525,6 +532,11 @@ namespace ObroTia
 
             {
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+            finally
+            {
+                if (data != null)
+                    data.Dispose();
             }
 
 

@@ -29,9 +29,10 @@ namespace ObroTia
             DataRow row = report.dataSetUretim1.UretimRecetesi.NewUretimRecetesiRow();
             DataTable dt = new DataTable();
 
+            Erp_EntitiyEntities entities = null;
             try
             {
-                Erp_EntitiyEntities entities = new Erp_EntitiyEntities();
+                entities = new Erp_EntitiyEntities();
              
 
                 if (dokumanid > 0)
@@ -181,6 +182,11 @@ namespace ObroTia
                 // nothing was printed, previewed or sent.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
+            finally
+            {
+                if (entities != null)
+                    entities.Dispose();
+            }
             #endregion rapor
         }
         /// <summary>
@@ -197,9 +203,10 @@ namespace ObroTia
             DataRow row = report.dataSetMalzemeVeStok1.MalzemeKart.NewMalzemeKartRow();
             DataTable dt = new DataTable();
 
+            Erp_EntitiyEntities entities = null;
             try
             {
-                Erp_EntitiyEntities entities = new Erp_EntitiyEntities();
+                entities = new Erp_EntitiyEntities();
 
 
                 if (dokumanid > 0)
@@ -316,6 +323,11 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
+            finally
+            {
+                if (entities != null)
+                    entities.Dispose();
+            }
             #endregion rapor
         }
 
@@ -328,9 +340,10 @@ namespace ObroTia
 
             DateTime baslangic = DateTime.Now;
             #region rapor
+            Erp_EntitiyEntities entities = null;
             try
             {
-                Erp_EntitiyEntities entities = new Erp_EntitiyEntities();
+                entities = new Erp_EntitiyEntities();
                 foreach (int dokumanid in GelenYazdırilacakBelgeDiziIdleri)
                 {
 
@@ -445,6 +458,11 @@ namespace ObroTia
             {
 
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+            finally
+            {
+                if (entities != null)
+                    entities.Dispose();
             }
             #endregion rapor
         }

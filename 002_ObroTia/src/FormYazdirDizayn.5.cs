@@ -34,9 +34,10 @@ namespace ObroTia
         {
             int SicilId = ReportGelenZiraatSicil;
             DataRow logo = report.dataSetZiraat1.DataTableSabitler.NewDataTableSabitlerRow();
+            Erp_EntitiyEntities ent = null;
             try
             {
-                Erp_EntitiyEntities ent = new Erp_EntitiyEntities();
+                ent = new Erp_EntitiyEntities();
                 if (SicilId > 0)
                 {
                     var baskanlikAdi = ent.ZiraatSabitleriGenel.Where(p => p.Yil == DateTime.Today.Year).FirstOrDefault();
@@ -169,6 +170,11 @@ namespace ObroTia
             catch (Exception ex)
             {
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+            finally
+            {
+                if (ent != null)
+                    ent.Dispose();
             }
         }
 

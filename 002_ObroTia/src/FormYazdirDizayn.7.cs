@@ -694,7 +694,7 @@ namespace ObroTia
                 }
 
 
-                Erp_EntitiyEntities etx = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities etx = new Erp_EntitiyEntities();
                 ReportsLayout rprt = null;
                 if (DizaynId > 0)
                 {
@@ -745,11 +745,12 @@ namespace ObroTia
                     return;
                 }
 
+                Erp_EntitiyEntities etx = null;
                 try
                 {
 
 
-                    Erp_EntitiyEntities etx = new Erp_EntitiyEntities();
+                    etx = new Erp_EntitiyEntities();
                     ReportsLayout rprt = null;
                     if (DizaynId > 0)
                     {
@@ -770,6 +771,11 @@ namespace ObroTia
                 catch
                 {
 
+                }
+                finally
+                {
+                    if (etx != null)
+                        etx.Dispose();
                 }
             }
         }

@@ -25,9 +25,10 @@ namespace ObroTia
             //başlık bilgileri table olarak alınıyor
             DataRow row = report.dataSetReport1.DataTableFaturaBaslik.NewDataTableFaturaBaslikRow();
             var barkodtable = new System.Data.DataTable();
+            Erp_EntitiyEntities erp = null;
             try
             {
-                var erp = new Erp_EntitiyEntities();
+                erp = new Erp_EntitiyEntities();
                 // For a non-positive id no table is filled, but the report is still output below.
                 if (belgeId > 0)
                 {
@@ -598,6 +599,11 @@ namespace ObroTia
                 // dataset.
                 FormMesaj.ShowBox(e.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
 
+            }
+            finally
+            {
+                if (erp != null)
+                    erp.Dispose();
             }
         }
     }

@@ -31,9 +31,9 @@ namespace ObroTia
             List<KdvMatrah> KdvMatrah2 = new List<KdvMatrah>();
             List<BirimToplamlari> BirimToplamlari2 = new List<BirimToplamlari>();
             DataTable dt = new DataTable();
+            ebs erps = new ebs();
             try
             {
-                ebs erps = new ebs();
                 erps.erp = new ErpEntityLibrary.Erp_EntitiyEntities();
                 if (id > 0)
                 {
@@ -738,6 +738,11 @@ namespace ObroTia
                 // Any failure not caught inside shows the full exception text, and the report is
                 // not output.
                 FormMesaj.ShowBox(exm.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+            finally
+            {
+                if (erps.erp != null)
+                    erps.erp.Dispose();
             }
         }
     }

@@ -57,7 +57,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from d in erp.SiparisDetaylari
                             where d.SiparisId == id
@@ -102,25 +102,25 @@ namespace ObroTia
 
         private void ProformaInvoiceYazdir(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
-            try { SerbestRaporCiktisi(report, IhracatKalemleri(new Erp_EntitiyEntities(), GelenYazdırilacakBelgeFisId), baskionizleme, dizayn, email, "Proforma Invoice"); }
+            try { using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities()) SerbestRaporCiktisi(report, IhracatKalemleri(erp, GelenYazdırilacakBelgeFisId), baskionizleme, dizayn, email, "Proforma Invoice"); }
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
         private void CommercialInvoiceYazdir(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
-            try { SerbestRaporCiktisi(report, IhracatKalemleri(new Erp_EntitiyEntities(), GelenYazdırilacakBelgeFisId), baskionizleme, dizayn, email, "Commercial Invoice"); }
+            try { using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities()) SerbestRaporCiktisi(report, IhracatKalemleri(erp, GelenYazdırilacakBelgeFisId), baskionizleme, dizayn, email, "Commercial Invoice"); }
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
         private void PackingListYazdir(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
-            try { SerbestRaporCiktisi(report, IhracatPackingKalemleri(new Erp_EntitiyEntities(), GelenYazdırilacakBelgeFisId), baskionizleme, dizayn, email, "Packing List"); }
+            try { using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities()) SerbestRaporCiktisi(report, IhracatPackingKalemleri(erp, GelenYazdırilacakBelgeFisId), baskionizleme, dizayn, email, "Packing List"); }
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
         private void CommercialInvoiceYazdirPacked(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
-            try { SerbestRaporCiktisi(report, IhracatPackingKalemleri(new Erp_EntitiyEntities(), GelenYazdırilacakBelgeFisId), baskionizleme, dizayn, email, "Commercial Invoice Packed"); }
+            try { using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities()) SerbestRaporCiktisi(report, IhracatPackingKalemleri(erp, GelenYazdırilacakBelgeFisId), baskionizleme, dizayn, email, "Commercial Invoice Packed"); }
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
@@ -128,7 +128,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from h in erp.BankaHareketleri
                             join b in erp.BankaHesaplari on h.BankaId equals b.ID
@@ -144,7 +144,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 var sorgu = from b in erp.BankaHesaplari
                             where b.SirketKodu == FormMenu.SirketNo
                             let hareketler = erp.BankaHareketleri.Where(h => h.BankaId == b.ID)
@@ -165,7 +165,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from h in erp.BankaHareketleri
                             where h.BankaFisId == id
@@ -183,7 +183,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from d in erp.TeknikServisFisDetaylari
                             where d.FisId == id
@@ -201,7 +201,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from h in erp.CariHareketleri
                             where h.ID == id
@@ -224,7 +224,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from h in erp.CariHareketleri
                             where h.CariId == id && h.Tarih >= ReportGelenTarihbas && h.Tarih <= ReportGelenTarihbit
@@ -248,7 +248,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 var sorgu = from h in erp.CariHareketleri
                             where h.OdemePlanlandi == true && h.OdemePlanlananTarih >= ReportGelenTarihbas && h.OdemePlanlananTarih <= ReportGelenTarihbit
                             from c in erp.Cariler.Where(c => c.CariId == h.CariId).DefaultIfEmpty()
@@ -263,7 +263,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 var sorgu = from h in erp.CekSenetHareketleri
                             where h.BordroId == GelenYazdırilacakBelgeFisId
                             from c in erp.Cariler.Where(c => c.CariId == h.CariId).DefaultIfEmpty()
@@ -289,13 +289,13 @@ namespace ObroTia
 
         private void AktifReceteMaliyetListesiYazdir(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
-            try { SerbestRaporCiktisi(report, AktifReceteKalemleri(new Erp_EntitiyEntities()), baskionizleme, dizayn, email, "Aktif Reçete Maliyet Listesi"); }
+            try { using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities()) SerbestRaporCiktisi(report, AktifReceteKalemleri(erp), baskionizleme, dizayn, email, "Aktif Reçete Maliyet Listesi"); }
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
         private void AktifReceteFiyatListesiYazdir(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
-            try { SerbestRaporCiktisi(report, AktifReceteKalemleri(new Erp_EntitiyEntities()), baskionizleme, dizayn, email, "Aktif Reçete Fiyat Listesi"); }
+            try { using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities()) SerbestRaporCiktisi(report, AktifReceteKalemleri(erp), baskionizleme, dizayn, email, "Aktif Reçete Fiyat Listesi"); }
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
@@ -331,13 +331,13 @@ namespace ObroTia
 
         private void HizliUretimIsEmriYazdirma(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
-            try { SerbestRaporCiktisi(report, IsEmriKalemleri(new Erp_EntitiyEntities(), GelenYazdırilacakBelgeFisId, 0), baskionizleme, dizayn, email, "İş Emri"); }
+            try { using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities()) SerbestRaporCiktisi(report, IsEmriKalemleri(erp, GelenYazdırilacakBelgeFisId, 0), baskionizleme, dizayn, email, "İş Emri"); }
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
         private void HizliUretimIsEmriYazdirmaParcali(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email, decimal miktar)
         {
-            try { SerbestRaporCiktisi(report, IsEmriKalemleri(new Erp_EntitiyEntities(), GelenYazdırilacakBelgeFisId, miktar), baskionizleme, dizayn, email, "İş Emri"); }
+            try { using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities()) SerbestRaporCiktisi(report, IsEmriKalemleri(erp, GelenYazdırilacakBelgeFisId, miktar), baskionizleme, dizayn, email, "İş Emri"); }
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
@@ -345,7 +345,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from u in erp.Uretimler
                             where u.UretimId == id
@@ -362,7 +362,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from i in erp.UrunAgacIsemirleri
                             where i.Id == id
@@ -380,7 +380,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from c in erp.PersonelCalisma
                             where c.MainId == id
@@ -396,7 +396,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = erp.SicilKartlari.Where(s => s.Id == id);
                 SerbestRaporCiktisi(report, Kutuphanem.EntityGerecleri.LINQToDataTable(sorgu.ToList()), baskionizleme, dizayn, email, "Sicil Kart Etiketi");
@@ -408,7 +408,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from t in erp.IsTanimlari
                             where t.Id == id
@@ -435,13 +435,13 @@ namespace ObroTia
 
         private void ZiraatMahalleBorcluYazdir(XtraReportZiraatMahalleBorcluListesi report, bool baskionizleme, bool email)
         {
-            try { SerbestRaporCiktisi(report, ZiraatMahalleBorclulari(new Erp_EntitiyEntities()), baskionizleme, false, email, "Mahalle Borçlu Listesi"); }
+            try { using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities()) SerbestRaporCiktisi(report, ZiraatMahalleBorclulari(erp), baskionizleme, false, email, "Mahalle Borçlu Listesi"); }
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
         private void ZiraatMahalleBorcluYazdirAvukatVeRengeGoreİdariTakip(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
-            try { SerbestRaporCiktisi(report, ZiraatMahalleBorclulari(new Erp_EntitiyEntities()), baskionizleme, dizayn, email, "İdari Takip Listesi"); }
+            try { using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities()) SerbestRaporCiktisi(report, ZiraatMahalleBorclulari(erp), baskionizleme, dizayn, email, "İdari Takip Listesi"); }
             catch (Exception hata) { SerbestRaporHatasi(hata); }
         }
 
@@ -449,7 +449,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 var sorgu = from h in erp.MuhasebeHesapPlani
                             where h.SirketKodu == FormMenu.SirketNo && h.ParasalOlmayanHesap == true
                             let hareketler = erp.MuhasebeFisDetaylari.Where(d => d.HesapId == h.Id && d.Tarih >= ReportGelenTarihbas && d.Tarih <= ReportGelenTarihbit)

@@ -53,7 +53,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 DateTime bas = ReportGelenTarihbas.Date;
                 DateTime bit = ReportGelenTarihbit.Date.AddDays(1).AddSeconds(-1);
                 var hareketler = GizliBelgeSuz(erp.CariHareketleri);
@@ -87,7 +87,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 DateTime sontarih = ReportGelenSonTarih.Date.AddDays(1).AddSeconds(-1);
                 var tumHareketler = GizliBelgeSuz(erp.CariHareketleri);
                 var sorgu = from c in SecilenCariler(erp)
@@ -109,7 +109,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 DateTime bas = ReportGelenTarihbas.Date;
                 DateTime bit = ReportGelenTarihbit.Date.AddDays(1).AddSeconds(-1);
                 int fatura = (int)HareketModul_tur.hfatura;
@@ -135,7 +135,7 @@ namespace ObroTia
         // Açık tutarı kalan hareketler vadesine göre; borçlar tahsil edilecek, alacaklar ödenecek.
         DataTable AyrintiliAcikHareketler(bool tahsilEdilecek)
         {
-            Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+            using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
             // Every open movement due by the Son Tarih the filter window shows, however old.
             DateTime bit = ReportGelenSonTarih.Date.AddDays(1).AddSeconds(-1);
             var hareketler = GizliBelgeSuz(erp.CariHareketleri).Where(h => h.AcikTutar > 0 && (h.Vade ?? h.Tarih) <= bit);
@@ -164,7 +164,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 DateTime bas = ReportGelenTarihbas.Date;
                 DateTime bit = ReportGelenTarihbit.Date.AddDays(1).AddSeconds(-1);
                 var cekler = erp.Cekler.Where(c => c.SirketKodu == FormMenu.SirketNo && c.Vade >= bas && c.Vade <= bit);
@@ -190,7 +190,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 DateTime bas = ReportGelenTarihbas.Date;
                 DateTime bit = ReportGelenTarihbit.Date.AddDays(1).AddSeconds(-1);
                 var senetler = erp.Senetler.Where(s => s.SirketKodu == FormMenu.SirketNo && s.Vade >= bas && s.Vade <= bit);
@@ -216,7 +216,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from h in erp.PersonelHareketleri
                             where h.HareketBelgeId == id
@@ -234,7 +234,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 DateTime bas = ReportGelenTarihbas.Date;
                 DateTime bit = ReportGelenTarihbit.Date.AddDays(1).AddSeconds(-1);
                 var islemler = erp.ZiraatIslemler.Where(i => i.TahsilatTarihi >= bas && i.TahsilatTarihi <= bit && i.TahsilatTutar > 0);
@@ -257,7 +257,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 int id = GelenYazdırilacakBelgeFisId;
                 var sorgu = from d in erp.MuhasebeFisDetaylari
                             where d.FisId == id
@@ -309,7 +309,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 var hareketler = DonemMuhasebeHareketleri(erp);
                 // Grup hesapları kodu kendisiyle başlayan tüm hesapların hareketlerini toplar.
                 var sorgu = from h in SecilenMuhasebeHesaplari(erp)
@@ -327,7 +327,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 var sorgu = from d in DonemMuhasebeHareketleri(erp)
                             from f in erp.MuhasebeFisleri.Where(f => f.Id == d.FisId)
                             from h in erp.MuhasebeHesapPlani.Where(h => h.Id == d.HesapId).DefaultIfEmpty()
@@ -342,7 +342,7 @@ namespace ObroTia
         {
             try
             {
-                Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 var hareketler = DonemMuhasebeHareketleri(erp);
                 var sorgu = from h in SecilenMuhasebeHesaplari(erp)
                             from d in hareketler.Where(d => d.HesapId == h.Id)
