@@ -70,7 +70,7 @@ namespace ObroTia
             for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
             {
                 // Sums only visible rows, so rows hidden by a filter are left out of the totals.
-                int rowhandle = gridViewKalemler.GetVisibleRowHandle(i);
+                int rowhandle = i;
                 try
                 {
                     // A cell that is null or not numeric throws, and the empty catch lets that row

@@ -12,7 +12,7 @@ namespace ObroTia
             decimal toplam = 0;
             for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
             {
-                int rowhandle = gridViewKalemler.GetVisibleRowHandle(i);
+                int rowhandle = i;
                 try { toplam += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(rowhandle, "Tutar").ToString()); } catch { }
             }
             textEditBrut.Text = toplam.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());

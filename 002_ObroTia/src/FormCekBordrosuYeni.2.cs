@@ -25,7 +25,7 @@ namespace ObroTia
             double ToplamValorGun = 0;
             for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
             {
-                int rowHandle = gridViewKalemler.GetVisibleRowHandle(i);
+                int rowHandle = i;
                 double Tutar = 0;
                 try
                 {

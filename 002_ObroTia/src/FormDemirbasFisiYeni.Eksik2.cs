@@ -54,7 +54,7 @@ namespace ObroTia
             decimal brut = 0, kdv = 0, ekvergi = 0, genel = 0, dovizgenel = 0;
             for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
             {
-                int rowhandle = gridViewKalemler.GetVisibleRowHandle(i);
+                int rowhandle = i;
                 if (gridViewKalemler.GetRowCellValue(rowhandle, "Kodu") == null) continue;
                 try { brut += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(rowhandle, "Brut").ToString()); } catch { }
                 try { kdv += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(rowhandle, "Kdv").ToString()); } catch { }

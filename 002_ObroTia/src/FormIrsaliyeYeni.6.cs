@@ -602,9 +602,9 @@ namespace ObroTia
             {
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
-                    // The loop visits lines through their visible handles, so they are processed
-                    // in the grid's current display order.
-                    int satirIndex = gridViewKalemler.GetVisibleRowHandle(i);
+                    // Data row handles run from 0 to DataRowCount - 1, so each index is used directly
+                    // as a row handle and group rows are never visited.
+                    int satirIndex = i;
 
                     // Each discount cell is set on its own, so a failure in one column does not
                     // stop the others or the recalculation.

@@ -980,7 +980,7 @@ namespace ObroTia
                     List<FormBelgeYeni.KdvMatrah> source = new List<FormBelgeYeni.KdvMatrah>();
                     for (int index = 0; index <= this.gridViewKalemler.DataRowCount; ++index)
                     {
-                        int visibleRowHandle = this.gridViewKalemler.GetVisibleRowHandle(index);
+                        int visibleRowHandle = index;
                         // Rows whose Brut cell is null are skipped entirely, and none of their
                         // values reach any total.
                         if (this.gridViewKalemler.GetRowCellValue(visibleRowHandle, "Brut") != null)
@@ -1726,7 +1726,7 @@ namespace ObroTia
                 {
                     for (int index = 0; index <= this.gridViewKalemler.DataRowCount; ++index)
                     {
-                        int visibleRowHandle = this.gridViewKalemler.GetVisibleRowHandle(index);
+                        int visibleRowHandle = index;
                         decimal num1 = 0.0M;
                         decimal num2 = 0.0M;
                         decimal num3 = 0.0M;

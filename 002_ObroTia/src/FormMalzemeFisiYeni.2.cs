@@ -547,7 +547,7 @@ namespace ObroTia
       double dblBrut = 0.0;
       for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
       {
-        var row = gridViewKalemler.GetVisibleRowHandle(i);
+        var row = i;
         try
         {
           dblBrut += Convert.ToDouble(gridViewKalemler.GetRowCellValue(row, "Brut").ToString());
@@ -578,7 +578,7 @@ namespace ObroTia
       {
         for (int i = 0; i <= this.gridViewKalemler.DataRowCount; i++)
         {
-          int row = gridViewKalemler.GetVisibleRowHandle(i);
+          int row = i;
           Decimal Nettoplamagirlik = 0;
           Decimal Brunettoplamagirlik = 0;
           Decimal Nethacimtoplam = 0;

@@ -313,9 +313,9 @@ namespace ObroTia
             double borsatescil = 0;
             for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
             {
-                // Visible indexes are mapped to row handles, so the sums follow the view's current
-                // filter.
-                int gridIndex = gridViewKalemler.GetVisibleRowHandle(i);
+                // Data row handles run from 0 to DataRowCount - 1, so each index is used directly
+                // as a row handle and group rows are never visited.
+                int gridIndex = i;
                 try
                 {
                     toplambrut += Convert.ToDouble(gridViewKalemler.GetRowCellValue(gridIndex, "Brut").ToString());
@@ -380,7 +380,7 @@ namespace ObroTia
             {
                 for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
                 {
-                    int gridIndex = gridViewKalemler.GetVisibleRowHandle(i);
+                    int gridIndex = i;
 
                     // Rows without a product code add nothing to the weights or the unit list.
                     if (gridViewKalemler.GetRowCellValue(gridIndex, "Kodu") == null)

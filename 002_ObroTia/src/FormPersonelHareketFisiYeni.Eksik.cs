@@ -134,7 +134,7 @@ namespace ObroTia
             decimal toplam = 0;
             for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
             {
-                try { toplam += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(gridViewKalemler.GetVisibleRowHandle(i), "Tutar").ToString()); } catch { }
+                try { toplam += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(i, "Tutar").ToString()); } catch { }
             }
             textEditBrut.Text = toplam.ToString("N" + FormMenu.Bicim_GenelToplamlarVirguldenSonrakiBasamak.ToString());
         }

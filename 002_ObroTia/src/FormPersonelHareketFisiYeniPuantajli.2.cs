@@ -223,9 +223,9 @@ namespace ObroTia
 
             for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
             {
-                // This turns the visible index into a row handle, so the loop follows the view's
-                // row order.
-                int rowhandle = gridViewKalemler.GetVisibleRowHandle(i);
+                // Data row handles run from 0 to DataRowCount - 1, so each index is used directly
+                // as a row handle and group rows are never visited.
+                int rowhandle = i;
 
                 try { miktartoplam += Convert.ToDouble(gridViewKalemler.GetRowCellValue(rowhandle, "Tutar").ToString()); } catch { }
             }

@@ -22,11 +22,11 @@ namespace ObroTia
         {
             double Tutar1 = 0;
             double ToplamVadeGun = 0;
-            // Rows are read through visible row handles, so rows hidden by a find or column filter
-            // are not counted.
+            // Rows are read through data row handles, so rows hidden by a find or column filter
+            // are not counted and group rows are never visited.
             for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
             {
-                int rowHandle = gridViewKalemler.GetVisibleRowHandle(i);
+                int rowHandle = i;
                 double Tutar = 0;
                 try
                 {

@@ -374,7 +374,7 @@ namespace ObroTia
             double satiskdv = 0;
             for (int jk = 0; jk <= gridViewKalemler.DataRowCount; jk++)
             {
-                int rowhandle = gridViewKalemler.GetVisibleRowHandle(jk);
+                int rowhandle = jk;
                 try
                 {
                     brut += Convert.ToDouble(gridViewKalemler.GetRowCellValue(rowhandle, "Brut").ToString());
@@ -433,7 +433,7 @@ namespace ObroTia
             {
                 for (int jk = 0; jk <= gridViewKalemler.DataRowCount; jk++)
                 {
-                    int rowhandle = gridViewKalemler.GetVisibleRowHandle(jk);
+                    int rowhandle = jk;
                     decimal localBrutKg = 0;
                     decimal localNetKg = 0;
                     decimal localHacim = 0;

@@ -661,7 +661,7 @@ namespace ObroTia
                     // values are reset on every row.
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        var rowHandle2 = gridViewKalemler.GetVisibleRowHandle(i);
+                        var rowHandle2 = i;
                         try
                         {
                             gridViewKalemler.SetRowCellValue(rowHandle2, "GerceklesenMiktar", 0);

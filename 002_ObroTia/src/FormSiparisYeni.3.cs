@@ -300,7 +300,7 @@ namespace ObroTia
 			{
 				for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
 				{
-					int rowHandle = gridViewKalemler.GetVisibleRowHandle(i);
+					int rowHandle = i;
 					try
 					{
 						brut += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(rowHandle, "Brut").ToString());
@@ -493,7 +493,7 @@ namespace ObroTia
 			{
 				for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
 				{
-					int rowHandle = gridViewKalemler.GetVisibleRowHandle(i);
+					int rowHandle = i;
 					decimal brutkg = 0m;
 					decimal netkg = 0m;
 					decimal hacim = 0m;

@@ -59,11 +59,11 @@ namespace ObroTia
             // new prices.
             try
             {
-                // Rows are visited in visible order. GetVisibleRowHandle maps the visible index to
-                // the row handle.
+                // Data row handles run from 0 to DataRowCount - 1, so each index is used directly as a
+                // row handle and group rows are never visited.
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
-                    int satir = gridViewKalemler.GetVisibleRowHandle(i);
+                    int satir = i;
                     int brm = 1;
                     try
                     {
@@ -499,7 +499,7 @@ namespace ObroTia
             {
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
-                    int satir = gridViewKalemler.GetVisibleRowHandle(i);
+                    int satir = i;
 
                     try
                     {
@@ -519,7 +519,7 @@ namespace ObroTia
             {
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
-                    int satir = gridViewKalemler.GetVisibleRowHandle(i);
+                    int satir = i;
 
                     try
                     {
@@ -584,7 +584,7 @@ namespace ObroTia
                 {
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        int satir = gridViewKalemler.GetVisibleRowHandle(i);
+                        int satir = i;
                         // A row without Kodu throws here, and the outer catch then ends the loop,
                         // leaving later rows untouched.
                         string urunkodu = gridViewKalemler.GetRowCellValue(satir, "Kodu").ToString();

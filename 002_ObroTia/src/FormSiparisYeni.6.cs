@@ -60,11 +60,11 @@ namespace ObroTia
             {
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
-                    // Rows are visited by visible index and mapped to row handles, so the loop
-                    // follows the grid's current order.
+                    // Data row handles run from 0 to DataRowCount - 1, so each index is used directly
+                    // as a row handle and group rows are never visited.
                     for (int a = 0; a < gridViewKalemler.DataRowCount; a++)
                     {
-                        int rowhandle = gridViewKalemler.GetVisibleRowHandle(a);
+                        int rowhandle = a;
                         string urunkodu = gridViewKalemler.GetRowCellValue(rowhandle, "Kodu").ToString();
                         // Bundle products are excluded from the lookup. If a row's code matches
                         // nothing, or only a bundle, urunum is null. The resulting exception is
@@ -111,7 +111,7 @@ namespace ObroTia
             {
                 for (int a = 0; a < gridViewKalemler.DataRowCount; a++)
                 {
-                    int rowhandle = gridViewKalemler.GetVisibleRowHandle(a);
+                    int rowhandle = a;
                     gridViewKalemler.SetRowCellValue(rowhandle, "KdvOran", 0);
                     satirhesapla(rowhandle, true, false);
                 }
@@ -149,7 +149,7 @@ namespace ObroTia
 
                 for (int a = 0; a < gridViewKalemler.DataRowCount; a++)
                 {
-                    int rowhandle = gridViewKalemler.GetVisibleRowHandle(a);
+                    int rowhandle = a;
                     gridViewKalemler.SetRowCellValue(rowhandle, "DovizTuruYazi", dovizturuyazi);
                     gridViewKalemler.SetRowCellValue(rowhandle, "DovizTuru", dovizturu);
                     gridViewKalemler.SetRowCellValue(rowhandle, "DovizKuru", dovizkuru);

@@ -47,7 +47,7 @@ namespace ObroTia
 			{
 				for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
 				{
-					int rowHandle = gridViewKalemler.GetVisibleRowHandle(i);
+					int rowHandle = i;
 					try
 					{
 						brut += Convert.ToDecimal(gridViewKalemler.GetRowCellValue(rowHandle, "Brut").ToString());
@@ -649,11 +649,11 @@ namespace ObroTia
             // new prices.
             try
             {
-                // Rows are visited in visible order. GetVisibleRowHandle maps the visible index to
-                // the row handle.
+                // Data row handles run from 0 to DataRowCount - 1, so each index is used directly as a
+                // row handle and group rows are never visited.
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
-                    int satir = gridViewKalemler.GetVisibleRowHandle(i);
+                    int satir = i;
                     int brm = 1;
                     try
                     {
@@ -699,7 +699,7 @@ namespace ObroTia
                 {
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        int satir = gridViewKalemler.GetVisibleRowHandle(i);
+                        int satir = i;
                         // A row without Kodu throws here, and the outer catch then ends the loop,
                         // leaving later rows untouched.
                         string urunkodu = gridViewKalemler.GetRowCellValue(satir, "Kodu").ToString();

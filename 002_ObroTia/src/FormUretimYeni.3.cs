@@ -238,9 +238,9 @@ namespace ObroTia
                 {
                     for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                     {
-                        // Visible index is converted to a row handle, so rows are visited in the
-                        // grid's current sort and filter order.
-                        int row = gridViewKalemler.GetVisibleRowHandle(i);
+                        // Data row handles run from 0 to DataRowCount - 1, so each index is used directly
+                        // as a row handle and group rows are never visited.
+                        int row = i;
 
                         #region Degiskenler
                         int brmsira = 1;

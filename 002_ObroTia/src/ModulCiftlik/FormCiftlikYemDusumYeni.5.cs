@@ -205,7 +205,7 @@ namespace ObroTia.ModulCiftlik
             // Walks the data rows in visible order. A row whose total cannot be parsed adds 0.
             for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
             {
-                int satirindex = gridViewKalemler.GetVisibleRowHandle(i);
+                int satirindex = i;
                 try
                 {
                     tutar += Convert.ToDouble(gridViewKalemler.GetRowCellValue(satirindex, "ToplamTutar").ToString());

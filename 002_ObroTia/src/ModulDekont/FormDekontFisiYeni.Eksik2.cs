@@ -41,7 +41,7 @@ namespace ObroTia.ModulDekont
             decimal borc = 0, alacak = 0;
             for (int i = 0; i <= gridViewKalemler.DataRowCount; i++)
             {
-                int rowhandle = gridViewKalemler.GetVisibleRowHandle(i);
+                int rowhandle = i;
                 decimal kur = 1; try { kur = (decimal)gridViewKalemler.GetRowCellValue(rowhandle, "DovizKuru"); } catch { }
                 short tur = 1; try { tur = Convert.ToInt16(gridViewKalemler.GetRowCellValue(rowhandle, "DovizTuru").ToString()); } catch { }
                 if (kur == 0 && tur == 1) kur = 1;

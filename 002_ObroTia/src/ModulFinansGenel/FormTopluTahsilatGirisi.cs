@@ -897,9 +897,9 @@ namespace ObroTia.ModulFinansGenel
             double toplam = 0;
             for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
             {
-                // The loop index is turned into a row handle so the sum follows the grid's current
-                // row order.
-                int dr = gridViewKalemler.GetVisibleRowHandle(i);
+                // Data row handles run from 0 to DataRowCount - 1, so each index is used directly
+                // as a row handle and group rows are never visited.
+                int dr = i;
                 try
                 {
                     toplam = toplam + Convert.ToDouble(gridViewKalemler.GetRowCellValue(dr, "Tutar").ToString());

@@ -19,13 +19,13 @@ namespace ObroTia.ModulMatbaa
             KdvToplam = 0;
             GenelToplam = 0;
 
-            // Each row is read through its visible handle. A missing cell makes ToString or the
+            // Each row is read through its data row handle. A missing cell makes ToString or the
             // conversion throw, and that row then adds nothing to that total while the other
             // totals still count it.
             for (Int32 i = 0; i < gridViewKalemler.DataRowCount; i++)
             {
                 
-                int visRowHandle = gridViewKalemler.GetVisibleRowHandle(i);
+                int visRowHandle = i;
                 try
                 {
                         BrutToplam = BrutToplam + Convert.ToDecimal(gridViewKalemler.GetRowCellValue(visRowHandle, "Brut").ToString());
@@ -117,7 +117,7 @@ namespace ObroTia.ModulMatbaa
                 for (Int32 i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
 
-                    int visRowHandle = gridViewKalemler.GetVisibleRowHandle(i);
+                    int visRowHandle = i;
 
                     decimal birbrut, birnet, birhacim;
                     birbrut = 0;

@@ -543,7 +543,7 @@ namespace ObroTia.ModulMuhasebe
             double toplamalacak = 0;
             for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
             {
-                int esasrow = gridViewKalemler.GetVisibleRowHandle(i);
+                int esasrow = i;
                 try
                 {
                     toplambrut += Convert.ToDouble(gridViewKalemler.GetRowCellValue(esasrow, "Borc").ToString());
