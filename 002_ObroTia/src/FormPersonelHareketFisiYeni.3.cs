@@ -184,9 +184,9 @@ namespace ObroTia
 
         /// <summary>
         /// Needs a focused data row; a negative handle, such as none or a group row, does nothing.
-        /// Codes are written from the focused row handle onward, one handle per active employee of
-        /// this company with any positive extra payment. A null payment fails "&gt; 0" in the
-        /// query, so an employee with only nulls is not added.
+        /// An empty focused row is filled first. Every other active employee of this company with
+        /// any positive extra payment goes into a newly added row. A null payment fails "&gt; 0"
+        /// in the query, so an employee with only nulls is not added.
         /// </summary>
         private void personelEkÖdemeTutarıGirilileriFişeAtaToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -198,10 +198,14 @@ namespace ObroTia
                     int gridrowsay = gridViewKalemler.FocusedRowHandle;
                     foreach (var personel in personeller.ToList())
                     {
-                        gridViewKalemler.AddNewRow();
-                        gridViewKalemler.SetRowCellValue(gridrowsay, "Kodu", personel.Kodu);
+                        if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+                        {
+                            gridViewKalemler.AddNewRow();
+                        }
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", personel.Kodu);
                         gridrowsay++;
                     }
+                    gridViewKalemler.UpdateCurrentRow();
                 }
             }
         }
@@ -219,10 +223,14 @@ namespace ObroTia
                     int gridrowsay = gridViewKalemler.FocusedRowHandle;
                     foreach (var personel in personeller.ToList())
                     {
-                        gridViewKalemler.AddNewRow();
-                        gridViewKalemler.SetRowCellValue(gridrowsay, "Kodu", personel.Kodu);
+                        if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+                        {
+                            gridViewKalemler.AddNewRow();
+                        }
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", personel.Kodu);
                         gridrowsay++;
                     }
+                    gridViewKalemler.UpdateCurrentRow();
                 }
             }
         }
@@ -279,8 +287,7 @@ namespace ObroTia
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 var personeller = db.Personel.Where(per => per.PersonelId == PersonelId);
-                // On an empty grid a row is added first, so the start handle DataRowCount - 1 is
-                // at least 0.
+                // On an empty grid a row is added first, so the staff code has a row to fill.
                 if (gridViewKalemler.DataRowCount == 0)
                 {
                     gridViewKalemler.AddNewRow();
@@ -288,10 +295,14 @@ namespace ObroTia
                 int gridrowsay = gridViewKalemler.DataRowCount - 1;
                 foreach (var personel in personeller.ToList())
                 {
-                    gridViewKalemler.AddNewRow();
-                    gridViewKalemler.SetRowCellValue(gridrowsay, "Kodu", personel.Kodu);
+                    if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+                    {
+                        gridViewKalemler.AddNewRow();
+                    }
+                    gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", personel.Kodu);
                     gridrowsay++;
                 }
+                gridViewKalemler.UpdateCurrentRow();
             }
         }
 

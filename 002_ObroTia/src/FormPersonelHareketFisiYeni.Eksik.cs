@@ -172,10 +172,14 @@ namespace ObroTia
                 int rowhandle = gridViewKalemler.FocusedRowHandle;
                 foreach (var item in prs)
                 {
-                    gridViewKalemler.AddNewRow();
-                    gridViewKalemler.SetRowCellValue(rowhandle, "Kodu", item.Kodu);
+                    if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+                    {
+                        gridViewKalemler.AddNewRow();
+                    }
+                    gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", item.Kodu);
                     rowhandle++;
                 }
+                gridViewKalemler.UpdateCurrentRow();
             }
         }
     }
