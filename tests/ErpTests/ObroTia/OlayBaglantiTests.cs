@@ -138,6 +138,39 @@ namespace ErpTests
             }
         }
 
+        /// <summary>The bonus menu adds a staff with a set bonus in a new row: the focused line keeps its staff code and is saved for it.</summary>
+        [Fact]
+        public void PrimliPersonelEkleninceOdakliSatirKodunuKorur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Personel.Add(new Personel { SirketKodu = "001", Kodu = "P001", Adi = "Ali Veli", Aktif = true });
+                    erp.Personel.Add(new Personel { SirketKodu = "001", Kodu = "P002", Adi = "Ayşe Kara", Aktif = true, TanimliPrim1 = 100m });
+                    erp.SaveChanges();
+                }
+                var fis = new FormPersonelHareketFisiYeni { gelenbelgeturu = 5 };
+                fis.Show();
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                kalemler.AddNewRow();
+                kalemler.SetFocusedRowCellValue("Kodu", "P001");
+                kalemler.UpdateCurrentRow();
+                kalemler.SetFocusedRowCellValue("Tutar", 1500m);
+                Cagir(fis, "personelPrimiTanımlıOlanlarıFişeEkleToolStripMenuItem_Click", fis, EventArgs.Empty);
+                Assert.Equal("P001", Convert.ToString(kalemler.GetRowCellValue(0, "Kodu")));
+                Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var satir = erp.PersonelHareketleri.Single();
+                    Assert.Equal(1500m, satir.Tutar);
+                    Assert.Equal(erp.Personel.Single(p => p.Kodu == "P001").PersonelId, satir.PersonelId);
+                }
+            }
+        }
+
         /// <summary>A bank slip of the given type with one line of 1500 through bank account B01, saved new and then opened and saved again.</summary>
         static void BankaliPersonelFisiIkiKezKaydedilir(int turu)
         {
