@@ -209,7 +209,7 @@ namespace ObroTia
                     textEditBelgeNo.Text = fis.First().BelgeNo;
                     textEditFisno.Text = fis.First().No;
                     memoEditAciklama.Text = fis.First().EkAciklama;
-                    dateEditTarih.DateTime = fis.First().Tarih.Value;
+                    dateEditTarih.DateTime = fis.First().Tarih ?? dateEditTarih.DateTime;
                     // A voucher with no due date falls back to its own date. VadeTarihi.Value
                     // throws on null, and the catch handles it.
                     try
@@ -218,14 +218,14 @@ namespace ObroTia
                     }
                     catch
                     {
-                        dateEditValor.DateTime = fis.First().Tarih.Value;
+                        dateEditValor.DateTime = fis.First().Tarih ?? dateEditValor.DateTime;
                     }
 
                     gridLookUpEditBolum.EditValue = fis.First().BolumKodu;
                     gridLookUpEditPlasiyer.EditValue = fis.First().PlasiyerId;
                     // The stored status is used directly as the combo item index, so the combo's
                     // item order must match the status values.
-                    comboBoxEditBelgeDurumu.SelectedIndex = (int)fis.First().Durumu.Value;
+                    comboBoxEditBelgeDurumu.SelectedIndex = (int)(fis.First().Durumu ?? 0);
                     // The amount shown is DovizToplami when it is non-zero. Otherwise Toplam is
                     // shown only for a null, 0 or 1 currency. For example, DovizToplami 0 with
                     // DovizTuru 2 leaves the field empty.
@@ -240,7 +240,7 @@ namespace ObroTia
                     {
                         textDovizTutar.Text = fis.First().DovizToplami.ToString();
                     }
-                    dateEditTarih.DateTime = fis.First().Tarih.Value;
+                    dateEditTarih.DateTime = fis.First().Tarih ?? dateEditTarih.DateTime;
                     try
                     {
                         // For an existing voucher, the stored flag overrides the default set at
