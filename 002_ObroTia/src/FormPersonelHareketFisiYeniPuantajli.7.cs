@@ -315,15 +315,18 @@ namespace ObroTia
                 // An id with no matching employee leaves the grid unchanged.
                 if (personel != null)
                 {
-                    // On an empty grid an extra row is added first. The code is then written to
-                    // the last data row.
+                    // On an empty grid a row is added first. An empty focused row is filled,
+                    // otherwise the code goes into a newly added row.
                     if (gridViewKalemler.DataRowCount == 0)
                     {
                         gridViewKalemler.AddNewRow();
                     }
-                    gridViewKalemler.AddNewRow();
-                    int i = gridViewKalemler.DataRowCount - 1;
-                    gridViewKalemler.SetRowCellValue(i, "Kodu", personel.Kodu);
+                    if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+                    {
+                        gridViewKalemler.AddNewRow();
+                    }
+                    gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", personel.Kodu);
+                    gridViewKalemler.UpdateCurrentRow();
                 }
             }
 
