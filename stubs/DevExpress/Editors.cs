@@ -709,6 +709,10 @@ namespace DevExpress.XtraEditors.Controls
         public void Remove(object item) { List.Remove(item); }
         public bool Contains(object item) { return List.Contains(item); }
         public int IndexOf(object item) { return List.IndexOf(item); }
+        public event EventHandler CollectionChanged;
+        protected override void OnInsertComplete(int index, object value) { CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnRemoveComplete(int index, object value) { CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnClearComplete() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
     }
 
     public partial class CheckedListBoxItem : ListBoxItem
@@ -772,6 +776,32 @@ namespace DevExpress.XtraEditors
     {
         public void Add(object value, string description, CheckState checkState, bool enabled) { Add(new CheckedListBoxItem(value, description, checkState, enabled)); }
     }
+
+    // The checked list shows its Items, by DisplayMember, in a list with check boxes; ticking an item
+    // adds it to CheckedItems and unticking takes it out.
+    public partial class CheckedListBoxControl
+    {
+        readonly CheckedListBox liste = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+
+        public CheckedListBoxControl()
+        {
+            Controls.Add(liste);
+            Items.CollectionChanged += (s, e) =>
+            {
+                liste.DisplayMember = DisplayMember ?? "";
+                liste.Items.Clear();
+                foreach (object o in Items) liste.Items.Add(o);
+                CheckedItems.RemoveAll(o => !Items.Contains(o));
+            };
+            liste.ItemCheck += (s, e) =>
+            {
+                object o = liste.Items[e.Index];
+                if (e.NewValue != CheckState.Checked) CheckedItems.Remove(o);
+                else if (!CheckedItems.Contains(o)) CheckedItems.Add(o);
+            };
+        }
+    }
+
     // A group creates the user controls put in it even while it sits hidden (in a collapsed panel), so they load and can invoke.
     public partial class GroupControl
     {
