@@ -42,8 +42,8 @@ namespace ObroTia
 
             var dt = new DataTable();
             var tumSorgularSube = "";
-            // Only an explicit false adds the department filter. A null AdminYetki lists every
-            // department of the company, even though the check above hides the cost tab for null.
+            // A null AdminYetki counts as not admin, as in the check above, so it gets the
+            // department filter too.
             if (FormMenu.AktifKullanici.AdminYetki != true)
                 tumSorgularSube = " AND  ID in (Select BolumId from " + FormMenu.SqlSistemDatabaseName + ".dbo.KullaniciBolumYetki  where   YetkiVar=1 And  KullaniciId =" + FormMenu.AktifKullanici.ID + ")";
 
