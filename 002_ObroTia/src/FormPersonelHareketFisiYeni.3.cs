@@ -195,15 +195,9 @@ namespace ObroTia
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
                     var personeller = db.Personel.Where(per => per.SirketKodu == FormMenu.SirketNo && per.Aktif == true && (per.TanimliEkOdeme1 > 0 || per.TanimliEkOdeme2 > 0 || per.TanimliEkOdeme3 > 0));
-                    int gridrowsay = gridViewKalemler.FocusedRowHandle;
                     foreach (var personel in personeller.ToList())
                     {
-                        if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
-                        {
-                            gridViewKalemler.AddNewRow();
-                        }
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", personel.Kodu);
-                        gridrowsay++;
+                        PersonelKoduYaz(personel.Kodu);
                     }
                     gridViewKalemler.UpdateCurrentRow();
                 }
@@ -220,15 +214,9 @@ namespace ObroTia
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
                     var personeller = db.Personel.Where(per => per.SirketKodu == FormMenu.SirketNo && per.Aktif == true && (per.TanimliPrim1 > 0 || per.TanimliPrim2 > 0 || per.TanimliPrim3 > 0));
-                    int gridrowsay = gridViewKalemler.FocusedRowHandle;
                     foreach (var personel in personeller.ToList())
                     {
-                        if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
-                        {
-                            gridViewKalemler.AddNewRow();
-                        }
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", personel.Kodu);
-                        gridrowsay++;
+                        PersonelKoduYaz(personel.Kodu);
                     }
                     gridViewKalemler.UpdateCurrentRow();
                 }
@@ -292,18 +280,25 @@ namespace ObroTia
                 {
                     gridViewKalemler.AddNewRow();
                 }
-                int gridrowsay = gridViewKalemler.DataRowCount - 1;
                 foreach (var personel in personeller.ToList())
                 {
-                    if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
-                    {
-                        gridViewKalemler.AddNewRow();
-                    }
-                    gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", personel.Kodu);
-                    gridrowsay++;
+                    PersonelKoduYaz(personel.Kodu);
                 }
                 gridViewKalemler.UpdateCurrentRow();
             }
+        }
+
+        /// <summary>
+        /// Writes a staff code into the focused row when that row has no code yet, otherwise into
+        /// a newly added row, so existing lines keep their codes.
+        /// </summary>
+        void PersonelKoduYaz(string kodu)
+        {
+            if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+            {
+                gridViewKalemler.AddNewRow();
+            }
+            gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", kodu);
         }
 
         /// <summary>

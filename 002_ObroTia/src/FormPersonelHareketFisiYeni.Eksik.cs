@@ -169,15 +169,9 @@ namespace ObroTia
                 // Same as adding all staff, but only active staff whose UcretTuru equals
                 // ucretTuru. Zero matches leave the grid with at most the one row added above.
                 var prs = dB.Personel.Where(per => per.SirketKodu == FormMenu.SirketNo && per.UcretTuru == ucretTuru && per.Aktif == true).OrderBy(per => per.Kodu).ToList();
-                int rowhandle = gridViewKalemler.FocusedRowHandle;
                 foreach (var item in prs)
                 {
-                    if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
-                    {
-                        gridViewKalemler.AddNewRow();
-                    }
-                    gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", item.Kodu);
-                    rowhandle++;
+                    PersonelKoduYaz(item.Kodu);
                 }
                 gridViewKalemler.UpdateCurrentRow();
             }

@@ -212,18 +212,9 @@ namespace ObroTia
                     // Only active employees of the current company with at least one positive
                     // defined extra payment are added.
                     List<Personel> personeller = context.Personel.Where(per => per.SirketKodu == FormMenu.SirketNo && per.Aktif == true && (per.TanimliEkOdeme1 > 0 || per.TanimliEkOdeme2 > 0 || per.TanimliEkOdeme3 > 0)).ToList();
-                    int kayitSatirNo = gridViewKalemler.FocusedRowHandle;
-
                     foreach (var person in personeller)
                     {
-                        // An empty focused row is filled first. Every other employee goes into a
-                        // newly added row.
-                        if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
-                        {
-                            gridViewKalemler.AddNewRow();
-                        }
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", person.Kodu);
-                        kayitSatirNo++;
+                        PersonelKoduYaz(person.Kodu);
                     }
                     gridViewKalemler.UpdateCurrentRow();
                 }
@@ -239,16 +230,9 @@ namespace ObroTia
                     // Only active employees of the current company with at least one positive
                     // defined bonus are added.
                     List<Personel> personeller = context.Personel.Where(per => per.SirketKodu == FormMenu.SirketNo && per.Aktif == true && (per.TanimliPrim1 > 0 || per.TanimliPrim2 > 0 || per.TanimliPrim3 > 0)).ToList();
-                    int kayitSatirNo = gridViewKalemler.FocusedRowHandle;
-
                     foreach (var person in personeller)
                     {
-                        if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
-                        {
-                            gridViewKalemler.AddNewRow();
-                        }
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", person.Kodu);
-                        kayitSatirNo++;
+                        PersonelKoduYaz(person.Kodu);
                     }
                     gridViewKalemler.UpdateCurrentRow();
                 }
@@ -321,17 +305,26 @@ namespace ObroTia
                     {
                         gridViewKalemler.AddNewRow();
                     }
-                    if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
-                    {
-                        gridViewKalemler.AddNewRow();
-                    }
-                    gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", personel.Kodu);
+                    PersonelKoduYaz(personel.Kodu);
                     gridViewKalemler.UpdateCurrentRow();
                 }
             }
 
 
 
+        }
+
+        /// <summary>
+        /// Writes a staff code into the focused row when that row has no code yet, otherwise into
+        /// a newly added row, so existing lines keep their codes.
+        /// </summary>
+        void PersonelKoduYaz(string kodu)
+        {
+            if (Convert.ToString(gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu")) != "")
+            {
+                gridViewKalemler.AddNewRow();
+            }
+            gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "Kodu", kodu);
         }
 
         /// <summary>
