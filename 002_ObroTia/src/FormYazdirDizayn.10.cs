@@ -32,11 +32,10 @@ namespace ObroTia
             List<BirimToplamlari> BirimToplamlaris = new List<BirimToplamlari>();
 
             DataTable DataTablePlakalar = new DataTable();
-            Erp_EntitiyEntities erp = null;
 
             try
             {
-                erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 // With no id, nothing is filled, but the report is still printed, previewed or
                 // mailed with empty tables.
                 if (BelgeFisId > 0)
@@ -615,11 +614,6 @@ namespace ObroTia
 
                 // Every failure not caught above ends here and shows the full exception text.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
         }
     }

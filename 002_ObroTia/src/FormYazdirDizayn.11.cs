@@ -28,10 +28,9 @@ namespace ObroTia
         {
             int PersonelId = this.GelenYazdırilacakBelgeFisId;
             DataRow drowBaslik = report.dataSetPersonel1.HesapExtreBaslik.NewHesapExtreBaslikRow();
-            ErpEntityLibrary.Erp_EntitiyEntities erp = null;
             try
             {
-                erp = new ErpEntityLibrary.Erp_EntitiyEntities();
+                using ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities();
 
                 // With no positive id neither table is filled, yet the empty report is still
                 // printed, previewed or e-mailed below.
@@ -263,11 +262,6 @@ namespace ObroTia
                 // Any failure while querying, filling or printing ends here. The full exception
                 // text is shown, and nothing is printed, previewed or sent.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
         }
         #endregion

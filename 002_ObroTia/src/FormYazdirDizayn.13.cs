@@ -15,10 +15,9 @@ namespace ObroTia
 			DateTime date = DateTime.Now;
 			DataRow insertsiparis;
 			DataTable dt = new DataTable();
-			ErpEntityLibrary.Erp_EntitiyEntities eb = null;
 			try
 			{
-                eb = new ErpEntityLibrary.Erp_EntitiyEntities();
+                using ErpEntityLibrary.Erp_EntitiyEntities eb = new ErpEntityLibrary.Erp_EntitiyEntities();
                 var query = from cari in eb.Cariler.Where(cari => cari.SirketKodu == FormMenu.SirketNo).DefaultIfEmpty()
                             orderby cari.Kodu
                             select new
@@ -634,11 +633,6 @@ namespace ObroTia
 				// Any error ends the whole run and shows its full text. Rows already added stay in
 				// the dataset, but nothing is printed.
 				FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-			}
-			finally
-			{
-				if (eb != null)
-					eb.Dispose();
 			}
 		}
 	}

@@ -50,10 +50,9 @@ namespace ObroTia
             dt.Columns.Add("EmirTemsilci1");
             dt.Columns.Add("EmirTemsilci2");
 
-            Erp_EntitiyEntities erp = null;
             try
             {
-                erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
 
                 // With no valid id the table stays empty, but the report is still bound and
                 // printed or shown.
@@ -244,11 +243,6 @@ namespace ObroTia
             catch (Exception ff)
             {
                 FormMesaj.ShowBox(ff.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
         }
     }

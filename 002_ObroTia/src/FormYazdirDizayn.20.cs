@@ -17,10 +17,9 @@ namespace ObroTia
 
             System.Data.DataTable tablo = new System.Data.DataTable();
 
-            ErpEntityLibrary.Erp_EntitiyEntities erp = null;
             try
             {
-                erp = new ErpEntityLibrary.Erp_EntitiyEntities();
+                using ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities();
 
                 // An id of zero or less binds nothing and produces no output.
                 if (id > 0)
@@ -132,11 +131,6 @@ namespace ObroTia
             {
                 // Any failure in the query or the output is shown to the user and not rethrown.
                 ObroTia.FormMesaj.ShowBox(hata.ToString(), "Hata oluştu", 100, System.Drawing.Color.Red, ObroTia.FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
         }
     }

@@ -18,10 +18,9 @@ namespace ObroTia
         private void KasaRaporuYazdir(XtraReportKasaDurumu report, bool baskionizleme,bool email)
         {
             DateTime BasTarih = DateTime.Now;
-            Erp_EntitiyEntities erp = null;
             try
             {
-                erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 var kasalar = erp.KasaKartlari.Where(k => GelenKasaIdler.Contains(k.ID));
                 foreach (var Kasakart in kasalar)
                 {
@@ -401,11 +400,6 @@ namespace ObroTia
                 // Any exception not swallowed by the inner catches aborts the whole output and is
                 // shown with its full text.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
         }
     }

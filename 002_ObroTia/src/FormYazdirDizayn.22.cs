@@ -22,10 +22,9 @@ namespace ObroTia
             DataRow dr;
             DataTable dtim = new DataTable();
 
-            Erp_EntitiyEntities erp = null;
             try
             {
-                erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
 
                 // Entries are limited to the current company and ordered by date. The query runs
                 // in the database only at ToList, so filters added later are still applied there.
@@ -147,11 +146,6 @@ namespace ObroTia
                 // Any failure in querying, filling or output ends here as a message and is not
                 // rethrown.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
         }
 

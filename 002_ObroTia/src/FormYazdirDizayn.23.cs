@@ -32,7 +32,6 @@ namespace ObroTia
         /// </summary>
         void CekBordroYazdir(XtraReportCekBordrosu report, bool baskionizleme, bool email)
         {
-            Erp_EntitiyEntities erp = null;
             try
             {
                 // Columns are filled by position, so this order must match the column order of
@@ -48,7 +47,7 @@ namespace ObroTia
 
 
                 System.Data.DataRow drmuh;
-                erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
 
                 // Nothing is queried yet. Every FirstOrDefault() on raporsonuc below runs the
                 // joined query against the database again.
@@ -237,11 +236,6 @@ namespace ObroTia
             {
                 // The full exception text, stack trace included, is shown to the user.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
         }
 

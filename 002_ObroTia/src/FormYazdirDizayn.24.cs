@@ -49,11 +49,10 @@ namespace ObroTia
             DataRow dr2  ;
          
             DataTable xTable1 = new DataTable();
-            Erp_EntitiyEntities erp = null;
             try
             {
 
-                erp = new Erp_EntitiyEntities();
+                using var erp = new Erp_EntitiyEntities();
                 #region Firma Bilgisini Yolla
 
                 // Columns are filled by position, so this order must match the SirketBilgisi
@@ -209,11 +208,6 @@ namespace ObroTia
                 // Any error in the queries, the row filling or the output ends up here and is only
                 // shown; rows added before it stay in the dataset.
                 FormMesaj.ShowBox(hata.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
         }
         #endregion

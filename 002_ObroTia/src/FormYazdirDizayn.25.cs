@@ -33,11 +33,10 @@ namespace ObroTia
             int id = GelenYazdırilacakBelgeFisId;
             DateTime tarih = DateTime.Now;
             DataTable dtErp = new DataTable();
-            Erp_EntitiyEntities efContext = null;
             try
             {
                 
-                efContext = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities efContext = new Erp_EntitiyEntities();
                 {
                     // An id of zero or less does nothing: no data is bound and nothing is printed,
                     // previewed or sent.
@@ -179,11 +178,6 @@ namespace ObroTia
                 // Every failure ends here as a message box and is not rethrown, so the caller
                 // returns normally.
                 ObroTia.FormMesaj.ShowBox(hata.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (efContext != null)
-                    efContext.Dispose();
             }
         }
     }

@@ -37,12 +37,11 @@ namespace ObroTia
             string gelenyazi = GelenOzelKonu;
             DateTime now = DateTime.Now;
             DataTable datatable = new DataTable();
-            Erp_EntitiyEntities Entities = null;
             // Any failure, including database errors raised while the query runs, is shown in full
             // in a message box and not rethrown.
             try
             {
-                Entities = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities Entities = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     // Entity Framework defers this query, so it reaches the database only when
@@ -128,11 +127,6 @@ namespace ObroTia
             }
             catch (Exception hata)
             { FormMesaj.ShowBox(hata.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata); }
-            finally
-            {
-                if (Entities != null)
-                    Entities.Dispose();
-            }
         }
     }
 }

@@ -25,10 +25,9 @@ namespace ObroTia
 
             System.Data.DataTable dt = new System.Data.DataTable();
 
-            Erp_EntitiyEntities erp = null;
             try
             {
-                erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                 // An id of zero or below loads nothing and shows nothing, with no message.
                 if (gidenDeger > 0)
                 {
@@ -111,11 +110,6 @@ namespace ObroTia
             {
                 // Query, e-mail and print errors all end here and are shown in full, not rethrown.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
 
         }

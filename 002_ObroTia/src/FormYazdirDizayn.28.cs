@@ -15,10 +15,9 @@ namespace ObroTia
         void DekontFisiBas(ObroTia.Raporlar.XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn,
             bool email)
         {
-            Erp_EntitiyEntities erp = null;
             try
             {
-                erp = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
 
                 // The where clause requires the header Id to equal the line's DekontId, so a line
                 // without a matching header is dropped. Only lines of voucher
@@ -137,11 +136,6 @@ namespace ObroTia
                 // Any failure from the query, printing, preview or e-mail is shown with its full
                 // text and not rethrown.
                 FormMesaj.ShowBox(exc.ToString(), "Hata oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
 
         }

@@ -50,10 +50,9 @@ namespace ObroTia
             // column order of PuantajKaydi in the dataset.
             DataRow drk = report.dataSetPersonel2.PuantajKaydi.NewPuantajKaydiRow();
             DataTable dt = new DataTable();
-            Erp_EntitiyEntities dbe = null;
             try
             {
-                dbe = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.PersonelPuantajKaydi.Where(p => p.ID == id).FirstOrDefault();
@@ -197,11 +196,6 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
-            finally
-            {
-                if (dbe != null)
-                    dbe.Dispose();
-            }
 
         }
         /// <summary>
@@ -215,10 +209,9 @@ namespace ObroTia
             DateTime BasTarihi = DateTime.Now;
             DataRow drk = report.dataSetPersonel2.PuantajKaydi.NewPuantajKaydiRow();
             DataTable dt = new DataTable();
-            Erp_EntitiyEntities dbe = null;
             try
             {
-                dbe = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.PersonelPuantaj.Where(p => p.PersonelId == id && p.Ay == ReportGelenAy && p.BelgeTuru == ReportGelenPersonelBordroTuru && p.Yil == ReportGelenYil).FirstOrDefault();
@@ -359,11 +352,6 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
-            finally
-            {
-                if (dbe != null)
-                    dbe.Dispose();
-            }
         }
 
         /// <summary>
@@ -380,10 +368,9 @@ namespace ObroTia
             //For filtreleme
             DataRow drk = report.dataSetPalet1.DataTablePaletFis.NewDataTablePaletFisRow(); 
             DataTable dt = new DataTable();
-            Erp_EntitiyEntities dbe = null;
             try
             {
-                dbe = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.PaletFisleri.Where(p => p.FisId == id).FirstOrDefault();
@@ -462,11 +449,6 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
-            finally
-            {
-                if (dbe != null)
-                    dbe.Dispose();
-            }
 
         }
 
@@ -478,10 +460,9 @@ namespace ObroTia
         void PersonelKartBilgisiYazdir(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
             var id = this.GelenYazdırilacakBelgeFisId;
-            Erp_EntitiyEntities dbe = null;
             try
             {
-                dbe = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.Personel.Where(p => p.PersonelId == id);
@@ -518,11 +499,6 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
-            finally
-            {
-                if (dbe != null)
-                    dbe.Dispose();
-            }
         }
        /// <summary>
        /// Hiring form output. The data binding and output rules are the same as in
@@ -531,10 +507,9 @@ namespace ObroTia
        void PersonelGirisFormBas(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
             var id = this.GelenYazdırilacakBelgeFisId;
-            Erp_EntitiyEntities dbe = null;
             try
             {
-                dbe = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.Personel.Where(p => p.PersonelId == id);
@@ -567,11 +542,6 @@ namespace ObroTia
             catch (Exception Ex)
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (dbe != null)
-                    dbe.Dispose();
             }
         }
        /// <summary>
@@ -580,10 +550,9 @@ namespace ObroTia
        void PersonelCikisFormBas(XtraReportBosSerbestRapor report, bool baskionizleme, bool dizayn, bool email)
         {
             var id = this.GelenYazdırilacakBelgeFisId;
-            Erp_EntitiyEntities dbe = null;
             try
             {
-                dbe = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities dbe = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
                     var fis = dbe.Personel.Where(p => p.PersonelId == id);
@@ -616,11 +585,6 @@ namespace ObroTia
             catch (Exception Ex)
             {
                 FormMesaj.ShowBox(Ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (dbe != null)
-                    dbe.Dispose();
             }
         }
 

@@ -42,10 +42,9 @@ namespace ObroTia
             // dr first holds the single constants row, then is reused for each charge row below.
             DataRow dr = report.dataSetZiraat1.DataTableSabitler.NewDataTableSabitlerRow();
             DataTable dt = new DataTable();
-            Erp_EntitiyEntities data = null;
             try
             {
-                data = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities data = new Erp_EntitiyEntities();
                 if (sicilid > 0)
                 {
                     var genel = data.ZiraatSabitleriGenel.Where(p => p.Yil == DateTime.Today.Year).FirstOrDefault();
@@ -384,11 +383,6 @@ namespace ObroTia
 
 
             }
-            finally
-            {
-                if (data != null)
-                    data.Dispose();
-            }
 
 
 
@@ -399,10 +393,9 @@ namespace ObroTia
             DateTime tarih = DateTime.Now;
             DataRow dr = report.dataSetZiraat1.DataTableSabitler.NewDataTableSabitlerRow();
             DataTable dt = new DataTable();
-            Erp_EntitiyEntities data = null;
             try
             {
-                data = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities data = new Erp_EntitiyEntities();
                 if (sicilid > 0)
                 {
                     var genel = data.ZiraatSabitleriGenel.Where(p => p.Yil == DateTime.Today.Year).FirstOrDefault();
@@ -532,11 +525,6 @@ namespace ObroTia
 
             {
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (data != null)
-                    data.Dispose();
             }
 
 

@@ -79,10 +79,9 @@ namespace ObroTia
             DataRow row;
             DataTable dt = new DataTable();
 
-            Erp_EntitiyEntities garantiVeritabani = null;
             try
             {
-                garantiVeritabani = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities garantiVeritabani = new Erp_EntitiyEntities();
 
 
                 var muhplan4 = from muhasebe in garantiVeritabani.MuhasebeHesapPlani.Where(cari => cari.SirketKodu == FormMenu.SirketNo).DefaultIfEmpty()
@@ -363,11 +362,6 @@ namespace ObroTia
                 // Any failure shows the full exception text and skips all output. Rows added
                 // before the failure stay in the report's dataset.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (garantiVeritabani != null)
-                    garantiVeritabani.Dispose();
             }
 
 

@@ -29,10 +29,9 @@ namespace ObroTia
             DataRow row = report.dataSetUretim1.UretimRecetesi.NewUretimRecetesiRow();
             DataTable dt = new DataTable();
 
-            Erp_EntitiyEntities entities = null;
             try
             {
-                entities = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities entities = new Erp_EntitiyEntities();
              
 
                 if (dokumanid > 0)
@@ -182,11 +181,6 @@ namespace ObroTia
                 // nothing was printed, previewed or sent.
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
-            finally
-            {
-                if (entities != null)
-                    entities.Dispose();
-            }
             #endregion rapor
         }
         /// <summary>
@@ -203,10 +197,9 @@ namespace ObroTia
             DataRow row = report.dataSetMalzemeVeStok1.MalzemeKart.NewMalzemeKartRow();
             DataTable dt = new DataTable();
 
-            Erp_EntitiyEntities entities = null;
             try
             {
-                entities = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities entities = new Erp_EntitiyEntities();
 
 
                 if (dokumanid > 0)
@@ -323,11 +316,6 @@ namespace ObroTia
             {
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
             }
-            finally
-            {
-                if (entities != null)
-                    entities.Dispose();
-            }
             #endregion rapor
         }
 
@@ -340,10 +328,9 @@ namespace ObroTia
 
             DateTime baslangic = DateTime.Now;
             #region rapor
-            Erp_EntitiyEntities entities = null;
             try
             {
-                entities = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities entities = new Erp_EntitiyEntities();
                 foreach (int dokumanid in GelenYazdırilacakBelgeDiziIdleri)
                 {
 
@@ -458,11 +445,6 @@ namespace ObroTia
             {
 
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (entities != null)
-                    entities.Dispose();
             }
             #endregion rapor
         }

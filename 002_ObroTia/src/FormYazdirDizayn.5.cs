@@ -34,10 +34,9 @@ namespace ObroTia
         {
             int SicilId = ReportGelenZiraatSicil;
             DataRow logo = report.dataSetZiraat1.DataTableSabitler.NewDataTableSabitlerRow();
-            Erp_EntitiyEntities ent = null;
             try
             {
-                ent = new Erp_EntitiyEntities();
+                using Erp_EntitiyEntities ent = new Erp_EntitiyEntities();
                 if (SicilId > 0)
                 {
                     var baskanlikAdi = ent.ZiraatSabitleriGenel.Where(p => p.Yil == DateTime.Today.Year).FirstOrDefault();
@@ -170,11 +169,6 @@ namespace ObroTia
             catch (Exception ex)
             {
                 FormMesaj.ShowBox(ex.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
-            }
-            finally
-            {
-                if (ent != null)
-                    ent.Dispose();
             }
         }
 

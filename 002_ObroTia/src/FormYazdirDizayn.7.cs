@@ -745,12 +745,11 @@ namespace ObroTia
                     return;
                 }
 
-                Erp_EntitiyEntities etx = null;
                 try
                 {
 
 
-                    etx = new Erp_EntitiyEntities();
+                    using Erp_EntitiyEntities etx = new Erp_EntitiyEntities();
                     ReportsLayout rprt = null;
                     if (DizaynId > 0)
                     {
@@ -771,11 +770,6 @@ namespace ObroTia
                 catch
                 {
 
-                }
-                finally
-                {
-                    if (etx != null)
-                        etx.Dispose();
                 }
             }
         }

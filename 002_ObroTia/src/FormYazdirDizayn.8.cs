@@ -25,10 +25,9 @@ namespace ObroTia
             //başlık bilgileri table olarak alınıyor
             DataRow row = report.dataSetReport1.DataTableFaturaBaslik.NewDataTableFaturaBaslikRow();
             var barkodtable = new System.Data.DataTable();
-            Erp_EntitiyEntities erp = null;
             try
             {
-                erp = new Erp_EntitiyEntities();
+                using var erp = new Erp_EntitiyEntities();
                 // For a non-positive id no table is filled, but the report is still output below.
                 if (belgeId > 0)
                 {
@@ -599,11 +598,6 @@ namespace ObroTia
                 // dataset.
                 FormMesaj.ShowBox(e.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
 
-            }
-            finally
-            {
-                if (erp != null)
-                    erp.Dispose();
             }
         }
     }
