@@ -117,21 +117,21 @@ namespace ObroTia
 
                     decimal borc = 0;
                     // If no rows match, Sum returns null and .Value throws, so the total stays 0.
-                    // Any query error is swallowed the same way.
-                    try { borc = (sikl_Kart.Where(s => s.GecikmeCezasi!=true).Sum(s => s.Borc)).Value; } catch { }
+                    // Any other query error reaches the outer handler.
+                    try { borc = (sikl_Kart.Where(s => s.GecikmeCezasi!=true).Sum(s => s.Borc)).Value; } catch (InvalidOperationException) { }
                     decimal alacak = 0;
-                    try { alacak = sikl_Kart.Where(s => s.GecikmeCezasi != true).Sum(s => s.Alacak).Value; } catch { }
+                    try { alacak = sikl_Kart.Where(s => s.GecikmeCezasi != true).Sum(s => s.Alacak).Value; } catch (InvalidOperationException) { }
                    decimal borc_faiz = 0;
                     // Late-penalty rows count their interest together with their debit.
-                    try { borc_faiz = sikl_Kart.Where(s => s.GecikmeCezasi == true).Sum(s => s.Borc + s.FaizTutari).Value; } catch { }
+                    try { borc_faiz = sikl_Kart.Where(s => s.GecikmeCezasi == true).Sum(s => s.Borc + s.FaizTutari).Value; } catch (InvalidOperationException) { }
                     decimal alacak_faiz = 0;
-                    try { alacak_faiz = sikl_Kart.Where(s => s.GecikmeCezasi == true).Sum(s => s.Alacak).Value; } catch { }
+                    try { alacak_faiz = sikl_Kart.Where(s => s.GecikmeCezasi == true).Sum(s => s.Alacak).Value; } catch (InvalidOperationException) { }
                     decimal bakiye = 0;
-                    try { bakiye = sikl_Kart.Sum(s => s.Borc - s.Alacak).Value; } catch { }
+                    try { bakiye = sikl_Kart.Sum(s => s.Borc - s.Alacak).Value; } catch (InvalidOperationException) { }
 
 
                     decimal ceza_borc = 0;
-                    try { ceza_borc = sikl_Kart.Sum(s => s.FaizTutari).Value; } catch { }
+                    try { ceza_borc = sikl_Kart.Sum(s => s.FaizTutari).Value; } catch (InvalidOperationException) { }
 
                     // This value is the balance plus all interest. For example, a balance of 1000
                     // and interest of 50 give a SonBakiye of 1050.
