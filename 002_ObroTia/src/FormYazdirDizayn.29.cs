@@ -145,14 +145,12 @@ namespace ObroTia
 
                     if (ReportGelenMalzemeKategoriKodu != "" && ReportGelenMalzemeKategoriKodu != null)
                     {
-                        // Substring(Length - 2) would get a negative start index for a
-                        // one-character code, so short codes go straight to an exact match.
+                        // A one-character code goes straight to an exact match.
                         if (ReportGelenMalzemeKategoriKodu.Length > 1)
                         {
-                            // The prefix match is chosen by the second-to-last character, not the
-                            // last. Every '*' and '%' is removed from the pattern before
-                            // StartsWith runs, so "AB*C" matches categories starting with "ABC".
-                            if (ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 2, 1) == "%" || ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 2, 1) == "*")
+                            // The prefix match is chosen by the last character. Every '*' and '%'
+                            // is removed from the pattern before StartsWith runs.
+                            if (ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 1, 1) == "%" || ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 1, 1) == "*")
                             {
                                 var dep = hareketler;
                                 hareketler = from yeni in dep where yeni.Kategorikodu.StartsWith(ReportGelenMalzemeKategoriKodu.Replace("*", "").Replace("%", "")) select yeni;
@@ -176,9 +174,9 @@ namespace ObroTia
 
                         if (ReportGelenMalzemeKod1.Length > 1)
                         {
-                            // This uses the same second-to-last-character rule as the category
+                            // This uses the same last-character rule as the category
                             // filter. Every '*' and '%' is removed before the prefix match.
-                            if (ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 2, 1) == "%" || ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 2, 1) == "*")
+                            if (ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 1, 1) == "%" || ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 1, 1) == "*")
                             {
                                 var end = hareketler;
                                 hareketler = from yeni in end where yeni.Ozelkod1.StartsWith(ReportGelenMalzemeKod1.Replace("*", "").Replace("%", "")) select yeni;
