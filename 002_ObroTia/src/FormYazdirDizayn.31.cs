@@ -93,7 +93,7 @@ namespace ObroTia
                     {
                         if (ReportGelenMalzemeKategoriKodu.Length > 1)
                         {
-                            if (ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 2, 1) == "%" | ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 2, 1) == "*")
+                            if (ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 1, 1) == "%" | ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 1, 1) == "*")
                             {
                                 // With a wildcard, the match is a prefix match on the code with
                                 // every * and % removed.
@@ -124,7 +124,7 @@ namespace ObroTia
                     {
                         if (ReportGelenMalzemeKod1.Length > 1)
                         {
-                            if (ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 2, 1) == "%" | ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 2, 1) == "*")
+                            if (ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 1, 1) == "%" | ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 1, 1) == "*")
                             {
                                 malzemelistesi = from yeni in malzemelistesi
                                     where yeni.Ozelkod1.StartsWith(this.ReportGelenMalzemeKod1.Replace("*", "").Replace("%", ""))
