@@ -35,7 +35,7 @@ namespace ObroTia
                 // The en-US culture fixes both the English month name and the "/" separator, so
                 // the text does not change with the machine's regional settings.
                 System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
-                var belgeTarihi = (isemri.Tarih.Value.ToString("dd/MMMM/yyyy", ci));
+                var belgeTarihi = (isemri != null && isemri.Tarih.HasValue) ? isemri.Tarih.Value.ToString("dd/MMMM/yyyy", ci) : "";
                 var d00 = erp.UrunAgacIsemirleri.Where(uretim => uretim.Id == id).Select(uretim => new
                 {
                     uretim.Aciklama,
