@@ -101,8 +101,9 @@ namespace ObroTia
             // Debit is summed over every account whose code starts with this row's code, so a
             // parent row such as "120" also includes "120.01" and "120.01.005". The match is plain
             // text, so "12" would take in "120" as well. When there are no matching lines the SUM
-            // is NULL, and the parse loop below turns that into 0.
-            sqlcumlesi = sqlcumlesi + " Borc = (select Sum(Borc) from MuhasebeFisDetaylari where HesapId in ( select Id from MuhasebeHesapPlani where MuhasebeHesapPlani.Kod like HPlan.Kod + '%' )   ";
+            // is NULL, and the parse loop below turns that into 0. Only accounts of the row's
+            // company are summed, as account codes repeat across companies.
+            sqlcumlesi = sqlcumlesi + " Borc = (select Sum(Borc) from MuhasebeFisDetaylari where HesapId in ( select Id from MuhasebeHesapPlani where MuhasebeHesapPlani.SirketKodu=HPlan.SirketKodu and MuhasebeHesapPlani.Kod like HPlan.Kod + '%' )   ";
             // Style 103 reads the start date as day-month-year, so 5 March 2024 becomes '5-3-2024'
             // at midnight. The string must keep the order Day, Month, Year to match that style.
             sqlcumlesi = sqlcumlesi + " And MuhasebeFisDetaylari.Tarih>=CONVERT(datetime,'" + ilktarih.Day.ToString() + "-" + ilktarih.Month.ToString() + "-" + ilktarih.Year.ToString() + "',103)";
@@ -130,7 +131,7 @@ namespace ObroTia
 
             sqlcumlesi = sqlcumlesi + "),";
 
-            sqlcumlesi = sqlcumlesi + " Alacak = (select Sum(Alacak) from MuhasebeFisDetaylari where HesapId in ( select Id from MuhasebeHesapPlani where MuhasebeHesapPlani.Kod like HPlan.Kod + '%' )  ";
+            sqlcumlesi = sqlcumlesi + " Alacak = (select Sum(Alacak) from MuhasebeFisDetaylari where HesapId in ( select Id from MuhasebeHesapPlani where MuhasebeHesapPlani.SirketKodu=HPlan.SirketKodu and MuhasebeHesapPlani.Kod like HPlan.Kod + '%' )  ";
             sqlcumlesi = sqlcumlesi + " And MuhasebeFisDetaylari.Tarih>=CONVERT(datetime,'" + ilktarih.Day.ToString() + "-" + ilktarih.Month.ToString() + "-" + ilktarih.Year.ToString() + "',103) ";
             sqlcumlesi = sqlcumlesi + " And MuhasebeFisDetaylari.Tarih<=CONVERT(datetime,'" + bitis.Year.ToString() + "-" + bitis.Month.ToString() + "-" + bitis.Day.ToString() + " 23:59:59',20) ";
             if (filtreids != "")
@@ -720,6 +721,7 @@ namespace ObroTia
                                     {
                                         dt.Rows[dt.Rows.Count - 1]["CariDonemTarihleri"] = item.MevcutDonemTarihleri as object;
                                         dt.Rows[dt.Rows.Count - 1]["OncekiDonemTarihleri"] = item.OncekiDonemTarihleri as object;
+                                        dt.Rows[dt.Rows.Count - 1]["PasifAdiEnglish"] = item.Grup as object;
                                     }
                                     catch (Exception)
                                     {
@@ -788,6 +790,7 @@ namespace ObroTia
                                     {
                                         dt.Rows[dt.Rows.Count - 1]["CariDonemTarihleri"] = item.MevcutDonemTarihleri as object;
                                         dt.Rows[dt.Rows.Count - 1]["OncekiDonemTarihleri"] = item.OncekiDonemTarihleri as object;
+                                        dt.Rows[dt.Rows.Count - 1]["PasifAdiEnglish"] = item.AltGrup as object;
                                     }
                                     catch (Exception)
                                     {
@@ -839,6 +842,7 @@ namespace ObroTia
                                 {
                                     dt.Rows[dt.Rows.Count - 1]["CariDonemTarihleri"] = item.MevcutDonemTarihleri as object;
                                     dt.Rows[dt.Rows.Count - 1]["OncekiDonemTarihleri"] = item.OncekiDonemTarihleri as object;
+                                    dt.Rows[dt.Rows.Count - 1]["PasifAdiEnglish"] = item.NameEnglish as object;
                                 }
                                 catch (Exception)
                                 {
@@ -919,7 +923,8 @@ namespace ObroTia
 
         /// <summary>
         /// If no lines match, or all values are null, Sum returns null and .Value throws. The catch
-        /// then returns 0, which the caller treats as a blank total.
+        /// then returns 0, which the caller treats as a blank total. Any other query error reaches
+        /// the caller's handler.
         /// </summary>
         private decimal BilancoGrupToplamiMevcut(string grupadi)
         {
@@ -931,7 +936,7 @@ namespace ObroTia
                 {
                     result = datalar.Sum(s => s.MevcutDonem).Value;
                 }
-                catch (Exception)
+                catch (InvalidOperationException)
                 {
                 }
                 return result;
@@ -948,7 +953,7 @@ namespace ObroTia
                 {
                     result = datalar.Sum(s => s.OncekiDonem).Value;
                 }
-                catch (Exception)
+                catch (InvalidOperationException)
                 {
                 }
                 return result;
@@ -970,7 +975,7 @@ namespace ObroTia
                 {
                     result = datalar.Sum(s => s.MevcutDonem).Value;
                 }
-                catch (Exception)
+                catch (InvalidOperationException)
                 {
                 }
                 return result;
@@ -987,7 +992,7 @@ namespace ObroTia
                 {
                     result = datalar.Sum(s => s.OncekiDonem).Value;
                 }
-                catch (Exception)
+                catch (InvalidOperationException)
                 {
                 }
                 return result;
