@@ -148,8 +148,9 @@ namespace ObroTia
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    String test = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException?.ToString() + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -173,7 +174,7 @@ namespace ObroTia
                     int idkayit = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities context = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
                         if (idkayit > 0)
                         {
                             YuklemeEmirleri yuklemeemri = context.YuklemeEmirleri.Where(p => p.Id == idkayit).FirstOrDefault();
