@@ -13,20 +13,22 @@ namespace ObroTia
             try
             {
                 using (ErpEntityLibrary.Erp_EntitiyEntities ee = new ErpEntityLibrary.Erp_EntitiyEntities())
+                using (var tx = ee.Database.BeginTransaction())
                 {
                      var silinecekler= ee.GtipKodlari.Where(gt => gt.OtomatikOlusan == true);
                     ee.GtipKodlari.RemoveRange(silinecekler);
-                    // Deletion is committed on its own, so if adding then fails, the automatic
-                    // codes stay deleted.
+                    // Deletion and adding are committed together in one transaction, so if adding
+                    // fails, the automatic codes are kept.
                     ee.SaveChanges();
                     ee.GtipKodlari.AddRange(gtipler);
                     ee.SaveChanges();
+                    tx.Commit();
 
                 }
             }
             catch (Exception)
             {
-              
+                throw;
             }
         }
         public void GtipKodEkle(string kod,string ad)
