@@ -30,7 +30,7 @@ namespace ObroTia
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         public void BilancoPlaniOlustur()
