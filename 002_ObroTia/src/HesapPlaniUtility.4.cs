@@ -1,3 +1,4 @@
+using System;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,7 +9,7 @@ namespace ObroTia
     partial class HesapPlaniUtility
     {
         /// <summary>
-        /// Any exception inside is caught and dropped, so the caller gets no sign that the account
+        /// Any exception inside is caught and shown to the user in a message box when the account
         /// was not saved.
         /// </summary>
         public void BilancoPlaniKaydetYeni(string kod, string ad, string grup,string altgrup, bool AktifHesap,string NameEnglish)
@@ -41,9 +42,9 @@ namespace ObroTia
                     ctx.SaveChanges();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
             
         }
@@ -54,6 +55,11 @@ namespace ObroTia
         /// </summary>
         public void GelirTablosuPlaniOlustur()
         {
+            using (var ctx = new Erp_EntitiyEntities())
+            {
+                if (ctx.MuhasebeGelirTablosuKayitlari.Any(h => h.SirketKodu == FormMenu.SirketNo))
+                    return;
+            }
             // Sira numbers run 1 to 53 without gaps and set the display order, so a line inserted
             // mid-template means renumbering every line after it.
             GelirTabloKaydet("", "A BRÜT SATIŞLAR", "A", "60", "",0,1,true,true);
@@ -115,13 +121,13 @@ namespace ObroTia
             GelirTabloKaydet("", "DÖNEM NET KARI VEYA ZARARI", "", "C-D-E+F-G-H+I-J-K", "",1,53,false,false);
         }
         /// <summary>
-        /// Each call inserts a new row and never looks for an existing one, so running
-        /// GelirTablosuPlaniOlustur twice for a company stores every template line twice.
+        /// Each call inserts a new row and never looks for an existing one; GelirTablosuPlaniOlustur
+        /// skips a company that already has template lines.
         /// </summary>
         public void GelirTabloKaydet(string kod, string ad, string grup, string HesapKodu, string Aciklama, int BA,int Sira,bool Hesapla, bool GrupHesabi)
         {
-            // A failed insert is dropped silently and the remaining template lines are still
-            // attempted.
+            // A failed insert is reported in a message box and the remaining template lines are
+            // still attempted.
             try
             {
                 using (var ctx = new Erp_EntitiyEntities())
@@ -144,9 +150,9 @@ namespace ObroTia
                     ctx.SaveChanges();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -173,9 +179,9 @@ namespace ObroTia
                     ctx.SaveChanges();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
 
         }
