@@ -555,13 +555,21 @@ namespace ObroTia.MailEngine
                      try
                      {
                          // MailAlici may hold several addresses separated by commas. If it is
-                         // empty or malformed, the method returns here without logging, without
-                         // writing SonLog or clearing AcikKuyrukta, and without deleting the
-                         // report file or closing the hidden form.
+                         // empty or malformed, the error is logged and written to SonLog, the
+                         // engine leaves the queue, the report file is deleted and the hidden
+                         // form is closed before the method returns.
                          mesaj.To.Add(user);
                      }
-                     catch
+                     catch (Exception ex)
                      {
+                         Logyaz("", true, ex);
+                         engin.SonLog = ex.ToString();
+                         engin.AcikKuyrukta = false;
+                         entity.SaveChanges();
+                         mesaj.Dispose();
+                         mail.Dispose();
+                         try { File.Delete(raporeki); } catch { }
+                         try { ((FormMailGonderici)Application.OpenForms["FormMailGonderici"]).Close(); } catch { }
                          return;
                      }
 
@@ -663,7 +671,18 @@ namespace ObroTia.MailEngine
                      }
                      // Status fields are written only after Send returns. A failed send leaves
                      // SonBasariliZamani and SonCalismaZaman unchanged.
-                     mail.Send(mesaj);
+                     try
+                     {
+                         mail.Send(mesaj);
+                     }
+                     catch
+                     {
+                         mesaj.Dispose();
+                         inline.Dispose();
+                         mail.Dispose();
+                         try { File.Delete(raporeki); } catch { }
+                         throw;
+                     }
                      enginTimer.SonBasariliZamani = DateTime.Now;
                      engin.SonCalismaZaman = DateTime.Now;
                      engin.AcikKuyrukta = false;
