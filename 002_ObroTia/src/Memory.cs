@@ -7,7 +7,7 @@ namespace ObroTia
     class Memory
     {
         [DllImport("kernel32.dll")]
-        static extern int SetProcessWorkingSetSize(IntPtr process, int minimumWorkingSetSize, int maximumWorkingSetSize);
+        static extern int SetProcessWorkingSetSize(IntPtr process, IntPtr minimumWorkingSetSize, IntPtr maximumWorkingSetSize);
         public static void FlushMemory()
         {
             GC.Collect();
@@ -17,7 +17,7 @@ namespace ObroTia
             if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // Passing -1 for both sizes asks Windows to trim this process's working set.
-                SetProcessWorkingSetSize(Process.GetCurrentProcess().Handle, -1, -1);
+                SetProcessWorkingSetSize(Process.GetCurrentProcess().Handle, new IntPtr(-1), new IntPtr(-1));
             }
         }
     }
