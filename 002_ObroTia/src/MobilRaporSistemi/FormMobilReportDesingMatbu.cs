@@ -1547,7 +1547,7 @@ namespace ObroTia.MobilRaporSistemi
                                                         var kolonadi = reportdeger.Param3.Substring(2, (reportdeger.Param3.Length) - 2);
                                                         try
                                                         {
-                                                            param3 = dt.Rows[0][kolonadi].ToString();
+                                                            param3 = dt.Rows[i][kolonadi].ToString();
 
                                                         }
                                                         catch
@@ -1768,7 +1768,7 @@ namespace ObroTia.MobilRaporSistemi
                                                         var kolonadi = reportdeger.Param2.Substring(2, (reportdeger.Param2.Length) - 2);
                                                         try
                                                         {
-                                                            param2 = dt.Rows[0][kolonadi].ToString();
+                                                            param2 = dt.Rows[i][kolonadi].ToString();
 
                                                         }
                                                         catch
@@ -2119,10 +2119,10 @@ namespace ObroTia.MobilRaporSistemi
                         {
                             OpenFileDialog od = new OpenFileDialog();
                             od.ShowDialog();
-                            // A cancelled dialog leaves FileName empty, and an unreadable file
-                            // fails in the swallowed catch. Either way the report keeps a blank
-                            // layout. report2Design stays null on this path, which the DataMember
-                            // step below depends on.
+                            // A cancelled dialog leaves FileName empty, and the report keeps a
+                            // blank layout. An unreadable file is swallowed in preview and ends the
+                            // load in the designer. report2Design stays null on this path, which
+                            // the DataMember step below depends on.
                             if (od.FileName != null && od.FileName != "")
                             {
                                 try
@@ -2132,7 +2132,10 @@ namespace ObroTia.MobilRaporSistemi
                                 }
                                 catch
                                 {
-
+                                    if (!Onizleme)
+                                    {
+                                        throw;
+                                    }
 
                                 }
                             }
