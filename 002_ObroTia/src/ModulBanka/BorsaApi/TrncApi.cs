@@ -18,9 +18,9 @@ namespace ObroTia.ModulBanka.BorsaApi
             try
             {
 
-                var client = new HttpClient();
-                var request = new HttpRequestMessage(HttpMethod.Get, "https://finans.truncgil.com/v4/today.json");
-                var response = await client.SendAsync(request);
+                using var client = new HttpClient();
+                using var request = new HttpRequestMessage(HttpMethod.Get, "https://finans.truncgil.com/v4/today.json");
+                using var response = await client.SendAsync(request);
                 response.EnsureSuccessStatusCode();
                 // HttpContent buffers the body on the first read, so the second read below gets
                 // the same text.
