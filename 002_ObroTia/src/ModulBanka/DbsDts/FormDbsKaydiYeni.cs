@@ -141,7 +141,7 @@ namespace ObroTia.ModulBanka.DbsDts
 				{
 					// A document can back only one DBS record. This check runs before anything is
 					// written.
-					if (Db.BankaDbsKayitlari.Where((d) => d.BelgeId == BelgeId).Count() > 0)
+					if (Db.BankaDbsKayitlari.Where((d) => d.BelgeId == BelgeId && d.Id != gelenid).Count() > 0)
 					{
 						FormMesaj.ShowBox("Belgenin Zaten Dbs Kaydı Yapılmış!", FormMesaj.MesajTuru.Hata);
 						return;
@@ -155,22 +155,21 @@ namespace ObroTia.ModulBanka.DbsDts
 						if (bl != null && bl.CariId != dbstanim.CariId)
 						{
 							string karar = FormMesaj.ShowBox("Belgenin Cari Hesabı İle Dbs Tanımındaki Cari Hesap Farklı Devam Edilsin mi !", "Uyarı!", 9999, Color.Red, "Devam Et", "Vazgeç", FormMesaj.MesajTuru.Soru);
-							if (karar == "1")
+							if (karar == "2")
 							{
 								return;
 							}
 						}
 					}
 					// A gelenid of 0, or one with no matching row, takes the insert branch. The
-					// empty row is saved at once with only SirketKodu set, so an exception before
-					// the save below leaves that row in place.
+					// new row is only written by the save below, so an exception before it leaves
+					// no row in place.
 					BankaDbsKayitlari dbs = Db.BankaDbsKayitlari.Where((kasa) => kasa.Id == gelenid).FirstOrDefault();
 					if (dbs == null)
 					{
 						dbs = new BankaDbsKayitlari();
 						dbs.SirketKodu = FormMenu.SirketNo;
 						Db.BankaDbsKayitlari.Add(dbs);
-						Db.SaveChanges();
 					}
 					dbs.TanimId = DbsKayitid;
 					dbs.No = textEditBelgeno.Text;
@@ -189,7 +188,7 @@ namespace ObroTia.ModulBanka.DbsDts
 					{
 					}
 					dbs.TutarTRY = DOvizTUtar;
-					// This throws if the definition's Turu is null. A new row has already been
+					// This throws if the definition's Turu is null. A new row has not been
 					// inserted by then.
 					dbs.Turu = Convert.ToInt16(dbstanim.Turu.Value.ToString());
 					dbs.CariId = dbstanim.CariId;
@@ -198,7 +197,12 @@ namespace ObroTia.ModulBanka.DbsDts
 					Db.SaveChanges();
 					if (FormMenu.AktifSirket.DbsTanimlanincaCaridenDussun.GetValueOrDefault())
 					{
-						CariHareketleri ch = new CariHareketleri();
+						CariHareketleri ch = Db.CariHareketleri.Where((c) => c.HareketBelgeId == dbs.Id && c.DbsKayitId == dbs.Id && c.HareketModul == 7 && (c.Turu == 77 || c.Turu == 78)).FirstOrDefault();
+						bool yeniHareket = ch == null;
+						if (yeniHareket)
+						{
+							ch = new CariHareketleri();
+						}
 						ch.Aciklama = "Dbs Vade Bekleme Kaydı.";
 						ch.BolumKodu = FormMenu.BolumNo;
 						ch.CariId = dbs.CariId;
@@ -255,7 +259,10 @@ namespace ObroTia.ModulBanka.DbsDts
 							ch.Borc = dbs.TutarTRY;
 							ch.AcikTutar = ch.Borc;
 						}
-						Db.CariHareketleri.Add(ch);
+						if (yeniHareket)
+						{
+							Db.CariHareketleri.Add(ch);
+						}
 						Db.SaveChanges();
 					}
 					FormMesaj.ShowBox("Kayıt edildi.", FormMesaj.MesajTuru.Ok);
