@@ -525,10 +525,9 @@ namespace ObroTia.ModulBanka.DbsDts
 
                     }
                 }
-                catch
+                catch (Exception exs)
                 {
-
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + exs.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
 
