@@ -63,6 +63,7 @@ namespace ObroTia.ModulBanka.ModulIsTanimlari
                     // The type is saved before its stages so a new type has its Id. Each stage
                     // below stores that Id as IsTanimTipId.
                     db.SaveChanges();
+                    gelenid = istipi.Id;
                     for (int i = 0; i < gridView1.DataRowCount; i++)
                     {
                         string Aciklama = gridView1.GetRowCellValue(i, "Aciklama").ToString();
@@ -97,6 +98,8 @@ namespace ObroTia.ModulBanka.ModulIsTanimlari
                                 iasama.SureDk = SureDk;
                                 iasama.DepertmanId = DepertmanId;
                                 db.IsTanimTipAsamalari.Add(iasama);
+                                db.SaveChanges();
+                                gridView1.SetRowCellValue(i, "Id", iasama.Id);
                             }
                             else
                             {
@@ -110,7 +113,7 @@ namespace ObroTia.ModulBanka.ModulIsTanimlari
                         }
                         else
                         {
-                            int id = (int)gridView1.GetRowCellValue(i, "Id");
+                            int id = Convert.ToInt32(gridView1.GetRowCellValue(i, "Id"));
                             IsTanimTipAsamalari banka = db.IsTanimTipAsamalari.Where(p => p.Id == id).FirstOrDefault();
                             if (banka.Aciklama != Aciklama)
                             {
@@ -162,7 +165,7 @@ namespace ObroTia.ModulBanka.ModulIsTanimlari
                     // removed, and the database is not touched.
                     try
                     {
-                        id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id");
+                        id = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id"));
                     }
                     catch { }
                     using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
