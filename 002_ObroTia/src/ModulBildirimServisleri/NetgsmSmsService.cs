@@ -64,9 +64,8 @@ namespace ObroTia.ModulBildirimServisleri
                 iysfilter = "0"
             };
 
-             NetgsmSmsService smsService = new NetgsmSmsService();
             // Sms Gönderme İşlemi
-            var response = await smsService.SendSmsAsync(request);
+            var response = await SendSmsAsync(request);
             if (response.Success)
             {
                 return true;
@@ -94,15 +93,22 @@ namespace ObroTia.ModulBildirimServisleri
                 // token "YTpi".
                 var authToken = Convert.ToBase64String(Encoding.ASCII.GetBytes($"{_username}:{_password}"));
                 requestMessage.Headers.Authorization = new AuthenticationHeaderValue("Basic", authToken);
-                var response = await _httpClient.SendAsync(requestMessage);
+                using var response = await _httpClient.SendAsync(requestMessage);
                 var responseContent = await response.Content.ReadAsStringAsync();
 
-                var result = JsonSerializer.Deserialize<SmsResponse>(responseContent);
+                SmsResponse result = null;
+                try
+                {
+                    result = JsonSerializer.Deserialize<SmsResponse>(responseContent);
+                }
+                catch (JsonException)
+                {
+                }
                 using (Erp_EntitiyEntities _entitiy = new Erp_EntitiyEntities())
                 {
                     // The log keeps only the first message's text but every recipient number. For
                     // example, numbers 5551 and 5552 are stored as "5551,5552".
-                    if (result.code=="00")
+                    if (result?.code=="00")
                     {
                         SmsLogs log = new SmsLogs
                         {
@@ -137,7 +143,7 @@ namespace ObroTia.ModulBildirimServisleri
                     await _entitiy.SaveChangesAsync();
                 }
 
-                if (result.code == "00")
+                if (result?.code == "00")
                 {
                     return new CustomerResponse
                     {
