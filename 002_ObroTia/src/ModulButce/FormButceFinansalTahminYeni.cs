@@ -149,6 +149,12 @@ namespace ObroTia.ModulButce
                     return;
                 }
 
+                if (odemeTutari < 0 || tahsilatTutari < 0)
+                {
+                    FormMesaj.ShowBox("Tutarlar negatif olamaz.", "Uyarı", 99, FormMesaj.MesajTuru.Hata);
+                    return;
+                }
+
                 if (odemeTutari > 0 && tahsilatTutari > 0)
                 {
                     FormMesaj.ShowBox("Aynı anda hem Ödeme hem Tahsilat girilemez.", "Uyarı", 99, FormMesaj.MesajTuru.Hata);
@@ -238,8 +244,10 @@ namespace ObroTia.ModulButce
                 {
                     // Writing Text raises this event again. The second pass parses the already
                     // formatted text and produces the same string, so it stops there. For example,
-                    // "1234,5" becomes "1.234,50" under a comma-decimal culture.
-                    txt.Text = val.ToString("N2");
+                    // "1234,5" becomes "1.234,50" under a comma-decimal culture. Formatting is
+                    // skipped while the field has focus, so typing is not disturbed.
+                    if (!txt.ContainsFocus)
+                        txt.Text = val.ToString("N2");
 
                     if (val > 0)
                     {
@@ -272,7 +280,8 @@ namespace ObroTia.ModulButce
                 decimal val;
                 if (decimal.TryParse(txt.Text, out val))
                 {
-                    txt.Text = val.ToString("N2");
+                    if (!txt.ContainsFocus)
+                        txt.Text = val.ToString("N2");
 
                     if (val > 0)
                     {
