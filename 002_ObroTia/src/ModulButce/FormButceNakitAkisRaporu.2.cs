@@ -50,12 +50,12 @@ namespace ObroTia.ModulButce
                         DateTime HesapKesimTarihi = DateTime.Now.AddMonths(i).Date;
                         try
                         {
-                            // Shift today's date by i months, then by HesapKesimGunu minus one
-                            // day, ending at 23:59:59. For example, 10 March with HesapKesimGunu
-                            // 15 and i = 0 gives 24 March 23:59:59. If HesapKesimGunu is null,
-                            // .Value throws here and again in the catch, so the cutoff stays at
-                            // midnight of the shifted date.
-                            HesapKesimTarihi = (HesapKesimTarihi).AddDays(-1).AddDays(kart.HesapKesimGunu.Value).AddHours(23).AddMinutes(59).AddSeconds(59);
+                            // Take day HesapKesimGunu of the month i months after today, capped at
+                            // that month's last day, ending at 23:59:59. For example, 10 March with
+                            // HesapKesimGunu 15 and i = 0 gives 15 March 23:59:59. If HesapKesimGunu
+                            // is null, .Value throws here and again in the catch, so the cutoff
+                            // stays at midnight of the shifted date.
+                            HesapKesimTarihi = new DateTime(HesapKesimTarihi.Year, HesapKesimTarihi.Month, Math.Min((int)kart.HesapKesimGunu.Value, DateTime.DaysInMonth(HesapKesimTarihi.Year, HesapKesimTarihi.Month))).AddHours(23).AddMinutes(59).AddSeconds(59);
                         }
                         catch
                         {
@@ -85,9 +85,10 @@ namespace ObroTia.ModulButce
                         {
                         }
 
-                        // The payment is due OdemeHesapKesimGunSayisi days after the cutoff. For
-                        // example, 24 March 23:59:59 plus 10 gives 3 April 23:59:59.
-                        DateTime OdemeTarihi = HesapKesimTarihi.AddDays(kart.OdemeHesapKesimGunSayisi.Value);
+                        // The payment is due OdemeHesapKesimGunSayisi days after the cutoff, or on
+                        // the cutoff when it is not set. For example, 15 March 23:59:59 plus 10
+                        // gives 25 March 23:59:59.
+                        DateTime OdemeTarihi = HesapKesimTarihi.AddDays(kart.OdemeHesapKesimGunSayisi.GetValueOrDefault());
 
                         // Zero or negative totals create no statement.
                         if (ToplamHarcama > 0)
