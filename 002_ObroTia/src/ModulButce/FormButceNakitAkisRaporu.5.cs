@@ -101,7 +101,7 @@ namespace ObroTia.ModulButce
                             }
                         }
                     }
-                    catch { }
+                    catch { throw; }
                 }
 
                 // The total is built in the base amount (Tutar plus converted foreign amounts) and
@@ -179,7 +179,7 @@ namespace ObroTia.ModulButce
                         }
                     }
                 }
-                catch { }
+                catch { throw; }
 
                 decimal result = ConvertToSelectedCurrency(toplamTutar, currentDovizTuruIndex);
 
