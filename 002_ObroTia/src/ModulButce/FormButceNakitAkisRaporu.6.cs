@@ -47,7 +47,7 @@ namespace ObroTia.ModulButce
                         Kur = ck.DovizTuru > 1 ? erp.DovizKurlari.OrderByDescending(ku => ku.Tarih).FirstOrDefault(ku => ku.DovizTuru == ck.DovizTuru).AlisKuru : 1
                     });
 
-                // If reading fails, the total gathered up to that point is still returned.
+                // If reading fails, the error is passed on rather than a partial total returned.
                 try
                 {
                     // The query runs here. The period check is done in memory because the adjusted
@@ -75,7 +75,7 @@ namespace ObroTia.ModulButce
                         }
                     }
                 }
-                catch { }
+                catch { throw; }
 
                 return ConvertToSelectedCurrency(toplam, currentDovizTuruIndex);
             }
@@ -90,12 +90,12 @@ namespace ObroTia.ModulButce
                 {
                     int dayOfWeek = ((int)tarih.DayOfWeek - 1 + 7) % 7;
                     baslangic = tarih.AddDays(-dayOfWeek).Date;
-                    bitis = baslangic.AddDays(6).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+                    bitis = baslangic.AddDays(6).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
                 }
                 else
                 {
                     baslangic = new DateTime(tarih.Year, tarih.Month, 1);
-                    bitis = baslangic.AddMonths(1).AddDays(-1).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+                    bitis = baslangic.AddMonths(1).AddDays(-1).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
                 }
 
                 decimal toplam = 0m;
@@ -120,7 +120,7 @@ namespace ObroTia.ModulButce
                     // Over no terminals the sum is null, so Value throws and the total stays 0.
                     toplam = posList.Sum(k => k.Tutar).Value;
                 }
-                catch { }
+                catch (InvalidOperationException) { }
 
                 return ConvertToSelectedCurrency(toplam, currentDovizTuruIndex);
             }
