@@ -39,14 +39,14 @@ namespace ObroTia.ModulButce
                     baslangic = tarih.AddDays(-diff).Date;
                     // The range runs to the end of Sunday of the same week and is compared
                     // inclusively.
-                    bitis = baslangic.AddDays(6).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+                    bitis = baslangic.AddDays(6).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
                 }
                 else
                 {
                     baslangic = new DateTime(tarih.Year, tarih.Month, 1);
                     // This covers the first to the last day of the month; February 2024 gives 1 to
                     // 29 February.
-                    bitis = baslangic.AddMonths(1).AddDays(-1).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+                    bitis = baslangic.AddMonths(1).AddDays(-1).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
                 }
 
                 decimal planliToplam = 0;
@@ -69,7 +69,7 @@ namespace ObroTia.ModulButce
                     // total at 0.
                     planliToplam = odemeList.Sum(k => (k.Odeme ?? 0) * (k.Kur ?? 1));
                 }
-                catch { }
+                catch (InvalidOperationException) { }
 
                 // The total is in the base currency until it is converted to the currency selected
                 // on the form.
@@ -149,8 +149,11 @@ namespace ObroTia.ModulButce
                     // Tutar geçerliyse işlem yap
                     if (tutar > 0)
                     {
-                        // If anything in this block throws, such as a null Turu, the row is left
-                        // out of the total.
+                        // Toplam planlı ödemeye ekle
+                        planliToplam += tutar;
+
+                        // If anything in this block throws, such as a null Turu, the remaining
+                        // lookups are skipped.
                         try
                         {
                             // Cari bilgisi
@@ -179,10 +182,6 @@ namespace ObroTia.ModulButce
                             }
                             catch { }
 
-                            // Toplam planlı ödemeye ekle
-
-                            if (tutar > 0)
-                                planliToplam += tutar;
                         }
                         catch { }
                     }
