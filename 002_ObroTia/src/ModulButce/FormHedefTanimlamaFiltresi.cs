@@ -194,7 +194,7 @@ namespace ObroTia.ModulButce
                 catch { }
 
                 string sqlplasiyercs = "";
-                sqlplasiyercs = " SELECT TOP 1 Kodu,Adi FROM Plasiyer WHERE SirketKodu = '" + FormMenu.SirketNo + "' AND Aktif = 1 and " +
+                sqlplasiyercs = " SELECT Kodu,Adi FROM Plasiyer WHERE SirketKodu = '" + FormMenu.SirketNo + "' AND Aktif = 1 and " +
                     " Kodu BETWEEN '" + Text_stkodbas.Text.Replace("'", "''") + "' AND '" + Text_stkodbit.Text.Replace("'", "''") + "' ORDER BY Kodu ";
                 
                 System.Data.DataTable Dtplasiyer = new System.Data.DataTable();
@@ -237,11 +237,11 @@ namespace ObroTia.ModulButce
                         sqlCumleck += "[KDV]= CASE WHEN TRCODE NOT IN (2,3) THEN VATAMNT ELSE VATAMNT*-1 END,";
                         sqlCumleck += "[GENEL TOPLAM]=0,";
                         sqlCumleck += "[ADET KG]= 0   ";
-                        sqlCumleck += "FROM LG_" + Sirket_number + "_STLINE T1 WITH(NOLOCK) where DATE_>=CONVERT(datetime,'" + baslangictarih.ToShortDateString() + "',104)  AND DATE_<=CONVERT(datetime,'" + bittarih.ToShortDateString() + "',104) AND ";
+                        sqlCumleck += "FROM LG_" + Sirket_number + "_" + FormMenu.BolumNo + "_STLINE T1 WITH(NOLOCK) where DATE_>=CONVERT(datetime,'" + baslangictarih.ToShortDateString() + "',104)  AND DATE_<=CONVERT(datetime,'" + bittarih.ToShortDateString() + "',104) AND ";
                         sqlCumleck += " T1.TRCODE IN(8,3) AND ";
                         sqlCumleck += " STOCKREF IN (" + uretimgrupref + ") AND ";
                         sqlCumleck += "SALESMANREF IN(SELECT LOGICALREF FROM LG_SLSMAN  WITH(NOLOCK) WHERE FIRMNR=" + Convert.ToInt16(Sirket_number) + " AND CODE LIKE '" + Dtplasiyer.Rows[j][0].ToString().Replace("'", "''") + "' )AND ";
-                        sqlCumleck += "CANCELLED=0 AND TRCODE NOT IN(1,6,11,12,13,14,25,50,51) AND LINETYPE <>4 ORDER BY (SELECT CODE FROM LG_" + Sirket_number + "_CLCARD  WITH(NOLOCK) WHERE LOGICALREF=T1.CLIENTREF ),(SELECT DATE_ FROM LG_ INVOICE WITH (NOLOCK) WHERE LOGICALREF=T1.INVOICEREF),(SELECT FICHENO FROM LG_ INVOICE WITH (NOLOCK) WHERE LOGICALREF=T1.INVOICEREF),(SELECT CODE FROM LG_" + Sirket_number + "_ITEMS  WITH(NOLOCK) WHERE LOGICALREF=T1.STOCKREF )";
+                        sqlCumleck += "CANCELLED=0 AND TRCODE NOT IN(1,6,11,12,13,14,25,50,51) AND LINETYPE <>4 ORDER BY (SELECT CODE FROM LG_" + Sirket_number + "_CLCARD  WITH(NOLOCK) WHERE LOGICALREF=T1.CLIENTREF ),(SELECT DATE_ FROM LG_" + Sirket_number + "_" + FormMenu.BolumNo + "_INVOICE WITH (NOLOCK) WHERE LOGICALREF=T1.INVOICEREF),(SELECT FICHENO FROM LG_" + Sirket_number + "_" + FormMenu.BolumNo + "_INVOICE WITH (NOLOCK) WHERE LOGICALREF=T1.INVOICEREF),(SELECT CODE FROM LG_" + Sirket_number + "_ITEMS  WITH(NOLOCK) WHERE LOGICALREF=T1.STOCKREF )";
                         Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met(Dtsumtabloc, sqlCumleck);
                         if (Dtstokgrubu.Rows[i][2].ToString() == "Net TL") { satistutar = Convert.ToDecimal(Kutuphanem.Datatable_islem.datatable_sutun_alttopla(Dtsumtabloc, 3)); }
                         if (Dtstokgrubu.Rows[i][2].ToString() == "Brüt TL") { satistutar = Convert.ToDecimal(Kutuphanem.Datatable_islem.datatable_sutun_alttopla(Dtsumtabloc, 2)); }
@@ -272,7 +272,7 @@ namespace ObroTia.ModulButce
                         sqlCumleck += "[KDV]= CASE WHEN TRCODE NOT IN (2,3) THEN VATAMNT ELSE VATAMNT*-1 END,";
                         sqlCumleck += "[GENEL TOPLAM]= CASE WHEN TRCODE NOT IN (2,3) THEN VATMATRAH ELSE VATMATRAH*-1 END+CASE WHEN TRCODE NOT IN (2,3) THEN VATAMNT ELSE VATAMNT*-1 END , ";
                         sqlCumleck += "[ADET KG]=0 ";
-                        sqlCumleck += "FROM LG_" + FormMenu.SirketNo + "_" + FormMenu.BolumNo + "_STLINE T1 WITH(NOLOCK) where DATE_>=CONVERT(datetime,'" + baslangictarih.Date.ToShortDateString() + "',104)  AND DATE_<=CONVERT(datetime,'" + bittarih.Date.ToShortDateString() + "',104) AND ";
+                        sqlCumleck += "FROM LG_" + FormMenu.SirketNo + "_" + FormMenu.BolumNo + "_STLINE T1 WITH(NOLOCK) where DATE_>=CONVERT(datetime,'" + baslangictarih.Date.AddYears(1).ToShortDateString() + "',104)  AND DATE_<=CONVERT(datetime,'" + bittarih.Date.AddYears(1).ToShortDateString() + "',104) AND ";
                         sqlCumleck += " T1.TRCODE IN(8,3) AND ";
                         sqlCumleck += " STOCKREF IN (" + uretimgrupref + ") AND ";
                         sqlCumleck += "SALESMANREF IN(SELECT LOGICALREF FROM " + " LG_SLSMAN  WITH(NOLOCK) WHERE FIRMNR=" + Convert.ToInt16(FormMenu.SirketNo) + " AND CODE LIKE '" + Dtplasiyer.Rows[j][0].ToString().Replace("'", "''") + "' )AND ";
