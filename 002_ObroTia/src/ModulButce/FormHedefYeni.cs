@@ -39,9 +39,12 @@ namespace ObroTia.ModulButce
 
             Kutuphanem.comboboxislem.combobox_sql_doldur(Combo_urungrup, "SELECT grupadi FROM  ST_TABLO_RAPOR_URUNGRUP order by grupadi");
 
-            // Items are "Kodu&Adi" strings for active reps of the current company. On save, the
-            // ST_KOD is taken from this text by karekterekadar with '&'.
-            Kutuphanem.datagridislem.datagrid_combokolon_sqldoldur_(Column_st, "  SELECT  Kodu+'&'+Adi  FROM Plasiyer WHERE SirketKodu=" + FormMenu.SirketNo + " AND Aktif=1  ORDER BY Kodu ");
+            int kolonRef;
+            int.TryParse(gelen_id, out kolonRef);
+            // Items are "Kodu&Adi" strings for active reps of the current company, plus reps already
+            // used by the loaded target. On save, the ST_KOD is taken from this text by
+            // karekterekadar with '&'.
+            Kutuphanem.datagridislem.datagrid_combokolon_sqldoldur_(Column_st, "  SELECT  Kodu+'&'+Adi  FROM Plasiyer WHERE SirketKodu=" + FormMenu.SirketNo + " AND (Aktif=1 OR Kodu IN (SELECT ST_KOD FROM REPORT_TBL_RAPORHEDEFDETAY WHERE HEDEF_REF=" + kolonRef + "))  ORDER BY Kodu ");
 
             if (gelen_id ==null) {
                 Combo_hedeftur.SelectedIndex = 0;
@@ -100,7 +103,7 @@ namespace ObroTia.ModulButce
                 int.TryParse(gelen_id, out hedefRef);
                 // The subquery rebuilds the same "Kodu&Adi" text as the combo column, so loaded
                 // cells match its items.
-                Kutuphanem.datagridislem.datagriddoldur2_sql_manual_liste_met(DataGridView1, "  SELECT  (SELECT Kodu+'&'+Adi  FROM Plasiyer WHERE SirketKodu=" + FormMenu.SirketNo + " AND Aktif=1 AND Kodu=HD.ST_KOD),HEDEF,PRIMORAN FROM  REPORT_TBL_RAPORHEDEFDETAY HD WHERE HEDEF_REF =" + hedefRef + " ",3);
+                Kutuphanem.datagridislem.datagriddoldur2_sql_manual_liste_met(DataGridView1, "  SELECT  (SELECT Kodu+'&'+Adi  FROM Plasiyer WHERE SirketKodu=" + FormMenu.SirketNo + " AND Kodu=HD.ST_KOD),HEDEF,PRIMORAN FROM  REPORT_TBL_RAPORHEDEFDETAY HD WHERE HEDEF_REF =" + hedefRef + " ",3);
 
             }
 
@@ -144,12 +147,12 @@ namespace ObroTia.ModulButce
 
             }
             // Sum of the target column over rows that have a rep, stored as HEDEF_TOP. For
-            // example, rows of 1000 and 2500.50 give 3501.50. Rows without a rep, including the
-            // grid's new-row line, are skipped.
+            // example, rows of 1000 and 2500.50 give 3501.50. Empty rows, including the grid's
+            // new-row line, are skipped; a row with a target but no rep is reported.
             double toplamtutar = 0;
             for (int SATIR_INDEX = 0; SATIR_INDEX < DataGridView1.Rows.Count; SATIR_INDEX++)
             { //SATIRARALIĞI BAŞ
-                if (DataGridView1.Rows[SATIR_INDEX].Cells[0].Value != null)
+                if (DataGridView1.Rows[SATIR_INDEX].Cells[0].Value != null || DataGridView1.Rows[SATIR_INDEX].Cells[1].Value != null)
                 {
                     if (DataGridView1.Rows[SATIR_INDEX].Cells[0].Value == null)
                     {
