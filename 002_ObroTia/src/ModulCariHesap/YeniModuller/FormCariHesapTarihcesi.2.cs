@@ -122,7 +122,7 @@ namespace ObroTia.ModulCariHesap.YeniModuller
                 // Senetler
                 hareketler.AddRange(senetler.Select(s => new
                 {
-                    ID = $"SP_{s.Id}",
+                    ID = $"SV_{s.Id}",
                     Tarih = s.Vade,
                     Aciklama = s.Aciklama ?? "",
                     Borc = 0m,
