@@ -24,6 +24,7 @@ namespace ObroTia.ModulCariHesap.YeniModuller
             decimal toplamBorc = 0;
             decimal toplamAlacak = 0;
             decimal netBakiye = 0;
+            bool finansalHata = false;
             
             try
             {
@@ -50,7 +51,8 @@ namespace ObroTia.ModulCariHesap.YeniModuller
             }
             catch (Exception ex)
             {
-                // Hesaplamalarda hata oluşursa 0 olarak kalır
+                // Hesaplamalarda hata oluşursa tutarlar yerine uyarı gösterilir
+                finansalHata = true;
             }
             
             html.AppendLine("<!DOCTYPE html>");
@@ -112,17 +114,17 @@ namespace ObroTia.ModulCariHesap.YeniModuller
             html.AppendLine("<div class='cari-item-row'>");
             html.AppendLine("<div class='cari-item-half'>");
             html.AppendLine("<div class='cari-label'>TOPLAM BORÇ</div>");
-            html.AppendLine($"<div class='cari-value'>{toplamBorc:N2} TL</div>");
+            html.AppendLine($"<div class='cari-value'>{(finansalHata ? "Hesaplanamadı" : toplamBorc.ToString("N2") + " TL")}</div>");
             html.AppendLine("</div>");
             html.AppendLine("<div class='cari-item-half'>");
             html.AppendLine("<div class='cari-label'>TOPLAM ALACAK</div>");
-            html.AppendLine($"<div class='cari-value'>{toplamAlacak:N2} TL</div>");
+            html.AppendLine($"<div class='cari-value'>{(finansalHata ? "Hesaplanamadı" : toplamAlacak.ToString("N2") + " TL")}</div>");
             html.AppendLine("</div>");
             html.AppendLine("</div>");
 
             html.AppendLine("<div class='cari-item'>");
             html.AppendLine("<div class='cari-label'>NET BAKIYE</div>");
-            html.AppendLine($"<div class='cari-value'>{netBakiye:N2} TL</div>");
+            html.AppendLine($"<div class='cari-value'>{(finansalHata ? "Hesaplanamadı" : netBakiye.ToString("N2") + " TL")}</div>");
             html.AppendLine("</div>");
 
             html.AppendLine("</div>");
