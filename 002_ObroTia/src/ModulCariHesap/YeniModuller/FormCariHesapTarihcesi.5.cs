@@ -158,10 +158,9 @@ namespace ObroTia.ModulCariHesap.YeniModuller
             }
             catch (Exception ex)
             {
-                // Any exception, including reading .Value on a null sum, returns the same property
-                // names with every figure zero, so the screen shows zeros instead of an error.
-                return new { AcikHesap = 0M, CekRiski = 0M, SenetRiski = 0M, IrsaliyeRiski = 0M, SiparisRiski = 0M, Teminat = 0M, 
-                                          RiskToplami = 0M, RiskLimiti = 0M, KalanRisk = 0M, DbsLimitiTanimli = 0M, DbsKayitliTutar = 0M, KalanDbs = 0M };
+                // Any exception, including reading .Value on a null sum, is passed on to the caller,
+                // so the screen shows an error instead of zero figures.
+                throw;
             }
 
         }
