@@ -127,7 +127,7 @@ namespace ObroTia.ModulCiftlik
                     try
                     {
                         CiftlikHayvanlar fis;
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         // Ids of 0 or below are never looked up or deleted.
                         if (id > 0)
                         {
@@ -408,7 +408,7 @@ namespace ObroTia.ModulCiftlik
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int rn =Convert.ToInt32( gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
-                Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 if (rn > 0)
                 {
                     var fisbilgi = db.CariHareketFisleri.Where(p => p.ID == rn).FirstOrDefault();
@@ -448,7 +448,7 @@ namespace ObroTia.ModulCiftlik
                 {
                     int rn = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
 
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     if (rn > 0)
                     {
                         var fis = db.CiftlikHayvanlar.Where(p => p.Id == rn).FirstOrDefault();
@@ -460,8 +460,9 @@ namespace ObroTia.ModulCiftlik
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException?.ToString() + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                    
                 }
             }
@@ -472,7 +473,8 @@ namespace ObroTia.ModulCiftlik
         {
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
-                // An empty starting number is rejected. A non-numeric one still passes this check.
+                // An empty starting number is rejected. A non-numeric one still passes this check,
+                // but is rejected below when more than one animal is added.
                 if (textEditKupeNo.Text=="")
                 {
                     FormMesaj.ShowBox("Başlangıç Küpe Numarası Girilmelidir!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
@@ -485,6 +487,11 @@ namespace ObroTia.ModulCiftlik
                 if (turbilgisi == null)
                 {
                     FormMesaj.ShowBox("Hayvan Türü Boş Olamaz ! ", "Dikkat.", 999, FormMesaj.MesajTuru.Hata);
+                    return;
+                }
+                if (numericUpDown1.Value > 1 && !int.TryParse(textEditKupeNo.Text, out _))
+                {
+                    FormMesaj.ShowBox("Başlangıç Küpe Numarası Sayı Olmalıdır!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
                     return;
                 }
                 // Each pass builds one animal from the current ear-tag number. A count of zero
@@ -568,9 +575,8 @@ namespace ObroTia.ModulCiftlik
                     db.CiftlikHayvanlar.Add(fis);
 
                     // The next number is written back into the text box, so the next pass reads it
-                    // and the box ends on start + count. If the text is not an integer, the
-                    // exception is swallowed and the number stays unchanged for the remaining
-                    // passes.
+                    // and the box ends on start + count. A non-integer text reaches here only for a
+                    // single animal; the exception is then swallowed.
                     try
                     {
                         int kupenosayi = Convert.ToInt32(textEditKupeNo.Text);
