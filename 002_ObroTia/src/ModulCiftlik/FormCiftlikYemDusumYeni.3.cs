@@ -127,6 +127,7 @@ namespace ObroTia.ModulCiftlik
                     decimal mevcutirsaliyemiktari = 0;
                     var ggd = db.CiftlikYemDusumDetaylari.Where(det => det.YemDusumId == gelenid &&
                    det.MalzemeId == malz.MalzemeId
+                   && db.CiftlikYemDusumler.Any(y => y.Id == gelenid && y.AmbarId == ambarid)
                    ).ToList();
                     foreach (var ff in ggd)
                     {
@@ -134,8 +135,9 @@ namespace ObroTia.ModulCiftlik
                     }
                     if (malzeamebilgi != null)
                     {
-                        // Stock on hand plus this slip's previously saved quantity gives the stock
-                        // as if the old version of the slip were undone. It is added back because,
+                        // Stock on hand plus this slip's previously saved quantity (counted only when
+                        // it was saved in this warehouse) gives the stock as if the old version of
+                        // the slip were undone. It is added back because,
                         // when editing, the old slip's stock-out lines are still in BelgeDetaylari
                         // at this point and are only deleted further down. NegatifSeviyeDurumu 1
                         // only warns and 2 stops the save.
