@@ -61,7 +61,7 @@ namespace ObroTia.ModulCrm
                     a.DuzenlemeZamani
 
 
-                }).OrderByDescending(x => x.Id).ToList();
+                }).OrderByDescending(x => x.Tarih).ToList();
 
                 DataTable dt = new DataTable();
                 dt = Kutuphanem.EntityGerecleri.LINQToDataTable(sorgu);
