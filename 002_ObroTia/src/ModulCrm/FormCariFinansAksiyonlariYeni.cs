@@ -272,12 +272,10 @@ namespace ObroTia.ModulCrm
         /// </summary>
         private void FormCariFinansAksiyonlariYeni_KeyDown(object sender, KeyEventArgs e)
         {
-            // Eğer MessageEdit aktifse ve Enter tuşu basılmışsa, context menüyü engelle
             if (this.ActiveControl == messageEdit && e.KeyCode == Keys.Return)
             {
                 // Returning here stops the Enter-to-Tab step below from moving focus out of the
                 // message box. MessageEdit_KeyDown sends the message instead.
-                e.Handled = true; // Bu tuşun context menüyü tetiklemesini engelle
                 return;
             }
 
@@ -634,7 +632,7 @@ namespace ObroTia.ModulCrm
                                   .FirstOrDefault();
 
                         dateEditTarih.DateTime = DateTime.Now;
-                        buttonEditKodu.Text = cari.Adi;
+                        buttonEditKodu.Text = cari?.Adi;
                         buttonEditKodu.Tag = gelencariid;
                         textEditGorusulenKisi.Text = $"{adSoyad.Adi} {adSoyad.Soyadi}";
                         textEditTutar.Text = "0";
@@ -680,7 +678,7 @@ namespace ObroTia.ModulCrm
                     catch { }
                     Erp.Tablolariguncelle(1);
 
-                    bool Yetki = (Erp.YetkiGetir("Cari Finans Aksiyonları", "Yetki").Any(y => y)) && gelenkopya == true;
+                    bool Yetki = Erp.YetkiGetir("Cari Finans Aksiyonları", "Yetki").Any(y => y);
                     if (Yetki == false)
                     {
                         groupControl2.Enabled = false;
