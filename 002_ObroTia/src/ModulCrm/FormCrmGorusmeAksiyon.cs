@@ -100,7 +100,7 @@ namespace ObroTia.ModulCrm
                     int silinecekId = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities _Erp_EntitiyEntities = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities _Erp_EntitiyEntities = new Erp_EntitiyEntities())
                         if (silinecekId > 0)
                         {
 
