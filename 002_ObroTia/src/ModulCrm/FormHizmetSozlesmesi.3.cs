@@ -204,6 +204,11 @@ namespace ObroTia.ModulCrm
                         int ozelid = Convert.ToInt32(gridViewBakimperyotlari.GetRowCellValue(gridViewBakimperyotlari.FocusedRowHandle, "Id").ToString());
                 
                         var peryotlar = cp.HizmetSozlesmePeryot.Where(p => p.Id == ozelid).FirstOrDefault();
+                        if (peryotlar.Faturalandi == true)
+                        {
+                            FormMesaj.ShowBox("Peryot Zaten Faturalandı!", "Dikkat!", FormMesaj.MesajTuru.Hata);
+                            return;
+                        }
                         // gelenid is the contract being edited. The invoice is normal, not hidden,
                         // has no custom date, and is described with the period date.
                         if (PeryotFaturaKaydet(gelenid, ozelid, "", false, null, "Peryot " + peryotlar.Tarih.Value.ToShortDateString())>0)
@@ -217,9 +222,9 @@ namespace ObroTia.ModulCrm
 
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox(" Fatura Oluşturulamadı Hata:.(" + ex.ToString() + ")", "Hata!.", 1, FormMesaj.MesajTuru.Hata);
                 }
 
             }
