@@ -58,16 +58,22 @@ namespace ObroTia.ModulCrm
                 if (GelenId <= 0)
                 {
                     FormMesaj.ShowBox("Önce Kayıt Oluşturulmalı Kayıt Ediliyor...", "Dikkat!", 999, FormMesaj.MesajTuru.Bilinmeyen);
-                    GelenId = Kaydet();
+                    Kaydet();
                 }
                 if (GelenId > 0)
                 {
 
                     var Sozlesme = db.SatisSozlesmeleri.Where(p => p.Id == GelenId).FirstOrDefault<SatisSozlesmeleri>();
                     var KrediHesabi = new KrediHesabi();
-                    // Convert.ToDecimal throws if the instalment amount box is empty or not a
-                    // number, and nothing here catches it.
-                    var tabloyeni = KrediHesabi.Hesapla(dateEdittaksitbaslangici.DateTime, Convert.ToDecimal(textEditTaksitTutari.Text), 0, 0, 0, Convert.ToDecimal(numericUpDownTaksitSayisi.Value));
+                    // If the instalment amount box is empty or not a number, a message is shown
+                    // and nothing is written.
+                    decimal taksitTutari;
+                    if (!decimal.TryParse(textEditTaksitTutari.Text, out taksitTutari))
+                    {
+                        FormMesaj.ShowBox("Taksit Tutarı Geçersiz", "Dikkat!", 999, FormMesaj.MesajTuru.Bilinmeyen);
+                        return;
+                    }
+                    var tabloyeni = KrediHesabi.Hesapla(dateEdittaksitbaslangici.DateTime, taksitTutari, 0, 0, 0, Convert.ToDecimal(numericUpDownTaksitSayisi.Value));
 
                     // Each click adds a full new set of rows; rows already saved for this contract
                     // are not removed here.
@@ -281,14 +287,15 @@ namespace ObroTia.ModulCrm
                     }
                 }
                 // These lists run only when everything above succeeds. Any earlier exception skips
-                // them silently.
+                // them and shows a message.
                 PlaniListele();
                 KalemListele();
                 DigerOdemeleriListele();
                 PesinatOdemeleriListele();
             }
-            catch
+            catch (Exception ex)
             {
+                FormMesaj.ShowBox(ex.Message, "Dikkat!", 999, FormMesaj.MesajTuru.Bilinmeyen);
             }
         }
 
