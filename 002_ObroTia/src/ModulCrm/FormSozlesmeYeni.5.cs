@@ -61,6 +61,21 @@ namespace ObroTia.ModulCrm
                     return;
                 }
 
+                decimal kontrolTutar = 0;
+                decimal kontrolKdv = 0;
+                bool tutarGecerli = decimal.TryParse(textEditFaturaDahilTutar.Text, out kontrolTutar) && decimal.TryParse(textEditFaturaKdvOrani.Text, out kontrolKdv);
+                if (tutarGecerli)
+                {
+                    try { Erp.KdvAyirNetGetir(kontrolTutar, kontrolKdv); } catch { tutarGecerli = false; }
+                }
+                if (!tutarGecerli)
+                {
+                    FormMesaj.ShowBox("Tutar veya KDV Oranı Geçersiz.\nLütfen Kontrol Ediniz.!", "Geçersiz Tutar!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                    ActiveControl = textEditFaturaDahilTutar;
+                    textEditFaturaDahilTutar.Focus();
+                    return;
+                }
+
                 belge.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
                 belge.Kdv = 0;
                 belge.TevfikatTutar = 0;
@@ -112,13 +127,13 @@ namespace ObroTia.ModulCrm
                     AnaMiktari = Miktar * BrmCarpani;
                     string Brm = malzemebilgisi.Brm1;
                     decimal hctut = 0;
-                    // Unparsable text leaves the amount at 0 with no message, so the invoice line
-                    // is created with a zero price.
+                    // The text is checked before the invoice is saved, so unparsable input never
+                    // reaches this point.
                     try { hctut = Convert.ToDecimal(textEditFaturaDahilTutar.Text); } catch { }
                     decimal kdvoran = 0;
                     try { kdvoran = Convert.ToDecimal(textEditFaturaKdvOrani.Text); } catch { }
                     decimal HariçTutar = 0;
-                    // If this call throws, the unit price stays 0.
+                    // This call was already checked with the same inputs before the invoice was saved.
                     try { HariçTutar = Erp.KdvAyirNetGetir(hctut, kdvoran); } catch { }
 
                     belgedetay.Tarih = belge.Tarih;
