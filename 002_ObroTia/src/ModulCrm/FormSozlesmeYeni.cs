@@ -215,7 +215,7 @@ namespace ObroTia.ModulCrm
                 try
                 {
                     int Id = (int)gridViewKrediodeme.GetRowCellValue(gridViewKrediodeme.FocusedRowHandle, "Id");
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     // A row with Id 0 has never been stored. It has nothing to remove from the
                     // database and is left untouched here.
                     if (Id > 0)
@@ -404,10 +404,12 @@ namespace ObroTia.ModulCrm
                         db.SatisSozlesmeleri.Add(stiseski);
                     }
                     db.SaveChanges();
+                    GelenId = stiseski.Id;
 
                     // Saving first gives a new contract its Id, and the plan and other payment
                     // rows are stored under that Id. If either call below throws, the catch
-                    // returns 0 even though the contract itself is already saved.
+                    // returns 0 even though the contract itself is already saved; GelenId keeps
+                    // its Id, so saving again updates it.
                     OdemePlaniKaydet(stiseski.Id);
                     DigerOdemeKaydet(stiseski.Id);
                     return stiseski.Id;
