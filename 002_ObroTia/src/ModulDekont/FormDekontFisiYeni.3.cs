@@ -82,14 +82,6 @@ namespace ObroTia.ModulDekont
                        
                         return;
                     }
-                    // The shared counter moves forward only when the typed number equals the next
-                    // suggested one, so a hand-typed number leaves the sequence unchanged. This
-                    // happens before the branch and project checks below, so the counter has
-                    // already moved forward when either of them returns.
-                    if(textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Dekont, gelenbelgeturu))
-                    {
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Dekont, gelenbelgeturu);
-                    }
                 }
                 yenifis.Aciklama = memoEditAciklama.Text;
                 yenifis.BelgeNo = textEditBelgeNo.Text;
@@ -240,10 +232,9 @@ namespace ObroTia.ModulDekont
                             dbx.Entry(shrx).State = System.Data.Entity.EntityState.Deleted;
                         }
                     }
-                    // This commits the header changes and the removal of the old lines and linked
-                    // rows before any new row is built. If the rebuild below throws, the voucher
-                    // stays saved without lines.
-                    dbx.SaveChanges();
+                    // The header changes and the removal of the old lines and linked rows are only
+                    // marked here. They go out with the new rows in the final save, so if the
+                    // rebuild below throws, the old lines are kept.
                     Erp.LogEkle("Dekont Fişi Değiştirdi.  Fiş No : " +yenifis.No, "Dekont   Fişi Değiştirdi. Fiş No : " + yenifis.No + " Tarihi :" + yenifis.Tarih.Value.ToShortDateString(), 38, 1, yenifis.Id, false,true,false);
                 }
                 
@@ -259,6 +250,13 @@ namespace ObroTia.ModulDekont
                     // ledger row below stores yenifis.Id, and before this save it would not be set
                     // yet.
                     dbx.SaveChanges();
+                    // The shared counter moves forward only when the typed number equals the next
+                    // suggested one, so a hand-typed number leaves the sequence unchanged. This
+                    // happens after the header is saved, so a failed check leaves the counter as it was.
+                    if(textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Dekont, gelenbelgeturu))
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.Dekont, gelenbelgeturu);
+                    }
                     Erp.LogEkle("Dekont Fişi Ekledi. Fiş No : " + yenifis.No, "Dekont Fişi Ekledi..Fiş No : " + yenifis.No + " Tarihi :" + yenifis.Tarih.Value.ToShortDateString(), 38, 1, yenifis.Id, false, false, true);
 
                 }
@@ -288,8 +286,7 @@ namespace ObroTia.ModulDekont
                         arxd.Aciklama = gridViewKalemler.GetRowCellValue(i, "Aciklama").ToString();
                       
                         // When the header has no description, it takes the first line's
-                        // description. The header has already been saved, so the change goes out
-                        // with the final save.
+                        // description. The change goes out with the final save.
                         if (yenifis.Aciklama == "")
                         {
                             yenifis.Aciklama = arxd.Aciklama;
@@ -532,12 +529,12 @@ namespace ObroTia.ModulDekont
                                 
                                 bag.No = yenifis.No;
                                 // When editing, the original creator and creation time captured
-                                // while the old rows were removed are restored, and the editor is
-                                // stamped. New vouchers get the current user and time instead.
+                                // while the old rows were removed are restored when present, and
+                                // the editor is stamped. New vouchers get the current user and time instead.
                                 if (gelenid > 0)
                                 {
-                                    bag.KaydedenKullanici = enskaydeden;
-                                    bag.KayitTarihi = enskayittarihi;
+                                    bag.KaydedenKullanici = enskaydeden != "" ? enskaydeden : FormMenu.AktifKullanici.AdiSoyadi;
+                                    bag.KayitTarihi = enskayittarihi != Convert.ToDateTime("01-01-1990") ? enskayittarihi : DateTime.Now;
                                     bag.DegistirmeTarihi = DateTime.Now;
                                     bag.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                                 }
@@ -635,9 +632,9 @@ namespace ObroTia.ModulDekont
                             shar.DovizTuru = arxd.DovizTuru;
                             shar.DovizKuru = arxd.DovizKuru;
                             shar.Aciklama = arxd.Aciklama;
-                            // Bank amounts are multiplied only when the rate is above arxp (1). At
-                            // rate 1 or below, Borc and Alacak are copied as entered.
-                            if (shar.DovizKuru > arxp)
+                            // Bank amounts are multiplied whenever the rate differs from arxp (1).
+                            // At rate 1, Borc and Alacak are copied as entered.
+                            if (shar.DovizKuru != arxp)
                             {
                                     try
                                     {
