@@ -184,11 +184,12 @@ namespace ObroTia.ModulDekont
                             var stream = new System.IO.MemoryStream();
                             gridViewKalemler.SaveLayoutToStream(stream, _OptionsLayoutGrid);
 
-                            // The lookup filters only on FormName, with the highest Id winning.
-                            // KullaniciId and GridName set below play no part in which record is
-                            // read or overwritten.
+                            // The lookup filters on FormName and KullaniciId, with the highest Id
+                            // winning. GridName set below plays no part in which record is read
+                            // or overwritten.
+                            int? kullaniciId = FormMenu.AktifKullanici.ID > 0 ? FormMenu.AktifKullanici.ID : (int?)null;
                             var rehberKaydi = context.KullaniciRehberGorunum
-                                   .Where(kayit => kayit.FormName == this.Name )
+                                   .Where(kayit => kayit.FormName == this.Name && kayit.KullaniciId == kullaniciId)
                                   .OrderByDescending(kayit => kayit.Id)
                                   .FirstOrDefault();
                             if (rehberKaydi != null)
@@ -244,8 +245,9 @@ namespace ObroTia.ModulDekont
                     //layout kaydı db de aranacak.
                     using (var context = new Erp_EntitiyEntities())
                     {
+                        int? kullaniciId = FormMenu.AktifKullanici.ID > 0 ? FormMenu.AktifKullanici.ID : (int?)null;
                         var rehberKaydi = context.KullaniciRehberGorunum
-                            .Where(kayit => kayit.FormName == this.Name )
+                            .Where(kayit => kayit.FormName == this.Name && kayit.KullaniciId == kullaniciId)
                             .OrderByDescending(kayit => kayit.Id)
                             .FirstOrDefault();
                         if (rehberKaydi != null)
