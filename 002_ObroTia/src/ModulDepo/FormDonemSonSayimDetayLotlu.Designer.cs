@@ -1271,6 +1271,11 @@ namespace ObroTia.ModulDepo
         private void button1_Click(object sender, EventArgs e)
         {
             int lot = 1;
+            if (AktifAmbar == null)
+            {
+                Kutuphanem.messageboxlarım.hata_mesaj("Lütfen Ambar Seçiniz.", "Hata");
+                return;
+            }
             using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
             {
 
@@ -1278,10 +1283,16 @@ namespace ObroTia.ModulDepo
                 ErpEntityLibrary.MalzemeFisleri fiseksigi = new ErpEntityLibrary.MalzemeFisleri();
                 ErpEntityLibrary.MalzemeFisleri fisfazlasi = new ErpEntityLibrary.MalzemeFisleri();
 
-                fiseksigi.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Malzeme, 22);
-                Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 22);
-                fisfazlasi.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Malzeme, 21);
-                Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 21);
+                if (checkBox1.Checked)
+                {
+                    fiseksigi.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Malzeme, 22);
+                    Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 22);
+                }
+                if (checkBox2.Checked)
+                {
+                    fisfazlasi.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Malzeme, 21);
+                    Erp.YeniKayitNumaraArtir(Erp.Modul.Malzeme, 21);
+                }
 
 
                 fiseksigi.Aciklama = textBoxNo.Text + " Nolu Sayım Fişinden Oluşan " + textBoxAciklama.Text;
@@ -1323,7 +1334,10 @@ namespace ObroTia.ModulDepo
                 fisfazlasi.EklemeZamani = DateTime.Now;
                 fisfazlasi.EkleyenKullaniciAdiSoyadi = FormMenu.AktifKullanici.AdiSoyadi;
                 fisfazlasi.EkleyenKullaniciId = FormMenu.AktifKullanici.ID;
-                context.MalzemeFisleri.Add(fisfazlasi);
+                if (checkBox2.Checked)
+                {
+                    context.MalzemeFisleri.Add(fisfazlasi);
+                }
                 context.SaveChanges();
 
 
@@ -1358,7 +1372,10 @@ namespace ObroTia.ModulDepo
                 fiseksigi.EklemeZamani = DateTime.Now;
                 fiseksigi.EkleyenKullaniciAdiSoyadi = FormMenu.AktifKullanici.AdiSoyadi;
                 fiseksigi.EkleyenKullaniciId = FormMenu.AktifKullanici.ID;
-                context.MalzemeFisleri.Add(fiseksigi);
+                if (checkBox1.Checked)
+                {
+                    context.MalzemeFisleri.Add(fiseksigi);
+                }
                 context.SaveChanges();
 
                 context.SaveChanges();
@@ -1400,6 +1417,11 @@ namespace ObroTia.ModulDepo
                         {
                             fark = 0;
                         }
+                    }
+
+                    if ((fark < 0 && !checkBox1.Checked) || (fark > 0 && !checkBox2.Checked))
+                    {
+                        fark = 0;
                     }
 
                     if (fark != 0)
@@ -1781,6 +1803,11 @@ namespace ObroTia.ModulDepo
 
         private void buttonHesapla_Click(object sender, EventArgs e)
         {
+            if (comboBox1.SelectedIndex == 1 && AktifAmbar == null)
+            {
+                Kutuphanem.messageboxlarım.hata_mesaj("Lütfen Ambar Seçiniz.", "Hata");
+                return;
+            }
             double cikis_toplam = 0;
             double giris_toplam = 0;
 
