@@ -21,6 +21,7 @@ namespace ObroTia.ModulDepo
                 seciliindexsatiri = gridViewliste.FocusedRowHandle;
             }
             catch { };
+            bool gizliBakiyeFiltresi = checkEditsadeceStoktakiler.Checked && BakiyeGosterilmesin == true;
             using (var erp = new Erp_EntitiyEntities())
             {
                 // Only sheet lots (TURU 2) are read. Balance is the sum of ANAMIKTAR times TUR per
@@ -30,6 +31,7 @@ namespace ObroTia.ModulDepo
                 var qq = from lot in erp.TBL_DEPO_LOTURUNYERI.Where(lot=>lot.TURU==2)//Sadece Sac Lotlarını çeker sac gelmesi için 2 ye çekiyoruz
                           from malzeme in erp.Malzemeler.Where(malz => malz.MalzemeId == lot.MalzemeID).DefaultIfEmpty()
                           from hareket in erp.TBL_DEPO_LOTHAREKET.Where(har => har.LOTURUNYERIID == lot.ID).DefaultIfEmpty().GroupBy(har => har.LOTURUNYERIID)
+                          where !gizliBakiyeFiltresi || hareket.Sum(har => har.ANAMIKTAR * har.TUR) > 0
                           select new 
                           {
                               MalzemeAdi= malzeme.Adi,
@@ -94,9 +96,9 @@ namespace ObroTia.ModulDepo
                               RezerveMiktar = hareket.Where(har => har.Rezerve == true && har.Talep != true).Sum(har => har.ANAMIKTAR),
                           };
                 if (checkBoxYazdirilmayanListele.Checked) qq = qq.Where(s => s.Basim != 1);
-                // Bakiye is already zero when BakiyeGosterilmesin is true, so with both options on
-                // this filter drops every row.
-                if (checkEditsadeceStoktakiler.Checked) qq = qq.Where(s => s.Bakiye > 0);
+                // Bakiye is already zero when BakiyeGosterilmesin is true, so in that case the stock
+                // filter is applied on the real balance inside the query above.
+                if (checkEditsadeceStoktakiler.Checked && BakiyeGosterilmesin != true) qq = qq.Where(s => s.Bakiye > 0);
                 if (checkEditSectikceFiltrele.Checked)
                 {
                     // Kind and type are compared with the exact combo text.
