@@ -39,7 +39,7 @@ namespace ObroTia.ModulDepo
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
 
-                YuklemeemirBelgeleri yuklemeemirBelgeleri = erp.YuklemeemirBelgeleri.Where(b => b.Id == GelenBelgeId).FirstOrDefault();
+                YuklemeemirBelgeleri yuklemeemirBelgeleri = erp.YuklemeemirBelgeleri.Where(b => b.Id == GelenEmirBelgeId).FirstOrDefault();
                 if (yuklemeemirBelgeleri != null)
                 {
                     aktifemir = erp.YuklemeEmirleri.Where(b => b.Id == yuklemeemirBelgeleri.EmirId).FirstOrDefault();
