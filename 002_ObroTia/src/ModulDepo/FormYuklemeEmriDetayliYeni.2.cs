@@ -101,7 +101,7 @@ namespace ObroTia.ModulDepo
                 textEditToplamTutar.Text = toplamtutar.ToString("N2");
                 var yuklemeemirEvrak = entity.YuklemeEmirleri.Where(em => em.Id == GelenId).FirstOrDefault();
                 // If no order matches GelenId or saving throws, nothing is stored, though the text
-                // boxes already show the new totals.
+                // boxes already show the new totals. A new order (GelenId 0) is not reported.
                 try
                 {
                     yuklemeemirEvrak.ToplamBrutKg = toplam2;
@@ -112,7 +112,11 @@ namespace ObroTia.ModulDepo
                     yuklemeemirEvrak.NoktaSayisi = noktalar.Count;
                     entity.SaveChanges();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    if (GelenId > 0)
+                        XtraMessageBox.Show(ex.Message);
+                }
             }
         }
 
