@@ -103,7 +103,13 @@ namespace ObroTia.ModulDepo
 
                     erp.SaveChanges();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    if (emir != null)
+                    {
+                        XtraMessageBox.Show(ex.Message);
+                    }
+                }
             }
         }
 
