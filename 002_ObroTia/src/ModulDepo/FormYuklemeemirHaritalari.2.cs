@@ -252,7 +252,7 @@ namespace ObroTia.ModulDepo
 
                 ImageLayer imageLayer = new ImageLayer();
                 imageLayer.DataProvider = provider;
-                mapControl1.Layers.Add(imageLayer);
+                mapControl1.Layers.Insert(0, imageLayer);
 
 
 
@@ -269,7 +269,7 @@ namespace ObroTia.ModulDepo
         /// <summary>
         /// The overlay goes into Overlays, not Layers. The Layers.Clear calls in HaritaListele
         /// therefore leave it in place, and it is added only once here. Exceptions here are
-        /// swallowed silently; Listele reports its own errors.
+        /// reported, as Listele reports its own errors.
         /// </summary>
         private void FormYuklemeemirHaritalari_Load(object sender, EventArgs e)
         {
@@ -302,8 +302,10 @@ namespace ObroTia.ModulDepo
               
                 Listele();
             }
-            catch
-            { }
+            catch (Exception hata)
+            {
+                FormMesaj.ShowBox(hata.ToString(), FormMesaj.MesajTuru.Hata);
+            }
         }
 
         /// <summary>
@@ -344,6 +346,7 @@ namespace ObroTia.ModulDepo
             source.AttributeMappings.Add(new MapItemAttributeMapping { Member = "Aciklama", Name = "Aciklama" });
             source.AttributeMappings.Add(new MapItemAttributeMapping { Member = "Turu", Name = "Turu" });
             source.AttributeMappings.Add(new MapItemAttributeMapping { Member = "Id", Name = "Id" });
+            source.AttributeMappings.Add(new MapItemAttributeMapping { Member = "Konu", Name = "Konu" });
             // Building the data source also moves the map centre and zoom as a side effect.
             source.DataSource = HaritaKonumlariListele();
             itemsLayer.Data = source;
@@ -362,6 +365,7 @@ namespace ObroTia.ModulDepo
             infoLayer.DataProvider = searchProvider;
             searchProvider.BingKey = BingMapKey;
             searchProvider.ShowSearchPanel = false;
+            searchProvider.SearchCompleted -= new BingSearchCompletedEventHandler(searchDataProvider_SearchCompleted);
             searchProvider.SearchCompleted += new BingSearchCompletedEventHandler(searchDataProvider_SearchCompleted);
           
         }
@@ -548,6 +552,8 @@ namespace ObroTia.ModulDepo
                 if (Seciliid > 0)
                 {
                     YuklemeemirBelgeleri emir = erp.YuklemeemirBelgeleri.Where(em => em.Id == Seciliid).FirstOrDefault();
+                    if (emir == null)
+                        return;
                     erp.YuklemeemirBelgeleri.Remove(emir);
 
                     // The key values are read from emir after Remove. Marking the entity for
