@@ -81,8 +81,9 @@ namespace ObroTia.ModulDepo
             this.mapControl1.Overlays.Add(overlay2);
                 Listele();
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message);
             }
         }
         void HaritaListele()
@@ -108,6 +109,7 @@ namespace ObroTia.ModulDepo
             adapter.AttributeMappings.Add(new MapItemAttributeMapping { Member = "Aciklama", Name = "Aciklama" });
             adapter.AttributeMappings.Add(new MapItemAttributeMapping { Member = "Turu", Name = "Turu" });
             adapter.AttributeMappings.Add(new MapItemAttributeMapping { Member = "Id", Name = "Id" });
+            adapter.AttributeMappings.Add(new MapItemAttributeMapping { Member = "Konu", Name = "Konu" });
             adapter.DataSource = HaritaKonumlariListele();
             itemsLayer.Data = adapter;
             itemsLayer.ItemImageIndex = 1;
@@ -124,6 +126,7 @@ namespace ObroTia.ModulDepo
             infoLayer.DataProvider = searchProvider;
             searchProvider.BingKey = token;
             searchProvider.ShowSearchPanel = false;
+            searchProvider.SearchCompleted -= searchDataProvider_SearchCompleted;
             searchProvider.SearchCompleted += searchDataProvider_SearchCompleted;
         }
         MapItem CreateNokta(GeoPoint location, string name, string path, int index)
@@ -289,6 +292,8 @@ namespace ObroTia.ModulDepo
                 if (Seciliid > 0)
                 {
                     YuklemeemirBelgeleri emir = context.YuklemeemirBelgeleri.Where(em => em.Id == Seciliid).FirstOrDefault();
+                    if (emir == null)
+                        return;
                     // Remove only marks the row. Its EmirId, BelgeTuru and BelgeId stay readable
                     // for the lookups below until SaveChanges.
                     context.YuklemeemirBelgeleri.Remove(emir);
