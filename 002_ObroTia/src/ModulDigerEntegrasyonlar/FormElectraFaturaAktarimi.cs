@@ -123,9 +123,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     Kutuphanem.messageboxlarım.hata_mesaj("Excel Dosyası Okunamadı!", "Dikkat!");
 
                 }
-                // Reads from openFileDialog1.FileName. FileOk copied that same value into the path
-                // box, so both name the same file.
-                dt = Kutuphanem.excel_islem.Excel_Oku_belli_sutun_otosatirson(openFileDialog1.FileName, 1, sutunlarSiparisler, sutunlarSiparisler[0], 1, 20000);
+                // Reads from the path box, the same path that was opened above, so both name the
+                // same file.
+                dt = Kutuphanem.excel_islem.Excel_Oku_belli_sutun_otosatirson(textEditDosyaYol.Text, 1, sutunlarSiparisler, sutunlarSiparisler[0], 1, 20000);
             }
             else
             {
@@ -345,7 +345,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                 gridLookUpEditAmbar.Focus();
                                 return;
                             }
-                            if (gridLookUpEditBolum.EditValue != null)
+                            if (gridLookUpEditBolum.EditValue != null && gridLookUpEditBolum.EditValue.ToString() != "")
                             {
                                 tbl.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
                             }
@@ -573,7 +573,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                 siparisdetaybilgisi.Add(steleszz);
                             }
                         }
-                        if (tbl != null)
+                        if (gridViewliste.DataRowCount > 0)
                         {
                             db.Siparisler.Add(tbl);
                             db.SaveChanges();
@@ -623,7 +623,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                 {
                                     evvelkisiparis = siparisno;
                                     // Header values come from the group's last row. OdemeId is
-                                    // read from the first line, so the group needs at least one
+                                    // read from the first line, or is 0 when the group has no
                                     // line.
                                     int ffsdfsdsdfsdfdsfds = klm.FaturaKaydet(
                                         (DateTime)tbl.Tarih, //Fatura Tarih
@@ -638,10 +638,11 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                         siparisdetaybilgisi,
                                         0, // secilen ürün id
                                         false, //  eski kayitlari alta ekle true
-                                        siparisdetaybilgisi.FirstOrDefault().OdemeId // odeme id
+                                        (siparisdetaybilgisi.FirstOrDefault()?.OdemeId ?? 0) // odeme id
                                         );
-                                    // Only the line list is reset here. Every header field is
-                                    // overwritten again by the next row.
+                                    // The header and the line list are reset so the next group
+                                    // does not reuse this group's values.
+                                    tbl = new Siparisler();
                                     siparisdetaybilgisi = new List<ErpModuleFatura.FaturaKalemiBasit>();
                                 }
                             }
@@ -724,7 +725,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                 gridLookUpEditAmbar.Focus();
                                 return;
                             }
-                            if (gridLookUpEditBolum.EditValue != null)
+                            if (gridLookUpEditBolum.EditValue != null && gridLookUpEditBolum.EditValue.ToString() != "")
                             {
                                 tbl.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
                             }
@@ -883,7 +884,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         }
                         // The last group is never followed by a row with a different No, so it is
                         // saved here after the loop.
-                        if (tbl != null)
+                        if (gridViewliste.DataRowCount > 0)
                         {
                             int ffsdfsdsdfsdfdsfds = klm.FaturaKaydet(
                                   (DateTime)tbl.Tarih, //Fatura Tarih
@@ -898,7 +899,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                   siparisdetaybilgisi,
                                   0, // secilen ürün id
                                   false, //  eski kayitlari alta ekle true
-                                  siparisdetaybilgisi.FirstOrDefault().OdemeId // odeme id
+                                  (siparisdetaybilgisi.FirstOrDefault()?.OdemeId ?? 0) // odeme id
                                   );
                             db.SaveChanges();
                         }
