@@ -87,6 +87,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             int Carpan = 1;
             try
             {
+                if (gridViewliste.DataRowCount == 0)
+                    return;
                 // One context serves all groups, but each group is committed on its own. A failure
                 // part-way through leaves the groups saved so far in the database.
                 using (Erp_EntitiyEntities efContext = new Erp_EntitiyEntities())
@@ -226,7 +228,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         fis.Tarih = tarih;
                         // The branch is checked on every row. Returning here leaves any groups
                         // already saved in place and drops the group being collected.
-                        if (gridLookUpEditBolum.EditValue != null)
+                        if (gridLookUpEditBolum.EditValue != null && gridLookUpEditBolum.EditValue.ToString() != "")
                             fis.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
                         else
                         {
