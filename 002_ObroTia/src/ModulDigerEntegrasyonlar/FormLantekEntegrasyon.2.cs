@@ -162,7 +162,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     // The value stored on selection is CariId, not the firm code.
                     lookUpEditFasonVerilenFirma.Properties.ValueMember = "CariId";
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox(ex.ToString(), "Hata!", 999, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
     }
