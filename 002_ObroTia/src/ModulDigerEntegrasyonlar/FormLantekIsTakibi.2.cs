@@ -67,8 +67,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 					gridLookUpEditOperasyon.Properties.DisplayMember = "Adi";
 					gridLookUpEditOperasyon.Properties.ValueMember = "Id";
 				}
-				catch
+				catch (Exception ex)
 				{
+					FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
 				}
 			}
 		}
@@ -144,8 +145,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 					FormMesaj.ShowBox("Lantek İş Seçili Değil!", FormMesaj.MesajTuru.Hata);
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
 			}
 		}
 		private void simpleButtonbitir_Click(object sender, EventArgs e)
@@ -178,8 +180,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 						FormMesaj.ShowBox("Lantek İş Operasyonu Seçili Değil!", FormMesaj.MesajTuru.Hata);
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
 				}
 			}
 		}
@@ -200,6 +203,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 								erp.IsTakibiBaslaBitir.Remove(isTaip);
 								erp.SaveChanges();
 								DetayListele();
+								Listele();
 							}
 						}
 					}
@@ -208,8 +212,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 						FormMesaj.ShowBox("Lantek İş Operasyonu Seçili Değil!", FormMesaj.MesajTuru.Hata);
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
 				}
 			}
 		}
