@@ -185,7 +185,6 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     try
                     {
                         SatirKayit.ToplamMaliyet = Convert.ToDecimal(textEditToplamMaliyet.Text);
-                        SatirKayit.ToplamMaliyet = SatirKayit.ToplamMaliyet - SatirKayit.BukumMaliyeti - SatirKayit.FasonMaliyeti;
                     }
                     catch
                     {
