@@ -36,7 +36,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         LotNo = (from lot in erp.TBL_DEPO_LOTURUNYERI where lot.ID == l.LotId select lot.LOTNO).FirstOrDefault(),
                         ParcaSayisi = erp.LantekIsListesi.Count(p=>p.YerlesimId == l.Id),
                         ToplamM2 = erp.LantekIsListesi.Where(p => p.YerlesimId == l.Id).Sum(pr => (((pr.DIS_Length / 1000 * (pr.DIS_Width / 1000) * (decimal)(pr.DIS_Nest_Quantity == null ? 1 : pr.DIS_Nest_Quantity)))) * (decimal)(pr.NEST_Count==null?1:pr.NEST_Count)),
-                        ParcaAdeti = erp.LantekIsListesi.Where(p => p.YerlesimId == l.Id).Sum(pr => pr.DIS_Nest_Quantity * (decimal)(pr.NEST_Count == null ? 1 : pr.NEST_Count)),
+                        ParcaAdeti = erp.LantekIsListesi.Where(p => p.YerlesimId == l.Id).Sum(pr => (decimal?)(pr.DIS_Nest_Quantity == null ? 1 : pr.DIS_Nest_Quantity) * (decimal)(pr.NEST_Count == null ? 1 : pr.NEST_Count)),
                         l.Aciklama,
                         l.HurdaToplamKg,
                         l.HurdaKgFiyati,
