@@ -845,5 +845,22 @@ namespace ObroTia
                 if (mesajgoster) FormMesaj.ShowBox(hata.ToString(), "Hata", 999, FormMesaj.MesajTuru.Hata);
             }
         }
+
+        /// <summary>
+        /// The bold copy of a grid font, made once per font and shared, so painting a row or cell
+        /// creates no new Font.
+        /// </summary>
+        private static readonly Dictionary<Font, Font> kalinFontlar = new Dictionary<Font, Font>();
+
+        internal static Font KalinFont(Font font)
+        {
+            Font kalin;
+            if (!kalinFontlar.TryGetValue(font, out kalin))
+            {
+                kalin = new Font(font.FontFamily, font.Size, FontStyle.Bold);
+                kalinFontlar[font] = kalin;
+            }
+            return kalin;
+        }
     }
 }

@@ -655,7 +655,7 @@ namespace ObroTia
                         // Turu 5 and 6 are class rows and are drawn bold.
                         if (malzemeturu == 5 | malzemeturu == 6)
                         {
-                            e.Appearance.Font = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold);
+                            e.Appearance.Font = Erp.KalinFont(e.Appearance.Font);
 
                         }
                     }

@@ -71,7 +71,7 @@ namespace ObroTia.ModulEdevlet
             if (e.RowHandle >= 0)
             {
                 if (View1.GetRowCellValue(e.RowHandle, "Okundu") as bool? != true)
-                    e.Appearance.Font = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold);
+                    e.Appearance.Font = Erp.KalinFont(e.Appearance.Font);
                 if (View1.GetRowCellValue(e.RowHandle, "Kaydedildi") as bool? == true)
                     e.Appearance.ForeColor = Color.Green;
                 if (!string.IsNullOrEmpty(View1.GetRowCellValue(e.RowHandle, "HariciYollaIptalEdildi") as string))

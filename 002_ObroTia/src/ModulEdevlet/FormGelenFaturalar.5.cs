@@ -299,7 +299,7 @@ namespace ObroTia.ModulEdevlet
                     bool okundu = (bool)View1.GetRowCellValue(e.RowHandle, "Okundu");
                     if (!okundu)
                     {
-                        e.Appearance.Font = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold);
+                        e.Appearance.Font = Erp.KalinFont(e.Appearance.Font);
                     }
 
                     bool kaydedildi = (bool)View1.GetRowCellValue(e.RowHandle, "Kaydedildi");

@@ -265,7 +265,7 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
             // Rows with sub-accounts are drawn bold. If the value is missing or not numeric, the
             // conversion fails silently and the row keeps its font.
             if (dval > 0) {
-               e.Appearance.Font = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold);
+               e.Appearance.Font = Erp.KalinFont(e.Appearance.Font);
             }
          } catch {
          }

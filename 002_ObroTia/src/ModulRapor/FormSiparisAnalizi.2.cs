@@ -542,7 +542,7 @@ namespace ObroTia.ModulRapor
                 if (view.GetRowCellValue(e.RowHandle, "Açıklama").ToString() == "Sipariş No")
                 {
                     e.Appearance.ForeColor = Color.Purple;
-                    e.Appearance.Font = new Font(e.Appearance.Font.FontFamily,e.Appearance.Font.Size, FontStyle.Bold);
+                    e.Appearance.Font = Erp.KalinFont(e.Appearance.Font);
                 }
 
             }

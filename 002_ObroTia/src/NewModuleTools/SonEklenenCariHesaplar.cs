@@ -56,7 +56,7 @@ namespace ObroTia.NewModuleTools
             }
             if (Oku == 0)
             {
-                e.Appearance.Font = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold);
+                e.Appearance.Font = Erp.KalinFont(e.Appearance.Font);
             }
         }
 
