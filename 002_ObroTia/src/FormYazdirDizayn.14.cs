@@ -118,7 +118,7 @@ namespace ObroTia
                                 // with zero quantities.
                                 AnaBirimMiktar = erp.YuklemeemirDetaylari.Where(total => total.EmirId == id && total.MalzemeId == aktifMalzeme.MalzemeId).Sum(ss => ss.AnaMiktari).Value;
                             }
-                            catch { }
+                            catch (InvalidOperationException) { }
 
                             DataRow row = dt.NewRow();
 
@@ -145,7 +145,7 @@ namespace ObroTia
                                 var STIAlisMiktar = Math.Floor(AnaBirimMiktar2 / aktifMalzeme.Brm3Carpan.Value);
                                 var Birim3STIMiktar = AnaBirimMiktar - STIAlisMiktar * aktifMalzeme.Brm3Carpan.Value;
                                 var IcindekiAlisMiktar = Birim3STIMiktar;
-                                if (IcindekiAlisMiktar > aktifMalzeme.Brm2Carpan)
+                                if (IcindekiAlisMiktar >= aktifMalzeme.Brm2Carpan && aktifMalzeme.Brm2Carpan > 0)
                                 {
                                     var Birim2IcindekiAlisMiktar = Math.Floor(IcindekiAlisMiktar / aktifMalzeme.Brm2Carpan.Value);
                                     var KusStiMiktarAlis = IcindekiAlisMiktar - Birim2IcindekiAlisMiktar * aktifMalzeme.Brm2Carpan.Value;
@@ -164,8 +164,8 @@ namespace ObroTia
                             else
                             {
                                 var AlisMiktarIcindekiAdet = AnaBirimMiktar;
-                                var STIAlisMiktar = Math.Floor(AlisMiktarIcindekiAdet / aktifMalzeme.Brm2Carpan.Value);
-                                var KusStiMiktarAlis = AlisMiktarIcindekiAdet - STIAlisMiktar * aktifMalzeme.Brm2Carpan.Value;
+                                var STIAlisMiktar = aktifMalzeme.Brm2Carpan > 0 ? Math.Floor(AlisMiktarIcindekiAdet / aktifMalzeme.Brm2Carpan.Value) : 0;
+                                var KusStiMiktarAlis = AlisMiktarIcindekiAdet - STIAlisMiktar * aktifMalzeme.Brm2Carpan.GetValueOrDefault();
                                 row["Brm1Miktari"] = KusStiMiktarAlis;
                                 row["Brm2Miktari"] = STIAlisMiktar;
                                 row["Brm3Miktari"] = 0;
