@@ -30,10 +30,10 @@ namespace ObroTia
                     var hariclar = (from kasa in erp.KasaFisleri where kasa.SirketKodu == FormMenu.SirketNo && kasa.KasaId == Kasakart.ID select kasa);
                     // The SelectMany over DefaultIfEmpty acts as a left join to Belgeler. A
                     // receipt with no document still yields one row with a null belge, which gives
-                    // the "Nakit Cari" labels. A receipt linked to several documents yields one
-                    // row per document, so its amounts appear and are added more than once.
+                    // the "Nakit Cari" labels. A receipt linked to several documents yields a
+                    // row for its first document only, so its amounts are added once.
                     var yeni1 =
-                        hariclar.SelectMany(kasa => erp.Belgeler.Where(b => b.KasaHareketId == kasa.ID).DefaultIfEmpty(), (kasa, belge) => new { kasa, belge })
+                        hariclar.SelectMany(kasa => erp.Belgeler.Where(b => b.KasaHareketId == kasa.ID).Take(1).DefaultIfEmpty(), (kasa, belge) => new { kasa, belge })
                         .OrderBy(q => q.kasa.Tarih)
                         .Select(
     q => new
@@ -135,7 +135,7 @@ namespace ObroTia
                             // FirstOrDefault returns null. The exception is swallowed below and
                             // KasaDevir stays 0. If the debit line succeeds and the credit line
                             // throws, only the debit is kept.
-                            KasaDevir = KasaDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.Value;
+                            KasaDevir = KasaDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.GetValueOrDefault();
                             KasaDevir = KasaDevir - TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamAlacak.Value;
                         }
                         else
@@ -145,7 +145,7 @@ namespace ObroTia
                                           where Kasa.SirketKodu == FormMenu.SirketNo && Kasa.GizliBelge != true && Kasa.Tarih < ReportGelenTarihbas
                                           group Kasa by Kasa.KasaId into kasam
                                           select new { KasatoplamBorc = kasam.Sum(kasa => kasa.Borc), KasatoplamAlacak = kasam.Sum(kasa => kasa.Alacak), kasam.Key };
-                            KasaDevir = KasaDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.Value;
+                            KasaDevir = KasaDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.GetValueOrDefault();
                             KasaDevir = KasaDevir - TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamAlacak.Value;
 
 
@@ -156,7 +156,7 @@ namespace ObroTia
                                           where Kasa.SirketKodu == FormMenu.SirketNo && Kasa.Tarih < ReportGelenTarihbas
                                           group Kasa by Kasa.KasaId into kasam
                                           select new { KasatoplamBorc = kasam.Sum(kasa => kasa.Borc), KasatoplamAlacak = kasam.Sum(kasa => kasa.Alacak), kasam.Key };
-                            KasaDevir = KasaDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.Value;
+                            KasaDevir = KasaDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.GetValueOrDefault();
                             KasaDevir = KasaDevir - TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamAlacak.Value;
                         }
                     }
@@ -173,7 +173,7 @@ namespace ObroTia
                                           where Kasa.SirketKodu == FormMenu.SirketNo && Kasa.GizliBelge == true && Kasa.Tarih <= ReportGelenTarihbit
                                           group Kasa by Kasa.KasaId into kasam
                                           select new { KasatoplamBorc = kasam.Sum(kasa => kasa.Borc), KasatoplamAlacak = kasam.Sum(kasa => kasa.Alacak), kasam.Key };
-                            BakiyeDevir = BakiyeDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.Value;
+                            BakiyeDevir = BakiyeDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.GetValueOrDefault();
                             BakiyeDevir = BakiyeDevir - TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamAlacak.Value;
                         }
                         else
@@ -183,7 +183,7 @@ namespace ObroTia
                                           where Kasa.SirketKodu == FormMenu.SirketNo && Kasa.GizliBelge != true && Kasa.Tarih <= ReportGelenTarihbit
                                           group Kasa by Kasa.KasaId into kasam
                                           select new { KasatoplamBorc = kasam.Sum(kasa => kasa.Borc), KasatoplamAlacak = kasam.Sum(kasa => kasa.Alacak), kasam.Key };
-                            BakiyeDevir = BakiyeDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.Value;
+                            BakiyeDevir = BakiyeDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.GetValueOrDefault();
                             BakiyeDevir = BakiyeDevir - TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamAlacak.Value;
 
 
@@ -194,7 +194,7 @@ namespace ObroTia
                                           where Kasa.SirketKodu == FormMenu.SirketNo && Kasa.Tarih <= ReportGelenTarihbit
                                           group Kasa by Kasa.KasaId into kasam
                                           select new { KasatoplamBorc = kasam.Sum(kasa => kasa.Borc), KasatoplamAlacak = kasam.Sum(kasa => kasa.Alacak), kasam.Key };
-                            BakiyeDevir = BakiyeDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.Value;
+                            BakiyeDevir = BakiyeDevir + TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamBorc.GetValueOrDefault();
                             BakiyeDevir = BakiyeDevir - TekKasa.Where(yeni => yeni.Key == Kasakart.ID).FirstOrDefault().KasatoplamAlacak.Value;
                         }
                     }
