@@ -30,7 +30,6 @@ namespace ObroTia
                 // in the database only at ToList, so filters added later are still applied there.
                 var kasaIslemQuery = erp.KasaFisleri
                     .Where(kasa => kasa.SirketKodu == FormMenu.SirketNo)
-                    .DefaultIfEmpty()
                     .OrderBy(kasa => kasa.Tarih)
                     .Select(kasa => new
                     {
