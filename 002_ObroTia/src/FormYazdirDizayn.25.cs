@@ -130,8 +130,8 @@ namespace ObroTia
                             {
                                 ad = Kutuphanem.stringislem.Soldan(adistr + "****", 3) + "****";
                             }
-                            soyisimstr = Kutuphanem.stringislem.Soldan(soyisimstr + "****", 2) + "******";
                             string tcsonu = Kutuphanem.stringislem.Sagdan("****" + soyisimstr, 3);
+                            soyisimstr = Kutuphanem.stringislem.Soldan(soyisimstr + "****", 2) + "******";
                             dtErp.Rows[0]["MaskeliAdSoyad"] = ad + " " + soyad;
                             dtErp.Rows[0]["MaskeliTckno"] = soyisimstr + tcsonu;
 
