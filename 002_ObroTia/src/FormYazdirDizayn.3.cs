@@ -406,12 +406,12 @@ namespace ObroTia
                             try
                             {
                                 // If reading or storing the quantity throws, the line is printed
-                                // with a quantity of 1 instead of being dropped.
+                                // with an empty quantity instead of being dropped.
                                 drk[2] = hareket.Miktar;
                             }
                             catch
                             {
-                                drk[2] = 1;
+                                drk[2] = DBNull.Value;
                             }
                             drk[3] = hareket.BrmFiyati;
                             drk[4] = hareket.Brut;
