@@ -55,9 +55,12 @@ namespace ObroTia
 
                     dr[0] = FormMenu.AktifKullanici.KullaniciAdi;
                     dr[1] = FormMenu.AktifKullanici.AdiSoyadi;
-                    dr[2] = genel.KurumAdi;
                     dr[3] = sirket.Adi;
-                    dr[4] = genel.BaskanAdi;
+                    if (genel != null)
+                    {
+                        dr[2] = genel.KurumAdi;
+                        dr[4] = genel.BaskanAdi;
+                    }
                     report.dataSetZiraat1.DataTableSabitler.Rows.Add(dr);
                     using (Erp_EntitiyEntities dt1 = new Erp_EntitiyEntities())
                     {
@@ -180,7 +183,7 @@ namespace ObroTia
                                             {
                                                 dr[15] = (hareket.Tutar / hareket.Miktar.Value) * tekarpec;
                                             }
-                                            if (genelsabitler.AraziDekarOlarakHesapla.Value)
+                                            if (genelsabitler.AraziDekarOlarakHesapla == true)
                                             {
                                                 dr[17] = hareket.Miktar.Value / tekarpec;
 
@@ -303,10 +306,10 @@ namespace ObroTia
                             }
 
                         }
-                        // The archive record and its PDF are written whenever NumaraAtla is set,
-                        // including for a preview. Only printing or e-mailing sets SonIhbarTarihi
-                        // or advances the counter.
-                        if (NumaraAtla == true)
+                        // The archive record and its PDF are written when NumaraAtla is set and
+                        // the notice is printed or e-mailed, not for a preview. Only printing or
+                        // e-mailing sets SonIhbarTarihi or advances the counter.
+                        if (NumaraAtla == true && baskionizleme == false)
                         {
                             ZiraatTebligatTakipListesi gel = new ZiraatTebligatTakipListesi();
                             gel.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Ziraat, 100);
@@ -406,8 +409,8 @@ namespace ObroTia
 
                     dr[0] = FormMenu.AktifKullanici.KullaniciAdi;
                     dr[1] = FormMenu.AktifKullanici.AdiSoyadi;
-                    // Unlike the notice, missing constants or company rows only leave these fields
-                    // empty, and the receipt still prints.
+                    // Missing constants or company rows only leave these fields empty, and the
+                    // receipt still prints.
                     try
                     {
                         dr[2] = genel.KurumAdi;
