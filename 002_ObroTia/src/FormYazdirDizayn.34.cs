@@ -84,7 +84,7 @@ namespace ObroTia
                 using Erp_EntitiyEntities garantiVeritabani = new Erp_EntitiyEntities();
 
 
-                var muhplan4 = from muhasebe in garantiVeritabani.MuhasebeHesapPlani.Where(cari => cari.SirketKodu == FormMenu.SirketNo).DefaultIfEmpty()
+                var muhplan4 = from muhasebe in garantiVeritabani.MuhasebeHesapPlani.Where(cari => cari.SirketKodu == FormMenu.SirketNo)
                                orderby muhasebe.Kod
                                select new
                                {
@@ -158,12 +158,12 @@ namespace ObroTia
                     try
                     {
                         string[] ustkod = muplan4.Kod.Split(Convert.ToChar("."));
-                        if (ustkod.Length == 0)
+                        if (ustkod.Length == 1)
                         {
                             ustkod = muplan4.Kod.Split(Convert.ToChar("-"));
                         }
                         // Segment count of the code, used for the indent below. Example:
-                        // 120.01.005 gives 3, and a code without dots gives 1.
+                        // 120.01.005 gives 3; a code without dots is split on dashes, so 120-01 gives 2.
                         adetbul = ustkod.Length;
                     }
                     catch (Exception)
