@@ -76,10 +76,10 @@ namespace ObroTia
                     }
 
                 }
-                catch { }
+                catch { throw; }
 
-                // If the query above throws, tbl stays an empty table and the report still prints,
-                // previews, mails or exports, with no rows.
+                // If the query above throws, the error goes to the outer handler and nothing is
+                // printed, previewed, mailed or exported.
                 report.DataSource = tbl;
 
                 report.DataMember = tbl.TableName;
@@ -162,7 +162,7 @@ namespace ObroTia
                     }
 
                 }
-                catch { }
+                catch { throw; }
 
                 report.DataSource = tbl;
 
@@ -481,13 +481,13 @@ namespace ObroTia
                             client.Credentials = new System.Net.NetworkCredential(rich.MailKullaniciAdi.Trim(), rich.MailParola.Trim());
 
                             // Create the message from scratch
-                            MailMessage message = new MailMessage();
+                            using MailMessage message = new MailMessage();
                             MailAddress from = new MailAddress(rich.MailAdresi.Trim());
                             message.From = from;
                             // MailAddressCollection.Add takes a comma-separated list, so
                             // semicolon-separated input is turned into commas. If any address
-                            // fails to parse, the method returns without sending or reporting
-                            // anything, and the popup stays open.
+                            // fails to parse, the error is reported as a failed mail, and the
+                            // popup stays open.
                             string _to = textEditEmailAdresi.Text.Trim().Replace(";", ",");
 
                             try
@@ -496,7 +496,7 @@ namespace ObroTia
                             }
                             catch
                             {
-                                return;
+                                throw;
                             }
 
                             try
@@ -767,9 +767,9 @@ namespace ObroTia
                         listele();
                     }
                 }
-                catch
+                catch (Exception hata)
                 {
-
+                    FormMesaj.ShowBox(hata.ToString(), "Hata oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
