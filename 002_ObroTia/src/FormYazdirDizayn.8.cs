@@ -225,9 +225,9 @@ namespace ObroTia
                                 datarow1[25] = erp.OdemeTipleri.Where(c => c.ID == hareket.OdemeId).FirstOrDefault().OdemeKodu;
                             }
                             catch { }
-                            datarow1[26] = malzemem.Aciklama1;
+                            try { datarow1[26] = malzemem.Aciklama1; } catch { }
                             datarow1[27] = hareket.AmbarKodu;
-                            datarow1[28] = malzemem.Aciklama2;
+                            try { datarow1[28] = malzemem.Aciklama2; } catch { }
                             try
                             {
                                 datarow1[29] = hareket.TevfikatPay;
@@ -253,8 +253,7 @@ namespace ObroTia
                                 datarow1[39] = hareket.EkVergiTutari;
                             }
                             catch { }
-                            datarow1[40] = malzemem.Brm2;
-                            datarow1[41] = malzemem.Brm1;
+                            try { datarow1[40] = malzemem.Brm2; datarow1[41] = malzemem.Brm1; } catch { }
                             datarow1[42] = hareket.AnaMiktari;
                             // This is the quantity in the second unit. For example, AnaMiktari 120
                             // with Brm2Carpan 12 gives 10. A zero multiplier throws, and the
@@ -269,7 +268,7 @@ namespace ObroTia
                             // Only the barcode of the first unit (BirimSira 1) is printed. When
                             // there is none, an empty string is written instead of leaving the
                             // column unset.
-                            var barkod = erp.MalzemeBarkodlari.Where(b => b.MalzemeId == malzemem.MalzemeId && b.BirimSira == 1).FirstOrDefault();
+                            var barkod = malzemem == null ? null : erp.MalzemeBarkodlari.Where(b => b.MalzemeId == malzemem.MalzemeId && b.BirimSira == 1).FirstOrDefault();
                             if (barkod != null)
                             {
                                 datarow1[45] = barkod.Barkod;
