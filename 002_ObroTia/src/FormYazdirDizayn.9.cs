@@ -252,8 +252,8 @@ namespace ObroTia
                             var malzemem = erps.erp.Malzemeler.Where(c => c.MalzemeId == hareket.MalzemeId).FirstOrDefault();
                             DataRow dr1 = report.dataSetReport1.DataTableIrsaliyeDetay.NewDataTableIrsaliyeDetayRow();
                             dr1[0] = hareket.MalzemeId;
-                            dr1[1] = malzemem.Kodu;
-                            dr1[2] = malzemem.Adi;
+                            dr1[1] = malzemem?.Kodu;
+                            dr1[2] = malzemem?.Adi;
                             dr1[3] = hareket.Miktar;
                             dr1[4] = hareket.Brm;
                             dr1[5] = hareket.BrmFiyati;
@@ -298,12 +298,12 @@ namespace ObroTia
                             {
 
                             }
-                            dr1[26] = malzemem.Aciklama1;
+                            dr1[26] = malzemem?.Aciklama1;
                             dr1[27] = hareket.AmbarKodu;
-                            dr1[28] = malzemem.Aciklama2;
-                            dr1[29] = malzemem.Brm1;
-                            dr1[30] = malzemem.Brm2;
-                            dr1[31] = malzemem.Brm3;
+                            dr1[28] = malzemem?.Aciklama2;
+                            dr1[29] = malzemem?.Brm1;
+                            dr1[30] = malzemem?.Brm2;
+                            dr1[31] = malzemem?.Brm3;
                             try
                             {
                                 dr1[32] = hareket.AnaMiktari;
