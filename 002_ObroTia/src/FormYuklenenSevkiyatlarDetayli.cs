@@ -21,7 +21,8 @@ namespace ObroTia
         /// </summary>
         FormMenu frmana = (FormMenu)Application.OpenForms["FormMenu"];
         /// <summary>
-        /// Filled by the edit popup and read by Save: the line's unit factor, its unit and its Id.
+        /// Filled by the edit popup and read by Save: the line's unit factor, the main unit and
+        /// the line's Id.
         /// </summary>
         decimal AktifDuzenlenenCarpan = 0;
         string BrmAnaBrm = "";
@@ -103,22 +104,22 @@ namespace ObroTia
                         {
                             AktifId = Detay.Id;
                             // Save reuses the factor and unit captured here instead of re-reading
-                            // them. A null BrmCarpani throws into the outer catch, and the popup
-                            // is not shown.
+                            // them. A null BrmCarpani throws into the outer catch, which reports
+                            // it, and the popup is not shown.
                             AktifDuzenlenenCarpan = Detay.BrmCarpani.Value;
                             AktifBrm = Detay.Brm;
                             Malzeme M = db.Malzemeler.Where(m => m.MalzemeId == Detay.MalzemeId).FirstOrDefault();
 
                             try
                             {
-                                // When no document header matches, the empty catch leaves the
-                                // customer name from the previous opening on the label.
+                                // When no document header matches, the catch clears the
+                                // customer name label.
                                 string cariAdi = db.YuklemeemirBelgeleri.Where(f => f.BelgeId == Detay.BelgeId && f.BelgeTuru == Detay.BelgeTuru).FirstOrDefault().CariAdi;
                                 labelControlCariAdi.Text = cariAdi;
                             }
                             catch
                             {
-
+                                labelControlCariAdi.Text = "";
                             }
                             
                             if(M!=null)
@@ -127,6 +128,8 @@ namespace ObroTia
                                 labelControlMalzeme.Text = M.Kodu + " " + M.Adi;
                             }
 
+                            textEditEmirdekiAsilKalemMiktari.Text = "";
+                            textEditYuklenenMiktar.Text = "";
                             try
                             {
                                 // Both boxes start from the line's loaded quantity. Only
@@ -143,8 +146,9 @@ namespace ObroTia
 
                             // Sums AnaMiktari over every order line with the same material in the
                             // same order, not only the line this detail came from. If the sum
-                            // cannot be computed, the catch keeps the field's previous text.
+                            // cannot be computed, the field is left empty.
                             var emirdekitoplamMiktari = db.YuklemeemirDetaylari.Where(em => em.MalzemeId == Detay.MalzemeId && em.EmirId == Detay.EmirId).Select(em => em.AnaMiktari);
+                            textEditEmirdekiMiktar.Text = "";
                             try
                             {
                                 textEditEmirdekiMiktar.Text = emirdekitoplamMiktari.Sum(s => s.Value).ToString("N2");
@@ -157,9 +161,9 @@ namespace ObroTia
                             Popupcontenier1.Show();
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        string Msjs = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException?.ToString() + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -571,9 +575,12 @@ namespace ObroTia
                                 if(Belge.BelgeTuru==2 || Belge.BelgeTuru==3)
                                 {
                                     SiparisDetaylari sd = db.SiparisDetaylari.Where(s => s.ID == Belge.BelgeDetayId).FirstOrDefault();
-                                    sd.KalemSevkIptal = true;
-                                    sd.KalemSevkIptalTarihi = DateTime.Now;
-                                    sd.KalemSevkIptalEden = "Yüklemeden İptal " + FormMenu.AktifKullanici.AdiSoyadi;
+                                    if (sd != null)
+                                    {
+                                        sd.KalemSevkIptal = true;
+                                        sd.KalemSevkIptalTarihi = DateTime.Now;
+                                        sd.KalemSevkIptalEden = "Yüklemeden İptal " + FormMenu.AktifKullanici.AdiSoyadi;
+                                    }
                                 }
                                 // The deletions and the order-line flag go through one
                                 // SaveChanges, so they commit together. The header cleanup runs
@@ -624,9 +631,12 @@ namespace ObroTia
                         if (Belge.BelgeTuru == 2 || Belge.BelgeTuru == 3)
                         {
                             SiparisDetaylari sd = db.SiparisDetaylari.Where(s => s.ID == Belge.BelgeDetayId).FirstOrDefault();
-                            sd.KalemSevkIptal = true;
-                            sd.KalemSevkIptalTarihi = DateTime.Now;
-                            sd.KalemSevkIptalEden = "Yüklemeden İptal " + FormMenu.AktifKullanici.AdiSoyadi;
+                            if (sd != null)
+                            {
+                                sd.KalemSevkIptal = true;
+                                sd.KalemSevkIptalTarihi = DateTime.Now;
+                                sd.KalemSevkIptalEden = "Yüklemeden İptal " + FormMenu.AktifKullanici.AdiSoyadi;
+                            }
                         }
 
                         db.SaveChanges();
@@ -641,7 +651,7 @@ namespace ObroTia
         {
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
-                // Any failure, including a missing line or order line, is swallowed here. Nothing
+                // Any failure, including a missing line or order line, is reported here. Nothing
                 // is saved and the popup stays open.
                 try
                 {
@@ -654,13 +664,13 @@ namespace ObroTia
                             decimal miktar = 0;
                             try
                             {
-                                // Text that does not parse leaves miktar at 0, so such an entry is
-                                // saved as zero whenever the stored quantity is not already zero.
+                                // Text that does not parse is reported and nothing is saved.
                                 miktar = Convert.ToDecimal(textEditYuklenenMiktar.Text);
                             }
-                            catch
+                            catch (Exception ex)
                             {
-
+                                string Msjs = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException?.ToString() + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                                return;
                             }
                             // Nothing is written when the entry equals the stored loaded quantity,
                             // but the popup still closes and the list reloads. A null stored
@@ -683,12 +693,13 @@ namespace ObroTia
                                     // With a factor above 1 and an entry below 1, all four
                                     // quantities take entry × factor. For example, factor 12 and
                                     // entry 0.5 give 6 in each field, and Brm is rewritten with
-                                    // the unit captured when the popup opened.
+                                    // the material's main unit, with factor 1.
                                     detay.YuklenenMiktar = miktar*AktifDuzenlenenCarpan;
                                     detay.ToplananMiktar = miktar * AktifDuzenlenenCarpan;
                                     detay.ToplananAnaMiktari = miktar * AktifDuzenlenenCarpan;
                                     detay.YuklenenAnaMiktari = miktar * AktifDuzenlenenCarpan;
-                                    detay.Brm = AktifBrm;
+                                    detay.Brm = BrmAnaBrm;
+                                    detay.BrmCarpani = 1;
                                     ytd.YuklenenAnaMiktar=detay.YuklenenAnaMiktari;
                                 }
                                 else
@@ -711,9 +722,9 @@ namespace ObroTia
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    string Msjs = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException?.ToString() + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
 
