@@ -279,7 +279,7 @@ namespace ObroTia.ModulBanka.DbsDts
 
             if (gridViewliste.FocusedRowHandle > -1)
             {
-                // Any exception in this block is swallowed, and the user sees no message.
+                // Any exception in this block is reported to the user in an error message.
                 try
                 {
                     int seciliid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
@@ -324,8 +324,9 @@ namespace ObroTia.ModulBanka.DbsDts
                         }
                     }
                 }
-                catch
+                catch (Exception hata)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + hata.Message, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
 
             }
