@@ -63,15 +63,18 @@ namespace ObroTia.ModulButce
             {
                 try
                 {
-                    // A null Id makes ToString throw. The empty catch swallows this and any other
-                    // failure, so the editor simply does not open.
+                    // A null Id makes ToString throw. The catch reports this and any other
+                    // failure, and the editor does not open.
                     int kayitid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     FormButceFinansalTahminYeni frm = new FormButceFinansalTahminYeni();
                     frm.gelenid = kayitid;
                     frm.Owner = this;
                     frm.ShowDialog();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox("Hata Oluştu:\n" + ex.Message, "Hata Oluştu", 99, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
@@ -218,7 +221,10 @@ namespace ObroTia.ModulButce
                     frm.Owner = this;
                     frm.ShowDialog();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox("Hata Oluştu:\n" + ex.Message, "Hata Oluştu", 99, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
