@@ -26,8 +26,8 @@ namespace ObroTia.ModulButce
         /// </summary>
         private List<KrediKartiExtreleri> Extreler = new List<KrediKartiExtreleri>();
         /// <summary>
-        /// This flag is set and cleared only on the UI thread, in StartBackgroundLoading and
-        /// RunWorkerCompleted.
+        /// This flag is set and cleared only on the UI thread, in the Load handler,
+        /// StartBackgroundLoading and RunWorkerCompleted.
         /// </summary>
         private bool isLoading = false;
         private bool cekBirSonrakiIsGunu = true;
@@ -41,6 +41,7 @@ namespace ObroTia.ModulButce
         /// thread read it.
         /// </summary>
         private int currentDovizTuruIndex = 0;
+        private bool dovizYenidenYukle = false;
 
         // Renk paleti
         private static class ReportColors
@@ -125,6 +126,7 @@ namespace ObroTia.ModulButce
         /// </summary>
         private void FormButceNakitAkisRaporu_Load(object sender, EventArgs e)
         {
+            isLoading = true;
             // Periyot ComboBox'ını doldur
             comboBoxPeriyot.Items.Clear();
             // These item texts are compared literally throughout the class, so changing them
@@ -159,7 +161,8 @@ namespace ObroTia.ModulButce
             checkEditCekBirSonrakiIsGunu.Checked = cekBirSonrakiIsGunu;
             // SelectedItem is matched against the designer items "1".."10". This assignment, like
             // the Checked assignment above, raises its change handler, which calls
-            // StartBackgroundLoading; calls made while a load is running are dropped there.
+            // StartBackgroundLoading; isLoading is set until the columns are built, so these calls
+            // are dropped there and the single load below runs once the statements are filled.
             comboBoxSenetIsGunu.SelectedItem = senetIsGunu.ToString();
 
             // Extreleri doldur
@@ -170,6 +173,7 @@ namespace ObroTia.ModulButce
 
             // Columns are built from the period combo as it stands at this point.
             SetupGridColumns();
+            isLoading = false;
 
             // Arka planda yükleme başlat (form hiç donmayacak)
             StartBackgroundLoading();
@@ -274,6 +278,11 @@ namespace ObroTia.ModulButce
                 // isLoading is cleared here on the UI thread, after the grid is rebound. Only then
                 // can the next trigger start a new worker.
                 isLoading = false;
+                if (dovizYenidenYukle)
+                {
+                    dovizYenidenYukle = false;
+                    comboBoxDovizTuru_SelectedIndexChanged(comboBoxDovizTuru, EventArgs.Empty);
+                }
             }
         }
 
@@ -382,7 +391,7 @@ namespace ObroTia.ModulButce
                     else
                     {
                         // Haftalık başlıklar
-                        DateTime haftaBaslangic = bugun.AddDays(-(int)bugun.DayOfWeek + 1).AddDays((i - 1) * 7);
+                        DateTime haftaBaslangic = bugun.AddDays(-(((int)bugun.DayOfWeek - 1 + 7) % 7)).AddDays((i - 1) * 7);
                         // Each header spans Monday to Sunday and is shown as dd.MM/dd.MM.
                         DateTime haftaBitis = haftaBaslangic.AddDays(6);
                         colAy.Caption = $"{haftaBaslangic:dd.MM}/{haftaBitis:dd.MM}";
@@ -462,6 +471,13 @@ namespace ObroTia.ModulButce
         /// </summary>
         private void comboBoxDovizTuru_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // A change during a load is applied when that load completes, so the worker never
+            // converts with two currencies.
+            if (isLoading)
+            {
+                dovizYenidenYukle = true;
+                return;
+            }
             currentDovizTuruIndex = comboBoxDovizTuru.SelectedIndex;
             UpdateKurBilgisi();
 
@@ -695,7 +711,7 @@ namespace ObroTia.ModulButce
         {
             // This returns a single figure: every method summed over all twelve periods.
             DateTime bugun = DateTime.Today;
-            DateTime buHaftaBaslangic = bugun.AddDays(-(int)bugun.DayOfWeek + 1);
+            DateTime buHaftaBaslangic = bugun.AddDays(-(((int)bugun.DayOfWeek - 1 + 7) % 7));
 
             decimal toplam = 0;
             foreach (var dataMethod in dataMethods)
@@ -1575,7 +1591,7 @@ namespace ObroTia.ModulButce
                 else
                 {
                     DateTime bugun = DateTime.Today;
-                    DateTime buHaftaBaslangic = bugun.AddDays(-(int)bugun.DayOfWeek + 1);
+                    DateTime buHaftaBaslangic = bugun.AddDays(-(((int)bugun.DayOfWeek - 1 + 7) % 7));
                     DateTime haftaBaslangic = new DateTime(buHaftaBaslangic.Year, buHaftaBaslangic.Month, buHaftaBaslangic.Day, 0, 0, 0, 0).AddDays((periyot - 1) * 7);
                     DateTime haftaBitis = haftaBaslangic.AddDays(6).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
 
@@ -1983,7 +1999,7 @@ namespace ObroTia.ModulButce
                     if (e.Column != null && e.Column.FieldName == "Toplam")
                     {
                         // Toplam kolonu için özel font
-                        e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold);
+                        e.Appearance.Font = Erp.KalinFont(e.Appearance.Font);
                         // Toplam kolonu için özel arka plan (daha koyu)
                         if (e.Appearance.BackColor != Color.Empty)
                         {
@@ -2108,7 +2124,7 @@ namespace ObroTia.ModulButce
             }
             else
             {
-                DateTime buHaftaBaslangic = bugun.AddDays(-(int)bugun.DayOfWeek + 1);
+                DateTime buHaftaBaslangic = bugun.AddDays(-(((int)bugun.DayOfWeek - 1 + 7) % 7));
                 DateTime haftaBaslangic = buHaftaBaslangic.AddDays((periyot - 1) * 7);
                 DateTime haftaBitis = haftaBaslangic.AddDays(6).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
                 return tarih >= haftaBaslangic && tarih <= haftaBitis;
@@ -2142,7 +2158,7 @@ namespace ObroTia.ModulButce
                     if (vade.DayOfWeek == DayOfWeek.Monday)
                         vade = vade.AddDays(-3); // Cuma'ya taşı
                     else if (vade.DayOfWeek == DayOfWeek.Tuesday)
-                        vade = vade.AddDays(-3); // Cumartesi'ye taşı
+                        vade = vade.AddDays(-1); // Pazartesi'ye taşı
                     else if (vade.DayOfWeek == DayOfWeek.Wednesday)
                         vade = vade.AddDays(-1); // Salı'ya taşı
                     else if (vade.DayOfWeek == DayOfWeek.Thursday)
@@ -2320,9 +2336,9 @@ namespace ObroTia.ModulButce
 
                     xp.ExportToXlsx(kaydet.FileName, excelSecenek);
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    MessageBox.Show("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(HATA.Message, "Hata Oluştu!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
