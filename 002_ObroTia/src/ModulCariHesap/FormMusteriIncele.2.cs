@@ -34,9 +34,9 @@ namespace ObroTia.ModulCariHesap
             SQLQuery = SQLQuery + "[Tür]='Sipariş Alındı.No:'+No, ";
             SQLQuery = SQLQuery + "[Label]= '01'," ;
             SQLQuery = SQLQuery + "[Firma]=(SELECT Adi FROM Cariler WHERE CariId=FIS.CariId)," ;
-            // Under SQL Server's default null handling, a null in any of these fields makes the
-            // whole description null.
-            SQLQuery = SQLQuery + "[Açıklama]='Açıklaması : '+  convert(varchar,Aciklama) +' \n  Kdv Dahil Tutarı:' + convert(varchar,GenelToplam) +' \n Gönderim Zamanı :'+ convert(varchar,MobilSistemeGelisTarihi)+' \n  Net Tutarı='+ convert(varchar,Net) ";
+            // Under SQL Server's default null handling, a null in any of these fields would make the
+            // whole description null, so each one is replaced with an empty string.
+            SQLQuery = SQLQuery + "[Açıklama]='Açıklaması : '+  isnull(convert(varchar(max),Aciklama),'') +' \n  Kdv Dahil Tutarı:' + isnull(convert(varchar,GenelToplam),'') +' \n Gönderim Zamanı :'+ isnull(convert(varchar,MobilSistemeGelisTarihi),'')+' \n  Net Tutarı='+ isnull(convert(varchar,Net),'') ";
 
             // Only orders with Durumu=0 are loaded. The column aliases above fix DT's schema, and
             // the later rows and the scheduler mappings depend on it.
@@ -75,7 +75,7 @@ namespace ObroTia.ModulCariHesap
             }
 
             //Tahsilatları Getir
-            Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met(DT_Odeme, "select MOBILKAYITZAMAN,'Tahsilat Yapıldı.No:'+FISNO,(select Adi from Cariler where SirketKodu='" + SirketNo + "' and Kodu=FIS.CARIKOD),'Açıklaması : '+ ACIKLAMA +' \n  Toplam:' + convert(varchar,TOPLAM) +' \n Gönderim Zamanı :'+ convert(varchar,AKTARIMZAMAN)  FROM ST_TABLO_TAHSILATFIS FIS WHERE DURUMU=1 AND CARIKOD in (select Kodu from Cariler where SirketKodu='" + SirketNo + "' and CariId =" + CariId.ToString() + ")  ");
+            Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met(DT_Odeme, "select MOBILKAYITZAMAN,'Tahsilat Yapıldı.No:'+FISNO,(select Adi from Cariler where SirketKodu='" + SirketNo + "' and Kodu=FIS.CARIKOD),'Açıklaması : '+ isnull(ACIKLAMA,'') +' \n  Toplam:' + isnull(convert(varchar,TOPLAM),'') +' \n Gönderim Zamanı :'+ isnull(convert(varchar,AKTARIMZAMAN),'')  FROM ST_TABLO_TAHSILATFIS FIS WHERE DURUMU=1 AND CARIKOD in (select Kodu from Cariler where SirketKodu='" + SirketNo + "' and CariId =" + CariId.ToString() + ")  ");
             textBoxTahsilatSayisi.Text = DT_Odeme.Rows.Count.ToString();
             // Collection rows use the same positional layout as visits. DURUMU=1 limits them to
             // that status.
