@@ -205,6 +205,7 @@ namespace ObroTia.ModulCrm
                          select new
                          {
                              crm.CariId,
+                             crm.CariAdi,
                              crm.Tarih,
                              crm.Aciklamalar,
                              crm.CariKodu,
@@ -308,7 +309,7 @@ namespace ObroTia.ModulCrm
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             CrmMusteriGorusme _Crm = erp.CrmMusteriGorusme.Where(p => p.Id == id).SingleOrDefault();
@@ -472,7 +473,7 @@ namespace ObroTia.ModulCrm
                 try
                 {
                     CrmMusteriGorusme crmMusteri;
-                    Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         crmMusteri = erp.CrmMusteriGorusme.Where(p => p.Id == id).SingleOrDefault();
@@ -499,7 +500,10 @@ namespace ObroTia.ModulCrm
                         listele();
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    string m = FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
@@ -537,7 +541,7 @@ namespace ObroTia.ModulCrm
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             CrmMusteriGorusme _Crm = erp.CrmMusteriGorusme.Where(p => p.Id == id).SingleOrDefault();
@@ -622,7 +626,7 @@ namespace ObroTia.ModulCrm
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                 try
                 {
-                    Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         CrmMusteriGorusme _Crm = erp.CrmMusteriGorusme.Where(p => p.Id == id).SingleOrDefault();
@@ -644,7 +648,10 @@ namespace ObroTia.ModulCrm
                                 }
                                 _FormSozlesmeYeni.Show();
                             }
-                            catch { }
+                            catch (Exception ex)
+                            {
+                                string m = FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                            }
                         }
                         else
                         {
@@ -652,7 +659,10 @@ namespace ObroTia.ModulCrm
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    string m = FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
