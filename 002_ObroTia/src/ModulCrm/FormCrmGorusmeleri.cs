@@ -224,7 +224,7 @@ namespace ObroTia.ModulCrm
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             // The record is loaded before the confirmation is asked, so every
@@ -344,14 +344,14 @@ namespace ObroTia.ModulCrm
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 // This conversion is outside the try. A bad Id propagates out of the handler
-                // instead of being swallowed like the errors below.
+                // instead of being reported like the errors below.
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                 try
                 {
                     CrmMusteriGorusme crmMusteri;
 
 
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
 
@@ -396,8 +396,9 @@ namespace ObroTia.ModulCrm
                     }
 
                 }
-                catch
+                catch (Exception ex)
                 {
+                    string sonuc = FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
 
@@ -422,7 +423,7 @@ namespace ObroTia.ModulCrm
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             CrmMusteriGorusme crmMusteri = db.CrmMusteriGorusme.Where(p => p.Id == id).SingleOrDefault();
@@ -482,7 +483,7 @@ namespace ObroTia.ModulCrm
                 try
                 {
 
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         CrmMusteriGorusme crmMusteri = db.CrmMusteriGorusme.Where(p => p.Id == id).SingleOrDefault();
@@ -506,8 +507,9 @@ namespace ObroTia.ModulCrm
                                 frm.Show();
 
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                string sonuc = FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                             }
 
                         }
@@ -517,8 +519,9 @@ namespace ObroTia.ModulCrm
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    string sonuc = FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
 
             }
