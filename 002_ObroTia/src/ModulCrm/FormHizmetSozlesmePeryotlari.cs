@@ -137,7 +137,7 @@ namespace ObroTia.ModulCrm
             {
                 try
                 {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SozlesmeId").ToString());
 
                     FormHizmetSozlesmesi frm = new FormHizmetSozlesmesi();
                     frm.gelenid = id;
@@ -147,7 +147,10 @@ namespace ObroTia.ModulCrm
                     }
                     frm.Show();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
@@ -187,7 +190,7 @@ namespace ObroTia.ModulCrm
 
 
         /// <summary>
-        /// Writes the given status text and code to the contract record with the focused row's Id,
+        /// Writes the given status text and code to the contract record of the focused period,
         /// with no billed-period check.
         /// </summary>
         void DurumDegistir(string Durum, short durumkodu)
@@ -196,11 +199,10 @@ namespace ObroTia.ModulCrm
             {
                 try
                 {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SozlesmeId").ToString());
                     try
                     {
-                        // Unlike the other handlers, this context is not wrapped in a using block.
-                        ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             ErpEntityLibrary.HizmetSozlesmeleri sil = db.HizmetSozlesmeleri.Where(p => p.Id == id).SingleOrDefault();
@@ -228,7 +230,7 @@ namespace ObroTia.ModulCrm
             {
                 try
                 {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SozlesmeId").ToString());
                     if (id > 0)
                     {
                         using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
@@ -275,10 +277,9 @@ namespace ObroTia.ModulCrm
             {
                 try
                 {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SozlesmeId").ToString());
                     if (id > 0)
                     {
-                        // The focused row's Id is looked up here as a contract Id.
                         using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
                         {
                             var sozlesme = db.HizmetSozlesmeleri.Where(p => p.Id == id).SingleOrDefault();
@@ -311,21 +312,24 @@ namespace ObroTia.ModulCrm
             {
                 try
                 {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SozlesmeId").ToString());
                     if (id > 0)
                     {
                         FormYazdirDizayn frm = new FormYazdirDizayn();
                         frm.Gelenmodul = 26;
                         frm.GelenTur = 2;
-                        // The focused row's Id is passed as the document to print; the module and
-                        // type values are passed through unchanged.
+                        // The focused period's contract Id is passed as the document to print; the
+                        // module and type values are passed through unchanged.
                         frm.GelenYazdırilacakBelgeFisId = id;
                         frm.hizliyazdir = false;
                         frm.MdiParent = frmana;
                         frm.Show();
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
@@ -335,7 +339,7 @@ namespace ObroTia.ModulCrm
             {
                 try
                 {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SozlesmeId").ToString());
                     if (id > 0)
                     {
                         using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
@@ -363,7 +367,7 @@ namespace ObroTia.ModulCrm
             {
                 try
                 {
-                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SozlesmeId").ToString());
                     if (id > 0)
                     {
                         using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
@@ -613,7 +617,7 @@ namespace ObroTia.ModulCrm
                 using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
                 {
                     // The confirmation is asked before the Id is read. Errors after it, including
-                    // from FaturaSil, are swallowed without a message.
+                    // from FaturaSil, are shown in a message.
                     string islem = FormMesaj.ShowBox("Fatura Silinsin  mi ?", "Fatura Sil", 999, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
                     if (islem == "2")
                         return;
@@ -638,10 +642,9 @@ namespace ObroTia.ModulCrm
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
-
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -666,8 +669,8 @@ namespace ObroTia.ModulCrm
             {
                 using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
                 {
-                    // As with bill removal, errors after this confirmation are swallowed and the
-                    // list is left as it was.
+                    // As with bill removal, errors after this confirmation are shown in a message
+                    // and the list is left as it was.
                     string islem = FormMesaj.ShowBox("Fatura Bağlantısı Silinsin  mi ?", "Fatura Bağı Sil", 999, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
                     if (islem == "2")
                         return;
@@ -686,8 +689,10 @@ namespace ObroTia.ModulCrm
                         }
 
                     }
-                    catch
-                    { }
+                    catch (Exception ex)
+                    {
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                    }
                 }
             }
         }
