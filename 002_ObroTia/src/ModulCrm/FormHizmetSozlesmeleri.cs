@@ -239,7 +239,7 @@ namespace ObroTia.ModulCrm
                     int sec = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     FormHizmetSozlesmesi frm = new FormHizmetSozlesmesi();
                     // An existing contract is opened by passing its Id. Any error while reading
-                    // the Id or opening the form is ignored.
+                    // the Id or opening the form is shown as a message.
                     frm.gelenid = sec;
                     if (System.Windows.Forms.Form.ActiveForm.Visible)
                     {
@@ -247,7 +247,10 @@ namespace ObroTia.ModulCrm
                     }
                     frm.Show();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
@@ -303,7 +306,7 @@ namespace ObroTia.ModulCrm
                     // handled by the outer catch with its message only.
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (sec > 0)
                         {
                             HizmetSozlesmeleri satirsil = db.HizmetSozlesmeleri.Where(p => p.Id == sec).SingleOrDefault();
@@ -435,7 +438,10 @@ namespace ObroTia.ModulCrm
                         frm.Show();
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
@@ -556,11 +562,12 @@ namespace ObroTia.ModulCrm
                              sozlesme.SozlesmePeriyodDegeri.ToString(),
                              sozlesme.SozlesmeBaslangic.Value);
                         // The list reloads only when the period check succeeds. Any failure,
-                        // including a missing date or period type, is swallowed with no message.
+                        // including a missing date or period type, is shown as a message.
                         listele();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
