@@ -160,6 +160,7 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                 // SonAksiyon and its time come from the latest AksiyonZamani and are null when the
                 // request has no actions.
                 var query = (from crm in erp.DestekTalepleri
+                             where crm.Silindi != true
                              orderby crm.Id descending
                              select new
                              {
@@ -234,7 +235,7 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             DestekTalepleri g = erp.DestekTalepleri.Where(p => p.Id == id).SingleOrDefault();
@@ -362,8 +363,8 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                 try
                 {
-                    Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
                     CrmMusteriGorusme crmMusteri;
+                    using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         crmMusteri = erp.CrmMusteriGorusme.Where(p => p.Id == id).SingleOrDefault();
@@ -383,9 +384,9 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                         listele();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -425,10 +426,10 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                 try
                 {
-                    Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
-                        CrmMusteriGorusme crmMusteri = erp.CrmMusteriGorusme.Where(p => p.Id == id).SingleOrDefault();
+                        DestekTalepleri crmMusteri = erp.DestekTalepleri.Where(p => p.Id == id).SingleOrDefault();
                         if (crmMusteri.CariId > 0)
                         {
                             try
@@ -444,7 +445,10 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                                 }
                                 frms.Show();
                             }
-                            catch { }
+                            catch (Exception ex)
+                            {
+                                FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                            }
                         }
                         else
                         {
@@ -452,9 +456,9 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -548,7 +552,7 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
 
         private void navBarItemYeni_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            yenileToolStripMenuItem.PerformClick();
+            yeniToolStripMenuItem.PerformClick();
         }
 
         private void yeniToolStripMenuItem_Click(object sender, EventArgs e)
