@@ -200,8 +200,9 @@ namespace ObroTia.ModulDekont
                     fisekle.MdiParent = frmana;
                     fisekle.Show();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    string mesaj = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
 
 
                 }
@@ -473,7 +474,7 @@ namespace ObroTia.ModulDekont
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int gelenindex = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                Erp_EntitiyEntities ent = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities ent = new Erp_EntitiyEntities())
                 if (gelenindex > 0)
                 {
                     DekontFisleri belge = ent.DekontFisleri.Where(p => p.Id == gelenindex).FirstOrDefault();
