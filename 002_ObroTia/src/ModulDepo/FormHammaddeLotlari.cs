@@ -33,6 +33,7 @@ namespace ObroTia.ModulDepo
 
             // A new instance is created on every call and stored in the static field.
             newhammedelotlari = new FormHammaddeLotlari();
+            LotId = 0;
 
             // With an empty text, the designer title stays.
             if (text != "")
@@ -54,6 +55,7 @@ namespace ObroTia.ModulDepo
                 catch
                 {
                 }
+                newhammedelotlari.Dispose();
                 // Returns the static LotId written by buttonSecVeKapat_Click before the dialog
                 // closed.
                 return LotId;
@@ -298,14 +300,14 @@ namespace ObroTia.ModulDepo
 
                                     TBL_DEPO_LOTURUNYERI lot = erp.TBL_DEPO_LOTURUNYERI.Where(h => h.ID == id).FirstOrDefault();
 
-                                    var  hareketvarmi = erp.TBL_DEPO_LOTHAREKET.Where(h => h.LOTURUNYERIID == lot.ID);
+                                    var  hareketvarmi = erp.TBL_DEPO_LOTHAREKET.Where(h => h.LOTURUNYERIID == id);
                                     // A lot that any movement row refers to is never deleted.
                                     if (hareketvarmi.Count() > 0)
                                     {
                                         FormMesaj.ShowBox("Silinemez Hareket Görmüş!", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
                                         return;
                                     }
-                                    var belgevarmi = erp.BelgeDetaylari.Where(h => h.LotId == lot.ID);
+                                    var belgevarmi = erp.BelgeDetaylari.Where(h => h.LotId == id);
                                     // A lot that any BelgeDetaylari row refers to is never deleted
                                     // either.
                                     if (belgevarmi.Count() > 0)
@@ -504,9 +506,9 @@ namespace ObroTia.ModulDepo
                         erp.SaveChanges();
                         listele();
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        FormMesaj.ShowBox(ex.Message, "Dikkat!", FormMesaj.MesajTuru.Hata);
                     }
 
 
