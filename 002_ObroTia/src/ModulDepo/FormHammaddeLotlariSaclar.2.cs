@@ -166,8 +166,9 @@ namespace ObroTia.ModulDepo
 
 
                 }
-                catch
+                catch (Exception exx)
                 {
+                    FormMesaj.ShowBox(exx.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
             }
 
