@@ -40,6 +40,7 @@ namespace ObroTia.ModulDepo
         public static int ShowBox(string text,bool Secmekicinac)
         {
             newhammedelotlari = new FormHammaddeLotlariSaclar();
+            LotId = 0;
             if (text != "")
             {
                 newhammedelotlari.Text = text;
@@ -58,6 +59,7 @@ namespace ObroTia.ModulDepo
                 {
                     
                 }
+                newhammedelotlari.Dispose();
                 return LotId;
             }
             else
@@ -151,8 +153,8 @@ namespace ObroTia.ModulDepo
                             using (var db = new Erp_EntitiyEntities())
                             {
                                 var lot = db.TBL_DEPO_LOTURUNYERI.Where(h => h.ID == lotid).FirstOrDefault();
-                                var sorgu = db.TBL_DEPO_LOTHAREKET.Where(h => h.LOTURUNYERIID == lot.ID);
-                                var sorgu2 = db.BelgeDetaylari.Where(h => h.LotId == lot.ID);
+                                var sorgu = db.TBL_DEPO_LOTHAREKET.Where(h => h.LOTURUNYERIID == lotid);
+                                var sorgu2 = db.BelgeDetaylari.Where(h => h.LotId == lotid);
                                 // A lot can be deleted only when no lot movements and no document
                                 // lines refer to it.
                                 if (sorgu.Count() > 0)
@@ -328,14 +330,14 @@ namespace ObroTia.ModulDepo
                         {
                             deger.DosyaTuru = "application/diger";
                         }
-                        // Any failure before this point is swallowed, so the lot keeps its
+                        // Any failure before this point is reported, and the lot keeps its
                         // previous document.
                         db.SaveChanges();
                         listele();
                     }
-                    catch
+                    catch (Exception HATA)
                     {
-                        
+                        Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                     }
                 }
             }
@@ -543,12 +545,13 @@ namespace ObroTia.ModulDepo
                     try
                     {
                         // Convert.ToDecimal parses with the current culture. If the text cannot be
-                        // parsed, miktar stays 0 and the movement is still saved with a zero
-                        // amount.
+                        // parsed, an error is shown and nothing is saved.
                         miktar = Convert.ToDecimal(textEditMiktar.Text);
                     }
                     catch
                     {
+                        FormMesaj.ShowBox("Miktar Hatalı!", FormMesaj.MesajTuru.Hata);
+                        return false;
                     }
 
                     decimal stok = Erp.LotStoguGetirAnaBirim(lotsorgu.ID, DateTime.Now);
@@ -605,7 +608,7 @@ namespace ObroTia.ModulDepo
                     // note. For example, "Serbest Girişi Alım" and "kesim" are stored as "Serbest
                     // Girişi Alım kesim".
                     yenilots.EKACIKLAMA = comboBoxEditCikisTipi.Text  +" "+memoEdit1.Text;
-                    yenilots.LOTNO = textEditLotNo.Text;
+                    yenilots.LOTNO = lotsorgu.LOTNO;
                     yenilots.URETILENLOTNO ="";
                     yenilots.URETILENLOTURUNYERIID = 0;
                     try
@@ -655,6 +658,8 @@ namespace ObroTia.ModulDepo
                     yenilots.EkleyenTerminal = FormMenu.TerminalAdi;
                     db.TBL_DEPO_LOTHAREKET.Add(yenilots);
                     db.SaveChanges();
+                    // A multi-row save keeps the inputs for the next lot; the caller clears them.
+                    if (gridViewliste.GetSelectedRows().Length > 1) return true;
                     try
                     {
                         gridLookUpEditYerlesimSecin.EditValue =null;
@@ -710,6 +715,11 @@ namespace ObroTia.ModulDepo
                     }
                 // The message reports how many of the selected rows were actually saved.
                 FormMesaj.ShowBox(SeciliIndexler.Length.ToString() + " Adet İşlemden " + SonucAdedi.ToString() + " adeti Kayıt Edilmiştir.",FormMesaj.MesajTuru.Ok);
+                if (SonucAdedi > 0)
+                {
+                    gridLookUpEditYerlesimSecin.EditValue = null; gridLookUpEditMakine.EditValue = null;
+                    memoEdit1.Text = ""; textEditMiktar.Text = ""; textEditLotNo.Text = "";
+                }
                 listele();
 
             }
@@ -774,6 +784,7 @@ namespace ObroTia.ModulDepo
                             using (var db = new Erp_EntitiyEntities())
                             {
                                 var hareket = db.TBL_DEPO_LOTHAREKET.Where(h => h.ID == id).FirstOrDefault();
+                                if (hareket == null) return;
                                 // A request keeps the reservation flag and turns the row into an
                                 // issue with TUR -1. Request cancel sets TUR back to 0 with
                                 // Rezerve true. Delivery clears both flags and keeps TUR -1. These
@@ -818,6 +829,7 @@ namespace ObroTia.ModulDepo
                             using (var db = new Erp_EntitiyEntities())
                             {
                                 var hareket = db.TBL_DEPO_LOTHAREKET.Where(h => h.ID == id).FirstOrDefault();
+                                if (hareket == null) return;
                                 // Cancelling returns the row to a plain reservation. TalepEden and
                                 // TalepZamani are overwritten with the user and time of the
                                 // cancel.
@@ -858,6 +870,7 @@ namespace ObroTia.ModulDepo
                             using (var db = new Erp_EntitiyEntities())
                             {
                                 var hareket = db.TBL_DEPO_LOTHAREKET.Where(h => h.ID == id).FirstOrDefault();
+                                if (hareket == null) return;
                                 db.TBL_DEPO_LOTHAREKET.Remove(hareket);
                                 db.SaveChanges();
                                 ListeleRezerveler();
@@ -890,6 +903,7 @@ namespace ObroTia.ModulDepo
                             using (var db = new Erp_EntitiyEntities())
                             {
                                 var hareket = db.TBL_DEPO_LOTHAREKET.Where(h => h.ID == id).FirstOrDefault();
+                                if (hareket == null) return;
                                 // Delivery is the only step that clears Rezerve, which leaves the
                                 // row as a normal issue with TUR -1.
                                 hareket.Talep = false;
@@ -929,6 +943,7 @@ namespace ObroTia.ModulDepo
                             using (var db = new Erp_EntitiyEntities())
                             {
                                 var hareket = db.TBL_DEPO_LOTHAREKET.Where(h => h.ID == id).FirstOrDefault();
+                                if (hareket == null) return;
                                 hareket.Talep = false;
                                 hareket.Rezerve = true;
                                 hareket.TUR = 0;
@@ -1095,6 +1110,7 @@ namespace ObroTia.ModulDepo
                             using(var db = new Erp_EntitiyEntities())
                             {
                                 var hareket = db.TBL_DEPO_LOTHAREKET.Where(h => h.ID == id).FirstOrDefault();
+                                if (hareket == null) return;
                                 
                                 textEditTalepMiktari.Text = hareket.ANAMIKTAR.Value.ToString("N2");
                                 // The id is kept in a field because the popup's save button runs
@@ -1119,6 +1135,7 @@ namespace ObroTia.ModulDepo
                 using (var db = new Erp_EntitiyEntities())
                 {
                     var hareket = db.TBL_DEPO_LOTHAREKET.Where(h => h.ID == MiktarDegisenId).FirstOrDefault();
+                    if (hareket == null) return;
                     decimal miktar = 0;
                     try
                     {
@@ -1126,7 +1143,8 @@ namespace ObroTia.ModulDepo
                     }
                     catch
                     {
-
+                        FormMesaj.ShowBox("Miktar Hatalı!", FormMesaj.MesajTuru.Hata);
+                        return;
                     }
                     decimal stok = Erp.LotStoguGetirAnaBirim((int)hareket.LOTURUNYERIID, DateTime.Now);
                     // The new amount is compared with the lot's whole balance at this moment. For
@@ -1180,6 +1198,7 @@ namespace ObroTia.ModulDepo
                         // All rows share one context, but each row is saved on its own. If a later
                         // row fails, the rows before it stay requested.
                         var hareket = db.TBL_DEPO_LOTHAREKET.Where(h => h.ID == id).FirstOrDefault();
+                        if (hareket == null) continue;
                         hareket.Talep = true;
                         hareket.Rezerve = true;
                         hareket.TUR = -1;
