@@ -368,7 +368,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox(ex.Message, "Hata Oluştu!", 9999, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
@@ -422,7 +425,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
                 xfis.Tutar = 0;
                 // Saved with Tutar 0 so that xfis.Id exists before the lines take it as FisId. The
-                // real total is set at 439.
+                // real total is set at 439. Both saves share one transaction, so if either throws
+                // no header is left behind.
+                using var islem = fatura.Database.BeginTransaction();
                 fatura.MuhasebeFisleri.Add(xfis);
                 fatura.SaveChanges();
                 decimal toplamtutar;
@@ -493,6 +498,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 }
                 xfis.Tutar = toplamtutar;
                 fatura.SaveChanges();
+                islem.Commit();
                 // The number read at 345 is committed only here. If either save throws, the
                 // counter is not advanced.
                 Erp.YeniKayitNumaraArtir(Erp.Modul.Muhasebe, 1);
@@ -518,9 +524,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                             if (id > 0)
                             {
                                 var belge = dt.EntegrasyonEvrimTemp.Where(f => f.Id == id).FirstOrDefault();
-                                // A null MuhasebeFisId throws on .Value here, and the empty catch
-                                // ends the action without a message.
-                                if (belge.MuhasebeFisId.Value <= 0)
+                                // A null MuhasebeFisId counts as 0 and gets the same message.
+                                if (belge.MuhasebeFisId.GetValueOrDefault() <= 0)
                                 {
                                     string cevaph = FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
                                     return;
@@ -561,9 +566,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                             if (id > 0)
                             {
                                 var belge = dt.EntegrasyonEvrimTemp.Where(f => f.Id == id).FirstOrDefault();
-                                if (belge.MuhasebeFisId.Value <= 0)
+                                if (belge.MuhasebeFisId.GetValueOrDefault() <= 0)
                                 {
                                     string cevaph = FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    return;
                                 }
                                 // Entries are unlinked only when the voucher deletion reports
                                 // success. Otherwise they keep pointing at it.
@@ -599,7 +605,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox(ex.Message, "Hata Oluştu!", 9999, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
