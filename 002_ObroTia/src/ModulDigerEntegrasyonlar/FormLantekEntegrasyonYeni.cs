@@ -437,8 +437,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             a += "(T1.SWeight * T1.Quantity) - (T1.Quantity * T1.SWeight) * (T1.SProfit / 100) AS HURDA,";
             a += "    CONCAT(";
             a += " FLOOR((T1.ETime * T1.Quantity) / 3600), ':',";
-            a += " RIGHT('0' + CAST(FLOOR(((T1.ETime * T1.Quantity) * 3600) / 60) AS VARCHAR), 2), ':', ";
-            a += " RIGHT('0' + CAST(((T1.ETime * T1.Quantity) * 60) AS VARCHAR), 2), ':', ";
+            a += " RIGHT('0' + CAST(FLOOR(((T1.ETime * T1.Quantity) - FLOOR((T1.ETime * T1.Quantity) / 3600) * 3600) / 60) AS VARCHAR), 2), ':', ";
+            a += " RIGHT('0' + CAST(FLOOR((T1.ETime * T1.Quantity) - FLOOR((T1.ETime * T1.Quantity) / 60) * 60) AS VARCHAR), 2), ':', ";
             a += " RIGHT('000' + CAST(CAST(((T1.ETime * T1.Quantity) - FLOOR(T1.ETime * T1.Quantity)) * 1000 AS INT) AS VARCHAR), 3) ";
             a += ") AS SAAT,";
             // ETime is treated as seconds here: 1800 s times 4 sheets gives 2.0 hours.
