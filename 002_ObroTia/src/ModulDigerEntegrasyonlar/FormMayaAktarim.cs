@@ -139,6 +139,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
         }
         void AktarTahsilat()
         {
+            // The project code is read on the UI thread, once, before the loop.
+            string ProjeKodu = "";
+            Invoke(new EmptyDelegate(() => { ProjeKodu = textEditProjeKodu.Text; }));
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
                 // Runs on the background worker thread. It writes one header and one detail row
@@ -297,10 +300,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                             kayit.CariZiyaretId = 0;
                             kayit.MAKBUZNO = MakbuzNo;
                             kayit.DURUMU = 1;
-                            kayit.FISNO = gridView1.GetRowCellValue(i, "Kod").ToString();
+                            kayit.FISNO = Convert.ToString(gridView1.GetRowCellValue(i, "Kod"));
                             kayit.DigerReferansKodu = ReferansKod;
                             kayit.TOPLAM = Tutar;
-                            kayit.PROJEKODU = textEditProjeKodu.Text;
+                            kayit.PROJEKODU = ProjeKodu;
 
                             erp.ST_TABLO_TAHSILATFIS.Add(kayit);
                             // Saved before the detail row is built, so that kayit.ID holds the
@@ -357,6 +360,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             EmptyDelegate ed1 = new EmptyDelegate(() =>
             {
                 progressBarControl1.EditValue = 0;
+                // The button and the grid stay disabled until the worker completes, so the rows
+                // the worker reads cannot be edited, sorted or filtered meanwhile.
+                simpleButtonAktar.Enabled = false;
+                gridControl1.Enabled = false;
             });
             Invoke(ed1);
 
@@ -541,7 +548,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                         }
                                         else
                                         {
-                                            fatura.ErpToplamTutar = kontrolb.GenelToplam.Value;
+                                            fatura.ErpToplamTutar = kontrolb.GenelToplam.GetValueOrDefault();
                                             fatura.ErpDurumu = kontrolb.No + " Numarası İle Kayıtlı.";
                                         }
                                         fatura.No = fis.InvoiceHeader.InvoiceNo;
@@ -551,7 +558,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                             // The due date defaults to the billing date. It is
                                             // replaced only if ExpiryDate converts to a date.
                                             fatura.VadeTarihi = fatura.Tarih;
-                                            fatura.VadeTarihi = Convert.ToDateTime(fis.InvoiceHeader.ExpiryDate);
+                                            if (fis.InvoiceHeader.ExpiryDate != null)
+                                                fatura.VadeTarihi = Convert.ToDateTime(fis.InvoiceHeader.ExpiryDate);
                                         }
                                         catch { }
                                         if (pls != null)
@@ -767,7 +775,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                         try
                                         {
                                             fatura.VadeTarihi = fatura.Tarih;
-                                            fatura.VadeTarihi = Convert.ToDateTime(fis.InvoiceHeader.ExpiryDate);
+                                            if (fis.InvoiceHeader.ExpiryDate != null)
+                                                fatura.VadeTarihi = Convert.ToDateTime(fis.InvoiceHeader.ExpiryDate);
                                         }
                                         catch { }
                                         string Referans = "";
@@ -792,7 +801,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                         }
                                         else
                                         {
-                                            fatura.ErpToplamTutar = kontrolb.GenelToplam.Value;
+                                            fatura.ErpToplamTutar = kontrolb.GenelToplam.GetValueOrDefault();
                                             fatura.ErpDurumu = kontrolb.No + " Numarası İle Kayıtlı.";
                                         }
                                         fatura.KayitTarih = fis.InvoiceHeader.CreatedTime;
@@ -1034,7 +1043,6 @@ namespace ObroTia.ModulDigerEntegrasyonlar
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            simpleButtonAktar.Enabled = false;
             if (comboBoxEditBelgeTuru.SelectedIndex == 0)
             {
                 FaturaAktar();
