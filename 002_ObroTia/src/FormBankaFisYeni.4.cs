@@ -159,9 +159,9 @@ namespace ObroTia
                 bankafis.Turu = (short)gelenbelgeturu;
                 // A non-numeric total throws here, before any line is deleted or written.
                 bankafis.Tutar = Convert.ToDecimal(textEditGenelTutar.Text);
-                // Fallback creator and time for rebuilt customer entries when editing. If no old
-                // customer entry was found, the recreated entries get these values. When several
-                // old entries exist, the last one read wins.
+                // Original creator and time for rebuilt customer entries when editing. If no old
+                // customer entry was found, the recreated entries get the current user and time
+                // instead. When several old entries exist, the last one read wins.
                 var tarihim = Convert.ToDateTime("01-01-1990");
                 string kullaniciim = "";
                 if (gelenid > 0)
@@ -601,8 +601,8 @@ namespace ObroTia
                             {
                                 if (gelenid > 0)
                                 {
-                                    hareketch.KaydedenKullanici = kullaniciim;
-                                    hareketch.KayitTarihi = tarihim;
+                                    hareketch.KaydedenKullanici = kullaniciim != "" ? kullaniciim : FormMenu.AktifKullanici.AdiSoyadi;
+                                    hareketch.KayitTarihi = tarihim != Convert.ToDateTime("01-01-1990") ? tarihim : DateTime.Now;
                                     hareketch.DegistirmeTarihi = DateTime.Now;
                                     hareketch.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                                 }

@@ -264,8 +264,8 @@ namespace ObroTia
 
                 
 
-                // This is the fallback record time used on edit when none of the deleted lines
-                // carries a KayitTarihi.
+                // When none of the deleted lines carries a KayitTarihi, this default stays and
+                // lines rebuilt on edit get the current time instead.
                 DateTime orjkayittarihi = Convert.ToDateTime("01-01-1990");
                 string orjkayitkullanicisi = "";
                 if (gelenid > 0)
@@ -758,8 +758,8 @@ namespace ObroTia
                             // user and time.
                             if (gelenid > 0)
                             {
-                                CariFisHareketi.KaydedenKullanici = orjkayitkullanicisi;
-                                CariFisHareketi.KayitTarihi = orjkayittarihi;
+                                CariFisHareketi.KaydedenKullanici = orjkayitkullanicisi != "" ? orjkayitkullanicisi : FormMenu.AktifKullanici.AdiSoyadi;
+                                CariFisHareketi.KayitTarihi = orjkayittarihi != Convert.ToDateTime("01-01-1990") ? orjkayittarihi : DateTime.Now;
                                 CariFisHareketi.DegistirmeTarihi = DateTime.Now;
                                 CariFisHareketi.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                             }

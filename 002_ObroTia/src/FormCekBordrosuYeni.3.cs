@@ -303,7 +303,8 @@ namespace ObroTia
                 // These hold the creator's time and user when a slip is edited. They are filled
                 // from the old current-account movements below, so rewritten movements keep their
                 // first creation stamp. If no old movement had a KayitTarihi, the rewritten ones
-                // get 1 January 1990; day and month are both 1, so culture order does not matter.
+                // get the current time instead; day and month are both 1, so culture order does
+                // not matter.
                 DateTime bordroolusturmatarihi = Convert.ToDateTime("01-01-1990");
                 String bordrokaydeden = "";
                 #region CariSenetHareketleri Silme
@@ -1103,8 +1104,8 @@ namespace ObroTia
                                             // the current user as editor.
                                             if (gelenid > 0)
                                             {
-                                                cf.KaydedenKullanici = bordrokaydeden;
-                                                cf.KayitTarihi = bordroolusturmatarihi;
+                                                cf.KaydedenKullanici = bordrokaydeden != "" ? bordrokaydeden : FormMenu.AktifKullanici.AdiSoyadi;
+                                                cf.KayitTarihi = bordroolusturmatarihi != Convert.ToDateTime("01-01-1990") ? bordroolusturmatarihi : DateTime.Now;
                                                 cf.DegistirmeTarihi = DateTime.Now;
                                                 cf.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                                             }
@@ -1206,8 +1207,8 @@ namespace ObroTia
                                     {
                                         if (gelenid > 0)
                                         {
-                                            cf.KaydedenKullanici = bordrokaydeden;
-                                            cf.KayitTarihi = bordroolusturmatarihi;
+                                            cf.KaydedenKullanici = bordrokaydeden != "" ? bordrokaydeden : FormMenu.AktifKullanici.AdiSoyadi;
+                                            cf.KayitTarihi = bordroolusturmatarihi != Convert.ToDateTime("01-01-1990") ? bordroolusturmatarihi : DateTime.Now;
                                             cf.DegistirmeTarihi = DateTime.Now;
                                             cf.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                                         }
@@ -1285,8 +1286,8 @@ namespace ObroTia
                             {
                                 if (gelenid > 0)
                                 {
-                                    cf.KaydedenKullanici = bordrokaydeden;
-                                    cf.KayitTarihi = bordroolusturmatarihi;
+                                    cf.KaydedenKullanici = bordrokaydeden != "" ? bordrokaydeden : FormMenu.AktifKullanici.AdiSoyadi;
+                                    cf.KayitTarihi = bordroolusturmatarihi != Convert.ToDateTime("01-01-1990") ? bordroolusturmatarihi : DateTime.Now;
                                     cf.DegistirmeTarihi = DateTime.Now;
                                     cf.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                                 }
@@ -1408,8 +1409,8 @@ namespace ObroTia
                                     {
                                         if (gelenid > 0)
                                         {
-                                            cf.KaydedenKullanici = bordrokaydeden;
-                                            cf.KayitTarihi = bordroolusturmatarihi;
+                                            cf.KaydedenKullanici = bordrokaydeden != "" ? bordrokaydeden : FormMenu.AktifKullanici.AdiSoyadi;
+                                            cf.KayitTarihi = bordroolusturmatarihi != Convert.ToDateTime("01-01-1990") ? bordroolusturmatarihi : DateTime.Now;
                                             cf.DegistirmeTarihi = DateTime.Now;
                                             cf.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                                         }
@@ -1492,8 +1493,8 @@ namespace ObroTia
                                 {
                                     if (gelenid > 0)
                                     {
-                                        cf.KaydedenKullanici = bordrokaydeden;
-                                        cf.KayitTarihi = bordroolusturmatarihi;
+                                        cf.KaydedenKullanici = bordrokaydeden != "" ? bordrokaydeden : FormMenu.AktifKullanici.AdiSoyadi;
+                                        cf.KayitTarihi = bordroolusturmatarihi != Convert.ToDateTime("01-01-1990") ? bordroolusturmatarihi : DateTime.Now;
                                         cf.DegistirmeTarihi = DateTime.Now;
                                         cf.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                                     }

@@ -291,8 +291,8 @@ namespace ObroTia
                     {
                         if (gelenid > 0)
                         {
-                            cr.KaydedenKullanici = kullanici;
-                            cr.KayitTarihi = sonkayitzamani;
+                            cr.KaydedenKullanici = kullanici != "" ? kullanici : FormMenu.AktifKullanici.AdiSoyadi;
+                            cr.KayitTarihi = sonkayitzamani != Convert.ToDateTime("01-01-1990") ? sonkayitzamani : DateTime.Now;
                             cr.DegistirmeTarihi = DateTime.Now;
                             cr.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                         }

@@ -871,8 +871,8 @@ namespace ObroTia
                         // and records the current user as the one who changed it.
                         if (gelenid > 0)
                         {
-                            kdv.KaydedenKullanici = eklenen;
-                            kdv.KayitTarihi = eklemetarihi;
+                            kdv.KaydedenKullanici = eklenen != "" ? eklenen : FormMenu.AktifKullanici.AdiSoyadi;
+                            kdv.KayitTarihi = eklemetarihi != Convert.ToDateTime("01-01-1990") ? eklemetarihi : DateTime.Now;
                             kdv.DegistirmeTarihi = DateTime.Now;
                             kdv.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                         }

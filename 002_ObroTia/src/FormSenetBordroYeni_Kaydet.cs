@@ -326,10 +326,9 @@ namespace ObroTia
                     // No SaveChanges has run through this context at that point.
                     Bordrom.Tutar = Convert.ToDecimal(textEditGenelTutar.Text);
 
-                    // Fallbacks for the creator stamp of rebuilt ledger rows. If an edited slip
-                    // had no earlier ledger rows, the rebuilt ones get 1990-01-01 and an empty
-                    // user. Day and month are both 1, so the date parses the same under either
-                    // order.
+                    // Creator stamp of rebuilt ledger rows. If an edited slip had no earlier
+                    // ledger rows, the rebuilt ones get the current user and time instead. Day
+                    // and month are both 1, so the date parses the same under either order.
                     DateTime KayitTarihi = Convert.ToDateTime("01-01-1990"); string KayitKullanici = "";
 
 
@@ -1042,8 +1041,8 @@ namespace ObroTia
                                                 //Eger Guncelleme ise bordro fis tarihi gecmise kaydedilmeli
                                                 if (gelenid > 0)
                                                 {
-                                                    CH_Destek.KaydedenKullanici = KayitKullanici;
-                                                    CH_Destek.KayitTarihi = KayitTarihi;
+                                                    CH_Destek.KaydedenKullanici = KayitKullanici != "" ? KayitKullanici : FormMenu.AktifKullanici.AdiSoyadi;
+                                                    CH_Destek.KayitTarihi = KayitTarihi != Convert.ToDateTime("01-01-1990") ? KayitTarihi : DateTime.Now;
                                                     CH_Destek.DegistirmeTarihi = DateTime.Now;
                                                     CH_Destek.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                                                 }
@@ -1157,8 +1156,8 @@ namespace ObroTia
                                             //Eger Guncelleme ise bordro fis tarihi gecmise kaydedilmeli
                                             if (gelenid > 0)
                                             {
-                                                CH_Destek.KaydedenKullanici = KayitKullanici;
-                                                CH_Destek.KayitTarihi = KayitTarihi;
+                                                CH_Destek.KaydedenKullanici = KayitKullanici != "" ? KayitKullanici : FormMenu.AktifKullanici.AdiSoyadi;
+                                                CH_Destek.KayitTarihi = KayitTarihi != Convert.ToDateTime("01-01-1990") ? KayitTarihi : DateTime.Now;
 
                                                 CH_Destek.DegistirmeTarihi = DateTime.Now;
                                                 CH_Destek.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
@@ -1246,8 +1245,8 @@ namespace ObroTia
                                     //Eger Guncelleme ise bordro fis tarihi gecmise kaydedilmeli
                                     if (gelenid > 0)
                                     {
-                                        CH_Destek.KaydedenKullanici = KayitKullanici;
-                                        CH_Destek.KayitTarihi = KayitTarihi;
+                                        CH_Destek.KaydedenKullanici = KayitKullanici != "" ? KayitKullanici : FormMenu.AktifKullanici.AdiSoyadi;
+                                        CH_Destek.KayitTarihi = KayitTarihi != Convert.ToDateTime("01-01-1990") ? KayitTarihi : DateTime.Now;
 
                                         CH_Destek.DegistirmeTarihi = DateTime.Now;
                                         CH_Destek.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
@@ -1354,8 +1353,8 @@ namespace ObroTia
                                     //Eger Guncelleme ise bordro fis tarihi gecmise kaydedilmeli
                                     if (gelenid > 0)
                                     {
-                                        CH_Destek.KaydedenKullanici = KayitKullanici;
-                                        CH_Destek.KayitTarihi = KayitTarihi;
+                                        CH_Destek.KaydedenKullanici = KayitKullanici != "" ? KayitKullanici : FormMenu.AktifKullanici.AdiSoyadi;
+                                        CH_Destek.KayitTarihi = KayitTarihi != Convert.ToDateTime("01-01-1990") ? KayitTarihi : DateTime.Now;
                                         CH_Destek.DegistirmeTarihi = DateTime.Now;
                                         CH_Destek.DegistirenKullanici = FormMenu.AktifKullanici.AdiSoyadi;
                                     }
