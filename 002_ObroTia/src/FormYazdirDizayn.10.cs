@@ -224,13 +224,13 @@ namespace ObroTia
                         foreach (var hareket in hareketler)
                         {
 
-                            // Every line's MalzemeId must exist. A missing material throws at the
-                            // next field access and aborts the whole print.
+                            // A line whose material is missing prints with the material fields
+                            // empty.
                             var malzemem = erp.Malzemeler.Where(c => c.MalzemeId == hareket.MalzemeId).FirstOrDefault();
                             DataRow row1 = report.dataSetReport1.DataTableTeklifDetay.NewDataTableTeklifDetayRow();
                             row1[0] = hareket.MalzemeId;
-                            row1[1] = malzemem.Kodu;
-                            row1[2] = malzemem.Adi;
+                            row1[1] = malzemem?.Kodu;
+                            row1[2] = malzemem?.Adi;
                             row1[3] = hareket.Miktar;
                             row1[4] = hareket.Brm;
                             row1[5] = hareket.BrmFiyati;
@@ -276,9 +276,9 @@ namespace ObroTia
                             catch { }
 
 
-                            row1[26] = malzemem.Aciklama1;
+                            row1[26] = malzemem?.Aciklama1;
                             row1[27] = hareket.AmbarKodu;
-                            row1[28] = malzemem.Aciklama2;
+                            row1[28] = malzemem?.Aciklama2;
                             try
                             {
                                 // Line amounts are converted with the offer's rate, not the line's

@@ -18,7 +18,7 @@ namespace ObroTia
 			try
 			{
                 using ErpEntityLibrary.Erp_EntitiyEntities eb = new ErpEntityLibrary.Erp_EntitiyEntities();
-                var query = from cari in eb.Cariler.Where(cari => cari.SirketKodu == FormMenu.SirketNo).DefaultIfEmpty()
+                var query = from cari in eb.Cariler.Where(cari => cari.SirketKodu == FormMenu.SirketNo)
                             orderby cari.Kodu
                             select new
                             {

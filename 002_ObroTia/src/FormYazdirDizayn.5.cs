@@ -43,11 +43,14 @@ namespace ObroTia
                     var firma = FormMenu.erpsistem.Sirketler.Where(s => s.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                     logo[0] = FormMenu.AktifKullanici.KullaniciAdi;
                     logo[1] = FormMenu.AktifKullanici.AdiSoyadi;
-                    // Unlike the receipt, these lines have no guard. A missing constants row for
-                    // the current year or a missing company throws, and nothing is printed.
-                    logo[2] = baskanlikAdi.KurumAdi;
+                    // A missing constants row for the current year leaves these fields empty. A
+                    // missing company throws, and nothing is printed.
                     logo[3] = firma.Adi;
-                    logo[4] = baskanlikAdi.BaskanAdi;
+                    if (baskanlikAdi != null)
+                    {
+                        logo[2] = baskanlikAdi.KurumAdi;
+                        logo[4] = baskanlikAdi.BaskanAdi;
+                    }
                     report.dataSetZiraat1.DataTableSabitler.Rows.Add(logo);
 
                     DataRow dr;
