@@ -102,12 +102,12 @@ namespace ObroTia
                     {
                         if (ReportGelenMalzemeKategoriKodu.Length > 1)
                         {
-                            // Only a '*' or '%' as the second-to-last character switches to a
-                            // prefix match, and then every '*' and '%' is removed wherever it
-                            // appears. So "A1%X" matches codes starting with "A1X", while "A1%" is
-                            // an exact match. A one-character filter is always an exact match.
-                            if ((ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 2, 1) == "%") ||
-                                (ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 2, 1) == "*"))
+                            // Only a '*' or '%' as the last character switches to a prefix
+                            // match, and then every '*' and '%' is removed wherever it appears.
+                            // So "A1%" matches codes starting with "A1". A one-character filter
+                            // is always an exact match.
+                            if ((ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 1, 1) == "%") ||
+                                (ReportGelenMalzemeKategoriKodu.Substring(ReportGelenMalzemeKategoriKodu.Length - 1, 1) == "*"))
                             {
                                 malzlist = malzlist.Where(yeni => yeni.Kategorikodu.StartsWith(ReportGelenMalzemeKategoriKodu.Replace("*", "").Replace("%", "")));
                             }
@@ -126,8 +126,8 @@ namespace ObroTia
                     {
                         if (ReportGelenMalzemeKod1.Length > 1)
                         {
-                            if ((ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 2, 1) == "%") ||
-                                (ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 2, 1) == "*"))
+                            if ((ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 1, 1) == "%") ||
+                                (ReportGelenMalzemeKod1.Substring(ReportGelenMalzemeKod1.Length - 1, 1) == "*"))
                             {
                                 malzlist = malzlist.Where(yeni => yeni.Ozelkod1.StartsWith(ReportGelenMalzemeKod1.Replace("*", "").Replace("%", "")));
                             }
