@@ -77,21 +77,22 @@ namespace ObroTia
                                 try
                                 {
                                     // Sums debits of this account and every code beneath it in the
-                                    // date range, leaving out voucher types 99 and above. Sum over
-                                    // no rows returns null, hence ?? 0. A failed query leaves 0 as
-                                    // well.
-                                    bakiyeborc = db.MuhasebeFisDetaylari.SelectMany(b => db.MuhasebeHesapPlani, (b, p) => new { b, p }).Where(h => h.p.Id == h.b.HesapId && h.b.Tarih >= baslangic && h.b.Tarih <= bitis && h.p.Kod.StartsWith(plan.Kod) && h.b.Turu < 99).Select(s => new { s.b.Borc }).Sum(s => s.Borc) ?? 0;
+                                    // date range, leaving out voucher types 99 and above. Only
+                                    // accounts of the plan's company are summed, as account codes
+                                    // repeat across companies. Sum over no rows returns null, hence
+                                    // ?? 0. Any other query error reaches the outer handler.
+                                    bakiyeborc = db.MuhasebeFisDetaylari.SelectMany(b => db.MuhasebeHesapPlani, (b, p) => new { b, p }).Where(h => h.p.Id == h.b.HesapId && h.p.SirketKodu == plan.SirketKodu && h.b.Tarih >= baslangic && h.b.Tarih <= bitis && h.p.Kod.StartsWith(plan.Kod) && h.b.Turu < 99).Select(s => new { s.b.Borc }).Sum(s => s.Borc) ?? 0;
 
                                 }
-                                catch
+                                catch (InvalidOperationException)
                                 {
 
                                 }
                                 try
                                 {
-                                    bakiyealacak = db.MuhasebeFisDetaylari.SelectMany(b => db.MuhasebeHesapPlani, (b, p) => new { b, p }).Where(h => h.p.Id == h.b.HesapId && h.b.Tarih >= baslangic && h.b.Tarih <= bitis && h.p.Kod.StartsWith(plan.Kod) && h.b.Turu < 99).Select(s => new { s.b.Alacak }).Sum(s => s.Alacak) ?? 0;
+                                    bakiyealacak = db.MuhasebeFisDetaylari.SelectMany(b => db.MuhasebeHesapPlani, (b, p) => new { b, p }).Where(h => h.p.Id == h.b.HesapId && h.p.SirketKodu == plan.SirketKodu && h.b.Tarih >= baslangic && h.b.Tarih <= bitis && h.p.Kod.StartsWith(plan.Kod) && h.b.Turu < 99).Select(s => new { s.b.Alacak }).Sum(s => s.Alacak) ?? 0;
                                 }
-                                catch
+                                catch (InvalidOperationException)
                                 {
 
                                 }
