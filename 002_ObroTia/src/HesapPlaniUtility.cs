@@ -47,6 +47,7 @@ namespace ObroTia
             }
             catch
             { 
+                throw;
             }
         }
     }

@@ -20,8 +20,8 @@ namespace ObroTia.ModulButce
         {
             using (var erp = new Erp_EntitiyEntities())
             {
-                // Starts at 0 so that a failed query below still yields a zero balance, which is
-                // then converted.
+                // Starts at 0; a failed query below is passed on rather than reported as a zero
+                // balance.
                 decimal? toplamBakiyeNullable = 0m;
 
                 // ←←← SIRKET KODU KONTROLU
@@ -55,7 +55,7 @@ namespace ObroTia.ModulButce
                 }
                 catch
                 {
-                    // Hata durumunda 0
+                    throw;
                 }
 
                 decimal toplamBakiye2 = toplamBakiyeNullable ?? 0m;
@@ -102,9 +102,9 @@ namespace ObroTia.ModulButce
                     var toplamKasaAlacak = kasaHareketleri.Sum(kf => (kf.Alacak ?? 0) * kf.Kur);
                     toplamBakiyeNullable = toplamKasaBorc - toplamKasaAlacak;
                 }
-                catch
+                catch (InvalidOperationException)
                 {
-                    // Hata durumunda 0
+                    // With no cash movements Sum throws here and the balance stays 0.
                 }
 
                 decimal toplamBakiye2 = toplamBakiyeNullable ?? 0m;

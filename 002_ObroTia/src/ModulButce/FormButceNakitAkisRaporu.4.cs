@@ -80,6 +80,7 @@ namespace ObroTia.ModulButce
                 }
                 catch
                 {
+                    throw;
                 }
 
                 // The total is in the base currency until it is converted here to the selected

@@ -300,9 +300,9 @@ namespace ObroTia.ModulDepo
                 Listele();
                 CreateGoogleMap();
             }
-            catch
+            catch (Exception hata)
             {
-                
+                FormMesaj.ShowBox(hata.ToString(), FormMesaj.MesajTuru.Hata);
             }
            
         }
@@ -438,6 +438,8 @@ namespace ObroTia.ModulDepo
                 if (locid>0)
                 {
                     var belge = Db.YuklemeemirBelgeleri.Where(em => em.Id == locid).FirstOrDefault();
+                    if (belge == null)
+                        return;
                     Db.YuklemeemirBelgeleri.Remove(belge);
 
                     // Detail rows are matched on the same EmirId, BelgeTuru and BelgeId key that
@@ -481,6 +483,8 @@ namespace ObroTia.ModulDepo
                 if (Seciliid>0)
                 {
                     var belge = Db.YuklemeemirBelgeleri.Where(em => em.Id == Seciliid).FirstOrDefault();
+                    if (belge == null)
+                        return;
                     Db.YuklemeemirBelgeleri.Remove(belge);
 
                     var YuklemeemirDetaylari = Db.YuklemeemirDetaylari.Where(k => k.EmirId == belge.EmirId

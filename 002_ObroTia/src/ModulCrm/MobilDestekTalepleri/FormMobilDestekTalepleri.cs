@@ -232,9 +232,8 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                 try
                 {
                     // This handler reads CrmMusteriGorusme by the Id taken from this grid's row.
-                    // Every exception is swallowed, so a failure gives no feedback.
                     CrmMusteriGorusme crmMusteri = null;
-                    Erp_EntitiyEntities dc = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         crmMusteri = dc.CrmMusteriGorusme.Where(p => p.Id == id).SingleOrDefault();
@@ -260,9 +259,9 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                         listele();
                     }
                 }
-                catch
+                catch (Exception hata)
                 {
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + hata.Message, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -274,10 +273,10 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                 try
                 {
-                    Erp_EntitiyEntities dc = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
-                        CrmMusteriGorusme efaturadb = dc.CrmMusteriGorusme.Where(p => p.Id == id).SingleOrDefault();
+                        DestekTalepleri efaturadb = dc.DestekTalepleri.Where(p => p.Id == id).SingleOrDefault();
                         // CariId is nullable, and a null compares as false here. So a record with
                         // no account also gets the error message.
                         if (efaturadb.CariId > 0)
@@ -295,9 +294,9 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                                 }
                                 frmyeni.Show();
                             }
-                            catch
+                            catch (Exception hata)
                             {
-
+                                FormMesaj.ShowBox("Hata Oluştu :" + hata.Message, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                             }
                         }
                         else
@@ -306,9 +305,9 @@ namespace ObroTia.ModulCrm.MobilDestekTalepleri
                         }
                     }
                 }
-                catch
+                catch (Exception hata)
                 {
-
+                    FormMesaj.ShowBox("Hata Oluştu :" + hata.Message, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
