@@ -35,7 +35,7 @@ namespace ObroTia.ModulButce
                     // The same Monday rule as the weekly captions in SetupGridColumns, so the
                     // first column and the first day queried agree. Both values come from
                     // DateTime.Today, so startDate is that Monday at 00:00.
-                    DateTime baslangicTarihi = today.AddDays(-(int)today.DayOfWeek + 1);
+                    DateTime baslangicTarihi = today.AddDays(-(((int)today.DayOfWeek - 1 + 7) % 7));
                     DateTime startDate = new DateTime(baslangicTarihi.Year, baslangicTarihi.Month, baslangicTarihi.Day, 0, 0, 0, 0);
                     string sirketKodu = FormMenu.AktifSirket?.SirketKodu ?? FormMenu.SirketNo;
 

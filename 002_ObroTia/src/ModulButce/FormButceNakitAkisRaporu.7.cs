@@ -33,7 +33,7 @@ namespace ObroTia.ModulButce
                     // The time of day is dropped only after the shift, so the week always starts
                     // at midnight.
                     baslangic = haftaBaslangici.Date;
-                    bitis = baslangic.AddDays(6).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99); // Haftanın son anına kadar
+                    bitis = baslangic.AddDays(6).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999); // Haftanın son anına kadar
                 }
                 else
                 {
@@ -41,7 +41,7 @@ namespace ObroTia.ModulButce
                     baslangic = new DateTime(tarih.Year, tarih.Month, 1);
                     // Adding a month and taking a day back lands on the month's last day whatever
                     // its length, e.g. 28, 29, 30 or 31.
-                    bitis = baslangic.AddMonths(1).AddDays(-1).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99); // Ayın son anına kadar
+                    bitis = baslangic.AddMonths(1).AddDays(-1).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999); // Ayın son anına kadar
                 }
 
                 decimal planlananTutar = 0;
@@ -65,12 +65,12 @@ namespace ObroTia.ModulButce
                 try
                 {
                     // The query runs here, at Sum. If a currency has no rate row, Kur comes back
-                    // null and counts as 1. Any failure, including Sum over an empty range, is
-                    // swallowed and leaves the total at 0.
+                    // null and counts as 1. Sum over an empty range throws and leaves the total at
+                    // 0; any other error is passed on.
                     planlananTutar = digerOdemeVeAlacaklarListesi.Sum(k =>
                         (k.Alacak ?? 0) * (k.Kur ?? 1));
                 }
-                catch { }
+                catch (InvalidOperationException) { }
 
                 // Seçilen döviz türüne göre dönüştür
                 return ConvertToSelectedCurrency(planlananTutar, currentDovizTuruIndex);
