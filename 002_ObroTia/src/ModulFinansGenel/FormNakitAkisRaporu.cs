@@ -402,7 +402,7 @@ namespace ObroTia.ModulFinansGenel
 
                             // Due date is the cut-off plus OdemeHesapKesimGunSayisi days, e.g. a
                             // cut-off on the 15th plus 10 gives the 25th at 23:59:59.
-                            DateTime son_odeme_tarihi = HesapKesimTarihi.AddDays((int)kart.OdemeHesapKesimGunSayisi);
+                            DateTime son_odeme_tarihi = HesapKesimTarihi.AddDays(kart.OdemeHesapKesimGunSayisi.GetValueOrDefault());
 
                             if (hesaptutari > 0)
                             {

@@ -330,7 +330,7 @@ namespace ObroTia.ModulRapor
                         // a cut on the 15th at 23:59:59 plus 10 days gives the 25th at 23:59:59.
                         // The check below uses the raw method arguments, not the end-of-day bound
                         // built for the SQL.
-                        var sonOdemeTarihi = HesapKesimTarihi.AddDays(kart.OdemeHesapKesimGunSayisi.Value);
+                        var sonOdemeTarihi = HesapKesimTarihi.AddDays(kart.OdemeHesapKesimGunSayisi.GetValueOrDefault());
 
                         if (borc > 0)
                             if (sonOdemeTarihi >= baslangic && sonOdemeTarihi <= bitis)

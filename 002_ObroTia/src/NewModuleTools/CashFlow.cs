@@ -214,7 +214,7 @@ namespace ObroTia.NewModuleTools
                             }
                             catch { }
 
-                            DateTime OdemeTarihi = HesapKesimTarihi.AddDays(kart.OdemeHesapKesimGunSayisi.Value);
+                            DateTime OdemeTarihi = HesapKesimTarihi.AddDays(kart.OdemeHesapKesimGunSayisi.GetValueOrDefault());
 
                             // Zero statements and payments outside the chosen horizon are dropped,
                             // so Extreler holds only in-range payments.
