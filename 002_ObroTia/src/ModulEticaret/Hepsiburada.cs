@@ -38,8 +38,8 @@ namespace ObroTia.ModulEticaret
             // day. The exact time is applied later by the orderDate filter in TumSiparisleriAl.
             string tarih2 = tarih.ToString("yyyy-MM-dd 00:00");
             int siparissayisi = 50;
-            var client = new HttpClient();
-            var request = new HttpRequestMessage(HttpMethod.Get, $"https://oms-external.hepsiburada.com/packages/merchantid/" +
+            using var client = new HttpClient();
+            using var request = new HttpRequestMessage(HttpMethod.Get, $"https://oms-external.hepsiburada.com/packages/merchantid/" +
                 $"{PazaryeriHepsiBuradaMerchantid}/{status}?offset={offSet}&limit={siparissayisi}&begindate={tarih2}");
             request.Headers.Add("User-Agent", FormMenu.AktifSirket.PazaryeriHepsiBuradaUserName);
             // Basic authentication pairs the merchant id with the password; the user name goes
@@ -49,7 +49,7 @@ namespace ObroTia.ModulEticaret
             // propagates to the caller. The body is parsed whatever the status code. Unparseable
             // content returns null, which TumSiparisleriAl treats as the last page for that
             // status.
-            var response = client.SendAsync(request).Result;
+            using var response = client.SendAsync(request).Result;
 
             var siparisler = new List<OrderStatusModel>();
 
@@ -100,12 +100,12 @@ namespace ObroTia.ModulEticaret
                 // deserializes to null is skipped.
                 foreach (var orderNumber in orderNumbers)
                 {
-                    var client = new HttpClient();
-                    var request = new HttpRequestMessage(HttpMethod.Get,
+                    using var client = new HttpClient();
+                    using var request = new HttpRequestMessage(HttpMethod.Get,
                         $"https://oms-external.hepsiburada.com/orders/merchantid/{PazaryeriHepsiBuradaMerchantid}/orderNumber/{orderNumber}");
                     request.Headers.Add("User-Agent", PazaryeriHepsiBuradaUserName);
                     request.Headers.Add("Authorization", "Basic " + EticaretUtility.EncodeToBase64(PazaryeriHepsiBuradaMerchantid + ":" + PazaryeriHepsiBuradaUserPass));
-                    var response = client.SendAsync(request).Result;
+                    using var response = client.SendAsync(request).Result;
                     string jsonData = response.Content.ReadAsStringAsync().Result;
                     OrderStatusRoot data = JsonConvert.DeserializeObject<OrderStatusRoot>(jsonData);
 
@@ -962,11 +962,11 @@ namespace ObroTia.ModulEticaret
 
                 string url = $"https://oms-external.hepsiburada.com/packages/merchantid/{PazaryeriHepsiBuradaMerchantid}" +
                 $"?offset={offSet}&limit={10}&begindate={baslangic}&enddate={bitis}";
-                var client = new HttpClient();
-                var request = new HttpRequestMessage(HttpMethod.Get, url);
+                using var client = new HttpClient();
+                using var request = new HttpRequestMessage(HttpMethod.Get, url);
                 request.Headers.Add("User-Agent", PazaryeriHepsiBuradaUserName);
                 request.Headers.Add("Authorization", "Basic " + EticaretUtility.EncodeToBase64(PazaryeriHepsiBuradaMerchantid + ":" + PazaryeriHepsiBuradaUserPass));
-                var response = await client.SendAsync(request);
+                using var response = await client.SendAsync(request);
                 var jsonString = await response.Content.ReadAsStringAsync();
                 List<PackageOrderRoot> array = JsonConvert.DeserializeObject<List<PackageOrderRoot>>(jsonString);
 
@@ -1781,14 +1781,14 @@ namespace ObroTia.ModulEticaret
 
         private List<HepsiburadaProductListing> GetHepsiburadaEnvanterdekiUrunler(int pageNo)
         {
-            var client = new HttpClient();
+            using var client = new HttpClient();
             // A page holds up to 5000 listings, starting at offset pageNo × 5000 (page 2 starts at
             // 10000). The request runs before the try, so a transport failure propagates. A body
             // that does not deserialize returns null.
-            var request = new HttpRequestMessage(HttpMethod.Get, $"https://listing-external.hepsiburada.com/listings/merchantid/{PazaryeriHepsiBuradaMerchantid}?limit=5000&offset={pageNo * 5000}");
+            using var request = new HttpRequestMessage(HttpMethod.Get, $"https://listing-external.hepsiburada.com/listings/merchantid/{PazaryeriHepsiBuradaMerchantid}?limit=5000&offset={pageNo * 5000}");
             request.Headers.Add("User-Agent", PazaryeriHepsiBuradaUserName);
             request.Headers.Add("Authorization", "Basic " + EticaretUtility.EncodeToBase64(PazaryeriHepsiBuradaMerchantid + ":" + PazaryeriHepsiBuradaUserPass));
-            var response = client.SendAsync(request).Result;
+            using var response = client.SendAsync(request).Result;
             string json = response.Content.ReadAsStringAsync().Result;
 
             try
@@ -2001,8 +2001,8 @@ namespace ObroTia.ModulEticaret
         {
             try
             {
-                var client = new HttpClient();
-                var request = new HttpRequestMessage(HttpMethod.Post, $"https://listing-external.hepsiburada.com/listings/merchantid/" +
+                using var client = new HttpClient();
+                using var request = new HttpRequestMessage(HttpMethod.Post, $"https://listing-external.hepsiburada.com/listings/merchantid/" +
                   $"{PazaryeriHepsiBuradaMerchantid}" +
                 $"/stock-uploads");
                 request.Headers.Add("User-Agent", PazaryeriHepsiBuradaUserName);
@@ -2023,19 +2023,19 @@ namespace ObroTia.ModulEticaret
 
                 string json = JsonConvert.SerializeObject(updatemodellist);
                 request.Content = new StringContent(json, System.Text.Encoding.UTF8, "application/json");
-                var response = await client.SendAsync(request);
+                using var response = await client.SendAsync(request);
                 if (response.IsSuccessStatusCode)
                 {
                     var responsecontent = JsonConvert.DeserializeObject<JObject>(await response.Content.ReadAsStringAsync());
                     string id = responsecontent["id"].ToString();
-                    var client2 = new HttpClient();
-                    var request2 = new HttpRequestMessage(HttpMethod.Get, $"https://listing-external.hepsiburada.com/listings/merchantid" + 
+                    using var client2 = new HttpClient();
+                    using var request2 = new HttpRequestMessage(HttpMethod.Get, $"https://listing-external.hepsiburada.com/listings/merchantid" + 
                         $"/{PazaryeriHepsiBuradaMerchantid}" +
                     $"/stock-uploads/id/{id}");
                     request2.Headers.Add("User-Agent", PazaryeriHepsiBuradaUserName);
                     request2.Headers.Add("Authorization", "Basic " +
                       EticaretUtility.EncodeToBase64(PazaryeriHepsiBuradaMerchantid + ":" + PazaryeriHepsiBuradaUserPass));
-                    var response2 = await client2.SendAsync(request2);
+                    using var response2 = await client2.SendAsync(request2);
                     var stockUpdateResponse = JsonConvert.DeserializeObject<JObject>(await response2.Content.ReadAsStringAsync());
                     // The upload status is read back using the id returned by the POST. If any
                     // element reports an error, EkAlan2 stays unchanged for every item in the

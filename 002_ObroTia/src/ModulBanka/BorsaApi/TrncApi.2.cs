@@ -21,13 +21,13 @@ namespace ObroTia.ModulBanka.BorsaApi
         {
             try
             {
-                HttpClient client = new HttpClient();
+                using HttpClient client = new HttpClient();
                 // The feed address is fixed here. Pointing at another feed also means reshaping
                 // the types below, since binding depends on that feed's key names.
-                var request = new HttpRequestMessage(HttpMethod.Get, "https://finans.truncgil.com/v4/today.json");
+                using var request = new HttpRequestMessage(HttpMethod.Get, "https://finans.truncgil.com/v4/today.json");
                 // With the default completion option, SendAsync returns only after the whole body
                 // is buffered. The reads below therefore come from memory, not from the network.
-                var response = await client.SendAsync(request);          
+                using var response = await client.SendAsync(request);          
                 // Throws on any status outside 200 to 299, and the catch below turns that into
                 // null. Without this check, an error response body would be parsed as if it held
                 // rates.
