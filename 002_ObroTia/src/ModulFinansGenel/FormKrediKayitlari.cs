@@ -159,15 +159,16 @@ namespace ObroTia.ModulFinansGenel
         }
         /// <summary>
         /// This opens the form as a modal picker. An empty text keeps the default title.
-        /// RehberDonenKrediid is static and is not reset here, so closing without a pick returns
-        /// the id of the previous pick, or 0 if there was none.
+        /// RehberDonenKrediid is static and is reset here, so closing without a pick returns 0.
         /// </summary>
         public static int ShowBox(string text, bool Secmekicinac)
         {
             newKredi = new FormKrediKayitlari();
+            RehberDonenKrediid = 0;
             if (text != "") { newKredi.Text = text; }
             newKredi.buttonSecveKapat.Visible = true;
             newKredi.ShowDialog();
+            newKredi.Dispose();
             return RehberDonenKrediid;
         }
         private void FormFirmaKrediKarti_Load(object sender, EventArgs e)

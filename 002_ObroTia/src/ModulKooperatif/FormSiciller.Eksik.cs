@@ -25,14 +25,16 @@ namespace ObroTia.ModulKooperatif
 
         /// <summary>
         /// Opens the list as a picker (Seç ve Kapat visible) and returns the Id of the chosen member,
-        /// or the last picked Id when nothing is chosen.
+        /// or 0 when nothing is chosen.
         /// </summary>
         public static int ShowBox(string text, bool Secmekicinac)
         {
             newSiciller = new FormSiciller();
+            RehberDonencariid = 0;
             if (text != "") newSiciller.Text = text;
             newSiciller.buttonSecveKapat.Visible = Secmekicinac;
             newSiciller.ShowDialog();
+            newSiciller.Dispose();
             return RehberDonencariid;
         }
 

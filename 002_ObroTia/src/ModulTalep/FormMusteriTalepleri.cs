@@ -574,14 +574,16 @@ namespace ObroTia.ModulTalep
         /// <summary>
         /// Opens the list as a modal picker with Seç visible. An empty text keeps the designer
         /// caption. The result is the static RehberDonenTalepId, which only Seç sets, so closing
-        /// without a pick returns an earlier pick's Id, or 0 if there was none.
+        /// without a pick returns 0.
         /// </summary>
         public static int ShowBox(string text, bool Secmekicinac)
         {
             newCariHesaplar = new FormMusteriTalepleri();
+            RehberDonenTalepId = 0;
             if (text != "") newCariHesaplar.Text = text;
             newCariHesaplar.simpleButtonSecVeKapat.Visible = true;
             newCariHesaplar.ShowDialog();
+            newCariHesaplar.Dispose();
             return RehberDonenTalepId;
         }
 
