@@ -281,7 +281,7 @@ namespace ObroTia.ModulCariHesap.YeniModuller
                 try
                 {
                     var destekTalepleri = erp.DestekTalepleri.AsNoTracking()
-                        .Where(d => d.CariId == cariId)
+                        .Where(d => d.CariId == cariId && d.Silindi != true)
                         .OrderByDescending(d => d.Tarih)
                         .Select(d => new
                         {
