@@ -32,7 +32,7 @@ namespace ObroTia.ModulCrm
             if (GelenId <= 0)
             {
                 FormMesaj.ShowBox("Önce Kayıt Oluşturulmalı Kayıt Ediliyor...", "Dikkat!", 999, FormMesaj.MesajTuru.Bilinmeyen);
-                GelenId = Kaydet();
+                Kaydet();
             }
             if (GelenId <= 0) return;
             decimal fiyat = 0, kur = 1;

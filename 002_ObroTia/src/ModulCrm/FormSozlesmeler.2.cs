@@ -244,7 +244,7 @@ namespace ObroTia.ModulCrm
 
                     try
                     {
-                        Erp_EntitiyEntities context = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
 
 
                         // Ids of 0 or below are skipped without a message.
@@ -440,7 +440,7 @@ namespace ObroTia.ModulCrm
 
                     try
                     {
-                        Erp_EntitiyEntities context = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
 
                         if (Id > 0)
                         {
