@@ -74,5 +74,55 @@ namespace ErpTests
                 Assert.Equal("Dbs Hesaba Geçme Banka Fişi", acilan.Text);
             }
         }
+
+        /// <summary>
+        /// A DBS record taken from a sales document, with account deduction on: opened again from
+        /// its id and saved, it is saved (not refused as the document's duplicate) and keeps its one
+        /// account movement instead of posting a second.
+        /// </summary>
+        [Fact]
+        public void BelgeliDbsKaydiDuzenlenipKaydedilinceCariHareketiTekKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                FormMenu.AktifSirket.DbsTanimlanincaCaridenDussun = true;
+                int belgeId, cariId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var bankasi = new Bankalar { Kodu = "ZRT", Adi = "Ziraat", SirketKodu = "001" };
+                    var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true };
+                    erp.Bankalar.Add(bankasi);
+                    erp.Cariler.Add(cari);
+                    erp.SaveChanges();
+                    erp.BankaDbsTanimlari.Add(new BankaDbsTanimlari { No = "DBS-1", Aciklama = "Ziraat Dbs", Aktif = true, BankaId = bankasi.ID, CariId = cari.CariId, Turu = 1, SirketKodu = "001" });
+                    var belge = new Belgeler { No = "SF-1", CariId = cari.CariId, Tarih = DateTime.Today, Vade = DateTime.Today.AddDays(30), DovizTuru = 1, Turu = 8, Durumu = 0, SirketKodu = "001", BolumKodu = "0", GenelToplam = 1500m, DovizGenelToplam = 1500m };
+                    erp.Belgeler.Add(belge);
+                    erp.SaveChanges();
+                    belgeId = belge.BelgeId;
+                    cariId = cari.CariId;
+                }
+
+                var yeni = new FormDbsKaydiYeni { gelenTur = 1, gelenbelgeid = belgeId };
+                yeni.Show();
+                Cagir(yeni, "simpleButtonKaydet_Click", yeni, EventArgs.Empty);
+                int dbsId;
+                using (var erp = new Erp_EntitiyEntities())
+                    dbsId = erp.BankaDbsKayitlari.Single().Id;
+
+                var duzenle = new FormDbsKaydiYeni { gelenTur = 1, gelenid = dbsId };
+                duzenle.Show();
+                Cagir(duzenle, "simpleButtonKaydet_Click", duzenle, EventArgs.Empty);
+                Assert.False(ortam.MesajVar("Zaten Dbs Kaydı"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(belgeId, erp.BankaDbsKayitlari.Single().BelgeId);
+                    var hareket = erp.CariHareketleri.Single(c => c.CariId == cariId);
+                    Assert.Equal(1500m, hareket.Alacak);
+                    Assert.Equal(dbsId, hareket.DbsKayitId);
+                }
+            }
+        }
     }
 }
