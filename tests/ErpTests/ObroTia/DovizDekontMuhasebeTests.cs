@@ -96,6 +96,42 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// Dekontta 0,25 kurla JPY 100 borçlu banka hesabına karşı 600 hesabına TL 25 alacak denk
+        /// kaydedilir: banka hareketi de cari ve personel satırları gibi 25 TL borç taşır.
+        /// </summary>
+        [Fact]
+        public void KuruBirdenKucukDovizliBankaSatiriTlTutariylaIslenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum(erp =>
+                {
+                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 1, Aciklama = "Türk Lirası", MerkezBankasıKodu = "TL" });
+                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 2, Aciklama = "Japon Yeni", MerkezBankasıKodu = "JPY" });
+                    erp.DovizKurlari.Add(new DovizKurlari { SirketKodu = "001", DovizTuru = 2, Tarih = DateTime.Today, AlisKuru = 0.25m, SatisKuru = 0.26m });
+                    erp.BankaHesaplari.Add(new BankaHesaplari { HesapKodu = "102.01", HesapAdi = "Ziraat JPY", SirketKodu = "001", DovizTuru = 2 });
+                    erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { Kod = "600", Adi = "Yurt İçi Satışlar", SirketKodu = "001" });
+                });
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Dekont Fişleri", true, false);
+                var liste = Acik<ObroTia.ModulDekont.FormDekontFisleri>().Single();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var fis = Acik<ObroTia.ModulDekont.FormDekontFisiYeni>().Single();
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                SatirYaz(kalemler, "Türü", "Banka", "Kalem Kodu", "102.01", "Kalem Açıklaması", "Ziraat JPY", "Açıklama", "Satış", "Borç", "100", "Döviz Türü", "JPY");
+                SatirYaz(kalemler, "Türü", "Muhasebe Hesabı", "Kalem Kodu", "600", "Kalem Açıklaması", "Yurt İçi Satışlar", "Açıklama", "Satış", "Alacak", "25");
+                Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(ortam.MesajVar("Numaralı Dekont Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var banka = erp.BankaHareketleri.Single();
+                    Assert.Equal(25m, banka.Borc);
+                    Assert.Equal(100m, banka.DovizTutar);
+                }
+            }
+        }
+
+        /// <summary>
         /// Rehber düzenleri SQL'de saklanırken maaş fişinin kalem ızgarası için saklı bir düzen varken
         /// "Rehber Düzeni Sıfırla" o düzeni siler ve fişi kapatır.
         /// </summary>
