@@ -121,5 +121,50 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// İki muhasebe satırlı dekont düzeltilirken C001 cari satırı eklenir: kaydedilen cari hareketi
+        /// bugünün tarihini ve kaydeden kullanıcıyı taşır, 1990-01-01 ve boş kullanıcı değil.
+        /// </summary>
+        [Fact]
+        public void DuzeltilenDekontaEklenenCariSatiriBugunVeKullaniciylaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum(erp =>
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "C001", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                    erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { Kod = "100", Adi = "Kasa", SirketKodu = "001" });
+                    erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { Kod = "600", Adi = "Yurt İçi Satışlar", SirketKodu = "001" });
+                });
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Dekont Fişleri", true, false);
+                var liste = Acik<ObroTia.ModulDekont.FormDekontFisleri>().Single();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var fis = Acik<ObroTia.ModulDekont.FormDekontFisiYeni>().Single();
+                Alan<TextEdit>(fis, "textEditFisno").Text = "DZ1";
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                SatirYaz(kalemler, "Türü", "Muhasebe Hesabı", "Kalem Kodu", "100", "Kalem Açıklaması", "Kasa", "Açıklama", "Satış", "Borç", "50");
+                SatirYaz(kalemler, "Türü", "Muhasebe Hesabı", "Kalem Kodu", "600", "Kalem Açıklaması", "Yurt İçi Satışlar", "Açıklama", "Satış", "Alacak", "50");
+                Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+                using (var erp = new Erp_EntitiyEntities()) Assert.Equal("DZ1", erp.DekontFisleri.Single().No);
+
+                Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(liste, "düzenleToolStripMenuItem_Click", liste, EventArgs.Empty);
+                fis = Acik<ObroTia.ModulDekont.FormDekontFisiYeni>().Single();
+                kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                SatirYaz(kalemler, "Türü", "Cari Hesap", "Kalem Kodu", "C001", "Kalem Açıklaması", "Alıcı Cari", "Açıklama", "Tahsilat", "Borç", "20");
+                SatirYaz(kalemler, "Türü", "Muhasebe Hesabı", "Kalem Kodu", "600", "Kalem Açıklaması", "Yurt İçi Satışlar", "Açıklama", "Tahsilat", "Alacak", "20");
+                Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(ortam.MesajVar("Numaralı Dekont Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(4, erp.DekontHareketleri.Count());
+                    var cari = erp.CariHareketleri.Single();
+                    Assert.Equal(DateTime.Today, cari.KayitTarihi.Value.Date);
+                    Assert.Equal(FormMenu.AktifKullanici.AdiSoyadi, cari.KaydedenKullanici);
+                }
+            }
+        }
     }
 }
