@@ -151,6 +151,34 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Müşteri İnceleme: an open order with no mobile arrival time still shows its description and totals in the activity list.</summary>
+        [Fact]
+        public void MusteriIncelemeSiparisAciklamasiniTutarlariylaGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var menu = Oturum();
+                int cariId = Id(erp => erp.Cariler.Single(c => c.Kodu == "120.01").CariId);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Siparisler.Add(new Siparisler { CariId = cariId, SirketKodu = "001", No = "S0001", Turu = 2, Durumu = 0, GerceklesmeDurumu = 0, Tarih = DateTime.Today, Net = 100, GenelToplam = 120, Aciklama = "Acil" });
+                    erp.SaveChanges();
+                }
+                Cagir(menu, "barButtonItemCari_ItemClick", menu, null);
+                var cariler = Acik<FormCariler>().Single();
+                var liste = Alan<GridView>(cariler, "gridViewliste");
+                liste.FocusedRowHandle = liste.LocateByValue("CariId", cariId);
+                Cagir(cariler, "müşteriİncelemeToolStripMenuItem_Click", cariler, EventArgs.Empty);
+                var incele = Acik<ObroTia.ModulCariHesap.FormMusteriIncele>().Single();
+
+                var aktiviteler = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(incele, "gridControlListe").DataSource;
+                string aciklama = aktiviteler.Rows.Cast<DataRow>().Single()["Açıklama"].ToString();
+                Assert.Contains("Açıklaması : Acil", aciklama);
+                Assert.Contains("Kdv Dahil Tutarı:120", aciklama);
+                Assert.Contains("Net Tutarı=100", aciklama);
+            }
+        }
+
         /// <summary>"Toplu Tahsilat Girişi": a cash line and a transfer line saved with Kaydet.</summary>
         [Fact]
         public void TopluTahsilatNakitVeHavaleSatirlariniKaydeder()
