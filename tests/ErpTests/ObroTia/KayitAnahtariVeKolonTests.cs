@@ -259,6 +259,32 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Enter in the message box of a finance action sends the message: the action and its message are saved.</summary>
+        [Fact]
+        public void CariFinansAksiyonMesajiEnterIleGonderilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int cariId;
+                using (var erp = new Erp_EntitiyEntities())
+                    cariId = erp.Cariler.Single().CariId;
+                var aksiyon = new ObroTia.ModulCrm.FormCariFinansAksiyonlariYeni();
+                aksiyon.Show();
+                Alan<ButtonEdit>(aksiyon, "buttonEditKodu").Tag = cariId;
+                var mesaj = Alan<MemoEdit>(aksiyon, "messageEdit");
+                mesaj.Text = "Yarın ödenecek";
+                aksiyon.ActiveControl = mesaj;
+                // Enter goes to the memo's text box as a key message: the form sees it first (KeyPreview), then the box.
+                var kutu = mesaj.Controls.OfType<TextBox>().Single();
+                var tus = Message.Create(kutu.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
+                typeof(Control).GetMethod("ProcessKeyMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(kutu, new object[] { tus });
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal("Yarın ödenecek", erp.CariOdemeTahsilatAksiyonDetaylari.Select(d => d.Aciklama).SingleOrDefault());
+            }
+        }
+
         /// <summary>Sending to the central ERP copies the retail and cash slips to the target database and marks the sources as sent.</summary>
         [Fact]
         public void MerkezeGonderilenFislerAktarildiIsaretlenir()
