@@ -214,6 +214,42 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// A new job type whose second stage repeats the first is refused at that stage; with the
+        /// stage renamed and Kaydet pressed again, the type stays one row and holds both stages.
+        /// </summary>
+        [Fact]
+        public void IsTanimTipiTekrarKaydedilinceIkinciKopyasiOlusmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var tip = new ObroTia.ModulBanka.ModulIsTanimlari.FormIsTanimTipYeni();
+                tip.Show();
+                Alan<TextEdit>(tip, "textEditKodu").Text = "TIP1";
+                Alan<TextEdit>(tip, "textEditAdi").Text = "Montaj";
+                var asamalar = Alan<GridView>(tip, "gridView1");
+                foreach (string aciklama in new[] { "Kesim", "Kesim" })
+                {
+                    asamalar.AddNewRow();
+                    asamalar.SetFocusedRowCellValue("Aciklama", aciklama);
+                    asamalar.UpdateCurrentRow();
+                }
+                Cagir(tip, "buttonKaydet_Click", tip, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Zaten Kayıtlı"), string.Join(" | ", ortam.Mesajlar));
+
+                asamalar.SetRowCellValue(1, "Aciklama", "Kaynak");
+                Cagir(tip, "buttonKaydet_Click", tip, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int tipId = erp.IsTanimTipleri.Single().Id;
+                    Assert.Equal(new[] { "Kaynak", "Kesim" }, erp.IsTanimTipAsamalari.Where(a => a.IsTanimTipId == tipId).Select(a => a.Aciklama).OrderBy(a => a).ToArray());
+                    Assert.Equal(2, erp.IsTanimTipAsamalari.Count());
+                }
+            }
+        }
+
+        /// <summary>
         /// Two material cards selected in the list are copied to company 002 in one go: the list
         /// reports both copied and company 002 holds both codes, company 001 keeps its own.
         /// </summary>
@@ -260,6 +296,33 @@ namespace ErpTests
 
                 Assert.True(ortam.MesajVar("Kayıt Eklendi"), string.Join(" | ", ortam.Mesajlar));
                 Assert.Equal("Ocak Hedefi", SqlOku("SELECT ADI FROM REPORT_TBL_RAPORHEDEF WHERE SIRKETNO='001' AND TAKIPTE=1 AND ANA_HEDEF=1"));
+            }
+        }
+
+        /// <summary>
+        /// Editing a target whose detail row belongs to a rep that has since been made inactive:
+        /// the row loads with its rep and is saved again, not deleted.
+        /// </summary>
+        [Fact]
+        public void PasifPlasiyerliHedefSatiriDuzenlemedeKorunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                DateTime ayBasi = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Plasiyer.Add(new Plasiyer { SirketKodu = "001", Kodu = "P01", Adi = "Ali Veli", Aktif = false });
+                    erp.SaveChanges();
+                    erp.Database.ExecuteSqlCommand("INSERT INTO REPORT_TBL_RAPORHEDEF (ADI, URUN_GRUP, HEDEF_TUR, TAKIPTE, ANA_HEDEF, TARIH_BAS, TARIH_BIT, SIRKETNO) VALUES (@p0, @p1, @p2, 1, 1, @p3, @p4, @p5)", "Aylık Hedef", "Tüm Ürünler", "Net TL", ayBasi, ayBasi.AddMonths(1).AddDays(-1), "001");
+                    erp.Database.ExecuteSqlCommand("INSERT INTO REPORT_TBL_RAPORHEDEFDETAY (HEDEF_REF, ST_KOD, HEDEF) VALUES (1, @p0, @p1)", "P01", 1000m);
+                }
+                var hedef = new FormHedefYeni { gelen_id = "1", gelen_hedefad = "Aylık Hedef", gelen_hedeftur = "Net TL", gelen_urungrup = "Tüm Ürünler", gelen_takipte = true, gelen_anahedef = true, gelen_bastarih = ayBasi, gelen_bittarih = ayBasi.AddMonths(1).AddDays(-1) };
+                hedef.Show();
+                Cagir(hedef, "Btn_kaydet_Click", hedef, EventArgs.Empty);
+
+                Assert.Equal("P01", SqlOku("SELECT ST_KOD FROM REPORT_TBL_RAPORHEDEFDETAY WHERE HEDEF_REF=1"));
+                Assert.Equal(1000m, Convert.ToDecimal(SqlOku("SELECT HEDEF_TOP FROM REPORT_TBL_RAPORHEDEF WHERE ID=1")));
             }
         }
 
@@ -374,6 +437,51 @@ namespace ErpTests
                 Assert.True(Bekle(() => !Alan<System.ComponentModel.BackgroundWorker>(rapor, "backgroundWorker").IsBusy, 60), "yükleme bitmedi");
                 Assert.True(Alan<GridView>(rapor, "gridView1").DataRowCount > 0);
                 Assert.False(ortam.MesajVar("Rapor yüklenirken hata"), string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
+        /// <summary>A budget estimate with a negative payment beside a collection is refused and not saved.</summary>
+        [Fact]
+        public void ButceTahminindeNegatifTutarKaydedilmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                var tahmin = new FormButceFinansalTahminYeni();
+                tahmin.Show();
+                Alan<TextEdit>(tahmin, "textEditOdeme").Text = "-5";
+                Alan<TextEdit>(tahmin, "textEditTahsilat").Text = "10";
+                Cagir(tahmin, "simpleButtonKaydet_Click", tahmin, EventArgs.Empty);
+
+                Assert.Equal(0L, Convert.ToInt64(SqlOku("SELECT COUNT(*) FROM ButceOdemeTahsilatTahminleri")));
+            }
+        }
+
+        /// <summary>
+        /// A credit card without a payment offset: the report still loads, and the unpaid spending
+        /// shows as the card's payment on its statement cutoff.
+        /// </summary>
+        [Fact]
+        public void ButceNakitAkisRaporuOdemeGunuOlmayanKartiOder()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kart = new KrediKartlari { SirketKodu = "001", KartAdi = "Şirket Kartı", KartSon4No = "1234", HesapKesimGunu = 28 };
+                    erp.KrediKartlari.Add(kart);
+                    erp.SaveChanges();
+                    erp.KrediKartHarcamaDetay.Add(new KrediKartHarcamaDetay { KrediKartId = kart.Id, Tutar = 100m, Odendi = false, Vade = DateTime.Today });
+                    erp.SaveChanges();
+                }
+                var rapor = new FormButceNakitAkisRaporu();
+                rapor.Show();
+                Assert.True(Bekle(() => !Alan<bool>(rapor, "isLoading"), 120), string.Join(" | ", ortam.Mesajlar));
+
+                var satir = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControl1").DataSource).Rows.Cast<DataRow>().Single(r => r["Kalem"].ToString().Trim() == "Kredi Kartı Ödemesi");
+                Assert.Equal(100m, (decimal)satir["Toplam"]);
             }
         }
 
