@@ -99,6 +99,100 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"Tarih Aralıklı Mizan 2" sums only the active company's lines when another company's plan has the same account code.</summary>
+        [Fact]
+        public void TarihAralikliMizan2BaskaSirketinHareketiniToplamaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kasa = new MuhasebeHesapPlani { SirketKodu = "001", Kod = "100.01", Adi = "Kasa", AnaHesap = "100" };
+                    var digerKasa = new MuhasebeHesapPlani { SirketKodu = "002", Kod = "100.01", Adi = "Kasa", AnaHesap = "100" };
+                    erp.MuhasebeHesapPlani.Add(kasa);
+                    erp.MuhasebeHesapPlani.Add(digerKasa);
+                    erp.ReportsLayout.Add(new ReportsLayout { Adi = "Mizan", Modul = 11, Tur = 8, SirketNo = "001", KopyaSayisi = 1, Report = Encoding.UTF8.GetBytes("<XtraReportsLayoutSerializer ControlType=\"ObroTia.Raporlar.XtraReportBosSerbestRapor, ObroTia\" />") });
+                    erp.SaveChanges();
+                    erp.MuhasebeFisDetaylari.Add(new MuhasebeFisDetaylari { SirketKodu = "001", HesapId = kasa.Id, Borc = 250m, Alacak = 0, Tarih = DateTime.Now, Turu = 1 });
+                    erp.MuhasebeFisDetaylari.Add(new MuhasebeFisDetaylari { SirketKodu = "002", HesapId = digerKasa.Id, Borc = 70m, Alacak = 0, Tarih = DateTime.Now, Turu = 1 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Tarih Aralıklı Mizan 2", true, false);
+                var filtre = Acik<FormFiltreMuhasebe>().Single();
+                Cagir(filtre, "simpleButtonRaporla_Click", filtre, EventArgs.Empty);
+                string metin = Onizle(ortam);
+                string satir = metin.Split('\n').SingleOrDefault(s => s.Contains("100.01\t"));
+                Assert.True(satir != null, metin);
+                Assert.Contains("\t250", satir);
+                Assert.DoesNotContain("320", satir);
+            }
+        }
+
+        /// <summary>The cash report lists a receipt that closes two invoices once, and opens a box whose earlier receipts are all payments with their negative total.</summary>
+        [Fact]
+        public void KasaRaporuCokFaturaliTahsilatiBirKezVeOdemeDevriniYazar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int kasaId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kasa = new KasaKarti { Adi = "Merkez", KasaKodu = "K1", SirketKodu = "001" };
+                    erp.KasaKartlari.Add(kasa);
+                    erp.SaveChanges();
+                    kasaId = kasa.ID;
+                    erp.KasaFisleri.Add(new KasaFisi { KasaId = kasaId, SirketKodu = "001", Tarih = DateTime.Today.AddDays(-10), Alacak = 40m, Toplam = 40m, Turu = 2 });
+                    var tahsilat = new KasaFisi { KasaId = kasaId, SirketKodu = "001", Tarih = DateTime.Today, Borc = 100m, Alacak = 0m, Toplam = 100m, Turu = 1 };
+                    erp.KasaFisleri.Add(tahsilat);
+                    erp.SaveChanges();
+                    erp.Belgeler.Add(new Belgeler { KasaHareketId = tahsilat.ID, Turu = 1, SirketKodu = "001" });
+                    erp.Belgeler.Add(new Belgeler { KasaHareketId = tahsilat.ID, Turu = 1, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var yazdir = new FormYazdirDizayn { GelenKasaIdler = new[] { kasaId }, ReportGelenTarihbas = DateTime.Today.AddDays(-1), ReportGelenTarihbit = DateTime.Today };
+                var rapor = new XtraReportKasaDurumu();
+                Cagir(yazdir, "KasaRaporuYazdir", rapor, true, false);
+                var satirlar = rapor.dataSetFinans1.KasaDurumRaporu.Rows;
+                Assert.True(satirlar.Count == 1, satirlar.Count + " " + string.Join(" | ", ortam.Mesajlar));
+                // Devir, closing balance and running balance: -40, 60, 60.
+                Assert.Equal(new object[] { -40m, 60m, 60m }, new object[] { satirlar[0][9], satirlar[0][10], satirlar[0][11] });
+            }
+        }
+
+        /// <summary>A loading order's picking list prints a material with no second unit as first-unit pieces, and a full second-unit pack left after the third-unit packs as one pack.</summary>
+        [Fact]
+        public void ToplamaListesiIkinciBirimsizMalzemeyiVeTamKoliyiYazar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int emirId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var adet = new Malzeme { Kodu = "M1", Adi = "Adetli", SirketKodu = "001" };
+                    var koli = new Malzeme { Kodu = "M2", Adi = "Kolili", SirketKodu = "001", Brm2Carpan = 12m, Brm3Carpan = 120m };
+                    erp.Malzemeler.Add(adet);
+                    erp.Malzemeler.Add(koli);
+                    var emir = new YuklemeEmirleri { No = "E1", Tarih = DateTime.Today };
+                    erp.YuklemeEmirleri.Add(emir);
+                    erp.SaveChanges();
+                    emirId = emir.Id;
+                    erp.YuklemeemirDetaylari.Add(new YuklemeemirDetaylari { EmirId = emirId, MalzemeId = adet.MalzemeId, AnaMiktari = 5m });
+                    erp.YuklemeemirDetaylari.Add(new YuklemeemirDetaylari { EmirId = emirId, MalzemeId = koli.MalzemeId, AnaMiktari = 132m });
+                    erp.SaveChanges();
+                }
+                var yazdir = new FormYazdirDizayn { GelenYazdırilacakBelgeFisId = emirId };
+                var rapor = new ObroTia.Raporlar.XtraReportBosSerbestRapor();
+                Cagir(yazdir, "YuklemeEmriToplamaListesiYazdir", rapor, true, false, false);
+                var tablo = (System.Data.DataTable)rapor.DataSource;
+                Func<string, string> miktarlar = kod => string.Join("/", tablo.Select("MalzemeKodu = '" + kod + "'").Select(s => Convert.ToDecimal(s["Brm1Miktari"]) + "," + Convert.ToDecimal(s["Brm2Miktari"]) + "," + Convert.ToDecimal(s["Brm3Miktari"])));
+                // 132 pieces with 12 to a pack and 120 to a box: one box, one pack, no loose pieces.
+                Assert.Equal(new[] { "5,0,0", "0,1,1" }, new[] { miktarlar("M1"), miktarlar("M2") });
+            }
+        }
+
         /// <summary>Toplu İşlem Merkezi's "Tebligat Yazdır" prints the ticked card's notice with the standard design the wizard stores.</summary>
         [Fact]
         public void TebligatStandartDizaynlaYazdirilir()
