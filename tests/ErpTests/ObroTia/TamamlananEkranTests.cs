@@ -319,6 +319,89 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Billing a service contract's period that is already billed writes no second invoice and keeps the period's link to the first.</summary>
+        [Fact]
+        public void FaturalanmisPeryotIkinciKezFaturalanmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int sozlesmeId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int cariId = erp.Cariler.Single().CariId;
+                    var malzeme = erp.Malzemeler.Single();
+                    var sozlesme = new HizmetSozlesmeleri { FisNo = "HS001", SirketKodu = "001", CariId = cariId, DurumKodu = 1, Durumu = "Onaylandı.", Tarih = new DateTime(2025, 1, 1), SozlesmeBaslangic = new DateTime(2025, 1, 1), SozlesmeBitisi = new DateTime(2025, 12, 31) };
+                    erp.HizmetSozlesmeleri.Add(sozlesme);
+                    erp.SaveChanges();
+                    erp.HizmetSozlesmeMalzemeler.Add(new HizmetSozlesmeMalzemeler { SozlesmeId = sozlesme.Id, MalzemeId = malzeme.MalzemeId, Kodu = malzeme.Kodu, Adi = malzeme.Adi, Miktar = 1, Fiyat = 750 });
+                    erp.HizmetSozlesmePeryot.Add(new HizmetSozlesmePeryot { SozlesmeId = sozlesme.Id, Tarih = new DateTime(2025, 1, 1), PeryotAdi = "Ocak", Faturalandi = false, Tamamlandi = false });
+                    erp.SaveChanges();
+                    sozlesmeId = sozlesme.Id;
+                }
+                var form = new ObroTia.ModulCrm.FormHizmetSozlesmesi();
+                form.gelenid = sozlesmeId;
+                form.Show();
+                var peryotlar = Alan<GridView>(form, "gridViewBakimperyotlari");
+                Assert.True(Bekle(() => peryotlar.DataRowCount == 1, 10));
+                peryotlar.FocusedRowHandle = 0;
+                Cagir(form, "simpleButtonFaturalandir_Click", form, EventArgs.Empty);
+                int faturaId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    faturaId = erp.HizmetSozlesmePeryot.Single().FaturaId ?? 0;
+                    Assert.Equal(1, erp.Belgeler.Count());
+                }
+                peryotlar.FocusedRowHandle = 0;
+                Cagir(form, "simpleButtonFaturalandir_Click", form, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(1, erp.Belgeler.Count());
+                    Assert.Equal(faturaId, erp.HizmetSozlesmePeryot.Single().FaturaId);
+                }
+            }
+        }
+
+        /// <summary>"Onaylanmadı" on a row of "Sözleşme Peryotları" sets the status of that period's contract; the contract whose Id equals the period's keeps its status and its ledger entries.</summary>
+        [Fact]
+        public void PeryotDurumuPeryodunSozlesmesineYazilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int birinci, ikinci, peryot;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int cariId = erp.Cariler.Single().CariId;
+                    var a = new HizmetSozlesmeleri { FisNo = "HS001", SirketKodu = "001", CariId = cariId, DurumKodu = 1, Durumu = "Onaylandı." };
+                    var b = new HizmetSozlesmeleri { FisNo = "HS002", SirketKodu = "001", CariId = cariId, DurumKodu = 1, Durumu = "Onaylandı." };
+                    erp.HizmetSozlesmeleri.Add(a);
+                    erp.HizmetSozlesmeleri.Add(b);
+                    erp.SaveChanges();
+                    erp.HizmetSozlesmePeryot.Add(new HizmetSozlesmePeryot { SozlesmeId = a.Id, Tarih = new DateTime(2025, 1, 1), PeryotAdi = "Ocak", Faturalandi = false, Tamamlandi = false });
+                    var subat = new HizmetSozlesmePeryot { SozlesmeId = a.Id, Tarih = new DateTime(2025, 2, 1), PeryotAdi = "Şubat", Faturalandi = false, Tamamlandi = false };
+                    erp.HizmetSozlesmePeryot.Add(subat);
+                    erp.CariHareketleri.Add(new CariHareketleri { CariId = cariId, SirketKodu = "001", Tarih = new DateTime(2025, 1, 1), SozlesmeId = b.Id, Borc = 900m, Alacak = 0m });
+                    erp.SaveChanges();
+                    birinci = a.Id; ikinci = b.Id; peryot = subat.Id;
+                }
+                Assert.Equal(ikinci, peryot);
+
+                var peryotlar = MenudenAc<ObroTia.ModulCrm.FormHizmetSozlesmePeryotlari>("Sözleşme Peryotları");
+                var liste = Alan<GridView>(peryotlar, "gridViewliste");
+                liste.FocusedRowHandle = liste.LocateByValue("Id", peryot);
+                Cagir(peryotlar, "onaylanmadıToolStripMenuItem_Click", peryotlar, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(2, erp.HizmetSozlesmeleri.Single(s => s.Id == birinci).DurumKodu);
+                    Assert.Equal(1, erp.HizmetSozlesmeleri.Single(s => s.Id == ikinci).DurumKodu);
+                    Assert.Equal(1, erp.CariHareketleri.Count(h => h.SozlesmeId == ikinci));
+                }
+            }
+        }
+
         /// <summary>Customer requests from "Müşteri İş Talepleri" take their type from those kept under "Talep Tipleri".</summary>
         [Fact]
         public void MusteriTalepleriTalepTipiyleKaydedilir()
@@ -634,6 +717,101 @@ namespace ErpTests
                 Cagir(proje, "simpleButtonBukumKaydet_Click", proje, EventArgs.Empty);
                 using (var erp = new Erp_EntitiyEntities())
                     Assert.Equal("Büküm sonrası teslim", erp.RSProject.Single().Aciklama);
+            }
+        }
+
+        /// <summary>
+        /// The layout editor saves the total cost with the subcontract and bending costs in it, as
+        /// it shows it: sheet 100 kg × 10 + subcontract 50 + bending 30 = 1,080.
+        /// </summary>
+        [Fact]
+        public void LantekYerlesimDuzenleToplamMaliyetiFasonVeBukumDahilKaydeder()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int id;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var yerlesim = new LantekIsYerlesim { SirketKodu = "001", Jobno = "J-0001", SacToplamKg = 100, SacMiktari = 1, SacKgFiyati = 10, FasonMaliyeti = 50, BukumMaliyeti = 30 };
+                    erp.LantekIsYerlesim.Add(yerlesim);
+                    erp.SaveChanges();
+                    id = yerlesim.Id;
+                }
+                var form = new ObroTia.ModulDigerEntegrasyonlar.FormLantekYerlesimDuzenle { GelenYerlesimId = id };
+                form.Show();
+                Cagir(form, "simpleButtonKaydet_Click", null, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(1080m, erp.LantekIsYerlesim.Single().ToplamMaliyet);
+            }
+        }
+
+        /// <summary>
+        /// "Elektra Entegrasyonu" imports invoices: an invoice whose tax number matches no account,
+        /// after one whose account was found, is not saved to the earlier invoice's account.
+        /// </summary>
+        [Fact]
+        public void ElektraFaturaAktarimiCarisiBulunamayanFaturayiOncekiCariyeYazmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int cariId, ambarId, hizmetId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "120.01", Adi = "Otel Müşterisi", VergiNo = "1111111111", SirketKodu = "001", Aktif = true, DovizTuru = 1 };
+                    var hizmet = new Malzeme { Kodu = "H001", Adi = "Konaklama", SirketKodu = "001", Turu = 4, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 10, AlisKdv = 10 };
+                    erp.Cariler.Add(cari);
+                    erp.Malzemeler.Add(hizmet);
+                    erp.SaveChanges();
+                    cariId = cari.CariId;
+                    hizmetId = hizmet.MalzemeId;
+                    ambarId = erp.MalzemeAmbarlari.Single().ID;
+                }
+                var form = MenudenAc<ObroTia.ModulDigerEntegrasyonlar.FormElectraFaturaaktarimi>("Elektra Entegrasyonu");
+                Alan<ComboBoxEdit>(form, "comboBoxEditSiparisFatura").SelectedIndex = 1;
+                Alan<GridLookUpEdit>(form, "gridLookUpEditAmbar").EditValue = ambarId;
+                Alan<GridLookUpEdit>(form, "gridLookUpEditBolum").EditValue = "0";
+                Alan<LookUpEdit>(form, "lookUpEditHizmetKarti").EditValue = hizmetId;
+                Alan<CheckEdit>(form, "checkEditSiparisCariYoksaEkle").Checked = false;
+                var dt = new System.Data.DataTable();
+                for (int i = 1; i <= 13; i++) dt.Columns.Add("Column" + i);
+                dt.Rows.Add("45000", "Merkez", "EF1", "R1", "Otel Müşterisi", "Adres", "Merkez", "1111111111", "", "TL", "100", "12", "112");
+                dt.Rows.Add("45000", "Merkez", "EF2", "R2", "Bilinmeyen", "Adres", "Merkez", "9999999999", "", "TL", "200", "24", "224");
+                Alan<DevExpress.XtraGrid.GridControl>(form, "gridControlListe").DataSource = dt;
+                Cagir(form, "simpleButtonAktar_Click", null, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(cariId, erp.Belgeler.Single(b => b.No == "EF1").CariId);
+                    Assert.False(erp.Belgeler.Any(b => b.No == "EF2" && b.CariId == cariId));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The layout list counts a part without a nest quantity as one piece, as its area does:
+        /// parts of 2 pieces and of no quantity show 3 pieces.
+        /// </summary>
+        [Fact]
+        public void LantekYerlesimLotlariAdetsizParcayiBirAdetSayar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var yerlesim = new LantekIsYerlesim { SirketKodu = "001", Jobno = "J-0001" };
+                    erp.LantekIsYerlesim.Add(yerlesim);
+                    erp.SaveChanges();
+                    erp.LantekIsListesi.Add(new LantekIsListesi { YerlesimId = yerlesim.Id, PrdName = "Kapak", DIS_Length = 1000, DIS_Width = 500, DIS_Nest_Quantity = 2, NEST_Count = 1 });
+                    erp.LantekIsListesi.Add(new LantekIsListesi { YerlesimId = yerlesim.Id, PrdName = "Ayak", DIS_Length = 1000, DIS_Width = 500 });
+                    erp.SaveChanges();
+                }
+                var form = new ObroTia.ModulDigerEntegrasyonlar.FormLantekYerlesimLotlar();
+                form.Show();
+                var liste = Alan<GridView>(form, "gridViewYerlesim");
+                Assert.True(Bekle(() => liste.DataRowCount == 1, 10));
+                Assert.Equal(3m, Convert.ToDecimal(liste.GetRowCellValue(0, "ParcaAdeti")));
             }
         }
     }
