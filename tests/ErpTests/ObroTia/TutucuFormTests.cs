@@ -178,6 +178,26 @@ namespace ErpTests
             }
         }
 
+        /// <summary>The customer meeting list shows each meeting's account name.</summary>
+        [Fact]
+        public void CrmGorusmeListesiCariAdiniGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.CrmMusteriGorusme.Add(new CrmMusteriGorusme { CariKodu = "120.01", CariAdi = "Alıcı Cari", Konu = "Tanışma" });
+                    erp.SaveChanges();
+                }
+
+                var liste = new ObroTia.ModulCrm.FormCrmGorusmeleri();
+                liste.Show();
+                Assert.Equal("Alıcı Cari", Hucre(liste, 0, "CariAdi"));
+            }
+        }
+
         /// <summary>A payment code typed above its list is saved; the account card's picker returns its code.</summary>
         [Fact]
         public void OdemeKoduKaydedilirVeRehberKodunuDondurur()
