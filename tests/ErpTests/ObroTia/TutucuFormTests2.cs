@@ -161,6 +161,28 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A support request flagged as deleted is left out of the support request list.</summary>
+        [Fact]
+        public void SilinenDestekTalebiListelenmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.DestekTalepleri.Add(new DestekTalepleri { Konu = "Yazıcı çalışmıyor", SirketKodu = "001" });
+                    erp.DestekTalepleri.Add(new DestekTalepleri { Konu = "Ekran dondu", SirketKodu = "001", Silindi = true });
+                    erp.SaveChanges();
+                }
+                var liste = new ObroTia.ModulCrm.MobilDestekTalepleri.FormMobilDestekTalepleri();
+                liste.Show();
+                var satirlar = Alan<GridView>(liste, "gridViewliste");
+                Assert.Equal(1, satirlar.RowCount);
+                Assert.Equal("Yazıcı çalışmıyor", satirlar.GetRowCellValue(0, "Konu"));
+            }
+        }
+
         /// <summary>A sheet lot saved from its card is a sheet lot (TURU 2) of the material and shows in the sheet lot list.</summary>
         [Fact]
         public void SacLotuMalzemesiyleKaydedilirVeListelenir()
@@ -194,6 +216,39 @@ namespace ErpTests
                 Alan<CheckEdit>(liste, "checkEditsadeceStoktakiler").Checked = false;
                 Cagir(liste, "listele");
                 Assert.Equal("L-1", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "LOTNO"));
+            }
+        }
+        /// <summary>Two sheet lots selected in the list get an entry of 5 each with the typed note, every movement carrying its own lot number.</summary>
+        [Fact]
+        public void SeciliIkiSacLotunaAyniGirisMiktariKendiLotNosuylaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.TBL_DEPO_LOTURUNYERI.Add(new TBL_DEPO_LOTURUNYERI { LOTNO = "L-1", TURU = 2 });
+                    erp.TBL_DEPO_LOTURUNYERI.Add(new TBL_DEPO_LOTURUNYERI { LOTNO = "L-2", TURU = 2 });
+                    erp.SaveChanges();
+                }
+                var liste = new ObroTia.ModulDepo.FormHammaddeLotlariSaclar();
+                liste.Show();
+                Alan<CheckEdit>(liste, "checkEditsadeceStoktakiler").Checked = false;
+                Cagir(liste, "listele");
+                var izgara = Alan<GridView>(liste, "gridViewliste");
+                izgara.FocusedRowHandle = 0;
+                izgara.SelectRow(0);
+                izgara.SelectRow(1);
+                Alan<ComboBoxEdit>(liste, "comboBoxEditCikisTipi").SelectedIndex = 0;
+                Alan<TextEdit>(liste, "textEditMiktar").Text = "5";
+                Alan<MemoEdit>(liste, "memoEdit1").Text = "kesim";
+                Cagir(liste, "simpleButtonKaydet_Click", liste, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("2 Adet İşlemden 2 adeti"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new[] { "L-1 5 kesim", "L-2 5 kesim" }, erp.TBL_DEPO_LOTHAREKET.OrderBy(h => h.LOTURUNYERIID).ToList()
+                        .Select(h => h.LOTNO + " " + h.ANAMIKTAR.Value.ToString("0") + " " + h.EKACIKLAMA.Split(' ').Last()));
             }
         }
         /// <summary>An Excel engine function made from the function list is saved with its SQL and the user who added it, and listed.</summary>
