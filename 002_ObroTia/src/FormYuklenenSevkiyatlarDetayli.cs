@@ -26,7 +26,6 @@ namespace ObroTia
         /// </summary>
         decimal AktifDuzenlenenCarpan = 0;
         string BrmAnaBrm = "";
-        string AktifBrm = "";
         int AktifId = 0;
         bool GridLayoutKaydedilmeyecek = false;
 
@@ -103,11 +102,10 @@ namespace ObroTia
                         if (Detay != null)
                         {
                             AktifId = Detay.Id;
-                            // Save reuses the factor and unit captured here instead of re-reading
-                            // them. A null BrmCarpani throws into the outer catch, which reports
-                            // it, and the popup is not shown.
+                            // Save reuses the factor captured here instead of re-reading it. A null
+                            // BrmCarpani throws into the outer catch, which reports it, and the popup
+                            // is not shown.
                             AktifDuzenlenenCarpan = Detay.BrmCarpani.Value;
-                            AktifBrm = Detay.Brm;
                             Malzeme M = db.Malzemeler.Where(m => m.MalzemeId == Detay.MalzemeId).FirstOrDefault();
 
                             try
