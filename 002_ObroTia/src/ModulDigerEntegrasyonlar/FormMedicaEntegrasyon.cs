@@ -137,15 +137,15 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
 
         /// <summary>
-        /// Reads the column from the popup's focused row, not from EditValue. Returns 0 when no row
-        /// is focused or the value is missing or not numeric, so 0 always means "not chosen".
+        /// Reads the column from the data row that matches the lookup's EditValue. Returns 0 when no
+        /// row matches or the value is missing or not numeric, so 0 always means "not chosen".
         /// </summary>
         private int GetSelectedValue(DevExpress.XtraEditors.GridLookUpEdit lookup, string columnName)
         {
             try
             {
                 DevExpress.XtraGrid.Views.Grid.GridView view = lookup.Properties.View as DevExpress.XtraGrid.Views.Grid.GridView;
-                DataRowView dr = view.GetFocusedRow() as DataRowView;
+                DataRowView dr = lookup.GetSelectedDataRow() as DataRowView;
                 if (dr != null)
                     return Convert.ToInt32(dr[columnName]);
             }
