@@ -44,13 +44,14 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     string kategori = "";
                     try
                     {
-                        // With nothing selected, EditValue.ToString() throws. The category then
-                        // stays empty, and the filter below keeps only items whose category code
-                        // compares equal to it.
+                        // With nothing selected, EditValue.ToString() throws, and the transfer
+                        // stops with a message before any document is sent.
                         kategori = lookUpEditKategori.EditValue.ToString();
                     }
                     catch
                     {
+                        FormMesaj.ShowBox("Kategori seçiniz.", "Hata Faturaları Al", FormMesaj.MesajTuru.Hata);
+                        return;
                     }
                     // Runs over the rows the view currently holds, as counted by DataRowCount, not
                     // over a separate selection.
@@ -287,8 +288,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                             BelgeSira++;
                         }
 
-                        // Sent even when no lines of the category were found. The array is then
-                        // empty.
+                        // A document with no lines of the category is logged and not sent.
+                        if (urunkod.Count == 0) { LogEkleHata(no + " Numaralı Belgede aktarılacak kalem yok."); continue; }
                         clsPanoramaIntegrationEntitySet pes = new clsPanoramaIntegrationEntitySet();
                         pes.FaturaGeneric = urunkod.ToArray();
                         clsIntegrationWebMethodResult result = PanaromaWs.IntegrationSendEntitySetWithLogin(textEdikullanicikodu.Text, textEditkullanicisifresi.Text, Convert.ToByte(textEditFirmaKodu.Text), Convert.ToInt32(textEditYil.Text), Convert.ToInt32(textEditDistKodu.Text), pes);
