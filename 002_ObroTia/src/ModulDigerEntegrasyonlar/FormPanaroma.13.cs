@@ -74,9 +74,14 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 if (FormMenu.AktifKullanici.AdminYetki == true)
                 {
                     string result = FormMesaj.ShowBox(textEditAdi.Text + " Tanımlı Firma Parametresi Silinsin mi ?", "Dikkat!", 999, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru); ;
-                    db.PanaromaParametre.Remove(AktifParametre);
-                    // This resets the editors to the new-record state.
-                    simpleButtonYeni.PerformClick();
+                    if (result == "1")
+                    {
+                        db.PanaromaParametre.Attach(AktifParametre);
+                        db.PanaromaParametre.Remove(AktifParametre);
+                        db.SaveChanges();
+                        // This resets the editors to the new-record state.
+                        simpleButtonYeni.PerformClick();
+                    }
                 }
                 else
                 {
@@ -105,6 +110,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 textEditkullanicisifresi.Text = AktifParametre.Sifre;
                 textEditYil.Text = AktifParametre.Yil.ToString();
                 textEditAdi.Text = AktifParametre.Adi;
+                textEditAdi.ReadOnly = true;
                 try
                 {
                     textEditProjeKodu.Text = AktifParametre.ProjeKodu;
@@ -331,9 +337,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         catch { }
                         if (Aktarilacak == true)
                         {
-                            // Grid row i is assumed to be faturalar[i]. The grid filters are
+                            // Grid row i maps to faturalar through its data source index. The grid filters are
                             // cleared before the worker starts so every loaded row is visited.
-                            PanaromaFatura fatura = faturalar[i];
+                            PanaromaFatura fatura = faturalar[gridView1.GetDataSourceRowIndex(i)];
                             List<ErpModuleFatura.FaturaKalemiBasit> kalemler = new List<ErpModuleFatura.FaturaKalemiBasit>();
                             foreach (PanaromaFatura.FaturaKalemiBasit item1 in fatura.GetKalem())
                             {
