@@ -29,8 +29,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 Kategori = this.lookUpEditKategori.EditValue.ToString();
             }
             catch { }
-            if (Kategori == null) { FormMesaj.ShowBox("Kategori Seçilmelidir!", FormMesaj.MesajTuru.Hata); return; }
-            if (Kategori == "") { FormMesaj.ShowBox("Kategori Seçilmelidir!", FormMesaj.MesajTuru.Hata); return; }
+            if (Kategori == null) { this.simpleButtonBaglan.Enabled = true; FormMesaj.ShowBox("Kategori Seçilmelidir!", FormMesaj.MesajTuru.Hata); return; }
+            if (Kategori == "") { this.simpleButtonBaglan.Enabled = true; FormMesaj.ShowBox("Kategori Seçilmelidir!", FormMesaj.MesajTuru.Hata); return; }
             try
             {
                 using (Erp_EntitiyEntities Erp = new Erp_EntitiyEntities())
