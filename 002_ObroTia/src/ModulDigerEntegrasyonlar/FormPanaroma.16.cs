@@ -142,6 +142,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         gridView2.Columns["GenelTutar"].OptionsColumn.AllowEdit = false;
                         gridView2.Columns["CariHesapId"].Visible = false;
                         gridView2.Columns["BelgeId"].Visible = false;
+                        simpleButtonBaglan.Enabled = true;
                     });
                 }
 
