@@ -28,8 +28,11 @@ namespace ObroTia.ModulDigerEntegrasyonlar
     public partial class FormPanaroma : DevExpress.XtraEditors.XtraForm
     {
 
+        private bool faturaAktariliyor;
+
         private void simpleButtonBaglan_Click(object sender, EventArgs e)
         {
+            if (faturaAktariliyor) return;
             progressBarControl1.EditValue = 0;
 
             // The branch is chosen by the combo item's position. Reordering or inserting items in
@@ -125,12 +128,13 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             {
                 // The task is neither awaited nor is WhenAll's result used, so this handler
                 // returns at the first await inside the transfer. The rest runs later on the UI
-                // thread, and its exceptions do not surface here.
+                // thread, and a failure is shown by the continuation below.
                 Task t1 = TahsilatListeleErpAsync();
                 Task.WhenAll(new Task[]
                 {
                     t1,
                 });
+                t1.ContinueWith(t => { if (t.IsFaulted) FormMesaj.ShowBox(t.Exception.GetBaseException().ToString(), "Hata", FormMesaj.MesajTuru.Hata); }, TaskScheduler.FromCurrentSynchronizationContext());
             }
             else if (comboBoxEditBelgeTuru.SelectedIndex == 12) //Toplu Faturaları Erp Aktar
             {
@@ -374,9 +378,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         dtmaster.Rows.Add(drm);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox((i + 1) + ". satır aktarılamadı: " + ex.Message, "Hata", FormMesaj.MesajTuru.Hata);
                 }
             }
 
@@ -514,6 +518,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 try
                 {
                     progressBarControl1.EditValue = (i + 1) * 100 / dc;
+                    faturaAktariliyor = true;
                     // Lets the progress bar repaint during the loop. It also processes pending
                     // clicks, so this form's handlers can run while the loop is partway through.
                     Application.DoEvents();
@@ -631,11 +636,12 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     // header row.
                     faturano = ((DataTable)gridControl1.DataSource).Rows[i]["LGMUHKOD"].ToString();
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox((i + 1) + ". satır aktarılamadı: " + ex.Message, "Hata", FormMesaj.MesajTuru.Hata);
                 }
             }
+            faturaAktariliyor = false;
             DataSet ds1 = new DataSet();
 
             ds1.Tables.Add(dtmaster);
@@ -869,9 +875,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
                     faturano = ((DataTable)gridControl1.DataSource).Rows[i]["LGMUHKOD"].ToString();
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox((i + 1) + ". satır aktarılamadı: " + ex.Message, "Hata", FormMesaj.MesajTuru.Hata);
                 }
             }
 
@@ -916,7 +922,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             gridView1.Columns.AddField("Makbuzno");
             gridView1.Columns.AddField("Kod");
             gridView1.Columns.AddField("Tip");
-            gridView1.Columns.AddField("TipYazi");
+            gridView1.Columns.AddField("TipiYazi");
             gridView1.Columns.AddField("Musterikod");
             gridView1.Columns.AddField("MusteriAdi");
             gridView1.Columns.AddField("Tahsilatstkod");
@@ -974,7 +980,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             gridView1.Columns.AddField("Makbuzno");
             gridView1.Columns.AddField("Kod");
             gridView1.Columns.AddField("Tip");
-            gridView1.Columns.AddField("TipYazi");
+            gridView1.Columns.AddField("TipiYazi");
             gridView1.Columns.AddField("Musterikod");
             gridView1.Columns.AddField("MusteriAdi");
             gridView1.Columns.AddField("Tahsilatstkod");
@@ -1113,7 +1119,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             string dtbit = dateEditBitis.DateTime.Year.ToString() + "-" + ("0" + dateEditBitis.DateTime.Month.ToString()).Sagdan(2) + "-" + ("0" + dateEditBitis.DateTime.Day.ToString()).Sagdan(2);
             // Style 126 makes SQL Server read these strings as ISO 8601, regardless of the
             // server's language and date-format settings.
-            string george = " AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dtbas + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dtbit + "T23:59:59.999', 126) ";
+            string george = " AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dtbas + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<DATEADD(DAY, 1, CONVERT(DATETIME, '" + dtbit + "T00:00:00.000', 126)) ";
 
 
             List<clsPaketTanim> paketListesi = new List<clsPaketTanim>();
