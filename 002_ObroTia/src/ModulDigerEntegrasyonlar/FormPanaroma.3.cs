@@ -33,10 +33,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 string dt2 = dateEditBitis.DateTime.Year.ToString() + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Month.ToString(), 2) + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Day.ToString(), 2);
                 // Tur is pasted into IN(...) unchanged, so callers pass numbers separated by
                 // commas, for example "0,1". The bounds cover whole days: if both editors show the
-                // same date, dt1 equals dt2 and the window runs from 00:00:00.000 to 23:59:59.999
+                // same date, dt1 equals dt2 and the window runs from 00:00:00.000 to 23:59:59.997
                 // of that day. Convert.ToInt32 here throws FormatException for a non-numeric
                 // distributor box, and the outer catch turns that into a shown error and null.
-                Kriter = " (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ") AND BYTTUR IN(" + Tur + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.999', 126) ";
+                Kriter = " (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ") AND BYTTUR IN(" + Tur + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.997', 126) ";
                 TelreNex.clsIntegrationWebMethodResult result;
                 try
                 {
@@ -110,7 +110,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 string dt2 = dateEditBitis.DateTime.Year.ToString() + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Month.ToString(), 2) + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Day.ToString(), 2);
                 // Keep this criterion in step with FaturalariAl if both services are meant to
                 // return the same invoices.
-                Kriter = " (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ") AND BYTTUR IN(" + Tur + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.999', 126) ";
+                Kriter = " (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ") AND BYTTUR IN(" + Tur + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.997', 126) ";
                 TelreNexV2.clsIntegrationWebMethodResult result;
                 try
                 {
@@ -166,7 +166,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
             string dt1 = dateEditBaslangic.DateTime.Year.ToString() + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBaslangic.DateTime.Month.ToString(), 2) + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBaslangic.DateTime.Day.ToString(), 2);
             string dt2 = dateEditBitis.DateTime.Year.ToString() + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Month.ToString(), 2) + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Day.ToString(), 2);
-            Kriter = " (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ") AND BYTTUR IN(" + Tur + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.999', 126) ";
+            Kriter = " (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ") AND BYTTUR IN(" + Tur + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.997', 126) ";
             TelreNex.clsIntegrationWebMethodResult result;
             try
             {
@@ -206,7 +206,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             }
         }
         /// <summary>
-        /// The criterion holds only the distributor and LNGYIL 2024, so the date range picked on
+        /// The criterion holds only the distributor and the LNGYIL entered on the form, so the date range picked on
         /// the form does not narrow the detail rows. There is no outer try, so conversion and
         /// service exceptions reach the caller.
         /// </summary>
@@ -217,7 +217,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             List<TelreNex.clsPaketTanim> Paketler = new List<TelreNex.clsPaketTanim>();
             string dt1 = dateEditBaslangic.DateTime.Year.ToString() + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBaslangic.DateTime.Month.ToString(), 2) + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBaslangic.DateTime.Day.ToString(), 2);
             string dt2 = dateEditBitis.DateTime.Year.ToString() + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Month.ToString(), 2) + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Day.ToString(), 2);
-            Kriter = "(LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ") and  (LNGYIL = 2024) ";
+            Kriter = "(LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ") and  (LNGYIL = " + Convert.ToInt32(textEditYil.Text) + ") ";
             TelreNex.clsIntegrationWebMethodResult result;
             try
             {
@@ -268,7 +268,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             List<TelreNex.clsPaketTanim> Paketler = new List<TelreNex.clsPaketTanim>();
             string dt1 = dateEditBaslangic.DateTime.Year.ToString() + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBaslangic.DateTime.Month.ToString(), 2) + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBaslangic.DateTime.Day.ToString(), 2);
             string dt2 = dateEditBitis.DateTime.Year.ToString() + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Month.ToString(), 2) + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Day.ToString(), 2);
-            Kriter = " (BYTDURUM = 0) and BYTTUR IN(0,1)   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.999', 126) ";
+            Kriter = " (BYTDURUM = 0) and BYTTUR IN(0,1)   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.997', 126) ";
             // The login call is not wrapped in a try. A bad company, year or distributor value, or
             // a service exception, propagates to the caller of SiparisleriAl.
             TelreNex.clsIntegrationWebMethodResult result = PanaromaWs.IntegrationLogin(textEdikullanicikodu.Text, textEditkullanicisifresi.Text, Convert.ToByte(textEditFirmaKodu.Text), Convert.ToInt32(textEditYil.Text), Convert.ToInt32(textEditDistKodu.Text));
@@ -320,7 +320,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
             // This BYTTIP list must match the one in TahsilatlariAlV2 if the two services are to
             // return the same collections.
-            Kriter = " (BYTDURUM = 0) AND (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")  and BYTTIP IN(0,2,4,6,7,8,9,10,13,15)   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.999', 126) ";
+            Kriter = " (BYTDURUM = 0) AND (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")  and BYTTIP IN(0,2,4,6,7,8,9,10,13,15)   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.997', 126) ";
 
             TelreNex.clsIntegrationWebMethodResult result = PanaromaWs.IntegrationLogin(textEdikullanicikodu.Text, textEditkullanicisifresi.Text, Convert.ToByte(textEditFirmaKodu.Text), Convert.ToInt32(textEditYil.Text), Convert.ToInt32(textEditDistKodu.Text));
             Paketler.Add(new TelreNex.clsPaketTanim { Tabloadi = "VIEWTAHSILATGENERIC", Viewadi = "VIEWTAHSILATGENERIC",   Kriter = Kriter.Trim() == "" ? "" : "\"" + Kriter + "\"" });
@@ -364,7 +364,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             string dt1 = dateEditBaslangic.DateTime.Year.ToString() + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBaslangic.DateTime.Month.ToString(), 2) + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBaslangic.DateTime.Day.ToString(), 2);
             string dt2 = dateEditBitis.DateTime.Year.ToString() + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Month.ToString(), 2) + "-" + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Day.ToString(), 2);
             // Keep in step with TahsilatlariAl line by line. Only the proxy and its types differ.
-            Kriter = " (BYTDURUM = 0) AND (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")  and BYTTIP IN(0,2,4,6,7,8,9,10,13,15)   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.999', 126) ";
+            Kriter = " (BYTDURUM = 0) AND (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")  and BYTTIP IN(0,2,4,6,7,8,9,10,13,15)   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.997', 126) ";
 
             TelreNexV2.clsIntegrationWebMethodResult result = PanaromaWs2.IntegrationLogin(textEdikullanicikodu.Text, textEditkullanicisifresi.Text, Convert.ToByte(textEditFirmaKodu.Text), Convert.ToInt32(textEditYil.Text), Convert.ToInt32(textEditDistKodu.Text));
             Paketler.Add(new TelreNexV2.clsPaketTanim { Tabloadi = "VIEWTAHSILATGENERIC", Viewadi = "VIEWTAHSILATGENERIC", Kriter = Kriter.Trim() == "" ? "" : "\"" + Kriter + "\"" });
@@ -413,7 +413,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
             // Dropping BYTTIP is the only change from the TahsilatlariAl criterion. Adding it back
             // makes the two methods return identical results.
-            Kriter = " (BYTDURUM = 0) AND (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")    AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.999', 126) ";
+            Kriter = " (BYTDURUM = 0) AND (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")    AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + dt1 + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + dt2 + "T23:59:59.997', 126) ";
 
             TelreNex.clsIntegrationWebMethodResult result = PanaromaWs.IntegrationLogin(textEdikullanicikodu.Text, textEditkullanicisifresi.Text, Convert.ToByte(textEditFirmaKodu.Text), Convert.ToInt32(textEditYil.Text), Convert.ToInt32(textEditDistKodu.Text));
             Paketler.Add(new TelreNex.clsPaketTanim { Tabloadi = "VIEWTAHSILATGENERIC", Viewadi = "VIEWTAHSILATGENERIC", Kriter = Kriter.Trim() == "" ? "" : "\"" + Kriter + "\"" });
