@@ -34,10 +34,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Day.ToString(),2);
 
             // Both bounds are inclusive and span whole days, from 00:00:00.000 on the start date
-            // to 23:59:59.999 on the end date. The distributor code passes through
+            // to 23:59:59.997, the last DATETIME value of the end date. The distributor code passes through
             // Convert.ToInt32, so only an integer reaches the criterion text. BYTDURUM = 0 appears
             // only in this collection query.
-            Kriter = " (BYTDURUM = 0) AND (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")    AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + bas + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + bit + "T23:59:59.999', 126) ";
+            Kriter = " (BYTDURUM = 0) AND (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")    AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + bas + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + bit + "T23:59:59.997', 126) ";
 
             clsIntegrationWebMethodResult loginResult =
                 PanaromaWs2.IntegrationLogin(textEdikullanicikodu.Text, textEditkullanicisifresi.Text,
@@ -104,7 +104,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
             // Tur is inserted as given inside IN(...), so the caller must pass a comma-separated
             // list the server accepts, e.g. 1,3. This criterion has no LNGDISTKOD term.
-            Kriter = " BYTTUR IN(" + Tur + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + bas + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + bit + "T23:59:59.999', 126) ";
+            Kriter = " BYTTUR IN(" + Tur + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + bas + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + bit + "T23:59:59.997', 126) ";
 
             TelreNex.clsIntegrationWebMethodResult loginResult =
                 PanaromaWs.IntegrationLogin(textEdikullanicikodu.Text, textEditkullanicisifresi.Text,
