@@ -194,7 +194,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     {
                         if (isk7 == 0)
                         {
-                            isk7 = emin.Isktutar7.Value / brut * 100;
+                            try { isk7 = emin.Isktutar7.Value / brut * 100; } catch { }
                         }
                     }
                     try { brut = brut - ((brut / 100) * isk7); } catch { }
@@ -204,7 +204,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     {
                         if (isk8 == 0)
                         {
-                            isk8 = emin.Isktutar8.Value / brut * 100;
+                            try { isk8 = emin.Isktutar8.Value / brut * 100; } catch { }
                         }
                     }
                     // kalem has only six discount slots, so isk8 and then isk7 go into the highest
@@ -270,7 +270,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     var sqlOdeme = e.OdemeTipleri.Where(a => a.OdemeKodu == vadeGunu && a.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                     if (sqlOdeme == null)
                     {
-                        if (checkEditBulunmayanVadeAc.Checked)
+                        if (checkEditBulunmayanVadeAc.Checked && vadeGunu != "")
                         {
                             OdemeTipleri yenia = new OdemeTipleri();
                             yenia.OdemeKodu = vadeGunu;
@@ -407,7 +407,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     {
                         if (isk7 == 0)
                         {
-                            isk7 = emin.Isktutar7.Value / brut * 100;
+                            try { isk7 = emin.Isktutar7.Value / brut * 100; } catch { }
                         }
                     }
                     try { brut = brut - ((brut / 100) * isk7); } catch { }
@@ -415,7 +415,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     {
                         if (isk8 == 0)
                         {
-                            isk8 = emin.Isktutar8.Value / brut * 100;
+                            try { isk8 = emin.Isktutar8.Value / brut * 100; } catch { }
                         }
                     }
                     if (isk8 != 0) { if (kalem.isk6 == 0) { kalem.isk6 = isk8; } else if (kalem.isk5 == 0) { kalem.isk5 = isk8; } else if (kalem.isk4 == 0) { kalem.isk4 = isk8; } else if (kalem.isk3 == 0) { kalem.isk3 = isk8; } }
@@ -463,7 +463,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     var sqlOdeme = e.OdemeTipleri.Where(a => a.OdemeKodu == vadeGunu && a.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                     if (sqlOdeme == null)
                     {
-                        if (checkEditBulunmayanVadeAc.Checked)
+                        if (checkEditBulunmayanVadeAc.Checked && vadeGunu != "")
                         {
                             OdemeTipleri yenia = new OdemeTipleri();
                             yenia.OdemeKodu = vadeGunu;
