@@ -49,6 +49,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
             // This blocks until the form closes. The chosen value comes back only through the
             // static field.
             newVisaPoslar.ShowDialog();
+            newVisaPoslar.Dispose();
             return RehberDonenPosid;
         }
 
@@ -66,6 +67,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
             newVisaPoslar.GelenTablo = tablo;
             newVisaPoslar.DonusIndex = DonuskolonIndex;
             newVisaPoslar.ShowDialog();
+            newVisaPoslar.Dispose();
             return Convert.ToInt32(RehberDonenPosid);
         }
 
@@ -169,7 +171,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
             }
             else if (e.KeyCode == Keys.F9)
             {
-                contextMenuStrip1.Show(gridControlListe.Location);
+                contextMenuStrip1.Show(gridControlListe.PointToScreen(System.Drawing.Point.Empty));
             }
             else if (e.KeyCode == Keys.Escape)
             {
