@@ -80,8 +80,7 @@ namespace ObroTia.ModulEMutabakat
         private void simpleButtonEkle_Click(object sender, EventArgs e)
         {
             int[] secilensatirlar = gridViewliste.GetSelectedRows();
-            // No duplicate check: adding a partner that is already listed gives a second recipient
-            // row, and a second request is saved for it.
+            // A partner that is already listed is skipped, so each partner gets one recipient row.
             foreach (int item in secilensatirlar)
             {
                 MesajAliciBaBs mesaj = new MesajAliciBaBs();
@@ -132,6 +131,10 @@ namespace ObroTia.ModulEMutabakat
                 {
                 }
                 mesaj.Tel = gridViewliste.GetRowCellValue(item, "Tel").ToString();
+                if (tablo.Rows.Cast<DataRow>().Any(r => r[0].ToString() == mesaj.AliciKodu))
+                {
+                    continue;
+                }
                 // The values are added by position, so this array must keep the column order set
                 // up in the Load handler: code, name, email, tax number, identity number, the four
                 // Ba/Bs figures, then phone.
@@ -144,10 +147,10 @@ namespace ObroTia.ModulEMutabakat
         {
             try
             {
-                // The focused row handle is used directly as the table index; with no focused row
-                // the handle is negative, RemoveAt throws, and the catch leaves the list
+                // The focused row handle is mapped to its table index; with no focused row
+                // the index is negative, RemoveAt throws, and the catch leaves the list
                 // unchanged.
-                tablo.Rows.RemoveAt(gridViewAlicilar.FocusedRowHandle);
+                tablo.Rows.RemoveAt(gridViewAlicilar.GetDataSourceRowIndex(gridViewAlicilar.FocusedRowHandle));
                 AlicilariListele();
             }
             catch
@@ -266,11 +269,11 @@ namespace ObroTia.ModulEMutabakat
                         // Stored as text; a value with no decimal places gives plain digits.
                         k.BaBsYil =numericUpDownYear.Value.ToString();
                         db.OnlineBaBsMutabakati.Add(k);
-                        // Each request is committed on its own, so if a later row fails, the
-                        // earlier rows stay saved and the form stays open with the error.
-                        db.SaveChanges();
+                        // All requests are committed together after the loop, so if one fails,
+                        // none is saved and the form stays open with the error.
 
                     }
+                    db.SaveChanges();
                 }
                 try
                 {
@@ -311,12 +314,13 @@ namespace ObroTia.ModulEMutabakat
             tablo.Columns.Add("Tel");
             // The reply deadline defaults to 30 days from today.
             dateEditGecerlilikTarihi.DateTime = DateTime.Today.AddDays(30);
-            numericUpDownYear.Value= DateTime.Today.Year;
+            numericUpDownYear.Value= DateTime.Today.AddMonths(-1).Year;
             try
             {
-                // Uses the current month minus 2 as the index, e.g. month 3 selects index 1; an
-                // index the list cannot take falls back to the first item.
-                comboBoxAy.SelectedIndex = DateTime.Today.Month-2;
+                // Selects the previous month, e.g. month 3 selects index 1 and January selects
+                // December of the previous year; an index the list cannot take falls back to the
+                // first item.
+                comboBoxAy.SelectedIndex = DateTime.Today.AddMonths(-1).Month-1;
             }
             catch
             {
