@@ -118,10 +118,11 @@ namespace ObroTia.ModulEdefter
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             Edefterler tb = (from p in db.Edefterler where p.Id == id select p).FirstOrDefault();
+                            db.Edefterler.Remove(tb);
                             db.SaveChanges();
                             listele();
                         }
@@ -296,6 +297,7 @@ namespace ObroTia.ModulEdefter
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Siparisler girilecek = (from s in db.Siparisler where s.SiparisId == id select s).FirstOrDefault();
+                if (girilecek == null) { return; }
 
                 // With the company setting on, an order is blocked when it is not approved and it
                 // either needs approval or is a mobile order. A null Onaylandi counts as not
@@ -335,6 +337,11 @@ namespace ObroTia.ModulEdefter
         }
         private void bekliyorToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name))
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata); return;
+            }
+
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 try
@@ -342,7 +349,7 @@ namespace ObroTia.ModulEdefter
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             Siparisler tb = (from p in db.Siparisler where p.SiparisId == id select p).FirstOrDefault();
@@ -386,6 +393,11 @@ namespace ObroTia.ModulEdefter
 
         private void kabulEdilmediToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name))
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata); return;
+            }
+
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 try
@@ -393,7 +405,7 @@ namespace ObroTia.ModulEdefter
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
                     try
                     {
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             Siparisler tb = (from p in db.Siparisler where p.SiparisId == id select p).FirstOrDefault();
@@ -478,7 +490,7 @@ namespace ObroTia.ModulEdefter
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "SiparisId").ToString());
-                Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 if (id > 0)
                 {
                     Siparisler tb = (from p in db.Siparisler where p.SiparisId == id select p).FirstOrDefault();
@@ -522,6 +534,7 @@ namespace ObroTia.ModulEdefter
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Siparisler girilecek = (from s in db.Siparisler where s.SiparisId == id select s).FirstOrDefault();
+                if (girilecek == null) { return; }
                 if (girilecek.YazdirlimaSayisi == null) { girilecek.YazdirlimaSayisi = 1; }
                 else
                 { girilecek.YazdirlimaSayisi = girilecek.YazdirlimaSayisi + 1; }
@@ -550,6 +563,7 @@ namespace ObroTia.ModulEdefter
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Siparisler girilecek = (from s in db.Siparisler where s.SiparisId == id select s).FirstOrDefault();
+                if (girilecek == null) { return; }
                 // Resetting also stamps YazdirmaZamani, so afterwards the time holds when the
                 // counter was cleared, not when the order was last printed.
                 girilecek.YazdirlimaSayisi = 0;
@@ -584,6 +598,7 @@ namespace ObroTia.ModulEdefter
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Edefterler girilecek = (from s in db.Edefterler where s.Id == id select s).FirstOrDefault();
+                if (girilecek == null) { return; }
                 // Approval only sets OnayliBeratIndirildi; DurumKodu and DurumAciklamasi stay as
                 // they are.
                 girilecek.OnayliBeratIndirildi = true;
@@ -617,6 +632,7 @@ namespace ObroTia.ModulEdefter
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Edefterler girilecek = (from s in db.Edefterler where s.Id == id select s).FirstOrDefault();
+                if (girilecek == null) { return; }
                 // A null GibeGonderildi counts as not sent. Once it is true the file can no longer
                 // be rebuilt, and the early return below skips SaveChanges.
                 if (girilecek.GibeGonderildi != true)
@@ -668,6 +684,7 @@ namespace ObroTia.ModulEdefter
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Edefterler girilecek = (from s in db.Edefterler where s.Id == id select s).FirstOrDefault();
+                if (girilecek == null) { return; }
                 // As in file creation, Ay and Yil must both be set on the record.
                 Edefter istenilen = new Edefter();
                 bool ok = istenilen.OnayliBeratIndir((int)girilecek.Ay, (int)girilecek.Yil);
