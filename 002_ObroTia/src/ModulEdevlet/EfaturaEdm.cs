@@ -107,8 +107,35 @@ namespace ObroTia.ModulEdevlet
 			_requestHeader.COMPRESSED = "N";
 		}
 
+		private bool _proxyApplied;
+
+		private void ApplyProxySettings()
+		{
+			if (_proxyApplied || _service == null)
+			{
+				return;
+			}
+			_proxyApplied = true;
+			if (string.IsNullOrEmpty(EDMProxyServer))
+			{
+				return;
+			}
+			if (_service.Endpoint.Binding is BasicHttpBinding proxyBinding)
+			{
+				proxyBinding.Security.Transport.ProxyCredentialType = string.IsNullOrEmpty(EDMProxyUser) ? HttpProxyCredentialType.None : HttpProxyCredentialType.Basic;
+				proxyBinding.UseDefaultWebProxy = false;
+				proxyBinding.ProxyAddress = new Uri($"http://{EDMProxyServer.Trim()}");
+			}
+			if (!string.IsNullOrEmpty(EDMProxyUser))
+			{
+				_service.ClientCredentials.UserName.UserName = EDMProxyUser;
+				_service.ClientCredentials.UserName.Password = EDMProxyPassw;
+			}
+		}
+
 		public string EDMGetSession(int outOfFuncCount = sessionTryCount, int sessionExperimentCount = 0)
 		{
+			ApplyProxySettings();
 			Exception? err = null;
 			string returnSessionID = string.Empty;
 			try
@@ -177,6 +204,7 @@ namespace ObroTia.ModulEdevlet
 
 		public int EDMCloseSession()
 		{
+			ApplyProxySettings();
 			Exception? err = null;
 			int is_Successful = 1;
 			try
@@ -218,6 +246,7 @@ namespace ObroTia.ModulEdevlet
 
 		public GIBUSER CheckUser_byIdentifier(string vkn_tckn)
 		{
+			ApplyProxySettings();
 
 			GIBUSER returnUserResult = null;
 			Exception? err1 = null;
@@ -290,6 +319,7 @@ namespace ObroTia.ModulEdevlet
 
 		public GIBUSER[] CheckUserAll_byIdentifier(string vkn_tckn)
 		{
+			ApplyProxySettings();
 
 			GIBUSER[] returnUserResult = null;
 			Exception? err1 = null;
@@ -373,6 +403,7 @@ namespace ObroTia.ModulEdevlet
 		}
 		public int SendInvoice(string senaryo, string FaturaNo, string documentUUID, int ErpFaturaId, bool Mesajgoster, string invoiceid = null)
 		{
+			ApplyProxySettings();
 
 			string recvAlias = null;
 			string senderAlias = null;
@@ -549,6 +580,7 @@ namespace ObroTia.ModulEdevlet
 
 		public GetInvoiceStatusResponseINVOICE_STATUS CheckInvoiceStatus(string invoiceNoAndUUID)
 		{
+			ApplyProxySettings();
 			GetInvoiceStatusResponseINVOICE_STATUS checkInvStatRes = null;
 			Exception? err1 = null;
 			Exception? err2 = null;
@@ -630,6 +662,7 @@ namespace ObroTia.ModulEdevlet
 
 		public ObroTia.InvoiceWsEdm.INVOICE[] GetInvoiceAll(DateTime baslangic, DateTime bitis, string FaturaNo, string faturauuid)
 		{
+			ApplyProxySettings();
 
 			ObroTia.InvoiceWsEdm.INVOICE[] invList = null;
 			Exception? err1 = null;
@@ -719,6 +752,7 @@ namespace ObroTia.ModulEdevlet
 
 		public byte[] GetInvoiceFile(string faturauuid, string id, DateTime tarih, string contenttype)
 		{
+			ApplyProxySettings();
 			Exception? err1 = null;
 			Exception? err2 = null;
 
