@@ -272,7 +272,12 @@ namespace ObroTia.ModulEdevlet
                 }
                 // Maximum counts every selected customer, including those skipped below for having
                 // no identifier.
-                progressBarControl1.Properties.Maximum = carilers.Count();
+                int toplam = carilers.Count();
+                EmptyDelegate method1 = delegate
+                {
+                    progressBarControl1.Properties.Maximum = toplam;
+                };
+                Invoke(method1);
                 int progress = 0;
                 // The customer list is loaded in full before the slow per-customer service calls,
                 // so the query's reader is not held open while they run.
@@ -502,6 +507,7 @@ namespace ObroTia.ModulEdevlet
                         gior2.VknoTckNO = kullanici2.vkn_tckn;
                         listgib.Add(gior2);
                     }
+                    erp_EntitiyEntities.GibdeKayitliKullanicilar.RemoveRange(erp_EntitiyEntities.GibdeKayitliKullanicilar.Where((GibdeKayitliKullanicilar gib) => gib.VknoTckNO == vergitckno));
                     erp_EntitiyEntities.GibdeKayitliKullanicilar.AddRange(listgib);
                     // This save has to come before the IQueryable reads below. Those queries run
                     // against the database and would not see entities that were only added to the
@@ -533,7 +539,7 @@ namespace ObroTia.ModulEdevlet
                                 if (carim.EIrsaliye.GetValueOrDefault())
                                 {
                                     IQueryable<GibdeKayitliKullanicilarEirsaliye> gibkullIdeirsaliye = erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => (gib.VknoTckNO == carim.VergiNo || gib.VknoTckNO == carim.TckNo) && gib.Etiket == carim.EIrsaliyePkEtiketi && gib.Tip == "PK");
-                                    if (gibkullIdeirsaliye.Count() > 0)
+                                    if (gibkullIdeirsaliye.Count() == 1)
                                     {
                                         eggl2.EirsaliyeEtiket = gibkullIdeirsaliye.FirstOrDefault().Etiket;
                                         eggl2.Unvani = carim.Adi;
@@ -577,7 +583,7 @@ namespace ObroTia.ModulEdevlet
                                     }
                                     try
                                     {
-                                        eggl2.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                        eggl2.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                     }
                                     catch
                                     {
@@ -740,7 +746,7 @@ namespace ObroTia.ModulEdevlet
                             }
                             // Compares only the first registered PK alias with the stored one. A
                             // different first alias is reported as a changed alias.
-                            if (gibefaturaPkler.FirstOrDefault().Etiket == carim.EfaturaPkEtiketi)
+                            if (gibefaturaPkler.Count() > 0 && gibefaturaPkler.FirstOrDefault().Etiket == carim.EfaturaPkEtiketi)
                             {
                                 try
                                 {
@@ -1916,7 +1922,7 @@ namespace ObroTia.ModulEdevlet
                             }
                             try
                             {
-                                egg.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                egg.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                             }
                             catch
                             {
@@ -1956,7 +1962,7 @@ namespace ObroTia.ModulEdevlet
         /// </summary>
         private void tümünüSeçToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            for (int i = 0; i <= gridViewliste.DataRowCount; i++)
+            for (int i = 0; i < gridViewliste.DataRowCount; i++)
             {
                 gridViewliste.SetRowCellValue(i, "Guncelle", true);
             }
