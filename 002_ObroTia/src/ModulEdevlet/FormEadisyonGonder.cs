@@ -152,7 +152,7 @@ namespace ObroTia.ModulEdevlet
                         catch
                         { }
                         RestaurantAdisyonlar adisyon = db.RestaurantAdisyonlar.Where(f => f.Id == id).FirstOrDefault();
-                        Belgeler belge = db.Belgeler.Where(f => f.BelgeId == adisyon.KapanisBelgeId).FirstOrDefault();
+                        Belgeler belge = adisyon == null ? null : db.Belgeler.Where(f => f.BelgeId == adisyon.KapanisBelgeId).FirstOrDefault();
                         if (belge != null)
                         {
                             Cari ca = db.Cariler.Where(c => c.CariId == belge.CariId).FirstOrDefault();
@@ -596,7 +596,7 @@ namespace ObroTia.ModulEdevlet
             {
                 EfaturaSmart ef = new EfaturaSmart();
                 RestaurantAdisyonlar adisyon = db.RestaurantAdisyonlar.Where(f => f.Id == id).FirstOrDefault();
-                Belgeler belge = db.Belgeler.Where(f => f.BelgeId == adisyon.KapanisBelgeId).FirstOrDefault();
+                Belgeler belge = adisyon == null ? null : db.Belgeler.Where(f => f.BelgeId == adisyon.KapanisBelgeId).FirstOrDefault();
                 if (belge != null)
                 {
                     Cari ca = db.Cariler.Where(c => c.CariId == belge.CariId).FirstOrDefault();
@@ -691,7 +691,7 @@ namespace ObroTia.ModulEdevlet
             {
                 EfaturaSmart ef = new EfaturaSmart();
                 RestaurantAdisyonlar adisyon = db.RestaurantAdisyonlar.Where(f => f.Id == id).FirstOrDefault();
-                Belgeler belge = db.Belgeler.Where(f => f.BelgeId == adisyon.KapanisBelgeId).FirstOrDefault();
+                Belgeler belge = adisyon == null ? null : db.Belgeler.Where(f => f.BelgeId == adisyon.KapanisBelgeId).FirstOrDefault();
                 if (belge != null)
                 {
                     Cari ca = db.Cariler.Where(c => c.CariId == belge.CariId).FirstOrDefault();
