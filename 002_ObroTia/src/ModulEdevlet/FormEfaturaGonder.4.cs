@@ -222,6 +222,7 @@ namespace ObroTia.ModulEdevlet
                                 // therefore open one after another, and the context stays open
                                 // until the last one is closed.
                                 ch2.ShowDialog();
+                                ch2.Dispose();
                             }
                         }
                     }
@@ -242,6 +243,7 @@ namespace ObroTia.ModulEdevlet
                     ch2.Gelenstr = ms;
                     ch2.Otomatikyaz = true;
                     ch2.ShowDialog();
+                    ch2.Dispose();
                 }
             }
         }
