@@ -438,6 +438,7 @@ namespace ObroTia.ModulEdevlet
             this.gridColumnGenelIsk1.Caption = "GenelIsk1";
             this.gridColumnGenelIsk1.DisplayFormat.FormatString = "n2";
             this.gridColumnGenelIsk1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumnGenelIsk1.FieldName = "GenelIsk1";
             this.gridColumnGenelIsk1.Name = "gridColumnGenelIsk1";
             this.gridColumnGenelIsk1.OptionsColumn.ReadOnly = true;
             this.gridColumnGenelIsk1.Visible = true;
