@@ -515,9 +515,9 @@ namespace ObroTia.ModulEdevlet
                 }
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
-                    MalzemeFisleri belge = (from t in db.MalzemeFisleri
-                                            where t.Id == BelgeId
-                                            select t).FirstOrDefault();
+                    Belgeler belge = (from t in db.Belgeler
+                                      where t.BelgeId == BelgeId
+                                      select t).FirstOrDefault();
                     if (belge != null)
                     {
                         // This also matches on number alone. The document flag changes only when a
@@ -577,14 +577,25 @@ namespace ObroTia.ModulEdevlet
 
         private void SimpleButtonMTaslakTopluYaz_Click(object sender, EventArgs e)
         {
-            // Only the focused row is printed here, with the current copy count, which is not
+            // Every selected row is printed here, with the current copy count, which is not
             // reset.
-            if (gridViewliste.FocusedRowHandle >= 0)
+            for (int i = 0; i < gridViewliste.DataRowCount; i++)
             {
+                bool GonderilecekMi = false;
+                try
+                {
+                    GonderilecekMi = (bool)gridViewliste.GetRowCellValue(i, "Gonderilecek");
+                }
+                catch
+                {
+
+                }
+                if (!GonderilecekMi)
+                    continue;
                 int BelgeId = 0;
                 try
                 {
-                    BelgeId = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
+                    BelgeId = Convert.ToInt32(gridViewliste.GetRowCellValue(i, "BelgeId").ToString());
                 }
                 catch
                 {
