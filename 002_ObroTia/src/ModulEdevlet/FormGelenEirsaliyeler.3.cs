@@ -32,6 +32,8 @@ namespace ObroTia.ModulEdevlet
       // received-date branch below is not reached.
       string comboBoxTakeTables = "IssueDate";
       QueryDespatchWSClient queryDespatchWsClient = new QueryDespatchWSClient();
+      try
+      {
       // The credential headers are attached to the operation context that this scope makes
       // current, so every service call has to stay inside this using block to carry them.
       using (new OperationContextScope(queryDespatchWsClient.InnerChannel))
@@ -50,12 +52,11 @@ namespace ObroTia.ModulEdevlet
         TimeSpan timeSpan = this.dateEditBitis.DateTime.Date - date1;
         FormGelenEirsaliyeler.EmptyDelegate method1 = (FormGelenEirsaliyeler.EmptyDelegate) (() => progressBarControlAlmaDurum.Properties.Maximum = Convert.ToInt32(timeSpan.TotalDays));
         this.Invoke((Delegate) method1);
-        // The loop runs TotalDays + 1 times, and the date moves forward before each query. The
-        // days queried therefore run from the day after the start through the day after the end.
-        // Example: a 35-day span queries start+1 … start+36.
+        // The loop runs TotalDays + 1 times, and the date moves forward after each query. The
+        // days queried therefore run from the start through the end.
+        // Example: a 35-day span queries start … start+35.
         for (int index1 = 0; (double) index1 <= timeSpan.TotalDays; ++index1)
         {
-          date1 = date1.AddDays(1.0);
           try
           {
             if (comboBoxTakeTables == "IssueDate")
@@ -157,10 +158,23 @@ namespace ObroTia.ModulEdevlet
           // The last index reported equals TotalDays, which matches the progress maximum set
           // above.
           this.backgroundWorker1.ReportProgress(index1);
+          date1 = date1.AddDays(1.0);
         }
         // The list is refreshed once, after all days have been processed.
         FormGelenEirsaliyeler.EmptyDelegate method = (FormGelenEirsaliyeler.EmptyDelegate) (() => this.listele(0));
         this.Invoke((Delegate) method);
+      }
+      }
+      finally
+      {
+        try
+        {
+          queryDespatchWsClient.Close();
+        }
+        catch
+        {
+          queryDespatchWsClient.Abort();
+        }
       }
     }
 
