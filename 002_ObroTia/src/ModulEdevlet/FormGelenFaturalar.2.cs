@@ -38,7 +38,7 @@ namespace ObroTia.ModulEdevlet
             // = 0..9.
             for (int i = 0; i <= fark.TotalDays; i++)
             {
-                baslangic = baslangic.AddDays(1);
+                if (i > 0) baslangic = baslangic.AddDays(1);
 
                 // A failure on one day is reported in a message box and the loop moves on to the
                 // next day. Invoices already saved for that day stay saved.
@@ -190,7 +190,7 @@ namespace ObroTia.ModulEdevlet
 
             for (int i = 0; i <= fark.TotalDays; i++)
             {
-                baslangic = baslangic.AddDays(1);
+                if (i > 0) baslangic = baslangic.AddDays(1);
 
                 try
                 {
@@ -502,7 +502,8 @@ namespace ObroTia.ModulEdevlet
                                 iskontoOrani = Convert.ToDecimal(tekst);
                                 if (iskontoOrani > 0)
                                 {
-                                    KalemBilgileri.isk1 = iskontoOrani;
+                                    IskontoYaz(KalemBilgileri, iskontoSiraNo, iskontoOrani);
+                                    iskontoSiraNo = iskontoSiraNo + 1;
                                     ozelIskontolariAktarildi = true;
                                 }
                             }
@@ -545,6 +546,16 @@ namespace ObroTia.ModulEdevlet
                 }
             }
             return KalemBilgileri;
+        }
+
+        private static void IskontoYaz(Kalem kalem, int siraNo, decimal oran)
+        {
+            if (siraNo == 1) kalem.isk1 = oran;
+            else if (siraNo == 2) kalem.isk2 = oran;
+            else if (siraNo == 3) kalem.isk3 = oran;
+            else if (siraNo == 4) kalem.isk4 = oran;
+            else if (siraNo == 5) kalem.isk5 = oran;
+            else if (siraNo == 6) kalem.isk6 = oran;
         }
 
         #endregion
