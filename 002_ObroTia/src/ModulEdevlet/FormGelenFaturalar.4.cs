@@ -87,6 +87,13 @@ namespace ObroTia.ModulEdevlet
                     catch
                     {
                     }
+                    if (gridLookUpEditBolum.EditValue == null)
+                    {
+                        kntrl = FormMesaj.ShowBox("Bölüm Seçimi Yapılmamıştır.\nLütfen Bölüm Seçimi Yapınız.!", "Bölüm Seçilmemiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                        this.ActiveControl = gridLookUpEditBolum;
+                        gridLookUpEditBolum.Focus();
+                        return;
+                    }
                     belge.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
                     belge.Kdv=0;
                     belge.TevfikatTutar=0;
