@@ -110,7 +110,7 @@ namespace ObroTia.ModulEdevlet
                     // 23:59:59.098.
                     var baslangic = Convert.ToDateTime("01-01-"+FormMenu.AktifSirket.Yıl.ToString());
                     var bitis = Convert.ToDateTime("31-12-" + FormMenu.AktifSirket.Yıl.ToString()).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
-                    iqgelen = iqgelen.Where(pers => pers.IssueDate > baslangic && pers.IssueDate <= bitis);
+                    iqgelen = iqgelen.Where(pers => pers.IssueDate >= baslangic && pers.IssueDate <= bitis);
                 }
                 if (checkEditTumSirketler.Checked==false)
                 {
