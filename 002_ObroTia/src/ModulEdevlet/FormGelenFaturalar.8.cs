@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -32,7 +33,6 @@ namespace ObroTia.ModulEdevlet
                 string OzelEntGonderenFirmaadi = x.Package.Elements.ElementList.Invoice.Supplier.Party.PartyName.Name;
                 string OzelEntAliciFirmaadi = x.Package.Elements.ElementList.Invoice.Customer.Party.PartyName.Name;
 
-                listele(aktifgorunumturu);
                 using (var db = new Erp_EntitiyEntities())
                 {
 
@@ -72,9 +72,9 @@ namespace ObroTia.ModulEdevlet
                         gelenirsaliyekaydi.DosylarVar = true;
 
 
-                        gelenirsaliyekaydi.PayableAmount = Convert.ToDecimal(x.Package.Elements.ElementList.Invoice.LegalMonetaryTotal.PayableAmount.Text.ToString());
-                        gelenirsaliyekaydi.TaxInclusiveAmount = Convert.ToDecimal(x.Package.Elements.ElementList.Invoice.LegalMonetaryTotal.TaxInclusiveAmount.Text.ToString());
-                        gelenirsaliyekaydi.TaxExclusiveAmount = Convert.ToDecimal(x.Package.Elements.ElementList.Invoice.LegalMonetaryTotal.TaxExclusiveAmount.Text.ToString());
+                        gelenirsaliyekaydi.PayableAmount = Convert.ToDecimal(x.Package.Elements.ElementList.Invoice.LegalMonetaryTotal.PayableAmount.Text.ToString(), CultureInfo.InvariantCulture);
+                        gelenirsaliyekaydi.TaxInclusiveAmount = Convert.ToDecimal(x.Package.Elements.ElementList.Invoice.LegalMonetaryTotal.TaxInclusiveAmount.Text.ToString(), CultureInfo.InvariantCulture);
+                        gelenirsaliyekaydi.TaxExclusiveAmount = Convert.ToDecimal(x.Package.Elements.ElementList.Invoice.LegalMonetaryTotal.TaxExclusiveAmount.Text.ToString(), CultureInfo.InvariantCulture);
 
 
                         gelenirsaliyekaydi.XmlUbl = tempBytes;
@@ -91,6 +91,7 @@ namespace ObroTia.ModulEdevlet
                         db.EfaturalarGelen.Add(gelenirsaliyekaydi);
 
                         db.SaveChanges();
+                        listele(aktifgorunumturu);
 
 
                         FormMesaj.ShowBox(faturano + " Fatura Aktarıldı ", FormMesaj.MesajTuru.Ok);
