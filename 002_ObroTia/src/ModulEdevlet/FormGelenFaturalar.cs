@@ -178,12 +178,11 @@ namespace ObroTia.ModulEdevlet
                 };
                 this.Invoke(sonuc);
 
-                // The loop runs TotalDays + 1 times and moves the date forward before each query,
-                // so the first day queried is the day after TarihBas. With the default range that
-                // is 47 calls, covering today-44 through today+2.
+                // The loop runs TotalDays + 1 times and moves the date forward after each query,
+                // so the first day queried is TarihBas. With the default range that is 47 calls,
+                // covering today-45 through today+1.
                 for (int i = 0; i <= gunsayisi.TotalDays; i++)
                 {
-                    TarihBas = TarihBas.AddDays(1);
                     try
                     {
                         if (searchBy == "IssueDate")
@@ -246,10 +245,10 @@ namespace ObroTia.ModulEdevlet
                                         try
                                         {
                                             // The dot is swapped for a comma before parsing, so
-                                            // "1234.50" is read as "1234,50" under the current
+                                            // "1234.50" is read as "1234,50" under the Turkish
                                             // culture. If parsing throws, the amount is left unset
                                             // and the invoice is still stored.
-                                            Faturagel.PayableAmount = Convert.ToDecimal(fatura.invoice_total.Replace(".", ","));
+                                            Faturagel.PayableAmount = Convert.ToDecimal(fatura.invoice_total.Replace(".", ","), new System.Globalization.CultureInfo("tr"));
                                         }
                                         catch
                                         {
@@ -257,7 +256,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            Faturagel.TaxExclusiveAmount = Convert.ToDecimal(fatura.taxExlusiveAmount.Replace(".", ","));
+                                            Faturagel.TaxExclusiveAmount = Convert.ToDecimal(fatura.taxExlusiveAmount.Replace(".", ","), new System.Globalization.CultureInfo("tr"));
                                         }
                                         catch
                                         {
@@ -265,7 +264,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            Faturagel.TaxInclusiveAmount = Convert.ToDecimal(fatura.taxInclusiveAmount.Replace(".", ","));
+                                            Faturagel.TaxInclusiveAmount = Convert.ToDecimal(fatura.taxInclusiveAmount.Replace(".", ","), new System.Globalization.CultureInfo("tr"));
                                         }
                                         catch
                                         {
@@ -316,6 +315,7 @@ namespace ObroTia.ModulEdevlet
                     }
                     // Progress is reported for every day, including days whose query failed.
                     backgroundWorker1.ReportProgress(i);
+                    TarihBas = TarihBas.AddDays(1);
                 }
 
                 EmptyDelegate yenile = delegate ()
@@ -326,6 +326,14 @@ namespace ObroTia.ModulEdevlet
                 // stored invoices show up.
                 this.Invoke(yenile);
 
+            }
+            try
+            {
+                servis.Close();
+            }
+            catch
+            {
+                servis.Abort();
             }
         }
 
