@@ -360,6 +360,7 @@ namespace ObroTia.ModulEticaret
             int Kur = 1;
             decimal Isk1 = 100;
             decimal KargoKdv = 20;
+            ErpEntityLibrary.Siparisler eklenenSiparis = null;
 
             
             
@@ -471,12 +472,9 @@ namespace ObroTia.ModulEticaret
                                     // Every word except the last is joined without spaces into
                                     // SahisAdi, and the last word becomes SahisSoyadi. For
                                     // example, "A B C" gives "AB" and "C".
-                                    foreach (string pr in isim.Split(' '))
+                                    foreach (string pr in isim.Split(' ').Take(isim.Split(' ').Length - 1))
                                     {
-                                        if (pr != isim.Split(' ').Last())
-                                        {
-                                            Cari.SahisAdi += pr;
-                                        }
+                                        Cari.SahisAdi += pr;
                                     }
 
                                     Cari.Turu = 3;
@@ -698,6 +696,7 @@ namespace ObroTia.ModulEticaret
                             sipariserp.Goruntulenmedi = true;
 
                             db.Siparisler.Add(sipariserp);
+                            eklenenSiparis = sipariserp;
                             // The header is saved before any lines so that SiparisId is available
                             // to them.
                             db.SaveChanges();
@@ -920,10 +919,10 @@ namespace ObroTia.ModulEticaret
                                             // and a unit price of 100. A quantity of 0 throws
                                             // DivideByZeroException in the unit price step, and
                                             // the whole order falls into the catch and is logged.
-                                            decimal kdvtoplamfiyatolcegore = (Convert.ToDecimal(UrunDetay.KdvTutar.Replace(" ", "")) * Convert.ToDecimal(UrunDetay.Miktar));
+                                            decimal kdvtoplamfiyatolcegore = (Convert.ToDecimal(UrunDetay.KdvTutar.Replace(" ", "").Replace('.', ',')) * Convert.ToDecimal(UrunDetay.Miktar));
 
                                             //Liste Tutarı Toplama
-                                            decimal lsttutarı = Convert.ToDecimal(UrunDetay.ToplamTutar.Trim().Replace(" ", ""));
+                                            decimal lsttutarı = Convert.ToDecimal(UrunDetay.ToplamTutar.Trim().Replace(" ", "").Replace('.', ','));
                                             decimal listeýiyatOlcuaGore = (lsttutarı - kdvtoplamfiyatolcegore);
                                             decimal BirimFiyat = (listeýiyatOlcuaGore) / sip2.AnaMiktari.Value;
 
@@ -1072,10 +1071,10 @@ namespace ObroTia.ModulEticaret
                                     // This uses the same split as the mixed box head row: VAT per
                                     // unit times quantity, net as total minus VAT, and unit price
                                     // as net divided by quantity.
-                                    decimal kdvtoplamfiyatolcegore = (Convert.ToDecimal(UrunDetay.KdvTutar.Replace(" ", "")) * Convert.ToDecimal(UrunDetay.Miktar));
+                                    decimal kdvtoplamfiyatolcegore = (Convert.ToDecimal(UrunDetay.KdvTutar.Replace(" ", "").Replace('.', ',')) * Convert.ToDecimal(UrunDetay.Miktar));
 
                                     //Liste Tutarı Toplama
-                                    decimal lsttutarı = Convert.ToDecimal(UrunDetay.ToplamTutar.Trim().Replace(" ", ""));
+                                    decimal lsttutarı = Convert.ToDecimal(UrunDetay.ToplamTutar.Trim().Replace(" ", "").Replace('.', ','));
                                     decimal listeýiyatOlcuaGore = (lsttutarı - kdvtoplamfiyatolcegore);
                                     decimal BirimFiyat = listeýiyatOlcuaGore / UrunDetay.Miktar;
 
@@ -1318,6 +1317,8 @@ namespace ObroTia.ModulEticaret
 
 
 
+                            eklenenSiparis = null;
+
                             // The marketplace account is the customer in this company whose
                             // Ozelkod1 is exactly "C2C". Customers created by this class get "C2C
                             // Oto Açılış. " in Ozelkod1, so they can never be picked as this
@@ -1438,6 +1439,7 @@ namespace ObroTia.ModulEticaret
                                 pazaryer.BelgeNo = fis.No;
                                 pazaryer.AmbarId = -1;
                                 pazaryer.Tutar = sipariserp.GenelToplam;
+                                pazaryer.DovizTuru = 1;
 
                                 if (pazaryer.DovizTuru == 1)
                                 {
@@ -1485,6 +1487,7 @@ namespace ObroTia.ModulEticaret
                                 // and has to be removed by hand, as the log says.
                                 sipariserp.Durumu = 1;
                                 LogYaz("Sipariş İptal Edilmiş. " + sipariserp.No + " Sipariş İptal Edilmiş. Virman Kaydını Siliniz!!");
+                                db.SaveChanges();
 
                             }
 
@@ -1494,6 +1497,20 @@ namespace ObroTia.ModulEticaret
                     }
                     catch (Exception ex)
                     {
+
+                        if (eklenenSiparis != null)
+                        {
+                            try
+                            {
+                                db.SiparisDetaylari.RemoveRange(db.SiparisDetaylari.Local.Where(d => d.SiparisId == eklenenSiparis.SiparisId).ToList());
+                                db.Siparisler.Remove(eklenenSiparis);
+                                db.SaveChanges();
+                            }
+                            catch
+                            {
+                            }
+                            eklenenSiparis = null;
+                        }
 
                         LogYaz("Sipariş Aktarım Hatası. " + ex.ToString());
                     }
@@ -1584,7 +1601,7 @@ namespace ObroTia.ModulEticaret
                                     Miktar = Erp.StokAnaBirimMiktariGetir(urunkodu, DateTime.Now, AmbarKodu);
 
                                     // A missing AnaMiktari counts as 1.
-                                    SiraAnaSayıları.Add(Miktar / (alturun.AnaMiktari == null ? 1 : alturun.AnaMiktari.Value));
+                                    SiraAnaSayıları.Add(Math.Floor(Miktar / (alturun.AnaMiktari == null ? 1 : alturun.AnaMiktari.Value)));
 
                                 }
 
@@ -1728,7 +1745,7 @@ namespace ObroTia.ModulEticaret
                                     string urunkodu = db.Malzemeler.Where(x => x.MalzemeId == alturun.KarmaKoliMalzemeId).Select(x => x.Kodu).FirstOrDefault();
                                     Miktar = Erp.StokAnaBirimMiktariGetir(urunkodu, DateTime.Now, AmbarKodu);
 
-                                    SiraAnaSayıları.Add(Miktar / (alturun.AnaMiktari == null ? 1 : alturun.AnaMiktari.Value));
+                                    SiraAnaSayıları.Add(Math.Floor(Miktar / (alturun.AnaMiktari == null ? 1 : alturun.AnaMiktari.Value)));
 
                                 }
 
