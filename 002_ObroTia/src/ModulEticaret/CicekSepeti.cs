@@ -31,6 +31,11 @@ namespace ObroTia.ModulEticaret
 
             IRestResponse response = client.Execute(request);
             CicekSepetiSiparis Urunler = JsonConvert.DeserializeObject<CicekSepetiSiparis>(response.Content);
+            if (Urunler == null || Urunler.supplierOrderListWithBranch == null)
+            {
+                FormMesaj.ShowBox("ÇiçekSepeti Test Başarısız.", "Hata!", 10, FormMesaj.MesajTuru.Hata);
+                return;
+            }
            
 
             FormMesaj.ShowBox("ÇiçekSepeti Test Başarılı.".ToString() + Urunler.supplierOrderListWithBranch.Count().ToString(), "Başarılı.", 10, FormMesaj.MesajTuru.Ok);
@@ -69,6 +74,7 @@ namespace ObroTia.ModulEticaret
                 {
                 var apiKey = FormMenu.AktifSirket.PazaryeriCicekSepetiApiKey;
                 int durumId = 1;
+                int sayfa = 0;
 
                 while (true)
                 {
@@ -90,10 +96,10 @@ namespace ObroTia.ModulEticaret
                     // today.
                     jObjectbody.Add("endDate", Kutuphanem.tarihsaatisle.Sqltarihgetir20200101tireli(DateTime.Now.Date));
                     jObjectbody.Add("statusId", durumId);
-                    // Each status gets exactly one request for page 0 with pageSize 10. At most
-                    // ten orders per status are read in one run.
+                    // Each status is read page by page with pageSize 10 until a page returns
+                    // fewer than ten orders.
                     jObjectbody.Add("pageSize", 10);
-                    jObjectbody.Add("page", 0);
+                    jObjectbody.Add("page", sayfa);
                     request.AddParameter("application/json", jObjectbody, ParameterType.RequestBody);
 
                     try { 
@@ -107,6 +113,7 @@ namespace ObroTia.ModulEticaret
                     // status 7 it falls through to the end and finishes the run.
                     if (Urunler == null)
                     {
+                        sayfa = 0;
                         if (durumId == 1)
                         {
                             durumId = 2;
@@ -206,7 +213,7 @@ namespace ObroTia.ModulEticaret
                                             if (varyasyon.senderTaxNumber != null)
                                             {
                                                 cari.VergiNo = varyasyon.senderTaxNumber.ToString();
-                                                cari.VergiNo = varyasyon.senderTaxOfficeName.ToString();
+                                                cari.VergiDaire = varyasyon.senderTaxOfficeName.ToString();
                                                 cari.SirketTuru = 1;
                                             }
                                             cari.Email = varyasyon.invoiceEmail;
@@ -240,7 +247,7 @@ namespace ObroTia.ModulEticaret
                                 // within this customer's CariId, so the same code under another
                                 // customer is a different row.
                                 string SevkAdresiKodu = "CS-"+varyasyon.customerId.ToString();
-                                CariSube ca = erp.CariSube.Where(c => c.SirketKodu == FormMenu.SirketNo && c.CariId == cari.CariId && c.Kodu== SevkAdresiKodu).FirstOrDefault();
+                                CariSube ca = erp.CariSube.Where(c => c.SirketKodu == FormMenu.SirketNo && c.CariId == cari.CariId && c.Kodu== SevkAdresiKodu && c.Adi == varyasyon.receiverName && c.Adres == varyasyon.receiverAddress).FirstOrDefault();
                                 if (ca == null)
                                 {
                                     ca = new CariSube();
@@ -351,14 +358,15 @@ namespace ObroTia.ModulEticaret
                                 string MalzemeAdi = varyasyon.name;
                                 Malzeme malz = erp.Malzemeler.Where(m => m.SirketKodu == FormMenu.SirketNo && m.Kodu == Malzemekodu).FirstOrDefault();
 
-                                // The retry goes back to productCode, and the next step searches
+                                // The retry goes back to productCode when it is not empty, and the next step searches
                                 // by exact product name. A new material card is created only when
                                 // StokKartAc is set.
                                 if (malz == null)
                                 {
                                     try
                                     {
-                                        Malzemekodu = varyasyon.productCode.ToString();
+                                        if (!string.IsNullOrEmpty(varyasyon.productCode))
+                                            Malzemekodu = varyasyon.productCode.ToString();
                                     }
                                     catch
                                     {
@@ -651,7 +659,14 @@ namespace ObroTia.ModulEticaret
                     }
                     erp.SaveChanges();
 
-                    // Statuses are fetched in the fixed order 1, 2, 5, 11, 7, one request each.
+                    if (Urunler != null && Urunler.supplierOrderListWithBranch != null && Urunler.supplierOrderListWithBranch.Count() >= 10)
+                    {
+                        sayfa++;
+                        continue;
+                    }
+                    sayfa = 0;
+
+                    // Statuses are fetched in the fixed order 1, 2, 5, 11, 7, page by page.
                     // After status 7 none of these branches match, so control reaches the
                     // completion message and the loop ends.
                     if (durumId == 1)
