@@ -217,8 +217,8 @@ namespace ObroTia.ModulEticaret
                                     var iptaledilenSiparis = ent.Siparisler.Where(x => x.SiparisId == item.SiparisId).FirstOrDefault();
                                     var iptaledilenSiparisDetay = ent.SiparisDetaylari.Where(x => x.SiparisId == item.SiparisId).ToList();
                                     //Virman Kaydını Sil
-                                    ent.CariHareketleri.RemoveRange(ent.CariHareketleri.Where(x => x.No == siparisno).ToList());
-                                    ent.CariHareketFisleri.RemoveRange(ent.CariHareketFisleri.Where(x => x.No == siparisno).ToList());
+                                    ent.CariHareketleri.RemoveRange(ent.CariHareketleri.Where(x => x.No == item.No).ToList());
+                                    ent.CariHareketFisleri.RemoveRange(ent.CariHareketFisleri.Where(x => x.No == item.No).ToList());
 
                                     //diğer siparişi iptal et
                                     iptaledilenSiparis.Durumu = 1;
@@ -340,7 +340,7 @@ namespace ObroTia.ModulEticaret
                                         cari.Ozelkod1 = "Entegra Oto Açılış. " + siparis.entegration;
                                         if (siparis.invoice_country != "")
                                         {
-                                            cari.Ulke = siparis.ship_country;
+                                            cari.Ulke = siparis.invoice_country;
                                         }
                                         else
                                         {
@@ -845,7 +845,10 @@ namespace ObroTia.ModulEticaret
                             sipariserp.Kdv = toplamkdvsiz;
                             sipariserp.Brut = doviztoplam;
                             ent.SaveChanges();
-                            LogYaz("Sipariş pazaryerine virman edilemedi.Entegrasyon: " + siparis.entegration + ", Sipariş No: " + sipariserp.No + ".", 1);
+                            if (VirmanKontrol)
+                            {
+                                LogYaz("Sipariş pazaryerine virman edilemedi.Entegrasyon: " + siparis.entegration + ", Sipariş No: " + sipariserp.No + ".", 1);
+                            }
                             LogYaz(siparis.entegration + " Sipariş Geldi. " + sipariserp.No + " Sipariş Eklendi.", 0);
 
                         }
@@ -1031,7 +1034,7 @@ namespace ObroTia.ModulEticaret
             body = body.Replace("STOKMIKTARI", Stok.ToString(CultureInfo.InvariantCulture));
             request.AddParameter("application/json", body, ParameterType.RequestBody);
             IRestResponse response = client.Execute(request);
-            return true;
+            return response.IsSuccessful;
         }
 
         /// <summary>
@@ -1068,7 +1071,7 @@ namespace ObroTia.ModulEticaret
 				""bamilo_price"": FIYATDIGERLERI,
 				""bamilo_price2"": FIYATDIGERLERI,
 				""ozon_price"": FIYATDIGERLERI,
-				""eptt_price"": FIYATDIGERLERI,
+				""eptt_price"": FIYATEPTT,
 				""mizu_price1"": FIYATDIGERLERI,
 				""birvbiry_price1"": FIYATDIGERLERI,
 				""n11pro_price"": FIYATDIGERLERI,
@@ -1175,7 +1178,7 @@ namespace ObroTia.ModulEticaret
                                 {
                                 }
 
-                                if (MalzemeModel == null || MalzemeModel == "")
+                                if (Malzemekodu == null || Malzemekodu == "")
                                 {
                                     try
                                     {
