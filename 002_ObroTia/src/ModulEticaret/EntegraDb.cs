@@ -22,6 +22,10 @@ namespace ObroTia.ModulEticaret {
         /// </summary>
         public static bool Baglan()
         {
+            if (sqlliteconnection != null)
+            {
+                sqlliteconnection.Dispose();
+            }
             sqlliteconnection = new SQLiteConnection("Data Source=" + FormMenu.AktifSirket.EntegraDbYolu);
 
              
@@ -132,10 +136,12 @@ namespace ObroTia.ModulEticaret {
             try
             {
                 komut.Connection = sqlliteconnection;
-                SQLiteDataReader reader = komut.ExecuteReader();
-                while (reader.Read())
+                using (SQLiteDataReader reader = komut.ExecuteReader())
                 {
-                    sonuc = reader.GetValue(0).ToString();
+                    while (reader.Read())
+                    {
+                        sonuc = reader.GetValue(0).ToString();
+                    }
                 }
             }
             catch (Exception ex)
@@ -157,10 +163,12 @@ namespace ObroTia.ModulEticaret {
             try
             {
                 komut.Connection = sqlliteconnection;
-                SQLiteDataReader reader = komut.ExecuteReader();
-                while (reader.Read())
+                using (SQLiteDataReader reader = komut.ExecuteReader())
                 {
-                    sonuc = Convert.ToDecimal(reader.GetString(0));
+                    while (reader.Read())
+                    {
+                        sonuc = Convert.ToDecimal(reader.GetString(0));
+                    }
                 }
             }
             catch (Exception ex)
