@@ -156,8 +156,10 @@ namespace ObroTia.ModulEticaret
             // For a platform not listed, crplatform is null and BelgeNo becomes just "Pazaryeri ".
             string crplatform = platform == EticaretPlatformu.Trendyol ? "Trendyol" : platform == EticaretPlatformu.Hepsiburada ? "Hepsiburada" : platform == EticaretPlatformu.Farmazon ? "Farmazon" : null;
             using (var erp = new Erp_EntitiyEntities())
+            using (var tran = erp.Database.BeginTransaction())
             {
                 var sipariserp = erp.Siparisler.Where(x => x.No == siparisno).FirstOrDefault();
+                if (sipariserp == null) { return null; }
                 string cariadi = erp.Cariler.Where(x => x.CariId == sipariserp.CariId).Select(x => x.Adi).FirstOrDefault();
 
                 // An unlisted platform or an unset account id gives 0. No account is then found
@@ -288,6 +290,7 @@ namespace ObroTia.ModulEticaret
 
                     // Both ledger lines are written in this single save.
                     erp.SaveChanges();
+                    tran.Commit();
                     string loglama = "Sunucu Servisi |  Sipariş "+crplatform+" Virman Edildi. " + sipariserp.No + " Virman Eklendi.";
                     return loglama;
                 }
