@@ -120,11 +120,16 @@ namespace ObroTia.ModulEticaret
 
 
         /// <summary>
-        /// Sets stock for warehouse "1" only. Always returns true, whatever the response was.
+        /// Sets stock for warehouse "1" only. Returns true only when the request succeeded.
         /// </summary>
         public bool SentosUrunStokGuncelle(string PazarYeriEntegraId, decimal Stok)
         {
-            var client = new RestClient("https://testapi.sentos.com.tr/api/products/" + PazarYeriEntegraId);
+            Sirketler sirket = new Sirketler();
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                sirket = db.Sirketler.Where(x => x.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+            }
+            var client = new RestClient(sirket.PazarYeriSentosUrl.ToString() + "/products/" + PazarYeriEntegraId);
             client.Timeout = -1;
             ServicePointManager.Expect100Continue = true;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
@@ -136,7 +141,7 @@ namespace ObroTia.ModulEticaret
             body = body.Replace("STOKMIKTARI", Stok.ToString().Replace(",","."));
             request.AddParameter("application/json", body,  ParameterType.RequestBody);
             IRestResponse response = client.Execute(request);
-            return true;
+            return response.IsSuccessful;
         }
 
         /// <summary>
@@ -200,6 +205,7 @@ namespace ObroTia.ModulEticaret
             {
                 foreach (OrderSentsos siparis in siparisler)
                 {
+                    Siparisler eklenenSiparis = null;
                     try
                     {
                         
@@ -391,11 +397,11 @@ namespace ObroTia.ModulEticaret
 
                             db.Siparisler.Add(gelenSiparis);
                             // The order header is saved here, before its lines, because the lines
-                            // need its generated SiparisId. If anything after this point throws,
-                            // the header stays in the database. A later run then finds it as
-                            // existing and takes the existing-order branch, which does not add
-                            // lines.
+                            // need its generated SiparisId. If the lines or totals throw, the
+                            // per-order catch removes the header and its lines again, so a later
+                            // run imports the order afresh.
                             db.SaveChanges();
+                            eklenenSiparis = gelenSiparis;
                             decimal toplam = 0;
                             decimal kdv = 0;
                             decimal net = 0;
@@ -463,7 +469,7 @@ namespace ObroTia.ModulEticaret
                                         catch
                                         {
                                         }
-                                        if (MalzemeModel == null || MalzemeModel == "")
+                                        if (Malzemekodu == null || Malzemekodu == "")
                                         {
                                             try
                                             {
@@ -611,8 +617,8 @@ namespace ObroTia.ModulEticaret
                                     sd.KdvOran = 0;
                                 }
                                 // This line is not wrapped in a try. An amount that does not parse
-                                // throws to the per-order catch, and the order is left without
-                                // this line or any later ones. The "." to "," swap means the
+                                // throws to the per-order catch, which removes the order and its
+                                // lines again. The "." to "," swap means the
                                 // amount is parsed with the current culture's decimal separator.
                                 decimal Toplam = Convert.ToDecimal(product.amount.Replace(".", ","));
                                 decimal endtotal = 0;
@@ -782,6 +788,7 @@ namespace ObroTia.ModulEticaret
                             gelenSiparis.Kdv = kdv;
                             gelenSiparis.Brut = toplam;
                             db.SaveChanges();
+                            eklenenSiparis = null;
                             // The marketplace counter-account is the first customer whose Ozelkod1
                             // is "Sentos Oto Açılış. " plus the order source. This is the same
                             // text written into Ozelkod1 of customers created above.
@@ -926,6 +933,17 @@ namespace ObroTia.ModulEticaret
                     catch (Exception exmedsip)
                     {
                         LogYaz("Sipariş Aktarım Hatası. " + exmedsip.ToString());
+                        if (eklenenSiparis != null)
+                        {
+                            try
+                            {
+                                SiparisiGeriAl(db, eklenenSiparis);
+                            }
+                            catch (Exception exgeri)
+                            {
+                                LogYaz("Sipariş Aktarım Hatası. " + exgeri.ToString());
+                            }
+                        }
                     }
                 }
             }
@@ -933,12 +951,30 @@ namespace ObroTia.ModulEticaret
 
 
         /// <summary>
+        /// Removes an order header and the lines tracked for it in this context.
+        /// </summary>
+        private void SiparisiGeriAl(Erp_EntitiyEntities db, Siparisler siparis)
+        {
+            foreach (SiparisDetaylari detay in db.SiparisDetaylari.Local.Where(d => d.SiparisId == siparis.SiparisId).ToList())
+            {
+                db.SiparisDetaylari.Remove(detay);
+            }
+            db.Siparisler.Remove(siparis);
+            db.SaveChanges();
+        }
+
+        /// <summary>
         /// Sends channel prices for one product and returns the collected error texts. The result
         /// starts with a single space, so a response with no errors gives " ".
         /// </summary>
         public string SentosUrunFiyatGuncelle(Malzeme malzeme)
         {
-            var client = new RestClient("https://testapi.sentos.com.tr/api/products/" + malzeme.PazarYeriEntegraId);
+            Sirketler sirket = new Sirketler();
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                sirket = db.Sirketler.Where(x => x.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+            }
+            var client = new RestClient(sirket.PazarYeriSentosUrl.ToString() + "/products/" + malzeme.PazarYeriEntegraId);
             client.Timeout = -1;
             ServicePointManager.Expect100Continue = true;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
@@ -1026,6 +1062,7 @@ namespace ObroTia.ModulEticaret
                 if (Error.errors.GetType().ToString() != "Newtonsoft.Json.Linq.JArray")
                 {
                     ErrorsRoot2 Error2 = JsonConvert.DeserializeObject<ErrorsRoot2>(response.Content.ToString());
+                    if (Error2.errors.price != null)
                     foreach (string error in Error2.errors.price)
                     {
                         donus += "\n Errors:" + error.ToString();
@@ -1169,9 +1206,10 @@ namespace ObroTia.ModulEticaret
                 
                 foreach (var no in efaturaNo)
                 {
-                    // Only documents with Turu above 5 are used. If no document matches, the next
-                    // line throws.
+                    // Only documents with Turu above 5 are used. If no document matches, the
+                    // invoice is skipped.
                     Belgeler belge = db.Belgeler.Where(fat => fat.No == no && fat.Turu > 5).FirstOrDefault();
+                    if (belge == null) continue;
                     var belgedetaylari = db.BelgeDetaylari.Where(b => b.BelgeId == belge.BelgeId && b.Turu == belge.Turu && b.SiparisId > 0);
                     foreach (var detay in belgedetaylari)
                     {
