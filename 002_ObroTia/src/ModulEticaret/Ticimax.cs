@@ -228,9 +228,9 @@ namespace ObroTia.ModulEticaret
                     string siparisid = siparis.ID.ToString();
                     try
                     {
-                        // The existing order is matched by web ID within the company only. The
-                        // marketplace type is not part of this match.
-                        ErpEntityLibrary.Siparisler sipariserp = db.Siparisler.Where(s => s.SirketKodu == FormMenu.SirketNo && s.PazarYeriId == siparisid).FirstOrDefault();
+                        // The existing order is matched by web ID and marketplace type within the
+                        // company.
+                        ErpEntityLibrary.Siparisler sipariserp = db.Siparisler.Where(s => s.SirketKodu == FormMenu.SirketNo && s.PazarYeriTipi == 5 && s.PazarYeriId == siparisid).FirstOrDefault();
                         // Earlier versions of an edited web order share BelgeNo (source plus web
                         // order number) but carry a different web ID. They are collected here,
                         // leaving out any already at Durumu 1, so each replaced record is
@@ -251,12 +251,12 @@ namespace ObroTia.ModulEticaret
                                         var silspr = db.Siparisler.Where(x => x.SiparisId == item.SiparisId).FirstOrDefault();
                                         List<ErpEntityLibrary.SiparisDetaylari> sildetaylar = db.SiparisDetaylari.Where(x => x.SiparisId == item.SiparisId).ToList();
                                         string silno = item.No;
-                                        // Every account movement and slip whose No equals the
-                                        // replaced order's No is removed, which takes out its
+                                        // Every account movement and slip of the company whose No
+                                        // equals the replaced order's No is removed, which takes out its
                                         // transfer. The order row itself stays, marked Durumu 1,
                                         // and its lines get GirisCikisKodu 0.
-                                        db.CariHareketleri.RemoveRange(db.CariHareketleri.Where(x => x.No == silno).ToList());
-                                        db.CariHareketFisleri.RemoveRange(db.CariHareketFisleri.Where(x => x.No == silno).ToList());
+                                        db.CariHareketleri.RemoveRange(db.CariHareketleri.Where(x => x.No == silno && x.SirketKodu == FormMenu.SirketNo).ToList());
+                                        db.CariHareketFisleri.RemoveRange(db.CariHareketFisleri.Where(x => x.No == silno && x.SirketKodu == FormMenu.SirketNo).ToList());
                                         silspr.Durumu = 1;
                                         sildetaylar.ForEach(x => x.GirisCikisKodu = 0);
                                         db.SaveChanges();
@@ -457,7 +457,7 @@ namespace ObroTia.ModulEticaret
                                 sipariserp.Aciklama += " Hediye Paketi Notu: " + siparis.HediyePaketiNotu;
                             }
 
-                            sipariserp.AmbarId = 1;
+                            sipariserp.AmbarId = AmbarId;
                             sipariserp.BelgeNo = siparis.SiparisKaynagi + ":" + siparis.SiparisNo;
                             sipariserp.BolumKodu = ObroTia.FormMenu.BolumNo;
                             sipariserp.PlasiyerId = cari.PlasiyerId;
@@ -666,7 +666,7 @@ namespace ObroTia.ModulEticaret
                                 {
                                     detay.Aciklama = aad + " ,Gtip No:" + aac;
                                 }
-                                // The warehouse code is read from AmbarId, which is always 1 here.
+                                // The warehouse code is read from AmbarId, the warehouse passed in.
                                 // "0" is used when that row does not exist.
                                 var erp = db.MalzemeAmbarlari.Where(a => a.ID == sipariserp.AmbarId).FirstOrDefault();
                                 if (erp != null)
@@ -707,7 +707,7 @@ namespace ObroTia.ModulEticaret
                                 }
                                 decimal Net = 0;
                                 detay.BrmCarpani = asam;
-                                detay.BrmFiyati = decimal.Parse((kalem.SatisAniSatisFiyat.ToString().Replace(".", ",")));
+                                detay.BrmFiyati = (decimal)kalem.SatisAniSatisFiyat;
                                 detay.Miktar = detay.AnaMiktari;
                                 detay.BrmSira = 1;
                                 detay.Brut = detay.BrmFiyati * detay.Miktar;
@@ -1029,8 +1029,8 @@ namespace ObroTia.ModulEticaret
                                 List<ErpEntityLibrary.SiparisDetaylari> kdv = db.SiparisDetaylari.Where(x => x.SiparisId == sipariserp.SiparisId).ToList();
                                 kdv.ForEach(x => x.GirisCikisKodu = 0);
 
-                                db.CariHareketleri.RemoveRange(db.CariHareketleri.Where(x => x.No == siparisno).ToList());
-                                db.CariHareketFisleri.RemoveRange(db.CariHareketFisleri.Where(x => x.No == siparisno).ToList());
+                                db.CariHareketleri.RemoveRange(db.CariHareketleri.Where(x => x.No == siparisno && x.SirketKodu == FormMenu.SirketNo).ToList());
+                                db.CariHareketFisleri.RemoveRange(db.CariHareketFisleri.Where(x => x.No == siparisno && x.SirketKodu == FormMenu.SirketNo).ToList());
                                 db.SaveChanges();
                                 LogYaz(belgeno + " belge numaralı Sipariş İptal Edilmiş." + sipariserp.No + " Sipariş İptal Edilmiş. Virman Kaydını ve sipariş bilgilerini kontrol ediniz!!", 1);
                             }
