@@ -425,7 +425,8 @@ namespace ObroTia.ModulEticaret
                             sipariserp.GerceklesmeDurumu = 0;
                             sipariserp.GizliBelge = false;
                             sipariserp.CariSubeId = subeler.CariSubeId;
-                            sipariserp.AmbarId = ambar.ID;
+                            if (ambar != null)
+                                sipariserp.AmbarId = ambar.ID;
                             sipariserp.BelgeNo = belgeno;
                             sipariserp.BolumKodu = "0";
                             sipariserp.PlasiyerId = 0;
@@ -480,6 +481,8 @@ namespace ObroTia.ModulEticaret
                             // row below references.
                             erp.Siparisler.Add(sipariserp);
                             erp.SaveChanges();
+                            try
+                            {
                             // Durumu must be settled before the lines are built, because each line
                             // reads it to choose GirisCikisKodu.
                             if (siparis.status == "Cancelled")
@@ -906,6 +909,19 @@ namespace ObroTia.ModulEticaret
                             sipariserp.Kdv = genelKdv;
                             sipariserp.Brut = genelNet;
                             erp.SaveChanges();
+                            }
+                            catch
+                            {
+                                // A partly written order is removed so a later run imports it again.
+                                var geriAlSiparisId = sipariserp.SiparisId;
+                                using (var erpGeriAl = new Erp_EntitiyEntities())
+                                {
+                                    erpGeriAl.SiparisDetaylari.RemoveRange(erpGeriAl.SiparisDetaylari.Where(x => x.SiparisId == geriAlSiparisId));
+                                    erpGeriAl.Siparisler.RemoveRange(erpGeriAl.Siparisler.Where(x => x.SiparisId == geriAlSiparisId));
+                                    erpGeriAl.SaveChanges();
+                                }
+                                throw;
+                            }
                             // Called after the final totals are saved, since it receives only the
                             // order number.
                             string aciklama = EticaretUtility.EticaretSiparisVirmanOlustur(sipariserp.No, EticaretPlatformu.Trendyol, FormMenu.AktifSirket, FormMenu.AktifKullanici);
@@ -1427,7 +1443,7 @@ namespace ObroTia.ModulEticaret
                             catch
                             {
 
-                                stok = 0;
+                                continue;
                             }
 
                         }
