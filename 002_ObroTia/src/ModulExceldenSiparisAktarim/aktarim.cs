@@ -72,12 +72,13 @@ namespace ObroTia.ModulExceldenSiparisAktarim
                     int malzemedevirid = 0;
                     try
                     {
-                        // A ref that is not an integer leaves the value at 0, so it is looked up
-                        // as DevirId 0.
-                        malzemedevirid = Convert.ToInt32(item);
+                        // A ref that is empty or not an integer is skipped and looked up as no
+                        // DevirId.
+                        malzemedevirid = int.Parse(item);
                     }
                     catch
                     {
+                        continue;
                     }
 
 
