@@ -46,7 +46,7 @@ namespace ObroTia.ModulFinansGenel
                         if (kayit.DovizTuru > 1)
                         {
                             // Form text that is empty or not a number in the current culture
-                            // throws, and the outer catch returns the total built so far.
+                            // throws, and the outer catch passes the error on to the caller.
                             if (kayit.DovizTuru == 2)
                             dvz = Convert.ToDecimal(textEditUsdKur.Text);
                             else if (kayit.DovizTuru == 3)
@@ -93,9 +93,8 @@ namespace ObroTia.ModulFinansGenel
             }
             catch
             {
-                // Any earlier failure returns the partial sum, which is zero if the query itself
-                // fails.
-                return BankaVarlik;
+                // Any earlier failure is passed on to the caller instead of returning a partial sum.
+                throw;
             }
 
         }
