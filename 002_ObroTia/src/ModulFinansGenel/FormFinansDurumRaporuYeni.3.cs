@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Linq;
+using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using Kutuphanem;
 using ErpEntityLibrary;
@@ -38,6 +39,7 @@ namespace ObroTia.ModulFinansGenel
                        DovizCinsi = erp.Dovizturleri.Where(d => d.DovizTuru == k.DovizTuru).FirstOrDefault().MerkezBankasıKodu,
                        k.DovizTuru
                    });
+                var kurlar = new Dictionary<int, decimal>();
                 foreach (var cek in sonuc)
                 {
                     decimal kur = 1;
@@ -74,6 +76,7 @@ namespace ObroTia.ModulFinansGenel
                         }
                         // Example: a DovizTutari of 1,000 at a rate of 32.5 adds 32,500.
                         toplam += kur * (decimal)cek.DovizTutari;
+                        kurlar[(int)cek.DovizTuru] = kur;
                     }
 
                     else
@@ -91,9 +94,18 @@ namespace ObroTia.ModulFinansGenel
                 try
                 {
                     DataTable tbl = new DataTable();
-                    // For foreign items, TRYTutar holds the unconverted foreign amount, so this
-                    // column does not sum to the returned total.
+                    // For foreign items, TRYTutar is converted with the same rates used for
+                    // the returned total.
                     tbl = Kutuphanem.EntityGerecleri.LINQToDataTable(sonuc);                    
+                    foreach (DataRow satir in tbl.Rows)
+                    {
+                        decimal satirKur;
+                        if (satir["DovizTuru"] != DBNull.Value && satir["DovizTutari"] != DBNull.Value &&
+                            kurlar.TryGetValue(Convert.ToInt32(satir["DovizTuru"]), out satirKur))
+                        {
+                            satir["TRYTutar"] = satirKur * Convert.ToDecimal(satir["DovizTutari"]);
+                        }
+                    }
                     tbl.TableName = "MusteriCekleri";
                     rapor.Tables.Add(tbl);
                 }
