@@ -132,8 +132,8 @@ namespace ObroTia.ModulFinansGenel
                             {
                                 // Rates come from the text boxes, so a rate edited on screen
                                 // applies on the next run. Text that doesn't parse under the
-                                // current culture throws, and the outer catch then returns the
-                                // total so far without adding the Kasalar table.
+                                // current culture throws, and the outer catch passes the error on
+                                // to the caller.
                                 kur = Convert.ToDecimal(textEditUsdKur.Text);
                             }
                             else if (item.DovizTuru==3)
@@ -181,7 +181,7 @@ namespace ObroTia.ModulFinansGenel
             }
             catch
             {
-                return toplam;
+                throw;
             }
         }
     }
