@@ -256,7 +256,7 @@ namespace ObroTia.ModulFinansGenel
                                 Aciklama = Aciklama2,
                                 Alacak = ALACAK,
                                 Borc = BORC,
-                          DovizTuru=dovizturu.MerkezBankasıKodu,
+                          DovizTuru=dovizturu == null ? "TRY" : dovizturu.MerkezBankasıKodu,
                            DovizTutari=DovizTutar,
                                 HesapId = HesapId,
                                 Id=bahkahareket.ID,
@@ -318,7 +318,7 @@ namespace ObroTia.ModulFinansGenel
                                 Alacak = ALACAK,
                                 Borc = BORC,
                                 DovizTutari = DovizTutar,
-                                DovizTuru = dovizturu.MerkezBankasıKodu,
+                                DovizTuru = dovizturu == null ? "TRY" : dovizturu.MerkezBankasıKodu,
 
 
                                 HesapId = HesapId,
@@ -1143,7 +1143,7 @@ namespace ObroTia.ModulFinansGenel
                             }
 
 
-                            aciklamaKHareket = Bankahesapkredi.HesapAdi + "," + Bankahesapkredi.HesapKodu + " Hesaptan Kredi Taksidi Ödeme Ana Para";
+                            aciklamaKHareket = (Bankahesapkredi == null ? "" : Bankahesapkredi.HesapAdi + "," + Bankahesapkredi.HesapKodu) + " Hesaptan Kredi Taksidi Ödeme Ana Para";
 
                             var GiderHesapPlaniKredi = db.MuhasebeHesapPlani.Where(p => p.Id == serbestmuhasebeIdKredi && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault(); ;
 
@@ -1705,6 +1705,7 @@ namespace ObroTia.ModulFinansGenel
                         FormMesaj.ShowBox("Alt Hesap Seçilmelidir. Ana Hesap Kullanılamaz!", "Hesap Seçim Hatası", 999, FormMesaj.MesajTuru.Hata);
                         // Clears the name so the rejected parent account is not shown as chosen.
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapAdi", "");
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapId", 0);
 
 
                         return;
@@ -1726,6 +1727,7 @@ namespace ObroTia.ModulFinansGenel
                     {
 
                         Kutuphanem.messageboxlarım.hata_mesaj("Muhasebe Hesabı Bulunamadı!", "Hata Oluştu!");
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapId", 0);
 
                       
 
@@ -1756,7 +1758,13 @@ namespace ObroTia.ModulFinansGenel
                     {
                         // The code is read by Id; the prefix check below is limited to the active
                         // company.
-                        string Kodu = db.MuhasebeHesapPlani.Where(hsp => hsp.Id == Id).FirstOrDefault().Kod;
+                        string Kodu = db.MuhasebeHesapPlani.Where(hsp => hsp.Id == Id).Select(hsp => hsp.Kod).FirstOrDefault();
+
+                        if (Kodu == null)
+                        {
+                            Kutuphanem.messageboxlarım.hata_mesaj("Muhasebe Hesabı Bulunamadı!", "Hata Oluştu!");
+                            return;
+                        }
 
                         var hesapPlani3 = db.MuhasebeHesapPlani.Where(hsp => hsp.Kod.StartsWith(Kodu)&&hsp.SirketKodu==FormMenu.SirketNo);
 
