@@ -95,6 +95,7 @@ namespace ObroTia.ModulFinansGenel
                     // uses it to find the record again.
                     foreach (var bordrohareket in bordrohareketleri)
                     {
+                        cashtedarikci = aciklama;
                         Cari cari = db.Cariler.Where(cr => cr.CariId == bordrohareket.CariId).FirstOrDefault();
 
                         BankaHesaplari banka = db.BankaHesaplari.Where(bank => bank.ID == bordrohareket.BankaId).FirstOrDefault();
@@ -445,7 +446,7 @@ namespace ObroTia.ModulFinansGenel
                                 banka = db.BankaHesaplari.Where(bank => bank.ID == cek.TahsileCikilanBankaHesapId).FirstOrDefault();
 
                                 MuhasebeHesapPlani bankamuhasebe = db.MuhasebeHesapPlani.Where(p => p.Id == bordrohareket.MuhasebeHesapId && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                                if (bankamuhasebe == null)
+                                if (bankamuhasebe == null && banka != null)
                                 {
                                     bankamuhasebe = db.MuhasebeHesapPlani.Where(p => p.Kod == banka.MuhasebeKoduCek && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                                 }
@@ -464,7 +465,7 @@ namespace ObroTia.ModulFinansGenel
 
                                 MuhasebeHesapPlani kasahesap = db.MuhasebeHesapPlani.Where(p => p.Id == bordrohareket.MuhasebeHesapId2 && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
 
-                                if (kasahesap == null)
+                                if (kasahesap == null && banka != null)
                                 {
                                     kasahesap = db.MuhasebeHesapPlani.Where(p => p.Kod == banka.MuhasebeKoduNakit && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                                 }
@@ -904,9 +905,9 @@ namespace ObroTia.ModulFinansGenel
                                 carimuhasebe = db.MuhasebeHesapPlani.Where(p => p.Kod == carimuhasebekodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                             }
                             
-                            // The Senet line falls back to AlinanSenetler first. VerilenSenetler
-                            // is tried only for type 12 with CekSenetTuru 2, and only when
-                            // AlinanSenetler resolves to nothing for this company.
+                            // The Senet line falls back to AlinanSenetler. For type 12 with
+                            // CekSenetTuru 2, VerilenSenetler is used instead when it resolves
+                            // for this company.
                             MuhasebeHesapPlani kendim = db.MuhasebeHesapPlani.Where(p => p.Id == bordrohareket.MuhasebeHesapId && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                             if (kendim == null)
                             {
@@ -916,8 +917,7 @@ namespace ObroTia.ModulFinansGenel
                                 {
                                     if (bordrohareket.CekSenetTuru == 2)
                                     {
-                                        if (kendim == null)
-                                            kendim = db.MuhasebeHesapPlani.Where(p => p.Kod == FormMenu.AktifSirket.VerilenSenetlerMuhasebeHesabi && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                                        kendim = db.MuhasebeHesapPlani.Where(p => p.Kod == FormMenu.AktifSirket.VerilenSenetlerMuhasebeHesabi && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault() ?? kendim;
                                     }
                                     else
                                     {
@@ -1153,12 +1153,12 @@ namespace ObroTia.ModulFinansGenel
 
 
                             // Collected at the bank, using the movement's own bank. The Banka line
-                            // falls back to the bank's MuhasebeKoduSenet and is debited. The other
-                            // line falls back to its MuhasebeKoduNakit and is credited.
+                            // falls back to the bank's MuhasebeKoduNakit and is debited. The other
+                            // line falls back to its MuhasebeKoduSenet and is credited.
                             if (belgem.IslemBordroTuru == 4)
                             {
-                                string bankamuhasebe = banka.MuhasebeKoduSenet;
-                                string bankatlhesabi = banka.MuhasebeKoduNakit;
+                                string bankamuhasebe = banka.MuhasebeKoduNakit;
+                                string bankatlhesabi = banka.MuhasebeKoduSenet;
 
                                 string aciklama3 = banka.HesapAdi + ",Hesabına " + senet.No + " Senedin Bankada Tahsili ";
 
@@ -1302,7 +1302,7 @@ namespace ObroTia.ModulFinansGenel
                                 alactutar = senet.Tutar.Value;
 
 
-                                fislistem.Add(new MuhasebeKodlariTemp { HesapKodu = hesapkodu, HesapAdi = hesapadi, Aciklama = cashtedarikci, Alacak = alactutar, Borc = borctutar, DovizTuru = dovizturu.MerkezBankasıKodu, DovizTutari = fiyat, HesapId = hesapid, Id = bordrohareket.Id, KalemTuru = 4, Tipi = "Banka", MasrafMerkeziId = 0, ProjeKoduId = bordrohareket.ProjeId });
+                                fislistem.Add(new MuhasebeKodlariTemp { HesapKodu = hesapkodu, HesapAdi = hesapadi, Aciklama = cashtedarikci, Alacak = alactutar, Borc = borctutar, DovizTuru = dovizcinsi, DovizTutari = fiyat, HesapId = hesapid, Id = bordrohareket.Id, KalemTuru = 4, Tipi = "Banka", MasrafMerkeziId = 0, ProjeKoduId = bordrohareket.ProjeId });
 
                                 hesapid = 0;
                                 hesapkodu = "";
@@ -1323,7 +1323,7 @@ namespace ObroTia.ModulFinansGenel
                                 alactutar = 0;
 
 
-                                fislistem.Add(new MuhasebeKodlariTemp { HesapKodu = hesapkodu, HesapAdi = hesapadi, Aciklama = cashtedarikci, Alacak = alactutar, Borc = borctutar, DovizTuru = dovizturu.MerkezBankasıKodu, DovizTutari = fiyat, HesapId = hesapid, Id = bordrohareket.Id, KalemTuru = 0, Tipi = "Senet Karşılıksız Hesabı", MasrafMerkeziId = 0, ProjeKoduId = bordrohareket.ProjeId });
+                                fislistem.Add(new MuhasebeKodlariTemp { HesapKodu = hesapkodu, HesapAdi = hesapadi, Aciklama = cashtedarikci, Alacak = alactutar, Borc = borctutar, DovizTuru = dovizcinsi, DovizTutari = fiyat, HesapId = hesapid, Id = bordrohareket.Id, KalemTuru = 0, Tipi = "Senet Karşılıksız Hesabı", MasrafMerkeziId = 0, ProjeKoduId = bordrohareket.ProjeId });
 
 
 
@@ -1395,7 +1395,7 @@ namespace ObroTia.ModulFinansGenel
                                 alactutar = senet.Tutar.Value;
 
 
-                                fislistem.Add(new MuhasebeKodlariTemp { HesapKodu = hesapkodu, HesapAdi = hesapadi, Aciklama = cashtedarikci, Alacak = alactutar, Borc = borctutar, DovizTuru = dovizturu.MerkezBankasıKodu, DovizTutari = fiyat, HesapId = hesapid, Id = bordrohareket.Id, KalemTuru = 4, Tipi = "Banka", MasrafMerkeziId = 0, ProjeKoduId = bordrohareket.ProjeId });
+                                fislistem.Add(new MuhasebeKodlariTemp { HesapKodu = hesapkodu, HesapAdi = hesapadi, Aciklama = cashtedarikci, Alacak = alactutar, Borc = borctutar, DovizTuru = dovizcinsi, DovizTutari = fiyat, HesapId = hesapid, Id = bordrohareket.Id, KalemTuru = 4, Tipi = "Banka", MasrafMerkeziId = 0, ProjeKoduId = bordrohareket.ProjeId });
 
                                 hesapid = 0;
                                 hesapkodu = "";
@@ -1416,7 +1416,7 @@ namespace ObroTia.ModulFinansGenel
                                 alactutar = 0;
 
 
-                                fislistem.Add(new MuhasebeKodlariTemp { HesapKodu = hesapkodu, HesapAdi = hesapadi, Aciklama = cashtedarikci, Alacak = alactutar, Borc = borctutar, DovizTuru = dovizturu.MerkezBankasıKodu, DovizTutari = fiyat, HesapId = hesapid, Id = bordrohareket.Id, KalemTuru = 0, Tipi = "Senet Pörtföy Hesabı", MasrafMerkeziId = 0, ProjeKoduId = bordrohareket.ProjeId });
+                                fislistem.Add(new MuhasebeKodlariTemp { HesapKodu = hesapkodu, HesapAdi = hesapadi, Aciklama = cashtedarikci, Alacak = alactutar, Borc = borctutar, DovizTuru = dovizcinsi, DovizTutari = fiyat, HesapId = hesapid, Id = bordrohareket.Id, KalemTuru = 0, Tipi = "Senet Pörtföy Hesabı", MasrafMerkeziId = 0, ProjeKoduId = bordrohareket.ProjeId });
 
 
 
@@ -1589,8 +1589,9 @@ namespace ObroTia.ModulFinansGenel
                     gridControlKalemler.DataSource = fislistem;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                messageboxlarım.hata_mesaj(ex.Message, "Hata Oluştu!");
             }
         }
 
@@ -1676,6 +1677,7 @@ namespace ObroTia.ModulFinansGenel
 
                             FormMesaj.ShowBox("Alt Hesap Seçilmelidir. Ana Hesap Kullanılamaz!", "Hesap Seçim Hatası", 999, FormMesaj.MesajTuru.Hata);
                             gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapAdi", "");
+                            gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapId", 0);
                             return;
                         }
 
