@@ -139,6 +139,7 @@ namespace ObroTia.ModulFinansGenel
                    });
                  
 
+                var kurlar = new Dictionary<int, decimal>();
                  foreach (var senet in sonuc)
                  {
                     decimal kur = 1;
@@ -169,6 +170,7 @@ namespace ObroTia.ModulFinansGenel
                             kur = Erp.KurAlisGetir(DateTime.Today, (int)senet.DovizTuru, 5);
                         }
                         toplam += kur * (decimal)senet.DovizTutari;
+                        kurlar[(int)senet.DovizTuru] = kur;
                     }
 
                      else
@@ -180,6 +182,15 @@ namespace ObroTia.ModulFinansGenel
                 {
                     DataTable tbl = new DataTable();
                     tbl = Kutuphanem.EntityGerecleri.LINQToDataTable(sonuc);
+                    foreach (DataRow satir in tbl.Rows)
+                    {
+                        decimal satirKur;
+                        if (satir["DovizTuru"] != DBNull.Value && satir["DovizTutari"] != DBNull.Value &&
+                            kurlar.TryGetValue(Convert.ToInt32(satir["DovizTuru"]), out satirKur))
+                        {
+                            satir["TRYTutar"] = satirKur * Convert.ToDecimal(satir["DovizTutari"]);
+                        }
+                    }
                     tbl.TableName = "MusteriSenetleri";
                     rapor.Tables.Add(tbl);
                 }
