@@ -236,7 +236,7 @@ namespace ObroTia.ModulFinansGenel
                         try
                         {
                             Kredi kredi;
-                            Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                             if (kreidi > 0)
                             {
                                 kredi = db.Kredi.Where(p => p.Id == kreidi).FirstOrDefault();
@@ -480,13 +480,13 @@ namespace ObroTia.ModulFinansGenel
 
                         Kredi kredi;
 
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         if (kk > 0)
                         {
                             kredi = db.Kredi.Where(p => p.Id == kk).FirstOrDefault();
                             // Only instalments with a paid amount are processed, taken in order of
                             // due date.
-                            var krediodemeleri = db.KrediOdemePlani.Where(d => d.KrediId == kredi.Id && d.OdenenTutar > 0).OrderBy(d => d.Vade);
+                            var krediodemeleri = db.KrediOdemePlani.Where(d => d.KrediId == kredi.Id && d.OdenenTutar > 0).OrderBy(d => d.Vade).ToList();
                             foreach (KrediOdemePlani item in krediodemeleri)
                             {
                                 // A null HizmetFaturasiOlustu counts as not yet invoiced. An
@@ -505,8 +505,8 @@ namespace ObroTia.ModulFinansGenel
 
                                     }
                                     int idHB = Erp.BankaDanAlinanHizmetKaydetIdGetir(item.Vade.Value, kredi.BankaHesapId.Value, kredi.HizmetKartiIdFaiz.Value, item.FaizTutari.Value, kredi.HizmetKartiIdVergi.Value, item.VergiTutari.Value, 0, Convert.ToDecimal(0), kredi.Aciklama, item.TaksitNo.Value, idgider);
-                                    // This flag and the bank entry below are stored only by the
-                                    // SaveChanges after the loop.
+                                    // This flag and the bank entry below are stored by the
+                                    // SaveChanges at the end of each pass.
                                     item.HizmetFaturasiOlustu = true;
                                     BankaHareketleri bnkhrk = new BankaHareketleri();
                                     bnkhrk.Aciklama = kredi.Aciklama + "  Kredi Taksidi Ödemesi Hizmetleştirmesine mahsuben.";
@@ -537,6 +537,7 @@ namespace ObroTia.ModulFinansGenel
                                     bnkhrk.DovizTutar = item.FaizTutari.Value + item.VergiTutari.Value;
                                     bnkhrk.ProjeId = 0;
                                     db.BankaHareketleri.Add(bnkhrk);
+                                    db.SaveChanges();
                                 }
                             }
                             db.SaveChanges();
@@ -545,7 +546,10 @@ namespace ObroTia.ModulFinansGenel
 
                         }
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                    }
                 }
             }
 
