@@ -4,6 +4,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
 using ObroTia;
+using ObroTia.ModulEdefter;
 using ObroTia.ModulEMutabakat;
 using ObroTia.ModulFinansGenel;
 using ObroTia.ModulMuhasebe.Beyanname;
@@ -145,6 +146,32 @@ namespace ErpTests
                 var gorunum = Alan<GridView>(form, "gridViewliste");
                 Assert.Equal(1, gorunum.RowCount);
                 Assert.Equal(new object[] { 6d, 720d, 600d, 120d }, new[] { "Miktar", "TLDegeri", "TLDegeriGiris", "Kazanc" }.Select(a => gorunum.GetRowCellValue(0, a)).ToArray());
+            }
+        }
+
+        /// <summary>Sil on the e-ledger list removes the focused month's record.</summary>
+        [Fact]
+        public void EdefterlerSilOdaklanilanKaydiSiler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Edefterler.Add(new Edefterler { Yil = 2026, Ay = 3 });
+                    erp.Edefterler.Add(new Edefterler { Yil = 2026, Ay = 4 });
+                    erp.SaveChanges();
+                }
+
+                var form = new FormEdefterler();
+                form.Show();
+                var gorunum = Alan<GridView>(form, "gridViewliste");
+                gorunum.FocusedRowHandle = 0;
+                Cagir(form, "silToolStripMenuItem_Click", form, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new int?[] { 3 }, erp.Edefterler.Select(d => d.Ay).ToArray());
+                Assert.Equal(1, gorunum.RowCount);
             }
         }
     }
