@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -172,6 +173,31 @@ namespace ErpTests
                 using (var erp = new Erp_EntitiyEntities())
                     Assert.Equal(new int?[] { 3 }, erp.Edefterler.Select(d => d.Ay).ToArray());
                 Assert.Equal(1, gorunum.RowCount);
+            }
+        }
+
+        /// <summary>
+        /// The finance status report's customer cheques carry their local amount at the report's
+        /// rate: a 100 USD cheque at 30 shows 3000 in TRYTutar, as in the total.
+        /// </summary>
+        [Fact]
+        public void FinansDurumRaporuDovizliCekiTlTutariylaGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 2, Aciklama = "Amerikan Doları", MerkezBankasıKodu = "USD" });
+                    erp.Cekler.Add(new Cekler { No = "C-1", SirketKodu = "001", Tur = 1, Durumu = 0, DovizTuru = 2, DovizTutari = 100m, Tutar = 2500m });
+                    erp.SaveChanges();
+                }
+
+                var form = new FormFinansDurumRaporuYeni();
+                Alan<TextEdit>(form, "textEditUsdKur").Text = 30m.ToString();
+                Assert.Equal(3000m, Cagir(form, "CekToplami"));
+                Assert.Equal(3000m, Alan<DataSet>(form, "rapor").Tables["MusteriCekleri"].Rows[0]["TRYTutar"]);
             }
         }
     }
