@@ -1618,9 +1618,9 @@ namespace ObroTia.ModulFinansGenel
                     {
 
                         FormMesaj.ShowBox("Alt Hesap Seçilmelidir. Ana Hesap Kullanılamaz!", "Hesap Seçim Hatası", 999, FormMesaj.MesajTuru.Hata);
-                        // On refusal only the name cell is cleared, and the handler returns before
-                        // HesapId is set.
+                        // On refusal the name cell and HesapId are cleared.
                         gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapAdi", "");
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapId", 0);
                         return;
                     }
 
@@ -1639,6 +1639,7 @@ namespace ObroTia.ModulFinansGenel
                     else
                     {
                         messageboxlarım.hata_mesaj("Muhasebe Hesabı Bulunamadı!", "Hata Oluştu!");
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapId", 0);
                     }
 
 

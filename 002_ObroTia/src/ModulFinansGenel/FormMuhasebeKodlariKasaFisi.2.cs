@@ -130,6 +130,7 @@ namespace ObroTia.ModulFinansGenel
                         {
                             FormMesaj.ShowBox("Alt Hesap Seçilmelidir. Ana Hesap Kullanılamaz!", "Hesap Seçim Hatası", 999, FormMesaj.MesajTuru.Hata);
                             gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapAdi", "");
+                            gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapId", 0);
 
                         }
                         else
@@ -137,8 +138,7 @@ namespace ObroTia.ModulFinansGenel
                             var sorgu2 = from hsp in db.MuhasebeHesapPlani
                                          where hsp.Kod == kodu && hsp.SirketKodu == FormMenu.SirketNo
                                          select hsp;
-                            // Only an exact code match fills HesapId. Any other input leaves the
-                            // row's previous HesapId in place.
+                            // Only an exact code match fills HesapId. Any other input clears it.
                             if (sorgu2.Count() > 0)
                             {
                                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapId", sorgu2.First().Id);
@@ -146,6 +146,7 @@ namespace ObroTia.ModulFinansGenel
                             else
                             {
                                 Kutuphanem.messageboxlarım.hata_mesaj("Muhasebe Hesabı Bulunamadı!", "Hata Oluştu!");
+                                gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapId", 0);
                             }
 
                         }
@@ -189,6 +190,7 @@ namespace ObroTia.ModulFinansGenel
                             {
                                 FormMesaj.ShowBox("Alt Hesap Seçilmelidir. Ana Hesap Kullanılamaz!", "Hesap Seçim Hatası", 999, FormMesaj.MesajTuru.Hata);
                                 gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapAdi", "");
+                                gridViewKalemler.SetRowCellValue(gridViewKalemler.FocusedRowHandle, "HesapId", 0);
 
                             }
                             else
