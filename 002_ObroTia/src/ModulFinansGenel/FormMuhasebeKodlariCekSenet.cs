@@ -1669,7 +1669,12 @@ namespace ObroTia.ModulFinansGenel
                 {
                     using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                     {
-                        string kodu = erp.MuhasebeHesapPlani.Where(hsp => hsp.Id == id).FirstOrDefault().Kod;
+                        string kodu = erp.MuhasebeHesapPlani.Where(hsp => hsp.Id == id).Select(hsp => hsp.Kod).FirstOrDefault();
+                        if (kodu == null)
+                        {
+                            messageboxlarım.hata_mesaj("Muhasebe Hesabı Bulunamadı!", "Hata Oluştu!");
+                            return;
+                        }
 
                         var hesaplar = erp.MuhasebeHesapPlani.Where(hsp => hsp.Kod.StartsWith(kodu) && hsp.SirketKodu == FormMenu.SirketNo);
                         int saysayisi = hesaplar.Count();
