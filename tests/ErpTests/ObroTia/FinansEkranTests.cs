@@ -159,6 +159,38 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"Muhasebe Kodları" of a bank slip whose movement has no currency lists its lines, in TRY.</summary>
+        [Fact]
+        public void DovizsizBankaHareketininMuhasebeKodlariListelenir()
+        {
+            using (var ortam = Oturum())
+            {
+                int fisId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Hesap(erp, "102.01", "Bankalar");
+                    Hesap(erp, "120.01", "Alıcılar");
+                    var banka = new BankaHesaplari { HesapKodu = "102.01", HesapAdi = "Ziraat TL", SirketKodu = "001", MuhasebeKoduNakit = "102.01" };
+                    var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true, MuhasebeKodu = "120.01" };
+                    var fis = new BankaFisleri { SirketKodu = "001", Turu = 2, No = "BF0001", Tarih = new DateTime(2025, 1, 15), Tutar = 1500m, BolumKodu = "0" };
+                    erp.BankaHesaplari.Add(banka);
+                    erp.Cariler.Add(cari);
+                    erp.BankaFisleri.Add(fis);
+                    erp.SaveChanges();
+                    erp.BankaHareketleri.Add(new BankaHareketleri { BankaFisId = fis.ID, BankaId = banka.ID, CariId = cari.CariId, Tutar = 1500m, SirketKodu = "001" });
+                    erp.SaveChanges();
+                    fisId = fis.ID;
+                }
+                var form = new FormMuhasebeKodlariBankaFisi { Gelenbelgeıd = fisId };
+                form.Show();
+
+                object[][] satirlar = Satirlar(Alan<GridView>(form, "gridViewKalemler"), "HesapKodu", "Borc", "DovizTuru");
+                form.Close();
+                Assert.True(satirlar.Length == 2, string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal(new[] { new object[] { "102.01", 1500m, "TRY" }, new object[] { "120.01", 0m, "TRY" } }, satirlar);
+            }
+        }
+
         /// <summary>"Muhasebe Bağlantı Kodları" shows a link's invoice type and account by name; another type and account picked
         /// are saved, and a link entered on the grid's new row is added.</summary>
         [Fact]
