@@ -191,6 +191,49 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A parent account code typed over a bank slip line is refused, and Kaydet then stores no account for that line.</summary>
+        [Fact]
+        public void BankaFisindeReddedilenAnaHesapKaydedilmez()
+        {
+            using (var ortam = Oturum())
+            {
+                int fisId, banka102;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    banka102 = Hesap(erp, "102.01", "Bankalar");
+                    Hesap(erp, "120", "Alıcılar");
+                    Hesap(erp, "120.01", "Alıcı Cari");
+                    var banka = new BankaHesaplari { HesapKodu = "102.01", HesapAdi = "Ziraat TL", SirketKodu = "001", MuhasebeKoduNakit = "102.01" };
+                    var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true, MuhasebeKodu = "120.01" };
+                    var fis = new BankaFisleri { SirketKodu = "001", Turu = 2, No = "BF0001", Tarih = new DateTime(2025, 1, 15), Tutar = 1500m, BolumKodu = "0" };
+                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 1, Aciklama = "Türk Lirası", MerkezBankasıKodu = "TL" });
+                    erp.BankaHesaplari.Add(banka);
+                    erp.Cariler.Add(cari);
+                    erp.BankaFisleri.Add(fis);
+                    erp.SaveChanges();
+                    erp.BankaHareketleri.Add(new BankaHareketleri { BankaFisId = fis.ID, BankaId = banka.ID, CariId = cari.CariId, Tutar = 1500m, DovizTuru = 1, SirketKodu = "001" });
+                    erp.SaveChanges();
+                    fisId = fis.ID;
+                }
+                var form = new FormMuhasebeKodlariBankaFisi { Gelenbelgeıd = fisId };
+                form.Show();
+                var kalemler = Alan<GridView>(form, "gridViewKalemler");
+                Assert.True(kalemler.DataRowCount == 2, string.Join(" | ", ortam.Mesajlar));
+                kalemler.FocusedRowHandle = 1;
+                kalemler.FocusedColumn = kalemler.Columns["HesapKodu"];
+                kalemler.SetRowCellValue(1, "HesapKodu", "120");
+                Cagir(form, "simpleButtonKaydet_Click", form, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("Ana Hesap Kullanılamaz"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var hareket = erp.BankaHareketleri.Single();
+                    Assert.Equal(banka102, hareket.MuhasebeHesapId);
+                    Assert.Null(hareket.MuhasebeHesapId2);
+                }
+            }
+        }
+
         /// <summary>"Muhasebe Bağlantı Kodları" shows a link's invoice type and account by name; another type and account picked
         /// are saved, and a link entered on the grid's new row is added.</summary>
         [Fact]
