@@ -234,6 +234,40 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"Muhasebe Kodları" of a note collected at the bank debits the bank's cash account and credits its note account.</summary>
+        [Fact]
+        public void BankadaTahsilEdilenSenetBankaHesabinaBorcYazilir()
+        {
+            using (var ortam = Oturum())
+            {
+                int bordroId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Hesap(erp, "102.01", "Bankalar");
+                    Hesap(erp, "121.02", "Tahsildeki Senetler");
+                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 1, Aciklama = "Türk Lirası", MerkezBankasıKodu = "TL" });
+                    var banka = new BankaHesaplari { HesapKodu = "102.01", HesapAdi = "Ziraat TL", SirketKodu = "001", MuhasebeKoduNakit = "102.01", MuhasebeKoduSenet = "121.02" };
+                    var senet = new Senetler { SirketKodu = "001", Tur = 1, Durumu = 0, No = "S001", Tutar = 800m, DovizTuru = 1, Vade = new DateTime(2025, 6, 30) };
+                    var bordro = new CekSenetBordrolari { SirketKodu = "001", Turu = 13, IslemBordroTuru = 4, No = "SB001", Tarih = new DateTime(2025, 3, 10), BolumKodu = "0", Muhasebelesti = false };
+                    erp.BankaHesaplari.Add(banka);
+                    erp.Senetler.Add(senet);
+                    erp.CekSenetBordrolari.Add(bordro);
+                    erp.SaveChanges();
+                    erp.CekSenetHareketleri.Add(new CekSenetHareketleri { BordroId = bordro.ID, Cek = false, CekSenetId = senet.Id, BankaId = banka.ID });
+                    erp.SaveChanges();
+                    bordroId = bordro.ID;
+                }
+                FormMenu.AktifSirket = new Erp_EntitiyEntities().Sirketler.Single();
+                var form = new FormMuhasebeKodlariCekSenet { Gelenbelgeıd = bordroId };
+                form.Show();
+
+                object[][] satirlar = Satirlar(Alan<GridView>(form, "gridViewKalemler"), "HesapKodu", "Borc", "Alacak");
+                form.Close();
+                Assert.True(satirlar.Length == 2, string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal(new[] { new object[] { "102.01", 800m, 0m }, new object[] { "121.02", 0m, 800m } }, satirlar);
+            }
+        }
+
         /// <summary>"Muhasebe Bağlantı Kodları" shows a link's invoice type and account by name; another type and account picked
         /// are saved, and a link entered on the grid's new row is added.</summary>
         [Fact]
