@@ -1101,7 +1101,7 @@ namespace ObroTia.ModulEticaret
             body = body.Replace("FIYATDIGERLERI", FiyatDigerleri.ToString(CultureInfo.InvariantCulture));
             request.AddParameter("application/json", body, ParameterType.RequestBody);
             IRestResponse response = client.Execute(request);
-            return true;
+            return response.IsSuccessful;
         }
         /// <summary>
         /// Fetches one product page. A null or unreadable result shows a message and returns null,
