@@ -355,6 +355,55 @@ namespace ErpTests
             }
         }
 
+        /// <summary>C2C order import: line amounts the marketplace writes with a decimal dot are saved as such, and the transfer to the marketplace account carries its currency amount.</summary>
+        [Fact]
+        public void C2CSiparisTutarlariNoktaliOndaliklaKaydedilir()
+        {
+            using (var ortam = Oturum())
+            using (var dinleyici = new System.Net.HttpListener())
+            {
+                dinleyici.Prefixes.Add("http://127.0.0.1:8752/");
+                dinleyici.Start();
+                int istek = 0;
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            var baglam = dinleyici.GetContext();
+                            string govde = istek++ > 0 ? "{\"Data\":[]}"
+                                : "{\"Data\":[{\"Id\":901,\"StatusId\":20,\"Tarih\":\"" + DateTime.Today.ToString("yyyy-MM-dd") + "T10:00:00\",\"ToplamTutar\":\"246.00\",\"KargoTutar\":\"0\",\"KdvTutar\":\"41.00\",\"GenelIndirim\":\"0\",\"OdemeDurumu\":30,"
+                                + "\"Detaylar\":[{\"Id\":1,\"UrunKodu\":\"KUPA-2\",\"Adi\":\"Kupa\",\"Miktar\":2,\"KdvTutar\":\"20.50\",\"ToplamTutar\":\"246.00\",\"KdvOrani\":20}],"
+                                + "\"Musteri\":{\"Id\":44,\"Adi\":\"Ali Veli\",\"Email\":\"ali@veli.com\"},\"FaturaAdresi\":{\"Id\":1,\"Adi\":\"Ali Veli\",\"Adress\":\"Gül Sk. 1\",\"Il\":\"İzmir\",\"TcNo\":\"\",\"VergiNo\":\"\",\"FaturaTipi\":1},"
+                                + "\"KargoAdresi\":{\"Id\":7,\"Adi\":\"Ali Veli\",\"Adress\":\"Gül Sk. 1\"}}]}";
+                            byte[] bayt = System.Text.Encoding.UTF8.GetBytes(govde);
+                            baglam.Response.ContentType = "application/json";
+                            baglam.Response.OutputStream.Write(bayt, 0, bayt.Length);
+                            baglam.Response.Close();
+                        }
+                    }
+                    catch (Exception) { }
+                }) { IsBackground = true }.Start();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "KUPA-2", Adi = "Kupa", SirketKodu = "001", Aktif = true, Brm1 = "Adet" });
+                    erp.Cariler.Add(new Cari { Kodu = "C2C-PAZAR", Adi = "C2C Pazaryeri", SirketKodu = "001", Aktif = true, Ozelkod1 = "C2C" });
+                    erp.SaveChanges();
+                }
+
+                Baglamsiz(() => new ObroTia.ModulEticaret.C2C("http://127.0.0.1:8752", "anahtar-1").SiparisleriSorgulaVeAl(true, true, 1, false, DateTime.Today));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var siparis = erp.Siparisler.Single();
+                    Assert.Equal((246m, 41m, 205m), (siparis.GenelToplam.Value, siparis.Kdv.Value, siparis.Net.Value));
+                    var pazaryeri = erp.Cariler.Single(c => c.Ozelkod1 == "C2C");
+                    Assert.Equal(246m, erp.CariHareketleri.Single(h => h.CariId == pazaryeri.CariId).DovizTutar);
+                }
+            }
+        }
+
         /// <summary>Maya "Bağlan" (sales invoices): the address typed on the form answers with the day's invoices, listed in the grid.</summary>
         [Fact]
         public void MayaSatisFaturalariFormdakiAdrestenListelenir()
