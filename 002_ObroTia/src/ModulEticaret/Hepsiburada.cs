@@ -93,9 +93,9 @@ namespace ObroTia.ModulEticaret
         /// </summary>
         private async Task<List<OrderStatusRoot>> GetSiparisDetayi(List<string> orderNumbers)
         {
+            List<OrderStatusRoot> siparisler = new List<OrderStatusRoot>();
             try
             {
-                List<OrderStatusRoot> siparisler = new List<OrderStatusRoot>();
                 // Orders are fetched one at a time, each with a blocking call. A body that
                 // deserializes to null is skipped.
                 foreach (var orderNumber in orderNumbers)
@@ -119,11 +119,10 @@ namespace ObroTia.ModulEticaret
             }
             catch (Exception ex)
             {
-                // Any exception returns null for the whole call, dropping orders already fetched
-                // in this loop.
+                // Any exception stops the loop and returns the orders already fetched in it.
                 string log = "Sunucu Servisi | Hepsiburada Sipariş Detayı Getirme API'si çağrılırken hata oluştu." + "Hata Detayı:" + ex.ToString();
                 EticaretUtility.LogYaz(log, EticaretLogKategori.Hata, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);
-                return null;
+                return siparisler;
             }
         }
         /// <summary>
@@ -2142,23 +2141,33 @@ namespace ObroTia.ModulEticaret
                             {
                                 var alturunler = erp.MalzemeKarmaKoliDetaylari.Where(x => x.MalzemeId == malzeme.MalzemeId).ToList();
                                 var stoklar = new List<decimal>();
+                                bool altUrunStokOkunamadi = false;
                                 foreach (var item in alturunler)
                                 {
                                     Malzeme alturun = erp.Malzemeler.Where(x => x.MalzemeId == item.KarmaKoliMalzemeId && x.Aktif == true).FirstOrDefault();
+                                    // A missing or inactive component counts as 0.
+                                    if (alturun == null)
+                                    {
+                                        stoklar.Add(0);
+                                        continue;
+                                    }
                                     try
                                     {
                                         decimal altUrunStokSayisi = EticaretUtility.StokAnaBirimMiktariGetir(alturun.Kodu, ambar.AmbarKodu, SirketNo);
                                         // A null AnaMiktari counts as one component per bundle. A
-                                        // component whose lookup or division throws is not added
-                                        // to the list, so only the remaining components bound the
-                                        // minimum.
+                                        // component whose lookup or division throws leaves the
+                                        // bundle out of this upload.
                                         decimal hesaplanmisadet = (decimal)altUrunStokSayisi / item.AnaMiktari.GetValueOrDefault(1);
                                         stoklar.Add(hesaplanmisadet);
                                     }
                                     catch
                                     {
-
+                                        altUrunStokOkunamadi = true;
                                     }
+                                }
+                                if (altUrunStokOkunamadi)
+                                {
+                                    continue;
                                 }
                                 try
                                 {
