@@ -471,7 +471,8 @@ namespace ObroTia.ModulEticaret
                             siparisVarMi.GerceklesmeDurumu = (int)SiparisGerceklesmeDurumu.Bekliyor;
                             siparisVarMi.GizliBelge = false;
                             siparisVarMi.CariSubeId = cariSube.CariSubeId;
-                            siparisVarMi.AmbarId = erpambar.ID;
+                            if (erpambar != null)
+                                siparisVarMi.AmbarId = erpambar.ID;
                             siparisVarMi.BelgeNo = pazaryeriSkod;
                             siparisVarMi.BolumKodu = "0";
                             siparisVarMi.PlasiyerId = 0;
@@ -1181,7 +1182,8 @@ namespace ObroTia.ModulEticaret
                             siparisVarMi.GerceklesmeDurumu = (int)SiparisGerceklesmeDurumu.Bekliyor;
                             siparisVarMi.GizliBelge = false;
                             siparisVarMi.CariSubeId = cariSube.CariSubeId;
-                            siparisVarMi.AmbarId = erpambar.ID;
+                            if (erpambar != null)
+                                siparisVarMi.AmbarId = erpambar.ID;
                             siparisVarMi.BelgeNo = pazaryeriSkod;
                             siparisVarMi.BolumKodu = "0";
                             siparisVarMi.PlasiyerId = 0;
