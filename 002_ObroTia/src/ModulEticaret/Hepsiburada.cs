@@ -2192,7 +2192,7 @@ namespace ObroTia.ModulEticaret
                                 }
                                 catch
                                 {
-                                    stok = 0;
+                                    continue;
 
                                 }
                             }
