@@ -1404,13 +1404,20 @@ namespace ObroTia.ModulEticaret
                             // A bundle's stock is the smallest number of complete sets its
                             // contents allow. Example: content A has 10 and needs 2, giving 5;
                             // content B has 3 and needs 1, giving 3; the bundle gets 3. A null
-                            // AnaMiktari counts as 1. A content that is missing, inactive or whose
-                            // stock lookup throws is left out of the minimum.
+                            // AnaMiktari counts as 1. A content that is missing or inactive counts
+                            // as 0; one whose stock lookup throws leaves the bundle out of this
+                            // upload.
                             var alturunler = erp.MalzemeKarmaKoliDetaylari.Where(x => x.MalzemeId == malzeme.MalzemeId).ToList();
                             var stoklar = new List<decimal>();
+                            bool altUrunStokOkunamadi = false;
                             foreach (var item in alturunler)
                             {
                                 var alturun = erp.Malzemeler.Where(x => x.MalzemeId == item.KarmaKoliMalzemeId && x.Aktif == true).FirstOrDefault();
+                                if (alturun == null)
+                                {
+                                    stoklar.Add(0);
+                                    continue;
+                                }
                                 try
                                 {
                                     var altUrunStokSayisi = EticaretUtility.StokAnaBirimMiktariGetir(alturun.Kodu, ambar.AmbarKodu, SirketNo);
@@ -1418,9 +1425,13 @@ namespace ObroTia.ModulEticaret
                                 }
                                 catch
                                 {
-
+                                    altUrunStokOkunamadi = true;
                                 }
 
+                            }
+                            if (altUrunStokOkunamadi)
+                            {
+                                continue;
                             }
                             try
                             {
