@@ -219,8 +219,8 @@ namespace ObroTia.ModulEticaret
                                     {
                                         detay.GirisCikisKodu = 0;
                                     }
-                                    var cariHareketleri = erp.CariHareketleri.Where(x => x.No == sipariserp.No);
-                                    var cariFisleri = erp.CariHareketFisleri.Where(x => x.No == sipariserp.No);
+                                    var cariHareketleri = erp.CariHareketleri.Where(x => x.No == sipariserp.No && x.SirketKodu == SirketNo);
+                                    var cariFisleri = erp.CariHareketFisleri.Where(x => x.No == sipariserp.No && x.SirketKodu == SirketNo);
 
                                     erp.CariHareketleri.RemoveRange(cariHareketleri);
                                     erp.CariHareketFisleri.RemoveRange(cariFisleri);
@@ -952,8 +952,8 @@ namespace ObroTia.ModulEticaret
                                     {
                                         detay.GirisCikisKodu = 0;
                                     }
-                                    var cariHareketleri = erp.CariHareketleri.Where(x => x.No == sipariserp.No);
-                                    var cariFisleri = erp.CariHareketFisleri.Where(x => x.No == sipariserp.No);
+                                    var cariHareketleri = erp.CariHareketleri.Where(x => x.No == sipariserp.No && x.SirketKodu == SirketNo);
+                                    var cariFisleri = erp.CariHareketFisleri.Where(x => x.No == sipariserp.No && x.SirketKodu == SirketNo);
 
                                     erp.CariHareketleri.RemoveRange(cariHareketleri);
                                     erp.CariHareketFisleri.RemoveRange(cariFisleri);
