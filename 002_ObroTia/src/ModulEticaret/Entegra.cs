@@ -217,8 +217,8 @@ namespace ObroTia.ModulEticaret
                                     var iptaledilenSiparis = ent.Siparisler.Where(x => x.SiparisId == item.SiparisId).FirstOrDefault();
                                     var iptaledilenSiparisDetay = ent.SiparisDetaylari.Where(x => x.SiparisId == item.SiparisId).ToList();
                                     //Virman Kaydını Sil
-                                    ent.CariHareketleri.RemoveRange(ent.CariHareketleri.Where(x => x.No == item.No).ToList());
-                                    ent.CariHareketFisleri.RemoveRange(ent.CariHareketFisleri.Where(x => x.No == item.No).ToList());
+                                    ent.CariHareketleri.RemoveRange(ent.CariHareketleri.Where(x => x.No == item.No && x.SirketKodu == FormMenu.SirketNo).ToList());
+                                    ent.CariHareketFisleri.RemoveRange(ent.CariHareketFisleri.Where(x => x.No == item.No && x.SirketKodu == FormMenu.SirketNo).ToList());
 
                                     //diğer siparişi iptal et
                                     iptaledilenSiparis.Durumu = 1;
@@ -861,12 +861,12 @@ namespace ObroTia.ModulEticaret
                                 sipariserp.Durumu = 1;
                                 // Runs once per order: the Durumu check makes later re-reads of a
                                 // cancelled order skip this block. The lines are set to 0 like
-                                // other cancelled lines. CariHareketleri and CariHareketFisleri
-                                // rows whose No equals the order number are removed.
+                                // other cancelled lines. The company's CariHareketleri and
+                                // CariHareketFisleri rows whose No equals the order number are removed.
                                 var detaylar = ent.SiparisDetaylari.Where(x => x.SiparisId == sipariserp.SiparisId).ToList();
                                 detaylar.ForEach(x => x.GirisCikisKodu = 0);
-                                ent.CariHareketleri.RemoveRange(ent.CariHareketleri.Where(x => x.No == siparisno).ToList());
-                                ent.CariHareketFisleri.RemoveRange(ent.CariHareketFisleri.Where(x => x.No == siparisno).ToList());
+                                ent.CariHareketleri.RemoveRange(ent.CariHareketleri.Where(x => x.No == siparisno && x.SirketKodu == FormMenu.SirketNo).ToList());
+                                ent.CariHareketFisleri.RemoveRange(ent.CariHareketFisleri.Where(x => x.No == siparisno && x.SirketKodu == FormMenu.SirketNo).ToList());
                                 ent.SaveChanges();
                                 LogYaz(pazaryeribelgeno + " belge numaralı Sipariş İptal Edilmiş." + sipariserp.No + " Sipariş İptal Edilmiş. Virman Kaydını ve sipariş bilgilerini kontrol ediniz!!", 1);
                             }
