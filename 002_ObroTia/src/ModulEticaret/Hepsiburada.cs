@@ -197,10 +197,9 @@ namespace ObroTia.ModulEticaret
                         foreach (var siparis in data)
                         {
                             string siparisNo = siparis.packageNumber.Trim();
-                            // This pre-check matches on the package number only, without the
-                            // marketplace type. TumSiparisleriKaydet checks again with
-                            // PazarYeriTipi 2 before writing.
-                            bool erpKontrol = erp.Siparisler.Where(x => x.SirketKodu == SirketNo && x.PazarYeriId == siparisNo).Any();
+                            // This pre-check matches on the package number and the marketplace
+                            // type, as TumSiparisleriKaydet does again before writing.
+                            bool erpKontrol = erp.Siparisler.Where(x => x.SirketKodu == SirketNo && x.PazarYeriId == siparisNo && x.PazarYeriTipi == 2).Any();
                             if (!erpKontrol)
                             {
                                 // Every order number of a package missing from the ERP is queued.
