@@ -516,11 +516,12 @@ namespace ObroTia.ModulEticaret
                             siparisVarMi.PazarYeriId = siparisNo;
 
                             // The header is saved before its lines so SiparisId exists for them.
-                            // From this point, later runs and later entries in this batch find the
-                            // package as already imported. The existence check above looks only at
-                            // this header.
+                            // If the lines or totals throw, the header and its lines are removed
+                            // again. The existence check above looks only at this header.
                             erp.Siparisler.Add(siparisVarMi);
                             erp.SaveChanges();
+                            try
+                            {
                             decimal toplam = 0;
                             decimal toplamkdv = 0;
                             decimal tutar = new decimal(0);
@@ -920,6 +921,19 @@ namespace ObroTia.ModulEticaret
                             siparisVarMi.Kdv = toplamkdv;
                             siparisVarMi.Brut = toplam;
                             erp.SaveChanges();
+                            }
+                            catch
+                            {
+                                // A partly written order is removed so a later run imports it again.
+                                var geriAlSiparisId = siparisVarMi.SiparisId;
+                                using (var erpGeriAl = new Erp_EntitiyEntities())
+                                {
+                                    erpGeriAl.SiparisDetaylari.RemoveRange(erpGeriAl.SiparisDetaylari.Where(x => x.SiparisId == geriAlSiparisId));
+                                    erpGeriAl.Siparisler.RemoveRange(erpGeriAl.Siparisler.Where(x => x.SiparisId == geriAlSiparisId));
+                                    erpGeriAl.SaveChanges();
+                                }
+                                throw;
+                            }
                             string etsVirman = EticaretUtility.EticaretSiparisVirmanOlustur(siparisVarMi.No, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);
                             if (etsVirman != null)
                             {
@@ -1228,6 +1242,8 @@ namespace ObroTia.ModulEticaret
 
                             erp.Siparisler.Add(siparisVarMi);
                             erp.SaveChanges();
+                            try
+                            {
                             decimal toplam = 0;
                             decimal tutar = 0;
                             decimal toplamkdv = 0;
@@ -1694,6 +1710,19 @@ namespace ObroTia.ModulEticaret
                             siparisVarMi.Kdv = toplamkdv;
                             siparisVarMi.Brut = toplam;
                             erp.SaveChanges();
+                            }
+                            catch
+                            {
+                                // A partly written order is removed so a later run imports it again.
+                                var geriAlSiparisId = siparisVarMi.SiparisId;
+                                using (var erpGeriAl = new Erp_EntitiyEntities())
+                                {
+                                    erpGeriAl.SiparisDetaylari.RemoveRange(erpGeriAl.SiparisDetaylari.Where(x => x.SiparisId == geriAlSiparisId));
+                                    erpGeriAl.Siparisler.RemoveRange(erpGeriAl.Siparisler.Where(x => x.SiparisId == geriAlSiparisId));
+                                    erpGeriAl.SaveChanges();
+                                }
+                                throw;
+                            }
                             string etsVirman = EticaretUtility.EticaretSiparisVirmanOlustur(siparisVarMi.No, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);
                             if (etsVirman != null)
                             {
