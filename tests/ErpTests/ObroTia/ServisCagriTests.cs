@@ -86,6 +86,91 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Ticimax siparişi pencerede seçilen ambara, satırı o ambarın koduyla kaydedilir.</summary>
+        [Fact]
+        public void TicimaxSiparisiSecilenAmbaraKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var form = TicimaxSiparisPenceresi(25);
+                var sube = new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "5", Adi = "Şube" };
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(sube);
+                    erp.SaveChanges();
+                }
+                Alan<GridLookUpEdit>(form, "gridLookUpEditAmbar").EditValue = sube.ID;
+
+                Baglamsiz(() => Cagir(form, "simpleButtonSiparisleriAl_Click", form, EventArgs.Empty));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var siparis = erp.Siparisler.Single();
+                    Assert.Equal((sube.ID, "5"), (siparis.AmbarId.Value, erp.SiparisDetaylari.Single(d => d.SiparisId == siparis.SiparisId).AmbarKodu));
+                }
+            }
+        }
+
+        /// <summary>Ondalık ayırıcısı nokta olan bir kültürde Ticimax siparişinin kuruşlu fiyatı doğru okunur.</summary>
+        [Fact]
+        public void TicimaxSiparisFiyatiNoktaliKulturdeDogruOkunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var form = TicimaxSiparisPenceresi(12.5);
+                var kultur = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                try { Baglamsiz(() => Cagir(form, "simpleButtonSiparisleriAl_Click", form, EventArgs.Empty)); }
+                finally { Thread.CurrentThread.CurrentCulture = kultur; }
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(12.5m, erp.SiparisDetaylari.Single().BrmFiyati);
+            }
+        }
+
+        /// <summary>Başka bir pazaryerinin aynı numaralı siparişi varken Ticimax siparişi yine de kaydedilir.</summary>
+        [Fact]
+        public void TicimaxSiparisiBaskaPazaryerindeAyniNumaraVarkenKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var form = TicimaxSiparisPenceresi(25);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Siparisler.Add(new Siparisler { SirketKodu = "001", No = "TY-501", PazarYeriId = "501", PazarYeriTipi = 3, CariId = erp.Cariler.Single().CariId, Durumu = 0 });
+                    erp.SaveChanges();
+                }
+
+                Baglamsiz(() => Cagir(form, "simpleButtonSiparisleriAl_Click", form, EventArgs.Empty));
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal("TCMX-0000000501", erp.Siparisler.Single(s => s.PazarYeriTipi == 5).No);
+            }
+        }
+
+        /// <summary>Mağazada tek satırlı bir siparişi olan Ticimax penceresi, "0" kodlu ambar seçili.</summary>
+        ObroTia.ModulEticaret.FormTicimaxEntegrasyon TicimaxSiparisPenceresi(double fiyat)
+        {
+            File.WriteAllText(Path.Combine(veri, "ticimax.hesaplar.txt"), "UYE-1\n");
+            var adres = new ObroTia.TicimaxSiparisServis.WebSiparisAdres { AliciAdi = "Ayşe Kaya", AliciTelefon = "5551112233", FirmaAdi = "Ayşe Kaya", Adres = "Lale Sk. 3", Il = "İzmir", Ilce = "Bornova", Ulke = new ObroTia.TicimaxSiparisServis.WebSiparisUlke { Alpha2Code = "TR" }, VergiDairesi = "", VergiNo = "" };
+            Tut("ticimax.siparisler", new ObroTia.TicimaxSiparisServis.WebSiparis { ID = 501, AdiSoyadi = "Ayşe Kaya", UyeMusteriKodu = "W-77", SiparisKaynagi = "Web", SiparisNo = "S-501", SiparisTarihi = DateTime.Today, SiparisToplamTutari = fiyat, FaturaAdresi = adres, TeslimatAdresi = adres,
+                Urunler = new List<ObroTia.TicimaxSiparisServis.WebSiparisUrun> { new ObroTia.TicimaxSiparisServis.WebSiparisUrun { UrunID = 77, UrunAdi = "Defter", StokKodu = "DEF-1", Barkod = "", Adet = 1, KdvOrani = 20, SatisAniSatisFiyat = fiyat } } });
+            var form = MenudenAc<ObroTia.ModulEticaret.FormTicimaxEntegrasyon>("Ticimax Eticaret Entegrasyonu");
+            var ambar = new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "0", Adi = "Merkez" };
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                var sirket = erp.Sirketler.Single();
+                sirket.TicimaxUrl = "http://127.0.0.1:8733"; sirket.TicimaxUyeKodu = "UYE-1";
+                erp.Cariler.Add(new Cari { Kodu = "W-77", Adi = "Ayşe Kaya", SirketKodu = "001", Aktif = true });
+                erp.Malzemeler.Add(new Malzeme { Kodu = "DEF-1", Adi = "Defter", SirketKodu = "001", Aktif = true, Brm1 = "Adet" });
+                erp.MalzemeAmbarlari.Add(ambar);
+                erp.SaveChanges();
+                FormMenu.AktifSirket = sirket;
+            }
+            Alan<GridLookUpEdit>(form, "gridLookUpEditAmbar").EditValue = ambar.ID;
+            return form;
+        }
+
         /// <summary>SDR gönderimi, hatalı parolayla bir girişin ardından doğru parolayla: pencere iş parçacığında yapılan her liste gönderimi yanıtıyla biter, aktarım "Hata Oluştu" olmadan tamamlanır.</summary>
         [Fact]
         public void SdrGonderimiHataliGiristenSonraTamamlanir()
