@@ -148,6 +148,32 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"0" kodlu ambarı olmayan bir şirkette Trendyol'dan gelen sipariş satırıyla kaydedilir.</summary>
+        [Fact]
+        public void TrendyolSiparisiAmbarsizSirketteKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var siparis = new ObroTia.ModulEticaret.Content
+                {
+                    id = 9001, orderNumber = "T-9001", status = "Created", customerId = 55, customerEmail = "ali@ornek.com", tcIdentityNumber = "", totalPrice = 120,
+                    invoiceAddress = new ObroTia.ModulEticaret.ContentInvoiceAddress { fullName = "Ali Veli", firstName = "Ali", lastName = "Veli", address1 = "Gül Sk. 1", address2 = "", district = "Çankaya", city = "Ankara", countryCode = "TR", taxNumber = "" },
+                    shipmentAddress = new ObroTia.ModulEticaret.ContentShipmentAddress { fullName = "Ali Veli", address1 = "Gül Sk. 1", address2 = "", district = "Çankaya", city = "Ankara" },
+                    lines = new List<ObroTia.ModulEticaret.Line> { new ObroTia.ModulEticaret.Line { barcode = "8690000000024", productName = "Kalem", quantity = 2, price = 60, vatBaseAmount = 20 } }
+                };
+
+                Cagir(Activator.CreateInstance(ProgramTuru("ModulEticaret.Trendyol"), true), "SiparisleriErpKaydet", new List<ObroTia.ModulEticaret.Content> { siparis });
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.Siparisler.Single();
+                    Assert.Equal(("9001", 1), (kayit.PazarYeriId, erp.SiparisDetaylari.Count(d => d.SiparisId == kayit.SiparisId)));
+                }
+            }
+        }
+
         /// <summary>Mağazada tek satırlı bir siparişi olan Ticimax penceresi, "0" kodlu ambar seçili.</summary>
         ObroTia.ModulEticaret.FormTicimaxEntegrasyon TicimaxSiparisPenceresi(double fiyat)
         {
