@@ -87,6 +87,14 @@ namespace ObroTia.ModulEdevlet
                     return;
                 }
 
+                if (gridLookUpEditBolum.EditValue == null)
+                {
+                    mesaj = FormMesaj.ShowBox("Bölüm Seçimi Yapılmamıştır.\nLütfen Bölüm Seçimi Yapınız.!", "Bölüm Seçilmemiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                    this.ActiveControl = gridLookUpEditBolum;
+                    gridLookUpEditBolum.Focus();
+                    return;
+                }
+
                 yenibelge.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
                 yenibelge.Kdv = 0;
                 yenibelge.Masraf = 0;
@@ -289,7 +297,7 @@ namespace ObroTia.ModulEdevlet
         /// </summary>
         private void gridViewliste_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
-            if (FormMenu.Rehberlerde_RenkliSatirUygulamasiVar || gridViewKalemler.FormatConditions.Count == 0)
+            if (FormMenu.Rehberlerde_RenkliSatirUygulamasiVar || gridViewliste.FormatConditions.Count == 0)
             {
                 GridView View1 = sender as GridView;
 
