@@ -101,24 +101,24 @@ namespace ObroTia.ModulEdevlet
                     eirsaliyelerGelen1.SirketKodu = FormMenu.SirketNo;
                     try
                     {
-                      // The service sends "." as the decimal separator. Swapping it for ","
-                      // assumes a culture whose decimal separator is a comma: "1234.50" becomes
-                      // 1234,50. If parsing fails, the amount stays null.
-                      eirsaliyelerGelen1.PayableAmount = new Decimal?(Convert.ToDecimal(irsaliye.invoice_total.Replace(".", ",")));
+                      // The service sends "." as the decimal separator. It is swapped for ","
+                      // and read with the Turkish culture: "1234.50" becomes 1234,50. If parsing
+                      // fails, the amount stays null.
+                      eirsaliyelerGelen1.PayableAmount = new Decimal?(Convert.ToDecimal(irsaliye.invoice_total.Replace(".", ","), new System.Globalization.CultureInfo("tr")));
                     }
                     catch
                     {
                     }
                     try
                     {
-                      eirsaliyelerGelen1.TaxExclusiveAmount = new Decimal?(Convert.ToDecimal(irsaliye.taxExlusiveAmount.Replace(".", ",")));
+                      eirsaliyelerGelen1.TaxExclusiveAmount = new Decimal?(Convert.ToDecimal(irsaliye.taxExlusiveAmount.Replace(".", ","), new System.Globalization.CultureInfo("tr")));
                     }
                     catch
                     {
                     }
                     try
                     {
-                      eirsaliyelerGelen1.TaxInclusiveAmount = new Decimal?(Convert.ToDecimal(irsaliye.taxInclusiveAmount.Replace(".", ",")));
+                      eirsaliyelerGelen1.TaxInclusiveAmount = new Decimal?(Convert.ToDecimal(irsaliye.taxInclusiveAmount.Replace(".", ","), new System.Globalization.CultureInfo("tr")));
                     }
                     catch
                     {
