@@ -167,4 +167,69 @@ namespace ErpTests
             }
         }
     }
+
+    /// <summary>
+    /// Received e-documents issued on the first day of the default range (45 days ago) are fetched
+    /// too; a class of its own, so its documents stay out of the other inboxes.
+    /// </summary>
+    public class EbelgeAlimIlkGunTests : IClassFixture<EbelgeEkranTests.Entegrator>
+    {
+        static T Yenile<T>(string menu) where T : System.Windows.Forms.Form
+        {
+            OturumAc("yonetici", "001");
+            TerminaliKaydet();
+            new FormMenu().Show();
+            Cagir(ProgramTuru("Erp"), "MenuAc", menu, true, false);
+            var gelen = Acik<T>().Single();
+            var isci = Alan<System.ComponentModel.BackgroundWorker>(gelen, "backgroundWorker1");
+            Assert.True(Bekle(() => !isci.IsBusy, 300));
+            Cagir(gelen, "tileBarItemYenile_ItemClick", gelen, null);
+            Assert.True(Bekle(() => !isci.IsBusy, 300));
+            return gelen;
+        }
+
+        [Fact]
+        public void GelenFaturaAraligininIlkGunuAlinir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                EbelgeEkranTests.Sirketler();
+                OturumAc("yonetici", "002");
+                int belgeId = EbelgeEkranTests.Fatura("002", "TED2026000000036");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Belgeler.Single(b => b.BelgeId == belgeId).Tarih = DateTime.Today.AddDays(-45);
+                    erp.SaveChanges();
+                }
+                Assert.True((bool)Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "hizliFaturaGonderEfaturaQuantum", "TEMELFATURA", "TED2026000000036", Guid.NewGuid().ToString().ToUpperInvariant(), false, belgeId, false, true), string.Join(" | ", ortam.Mesajlar));
+
+                Yenile<FormGelenFaturalar>("Gelen E-Faturalar");
+                Assert.Contains("TED2026000000036", new Erp_EntitiyEntities().EfaturalarGelen.Select(f => f.FaturaNo).ToArray());
+            }
+        }
+
+        [Fact]
+        public void GelenEirsaliyeAraligininIlkGunuAlinir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                EbelgeEkranTests.Sirketler();
+                OturumAc("yonetici", "002");
+                int fisId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var fis = new MalzemeFisleri { No = "TED2026000000037", CariId = erp.Cariler.Single(c => c.SirketKodu == "002").CariId, Tarih = DateTime.Today.AddDays(-45), Turu = 18, SirketKodu = "002", Eirsaliye = true, Durumu = 0 };
+                    erp.MalzemeFisleri.Add(fis);
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { BelgeId = fis.Id, Turu = 18, MalzemeId = erp.Malzemeler.Single(m => m.SirketKodu == "002").MalzemeId, Miktar = 3m, Brm = "KG", SirketKodu = "002" });
+                    erp.SaveChanges();
+                    fisId = fis.Id;
+                }
+                Assert.True((bool)Cagir(Activator.CreateInstance(ProgramTuru("EfaturaSmart")), "hizliIrsaliyeGonderQuantum", "TEMELIRSALIYE", "TED2026000000037", Guid.NewGuid().ToString().ToUpperInvariant(), fisId, true), string.Join(" | ", ortam.Mesajlar));
+
+                Yenile<FormGelenEirsaliyeler>("Gelen E-İrsaliyeler");
+                Assert.Contains("TED2026000000037", new Erp_EntitiyEntities().EIrsaliyelerGelen.Select(f => f.IrsaliyeNo).ToArray());
+            }
+        }
+    }
 }
