@@ -35,9 +35,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         catch { }
                         if (Secim == true)
                         {
-                            // This relies on grid data row i being depofisleri[i], so the grid
-                            // must list the slips in the same order as depofisleri.
-                            PanaromaDepoFisi depofisi = depofisleri[i];                           
+                            // Grid data row i is mapped to its data source index, which is its
+                            // position in depofisleri.
+                            PanaromaDepoFisi depofisi = depofisleri[gridView1.GetDataSourceRowIndex(i)];                           
                             List<FaturaKalemiBasit> Liste = new List<FaturaKalemiBasit>();
                             // Rows are read in order. A sub-row only sets the target depot of the
                             // main line added just before it, so a transfer slip must list each
@@ -214,7 +214,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                             Tahsilat.CariZiyaretId = 0;
                             Tahsilat.MAKBUZNO = stringislem.Soldan(MakbuzNo, 49);
                             Tahsilat.DURUMU = 1;
-                            Tahsilat.FISNO = gridView1.GetRowCellValue(i, "Kod").ToString();
+                            Tahsilat.FISNO = Convert.ToString(gridView1.GetRowCellValue(i, "Kod"));
                             Tahsilat.DigerReferansKodu = ReferansKod;
                             Tahsilat.TOPLAM = Tutar;
                             Tahsilat.PROJEKODU = textEditProjeKodu.Text;
@@ -299,12 +299,13 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 // The detail grid is cleared first, so a row with no detail view never keeps the
                 // previous row's lines.
                 gridControlDetay.DataSource = null;
+                if (e.FocusedRowHandle < 0) return;
                 // Document types 0–3, 5 and 6 show invoice lines from faturalar, 10 shows depot
-                // slip lines, and every other type shows nothing. The focused row handle is used
-                // as the list index.
+                // slip lines, and every other type shows nothing. The focused row's data source
+                // index is used as the list index.
                 if (comboBoxEditBelgeTuru.SelectedIndex <= 3)
                 {
-                    PanaromaFatura fatura = faturalar[e.FocusedRowHandle];
+                    PanaromaFatura fatura = faturalar[gridView1.GetDataSourceRowIndex(e.FocusedRowHandle)];
                     gridControlDetay.DataSource = fatura.GetKalem();
                     gridViewDetay.BestFitColumns();
                 }
@@ -313,19 +314,19 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         comboBoxEditBelgeTuru.SelectedIndex == 9) return;
                 else if (comboBoxEditBelgeTuru.SelectedIndex == 5)
                 {
-                    PanaromaFatura fatura = faturalar[e.FocusedRowHandle];
+                    PanaromaFatura fatura = faturalar[gridView1.GetDataSourceRowIndex(e.FocusedRowHandle)];
                     gridControlDetay.DataSource = fatura.GetKalem();
                     gridViewDetay.BestFitColumns();
                 }
                 else if (comboBoxEditBelgeTuru.SelectedIndex == 6)
                 {
-                    PanaromaFatura fatura = faturalar[e.FocusedRowHandle];
+                    PanaromaFatura fatura = faturalar[gridView1.GetDataSourceRowIndex(e.FocusedRowHandle)];
                     gridControlDetay.DataSource = fatura.GetKalem();
                     gridViewDetay.BestFitColumns();
                 }
                 else if (comboBoxEditBelgeTuru.SelectedIndex == 10)
                 {
-                    PanaromaDepoFisi depofisi = depofisleri[e.FocusedRowHandle];
+                    PanaromaDepoFisi depofisi = depofisleri[gridView1.GetDataSourceRowIndex(e.FocusedRowHandle)];
                     gridControlDetay.DataSource = depofisi.GetKalem();
                     gridViewDetay.BestFitColumns();
                 }                              
