@@ -309,14 +309,12 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         // stays in place after a failure.
                         textEditBelgeAciklama.Text = "";
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
-
-
+                        FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
                     }
-                    // The list is reloaded even when the save failed, because the catch above
-                    // swallows every error silently.
+                    // The list is reloaded even when the save failed, after the catch above
+                    // has shown the error.
                     DokumanBelgeleriListele();
                 }
 
@@ -440,7 +438,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 {
 
                     // With no focused row, the cell value is null and ToString throws. The catch
-                    // swallows this, so the material picker never opens and nothing changes.
+                    // shows this, so the material picker never opens and nothing changes.
                     int Id = Convert.ToInt32(gridViewPoz.GetRowCellValue(gridViewPoz.FocusedRowHandle, "Id").ToString());
                     var pos = dbe.RsPos.Where(p => p.Id == Id).FirstOrDefault();
                     int malzemeId = 0;
@@ -450,14 +448,14 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
                     if (malzemeId > 0)
                     {
-                        // If no position has this Id, pos is null and this line throws. The empty
-                        // catch hides the error, so nothing is saved.
+                        // If no position has this Id, pos is null and this line throws. The catch
+                        // shows the error, and nothing is saved.
                         pos.MalzemeId = malzemeId;
                         dbe.SaveChanges();
                         Listele();
                     }
                 }
-                catch { }
+                catch (Exception ex) { FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata); }
             }
         }
 
@@ -488,7 +486,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         Listele();
                     }
                 }
-                catch { }
+                catch (Exception ex) { FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata); }
             }
         }
 
