@@ -283,7 +283,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 						int cariid = 0;
 						// A customer picked here is saved together with the materials before the
 						// order is written. If the picker returns 0 or less, CariId stays null and
-						// CariId.Value further down throws into the empty catch.
+						// CariId.Value further down throws into the catch, which shows the error.
 						cariid = FormCariler.ShowBox("Cari Hesap Seçimi.", true);
 						if (cariid > 0)
 						{
@@ -293,7 +293,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 					double netmiktarfaturasi = 0;
 					try
 					{
-						netmiktarfaturasi = lantis.prj_CurrencyTotal.Value - lantis.prj_Vat.Value;
+						netmiktarfaturasi = lantis.prj_CurrencyTotal.Value - (lantis.prj_Vat ?? 0);
 					}
 					catch
 					{ }
@@ -360,8 +360,11 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 					}
 					Listele();
 				}
-				catch (Exception )
-				{ }
+				catch (Exception ex)
+				{
+					FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+					return;
+				}
 				db.SaveChanges();
 			}
 			Listele();
@@ -496,7 +499,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 						belge.Show();
 					}
 				}
-				catch { }
+				catch (Exception ex)
+				{
+					FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+				}
 			}
 		}
 
@@ -590,8 +596,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 					frm.MdiParent = frmana;
 					frm.Show();
 				}
-				catch (Exception)
-				{ }
+				catch (Exception ex)
+				{
+					FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+				}
 			}
 		}
 
@@ -785,14 +793,16 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 							}
 							// The log entry is written before the project is removed and saved,
 							// while its values are still loaded.
-							Erp.LogEkle("Rs Entegrasyon Fişi Sildi. Fiş No " + lantis.prj_Ref.ToString() + " Tutar: " + lantis.prj_CurrencyTotal.Value.ToString("N2") + " Tarih " + lantis.prj_Date.Value.ToShortDateString(), "", 40, 1, lantis.Id, true, false, false);
+							Erp.LogEkle("Rs Entegrasyon Fişi Sildi. Fiş No " + lantis.prj_Ref.ToString() + " Tutar: " + lantis.prj_CurrencyTotal?.ToString("N2") + " Tarih " + lantis.prj_Date?.ToShortDateString(), "", 40, 1, lantis.Id, true, false, false);
 							db.RSProject.Remove(lantis);
 							db.SaveChanges();
 							Listele();
 						}
 					}
-					catch (Exception)
-					{ }
+					catch (Exception ex)
+					{
+						FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+					}
 				}
 			}
 		}
@@ -893,8 +903,10 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 						}
 					}
 				}
-				catch (Exception)
-				{ }
+				catch (Exception ex)
+				{
+					FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+				}
 			}
 		}
 
@@ -974,6 +986,11 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 						}
 						RsPos lantis = (from p in db.RsPos.Where(p => p.Id == AktifPosId) select p).FirstOrDefault();
 						RsPosUretimler uretim = (from u in db.RsPosUretimler.Where(u => u.Rsprj_Ref == lantis.prj_Ref && u.RsPosNo == lantis.pos_Number && u.IslemTipi == AktifOperasyonId) select u).FirstOrDefault();
+						if (uretim == null)
+						{
+							FormMesaj.ShowBox("Üretim Başlatılmamış!", "Hata", FormMesaj.MesajTuru.Hata);
+							return;
+						}
 						// Elapsed minutes run from the start time, including paused time. Example:
 						// started 09:00, opened 11:30 gives 150.0, with 30.0 already in
 						// DuraklamaDk.
@@ -1212,7 +1229,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 				}
 				else
 				{
-					if (ttt >= DateTime.Now.Date.AddDays(10))
+					if (ttt >= DateTime.Now.Date.AddDays(-10))
 					{
 						e.Appearance.BackColor = Color.Yellow;
 					}
