@@ -97,12 +97,14 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     string kategori = "";
                     try
                     {
-                        // With no category selected, kategori stays "" and the filter below still
-                        // applies. Only lines whose Kategorikodu equals it are sent.
+                        // With no category selected, EditValue.ToString() throws, and the transfer
+                        // stops with a message before any document is sent.
                         kategori = lookUpEditKategori.EditValue.ToString();
                     }
                     catch
                     {
+                        FormMesaj.ShowBox("Kategori seçiniz.", "Hata Faturaları Al", FormMesaj.MesajTuru.Hata);
+                        return;
                     }
                     // Each data row is one document and goes out in its own service call.
                     for (int i = 0; i < gridView1.DataRowCount; i++)
@@ -351,6 +353,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         
                         
 
+                        // A document with no lines of the category is logged and not sent.
+                        if (fat.Count == 0) { LogEkleHata(fisno + " Numaralı Belgede aktarılacak kalem yok."); continue; }
                         // The set carries only FaturaGeneric, with one entry per detail line of
                         // this document.
                         TelreNex.clsPanoramaIntegrationEntitySet b2 = new TelreNex.clsPanoramaIntegrationEntitySet();
@@ -358,7 +362,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
 
 
-                        // A send is made for every row. IsSuccess decides the log entry, and exMes
+                        // A send is made for every row with lines. IsSuccess decides the log entry, and exMes
                         // holds the service's error text.
                         var result = PanaromaWs.IntegrationSendEntitySetWithLogin(textEdikullanicikodu.Text, textEditkullanicisifresi.Text, Convert.ToByte(textEditFirmaKodu.Text), Convert.ToInt32(textEditYil.Text), Convert.ToInt32(textEditDistKodu.Text), b2);
                         if (result.IsSuccess)
