@@ -120,6 +120,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                  });
                     Invoke(new EmptyDelegate(delegate ()
                     {
+                        this.simpleButtonBaglan.Enabled = true;
                     }));
                 }
             }
