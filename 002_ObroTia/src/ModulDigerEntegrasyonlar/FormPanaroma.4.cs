@@ -167,7 +167,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Month.ToString(),2) + "-"
                     + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Day.ToString(),2);
 
-                Kriter = " (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + bas + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + bit + "T23:59:59.999', 126) ";
+                Kriter = " (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + bas + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + bit + "T23:59:59.997', 126) ";
 
                 // Login failures are swallowed. The entity-set call below still runs because it
                 // passes the credentials itself.
@@ -240,7 +240,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Month.ToString(),2) + "-"
                     + Kutuphanem.stringislem.Sagdan("0" + dateEditBitis.DateTime.Day.ToString(),2);
 
-                Kriter = " (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + bas + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + bit + "T23:59:59.999', 126) ";
+                Kriter = " (LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + ")   AND TRHISLEMTARIHI>=CONVERT(DATETIME, '" + bas + "T00:00:00.000', 126)  AND TRHISLEMTARIHI<=CONVERT(DATETIME, '" + bit + "T23:59:59.997', 126) ";
 
                 // Login failures are ignored here too, and the packet call below still runs with
                 // the same credentials.
