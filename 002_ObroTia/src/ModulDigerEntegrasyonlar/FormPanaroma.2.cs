@@ -260,7 +260,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             int dc = ((DataTable)gridControl1.DataSource).Rows.Count;
             for (int i = 0; i < dc; i++)
             {
-                // A row that throws is skipped without notice and the loop goes on. The upload
+                // A row that throws is reported and skipped, and the loop goes on. The upload
                 // still sends every row that was built.
                 try
                 {
@@ -280,9 +280,9 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         dtmaster.Rows.Add(drm);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox((i + 1) + ". satır aktarılamadı: " + ex.Message, "Hata", FormMesaj.MesajTuru.Hata);
                 }
             }
 
@@ -772,6 +772,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 try
                 {
                     progressBarControl1.EditValue = (i + 1) * 100 / dc;
+                    faturaAktariliyor = true;
                     Application.DoEvents();
 
                     if (faturano != ((DataTable)gridControl1.DataSource).Rows[i]["LGMUHKOD"].ToString())
@@ -880,6 +881,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     FormMesaj.ShowBox((i + 1) + ". satır aktarılamadı: " + ex.Message, "Hata", FormMesaj.MesajTuru.Hata);
                 }
             }
+            faturaAktariliyor = false;
 
             DataSet ds1 = new DataSet();
 
