@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Xml.Linq;
 using DevExpress.XtraEditors;
+using ErpEntityLibrary;
 using ObroTia;
 using Xunit;
 using static ErpTests.ObroTiaOrtami;
@@ -70,6 +71,41 @@ namespace ErpTests
                     try { entegrator.Kill(); entegrator.WaitForExit(5000); } catch { }
                     entegrator.Dispose();
                 }
+            }
+        }
+
+        /// <summary>
+        /// "Panaroma Entegrasyonu": an administrator picks a source firm's settings, presses "Sil" and
+        /// confirms; the settings are gone.
+        /// </summary>
+        [Fact]
+        public void PanaromaParametresiSilinir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.PanaromaParametre.Add(new PanaromaParametre { Adi = "Bayi A", ServisAdresi = "https://127.0.0.1:8799/ws", FirmaKodu = 1, Yil = 2026, DistKodu = "5", ServisVersiyonu = 0 });
+                    erp.SaveChanges();
+                }
+                new FormMenu().Show();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Panaroma Entegrasyonu", true, false);
+                var form = Acik<ObroTia.ModulDigerEntegrasyonlar.FormPanaroma>().Single();
+                Alan<ComboBoxEdit>(form, "comboBoxEditKaynakFirmaSecimi").SelectedIndex = 0;
+
+                // "Sil" pressed on the question; the surroundings' watcher rests meanwhile.
+                var izleyici = Alan<System.Windows.Forms.Timer>(ortam, "izleyici");
+                var cevaplayan = new System.Windows.Forms.Timer { Interval = 50 };
+                cevaplayan.Tick += (s, e) => { foreach (FormMesaj m in Acik<FormMesaj>().Where(m => m.Visible)) Alan<System.Windows.Forms.Button>(m, "buttonBir").PerformClick(); };
+                izleyici.Stop();
+                cevaplayan.Start();
+                try { Cagir(form, "simpleButtonSil_Click", form, EventArgs.Empty); }
+                finally { cevaplayan.Stop(); izleyici.Start(); }
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Empty(erp.PanaromaParametre.ToList());
             }
         }
     }
