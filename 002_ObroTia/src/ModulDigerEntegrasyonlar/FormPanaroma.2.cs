@@ -1146,7 +1146,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
             clsPaketTanim f = new clsPaketTanim();
             f.Tabloadi = "TBLMSDFATURA";
             f.Viewadi = "TBLMSDFATURA";
-            f.Kriter = "\"LNGYIL=2024 AND BYTDURUM = 1 AND BYTTUR = 1 AND BYTBASIMKOD > 0 AND TXTMATBUNO <> '' AND BYTACIKKAPALI = 0 AND  LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + " " + george + "\"";
+            f.Kriter = "\"LNGYIL=" + Convert.ToInt32(textEditYil.Text) + " AND BYTDURUM = 1 AND BYTTUR = 1 AND BYTBASIMKOD > 0 AND TXTMATBUNO <> '' AND BYTACIKKAPALI = 0 AND  LNGDISTKOD = " + Convert.ToInt32(textEditDistKodu.Text) + " " + george + "\"";
             paketListesi.Add(f);
             clsPaketTanim y = new clsPaketTanim();
             y.Tabloadi = "VIEWURUNGENERIC";
