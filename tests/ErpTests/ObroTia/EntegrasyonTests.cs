@@ -108,5 +108,42 @@ namespace ErpTests
                     Assert.Empty(erp.PanaromaParametre.ToList());
             }
         }
+
+        /// <summary>
+        /// "Rs Üretim" Onayla on a project with a currency total and no VAT stored: the order's unit
+        /// price spreads the total over the quantity (1000 over 2 gives 500).
+        /// </summary>
+        [Fact]
+        public void RsProjesiKdvsizSiparisFiyatiToplamdanGelir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Ltd.", SirketKodu = "001", Aktif = true };
+                    var malzeme = new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Kdv = 20, AlisKdv = 20 };
+                    erp.Cariler.Add(cari);
+                    erp.Malzemeler.Add(malzeme);
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez", RehberSira = 1 });
+                    erp.SaveChanges();
+                    erp.RSProject.Add(new RSProject { prj_Ref = 101, prj_Date = DateTime.Today, prj_CustomerTitle = "Müşteri A", CariId = cari.CariId, prj_CurrencyTotal = 1000 });
+                    erp.RsPos.Add(new RsPos { prj_Ref = 101, pos_Number = "1", MalzemeId = malzeme.MalzemeId, pos_Quantity = 2 });
+                    erp.SaveChanges();
+                }
+                TerminaliKaydet();
+                new FormMenu().Show();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Rs Üretim", true, false);
+                var ekran = Acik<ObroTia.ModulDigerEntegrasyonlar.FormRsUretim>().Single();
+                var liste = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(ekran, "gridViewliste");
+                liste.FocusedRowHandle = liste.LocateByValue("prj_Ref", 101);
+
+                Cagir(ekran, "simpleButtonOnayla_Click", ekran, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(500m, erp.SiparisDetaylari.Single().BrmFiyati);
+            }
+        }
     }
 }
