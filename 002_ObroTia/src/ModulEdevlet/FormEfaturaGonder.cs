@@ -198,9 +198,9 @@ namespace ObroTia.ModulEdevlet
                             if (checkEditEfaturaEarsivNumaraGonderirkenverilsin.Checked)
                             {
                                 if (EarsivGonder)
-                                    belge.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 21);
-                                else
                                     belge.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 22);
+                                else
+                                    belge.No = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 21);
                                 db.SaveChanges();
                             }
 
@@ -399,6 +399,8 @@ namespace ObroTia.ModulEdevlet
 
 
                                 bool yeni = false;
+                                if (belge.Turu == 6 && senaryo == "TICARIFATURA")
+                                    senaryo = "TEMELFATURA";
                                 Efaturalar ef = db.Efaturalar.Where(f => f.FaturaNo == belge.No && f.ProfileID == senaryo && f.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                                 if (ef != null)
                                     UUID = ef.UUID;
@@ -423,8 +425,8 @@ namespace ObroTia.ModulEdevlet
                                 ef.TarihSaat = DateTime.Now;                                
                                 string tip = "SATIS";
                                 // A return marked TICARIFATURA is sent as TEMELFATURA. The lookup
-                                // above already ran with the scenario from before this switch, and
-                                // the record is then saved with the switched profile.
+                                // above already uses the switched profile, and the record is saved
+                                // with it.
                                 if (belge.Turu == 6)
                                 {
                                     if (senaryo == "TICARIFATURA")
@@ -679,7 +681,7 @@ namespace ObroTia.ModulEdevlet
                     }
                     string UUID = Guid.NewGuid().ToString();
                     bool yeni = false;
-                    Efaturalar ef = db.Efaturalar.Where(f => f.FaturaNo == belge.No && f.ProfileID == "EARSIVFATURA").FirstOrDefault();
+                    Efaturalar ef = db.Efaturalar.Where(f => f.FaturaNo == belge.No && f.ProfileID == "EARSIVFATURA" && f.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                     if (ef != null)
                         UUID = ef.UUID;
                     else
@@ -688,6 +690,7 @@ namespace ObroTia.ModulEdevlet
                         ef = new Efaturalar();
                         ef.UUID = UUID;
                     }
+                    ef.SirketKodu = FormMenu.SirketNo;
                     ef.AliciUnvani = cari.Adi;
                     ef.UUID = UUID;
                     ef.FaturaNo = belge.No;
@@ -1068,7 +1071,7 @@ namespace ObroTia.ModulEdevlet
         /// <summary>
         /// Loads the chosen file into the active company's record through the shared
         /// FormMenu.erpsistem context. The message states it takes effect after a restart. Any
-        /// failure is swallowed without a message.
+        /// failure is reported with its message.
         /// </summary>
         private void xtraOpenFileDialog1_FileOk(object sender, CancelEventArgs e)
         {
@@ -1086,7 +1089,7 @@ namespace ObroTia.ModulEdevlet
                     FormMenu.erpsistem.SaveChanges();
                     FormMesaj.ShowBox("E belge Ek Dökümanı Yüklendi.Aktif Olması İçin Programdan Çıkıp Yeniden Giriniz!", "İşlem tamam", FormMesaj.MesajTuru.Ok);
                 }
-                catch { }
+                catch (Exception ex) { FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata); }
             }
         }
 
