@@ -155,7 +155,7 @@ namespace ObroTia.ModulEdevlet
                 ublform.GelenNushaSayisi = nushasayisi;
                 ublform.Show();
             }
-            catch { FormMesaj.ShowBox(ubl, "Dikkat!", 999, FormMesaj.MesajTuru.Hata); }
+            catch (Exception ex) { FormMesaj.ShowBox(ex.ToString(), "Dikkat!", 999, FormMesaj.MesajTuru.Hata); }
         }
 
         public static void EAdisyonuGoster(string ubl, string GelenUUid, bool yaz, int nushasayisi)
@@ -181,7 +181,7 @@ namespace ObroTia.ModulEdevlet
                 ublform.GelenNushaSayisi = nushasayisi;
                 ublform.Show();
             }
-            catch { FormMesaj.ShowBox(ubl, "Dikkat!", 999, FormMesaj.MesajTuru.Hata); }
+            catch (Exception ex) { FormMesaj.ShowBox(ex.ToString(), "Dikkat!", 999, FormMesaj.MesajTuru.Hata); }
         }
 
 
