@@ -604,7 +604,7 @@ namespace ObroTia.ModulEdevlet
                                     }
                                     try
                                     {
-                                        eggl2.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                        eggl2.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                     }
                                     catch
                                     {
@@ -710,7 +710,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            egg.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                            egg.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                         }
                                         catch
                                         {
@@ -731,7 +731,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            egg.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                            egg.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                         }
                                         catch
                                         {
@@ -868,7 +868,7 @@ namespace ObroTia.ModulEdevlet
                                 }
                                 try
                                 {
-                                    egg3.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                    egg3.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                 }
                                 catch
                                 {
@@ -889,7 +889,7 @@ namespace ObroTia.ModulEdevlet
                                 }
                                 try
                                 {
-                                    egg3.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                    egg3.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                 }
                                 catch
                                 {
@@ -1043,7 +1043,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            eggl2.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                            eggl2.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                         }
                                         catch
                                         {
@@ -1064,7 +1064,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            eggl2.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                            eggl2.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                         }
                                         catch
                                         {
@@ -1165,7 +1165,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            egg.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                            egg.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                         }
                                         catch
                                         {
@@ -1186,7 +1186,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            egg.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                            egg.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                         }
                                         catch
                                         {
@@ -1313,7 +1313,7 @@ namespace ObroTia.ModulEdevlet
                                 }
                                 try
                                 {
-                                    egg3.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                    egg3.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                 }
                                 catch
                                 {
@@ -1334,7 +1334,7 @@ namespace ObroTia.ModulEdevlet
                                 }
                                 try
                                 {
-                                    egg3.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                    egg3.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                 }
                                 catch
                                 {
@@ -1520,7 +1520,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            eggl3.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                            eggl3.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                         }
                                         catch
                                         {
@@ -1541,7 +1541,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            eggl3.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                            eggl3.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                         }
                                         catch
                                         {
@@ -1642,7 +1642,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            egg.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                            egg.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                         }
                                         catch
                                         {
@@ -1663,7 +1663,7 @@ namespace ObroTia.ModulEdevlet
                                         }
                                         try
                                         {
-                                            egg.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                            egg.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                         }
                                         catch
                                         {
@@ -1788,7 +1788,7 @@ namespace ObroTia.ModulEdevlet
                                 }
                                 try
                                 {
-                                    egg3.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                    egg3.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                 }
                                 catch
                                 {
@@ -1809,7 +1809,7 @@ namespace ObroTia.ModulEdevlet
                                 }
                                 try
                                 {
-                                    egg3.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                    egg3.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                                 }
                                 catch
                                 {
@@ -1941,7 +1941,7 @@ namespace ObroTia.ModulEdevlet
                             }
                             try
                             {
-                                egg.EirsaliyeEtiketGb = gibeirsaliyePk.FirstOrDefault().Etiket;
+                                egg.EirsaliyeEtiketGb = gibeirsaliyeGb.FirstOrDefault().Etiket;
                             }
                             catch
                             {
