@@ -487,6 +487,7 @@ namespace ObroTia.ModulEdevlet
                                 giior.VknoTckNO = kullanici.vkn_tckn;
                                 listgibeirsaliye.Add(giior);
                             }
+                            erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.RemoveRange(erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => gib.VknoTckNO == vergitckno));
                             erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.AddRange(listgibeirsaliye);
                         }
                         // This runs even when the waybill response is null, in which case there is
@@ -962,6 +963,7 @@ namespace ObroTia.ModulEdevlet
 
                         }
 
+                        erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.RemoveRange(erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => gib.VknoTckNO == vergitckno));
                         erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.AddRange(listgibeirsaliye);
                         erp_EntitiyEntities.SaveChanges();
                     }
@@ -981,6 +983,7 @@ namespace ObroTia.ModulEdevlet
 
                     }
 
+                    erp_EntitiyEntities.GibdeKayitliKullanicilar.RemoveRange(erp_EntitiyEntities.GibdeKayitliKullanicilar.Where((GibdeKayitliKullanicilar gib) => gib.VknoTckNO == vergitckno));
                     erp_EntitiyEntities.GibdeKayitliKullanicilar.AddRange(listgib);
                     erp_EntitiyEntities.SaveChanges();
                     IQueryable<GibdeKayitliKullanicilar> gibefaturaPkler = erp_EntitiyEntities.GibdeKayitliKullanicilar.Where((GibdeKayitliKullanicilar gib) => gib.Tip == "PK" && gib.VknoTckNO == vergitckno);
@@ -1421,6 +1424,7 @@ namespace ObroTia.ModulEdevlet
                                 }
                             }
 
+                            erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.RemoveRange(erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => gib.VknoTckNO == vergitckno));
                             erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.AddRange(listgibeirsaliye);
                         }
                         erp_EntitiyEntities.SaveChanges();
@@ -1456,6 +1460,7 @@ namespace ObroTia.ModulEdevlet
                         }
                     }
 
+                    erp_EntitiyEntities.GibdeKayitliKullanicilar.RemoveRange(erp_EntitiyEntities.GibdeKayitliKullanicilar.Where((GibdeKayitliKullanicilar gib) => gib.VknoTckNO == vergitckno));
                     erp_EntitiyEntities.GibdeKayitliKullanicilar.AddRange(listgib);
                     erp_EntitiyEntities.SaveChanges();
                     IQueryable<GibdeKayitliKullanicilar> gibefaturaPkler = erp_EntitiyEntities.GibdeKayitliKullanicilar.Where((GibdeKayitliKullanicilar gib) => gib.Tip == "PK" && gib.VknoTckNO == vergitckno);
@@ -1869,6 +1874,7 @@ namespace ObroTia.ModulEdevlet
                             giior.VknoTckNO = kullanici.vkn_tckn;
                             listgibeirsaliye.Add(giior);
                         }
+                        erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.RemoveRange(erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => gib.VknoTckNO == vergitckno));
                         erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.AddRange(listgibeirsaliye);
                     }
                     erp_EntitiyEntities.SaveChanges();
@@ -2029,9 +2035,6 @@ namespace ObroTia.ModulEdevlet
                                                                     select k;
                 foreach (GibdeKayitliKullanicilar gt2 in gibtableler2)
                 {
-                    // Rows build up within a session. If two customers share an identifier, the
-                    // second check finds each alias twice, so a count that was 1 becomes 2 and the
-                    // row takes the "Birden Fazla Etiket Var" branch.
                     db.Entry(gt2).State = EntityState.Deleted;
                 }
                 IQueryable<GibdeKayitliKullanicilarEirsaliye> gibtableler = from k in db.GibdeKayitliKullanicilarEirsaliye
