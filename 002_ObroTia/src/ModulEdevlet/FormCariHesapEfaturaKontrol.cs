@@ -1202,7 +1202,7 @@ namespace ObroTia.ModulEdevlet
                                     }
                                 }
                             }
-                            if (gibefaturaPkler.FirstOrDefault().Etiket == carim.EfaturaPkEtiketi)
+                            if (gibefaturaPkler.Count() > 0 && gibefaturaPkler.FirstOrDefault().Etiket == carim.EfaturaPkEtiketi)
                             {
                                 try
                                 {
@@ -1681,7 +1681,7 @@ namespace ObroTia.ModulEdevlet
                                     }
                                 }
                             }
-                            if (gibefaturaPkler.FirstOrDefault().Etiket == carim.EfaturaPkEtiketi)
+                            if (gibefaturaPkler.Count() > 0 && gibefaturaPkler.FirstOrDefault().Etiket == carim.EfaturaPkEtiketi)
                             {
                                 try
                                 {
