@@ -50,6 +50,7 @@ namespace ObroTia.ModulEdevlet
                                 b.DovizKuru,
                                 b.DovizTuru,
                                 b.DovizGenelToplam,
+                                b.GenelIsk1,
                                 b.GenelIskTutar1
                             };
                 gridControlListe.DataSource = Kutuphanem.EntityGerecleri.LINQToDataTable(liste);

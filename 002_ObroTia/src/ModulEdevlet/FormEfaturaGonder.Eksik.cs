@@ -63,6 +63,8 @@ namespace ObroTia.ModulEdevlet
                                 DovizTuruYazi = erp.Dovizturleri.Where(dv => dv.DovizTuru == b.DovizTuru).Select(dv => dv.MerkezBankasıKodu).FirstOrDefault(),
                                 b.DovizKuru,
                                 b.DovizGenelToplam,
+                                b.GenelIsk1,
+                                b.GenelIskTutar1,
                                 DurumKodu = (short)(b.Durumu ?? 0),
                                 DurumuYazi = b.Durumu == 1 ? "İptal Edildi" : "Geçerli",
                                 b.Efatura,
