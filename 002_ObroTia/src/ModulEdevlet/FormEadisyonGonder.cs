@@ -543,16 +543,25 @@ namespace ObroTia.ModulEdevlet
         }
 
         /// <summary>
-        /// This acts on the focused row only, and keeps whatever copy count is currently set.
+        /// This acts on every ticked row, and keeps whatever copy count is currently set.
         /// </summary>
         private void SimpleButtonMTaslakTopluYaz_Click(object sender, EventArgs e)
         {
-            if (gridViewliste.FocusedRowHandle >= 0)
+            for (int i = 0; i < gridViewliste.DataRowCount; i++)
             {
+                bool GonderilecekMi = false;
+                try
+                {
+                    GonderilecekMi = (bool)gridViewliste.GetRowCellValue(i, "Gonderilecek");
+                }
+                catch
+                { }
+                if (!GonderilecekMi)
+                    continue;
                 int id = 0;
                 try
                 {
-                    id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    id = Convert.ToInt32(gridViewliste.GetRowCellValue(i, "Id").ToString());
                 }
                 catch
                 { }
