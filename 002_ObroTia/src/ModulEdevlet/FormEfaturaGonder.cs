@@ -785,7 +785,7 @@ namespace ObroTia.ModulEdevlet
                             senaryo = belge.EfaturaSenaryoText;
 
                     bool yeni = false;
-                    Efaturalar ef = db.Efaturalar.Where(f => f.FaturaNo == belge.No && f.ProfileID == senaryo).FirstOrDefault();
+                    Efaturalar ef = db.Efaturalar.Where(f => f.FaturaNo == belge.No && f.ProfileID == senaryo && f.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                     if (ef != null)
                         UUID = ef.UUID;
                     else
@@ -794,6 +794,7 @@ namespace ObroTia.ModulEdevlet
                         ef = new Efaturalar();
                         ef.UUID = UUID;
                     }
+                    ef.SirketKodu = FormMenu.SirketNo;
                     ef.AliciUnvani = cari.Adi;
                     ef.UUID = UUID;
                     ef.FaturaNo = belge.No;
@@ -1181,7 +1182,7 @@ namespace ObroTia.ModulEdevlet
                             senaryo = belge.EfaturaSenaryoText;
 
                     bool yeni = false;
-                    Efaturalar ef = db.Efaturalar.Where(f => f.FaturaNo == belge.No && f.ProfileID == senaryo).FirstOrDefault();
+                    Efaturalar ef = db.Efaturalar.Where(f => f.FaturaNo == belge.No && f.ProfileID == senaryo && f.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                     if (ef != null)
                         UUID = ef.UUID;
                     else
@@ -1190,6 +1191,7 @@ namespace ObroTia.ModulEdevlet
                         ef = new Efaturalar();
                         ef.UUID = UUID;
                     }
+                    ef.SirketKodu = FormMenu.SirketNo;
                     ef.AliciUnvani = cari.Adi;
                     ef.UUID = UUID;
                     ef.FaturaNo = belge.No;
@@ -1286,7 +1288,7 @@ namespace ObroTia.ModulEdevlet
                             senaryo = belge.EfaturaSenaryoText;
 
                     bool yeni = false;
-                    Efaturalar ef = db.Efaturalar.Where(f => f.FaturaNo == belge.No && f.ProfileID == senaryo).FirstOrDefault();
+                    Efaturalar ef = db.Efaturalar.Where(f => f.FaturaNo == belge.No && f.ProfileID == senaryo && f.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                     if (ef != null)
                         UUID = ef.UUID;
                     else
@@ -1295,6 +1297,7 @@ namespace ObroTia.ModulEdevlet
                         ef = new Efaturalar();
                         ef.UUID = UUID;
                     }
+                    ef.SirketKodu = FormMenu.SirketNo;
                     ef.AliciUnvani = cari.Adi;
                     ef.UUID = UUID;
                     ef.FaturaNo = belge.No;
