@@ -92,6 +92,46 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// "E-Arşiv Gönder" numbering on send: two ticked invoices take the e-archive series' next
+        /// two numbers, the series it advances, not the e-invoice series' one number twice.
+        /// </summary>
+        [Fact]
+        public void EarsivGonderilirkenNumaraEarsivSerisindenSirayla()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                EbelgeEkranTests.Sirketler();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.NumaraSablonu.Add(new NumaraSablonu { SirketKodu = "001", ModulNo = 13, Islemtipi = 21, Onek = "EFT2026", No = 0, Uzunluk = 16 });
+                    erp.NumaraSablonu.Add(new NumaraSablonu { SirketKodu = "001", ModulNo = 13, Islemtipi = 22, Onek = "ARS2026", No = 0, Uzunluk = 16 });
+                    erp.SaveChanges();
+                }
+                OturumAc("yonetici", "001");
+                FormMenu.GuncelVersiyonAnlasmaSonu = DateTime.Today.AddYears(1);
+                try
+                {
+                    int[] idler = { EarsivFatura("TASLAK01"), EarsivFatura("TASLAK02") };
+                    MenudenAc("E-Arşiv Gönder");
+                    var gonder = Acik<FormEfaturaGonder>().Single();
+                    Alan<CheckEdit>(gonder, "checkEditMukellefKontroluvar").Checked = false;
+                    Alan<CheckEdit>(gonder, "checkEditEfaturaEarsivNumaraGonderirkenverilsin").Checked = true;
+                    var liste = Alan<GridView>(gonder, "gridViewliste");
+                    var gonderButonu = Alan<SimpleButton>(gonder, "simpleButtonEfaturaGonder");
+
+                    Tikla(liste, 0);
+                    Tikla(liste, 1);
+                    gonderButonu.PerformClick();
+                    Bekle(() => gonderButonu.Enabled && liste.DataRowCount == 0, 60);
+
+                    using (var erp = new Erp_EntitiyEntities())
+                        Assert.Equal(new[] { "ARS2026000000001", "ARS2026000000002" }, idler.Select(id => erp.Belgeler.Single(b => b.BelgeId == id).No).ToArray());
+                }
+                finally { FormMenu.GuncelVersiyonAnlasmaSonu = default(DateTime); }
+            }
+        }
+
+        /// <summary>
         /// The sales invoice list's "Hızlı Yazdır" prints the focused invoice with the stored sales
         /// invoice design on the default printer: the PDF printer writes it under the home folder.
         /// </summary>
