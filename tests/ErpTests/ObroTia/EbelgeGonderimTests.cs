@@ -130,6 +130,41 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Two bills ticked in "E-Adisyon Gönder", the first removed after the list loaded: the second is still sent.</summary>
+        [Fact]
+        public void EadisyonSilinenAdisyonSonrakileriDurdurmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                try
+                {
+                    Kurulum();
+                    int silinen;
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        var ilk = new RestaurantAdisyonlar { KapanisBelgeId = EbelgeEkranTests.Fatura("001", "ADS2026000000001"), AcilisZaman = DateTime.Today.AddHours(12), KapanisZaman = DateTime.Today.AddHours(13), Kapatildi = true, KisiSayisi = "2", OkcSeriNo = "AB12345678" };
+                        erp.RestaurantAdisyonlar.Add(ilk);
+                        erp.RestaurantAdisyonlar.Add(new RestaurantAdisyonlar { KapanisBelgeId = EbelgeEkranTests.Fatura("001", "ADS2026000000002"), AcilisZaman = DateTime.Today.AddHours(14), KapanisZaman = DateTime.Today.AddHours(15), Kapatildi = true, KisiSayisi = "2", OkcSeriNo = "AB12345678" });
+                        erp.SaveChanges();
+                        silinen = ilk.Id;
+                    }
+                    var gonder = MenudenAc<FormEadisyonGonder>("E-Adisyon Gönder");
+                    Assert.Equal(2, Liste(gonder).DataRowCount);
+                    Cagir(gonder, "simpleButtonTumunuSec_Click", gonder, EventArgs.Empty);
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        erp.RestaurantAdisyonlar.Remove(erp.RestaurantAdisyonlar.Find(silinen));
+                        erp.SaveChanges();
+                    }
+                    TasarimYaninda("generaleadisyon.xslt", () => Cagir(gonder, "simpleButtonEfaturaGonder_Click", gonder, EventArgs.Empty));
+                    var kayit = new Erp_EntitiyEntities().EAdisyon.Single();
+                    Assert.Equal("ADS2026000000002", kayit.No);
+                    Assert.True(kayit.GibeGonderildi == true, string.Join(" | ", ortam.Mesajlar));
+                }
+                finally { FormMenu.GuncelVersiyonAnlasmaSonu = default(DateTime); }
+            }
+        }
+
         /// <summary>A producer receipt (Turu 2) sent from "E-Müstahsil Makbuzu Gönder": the stand-in keeps its UBL and lists it back by its UUID.</summary>
         [Fact]
         public void EmustahsilMakbuzuEntegratoreUlasir()
