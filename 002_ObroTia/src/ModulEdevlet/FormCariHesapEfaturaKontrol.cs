@@ -667,7 +667,7 @@ namespace ObroTia.ModulEdevlet
                                 if (carim.EIrsaliye.GetValueOrDefault())
                                 {
                                     IQueryable<GibdeKayitliKullanicilarEirsaliye> gibkullIdeirsaliye2 = erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => (gib.VknoTckNO == carim.VergiNo || gib.VknoTckNO == carim.TckNo) && gib.Etiket == carim.EIrsaliyePkEtiketi && gib.Tip == "PK");
-                                    if (gibkullIdeirsaliye2.Count() > 0)
+                                    if (gibkullIdeirsaliye2.Count() == 1)
                                     {
                                         egg.EirsaliyeEtiket = gibkullIdeirsaliye2.FirstOrDefault().Etiket;
                                         egg.Unvani = carim.Adi;
@@ -1002,7 +1002,7 @@ namespace ObroTia.ModulEdevlet
                                 if (carim.EIrsaliye.GetValueOrDefault())
                                 {
                                     IQueryable<GibdeKayitliKullanicilarEirsaliye> gibkullIdeirsaliye = erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => (gib.VknoTckNO == carim.VergiNo || gib.VknoTckNO == carim.TckNo) && gib.Etiket == carim.EIrsaliyePkEtiketi && gib.Tip == "PK");
-                                    if (gibkullIdeirsaliye.Count() > 0)
+                                    if (gibkullIdeirsaliye.Count() == 1)
                                     {
                                         eggl2.EirsaliyeEtiket = gibkullIdeirsaliye.FirstOrDefault().Etiket;
                                         eggl2.Unvani = carim.Adi;
@@ -1124,7 +1124,7 @@ namespace ObroTia.ModulEdevlet
                                 if (carim.EIrsaliye.GetValueOrDefault())
                                 {
                                     IQueryable<GibdeKayitliKullanicilarEirsaliye> gibkullIdeirsaliye2 = erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => (gib.VknoTckNO == carim.VergiNo || gib.VknoTckNO == carim.TckNo) && gib.Etiket == carim.EIrsaliyePkEtiketi && gib.Tip == "PK");
-                                    if (gibkullIdeirsaliye2.Count() > 0)
+                                    if (gibkullIdeirsaliye2.Count() == 1)
                                     {
                                         egg.EirsaliyeEtiket = gibkullIdeirsaliye2.FirstOrDefault().Etiket;
                                         egg.Unvani = carim.Adi;
@@ -1481,7 +1481,7 @@ namespace ObroTia.ModulEdevlet
                                 if (carim.EIrsaliye.GetValueOrDefault())
                                 {
                                     IQueryable<GibdeKayitliKullanicilarEirsaliye> gibkullIdeirsaliye = erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => (gib.VknoTckNO == carim.VergiNo || gib.VknoTckNO == carim.TckNo) && gib.Etiket == carim.EIrsaliyePkEtiketi && gib.Tip == "PK");
-                                    if (gibkullIdeirsaliye.Count() > 0)
+                                    if (gibkullIdeirsaliye.Count() == 1)
                                     {
                                         eggl3.EirsaliyeEtiket = gibkullIdeirsaliye.FirstOrDefault().Etiket;
                                         eggl3.Unvani = carim.Adi;
@@ -1603,7 +1603,7 @@ namespace ObroTia.ModulEdevlet
                                 if (carim.EIrsaliye.GetValueOrDefault())
                                 {
                                     IQueryable<GibdeKayitliKullanicilarEirsaliye> gibkullIdeirsaliye2 = erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => (gib.VknoTckNO == carim.VergiNo || gib.VknoTckNO == carim.TckNo) && gib.Etiket == carim.EIrsaliyePkEtiketi && gib.Tip == "PK");
-                                    if (gibkullIdeirsaliye2.Count() > 0)
+                                    if (gibkullIdeirsaliye2.Count() == 1)
                                     {
                                         egg.EirsaliyeEtiket = gibkullIdeirsaliye2.FirstOrDefault().Etiket;
                                         egg.Unvani = carim.Adi;
@@ -1893,7 +1893,7 @@ namespace ObroTia.ModulEdevlet
                     if (carim.EIrsaliye.GetValueOrDefault())
                     {
                         IQueryable<GibdeKayitliKullanicilarEirsaliye> gibkullIdeirsaliye = erp_EntitiyEntities.GibdeKayitliKullanicilarEirsaliye.Where((GibdeKayitliKullanicilarEirsaliye gib) => (gib.VknoTckNO == carim.VergiNo || gib.VknoTckNO == carim.TckNo) && gib.Etiket == carim.EIrsaliyePkEtiketi && gib.Tip == "PK");
-                        if (gibkullIdeirsaliye.Count() > 0)
+                        if (gibkullIdeirsaliye.Count() == 1)
                         {
                             egg.EirsaliyeEtiket = gibkullIdeirsaliye.FirstOrDefault().Etiket;
                             egg.EirsaliyeEtiketGb = carim.EIrsaliyeGbEtiketi;
