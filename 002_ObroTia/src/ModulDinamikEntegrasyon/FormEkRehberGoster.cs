@@ -423,7 +423,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
             else if (e.KeyCode == Keys.F9)
             {
 
-                contextMenuStrip1.Show(gridControlListe.Location);
+                contextMenuStrip1.Show(gridControlListe, new Point(0, 0));
             }
             else if (e.KeyCode == Keys.Escape)
             {
@@ -562,6 +562,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
                     using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
                     {
                         List<OzelRehberFonksiyonlarim> yerles = new List<OzelRehberFonksiyonlarim>();
+                        using (var islem = context.Database.BeginTransaction())
                         using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(saveFileDialog1.FileName))
                         {
                             System.Xml.Serialization.XmlSerializer deserializer =
@@ -584,6 +585,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
 
                             }
                             context.SaveChanges();
+                            islem.Commit();
                             FormMesaj.ShowBox(saveFileDialog1.FileName + " Konumundan Başarılı Bir Şekilde Aktarıldı.", "İşlem tamam.", 5, FormMesaj.MesajTuru.Ok);
                         }
                     }
