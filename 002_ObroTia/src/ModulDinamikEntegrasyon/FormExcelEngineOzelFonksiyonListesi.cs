@@ -323,7 +323,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
             }
             else if (e.KeyCode == Keys.F9)
             {
-                contextMenuStrip1.Show(gridControlListe.Location);
+                contextMenuStrip1.Show(gridControlListe, new Point(0, 0));
             }
             else if (e.KeyCode == Keys.End)
             {
