@@ -267,7 +267,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
             }
             else if (e.KeyCode == Keys.F9)
             {
-                this.contextMenuStrip1.Show(this.gridControlListe.Location);
+                this.contextMenuStrip1.Show(this.gridControlListe, new Point(0, 0));
             }
 
             else if (e.KeyCode == Keys.End)
@@ -323,9 +323,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
                     using (Erp_EntitiyEntities yonlendir = new Erp_EntitiyEntities())
                     {
                         List<OzelRehberFonksiyonlarim> lst = new List<OzelRehberFonksiyonlarim>();
-                        // Takes every definition in the table, not only the current company's rows
-                        // that the grid shows.
-                        var qb = yonlendir.OzelRehber.Select(fonk => fonk);
+                        // Takes only the current company's definitions, the rows that the grid shows.
+                        var qb = yonlendir.OzelRehber.Where(fonk => fonk.SirketKodu == FormMenu.SirketNo);
                         foreach (OzelRehber fonksi in qb.ToList())
                         {
                             OzelRehberFonksiyonlarim s = new OzelRehberFonksiyonlarim();
@@ -396,6 +395,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
                                 yonlendir.SaveChanges();
                             }
                             yonlendir.SaveChanges();
+                            listele();
 
                             FormMesaj.ShowBox(dlg.FileName + " Konumundan Başarılı Bir Şekilde Aktarıldı.", "İşlem tamam.", 5, FormMesaj.MesajTuru.Ok);
                         }
