@@ -268,7 +268,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
             }
             else if (e.KeyCode == Keys.F9)
             {
-                contextMenuStrip1.Show(gridControlListe.Location);
+                contextMenuStrip1.Show(gridControlListe, new System.Drawing.Point(0, 0));
             }
             else if (e.KeyCode == Keys.End)
             {
