@@ -273,7 +273,7 @@ namespace ObroTia.ModulDisTicaret
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             DisTicaretIhracatFisleri entity = AccDbCentral.DisTicaretIhracatFisleri.Where(p => p.Id == id).FirstOrDefault();
@@ -282,7 +282,7 @@ namespace ObroTia.ModulDisTicaret
                             // the data untouched.
                             if (ss == "1")
                             {
-                                int siparisid = 0;
+                                int siparisid = entity.SıparisId.GetValueOrDefault();
                                 if (entity.SıparisId.HasValue)
                                 {
                                     Siparisler siparisler = AccDbCentral.Siparisler.Where(det => det.SiparisId == siparisid).FirstOrDefault();
@@ -352,7 +352,7 @@ namespace ObroTia.ModulDisTicaret
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                    Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         DisTicaretIhracatFisleri entity = AccDbCentral.DisTicaretIhracatFisleri.Where(p => p.Id == id).FirstOrDefault();
@@ -597,7 +597,7 @@ namespace ObroTia.ModulDisTicaret
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                    Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         DisTicaretIhracatFisleri entity = AccDbCentral.DisTicaretIhracatFisleri.Where(p => p.Id == id).FirstOrDefault();
@@ -637,7 +637,7 @@ namespace ObroTia.ModulDisTicaret
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                    Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         DisTicaretIhracatFisleri entity = AccDbCentral.DisTicaretIhracatFisleri.Where(p => p.Id == id).FirstOrDefault();
@@ -694,7 +694,7 @@ namespace ObroTia.ModulDisTicaret
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                    Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         DisTicaretIhracatFisleri entity = AccDbCentral.DisTicaretIhracatFisleri.Where(p => p.Id == id).FirstOrDefault();
@@ -729,7 +729,7 @@ namespace ObroTia.ModulDisTicaret
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                    Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities AccDbCentral = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         DisTicaretIhracatFisleri entity = AccDbCentral.DisTicaretIhracatFisleri.Where(p => p.Id == id).FirstOrDefault();
