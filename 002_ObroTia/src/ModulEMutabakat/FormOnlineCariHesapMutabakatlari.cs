@@ -115,10 +115,9 @@ namespace ObroTia.ModulEMutabakat
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
-
+                    string sform = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -161,7 +160,7 @@ namespace ObroTia.ModulEMutabakat
                             }
                             catch
                             {
-                                return;
+                                throw;
                             }
 
                             mail.Subject = mparametre.FirmaUnvani + " E-MUTABAKAT CARİ HESAP MUTABAKATI";
@@ -317,7 +316,7 @@ namespace ObroTia.ModulEMutabakat
                                     }
                                     catch
                                     {
-                                        return;
+                                        throw;
                                     }
 
                                     mail.Subject = mparametre.FirmaUnvani + " E-MUTABAKAT CARİ HESAP MUTABAKATI";
@@ -747,7 +746,7 @@ namespace ObroTia.ModulEMutabakat
                         if (cari != null)
                         {
                             dr[11] = cari.CariId.ToString();
-                            dr[5] = cari.TckNo;
+                            dr[4] = cari.TckNo;
                             dr[5] = cari.Adres;
                             dr[12] = cari.Il;
                             dr[13] = cari.Ilce;
@@ -953,6 +952,9 @@ namespace ObroTia.ModulEMutabakat
             }
         }
 
+        // Types the shell would run instead of open; files sent by the other party are not run.
+        static readonly string[] CalisabilirUzantilar = { ".exe", ".com", ".bat", ".cmd", ".scr", ".pif", ".msi", ".cpl", ".lnk", ".reg", ".js", ".jse", ".vbs", ".vbe", ".wsf", ".wsh", ".hta", ".ps1", ".jar" };
+
         private void extreDosyasınıAToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
@@ -972,6 +974,11 @@ namespace ObroTia.ModulEMutabakat
                         {
                             if (onlinecarihesapmutabakati.ExtreDosyaAdi != "")
                             {
+                                if (CalisabilirUzantilar.Contains(Path.GetExtension(onlinecarihesapmutabakati.ExtreDosyaAdi).ToLowerInvariant()))
+                                {
+                                    FormMesaj.ShowBox("Bu dosya türü açılamaz: " + Path.GetFileName(onlinecarihesapmutabakati.ExtreDosyaAdi), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
                                 string tmpPath = Path.GetTempFileName() + Path.GetFileName(onlinecarihesapmutabakati.ExtreDosyaAdi);
                                 // Buffer size
                                 int bufferSize = 1048576;
@@ -1066,6 +1073,11 @@ namespace ObroTia.ModulEMutabakat
                         {
                             if (onlinecarihesapmutabakati.MutabakatDosyaAdiOnayli != "")
                             {
+                                if (CalisabilirUzantilar.Contains(Path.GetExtension(onlinecarihesapmutabakati.MutabakatDosyaAdiOnayli).ToLowerInvariant()))
+                                {
+                                    FormMesaj.ShowBox("Bu dosya türü açılamaz: " + Path.GetFileName(onlinecarihesapmutabakati.MutabakatDosyaAdiOnayli), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
                                 string tmpPath = Path.GetTempFileName() + Path.GetFileName(onlinecarihesapmutabakati.MutabakatDosyaAdiOnayli);
                                 // Buffer size
                                 int bufferSize = 1048576;
@@ -1208,7 +1220,8 @@ namespace ObroTia.ModulEMutabakat
                         if (id > 0)
                         {
                             OnlineCariHesapMutabakati onlinecarihesapmutabakatii = database.OnlineCariHesapMutabakati.Where(p => p.Id == id).FirstOrDefault();
-                            database.OnlineCariHesapMutabakati.Remove(onlinecarihesapmutabakatii);
+                            if (onlinecarihesapmutabakatii != null)
+                                database.OnlineCariHesapMutabakati.Remove(onlinecarihesapmutabakatii);
                         }
                     }
                     database.SaveChanges();
