@@ -366,6 +366,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
                     using (Erp_EntitiyEntities yonlendir = new Erp_EntitiyEntities())
                     {
                         List<OzelRehberFonksiyonlarim> lst = new List<OzelRehberFonksiyonlarim>();
+                        using (var islem = yonlendir.Database.BeginTransaction())
                         using (XmlReader reader = XmlReader.Create(dlg.FileName))
                         {
                             XmlSerializer xslz = new XmlSerializer(lst.GetType());
@@ -389,21 +390,21 @@ namespace ObroTia.ModulDinamikEntegrasyon
                                     par.OzelRehberId = rehb.Id;
                                     yonlendir.OzelRehberParametre.Add(par);
                                 }
-                                // Saved once per definition, so if a later definition fails, the
-                                // ones before it stay in the database and only the error message
-                                // is shown.
+                                // Saved once per definition inside one transaction, so if a later
+                                // definition fails, none of the file is kept.
                                 yonlendir.SaveChanges();
                             }
                             yonlendir.SaveChanges();
+                            islem.Commit();
                             listele();
 
                             FormMesaj.ShowBox(dlg.FileName + " Konumundan Başarılı Bir Şekilde Aktarıldı.", "İşlem tamam.", 5, FormMesaj.MesajTuru.Ok);
                         }
                     }
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }

@@ -667,9 +667,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
 
         /// <summary>
         /// Imports always add and never match existing rows, so loading the same file twice creates
-        /// every function and its parameters a second time. Every function is saved separately, so
-        /// a failure partway keeps the functions already written, skips the rest, and shows only a
-        /// generic message.
+        /// every function and its parameters a second time. All functions are saved in one
+        /// transaction, so a failure partway keeps none of the file and shows the error.
         /// </summary>
         private void içeriAktarXmlToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -683,6 +682,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
                     using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
                     {
                         List<ExcelFonksiyonlarim> exceller = new List<ExcelFonksiyonlarim>();
+                        using (var islem = context.Database.BeginTransaction())
                         using (System.Xml.XmlReader xmlOku = System.Xml.XmlReader.Create(ac.FileName))
                         {
                             // The serializer type must stay List<ExcelFonksiyonlarim>, the same
@@ -709,6 +709,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
                         
                             }
                             context.SaveChanges();
+                            islem.Commit();
                             FormMesaj.ShowBox(ac.FileName + " Konumundan Başarılı Bir Şekilde Aktarıldı.", "İşlem tamam.", 5, FormMesaj.MesajTuru.Ok);
                         }
                     }

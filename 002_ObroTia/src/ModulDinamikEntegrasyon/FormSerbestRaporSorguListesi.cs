@@ -368,11 +368,11 @@ namespace ObroTia.ModulDinamikEntegrasyon
 
                         System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(Rehber.GetType());
 
+                        using (var islem = ent.Database.BeginTransaction())
                         using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(kaydet.FileName))
                         {
-                            // Each query is saved on its own before its parameters are added. If
-                            // one entry fails, the queries already saved stay in the database, and
-                            // the remaining entries are not imported.
+                            // Each query is saved before its parameters are added, all in one
+                            // transaction: if one entry fails, none of the file is kept.
                             List<SerbestRaporFonksiyonlarim> fonksiyonlar = (List<SerbestRaporFonksiyonlarim>)serializer.Deserialize(reader);
                             foreach (SerbestRaporFonksiyonlarim dongu in fonksiyonlar)
                             {
@@ -394,13 +394,14 @@ namespace ObroTia.ModulDinamikEntegrasyon
                                 ent.SaveChanges();
                             }
                             ent.SaveChanges();
+                            islem.Commit();
                             FormMesaj.ShowBox(kaydet.FileName + " Konumundan Başarılı Bir Şekilde Aktarıldı.", "İşlem tamam.", 5, FormMesaj.MesajTuru.Ok);
                         }
                     }
                 }
-                catch
+                catch (Exception HATA)
                 {
-                    Kutuphanem.messageboxlarım.hata_mesaj("Dosya Kaydetmesi İptal Edildi.", "Hata Oluştu!");
+                    Kutuphanem.messageboxlarım.hata_mesaj(HATA.Message, "Hata Oluştu!");
                 }
             }
         }
