@@ -520,10 +520,10 @@ namespace ObroTia.ModulDinamikEntegrasyon
                     using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
                     {
                         List<OzelRehberFonksiyonlarim> Ozelrehber = new List<OzelRehberFonksiyonlarim>();
-                        // The export contains every saved query with its parameters, not only the
-                        // one shown in this window. Parameters are loaded with one query per saved
-                        // query.
-                        IQueryable<OzelRehber> qozelrehberfonk = context.OzelRehber.Select(fonk => fonk);
+                        // The export contains every saved query of the current company with its
+                        // parameters, not only the one shown in this window. Parameters are loaded
+                        // with one query per saved query.
+                        IQueryable<OzelRehber> qozelrehberfonk = context.OzelRehber.Where(fonk => fonk.SirketKodu == FormMenu.SirketNo);
 
                         foreach (OzelRehber fonksi in qozelrehberfonk.ToList())
                         {

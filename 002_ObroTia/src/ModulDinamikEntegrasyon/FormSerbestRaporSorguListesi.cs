@@ -320,9 +320,8 @@ namespace ObroTia.ModulDinamikEntegrasyon
                     using (Erp_EntitiyEntities ent = new Erp_EntitiyEntities())
                     {
                         List<SerbestRaporFonksiyonlarim> Rehber = new List<SerbestRaporFonksiyonlarim>();
-                        // This reads every row of SerbestRaporSorgulari, not only the current
-                        // company's. The file therefore carries all companies' queries.
-                        var fonksiyonlar = ent.SerbestRaporSorgulari.Select(fonk => fonk).ToList();
+                        // Only the current company's queries, the rows that the list shows.
+                        var fonksiyonlar = ent.SerbestRaporSorgulari.Where(fonk => fonk.SirketKodu == FormMenu.SirketNo).ToList();
 
                         foreach (var fonksi in fonksiyonlar)
                         {
