@@ -710,6 +710,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
                             }
                             context.SaveChanges();
                             islem.Commit();
+                            listele();
                             FormMesaj.ShowBox(ac.FileName + " Konumundan Başarılı Bir Şekilde Aktarıldı.", "İşlem tamam.", 5, FormMesaj.MesajTuru.Ok);
                         }
                     }

@@ -394,6 +394,7 @@ namespace ObroTia.ModulDinamikEntegrasyon
                             }
                             ent.SaveChanges();
                             islem.Commit();
+                            listele();
                             FormMesaj.ShowBox(kaydet.FileName + " Konumundan Başarılı Bir Şekilde Aktarıldı.", "İşlem tamam.", 5, FormMesaj.MesajTuru.Ok);
                         }
                     }
