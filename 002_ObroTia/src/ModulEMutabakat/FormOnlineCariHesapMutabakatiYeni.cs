@@ -28,8 +28,7 @@ namespace ObroTia.ModulEMutabakat
         private void simpleButtonEkle_Click(object sender, EventArgs e)
         {
             int[] seciliSatirlar = gridViewliste.GetSelectedRows();
-            // Nothing checks for duplicates, so adding the same account twice saves two separate
-            // requests.
+            // An account that is already listed is skipped, so each account gets one request.
             foreach (int secili in seciliSatirlar)
             {
                 MesajAlici alici = new MesajAlici();
@@ -50,6 +49,10 @@ namespace ObroTia.ModulEMutabakat
                 {
                 }
                 alici.Tel = Convert.ToString(gridViewliste.GetRowCellValue(secili, "Tel"));
+                if (tablo.Rows.Cast<DataRow>().Any(r => r[0].ToString() == alici.AliciKodu))
+                {
+                    continue;
+                }
                 // Values go in by position, so this argument order must match the column order set
                 // in the Load handler.
                 tablo.Rows.Add(alici.AliciKodu, alici.AliciAdi, alici.SmsEmailNo, alici.Bakiye, alici.VergiNo, alici.CariAdresi, alici.VergiDairesi, alici.Tel);
@@ -61,10 +64,9 @@ namespace ObroTia.ModulEMutabakat
         {
             try
             {
-                // This treats the focused row handle as the index in tablo, so it relies on the
-                // recipient grid showing tablo rows in their original order. With no focused row,
-                // the handle is negative, RemoveAt throws, and nothing happens.
-                tablo.Rows.RemoveAt(gridViewAlicilar.FocusedRowHandle);
+                // The focused row handle is mapped to its index in tablo. With no focused row,
+                // the index is negative, RemoveAt throws, and nothing happens.
+                tablo.Rows.RemoveAt(gridViewAlicilar.GetDataSourceRowIndex(gridViewAlicilar.FocusedRowHandle));
                 AlicilariListele();
             }
             catch (Exception)
@@ -137,10 +139,10 @@ namespace ObroTia.ModulEMutabakat
                         }
 
                         ent.OnlineCariHesapMutabakati.Add(cari);
-                        // Each request is committed on its own. If a later row fails, the earlier
-                        // rows stay saved and the form stays open showing the error.
-                        ent.SaveChanges();
+                        // All requests are committed together after the loop. If a row fails,
+                        // none is saved and the form stays open showing the error.
                     }
+                    ent.SaveChanges();
                 }
                 try
                 {
