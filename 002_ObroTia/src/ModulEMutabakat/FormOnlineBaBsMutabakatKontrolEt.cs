@@ -223,12 +223,12 @@ namespace ObroTia.ModulEMutabakat
 
         private void FormOnlineBaBsMutabakatKontrolEt_Load(object sender, EventArgs e)
         {
-            numericUpDownYear.Value = DateTime.Today.Year;
+            numericUpDownYear.Value = DateTime.Today.AddMonths(-1).Year;
             try
             {
-                // Month - 2 is the 0-based index of the previous month. In January it clamps to 0
-                // and selects Ocak of the current year, not December of the previous year.
-                comboBoxAy.SelectedIndex = Math.Max(DateTime.Today.Month - 2, 0);
+                // The 0-based index of the previous month; in January, December of the previous
+                // year.
+                comboBoxAy.SelectedIndex = DateTime.Today.AddMonths(-1).Month - 1;
             }
             catch
             {
