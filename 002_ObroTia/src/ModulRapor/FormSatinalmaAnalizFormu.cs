@@ -525,8 +525,8 @@ namespace ObroTia.ModulRapor
         }
 
         /// <summary>
-        /// The focused row handle is used directly as the DataTable row index. This requires the
-        /// view to show girilensiparisler rows in table order, unsorted and unfiltered.
+        /// The focused row handle is mapped to its DataTable row index, so the row shown is the one
+        /// removed even when the view is sorted or filtered.
         /// </summary>
         private void simpleButtonSil_Click(object sender, EventArgs e)
         {
@@ -543,7 +543,7 @@ namespace ObroTia.ModulRapor
                 return;
             }
 
-            girilensiparisler.Rows.RemoveAt(gridViewGirilenler.FocusedRowHandle);
+            girilensiparisler.Rows.RemoveAt(gridViewGirilenler.GetDataSourceRowIndex(gridViewGirilenler.FocusedRowHandle));
             GirilenleriListele();
         }
 
