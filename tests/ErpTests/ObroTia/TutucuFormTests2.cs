@@ -339,5 +339,29 @@ namespace ErpTests
                 Assert.Equal("Motorin", Alan<GridView>(liste, "gridViewliste").GetRowCellValue(0, "MalzemeAdi"));
             }
         }
+        /// <summary>A partner added twice to the Ba/Bs recipients gets one row and one saved request.</summary>
+        [Fact]
+        public void BaBsAlicisiIkiKezEklenseDeBirKezKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var form = new ObroTia.ModulEMutabakat.FormOnlineBaBsMutabakatiYeni();
+                form.Show();
+                var liste = new System.Data.DataTable();
+                foreach (string kolon in new[] { "Carikod", "CariAd", "Email", "VergiNo", "TckNo", "BaTutar", "BsTutar", "BaAdet", "BsAdet", "Tel" })
+                    liste.Columns.Add(kolon);
+                liste.Rows.Add("120.01", "Alıcı Cari", "a@alici.com.tr", "1234567890", "", "12500", "0", "3", "0", "");
+                typeof(ObroTia.ModulEMutabakat.FormOnlineBaBsMutabakatiYeni).GetField("babsListe", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, liste);
+                Cagir(form, "Listele");
+                Alan<GridView>(form, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(form, "simpleButtonEkle_Click", form, EventArgs.Empty);
+                Cagir(form, "simpleButtonEkle_Click", form, EventArgs.Empty);
+                Cagir(form, "simpleButton2_Click", form, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new[] { "120.01" }, erp.OnlineBaBsMutabakati.Select(m => m.CariKodu).ToArray());
+            }
+        }
     }
 }
