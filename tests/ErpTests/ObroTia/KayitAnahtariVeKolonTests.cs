@@ -334,5 +334,27 @@ namespace ErpTests
                 }
             }
         }
+        /// <summary>The account statement of a reconciliation carries the account's identity number and its address, each in its own column.</summary>
+        [Fact]
+        public void MutabakatFormuCarininTcKimlikNoVeAdresiniTasir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int id;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true, TckNo = "11111111110", Adres = "Merkez Mah. No:1" });
+                    var mutabakat = new OnlineCariHesapMutabakati { FirmaNo = "001", CariKodu = "120.01", CariAdi = "Alıcı Cari", MutabakatBakiye = 100m, MutabakatTarihi = DateTime.Today };
+                    erp.OnlineCariHesapMutabakati.Add(mutabakat);
+                    erp.SaveChanges();
+                    id = mutabakat.Id;
+                }
+                var rapor = new ObroTia.ModulEMutabakat.FormOnlineCariHesapMutabakatlari().MutabakatDizayn(id);
+                var satir = rapor.dataSetReportModel1.CariMutabakat.Rows[0];
+                Assert.Equal(new object[] { "11111111110", "Merkez Mah. No:1" }, new[] { satir["TckNo"], satir["CariAdres"] });
+            }
+        }
     }
 }
