@@ -144,6 +144,20 @@ namespace ObroTia.ModulEticaret
 
 
         /// <summary>
+        /// Removes a partly written order and its lines, in a context of its own, so a later run
+        /// imports it again.
+        /// </summary>
+        public static void SiparisiGeriAl(int siparisId)
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                erp.SiparisDetaylari.RemoveRange(erp.SiparisDetaylari.Where(x => x.SiparisId == siparisId));
+                erp.Siparisler.RemoveRange(erp.Siparisler.Where(x => x.SiparisId == siparisId));
+                erp.SaveChanges();
+            }
+        }
+
+        /// <summary>
         /// Posts the order total as a transfer slip (Turu 91). The customer is credited and the
         /// platform's account in the active company is debited by the same amount. Returns the log
         /// text, or null when there is nothing to post.

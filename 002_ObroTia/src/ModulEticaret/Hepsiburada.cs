@@ -924,14 +924,7 @@ namespace ObroTia.ModulEticaret
                             }
                             catch
                             {
-                                // A partly written order is removed so a later run imports it again.
-                                var geriAlSiparisId = siparisVarMi.SiparisId;
-                                using (var erpGeriAl = new Erp_EntitiyEntities())
-                                {
-                                    erpGeriAl.SiparisDetaylari.RemoveRange(erpGeriAl.SiparisDetaylari.Where(x => x.SiparisId == geriAlSiparisId));
-                                    erpGeriAl.Siparisler.RemoveRange(erpGeriAl.Siparisler.Where(x => x.SiparisId == geriAlSiparisId));
-                                    erpGeriAl.SaveChanges();
-                                }
+                                EticaretUtility.SiparisiGeriAl(siparisVarMi.SiparisId);
                                 throw;
                             }
                             string etsVirman = EticaretUtility.EticaretSiparisVirmanOlustur(siparisVarMi.No, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);
@@ -1713,14 +1706,7 @@ namespace ObroTia.ModulEticaret
                             }
                             catch
                             {
-                                // A partly written order is removed so a later run imports it again.
-                                var geriAlSiparisId = siparisVarMi.SiparisId;
-                                using (var erpGeriAl = new Erp_EntitiyEntities())
-                                {
-                                    erpGeriAl.SiparisDetaylari.RemoveRange(erpGeriAl.SiparisDetaylari.Where(x => x.SiparisId == geriAlSiparisId));
-                                    erpGeriAl.Siparisler.RemoveRange(erpGeriAl.Siparisler.Where(x => x.SiparisId == geriAlSiparisId));
-                                    erpGeriAl.SaveChanges();
-                                }
+                                EticaretUtility.SiparisiGeriAl(siparisVarMi.SiparisId);
                                 throw;
                             }
                             string etsVirman = EticaretUtility.EticaretSiparisVirmanOlustur(siparisVarMi.No, EticaretPlatformu.Hepsiburada, FormMenu.AktifSirket, FormMenu.AktifKullanici);

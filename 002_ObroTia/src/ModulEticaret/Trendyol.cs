@@ -912,14 +912,7 @@ namespace ObroTia.ModulEticaret
                             }
                             catch
                             {
-                                // A partly written order is removed so a later run imports it again.
-                                var geriAlSiparisId = sipariserp.SiparisId;
-                                using (var erpGeriAl = new Erp_EntitiyEntities())
-                                {
-                                    erpGeriAl.SiparisDetaylari.RemoveRange(erpGeriAl.SiparisDetaylari.Where(x => x.SiparisId == geriAlSiparisId));
-                                    erpGeriAl.Siparisler.RemoveRange(erpGeriAl.Siparisler.Where(x => x.SiparisId == geriAlSiparisId));
-                                    erpGeriAl.SaveChanges();
-                                }
+                                EticaretUtility.SiparisiGeriAl(sipariserp.SiparisId);
                                 throw;
                             }
                             // Called after the final totals are saved, since it receives only the
