@@ -12,6 +12,22 @@ namespace ObroTia.ModulFinansGenel
     public partial class FormFinansDurumRaporuYeni : DevExpress.XtraEditors.XtraForm
     {
 
+        /// <summary>
+        /// Sets TRYTutar of the foreign rows to DovizTutari at the rate used for the total.
+        /// </summary>
+        private static void TryTutarlariniCevir(DataTable tbl, Dictionary<int, decimal> kurlar)
+        {
+            foreach (DataRow satir in tbl.Rows)
+            {
+                decimal satirKur;
+                if (satir["DovizTuru"] != DBNull.Value && satir["DovizTutari"] != DBNull.Value &&
+                    kurlar.TryGetValue(Convert.ToInt32(satir["DovizTuru"]), out satirKur))
+                {
+                    satir["TRYTutar"] = satirKur * Convert.ToDecimal(satir["DovizTutari"]);
+                }
+            }
+        }
+
 		/// <summary>
 		/// Totals the open customer cheques (Tur 1, status 0, 2 or 3) for the current company.
 		/// Foreign items are converted to the local amount. The detail rows are added to rapor as
@@ -97,15 +113,7 @@ namespace ObroTia.ModulFinansGenel
                     // For foreign items, TRYTutar is converted with the same rates used for
                     // the returned total.
                     tbl = Kutuphanem.EntityGerecleri.LINQToDataTable(sonuc);                    
-                    foreach (DataRow satir in tbl.Rows)
-                    {
-                        decimal satirKur;
-                        if (satir["DovizTuru"] != DBNull.Value && satir["DovizTutari"] != DBNull.Value &&
-                            kurlar.TryGetValue(Convert.ToInt32(satir["DovizTuru"]), out satirKur))
-                        {
-                            satir["TRYTutar"] = satirKur * Convert.ToDecimal(satir["DovizTutari"]);
-                        }
-                    }
+                    TryTutarlariniCevir(tbl, kurlar);
                     tbl.TableName = "MusteriCekleri";
                     rapor.Tables.Add(tbl);
                 }
@@ -182,15 +190,7 @@ namespace ObroTia.ModulFinansGenel
                 {
                     DataTable tbl = new DataTable();
                     tbl = Kutuphanem.EntityGerecleri.LINQToDataTable(sonuc);
-                    foreach (DataRow satir in tbl.Rows)
-                    {
-                        decimal satirKur;
-                        if (satir["DovizTuru"] != DBNull.Value && satir["DovizTutari"] != DBNull.Value &&
-                            kurlar.TryGetValue(Convert.ToInt32(satir["DovizTuru"]), out satirKur))
-                        {
-                            satir["TRYTutar"] = satirKur * Convert.ToDecimal(satir["DovizTutari"]);
-                        }
-                    }
+                    TryTutarlariniCevir(tbl, kurlar);
                     tbl.TableName = "MusteriSenetleri";
                     rapor.Tables.Add(tbl);
                 }
