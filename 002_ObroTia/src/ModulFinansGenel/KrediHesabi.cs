@@ -41,7 +41,7 @@ namespace ObroTia.ModulFinansGenel
 
             Func<decimal, decimal> remainingAmount = (ppl) =>
             {
-                aKalan = Tutar - runAmt;
+                aKalan = Tutar - runAmt - ppl;
                 return aKalan;
             };
 
@@ -59,7 +59,7 @@ namespace ObroTia.ModulFinansGenel
                 decimal vergiTutari = faizTutari * VergiOrani / 100;
 
 
-                taksitAnaparaTutari = (taksitTutari - faizTutari - vergiTutari);
+                taksitAnaparaTutari = (taksitTutari - faizTutari - vergiTutari - faizTutari * Kkdf / 100);
                 aKalan = remainingAmount(taksitAnaparaTutari);
 
 
