@@ -315,7 +315,7 @@ namespace ObroTia.ModulFirmaKrediKarti
                         if (id > 0)
                         {
                             var GelenKayit = Ent.KrediKartHarcama.Where(p => p.HarcamaId == id).FirstOrDefault();
-                            if (Erp.ModulKitlimi(Erp.Modul.Banka, GelenKayit.Tarih.Value))
+                            if (Erp.ModulKitlimi(Erp.Modul.Kredikarti, GelenKayit.Tarih.Value))
                             {
                                 String ks = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, System.Drawing.Color.Red,
                                         FormMesaj.MesajTuru.Hata);
@@ -347,8 +347,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                    
                 }
             }
@@ -657,8 +658,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                    
                 }
             }
