@@ -238,7 +238,7 @@ namespace ObroTia.ModulFirmaKrediKarti
         /// <summary>
         /// A locked date period blocks editing before anything is touched. A posted slip can only
         /// be edited after its journal entry is removed. If the id is not found, or Tarih is null,
-        /// the exception is swallowed and nothing opens.
+        /// an error message is shown and nothing opens.
         /// </summary>
         private void düzenleToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -261,7 +261,7 @@ namespace ObroTia.ModulFirmaKrediKarti
                         {
                             var fiszamanı = db.KrediKartHarcama.Where(p => p.HarcamaId == fisid).FirstOrDefault();
 
-                            if (Erp.ModulKitlimi(Erp.Modul.Banka, fiszamanı.Tarih.Value))
+                            if (Erp.ModulKitlimi(Erp.Modul.Kredikarti, fiszamanı.Tarih.Value))
                             {
                                 string result = FormMesaj.ShowBox("İlgili Tarih Kitlenmiş İşlem Yapılamaz!", "İlgili Tarih Kitlenmiş!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                                 return;
@@ -298,8 +298,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                         }
                     }
                 }
-                catch
+                catch (Exception hata)
                 {
+                    string result = FormMesaj.ShowBox("Hata Oluştu :" + hata.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -400,7 +401,7 @@ namespace ObroTia.ModulFirmaKrediKarti
                                 // A real journal id means the mark came from an actual posting and
                                 // cannot be cleared here. The user can only view that entry,
                                 // read-only. A null MuhasebeFisId throws at .Value and the catch
-                                // below swallows it silently.
+                                // below reports it.
                                 if (harcama.MuhasebeFisId. Value > 0)
                                 {
                                     string result = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
@@ -440,8 +441,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                         }
                     }
                 }
-                catch
+                catch (Exception hata)
                 {
+                    string result = FormMesaj.ShowBox("Hata Oluştu :" + hata.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -475,6 +477,11 @@ namespace ObroTia.ModulFirmaKrediKarti
                                 string result = FormMesaj.ShowBox("Kayıt Muhasebe Kayıtlarına Geçmiş İlgili Muhasebe Fişi Açılsın mı .!!!Muhasebeleşmiş! ", "Dikkat!!", 999, Color.Red, "Fişi Aç", "Tamam", FormMesaj.MesajTuru.Soru);
                                 if (result == "1")
                                 {
+                                    if (harcama.MuhasebeFisId.Value <= 0)
+                                    {
+                                        string mesaj = FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                        return;
+                                    }
                                     var muhfisi = new ObroTia.ModulMuhasebe.FormMuhasebeHareketFisiYeni();
                                     muhfisi.gelenid = harcama.MuhasebeFisId.Value;
                                     muhfisi.geleninceleme = true;
@@ -510,8 +517,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                         }
                     }
                 }
-                catch
+                catch (Exception hata)
                 {
+                    string result = FormMesaj.ShowBox("Hata Oluştu :" + hata.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
 
