@@ -381,7 +381,7 @@ namespace ObroTia.ModulFirmaKrediKarti
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        var Yeniemekkodu = new Erp_EntitiyEntities();
+                        using (var Yeniemekkodu = new Erp_EntitiyEntities())
 
                         if (id > 0)
                         {
