@@ -38,7 +38,7 @@ namespace ObroTia.ModulHalKS
         void gridlayoutduzenle(bool save)
         {
             DevExpress.Utils.OptionsLayoutGrid op1 = new DevExpress.Utils.OptionsLayoutGrid();
-            String path1 = @"HKEY_CURRENT_USER\Software\EvroRel\OtomasyonSistemleri\GridReportLayout\FormMustahsilOperasyonFisleri";
+            String path1 = @"HKEY_CURRENT_USER\Software\EvroRel\OtomasyonSistemleri\GridReportLayout\FormHksKunyeler";
             // When the user does not keep form filters, the active filter is dropped first, so a
             // save stores the layout without it.
             if (FormMenu.AktifKullanici.FormFiltreleriSakla == false)
@@ -150,6 +150,9 @@ namespace ObroTia.ModulHalKS
                     // The password, service code and user name all come from the active company,
                     // so the list belongs to whichever company is active in FormMenu.
                     servis.BildirimServisBildirimciyeYapilanBildirimListesi(istek, FormMenu.AktifSirket.HksSifre, FormMenu.AktifSirket.HksWebServisKodu, FormMenu.AktifSirket.HksKullaniciAdi, out hataMesaji, out cevap);
+                    servis.Close();
+                    if (!string.IsNullOrEmpty(hataMesaji))
+                        Kutuphanem.messageboxlarım.hata_mesaj(hataMesaji, "Hata Oluştu!");
 
                     if (cevap != null)
                     {
@@ -297,6 +300,7 @@ namespace ObroTia.ModulHalKS
                 FormMenu.AktifSirket.HksKullaniciAdi, out hataMesajics, out cevapbildirim);
 
 
+                if (cevapbildirim != null && cevapbildirim.BildirimTurleri != null)
                 foreach (var bildirimturu in cevapbildirim.BildirimTurleri)
                 {
                     var bildirimkayit = db.HksBildirimTurleri.Where(e => e.HksId == bildirimturu.Id).FirstOrDefault();
@@ -328,6 +332,7 @@ namespace ObroTia.ModulHalKS
                 FormMenu.AktifSirket.HksKullaniciAdi, out hataMesajics, out cevapbildirim1);
 
 
+                if (cevapbildirim1 != null && cevapbildirim1.BelgeTipleri != null)
                 foreach (var belgetipi in cevapbildirim1.BelgeTipleri)
                 {
                     var bildirimkayit = db.HksBelgeTipleri.Where(e => e.HksId == belgetipi.Id).FirstOrDefault();
@@ -355,8 +360,10 @@ namespace ObroTia.ModulHalKS
                 FormMenu.AktifSirket.HksSifre,
                 FormMenu.AktifSirket.HksWebServisKodu,
                 FormMenu.AktifSirket.HksKullaniciAdi, out hataMesajics, out cevapbildirim2);
+                servis.Close();
 
 
+                if (cevapbildirim2 != null && cevapbildirim2.Sifatlar != null)
                 foreach (var sifat in cevapbildirim2.Sifatlar)
                 {
                     var bildirimkayit = db.HksBildirimSifatlari.Where(e => e.HksId == sifat.Id).FirstOrDefault();
@@ -387,6 +394,7 @@ namespace ObroTia.ModulHalKS
                 FormMenu.AktifSirket.HksKullaniciAdi, out hataMesajicsUrun, out cevapUrun);
 
 
+                if (cevapUrun != null && cevapUrun.Urunler != null)
                 foreach (var urun in cevapUrun.Urunler)
                 {
                     var urunkayit = db.HksUrunler.Where(e => e.HksId == urun.Id).FirstOrDefault();
@@ -418,6 +426,7 @@ namespace ObroTia.ModulHalKS
                 // Product kinds carry more than a name. Code, product id, production method and
                 // import flag are refreshed on every run, so they always follow the latest
                 // response.
+                if (cevapUrun1 != null && cevapUrun1.UrunCinsleri != null)
                 foreach (var uruncins in cevapUrun1.UrunCinsleri)
                 {
                     var urunkayit = db.HksUrunCinsleri.Where(e => e.HksId == uruncins.Id).FirstOrDefault();
@@ -458,6 +467,7 @@ namespace ObroTia.ModulHalKS
                 FormMenu.AktifSirket.HksKullaniciAdi, out hataMesajicsUrun, out cevapUrun2);
 
 
+                if (cevapUrun2 != null && cevapUrun2.UretimSekilleri != null)
                 foreach (var uretimsekli in cevapUrun2.UretimSekilleri)
                 {
                     var urunkayit = db.HksUretimSekilleri.Where(e => e.HksId == uretimsekli.Id).FirstOrDefault();
@@ -484,12 +494,14 @@ namespace ObroTia.ModulHalKS
                 FormMenu.AktifSirket.HksSifre,
                 FormMenu.AktifSirket.HksWebServisKodu,
                 FormMenu.AktifSirket.HksKullaniciAdi, out hataMesajicsUrun, out cevapUrun3);
+                urunservisi.Close();
 
 
+                if (cevapUrun3 != null && cevapUrun3.UrunMiktarBirimleri != null)
                 foreach (var urunMiktarBirimleri in cevapUrun3.UrunMiktarBirimleri)
                 {
-                    // Quantity units are matched on MiktarBirimId, not on a separate Id field.
-                    var urunkayit = db.HksUrunMiktarBirimleri.Where(e => e.HksId == urunMiktarBirimleri.MiktarBirimId).FirstOrDefault();
+                    // Quantity units are matched on MiktarBirimId together with UrunId, not on a separate Id field.
+                    var urunkayit = db.HksUrunMiktarBirimleri.Where(e => e.HksId == urunMiktarBirimleri.MiktarBirimId && e.UrunId == urunMiktarBirimleri.UrunId).FirstOrDefault();
                     if (urunkayit == null)
                     {
                         urunkayit = new ErpEntityLibrary.HksUrunMiktarBirimleri();
