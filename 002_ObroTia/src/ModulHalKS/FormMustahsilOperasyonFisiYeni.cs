@@ -124,9 +124,8 @@ namespace ObroTia.ModulHalKS
                     toplammaliyetmustahsil = Fiyati * (NetMiktarCikma + Cikmamiktari);
                     toplammaliyetmustahsil -= (Cikmamiktari * Fiyati / 2);
                     textEditCikmaFiyati.Text = (Fiyati / 2).ToString("N3");
-                    // If the remaining quantity is zero, this division throws and the catch skips
-                    // the total below.
-                    textEditmustahsilbrmMaliyet.Text = (toplammaliyetmustahsil / NetMiktarCikma).ToString("N3");
+                    // If the remaining quantity is zero, unit cost is shown as zero.
+                    textEditmustahsilbrmMaliyet.Text = (NetMiktarCikma != 0 ? toplammaliyetmustahsil / NetMiktarCikma : 0).ToString("N3");
                 }
                 textEdittoplammaliyetmustahsil.Text = toplammaliyetmustahsil.ToString("N2");
 
@@ -337,8 +336,8 @@ namespace ObroTia.ModulHalKS
 
         /// <summary>
         /// On close, deletes this form's lines that have no invoice (FaturaId 0), together with
-        /// their pallets, in one SaveChanges. Pallets still at DetayId 0 do not match these
-        /// queries.
+        /// their pallets, in one SaveChanges. Pallets still at DetayId 0 with this form's Guid
+        /// are deleted as well.
         /// </summary>
         private void FormMustahsilOperasyonFisiYeni_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -361,6 +360,13 @@ namespace ObroTia.ModulHalKS
                         context.Entry(k).State = System.Data.Entity.EntityState.Deleted;
                     }
                     context.Entry(hal).State = System.Data.Entity.EntityState.Deleted;
+                }
+                var query3 = from t in context.HalOperasyonFisDetayAlimPaletler
+                             where t.DetayId == 0 && t.Guid == Guidi
+                             select t;
+                foreach (HalOperasyonFisDetayAlimPaletler p in query3.ToList())
+                {
+                    context.Entry(p).State = System.Data.Entity.EntityState.Deleted;
                 }
                 context.SaveChanges();
             }
