@@ -14,8 +14,8 @@ namespace ObroTia.ModulIsTanimlari
         {
             using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
-                // If the query throws, no exception leaves this method and the lookup keeps
-                // whatever data source it had before.
+                // If the query throws, no exception leaves this method; the lookup is emptied
+                // and the error is shown to the user.
                 try
                 {
 
@@ -53,8 +53,11 @@ namespace ObroTia.ModulIsTanimlari
 
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    gridLookUpEditKullanilanMalzeme.Properties.DataSource = null;
+                    gridLookUpEditKullanilanMalzeme.EditValue = null;
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Liste yüklenemedi: " + ex.Message);
                 }
 
             }
