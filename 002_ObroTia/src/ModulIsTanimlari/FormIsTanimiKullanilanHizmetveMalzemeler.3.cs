@@ -134,8 +134,8 @@ namespace ObroTia.ModulIsTanimlari
                 try
                 {
                     // Sum sends its own query to the database. With no rows the sum is null,
-                    // .Value throws, and the box keeps whatever text it had before.
-                    textEditMalzemeToplam.Text = gelen.Sum(s => s.Net).Value.ToString("N2");
+                    // which is shown as zero.
+                    textEditMalzemeToplam.Text = (gelen.Sum(s => s.Net) ?? 0).ToString("N2");
                 }
                 catch
                 {
@@ -179,7 +179,7 @@ namespace ObroTia.ModulIsTanimlari
                 }
                 try
                 {
-                    textEditHizmetToplam.Text = gelenler.Sum(s => s.Net).Value.ToString("N2");
+                    textEditHizmetToplam.Text = (gelenler.Sum(s => s.Net) ?? 0).ToString("N2");
                 }
                 catch
                 {
