@@ -281,7 +281,7 @@ namespace ObroTia.ModulIsTanimlari
 
                 try
                 {
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
 
                     if (Id > 0)
                     {
@@ -316,7 +316,7 @@ namespace ObroTia.ModulIsTanimlari
 
                 try
                 {
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
 
                     if (Id > 0)
                     {
@@ -500,6 +500,11 @@ namespace ObroTia.ModulIsTanimlari
                             catch
                             {
                                 FormMesaj.ShowBox("Miktar Girişi Yapılmalıdır.", "Dikkat Malzeme Miktar Girişi  Yapınız ! Satır:" + (i + 1).ToString(), FormMesaj.Tipi.Referans, Color.Red, FormMesaj.MesajTuru.Hata);
+                                if (Id <= 0)
+                                {
+                                    db.IsTanimDetaylari.Remove(kayit);
+                                    db.SaveChanges();
+                                }
 
                                 continue;
 
