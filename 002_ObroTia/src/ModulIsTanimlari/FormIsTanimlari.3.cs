@@ -454,10 +454,8 @@ namespace ObroTia.ModulIsTanimlari
                                 fis.BitirmeTarihi = DateTime.Now;
                             }
 
-                            // The adjusted end date is written to the database here, before the
-                            // re-invoice question and before any invoice line is built.
-                            context.SaveChanges();
-
+                            // The adjusted end date is written to the database with the invoice
+                            // result below.
                             if (fis.Faturalandi == true)
                             {
 
@@ -468,13 +466,10 @@ namespace ObroTia.ModulIsTanimlari
 
                             }
 
-                            // The number is read first and the counter advanced right after. The
-                            // "İş-" prefix is added only to the local copy, so the counter never
-                            // holds it.
+                            // The number is read here and the counter advanced once the lines are
+                            // built. The "İş-" prefix is added only to the local copy, so the
+                            // counter never holds it.
                             string evrakno = Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, 8);
-                            // The counter is advanced before any line is checked, so an early
-                            // return below leaves this number unused.
-                            Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, 8);
                             evrakno = "İş-" + evrakno;
                             // "0" stays the depot code when the company has no depot with
                             // RehberSira 1. In that case FirstOrDefault yields null, the
@@ -542,7 +537,7 @@ namespace ObroTia.ModulIsTanimlari
                             if (kalemler.Count == 0)
                             {
                                 // For an already invoiced job with no open detail lines, kalemler
-                                // stays empty and FaturaKaydet is still called with an empty list.
+                                // stays empty and no invoice is saved.
                                 if (fis.Faturalandi != true)
                                 {
                                     var tipleri = context.IsTanimTipleri.Where(t => t.Id == fis.Tipi).FirstOrDefault();
@@ -581,6 +576,13 @@ namespace ObroTia.ModulIsTanimlari
                                 }
                             }
 
+                            if (kalemler.Count == 0)
+                            {
+                                FormMesaj.ShowBox("Faturalanacak kalem bulunamadı!", FormMesaj.MesajTuru.Hata);
+                                return;
+                            }
+
+                            Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, 8);
                             ErpModuleFatura faturamd= new ErpModuleFatura();
                             // The job's end date is passed for both date parameters.
                             // CariHesapId.Value throws when the job has no account.
