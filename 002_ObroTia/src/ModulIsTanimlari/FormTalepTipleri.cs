@@ -50,8 +50,10 @@ namespace ObroTia.ModulIsTanimlari
                 {
                     newIstanimitipi.ShowDialog();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    KategoriKodu = "";
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
 
                 return KategoriKodu;
@@ -241,8 +243,10 @@ namespace ObroTia.ModulIsTanimlari
             {
                 try
                 {
-                    int id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id");
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    object idDegeri = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id");
+                    int id = (idDegeri == null || idDegeri.ToString() == "") ? 0 : Convert.ToInt32(idDegeri);
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                    {
                     // Only stored rows have an Id above zero.
                     if (id > 0)
                     {
@@ -256,6 +260,7 @@ namespace ObroTia.ModulIsTanimlari
                             listele();
 
                         }
+                    }
                     }
                 }
                 catch (Exception ex)
