@@ -302,7 +302,8 @@ namespace ObroTia.ModulIstasyon
                         int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                         try
                         {
-                            ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities();
+                            using (ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities())
+                            {
                             if (id > 0)
                             {
                                 ErpEntityLibrary.IstasyonVardiya sonuc = erp.IstasyonVardiya.Where(p => p.Id == id).FirstOrDefault();
@@ -340,6 +341,7 @@ namespace ObroTia.ModulIstasyon
                                 erp.SaveChanges();
                                 listele();
 
+                            }
                             }
                         }
                         catch (Exception s)
@@ -605,11 +607,13 @@ namespace ObroTia.ModulIstasyon
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities();
+                using (ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities())
+                {
                 if (id > 0)
                 {
                     ErpEntityLibrary.IstasyonVardiya sonuc = erp.IstasyonVardiya.Where(p => p.Id == id).FirstOrDefault();
                     FormKullaniciBilgisi.ShowBox(sonuc.EkleyenKullanici, sonuc.EklemeTarihi, sonuc.DuzenleyenKullanici, sonuc.DuzenlemeTarihi, 41, 1, sonuc.Id);
+                }
                 }
             }
         }
