@@ -27,6 +27,8 @@ namespace ObroTia.ModulIstasyon
 
                     using (var erp=new Erp_EntitiyEntities())
                     {
+                        try
+                        {
                         IstasyonVardiya vardiya = erp.IstasyonVardiya.Where(v => v.Id == id).FirstOrDefault();
                         ErpModuleFatura f = new ErpModuleFatura();
                         if (vardiya!=null)
@@ -92,9 +94,9 @@ namespace ObroTia.ModulIstasyon
                                             // Net unit price without the 20% VAT, for example
                                             // Tutar 600 over Litre 10 gives 60, and 60 / 1.2 gives
                                             // 50 per litre. A null Tutar, Litre or MalzemeId, or a
-                                            // Litre of zero, throws. The exception then skips the
-                                            // final SaveChanges, so no links or approval from this
-                                            // run are stored.
+                                            // Litre of zero, throws. The final SaveChanges still
+                                            // runs, so links made before it are stored, but not
+                                            // the approval.
                                             a.Fiyat = kalem.Tutar.Value / kalem.Litre.Value / 1.2m;
                                             a.Brm = "LT";
                                             a.DovizTuru = 1;
@@ -256,16 +258,19 @@ namespace ObroTia.ModulIstasyon
                                 }
                             }
                         }
-                        // Stores the FaturaId links, and the approval from either branch, in one
-                        // save.
-                        erp.SaveChanges();
+                        }
+                        finally
+                        {
+                            // Stores the FaturaId links, and the approval from either branch, in one
+                            // save.
+                            erp.SaveChanges();
+                        }
                     }
 
                 }
-                catch 
+                catch (Exception ex)
                 {
-
-                    
+                    FormMesaj.ShowBox(ex.Message, FormMesaj.MesajTuru.Hata);
                 }
 
               
