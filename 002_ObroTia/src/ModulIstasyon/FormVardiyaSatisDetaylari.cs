@@ -160,9 +160,9 @@ namespace ObroTia.ModulIstasyon
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FormMesaj.ShowBox("Veresiye onaylanamadı: " + ex.Message, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
