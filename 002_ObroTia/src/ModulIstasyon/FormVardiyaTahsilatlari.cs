@@ -116,8 +116,8 @@ namespace ObroTia.ModulIstasyon
             using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
                 // The lookup is limited to the current company. An unmatched code stays in the box
-                // as typed and the name label keeps its previous text. Kaydet only checks that the
-                // code is not empty.
+                // as typed and the name label keeps its previous text. Kaydet rejects an empty code
+                // or one that matches no record.
                 string kod = buttonEditKod.Text;
                 if (comboBoxEditGelirrGider.SelectedIndex == 1)
                 {
@@ -209,6 +209,11 @@ namespace ObroTia.ModulIstasyon
                 if (comboBoxEditGelirrGider.SelectedIndex == 0)
                 {
                     var kasakarti = db.KasaKartlari.Where(k => k.SirketKodu == FormMenu.SirketNo && k.KasaKodu == kod).FirstOrDefault();
+                    if (kasakarti == null)
+                    {
+                        FormMesaj.ShowBox("Kasa Kodu Bulunamadı!", "Kod Hatalı!", FormMesaj.MesajTuru.Hata);
+                        return;
+                    }
                     // The customer is found by the retail customer code set on the active company.
                     // Without it nothing is saved and the user is told the parameter is wrong.
                     var cari = db.Cariler.Where(c => c.SirketKodu == FormMenu.SirketNo && c.Kodu == FormMenu.AktifSirket.IstasyonPerakendeCariKodu).FirstOrDefault();
@@ -256,6 +261,11 @@ namespace ObroTia.ModulIstasyon
                 else if (comboBoxEditGelirrGider.SelectedIndex == 1)
                 {
                     var pos = db.VisaPoslar.Where(k => k.SirketKodu == FormMenu.SirketNo && k.Kodu == kod).FirstOrDefault();
+                    if (pos == null)
+                    {
+                        FormMesaj.ShowBox("Pos Kodu Bulunamadı!", "Kod Hatalı!", FormMesaj.MesajTuru.Hata);
+                        return;
+                    }
                     // The currency type for a card collection comes from the bank account linked
                     // to the POS through BankaHesapId.
                     var banka = db.BankaHesaplari.Where(k => k.ID == pos.BankaHesapId).FirstOrDefault();
