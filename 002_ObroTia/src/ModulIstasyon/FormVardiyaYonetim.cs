@@ -203,7 +203,7 @@ namespace ObroTia.ModulIstasyon
                             kalem.Kodu = line.Substring(ling, 7).Trim();
                             ling += 7;
                             kalem.Plaka = line.Substring(ling, 13).Trim();
-                            ling += 12;
+                            ling += 13;
                             kalem.MalzemeAdi = line.Substring(ling, 9).Trim();
                             ling += 9;
                             string ltres = line.Substring(ling, 7).Trim();
