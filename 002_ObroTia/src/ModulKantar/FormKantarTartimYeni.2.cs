@@ -107,7 +107,7 @@ namespace ObroTia.ModulKantar
                     try
                     {
                         // A non-numeric value, or a missing Kantarlar row, throws into the outer
-                        // catch and leaves the screen without a new reading source.
+                        // catch, which shows the error; the screen has no new reading source.
                         Id = Convert.ToInt32(gridLookUpEditKantarlar.EditValue.ToString());
                         var kantarDb = db.Kantarlar.Where(k => k.Id == Id).FirstOrDefault();
                         try
@@ -160,7 +160,7 @@ namespace ObroTia.ModulKantar
                             }
                             else if (kantarDb.StopBit == "None")
                             {
-                                port.StopBits = StopBits.None;
+                                port.StopBits = StopBits.One;
                             }
                             else if (kantarDb.StopBit == "OnePointFive")
                             {
@@ -173,7 +173,7 @@ namespace ObroTia.ModulKantar
                             else
                             {
                                 // Unknown stop-bit text maps to the same value as "None".
-                                port.StopBits = StopBits.None;
+                                port.StopBits = StopBits.One;
                             }
                             port.Open();
                             // The handler is attached only after Open succeeds, so a failed Open
@@ -195,7 +195,10 @@ namespace ObroTia.ModulKantar
                             }
                         }
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show(ex.Message);
+                    }
 
 
                 }
@@ -208,7 +211,7 @@ namespace ObroTia.ModulKantar
             {
 
                 // DataReceived fires off the UI thread, so the port is read and the controls are
-                // updated inside this delegate, which runs through Invoke. While the form is
+                // updated inside this delegate, which runs through BeginInvoke. While the form is
                 // closing, nothing is marshalled.
                 EmptyDelegate updateIt = delegate
                 {
@@ -314,7 +317,7 @@ namespace ObroTia.ModulKantar
                 };
 
                 // Kapatılmadıysa formun ana thread'inde çalıştır.
-                Invoke(updateIt);
+                BeginInvoke(updateIt);
             }
 
 
