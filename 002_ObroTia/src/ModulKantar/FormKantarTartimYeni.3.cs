@@ -92,15 +92,22 @@ namespace ObroTia.ModulKantar {
 							ErpEntityLibrary.Cari cr = db.Cariler.Where(c => c.CariId == CariId).FirstOrDefault();
 							if (cr != null)
 							{
-								// A carrier firm is built from the selected account each time. Its
+								// A carrier firm is built from the selected account unless one with
+								// the same name and code exists. Its
 								// code is the tax number and identity number joined as text.
-								yeni = new ErpEntityLibrary.TasiyiciFirma();
-								yeni.Adi = cr.Adi;
-								yeni.Aktif = true;
-								yeni.SirketKodu = FormMenu.SirketNo;
-								yeni.Kodu = cr.VergiNo + cr.TckNo;
-								db.TasiyiciFirma.Add(yeni);
-								db.SaveChanges();
+								string firmaAdi = cr.Adi;
+								string firmaKodu = cr.VergiNo + cr.TckNo;
+								yeni = db.TasiyiciFirma.Where(t => t.Adi == firmaAdi && t.Kodu == firmaKodu).FirstOrDefault();
+								if (yeni == null)
+								{
+									yeni = new ErpEntityLibrary.TasiyiciFirma();
+									yeni.Adi = cr.Adi;
+									yeni.Aktif = true;
+									yeni.SirketKodu = FormMenu.SirketNo;
+									yeni.Kodu = firmaKodu;
+									db.TasiyiciFirma.Add(yeni);
+									db.SaveChanges();
+								}
 							}
 						}
 					}
@@ -162,8 +169,14 @@ namespace ObroTia.ModulKantar {
 						try { tartim.KarsiKantarTartimi =Convert.ToDecimal( textEditKarsiTartim.Text); } catch { }
 						try { tartim.AmbarId = Convert.ToInt32(gridLookUpEditAmbar.EditValue); } catch { }
 						try { tartim.YerId = Convert.ToInt32(gridLookUpEditYerTanimlari.EditValue); } catch { }
-						tartim.TasiyiciId = Convert.ToInt32(gridLookUpEditTasiyiciPersonel.EditValue);
-						tartim.TasiyiciFirma = Convert.ToInt32 (gridLookUpEditTasiyici.EditValue);
+						if (pers != null)
+							tartim.TasiyiciId = pers.Id;
+						else
+							tartim.TasiyiciId = Convert.ToInt32(gridLookUpEditTasiyiciPersonel.EditValue);
+						if (yeni != null)
+							tartim.TasiyiciFirma = yeni.Id;
+						else
+							tartim.TasiyiciFirma = Convert.ToInt32 (gridLookUpEditTasiyici.EditValue);
 						tartim.SerbestCari = textEditSerbestCari.Text;
 						tartim.SerbestMalzeme = textEditSerbestMalzeme.Text;
 						tartim.SerbestTasiyiciFirma = textEditSerbestTasiyiciFirma.Text;
@@ -292,6 +305,7 @@ namespace ObroTia.ModulKantar {
 						// Mixture rows are replaced, not merged, on each save.
 						db.Entry(kh).State = System.Data.Entity.EntityState.Deleted;
 					}
+					db.SaveChanges();
 					if(karisimlitartim.Count > 0)
 					{
 						ErpModulMalzemeFisi de = new ErpModulMalzemeFisi();
@@ -304,12 +318,12 @@ namespace ObroTia.ModulKantar {
 						cikisses.Brm = malzemecikisses.Brm1;
 						cikisses.isk1 = 0;
 							// The main material quantity is the absolute weight difference, e.g.
-							// 30,000 and 12,400 give 17,600. Both weights must have values here,
-							// or .Value throws.
-							if(tartim.SonTartimKg>tartim.IlkTartimKg)
-							cikisses.Miktar = tartim.SonTartimKg.Value - tartim.IlkTartimKg.Value;
+							// 30,000 and 12,400 give 17,600. A missing weight counts as 0,
+							// as in NetHesapla.
+							if(tartim.SonTartimKg.GetValueOrDefault()>tartim.IlkTartimKg.GetValueOrDefault())
+							cikisses.Miktar = tartim.SonTartimKg.GetValueOrDefault() - tartim.IlkTartimKg.GetValueOrDefault();
 							else
-							cikisses.Miktar = tartim.IlkTartimKg.Value - tartim.SonTartimKg.Value;
+							cikisses.Miktar = tartim.IlkTartimKg.GetValueOrDefault() - tartim.SonTartimKg.GetValueOrDefault();
 						cikisses.BrmSira = 1;
 						cikisses.Carpan = 1;
 						cikisses.DovizKuru = 1;
