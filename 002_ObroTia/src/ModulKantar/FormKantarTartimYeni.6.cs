@@ -136,6 +136,7 @@ namespace ObroTia.ModulKantar
                             }
                             catch { }
                             
+                            try { if (port != null) { port.DataReceived -= Port_DataReceived; if (port.IsOpen) { port.Close(); } port.Dispose(); } } catch { }
                              port = new SerialPort(kantar.ComPort, kantar.Baundrate, Parity.None, 8, StopBits.One);
                             if (InternetSorgu.InternetVarMi())
                             {
@@ -362,7 +363,7 @@ namespace ObroTia.ModulKantar
         {
             try
             {
-                dosya_in.IniWriteValue("KantarTartim", "Ambar", Convert.ToInt32(gridLookUpEditKantarlar.EditValue).ToString());
+                dosya_in.IniWriteValue("KantarTartim", "Ambar", Convert.ToInt32(gridLookUpEditAmbar.EditValue).ToString());
 
             }
             catch { }
