@@ -160,7 +160,7 @@ namespace ObroTia.ModulKooperatif
                 // 0). The cash and bank rows below book the same amount as a debit.
                 kasafis.Alacak = sayituru;
                 kasafis.Borc = 0;
-                if (gridLookUpEditBolum.EditValue.ToString() != "")
+                if (gridLookUpEditBolum.EditValue != null && gridLookUpEditBolum.EditValue.ToString() != "")
                 {
                     kasafis.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
                 }
@@ -250,7 +250,19 @@ namespace ObroTia.ModulKooperatif
                     this.gridLookUpEditSicilNo.Focus();
                     return;
                 }
+                if (OdemeSekliTuru == 1 && AktifKarsiKasa == null)
+                {
+                    FormMesaj.ShowBox("Kasa Seçimi Yapılmamış.", "Kasa Seçilmemiş", 15, Color.Red, FormMesaj.MesajTuru.Hata);
+                    return;
+                }
+                if (OdemeSekliTuru == 2 && AktifPos == null)
+                {
+                    FormMesaj.ShowBox("Pos Kodu Hatalıydı Kayıt Yapılmadı.!",
+                        "Pos Seçimi Hatalı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                    return;
+                }
                 kasafis.EkAciklama = this.memoEditAciklama.Text;
+                kasafis.Aciklama = memoEditAciklama.Text;
                 if (AktifBankaHesap != null)
                 {
                     kasafis.BankaHesapId = AktifBankaHesap.ID;
@@ -283,13 +295,13 @@ namespace ObroTia.ModulKooperatif
                     kasafis.CekId = 0;
                     kasafis.SenetId = 0;
                 }
-                kasafis.Aciklama = memoEditAciklama.Text;
-                // On edit, the linked rows are found by the payment method assigned to the slip a
-                // few lines above. They are deleted so that the blocks further down can write them
+                // On edit, the linked rows are found by the payment method the slip was stored
+                // with. They are deleted so that the blocks further down can write them
                 // again instead of adding duplicates.
                 if (gelenid > 0)
                 {
-                    if (kasafis.OdemeSekliTuru == 1)
+                    var eskiOdemeSekliTuru = db.Entry(kasafis).Property(p => p.OdemeSekliTuru).OriginalValue;
+                    if (eskiOdemeSekliTuru == 1)
                     {
                         var silinecekler = db.KasaFisleri.Where(p => p.KooperatifSicilFisId == kasafis.Id);
                         foreach (KasaFisi item in silinecekler.ToList())
@@ -297,7 +309,7 @@ namespace ObroTia.ModulKooperatif
                             db.Entry(item).State = EntityState.Deleted;
                         }
                     }
-                    if (kasafis.OdemeSekliTuru == 0)
+                    if (eskiOdemeSekliTuru == 0)
                     {
                         // HareketModul 39 together with the slip Id marks bank rows that came from
                         // this slip. The same key serves transfers and card terminal payments.
@@ -307,7 +319,7 @@ namespace ObroTia.ModulKooperatif
                             db.Entry(item).State = EntityState.Deleted;
                         }
                     }
-                    if (kasafis.OdemeSekliTuru == 2)
+                    if (eskiOdemeSekliTuru == 2)
                     {
                         var silinecekler = db.BankaHareketleri.Where(p => p.HareketModul == 39 && p.HareketBelgeId == kasafis.Id);
                         foreach (BankaHareketleri item in silinecekler.ToList())
@@ -315,7 +327,7 @@ namespace ObroTia.ModulKooperatif
                             db.Entry(item).State = EntityState.Deleted;
                         }
                     }
-                    if (kasafis.OdemeSekliTuru == 3)
+                    if (eskiOdemeSekliTuru == 3)
                     {
                         // If no cheque matches CekId, cekimorj is null. The resulting exception is
                         // swallowed, and no movement or cheque is removed.
@@ -331,15 +343,18 @@ namespace ObroTia.ModulKooperatif
                         }
                         catch { }
                     }
-                    if (kasafis.OdemeSekliTuru == 4)
+                    if (eskiOdemeSekliTuru == 4)
                     {
                         Senetler senetorj = db.Senetler.Where(cekim => cekim.Id == kasafis.SenetId).FirstOrDefault<Senetler>();
-                        var cekdetsil = db.CekSenetHareketleri.Where(det => det.CekSenetId == senetorj.Id && det.Senet == true);
-                        foreach (CekSenetHareketleri item in cekdetsil.ToList())
+                        if (senetorj != null)
                         {
-                            db.Entry(item).State = EntityState.Deleted;
+                            var cekdetsil = db.CekSenetHareketleri.Where(det => det.CekSenetId == senetorj.Id && det.Senet == true);
+                            foreach (CekSenetHareketleri item in cekdetsil.ToList())
+                            {
+                                db.Entry(item).State = EntityState.Deleted;
+                            }
+                            db.Senetler.Remove(senetorj);
                         }
-                        db.Senetler.Remove(senetorj);
                     }
                     // This save commits the deletions on their own, before any new dependent row
                     // is written.
@@ -485,8 +500,6 @@ namespace ObroTia.ModulKooperatif
                     }
                     else
                     {
-                        // By the time this return runs, the slip is already saved for a new
-                        // record, and on edit the earlier deletions are already committed.
                         FormMesaj.ShowBox("Pos Kodu Hatalıydı Kayıt Yapılmadı.!",
                             "Pos Seçimi Hatalı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                         return;
