@@ -525,6 +525,11 @@ namespace ObroTia.ModulKooperatif
                 SicilKartTopluFisDetaylari belgedetay = new SicilKartTopluFisDetaylari();
 
 
+                // An edited slip drops its earlier account entry here, even when none of its
+                // saved rows remain in the grid.
+                var eskihareket = SqlYaz.SicilKartHareketleri.Where(b => b.TopluOdemeFisId == kasafis.Id).FirstOrDefault();
+                if (eskihareket != null) { SqlYaz.SicilKartHareketleri.Remove(eskihareket); SqlYaz.SaveChanges(); }
+
                 // DataRowCount excludes the new-item row.
                 for (int i = 0; i < gridViewKalemler.DataRowCount; i++)
                 {
@@ -557,6 +562,7 @@ namespace ObroTia.ModulKooperatif
                             // added below stays the only one. The Cek flag is part of the filter
                             // because cheque and note movements share CekSenetId and one table.
                             var mdlsA = SqlYaz.CekSenetHareketleri.Where(det => det.CekSenetId == cekimorj.Id && det.Cek == true);
+                            if (cekimorj != null)
                             foreach (var item in mdlsA.ToList())
                             {
                                 SqlYaz.Entry(item).State = EntityState.Deleted;
@@ -568,6 +574,7 @@ namespace ObroTia.ModulKooperatif
                             senetorj = SqlYaz.Senetler.Where(cekim => cekim.Id == belgedetay.SenetId).FirstOrDefault();
 
                             var mdlsA = SqlYaz.CekSenetHareketleri.Where(det => det.CekSenetId == senetorj.Id && det.Senet == true);
+                            if (senetorj != null)
                             foreach (var item in mdlsA.ToList())
                             {
                                 SqlYaz.Entry(item).State = EntityState.Deleted;
@@ -630,6 +637,7 @@ namespace ObroTia.ModulKooperatif
                         {
                             SqlYaz.SicilKartTopluFisDetaylari.Add(belgedetay);
                             SqlYaz.SaveChanges();
+                            gridViewKalemler.SetRowCellValue(i, "Id", belgedetay.Id);
                         }
 
                         if (belgedetay.Cek == true)
@@ -1063,13 +1071,14 @@ namespace ObroTia.ModulKooperatif
         }
 
         /// <summary>
-        /// Saved rows lose their cheque or note and its movements in the database at once.
+        /// Saved rows lose their detail, cheque or note and its movements in the database at once.
         /// kalemdegisikligivar is then set so that closing asks for a save, which rebuilds the
         /// account entry. Unsaved rows are only removed from the grid, and any failure is
         /// swallowed.
         /// </summary>
         private void satırSilToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (GelenInceleme == true) { return; }
             try
             {
                 using (var SqlYaz = new Erp_EntitiyEntities())
@@ -1117,6 +1126,7 @@ namespace ObroTia.ModulKooperatif
 
                             SqlYaz.Senetler.Remove(senetorj);
                         }
+                        SqlYaz.SicilKartTopluFisDetaylari.Remove(belgedetay);
                         SqlYaz.SaveChanges();
                     }
                     gridViewKalemler.DeleteRow(gridViewKalemler.FocusedRowHandle);
