@@ -464,8 +464,8 @@ namespace ObroTia.ModulKooperatif
                                 faizorani = Convert.ToDecimal(gridViewBakimperyotlari.GetRowCellValue(i, "FaizOrani").ToString());
                             }
                             catch { }
-                            string Aciklama = gridViewBakimperyotlari.GetRowCellValue(i, "Aciklama").ToString();
-                            string PeryotAdi = gridViewBakimperyotlari.GetRowCellValue(i, "PeryotAdi").ToString();
+                            string Aciklama = Convert.ToString(gridViewBakimperyotlari.GetRowCellValue(i, "Aciklama"));
+                            string PeryotAdi = Convert.ToString(gridViewBakimperyotlari.GetRowCellValue(i, "PeryotAdi"));
 
                             // The record number is fetched and advanced once per entry.
                             string NewKayitNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.Kooperatif, 2);
