@@ -75,8 +75,8 @@ namespace ObroTia.ModulKooperatif
                 FormMesaj.ShowBox("Sözleşme Bitiş Tarihi Boş Olamaz!", "Tarih Boş Geçilemez.", 1, FormMesaj.MesajTuru.Hata);
                 return;
             }
-            // An amount that cannot be parsed silently stays 0, and rows are still created with a
-            // zero amount. The same holds for FaizOrani below.
+            // An amount that cannot be parsed shows a message and no rows are created. An interest
+            // rate that cannot be parsed silently stays 0 (FaizOrani below).
             decimal tutar = 0;
             try
             {
@@ -84,6 +84,8 @@ namespace ObroTia.ModulKooperatif
             }
             catch
             {
+                FormMesaj.ShowBox("Tutar Geçersiz!", "Tutar Boş Geçilemez.", 1, FormMesaj.MesajTuru.Hata);
+                return;
             }
             decimal FaizOrani = 0;
             try
@@ -265,9 +267,10 @@ namespace ObroTia.ModulKooperatif
             }
             else if (PeryotTuru == 4) //4 Aylık
             {
-                // Counts calendar months only, ignoring the day. For example, 15 Mar 2024 to 10
-                // Jan 2025 gives (1 - 3) + 12 = 10.
+                // Counts calendar months, less one when adding them to baslangic passes bitis. For
+                // example, 15 Mar 2024 to 10 Jan 2025 gives (1 - 3) + 12 = 10, then 9.
                 var monthDiff = (bitis.Month - baslangic.Month) + 12 * (bitis.Year - baslangic.Year);
+                if (baslangic.AddMonths(monthDiff) > bitis) monthDiff--;
                 // A range under 4 calendar months gives one row on bitis and returns early.
                 if (monthDiff < 4)
                 {
@@ -283,7 +286,7 @@ namespace ObroTia.ModulKooperatif
                     return eklenen;
                 }
                 // monthDiff / 4 is integer division before the conversion, so Math.Floor changes
-                // nothing. For example, 10 / 4 = 2 gives rows on 15 Jul 2024 and 15 Nov 2024.
+                // nothing. For example, 9 / 4 = 2 gives rows on 15 Jul 2024 and 15 Nov 2024.
                 var ayfarki = Convert.ToDecimal(monthDiff / 4);
                 var ayfarkitam = Convert.ToInt32(Math.Floor(ayfarki));
 
@@ -311,6 +314,7 @@ namespace ObroTia.ModulKooperatif
             else if (PeryotTuru == 5) //6 Aylık
             {
                 var monthDiff = (bitis.Month - baslangic.Month) + 12 * (bitis.Year - baslangic.Year);
+                if (baslangic.AddMonths(monthDiff) > bitis) monthDiff--;
                 if (monthDiff < 6)
                 {
                     FormMesaj.ShowBox("Sözleşme Süresi 6 Aydan Küçük Bakım peryodu Sözleşme Son Gününe Tanımlanacak!", "Dikkat!", 50, FormMesaj.MesajTuru.Bilinmeyen);
@@ -347,6 +351,7 @@ namespace ObroTia.ModulKooperatif
             else if (PeryotTuru == 6) //Yıllık
             {
                 var monthDiff = (bitis.Month - baslangic.Month) + 12 * (bitis.Year - baslangic.Year);
+                if (baslangic.AddMonths(monthDiff) > bitis) monthDiff--;
                 if (monthDiff < 12)
                 {
                     FormMesaj.ShowBox("Sözleşme Süresi 1 Yıldan Küçük Bakım peryodu Sözleşme Son Gününe Tanımlanacak!", "Dikkat!", 50, FormMesaj.MesajTuru.Bilinmeyen);
@@ -394,9 +399,9 @@ namespace ObroTia.ModulKooperatif
                 try
                 {
 
-                    // The row handle is used as the list index. This holds only while the grid
-                    // shows peryotlar in list order, with no sorting or filtering.
-                    peryotlar.RemoveAt(gridViewBakimperyotlari.FocusedRowHandle);
+                    // The data source index of the focused row is used as the list index, since the
+                    // grid's data source is a copy of peryotlar in list order.
+                    peryotlar.RemoveAt(gridViewBakimperyotlari.GetDataSourceRowIndex(gridViewBakimperyotlari.FocusedRowHandle));
                     PeryotlariListele();
 
                 }
