@@ -159,6 +159,7 @@ namespace ObroTia.ModulMalzeme
         public static int ShowBox(string text, bool Secmekicinac)
         {
             newMalzemegalerisi = new FormMalzemeGalerisi();
+            if (newMalzemegalerisi.IsDisposed) return 0;
             newMalzemegalerisi.buttonSecveKapat.Visible = true;
             newMalzemegalerisi.gelenrehber = true;
             // An empty title falls back to the default gallery caption.
@@ -171,6 +172,7 @@ namespace ObroTia.ModulMalzeme
                 newMalzemegalerisi.Text = "Malzeme Ve Hizmet Galerisi";
             }
             newMalzemegalerisi.ShowDialog();
+            newMalzemegalerisi.Dispose();
             return RehberDonenMalzemeid;
         }
 
@@ -182,6 +184,7 @@ namespace ObroTia.ModulMalzeme
         public static int ShowBox(string text, bool Secmekicinac, int[] listelenecektur)
         {
             newMalzemegalerisi = new FormMalzemeGalerisi();
+            if (newMalzemegalerisi.IsDisposed) return 0;
             newMalzemegalerisi.buttonSecveKapat.Visible = true;
             newMalzemegalerisi.gelenrehber = true;
             if (text != "")
@@ -194,6 +197,7 @@ namespace ObroTia.ModulMalzeme
             }
             newMalzemegalerisi.listelenecekturler = listelenecektur;
             newMalzemegalerisi.ShowDialog();
+            newMalzemegalerisi.Dispose();
             return RehberDonenMalzemeid;
         }
 
@@ -312,7 +316,11 @@ namespace ObroTia.ModulMalzeme
                 }
 
                 // The row with ID 0 gives the tree a top "TÜM ÜRÜNLER" entry.
-                dt.Rows.Add(0, "TÜM ÜRÜNLER", 0);
+                DataRow kokSatir = dt.NewRow();
+                kokSatir["ID"] = 0;
+                kokSatir["Adi"] = "TÜM ÜRÜNLER";
+                kokSatir["ParentID"] = 0;
+                dt.Rows.Add(kokSatir);
                 treeListSinifAgaci.DataSource = dt;
                 // Focusing the first visible node means the tree starts with a selection.
                 treeListSinifAgaci.FocusedNode = treeListSinifAgaci.GetNodeByVisibleIndex(0);
