@@ -80,6 +80,7 @@ namespace ObroTia.ModulMalzeme
                 kayit.SeriNo5 = textEditSeriNo5.Text;
                 // The serial numbers are saved here, before the material's properties are read.
                 db.SaveChanges();
+                GelenId = kayit.Id;
 
                 //Önce Malzeme Özelliğini Okuyalım
                 Malzeme malz = db.Malzemeler.Where(mal => mal.MalzemeId == GelenMalzemeId).FirstOrDefault();
@@ -176,8 +177,12 @@ namespace ObroTia.ModulMalzeme
                                 {
                                     varsayilan = cevapkaybi.OzellikSecimi;
                                 }
-                                propertyGridControl1.DefaultEditors.Add(typeof(string), combo);
-                                propertyGridControl1.Rows[propertyGridControl1.Rows.Count - 1].Properties.Value = varsayilan;
+                                propertyGridControl1.RepositoryItems.Add(combo);
+                                EditorRow soruSatiri = new EditorRow();
+                                soruSatiri.Properties.Caption = setsoru.OzellikBaslik;
+                                soruSatiri.Properties.RowEdit = combo;
+                                soruSatiri.Properties.Value = varsayilan;
+                                propertyGridControl1.Rows[propertyGridControl1.Rows.Count - 1].ChildRows.Add(soruSatiri);
 
                             }
                         }
