@@ -232,7 +232,10 @@ namespace ObroTia.ModulMalzeme
 
 
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                }
             }
             // Restores the focus with fallbacks: the same row, then the row above, then the last
             // data row.
