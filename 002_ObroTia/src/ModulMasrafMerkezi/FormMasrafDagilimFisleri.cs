@@ -99,7 +99,7 @@ namespace ObroTia.ModulMasrafMerkezi
                     try
                     {
                         // Reading a null Id cell throws on ToString. The surrounding catch then
-                        // swallows the exception, so the action silently does nothing.
+                        // shows the exception to the user.
                         int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                         using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                         {
@@ -107,7 +107,8 @@ namespace ObroTia.ModulMasrafMerkezi
                             {
                                 ErpEntityLibrary.MasrafDagilimFisleri fis = Db.MasrafDagilimFisleri.Where(p => p.Id == id).FirstOrDefault();
                                 // A voucher removed since the list was loaded comes back as null.
-                                // Its Turu is then read inside the try, so no editor opens. Types
+                                // Its Turu is then read inside the try, so no editor opens and the
+                                // error is shown. Types
                                 // other than 51 or 52 also open nothing.
                                 if (fis.Turu == 51)
                                 {
@@ -131,6 +132,7 @@ namespace ObroTia.ModulMasrafMerkezi
                     }
                     catch (Exception ex)
                     {
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
                
@@ -325,6 +327,7 @@ namespace ObroTia.ModulMasrafMerkezi
                     }
                     catch (Exception ex)
                     {
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
                
@@ -415,6 +418,7 @@ namespace ObroTia.ModulMasrafMerkezi
                     }
                     catch (Exception ex)
                     {
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -465,6 +469,7 @@ namespace ObroTia.ModulMasrafMerkezi
                 }
                 catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -493,6 +498,7 @@ namespace ObroTia.ModulMasrafMerkezi
                 }
                 catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
