@@ -52,9 +52,8 @@ namespace ObroTia.ModulMasrafMerkezi
                             this.ActiveControl = textEditFisno;
                             textEditFisno.Focus();
                             
-                            // The number counter for module type 51 is advanced even though
+                            // The number counter for module type 51 is left as it is, since
                             // nothing is saved on this path.
-                            Erp.YeniKayitNumaraArtir(Erp.Modul.MasrafMerkezi, 51);
 
                             return;
 
@@ -85,9 +84,8 @@ namespace ObroTia.ModulMasrafMerkezi
                         this.ActiveControl = textEditFisno;
                         textEditFisno.Focus();
 
-                        // The number counter is advanced here too, although the voucher is not
+                        // The number counter is not advanced again here, since the voucher is not
                         // saved.
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.MasrafMerkezi, 51);
 
                         return;
                     }
@@ -155,6 +153,8 @@ namespace ObroTia.ModulMasrafMerkezi
                 fis.MiktarNetKg = System.Convert.ToDecimal(textEditnetkg.Text);
                 fis.MiktarHacimDs = System.Convert.ToDecimal(textEditHacimds.Text);
 
+                var tran = db.Database.BeginTransaction();
+
 
                 
                 if (gelenid > 0)
@@ -174,9 +174,8 @@ namespace ObroTia.ModulMasrafMerkezi
 
 
                     // This SaveChanges also writes the header fields set above, because fis is
-                    // tracked, so the old detail rows are gone and the header is updated before
-                    // any new row is built. The new rows are written only by the final
-                    // SaveChanges.
+                    // tracked. It runs inside the transaction begun above, so the removal of the
+                    // old detail rows is committed only together with the new rows.
                     db.SaveChanges();
 
                 }
@@ -266,7 +265,7 @@ namespace ObroTia.ModulMasrafMerkezi
                             // This is the quantity in the base unit, for example Miktar 3 with
                             // BrmCarpani 12 gives AnaMiktari 36.
                             AnaMiktari = Miktar * BrmCarpani;
-                            string Brm = gridViewKalemler.GetRowCellValue(i, "Brm").ToString();
+                            string Brm = System.Convert.ToString(gridViewKalemler.GetRowCellValue(i, "Brm"));
 
                             BrmFiyati = 0;
                             try
@@ -523,6 +522,7 @@ namespace ObroTia.ModulMasrafMerkezi
 
                 // All detail rows built in the loop are written by this single call.
                 db.SaveChanges();
+                tran.Commit();
                 FormMesaj.ShowBox(fis.No + " Numaralı Masraf Fişi Kayıt Edildi.(" + fis.Id.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
 
                 try
