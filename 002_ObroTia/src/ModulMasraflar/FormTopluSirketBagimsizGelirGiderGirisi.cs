@@ -43,12 +43,23 @@ namespace ObroTia.ModulMasraflar
         /// </summary>
         private void Kaydet()
         {
-            // Text that cannot be parsed becomes an amount of 0 and a rate of 1, and no message is
-            // shown.
+            // Text that cannot be parsed shows a message and stops the save.
             decimal DovizTutar = 0;
-            try { DovizTutar = Convert.ToDecimal(textEditDovizTutar.Text); } catch { }
+            try { DovizTutar = Convert.ToDecimal(textEditDovizTutar.Text); }
+            catch
+            {
+                FormMesaj.ShowBox(@"Döviz Tutarı Hatalı!",
+                   @"Tutar Hatalı!" , FormMesaj.MesajTuru.Hata);
+                return;
+            }
             decimal KurTutar = 1;
-            try { KurTutar = Convert.ToDecimal(textEditDovizKuru.Text); } catch { }
+            try { KurTutar = Convert.ToDecimal(textEditDovizKuru.Text); }
+            catch
+            {
+                FormMesaj.ShowBox(@"Döviz Kuru Hatalı!",
+                   @"Kur Hatalı!" , FormMesaj.MesajTuru.Hata);
+                return;
+            }
 
             bool BankaKontrolTrue = false;
             bool CariKontrolTrue = false;
@@ -140,6 +151,13 @@ namespace ObroTia.ModulMasraflar
             try { CariId = Convert.ToInt32(gridLookUpEditKodCari.EditValue.ToString()); } catch { }
             int BankaId = 0;
             try { BankaId = Convert.ToInt32(gridLookUpEditKodBanka.EditValue.ToString()); } catch { }
+
+            if (gridLookUpEditAktifSirket.EditValue == null)
+            {
+                FormMesaj.ShowBox(@"Şirket Seçimi Yapılmamış!",
+                   @"Kod Hatalı!" , FormMesaj.MesajTuru.Hata);
+                return;
+            }
 
             // The value is the SirketKodu of the picked company. It is passed to every save call
             // so the entry goes to that company.
