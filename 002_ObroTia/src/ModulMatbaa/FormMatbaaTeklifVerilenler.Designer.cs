@@ -854,7 +854,7 @@ namespace ObroTia.ModulMatbaa
             // navBarItemYazdir
             // 
             this.navBarItemYazdir.Caption = "Yazdır";
-            this.navBarItemYazdir.LargeImageIndex = 2;
+            this.navBarItemYazdir.LargeImageIndex = 12;
             this.navBarItemYazdir.Name = "navBarItemYazdir";
             this.navBarItemYazdir.SmallImage = ((System.Drawing.Image)(resources.GetObject("navBarItemYazdir.SmallImage")));
             this.navBarItemYazdir.SmallImageIndex = 12;
