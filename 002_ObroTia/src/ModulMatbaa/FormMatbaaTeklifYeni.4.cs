@@ -283,9 +283,11 @@ namespace ObroTia.ModulMatbaa
 
                 try
                 {
-                    // Dividing doubles by zero does not throw. With Miktar 0 this gives Infinity,
-                    // or NaN when Brut is also 0, and that value reaches BrmFiyati.
-                    BirimFiyati = brut / Miktar;
+                    // With Miktar 0 no unit price can be derived, so BirimFiyati stays 0.
+                    if (Miktar != 0)
+                    {
+                        BirimFiyati = brut / Miktar;
+                    }
                 }
                 catch
                 {
