@@ -162,9 +162,11 @@ namespace ObroTia.ModulMezbaa
                 {
                     // Any failure here is swallowed, so the menu item then does nothing.
                     int personelid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                    FormHayvan frmhayv = new FormHayvan();
-                    frmhayv.GelenId = personelid;
-                    frmhayv.ShowDialog();
+                    using (FormHayvan frmhayv = new FormHayvan())
+                    {
+                        frmhayv.GelenId = personelid;
+                        frmhayv.ShowDialog();
+                    }
                     // Reload after the dialog closes so edits show, keeping the focused row.
                     listele();
                 }
