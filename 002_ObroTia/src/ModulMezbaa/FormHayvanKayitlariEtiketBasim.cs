@@ -290,11 +290,10 @@ namespace ObroTia.ModulMezbaa
                     // run against an open query.
                     foreach (var item in itemsList.ToList())
                     {
-                        // An animal is printed when box 5 is ticked, when any of boxes 2 to 4 is
-                        // ticked, or when its Etiket1Basim is already true. A null Etiket1Basim
-                        // counts as false, and box 1 does not enter the test. For example, with
-                        // only box 1 ticked, an animal with null Etiket1Basim is skipped.
-                        if (!(item.Etiket1Basim.GetValueOrDefault() == false && checkEditYaz2.Checked == false && checkEditYaz3.Checked == false && checkEditYaz4.Checked == false) || checkEditYaz5.Checked)
+                        // An animal is printed when a ticked box's label is not yet printed for it;
+                        // a null EtiketNBasim counts as not printed. Printing sets all five flags,
+                        // so an animal printed once is not printed again on the next tick.
+                        if ((checkEditYaz1.Checked && item.Etiket1Basim != true) || (checkEditYaz2.Checked && item.Etiket2Basim != true) || (checkEditYaz3.Checked && item.Etiket3Basim != true) || (checkEditYaz4.Checked && item.Etiket4Basim != true) || (checkEditYaz5.Checked && item.Etiket5Basim != true))
                         {
 
                             short etiketkopyasi = 0;
