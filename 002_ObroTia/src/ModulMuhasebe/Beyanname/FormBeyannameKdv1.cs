@@ -229,8 +229,8 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             // 1,000 and deductions 1,300 give -300, so 0 is payable and 300 is carried forward;
             // exactly 0 gives 0 for both.
             double kalanveodenecekkdv = tekvifatsonrasivergitoplam - indirimlericinverigitoplam;
-            // This box receives the tax total, not the base total.
-            textEditToplamMatrah.Text = tekvifatsonrasivergitoplam.ToString("N2");
+            // This box receives the base total.
+            textEditToplamMatrah.Text = tevkifatuygulanmayanmatrahtoplam.ToString("N2");
 
             double sonrakidonemedevirdenkdv = 0;
             try
@@ -454,8 +454,8 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             catch
             {
             }
-            // VergiToplami and HesaplananKDV both take only the non-withheld tax, while
-            // partial-withholding tax goes to KismiVergiToplami. The export-delivery VAT sum fills
+            // VergiToplami takes only the non-withheld tax and HesaplananKDV the combined tax, while
+            // partial-withholding tax also goes to KismiVergiToplami. The export-delivery VAT sum fills
             // three separate fields.
             degerler.Ozel = new Kdv1.Ozel
             {
@@ -476,7 +476,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
                 DigerVergiToplami = digerislemvergitoplam,
                 KismiVergiToplami = kismitevkifatvergitoplam,
                 ToplamMatrah = tevkifatuygulanmayanmatrahtoplam,
-                HesaplananKDV = tevkifatuygulanmayanverigitoplam,
+                HesaplananKDV = tekvifatsonrasivergitoplam,
                 KismiTevkifatUygulananlar = new Kdv1.KismiTevkifatUygulananlar()
                 {
                     KismiTevkifatUygulanan = kismiTevkifatUygulananlar
@@ -584,9 +584,9 @@ namespace ObroTia.ModulMuhasebe.Beyanname
                         var veriler = TabloGetir(ayar.Kdv1MatrahTevkifatSql);
 
                         // Each field is parsed in its own try, so a bad cell leaves only that
-                        // field at its default and the row is still added. The partial, other and
-                        // deduction loops below wrap the whole row instead, so there one bad cell
-                        // drops the row.
+                        // field at its default and the row is still added. The partial loop does
+                        // the same; the other and deduction loops below wrap the whole row
+                        // instead, so there one bad cell drops the row.
                         foreach (DataRow item in veriler.Rows)
                         {
                             Kdv1.TevkifatUygulanmayan tevkifatUygulanmayan = new Kdv1.TevkifatUygulanmayan();
@@ -641,20 +641,43 @@ namespace ObroTia.ModulMuhasebe.Beyanname
                         var veriler = TabloGetir(ayar.Kdv1MatrahKismiTevkifatSql);
                         foreach (DataRow item in veriler.Rows)
                         {
+                            Kdv1.KismiTevkifatUygulanan kismiTevkifatUygulanan = new Kdv1.KismiTevkifatUygulanan();
                             try
                             {
-                                kismiTevkifatUygulananlar.Add(new Kdv1.KismiTevkifatUygulanan
-                                {
-                                    Matrah = Convert.ToDouble(((decimal)item[1]).ToString("N2")),
-                                    Oran = Convert.ToInt32((decimal)item[2]),
-                                    TevkifatOrani = item[3].ToString(),
-                                    Vergi = Convert.ToDouble(((decimal)item[4]).ToString("N2")),
-                                    KismiTevkifatUygulananIslemTuru = item[0].ToString()
-                                });
+                                kismiTevkifatUygulanan.Matrah = Convert.ToDouble(((decimal)item[1]).ToString("N2"));
                             }
                             catch
                             {
                             }
+                            try
+                            {
+                                kismiTevkifatUygulanan.Oran = Convert.ToInt32((decimal)item[2]);
+                            }
+                            catch
+                            {
+                            }
+                            try
+                            {
+                                kismiTevkifatUygulanan.TevkifatOrani = item[3].ToString();
+                            }
+                            catch
+                            {
+                            }
+                            try
+                            {
+                                kismiTevkifatUygulanan.Vergi = Convert.ToDouble(((decimal)item[4]).ToString("N2"));
+                            }
+                            catch
+                            {
+                            }
+                            try
+                            {
+                                kismiTevkifatUygulanan.KismiTevkifatUygulananIslemTuru = item[0].ToString();
+                            }
+                            catch
+                            {
+                            }
+                            kismiTevkifatUygulananlar.Add(kismiTevkifatUygulanan);
                         }
                     }
                     gridControlMatrahKismiTevkifatUygulanan.DataSource = kismiTevkifatUygulananlar.ToList();
