@@ -166,9 +166,10 @@ namespace ObroTia.ModulMuhasebe.Beyanname
                     current.DonemTipi = comboBoxEditDonemTipi.SelectedIndex;// 0 ise aylık 1 ise 3 aylıktır
                     // ay ve yıldan gidecek olan dönemlik tarihlerimi buluyorum
                     DateTime basla = tarihsaatisle.belirli_tarihin_aybas_tarihi(comboBoxEditAy.SelectedIndex + 1, Convert.ToInt32(textEditYil.Text));
-                    // Both bounds are taken from the selected month only. For example, month 2 of
-                    // 2024 gives 1 February and the last day of February.
-                    DateTime bitir = tarihsaatisle.belirli_tarihin_aybitis_tarihi(comboBoxEditAy.SelectedIndex + 1, Convert.ToInt32(textEditYil.Text));
+                    // For monthly both bounds come from the selected month; for quarterly the end is
+                    // the last day of the third month counted from the selected one.
+                    DateTime bitisAyi = comboBoxEditDonemTipi.SelectedIndex == 0 ? basla : basla.AddMonths(2);
+                    DateTime bitir = tarihsaatisle.belirli_tarihin_aybitis_tarihi(bitisAyi.Month, bitisAyi.Year);
                     current.Baslangic = basla;
                     current.Bitis = bitir;
                     current.VergiDairesiKodu = vdkodu;
