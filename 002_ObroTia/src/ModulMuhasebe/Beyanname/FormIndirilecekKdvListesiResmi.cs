@@ -153,6 +153,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
 
 					//kanunen kabul edilmeyenler indirilecekten çıkarılacak
 					var kanunenkabulEdilmeyenler = KanunenKabulEdilmeyenGetir(belge.BelgeId);
+					yazilacakKdv = KdvTutar - (decimal)(belge.TevfikatTutar ?? 0);
 					try
                     {
 						if (kanunenkabulEdilmeyenler != null)
@@ -160,7 +161,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
 							// The withholding is taken back out once, along with the VAT not
 							// accepted by law. With the numbers above and 5 not accepted, this
 							// gives 140 - 5 - 20 = 115.
-							yazilacakKdv = KdvTutar - kanunenkabulEdilmeyenler.KdvTutar - (decimal)belge.TevfikatTutar;
+							yazilacakKdv = KdvTutar - kanunenkabulEdilmeyenler.KdvTutar - (decimal)(belge.TevfikatTutar ?? 0);
 
 						}
 					}
