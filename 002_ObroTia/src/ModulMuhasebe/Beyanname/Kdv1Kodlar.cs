@@ -133,10 +133,6 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             public List<Tamistisna> Tamistisna { get; set; }
         }
 
-        /// <summary>
-        /// Unlike the other exemption items, Madde here is typed as a date, so a text article
-        /// number in this element cannot be read.
-        /// </summary>
         [XmlRoot(ElementName = "istegeBagliTamIstisna")]
         public class IstegeBagliTamIstisna
         {
@@ -144,12 +140,8 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             [XmlElement(ElementName = "kod")]
             public string Kod { get; set; }
 
-            /// <summary>
-            /// The text must be in XML date-time form. Anything else makes the whole file fail to
-            /// load.
-            /// </summary>
             [XmlElement(ElementName = "madde")]
-            public DateTime Madde { get; set; }
+            public string Madde { get; set; }
 
             [XmlElement(ElementName = "aciklama")]
             public string Aciklama { get; set; }
@@ -292,7 +284,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
         }
 
         /// <summary>
-        /// Oran here is typed as a date, unlike the integer rate in the Oran item.
+        /// Oran here is kept as text, unlike the integer rate in the Oran item.
         /// </summary>
         [XmlRoot(ElementName = "kismiTevkifatUygulananIslemTuru")]
         public class KismiTevkifatUygulananIslemTuru
@@ -304,12 +296,8 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             [XmlElement(ElementName = "ad")]
             public string Ad { get; set; }
 
-            /// <summary>
-            /// Like Madde above, the text must be in XML date-time form, or the whole file fails to
-            /// load.
-            /// </summary>
             [XmlElement(ElementName = "oran")]
-            public DateTime Oran { get; set; }
+            public string Oran { get; set; }
         }
 
         [XmlRoot(ElementName = "kismiTevkifatUygulananIslemTurleri")]
