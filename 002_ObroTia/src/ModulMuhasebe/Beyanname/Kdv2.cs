@@ -209,7 +209,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             public string KodVer { get; set; }
             [XmlAttribute(AttributeName = "xsi")]
             public string Xsi { get; set; }
-            [XmlAttribute(AttributeName = "noNamespaceSchemaLocation")]
+            [XmlAttribute(AttributeName = "noNamespaceSchemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
             public string NoNamespaceSchemaLocation { get; set; }
             [XmlText]
             public string Text { get; set; }
