@@ -36,6 +36,7 @@ namespace ObroTia.ModulMuhasebe
                 // double-click handlers all compare against it, so changing this text changes
                 // behaviour.
                 newdovizturleri.buttonSecVeKapat.Text = "Seç";
+                kod = "";
                 try
                 {
                     newdovizturleri.ShowDialog();
@@ -176,7 +177,7 @@ namespace ObroTia.ModulMuhasebe
             {
                 try
                 {
-                    int id = (int)gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "Id");
+                    int id = Convert.ToInt32(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "Id"));
                     Erp_EntitiyEntities db = new Erp_EntitiyEntities();
                     // Only rows that already exist in the table (Id > 0) are removed.
                     if (id > 0)
@@ -298,6 +299,8 @@ namespace ObroTia.ModulMuhasebe
                                 // New rows belong to the company that is currently open.
                                 newhesap.SirketKodu = FormMenu.SirketNo;
                                 db.MuhasebeBilancoPlani.Add(newhesap);
+                                db.SaveChanges();
+                                gridView2.SetRowCellValue(q, "Id", newhesap.Id);
                             }
                             else
                             {
@@ -308,7 +311,7 @@ namespace ObroTia.ModulMuhasebe
                         }
                         else
                         {
-                            int Id = (int)gridView2.GetRowCellValue(q, "Id");
+                            int Id = Convert.ToInt32(gridView2.GetRowCellValue(q, "Id"));
                             MuhasebeBilancoPlani guncellet = db.MuhasebeBilancoPlani.Where(p => p.Id == Id).FirstOrDefault();
                             // The duplicate check runs only when the code changed, and it excludes
                             // this row's own Id.
