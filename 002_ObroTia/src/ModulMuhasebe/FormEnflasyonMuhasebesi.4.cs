@@ -62,7 +62,7 @@ namespace ObroTia.ModulMuhasebe
                     {
                         // The prefix match takes the main account and every sub-account under it,
                         // but only active ones.
-                        foreach (MuhasebeHesapPlani plan in erp.MuhasebeHesapPlani.Where(h => h.Kod.StartsWith(s) && h.Aktif == true))
+                        foreach (MuhasebeHesapPlani plan in erp.MuhasebeHesapPlani.Where(h => h.Kod.StartsWith(s) && h.Aktif == true && h.SirketKodu == FormMenu.SirketNo))
                         {
                             decimal bakiye = 0;
                             try
