@@ -530,7 +530,7 @@ namespace ObroTia.ModulMuhasebe
 
             try
             {
-                vGridControl1.SetCellValue((MultiEditorRow)vGridControl1.FocusedRow, 1, 1, null);
+                vGridControl1.SetCellValue((MultiEditorRow)vGridControl1.FocusedRow, 0, 1, null);
             }
             catch
             {
@@ -553,7 +553,7 @@ namespace ObroTia.ModulMuhasebe
 
                 try
                 {
-                    vGridControl1.SetCellValue((MultiEditorRow)vGridControl1.Rows[i], 1, 1, null);
+                    vGridControl1.SetCellValue((MultiEditorRow)vGridControl1.Rows[i], 0, 1, null);
                 }
                 catch
                 {
