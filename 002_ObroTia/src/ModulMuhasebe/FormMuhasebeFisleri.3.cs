@@ -67,12 +67,11 @@ namespace ObroTia.ModulMuhasebe
                 // or an empty string, even when those columns are visible.
                 if (comboBoxEditOzelRehber.SelectedIndex == 1)
                 {
-                    // The where on department fields drops vouchers that have no department row
-                    // with the same code in the same company, despite DefaultIfEmpty.
+                    // Vouchers that have no department row with the same code in the same company
+                    // are kept through DefaultIfEmpty, with an empty department name.
                     var Ceklist = (from fis in erp.MuhasebeFisleri
                                    where fis.SirketKodu == FormMenu.SirketNo
-                                   from bol in erp.Bolumler.DefaultIfEmpty()
-                                   where bol.BolumKodu == fis.BolumKodu && bol.SirketKodu == fis.SirketKodu
+                                   from bol in erp.Bolumler.Where(b => b.BolumKodu == fis.BolumKodu && b.SirketKodu == fis.SirketKodu).DefaultIfEmpty()
                                    where belgeturleri.Contains((int)fis.Turu)
                                    orderby fis.Id
                                    select new
@@ -217,8 +216,7 @@ namespace ObroTia.ModulMuhasebe
                     // ordering, which one wins among several is not fixed.
                     var Ceklist = (from fis in erp.MuhasebeFisleri
                                    where fis.SirketKodu == FormMenu.SirketNo
-                                   from bol in erp.Bolumler.DefaultIfEmpty()
-                                   where bol.BolumKodu == fis.BolumKodu && bol.SirketKodu == fis.SirketKodu
+                                   from bol in erp.Bolumler.Where(b => b.BolumKodu == fis.BolumKodu && b.SirketKodu == fis.SirketKodu).DefaultIfEmpty()
                                    where belgeturleri.Contains((int)fis.Turu)
                                    orderby fis.Id
                                    select new
