@@ -118,8 +118,7 @@ namespace ObroTia.ModulMuhasebe
             }
         }
         /// <summary>
-        /// Needs edit permission. Any failure after the row check ends silently through the empty
-        /// catch.
+        /// Needs edit permission. Any failure after the row check is shown as an error message.
         /// </summary>
         private void düzenleToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -161,8 +160,9 @@ namespace ObroTia.ModulMuhasebe
                         yfrm.Show();
 
                     }
-                    catch
+                    catch (Exception ert)
                     {
+                        string stxt = FormMesaj.ShowBox("Hata Oluştu :" + ert.ToString() + "\n" + ert.InnerException + "\n" + ert.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
 
@@ -450,8 +450,9 @@ namespace ObroTia.ModulMuhasebe
 
 
                 }
-                catch
+                catch (Exception ert)
                 {
+                    string stxt = FormMesaj.ShowBox("Hata Oluştu :" + ert.ToString() + "\n" + ert.InnerException + "\n" + ert.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
 
             }
@@ -489,8 +490,9 @@ namespace ObroTia.ModulMuhasebe
 
 
                 }
-                catch
+                catch (Exception ert)
                 {
+                    string stxt = FormMesaj.ShowBox("Hata Oluştu :" + ert.ToString() + "\n" + ert.InnerException + "\n" + ert.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
 
             }
@@ -548,7 +550,7 @@ namespace ObroTia.ModulMuhasebe
         }
 
         /// <summary>
-        /// Merging a voucher's lines needs edit permission. Failures are ignored silently.
+        /// Merging a voucher's lines needs edit permission. Failures are shown as an error message.
         /// </summary>
         private void fişKalemleriniBirleştirToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -568,9 +570,9 @@ namespace ObroTia.ModulMuhasebe
                         Erp.MuhasebeFisiKalemBirlestirV1(id, true);
 
                     }
-                    catch
+                    catch (Exception ert)
                     {
-
+                        string stxt = FormMesaj.ShowBox("Hata Oluştu :" + ert.ToString() + "\n" + ert.InnerException + "\n" + ert.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -719,7 +721,7 @@ namespace ObroTia.ModulMuhasebe
                         using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                         {
                             MuhasebeFisleri mfisler1 = db.MuhasebeFisleri.Where(p => p.Id == id).FirstOrDefault();
-                            if (mfisler1.SirketAktarildi != true)
+                            if (mfisler1 != null && mfisler1.SirketAktarildi != true)
                             {
                                 digerSirketeDuzAktar(id);
                             }
@@ -821,9 +823,9 @@ namespace ObroTia.ModulMuhasebe
                         listele();
                     }
                 }
-                catch
+                catch (Exception ert)
                 {
-
+                    string stxt = FormMesaj.ShowBox("Hata Oluştu :" + ert.ToString() + "\n" + ert.InnerException + "\n" + ert.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
