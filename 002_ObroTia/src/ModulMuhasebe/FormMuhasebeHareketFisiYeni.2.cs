@@ -118,12 +118,24 @@ namespace ObroTia.ModulMuhasebe
                 fis.Turu = Convert.ToInt16(gelenbelgeturu);
                 // The type set from gelenbelgeturu is replaced by the number that karekterekadar
                 // returns for the selected item and '-'. If nothing is selected or that text is
-                // not a number, gelenbelgeturu stays. The duplicate-number checks above always use
-                // gelenbelgeturu.
+                // not a number, gelenbelgeturu stays. When the selected type differs, the number is
+                // checked again for uniqueness within that type.
                 try
                 {
                     int denge = Convert.ToInt32(Kutuphanem.stringislem.karekterekadar(comboBoxEditTur.SelectedItem.ToString(), Convert.ToChar("-")));
                     fis.Turu = Convert.ToInt16(denge);
+                    if (denge != gelenbelgeturu)
+                    {
+                        var secilentur = fis.Turu;
+                        var turaramasonuc = db.MuhasebeFisleri.Where(h => h.No.Equals(textEditFisno.Text) && h.Turu == secilentur && h.SirketKodu.Equals(FormMenu.SirketNo) && !h.Id.Equals(gelenid)).Count();
+                        if (turaramasonuc != 0)
+                        {
+                            string mesajt = FormMesaj.ShowBox(textEditFisno.Text + " Numaralı Kayıtlı Bir Muhasebe Fişi Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Muhasebe Fişi Var!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                            ActiveControl = textEditFisno;
+                            textEditFisno.Focus();
+                            return;
+                        }
+                    }
 
                 }
                 catch
