@@ -38,6 +38,7 @@ namespace ObroTia.ModulMuhasebe {
         /// </summary>
         public static string Showbox(int Turu, int KayitId) {
             muhasebefis = new FormMuhasebeHesabiAtamasi();
+            MuhasebeKodu = null;
             muhasebefis.GelenId = KayitId;
             muhasebefis.GelenTur = Turu;
             // Any exception thrown while the dialog is showing is swallowed, and the caller still
@@ -47,9 +48,12 @@ namespace ObroTia.ModulMuhasebe {
             }
             catch {
             }
-            // MuhasebeKodu is static and is assigned only in simpleButtonKaydet_Click, so this
-            // returns whatever value it holds at this point, including one left by an earlier
-            // call.
+            finally {
+                muhasebefis.Dispose();
+            }
+            // MuhasebeKodu is static, cleared at the start of each call and assigned only in
+            // simpleButtonKaydet_Click, so this returns null unless a valid code was saved in
+            // this dialog.
             return MuhasebeKodu;
         }
 
@@ -144,14 +148,14 @@ namespace ObroTia.ModulMuhasebe {
             try {
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities()) {
                     string muhkodu = buttonEditMuhasebeHesabı.Text;
-                    // Assigned before the chart check, so the caller receives the typed text even
-                    // when no account matches.
-                    MuhasebeKodu = muhkodu;
+                    // Assigned only after the chart check passes, so the caller never receives a
+                    // code that matches no account.
                     // The code must exist in the current company's chart (FormMenu.SirketNo) with
                     // an exact match on Kod. If it does not, nothing is saved, no message is shown
                     // and the dialog stays open.
                     MuhasebeHesapPlani hsp = db.MuhasebeHesapPlani.Where(p => p.SirketKodu == FormMenu.SirketNo && p.Kod == muhkodu).FirstOrDefault();
                     if (hsp != null) {
+                        MuhasebeKodu = muhkodu;
                         //Stok malzeme
 
                         if (GelenTur == 0) {
@@ -338,8 +342,7 @@ namespace ObroTia.ModulMuhasebe {
         }
 
         /// <summary>
-        /// Runs a query on every text change. When nothing matches, the name box keeps its previous
-        /// value.
+        /// Runs a query on every text change. When nothing matches, the name box is cleared.
         /// </summary>
         private void buttonEditMuhasebeHesabı_EditValueChanged(object sender, EventArgs e) {
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities()) {
@@ -347,6 +350,9 @@ namespace ObroTia.ModulMuhasebe {
                 MuhasebeHesapPlani hsp = db.MuhasebeHesapPlani.Where(p => p.SirketKodu == FormMenu.SirketNo && p.Kod == muhkodu).FirstOrDefault();
                 if (hsp != null) {
                     textEditMuhasebeHesabıAdi.Text = hsp.Adi;
+                }
+                else {
+                    textEditMuhasebeHesabıAdi.Text = "";
                 }
             }
         }
