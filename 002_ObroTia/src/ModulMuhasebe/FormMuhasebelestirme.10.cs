@@ -80,6 +80,7 @@ namespace ObroTia.ModulMuhasebe
                     Tutar = 0
 
                 };
+                var islem = dbx.Database.BeginTransaction();
                 dbx.MuhasebeFisleri.Add(mf);
                 // The header must be saved here so mf.Id exists before the lines and depreciation
                 // rows reference it.
@@ -172,6 +173,7 @@ namespace ObroTia.ModulMuhasebe
 
                 // Lines, the total and the posted flags are committed together in this one save.
                 dbx.SaveChanges();
+                islem.Commit();
 
 
                 //yuvarlama kontrolü
