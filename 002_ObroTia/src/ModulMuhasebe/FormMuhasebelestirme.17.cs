@@ -80,7 +80,7 @@ namespace ObroTia.ModulMuhasebe
                                     // whole slip and logs it by Id.
                                     borc.Alacak = detay.Net.Value;
                                     borc.HesapId = MuhasebeHesaplari.Id;
-                                    borc.KarsiHesapId = MuhasebeHesaplarikarsi.Id;
+                                    if (MuhasebeHesaplarikarsi != null) borc.KarsiHesapId = MuhasebeHesaplarikarsi.Id;
 
                                     try
                                     {
@@ -264,7 +264,7 @@ namespace ObroTia.ModulMuhasebe
                                     // the same amount.
                                     borc.Alacak = detay.Net.Value;
                                     borc.HesapId = MuhasebeHesaplari.Id;
-                                    borc.KarsiHesapId = MuhasebeHesaplarikarsi.Id;
+                                    if (MuhasebeHesaplarikarsi != null) borc.KarsiHesapId = MuhasebeHesaplarikarsi.Id;
 
                                     try
                                     {
@@ -424,7 +424,7 @@ namespace ObroTia.ModulMuhasebe
                                     // Credit side of the scrap pair, for the line's Net.
                                     borc.Alacak = detay.Net.Value;
                                     borc.HesapId = MuhasebeHesaplari.Id;
-                                    borc.KarsiHesapId = MuhasebeHesaplarikarsi.Id;
+                                    if (MuhasebeHesaplarikarsi != null) borc.KarsiHesapId = MuhasebeHesaplarikarsi.Id;
 
                                     try
                                     {
@@ -583,7 +583,7 @@ namespace ObroTia.ModulMuhasebe
                                     // Credit side of the shortage pair.
                                     borc.Alacak = detay.Net.Value;
                                     borc.HesapId = MuhasebeHesaplari.Id;
-                                    borc.KarsiHesapId = MuhasebeHesaplarikarsi.Id;
+                                    if (MuhasebeHesaplarikarsi != null) borc.KarsiHesapId = MuhasebeHesaplarikarsi.Id;
 
                                     try
                                     {
@@ -743,7 +743,7 @@ namespace ObroTia.ModulMuhasebe
                                     // Credit on the surplus account for the line's Net.
                                     borc.Alacak = detay.Net.Value;
                                     borc.HesapId = MuhasebeHesaplari.Id;
-                                    borc.KarsiHesapId = MuhasebeHesaplarikarsi.Id;
+                                    if (MuhasebeHesaplarikarsi != null) borc.KarsiHesapId = MuhasebeHesaplarikarsi.Id;
 
                                     try
                                     {
