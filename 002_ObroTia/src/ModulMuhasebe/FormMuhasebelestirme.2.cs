@@ -135,12 +135,13 @@ namespace ObroTia.ModulMuhasebe
 
                                 MuhasebeFisDetayi md = new MuhasebeFisDetayi();
 
-                                // If the customer account is missing, this line is logged and left
-                                // out. The loop goes on, and the lines that did resolve are still
-                                // saved after it.
+                                // If the customer account is missing, this line is logged and the
+                                // method returns before the save, so no entry is written for the
+                                // slip.
                                 if (muhasebeHesapCari == null)
                                 {
                                     HataYaz(belgem.No + " Numaralı Banka Fişinde Muhasebe Kodu Eksik Satırları Var " + " Cari Hesabı. Cari :" + carim.Adi);
+                                    return;
                                 }
                                 else
                                 {
@@ -796,17 +797,17 @@ namespace ObroTia.ModulMuhasebe
                                 // and the catch at the end abandons the slip.
                                 md.Alacak = (decimal)bahkahareket.Alacak;
                                 md.Borc = (decimal)bahkahareket.Borc;
-                                // The commission goes on whichever side the line uses. Alacak 500
-                                // with Komisyon 5 gives a credit of 505. A line with no positive
-                                // credit gets the commission added to its debit instead, e.g. Borc
-                                // 500 becomes 505.
+                                // The commission goes on the credit line only. Alacak 500 with
+                                // Komisyon 5 gives a credit of 505. The debit line of a transfer
+                                // carries the same Komisyon as its credit line, so it keeps its
+                                // own amount and writes no commission line.
                                 if (md.Alacak > 0)
                                 {
                                     md.Alacak = md.Alacak + komisyon;
                                 }
                                 else
                                 {
-                                    md.Borc = md.Borc + komisyon;
+                                    komisyon = 0;
                                 }
                                 md.Aciklama = bahkahareket.Aciklama;
                                 md.HesapId = muhasebeHesap.Id;
@@ -848,9 +849,8 @@ namespace ObroTia.ModulMuhasebe
                                 {
                                     MuhasebeFisDetayi md3 = new MuhasebeFisDetayi();
 
-                                    // The commission line is always a debit, whichever side the
-                                    // bank line is on. With the credit of 505 above, the 5 debit
-                                    // leaves 500 net, the line's own amount.
+                                    // The commission line is a debit. With the credit of 505
+                                    // above, the 5 debit leaves 500 net, the line's own amount.
                                     md3.Borc = komisyon;
                                     md3.Alacak = 0;
 
@@ -1530,7 +1530,8 @@ namespace ObroTia.ModulMuhasebe
                                 }
                             }
                         }
-                        // In the simple layout d is never set, so that entry is always saved.
+                        // In the simple layout d is never set. A missing bank, interest or
+                        // principal account leaves HesapId 0, and the save's check refuses it.
                         if (d == false)
                         {
                             if (this.MuhasebeFisiKaydetBanka(belgem.Tarih.Value, belgem.ID,
@@ -1800,26 +1801,26 @@ namespace ObroTia.ModulMuhasebe
                                 }
                                 else
                                 {
-                                    // A missing bank account sets d, which stops every save check
-                                    // from this line on.
+                                    // A missing bank account sets d, and then the slip is not
+                                    // saved.
                                     d = true;
                                     HataYaz(belgem.No + " Numaralı Banka Fişinde Muhasebe Kodu Eksik Satırları Var " + " Banka " +
                                          " Hesabı. Banka :" + bankam.HesapAdi);
                                 }
                             }
+                        }
 
-                            if (d == false)
+                        if (d == false)
+                        {
+                            if (this.MuhasebeFisiKaydetBanka(belgem.Tarih.Value, belgem.ID,
+                                      " Banka Fişi ," + bankaisimi,
+                                        MuhasebeDetay, 0) == true)
                             {
-                                if (this.MuhasebeFisiKaydetBanka(bahkahareket.Tarih.Value, belgem.ID,
-                                          " Banka Fişi ," + bankaisimi,
-                                            MuhasebeDetay, 0) == true)
-                                {
-                                    LogYaz(belgem.No + " Numaralı Banka Fişi Muhasebeleştirilidi.");
-                                }
-                                else
-                                {
-                                    HataYaz(belgem.No + " Numaralı Banka Fişi Muhasebeleştirilemedi!!!!.");
-                                }
+                                LogYaz(belgem.No + " Numaralı Banka Fişi Muhasebeleştirilidi.");
+                            }
+                            else
+                            {
+                                HataYaz(belgem.No + " Numaralı Banka Fişi Muhasebeleştirilemedi!!!!.");
                             }
                         }
                     }
