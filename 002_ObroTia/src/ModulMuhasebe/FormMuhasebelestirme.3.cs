@@ -73,6 +73,11 @@ namespace ObroTia.ModulMuhasebe
                         ErpEntityLibrary.Dovizturleri doviz = arvm.Dovizturleri.Where(dov => dov.DovizTuru == carihar.DovizTuru).FirstOrDefault();
                         if (belgem.Turu == 2)
                         {
+                            if (bank == null)
+                            {
+                                HataYaz(belgem.No + " Numaralı Cari Hareket Fişinde Muhasebe Kodu Eksik Satırları Var  Banka  Hesabı.");
+                                continue;
+                            }
                             string bankaMuhasebekodu = bank.MuhasebeKoduVisa;
                             string Bankaaciklma = bank.HesapAdi + "," + bank.HesapKodu;
                             // Account plan rows are matched by code within the active company
@@ -198,6 +203,11 @@ namespace ObroTia.ModulMuhasebe
                         {
                             // Uses the card bank's credit account code, not the POS bank's card
                             // collection code.
+                            if (bankab == null)
+                            {
+                                HataYaz(belgem.No + " Numaralı Cari Hareket Fişinde Muhasebe Kodu Eksik Satırları Var  Banka  Hesabı.");
+                                continue;
+                            }
                             string bankaMuhasebekodu = bankab.MuhasebeKoduKredi;
                             string Bankaaciklama = bankab.HesapAdi + "," + bankab.HesapKodu;
                             ErpEntityLibrary.MuhasebeHesapPlani bankahesap = arvm.MuhasebeHesapPlani.Where(p => p.Kod == bankaMuhasebekodu && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
