@@ -177,10 +177,10 @@ namespace ObroTia.ModulMuhasebe
                             // the second the cheque or note account. Each branch builds a fresh
                             // list, so vouchers never share lines.
                             MuhasebeFisDetayi cekoded = new MuhasebeFisDetayi();
-                            // The voucher is built only when the counter account was found.
-                            // Otherwise nothing is saved for this movement, and the missing
-                            // customer code is logged with the customer name.
-                            if (carihesap != null)
+                            // The voucher is built only when the counter and cheque accounts were
+                            // found. Otherwise nothing is saved for this movement, and the missing
+                            // code is logged with the customer name.
+                            if (carihesap != null && cekhesabi != null)
                             {
                                 // Cari hesap satırı
                                 if (belgem.Turu == 2)
@@ -819,7 +819,7 @@ namespace ObroTia.ModulMuhasebe
 
                                 else
                                 {
-                                    HataYaz(belgem.No.ToString() + " Numaralı Çek Bordrosunda Muhasebe Kodu Eksik Satırları Var " + " Banka" + " Çek Hesabı. Banka :" + cekbankasi.HesapAdi);
+                                    HataYaz(belgem.No.ToString() + " Numaralı Çek Bordrosunda Muhasebe Kodu Eksik Satırları Var " + " Banka" + " Çek Hesabı. Banka :" + banka.HesapAdi);
                                 }
 
 
@@ -1208,7 +1208,7 @@ namespace ObroTia.ModulMuhasebe
 
                                 else
                                 {
-                                    HataYaz(belgem.No.ToString() + " Numaralı Çek Bordrosunda Muhasebe Kodu Eksik Satırları Var " + " Banka" + " Çek Hesabı. Banka :" + cekbankasi.HesapAdi);
+                                    HataYaz(belgem.No.ToString() + " Numaralı Senet Bordrosunda Muhasebe Kodu Eksik Satırları Var " + " Banka" + " Senet Hesabı. Banka :" + banka.HesapAdi);
                                 }
 
 
@@ -1391,7 +1391,7 @@ namespace ObroTia.ModulMuhasebe
 
                                     }
                                     mftler.Add(cekoded2);
-                                    if (MuhasebeFisiKaydetCekBordrosu(belgem.Tarih.Value, belgem.ID, " Senet Bordrosu ," + carihesapadi, mftler))
+                                    if (MuhasebeFisiKaydetSenetBordrosu(belgem.Tarih.Value, belgem.ID, " Senet Bordrosu ," + carihesapadi, mftler))
                                     {
 
                                         LogYaz(belgem.No.ToString() + " Numaralı Senet Bordrosu Muhasebeleştirilidi.");
@@ -1494,7 +1494,7 @@ namespace ObroTia.ModulMuhasebe
 
                                     }
                                     mftler.Add(cekoded2);
-                                    if (MuhasebeFisiKaydetCekBordrosu(belgem.Tarih.Value, belgem.ID, " Senet Bordrosu ," + carihesapadi, mftler))
+                                    if (MuhasebeFisiKaydetSenetBordrosu(belgem.Tarih.Value, belgem.ID, " Senet Bordrosu ," + carihesapadi, mftler))
                                     {
 
                                         LogYaz(belgem.No.ToString() + " Numaralı Senet Bordrosu Muhasebeleştirilidi.");
