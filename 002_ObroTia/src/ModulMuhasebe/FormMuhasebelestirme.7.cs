@@ -26,20 +26,20 @@ namespace ObroTia.ModulMuhasebe
                     List<MuhasebeFisDetayi> detaylar,
                     string AmbarKodu)
         {
-            // Each of these three blocks drops the last two characters when the text ends in a
+            // Each of these three blocks drops the last character when the text ends in a
             // comma, so at most three trailing commas are trimmed. For example, "Ref 7," becomes
-            // "Ref ". A one-character "," would make Substring throw.
+            // "Ref 7". A one-character "," becomes empty.
             if (stringislem.Sagdan(Ekaciklama, 1) == ",")
             {
-                Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 2);
+                Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 1);
             }
             if (stringislem.Sagdan(Ekaciklama, 1) == ",")
             {
-                Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 2);
+                Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 1);
             }
             if (stringislem.Sagdan(Ekaciklama, 1) == ",")
             {
-                Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 2);
+                Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 1);
             }
             // Nothing is written unless the lines balance and every account is found. The message
             // reports sonfark from this check.
