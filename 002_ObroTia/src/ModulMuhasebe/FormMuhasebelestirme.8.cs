@@ -81,6 +81,7 @@ namespace ObroTia.ModulMuhasebe
                 genelhre.YevmiyeNo = -1;
                 genelhre.Tutar = 0;
 
+                var tx = db.Database.BeginTransaction();
                 db.MuhasebeFisleri.Add(genelhre);
                 // Once this save runs, the header row is stored with Tutar 0 and keeps that value
                 // until the second SaveChanges.
@@ -172,6 +173,7 @@ namespace ObroTia.ModulMuhasebe
                 hre.MuhasebeFisId = genelhre.Id;
 
                 db.SaveChanges(); // Tüm kalemleri ve fiş bilgilerini kaydet
+                tx.Commit();
 
                 // YuvarlamaDuzelt
                 if (FormMenu.AktifSirket.MuhasebelestirmeAnindaYuvarlamaYapilsin == true)
@@ -253,6 +255,7 @@ namespace ObroTia.ModulMuhasebe
                 genelhre.YevmiyeNo = -1;
                 genelhre.Tutar = 0;
 
+                var tx = db.Database.BeginTransaction();
                 db.MuhasebeFisleri.Add(genelhre);
                 // The header must be saved first so its Id exists for each line's FisId. From here
                 // on it stays stored with Tutar 0 until the second save.
@@ -332,6 +335,7 @@ namespace ObroTia.ModulMuhasebe
                 hre.MuhasebeFisId = genelhre.Id;
 
                 db.SaveChanges();
+                tx.Commit();
 
                 // YuvarlamaDuzelt
                 if (FormMenu.AktifSirket.MuhasebelestirmeAnindaYuvarlamaYapilsin == true)
@@ -412,6 +416,7 @@ namespace ObroTia.ModulMuhasebe
                 genelhre.YevmiyeNo = -1;
                 genelhre.Tutar = 0;
 
+                var tx = db.Database.BeginTransaction();
                 db.MuhasebeFisleri.Add(genelhre);
                 db.SaveChanges();
 
@@ -487,6 +492,7 @@ namespace ObroTia.ModulMuhasebe
                 hre.MuhasebeFisId = genelhre.Id;
 
                 db.SaveChanges();
+                tx.Commit();
 
                 // YuvarlamaDuzelt
                 if (FormMenu.AktifSirket.MuhasebelestirmeAnindaYuvarlamaYapilsin == true)
