@@ -34,14 +34,14 @@ namespace ObroTia.ModulMuhasebe.MuhasebeKodlari
                 // The bar's maximum is the document count. ReportProgress passes the success count
                 // rather than a percentage, and ProgressChanged writes that count straight into
                 // EditValue.
-                progressBarControl1.Properties.Maximum = kacTaneBelge;
+                this.Invoke(new MethodInvoker(() => progressBarControl1.Properties.Maximum = kacTaneBelge));
                 int basarili = 0;
                 foreach (var belge in Belgeler)
                 {
                     try
                     {
                         // Each document is saved on the UI thread. basarili is only touched there.
-                        this.BeginInvoke(new MethodInvoker(() =>
+                        this.Invoke(new MethodInvoker(() =>
                         {
                             bool kayit = BelgeAcKaydet(belge.BelgeId);
                             if (kayit)
