@@ -75,11 +75,11 @@ namespace ObroTia.ModulPerakende
                             // A row with BelgeId 0, whether missing or unreadable, is never
                             // transferred. Type "FIS" passes false as the third argument, and
                             // every other type passes true.
-                            if (MaxEId != 0 && (Tipi == "FIS"))
+                            if (MaxEId != 0 && perakendekasa != null && (Tipi == "FIS"))
                             {
                                 KasaFaturaAktar(MaxEId, posid, false, Tarih, Cari, GenelToplam, perakendekasa.AmbarKodu, Belgeno, perakendekasa, false, NakitO, KrediKartO, TicketO);
                             }
-                            else if (MaxEId != 0)
+                            else if (MaxEId != 0 && perakendekasa != null)
                             {
                                 KasaFaturaAktar(MaxEId, posid, true, Tarih, Cari, GenelToplam, perakendekasa.AmbarKodu, Belgeno, perakendekasa, false, NakitO, KrediKartO, TicketO);
                             }
