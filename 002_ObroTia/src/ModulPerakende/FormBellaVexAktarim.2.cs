@@ -588,6 +588,7 @@ namespace ObroTia.ModulPerakende
                                 cariHareketi.GirisCikisKodu = -1;
                                 cariHareketi.Alacak = 0;
                                 cariHareketi.Borc = belge.GenelToplam;
+                                cariHareketi.AcikTutar = cariHareketi.Borc;
 
                             }
                             else
@@ -595,6 +596,7 @@ namespace ObroTia.ModulPerakende
                                 cariHareketi.GirisCikisKodu = 1;
                                 cariHareketi.Alacak = (decimal?)belge.GenelToplam;
                                 cariHareketi.Borc = 0;
+                                cariHareketi.AcikTutar = cariHareketi.Alacak;
                             }
                             cariHareketi.Tutar = belge.GenelToplam;
 
@@ -624,7 +626,7 @@ namespace ObroTia.ModulPerakende
 
 
                         //Nakit
-                        if (Nakit > 0)
+                        else if (Nakit > 0)
                         {
 
                             try
@@ -687,6 +689,8 @@ namespace ObroTia.ModulPerakende
                             }
                             catch { }
                         }
+
+                        veriTabani.SaveChanges();
 
                         Invoke(new EmptyDelegate(delegate ()
                         {
