@@ -232,9 +232,9 @@ namespace ObroTia.ModulPerakende
             try
             {
                 // This is built from what is currently in the text boxes, not from the saved row,
-                // so settings can be tested before saving. Connect Timeout=0 makes SqlClient wait
-                // with no time limit.
-                SqlConnection sqlPosBaglanti = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlPosDatabase.Text + ";MultipleActiveResultSets=True;Connect Timeout=0");
+                // so settings can be tested before saving. SqlClient's default connect timeout
+                // applies.
+                SqlConnection sqlPosBaglanti = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlPosDatabase.Text + ";MultipleActiveResultSets=True");
            
 
                 sqlPosBaglanti.Open();
@@ -300,7 +300,14 @@ namespace ObroTia.ModulPerakende
             // asked to enter and save them first.
             if (ParametreGetir())
             {
-                Baglan();
+                try
+                {
+                    Baglan();
+                }
+                catch (Exception H)
+                {
+                    FormMesaj.ShowBox("Hata Oluştu :" + H.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                }
             }
             else
             {
@@ -315,7 +322,7 @@ namespace ObroTia.ModulPerakende
             System.Threading.Thread.Sleep(2000);
 
             // The open connection is kept in the field and reused by both listing methods.
-            SqlPosBaglanti = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlPosDatabase.Text + ";MultipleActiveResultSets=True;Connect Timeout=0");
+            SqlPosBaglanti = new SqlConnection("workstation id=Evrorel;packet size=4096;user id=" + textEditSqlKullaniciAdi.Text + ";password =" + textEditSqlParola.Text + ";data source=" + textEditSqlSunucu.Text + ";persist security info=False;Trusted_Connection=False;initial catalog=" + textEditSqlPosDatabase.Text + ";MultipleActiveResultSets=True");
             SqlPosBaglanti.Open();
             if (SqlPosBaglanti.State == ConnectionState.Open)
             {
@@ -390,13 +397,13 @@ namespace ObroTia.ModulPerakende
                     // register 3 gives "1520-3", which must equal Ozelkod on the ERP document.
                     string referans = dttable.Rows[I]["BelgeId"].ToString() + "-" + dttable.Rows[I]["PosId"].ToString();
 
-                    // The ERP match window is the whole day of the start date, from its midnight
-                    // up to the next midnight. Receipts from later days in the range are looked up
-                    // on the start day only. tarih does not change inside the loop, so every
-                    // iteration gets the same window.
+                    // The ERP match window is the whole day of the receipt's own date, from its
+                    // midnight up to the next midnight. tarih is only normalised here for the
+                    // listing below.
                     tarih = tarih.Date;
-                    DateTime bitis = tarih.AddDays(1);
-                    IQueryable<Belgeler> belg = db.Belgeler.Where(b => b.Tarih >= tarih && b.Tarih < bitis && b.Ozelkod == referans);
+                    DateTime gun = System.Convert.ToDateTime(dttable.Rows[I]["Tarih"]).Date;
+                    DateTime bitis = gun.AddDays(1);
+                    IQueryable<Belgeler> belg = db.Belgeler.Where(b => b.Tarih >= gun && b.Tarih < bitis && b.Ozelkod == referans);
                     try
                     {
                         // Sum over a nullable column gives null when no document matches, and
