@@ -211,11 +211,17 @@ namespace ObroTia.ModulPerakende
 					}
 					iat.i++;
 				}
-				FormMesaj.ShowBox("Plu Aktarımı Tamamlandı. Ncr Mağaza Kasa Tera Programından Plu Aktarım Yapabilirsiniz. ", "İşlem Tamam", 20, FormMesaj.MesajTuru.Ok);
-				this.progressBarControlMalzemeAktarim.EditValue = 100;
+				base.Invoke(new FormNcrAktarim.EmptyDelegate(delegate
+				{
+					FormMesaj.ShowBox("Plu Aktarımı Tamamlandı. Ncr Mağaza Kasa Tera Programından Plu Aktarım Yapabilirsiniz. ", "İşlem Tamam", 20, FormMesaj.MesajTuru.Ok);
+					this.progressBarControlMalzemeAktarim.EditValue = 100;
+				}));
 				if (this.comboBoxEditMalzemeCariAktarimSekli.SelectedIndex == 0)
 				{
-					this.simpleButtonMalzemeAktar.Enabled = true;
+					base.Invoke(new FormNcrAktarim.EmptyDelegate(delegate
+					{
+						this.simpleButtonMalzemeAktar.Enabled = true;
+					}));
 				}
 				else
 				{
@@ -297,9 +303,12 @@ namespace ObroTia.ModulPerakende
 						this.progressBarControlMalzemeAktarim.EditValue = System.Convert.ToInt32(TamamlananOran);
 					}));
 				}
-				FormMesaj.ShowBox("Cari Aktarımı Tamamlandı. Ncr Mağaza Kasa Tera Programından Plu Aktarım Yapabilirsiniz. ", "İşlem Tamam", 20, FormMesaj.MesajTuru.Ok);
-				this.progressBarControlMalzemeAktarim.EditValue = 100;
-				this.simpleButtonMalzemeAktar.Enabled = true;
+				base.Invoke(new FormNcrAktarim.EmptyDelegate(delegate
+				{
+					FormMesaj.ShowBox("Cari Aktarımı Tamamlandı. Ncr Mağaza Kasa Tera Programından Plu Aktarım Yapabilirsiniz. ", "İşlem Tamam", 20, FormMesaj.MesajTuru.Ok);
+					this.progressBarControlMalzemeAktarim.EditValue = 100;
+					this.simpleButtonMalzemeAktar.Enabled = true;
+				}));
 			}
 		}
 
@@ -495,15 +504,15 @@ namespace ObroTia.ModulPerakende
 		private void ToplamlariHesaplaLogaylaKarsilastir()
 		{
 			double toplam = 0.0;
-			try
+			for (int i = 0; i < this.gridViewKasa.DataRowCount; i++)
 			{
-				for (int i = 0; i < this.gridViewKasa.DataRowCount; i++)
+				try
 				{
 					toplam += System.Convert.ToDouble(this.gridViewKasa.GetRowCellValue(i, "TOPLAM").ToString());
 				}
-			}
-			catch
-			{
+				catch
+				{
+				}
 			}
 			this.textBoxToplam.Text = toplam.ToString("N2");
 			double logoToplami = 0.0;
