@@ -51,8 +51,12 @@ namespace ObroTia.ModulPerakende
                                     break;
                                 }
                             }
-                            tarihMetni = gridViewKasa.GetRowCellValue(hi, "TARIH").ToString();
-                            ozelKod = gridViewKasa.GetRowCellValue(hi, "MAGAZA_NO").ToString() + gridViewKasa.GetRowCellValue(hi, "TERMINAL_NO").ToString() + gridViewKasa.GetRowCellValue(hi, "KASIYER_NO").ToString() + gridViewKasa.GetRowCellValue(hi, "HAREKET_NO").ToString();
+                            if (gridSatirNo == -1)
+                            {
+                                continue;
+                            }
+                            tarihMetni = gridViewKasa.GetRowCellValue(gridSatirNo, "TARIH").ToString();
+                            ozelKod = gridViewKasa.GetRowCellValue(gridSatirNo, "MAGAZA_NO").ToString() + gridViewKasa.GetRowCellValue(gridSatirNo, "TERMINAL_NO").ToString() + gridViewKasa.GetRowCellValue(gridSatirNo, "KASIYER_NO").ToString() + gridViewKasa.GetRowCellValue(gridSatirNo, "HAREKET_NO").ToString();
                             // Duplicate-check key built from the till id plus the store, terminal,
                             // cashier and receipt numbers, joined without separators. For example,
                             // till 3 with "12", "4", "7" and "105" gives "P31247105".
@@ -71,6 +75,7 @@ namespace ObroTia.ModulPerakende
                             }
                             else
                             {
+                                DbContextTransaction islem = null;
                                 try
                                 {
                                     // kalemler is refilled for every receipt by
@@ -148,26 +153,26 @@ namespace ObroTia.ModulPerakende
                                         }
                                         MalzemeAmbarlari ma = db.MalzemeAmbarlari.Where(a => a.AmbarKodu == aktifkasa.AmbarKodu && a.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
                                         rbb.AmbarId = ma.ID;
-                                        rbb.Aciklama = gridViewKasa.GetRowCellValue(hi, "HAREKET_NO").ToString();
+                                        rbb.Aciklama = gridViewKasa.GetRowCellValue(gridSatirNo, "HAREKET_NO").ToString();
                                         // The salesperson is optional. When there is no match, the
                                         // exception is swallowed and PlasiyerId stays unset.
                                         try { rbb.PlasiyerId = db.Plasiyer.Where(s => s.SirketKodu == FormMenu.SirketNo && s.Kodu == aktifkasa.SatisTemsilcisiKodu).FirstOrDefault().PlasiyerId; } catch { }
 
-                                        // KasaToplam stays 0 if TOPLAM is missing or does not
+                                        // The receipt fails if TOPLAM is missing or does not
                                         // parse. Convert.ToDecimal uses the current culture.
                                         decimal KasaToplam = 0;
                                         try
                                         {
                                             KasaToplam = Convert.ToDecimal(gridViewKasa.GetRowCellValue(gridSatirNo, "TOPLAM").ToString());
                                         }
-                                        catch { }
+                                        catch { throw; }
 
                                         decimal araToplam = 0;
                                         decimal kdvToplam = 0;
                                         foreach (FisKalemi fk in kalemler)
                                         {
                                             araToplam = araToplam + fk.GenelTutar;
-                                            kdvToplam = kdvToplam + ((fk.GenelTutar / (1 + fk.KdvOrani)) / 100 * fk.KdvOrani);
+                                            kdvToplam = kdvToplam + ((fk.GenelTutar / (1 + fk.KdvOrani / 100)) / 100 * fk.KdvOrani);
                                         }
                                         decimal ai1 = 0;
                                         // Discount percent that brings the receipt's line total
@@ -285,6 +290,7 @@ namespace ObroTia.ModulPerakende
                                         rbb.GenelIskTutar1 = Convert.ToDecimal(((araToplam - kdvToplam) / 100) * ai1);
                                         // Saving here makes the generated BelgeId available to the
                                         // ledger entry and to the detail lines that refer to it.
+                                        islem = db.Database.BeginTransaction();
                                         db.Belgeler.Add(rbb);
                                         db.SaveChanges();
 
@@ -483,8 +489,8 @@ namespace ObroTia.ModulPerakende
                                                 rb.GenelTutar = rb.Net + rb.Kdv;
                                                 rb.BelgeId = rbb.BelgeId;
                                                 db.BelgeDetaylari.Add(rb);
-                                                // Each line is saved as soon as it is built, so the
-                                                // lines of a failed receipt remain linked to its
+                                                // Each line is saved as soon as it is built, and the
+                                                // lines of a failed receipt are rolled back with its
                                                 // header.
                                                 db.SaveChanges();
                                                 net = net + rb.Net.Value;
@@ -516,19 +522,24 @@ namespace ObroTia.ModulPerakende
                                                 imt.GirisCikisKodu = -1;
                                                 imt.Alacak = 0;
                                                 imt.Borc = rbb.GenelToplam;
+                                                imt.AcikTutar = imt.Borc;
                                             }
                                             else
                                             {
                                                 imt.GirisCikisKodu = 1;
                                                 imt.Alacak = rbb.GenelToplam;
                                                 imt.Borc = 0;
+                                                imt.AcikTutar = imt.Alacak;
                                             }
                                             imt.Tutar = rbb.GenelToplam;
+                                            imt.DovizTutar = rbb.DovizGenelToplam;
                                         }
 
                                         // This save persists the header totals and, when a
                                         // customer exists, the final ledger amounts.
                                         db.SaveChanges();
+                                        islem.Commit();
+                                        islem.Dispose();
                                         EmptyDelegate emps = () =>
                                         {
                                             gridViewKasa.SetRowCellValue(gridSatirNo, "DURUM", "Aktarıldı");
@@ -538,6 +549,10 @@ namespace ObroTia.ModulPerakende
                                 }
                                 catch (Exception ex)
                                 {
+                                    if (islem != null)
+                                    {
+                                        islem.Dispose();
+                                    }
                                     EmptyDelegate emp = () =>
                                     {
                                         gridViewKasa.SetRowCellValue(gridSatirNo, "DURUM", "Hata " + ex.ToString());
