@@ -158,12 +158,18 @@ namespace ObroTia.ModulPerakende
                             {
                                 aktifCariKod = db.Cariler.Where(c => c.Kodu == AktifCariKodu && c.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
 
-                                belge.CariId = aktifCariKod.CariId;
+                                if (aktifCariKod != null)
+                                {
+                                    belge.CariId = aktifCariKod.CariId;
+                                }
                             }
                         }
 
                         MalzemeAmbarlari aktifambar = db.MalzemeAmbarlari.Where(a => a.AmbarKodu == aktifkasa.AmbarKodu && a.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                        belge.AmbarId = aktifambar.ID;//Ambar Kodu
+                        if (aktifambar != null)
+                        {
+                            belge.AmbarId = aktifambar.ID;//Ambar Kodu
+                        }
 
                         belge.Aciklama = gridViewKasa.GetRowCellValue(gridSatirNo, "HAREKET_NO").ToString();
                         try
@@ -182,11 +188,12 @@ namespace ObroTia.ModulPerakende
                         try
                         {
                             // Convert.ToDecimal parses the grid text with the current culture. If
-                            // parsing fails, the value stays 0.
+                            // parsing fails, the sum of the line totals is used.
                             benGenelToplam = Convert.ToDecimal((gridViewKasa.GetRowCellValue(gridSatirNo, "TOPLAM").ToString()));
                         }
                         catch
                         {
+                            benGenelToplam = kalemler.Sum(k => k.GenelTutar);
                         }
                         decimal fisGenelToplam = 0;
                         decimal kdvtoplam = 0;
@@ -194,7 +201,7 @@ namespace ObroTia.ModulPerakende
 
                         {
                             fisGenelToplam += kalm.GenelTutar;
-                            kdvtoplam += (kalm.GenelTutar / (1 + kalm.KdvOrani) / 100 * kalm.KdvOrani);
+                            kdvtoplam += (kalm.GenelTutar / (1 + kalm.KdvOrani / 100) / 100 * kalm.KdvOrani);
                         }
 
 
@@ -205,7 +212,7 @@ namespace ObroTia.ModulPerakende
                         // This is the whole-sale discount as a percentage, comparing the grid
                         // total to the sum of the line totals. For example, line totals of 200 and
                         // a grid total of 190 give (95 - 100) * -1 = 5%. If TOPLAM could not be
-                        // read (so it is 0), the result is 100%. If the line totals are 0, this
+                        // read, the line totals are used, so the result is 0%. If the line totals are 0, this
                         // throws and the row shows "Hata".
                         benGenelOran = (((Convert.ToDecimal(benGenelToplam) / fisGenelToplam) * 100) - 100) * -1;
 
@@ -218,7 +225,7 @@ namespace ObroTia.ModulPerakende
                         // other text, and empty or null text defaults to TEMELFATURA. Other
                         // customers get an e-archive invoice (scenario 4) only when the company is
                         // an e-archive user.
-                        if (aktifCariKod.Efatura == true)
+                        if (aktifCariKod != null && aktifCariKod.Efatura == true)
                         {
                             belge.Efatura = true;
                             belge.EFaturaTipi = 0;
@@ -567,7 +574,7 @@ namespace ObroTia.ModulPerakende
                         }
 
                         // The totals are the sums of the saved lines. The ledger entry was first
-                        // written without a total, so Borc/Alacak and Tutar are set again here and
+                        // written without a total, so Borc/Alacak, AcikTutar and Tutar are set again here and
                         // saved at the next SaveChanges. This only reaches the database when ch
                         // was added, which happens only when a customer was found.
                         if (belge != null)
@@ -584,12 +591,14 @@ namespace ObroTia.ModulPerakende
                                 ch.GirisCikisKodu = -1;
                                 ch.Alacak = 0;
                                 ch.Borc = belge.GenelToplam;
+                                ch.AcikTutar = ch.Borc;
                             }
                             else
                             {
                                 ch.GirisCikisKodu = 1;
                                 ch.Alacak = belge.GenelToplam;
                                 ch.Borc = 0;
+                                ch.AcikTutar = ch.Alacak;
                             }
                             ch.Tutar = belge.GenelToplam;
                         }
