@@ -157,7 +157,7 @@ namespace ObroTia.ModulPerakende
                         foreach (var kalem in kalemler)
                         {
                             KdvDahilDetayFiyatToplam = KdvDahilDetayFiyatToplam + kalem.GenelTutar;
-                            satiskdv = satiskdv + ((kalem.GenelTutar / (1 + kalem.KdvOrani) / 100) * kalem.KdvOrani);
+                            satiskdv = satiskdv + ((kalem.GenelTutar / (1 + kalem.KdvOrani / 100m) / 100) * kalem.KdvOrani);
                         }
 
                         decimal fisiskonto = 0;
@@ -543,7 +543,7 @@ namespace ObroTia.ModulPerakende
                             aktifplk.GenelToplam = Fatura;
                             aktifplk.DovizGenelToplam = aktifplk.GenelToplam;
                             // The account entry was filled in before any line existed, when
-                            // GenelToplam was not yet computed. Debit, credit and amount are set
+                            // GenelToplam was not yet computed. Debit, credit, open amount and amount are set
                             // again here from the summed totals and written by the SaveChanges
                             // below. When no account was selected, aktifscari was never added to
                             // the context, so nothing here is saved.
@@ -552,12 +552,14 @@ namespace ObroTia.ModulPerakende
                                 aktifscari.GirisCikisKodu = -1; // cari giris çıkış kodları  -1 borçlandırmayı yada stok çıkışını , 1 alacaklandırmayı yada stok ekleme işlemini bildirir.
                                 aktifscari.Alacak = 0;
                                 aktifscari.Borc = aktifplk.GenelToplam;
+                                aktifscari.AcikTutar = aktifscari.Borc;
                             }
                             else
                             {
                                 aktifscari.GirisCikisKodu = 1;
                                 aktifscari.Alacak = aktifplk.GenelToplam;
                                 aktifscari.Borc = 0;
+                                aktifscari.AcikTutar = aktifscari.Alacak;
                             }
 
                             aktifscari.Tutar = aktifplk.GenelToplam;
