@@ -248,6 +248,7 @@ namespace ObroTia.ModulPerakende
 
               
             int kvo = 0;
+            double iptalTutar = 0;
             
             int AltSatirSayisi = Convert.ToInt32(hareket.Substring(38, 4));
             int HareketinIlkSatiriSirasi = liste.IndexOf(hareket);
@@ -277,7 +278,7 @@ namespace ObroTia.ModulPerakende
                     Decimal KdvDecimal = Convert.ToDecimal(KdvOrani1);
                     Decimal MiktarDecimal = Convert.ToDecimal(Miktar);
                     kvo = Convert.ToInt32(KdvOrani1) / 100;
-                    var IptalKodu = liste[i].Substring(55, 1);
+                    var IptalKodu = liste[i].Length > 55 ? liste[i].Substring(55, 1) : "";
                     if (IptalKodu == "1")
                     {
                         IptalKalem = true;
@@ -308,7 +309,7 @@ namespace ObroTia.ModulPerakende
                     Decimal FiyatDecimal = Convert.ToDecimal(Tutar) / 100;
 
                     string FiyatYazi = FiyatDecimal.ToString("0.00").Replace(",", ".");
-                    string Aciklama = sqlsorgularım.sqloku("TOP 1 Adi", "Malzemeler", "SirketKodu='" + FormMenu.SirketNo + "' and Kodu LIKE '" + MalKodu.Replace("'", "''") + "'");
+                    string Aciklama = sqlsorgularım.sqloku("TOP 1 Adi", "Malzemeler", "SirketKodu='" + FormMenu.SirketNo + "' and Kodu = '" + MalKodu.Replace("'", "''") + "'");
                     double DonduruluenFiyatDecimal = Convert.ToDouble(FiyatDecimal) / (1 + (kvo / 100));
                     try
                     {
@@ -316,6 +317,7 @@ namespace ObroTia.ModulPerakende
                         {
                             // Cancelled lines are still listed, marked by the prefix on the name.
                             dt.Rows.Add(MalKodu, "IPTAL SATIR-" + Aciklama, Miktar, FiyatDecimal, kvo, Miktar * Convert.ToDouble(FiyatDecimal), barkod);
+                            iptalTutar += Miktar * Convert.ToDouble(FiyatDecimal);
                         }
                         else
                         {
@@ -380,7 +382,7 @@ namespace ObroTia.ModulPerakende
                 }
             }
             // Column 5 is Tutar, counted from zero.
-            double top = Datatable_islem.datatable_sutun_alttopla(dt, 5);
+            double top = Datatable_islem.datatable_sutun_alttopla(dt, 5) - iptalTutar;
             dt.Rows.Add(" ","Toplam ", null, null, null, top);
             FormDataView frm = new FormDataView();
             frm.GelenTablo = dt;
