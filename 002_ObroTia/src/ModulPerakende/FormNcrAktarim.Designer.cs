@@ -63,6 +63,13 @@ namespace ObroTia.ModulPerakende
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             simpleButtonAktar.Enabled = true;
+            if (e.Error != null)
+            {
+                labelControlDurum.Text = "Aktarım Hatası.";
+                richTextBoxAktarimLog.Text = richTextBoxAktarimLog.Text + "\nAktarım Hatası: " + e.Error.Message;
+                labelControlDurum.ForeColor = System.Drawing.Color.Red;
+                return;
+            }
             progressBarControl.EditValue = 100;
             labelControlDurum.Text = "Aktarım Tamamlandı.";
             labelControlDurum.ForeColor = System.Drawing.Color.Green;
