@@ -210,9 +210,11 @@ namespace ObroTia.ModulPerakende
 
         void HareketleriListele()
         {
-            // Only these four lists are reset here; the irsaliyeli, diplomatik and iade lists are
-            // not.
+            // The line list and every per-type transaction list are reset here.
             logSatirListe.Clear();
+            irsaliyeliHareketListesi.Clear();
+            diplomatikHareketListesi.Clear();
+            iadeHareketListesi.Clear();
             fisliHareketListesi.Clear();
             faturaliHareketListesi.Clear();
             toplamHareketListesi.Clear();
@@ -220,10 +222,12 @@ namespace ObroTia.ModulPerakende
             {
                 // Each file is read with the register's LogEncoding; Encoding.GetEncoding throws
                 // for a null or unknown name.
-                StreamReader file = new StreamReader(KayitlarinOkunacagiKlasor + @"\" + logDosyaListe[i], Encoding.GetEncoding(AktifYkasaEncoding));
-                while ((satir = file.ReadLine()) != null)
+                using (StreamReader file = new StreamReader(KayitlarinOkunacagiKlasor + @"\" + logDosyaListe[i], Encoding.GetEncoding(AktifYkasaEncoding)))
                 {
-                    logSatirListe.Add(satir);
+                    while ((satir = file.ReadLine()) != null)
+                    {
+                        logSatirListe.Add(satir);
+                    }
                 }
             }
             // liste refers to the same list object as logSatirListe, not a copy.
@@ -437,7 +441,7 @@ namespace ObroTia.ModulPerakende
             richTextBoxAktarimLogNorm.Text = richTextBoxAktarimLogNorm.Text + "\nFatura Kayıt :" + belgeno;
             richTextBoxAktarimLogNorm.SelectionStart = richTextBoxAktarimLogNorm.Text.Length;
             richTextBoxAktarimLogNorm.ScrollToCaret();
-            richTextBoxAktarimLog.Text = richTextBoxAktarimLog.Text + "\nKalem  Bulunamadı:" + satir[1].ToString().Trim();
+            richTextBoxAktarimLog.Text = richTextBoxAktarimLog.Text + "\nKalem  Bulunamadı:" + satir?[1].ToString().Trim();
             richTextBoxAktarimLog.SelectionStart = richTextBoxAktarimLog.Text.Length;
             richTextBoxAktarimLog.ScrollToCaret();
             richTextBoxAktarimLog.Text = richTextBoxAktarimLog.Text + "\n___________________";
