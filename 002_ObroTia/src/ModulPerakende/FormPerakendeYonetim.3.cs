@@ -68,15 +68,15 @@ namespace ObroTia.ModulPerakende
                 }
 
 
-                // Inner join, so only documents with at least one collection row are included; the
+                // Only documents with at least one collection row are included; the
                 // company filter keeps other companies' documents out.
                 var sorgu = from o in erp.PerakendeGelenBelgeler
-                join p in erp.PerakedenGelenBelgeTahsilati on o.Id equals p.PerakendeBelgeId where p.PerakendeBelgeId == o.Id && o.Tarih >= baslangic && o.Tarih <= bitis && o.AmbarKodu== ambarkodu  && o.SirketKodu == FormMenu.SirketNo
+                where erp.PerakedenGelenBelgeTahsilati.Any(p => p.PerakendeBelgeId == o.Id) && o.Tarih >= baslangic && o.Tarih <= bitis && o.AmbarKodu== ambarkodu  && o.SirketKodu == FormMenu.SirketNo
                 select new {
                 // Local-currency value is the foreign amount times its rate, e.g. 100 × 30.5 =
                 // 3050.
                 TutarTry = o.DovTutarGenel * o.DovKuru,
-                TahsilatTry = p.DovizTutar * p.DovizKuru,
+                TahsilatTry = erp.PerakedenGelenBelgeTahsilati.Where(p => p.PerakendeBelgeId == o.Id).Sum(p => p.DovizTutar * p.DovizKuru),
                           PlasiyerKodu = o.PlasiyerKodu,
                     PlasiyerAdi = erp.Plasiyer.FirstOrDefault(p => p.Kodu == o.PlasiyerKodu).Adi};
 
