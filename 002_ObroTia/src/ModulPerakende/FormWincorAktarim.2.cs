@@ -72,12 +72,18 @@ namespace ObroTia.ModulPerakende
                     if (carikodu != null && carikodu != "")
                     {
                         cari = (from c in baglanti.Cariler where c.Kodu == carikodu && c.SirketKodu == FormMenu.SirketNo select c).FirstOrDefault();
-                        belge.CariId = cari.CariId;
+                        if (cari != null)
+                        {
+                            belge.CariId = cari.CariId;
+                        }
                     }
 
 
                     MalzemeAmbarlari ambarlar = (from a in baglanti.MalzemeAmbarlari where a.AmbarKodu == ambarkodu && a.SirketKodu == FormMenu.SirketNo select a).FirstOrDefault();
-                    belge.AmbarId = ambarlar.ID;
+                    if (ambarlar != null)
+                    {
+                        belge.AmbarId = ambarlar.ID;
+                    }
                     if (gridLookUpEditBolum.EditValue != null)
                     {
                         belge.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
@@ -403,11 +409,11 @@ namespace ObroTia.ModulPerakende
 
                             try
                             {
-                                // Parse failures leave the quantity at its default.
+                                // Parse failures leave the quantity at 0.
                                 // Convert.ToDecimal parses with the current culture.
                                 hareket2.AnaMiktari = Convert.ToDecimal(satir[2].ToString());
                             }
-                            catch { }
+                            catch { hareket2.AnaMiktari = 0; }
                             hareket2.Miktar = hareket2.AnaMiktari;
 
 
@@ -444,7 +450,7 @@ namespace ObroTia.ModulPerakende
                             // discount amount, using the value after discount plus the discount as
                             // the base. Example: value 108 and discount 12 give 12 / 120 * 100 =
                             // 10.
-                            if (Isk1 < 1)
+                            if (Isk1 < 1 && (Brut + Isk) != 0)
                             {
                                 Isk1 = (Isk / (Brut + Isk)) * 100;
                             }
@@ -464,7 +470,7 @@ namespace ObroTia.ModulPerakende
                             // Converts the receipt's VAT-inclusive, pre-discount amount into a
                             // VAT-exclusive unit price, since arvs is 1 and arvt is 100. Example:
                             // Brut 120, quantity 2, VAT 20 gives 60 / 1.20 = 50.
-                            hareket2.BrmFiyati = (Brut / (decimal)hareket2.Miktar) / ((decimal)arvs + ((decimal)hareket2.KdvOran / (decimal)arvt));
+                            hareket2.BrmFiyati = hareket2.Miktar == 0 ? 0 : (Brut / (decimal)hareket2.Miktar) / ((decimal)arvs + ((decimal)hareket2.KdvOran / (decimal)arvt));
 
 
                             hareket2.Brut = hareket2.BrmFiyati * hareket2.Miktar;
@@ -608,6 +614,7 @@ namespace ObroTia.ModulPerakende
                                     hareket.Borc = 0;
                                 }
                                 hareket.Tutar = belge.GenelToplam;
+                                hareket.AcikTutar = belge.GenelToplam;
 
                             }
 
