@@ -17,9 +17,9 @@ namespace ObroTia.ModulMuhasebe
             using (var context = new Erp_EntitiyEntities())
             {
                 var baslangic = dateEdit1.DateTime.Date;
-                // For a chosen day, the end bound is that day at 23:59:59.099.
+                // For a chosen day, the end bound is that day at 23:59:59.999.
                 var bitis = dateEdit2.DateTime.Date
-                            .AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+                            .AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
                 // Records with no matching asset are dropped, and Muhasebelesti null or false both
                 // count as unposted.
                 var query = context.DemirbasAmortisman

@@ -24,11 +24,11 @@ namespace ObroTia.ModulMuhasebe
     {
         private void DekontMuhasebelestir()
         {
-            DateTime bitis = dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+            DateTime bitis = dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
             using (Erp_EntitiyEntities ent = new Erp_EntitiyEntities())
             {
                 // Finds vouchers of the current company that are valid (Durumu 0), not yet posted
-                // and not hidden. The end bound is the chosen end day at 23:59:59.099. The where
+                // and not hidden. The end bound is the chosen end day at 23:59:59.999. The where
                 // on bol keeps only vouchers with a matching Bolumler row for the same branch and
                 // company.
                 var Fisler = (from carifis in ent.DekontFisleri

@@ -31,7 +31,7 @@ namespace ObroTia.ModulMuhasebe
 
         DateTime BitisTarihi()
         {
-            return dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+            return dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
         }
 
         // Alış/satış faturaları: verilen türdeki geçerli, muhasebeleşmemiş faturalar tarih sırasıyla.
