@@ -428,16 +428,16 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
    }
 
    private int MuhasebeFisiKaydet(DateTime tarih, string Ekaciklama, List<FormMuhasebelestirme.MuhasebeFisDetayi> detaylar) {
-      // When the text ends in a comma, the last two characters are dropped. The same check repeats
-      // up to three times.
+      // When the text ends in a comma, that comma is dropped. The same check repeats up to three
+      // times.
       if (Kutuphanem.stringislem.Sagdan(Ekaciklama, 1) == ",") {
-         Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 2);
+         Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 1);
       }
       if (Kutuphanem.stringislem.Sagdan(Ekaciklama, 1) == ",") {
-         Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 2);
+         Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 1);
       }
       if (Kutuphanem.stringislem.Sagdan(Ekaciklama, 1) == ",") {
-         Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 2);
+         Ekaciklama = Ekaciklama.Substring(0, Ekaciklama.Length - 1);
       }
       var eklenenid = false;
       using (Erp_EntitiyEntities db = new()) {
