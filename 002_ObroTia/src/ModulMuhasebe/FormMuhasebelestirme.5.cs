@@ -1121,7 +1121,7 @@ namespace ObroTia.ModulMuhasebe
                                     {
                                     }
                                     itemfisdetaylari.Add(md1);
-                                    if (MuhasebeFisiKaydetCekBordrosu(belgem.Tarih.Value, belgem.ID, " Senet Bordrosu ," + adi, itemfisdetaylari))
+                                    if (MuhasebeFisiKaydetSenetBordrosu(belgem.Tarih.Value, belgem.ID, " Senet Bordrosu ," + adi, itemfisdetaylari))
                                     {
                                         LogYaz(belgem.No + " Numaralı Senet Bordrosu Muhasebeleştirilidi.");
                                     }
@@ -1209,7 +1209,7 @@ namespace ObroTia.ModulMuhasebe
                                     {
                                     }
                                     itemfisdetaylari.Add(md1);
-                                    if (MuhasebeFisiKaydetCekBordrosu(belgem.Tarih.Value, belgem.ID, " Senet Bordrosu ," + adi, itemfisdetaylari))
+                                    if (MuhasebeFisiKaydetSenetBordrosu(belgem.Tarih.Value, belgem.ID, " Senet Bordrosu ," + adi, itemfisdetaylari))
                                     {
                                         LogYaz(belgem.No + " Numaralı Senet Bordrosu Muhasebeleştirilidi.");
                                     }
