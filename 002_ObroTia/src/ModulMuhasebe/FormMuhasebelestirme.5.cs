@@ -660,7 +660,7 @@ namespace ObroTia.ModulMuhasebe
                                 {
                                     // No continue is needed after these two messages, because no
                                     // later branch can match a Turu of 4.
-                                    HataYaz(belgem.No + " Numaralı Çek Bordrosunda Muhasebe Kodu Eksik Satırları Var  Banka Çek Hesabı. Banka :" + bankahesap.HesapAdi);
+                                    HataYaz(belgem.No + " Numaralı Çek Bordrosunda Muhasebe Kodu Eksik Satırları Var  Banka Çek Hesabı. Banka :" + belgembanka.HesapAdi);
                                 }
                             }
                             if (belgem.IslemBordroTuru == 2)
@@ -961,7 +961,7 @@ namespace ObroTia.ModulMuhasebe
                                 }
                                 else
                                 {
-                                    HataYaz(belgem.No + " Numaralı Çek Bordrosunda Muhasebe Kodu Eksik Satırları Var  Banka Çek Hesabı. Banka :" + bankahesap.HesapAdi);
+                                    HataYaz(belgem.No + " Numaralı Senet Bordrosunda Muhasebe Kodu Eksik Satırları Var  Banka Senet Hesabı. Banka :" + belgembanka.HesapAdi);
                                     continue;
                                 }
                             }
