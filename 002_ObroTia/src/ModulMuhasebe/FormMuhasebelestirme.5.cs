@@ -144,7 +144,7 @@ namespace ObroTia.ModulMuhasebe
                             // KarsiHesapId, so debits always equal credits.
                             List<MuhasebeFisDetayi> itemfisdetaylari = new List<MuhasebeFisDetayi>();
                             MuhasebeFisDetayi md = new MuhasebeFisDetayi();
-                            if (cariulkesi != null)
+                            if (cariulkesi != null && butce != null)
                             {
                                 // Example for a received 1,500 cheque: the customer row is Borc
                                 // 1500 / Alacak 0 and the portfolio row is Borc 0 / Alacak 1500.
@@ -213,9 +213,9 @@ namespace ObroTia.ModulMuhasebe
                             }
                             else
                             {
-                                // A missing customer account is reported with the customer's name
-                                // and only this line is skipped. The other lines of the slip are
-                                // still posted.
+                                // A missing customer or cheque account is reported with the
+                                // customer's name and only this line is skipped. The other lines of
+                                // the slip are still posted.
                                 HataYaz(belgem.No + " Numaralı Çek Bordrosunda Muhasebe Kodu Eksik Satırları Var  Cari  Hesap. Cari :" + cari.Adi);
                                 // continue skips the remaining type checks for this line. Since a
                                 // slip's Turu matches only one branch, this has the same effect as
