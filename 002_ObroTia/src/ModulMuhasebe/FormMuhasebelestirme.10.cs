@@ -259,6 +259,7 @@ namespace ObroTia.ModulMuhasebe
                     Tutar = 0
 
                 };
+                var islem = dbx.Database.BeginTransaction();
                 dbx.MuhasebeFisleri.Add(mf);
                 // Saved early so mf.Id is available for FisId and for dkn.MuhasebeFisId.
                 dbx.SaveChanges();
@@ -343,6 +344,7 @@ namespace ObroTia.ModulMuhasebe
 
 
                 dbx.SaveChanges();
+                islem.Commit();
 
 
                 //yuvarlama kontrolü

@@ -98,10 +98,11 @@ namespace ObroTia.ModulMuhasebe
                     YevmiyeNo = -1,
                     Tutar = 0
                 };
+                var tx = db.Database.BeginTransaction();
                 db.MuhasebeFisleri.Add(fis);
                 // The header is saved first so that fis.Id exists for the detail lines and the
-                // source document. If a later step throws, this header stays stored without its
-                // lines.
+                // source document. It is committed only with its lines, so if a later step
+                // throws, nothing of this voucher stays stored.
                 db.SaveChanges();
                 decimal tutar = 0;
                 if ((checkEditKalemBirlesitir.Checked) || flag)
@@ -214,6 +215,7 @@ namespace ObroTia.ModulMuhasebe
                 belgem.Muhasebelesti = true;
                 belgem.MuhasebeFisId = fis.Id;
                 db.SaveChanges();
+                tx.Commit();
                 // Rounding runs after the lines are saved, because it works from the stored
                 // voucher id.
                 if (FormMenu.AktifSirket.MuhasebelestirmeAnindaYuvarlamaYapilsin == true)
@@ -286,6 +288,7 @@ namespace ObroTia.ModulMuhasebe
                     YevmiyeNo = -1,
                     Tutar = 0
                 };
+                var tx = db.Database.BeginTransaction();
                 db.MuhasebeFisleri.Add(fis);
                 db.SaveChanges();
                 decimal tutar = 0;
@@ -380,6 +383,7 @@ namespace ObroTia.ModulMuhasebe
                 belgem.Muhasebelesti = true;
                 belgem.MuhasebeFisId = fis.Id;
                 db.SaveChanges();
+                tx.Commit();
 
                 // For Turu 91, the cash record pointed to by KasaFisId is also marked with this
                 // voucher. That record must exist, or kf is null and the save fails.
@@ -459,6 +463,7 @@ namespace ObroTia.ModulMuhasebe
                     YevmiyeNo = -1,
                     Tutar = 0
                 };
+                var tx = db.Database.BeginTransaction();
                 db.MuhasebeFisleri.Add(fis);
                 db.SaveChanges();
                 decimal tutar = 0;
@@ -559,6 +564,7 @@ namespace ObroTia.ModulMuhasebe
                 }
                 // The header total, the slip mark and the movement link are saved together.
                 db.SaveChanges();
+                tx.Commit();
                 if (FormMenu.AktifSirket.MuhasebelestirmeAnindaYuvarlamaYapilsin == true)
                 {
                     ErpModulMuhasebe mm = new ErpModulMuhasebe();

@@ -82,10 +82,11 @@ namespace ObroTia.ModulMuhasebe
                 fis.Ozelkod = "";
                 fis.YevmiyeNo = -1;
                 fis.Tutar = 0;
+                var tx = context.Database.BeginTransaction();
                 context.MuhasebeFisleri.Add(fis);
                 // Saving the header here makes the database assign fis.Id. Each line's FisId and
                 // the batch's MuhasebeFisId use it below, and without this save they would get 0.
-                // From this point the header stays saved even if a later step throws.
+                // It is committed only with the lines, so a later step that throws leaves nothing.
                 context.SaveChanges();
                 decimal kalemtoplami = 0;
 
@@ -201,6 +202,7 @@ namespace ObroTia.ModulMuhasebe
 
                 bordro.MuhasebeFisId = fis.Id;
                 context.SaveChanges();
+                tx.Commit();
                 // Rounding runs after that save because it works from the stored voucher id. Its
                 // result is not checked and does not change the return value.
                 if (FormMenu.AktifSirket.MuhasebelestirmeAnindaYuvarlamaYapilsin == true)
@@ -270,6 +272,7 @@ namespace ObroTia.ModulMuhasebe
                 fis.Ozelkod = "";
                 fis.YevmiyeNo = -1;
                 fis.Tutar = 0;
+                var tx = context.Database.BeginTransaction();
                 context.MuhasebeFisleri.Add(fis);
                 // Assigns fis.Id, which the lines and the batch link below depend on.
                 context.SaveChanges();
@@ -372,6 +375,7 @@ namespace ObroTia.ModulMuhasebe
                 bordro.MuhasebeFisId = fis.Id;
                 // Lines, total, posted flag and voucher link are saved together here.
                 context.SaveChanges();
+                tx.Commit();
                 if (FormMenu.AktifSirket.MuhasebelestirmeAnindaYuvarlamaYapilsin == true)
                 {
                     ErpModulMuhasebe controllermuh = new ErpModulMuhasebe();
@@ -441,6 +445,7 @@ namespace ObroTia.ModulMuhasebe
                 fis.Turu = 1;
                 fis.YevmiyeNo = -1;
                 fis.Tutar = 0;
+                var tx = context.Database.BeginTransaction();
                 context.MuhasebeFisleri.Add(fis);
                 // Assigns fis.Id, which the lines and the MuhasebeFisId link below depend on.
                 context.SaveChanges();
@@ -543,6 +548,7 @@ namespace ObroTia.ModulMuhasebe
                 bordro.MuhasebeFisId = fis.Id;
                 // Lines, total, posted flag and voucher link are saved together here.
                 context.SaveChanges();
+                tx.Commit();
                 if (FormMenu.AktifSirket.MuhasebelestirmeAnindaYuvarlamaYapilsin == true)
                 {
                     //tablonun id numarası girilir           
