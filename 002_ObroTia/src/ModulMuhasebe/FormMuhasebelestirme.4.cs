@@ -52,9 +52,13 @@ namespace ObroTia.ModulMuhasebe
                             }
                             var banka = entDetay.BankaHesaplari.Where(bank => bank.ID == BankaKartId).FirstOrDefault();
                             var dil = entDetay.Dovizturleri.Where(dov => (int)dov.DovizTuru == carihar.DovizTuru).FirstOrDefault();
-                            // If no bank account matched, banka is null here. The exception goes
-                            // to the outer catch, which abandons this and every remaining movement
-                            // of the document.
+                            // If no bank account matched, this movement is logged and skipped; the
+                            // remaining movements of the document are still posted.
+                            if (banka == null)
+                            {
+                                HataYaz(belgem.No + " Numaralı Cari Hareket Fişinde Muhasebe Kodu Eksik Satırları Var  Banka  Hesabı.");
+                                continue;
+                            }
                             string bankaMuhasebekodu = banka.MuhasebeKoduNakit;
                             string aciklama = banka.HesapAdi + "," + banka.HesapKodu;
                             // Both ledger lookups are limited to the current company, so a code
