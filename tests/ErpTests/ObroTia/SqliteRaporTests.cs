@@ -206,6 +206,52 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// A transfer of 500 with a commission of 5 from bank B1 to bank B2, written as the program
+        /// writes transfers (both legs carry the commission), is posted as one balanced slip: B1's
+        /// account is credited 505, B2's debited 500 and the expense account debited 5, once.
+        /// </summary>
+        [Fact]
+        public void KomisyonluVirmanDenkMuhasebelestirilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int gonderen, alan;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    foreach (var kod in new[] { "102.01", "102.02", "780.01" })
+                        erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { SirketKodu = "001", Kod = kod, Adi = "Hesap " + kod });
+                    var b1 = new BankaHesaplari { SirketKodu = "001", HesapKodu = "B1", HesapAdi = "Ziraat TL", MuhasebeKoduNakit = "102.01", MuhasebeKoduMasraf = "780.01" };
+                    var b2 = new BankaHesaplari { SirketKodu = "001", HesapKodu = "B2", HesapAdi = "Vakıf TL", MuhasebeKoduNakit = "102.02", MuhasebeKoduMasraf = "780.01" };
+                    erp.BankaHesaplari.Add(b1);
+                    erp.BankaHesaplari.Add(b2);
+                    erp.SaveChanges();
+                    gonderen = b1.ID;
+                    alan = b2.ID;
+                }
+                var banka = Activator.CreateInstance(ProgramTuru("ErpModuleBanka"));
+                Assert.NotEqual(0, (int)Cagir(banka, "HesaplarArasiEftKaydet", "0", 0, gonderen, alan, DateTime.Today, "", "", 500m, 500m, 1, 1m, 5m, "Virman", false, false, false, 0));
+
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Muhasebeleştirme", true, false);
+                var form = Acik<ObroTia.ModulMuhasebe.FormMuhasebelestirme>().Single();
+                foreach (string ad in new[] { "checkEditSatis", "checkEditAlis", "checkEditKasa", "checkEditCeksenet", "checkEditMalzemeFisleri", "checkEditCariHesapFisleri", "checkEditDemirbas", "checkEditDemirbasAlisSatis", "checkEditDekont" })
+                    Alan<DevExpress.XtraEditors.CheckEdit>(form, ad).Checked = false;
+                Alan<DevExpress.XtraEditors.CheckEdit>(form, "checkEditBankaFisleri").Checked = true;
+                Cagir(form, "simpleButtonMuhasebelestirme_Click", form, EventArgs.Empty);
+                var log = Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm");
+                Assert.True(Bekle(() => log.Text.Contains("Numaralı Banka Fişi Muhasebeleştirilidi"), 10), log.Text);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kodlar = erp.MuhasebeHesapPlani.ToDictionary(h => h.Id, h => h.Kod);
+                    var satirlar = erp.MuhasebeFisDetaylari.ToList();
+                    Assert.Equal(505m, satirlar.Single(d => kodlar[d.HesapId.Value] == "102.01").Alacak);
+                    Assert.Equal(500m, satirlar.Single(d => kodlar[d.HesapId.Value] == "102.02").Borc);
+                    Assert.Equal(5m, satirlar.Where(d => kodlar[d.HesapId.Value] == "780.01").Sum(d => d.Borc));
+                }
+            }
+        }
    
         /// <summary>
         /// Ncr Pos Aktarım: a day's register log with one receipt (120.00, one line of M001) is
