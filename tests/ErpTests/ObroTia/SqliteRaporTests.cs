@@ -252,6 +252,52 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// With bank slips posted as one entry per slip, an incoming EFT slip whose second customer
+        /// has no account in the chart is not posted at all: no entry is written for the customer
+        /// that has one, and the slip stays unposted.
+        /// </summary>
+        [Fact]
+        public void TekFisteHesabiEksikCarisiOlanBankaFisiMuhasebelestirilmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                FormMenu.AktifSirket.BankaFisleriTekFisdeMuhasebelessin = true;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    foreach (var kod in new[] { "102.01", "120.01" })
+                        erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { SirketKodu = "001", Kod = kod, Adi = "Hesap " + kod });
+                    var banka = new BankaHesaplari { SirketKodu = "001", HesapKodu = "B1", HesapAdi = "Ziraat TL", MuhasebeKoduNakit = "102.01" };
+                    var c1 = new Cari { SirketKodu = "001", Kodu = "C001", Adi = "Alıcı Bir", MuhasebeKodu = "120.01", Aktif = true };
+                    var c2 = new Cari { SirketKodu = "001", Kodu = "C002", Adi = "Alıcı İki", MuhasebeKodu = "120.02", Aktif = true };
+                    var fis = new BankaFisleri { SirketKodu = "001", BolumKodu = "0", No = "BF1", Turu = 2, Durumu = 0, GizliBelge = false, Tarih = DateTime.Today, Tutar = 300m };
+                    erp.BankaHesaplari.Add(banka);
+                    erp.Cariler.Add(c1);
+                    erp.Cariler.Add(c2);
+                    erp.BankaFisleri.Add(fis);
+                    erp.SaveChanges();
+                    erp.BankaHareketleri.Add(new BankaHareketleri { SirketKodu = "001", BankaFisId = fis.ID, BankaId = banka.ID, CariId = c1.CariId, Turu = 2, Tarih = DateTime.Today, Tutar = 100m, Borc = 100m, Alacak = 0m });
+                    erp.BankaHareketleri.Add(new BankaHareketleri { SirketKodu = "001", BankaFisId = fis.ID, BankaId = banka.ID, CariId = c2.CariId, Turu = 2, Tarih = DateTime.Today, Tutar = 200m, Borc = 200m, Alacak = 0m });
+                    erp.SaveChanges();
+                }
+
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Muhasebeleştirme", true, false);
+                var form = Acik<ObroTia.ModulMuhasebe.FormMuhasebelestirme>().Single();
+                foreach (string ad in new[] { "checkEditSatis", "checkEditAlis", "checkEditKasa", "checkEditCeksenet", "checkEditMalzemeFisleri", "checkEditCariHesapFisleri", "checkEditDemirbas", "checkEditDemirbasAlisSatis", "checkEditDekont" })
+                    Alan<DevExpress.XtraEditors.CheckEdit>(form, ad).Checked = false;
+                Alan<DevExpress.XtraEditors.CheckEdit>(form, "checkEditBankaFisleri").Checked = true;
+                Cagir(form, "simpleButtonMuhasebelestirme_Click", form, EventArgs.Empty);
+                var log = Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm");
+                Assert.True(Bekle(() => log.Text.Contains("Cari :Alıcı İki"), 10), log.Text);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Empty(erp.MuhasebeFisDetaylari);
+                    Assert.NotEqual(true, erp.BankaFisleri.Single().Muhasebelesti);
+                }
+            }
+        }
    
         /// <summary>
         /// Ncr Pos Aktarım: a day's register log with one receipt (120.00, one line of M001) is
