@@ -321,7 +321,7 @@ namespace ObroTia.ModulMatbaa
             {
                 try
                 {
-                    belgeid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "BelgeId").ToString());
+                    belgeid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "TeklifId").ToString());
 
                 }
                 catch
@@ -441,8 +441,9 @@ namespace ObroTia.ModulMatbaa
                     frm.Show();
 
                 }
-                catch
+                catch (Exception ex)
                 {
+                    string sonuc = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
 
