@@ -437,7 +437,10 @@ namespace ObroTia.ModulMatbaa
 
                 try
                 {
-                    BirimFiyati = Brut / Miktar;
+                    if (Miktar != 0)
+                    {
+                        BirimFiyati = Brut / Miktar;
+                    }
                 }
                 catch
                 {
