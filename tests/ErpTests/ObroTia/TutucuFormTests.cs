@@ -415,6 +415,56 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A cost transfer (type 51) edited after its target warehouse was removed fails to save and keeps its earlier pair of lines.</summary>
+        [Fact]
+        public void MasrafVirmaniDuzenlemesiKaydedilemeyinceEskiSatirlariKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "02", Adi = "Şube Ambar", SirketKodu = "001" });
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M001", Adi = "Vida", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "" });
+                    erp.SaveChanges();
+                }
+                int subeAmbar;
+                using (var erp = new Erp_EntitiyEntities())
+                    subeAmbar = erp.MalzemeAmbarlari.Single(a => a.AmbarKodu == "02").ID;
+
+                var fisler = new ObroTia.ModulMasrafMerkezi.FormMasrafDagilimFisleri();
+                fisler.Show();
+                Alan<ComboBoxEdit>(fisler, "comboBoxEditTur").SelectedIndex = 0;
+                Cagir(fisler, "yeniToolStripMenuItem_Click", fisler, EventArgs.Empty);
+                var fis = Acik<ObroTia.ModulMasrafMerkezi.FormMasrafVirmanFisiYeni>().Single();
+                Alan<GridLookUpEdit>(fis, "gridLookUpEditAmbarGiris").EditValue = subeAmbar;
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                kalemler.AddNewRow();
+                kalemler.SetRowCellValue(kalemler.FocusedRowHandle, "Kodu", "M001");
+                kalemler.SetRowCellValue(kalemler.FocusedRowHandle, "Miktar", 3m);
+                kalemler.UpdateCurrentRow();
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Numaralı Masraf Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                int fisId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    fisId = erp.MasrafDagilimFisleri.Single().Id;
+                    Assert.Equal(2, erp.BelgeDetaylari.Count(d => d.BelgeId == fisId && d.Turu == 51));
+                    erp.MalzemeAmbarlari.Remove(erp.MalzemeAmbarlari.Single(a => a.ID == subeAmbar));
+                    erp.SaveChanges();
+                }
+
+                Alan<GridView>(fisler, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(fisler, "düzenleToolStripMenuItem_Click", fisler, EventArgs.Empty);
+                var duzenle = Acik<ObroTia.ModulMasrafMerkezi.FormMasrafVirmanFisiYeni>().Single();
+                Assert.ThrowsAny<Exception>(() => Cagir(duzenle, "simpleButtonKaydet_Click", duzenle, EventArgs.Empty));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(2, erp.BelgeDetaylari.Count(d => d.BelgeId == fisId && d.Turu == 51));
+            }
+        }
+
         /// <summary>An import file made from the import list keeps its supplier's code and name and is listed.</summary>
         [Fact]
         public void IthalatFisiCarisiyleKaydedilirVeListelenir()
