@@ -192,6 +192,34 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Automatic label printing prints the animal whose first label is not printed yet, and not the one already printed.</summary>
+        [Fact]
+        public void OtomatikEtiketBasimiYalnizBasilmamisHayvaniYazdirir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Giris();
+                int basilmis, basilmamis;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var eski = new MezbaaHayvanlar { SirketKodu = "001", KupeNo = "TR340000000001", GirisTarihi = DateTime.Today, Etiket1Basim = true, Etiket2Basim = true, Etiket3Basim = true, Etiket4Basim = true, Etiket5Basim = true };
+                    var yeni = new MezbaaHayvanlar { SirketKodu = "001", KupeNo = "TR340000000002", GirisTarihi = DateTime.Today };
+                    erp.MezbaaHayvanlar.Add(eski);
+                    erp.MezbaaHayvanlar.Add(yeni);
+                    erp.SaveChanges();
+                    basilmis = eski.Id;
+                    basilmamis = yeni.Id;
+                }
+                var etiket = new ObroTia.ModulMezbaa.FormHayvanKayitlariEtiketBasim();
+                etiket.Show();
+                Alan<CheckEdit>(etiket, "checkEditOtoEtiketYaz").Checked = true;
+                Cagir(etiket, "timer1_Tick", etiket, EventArgs.Empty);
+                Assert.Equal(new[] { basilmamis }, Acik<FormYazdirDizayn>().Select(f => f.GelenYazdırilacakBelgeFisId).ToArray());
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.True(erp.MezbaaHayvanlar.Single(h => h.Id == basilmamis).Etiket1Basim);
+            }
+        }
+
         /// <summary>The maintenance record of a contract period marks it completed with its technician and date.</summary>
         [Fact]
         public void PeriyodikBakimKaydiPeryoduTamamlar()
