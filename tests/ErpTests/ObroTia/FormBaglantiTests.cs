@@ -380,5 +380,27 @@ namespace ErpTests
                 Assert.Equal(new object[] { 2, 0 }, new object[] { Alan<int>(yeni, "gelenbelgeturu"), Alan<int>(yeni, "gelenid") });
             }
         }
+
+        /// <summary>Quick print on a row of "Matbaa Teklif Ve Maliyet Fişleri" opens the print form for that quote.</summary>
+        [Fact]
+        public void MatbaaTeklifiHizliYazdirAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int cariId = Id(erp => erp.Cariler.Single(c => c.Kodu == "120.01").CariId);
+                var teklif = new Teklifler { SirketKodu = "001", Turu = 2, No = "MT0001", Tarih = DateTime.Today, CariId = cariId, Durumu = 0, GerceklesmeDurumu = 0, MatbaaIsAdi = "Broşür", GenelToplam = 1200 };
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Teklifler.Add(teklif);
+                    erp.SaveChanges();
+                }
+                MenuAc("Matbaa Teklif Ve Maliyet Fişleri");
+                var liste = Acik<ObroTia.ModulMatbaa.FormMatbaaTeklifVerilenler>().Single();
+                Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(liste, "hızlıYazdırToolStripMenuItem1_Click", liste, EventArgs.Empty);
+                Assert.Equal(teklif.TeklifId, Acik<FormYazdirDizayn>().Single().GelenYazdırilacakBelgeFisId);
+            }
+        }
     }
 }
