@@ -114,7 +114,7 @@ namespace ObroTia.ModulPerakende
             // Doubling single quotes keeps the warehouse code inside its SQL literal. SirketKodu
             // limits rows to the active company.
             sql += " where Ambarkodu='" + ambarkodu.Replace("'", "''") + "' and  SirketKodu='" + FormMenu.SirketNo + "' ";
-            sql += " And PerakendeGelenBelgeler.Tarih>=CONVERT(datetime,'" + baslangic.Day.ToString() + "-" + baslangic.Month.ToString() + "-" + baslangic.Year.ToString() + " " + tarih1saat + ":" + tarih1dakika + ":" + tarih1saniye + "',20)";
+            sql += " And PerakendeGelenBelgeler.Tarih>=CONVERT(datetime,'" + baslangic.Year.ToString() + "-" + baslangic.Month.ToString() + "-" + baslangic.Day.ToString() + " " + tarih1saat + ":" + tarih1dakika + ":" + tarih1saniye + "',20)";
             // Only hours, minutes and seconds go into the bounds, so milliseconds of the picked
             // times are dropped. Both bounds are inclusive.
             sql += " And PerakendeGelenBelgeler.Tarih<=CONVERT(datetime,'" + bitis.Year.ToString() + "-" + bitis.Month.ToString() + "-" + bitis.Day.ToString() + " " + tarih2saat + ":" + tarih2dakika + ":" + tarih2saniye + "',20)";
@@ -225,7 +225,7 @@ namespace ObroTia.ModulPerakende
 
             sql += "select Id from PerakendeGelenBelgeler ";
             sql += " where Ambarkodu='" + ambarkodu.Replace("'", "''") + "' and  SirketKodu='" + FormMenu.SirketNo + "' ";
-            sql += " And PerakendeGelenBelgeler.Tarih>=CONVERT(datetime,'" + baslangic.Day.ToString() + "-" + baslangic.Month.ToString() + "-" + baslangic.Year.ToString() + " " + tarih1saat + ":" + tarih1dakika + ":" + tarih1saniye + "',20)";
+            sql += " And PerakendeGelenBelgeler.Tarih>=CONVERT(datetime,'" + baslangic.Year.ToString() + "-" + baslangic.Month.ToString() + "-" + baslangic.Day.ToString() + " " + tarih1saat + ":" + tarih1dakika + ":" + tarih1saniye + "',20)";
             sql += " And PerakendeGelenBelgeler.Tarih<=CONVERT(datetime,'" + bitis.Year.ToString() + "-" + bitis.Month.ToString() + "-" + bitis.Day.ToString() + " " + tarih2saat + ":" + tarih2dakika + ":" + tarih2saniye + "',20)";
 
             if (AktifPlasiyerKodu != "")
@@ -295,7 +295,7 @@ namespace ObroTia.ModulPerakende
 
             sql += "select Id from PerakendeGelenBelgeler ";
             sql += " where Ambarkodu='" + ambarkodu.Replace("'", "''") + "' and  SirketKodu='" + FormMenu.SirketNo + "' ";
-            sql += " And PerakendeGelenBelgeler.Tarih>=CONVERT(datetime,'" + baslangic.Day.ToString() + "-" + baslangic.Month.ToString() + "-" + baslangic.Year.ToString() + " " + tarih1saat + ":" + tarih1dakika + ":" + tarih1saniye + "',20)";
+            sql += " And PerakendeGelenBelgeler.Tarih>=CONVERT(datetime,'" + baslangic.Year.ToString() + "-" + baslangic.Month.ToString() + "-" + baslangic.Day.ToString() + " " + tarih1saat + ":" + tarih1dakika + ":" + tarih1saniye + "',20)";
             sql += " And PerakendeGelenBelgeler.Tarih<=CONVERT(datetime,'" + bitis.Year.ToString() + "-" + bitis.Month.ToString() + "-" + bitis.Day.ToString() + " " + tarih2saat + ":" + tarih2dakika + ":" + tarih2saniye + "',20)";
 
             if (AktifPlasiyerKodu != "")
@@ -882,6 +882,10 @@ namespace ObroTia.ModulPerakende
                 }
                 catch
                 {
+                }
+                if (aktifMalz == null)
+                {
+                    return;
                 }
                 detay.MalzemeId = aktifMalz.MalzemeId;
 
