@@ -556,10 +556,11 @@ namespace ObroTia.ModulPerakende
                     string referans = dttable.Rows[I]["BelgeId"].ToString() + "-" + dttable.Rows[I]["PosId"].ToString();
 
                     tarih = tarih.Date;
-                    DateTime bitis = tarih.AddDays(1);
-                    // The window is again only the start date's day, and the key is again receipt
-                    // id and register number.
-                    IQueryable<Belgeler> belg = db.Belgeler.Where(b => b.Tarih >= tarih && b.Tarih < bitis && b.Ozelkod == referans);
+                    DateTime gun = System.Convert.ToDateTime(dttable.Rows[I]["Tarih"]).Date;
+                    DateTime bitis = gun.AddDays(1);
+                    // The window is again the receipt's own day, and the key is again receipt id
+                    // and register number.
+                    IQueryable<Belgeler> belg = db.Belgeler.Where(b => b.Tarih >= gun && b.Tarih < bitis && b.Ozelkod == referans);
                     try
                     {
                         quantumtoplam = belg.Sum(b => b.GenelToplam).Value;
