@@ -574,7 +574,7 @@ namespace ObroTia.ModulPerakende
                         }
 
                         // The totals are the sums of the saved lines. The ledger entry was first
-                        // written without a total, so Borc/Alacak, AcikTutar and Tutar are set again here and
+                        // written without a total, so Borc/Alacak, AcikTutar, Tutar and DovizTutar are set again here and
                         // saved at the next SaveChanges. This only reaches the database when ch
                         // was added, which happens only when a customer was found.
                         if (belge != null)
@@ -601,6 +601,7 @@ namespace ObroTia.ModulPerakende
                                 ch.AcikTutar = ch.Alacak;
                             }
                             ch.Tutar = belge.GenelToplam;
+                            ch.DovizTutar = belge.DovizGenelToplam;
                         }
                         db.SaveChanges();
 

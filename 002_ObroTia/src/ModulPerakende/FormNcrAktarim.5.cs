@@ -543,7 +543,7 @@ namespace ObroTia.ModulPerakende
                             aktifplk.GenelToplam = Fatura;
                             aktifplk.DovizGenelToplam = aktifplk.GenelToplam;
                             // The account entry was filled in before any line existed, when
-                            // GenelToplam was not yet computed. Debit, credit, open amount and amount are set
+                            // GenelToplam was not yet computed. Debit, credit, open, currency and plain amounts are set
                             // again here from the summed totals and written by the SaveChanges
                             // below. When no account was selected, aktifscari was never added to
                             // the context, so nothing here is saved.
@@ -563,6 +563,7 @@ namespace ObroTia.ModulPerakende
                             }
 
                             aktifscari.Tutar = aktifplk.GenelToplam;
+                            aktifscari.DovizTutar = aktifplk.DovizGenelToplam;
                         }
                         // This writes the document totals and the re-set account entry amounts.
                         Davaentitydata.SaveChanges();
