@@ -599,6 +599,7 @@ namespace ObroTia.ModulPerakende
                                 cariHareketi.AcikTutar = cariHareketi.Alacak;
                             }
                             cariHareketi.Tutar = belge.GenelToplam;
+                            cariHareketi.DovizTutar = belge.DovizGenelToplam;
 
                         }
 
