@@ -615,6 +615,7 @@ namespace ObroTia.ModulPerakende
                                 }
                                 hareket.Tutar = belge.GenelToplam;
                                 hareket.AcikTutar = belge.GenelToplam;
+                                hareket.DovizTutar = belge.DovizGenelToplam;
 
                             }
 
