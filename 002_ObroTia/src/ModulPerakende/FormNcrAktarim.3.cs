@@ -141,18 +141,22 @@ namespace ObroTia.ModulPerakende
                                         rbb.Ozelkod = ozelKod;
                                         rbb.BelgeNo = "FİŞ";
                                         Cari acr = null;
-                                        // A customer is attached only when AktifCariKodu is set.
-                                        // If the code matches no customer, acr is null and the
-                                        // dereference throws into the outer catch. The same
-                                        // happens when the till's warehouse code finds no
-                                        // MalzemeAmbarlari row.
+                                        // A customer is attached only when AktifCariKodu is set
+                                        // and matches a customer; the warehouse only when the
+                                        // till's warehouse code finds a MalzemeAmbarlari row.
                                         if (AktifCariKodu != null && AktifCariKodu != "")
                                         {
                                             acr = db.Cariler.Where(c => c.Kodu == AktifCariKodu && c.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                                            rbb.CariId = acr.CariId;
+                                            if (acr != null)
+                                            {
+                                                rbb.CariId = acr.CariId;
+                                            }
                                         }
                                         MalzemeAmbarlari ma = db.MalzemeAmbarlari.Where(a => a.AmbarKodu == aktifkasa.AmbarKodu && a.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                                        rbb.AmbarId = ma.ID;
+                                        if (ma != null)
+                                        {
+                                            rbb.AmbarId = ma.ID;
+                                        }
                                         rbb.Aciklama = gridViewKasa.GetRowCellValue(gridSatirNo, "HAREKET_NO").ToString();
                                         // The salesperson is optional. When there is no match, the
                                         // exception is swallowed and PlasiyerId stays unset.

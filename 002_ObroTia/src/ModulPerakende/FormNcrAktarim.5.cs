@@ -90,18 +90,24 @@ namespace ObroTia.ModulPerakende
                         ErpEntityLibrary.Cari aktifcari = null;
                         if (AktifCariKodu != null && AktifCariKodu != "")
                         {
-                            // If the code matches no account of this company, the next line throws
-                            // and the row is marked with the error.
+                            // If the code matches no account of this company, the invoice has no
+                            // account.
                             aktifcari = Davaentitydata.Cariler.Where(c => c.Kodu == AktifCariKodu && c.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                            aktifplk.CariId = aktifcari.CariId;
+                            if (aktifcari != null)
+                            {
+                                aktifplk.CariId = aktifcari.CariId;
+                            }
                         }
 
 
 
-                        // The register's warehouse must exist for this company; otherwise the row
-                        // is marked with the error.
+                        // Without the register's warehouse for this company, the invoice has no
+                        // warehouse.
                         ErpEntityLibrary.MalzemeAmbarlari aktifambar = Davaentitydata.MalzemeAmbarlari.Where(a => a.AmbarKodu == aktifkasa.AmbarKodu && a.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
-                        aktifplk.AmbarId = aktifambar.ID;
+                        if (aktifambar != null)
+                        {
+                            aktifplk.AmbarId = aktifambar.ID;
+                        }
 
                         aktifplk.Aciklama = gridViewKasa.GetRowCellValue(satirNo, "HAREKET_NO").ToString();
                         try
