@@ -119,9 +119,10 @@ namespace ObroTia.ModulPerakende
                         continue;
                     }
 
-                    // Each SaveChanges below commits on its own. If an exception is thrown after
+                    // The SaveChanges below run in one transaction. If an exception is thrown after
                     // the document is saved, the document, its ledger entry and any lines already
-                    // added stay in the database, and the grid row shows "Hata".
+                    // added are rolled back, and the grid row shows "Hata".
+                    DbContextTransaction islem = null;
                     try
                     {
 
@@ -330,6 +331,7 @@ namespace ObroTia.ModulPerakende
 
 
 
+                        islem = db.Database.BeginTransaction();
                         db.Belgeler.Add(belge);
                         // The document is saved before its ledger entry and lines because
                         // SaveChanges fills in belge.BelgeId, which ch.HareketBelgeId and
@@ -604,6 +606,8 @@ namespace ObroTia.ModulPerakende
                             ch.DovizTutar = belge.DovizGenelToplam;
                         }
                         db.SaveChanges();
+                        islem.Commit();
+                        islem.Dispose();
 
                         var DeM = new EmptyDelegate(() =>
                         {
@@ -616,6 +620,10 @@ namespace ObroTia.ModulPerakende
                                 }
                     catch (Exception exp)
                     {
+                        if (islem != null)
+                        {
+                            islem.Dispose();
+                        }
                         // The full exception text is written into the row's status cell.
                         var De = new EmptyDelegate(() =>
                         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using ErpEntityLibrary;
@@ -75,6 +76,7 @@ namespace ObroTia.ModulPerakende
                         return;
                     }
 
+                    DbContextTransaction islem = null;
                     try
                     {
                         ErpEntityLibrary.Belgeler aktifplk = new Belgeler();
@@ -289,6 +291,7 @@ namespace ObroTia.ModulPerakende
                         aktifplk.GenelIskTutar1 = Convert.ToDecimal((KdvDahilDetayFiyatToplam - satiskdv) / 100 * fisiskonto);
 
 
+                        islem = Davaentitydata.Database.BeginTransaction();
                         Davaentitydata.Belgeler.Add(aktifplk);
 
                         // The document is saved first so that its BelgeId is generated before the
@@ -517,8 +520,8 @@ namespace ObroTia.ModulPerakende
 
                                     Davaentitydata.BelgeDetaylari.Add(aktifbelgedetay);
                                     // Each line is saved on its own. An exception partway through
-                                    // therefore leaves the document and the earlier lines in the
-                                    // database, while the grid row shows the error.
+                                    // rolls back the document and the earlier lines, while the
+                                    // grid row shows the error.
                                     Davaentitydata.SaveChanges();
 
                                     Net = Net + (decimal)aktifbelgedetay.Net;
@@ -573,6 +576,8 @@ namespace ObroTia.ModulPerakende
                         }
                         // This writes the document totals and the re-set account entry amounts.
                         Davaentitydata.SaveChanges();
+                        islem.Commit();
+                        islem.Dispose();
 
                         var aktarildi = new EmptyDelegate(() =>
                         {
@@ -585,6 +590,10 @@ namespace ObroTia.ModulPerakende
 
                     catch (Exception hata)
                     {
+                        if (islem != null)
+                        {
+                            islem.Dispose();
+                        }
                         // Any failure inside the try marks the row with the exception message
                         // instead of stopping the run.
                         var del = new EmptyDelegate(() =>
