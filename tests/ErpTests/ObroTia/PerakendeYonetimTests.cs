@@ -66,6 +66,38 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A slip of 500 paid 300 in cash and 200 by card counts once in its salesperson's total on the shift list.</summary>
+        [Fact]
+        public void IkiOdemeliBelgePlasiyerToplamindaBirKezSayilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = new PerakendeGelenBelgeler { No = "PB-1", Tarih = DateTime.Today.AddHours(10), AmbarKodu = "01", SirketKodu = "001", BelgeTuru = 7, DovTuru = 1, DovKuru = 1, DovTutarGenel = 500m, GenelTutar = 500m, PlasiyerKodu = "K01" };
+                    erp.PerakendeGelenBelgeler.Add(belge);
+                    erp.SaveChanges();
+                    erp.PerakedenGelenBelgeTahsilati.Add(new PerakedenGelenBelgeTahsilati { PerakendeBelgeId = belge.Id, OdemeTipi = 1, OdemeTipiYazi = "Nakit", DovizTuru = 1, DovizTuruYazi = "TL", DovizKuru = 1, DovizTutar = 300m });
+                    erp.PerakedenGelenBelgeTahsilati.Add(new PerakedenGelenBelgeTahsilati { PerakendeBelgeId = belge.Id, OdemeTipi = 2, OdemeTipiYazi = "Kredi Kartı", DovizTuru = 1, DovizTuruYazi = "TL", DovizKuru = 1, DovizTutar = 200m });
+                    erp.SaveChanges();
+                }
+
+                var yonetim = new FormPerakendeYonetim();
+                yonetim.Show();
+                Alan<LookUpEdit>(yonetim, "lookUpEditAmbarlar").EditValue = "01";
+                Alan<DateEdit>(yonetim, "dateEdit1").DateTime = DateTime.Today;
+                Alan<DateEdit>(yonetim, "dateEdit2").DateTime = DateTime.Today.AddDays(1);
+                Cagir(yonetim, "VardiyalariListele");
+
+                var vardiyalar = Alan<GridView>(yonetim, "gridViewVardiyalar");
+                Assert.Equal(1, vardiyalar.DataRowCount);
+                Assert.Equal(500m, Convert.ToDecimal(vardiyalar.GetRowCellValue(0, "TutarTry")));
+                Assert.Equal(500m, Convert.ToDecimal(vardiyalar.GetRowCellValue(0, "TahsilatTry")));
+            }
+        }
+
         /// <summary>"Gün Sonu" in the manager's side bar lists the received day-end totals, newest first.</summary>
         [Fact]
         public void GelenGunSonlariListelenir()
