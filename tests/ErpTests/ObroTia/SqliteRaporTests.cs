@@ -355,5 +355,58 @@ Assert.Equal(tur == 0 ? "Aktarıldı" : "Belge Erpde Kayıtlıydı!", kasa.GetRo
                 System.IO.Directory.Delete(klasor, true);
             }
         }
+
+        /// <summary>
+        /// Ncr Pos Aktarım with the till's customer: a receipt (120.00) and an invoiced sale (80.00)
+        /// of the day each debit the customer with their total, open and in currency.
+        /// </summary>
+        [Fact]
+        public void NcrAktarimCariyiAcikTutarlaBorclandirir()
+        {
+            string klasor = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(klasor);
+            try
+            {
+                using (var ortam = new ObroTiaOrtami())
+                {
+                    Oturum();
+                    MalzemeVeGiris(null);
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                        erp.PerakendeKasalar.Add(new PerakendeKasalar { Adi = "Ncr Kasa", KasaTuru = 3, AmbarKodu = "01", CariKodu = "120.01", NcrDosyaYolu = klasor, LogEncoding = "utf-8" });
+                        erp.SaveChanges();
+                    }
+                    DateTime gun = DateTime.Today;
+                    System.IO.File.WriteAllLines(System.IO.Path.Combine(klasor, "CON" + gun.Year % 10 + gun.ToString("MMdd") + ".log"), new[]
+                    {
+                        "H0000100200004500000007011" + gun.ToString("yyMMdd") + "1030000003" + "0000000012000" + "00000000",
+                        "S" + "VIDA".PadRight(20) + "012000" + new string('0', 12) + "0000000000001" + "0000",
+                        "E" + "0000000012000" + "0" + "000001" + new string(' ', 28) + "M001".PadRight(20),
+                        "H0000100200004600000007021" + gun.ToString("yyMMdd") + "1100000003" + "0000000008000" + "00000000",
+                        "S" + "VIDA".PadRight(20) + "012000" + new string('0', 12) + "0000000000001" + "0000",
+                        "E" + "0000000008000" + "0" + "000001" + new string(' ', 28) + "M001".PadRight(20),
+                    });
+                    Cagir(ProgramTuru("Erp"), "MenuAc", "Ncr Pos Aktarım", true, false);
+                    var form = Acik<ObroTia.ModulPerakende.FormNcrAktarim>().Single();
+                    Cagir(form, "simpleButtonSatisListele_Click", form, EventArgs.Empty);
+                    Assert.True(Alan<GridView>(form, "gridViewKasa").DataRowCount == 2, string.Join(" | ", ortam.Mesajlar));
+                    Cagir(form, "simpleButtonAktar_Click", form, EventArgs.Empty);
+                    Assert.True(Bekle(() => Alan<DevExpress.XtraEditors.LabelControl>(form, "labelControlDurum").Text == "Aktarım Tamamlandı."), string.Join(" | ", ortam.Mesajlar));
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        var hareketler = erp.CariHareketleri.OrderBy(h => h.Turu).ToList();
+                        Assert.Equal(new short?[] { 27, 28 }, hareketler.Select(h => h.Turu));
+                        Assert.Equal(new decimal?[] { 120m, 80m }, hareketler.Select(h => h.Borc));
+                        Assert.Equal(new decimal?[] { 120m, 80m }, hareketler.Select(h => h.AcikTutar));
+                        Assert.Equal(new decimal?[] { 120m, 80m }, hareketler.Select(h => h.DovizTutar));
+                    }
+                }
+            }
+            finally
+            {
+                System.IO.Directory.Delete(klasor, true);
+            }
+        }
     }
 }
