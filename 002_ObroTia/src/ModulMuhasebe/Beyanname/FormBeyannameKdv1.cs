@@ -80,7 +80,9 @@ namespace ObroTia.ModulMuhasebe.Beyanname
                     // Non-numeric year text throws FormatException here, and the outer catch
                     // reports it.
                     DateTime baslangici = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(comboBoxEditAy.SelectedIndex + 1, Convert.ToInt32(textEditYil.Text));
-                    DateTime bitisi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(comboBoxEditAy.SelectedIndex + 1, Convert.ToInt32(textEditYil.Text));
+                    // A quarterly period ends on the last day of the third month from the selected one.
+                    DateTime bitisAyi = comboBoxEditDonemTipi.SelectedIndex == 0 ? baslangici : baslangici.AddMonths(2);
+                    DateTime bitisi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(bitisAyi.Month, bitisAyi.Year);
                     kayit.Baslangic = baslangici;
                     kayit.Bitis = bitisi;
                     kayit.Ay = (comboBoxEditAy.SelectedIndex + 1).ToString();
