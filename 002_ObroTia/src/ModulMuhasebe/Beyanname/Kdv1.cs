@@ -595,9 +595,9 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             public Ozel Ozel { get; set; }
 
             /// <summary>
-            /// These attributes are given no namespace, so kodVer, xsi and
-            /// noNamespaceSchemaLocation are written unprefixed under exactly these names. Null
-            /// values are left out.
+            /// kodVer and xsi are given no namespace and are written unprefixed under exactly these
+            /// names; noNamespaceSchemaLocation sits in the schema-instance namespace. Null values
+            /// are left out.
             /// </summary>
             [System.Xml.Serialization.XmlAttribute(AttributeName = "kodVer")]
             public string KodVer { get; set; }
@@ -609,7 +609,7 @@ namespace ObroTia.ModulMuhasebe.Beyanname
             [System.Xml.Serialization.XmlAttribute(AttributeName = "xsi")]
             public string Xsi { get; set; }
 
-            [System.Xml.Serialization.XmlAttribute(AttributeName = "noNamespaceSchemaLocation")]
+            [System.Xml.Serialization.XmlAttribute(AttributeName = "noNamespaceSchemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
             public string NoNamespaceSchemaLocation { get; set; }
 
             /// <summary>
