@@ -202,7 +202,7 @@ namespace ObroTia.ModulRapor
                     // Deductible VAT is _kdv minus the non-deductible VAT minus the withholding,
                     // which comes to Kdv minus kanun.KdvTutar. For example, Kdv 180, withholding
                     // 36 and non-deductible 20 give _kdv 216 and _kdvTutar 160.
-                    try { if (kanun != null) _kdvTutar = _kdv - kanun.KdvTutar - item.TevfikatTutar.Value; } catch { }
+                    try { if (kanun != null) _kdvTutar = _kdv - kanun.KdvTutar - (item.TevfikatTutar ?? 0); } catch { }
 
                     _netTutar = item.Net.Value;
                     try { if (kanun != null) _netTutar = item.Net.Value - kanun.NetTutar; } catch { }
