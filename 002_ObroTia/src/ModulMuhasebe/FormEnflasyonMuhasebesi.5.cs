@@ -31,7 +31,7 @@ namespace ObroTia.ModulMuhasebe
                 DateTime tarihbas = dateEditBaslangic.DateTime.Date;
                 var aciklama = "Enflasyon Düzeltmesi Sonuç İşlemi";
                 aciklama = dateEditBitis.DateTime.ToShortDateString() + " Tarihli " +  aciklama;
-                var values = db.MuhasebeHesapPlani.Where(h => h.Kod.StartsWith("698") && h.Aktif==true);
+                var values = db.MuhasebeHesapPlani.Where(h => h.Kod.StartsWith("698") && h.Aktif==true && h.SirketKodu == FormMenu.SirketNo);
                 foreach (var plan in values)
                 {
                     decimal bbutunsure=0;
