@@ -27,13 +27,13 @@ namespace ObroTia.ModulMuhasebe
                 {
                     using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                     {
-                        // This is the net of all accounts whose code starts with "698" over the
-                        // period: debit minus credit, with a null side counted as zero. With no
+                        // This is the net of this company's accounts whose code starts with "698"
+                        // over the period: debit minus credit, with a null side counted as zero. With no
                         // matching rows, Sum() is null and .Value throws. The empty catch then
                         // leaves the balance at 0.
                         bakiye = (from d in erp.MuhasebeFisDetaylari
                                   from plan in erp.MuhasebeHesapPlani
-                                  where d.Tarih >= tarihbas && d.Tarih <= tarihbit && d.HesapId == plan.Id && plan.Kod.StartsWith("698")
+                                  where d.Tarih >= tarihbas && d.Tarih <= tarihbit && d.HesapId == plan.Id && plan.Kod.StartsWith("698") && plan.SirketKodu == FormMenu.SirketNo
                                   select new { d })
                                 .Select(sa => ((Nullable<decimal>)((sa.d.Borc == null ? 0 : sa.d.Borc) - (sa.d.Alacak == null ? 0 : sa.d.Alacak)))).Sum().Value;
                     }
