@@ -854,9 +854,9 @@ namespace ObroTia.ModulMuhasebe
                         listele();
                     }
                 }
-                catch
+                catch (Exception ert)
                 {
-
+                    string stxt = FormMesaj.ShowBox("Hata Oluştu :" + ert.ToString() + "\n" + ert.InnerException + "\n" + ert.StackTrace, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
