@@ -163,6 +163,34 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// A new voucher switched in the type combo from Mahsup to Tahsil is refused when a Tahsil
+        /// voucher already has its number, and no second voucher with that number is written.
+        /// </summary>
+        [Fact]
+        public void TuruDegistirilenFisSecilenTurdekiKayitliNumarayiAlamaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { Kod = "100", Adi = "Kasa", SirketKodu = "001" });
+                    erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { Kod = "600", Adi = "Yurtiçi Satışlar", SirketKodu = "001" });
+                    erp.MuhasebeFisleri.Add(new MuhasebeFisleri { SirketKodu = "001", No = "MF100", Turu = 2, Durumu = 0, BolumKodu = "0", Tarih = DateTime.Today });
+                    erp.SaveChanges();
+                }
+
+                var fis = MuhasebeFisi(100m, 100m);
+                Alan<ComboBoxEdit>(fis, "comboBoxEditTur").SelectedIndex = 2;
+                Cagir(fis, "simpleButtonKaydet_Click", fis, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("MF100 Numaralı Kayıtlı Bir Muhasebe Fişi Var"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(1, erp.MuhasebeFisleri.Count(f => f.No == "MF100"));
+            }
+        }
+
         // ---- Production, materials, targets ----
 
         /// <summary>
