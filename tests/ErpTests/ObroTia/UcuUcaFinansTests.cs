@@ -117,6 +117,29 @@ namespace ErpTests
             }
         }
 
+        /// <summary>The Matrah tab's Veri Getir of a new KDV1 return brings last month's sales (1,000 base, 200 VAT) and shows the base in Toplam Matrah.</summary>
+        [Fact]
+        public void Kdv1MatrahVeriGetirToplamMatrahiGosterir()
+        {
+            using (var ortam = Oturum())
+            {
+                DateTime gecenAy = DateTime.Today.AddMonths(-1);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { SirketKodu = "001", Tarih = new DateTime(gecenAy.Year, gecenAy.Month, 10), GirisCikisKodu = -1, Turu = 6, KdvOran = 20, Net = 1000m, Kdv = 200m });
+                    erp.SaveChanges();
+                }
+                var liste = MenudenAc<FormMuhasebeBeyannameler>("E-Beyannameler");
+                Cagir(liste, "simpleButtonYeniKdv1_Click", liste, EventArgs.Empty);
+                var kdv1 = Acik<FormBeyannameKdv1>().Single();
+                Alan<CheckEdit>(kdv1, "checkEditMatrahOnMuhasebe").Checked = true;
+
+                Cagir(kdv1, "simpleButtonVeriGetirMatrah_Click", kdv1, EventArgs.Empty);
+
+                Assert.Equal("1.000,00", Alan<TextEdit>(kdv1, "textEditToplamMatrah").Text);
+            }
+        }
+
         /// <summary>A company card saved with its payment days emptied is paid on its cut-off day in Nakit Akış Raporu.</summary>
         [Fact]
         public void OdemeGunuBosFirmaKrediKartiNakitAkisindaOdenir()
