@@ -429,6 +429,35 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A quarterly KDV2 return started in January is saved for January to the end of March.</summary>
+        [Fact]
+        public void UcAylikKdv2BeyannamesiUcuncuAyinSonunaKadarKaydedilir()
+        {
+            using (var ortam = Oturum())
+            {
+                var liste = MenudenAc<FormMuhasebeBeyannameler>("E-Beyannameler");
+                VergiDaireleriYaninda(() =>
+                {
+                    Cagir(liste, "simpleButtonYeniKdv2_Click", liste, EventArgs.Empty);
+                    var kdv2 = Acik<FormBeyannameKdv2>().Single();
+                    Alan<GridLookUpEdit>(kdv2, "gridLookUpEditVergiDairesi").EditValue = "035259";
+                    Alan<ComboBoxEdit>(kdv2, "comboBoxEditDonemTipi").SelectedIndex = 1;
+                    Alan<ComboBoxEdit>(kdv2, "comboBoxEditAy").SelectedIndex = 0;
+                    Alan<TextEdit>(kdv2, "textEditYil").Text = "2026";
+                    Alan<TextEdit>(kdv2, "textEditMatragGenel").Text = "1000";
+
+                    Alan<Button>(kdv2, "buttonKaydet").PerformClick();
+
+                    Assert.True(ortam.MesajVar("Kayıt Edildi."), string.Join(" | ", ortam.Mesajlar));
+                    using (var erp = new Erp_EntitiyEntities())
+                    {
+                        var beyanname = erp.EBeyannameler.Single();
+                        Assert.Equal(new DateTime?[] { new DateTime(2026, 1, 1), new DateTime(2026, 3, 31) }, new[] { beyanname.Baslangic, beyanname.Bitis });
+                    }
+                });
+            }
+        }
+
         /// <summary>A company card saved with the payment days left as they open (0) is paid on its cut-off day in Nakit Akış Raporu.</summary>
         [Fact]
         public void YeniFirmaKrediKartiNakitAkisindaKesimGunuOdenir()
