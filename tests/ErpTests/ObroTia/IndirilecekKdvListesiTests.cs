@@ -56,5 +56,38 @@ namespace ErpTests
                 Assert.Equal(DateTime.Today.ToString("yyyyMM"), hucre("Belgenin İndirim Hakkının Kullanıldığı KDV Dönemi"));
             }
         }
+
+        /// <summary>
+        /// A purchase invoice saved without a withholding amount lists its whole VAT as VAT and
+        /// as total deducted VAT.
+        /// </summary>
+        [Fact]
+        public void TevkifatsizAlisFaturasiKdvsiyleListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                TerminaliKaydet();
+                new FormMenu().Show();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "320.01", Adi = "Tedarikçi Ticaret Ltd.", SirketKodu = "001", SirketTuru = 1, VergiNo = "9876543210", Aktif = true };
+                    erp.Cariler.Add(cari);
+                    erp.SaveChanges();
+                    erp.Belgeler.Add(new Belgeler { No = "ABC000124", Tarih = DateTime.Today, Turu = 1, SirketKodu = "001", BolumKodu = "0", Durumu = 0, DovizTuru = 1, DovizKuru = 1m, CariId = cari.CariId, Brut = 500m, Net = 500m, Kdv = 100m, GenelToplam = 600m });
+                    erp.SaveChanges();
+                }
+
+                Cagir(ProgramTuru("Erp"), "MenuAc", "İndirilecek Kdv Raporu Resmi Liste", true, false);
+                var liste = Acik<FormIndirilecekKdvListesiResmi>().Single();
+                Cagir(liste, "simpleButtonListele_Click", liste, EventArgs.Empty);
+
+                var gorunum = Alan<GridView>(liste, "gridView1");
+                Assert.True(gorunum.DataRowCount == 1, string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal(100m, Convert.ToDecimal(gorunum.GetRowCellValue(0, "KDV'si")));
+                Assert.Equal(100m, Convert.ToDecimal(gorunum.GetRowCellValue(0, "Toplam İndirilen KDV Tutarı")));
+            }
+        }
     }
 }
