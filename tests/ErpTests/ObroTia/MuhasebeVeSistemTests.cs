@@ -191,6 +191,30 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// "Muhasebe Fişleri" lists a voucher whose department code has no department row, with
+        /// an empty department name.
+        /// </summary>
+        [Fact]
+        public void BolumSatiriOlmayanFisListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MuhasebeFisleri.Add(new MuhasebeFisleri { SirketKodu = "001", No = "MF200", Turu = 1, Durumu = 0, BolumKodu = "99", Tarih = DateTime.Today });
+                    erp.SaveChanges();
+                }
+
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Muhasebe Fişleri", true, false);
+
+                var gorunum = Alan<GridView>(Acik<FormMuhasebeFisleri>().Single(), "gridViewliste");
+                Assert.True(gorunum.DataRowCount == 1, string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal("MF200", gorunum.GetRowCellValue(0, "No"));
+            }
+        }
+
         // ---- Production, materials, targets ----
 
         /// <summary>
