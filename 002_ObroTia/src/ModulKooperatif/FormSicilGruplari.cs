@@ -192,6 +192,7 @@ namespace ObroTia.ModulKooperatif
                                 db.SicilKartGruplari.Add(ayarlar);
                                 db.SaveChanges();
                                 Erp.LogEkle("SicilKart Grup Kodu Ekledi Kodu : " + ayarlar.GrupKodu + " Adı : " + ayarlar.Adi, "SicilKart Grup Kodu Ekledi Kodu : " + ayarlar.GrupKodu + " Adı : " + ayarlar.Adi, FormMenu.Logislemleri.Ekleme, FormMenu.LogKayitTuru.Cari, ayarlar.Id,false,false, true);
+                                gridView1.SetRowCellValue(i, "Id", ayarlar.Id);
                             }
                             else
                             {
@@ -204,9 +205,9 @@ namespace ObroTia.ModulKooperatif
                         }
                         else
                         {
-                            // Rows with an Id came from the database, so the cell holds the int
-                            // key.
-                            int id = (int)gridView1.GetRowCellValue(i, "Id");
+                            // Rows with an Id came from the database or were saved above; the
+                            // cell holds the key as a number or, in a table built empty, as text.
+                            int id = Convert.ToInt32(gridView1.GetRowCellValue(i, "Id"));
                             SicilKartGruplari degistir = db.SicilKartGruplari.Where(p => p.Id == id).FirstOrDefault();
                             if (degistir.GrupKodu != kodu)
                             {
@@ -272,7 +273,8 @@ namespace ObroTia.ModulKooperatif
                 {
 
                     int drm = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id");
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                    {
                     // Rows that are not yet saved have no positive Id and are not deleted.
                     if (drm > 0)
                     {
@@ -281,13 +283,14 @@ namespace ObroTia.ModulKooperatif
                         // "1" is the first button, "Sil".
                         if (Secim == "1")
                         {
-                            // The log entry is written before the removal is saved.
-                            Erp.LogEkle("SicilKartGruplari Kodu Sildi Kodu : " + sil.GrupKodu + " Adı : " + sil.Adi, "SicilKartGruplari Kodu Sildi Kodu : " + sil.GrupKodu + " Adı : " + sil.Adi, FormMenu.Logislemleri.Silme, FormMenu.LogKayitTuru.Cari, sil.Id,true,false,false);
                             db.SicilKartGruplari.Remove(sil);
                             db.SaveChanges();
+                            // The log entry is written after the removal is saved.
+                            Erp.LogEkle("SicilKartGruplari Kodu Sildi Kodu : " + sil.GrupKodu + " Adı : " + sil.Adi, "SicilKartGruplari Kodu Sildi Kodu : " + sil.GrupKodu + " Adı : " + sil.Adi, FormMenu.Logislemleri.Silme, FormMenu.LogKayitTuru.Cari, sil.Id,true,false,false);
                             listele();
                         }
 
+                    }
                     }
                 }
                 catch (Exception hata)
@@ -302,8 +305,6 @@ namespace ObroTia.ModulKooperatif
 
         private void FormMalzemeGruplari_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Clears the menu's reference to this window as closing starts.
-            FormMenu.frmmcarigruplari = null;
             int KaydedilmemisKayit = 0;
             for (int i = 0; i < gridView1.DataRowCount; i++)
             {
@@ -323,9 +324,21 @@ namespace ObroTia.ModulKooperatif
                 if (Secim=="1")
                 {
                     // This runs the full save, including the permission and duplicate checks. The
-                    // close is never cancelled, whatever the save does.
+                    // close is cancelled if any new row is still unsaved afterwards.
                     buttonKaydet.PerformClick();
+                    for (int i = 0; i < gridView1.DataRowCount; i++)
+                    {
+                        if (gridView1.GetRowCellValue(i, "Id").ToString() == "" && gridView1.GetRowCellValue(i, "GrupKodu").ToString() != "")
+                        {
+                            e.Cancel = true;
+                        }
+                    }
                 }
+            }
+            // Clears the menu's reference to this window once closing goes ahead.
+            if (!e.Cancel)
+            {
+                FormMenu.frmmcarigruplari = null;
             }
         }
 
