@@ -42,12 +42,13 @@ namespace ObroTia.ModulKooperatif
             {
                 if (save_resim.ShowDialog() != DialogResult.OK) return;
                 string klasordosyaadi = save_resim.FileName;
-                // ".png" is always appended to the chosen name. Errors are swallowed, including
-                // having no image loaded.
+                // ".png" is always appended to the chosen name. Errors, including having no image
+                // loaded, are shown to the user.
                 pictureBox1.Image.Save( klasordosyaadi + ".png", System.Drawing.Imaging.ImageFormat.Png);
             }
-            catch (Exception)
+            catch (Exception rx)
             {
+                FormMesaj.ShowBox("Resim Kaydedilemedi!! " + rx.Message, FormMesaj.MesajTuru.Hata);
             }
 
         }
@@ -301,9 +302,9 @@ namespace ObroTia.ModulKooperatif
 
                             try
                             {
-                                // Replaces the combined name set above with the first name alone.
-                                // The combined form stays only if this block throws.
-                                textEditAdi.Text = result[0].ad;
+                                // Replaces the combined name set above with the first name alone
+                                // when one is returned. Otherwise the combined form stays.
+                                if (!string.IsNullOrEmpty(result[0].ad)) textEditAdi.Text = result[0].ad;
                                 textEditSoyadi.Text = result[0].soyad; 
                             }
                             catch
@@ -315,10 +316,10 @@ namespace ObroTia.ModulKooperatif
                             try
                             {
                                 // iseBaslamaTarihiTxt is read as yyyyMMdd and rebuilt as
-                                // dd-MM-yyyy before parsing with the thread's current culture. For
+                                // dd-MM-yyyy before parsing with the Turkish culture. For
                                 // example, "20150301" becomes "01-03-2015". Text that is short or
                                 // unparsable leaves the date empty.
-                                ilktaseleme = Convert.ToDateTime(result[0].iseBaslamaTarihiTxt.Substring(6, 2) + "-" + result[0].iseBaslamaTarihiTxt.Substring(4, 2) + "-" + result[0].iseBaslamaTarihiTxt.Substring(0, 4)).ToShortDateString();
+                                ilktaseleme = Convert.ToDateTime(result[0].iseBaslamaTarihiTxt.Substring(6, 2) + "-" + result[0].iseBaslamaTarihiTxt.Substring(4, 2) + "-" + result[0].iseBaslamaTarihiTxt.Substring(0, 4), new System.Globalization.CultureInfo("tr")).ToShortDateString();
                             }
                             catch
                             {
@@ -359,6 +360,7 @@ namespace ObroTia.ModulKooperatif
             {
                 ErpEntityLibrary.SicilKartlariAile gelen;
                 gelen = Erp_Baglanti.SicilKartlariAile.Where(p => p.Id == id).FirstOrDefault();
+                if (gelen == null) return;
                 string islemsoru = FormMesaj.ShowBox(gelen.Adi + "    " + gelen.Soyadi + " İsimli Aile Kaydı Silinsinmi?", "Dikkat ?", 100, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
                 // "1" is the first button ("Sil"). Any other answer keeps the record.
                 if (islemsoru == "1")
