@@ -109,13 +109,13 @@ namespace Kantar_Tartim_Servisi
                         if (aktifkantar.StopBit == "One")
                         { port.StopBits = StopBits.One; }
                         else if (aktifkantar.StopBit == "None")
-                        { port.StopBits = StopBits.None; }
+                        { port.StopBits = StopBits.One; }
                         else if (aktifkantar.StopBit == "OnePointFive")
                         { port.StopBits = StopBits.OnePointFive; }
                         else if (aktifkantar.StopBit == "Two")
                         { port.StopBits = StopBits.Two; }
                         else
-                        { port.StopBits = StopBits.None; }
+                        { port.StopBits = StopBits.One; }
 
                         // Subscribing after Open means a port that fails to open never gets the
                         // handler.
