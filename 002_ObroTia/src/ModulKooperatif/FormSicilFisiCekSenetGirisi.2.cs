@@ -442,7 +442,7 @@ namespace ObroTia.ModulKooperatif
 
                 // The section lookup starts as "" in the designer, so an empty string means no
                 // section was picked.
-                if (gridLookUpEditBolum.EditValue.ToString() != "")
+                if (gridLookUpEditBolum.EditValue != null && gridLookUpEditBolum.EditValue.ToString() != "")
                 {
                     kasafis.BolumKodu = gridLookUpEditBolum.EditValue.ToString();
                 }
