@@ -284,10 +284,12 @@ namespace ObroTia.ModulKooperatif
             }
             else if (PeryotTuru == 4) //4 aylık
             {
-                // This counts calendar-month boundaries and ignores days. From 1 Jan to 31 Dec of
-                // one year it gives 11, so with the default Load range the yearly branch always
-                // falls back to the single end-date entry.
+                // This counts calendar-month boundaries, less one when adding them to the start
+                // passes the end. From 1 Jan to 31 Dec of one year it gives 11, so with the
+                // default Load range the yearly branch always falls back to the single end-date
+                // entry.
                 int toplamaylikfark = ((bitis.Month - baslangic.Month) + 12 * (bitis.Year - baslangic.Year));
+                if (baslangic.AddMonths(toplamaylikfark) > bitis) toplamaylikfark--;
                 // If the span is shorter than one period, a single entry on the end date is added
                 // after the warning.
                 if (toplamaylikfark < 4)
@@ -331,6 +333,7 @@ namespace ObroTia.ModulKooperatif
             else if (PeryotTuru == 5) //6 aylık
             {
                 int toplamaylikfark = ((bitis.Month - baslangic.Month) + 12 * (bitis.Year - baslangic.Year));
+                if (baslangic.AddMonths(toplamaylikfark) > bitis) toplamaylikfark--;
                 if (toplamaylikfark < 6)
                 {
                     FormMesaj.ShowBox("Sözleşme Süresi 6 Aydan Küçük Bakım peryodu Sözleşme Son Gününe Tanımlanacak!", "Dikkat!", 50, FormMesaj.MesajTuru.Bilinmeyen);
@@ -367,6 +370,7 @@ namespace ObroTia.ModulKooperatif
             else if (PeryotTuru == 6) //yıllık
             {
                 int toplamaylikfark = ((bitis.Month - baslangic.Month) + 12 * (bitis.Year - baslangic.Year));
+                if (baslangic.AddMonths(toplamaylikfark) > bitis) toplamaylikfark--;
                 if (toplamaylikfark < 12)
                 {
                     FormMesaj.ShowBox("Sözleşme Süresi 1 Yıldan Küçük Bakım peryodu Sözleşme Son Gününe Tanımlanacak!", "Dikkat!", 50, FormMesaj.MesajTuru.Bilinmeyen);
