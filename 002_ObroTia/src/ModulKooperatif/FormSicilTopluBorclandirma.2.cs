@@ -116,14 +116,18 @@ namespace ObroTia.ModulKooperatif
             }
             else
             {
-                // An amount that cannot be parsed becomes 0 without a message, and the same
-                // applies to the rate below.
+                // An amount that cannot be parsed shows a message and no rows are created. A rate
+                // that cannot be parsed becomes 0 without a message.
                 decimal tutar = 0;
                 try
                 {
                     tutar = Convert.ToDecimal(textEditTutar.Text);
                 }
-                catch { }
+                catch
+                {
+                    FormMesaj.ShowBox("Tutar Geçersiz!", "Tutar Boş Geçilemez.", 1, FormMesaj.MesajTuru.Hata);
+                    return;
+                }
                 decimal FaizOrani = 0;
                 try
                 {
