@@ -103,6 +103,48 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// A cash slip reopened and saved as a bank transfer leaves the cash box: its cash row is
+        /// removed and one bank row is written in its place.
+        /// </summary>
+        [Fact]
+        public void NakitFisHavaleyeCevrilinceKasaHareketiKalmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var id = IkiSicil();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.KasaKartlari.Add(new KasaKarti { KasaKodu = "100.01", Adi = "Merkez Kasa", SirketKodu = "001", DovizTuru = 1 });
+                    erp.SaveChanges();
+                }
+                var fis = new FormSicilFisi();
+                fis.Show();
+                Alan<GridLookUpEdit>(fis, "gridLookUpEditSicilNo").EditValue = id[0];
+                Alan<ComboBoxEdit>(fis, "comboBoxEditOdemeSekli").SelectedIndex = 1;
+                Alan<TextEdit>(fis, "textEditFisno").Text = "KF-1";
+                Alan<TextEdit>(fis, "textDovizTutar").Text = "40";
+                Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+                int fisId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    fisId = erp.SicilKartHareketleri.Single().Id;
+                    Assert.Single(erp.KasaFisleri.Where(k => k.KooperatifSicilFisId == fisId));
+                }
+
+                var duzelt = new FormSicilFisi { gelenid = fisId };
+                duzelt.Show();
+                Alan<ComboBoxEdit>(duzelt, "comboBoxEditOdemeSekli").SelectedIndex = 0;
+                Alan<SimpleButton>(duzelt, "simpleButtonKaydet").PerformClick();
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Empty(erp.KasaFisleri.Where(k => k.KooperatifSicilFisId == fisId));
+                    Assert.Single(erp.BankaHareketleri.Where(b => b.HareketModul == 39 && b.HareketBelgeId == fisId));
+                }
+            }
+        }
+
+        /// <summary>
         /// The Ç.M.K centre opened for a card from the card list shows the card's animals of the
         /// working year (this year) in its Hayvanlar panel; last year's stay out.
         /// </summary>
