@@ -42,6 +42,29 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// "Sicil Toplu Borçlandırma" makes no four-monthly period after the end date: from 31 Jan
+        /// to 1 May is under four months, so the one period falls on the end date.
+        /// </summary>
+        [Fact]
+        public void DortAylikPeryotBitisTarihiniGecmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Sicil Toplu Borçlandırma", true, false);
+                var form = Acik<FormSicilTopluBorclandirma>().Single();
+                Alan<CalcEdit>(form, "textEditTutar").Text = "100";
+                Alan<DateEdit>(form, "dateEditBaslangic").DateTime = new DateTime(2026, 1, 31);
+                Alan<DateEdit>(form, "dateEditBitis").DateTime = new DateTime(2026, 5, 1);
+                Alan<ComboBoxEdit>(form, "comboBoxEditPeryot").SelectedIndex = 4;
+                Alan<SimpleButton>(form, "simpleButtonperyotolustur").PerformClick();
+
+                var peryotlar = Alan<GridView>(form, "gridViewBakimperyotlari");
+                Assert.Equal(new[] { new DateTime(2026, 5, 1) }, Enumerable.Range(0, peryotlar.DataRowCount).Select(i => Convert.ToDateTime(peryotlar.GetRowCellValue(i, "Tarih"))));
+            }
+        }
+
         /// <summary>A row saved in "Online Mutabakat Parametreleri" opened from its menu entry is the Turu 2 row the reconciliations read.</summary>
         [Fact]
         public void MenudenKaydedilenParametreMutabakatcaOkunur()
