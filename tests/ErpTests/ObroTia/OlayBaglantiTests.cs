@@ -406,6 +406,32 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A weighing reopened with another free-text carrier firm is saved with that firm, not the empty lookup's 0.</summary>
+        [Fact]
+        public void KantarTartimiDuzenlenenSerbestTasiyiciFirmaylaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int tartimId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kantar = erp.Kantarlar.Add(new Kantarlar { KantarAdi = "Kantar 1", Port = "/dev/null", BoundRate = "9600", DataBits = "8", Parity = "None", StopBit = "One", KantarTipi = 2 });
+                    erp.SaveChanges();
+                    var tartim = erp.KantarTartim.Add(new KantarTartim { SirketKodu = "001", KantarId = kantar.Id, IlkTartimKg = 1000, Tarih = DateTime.Now, SerbestTasiyiciPersonel = "34 ABC 12", SerbestTasiyiciFirma = "Nakliyeci" });
+                    erp.SaveChanges();
+                    tartimId = tartim.Id;
+                }
+                var fis = new ObroTia.ModulKantar.FormKantarTartimYeni { gelenid = tartimId };
+                fis.Show();
+                Alan<TextEdit>(fis, "textEditSerbestTasiyiciFirma").Text = "Yeni Nakliyeci";
+                Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(erp.TasiyiciFirma.Single(f => f.Adi == "Yeni Nakliyeci").Id, erp.KantarTartim.Single().TasiyiciFirma);
+            }
+        }
+
         /// <summary>The animal list's context menu now holds Yeni, which opens a new register card.</summary>
         [Fact]
         public void HayvanlarListesindenYeniSicilKartiAcilir()
