@@ -1119,9 +1119,9 @@ namespace ObroTia
                         {
                             // The date text is read by position. Characters 6-7, 4-5 and 0-3 are
                             // put in day-month-year order, so "20150304" becomes "04-03-2015"
-                            // before it is parsed with the thread's current culture. Null, short
+                            // before it is parsed with the Turkish culture. Null, short
                             // or unparsable text leaves the date empty.
-                            isebaslamatarihi = Convert.ToDateTime(Detay[0].iseBaslamaTarihiTxt.Substring(6, 2) + "-" + Detay[0].iseBaslamaTarihiTxt.Substring(4, 2) + "-" + Detay[0].iseBaslamaTarihiTxt.Substring(0, 4)).ToShortDateString();
+                            isebaslamatarihi = Convert.ToDateTime(Detay[0].iseBaslamaTarihiTxt.Substring(6, 2) + "-" + Detay[0].iseBaslamaTarihiTxt.Substring(4, 2) + "-" + Detay[0].iseBaslamaTarihiTxt.Substring(0, 4), new System.Globalization.CultureInfo("tr")).ToShortDateString();
                         }
                         catch { }
                         memoEditNot.Text = "Durumu: "+Durumu+ "\n Meslek Durumu Nace : "+Detay[0].NACEFaaliyetKoduveTanimiFaaliyetAdi+ "\nİşletme Türü:"+Turu+"\nİşe Başlama Tarih:"+isebaslamatarihi;
