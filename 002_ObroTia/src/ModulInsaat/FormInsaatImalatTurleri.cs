@@ -48,6 +48,7 @@ namespace ObroTia.ModulInsaat
                 KategoriKodu = "";
                 try { newMalzemeGruplari.ShowDialog(); }
                 catch { }
+                finally { newMalzemeGruplari.Dispose(); }
                 return KategoriKodu;
             }
             else
@@ -184,6 +185,8 @@ namespace ObroTia.ModulInsaat
                                 tt.SirketKodu = FormMenu.SirketNo;
                                 tt.Birim = birim;
                                 db.InsaatImalatTurleri.Add(tt);
+                                db.SaveChanges();
+                                gridView1.SetRowCellValue(i, "Id", tt.Id);
                             }
                             else
                             {
@@ -194,7 +197,7 @@ namespace ObroTia.ModulInsaat
                         }
                         else
                         {
-                            int id = (int)gridView1.GetRowCellValue(i, "Id");
+                            int id = Convert.ToInt32(gridView1.GetRowCellValue(i, "Id"));
                             var ttt = db.InsaatImalatTurleri.Where(p => p.Id == id).FirstOrDefault();
                             // The duplicate check runs only when the code changed, and h.Id != id
                             // keeps the row from matching itself.
@@ -215,8 +218,8 @@ namespace ObroTia.ModulInsaat
                         db.SaveChanges();
                     }
                 }
-                // The reload happens only after every row has passed. It gives new rows their Ids,
-                // so a later save does not insert them again.
+                // The reload happens only after every row has passed. New rows already got their
+                // Ids when stored, so a later save does not insert them again.
                 listele();
             }
             catch (Exception h)
@@ -364,6 +367,8 @@ namespace ObroTia.ModulInsaat
                                 tt.Birim = birim;                                
                                 tt.SirketKodu = FormMenu.SirketNo;
                                 db.InsaatImalatTurleri.Add(tt);
+                                db.SaveChanges();
+                                gridView1.SetRowCellValue(i, "Id", tt.Id);
                             }
                             else
                             {
@@ -374,7 +379,7 @@ namespace ObroTia.ModulInsaat
                         }
                         else
                         {
-                            int id = (int)gridView1.GetRowCellValue(i, "Id");
+                            int id = Convert.ToInt32(gridView1.GetRowCellValue(i, "Id"));
                             var ttt = db.InsaatImalatTurleri.Where(p => p.Id == id).FirstOrDefault();
                             if (ttt.Kodu != kodu)
                             {
