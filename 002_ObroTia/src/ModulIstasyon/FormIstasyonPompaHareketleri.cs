@@ -80,11 +80,16 @@ namespace ObroTia.ModulIstasyon
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (ErpEntityLibrary.Erp_EntitiyEntities db = new ErpEntityLibrary.Erp_EntitiyEntities())
                         // Ids of zero or less are skipped without a message.
                         if (id > 0)
                         {
                             var query = db.IstasyonPompaSerbestHareketler.Where(p => p.Id == id).FirstOrDefault();
+                            if (query == null)
+                            {
+                                FormMesaj.ShowBox("Kayıt Bulunamadı!", "Hata", FormMesaj.MesajTuru.Hata);
+                                return;
+                            }
 
                             String s;
                             // The row is deleted only when the dialog returns "1" (the Sil
