@@ -172,6 +172,8 @@ namespace ObroTia.ModulIsTanimlari
                                 TalepTipleri kategori = new TalepTipleri();
                                 kategori.Aciklama = aciklama;
                                 db.TalepTipleri.Add(kategori);
+                                db.SaveChanges();
+                                gridView1.SetRowCellValue(i, "Id", kategori.Id);
                             }
                             else
                             {
@@ -183,7 +185,7 @@ namespace ObroTia.ModulIsTanimlari
                         }
                         else//update
                         {
-                            int id = (int)gridView1.GetRowCellValue(i, "Id");
+                            int id = Convert.ToInt32(gridView1.GetRowCellValue(i, "Id"));
                             TalepTipleri duzenlenecek = db.TalepTipleri.Where(p => p.Id == id).FirstOrDefault();
 
                             // The duplicate check runs only when the text has changed and skips
