@@ -55,6 +55,10 @@ namespace ObroTia.ModulIsTanimlari
                     KategoriKodu = "";
                     FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
+                finally
+                {
+                    newIstanimitipi.Dispose();
+                }
 
                 return KategoriKodu;
             }
