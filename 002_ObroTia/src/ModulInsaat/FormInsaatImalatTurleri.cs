@@ -263,7 +263,8 @@ namespace ObroTia.ModulInsaat
             {
                 try
                 {
-                    int Id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id");
+                    object idDegeri = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id");
+                    int Id = (idDegeri == null || idDegeri.ToString() == "") ? 0 : Convert.ToInt32(idDegeri);
                     Erp_EntitiyEntities db = new Erp_EntitiyEntities();
                     if (Id > 0)
                     {
