@@ -265,7 +265,7 @@ namespace ObroTia.ModulInsaat
                 {
                     object idDegeri = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id");
                     int Id = (idDegeri == null || idDegeri.ToString() == "") ? 0 : Convert.ToInt32(idDegeri);
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     if (Id > 0)
                     {
                         var ttt = db.InsaatImalatTurleri.Where(p => p.Id == Id).FirstOrDefault();
