@@ -307,6 +307,11 @@ namespace ObroTia.ModulIstasyon
                             if (id > 0)
                             {
                                 ErpEntityLibrary.IstasyonVardiya sonuc = erp.IstasyonVardiya.Where(p => p.Id == id).FirstOrDefault();
+                                if (sonuc == null)
+                                {
+                                    FormMesaj.ShowBox("Kayıt Bulunamadı!", "Hata", FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
                                 string dialogsonuc = FormMesaj.ShowBox(sonuc.Id.ToString() + " Numaralı  Istasyon Vardiya  Silinecek ? !", " Istasyon Vardiya Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
                                 // Any answer other than "1", the first button ("Sil"), cancels.
                                 if (dialogsonuc != "1") { return; }
