@@ -93,6 +93,37 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// "Faturala" on a job that is already invoiced, with every line of it invoiced, is turned
+        /// down with a message when the user goes on to invoice it again: no empty invoice is saved.
+        /// </summary>
+        [Fact]
+        public void FaturalanmisIsinKalemsizYenidenFaturalanmasiBosFaturaKaydetmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int isId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Ekle(erp, new Bolumler { BolumKodu = "0", Adi = "Merkez", SirketKodu = "001" }, b => b.Id);
+                    int cari = Ekle(erp, new Cari { Kodu = "C01", Adi = "Müşteri", SirketKodu = "001", Aktif = true }, c => c.CariId);
+                    int masa = Ekle(erp, new Malzeme { Kodu = "M001", Adi = "Masa", SirketKodu = "001", Turu = 0, Aktif = true }, m => m.MalzemeId);
+                    isId = Ekle(erp, new IsTanimlari { Kodu = "IS001", Adi = "Montaj", SirketKodu = "001", BolumKodu = "0", CariHesapId = cari, BaslamaTarihi = DateTime.Today, BitirmeTarihi = DateTime.Today, Faturalandi = true }, i => i.Id);
+                    Ekle(erp, new IsTanimDetaylari { IsTanimId = isId, MalzemeId = masa, Tur = 1, Miktar = 1, BirimFiyat = 10, Isk1 = 0, Net = 10, Faturalandi = true }, d => d.Id);
+                }
+                var isler = MenudenAc<ObroTia.ModulIsTanimlari.FormIsTanimlari>("İş Tanım Kayıtları");
+                var liste = Alan<GridView>(isler, "gridViewliste");
+                Assert.True(Bekle(() => liste.LocateByValue("Id", isId) >= 0), string.Join(" | ", ortam.Mesajlar));
+                liste.FocusedRowHandle = liste.LocateByValue("Id", isId);
+                Alan<ToolStripMenuItem>(isler, "faturalaToolStripMenuItem").PerformClick();
+
+                Assert.True(ortam.MesajVar("Faturalanacak kalem bulunamadı"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.False(erp.Belgeler.Any());
+            }
+        }
+
         /// <summary>"Malzeme Galerisi (Resimli)" shows each active material as an item by its name, beside its picture when it has one.</summary>
         [Fact]
         public void MalzemeGalerisiMalzemeleriAdlariylaGosterir()
