@@ -472,5 +472,35 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// A card collection typed with a POS code that no POS of the company has is refused with
+        /// a message and records nothing.
+        /// </summary>
+        [Fact]
+        public void VardiyaKartTahsilatiBilinmeyenPosKodundaReddedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                var (vardiyaId, personelId, _, _, _) = KapanmisVardiya(true, DateTime.Today.AddHours(-2));
+                OturumAc("yonetici", "001");
+                var tahsilat = new ObroTia.ModulIstasyon.FormVardiyaTahsilatlari { gelenid = vardiyaId };
+                tahsilat.Show();
+                Alan<ComboBoxEdit>(tahsilat, "comboBoxEditGelirrGider").SelectedIndex = 1;
+                Alan<ButtonEdit>(tahsilat, "buttonEditKod").Text = "P02";
+                Alan<LookUpEdit>(tahsilat, "lookUpEditPersonel").EditValue = personelId;
+                var tutarKutusu = Alan<TextEdit>(tahsilat, "textEditDovizTutar");
+                tutarKutusu.Text = "100";
+                Cagir(tahsilat, "textEditDovizTutar_KeyDown", tutarKutusu, new KeyEventArgs(Keys.Enter));
+
+                Assert.True(ortam.MesajVar("Pos Kodu Bulunamadı"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.False(erp.IstasyonVardiyaGelirleri.Any());
+                    Assert.False(erp.CariHareketFisleri.Any());
+                }
+            }
+        }
     }
 }
