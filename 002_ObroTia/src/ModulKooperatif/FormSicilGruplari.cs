@@ -60,6 +60,10 @@ namespace ObroTia.ModulKooperatif
                 {
 
                 }
+                finally
+                {
+                    newCariGruplari.Dispose();
+                }
                 return KategoriKodu;
 
 
