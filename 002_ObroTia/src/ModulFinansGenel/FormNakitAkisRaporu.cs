@@ -202,14 +202,14 @@ namespace ObroTia.ModulFinansGenel
                 {
                     if (yaz.Length > bildirimUzunlugu) yaz += " UNION ALL";
                     yaz += " SELECT [Tip]='Açık Hesap Tahsilatlar',";
-                    // The unnamed columns here take their names from the first SELECT of the
-                    // batch. The customer name fills the Borc slot and again the CariHesap slot.
-                    yaz += " [Vade]= Vade  , (SELECT Adi FROM Cariler  WHERE CariId=CariHareketleri.CariId),";
+                    // The columns are named here as well, since this SELECT can be the first of
+                    // the batch. The customer name fills the Borc slot and again the CariHesap slot.
+                    yaz += " [Vade]= Vade  , [Borc]=(SELECT Adi FROM Cariler  WHERE CariId=CariHareketleri.CariId),";
                     yaz += " [Ay]=(Select CASE DATEPART(month, Vade) WHEN 1 THEN '01-Ocak' WHEN 2 THEN '02-Subat' WHEN 3 THEN '03-Mart'WHEN 4 THEN '04-Nisan' WHEN 5 THEN '05-Mayis' WHEN 6 THEN '06-Haziran' WHEN 7 THEN '07-Temmuz' WHEN 8 THEN '08-Agustos' WHEN 9 THEN '09-Eylül' WHEN 10 THEN'10-Ekim'WHEN 11 THEN'11-Kasim'WHEN 12 THEN '12-Aralik' ";
                     yaz += "                ELSE DATENAME(month,Vade)  End ), ";
                     yaz += "             [Yil]= DATEPART(year,Vade),";
-                    yaz += " [Odeme]=0 ,[Tahsilat]=AcikTutar, '',(SELECT Adi FROM Cariler  WHERE CariId=CariHareketleri.CariId),";
-                    yaz += " (SELECT Kodu FROM ProjeKodlari  WHERE Id=CariHareketleri.ProjeId) ,(SELECT Adi FROM ProjeKodlari  WHERE Id=CariHareketleri.ProjeId),";
+                    yaz += " [Odeme]=0 ,[Tahsilat]=AcikTutar, [Banka]='',[CariHesap]=(SELECT Adi FROM Cariler  WHERE CariId=CariHareketleri.CariId),";
+                    yaz += " [ProjeKodu]=(SELECT Kodu FROM ProjeKodlari  WHERE Id=CariHareketleri.ProjeId) ,[ProjeAciklamasi]=(SELECT Adi FROM ProjeKodlari  WHERE Id=CariHareketleri.ProjeId),";
                     yaz += "[DovizliOdeme]=0,";
                     // Amounts with DovizTuru 0 or 1 are taken as they stand. Others are divided by
                     // the row's DovizKuru, e.g. AcikTutar 3,000 at DovizKuru 30 gives 100.
@@ -328,9 +328,9 @@ namespace ObroTia.ModulFinansGenel
             {
                 if (checkEditkesinFinansalVerielr.Checked)
                 {
-                    // Runs over every KrediKartlari row. For each card, 12 consecutive monthly
-                    // statements are estimated from its unpaid spending.
-                    foreach (var kart in from kredikard in ctx.KrediKartlari select new {
+                    // Runs over the KrediKartlari rows of this company. For each card, 12
+                    // consecutive monthly statements are estimated from its unpaid spending.
+                    foreach (var kart in from kredikard in ctx.KrediKartlari where kredikard.SirketKodu == FormMenu.SirketNo select new {
 
                         BankaHesapId= kredikard.BankaHesapId,
                         CariKodu=kredikard.CariKodu,
