@@ -236,7 +236,7 @@ namespace ObroTia.ModulFinansGenel
             if (textDovizTutar.Text == "")
             {
                 FormMesaj.ShowBox("Dikkat Tutar Girilmemiş", "Dikkat", 99, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
-                this.ActiveControl = textDovizTutar; textDovizTutar.Focus();
+                this.ActiveControl = textDovizTutar; textDovizTutar.Focus(); return;
             }
             decimal gelen_toplam = 0;
             try { gelen_toplam = Convert.ToDecimal(textDovizTutar.Text); } catch { }
@@ -246,6 +246,12 @@ namespace ObroTia.ModulFinansGenel
                 decimal tutar = 0;
                 int cariId = 0;
                 string kalemkodu = "";
+                try { tutar = Convert.ToDecimal(gridViewKalemler.GetRowCellValue(i, "Tutar").ToString()); }
+                catch { }
+                try { cariId = Convert.ToInt32(gridViewKalemler.GetRowCellValue(i, "CariId").ToString()); }
+                catch { }
+                try { kalemkodu = gridViewKalemler.GetRowCellValue(i, "KalemKodu").ToString(); }
+                catch { }
                 if (tutar > 0)
                 {
                     if (kalemkodu == "")
@@ -298,7 +304,7 @@ namespace ObroTia.ModulFinansGenel
                 //******************************************  CARİ FİŞİ  ********************************************************
                 string bolum = FormMenu.BolumNo;
                 // A section is required. An empty value returns before anything has been written.
-                if (gridLookUpEditBolum.EditValue.ToString() != "")
+                if (gridLookUpEditBolum.EditValue != null && gridLookUpEditBolum.EditValue.ToString() != "")
                 {
                     bolum = gridLookUpEditBolum.EditValue.ToString();
                 }
@@ -683,7 +689,7 @@ namespace ObroTia.ModulFinansGenel
                                 if (cr != null)
                                 {
                                     cek.BorcluAdi = cr.Adi;
-                                    cek.BorcluVergiNoTckNo = cr.VergiNo + cr.VergiNo;
+                                    cek.BorcluVergiNoTckNo = cr.VergiNo;
                                     cek.Ciro = false;
                                 }
 
@@ -824,7 +830,7 @@ namespace ObroTia.ModulFinansGenel
                         turu = gridViewKalemler.GetRowCellValue(gridViewKalemler.FocusedRowHandle, "TurAdi").ToString();
                     }
                     catch { }
-                    if (turu == "Nakit")
+                    if (turu == "Nakit Tahsilat" || turu == "Nakit Ödeme")
                     {
                         id = FormKasalar.ShowBox("Kasa Kartları", true);
                         if (id > 0)
@@ -837,7 +843,7 @@ namespace ObroTia.ModulFinansGenel
                             }
                         }
                     }
-                    else if (turu == "Eft/Havale")
+                    else if (turu == "Gelen Eft/Havale")
                     {
                         id = FormBankaHesaplari.ShowBox("Banka Hesap", true, 0, 1, 2, 3, 4, 5, 6, 7, 8);
                         if (id > 0)
@@ -1143,7 +1149,7 @@ namespace ObroTia.ModulFinansGenel
                         {
                             String cevap = FormMesaj.ShowBox("Panodaki Veriler Vade Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!",
                                 9999, System.Drawing.Color.Blue, "Vade", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
-                            if (cevap == "1")
+                            if (cevap == "1" && SonClipboard != null)
                             {
 
                                 for (int i = 0; i < SonClipboard.Rows.Count; i++)
@@ -1174,7 +1180,7 @@ namespace ObroTia.ModulFinansGenel
                         {
                             String cevap = FormMesaj.ShowBox("Panodaki Veriler Tutar Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!",
                                 9999, System.Drawing.Color.Blue, "Tutar", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
-                            if (cevap == "1")
+                            if (cevap == "1" && SonClipboard != null)
                             {
 
                                 for (int i = 0; i < SonClipboard.Rows.Count; i++)
@@ -1209,7 +1215,7 @@ namespace ObroTia.ModulFinansGenel
                         {
                             String cevap = FormMesaj.ShowBox("Panodaki Veriler Aciklama Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!",
                                 9999, System.Drawing.Color.Blue, "Aciklama", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
-                            if (cevap == "1")
+                            if (cevap == "1" && SonClipboard != null)
                             {
                                 for (int i = 0; i < SonClipboard.Rows.Count; i++)
                                 {
@@ -1232,7 +1238,7 @@ namespace ObroTia.ModulFinansGenel
                         {
                             String cevap = FormMesaj.ShowBox("Panodaki Veriler No Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!",
                                 9999, System.Drawing.Color.Blue, "No", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
-                            if (cevap == "1")
+                            if (cevap == "1" && SonClipboard != null)
                             {
                                 for (int i = 0; i < SonClipboard.Rows.Count; i++)
                                 {
