@@ -154,7 +154,7 @@ namespace ObroTia.ModulFirmaKrediKarti
         /// <summary>
         /// This marks one instalment paid, using the grid's "ID" column. The flag is only ever set
         /// to true here, and there is no way back from this screen. If the row is missing, the null
-        /// record throws, the empty catch swallows it, and nothing is saved.
+        /// record throws, the catch shows an error message, and nothing is saved.
         /// </summary>
         private void OdendiToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -174,6 +174,7 @@ namespace ObroTia.ModulFirmaKrediKarti
                 }
                 catch
                 {
+                    messageboxlarım.hata_mesaj("Ödeme Kaydedilemedi.", "Hata Oluştu!");
                 }
             }
         }
