@@ -590,9 +590,9 @@ namespace ObroTia.ModulFirmaKrediKarti
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-                  
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
