@@ -629,6 +629,11 @@ namespace ObroTia.ModulFirmaKrediKarti
                                 // read-only through geleninceleme.
                                 if (bl == "1")
                                 {
+                                    if ((int)GelenKayit.MuhasebeFisId <= 0)
+                                    {
+                                        FormMesaj.ShowBox("Muhasebe Fişi Bulunamadı Belge Muhasebeleşti Olarak İşaretlenmiş ! ", "Dikkat!!", 999, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                                        return;
+                                    }
                                     FormMuhasebeHareketFisiYeni frm2 = new FormMuhasebeHareketFisiYeni();
 
                                     frm2.gelenid = (int)GelenKayit.MuhasebeFisId;
