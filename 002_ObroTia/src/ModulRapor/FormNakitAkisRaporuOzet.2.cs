@@ -109,7 +109,7 @@ namespace ObroTia.ModulRapor
                 // The end is moved to 23:59:59.099 of the chosen day, so items due at any time
                 // that day fall inside the range.
                 DateTime BitisTarihi = dateEditBitis.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
-                var krediKartlari = db.KrediKartlari.Select(kredikard => new
+                var krediKartlari = db.KrediKartlari.Where(kredikard => kredikard.SirketKodu == FormMenu.SirketNo).Select(kredikard => new
                 {
                     kredikard.BankaHesapId,
                     kredikard.CariKodu,

@@ -280,7 +280,7 @@ namespace ObroTia.ModulRapor
 
             using (var db = new Erp_EntitiyEntities())
             {
-                var krediKartlari = db.KrediKartlari.Select(kredikard => new { kredikard.BankaHesapId, kredikard.CariKodu, kredikard.HesapKesimGunu, kredikard.Id, kredikard.KartAdi, kredikard.KartSon4No, kredikard.Limit, kredikard.OdemeHesapKesimGunSayisi, kredikard.SirketKodu, kredikard.SktTarihi, ExtreTutari = 0.0 });
+                var krediKartlari = db.KrediKartlari.Where(kredikard => kredikard.SirketKodu == FormMenu.SirketNo).Select(kredikard => new { kredikard.BankaHesapId, kredikard.CariKodu, kredikard.HesapKesimGunu, kredikard.Id, kredikard.KartAdi, kredikard.KartSon4No, kredikard.Limit, kredikard.OdemeHesapKesimGunSayisi, kredikard.SirketKodu, kredikard.SktTarihi, ExtreTutari = 0.0 });
 
                 foreach (var kart in krediKartlari)
                 {
