@@ -153,7 +153,7 @@ namespace ObroTia.NewModuleTools
                 Extreler = new List<KrediKartiExtreleri>();
                 using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                 {
-                    var bilgileri = erp.KrediKartlari.Select(kredikard => new
+                    var bilgileri = erp.KrediKartlari.Where(kredikard => kredikard.SirketKodu == FormMenu.SirketNo).Select(kredikard => new
                     {
                         CariKodu = kredikard.CariKodu,
                         HesapKesimGunu = kredikard.HesapKesimGunu,
