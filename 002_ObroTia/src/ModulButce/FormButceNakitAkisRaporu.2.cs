@@ -26,7 +26,7 @@ namespace ObroTia.ModulButce
         {
             using (ErpEntityLibrary.Erp_EntitiyEntities entities = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
-                var kartlar = entities.KrediKartlari.Select(kredikard => new
+                var kartlar = entities.KrediKartlari.Where(kredikard => kredikard.SirketKodu == (FormMenu.AktifSirket.SirketKodu ?? FormMenu.SirketNo)).Select(kredikard => new
                     {
                         kredikard.BankaHesapId,
                         kredikard.CariKodu,
