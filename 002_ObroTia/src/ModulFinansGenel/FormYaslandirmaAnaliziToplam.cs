@@ -215,8 +215,9 @@ namespace ObroTia.ModulFinansGenel
 				{
 					// The grid is wrapped in a printable link so it can be exported with the form
 					// caption as the report header.
-					DevExpress.XtraPrinting.PrintingSystem printingSystem2 = new DevExpress.XtraPrinting.PrintingSystem();
-					PrintableComponentLinkBase printableComponentLinkBase = new PrintableComponentLinkBase();
+					using (DevExpress.XtraPrinting.PrintingSystem printingSystem2 = new DevExpress.XtraPrinting.PrintingSystem())
+					using (PrintableComponentLinkBase printableComponentLinkBase = new PrintableComponentLinkBase())
+					{
 					((DevExpress.XtraPrinting.LinkBase)printableComponentLinkBase).PrintingSystemBase = (DevExpress.XtraPrinting.PrintingSystemBase)printingSystem2;
 					((DevExpress.XtraPrinting.LinkBase)printableComponentLinkBase).RtfReportHeader = ((System.Windows.Forms.Control)this).Text;
 					printableComponentLinkBase.Component = (DevExpress.XtraPrinting.IBasePrintable)(object)gridControlListe;
@@ -228,6 +229,7 @@ namespace ObroTia.ModulFinansGenel
 					if (ObroTia.FormMesaj.ShowBox(saveFileDialog.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, System.Drawing.Color.Green, "Dosyayı Aç", "Kapat", ObroTia.FormMesaj.MesajTuru.Ok) == "1")
 					{
 						Process.Start(saveFileDialog.FileName);
+					}
 					}
 				}
 				catch (Exception ex)
