@@ -238,14 +238,13 @@ namespace ObroTia.ModulFinansGenel
             {
                 if (yaz.Length > bildirimUzunlugu) yaz += " UNION ALL";
                 // Grup becomes Tip and Aciklama fills the Borc slot. Odeme and Alacak are repeated
-                // into the foreign-currency columns with a fixed 'TRY'. If this is the first
-                // SELECT in the batch, its own names such as Tarih and Alacak become the result's
-                // column names.
-                yaz += " SELECT [Tip]=Grup ,Tarih,Aciklama, ";
+                // into the foreign-currency columns with a fixed 'TRY'. The columns are named
+                // here as well, since this SELECT can be the first of the batch.
+                yaz += " SELECT [Tip]=Grup ,[Vade]=Tarih,[Borc]=Aciklama, ";
                 yaz += " [Ay]=(Select CASE DATEPART(month, Tarih) WHEN 1 THEN '01-Ocak' WHEN 2 THEN '02-Subat' WHEN 3 THEN '03-Mart'WHEN 4 THEN '04-Nisan' WHEN 5 THEN '05-Mayis' WHEN 6 THEN '06-Haziran' WHEN 7 THEN '07-Temmuz' WHEN 8 THEN '08-Agustos' WHEN 9 THEN '09-Eylül' WHEN 10 THEN'10-Ekim'WHEN 11 THEN'11-Kasim'WHEN 12 THEN '12-Aralik' ";
                 yaz += "                ELSE DATENAME(month,Tarih)  End ), ";
                 yaz += "             [Yil]= DATEPART(year, Tarih),";
-                yaz += " Odeme,Alacak,'','','','',Odeme,Alacak,'TRY' ";
+                yaz += " [Odeme]=Odeme,[Tahsilat]=Alacak,[Banka]='',[CariHesap]='',[ProjeKodu]='',[ProjeAciklamasi]='',[DovizliOdeme]=Odeme,[DovizliTahsilat]=Alacak,[DovizTuruYazi]='TRY' ";
                 yaz += ",[Aciklama]=Aciklama ";
                 yaz += " FROM  DigerOdemeVeAlacaklar  ";
                 yaz += " where Tarih>=@TARIHBAS  AND  Tarih<=@TARIHBIT   And SirketKodu='" + sirketNo + "'  ";
