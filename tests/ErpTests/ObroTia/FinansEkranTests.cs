@@ -494,6 +494,35 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Nakit Akış Raporu counts only the company's own credit cards: another company's card statement is not listed.</summary>
+        [Fact]
+        public void NakitAkisindaBaskaSirketinKrediKartiOdenmez()
+        {
+            using (var ortam = Oturum())
+            {
+                DateTime kesim = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 15).AddMonths(1);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kartlar = new[] { new KrediKartlari { SirketKodu = "001", KartAdi = "Şirket Kartı", HesapKesimGunu = 15, OdemeHesapKesimGunSayisi = 0 },
+                        new KrediKartlari { SirketKodu = "002", KartAdi = "Diğer Şirketin Kartı", HesapKesimGunu = 15, OdemeHesapKesimGunSayisi = 0 } };
+                    erp.KrediKartlari.AddRange(kartlar);
+                    erp.SaveChanges();
+                    foreach (var kart in kartlar)
+                        erp.KrediKartHarcamaDetay.Add(new KrediKartHarcamaDetay { KrediKartId = kart.Id, Tutar = 400m, Odendi = false, Vade = kesim.AddDays(-5) });
+                    erp.SaveChanges();
+                }
+
+                var rapor = MenudenAc<FormNakitAkisRaporu>("Nakit Akış Raporu");
+                Alan<DateEdit>(rapor, "dateEdit1").DateTime = DateTime.Today;
+                Alan<DateEdit>(rapor, "dateEdit2").DateTime = DateTime.Today.AddDays(70);
+                Cagir(rapor, "simpleButtonRaporla_Click", rapor, EventArgs.Empty);
+
+                var tablo = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControlData").DataSource;
+                var odemeler = tablo.Rows.Cast<DataRow>().Where(r => r["Tip"].ToString() == "Firma Kredi Kartı Ödemesi").Select(r => r["Borc"].ToString()).ToArray();
+                Assert.Equal(new[] { "Şirket Kartı" }, odemeler);
+            }
+        }
+
         /// <summary>"Mutabakat Parametreleri" of the online reconciliations: a new row's mail settings are typed in and saved under its type (2).</summary>
         [Fact]
         public void MutabakatParametreleriMailAyarlariKaydedilir()
