@@ -115,6 +115,32 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Nakit Akış Raporu with only "Tüm Açık Hesaplar" asked lists an open receivable under its account's name.</summary>
+        [Fact]
+        public void NakitAkisRaporuAcikHesabiCariAdiylaListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "120.01", Adi = "Ali Veli", SirketKodu = "001", Aktif = true };
+                    erp.Cariler.Add(cari);
+                    erp.SaveChanges();
+                    erp.CariHareketleri.Add(new CariHareketleri { SirketKodu = "001", CariId = cari.CariId, Turu = 21, Borc = 200, Alacak = 0, AcikTutar = 200, Vade = DateTime.Today.AddDays(3), DovizTuru = 1, Aciklama = "Satış" });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Nakit Akış Raporu", true, false);
+                var rapor = Acik<ObroTia.ModulFinansGenel.FormNakitAkisRaporu>().Single();
+                Alan<DevExpress.XtraEditors.CheckEdit>(rapor, "checkEditkesinFinansalVerielr").Checked = false;
+                Alan<DevExpress.XtraEditors.ComboBoxEdit>(rapor, "comboBoxEditAcikHesapTipi").SelectedIndex = 1;
+                Cagir(rapor, "simpleButtonRaporla_Click", rapor, EventArgs.Empty);
+                var tablo = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControlData").DataSource;
+                var satir = tablo.Rows.Cast<DataRow>().Single(r => r["Tip"].ToString() == "Açık Hesap Tahsilatlar");
+                Assert.Equal(new object[] { "Ali Veli", "Ali Veli", 200m }, new object[] { satir["Borc"], satir["CariHesap"], Convert.ToDecimal(satir["Tahsilat"]) });
+            }
+        }
+
         /// <summary>Verilen Hizmet Raporu lists the line of a service invoice (type 9) on a service card.</summary>
         [Fact]
         public void VerilenHizmetRaporuSatiriListeler()
