@@ -309,6 +309,33 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Düzenle on a card slip dated in a period locked for the credit card module (8) is refused with the lock message and opens no editor.</summary>
+        [Fact]
+        public void KrediKartiKilitliDonemdekiFisDuzenlenmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var harcama = new KrediKartHarcama { SirketKodu = "001", No = "1", Tarih = DateTime.Today, Tutar = 100m };
+                    erp.KrediKartHarcama.Add(harcama);
+                    erp.ModulKitleme.Add(new ModulKitleme { SirketKodu = "001", KitlenenModul = 8, Baslangic = DateTime.Today.AddDays(-1), Bitis = DateTime.Today.AddDays(1) });
+                    erp.SaveChanges();
+                    harcama.HarcamaId = harcama.Id;
+                    erp.SaveChanges();
+                }
+
+                var fisler = new ObroTia.ModulFirmaKrediKarti.FormFirmaKrediKartiFisleri();
+                fisler.Show();
+                Alan<GridView>(fisler, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(fisler, "düzenleToolStripMenuItem_Click", fisler, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("İlgili Tarih Kitlenmiş İşlem Yapılamaz!"), string.Join(" | ", ortam.Mesajlar));
+                Assert.Empty(Acik<ObroTia.ModulFirmaKrediKarti.FormFirmaKrediKartiFisiYeni>());
+            }
+        }
+
         /// <summary>The farm constants of the year: the land type's fee per decare and the animal type's fee per head as the fee calculation reads them.</summary>
         [Fact]
         public void ZiraatSabitleriYilinArziVeHayvanBedeleriniYazar()
