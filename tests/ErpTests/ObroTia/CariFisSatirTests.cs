@@ -143,5 +143,32 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>Toplu tahsilatta asıl borçlusu yazılmamış bir çek satırı: çekin borçlusu cari olur, vergi numarası carininki olarak kaydedilir.</summary>
+        [Fact]
+        public void TopluTahsilatBorclusuzCekCarininVergiNosuylaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Single(c => c.Kodu == "120.01").VergiNo = "1234567890";
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Toplu Tahsilat Girişi", true, false);
+                var fis = Acik<ObroTia.ModulFinansGenel.FormTopluTahsilatGirisi>().Single();
+                SatirlariYaz(Alan<GridView>(fis, "gridViewKalemler"),
+                    new[] { "Türü", "Çek", "Kalem Kodu", "Çek Girişi", "Cari Kodu", "120.01", "Tutar", "500" });
+                Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(ortam.MesajVar("Toplu Cari Hızlı Tahsilat Fişi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cek = erp.Cekler.Single();
+                    Assert.Equal(new object[] { "Birinci Alıcı", "1234567890", 500m }, new object[] { cek.BorcluAdi, cek.BorcluVergiNoTckNo, cek.Tutar });
+                }
+            }
+        }
     }
 }
