@@ -170,5 +170,30 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>Toplu tahsilatta tutarı ve carisi yazılmış ama kalem kodu boş bir satır: Kaydet satırı söyler ve hiçbir satırı kaydetmez.</summary>
+        [Fact]
+        public void TopluTahsilatKalemKodusuzTutarliSatirKaydedilmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.KasaKartlari.Add(new KasaKarti { SirketKodu = "001", KasaKodu = "K01", Adi = "Merkez Kasa", DovizTuru = 1 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Toplu Tahsilat Girişi", true, false);
+                var fis = Acik<ObroTia.ModulFinansGenel.FormTopluTahsilatGirisi>().Single();
+                SatirlariYaz(Alan<GridView>(fis, "gridViewKalemler"),
+                    new[] { "Türü", "Nakit Tahsilat", "Kalem Kodu", "K01", "Cari Kodu", "120.01", "Tutar", "300" },
+                    new[] { "Türü", "Nakit Tahsilat", "Cari Kodu", "120.02", "Tutar", "450" });
+                Alan<SimpleButton>(fis, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(ortam.MesajVar("2 Numaralı Satırda Tutar Var İken Kalem Kodu Boş Olamaz!"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Empty(erp.CariHareketleri.ToList());
+            }
+        }
     }
 }
