@@ -44,6 +44,17 @@ namespace ErpTests
             return Alan<GridView>(rapor, "gridView1");
         }
 
+        /// <summary>Runs Muhasebeleştirme from the menu with only the given document box ticked; returns its log box.</summary>
+        static System.Windows.Forms.RichTextBox Muhasebelestir(string secilen)
+        {
+            Cagir(ProgramTuru("Erp"), "MenuAc", "Muhasebeleştirme", true, false);
+            var form = Acik<ObroTia.ModulMuhasebe.FormMuhasebelestirme>().Single();
+            foreach (string ad in new[] { "checkEditSatis", "checkEditAlis", "checkEditKasa", "checkEditBankaFisleri", "checkEditCeksenet", "checkEditMalzemeFisleri", "checkEditCariHesapFisleri", "checkEditDemirbas", "checkEditDemirbasAlisSatis", "checkEditDekont" })
+                Alan<DevExpress.XtraEditors.CheckEdit>(form, ad).Checked = ad == secilen;
+            Cagir(form, "simpleButtonMuhasebelestirme_Click", form, EventArgs.Empty);
+            return Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm");
+        }
+
         [Fact]
         public void StokDurumRaporuMalzemeninBakiyesiniListeler()
         {
@@ -218,16 +229,11 @@ namespace ErpTests
                     erp.DekontHareketleri.Add(new DekontHareketleri { SirketKodu = "001", DekontId = dekont.Id, MuhasebeHesapId = alacak.Id, Borc = 0, Alacak = 100 });
                     erp.SaveChanges();
                 }
-                Cagir(ProgramTuru("Erp"), "MenuAc", "Muhasebeleştirme", true, false);
-                var form = Acik<ObroTia.ModulMuhasebe.FormMuhasebelestirme>().Single();
-                foreach (string ad in new[] { "checkEditSatis", "checkEditAlis", "checkEditKasa", "checkEditBankaFisleri", "checkEditCeksenet", "checkEditMalzemeFisleri", "checkEditCariHesapFisleri", "checkEditDemirbas", "checkEditDemirbasAlisSatis" })
-                    Alan<DevExpress.XtraEditors.CheckEdit>(form, ad).Checked = false;
-                Alan<DevExpress.XtraEditors.CheckEdit>(form, "checkEditDekont").Checked = true;
-                Cagir(form, "simpleButtonMuhasebelestirme_Click", form, EventArgs.Empty);
-                Bekle(() => Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm").Text.Contains("D1 Numaralı Dekont Muhasebeleştirildi"), 10);
+                var log = Muhasebelestir("checkEditDekont");
+                Bekle(() => log.Text.Contains("D1 Numaralı Dekont Muhasebeleştirildi"), 10);
                 using (var erp = new Erp_EntitiyEntities())
                 {
-                    Assert.True(erp.DekontFisleri.Single().Muhasebelesti == true, Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm").Text);
+                    Assert.True(erp.DekontFisleri.Single().Muhasebelesti == true, log.Text);
                     Assert.Equal(100m, erp.MuhasebeFisDetaylari.Sum(d => d.Borc));
                 }
             }
@@ -260,13 +266,7 @@ namespace ErpTests
                 var banka = Activator.CreateInstance(ProgramTuru("ErpModuleBanka"));
                 Assert.NotEqual(0, (int)Cagir(banka, "HesaplarArasiEftKaydet", "0", 0, gonderen, alan, DateTime.Today, "", "", 500m, 500m, 1, 1m, 5m, "Virman", false, false, false, 0));
 
-                Cagir(ProgramTuru("Erp"), "MenuAc", "Muhasebeleştirme", true, false);
-                var form = Acik<ObroTia.ModulMuhasebe.FormMuhasebelestirme>().Single();
-                foreach (string ad in new[] { "checkEditSatis", "checkEditAlis", "checkEditKasa", "checkEditCeksenet", "checkEditMalzemeFisleri", "checkEditCariHesapFisleri", "checkEditDemirbas", "checkEditDemirbasAlisSatis", "checkEditDekont" })
-                    Alan<DevExpress.XtraEditors.CheckEdit>(form, ad).Checked = false;
-                Alan<DevExpress.XtraEditors.CheckEdit>(form, "checkEditBankaFisleri").Checked = true;
-                Cagir(form, "simpleButtonMuhasebelestirme_Click", form, EventArgs.Empty);
-                var log = Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm");
+                var log = Muhasebelestir("checkEditBankaFisleri");
                 Assert.True(Bekle(() => log.Text.Contains("Numaralı Banka Fişi Muhasebeleştirilidi"), 10), log.Text);
                 using (var erp = new Erp_EntitiyEntities())
                 {
@@ -309,13 +309,7 @@ namespace ErpTests
                     erp.SaveChanges();
                 }
 
-                Cagir(ProgramTuru("Erp"), "MenuAc", "Muhasebeleştirme", true, false);
-                var form = Acik<ObroTia.ModulMuhasebe.FormMuhasebelestirme>().Single();
-                foreach (string ad in new[] { "checkEditSatis", "checkEditAlis", "checkEditKasa", "checkEditCeksenet", "checkEditMalzemeFisleri", "checkEditCariHesapFisleri", "checkEditDemirbas", "checkEditDemirbasAlisSatis", "checkEditDekont" })
-                    Alan<DevExpress.XtraEditors.CheckEdit>(form, ad).Checked = false;
-                Alan<DevExpress.XtraEditors.CheckEdit>(form, "checkEditBankaFisleri").Checked = true;
-                Cagir(form, "simpleButtonMuhasebelestirme_Click", form, EventArgs.Empty);
-                var log = Alan<System.Windows.Forms.RichTextBox>(form, "richTextBoxAktarimLogNorm");
+                var log = Muhasebelestir("checkEditBankaFisleri");
                 Assert.True(Bekle(() => log.Text.Contains("Cari :Alıcı İki"), 10), log.Text);
                 using (var erp = new Erp_EntitiyEntities())
                 {
