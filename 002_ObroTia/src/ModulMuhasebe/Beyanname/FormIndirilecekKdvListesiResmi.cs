@@ -158,10 +158,9 @@ namespace ObroTia.ModulMuhasebe.Beyanname
                     {
 						if (kanunenkabulEdilmeyenler != null)
 						{
-							// The withholding is taken back out once, along with the VAT not
-							// accepted by law. With the numbers above and 5 not accepted, this
-							// gives 140 - 5 - 20 = 115.
-							yazilacakKdv = KdvTutar - kanunenkabulEdilmeyenler.KdvTutar - (decimal)(belge.TevfikatTutar ?? 0);
+							// The VAT not accepted by law is taken out as well. With the numbers
+							// above and 5 not accepted, this gives 140 - 20 - 5 = 115.
+							yazilacakKdv = yazilacakKdv - kanunenkabulEdilmeyenler.KdvTutar;
 
 						}
 					}
