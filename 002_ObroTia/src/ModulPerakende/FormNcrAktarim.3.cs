@@ -164,12 +164,7 @@ namespace ObroTia.ModulPerakende
 
                                         // The receipt fails if TOPLAM is missing or does not
                                         // parse. Convert.ToDecimal uses the current culture.
-                                        decimal KasaToplam = 0;
-                                        try
-                                        {
-                                            KasaToplam = Convert.ToDecimal(gridViewKasa.GetRowCellValue(gridSatirNo, "TOPLAM").ToString());
-                                        }
-                                        catch { throw; }
+                                        decimal KasaToplam = Convert.ToDecimal(gridViewKasa.GetRowCellValue(gridSatirNo, "TOPLAM").ToString());
 
                                         decimal araToplam = 0;
                                         decimal kdvToplam = 0;
