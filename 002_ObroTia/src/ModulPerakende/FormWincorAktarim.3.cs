@@ -283,6 +283,10 @@ namespace ObroTia.ModulPerakende
             ad = ad.Replace("İ", "I");
             ad = ad.Replace("Ç", "C");
             ad = ad.Replace("ç", "c");
+            ad = ad.Replace("ö", "o");
+            ad = ad.Replace("ş", "s");
+            ad = ad.Replace("ğ", "g");
+            ad = ad.Replace("ı", "i");
             // Quotes and commas delimit the fields of a record. These punctuation marks become
             // spaces so a name cannot split or end a field early.
             ad = ad.Replace(".", " ");
@@ -346,7 +350,7 @@ namespace ObroTia.ModulPerakende
             STR += Kutuphanem.stringislem.Soldan(brm2 + "                    ", 4) + "\",";
             // The .Replace(",", ".") changes a culture decimal comma into a point. For example, 12
             // becomes "12.000" in an 8-wide field.
-            STR += Kutuphanem.stringislem.Sagdan("                    " + Math.Round(brmcarpan2, 3).ToString("N3").Replace(",", "."), 8) + ",\"";
+            STR += Kutuphanem.stringislem.Sagdan("                    " + Math.Round(brmcarpan2, 3).ToString("F3").Replace(",", "."), 8) + ",\"";
             STR += Kutuphanem.stringislem.Soldan("                    ", 8) + "\",\"";
             STR += Kutuphanem.stringislem.Soldan("                    ", 4) + "\",";
             STR += Kutuphanem.stringislem.Sagdan("                    " + Math.Round(brmcarpan3, 3).ToString("N3").Replace(",", "."), 8) + ",";
@@ -379,15 +383,16 @@ namespace ObroTia.ModulPerakende
             var aktif = @textEditPluYol.Text + "\\POOLPLU.DAT";
             try
             {
-                // The file is opened in append mode for every row. A failed write is ignored and
+                // The file is opened in append mode for every row. A failed write is shown and
                 // the loop continues with the next row.
                 using (System.IO.StreamWriter sw = new System.IO.StreamWriter(aktif, true, Encoding.ASCII))
                 {
                     sw.WriteLine(STR);
                 }
             }
-            catch
+            catch (Exception Hata)
             {
+                FormMesaj.ShowBox(Hata.ToString(), "Hata !", 999, FormMesaj.MesajTuru.Hata);
             }
         }
         /// <summary>
@@ -470,7 +475,7 @@ namespace ObroTia.ModulPerakende
             try
             {
                 kdv = Convert.ToDouble(dt.Rows[0][0].ToString());
-                if (kdv == kdvorani)
+                if (kdv == kdvorani && !cmd.Parameters.Contains("@P19"))
                 {
                     cmd.Parameters.Add("@P19", System.Data.SqlDbType.TinyInt).Value = 0;
                 }
@@ -482,7 +487,7 @@ namespace ObroTia.ModulPerakende
             try
             {
                 kdv = Convert.ToDouble(dt.Rows[0][1].ToString());
-                if (kdv == kdvorani)
+                if (kdv == kdvorani && !cmd.Parameters.Contains("@P19"))
                 {
                     cmd.Parameters.Add("@P19", System.Data.SqlDbType.TinyInt).Value = 1;
                 }
@@ -494,7 +499,7 @@ namespace ObroTia.ModulPerakende
             try
             {
                 kdv = Convert.ToDouble(dt.Rows[0][2].ToString());
-                if (kdv == kdvorani)
+                if (kdv == kdvorani && !cmd.Parameters.Contains("@P19"))
                 {
                     cmd.Parameters.Add("@P19", System.Data.SqlDbType.TinyInt).Value = 2;
                 }
@@ -506,7 +511,7 @@ namespace ObroTia.ModulPerakende
             try
             {
                 kdv = Convert.ToDouble(dt.Rows[0][3].ToString());
-                if (kdv == kdvorani)
+                if (kdv == kdvorani && !cmd.Parameters.Contains("@P19"))
                 {
                     cmd.Parameters.Add("@P19", System.Data.SqlDbType.TinyInt).Value = 3;
                 }
@@ -519,7 +524,7 @@ namespace ObroTia.ModulPerakende
             try
             {
                 kdv = Convert.ToDouble(dt.Rows[0][4].ToString());
-                if (kdv == kdvorani)
+                if (kdv == kdvorani && !cmd.Parameters.Contains("@P19"))
                 {
                     cmd.Parameters.Add("@P19", System.Data.SqlDbType.TinyInt).Value = 4;
                 }
@@ -531,7 +536,7 @@ namespace ObroTia.ModulPerakende
             try
             {
                 kdv = Convert.ToDouble(dt.Rows[0][5].ToString());
-                if (kdv == kdvorani)
+                if (kdv == kdvorani && !cmd.Parameters.Contains("@P19"))
                 {
                     cmd.Parameters.Add("@P19", System.Data.SqlDbType.TinyInt).Value = 5;
                 }
