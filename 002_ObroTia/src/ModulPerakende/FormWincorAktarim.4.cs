@@ -80,6 +80,11 @@ namespace ObroTia.ModulPerakende
                     if (dil == 0)
                     {
                         KasaKarti KasaBilgileri = db.KasaKartlari.Where(k => k.SirketKodu == FormMenu.SirketNo && k.KasaKodu == kasa.NakitKasaKodu).FirstOrDefault();
+                        if (KasaBilgileri == null)
+                        {
+                            FormMesaj.ShowBox((i + 1).ToString() + " Nolu Satırdaki Kasa Kodu Hatalıydı Kayıt Yapılmadı.!", "Kasa Seçimi Hatalı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                            continue;
+                        }
                         Cari cariBilgileri = db.Cariler.Where(c => c.Kodu == kasa.CariKodu).FirstOrDefault();
 
                         KasaFisi kasafisi = new KasaFisi();
@@ -178,6 +183,11 @@ namespace ObroTia.ModulPerakende
                             CariHareketFisleri carifisi = new CariHareketFisleri();
                             CariHareketleri hareket;
 
+                            if (!db.VisaPoslar.Any(vp => vp.Kodu == kasa.KrediKartiKodu))
+                            {
+                                FormMesaj.ShowBox((i + 1).ToString() + " Nolu Satıdaki Pos Kodu Hatalıydı Kayıt Yapılmadı.!", "Pos Seçimi Hatalı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                                continue;
+                            }
                             string belgeNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.Cari, (short)Erp.CariBelgeTurleri.Tahsilat);
                             Erp.YeniKayitNumaraArtir(Erp.Modul.Cari, (short)Erp.CariBelgeTurleri.Tahsilat);
 
@@ -276,7 +286,7 @@ namespace ObroTia.ModulPerakende
                                 hareket.GirisCikisKodu = (short)Erp.GirisCikisKodlari.Nötr;
                             }
                             // Card takings need a VisaPoslar entry whose Kodu matches the till's
-                            // KrediKartiKodu. Without one, the row stops the run below.
+                            // KrediKartiKodu. Without one, the row is skipped before its voucher is saved.
                             VisaPoslar pos = db.VisaPoslar.Where(vp => vp.Kodu == kasa.KrediKartiKodu).FirstOrDefault();
                             if (pos != null)
                             {
@@ -327,9 +337,8 @@ namespace ObroTia.ModulPerakende
                             }
                             else
                             {
-                                // This return ends the whole run, not just the row. Earlier rows
-                                // are already saved. This row's account voucher, saved above,
-                                // stays without its movement. Later rows are not processed.
+                                // Rows without a POS entry are skipped above, before their
+                                // voucher is saved, so this branch is not reached for them.
                                 string mes = FormMesaj.ShowBox((i + 1).ToString() + " Nolu Satıdaki Pos Kodu Hatalıydı Kayıt Yapılmadı.!", "Pos Seçimi Hatalı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                                 return;
                             }
