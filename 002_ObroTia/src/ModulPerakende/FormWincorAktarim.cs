@@ -345,7 +345,14 @@ namespace ObroTia.ModulPerakende
             // the text boxes that ParametreGetir fills.
             if (ParametreGetir())
             {
-                Baglan();
+                try
+                {
+                    Baglan();
+                }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                }
             }
             else
             {
@@ -454,12 +461,18 @@ namespace ObroTia.ModulPerakende
                     try
                     {
                         // With no matching document this Sum throws, so the catch leaves
-                        // kuantumBelgeTutari at 0 and the receipt is reported as "Yok".
+                        // kuantumBelgeTutari at 0 and the receipt is reported as "Yok". A failed
+                        // query is shown instead and the listing stops.
                         kuantumBelgeTutari = (decimal)belges.Sum(b => b.GenelToplam);
                     }
-                    catch
+                    catch (InvalidOperationException)
                     {
 
+                    }
+                    catch (Exception ex)
+                    {
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                        return;
                     }
                     int mukerrerBelgeSayisi = 0;
                     try
