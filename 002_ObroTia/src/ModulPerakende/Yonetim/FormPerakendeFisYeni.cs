@@ -276,7 +276,7 @@ namespace ObroTia.ModulPerakende.Yonetim
                     }
                     // Fiyat comes from FiyatGetir with VAT included; dividing by 1 + Kdv/100
                     // undoes that and gives the net unit price stored on the line.
-                    Fiyat = Fiyat / (1 + (urun.Kdv.Value / 100)); //birimfiyattaki kdv yi ayırıyoruz
+                    Fiyat = Fiyat / (1 + (urun.Kdv.GetValueOrDefault() / 100)); //birimfiyattaki kdv yi ayırıyoruz
 
 
                     BelgeKalemi kalem = new BelgeKalemi();
@@ -439,11 +439,6 @@ namespace ObroTia.ModulPerakende.Yonetim
 
             using (Erp_EntitiyEntities erpContex = new Erp_EntitiyEntities())
             {
-                // The number is taken and the counter advanced before the checks below, so a slip
-                // rejected by them still uses up a number.
-                var YeniKayitNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, 7);
-                Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, 7);
-
                 string AmbarKodu = "";
                 try
                 {
@@ -477,6 +472,10 @@ namespace ObroTia.ModulPerakende.Yonetim
                     FormMesaj.ShowBox("Cari Hesap Seçilmemiş!", FormMesaj.MesajTuru.Hata);
                     return false;
                 }
+
+                // The number is taken and the counter advanced only after the checks above pass.
+                var YeniKayitNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, 7);
+                Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, 7);
 
                 PerakendeGelenBelgeler perakendebelge = new PerakendeGelenBelgeler();
                 perakendebelge.PlasiyerId = 0;
@@ -651,10 +650,9 @@ namespace ObroTia.ModulPerakende.Yonetim
         {
             try
             {
-                // This relies on grid row handles matching list indices, which holds while the
-                // grid is unsorted and unfiltered. With no focused row the removal throws and
-                // nothing changes.
-                BelgeKalemiList.RemoveAt(gridViewliste.FocusedRowHandle);
+                // The focused row handle is mapped to its list index, so sorting and filtering
+                // do not matter. With no focused row the removal throws and nothing changes.
+                BelgeKalemiList.RemoveAt(gridViewliste.GetDataSourceRowIndex(gridViewliste.FocusedRowHandle));
                 ToplamlariHesapla();
             }
             catch { }
