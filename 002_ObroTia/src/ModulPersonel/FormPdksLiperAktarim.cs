@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using ErpEntityLibrary;
@@ -30,7 +31,7 @@ namespace ObroTia.ModulPersonel
                 richTextBox1.Text = "";
                 using (var _entityContext = new Erp_EntitiyEntities())
                 {
-                    var fileStream = new System.IO.FileStream(textEditYol.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                    using (var fileStream = new System.IO.FileStream(textEditYol.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                     if (fileStream != null)
                     {
                         DateTime tarihbugun = System.DateTime.Now.Date;
@@ -74,8 +75,8 @@ namespace ObroTia.ModulPersonel
                             var dakika = satir.Substring(20, 2);
                             DateTime Tarih = DateTime.Today;
 
-                            // If parsing, lookup or saving fails, the line is dropped with no log
-                            // entry and the loop goes on to the next line.
+                            // If parsing, lookup or saving fails, the line is logged, its pending
+                            // changes are discarded and the loop goes on to the next line.
                             try
                             {
                                 // Built as day-month-year and parsed with the current culture.
@@ -161,8 +162,13 @@ namespace ObroTia.ModulPersonel
                                 }
 
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                richTextBox1.Text += "Aktarılamadı !!! " + satir + " " + ex.Message + " \n";
+                                foreach (var entry in _entityContext.ChangeTracker.Entries().Where(x => x.State != EntityState.Unchanged && x.State != EntityState.Detached).ToList())
+                                {
+                                    entry.State = EntityState.Detached;
+                                }
                             }
 
                             satir = streamReader.ReadLine();
