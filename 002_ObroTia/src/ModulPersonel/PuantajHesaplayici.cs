@@ -131,6 +131,10 @@ namespace ObroTia.ModulPersonel
                     AGIORAN = AGIORAN + 7.5M;
                 }
                 
+                if (bordrosabitleri == null)
+                {
+                    return AgiSart;
+                }
                 // A base of 3000 with AGIORAN 75 gives 3000/100*75/100 = 22.5, and times 15 that
                 // is 337.5 before the cap.
                 var AGIVKatsayisi = (bordrosabitleri.AsgariGecimIndDonemBasiUcret.Value/100) * AGIORAN/100;
