@@ -125,12 +125,12 @@ namespace ObroTia.ModulRapor
                 }).ToList();
                 foreach (var kart in krediKartlari)
                 {
-                    // The first month's window starts one month before now, at midnight.
-                    DateTime oncekiHesapKesim = DateTime.Now.AddMonths(-1).Date;
+                    // The first month's window starts at the cut two months before the current month.
+                    DateTime oncekiHesapKesim = tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(-2).AddDays(-1).AddDays((int)DbFunc.IntOrZero(kart.HesapKesimGunu)).AddHours(23).AddMinutes(59).AddSeconds(59);
 
 
-                    // This covers twelve months, counted from the first day of the current month.
-                    for (int i = 0; i < 12; i++)
+                    // This covers the previous month and twelve months counted from the first day of the current month.
+                    for (int i = -1; i < 12; i++)
                     {
                         DateTime AyinBasTarihi = tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(i);
                         var HesapKesimTarih = AyinBasTarihi.Date;
