@@ -53,9 +53,9 @@ namespace ObroTia.ModulRapor
                 }
             }
 
-            // Moves the end bound to late on the last day so Vade values that carry a time of day
-            // still match.
-            bitis = bitis.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+            // Moves the end bound to the start of the following day, excluded, so Vade values that
+            // carry a time of day still match.
+            bitis = bitis.Date.AddDays(1);
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
                 decimal tu = 0;
@@ -64,7 +64,7 @@ namespace ObroTia.ModulRapor
                 try
                 {
                     tu = (from ck in erp.Cekler
-                          where ck.SirketKodu == FormMenu.SirketNo && ck.Tur == 1 && ck.Vade >= baslangic && ck.Vade <= bitis && (ck.Durumu == 0 || ck.Durumu == 3)
+                          where ck.SirketKodu == FormMenu.SirketNo && ck.Tur == 1 && ck.Vade >= baslangic && ck.Vade < bitis && (ck.Durumu == 0 || ck.Durumu == 3)
                           orderby ck.Id
                           select new { ck.Tutar }).Sum(k => k.Tutar).Value;
                 }
@@ -92,7 +92,7 @@ namespace ObroTia.ModulRapor
                           orderby ck.Id
                           select new { ck.Tutar }).Sum(k => k.Tutar).Value;
                 }
-                catch (Exception)
+                catch (InvalidOperationException)
                 {
                 }
                 return tu;
@@ -123,7 +123,7 @@ namespace ObroTia.ModulRapor
 
 
                 }
-                catch (Exception)
+                catch (InvalidOperationException)
                 {
                 }
                 return b;
@@ -153,7 +153,7 @@ namespace ObroTia.ModulRapor
 
 
                 }
-                catch (Exception)
+                catch (InvalidOperationException)
                 {
                 }
                 return b;
