@@ -57,14 +57,10 @@ namespace ObroTia.ModulRapor
                         ? ck.ParcaliTahsilati : 0)
                 });
 
-                // Any failure of the query or sum leaves the total at 0 instead of raising.
-                try
-                {
-                    // Each note counts only its unpaid part, e.g. Tutar 1000 with ParcaliTahsilati
-                    // 250 adds 750; a null partial collection counts as 0.
-                    value = (decimal)priority.Sum(k => k.Tutar - k.TahilTutari);
-                }
-                catch { }
+                // An empty result gives a total of 0; any failure of the query or sum is raised.
+                // Each note counts only its unpaid part, e.g. Tutar 1000 with ParcaliTahsilati
+                // 250 adds 750; a null partial collection counts as 0.
+                value = priority.Sum(k => (decimal?)(k.Tutar - k.TahilTutari)) ?? 0m;
 
                 return value;
             }
