@@ -101,8 +101,8 @@ namespace ObroTia.ModulRapor
 
 
 
-                // The window is inclusive and runs from 00:00:00.000 to 23:59:59.099.
-                DateTime bitisTarihi = tarih.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+                // The window is inclusive and runs from 00:00:00.000 to 23:59:59.999.
+                DateTime bitisTarihi = tarih.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
 
         
 
@@ -157,6 +157,7 @@ namespace ObroTia.ModulRapor
 
 
                 // The cell is drawn first so the icon is painted over it at the top-left corner.
+                e.Appearance.BackColor = BakiyeSonu > 0 ? Color.FromArgb(60, Color.LightGreen) : Color.FromArgb(60, Color.LightSalmon);
                 e.DefaultDraw();
 
                 Image img = ımageCollection1.Images[2];
