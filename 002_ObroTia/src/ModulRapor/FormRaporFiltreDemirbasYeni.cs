@@ -192,8 +192,13 @@ namespace ObroTia.ModulRapor
             // ActiveFilterCriteria reflects the user's choices before it is turned into RowFilter
             // syntax.
             filterControl1.ApplyFilter();
-            // The cast assumes the prepare step has already put a DataTable into the grid.
-            DataTable objDT = (DataTable)gridControl1.DataSource;
+            // The grid holds a DataTable only after the prepare step; before it there is nothing
+            // to report.
+            DataTable objDT = gridControl1.DataSource as DataTable;
+            if (objDT == null)
+            {
+                return;
+            }
             DataView objDV = new DataView(objDT);
             objDV.RowFilter = DevExpress.Data.Filtering.CriteriaToWhereClauseHelper.GetDataSetWhere(gridView1.ActiveFilterCriteria);
             // ToTable copies only the rows that match the filter, so the viewer gets its own
