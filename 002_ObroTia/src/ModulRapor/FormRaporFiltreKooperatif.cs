@@ -121,9 +121,9 @@ XtraForm
         formRaporlamaRaporGoster.Show();
         Close();
         } else if (this.comboBoxEditRaporCiktiTuru.SelectedIndex == 1) {
-            // Only report type 13 opens the print designer, and this branch leaves the filter form
+            // Only report type 1 opens the print designer, and this branch leaves the filter form
             // open.
-            if (GelenRapoTuru == 13)
+            if (GelenRapoTuru == 1)
             {
                 var frm = new FormYazdirDizayn();
                 frm.GelenSerbestTablo = dataTable2;
