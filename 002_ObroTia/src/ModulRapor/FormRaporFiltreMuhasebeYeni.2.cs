@@ -25,9 +25,9 @@ namespace ObroTia.ModulRapor
             using (ErpEntityLibrary.Erp_EntitiyEntities erp = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
             DateTime tarihbas = dateEditBaslangic.DateTime.Date;
-            // The upper bound is the end date at 23:59:59 plus 99 ms, compared with <=. Records on
-            // the end date up to that moment are included.
-            DateTime tarihbit = dateEditBitis.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+            // The upper bound is the start of the day after the end date, compared with <. All
+            // records on the end date are included.
+            DateTime tarihbit = dateEditBitis.DateTime.Date.AddDays(1);
             // Accounts are left-joined. With no matching account, the retail name and tax number
             // on the document are used. With an account, SirketTuru 1 gives the tax number and any
             // other value gives the TC number. Documents with GizliBelge null still pass the
@@ -37,7 +37,7 @@ namespace ObroTia.ModulRapor
                               where be.SirketKodu == FormMenu.SirketNo
                               from cari in erp.Cariler.Where(ca => ca.CariId == be.CariId).DefaultIfEmpty()
                               where be.Tarih >= tarihbas
-                                  && be.Tarih <= tarihbit
+                                  && be.Tarih < tarihbit
                                   && be.GizliBelge != true
                                   && be.Durumu == 0
 
@@ -96,7 +96,7 @@ namespace ObroTia.ModulRapor
                 {
                     // N0 rounds to whole units, so 1234.5 becomes "1,235" in an en-US culture,
                     // followed by the unit.
-                    miktarim = kalem.AnaKalemMiktari.Value.ToString("N0") + " " + kalem.AnaKalemMalzemeBirim;
+                    miktarim = (kalem.AnaKalemMiktari ?? 0).ToString("N0") + " " + kalem.AnaKalemMalzemeBirim;
                 }
                 catch
                 {
