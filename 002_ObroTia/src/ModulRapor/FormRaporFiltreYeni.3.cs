@@ -213,7 +213,7 @@ namespace ObroTia.ModulRapor
             // number. The value is written into the query as a constant, so it is the same on
             // every row.
             TimeSpan Fark = Bitis - Baslangic;
-            Sorgu = Sorgu + "[GunFark]= " + Fark.TotalDays.ToString() + " ,";
+            Sorgu = Sorgu + "[GunFark]= " + Fark.TotalDays.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,";
 
 
             Sorgu = Sorgu + "[SatisIrsaliye]= (Select sum (BelgeDetaylari.Net)  ";
