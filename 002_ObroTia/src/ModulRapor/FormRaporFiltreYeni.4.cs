@@ -99,7 +99,7 @@ namespace ObroTia.ModulRapor
             sql = sql + "[Net]=(SiparisDetaylari.Net*GirisCikisKodu*-1) ,";
             sql = sql + "[Brut]=(SiparisDetaylari.Brut*GirisCikisKodu*-1) ,";
             sql = sql + "[SevkEdilen]=(SiparisDetaylari.GerceklesenAnaMiktar*GirisCikisKodu*-1) ,";
-            sql = sql + "[Bekleyen]=((SiparisDetaylari.AnaMiktari)-(SiparisDetaylari.GerceklesenAnaMiktar)*GirisCikisKodu*-1) ,";
+            sql = sql + "[Bekleyen]=(((SiparisDetaylari.AnaMiktari)-(SiparisDetaylari.GerceklesenAnaMiktar))*GirisCikisKodu*-1) ,";
             sql = sql + "[BrimFiyat]=SiparisDetaylari.BrmFiyati ,";
             // This turns the price per document unit into a price per base unit. A price of 120
             // with a factor of 12 gives 10.
@@ -111,10 +111,10 @@ namespace ObroTia.ModulRapor
             // The line total is shared out by the fraction already shipped. A total of 1000 on a
             // quantity of 10 with 4 shipped gives 400. The three columns after this one use the
             // same pattern with the waiting quantity or the net amount.
-            sql = sql + "[SevkTutarGenel]=(SiparisDetaylari.GenelTutar*GirisCikisKodu*-1)/(SiparisDetaylari.AnaMiktari )*(SiparisDetaylari.GerceklesenAnaMiktar*GirisCikisKodu*-1) ,";
-            sql = sql + "[BekleyenTutarGenel]=(SiparisDetaylari.GenelTutar*GirisCikisKodu*-1)/(SiparisDetaylari.AnaMiktari )*((SiparisDetaylari.AnaMiktari)-(SiparisDetaylari.GerceklesenAnaMiktar)*GirisCikisKodu*-1) ,";
-            sql = sql + "[SevkTutarNet]=(SiparisDetaylari.Net*GirisCikisKodu*-1)/(SiparisDetaylari.AnaMiktari )*(SiparisDetaylari.GerceklesenAnaMiktar*GirisCikisKodu*-1) ,";
-            sql = sql + "[BekleyenTutarNet]=(SiparisDetaylari.Net*GirisCikisKodu*-1)/(SiparisDetaylari.AnaMiktari )*((SiparisDetaylari.AnaMiktari)-(SiparisDetaylari.GerceklesenAnaMiktar)*GirisCikisKodu*-1) ,";
+            sql = sql + "[SevkTutarGenel]=(SiparisDetaylari.GenelTutar*GirisCikisKodu*-1)/NULLIF(SiparisDetaylari.AnaMiktari,0)*(SiparisDetaylari.GerceklesenAnaMiktar*GirisCikisKodu*-1) ,";
+            sql = sql + "[BekleyenTutarGenel]=(SiparisDetaylari.GenelTutar*GirisCikisKodu*-1)/NULLIF(SiparisDetaylari.AnaMiktari,0)*(((SiparisDetaylari.AnaMiktari)-(SiparisDetaylari.GerceklesenAnaMiktar))*GirisCikisKodu*-1) ,";
+            sql = sql + "[SevkTutarNet]=(SiparisDetaylari.Net*GirisCikisKodu*-1)/NULLIF(SiparisDetaylari.AnaMiktari,0)*(SiparisDetaylari.GerceklesenAnaMiktar*GirisCikisKodu*-1) ,";
+            sql = sql + "[BekleyenTutarNet]=(SiparisDetaylari.Net*GirisCikisKodu*-1)/NULLIF(SiparisDetaylari.AnaMiktari,0)*(((SiparisDetaylari.AnaMiktari)-(SiparisDetaylari.GerceklesenAnaMiktar))*GirisCikisKodu*-1) ,";
             sql = sql + "[IskTutar]=(SiparisDetaylari.IskTutari*GirisCikisKodu*-1), ";
             sql = sql + "[IskOran1]=(SiparisDetaylari.Isk1), ";
             sql = sql + "[IskOran2]=(SiparisDetaylari.Isk2), ";
