@@ -113,7 +113,7 @@ namespace ObroTia.ModulRapor
             // GunFark is the whole difference including time of day, so it can be fractional. For
             // two midnight dates, 1st to 31st gives 30; the end day is not counted.
             TimeSpan gunfark = (bitis - baslangic);
-            sql += "[GunFark]= " + gunfark.TotalDays.ToString() + " ,";
+            sql += "[GunFark]= " + gunfark.TotalDays.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ,";
 
 
             sql += "[SatisIrsaliye]= (Select sum (BelgeDetaylari.Net)  ";
