@@ -36,7 +36,7 @@ namespace ObroTia.ModulRapor
                     new
                     {
                         Kategorikodu = malz.Kategorikodu,
-                        KategoriAdi = erp.MalzemeKategorileri.Where(k => k.Kategorikodu == malz.Kategorikodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault().Adi
+                        KategoriAdi = erp.MalzemeKategorileri.Where(k => k.Kategorikodu == malz.Kategorikodu && k.SirketKodu == FormMenu.SirketNo).FirstOrDefault().Adi
                     }
                 ).OrderBy(g => g.Key.Kategorikodu).Select(g => g.Key);
 
