@@ -71,6 +71,10 @@ namespace ObroTia.ModulRapor
             
             
             DataTable dt = (DataTable)gridControl1.DataSource;
+            if (dt == null)
+            {
+                return;
+            }
             DataView dv = new DataView(dt);
             // ApplyFilter above pushes the filter control's criteria into gridView1, so it must
             // run before ActiveFilterCriteria is read here. The criteria become a DataView row
