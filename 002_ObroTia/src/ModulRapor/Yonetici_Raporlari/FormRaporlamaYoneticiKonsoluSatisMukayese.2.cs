@@ -220,11 +220,11 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
 
                 SQL += " from Cariler Cari where SirketKodu ='" + SirketKodu + "' ";
 
-                // Leaves out every area where the signed-in company has a customer with any
-                // document. Province and district are joined with no separator, so "AB"+"C" and
+                // Leaves out every area where the signed-in company has a customer. Province and
+                // district are joined with no separator, so "AB"+"C" and
                 // "A"+"BC" count as the same area.
                 SQL += "and  Il+Ilce Not In (select Il+Ilce from Cariler where SirketKodu ='" + sirketNo +
-                       "' and CariId in(Select CariId from Belgeler Where SirketKodu ='" + sirketNo + "'  ) ) ";
+                       "' ) ";
 
                 SQL = SQL ?? "";
 
@@ -321,8 +321,9 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
                         {
                             // Percent change of the first net over the second, e.g. 150 against
                             // 120 gives 25 and 90 against 120 gives -25.
-                            dataGridViewIlIlce.Rows[dataGridViewIlIlce.Rows.Count - 1].Cells[3].Value =
-                                (tutar / tutar2) * 100 - 100;
+                            if (tutar2 != 0)
+                                dataGridViewIlIlce.Rows[dataGridViewIlIlce.Rows.Count - 1].Cells[3].Value =
+                                    (tutar / tutar2) * 100 - 100;
                         }
                         catch
                         {
@@ -339,8 +340,9 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
                         try
                         {
                             // Same formula for points, e.g. 12 against 10 gives 20.
-                            dataGridViewIlIlce.Rows[dataGridViewIlIlce.Rows.Count - 1].Cells[6].Value =
-                                (tutar3 / tutar4) * 100 - 100;
+                            if (tutar4 != 0)
+                                dataGridViewIlIlce.Rows[dataGridViewIlIlce.Rows.Count - 1].Cells[6].Value =
+                                    (tutar3 / tutar4) * 100 - 100;
                         }
                         catch
                         {
