@@ -493,7 +493,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             }
             catch(Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -958,8 +958,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             if (radioButtonBuyil.Checked)
             {
                 dateEdit1.DateTime = Convert.ToDateTime("01-01-" + DateTime.Today.Year.ToString());
-                // "31-12-..." parses only under a culture that reads the day first.
-                dateEdit2.DateTime = Convert.ToDateTime("31-12-" + DateTime.Today.Year.ToString());
+                // The last day of the year is built from its parts, so every culture gives the same date.
+                dateEdit2.DateTime = new DateTime(DateTime.Today.Year, 12, 31);
             }
         }
 
