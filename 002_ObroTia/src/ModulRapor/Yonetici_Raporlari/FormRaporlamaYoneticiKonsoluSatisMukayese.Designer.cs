@@ -151,13 +151,13 @@ public partial class FormRaporlamaYoneticiKonsoluSatisMukayese : System.Windows.
                     dataGridViewUrunSatis.Rows[dataGridViewUrunSatis.Rows.Count - 1].Cells[1].Value = tutar;
 
                     dataGridViewUrunSatis.Rows[dataGridViewUrunSatis.Rows.Count - 1].Cells[2].Value = tutargy;
-                    try { dataGridViewUrunSatis.Rows[dataGridViewUrunSatis.Rows.Count - 1].Cells[3].Value = (tutar / tutargy * 100) - 100; } catch { }
+                    if (tutargy != 0) { try { dataGridViewUrunSatis.Rows[dataGridViewUrunSatis.Rows.Count - 1].Cells[3].Value = (tutar / tutargy * 100) - 100; } catch { } }
 
                     if (nokta != 0) { dataGridViewUrunSatis.Rows[dataGridViewUrunSatis.Rows.Count - 1].Cells[4].Value = nokta; }
 
                     if (noktagy != 0) { dataGridViewUrunSatis.Rows[dataGridViewUrunSatis.Rows.Count - 1].Cells[5].Value = noktagy; }
 
-                    try { dataGridViewUrunSatis.Rows[dataGridViewUrunSatis.Rows.Count - 1].Cells[6].Value = (nokta / noktagy * 100) - 100; } catch { }
+                    if (noktagy != 0) { try { dataGridViewUrunSatis.Rows[dataGridViewUrunSatis.Rows.Count - 1].Cells[6].Value = (nokta / noktagy * 100) - 100; } catch { } }
 
                     if (uruncesidi != 0) { dataGridViewUrunSatis.Rows[dataGridViewUrunSatis.Rows.Count - 1].Cells[7].Value = uruncesidi; }
 
@@ -204,7 +204,7 @@ public partial class FormRaporlamaYoneticiKonsoluSatisMukayese : System.Windows.
         }
         catch (Exception ess)
         {
-
+            MessageBox.Show(ess.Message);
         }
 
 
