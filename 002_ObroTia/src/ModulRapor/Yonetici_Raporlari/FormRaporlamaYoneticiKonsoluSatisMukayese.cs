@@ -174,6 +174,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             {
                 DateTime dt1 = dateEdit1.DateTime;
                 DateTime dt2 = dateEdit2.DateTime;
+                tablografikplasiyer.Rows.Clear();
                 tablografikplasiyer.Columns.Clear();
                 tablografikplasiyer.Columns.Add("Urun Grubu");
                 tablografikplasiyer.Columns.Add("Tutar", System.Type.GetType("System.Double"));
@@ -277,7 +278,11 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
 
 
                 Datatable_islem.data_tablo_doldur_sql_d_source_met(tab, sql);
-                dataGridViewPlasiyerSatis.Rows.Clear();
+                EmptyDelegate Emptydelagate_dataGridViewPlasiyerSatis_Rows_Clear = delegate ()
+                {
+                    this.dataGridViewPlasiyerSatis.Rows.Clear();
+                };
+                this.Invoke(Emptydelagate_dataGridViewPlasiyerSatis_Rows_Clear);
                 Stoklar.Tables.Clear();
                 double toplam = 0;
                 double toplamgy = 0;
@@ -352,7 +357,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
                         {
                             // Percentage change of current against comparison, for example 120
                             // against 100 gives 20 and 80 against 100 gives -20.
-                            this.dataGridViewPlasiyerSatis.Rows[this.dataGridViewPlasiyerSatis.Rows.Count - 1].Cells[3].Value = (tutar / tutargy) * 100 - 100;
+                            if (tutargy != 0)
+                                this.dataGridViewPlasiyerSatis.Rows[this.dataGridViewPlasiyerSatis.Rows.Count - 1].Cells[3].Value = (tutar / tutargy) * 100 - 100;
                         }
                         catch
                         {
@@ -370,7 +376,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
                         try
                         {
                             // Same percentage change as for amounts, applied to customer counts.
-                            this.dataGridViewPlasiyerSatis.Rows[this.dataGridViewPlasiyerSatis.Rows.Count - 1].Cells[6].Value = (nokta / noktagy) * 100 - 100;
+                            if (noktagy != 0)
+                                this.dataGridViewPlasiyerSatis.Rows[this.dataGridViewPlasiyerSatis.Rows.Count - 1].Cells[6].Value = (nokta / noktagy) * 100 - 100;
                         }
                         catch
                         {
