@@ -238,7 +238,8 @@ namespace ObroTia.ModulRiskYonetimi
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+                        {
                         // Ids of zero or below are never looked up or deleted.
                         if (id > 0)
                         {
@@ -263,7 +264,7 @@ namespace ObroTia.ModulRiskYonetimi
                                 listele();
                             }
                         }
-
+                        }
                     }
                     catch (Exception ex)
                     {
