@@ -162,7 +162,7 @@ namespace ObroTia.ModulSatisVeAlim
             this.repositoryItemGridLookUpEditHesapAdi.AutoHeight = false;
             this.repositoryItemGridLookUpEditHesapAdi.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.repositoryItemGridLookUpEditHesapAdi.DisplayMember = "Kod";
+            this.repositoryItemGridLookUpEditHesapAdi.DisplayMember = "HesapAdi";
             this.repositoryItemGridLookUpEditHesapAdi.Name = "repositoryItemGridLookUpEditHesapAdi";
             this.repositoryItemGridLookUpEditHesapAdi.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
             this.repositoryItemGridLookUpEditHesapAdi.ValueMember = "Id";
