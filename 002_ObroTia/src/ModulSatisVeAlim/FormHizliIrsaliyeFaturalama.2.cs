@@ -156,8 +156,9 @@ namespace ObroTia.ModulSatisVeAlim
                 }
                 //burada faturayı oluştur
                 string faturaNo = "";
-                // When no customer matches, numbering falls through to the paper series. This
-                // includes cariId 0, which is what an empty or unconvertible lookup value leaves.
+                // When no customer matches, numbering follows the company's e-archive setting as
+                // for a customer without e-invoice. This includes cariId 0, which is what an empty
+                // or unconvertible lookup value leaves.
                 ErpEntityLibrary.Cari cari = db.Cariler.Where(c => c.CariId == cariId).FirstOrDefault();
                 if (cari != null)
                 {
@@ -194,8 +195,19 @@ namespace ObroTia.ModulSatisVeAlim
                 }
                 else
                 {
-                    faturaNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, belgeTuru);
-                    Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, belgeTuru);
+                    if (FormMenu.AktifSirket.EarsivKullanicisi == true)
+                    {
+                        if (gizliBelge == false)
+                        {
+                            faturaNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 2);
+                            Erp.YeniKayitNumaraArtir(Erp.Modul.Efatura, 2);
+                        }
+                    }
+                    else
+                    {
+                        faturaNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, belgeTuru);
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, belgeTuru);
+                    }
                 }
                 ErpEntityLibrary.Belgeler belge2 = new ErpEntityLibrary.Belgeler();
                 belge2.TedaviId = 0;
@@ -309,7 +321,6 @@ namespace ObroTia.ModulSatisVeAlim
                 catch
                 {
                 }
-                belge2.MasrafYansitmaTarihi = belge2.Tarih;
                 belge2.Aciklama = "";
                 belge2.AmbarId = ambarId;
                 belge2.BelgeNo = "";
@@ -341,6 +352,7 @@ namespace ObroTia.ModulSatisVeAlim
                 belge2.Ozelkod = "";
                 belge2.SirketKodu = FormMenu.SirketNo;
                 belge2.Tarih = DateTime.Now;
+                belge2.MasrafYansitmaTarihi = belge2.Tarih;
                 belge2.Turu = (short)belgeTuru;
                 belge2.MiktarBrutKg = 0;
                 belge2.MiktarNetKg = 0;
@@ -439,7 +451,6 @@ namespace ObroTia.ModulSatisVeAlim
                             {
                                 try
                                 {
-                                    detay.Brut = 0;
                                     detay.Brut = (detay.Brut.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -447,7 +458,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.IskTutari = 0;
                                     detay.IskTutari = (detay.IskTutari.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -455,7 +465,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Net = 0;
                                     detay.Net = (detay.Net.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -463,7 +472,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Masraf = 0;
                                     detay.Masraf = (detay.Masraf.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -471,7 +479,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Kdv = 0;
                                     detay.Kdv = (detay.Kdv.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -479,7 +486,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.EkKdv = 0;
                                     detay.EkKdv = (detay.EkKdv.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -487,7 +493,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.GenelTutar = 0;
                                     detay.GenelTutar = (detay.GenelTutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -495,7 +500,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.MiktarNetKg = 0;
                                     detay.MiktarNetKg = (detay.MiktarNetKg.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -503,7 +507,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.MiktarBrutKg = 0;
                                     detay.MiktarBrutKg = (detay.MiktarBrutKg.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -511,7 +514,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.MiktarHacimDs = 0;
                                     detay.MiktarHacimDs = (detay.MiktarHacimDs.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -519,7 +521,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.DovizGenelTutar = 0;
                                     detay.DovizGenelTutar = (detay.DovizGenelTutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -527,7 +528,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.GenelIskTutar1 = 0;
                                     detay.GenelIskTutar1 = (detay.GenelIskTutar1.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -535,7 +535,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.GenelIskTutar2 = 0;
                                     detay.GenelIskTutar2 = (detay.GenelIskTutar2.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -543,7 +542,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.GenelIskTutar3 = 0;
                                     detay.GenelIskTutar3 = (detay.GenelIskTutar3.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -551,7 +549,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.TevfikatTutar = 0;
                                     detay.TevfikatTutar = (detay.TevfikatTutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -559,7 +556,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Isk1Tutar = 0;
                                     detay.Isk1Tutar = (detay.Isk1Tutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -567,7 +563,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Isk2Tutar = 0;
                                     detay.Isk2Tutar = (detay.Isk2Tutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -575,7 +570,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Isk3Tutar = 0;
                                     detay.Isk3Tutar = (detay.Isk3Tutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -583,7 +577,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Isk4Tutar = 0;
                                     detay.Isk4Tutar = (detay.Isk4Tutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -591,7 +584,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Isk5Tutar = 0;
                                     detay.Isk5Tutar = (detay.Isk5Tutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -599,7 +591,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Isk6Tutar = 0;
                                     detay.Isk6Tutar = (detay.Isk6Tutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -607,7 +598,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Isk7Tutar = 0;
                                     detay.Isk7Tutar = (detay.Isk7Tutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -615,7 +605,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.Isk8Tutar = 0;
                                     detay.Isk8Tutar = (detay.Isk8Tutar.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -623,7 +612,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.EkVergiTutari = 0;
                                     detay.EkVergiTutari = (detay.EkVergiTutari.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -631,7 +619,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.DovizliNavlunTutari = 0;
                                     detay.DovizliNavlunTutari = (detay.DovizliNavlunTutari.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -639,7 +626,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.DovizliSigortaTutari = 0;
                                     detay.DovizliSigortaTutari = (detay.DovizliSigortaTutari.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -647,7 +633,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.NavlunTutari = 0;
                                     detay.NavlunTutari = (detay.NavlunTutari.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
@@ -655,7 +640,6 @@ namespace ObroTia.ModulSatisVeAlim
                                 }
                                 try
                                 {
-                                    detay.SigortaTutari = 0;
                                     detay.SigortaTutari = (detay.SigortaTutari.Value / detay.Miktar.Value) * FaturalanacakMiktar;
                                 }
                                 catch
