@@ -60,6 +60,11 @@ namespace ObroTia.ModulSatisVeAlim
                     // The stock target type is stored as the raw zero-based index into
                     // Combo_tantur, so the item order set in the Load handler is part of the
                     // stored data. malzemeadgetir switches on the same indices.
+                    if (Combo_tantur.SelectedIndex < 0)
+                    {
+                        MessageBox.Show("Stok alan türü seçiniz.");
+                        return;
+                    }
                     KAYIT.STALANTURU = (byte)(Combo_tantur.SelectedIndex);
                     KAYIT.STDEGER = lookUpEditliste.EditValue.ToString();
                     if (checkEditTumCariler.Checked == true)
@@ -77,19 +82,29 @@ namespace ObroTia.ModulSatisVeAlim
                         KAYIT.CARIYEOZEL = 1;
                         // The customer target type is also the raw index into comboBoxCariGrubu.
                         // Here "Grup Kodu" is index 6, unlike the stock list, where it is index 1.
+                        if (comboBoxCariGrubu.SelectedIndex < 0)
+                        {
+                            MessageBox.Show("Cari alan türü seçiniz.");
+                            return;
+                        }
                         KAYIT.CARIALANTURU = (byte)(comboBoxCariGrubu.SelectedIndex);
                         KAYIT.CARIDEGER = lookUpEditCariListe.EditValue.ToString();
                         KAYIT.TUMCARILER = 0;
                     }
-                    // Convert.ToDecimal parses with the current culture. Text it cannot parse is
-                    // swallowed without a message. The field then keeps its earlier value on an
-                    // edit, or its default on a new record. The same holds for ISK2 to ISK6.
+                    // Convert.ToDecimal parses with the current culture. An empty box leaves the
+                    // field with its earlier value on an edit, or its default on a new record.
+                    // Other text it cannot parse shows a message and cancels the save. The same
+                    // holds for ISK2 to ISK6.
                     try
                     {
                         KAYIT.ISK1 = Convert.ToDecimal(textEditIsk1.Text);
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk1.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -97,6 +112,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk2.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -104,6 +123,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk3.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -111,6 +134,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk4.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -118,6 +145,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk5.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -125,6 +156,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk6.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -178,6 +213,11 @@ namespace ObroTia.ModulSatisVeAlim
                     KAYIT.KOD = TextBoxkod.Text;
                     KAYIT.ADI = textBoxadi.Text;
                     KAYIT.UYGULAMASEKLI = (byte)(comboBoxUygulamaSekli.SelectedIndex + 1);
+                    if (Combo_tantur.SelectedIndex < 0)
+                    {
+                        MessageBox.Show("Stok alan türü seçiniz.");
+                        return;
+                    }
                     KAYIT.STALANTURU = (byte)(Combo_tantur.SelectedIndex);
                     KAYIT.STDEGER = lookUpEditliste.EditValue.ToString();
                     if (checkEditTumCariler.Checked == true)
@@ -190,6 +230,11 @@ namespace ObroTia.ModulSatisVeAlim
                     else
                     {
                         KAYIT.CARIYEOZEL = 1;
+                        if (comboBoxCariGrubu.SelectedIndex < 0)
+                        {
+                            MessageBox.Show("Cari alan türü seçiniz.");
+                            return;
+                        }
                         KAYIT.CARIALANTURU = (byte)(comboBoxCariGrubu.SelectedIndex);
                         KAYIT.CARIDEGER = lookUpEditCariListe.EditValue.ToString();
                         KAYIT.TUMCARILER = 0;
@@ -200,6 +245,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk1.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -207,6 +256,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk2.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -214,6 +267,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk3.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -221,6 +278,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk4.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -228,6 +289,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk5.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -235,6 +300,10 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     catch (Exception ex)
                     {
+                        if (IskGecersiz(textEditIsk6.Text))
+                        {
+                            return;
+                        }
                     }
                     try
                     {
@@ -641,6 +710,20 @@ namespace ObroTia.ModulSatisVeAlim
                 comboBoxCariGrubu.Enabled = true;
                 lookUpEditCariListe.Enabled = true;
             }
+        }
+
+        /// <summary>
+        /// Returns false for an empty rate box; otherwise reports the rate as invalid and
+        /// returns true.
+        /// </summary>
+        private bool IskGecersiz(string metin)
+        {
+            if (metin == null || metin.Trim() == "")
+            {
+                return false;
+            }
+            MessageBox.Show("İskonto oranı geçersiz: " + metin);
+            return true;
         }
     }
 }
