@@ -53,9 +53,9 @@ namespace ObroTia.ModulSatisVeAlim
                 else if (comboBoxEditMalzemeTuru.SelectedIndex == 4) listelenecekturler = new int[] { 3, 2 };
 
                 DateTime tarihbas = dateEdit1.DateTime.Date;
-                // The inclusive end runs to 23:59:59.099 of the chosen end date; a row later in
-                // that last second falls outside the range.
-                DateTime tarihbit = dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+                // The inclusive end runs to the last tick of the chosen end date, so every row
+                // stamped on that date falls inside the range.
+                DateTime tarihbit = dateEdit2.DateTime.Date.AddDays(1).AddTicks(-1);
 
                 // Open sales lines are Turu 2 lines with a nonzero GirisCikisKodu whose delivered
                 // quantity is still below the ordered one, inside the date range and the chosen
