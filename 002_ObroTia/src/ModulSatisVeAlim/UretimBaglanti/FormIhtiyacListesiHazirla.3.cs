@@ -85,12 +85,12 @@ namespace ObroTia.ModulSatisVeAlim.UretimBaglanti
                                                 try
                                                 {
                                                     // The subtree's cost is multiplied by this line's
-                                                    // gross quantity and unit multiplier. AnaMiktar is
+                                                    // unit multiplier. AnaMiktar is
                                                     // passed already scaled (gross quantity × AnaMiktar)
                                                     // so report rows at the next level show absolute
                                                     // quantities. Example: gross 2, AnaMiktar 3 gives 6
                                                     // for the child rows.
-                                                    kalemtutari = AltAgacMaliyetiGetir(agac2.Id, DolarKuruSimdi, MaliyetTuru, tabloekle, seviye + 1, det.BrutMiktar.Value * AnaMiktar, AnaMalzeme, AnaMalzemeMiktari) * (det.BrutMiktar.Value) * det.BrmCarpan.Value;
+                                                    kalemtutari = AltAgacMaliyetiGetir(agac2.Id, DolarKuruSimdi, MaliyetTuru, tabloekle, seviye + 1, det.BrutMiktar.Value * AnaMiktar, AnaMalzeme, AnaMalzemeMiktari) * det.BrmCarpan.Value;
 
                                                 }
                                                 catch { }
