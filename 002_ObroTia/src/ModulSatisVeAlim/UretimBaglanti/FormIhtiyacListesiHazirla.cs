@@ -147,6 +147,7 @@ namespace ObroTia.ModulSatisVeAlim.UretimBaglanti
             }
 
             pivotGridControl1.DataSource = tablorapor;
+            pivotGridControl1.Fields.Clear();
             // Material type, group, code and name become row fields, and gross and net quantity
             // become data fields. Every other column goes to the filter area so it stays available
             // without cluttering the grid.
