@@ -354,8 +354,8 @@ namespace ObroTia.ModulTalep
                                 { }
 
                                 // If anything in this block throws, such as a null MalzemeId or a
-                                // missing Malzemeler row, the catch below skips the row. No line
-                                // is added for it.
+                                // missing Malzemeler row, the catch below reports it and no
+                                // invoice is created.
                                 yenidetay.MalzemeId = talebim.MalzemeId.Value;
                                 yenidetay.isk1 = 0;
                                 try
@@ -419,8 +419,10 @@ namespace ObroTia.ModulTalep
                             return;
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), FormMesaj.MesajTuru.Hata);
+                        return;
                     }
                 }
                 int faturaid = fatura.FaturaKaydet(DateTime.Now, (short)3, DateTime.Now, "Talepten Kayıt",
@@ -514,9 +516,9 @@ namespace ObroTia.ModulTalep
                             var talebimvar = ent.Talepler.Where(p => p.Id == id).FirstOrDefault();
                             talebimvar.Onaylandi = false;
                             // The rejecter's name is put in front of the earlier Onaylayan text.
-                            // Repeated rejections build up in this field, and " ," is added only
-                            // when the field was empty.
-                            talebimvar.Onaylayan = "Red : " + FormMenu.AktifKullanici.AdiSoyadi + ((talebimvar.Onaylayan == null) ? " ," : talebimvar.Onaylayan);
+                            // Repeated rejections build up in this field, and " ," separates the
+                            // new name from the earlier text.
+                            talebimvar.Onaylayan = "Red : " + FormMenu.AktifKullanici.AdiSoyadi + " ," + talebimvar.Onaylayan;
                             talebimvar.OnayZamani = DateTime.Now;
                             ent.SaveChanges();
                             listele();
