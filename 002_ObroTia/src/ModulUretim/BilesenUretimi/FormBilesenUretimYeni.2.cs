@@ -98,7 +98,8 @@ namespace ObroTia.ModulUretim.BilesenUretimi
 
 
 
-                    MalzemeBarkodlari barkod = entitiy.MalzemeBarkodlari.Where(b => b.MalzemeId == aktifurun.MalzemeId && b.BirimSira==1).FirstOrDefault();
+                    MalzemeBarkodlari barkod = null;
+                    try { barkod = entitiy.MalzemeBarkodlari.Where(b => b.MalzemeId == aktifurun.MalzemeId && b.BirimSira==1).FirstOrDefault(); } catch { }
                     string barkodtext = "";
                     try { barkodtext = barkod.Barkod; } catch { }
 
@@ -160,7 +161,8 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                     }
 
 
-                    string faturanolar = Erp.StokFifoDegeriGetirFaturanolar(aktifurun.MalzemeId, DateTime.Now, mambarifis.AmbarKodu, AktifRecete.BolumKodu, false);
+                    string faturanolar = "";
+                    try { faturanolar = Erp.StokFifoDegeriGetirFaturanolar(aktifurun.MalzemeId, DateTime.Now, mambarifis.AmbarKodu, AktifRecete.BolumKodu, false); } catch { }
                     gridViewKalemler.SetRowCellValue(rowindex, "Faturalar", faturanolar);
 
 
@@ -193,6 +195,9 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                 if (gridViewKalemler.GetRowCellValue(i, "Kodu") == null)
                     continue;
                 string kodu = gridViewKalemler.GetRowCellValue(i, "Kodu").ToString();
+                Miktar = 0;
+                BrmCarpani = 1;
+                BrmSira = 1;
                 decimal brutkg = 0;
                 decimal netkg = 0;
                 decimal hacimds = 0;
@@ -242,9 +247,9 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                     if (FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen)
                     {
 
-                        brutkg = aktifurun.Brm1BrutKg.Value;
-                        netkg = aktifurun.Brm1NetKg.Value;
-                        hacimds = aktifurun.Brm1Hacim.Value;
+                        brutkg = aktifurun?.Brm1BrutKg ?? 0;
+                        netkg = aktifurun?.Brm1NetKg ?? 0;
+                        hacimds = aktifurun?.Brm1Hacim ?? 0;
                         brutkg = brutkg * BrmCarpani;
                         netkg = netkg * BrmCarpani;
                         hacimds = hacimds * BrmCarpani;
@@ -668,7 +673,7 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                                 }
                                 // This is the amount of the component per one main unit of the
                                 // product: 3 / 60 = 0.05.
-                                satir.BrmBasiMiktar = satir.Miktar / aM;
+                                satir.BrmBasiMiktar = aM != 0 ? satir.Miktar / aM : 0;
                                 liste.Add(satir);
                             }
                         }
