@@ -90,9 +90,8 @@ public partial class FormBilesenUretimYeni : XtraForm
 			catch
 			{
 			}
-			// Runs only while the items grid has no rows, and it runs even when no material has a
-			// quantity to use.
-			if (gridViewKalemler.DataRowCount == 0)
+			// Runs only while the items grid has no rows and this material has a quantity to use.
+			if (gridViewKalemler.DataRowCount == 0 && kullanilacakMiktar > 0.0)
 			{
 				gridViewKalemler.AddNewRow();
 			}
