@@ -54,13 +54,6 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                         textEditFisno.Focus();
                         return;
                     }
-                    // The sequence counter is advanced only when the entered number equals the
-                    // proposed next number. A number typed by hand therefore does not consume a
-                    // value from the sequence.
-                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Uretim, Convert.ToInt16(3)) == true)
-                    {
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, Convert.ToInt16(3));
-                    }
                 }
                 // Every validation failure below returns before any SaveChanges. For an edited
                 // record, the changes to the tracked entity are then dropped with the context.
@@ -143,10 +136,14 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                 }
                 try
                 {
-                    // An empty or non-numeric quantity throws here and is reported as a missing
-                    // quantity. AnaMiktari is the quantity in base units. For example, 5 of a unit
-                    // with multiplier 12 gives 60.
+                    // An empty, non-numeric or zero quantity throws here and is reported as a
+                    // missing quantity. AnaMiktari is the quantity in base units. For example, 5
+                    // of a unit with multiplier 12 gives 60.
                     uretim.Miktar = Convert.ToDecimal(textEditMiktar.Text);
+                    if (uretim.Miktar == 0)
+                    {
+                        throw new FormatException();
+                    }
                     uretim.AnaMiktari = uretim.Miktar * uretim.BrmCarpani;
                 }
                 catch
@@ -198,6 +195,13 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                 // documents and material rows below copy that id.
                 if (gelenid <= 0)
                 {
+                    // The sequence counter is advanced only when the entered number equals the
+                    // proposed next number. A number typed by hand therefore does not consume a
+                    // value from the sequence.
+                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Uretim, Convert.ToInt16(3)) == true)
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, Convert.ToInt16(3));
+                    }
                     db.Uretimler.Add(uretim);
                     db.SaveChanges();
                 }
@@ -714,8 +718,7 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                     bilesenDetay.Miktar = uretim.Miktar;
                     // The unit cost of the produced item is the total cost divided by the produced
                     // quantity. For example, consumption 120, scrap 60 and labour 20 give 200, and
-                    // 10 units give 20 each. This is decimal division, so a quantity of 0 throws
-                    // DivideByZeroException.
+                    // 10 units give 20 each. A quantity of 0 is refused before anything is saved.
                     bilesenDetay.BrmFiyati = malzeMaliyeti / (decimal)bilesenDetay.Miktar;
                     bilesenDetay.BrmSira = uretim.BrmSira;
                     bilesenDetay.Brut = malzeMaliyeti;
@@ -834,10 +837,10 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                         {
                             detay.MalzemeId = malzeme.MalzemeId;
                         }
-                        // There is no warehouse fallback here. A row that gets this far needs an
-                        // int in its AmbarId cell, and non-null Aciklama and Brm cells, because
-                        // these are cast or read with ToString().
-                        detay.AmbarId = (int)gridViewKalemler.GetRowCellValue(i, "AmbarId");
+                        // A missing AmbarId cell falls back to the production's warehouse. A row
+                        // that gets this far needs non-null Aciklama and Brm cells, because these
+                        // are read with ToString().
+                        detay.AmbarId = gridViewKalemler.GetRowCellValue(i, "AmbarId") as int? ?? (int)uretim.AmbarId;
                         string aciklama = gridViewKalemler.GetRowCellValue(i, "Aciklama").ToString();
                         detay.Aciklama = aciklama;
                         decimal anaMiktar = 0;
