@@ -138,6 +138,7 @@ namespace ObroTia.ModulUretim
             frm.GelenUretimToplamlari = GelenUretimToplamlari;
             frm.GelenUretimHammaddeleri = GelenUretimHammaddeleri;
             frm.ShowDialog();
+            frm.Dispose();
         }
     }
 }
