@@ -57,7 +57,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
                     int Id = Convert.ToInt32(gridViewKaliteKontrol.GetRowCellValue(gridViewKaliteKontrol.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        var erp = new ErpEntityLibrary.Erp_EntitiyEntities();
+                        using (var erp = new ErpEntityLibrary.Erp_EntitiyEntities())
                         // An Id of zero or less opens no dialog and leaves the list unrefreshed.
                         if (Id > 0)
                         {
@@ -102,6 +102,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
                             // ShowDialog blocks until the form closes, so the list is reloaded
                             // only afterwards.
                             frm.ShowDialog();
+                            frm.Dispose();
                             OtoSonKontrolleriListele();
                         }
                     }
