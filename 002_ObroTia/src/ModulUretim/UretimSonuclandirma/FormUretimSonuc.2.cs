@@ -209,7 +209,8 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
         int num = Convert.ToInt32(this.gridViewAsamalar.GetRowCellValue(this.gridViewAsamalar.FocusedRowHandle, "Id").ToString());
         try
         {
-          ErpEntityLibrary.Erp_EntitiyEntities erpEntitiyEntities = new ErpEntityLibrary.Erp_EntitiyEntities();
+          using (ErpEntityLibrary.Erp_EntitiyEntities erpEntitiyEntities = new ErpEntityLibrary.Erp_EntitiyEntities())
+          {
           if (num <= 0)
             return;
           ErpEntityLibrary.UretimIsEmriAsamalari aktifIsEmriAsamasi1 = erpEntitiyEntities.UretimIsEmriAsamalari.Where<ErpEntityLibrary.UretimIsEmriAsamalari>(p => p.Id == num).FirstOrDefault<ErpEntityLibrary.UretimIsEmriAsamalari>();
@@ -336,6 +337,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
           this.SeriLotListele();
           this.popupContainerControlHazirlik.Hide();
           this.memoEditHazirlikAciklama.Text = "";
+          }
         }
         catch (Exception ex)
         {
