@@ -47,7 +47,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
                     
                     try
                     {
-                        Erp_EntitiyEntities erp = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                         // Only positive ids are looked up.
                         if (id > 0)
                         {
