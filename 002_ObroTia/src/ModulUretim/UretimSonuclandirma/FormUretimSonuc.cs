@@ -126,7 +126,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
                     int id = Convert.ToInt32(gridViewAsamalar.GetRowCellValue(this.gridViewAsamalar.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities ent = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities ent = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             UretimIsEmriAsamalari isemri = ent.UretimIsEmriAsamalari.Where(p => p.Id == id).FirstOrDefault();
