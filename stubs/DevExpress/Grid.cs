@@ -34,6 +34,7 @@ namespace DevExpress.XtraGrid
         object dataSource;
         BaseView mainView;
         internal readonly FlowLayoutPanel Footer = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, Visible = false };
+        public const int NewItemRowHandle = DevExpress.XtraGrid.Views.Base.ColumnView.NewItemRowHandle;
 
         public GridControl()
         {

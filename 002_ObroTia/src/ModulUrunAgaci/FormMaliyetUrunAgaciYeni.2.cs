@@ -327,6 +327,10 @@ namespace ObroTia.ModulUrunAgaci
                     for (int i = 0; i < gridViewDetay.DataRowCount; i++)
                     {
                         int Id = 0; try { Id = Convert.ToInt32(gridViewDetay.GetRowCellValue(i, "Id").ToString()); } catch { }
+                        // A row with no readable quantity gets a message and is skipped before any
+                        // detail record is created or changed.
+                        decimal Miktar1 = (decimal)Decimal.One; try { Miktar1 = Convert.ToDecimal(gridViewDetay.GetRowCellValue(i, "Miktar").ToString()); }
+                        catch { FormMesaj.ShowBox("Miktar Girişi Yapılmalıdır.", "Dikkat Malzeme Miktar Girişi  Yapınız ! Satır:" + (i + 1).ToString(), 999, Color.Red, FormMesaj.MesajTuru.Hata); continue; }
 
                         UrunMaliyetAgacDetaylari detay;
                         if (Id > 0)
@@ -345,10 +349,6 @@ namespace ObroTia.ModulUrunAgaci
                         int MalzemeId = 0; try { MalzemeId = Convert.ToInt32(gridViewDetay.GetRowCellValue(i, "MalzemeId").ToString()); } catch { }
                         try { detay.MalzemeBirimFiyat = Convert.ToDecimal(gridViewDetay.GetRowCellValue(i, "MalzemeBirimFiyat").ToString()); } catch { detay.MalzemeBirimFiyat = 0; }
                         detay.MalzemeId = MalzemeId;
-                        // A row with no readable quantity gets a message and is skipped. For a new
-                        // row, the empty detail record has already been inserted above.
-                        decimal Miktar1 = (decimal)Decimal.One; try { Miktar1 = Convert.ToDecimal(gridViewDetay.GetRowCellValue(i, "Miktar").ToString()); }
-                        catch { FormMesaj.ShowBox("Miktar Girişi Yapılmalıdır.", "Dikkat Malzeme Miktar Girişi  Yapınız ! Satır:" + (i + 1).ToString(), 999, Color.Red, FormMesaj.MesajTuru.Hata); continue; }
                         try { detay.Aciklama = gridViewDetay.GetRowCellValue(i, "Aciklama").ToString(); } catch { }
                         try { detay.Brm = gridViewDetay.GetRowCellValue(i, "Birim").ToString(); } catch { }
                         detay.NetMiktar = Miktar1;
@@ -531,7 +531,7 @@ namespace ObroTia.ModulUrunAgaci
                 using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                 {
                     var model = erp.Malzemeler.Where(m => m.MalzemeId == MalzemeId).FirstOrDefault();
-                    gridViewDetay.SetRowCellValue(gridViewDetay.FocusedRowHandle, "Birim", model.Brm1);
+                    if (model != null) gridViewDetay.SetRowCellValue(gridViewDetay.FocusedRowHandle, "Birim", model.Brm1);
                     try
                     {
                         gridViewDetay.SetRowCellValue(gridViewDetay.FocusedRowHandle, "MalzemeBirimFiyat", Erp.StokSonGirisFiyatiGetir(model.MalzemeId, DateTime.Now));
@@ -597,7 +597,7 @@ namespace ObroTia.ModulUrunAgaci
                                 else
                                 {
                                     gridViewDetay.AddNewRow();
-                                    gridViewDetay.SetRowCellValue(startrow + i, "Aciklama", SonClipboard.Rows[i][0].ToString());
+                                    gridViewDetay.SetRowCellValue(GridControl.NewItemRowHandle, "Aciklama", SonClipboard.Rows[i][0].ToString());
                                 }
                             }
                             catch { }
