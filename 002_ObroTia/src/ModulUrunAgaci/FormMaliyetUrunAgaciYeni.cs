@@ -454,6 +454,7 @@ namespace ObroTia.ModulUrunAgaci
                 using (var db = new Erp_EntitiyEntities())
                 {
                     var malzeme = db.Malzemeler.Where(m => m.MalzemeId == MalzemeId).FirstOrDefault();
+                    if (malzeme == null) return;
                     gridViewDetay.SetRowCellValue(gridViewDetay.FocusedRowHandle, "Birim", malzeme.Brm1);
                     try
                     {
@@ -517,6 +518,7 @@ namespace ObroTia.ModulUrunAgaci
             // the mapping.
             if (e.Control && e.KeyCode == Keys.V)
             {
+                if (SonClipboard == null) return;
                 if (gridViewDetay.FocusedColumn.FieldName == "Aciklama")
                 {
                     string Mes = FormMesaj.ShowBox("Panodaki Veriler Aciklama Olarak mı Eşleşsin ? ", "Pano Verisi Eşleştirme!", 9999, Color.Blue, "Aciklama", "Eşlemeyi İptal Et", FormMesaj.MesajTuru.Soru);
@@ -537,7 +539,8 @@ namespace ObroTia.ModulUrunAgaci
                                 else
                                 {
                                     gridViewDetay.AddNewRow();
-                                    gridViewDetay.SetRowCellValue(sonsatir + i, "Aciklama", SonClipboard.Rows[i][0].ToString());
+                                    gridViewDetay.SetRowCellValue(gridViewDetay.FocusedRowHandle, "Aciklama", SonClipboard.Rows[i][0].ToString());
+                                    gridViewDetay.UpdateCurrentRow();
 
                                 }
                             }
