@@ -480,8 +480,8 @@ namespace ObroTia.ModulUrunAgaci
         }
 
         /// <summary>
-        /// Colours a row whose "Aktif" value is false, only when colouring is switched on for all
-        /// lists.
+        /// Colours a row whose "MalzemeAktif" value is false, only when colouring is switched on
+        /// for all lists.
         /// </summary>
         private void gridViewliste_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
@@ -494,7 +494,7 @@ namespace ObroTia.ModulUrunAgaci
                 // Negative handles are group or new-item rows and have no cell values to read.
                 if (e.RowHandle >= 0)
                 {
-                    bool Aktifililk = (bool)View_.GetRowCellValue(e.RowHandle, "Aktif");
+                    bool Aktifililk = View_.GetRowCellValue(e.RowHandle, "MalzemeAktif") as bool? ?? true;
 
 
                     if (Aktifililk == false)
@@ -994,8 +994,7 @@ namespace ObroTia.ModulUrunAgaci
                                 ent.UrunMaliyetAgacDetaylari.Add(yeniDetay);
                             }
                             // Details go in a second save, so the header is already stored if this
-                            // save throws. Any exception in this handler closes nothing and shows
-                            // no message.
+                            // save throws. Any exception in this handler is shown to the user.
                             ent.SaveChanges();
 
                             #endregion
@@ -1010,8 +1009,9 @@ namespace ObroTia.ModulUrunAgaci
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox(ex.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
