@@ -38,8 +38,11 @@ namespace ObroTia.ModulUrunAgaci
                     // An unparsable Id becomes 0.
                     int Id = 0; try { Id = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Id").ToString()); } catch { }
                     UretimOperasyonMakineTezgahBaglanti Eleman = kContext.UretimOperasyonMakineTezgahBaglanti.Where(d => d.Id == Id).FirstOrDefault();
-                    kContext.UretimOperasyonMakineTezgahBaglanti.Remove(Eleman);
-                    kContext.SaveChanges();
+                    if (Eleman != null)
+                    {
+                        kContext.UretimOperasyonMakineTezgahBaglanti.Remove(Eleman);
+                        kContext.SaveChanges();
+                    }
                     MakineTezgahListele();
                 }
             }
@@ -206,7 +209,7 @@ namespace ObroTia.ModulUrunAgaci
                     // editing.
                     kContext.SaveChanges();
 
-                    FormMesaj.ShowBox(Eleman.Aciklama + " İsimli Üretim Operasyonu Kayıt Edildi.(" + Eleman.Id.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
+                    FormMesaj.ShowBox(Eleman.Adi + " İsimli Üretim Operasyonu Kayıt Edildi.(" + Eleman.Id.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
                     return Eleman.Id;
                 }
 
