@@ -148,7 +148,7 @@ namespace ObroTia.ModulUrunAgaci
                         }
                         catch (Exception ex)
                         {
-                            string q = ex.ToString();
+                            XtraMessageBox.Show(ex.Message);
                         }
                     }
                 }
