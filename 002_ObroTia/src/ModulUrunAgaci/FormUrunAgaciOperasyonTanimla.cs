@@ -117,6 +117,7 @@ namespace ObroTia.ModulUrunAgaci
                     }
                     catch { }
                     var ii = db.UrunAgacOperasyonlari.Where(d => d.Id == id).FirstOrDefault();
+                    if (ii == null) return;
                     // The delete runs only when the answer is "1", the Sil button.
                     string cevap = ObroTia.FormMesaj.ShowBox(ii.Id.ToString() + " Numaralı  Ürun Operasyonu Silinecek ? !", " Ürun Operasyonu Silinecek Dikkat!", 9999, System.Drawing.Color.Red, "Sil", "İptal", ObroTia.FormMesaj.MesajTuru.Soru);
                     if (cevap.Equals("1"))
