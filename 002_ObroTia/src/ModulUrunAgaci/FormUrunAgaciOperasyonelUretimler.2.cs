@@ -391,7 +391,7 @@ namespace ObroTia.ModulUrunAgaci
             {
                 try
                 {
-                    id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "IsEmriId").ToString());
+                    id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "UrunAgaciIsEmriId").ToString());
                 }
                 catch
                 {
