@@ -51,7 +51,7 @@ namespace ObroTia.ModulUrunAgaci
             var task12 = new Task("Release software", 11, task1.Id,
                                       task11.FinishDate, 2, 0, task10.Id, task11.Id);
             var task13 = new Task("Create software maintenance team", 12,
-                                      task1.Id, task8.FinishDate, 1, 0, task4.Id);
+                                      task1.Id, task8.FinishDate, 1, 0, task8.Id);
             var task14 = new Task("Software development complete", 13, task1.Id,
                                       task12.FinishDate, 0, 0, task12.Id);
             // The root was built with a one-day span, so it is stretched here to end with the last
