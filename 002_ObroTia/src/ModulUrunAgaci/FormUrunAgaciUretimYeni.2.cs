@@ -53,12 +53,6 @@ namespace ObroTia.ModulUrunAgaci
                         textEditFisno.Focus();
                         return;
                     }
-                    // The module counter is advanced only when the user kept the suggested number.
-                    // A number typed by hand leaves the sequence as it is.
-                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Uretim, 3))
-                    {
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, 3);
-                    }
                 }
 
                 tblUretimYeni.UrunAgaci = true;
@@ -250,6 +244,12 @@ namespace ObroTia.ModulUrunAgaci
                     // details refer to it. An edited one is written by the later SaveChanges
                     // calls.
                     context.SaveChanges();
+                    // The module counter is advanced only when the user kept the suggested number.
+                    // A number typed by hand leaves the sequence as it is.
+                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Uretim, 3))
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, 3);
+                    }
                 }
                 // After the insert above, UretimId holds the generated key. When editing it holds
                 // the loaded record's key.
@@ -739,7 +739,7 @@ namespace ObroTia.ModulUrunAgaci
                     // The produced item's unit price is the whole collected cost spread over the
                     // produced quantity. For example, 1,080 of consumption, 120 of scrap and 300
                     // of labour over 40 units gives 1,500 / 40 = 37.5 per unit.
-                    bilesenUretimdengirisfis.BrmFiyati = iscilikSum / (bilesenUretimdengirisfis.Miktar);
+                    bilesenUretimdengirisfis.BrmFiyati = bilesenUretimdengirisfis.Miktar != 0 ? iscilikSum / (bilesenUretimdengirisfis.Miktar) : 0m;
                     bilesenUretimdengirisfis.BrmSira = tblUretimYeni.BrmSira;
                     bilesenUretimdengirisfis.Brut = iscilikSum;
                     bilesenUretimdengirisfis.GenelTutar = iscilikSum;
