@@ -83,7 +83,7 @@ namespace ObroTia.ModulUrunAgaci
                 }
                 catch
                 {
-
+                    toplammiktar = 0;
                 }
 
                 // miktar  //
@@ -96,7 +96,7 @@ namespace ObroTia.ModulUrunAgaci
                 }
                 catch
                 {
-
+                    toplambmcarpani = 1;
                 }
                 //brmcarpani//
 
@@ -107,7 +107,7 @@ namespace ObroTia.ModulUrunAgaci
                 }
                 catch
                 {
-
+                    toplambmsira = 1;
                 }
                 //brmsira//
 
@@ -153,9 +153,16 @@ namespace ObroTia.ModulUrunAgaci
                     // scaling.
                     if (FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen == true)
                     {
-                        brutkg = kalemm.Brm1BrutKg.Value;
-                        netkg = kalemm.Brm1NetKg.Value;
-                        hacimds = kalemm.Brm1Hacim.Value;
+                        try
+                        {
+                            brutkg = kalemm.Brm1BrutKg.Value;
+                            netkg = kalemm.Brm1NetKg.Value;
+                            hacimds = kalemm.Brm1Hacim.Value;
+                        }
+                        catch
+                        {
+
+                        }
 
                         brutkg *= toplambmcarpani;
                         netkg *= toplambmcarpani;
@@ -426,6 +433,10 @@ namespace ObroTia.ModulUrunAgaci
                     // The combo box items are shared by the column, so they are refilled for each
                     // focused row.
                     repositoryItemComboBoxBirimi.Items.Clear();
+                    if (urunquery.FirstOrDefault() == null)
+                    {
+                        return;
+                    }
 
                     // Units are offered in order Brm1 to Brm4, stopping at the first empty one. A
                     // later unit is listed only if all earlier ones are set.
