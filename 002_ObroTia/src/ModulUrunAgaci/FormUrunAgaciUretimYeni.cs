@@ -381,7 +381,7 @@ namespace ObroTia.ModulUrunAgaci
 
 
                     UrunAgaclari agac = db.UrunAgaclari.Where(a => a.Id == agacid).FirstOrDefault();
-                    Malzeme urun = db.Malzemeler.Where(m => m.MalzemeId == agac.AnaMalzemeId).FirstOrDefault();
+                    Malzeme urun = agac == null ? null : db.Malzemeler.Where(m => m.MalzemeId == agac.AnaMalzemeId).FirstOrDefault();
                     if (urun != null)
                     {
                         textEditurun.Text = urun.Kodu + "-" + urun.Adi;
