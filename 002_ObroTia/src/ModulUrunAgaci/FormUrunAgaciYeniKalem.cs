@@ -526,6 +526,13 @@ namespace ObroTia.ModulUrunAgaci
                     {
 
                     }
+                    try
+                    {
+                        Detay.VaryantMalzemeTabloId = Convert.ToInt32(gridLookUpEditVaryant.EditValue);
+                    }
+                    catch
+                    {
+                    }
 
 
                     Erp.SaveChanges();
