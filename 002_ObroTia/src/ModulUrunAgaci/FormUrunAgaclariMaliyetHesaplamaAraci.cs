@@ -127,9 +127,9 @@ namespace ObroTia.ModulUrunAgaci
                             }
                             catch { }
 
-                            // Hesapla runs here, before the accessory list is reloaded and
-                            // repriced below. The Tutar values written by the loop reach the
-                            // totals only when Hesapla runs again.
+                            // Hesapla runs here and again after the accessory list is reloaded
+                            // and repriced below, so the totals include the Tutar values written
+                            // by the loop.
                             Hesapla();
                         }
 
@@ -151,6 +151,9 @@ namespace ObroTia.ModulUrunAgaci
                             decimal tutar = frmMaliyet.MaliyetGetirGuncel(MalzemeId, alternatifler.ToArray());
                             gridViewAksesuarSarf.SetRowCellValue(i, "Tutar", tutar);
                         }
+                        frmMaliyet.Dispose();
+                        if (resAgac2 != null)
+                            Hesapla();
                     }
                 }
             }
@@ -378,7 +381,7 @@ namespace ObroTia.ModulUrunAgaci
                 if (stkmlz != null)
                 {
                     decimal maliyetdoviz = 0;
-                    try { maliyetdoviz = stkmlz.FiyatDovizliMaliyet1.Value; maliyetdoviz = maliyetdoviz * Erp.KurSatisGetir(DateTime.Now, stkmlz.FiyatDovizliMaliyet1DovizTuru.Value, 5); }
+                    try { maliyetdoviz = stkmlz.FiyatDovizliMaliyet1.Value * Erp.KurSatisGetir(DateTime.Now, stkmlz.FiyatDovizliMaliyet1DovizTuru.Value, 5); }
                     catch { }
                     decimal maliyettl = 0;
                     try { maliyettl = stkmlz.FiyatM1.Value; }
