@@ -783,16 +783,17 @@ namespace ObroTia.ModulUrunAgaci
 
                             // A null AnaMiktari or BrmCarpani throws here, outside any try, and
                             // reaches the caller.
-                            Maliyet = MaliyetGetirAlt(MaliyetTuru, altmalzemeler.MalzemeId, satirrecete.AnaMiktari.Value * BrutMiktar, satirrecete.BrmCarpani.Value, DolarkuruSimdi);
+                            decimal satirMaliyet = MaliyetGetirAlt(MaliyetTuru, altmalzemeler.MalzemeId, satirrecete.AnaMiktari.Value * BrutMiktar, satirrecete.BrmCarpani.Value, DolarkuruSimdi);
+                            Maliyet = Maliyet + satirMaliyet;
 
                             // Flagged false because the calling row carries the cost MaliyetGetir
                             // returns.
                             isdetayi.MaliyetEtken = false;
-                            isdetayi.ToplamMaliyetMalzeme = Maliyet;
+                            isdetayi.ToplamMaliyetMalzeme = satirMaliyet;
                             isdetayi.ToplamMaliyetOperasyon = 0;
 
                             isdetayi.Miktar = satirrecete.AnaMiktari.Value * BrutMiktar;
-                            isdetayi.ToplamMaliyet = Maliyet;
+                            isdetayi.ToplamMaliyet = satirMaliyet;
                             try
                             {
                                 isdetayi.BrmMaliyet = isdetayi.ToplamMaliyet / isdetayi.Miktar;
@@ -812,7 +813,7 @@ namespace ObroTia.ModulUrunAgaci
                 }
                 else
                 {
-                    Maliyet = MaliyetGetirAlt(MaliyetTuru, MalzemeId, BrutMiktar, BrmCarpan, DolarkuruSimdi);
+                    Maliyet = Maliyet + MaliyetGetirAlt(MaliyetTuru, MalzemeId, BrutMiktar, BrmCarpan, DolarkuruSimdi);
                 }
 
 
@@ -924,7 +925,7 @@ namespace ObroTia.ModulUrunAgaci
                                             // the call and count in the totals. They stay even
                                             // when a null BrmCarpan then throws on the
                                             // multiplication.
-                                            opmal = MaliyetHesaplaOperasyonu(altagac.Id, MaliyetTuru, DolarKuruSimdi, malzeme.BrutMiktar.Value, eurkurusimdi) * malzeme.BrmCarpan.Value;
+                                            opmal = MaliyetHesaplaOperasyonu(altagac.Id, MaliyetTuru, DolarKuruSimdi, malzeme.BrutMiktar.Value * AnaMiktar, eurkurusimdi) * malzeme.BrmCarpan.Value;
                                         }
                                         catch { }
 
