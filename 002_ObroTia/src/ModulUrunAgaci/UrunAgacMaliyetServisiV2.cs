@@ -165,10 +165,10 @@ namespace ObroTia.ModulUrunAgaci
                                         // varsa hammaddemizin altındaki ağaç;
                                         try
                                         {
-                                            // The sub-tree is costed for BrutMiktar units of this
-                                            // material, so each of its rows is scaled by
-                                            // BrutMiktar.
-                                            EvetenCikanMaliyet = EvetenCikanMaliyet + (AltAgacMaliyetiGetir(derra.Id, DolarKuruSimdi, MaliyetTuru, true, 1, (decimal)det.BrutMiktar, EuroKuruSimdi) * (det.BrmCarpan != null ? det.BrmCarpan.Value : 1));
+                                            // The sub-tree is costed for BrutMiktar times BrmCarpan
+                                            // units of this material, so each of its rows is scaled
+                                            // by that amount.
+                                            EvetenCikanMaliyet = EvetenCikanMaliyet + AltAgacMaliyetiGetir(derra.Id, DolarKuruSimdi, MaliyetTuru, true, 1, (decimal)det.BrutMiktar * (det.BrmCarpan != null ? det.BrmCarpan.Value : 1), EuroKuruSimdi);
                                         }
                                         catch
                                         {
@@ -198,7 +198,7 @@ namespace ObroTia.ModulUrunAgaci
                         if (VadrePasifMi == false)
                         {
                             // şu an girdiğimiz malzeme bir alt ağacın ana malzemesi değil
-                            EvetenCikanMaliyet = MaliyetGetir(MaliyetTuru, det.MalzemeId.Value, (decimal)det.BrutMiktar, (decimal)det.BrmCarpan, DolarKuruSimdi, EuroKuruSimdi);
+                            EvetenCikanMaliyet = MaliyetGetir(MaliyetTuru, det.MalzemeId.Value, (decimal)det.BrutMiktar, (det.BrmCarpan != null ? det.BrmCarpan.Value : 1), DolarKuruSimdi, EuroKuruSimdi);
                             isdetayi.MaliyetEtken = true;
                             isdetayi.ToplamMaliyetOperasyon = decimal.Zero;
                             isdetayi.ToplamMaliyetMalzeme = EvetenCikanMaliyet;
@@ -206,7 +206,7 @@ namespace ObroTia.ModulUrunAgaci
                     }
                     else
                     {
-                        EvetenCikanMaliyet = MaliyetGetir(MaliyetTuru, det.MalzemeId.Value, (decimal)det.BrutMiktar, (decimal)det.BrmCarpan, DolarKuruSimdi, EuroKuruSimdi);
+                        EvetenCikanMaliyet = MaliyetGetir(MaliyetTuru, det.MalzemeId.Value, (decimal)det.BrutMiktar, (det.BrmCarpan != null ? det.BrmCarpan.Value : 1), DolarKuruSimdi, EuroKuruSimdi);
                                     isdetayi.MaliyetEtken = true;
                                     isdetayi.ToplamMaliyetOperasyon = decimal.Zero;
                                     isdetayi.ToplamMaliyetMalzeme = EvetenCikanMaliyet;
@@ -392,10 +392,10 @@ namespace ObroTia.ModulUrunAgaci
 
                         {
                             decimal maliyetim = this.MaliyetGetir(MaliyetTuru, malzeme.MalzemeId, 1, 1, DolarKuruSimdi, EuroKuruSimdi);
-                            // The totals come from the counted report rows, as on the tree path,
+                            // The totals add the computed price to the counted report rows,
                             // and the material is priced as one unit with multiplier 1.
-                            decimal maliyet = raporsonuc.RaporDetay.Where(w => w.MaliyetEtken == true).Sum(s => s.ToplamMaliyet);
-                            decimal ToplamMaliyetMalzeme = raporsonuc.RaporDetay.Where(w => w.MaliyetEtken == true).Sum(s => s.ToplamMaliyetMalzeme);
+                            decimal maliyet = maliyetim + raporsonuc.RaporDetay.Where(w => w.MaliyetEtken == true).Sum(s => s.ToplamMaliyet);
+                            decimal ToplamMaliyetMalzeme = maliyetim + raporsonuc.RaporDetay.Where(w => w.MaliyetEtken == true).Sum(s => s.ToplamMaliyetMalzeme);
                             decimal ToplamMaliyetOperasyon = raporsonuc.RaporDetay.Where(w => w.MaliyetEtken == true).Sum(s => s.ToplamMaliyetOperasyon);
 
                             raporsonuc.ToplamMaliyet = maliyet;
