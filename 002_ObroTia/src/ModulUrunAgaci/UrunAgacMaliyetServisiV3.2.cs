@@ -36,11 +36,10 @@ namespace ObroTia.ModulUrunAgaci
                 decimal ToplamMaliyet = 0;
                 try
                 {
-                    // Operations are costed for this tree's own Miktar × BirimCarpan, not for the
-                    // BrutMiktar argument. A sub-tree's operation rows therefore show the same
-                    // amount however much of it the parent needs. An exception here is swallowed
-                    // and the material walk below still runs.
-                    ToplamMaliyet = MaliyetHesaplaOperasyonu(anaagac.Id, MaliyetTuru, (decimal)anaagac.Miktar * (decimal)anaagac.BirimCarpan);
+                    // Operations are costed for the BrutMiktar argument, the quantity actually
+                    // required, so a sub-tree's operation rows scale with what the parent needs.
+                    // An exception here is swallowed and the material walk below still runs.
+                    ToplamMaliyet = MaliyetHesaplaOperasyonu(anaagac.Id, MaliyetTuru, BrutMiktar);
                 }
                 catch (Exception)
                 {
@@ -88,7 +87,7 @@ namespace ObroTia.ModulUrunAgaci
                         // Required quantity is the line's gross amount scaled by the parent's
                         // quantity. For example, det.BrutMiktar 2 under a parent needed 10 times
                         // gives 20, and the sub-tree below is expanded for those 20.
-                        decimal miktar = MaliyetGetirAlt(MaliyetTuru, malzeme.MalzemeId, (decimal)det.BrutMiktar * BrutMiktar, (decimal)det.BrmCarpan, DolarKuruSimdi);
+                        decimal miktar = MaliyetGetirAlt(MaliyetTuru, malzeme.MalzemeId, (decimal)det.BrutMiktar * BrutMiktar, det.BrmCarpan ?? 1, DolarKuruSimdi);
                         item.MaliyetEtken = false;
                         item.ToplamMaliyetMalzeme = miktar;
                         item.ToplamMaliyetOperasyon = 0;
@@ -106,9 +105,16 @@ namespace ObroTia.ModulUrunAgaci
                         }
                         try
                         {
-                            // A zero euro rate throws before the dollar line runs, so both
-                            // currency amounts stay 0 even when the dollar rate is valid.
+                            // A zero euro rate throws here; the dollar amount is computed in
+                            // its own block below, so a valid dollar rate still applies.
                             item.ToplamMaliyetEur = item.ToplamMaliyet / EuroKuruSimdi;
+                        }
+                        catch (Exception)
+                        {
+
+                        }
+                        try
+                        {
                             item.ToplamMaliyetUsd = item.ToplamMaliyet / DolarKuruSimdi;
                         }
                         catch (Exception)
@@ -135,7 +141,7 @@ namespace ObroTia.ModulUrunAgaci
                             item.Kod = malzeme.Kodu;
                             item.AnaAgacAdi = (anamalzeme.Adi);
                             item.Aciklama = malzeme.Adi;
-                            decimal miktar = MaliyetGetirAlt(MaliyetTuru, malzeme.MalzemeId, (decimal)det.BrutMiktar * BrutMiktar, (decimal)det.BrmCarpan, DolarKuruSimdi);
+                            decimal miktar = MaliyetGetirAlt(MaliyetTuru, malzeme.MalzemeId, (decimal)det.BrutMiktar * BrutMiktar, det.BrmCarpan ?? 1, DolarKuruSimdi);
                             item.MaliyetEtken = false;
                             item.ToplamMaliyetMalzeme = miktar;
                             item.ToplamMaliyetOperasyon = 0;
@@ -464,9 +470,10 @@ namespace ObroTia.ModulUrunAgaci
         {
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
-                // When the tree is not Aktif, agac is null. Reading agac.Adi below then throws
-                // inside the per-operation catch, so each of its operation rows is dropped.
-                var agac = erp.UrunAgaclari.FirstOrDefault(m => m.Id == Id && m.Aktif == true);
+                // An Aktif tree is preferred; otherwise the tree with this id is used, so its
+                // operation rows still carry its name.
+                var agac = erp.UrunAgaclari.FirstOrDefault(m => m.Id == Id && m.Aktif == true)
+                    ?? erp.UrunAgaclari.FirstOrDefault(m => m.Id == Id);
 
                 // Rows without a positive operation id are skipped.
                 var satirroplar = erp.UrunAgacOperasyonlari.Where(m => m.Agacıd == Id && m.OperasyonId > 0)
@@ -627,9 +634,9 @@ namespace ObroTia.ModulUrunAgaci
                 if (id > 0)
                 {
                     agac = erp.UrunAgaclari.Where(p => p.Id == id).FirstOrDefault();
-                    var anamalzeme = erp.Malzemeler.Where(m => m.MalzemeId == agac.AnaMalzemeId).FirstOrDefault();
                     if (agac != null)
                     {
+                        var anamalzeme = erp.Malzemeler.Where(m => m.MalzemeId == agac.AnaMalzemeId).FirstOrDefault();
                         digerilerieklendi = true;
                         MaliyetUrunAgaciDetayiGetir(agac.Id, (decimal)agac.Miktar * (decimal)agac.BirimCarpan);
 
@@ -667,9 +674,15 @@ namespace ObroTia.ModulUrunAgaci
                         catch (Exception)
                         {
                         }
-                        // This division has no catch. A tree quantity of exactly 0 throws out of
-                        // MaliyetGoster.
-                        raporsonuc.BirimMaliyeti = raporsonuc.ToplamMaliyet / raporsonuc.UretilecekMiktar;
+                        // A tree quantity of exactly 0 makes this division throw; the catch
+                        // leaves BirimMaliyeti at 0.
+                        try
+                        {
+                            raporsonuc.BirimMaliyeti = raporsonuc.ToplamMaliyet / raporsonuc.UretilecekMiktar;
+                        }
+                        catch (Exception)
+                        {
+                        }
                         try
                         {
                             raporsonuc.BirimMaliyetiDovizliEur = raporsonuc.BirimMaliyeti / EuroKuruSimdi;
