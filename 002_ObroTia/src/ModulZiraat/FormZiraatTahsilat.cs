@@ -139,11 +139,12 @@ namespace ObroTia.ModulZiraat
                         // stands without a cash voucher.
                         try
                         {
-                            // The settings row is chosen by today's calendar year, not by the
-                            // payment date picked on the form.
-                            if (ent.ZiraatSabitleriGenel.Where(erppar => erppar.Yil == DateTime.Today.Year).FirstOrDefault().TahsilatlarKasayaEntegreEdilsin.Value == true)
+                            // The settings row is chosen by the year of the payment date picked
+                            // on the form.
+                            var yil = dateTimePickerTarih.DateTime.Year;
+                            if (ent.ZiraatSabitleriGenel.Where(erppar => erppar.Yil == yil).FirstOrDefault().TahsilatlarKasayaEntegreEdilsin.Value == true)
                             {
-                                var kasaid = ent.ZiraatSabitleriGenel.Where(erppar => erppar.Yil == DateTime.Today.Year).FirstOrDefault().TahsilatEntegreKasaId.Value;
+                                var kasaid = ent.ZiraatSabitleriGenel.Where(erppar => erppar.Yil == yil).FirstOrDefault().TahsilatEntegreKasaId.Value;
                                 ErpEntityLibrary.KasaFisi kasafisi = new ErpEntityLibrary.KasaFisi();
                                 string sicilad = ent.SicilKartlari.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().Adi;
                                 sicilad = sicilad + " " + ent.SicilKartlari.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().Soyadi;
@@ -208,6 +209,10 @@ namespace ObroTia.ModulZiraat
             {
                 this.Close();
             }
+            else
+            {
+                Listele();
+            }
         }
 
         /// <summary>
@@ -267,9 +272,10 @@ namespace ObroTia.ModulZiraat
 
                         try
                         {
-                            if (ent.ZiraatSabitleriGenel.Where(erppar=>erppar.Yil==DateTime.Today.Year).FirstOrDefault().TahsilatlarKasayaEntegreEdilsin.Value == true)
+                            var yil = dateTimePickerTarih.DateTime.Year;
+                            if (ent.ZiraatSabitleriGenel.Where(erppar=>erppar.Yil==yil).FirstOrDefault().TahsilatlarKasayaEntegreEdilsin.Value == true)
                             {
-                                var kasaid = ent.ZiraatSabitleriGenel.Where(erppar=>erppar.Yil==DateTime.Today.Year).FirstOrDefault().TahsilatEntegreKasaId.Value;
+                                var kasaid = ent.ZiraatSabitleriGenel.Where(erppar=>erppar.Yil==yil).FirstOrDefault().TahsilatEntegreKasaId.Value;
                                 ErpEntityLibrary.KasaFisi kasafisi = new ErpEntityLibrary.KasaFisi();
                                 string sicilad = ent.SicilKartlari.Where(erppar=>erppar.Id==GelenSicilId).FirstOrDefault().Adi;
                                 sicilad = sicilad + " " + ent.SicilKartlari.Where(erppar => erppar.Id == GelenSicilId).FirstOrDefault().Soyadi;
@@ -325,6 +331,10 @@ namespace ObroTia.ModulZiraat
             if (checkEditMakbuzYazdırılmayacak.Checked)
             {
                 this.Close();
+            }
+            else
+            {
+                Listele();
             }
         }
 
