@@ -464,6 +464,8 @@ namespace ObroTia.ModuleControl
             // Disabled while the calculation runs and re-enabled at the end, which blocks a second
             // run from starting over the same data.
             simpleButton1.Enabled = false;
+            try
+            {
             DataTable tableservisfisleri = new DataTable();
             string sql1 = " select ID,[CARIKODU]=(SELECT TOP 1 Kodu FROM Cariler  WITH(NOLOCK) WHERE CariId=T1.CariHesapId ),";
             sql1 = sql1 + " [CARIISMI] =(SELECT TOP 1 Adi FROM Cariler  WITH(NOLOCK) WHERE CariId=T1.CariHesapId ),";
@@ -496,9 +498,11 @@ namespace ObroTia.ModuleControl
             }
             // The ORDER BY BelgeId is required by the grouping loop below. Without it, one
             // invoice's lines could be split and flushed as several partial records.
-            sql1 = sql1 + " AND T1.Turu IN(1)  AND GirisCikisKodu=1    ORDER BY BelgeId";
+            sql1 = sql1 + " AND T1.Turu IN(1)  AND GirisCikisKodu=1  AND T1.SirketKodu=@SirketKodu  ORDER BY BelgeId";
+            System.Data.SqlClient.SqlCommand komut = new System.Data.SqlClient.SqlCommand(sql1);
+            komut.Parameters.AddWithValue("@SirketKodu", (object)FormMenu.SirketNo ?? string.Empty);
 
-            Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met(tableservisfisleri, sql1, false);
+            Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met_Command_Nesne(tableservisfisleri, komut, false);
 
             string faturano = "";
             int faturaid = 0;
@@ -851,9 +855,14 @@ namespace ObroTia.ModuleControl
                             // All buckets are zero only before the first counted line of the
                             // current invoice. At that point the stored details of this FaturaId
                             // are marked for deletion, so a recalculation replaces them instead of
-                            // adding duplicates.
+                            // adding duplicates. If the invoice already has a header and the
+                            // "check again" box is unticked, the line is skipped instead.
                             if ((FarkTutariOran0 + FarkTutariOran1 + FarkTutariOran8 + FarkTutariOran18) == 0)
                             {
+                                if (!checkEditKontrolEdilenlerYineKontrolEd.Checked && entity.FiyatFarklari.Any(fisim => fisim.FaturaId == faturaid && fisim.SirketKodu == FormMenu.SirketNo))
+                                {
+                                    continue;
+                                }
                                 var silinecekdetfarkfarkyenidenhesap = entity.FiyatFarklariDetaylari.Where(det => det.FaturaId == faturaid);
                                 foreach (ErpEntityLibrary.FiyatFarklariDetaylari detsil in silinecekdetfarkfarkyenidenhesap.ToList())
                                 {
@@ -955,7 +964,15 @@ namespace ObroTia.ModuleControl
                 entity.SaveChanges();
             }
             FormMesaj.ShowBox("Farklar Hesaplandı.", "İşlem Tamamlandı.", FormMesaj.MesajTuru.Ok);
-            simpleButton1.Enabled = true;
+            }
+            catch (Exception hatamesaj)
+            {
+                FormMesaj.ShowBox("Hata Oluştu :" + hatamesaj.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+            }
+            finally
+            {
+                simpleButton1.Enabled = true;
+            }
             listele();
         }
 
