@@ -44,7 +44,16 @@ namespace ObroTia.NewModuleTools
             sonraporlama = DateTime.Now.AddDays(-1);
             try
             {
-                backgroundWorker1.RunWorkerAsync();
+                HandleCreated += (s, e) =>
+                {
+                    try
+                    {
+                        backgroundWorker1.RunWorkerAsync();
+                    }
+                    catch
+                    {
+                    }
+                };
             }
             catch
             {
@@ -58,13 +67,13 @@ namespace ObroTia.NewModuleTools
             {
                 var adelegate1 = new EmptyDelegate(() =>
                     { FillAylikCirolar(); });
-                // Invoke runs the fill on the UI thread. If Invoke throws, the fill runs on the
-                // calling thread instead.
+                // Invoke runs the fill on the UI thread. If Invoke throws, the timestamp is pushed
+                // back so the next trigger reports again.
                 Invoke(adelegate1);
             }
             catch
             {
-                FillAylikCirolar();
+                sonraporlama = DateTime.Now.AddDays(-1);
             }
         }
 
