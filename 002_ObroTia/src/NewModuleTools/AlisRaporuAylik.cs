@@ -70,7 +70,7 @@ namespace ObroTia.NewModuleTools
                 // Add current data point.
                 try
                 {
-                    p = Erp.AlimNetTutarGetir(0, currentDate.Date, currentDate.AddHours(23).AddMinutes(59).AddSeconds(59), new int[] { 1, 6, 2 });
+                    p = Erp.AlimNetTutarGetir(0, currentDate.Date, currentDate.Date.AddHours(23).AddMinutes(59).AddSeconds(59), new int[] { 1, 6, 2 });
                     GunlukCirolarSeries.Points.Add(new SeriesPoint(currentDate, p));
                 }
                 catch { }
@@ -81,7 +81,7 @@ namespace ObroTia.NewModuleTools
 
                     try
                     {
-                        p = Erp.AlimNetTutarGetir(0, currentDate.Date, currentDate.AddHours(23).AddMinutes(59).AddSeconds(59), new int[] { 1, 6, 2 });
+                        p = Erp.AlimNetTutarGetir(0, currentDate.Date, currentDate.Date.AddHours(23).AddMinutes(59).AddSeconds(59), new int[] { 1, 6, 2 });
                         // The loop walks backwards in time, so inserting at the front keeps the
                         // points in ascending date order.
                         GunlukCirolarSeries.Points.Insert(0, new SeriesPoint(currentDate, p));
@@ -135,14 +135,14 @@ namespace ObroTia.NewModuleTools
                     {
                         netutar = Erp.AlimNetTutarGetir(0, aybaslangic, aybitis, new int[] { 1, 6, 2 });
                     }
-                    catch { }
+                    catch { continue; }
                     decimal genelTutar = 0;
                     try
                     {
                         genelTutar = Erp.AlimGenelTutarGetir(0, aybaslangic, aybitis, new int[] { 1, 6, 2 });
 
                     }
-                    catch { }
+                    catch { continue; }
 
 
 
