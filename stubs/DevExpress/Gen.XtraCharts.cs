@@ -324,7 +324,7 @@ namespace DevExpress.XtraCharts
         public string MinValueSerializable { get; set; }
         public string MaxValueSerializable { get; set; }
         public bool Auto { get; set; }
-        public int MinValue { get; set; }
+        public object MinValue { get; set; }
       public void SetMinMaxValues(object a0, object a1) { }
     }
     public partial class WholeRangeObject

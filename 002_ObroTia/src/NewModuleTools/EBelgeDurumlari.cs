@@ -159,8 +159,6 @@ namespace ObroTia.NewModuleTools
         // -----------AYLIK GRAFIKK ------------------
         void FillAylikCirolar()
         {
-            int ana = DateTime.Now.Year;
-
             ccAylikHataliBelgeler.BeginInit();
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
@@ -201,6 +199,7 @@ namespace ObroTia.NewModuleTools
                         }
                         catch
                         {
+                            continue;
                         }
                         int hataliEarsivSayisi = 0;
                         try
@@ -212,6 +211,7 @@ namespace ObroTia.NewModuleTools
                         }
                         catch
                         {
+                            continue;
                         }
                         int hataliIrsaliyeSayisi = 0;
                         try
@@ -224,6 +224,7 @@ namespace ObroTia.NewModuleTools
                         }
                         catch
                         {
+                            continue;
                         }
 
                         // The loop walks backwards in time, so inserting at index 0 leaves the
@@ -238,7 +239,10 @@ namespace ObroTia.NewModuleTools
 
             }
 
-            SimilarHousesDiagram.AxisX.VisualRange.MinValue = ana - 5;
+            if (AylikHataliBelgeEfatura.Points.Count > 0)
+            {
+                SimilarHousesDiagram.AxisX.VisualRange.MinValue = AylikHataliBelgeEfatura.Points[0].Argument;
+            }
         }
 
         private void comboBoxEditZaman_SelectedIndexChanged(object sender, EventArgs e)
@@ -260,7 +264,7 @@ namespace ObroTia.NewModuleTools
             // time a day back so that the next run always passes this check.
             if (sonraporlama < DateTime.Now.AddMinutes(-30))
             {
-                marqueeProgressBarControl1.Properties.Stopped = false;
+                this.Invoke(new EmptyDelegate(delegate { marqueeProgressBarControl1.Properties.Stopped = false; }));
                 sonraporlama = DateTime.Now;
                 Raporla();
             }
