@@ -393,7 +393,7 @@ namespace ObroTia.NewModuleTools
             treeList1.AppendNode(new object[] { "Sicil Kayıtları", null, null, null, null, "9-1-1", null, "Ziraat Sistemi", "Ziraat", null, "1", null }, 283, 10, 10, -1);
             treeList1.AppendNode(new object[] { "Araziler", null, null, null, null, "9-1-2", null, "Ziraat Sistemi", "Ziraat", null, "1", null }, 283, 10, 10, -1);
             treeList1.AppendNode(new object[] { "Arazi Arz Türleri", null, null, null, null, " 9-1-3", null, "Ziraat Sistemi", "Ziraat", null, "1", null }, 283, 10, 10, -1);
-            treeList1.AppendNode(new object[] { "Arazi Sahiplik Türleri", null, null, null, null, "9-1-4", null, "Ziraat SistemiZiraat Sistemi", "Ziraat", null, "1", null }, 283, 10, 10, -1);
+            treeList1.AppendNode(new object[] { "Arazi Sahiplik Türleri", null, null, null, null, "9-1-4", null, "Ziraat Sistemi", "Ziraat", null, "1", null }, 283, 10, 10, -1);
             treeList1.AppendNode(new object[] { "Arazi Sahiplik Şekilleri", null, null, null, null, "9-1-5", null, "Ziraat Sistemi", "Ziraat", null, "1", null }, 283, 10, 10, -1);
             treeList1.AppendNode(new object[] { "Alet Türleri", null, null, null, null, "9-1-6", null, "Ziraat Sistemi", "Ziraat", null, "1", null }, 283, 10, 10, -1);
             treeList1.AppendNode(new object[] { "Aletler", null, null, null, null, "9-1-7", null, "Ziraat Sistemi", "Ziraat", null, "1", null }, 283, 10, 10, -1);
@@ -641,7 +641,7 @@ namespace ObroTia.NewModuleTools
             treeList1.AppendNode(new object[] { "Satış Yönetici Konsolu", null, null, null, null, "24-2-2", null, "Genel Raporlama", "Rapor", null, "3", null }, 530, 21, 21, -1);
             treeList1.AppendNode(new object[] { "Stok Yönetici Konsolu", null, null, null, null, "24-2-3", null, "Genel Raporlama", "Rapor", null, "3", null }, 530, 21, 21, -1);
             treeList1.AppendNode(new object[] { "Satış Mukayese Konsolu", null, null, null, null, "24-2-4", null, "Genel Raporlama", "Rapor", null, "3", null }, 530, 21, 21, -1);
-            treeList1.AppendNode(new object[] { "Tv (Ekran) Gösterim Paneli", null, null, null, null, "24-2-5", null, "Genel Raporlama", "Rapor", null, "3", null }, 526, 21, 21, -1);
+            treeList1.AppendNode(new object[] { "Tv (Ekran) Gösterim Paneli", null, null, null, null, "24-2-5", null, "Genel Raporlama", "Rapor", null, "3", null }, 530, 21, 21, -1);
             treeList1.AppendNode(new object[] { "Diğer Raporlar", null, null, null, null, "24-3", null, "Genel Raporlama", null, null, "3", null }, 526);
             treeList1.AppendNode(new object[] { "Hizmet Analizi (Hizmet Analitik Rapor)", null, null, null, null, "24-3-1", null, "Genel Raporlama", "Rapor", null, "3", null }, 536, 14, 14, -1);
             treeList1.AppendNode(new object[] { "Serbest Raporlama", null, null, null, null, "24-4", null, "Genel Raporlama", null, null, null, null }, 526);
