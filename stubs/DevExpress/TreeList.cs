@@ -57,6 +57,7 @@ namespace DevExpress.XtraTreeList
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public TreeListColumnCollection Columns { get { return columns; } }
         public TreeListNodes Nodes { get { return nodes; } }
+        public void DeleteNode(TreeListNode node) { nodes.Remove(node); }
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
 

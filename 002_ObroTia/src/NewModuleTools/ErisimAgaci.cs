@@ -135,7 +135,7 @@ namespace ObroTia.NewModuleTools
                                     {
                                         if (yetkiModu == false)
                                         {
-                                            treeList1.Nodes.Remove(node);
+                                            treeList1.DeleteNode(node);
                                         }
                                     }
                                 }
@@ -639,7 +639,7 @@ namespace ObroTia.NewModuleTools
                 foreach (var node in NodeListe)
                 {
                     string menuadi = node.GetValue("MenuAdi").ToString();
-                    string menuadiEn = node.GetValue("MenuAdi").ToString();
+                    string menuadiEn = node.GetValue("MenuAdiEn") as string ?? menuadi;
                     string menukodu = node.GetValue("MenuNo").ToString();
                     string menumodul = node.GetValue("ModulAdi").ToString();
 
@@ -701,7 +701,7 @@ namespace ObroTia.NewModuleTools
                 foreach (var node in NodeListe)
                 {
                     string menuadi = node.GetValue("MenuAdi").ToString();
-                    string menuadiEn = node.GetValue("MenuAdi").ToString();
+                    string menuadiEn = node.GetValue("MenuAdiEn") as string ?? menuadi;
                     string menukodu = node.GetValue("MenuNo").ToString();
                     string menumodul = node.GetValue("ModulAdi").ToString();
                     string ModulAdiYeni = "";
