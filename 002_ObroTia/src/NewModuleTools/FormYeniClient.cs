@@ -36,6 +36,11 @@ namespace ObroTia.NewModuleTools
             if (gelenid > 0)
             {
                 clientKayitlari = FormMenu.erpsistem.ClientKayitlari.Where(p => p.Id == gelenid).FirstOrDefault();
+                if (clientKayitlari == null)
+                {
+                    FormMesaj.ShowBox("Kayıt Bulunamadı. Başka Bir Terminalden Silinmiş Olabilir.", "Kayıt Bulunamadı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                    return;
+                }
                 // The uniqueness query runs only when the name was changed. It excludes this
                 // record's own row, so saving an unchanged name never reports a clash with itself.
                 if (clientKayitlari.TerminalName != textEditClientAdi.Text)
