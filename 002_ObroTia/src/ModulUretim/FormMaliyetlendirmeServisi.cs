@@ -293,7 +293,7 @@ namespace ObroTia.ModulUretim
                         {
                             try
                             {
-                                var tgenelnet = entity.BelgeDetaylari.Where(bdet => bdet.Turu == fis.Turu && bdet.GirisCikisKodu != 0 && bdet.BelgeId == fis.Id);
+                                var tgenelnet = entity.BelgeDetaylari.AsNoTracking().Where(bdet => bdet.Turu == fis.Turu && bdet.GirisCikisKodu != 0 && bdet.BelgeId == fis.Id);
                                 decimal GenelTutar = 0;
                                 GenelTutar = 0;
                                 foreach (var dets in tgenelnet)
@@ -633,12 +633,13 @@ namespace ObroTia.ModulUretim
                                 var qbelgedetay = entity.BelgeDetaylari.Where(bdet => bdet.Turu == fis.Turu && bdet.BelgeId == fis.Id && bdet.GirisCikisKodu != 0);
 
 
+                                decimal belgegenelnet = 0;
                                 foreach (var det in qbelgedetay)
                                 {
                                     decimal BelgeTutariWF = (asbn.ToplamBirimMaliyet * det.BrmCarpani).Value;
                                     BelgedetayiGuncelle(BelgeTutariWF, det.ID);
 
-                                    decimal belgegenelnet = BelgeTutariWF * det.Miktar.Value;
+                                    belgegenelnet = belgegenelnet + BelgeTutariWF * det.Miktar.Value;
 
                                     MalzemeFisGuncelle(belgegenelnet, fis.Id);
                                 }
@@ -807,7 +808,7 @@ namespace ObroTia.ModulUretim
                         }
                     }
 
-                    foreach (var uretimgiris in liste2)
+                    foreach (var uretimgiris in liste2.Where(u => u.UretimId == uretim.UretimId))
                     {
                         var fisim = entity.MalzemeFisleri.Where(f => f.UretimId == uretimgiris.UretimId && f.Turu == 26).FirstOrDefault();
                         var qbelgedetayGiris = entity.BelgeDetaylari.Where(bdet => bdet.Turu == fisim.Turu && bdet.BelgeId == fisim.Id && bdet.GirisCikisKodu == 1);
@@ -863,17 +864,18 @@ namespace ObroTia.ModulUretim
                     {
                         try
                         {
-                            foreach (var uretimgiris in liste2)
+                            foreach (var uretimgiris in liste2.Where(u => u.UretimId == uretim.UretimId))
                             {
                                 var fisim = entity.MalzemeFisleri.Where(f => f.UretimId == uretimgiris.UretimId && f.Turu == 26).FirstOrDefault();
                                 var qbelgedetayGiris = entity.BelgeDetaylari.Where(bdet => bdet.Turu == fisim.Turu && bdet.BelgeId == fisim.Id && bdet.GirisCikisKodu == 1);
 
+                                decimal belgegenelnet = 0;
                                 foreach (var det in qbelgedetayGiris)
                                 {
                                     decimal BelgeTutariWF = (asbn.ToplamBirimMaliyet * det.BrmCarpani).Value;
                                     BelgedetayiGuncelle(BelgeTutariWF, det.ID);
 
-                                    decimal belgegenelnet = BelgeTutariWF * det.Miktar.Value;
+                                    belgegenelnet = belgegenelnet + BelgeTutariWF * det.Miktar.Value;
 
                                     MalzemeFisGuncelle(belgegenelnet, fisim.Id);
                                 }
@@ -1111,7 +1113,7 @@ namespace ObroTia.ModulUretim
 
                         var demirbas = entity.Demirbaslar.Where(m => m.Id == masraf.DemirbasId).FirstOrDefault();
 
-                        var queryplan = entity.MuhasebeHesapPlani.Where(p => p.Kod == demirbas.MuhasebeHesabi && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        var queryplan = demirbas == null ? null : entity.MuhasebeHesapPlani.Where(p => p.Kod == demirbas.MuhasebeHesabi && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
 
                         RaporMasraflar raporomasraf = new RaporMasraflar();
                         if (demirbas != null)
@@ -1141,8 +1143,8 @@ namespace ObroTia.ModulUretim
                             raporomasraf.HesapAdi = "Demirbaş Hesap Plan Tanımı Yok";
                             raporomasraf.HesapKodu = "PlanYok";
                         }
-                        raporomasraf.HizmetMalzemeAdi = demirbas.Adi;
-                        raporomasraf.HizmetMalzemeKodu = demirbas.Kodu;
+                        raporomasraf.HizmetMalzemeAdi = demirbas != null ? demirbas.Adi : "";
+                        raporomasraf.HizmetMalzemeKodu = demirbas != null ? demirbas.Kodu : "";
 
                         raporomasraf.IsemriMalzemeAdi = anamalzeme.Adi;
                         raporomasraf.IsemriMalzemeKodu = anamalzeme.Kodu;
@@ -1256,7 +1258,7 @@ namespace ObroTia.ModulUretim
 
                         var demirbas = entity.Demirbaslar.Where(m => m.Id == masraf.DemirbasId).FirstOrDefault();
 
-                        var queryplan = entity.MuhasebeHesapPlani.Where(p => p.Kod == demirbas.MuhasebeHesabi && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        var queryplan = demirbas == null ? null : entity.MuhasebeHesapPlani.Where(p => p.Kod == demirbas.MuhasebeHesabi && p.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
 
                         RaporMasraflar raporomasraf = new RaporMasraflar();
                         if (demirbas != null)
@@ -1286,8 +1288,8 @@ namespace ObroTia.ModulUretim
                             raporomasraf.HesapAdi = "Demirbaş Hesap Plan Tanımı Yok";
                             raporomasraf.HesapKodu = "PlanYok";
                         }
-                        raporomasraf.HizmetMalzemeAdi = demirbas.Adi;
-                        raporomasraf.HizmetMalzemeKodu = demirbas.Kodu;
+                        raporomasraf.HizmetMalzemeAdi = demirbas != null ? demirbas.Adi : "";
+                        raporomasraf.HizmetMalzemeKodu = demirbas != null ? demirbas.Kodu : "";
 
                         raporomasraf.IsemriMalzemeAdi = anamalzeme.Adi;
                         raporomasraf.IsemriMalzemeKategori = anamalzeme.Kategorikodu;
