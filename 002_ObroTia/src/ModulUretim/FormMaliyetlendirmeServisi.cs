@@ -521,7 +521,7 @@ namespace ObroTia.ModulUretim
                         {
                             try
                             {
-                                var tgenelnet = entity.BelgeDetaylari.Where(bdet => bdet.Turu == fis.Turu && bdet.GirisCikisKodu != 0 && bdet.BelgeId == fis.Id);
+                                var tgenelnet = entity.BelgeDetaylari.AsNoTracking().Where(bdet => bdet.Turu == fis.Turu && bdet.GirisCikisKodu != 0 && bdet.BelgeId == fis.Id);
                                 decimal GenelTutar = 0;
                                 GenelTutar = 0;
                                 foreach (var dets in tgenelnet)
@@ -771,7 +771,7 @@ namespace ObroTia.ModulUretim
                     {
                         try
                         {
-                            var tgenelnet = entity.BelgeDetaylari.Where(bdet => bdet.Turu == fis.Turu && bdet.GirisCikisKodu != 0 && bdet.BelgeId == fis.Id);
+                            var tgenelnet = entity.BelgeDetaylari.AsNoTracking().Where(bdet => bdet.Turu == fis.Turu && bdet.GirisCikisKodu != 0 && bdet.BelgeId == fis.Id);
                             decimal GenelTutar = 0;
                             GenelTutar = 0;
                             foreach (var dets in tgenelnet)
