@@ -649,12 +649,13 @@ namespace ObroTia.ModulUretim
                                 var fis = entity.MalzemeFisleri.Where(f => f.UretimId == uretimgiris.UretimId && f.Turu == 26).FirstOrDefault();
                                 var qbelgedetay = entity.BelgeDetaylari.Where(bdet => bdet.Turu == fis.Turu && bdet.BelgeId == fis.Id && bdet.GirisCikisKodu == 1);
 
+                                decimal belgegenelnet = 0;
                                 foreach (var det in qbelgedetay)
                                 {
                                     decimal BelgeTutariWF = (asbn.ToplamBirimMaliyet * det.BrmCarpani).Value;
                                     BelgedetayiGuncelle(BelgeTutariWF, det.ID);
 
-                                    decimal belgegenelnet = BelgeTutariWF * det.Miktar.Value;
+                                    belgegenelnet = belgegenelnet + BelgeTutariWF * det.Miktar.Value;
 
                                     MalzemeFisGuncelle(belgegenelnet, fis.Id);
                                 }
