@@ -223,7 +223,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
                         int kayitid = Convert.ToInt32((gridViewSeriLot.GetRowCellValue(gridViewSeriLot.FocusedRowHandle, "Id")).ToString());
                         try
                         {
-                            Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                             if (kayitid > 0)
                             {
                                 UretimSeriLot silkalite = db.UretimSeriLot.Where(p => p.Id == kayitid).FirstOrDefault();
@@ -535,7 +535,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
                         int kayitid = Convert.ToInt32((gridViewOtoKontrol.GetRowCellValue(gridViewOtoKontrol.FocusedRowHandle, "Id")).ToString());
                         try
                         {
-                            Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                             if (kayitid > 0)
                             {
                                 UretimOtoKontrolSonuc silkalite = db.UretimOtoKontrolSonuc.Where(p => p.Id == kayitid).FirstOrDefault();
