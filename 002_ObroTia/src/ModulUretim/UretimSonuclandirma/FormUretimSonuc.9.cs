@@ -91,6 +91,7 @@ namespace ObroTia.ModulUretim.UretimSonuclandirma
                             }
                             catch { }
                             form.ShowDialog();
+                            form.Dispose();
                             // Reload the auto-check list after the modal dialog closes.
                             OtoSonKontrolleriListele();
                         }
