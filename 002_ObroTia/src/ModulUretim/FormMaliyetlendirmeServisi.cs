@@ -1463,6 +1463,7 @@ namespace ObroTia.ModulUretim
             frm.GelenUretimToplamlari = RaporUretimFireToplamlari;
             frm.GelenUretimHammaddeleri = RaporUretimHammaddeToplamlari;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void simpleButtonKaydet_Click(object sender, EventArgs e)
