@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -167,6 +168,60 @@ namespace ErpTests
                     Assert.NotEqual(planId, kopyaId);
                     Assert.Equal(2, erp.PersonelCalisma.Count(c => c.MainId == kopyaId));
                     Assert.Equal(2, erp.PersonelCalisma.Count(c => c.MainId == planId));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Cost assignment costs each product-tree production from its own output: two productions
+        /// of 10 units with consumption 100 and 300 give their output lines 10 and 30 a unit, and a
+        /// receipt of two lines gets their sum as its total.
+        /// </summary>
+        [Fact]
+        public void MaliyetAtamasiUrunAgaciUretimleriniKendiCiktilarindanMaliyetlendirir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var girisler = new List<int>();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var urun = new Malzeme { Kodu = "U1", Adi = "Ürün", SirketKodu = "001" };
+                    var hammadde = new Malzeme { Kodu = "H1", Adi = "Hammadde", SirketKodu = "001" };
+                    erp.Malzemeler.Add(urun);
+                    erp.Malzemeler.Add(hammadde);
+                    erp.SaveChanges();
+                    var agac = new UrunAgaclari { AnaMalzemeId = urun.MalzemeId };
+                    erp.UrunAgaclari.Add(agac);
+                    erp.SaveChanges();
+                    foreach (var (no, fiyat, satirlar) in new[] { ("UA-1", 10m, new[] { 5m, 5m }), ("UA-2", 30m, new[] { 10m }) })
+                    {
+                        var uretim = new Uretimler { No = no, Tarih = DateTime.Today, Durumu = 2, UrunAgaci = true, UrunAgaciId = agac.Id, MalzemeId = urun.MalzemeId, SirketKodu = "001" };
+                        erp.Uretimler.Add(uretim);
+                        erp.SaveChanges();
+                        var sarf = new MalzemeFisleri { No = no, Turu = 25, UretimId = uretim.UretimId, SirketKodu = "001", Tarih = DateTime.Today };
+                        var giris = new MalzemeFisleri { No = no, Turu = 26, UretimId = uretim.UretimId, SirketKodu = "001", Tarih = DateTime.Today };
+                        erp.MalzemeFisleri.Add(sarf);
+                        erp.MalzemeFisleri.Add(giris);
+                        erp.SaveChanges();
+                        erp.BelgeDetaylari.Add(new BelgeDetaylari { BelgeId = sarf.Id, Turu = 25, GirisCikisKodu = -1, MalzemeId = hammadde.MalzemeId, Miktar = 10, AnaMiktari = 10, BrmCarpani = 1, BrmFiyati = fiyat, Tarih = DateTime.Today });
+                        foreach (var miktar in satirlar)
+                            erp.BelgeDetaylari.Add(new BelgeDetaylari { BelgeId = giris.Id, Turu = 26, GirisCikisKodu = 1, MalzemeId = urun.MalzemeId, Miktar = miktar, AnaMiktari = miktar, BrmCarpani = 1, Tarih = DateTime.Today });
+                        erp.SaveChanges();
+                        girisler.Add(giris.Id);
+                    }
+                }
+                var servis = new ObroTia.ModulUretim.FormMaliyetlendirmeServisi();
+                servis.Show();
+                Cagir(servis, "Hesapla", true);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int birinci = girisler[0], ikinci = girisler[1];
+                    Assert.All(erp.BelgeDetaylari.Where(d => d.BelgeId == birinci && d.Turu == 26).ToList(), d => Assert.Equal(10m, d.BrmFiyati));
+                    Assert.Equal(30m, erp.BelgeDetaylari.Single(d => d.BelgeId == ikinci && d.Turu == 26).BrmFiyati);
+                    Assert.Equal(100m, erp.MalzemeFisleri.Single(f => f.Id == birinci).Net);
                 }
             }
         }
