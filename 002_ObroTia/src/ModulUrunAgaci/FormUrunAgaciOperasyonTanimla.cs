@@ -48,7 +48,7 @@ namespace ObroTia.ModulUrunAgaci
                         var malzeme = db.UrunAgaclari.Where(p => p.Id == GelenId).FirstOrDefault();
 
                         db.SaveChanges();
-                        FormMesaj.ShowBox(malzeme.Aciklama + " İsimli Ürün Ağacı Operasyonu Kayıt Edildi.(" + malzeme.Id.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
+                        FormMesaj.ShowBox(malzeme.Adi + " İsimli Ürün Ağacı Operasyonu Kayıt Edildi.(" + malzeme.Id.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
                         return malzeme.Id;
                     }
                     else
