@@ -342,5 +342,32 @@ namespace ErpTests
                 Assert.Equal(new object[] { "M2", 4m }, new object[] { grid.GetRowCellValue(0, "Kod"), Convert.ToDecimal(grid.GetRowCellValue(0, "Miktar")) });
             }
         }
+
+        /// <summary>A new cost tree line with no quantity is not saved, not even as an empty line; the tree's other line is.</summary>
+        [Fact]
+        public void MaliyetAgaciMiktarsizSatirKaydedilmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int tahta, vida;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    tahta = Malzeme(erp, "M1", "Tahta");
+                    vida = Malzeme(erp, "M2", "Vida");
+                }
+                var form = new FormMaliyetUrunAgaciYeni();
+                form.Show();
+                Alan<TextEdit>(form, "textEditKodu").Text = "MA1";
+                var satirlar = (System.Data.DataTable)Alan<DevExpress.XtraGrid.GridControl>(form, "gridControlListe").DataSource;
+                var dolu = satirlar.NewRow(); dolu["MalzemeId"] = tahta; dolu["Miktar"] = 2m; satirlar.Rows.Add(dolu);
+                var miktarsiz = satirlar.NewRow(); miktarsiz["MalzemeId"] = vida; satirlar.Rows.Add(miktarsiz);
+                Cagir(form, "simpleButtonKaydet_Click", form, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Miktar Girişi Yapılmalıdır"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new int?[] { tahta }, erp.UrunMaliyetAgacDetaylari.Select(d => d.MalzemeId).ToArray());
+            }
+        }
+
     }
 }
