@@ -369,5 +369,34 @@ namespace ErpTests
             }
         }
 
+        /// <summary>With list colouring on, the cost tree list draws a tree whose material is inactive light salmon.</summary>
+        [Fact]
+        public void MaliyetAgaclariPasifMalzemeliAgaciRenklendirir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int masa = Malzeme(erp, "M1", "Masa");
+                    erp.Malzemeler.Single(m => m.MalzemeId == masa).Aktif = false;
+                    erp.UruniMaliyetAgaclari.Add(new UruniMaliyetAgaclari { No = "MA1", MalzemeId = masa, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                FormMenu.Rehberlerde_RenkliSatirUygulamasiVar = true;
+                try
+                {
+                    var liste = new FormMaliyetUrunAgaclari();
+                    liste.Show();
+                    var gorunum = Alan<GridView>(liste, "gridViewliste");
+                    Assert.Equal(1, gorunum.DataRowCount);
+                    var bicim = new DataGridViewCellFormattingEventArgs(0, 0, "MA1", typeof(string), new DataGridViewCellStyle());
+                    typeof(DataGridView).GetMethod("OnCellFormatting", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(gorunum.GridControl.Controls.OfType<DataGridView>().Single(), new object[] { bicim });
+                    Assert.Equal(System.Drawing.Color.LightSalmon, bicim.CellStyle.BackColor);
+                }
+                finally { FormMenu.Rehberlerde_RenkliSatirUygulamasiVar = false; }
+            }
+        }
     }
 }
