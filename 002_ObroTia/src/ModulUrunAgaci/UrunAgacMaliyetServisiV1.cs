@@ -241,19 +241,18 @@ namespace ObroTia.ModulUrunAgaci
 
                                     try
                                     {
-                                        // The sub-tree row shows the returned cost × BrmCarpan
+                                        // The sub-tree is costed for BrutMiktar × BrmCarpan
                                         // (null counts as 1). The row is flagged false below, so
                                         // this figure is for display only.
-                                        siratoplammaliyet = siratoplammaliyet + AltAgacMaliyetiGetir(altagac.Id, UsdKuruSimdi, MaliyetTuru, true, 1, malzeme.BrutMiktar.Value, eurkurusimdi) * (malzeme.BrmCarpan == null ? 1 : malzeme.BrmCarpan.Value);
+                                        siratoplammaliyet = siratoplammaliyet + AltAgacMaliyetiGetir(altagac.Id, UsdKuruSimdi, MaliyetTuru, true, 1, malzeme.BrutMiktar.Value * (malzeme.BrmCarpan == null ? 1 : malzeme.BrmCarpan.Value), eurkurusimdi);
                                     }
                                     catch { }
 
                                     try
                                     {
                                         // Appends the sub-tree's operation rows, which count in
-                                        // the totals. They are added inside the call, so they stay
-                                        // even if BrmCarpan is null and the multiplication throws.
-                                        malzemenn3 = malzemenn3 + MaliyetHesaplaOperasyonu(altagac.Id, MaliyetTuru, UsdKuruSimdi, malzeme.BrutMiktar.Value, eurkurusimdi) * malzeme.BrmCarpan.Value;
+                                        // the totals, for the same BrutMiktar × BrmCarpan.
+                                        malzemenn3 = malzemenn3 + MaliyetHesaplaOperasyonu(altagac.Id, MaliyetTuru, UsdKuruSimdi, malzeme.BrutMiktar.Value * (malzeme.BrmCarpan == null ? 1 : malzeme.BrmCarpan.Value), eurkurusimdi);
                                     }
                                     catch { }
                                     isdetayi.KalemTuru = "Alt Ağaç";
@@ -909,11 +908,11 @@ namespace ObroTia.ModulUrunAgaci
                                         {
                                             // The recursion passes this item's scaled quantity
                                             // down, so each level multiplies in its own
-                                            // BrutMiktar. Nothing here limits the depth, so active
+                                            // BrutMiktar and BrmCarpan. Nothing here limits the depth, so active
                                             // trees must not lead back to themselves through their
                                             // items.
-                                            malzemenn = malzemenn + AltAgacMaliyetiGetir(altagac.Id, DolarKuruSimdi, MaliyetTuru, tabloekle, seviye + 1, malzeme.BrutMiktar.Value * AnaMiktar, eurkurusimdi) *
-                                            (malzeme.BrmCarpan == null ? 1 : malzeme.BrmCarpan.Value);
+                                            malzemenn = malzemenn + AltAgacMaliyetiGetir(altagac.Id, DolarKuruSimdi, MaliyetTuru, tabloekle, seviye + 1, malzeme.BrutMiktar.Value * AnaMiktar *
+                                            (malzeme.BrmCarpan == null ? 1 : malzeme.BrmCarpan.Value), eurkurusimdi);
                                         }
                                         catch { }
 
@@ -922,10 +921,8 @@ namespace ObroTia.ModulUrunAgaci
                                         try
                                         {
                                             // The sub-tree's operation rows are appended inside
-                                            // the call and count in the totals. They stay even
-                                            // when a null BrmCarpan then throws on the
-                                            // multiplication.
-                                            opmal = MaliyetHesaplaOperasyonu(altagac.Id, MaliyetTuru, DolarKuruSimdi, malzeme.BrutMiktar.Value * AnaMiktar, eurkurusimdi) * malzeme.BrmCarpan.Value;
+                                            // the call and count in the totals.
+                                            opmal = MaliyetHesaplaOperasyonu(altagac.Id, MaliyetTuru, DolarKuruSimdi, malzeme.BrutMiktar.Value * AnaMiktar * (malzeme.BrmCarpan == null ? 1 : malzeme.BrmCarpan.Value), eurkurusimdi);
                                         }
                                         catch { }
 

@@ -182,8 +182,8 @@ namespace ObroTia.ModulUrunAgaci
                                                 derra.Id,
                                                 MaliyetTuru,
                                                 DolarKuruSimdi,
-                                                (decimal)det.BrutMiktar,
-                                                EuroKuruSimdi) * (decimal)det.BrmCarpan;
+                                                (decimal)det.BrutMiktar * (det.BrmCarpan != null ? det.BrmCarpan.Value : 1),
+                                                EuroKuruSimdi);
                                         }
                                         catch
                                         {
@@ -898,7 +898,7 @@ var asanaltbasitrecete = from r in ent.MalzemeBasitOperasyon
                                                 // AnaMiktar multiplies down the levels. Example: a
                                                 // parent AnaMiktar of 3 and a row BrutMiktar of 2
                                                 // scale every row of the sub-tree by 6.
-                                                EvetenCikanMaliyet = AltAgacMaliyetiGetir(derra.Id, DolarKuruSimdi, MaliyetTuru, tabloekle, seviye + 1, (decimal)det.BrutMiktar * AnaMiktar, eurkurusimdi) * (det.BrmCarpan == null ? 1 : (decimal)det.BrmCarpan);
+                                                EvetenCikanMaliyet = AltAgacMaliyetiGetir(derra.Id, DolarKuruSimdi, MaliyetTuru, tabloekle, seviye + 1, (decimal)det.BrutMiktar * AnaMiktar * (det.BrmCarpan == null ? 1 : (decimal)det.BrmCarpan), eurkurusimdi);
                                             }
                                             catch
                                             {
@@ -910,8 +910,8 @@ var asanaltbasitrecete = from r in ent.MalzemeBasitOperasyon
                                                     derra.Id,
                                                     MaliyetTuru,
                                                     DolarKuruSimdi,
-                                                    (decimal)det.BrutMiktar * AnaMiktar,
-                                                    eurkurusimdi) * (decimal)det.BrmCarpan;
+                                                    (decimal)det.BrutMiktar * AnaMiktar * (det.BrmCarpan == null ? 1 : (decimal)det.BrmCarpan),
+                                                    eurkurusimdi);
                                             }
                                             catch
                                             {

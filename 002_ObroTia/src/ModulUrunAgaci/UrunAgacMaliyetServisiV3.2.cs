@@ -86,7 +86,8 @@ namespace ObroTia.ModulUrunAgaci
                         item.Aciklama = malzeme.Adi;
                         // Required quantity is the line's gross amount scaled by the parent's
                         // quantity. For example, det.BrutMiktar 2 under a parent needed 10 times
-                        // gives 20, and the sub-tree below is expanded for those 20.
+                        // gives 20, and the sub-tree below is expanded for those 20 times the
+                        // line's BrmCarpan.
                         decimal miktar = MaliyetGetirAlt(MaliyetTuru, malzeme.MalzemeId, (decimal)det.BrutMiktar * BrutMiktar, det.BrmCarpan ?? 1, DolarKuruSimdi);
                         item.MaliyetEtken = false;
                         item.ToplamMaliyetMalzeme = miktar;
@@ -124,7 +125,7 @@ namespace ObroTia.ModulUrunAgaci
                         raporsonuc.RaporDetay.Add(item);
                         // The header row is added before recursing, so in the report it comes
                         // directly before the rows of its sub-tree.
-                        MaliyetUrunAgaciDetayiGetir(altagac.Id, item.Miktar);
+                        MaliyetUrunAgaciDetayiGetir(altagac.Id, item.Miktar * (det.BrmCarpan ?? 1));
                     }
 
                     // Precedence for each line is product tree, then simple recipe, then raw
