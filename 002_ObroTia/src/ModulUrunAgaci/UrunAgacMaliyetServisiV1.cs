@@ -367,9 +367,13 @@ namespace ObroTia.ModulUrunAgaci
                     catch { }
 
 
-                    // Example: a total of 1500 for Miktar 3 gives 500. A zero Miktar throws here,
-                    // outside any try.
-                    raporsonuc.BirimMaliyeti = raporsonuc.ToplamMaliyet / raporsonuc.UretilecekMiktar;
+                    // Example: a total of 1500 for Miktar 3 gives 500. A zero Miktar throws here
+                    // and the catch leaves BirimMaliyeti at 0.
+                    try
+                    {
+                        raporsonuc.BirimMaliyeti = raporsonuc.ToplamMaliyet / raporsonuc.UretilecekMiktar;
+                    }
+                    catch { }
 
                     try
                     {
@@ -399,13 +403,14 @@ namespace ObroTia.ModulUrunAgaci
 
 
 
-                    if (MaliyetGuncelle == true)
+                    // A tree quantity of 0 has no unit cost to store, so nothing is stored.
+                    if (MaliyetGuncelle == true && agac.Miktar != 0)
                     {
                         var agacim = (from a in erp.UrunAgaclari where a.Id == agac.Id select a).FirstOrDefault();
 
 
                         // Miktar is nullable here, so a null Miktar stores null instead of
-                        // throwing. A zero Miktar still throws.
+                        // throwing.
                         agacim.GuncelBrmMaliyeti = malzemenn2 / agac.Miktar;
                         // Pre-set to 0 so a zero USD rate stores 0.
                         agacim.GuncelBrmMaliyetiUsd = 0;

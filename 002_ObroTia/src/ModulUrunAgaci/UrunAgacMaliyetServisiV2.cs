@@ -272,8 +272,13 @@ namespace ObroTia.ModulUrunAgaci
 
                         // Example: a total of 250 over a batch of 10 gives 25 per unit, and 25 at
                         // a EUR rate of 30 gives about 0.833. If UretilecekMiktar is 0, this
-                        // division throws, and no try surrounds it.
-                        raporsonuc.BirimMaliyeti = raporsonuc.ToplamMaliyet / raporsonuc.UretilecekMiktar;
+                        // division throws and the catch leaves BirimMaliyeti at 0.
+                        try
+                        {
+                            raporsonuc.BirimMaliyeti = raporsonuc.ToplamMaliyet / raporsonuc.UretilecekMiktar;
+                        }
+                        catch
+                        { }
 
                         try
                         {
@@ -295,12 +300,12 @@ namespace ObroTia.ModulUrunAgaci
                         raporsonuc.UrunAgacAdi = agac.Adi;
                         raporsonuc.UrunAgacNo = agac.No;
                         raporsonuc.UrunAgacTarihi = agac.Tarih.Value;
-                        if (MaliyetGuncelle == true)
+                        // A tree quantity of 0 has no unit cost to store, so nothing is stored.
+                        if (MaliyetGuncelle == true && agac.Miktar != 0)
                         {
                             // eğer üretim maliyeti güncelle isteniyor ise ; ürün ağacı satırındaki üretim maliyetini güncelliyoruz
                             var agacim = erp.UrunAgaclari.Where(a => a.Id == agac.Id).FirstOrDefault();
-                            // Miktar is nullable, so a null quantity stores null here. A zero
-                            // quantity throws, and nothing catches it.
+                            // Miktar is nullable, so a null quantity stores null here.
                             agacim.GuncelBrmMaliyeti = maliyet / agac.Miktar;
                             agacim.GuncelBrmMaliyetiUsd = decimal.Zero;
                             try

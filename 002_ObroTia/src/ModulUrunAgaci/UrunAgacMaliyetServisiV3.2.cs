@@ -705,7 +705,8 @@ namespace ObroTia.ModulUrunAgaci
                         raporsonuc.UrunAgacAdi = agac.Adi;
                         raporsonuc.UrunAgacNo = agac.No;
                         raporsonuc.UrunAgacTarihi = agac.Tarih.Value;
-                        if (MaliyetGuncelle)
+                        // A tree quantity of 0 has no unit cost to store, so nothing is stored.
+                        if (MaliyetGuncelle && agac.Miktar != 0)
                         {
                             #region acykeykd
                             UrunAgaclari agacim = erp.UrunAgaclari.Where(a => a.Id == agac.Id).FirstOrDefault();
