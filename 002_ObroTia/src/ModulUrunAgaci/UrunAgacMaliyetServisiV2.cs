@@ -940,7 +940,7 @@ var asanaltbasitrecete = from r in ent.MalzemeBasitOperasyon
                                             MaliyetTuru,
                                             (int)det.MalzemeId,
                                             (decimal)det.BrutMiktar * AnaMiktar,
-                                            (decimal)det.BrmCarpan,
+                                            (det.BrmCarpan == null ? 1 : (decimal)det.BrmCarpan),
                                             DolarKuruSimdi,
                                             eurkurusimdi);
 
@@ -960,7 +960,7 @@ var asanaltbasitrecete = from r in ent.MalzemeBasitOperasyon
                                         MaliyetTuru,
                                         (int)det.MalzemeId,
                                         (decimal)det.BrutMiktar * AnaMiktar,
-                                        (decimal)det.BrmCarpan,
+                                        (det.BrmCarpan == null ? 1 : (decimal)det.BrmCarpan),
                                         DolarKuruSimdi,
                                         eurkurusimdi);
 
