@@ -308,6 +308,44 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// "Ürün Ağaçları Üretimleri": a production of quantity 0 saved as finished is saved whole,
+        /// its entry slip line with unit price 0.
+        /// </summary>
+        [Fact]
+        public void SifirMiktarliBitmisUretimGirisSatiriylaKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int agacId, urun;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int ambarId = Ekle(erp, new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" }, a => a.ID);
+                    urun = Ekle(erp, new Malzeme { SirketKodu = "001", Kodu = "U001", Adi = "Masa", Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Turu = 2, Aktif = true }, m => m.MalzemeId);
+                    int tahta = Ekle(erp, new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Tahta", Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Turu = 0, Aktif = true }, m => m.MalzemeId);
+                    agacId = Ekle(erp, new UrunAgaclari { SirketKodu = "001", No = "UA1", Adi = "Masa Ağacı", AnaMalzemeId = urun, AnaMiktar = 1, AmbarId = ambarId, Aktif = true }, a => a.Id);
+                    erp.UrunAgaciDetaylari.Add(new UrunAgaciDetaylari { AgacId = agacId, MalzemeId = tahta, BrutMiktar = 4, NetMiktar = 4, Brm = "ADET", BrmCarpan = 1, BrmSira = 1, HizmetKalemi = false });
+                    erp.SaveChanges();
+                }
+                var uretim = MenudenAc<ObroTia.ModulUrunAgaci.FormUrunAgaciUretimYeni>("Ürün Ağaçları Üretimleri");
+                Alan<TextEdit>(uretim, "textEditFisno").Text = "UA0001";
+                Alan<GridLookUpEdit>(uretim, "gridLookUpEditUrunAgaclari").EditValue = agacId;
+                Alan<TextEdit>(uretim, "textEditMiktar").Text = "0";
+                Alan<SimpleButton>(uretim, "simpleButtonYenidenHesapla").PerformClick();
+                Alan<ComboBoxEdit>(uretim, "comboBoxEditIslemDurumu").SelectedIndex = 2;
+                Alan<SimpleButton>(uretim, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(ortam.MesajVar("UA0001 Numaralı Üretim Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var giris = erp.MalzemeFisleri.Single(f => f.Turu == 26);
+                    var satir = erp.BelgeDetaylari.Single(d => d.BelgeId == giris.Id);
+                    Assert.Equal(new object[] { urun, 0m }, new object[] { satir.MalzemeId, satir.BrmFiyati });
+                }
+            }
+        }
+
+        /// <summary>
         /// "BellaVex Pos Aktarım" opens with the code's own load: with no stored settings it asks
         /// for them; Kaydet stores them, and Aktar runs the sales transfer (nothing listed from the
         /// POS database, which is another program's server) and gives its button back.
