@@ -398,5 +398,34 @@ namespace ErpTests
                 finally { FormMenu.Rehberlerde_RenkliSatirUygulamasiVar = false; }
             }
         }
+
+        /// <summary>A line of the tree whose sub-assembly has no unit multiplier set is costed as multiplier 1, its sub-tree's lines included.</summary>
+        [Fact]
+        public void MaliyetRaporuCarpaniOlmayanAltAgacSatiriniGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int masa;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    masa = Malzeme(erp, "M1", "Masa");
+                    int ayak = Malzeme(erp, "M2", "Ayak");
+                    int vida = Malzeme(erp, "M3", "Vida");
+                    var agac = new UrunAgaclari { No = "M1", Adi = "Masa", AnaMalzemeId = masa, Aktif = true, SirketKodu = "001", Miktar = 1, BirimCarpan = 1, AnaMiktar = 1, Oncelik = 0, Tarih = DateTime.Today };
+                    var altAgac = new UrunAgaclari { No = "M2", Adi = "Ayak", AnaMalzemeId = ayak, Aktif = true, SirketKodu = "001", Miktar = 1, BirimCarpan = 1, AnaMiktar = 1, Oncelik = 0, Tarih = DateTime.Today };
+                    erp.UrunAgaclari.Add(agac);
+                    erp.UrunAgaclari.Add(altAgac);
+                    erp.SaveChanges();
+                    erp.UrunAgaciDetaylari.Add(new UrunAgaciDetaylari { AgacId = agac.Id, MalzemeId = ayak, UstAgacDetayId = 0, BrutMiktar = 4, NetMiktar = 4 });
+                    erp.UrunAgaciDetaylari.Add(new UrunAgaciDetaylari { AgacId = altAgac.Id, MalzemeId = vida, UstAgacDetayId = 0, BrutMiktar = 2, NetMiktar = 2, BrmCarpan = 1 });
+                    erp.SaveChanges();
+                }
+                var rapor = new ObroTia.ModulUrunAgaci.MaliyetHesaplama.FormMalzemeMaliyetRaporuYeni { GelenMalzemeId = masa };
+                rapor.Show();
+                var grid = Alan<GridView>(rapor, "gridViewliste");
+                Assert.Equal(new object[] { "M3", 8m }, new object[] { grid.GetRowCellValue(1, "Kod"), Convert.ToDecimal(grid.GetRowCellValue(1, "Miktar")) });
+            }
+        }
     }
 }
