@@ -84,25 +84,24 @@ namespace ObroTia.NewModuleTools
                 // below relies on this fractional end to include that last day.
                 gun3 = buay.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
 
-                // Index 0 ("Bu Ay") keeps only the current month. Indexes 1 to 4 push the end
-                // forward by 1, 3, 6 or 12 months, then take 1 ms off. AddMonths keeps the day
-                // number where the target month has it: from 31 March, one month gives 30 April.
-                // From 30 April, one month gives 30 May.
+                // Index 0 ("Bu Ay") keeps only the current month. Indexes 1 to 4 end the horizon
+                // 1 ms before the first day of the month 2, 4, 7 or 13 months after gun1, so the
+                // last target month is always covered to its final day.
                 if (comboBoxEditZaman.SelectedIndex == 1)
                 {
-                    gun3 = gun3.AddMonths(1).AddMilliseconds(-1);
+                    gun3 = gun1.AddMonths(2).AddMilliseconds(-1);
                 }
                 else if (comboBoxEditZaman.SelectedIndex == 2)
                 {
-                    gun3 = gun3.AddMonths(3).AddMilliseconds(-1);
+                    gun3 = gun1.AddMonths(4).AddMilliseconds(-1);
                 }
                 else if (comboBoxEditZaman.SelectedIndex == 3)
                 {
-                    gun3 = gun3.AddMonths(6).AddMilliseconds(-1);
+                    gun3 = gun1.AddMonths(7).AddMilliseconds(-1);
                 }
                 else if (comboBoxEditZaman.SelectedIndex == 4)
                 {
-                    gun3 = gun3.AddMonths(12).AddMilliseconds(-1);
+                    gun3 = gun1.AddMonths(13).AddMilliseconds(-1);
                 }
 
                 // This span is fractional. For March it runs from 1 March 00:00 to 31 March
@@ -173,9 +172,15 @@ namespace ObroTia.NewModuleTools
                     // OdemeHesapKesimGunSayisi days.
                     foreach (var kart in bilgileri)
                     {
-                        // The first statement window opens at today's date one month back. Later
+                        // The first statement window opens at the previous month's cutoff, or at
+                        // today's date one month back when the card has no cutoff day. Later
                         // windows open at the previous cutoff.
                         DateTime oncekiHesapKesim = DateTime.Now.AddMonths(-1).Date;
+                        try
+                        {
+                            oncekiHesapKesim = HesapKesimGunuHesapla(Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(-1).Date, kart.HesapKesimGunu.Value);
+                        }
+                        catch { }
                         for (int i = 0; i < 12; i++)
                         {
                             DateTime HesapKesimTarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(i).Date;
@@ -183,11 +188,11 @@ namespace ObroTia.NewModuleTools
                             {
 
                                 // The cutoff is the first of the month plus (HesapKesimGunu - 1)
-                                // days, at 23:59:59. A day past the month's length rolls into the
-                                // next month: day 31 in a 28-day February gives 3 March. When
-                                // HesapKesimGunu is null, Value throws and the cutoff stays at the
-                                // first of the month, 00:00.
-                                HesapKesimTarihi = HesapKesimTarihi.AddDays(-1).AddDays(kart.HesapKesimGunu.Value).AddHours(23).AddMinutes(59).AddSeconds(59);
+                                // days, at 23:59:59. In February a day past the month's length is
+                                // held at its last day; in other months it rolls into the next
+                                // month. When HesapKesimGunu is null, Value throws and the cutoff
+                                // stays at the first of the month, 00:00.
+                                HesapKesimTarihi = HesapKesimGunuHesapla(HesapKesimTarihi, kart.HesapKesimGunu.Value);
                             }
                             catch
 
@@ -343,8 +348,13 @@ namespace ObroTia.NewModuleTools
                     series2.Points.Add(new SeriesPoint(gun.Date.ToShortDateString(), new object[] { ilkbakiye + ilkbakiye3, ilkbakiye }));
                 }
 
-                // Cards from the previous run are removed before the new set is added.
+                // Cards from the previous run are removed and disposed before the new set is added.
+                var eskiKartlar = flowLayoutPaneltools.Controls.Cast<Control>().ToList();
                 flowLayoutPaneltools.Controls.Clear();
+                foreach (Control eskiKart in eskiKartlar)
+                {
+                    eskiKart.Dispose();
+                }
 
                 string tarihler = gun1.ToShortDateString() + "  - " + gun3.ToShortDateString();
 
@@ -575,6 +585,19 @@ namespace ObroTia.NewModuleTools
             }
             return tutar;
         }
+
+        /// <summary>
+        /// Returns the cutoff of the month starting at aybasi: the first plus (kesimGunu - 1) days,
+        /// at 23:59:59. In February a day past the month's length is held at its last day.
+        /// </summary>
+        private static DateTime HesapKesimGunuHesapla(DateTime aybasi, int kesimGunu)
+        {
+            if (aybasi.Month == 2 && kesimGunu > DateTime.DaysInMonth(aybasi.Year, 2))
+            {
+                kesimGunu = DateTime.DaysInMonth(aybasi.Year, 2);
+            }
+            return aybasi.AddDays(-1).AddDays(kesimGunu).AddHours(23).AddMinutes(59).AddSeconds(59);
+        }
         /// <summary>
         /// Estimates collections from open sales and sales-waybill lines that are due in the range
         /// and not yet payment-planned. The lines are totalled per account.
@@ -591,10 +614,10 @@ namespace ObroTia.NewModuleTools
                 decimal sonuc = 0;
                 try
                 {
-                    // An account counts only when its balance is strictly above its due total. Due
-                    // 500 with balance 800 adds 500; with balance 400 or 500 it adds nothing. No
+                    // An account counts only when its balance is at least its due total. Due 500
+                    // with balance 800 or 500 adds 500; with balance 400 it adds nothing. No
                     // qualifying accounts gives a null Sum and a result of 0.
-                    sonuc = tahsilat.Where(th => th.caribakiye > th.tutar).Sum(th => th.tutar).Value;
+                    sonuc = tahsilat.Where(th => th.caribakiye >= th.tutar).Sum(th => th.tutar).Value;
                 }
                 catch { }
                 return sonuc;
@@ -615,7 +638,7 @@ namespace ObroTia.NewModuleTools
                 decimal sonuc = 0;
                 try
                 {
-                    sonuc = tahsilat.Where(th => th.caribakiye > th.tutar).Sum(th => th.tutar).Value;
+                    sonuc = tahsilat.Where(th => th.caribakiye >= th.tutar).Sum(th => th.tutar).Value;
                 }
                 catch { }
                 return sonuc;
