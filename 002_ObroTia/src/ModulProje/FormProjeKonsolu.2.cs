@@ -24,7 +24,22 @@ namespace ObroTia.ModulProje
                 // runs with Id 0.
                 int projeid = 0; try { projeid = Convert.ToInt32(lookUpEditProje.EditValue.ToString()); } catch { }
                 var gelenkayit = entities.ProjeKodlari.FirstOrDefault(p => p.Id == projeid);
-                // No field is cleared first; each one changes only when its own query succeeds.
+                // Every field is cleared first; each one is refilled only when its own query succeeds.
+                richTextBox1.Text = string.Empty;
+                textEditKazancHedefi.Text = string.Empty;
+                textEditHarcamaButcesi.Text = string.Empty;
+                textEditToplamHarcama.Text = string.Empty;
+                textEditToplamHarcamaKdvli.Text = string.Empty;
+                textEditMalAlim.Text = string.Empty;
+                textEditMalAlimKdvli.Text = string.Empty;
+                textEditHizmetHarcamasi.Text = string.Empty;
+                textEditHizmetHarcamasiKdvli.Text = string.Empty;
+                textEditOdemeCikisKasa.Text = string.Empty;
+                textEditOdemeCikisBanka.Text = string.Empty;
+                textEditToplamCiro.Text = string.Empty;
+                textEditToplamCiroKdvli.Text = string.Empty;
+                arcScaleComponentCiro.Value = 0;
+                pictureBox1.Image = null;
                 if (gelenkayit != null)
                 {
                     richTextBox1.Text = gelenkayit.DetayliTextNote;
@@ -34,7 +49,7 @@ namespace ObroTia.ModulProje
 
 
                     // Each total is wrapped alone because an empty match makes Sum return null and
-                    // .Value throw; the catch then leaves that box showing its previous text.
+                    // .Value throw; the catch then leaves that box empty.
                     try { textEditToplamHarcama.Text = entities.BelgeDetaylari.Where(s => s.ProjeId == projeid && (s.Turu == 1 || s.Turu == 4 || s.Turu == 6)).Sum(s => s.Net * s.GirisCikisKodu).Value.ToString(); } catch { }
                     // Same filter as above, but GenelTutar is summed instead of Net for the
                     // VAT-inclusive total.
@@ -96,8 +111,8 @@ namespace ObroTia.ModulProje
                     }
                     catch { }
 
-                    // Only the picture flagged AnaResim is shown; with none, pictureBox1 keeps
-                    // whatever image it had.
+                    // Only the picture flagged AnaResim is shown; with none, pictureBox1 stays
+                    // empty.
                     ProjeResimleri projeres = entities.ProjeResimleri.Where(b => b.AnaResim == true && b.ProjeId== projeid).FirstOrDefault();
                     if (projeres != null)
                     {
