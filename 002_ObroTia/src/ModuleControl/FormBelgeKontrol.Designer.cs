@@ -154,7 +154,7 @@ namespace ObroTia.ModuleControl {
         public static void BelgeKontrol()
         {
             List<int> Belgeler = new List<int>();
-            FormBelgeKontrol frm = new FormBelgeKontrol();
+            using (FormBelgeKontrol frm = new FormBelgeKontrol())
             using (ErpEntityLibrary.Erp_EntitiyEntities entities = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
                 var now = DateTime.Now.AddDays(-15);
