@@ -81,7 +81,7 @@ namespace ObroTia.NewModuleTools
                                             {
                                                 if (yetki.Oku.Value == false)
                                                 {
-                                                    treeList1.Nodes.Remove(node);
+                                                    treeList1.DeleteNode(node);
                                                 }
                                             }
                                         }
@@ -96,7 +96,7 @@ namespace ObroTia.NewModuleTools
                                         {
                                             // A null read flag hides the entry in menu mode even
                                             // for admins.
-                                            treeList1.Nodes.Remove(node);
+                                            treeList1.DeleteNode(node);
                                         }
                                     }
                                     if (yetkiModu)
