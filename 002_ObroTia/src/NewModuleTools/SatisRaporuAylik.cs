@@ -81,7 +81,7 @@ namespace ObroTia.NewModuleTools
                 decimal genel = 0;
                 try
                 {
-                    genel = Erp.SatisNetTutarGetir(0, date.Date, date.AddHours(23).AddMinutes(59).AddSeconds(59), new int[] { 8, 3, 7 });
+                    genel = Erp.SatisNetTutarGetir(0, date.Date, date.Date.AddHours(23).AddMinutes(59).AddSeconds(59), new int[] { 8, 3, 7 });
 
                     this.GunlukCirolarSeries.Points.Add(new SeriesPoint(date, genel));
                 }
@@ -99,7 +99,7 @@ namespace ObroTia.NewModuleTools
                     // A failed day is skipped and gets no point, leaving a gap in the line.
                     try
                     {
-                        genel = Erp.SatisNetTutarGetir(0, date.Date, date.AddHours(23).AddMinutes(59).AddSeconds(59), new int[] { 8, 3, 7 });
+                        genel = Erp.SatisNetTutarGetir(0, date.Date, date.Date.AddHours(23).AddMinutes(59).AddSeconds(59), new int[] { 8, 3, 7 });
                         this.GunlukCirolarSeries.Points.Insert(0, new SeriesPoint(date, genel));
                     }
                     catch
