@@ -28,6 +28,7 @@ namespace ObroTia.NewModuleTools
                     }
                     catch
                     {
+                        continue;
                     }
                     AylikNetSeries.Points.Insert(0, new SeriesPoint(title, nettutar));
                 }

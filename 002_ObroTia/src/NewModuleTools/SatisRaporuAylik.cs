@@ -161,14 +161,14 @@ namespace ObroTia.NewModuleTools
                     string title = Kutuphanem.tarihsaatisle.ayı_yazilisina_dondurNoKisaltmali(aybasi.Month) + "-" + aybasi.Year;
                     decimal satistoplam = 0;
 
-                    // A failed query leaves the total at 0, so the month still gets its bar.
+                    // A failed query leaves the month without a bar rather than showing 0.
                     try
                     {
                         satistoplam = Erp.SatisNetTutarGetir(0, aybasi, aysonu, new int[] { 7, 8, 3 });
                     }
                     catch
                     {
-
+                        continue;
                     }
                     decimal genelsatistoplam = 0;
                     try
@@ -178,7 +178,7 @@ namespace ObroTia.NewModuleTools
                     }
                     catch
                     {
-
+                        continue;
                     }
 
 

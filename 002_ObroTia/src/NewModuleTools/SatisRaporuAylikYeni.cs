@@ -36,6 +36,7 @@ namespace ObroTia.NewModuleTools
                 }
                 catch
                 {
+                    continue;
                 }
                 AylikNetSeries.Points.Insert(0, new SeriesPoint(title, nettutar));
             }
