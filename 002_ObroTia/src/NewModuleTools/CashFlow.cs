@@ -21,13 +21,16 @@ namespace ObroTia.NewModuleTools
             CheckForIllegalCrossThreadCalls = false;
             sonraporlama = DateTime.Now.AddDays(-1);
 
-            try { backgroundWorker1.RunWorkerAsync(); }
-            catch { }
+            HandleCreated += (s, e) =>
+            {
+                try { backgroundWorker1.RunWorkerAsync(); }
+                catch { }
+            };
         }
 
         /// <summary>
-        /// Builds the dashboard on the UI thread through Invoke. If Invoke throws, the build runs
-        /// directly on the calling thread instead.
+        /// Builds the dashboard on the UI thread through Invoke. If Invoke throws, nothing is built
+        /// on the calling thread.
         /// </summary>
         void Raporla()
         {
@@ -42,7 +45,6 @@ namespace ObroTia.NewModuleTools
             }
             catch
             {
-                FillAylikCirolar();
             }
         }
         public bool GelenCari = false;

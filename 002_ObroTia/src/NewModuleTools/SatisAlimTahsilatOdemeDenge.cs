@@ -29,13 +29,16 @@ namespace ObroTia.NewModuleTools
             InitializeComponent();
             CheckForIllegalCrossThreadCalls = false;
             sonraporlama = DateTime.Now.AddDays(-1);
-            try
+            HandleCreated += (s, e) =>
             {
-                backgroundWorker1.RunWorkerAsync();
-            }
-            catch
-            {
-            }
+                try
+                {
+                    backgroundWorker1.RunWorkerAsync();
+                }
+                catch
+                {
+                }
+            };
         }
 
         void Raporla()
@@ -50,7 +53,7 @@ namespace ObroTia.NewModuleTools
             }
             catch
             {
-                FillAylikCirolar();
+                sonraporlama = DateTime.Now.AddDays(-1);
             }
 
         }

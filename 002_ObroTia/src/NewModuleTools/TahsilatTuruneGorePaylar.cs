@@ -36,13 +36,16 @@ namespace ObroTia.NewModuleTools
             Control.CheckForIllegalCrossThreadCalls = false;
             // A stamp a day old makes the first background run pass the 30 minute check.
             sonraporlama = DateTime.Now.AddDays(-1);
-            try
+            HandleCreated += (s, e) =>
             {
-                // RunWorkerAsync throws while the worker is still busy, and the empty catch drops
-                // that request.
-                backgroundWorker1.RunWorkerAsync();
-            }
-            catch { }
+                try
+                {
+                    // RunWorkerAsync throws while the worker is still busy, and the empty catch drops
+                    // that request.
+                    backgroundWorker1.RunWorkerAsync();
+                }
+                catch { }
+            };
         }
         void Raporla()
         {
@@ -52,13 +55,13 @@ namespace ObroTia.NewModuleTools
                 {
                     FillAylikDonutlar();
                 };
-                // Runs the fill on the UI thread. If Invoke throws, for example before the handle
-                // exists, the fill runs on the calling thread instead.
+                // Runs the fill on the UI thread. If Invoke throws, the timestamp is pushed back so
+                // the next trigger reports again.
                 Invoke(ig);
             }
             catch
             {
-                FillAylikDonutlar();
+                sonraporlama = DateTime.Now.AddDays(-1);
             }
 
         }

@@ -48,17 +48,20 @@ namespace ObroTia.NewModuleTools
             Control.CheckForIllegalCrossThreadCalls = false;
             // A day in the past makes the first DoWork pass the 30-minute check.
             sonraporlama = DateTime.Now.AddDays(-1);
-            try
+            HandleCreated += (s, e) =>
             {
-                // RunWorkerAsync throws while the worker is busy; the empty catch turns repeated
-                // triggers during a load into no-ops.
-                backgroundWorker1.RunWorkerAsync();
+                try
+                {
+                    // RunWorkerAsync throws while the worker is busy; the empty catch turns repeated
+                    // triggers during a load into no-ops.
+                    backgroundWorker1.RunWorkerAsync();
 
-            }
-            catch (Exception)
-            {
+                }
+                catch (Exception)
+                {
                 
-            }
+                }
+            };
             
         }
 
@@ -71,13 +74,13 @@ namespace ObroTia.NewModuleTools
                     FillAylikCirolar();
 
                 });
-                // Runs the fill on the UI thread; if Invoke throws, the fill runs on the calling
-                // thread instead.
+                // Runs the fill on the UI thread; if Invoke throws, the timestamp is pushed back so
+                // the next trigger reports again.
                 this.Invoke(delegateHandler);
             }
             catch (Exception)
             {
-                FillAylikCirolar();
+                sonraporlama = DateTime.Now.AddDays(-1);
             }
         }
 

@@ -24,21 +24,23 @@ namespace ObroTia.NewModuleTools
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             // Starting a day back lets the first worker run pass the 30-minute gate.
             sonraporlama = DateTime.Now.AddDays(-1);
-            try
+            HandleCreated += (s, e) =>
             {
-                // RunWorkerAsync throws while the worker is busy. The catch drops that request
-                // without queuing it.
-                backgroundWorker1.RunWorkerAsync();
-            }
-            catch { }
+                try
+                {
+                    // RunWorkerAsync throws while the worker is busy. The catch drops that request
+                    // without queuing it.
+                    backgroundWorker1.RunWorkerAsync();
+                }
+                catch { }
+            };
         }
         private void Raporla()
         {
             try
             {
                 // Invoke runs the whole fill, database query included, on the UI thread. If Invoke
-                // throws, the catch fills directly from the calling thread, which relies on the
-                // cross-thread check being off.
+                // throws, the timestamp is pushed back so the next trigger reports again.
                 this.Invoke(new EmptyDelegate(delegate ()
                 {
                     FillAylikCirolar();
@@ -47,7 +49,7 @@ namespace ObroTia.NewModuleTools
             }
             catch
             {
-                FillAylikCirolar();
+                sonraporlama = DateTime.Now.AddDays(-1);
             }
 
         }
