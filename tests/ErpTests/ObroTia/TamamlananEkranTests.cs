@@ -599,6 +599,39 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// "Fiyat Farkı Fişleri" scans only the active company's purchase invoices: an invoice of
+        /// another company bought above the list price gets no price difference record.
+        /// </summary>
+        [Fact]
+        public void FiyatFarkiFisleriBaskaSirketinFaturasiniHesaplamaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = erp.Cariler.Single();
+                    var malzeme = erp.Malzemeler.Single();
+                    erp.Fiyatlar.Add(new Fiyatlar { MalzemeId = malzeme.MalzemeId, Turu = 1, Fiyat = 50m, Aktif = true, CariKodu = "*", CariGrupKodu = "*", CariAltGrupKodu = "*", BaslangicTarihi = DateTime.Today.AddYears(-1), BitisTarihi = DateTime.Today.AddYears(1), SirketKodu = "001" });
+                    foreach (var (no, sirket) in new[] { ("AF001", "001"), ("AF002", "002") })
+                    {
+                        var fatura = new Belgeler { No = no, Turu = 1, Tarih = DateTime.Today, CariId = cari.CariId, SirketKodu = sirket };
+                        erp.Belgeler.Add(fatura);
+                        erp.SaveChanges();
+                        erp.BelgeDetaylari.Add(new BelgeDetaylari { BelgeId = fatura.BelgeId, No = no, CariHesapId = cari.CariId, Turu = 1, Tarih = DateTime.Today, MalzemeId = malzeme.MalzemeId, Miktar = 10, AnaMiktari = 10, Brut = 600m, Net = 600m, Kdv = 120m, GirisCikisKodu = 1, SirketKodu = sirket });
+                    }
+                    erp.SaveChanges();
+                }
+                var takip = MenudenAc<ObroTia.ModuleControl.FormSatinalmaFiyatFarkiTakibi>("Fiyat Farkı Fişleri");
+                Alan<ComboBoxEdit>(takip, "comboBoxEditFiyatTuru").SelectedIndex = 1;
+                Cagir(takip, "simpleButton1_Click", takip, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Farklar Hesaplandı"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new[] { "AF001" }, erp.FiyatFarklari.Select(f => f.FisNo).ToList());
+            }
+        }
+
         /// <summary>"Alış Koşulları" writes its conditions to the purchase conditions table.</summary>
         [Fact]
         public void AlisKosullariAlimKosullarinaYazilir()
