@@ -107,6 +107,35 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// The project console switched to a project with no documents shows no spending total,
+        /// not the total of the project chosen before.
+        /// </summary>
+        [Fact]
+        public void ProjeKonsoluBelgesizProjedeOncekiToplamiGostermez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                ProjeKodlari dolu, bos;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    dolu = erp.ProjeKodlari.Add(new ProjeKodlari { Kodu = "P1", Adi = "Merkez Bina", SirketKodu = "001", BolumKodu = "0", Durumu = 0 });
+                    bos = erp.ProjeKodlari.Add(new ProjeKodlari { Kodu = "P2", Adi = "Depo", SirketKodu = "001", BolumKodu = "0", Durumu = 0 });
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { Turu = 1, Tarih = DateTime.Today, ProjeId = dolu.Id, Net = 100m, GenelTutar = 120m, GirisCikisKodu = 1, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var konsol = new ObroTia.ModulProje.FormProjeKonsolu { GelenProjeId = dolu.Id };
+                konsol.Show();
+                var toplam = Alan<DevExpress.XtraEditors.TextEdit>(konsol, "textEditToplamHarcama");
+                Assert.NotEqual("", toplam.Text);
+
+                Alan<DevExpress.XtraEditors.LookUpEdit>(konsol, "lookUpEditProje").EditValue = bos.Id;
+                Assert.Equal("", toplam.Text);
+            }
+        }
+
+        /// <summary>
         /// Satınalma Analizi's first split panel (position 0) takes no width: the boxes and
         /// buttons on its right-hand side lie inside the form.
         /// </summary>
