@@ -96,6 +96,7 @@ namespace ObroTia.ModulRapor
                     e.DisplayText = "Negatif " + tutar.ToString("N1");
                 }
 
+                e.Appearance.BackColor = System.Drawing.Color.FromArgb(60, tutar > 0 ? System.Drawing.Color.LightGreen : System.Drawing.Color.LightSalmon);
                 // Default drawing comes first so the icon is painted on top of the text.
                 e.DefaultDraw();
                 Image ızgaraust = ımageCollection1.Images[2];
@@ -105,13 +106,11 @@ namespace ObroTia.ModulRapor
                 if (tutar > 0)
                 {
                     e.Cache.DrawImage(ızgaraust, e.Bounds.Location);
-                    e.Appearance.BackColor = System.Drawing.Color.FromArgb(60, System.Drawing.Color.LightGreen);
                 }
 
                 else
                 {
                     e.Cache.DrawImage(ızgaraalt, e.Bounds.Location);
-                    e.Appearance.BackColor = System.Drawing.Color.FromArgb(60, System.Drawing.Color.LightSalmon);
                 }
             }
 
@@ -135,6 +134,7 @@ namespace ObroTia.ModulRapor
                     e.DisplayText = "Negatif " + tutar2.ToString("N1");
                 }
 
+                e.Appearance.BackColor = System.Drawing.Color.FromArgb(60, tutar2 > 0 ? System.Drawing.Color.LightGreen : System.Drawing.Color.LightSalmon);
                 e.DefaultDraw();
                 Image gunluk1 = ımageCollection1.Images[2];
                 Image gunluk2 = ımageCollection1.Images[1];
@@ -142,13 +142,11 @@ namespace ObroTia.ModulRapor
                 if (tutar2 > 0)
                 {
                     e.Cache.DrawImage(gunluk1, e.Bounds.Location);
-                    e.Appearance.BackColor = System.Drawing.Color.FromArgb(60, System.Drawing.Color.LightGreen);
                 }
 
                 else
                 {
                     e.Cache.DrawImage(gunluk2, e.Bounds.Location);
-                    e.Appearance.BackColor = System.Drawing.Color.FromArgb(60, System.Drawing.Color.LightSalmon);
                 }
             }
         }
