@@ -295,12 +295,11 @@ namespace ObroTia.ModulRapor
                         var HesapKesimTarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(i).Date;
                         try
                         {
-                            // AddDays does not stop at the end of the month. A cut day of 31 in
-                            // February rolls forward: 1 Feb minus 1 day is 31 Jan, plus 31 days is
-                            // 3 Mar. The catch is reached only when a call throws, for example
-                            // when HesapKesimGunu has no value. In that case the date stays at
-                            // midnight on the first.
-                            HesapKesimTarihi = HesapKesimTarihi.AddDays(-1).AddDays(kart.HesapKesimGunu.Value).AddHours(23).AddMinutes(59).AddSeconds(59);
+                            // The cut day is kept within the month, so a cut day of 31 in
+                            // February falls on the last day of February. The catch is reached
+                            // only when a call throws, for example when HesapKesimGunu has no
+                            // value. In that case the date stays at midnight on the first.
+                            HesapKesimTarihi = HesapKesimTarihi.AddDays(-1).AddDays(Math.Min(kart.HesapKesimGunu.Value, DateTime.DaysInMonth(HesapKesimTarihi.Year, HesapKesimTarihi.Month))).AddHours(23).AddMinutes(59).AddSeconds(59);
                         }
                         catch
                         {
@@ -328,12 +327,12 @@ namespace ObroTia.ModulRapor
 
                         // The payment date is the cut date plus the card's day count. For example,
                         // a cut on the 15th at 23:59:59 plus 10 days gives the 25th at 23:59:59.
-                        // The check below uses the raw method arguments, not the end-of-day bound
-                        // built for the SQL.
+                        // The check below compares the end by calendar day, as the SQL bound
+                        // does.
                         var sonOdemeTarihi = HesapKesimTarihi.AddDays(kart.OdemeHesapKesimGunSayisi.GetValueOrDefault());
 
                         if (borc > 0)
-                            if (sonOdemeTarihi >= baslangic && sonOdemeTarihi <= bitis)
+                            if (sonOdemeTarihi >= baslangic && sonOdemeTarihi.Date <= bitis.Date)
                                 dttablom.Rows.Add("Firma Kredi Kartı Ödemesi", sonOdemeTarihi, kart.KartAdi, Kutuphanem.tarihsaatisle.ayı_yazilisina_dondurNumarali(sonOdemeTarihi.Month), sonOdemeTarihi.Year, borc, 0, "", "", "", "", borc, 0, "TRY", "");
                         // The next window starts at this cut, so the windows follow each other
                         // without gaps.
