@@ -77,8 +77,8 @@ namespace ObroTia.ModulRapor
                     listelenecekturler = new int[3] { 0, 2, 3 };
                 }
 
-                // This is a deferred query, so every ToList below runs it again. Product rows are
-                // matched to it by position from row 5 onward, so each run must return the
+                // The query runs once and is kept as a list, so every ToList below copies it. Product
+                // rows are matched to it by position from row 5 onward, so each copy keeps the
                 // products in the same order and count.
                 var malzemler = (from malzeme in erp.Malzemeler
                                  from hareket in erp.BelgeDetaylari.Where(har => har.MalzemeId == malzeme.MalzemeId
@@ -146,7 +146,7 @@ namespace ObroTia.ModulRapor
                                      Boy = malzeme.Boy,
                                      Yukseklik = malzeme.Yukseklik,
                                      OlcuBrm = malzeme.OlcuBrm,
-                                 });
+                                 }).ToList();
 
                 DataTable dt = new DataTable();
                 dt.Columns.Add("Açıklama");
@@ -293,7 +293,8 @@ namespace ObroTia.ModulRapor
 
                         // Shortage after earlier orders are served. Example: stock 100, earlier
                         // 80, this order 50 gives kalan 20 and shortage 30. With earlier orders at
-                        // 120, shortage is the full 50. With stock -10, shortage is 50 + 10 = 60.
+                        // 120, shortage is the full 50. With stock -10, the first order to claim the
+                        // product gets 50 + 10 = 60 and later orders only their own quantity.
                         decimal EksikAdediGetir = Miktar;
                         // Cells and totals are written only for a positive open quantity. Other
                         // products leave both cells empty.
@@ -331,7 +332,7 @@ namespace ObroTia.ModulRapor
                                 }
                                 else
                                 {
-                                    if (Stok < 0)
+                                    if (Stok < 0 && önceyekigrideyazılanlar == 0)
                                     {
                                         EksikAdediGetir = Miktar - Stok;
 
@@ -490,8 +491,9 @@ namespace ObroTia.ModulRapor
                 {
                     try
                     {
-                        PrintingSystem ps = new PrintingSystem();
-                        PrintableComponentLinkBase link1 = new PrintableComponentLinkBase();
+                        using (PrintingSystem ps = new PrintingSystem())
+                        using (PrintableComponentLinkBase link1 = new PrintableComponentLinkBase())
+                        {
                         link1.PrintingSystemBase = ps;
                     link1.RtfReportHeader = this.Text;
 
@@ -501,6 +503,7 @@ namespace ObroTia.ModulRapor
                     XlsxExportOptions xlsxExportOptions = new XlsxExportOptions(TextExportMode.Value, false, false);
                     xlsxExportOptions.ExportMode = XlsxExportMode.SingleFile;
                     link1.ExportToXlsx(saveFileDialog1.FileName, xlsxExportOptions);
+                        }
                         string yol = FormMesaj.ShowBox(saveFileDialog1.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, Color.Green, "Dosyayı Aç", "Kapat", FormMesaj.MesajTuru.Ok);
                         if (yol == "1")
                         {
@@ -513,6 +516,7 @@ namespace ObroTia.ModulRapor
                     }
 
                 }
+                saveFileDialog1.Dispose();
 
             
         }
