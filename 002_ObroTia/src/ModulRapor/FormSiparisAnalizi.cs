@@ -32,8 +32,9 @@ namespace ObroTia.ModulRapor
             {
                 try
                 {
-                    DevExpress.XtraPrinting.PrintingSystem printingSystem = new DevExpress.XtraPrinting.PrintingSystem();
-                    DevExpress.XtraPrintingLinks.PrintableComponentLinkBase link = new DevExpress.XtraPrintingLinks.PrintableComponentLinkBase(printingSystem);
+                    using (DevExpress.XtraPrinting.PrintingSystem printingSystem = new DevExpress.XtraPrinting.PrintingSystem())
+                    using (DevExpress.XtraPrintingLinks.PrintableComponentLinkBase link = new DevExpress.XtraPrintingLinks.PrintableComponentLinkBase(printingSystem))
+                    {
                     // The form caption becomes the heading of the exported sheet.
                     link.RtfReportHeader = this.Text;
                     link.Component = gridControlRapor;
@@ -43,6 +44,7 @@ namespace ObroTia.ModulRapor
                     // Writes the whole report into one file instead of one file per page.
                     options.ExportMode = DevExpress.XtraPrinting.XlsxExportMode.SingleFile;
                     link.ExportToXlsx(fileDialog.FileName, options);
+                    }
                     // Only a return of "1" opens the saved file.
                     if (FormMesaj.ShowBox(fileDialog.FileName + " Konumuna Kayıt Başarılı.", "Kayıt Edildi.", 10, System.Drawing.Color.Green, "Dosyayı Aç", "Kapat", FormMesaj.MesajTuru.Ok) == "1")
                     {
@@ -83,7 +85,7 @@ namespace ObroTia.ModulRapor
                 {
                     e.Appearance.ForeColor = Color.Purple;
                     // Keeps the current font family and size and only adds bold.
-                    e.Appearance.Font = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold);
+                    e.Appearance.Font = Erp.KalinFont(e.Appearance.Font);
                 }
         }
 
