@@ -286,12 +286,13 @@ namespace ObroTia.ModulRapor
                 {
 
 
-                    // The first statement window starts one month before today.
-                    var oncekiHesapKesim = DateTime.Now.AddMonths(-1).Date;
-                    for (int i = 0; i < 12; i++)
+                    // The first statement window starts at the cut two months before the current month.
+                    var oncekiAy = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(-2);
+                    var oncekiHesapKesim = oncekiAy.AddDays(-1).AddDays(Math.Min(kart.HesapKesimGunu.GetValueOrDefault(), DateTime.DaysInMonth(oncekiAy.Year, oncekiAy.Month))).AddHours(23).AddMinutes(59).AddSeconds(59);
+                    for (int i = -1; i < 12; i++)
                     {
-                        // Twelve statement cuts are checked, starting from the first day of the
-                        // current month.
+                        // The previous month's cut and twelve more are checked, starting from the
+                        // first day of the previous month.
                         var HesapKesimTarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(i).Date;
                         try
                         {
