@@ -126,7 +126,8 @@ namespace ObroTia.ModulRapor
                 foreach (var kart in krediKartlari)
                 {
                     // The first month's window starts at the cut two months before the current month.
-                    DateTime oncekiHesapKesim = tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(-2).AddDays(-1).AddDays((int)DbFunc.IntOrZero(kart.HesapKesimGunu)).AddHours(23).AddMinutes(59).AddSeconds(59);
+                    DateTime oncekiAy = tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(-2);
+                    DateTime oncekiHesapKesim = oncekiAy.AddDays(-1).AddDays(Math.Min((int)DbFunc.IntOrZero(kart.HesapKesimGunu), DateTime.DaysInMonth(oncekiAy.Year, oncekiAy.Month))).AddHours(23).AddMinutes(59).AddSeconds(59);
 
 
                     // This covers the previous month and twelve months counted from the first day of the current month.
@@ -137,9 +138,10 @@ namespace ObroTia.ModulRapor
                         try
                         {
                             // The cut date is day N of the month at 23:59:59. With cut day 15 and
-                            // month 1 Mar, this gives 28 Feb plus 15, which is 15 Mar. AddDays
-                            // rolls over, so cut day 31 in April gives 1 May.
-                            HesapKesimTarih = AyinBasTarihi.AddDays(-1).AddDays((int)DbFunc.IntOrZero(kart.HesapKesimGunu)).AddHours(23).AddMinutes(59).AddSeconds(59);
+                            // month 1 Mar, this gives 28 Feb plus 15, which is 15 Mar. A cut day
+                            // past the month's end falls on its last day, so cut day 31 in April
+                            // gives 30 April.
+                            HesapKesimTarih = AyinBasTarihi.AddDays(-1).AddDays(Math.Min((int)DbFunc.IntOrZero(kart.HesapKesimGunu), DateTime.DaysInMonth(AyinBasTarihi.Year, AyinBasTarihi.Month))).AddHours(23).AddMinutes(59).AddSeconds(59);
                         }
                         catch
                         {
