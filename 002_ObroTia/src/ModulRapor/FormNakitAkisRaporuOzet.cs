@@ -197,6 +197,7 @@ namespace ObroTia.ModulRapor
                 }
 
 
+                e.Appearance.BackColor = BakiyeSonu > 0 ? Color.FromArgb(60, Color.LightGreen) : Color.FromArgb(60, Color.LightSalmon);
                 e.DefaultDraw();
 
                 Image img = ımageCollection1.Images[2];
