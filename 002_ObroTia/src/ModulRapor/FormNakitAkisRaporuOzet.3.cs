@@ -59,8 +59,8 @@ namespace ObroTia.ModulRapor
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
                 decimal tu = 0;
-                // Any exception here, such as .Value on a null sum, is swallowed and the method
-                // returns 0.
+                // With no cheque the sum is null, .Value throws and the method returns 0; any other
+                // failure is raised.
                 try
                 {
                     tu = (from ck in erp.Cekler
@@ -68,7 +68,7 @@ namespace ObroTia.ModulRapor
                           orderby ck.Id
                           select new { ck.Tutar }).Sum(k => k.Tutar).Value;
                 }
-                catch (Exception)
+                catch (InvalidOperationException)
                 {
                 }
                 return tu;

@@ -93,12 +93,7 @@ namespace ObroTia.ModulRapor
                         ? ck.ParcaliTahsilati : 0)
                 });
 
-                try
-                {
-                    value = (decimal)priority.Sum(k => k.Tutar - k.TahilTutari);
-                }
-
-                catch { }
+                value = priority.Sum(k => (decimal?)(k.Tutar - k.TahilTutari)) ?? 0m;
                 return value;
             }
         }
