@@ -83,12 +83,12 @@ namespace ObroTia.ModulRapor
             {
                 DateTime baslangic = tarih.Date;
                 DateTime bitis = tarih.Date;
-                bitis = bitis.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+                bitis = bitis.Date.AddDays(1);
                 decimal tu = 0;
                 try
                 {
                     tu = (from ck in erp.Cekler
-                          where ck.SirketKodu == FormMenu.SirketNo && ck.Tur == 2 && ck.Vade >= baslangic && ck.Vade <= bitis && ck.Durumu == 1
+                          where ck.SirketKodu == FormMenu.SirketNo && ck.Tur == 2 && ck.Vade >= baslangic && ck.Vade < bitis && ck.Durumu == 1
                           orderby ck.Id
                           select new { ck.Tutar }).Sum(k => k.Tutar).Value;
                 }
