@@ -523,6 +523,31 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Nakit Akış Raporu Günlük Toplamlar pays the previous month's card statement on its due day in the range.</summary>
+        [Fact]
+        public void NakitAkisOzetindeGecenAyinEkstresiOdenir()
+        {
+            using (var ortam = Oturum())
+            {
+                DateTime gecenAyKesim = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+                DateTime vade = DateTime.Today.AddDays(5);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kart = new KrediKartlari { SirketKodu = "001", KartAdi = "Şirket Kartı", HesapKesimGunu = 1, OdemeHesapKesimGunSayisi = (vade - gecenAyKesim).Days };
+                    erp.KrediKartlari.Add(kart);
+                    erp.SaveChanges();
+                    erp.KrediKartHarcamaDetay.Add(new KrediKartHarcamaDetay { KrediKartId = kart.Id, Tutar = 400m, Odendi = false, Vade = gecenAyKesim.AddDays(-5) });
+                    erp.SaveChanges();
+                }
+
+                var rapor = MenudenAc<ObroTia.ModulRapor.FormNakitAkisRaporuOzet>("Nakit Akış Raporu Günlük Toplamlar");
+                Cagir(rapor, "simpleButton1_Click", rapor, EventArgs.Empty);
+
+                var gunler = ((System.Collections.IEnumerable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControlRapor").DataSource).Cast<ObroTia.ModulRapor.FormNakitAkisRaporuOzet.Rapor>();
+                Assert.Equal(400m, gunler.Single(g => g.Tarih == vade).KrediKartiOdeme);
+            }
+        }
+
         /// <summary>"Mutabakat Parametreleri" of the online reconciliations: a new row's mail settings are typed in and saved under its type (2).</summary>
         [Fact]
         public void MutabakatParametreleriMailAyarlariKaydedilir()
