@@ -548,6 +548,35 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Nakit Akış Raporu Günlük Toplamlar: the details of a day list the card payment due that day.</summary>
+        [Fact]
+        public void NakitAkisOzetiGunDetayindaKartOdemesiListelenir()
+        {
+            using (var ortam = Oturum())
+            {
+                DateTime kesim = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                DateTime vade = DateTime.Today.AddDays(5);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kart = new KrediKartlari { SirketKodu = "001", KartAdi = "Şirket Kartı", HesapKesimGunu = 1, OdemeHesapKesimGunSayisi = (vade - kesim).Days };
+                    erp.KrediKartlari.Add(kart);
+                    erp.SaveChanges();
+                    erp.KrediKartHarcamaDetay.Add(new KrediKartHarcamaDetay { KrediKartId = kart.Id, Tutar = 400m, Odendi = false, Vade = kesim });
+                    erp.SaveChanges();
+                }
+
+                var rapor = MenudenAc<ObroTia.ModulRapor.FormNakitAkisRaporuOzet>("Nakit Akış Raporu Günlük Toplamlar");
+                Cagir(rapor, "simpleButton1_Click", rapor, EventArgs.Empty);
+                var gunler = Alan<GridView>(rapor, "gridViewRapor");
+                gunler.FocusedRowHandle = gunler.LocateByValue("Tarih", vade);
+
+                var tablo = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControlData").DataSource;
+                var odeme = tablo.Rows.Cast<DataRow>().Single(r => r["Tip"].ToString() == "Firma Kredi Kartı Ödemesi");
+                Assert.Equal("Şirket Kartı", odeme["Borc"]);
+                Assert.Equal(400m, Convert.ToDecimal(odeme["Odeme"]));
+            }
+        }
+
         /// <summary>"Mutabakat Parametreleri" of the online reconciliations: a new row's mail settings are typed in and saved under its type (2).</summary>
         [Fact]
         public void MutabakatParametreleriMailAyarlariKaydedilir()
