@@ -147,6 +147,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
         private void tumunuraporla()
         {
             System.Threading.Thread thread1 = new System.Threading.Thread(new ThreadStart(RaporlaYeni));
+            thread1.IsBackground = true;
             thread1.Start();
         }
         DataTable tablosube = new DataTable();
@@ -428,6 +429,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
             }
             catch (Exception ex)
             {
+                if (this.IsDisposed || this.Disposing) return;
                 FormMesaj.ShowBox(ex.ToString(), FormMesaj.MesajTuru.Hata);
             }
 
@@ -489,8 +491,8 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
         {
             if (radioButtonBuyil.Checked == true)
             {
-                dateEdit1.DateTime = Convert.ToDateTime("01-01-" + DateTime.Today.Year.ToString());
-                dateEdit2.DateTime = Convert.ToDateTime("31-12-" + DateTime.Today.Year.ToString());
+                dateEdit1.DateTime = new DateTime(DateTime.Today.Year, 1, 1);
+                dateEdit2.DateTime = new DateTime(DateTime.Today.Year, 12, 31);
             }
         }
 
@@ -510,6 +512,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
 
         private void gridLookUpEdit1_EditValueChanged(object sender, EventArgs e)
         {
+            if (gridLookUpEdit1.EditValue == null) return;
             dosya_in.IniWriteValue("YoneticikonsMukayese", "Sirket", gridLookUpEdit1.EditValue.ToString());
         }
 
@@ -520,6 +523,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
 
         private void dateEdit4_EditValueChanged(object sender, EventArgs e)
         {
+            if (dateEdit2.DateTime.AddYears(-1) == dateEdit4.DateTime) return;
             dateEdit2.DateTime = dateEdit4.DateTime.AddYears(1);
         }
 
@@ -530,6 +534,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
 
         private void dateEdit3_EditValueChanged(object sender, EventArgs e)
         {
+            if (dateEdit1.DateTime.AddYears(-1) == dateEdit3.DateTime) return;
             dateEdit1.DateTime = dateEdit3.DateTime.AddYears(1);
         }
 
