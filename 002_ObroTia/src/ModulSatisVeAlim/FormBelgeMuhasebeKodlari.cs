@@ -69,7 +69,13 @@ namespace ObroTia.ModulSatisVeAlim
                 {
                     using (ErpEntityLibrary.Erp_EntitiyEntities Erp = new ErpEntityLibrary.Erp_EntitiyEntities())
                     {
-                        string kodu = Erp.MuhasebeHesapPlani.Where(hsp => hsp.Id == id).FirstOrDefault().Kod;
+                        var hesap = Erp.MuhasebeHesapPlani.Where(hsp => hsp.Id == id).FirstOrDefault();
+                        if (hesap == null)
+                        {
+                            Kutuphanem.messageboxlarım.hata_mesaj("Muhasebe Hesabı Bulunamadı!", "Hata Oluştu!");
+                            return;
+                        }
+                        string kodu = hesap.Kod;
                         // This is the same parent-account rule as for typed codes, filtered to the
                         // current company.
                         int sayi = Erp.MuhasebeHesapPlani.Where(hsp => hsp.Kod.StartsWith(kodu) && hsp.SirketKodu == FormMenu.SirketNo).Count();
