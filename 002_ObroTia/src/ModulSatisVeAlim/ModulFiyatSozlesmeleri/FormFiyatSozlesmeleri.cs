@@ -258,7 +258,7 @@ namespace ObroTia.ModulSatisVeAlim.ModulFiyatSozlesmeleri
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     try
                     {
-                        Erp_EntitiyEntities dbportal = new Erp_EntitiyEntities();
+                        using Erp_EntitiyEntities dbportal = new Erp_EntitiyEntities();
                         // A non-positive Id skips the delete without any message.
                         if (id > 0)
                         {
