@@ -21,6 +21,7 @@ public partial class FormRaporlamaYoneticiKonsoluSatisMukayese : System.Windows.
 
 
 
+            tablografikurungrubu.Rows.Clear();
             tablografikurungrubu.Columns.Clear();
             tablografikurungrubu.Columns.Add("Urun Grubu");
             tablografikurungrubu.Columns.Add("Tutar", System.Type.GetType("System.Double"));
