@@ -239,7 +239,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
                 foreach (DataRow dr in data2.Rows)
                     data.Rows.Add(dr[0], 0, 0, 0, dr[1], dr[2], dr[3], dr[4]);
 
-                dataGridViewIlIlce.Rows.Clear();
+                Invoke(new EmptyDelegate(delegate () { dataGridViewIlIlce.Rows.Clear(); }));
 
                 // Only the two net columns are totalled. Rows from the second query add 0 to
                 // topla.

@@ -117,7 +117,7 @@ public partial class FormRaporlamaYoneticiKonsoluSatisMukayese : System.Windows.
 
 
             Kutuphanem.Datatable_islem.data_tablo_doldur_sql_d_source_met(tablo, sqlcumle);
-            dataGridViewUrunSatis.Rows.Clear();
+            Invoke(new EmptyDelegate(delegate () { dataGridViewUrunSatis.Rows.Clear(); }));
             double toplam = 0, toplamgy = 0;
             for (int i = 0; i < tablo.Rows.Count; i++)
             {
