@@ -143,13 +143,14 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
         private void dateEdit1_EditValueChanged(object sender, EventArgs e)
         {
             // Each date is kept exactly one year from its partner. Setting the partner raises its
-            // own handler, which writes back here; a leap day shifts: 2024-02-29 gives 2023-02-28,
-            // which comes back as 2024-02-28.
+            // own handler, which leaves this date alone when it is already a year on, so a leap
+            // day stays: 2024-02-29 gives 2023-02-28 and stays 2024-02-29.
             dateEdit3.DateTime = dateEdit1.DateTime.AddYears(-1);
         }
 
         private void dateEdit4_EditValueChanged(object sender, EventArgs e)
         {
+            if (dateEdit2.DateTime.AddYears(-1) == dateEdit4.DateTime) return;
             dateEdit2.DateTime = dateEdit4.DateTime.AddYears(1);
         }
 
@@ -160,6 +161,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
 
         private void dateEdit3_EditValueChanged(object sender, EventArgs e)
         {
+            if (dateEdit1.DateTime.AddYears(-1) == dateEdit3.DateTime) return;
             dateEdit1.DateTime = dateEdit3.DateTime.AddYears(1);
         }
 
