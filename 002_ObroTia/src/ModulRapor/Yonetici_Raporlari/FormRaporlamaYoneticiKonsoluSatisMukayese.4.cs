@@ -136,6 +136,7 @@ namespace ObroTia.ModulRapor.Yonetici_Raporlari
         {
 
             // Saves the chosen company under section "YoneticikonsMukayese", key "Sirket".
+            if (gridLookUpEdit1.EditValue == null) return;
             dosya_in.IniWriteValue("YoneticikonsMukayese", "Sirket", gridLookUpEdit1.EditValue.ToString());
 
         }
