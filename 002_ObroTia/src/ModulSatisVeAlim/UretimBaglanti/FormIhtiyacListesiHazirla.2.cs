@@ -209,7 +209,7 @@ namespace ObroTia.ModulSatisVeAlim.UretimBaglanti
                                                 kalemMaliyeti = this.AltAgacMaliyetiGetir(altAgac.Id, kur, MaliyetTuru,
                                                     true, 1,
                                                     det.BrutMiktar.Value * AnaMiktar, anamalzeme.Adi, AnaMiktar) *
-                                                             det.BrutMiktar.Value * det.BrmCarpan.Value;
+                                                             det.BrmCarpan.Value;
                                             }
                                             catch
                                             {
