@@ -382,5 +382,36 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>"Parçalı Hızlı İrsaliye Faturalama": invoicing 3 of a waybill line of 2 moves the line with its amounts scaled to 3.</summary>
+        [Fact]
+        public void ParcaliFaturalamaFazlaMiktardaTutarlariOlcekler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                int cariId = Kurulum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.NumaraSablonu.Add(new NumaraSablonu { SirketKodu = "001", ModulNo = 3, Islemtipi = 8, Onek = "TF", No = 0, Uzunluk = 6 });
+                    erp.SaveChanges();
+                }
+                SatisIrsaliyesiGir(SatisIrsaliyeleri(), "IR0001");
+                var hizli = new ObroTia.ModulSatisVeAlim.FormHizliIrsaliyeFaturalama();
+                hizli.Show();
+                Alan<LookUpEdit>(hizli, "lookUpEditCariHesaplar").EditValue = cariId;
+                Cagir(hizli, "simpleButton1_Click", hizli, EventArgs.Empty);
+                var onizleme = Alan<GridView>(hizli, "gridViewOnizleme");
+                Assert.Equal(1, onizleme.DataRowCount);
+                HucreGir(onizleme, 0, "FaturalanacakMiktar", 3d);
+                Cagir(hizli, "simpleButton2_Click", hizli, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Single();
+                    var kalem = erp.BelgeDetaylari.Single();
+                    Assert.Equal(belge.BelgeId, kalem.BelgeId);
+                    Assert.Equal(new decimal?[] { 3m, 300m, 60m, 360m }, new[] { kalem.Miktar, kalem.Net, kalem.Kdv, kalem.GenelTutar });
+                }
+            }
+        }
     }
 }
