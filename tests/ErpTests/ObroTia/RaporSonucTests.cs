@@ -69,6 +69,21 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"Satış Mukayese Konsolu": a 29 February end date stays, with 28 February a year before as its pair.</summary>
+        [Fact]
+        public void SatisMukayeseKonsolu29SubatBitisiniKorur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                var konsol = new ObroTia.ModulRapor.Yonetici_Raporlari.FormRaporlamaYoneticiKonsoluSatisMukayeseYeni();
+                konsol.Show();
+                Alan<RadioButton>(konsol, "radioButtonDiger").Checked = true;
+                Alan<DateEdit>(konsol, "dateEdit2").DateTime = new DateTime(2024, 2, 29);
+                Assert.Equal(new[] { new DateTime(2024, 2, 29), new DateTime(2023, 2, 28) }, new[] { Alan<DateEdit>(konsol, "dateEdit2").DateTime, Alan<DateEdit>(konsol, "dateEdit4").DateTime });
+            }
+        }
+
         /// <summary>"Tarih Aralıklı Mizan 2" keeps the kuruş of an account listed after one with a whole amount.</summary>
         [Fact]
         public void TarihAralikliMizan2KurusuKorur()
