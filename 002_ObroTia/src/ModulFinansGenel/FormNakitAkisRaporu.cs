@@ -345,23 +345,23 @@ namespace ObroTia.ModulFinansGenel
 
                         })
                     {
-                        // The first statement window starts one month before today.
-                        DateTime oncekiHesapKesim= DateTime.Now.AddMonths(-1).Date;
+                        // The first statement window starts at the cut two months before the current month.
+                        DateTime oncekiAy = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(-2);
+                        DateTime oncekiHesapKesim= oncekiAy.AddDays(-1).AddDays(Math.Min(kart.HesapKesimGunu.GetValueOrDefault(), DateTime.DaysInMonth(oncekiAy.Year, oncekiAy.Month))).AddHours(23).AddMinutes(59).AddSeconds(59);
 
-                        for (int i = 0; i < 12; i++)
+                        for (int i = -1; i < 12; i++)
                         {
                             // Base date for cut-off i is
                             // belirli_tarihin_aybas_tarihi(DateTime.Now) moved i months ahead, so
-                            // the loop covers 12 cut-offs.
+                            // the loop covers the previous month's cut-off and 12 more.
                             DateTime HesapKesimTarihi=  Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Now).AddMonths(i).Date;
 
                             try
                             {
                                 // Adds HesapKesimGunu - 1 days and moves to 23:59:59. From a base
                                 // on the 1st, a cut-off day of 15 gives the 15th at 23:59:59.
-                                // AddDays does not stop at month end, so a cut-off day past the
-                                // month's length rolls into the next month.
-                                HesapKesimTarihi = HesapKesimTarihi.AddDays(-1).AddDays((int)kart.HesapKesimGunu).AddHours(23).AddMinutes(59).AddSeconds(59);
+                                // A cut-off day past the month's length falls on its last day.
+                                HesapKesimTarihi = HesapKesimTarihi.AddDays(-1).AddDays(Math.Min((int)kart.HesapKesimGunu, DateTime.DaysInMonth(HesapKesimTarihi.Year, HesapKesimTarihi.Month))).AddHours(23).AddMinutes(59).AddSeconds(59);
                             }
                             catch
                             {
