@@ -97,9 +97,13 @@ XtraForm
         // Pushes the criteria built in filterControl1 into gridView1, so ActiveFilterCriteria
         // below reflects what the user just edited.
         filterControl1.ApplyFilter();
-        // The grid source must be a DataTable; only report type 1 fills it, in
-        // simpleButton1_Click.
+        // Only report type 1 fills the grid, in simpleButton1_Click; before that there is
+        // nothing to report.
         global::System.Data.DataTable dataTable = (global::System.Data.DataTable)gridControl1.DataSource;
+        if (dataTable == null)
+        {
+            return;
+        }
         global::System.Data.DataView dataView = new global::System.Data.DataView(dataTable);
         // Converts the grid criteria to DataView RowFilter syntax, so the same conditions filter
         // the raw table outside the grid.

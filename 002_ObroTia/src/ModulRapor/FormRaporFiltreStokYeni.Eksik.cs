@@ -67,6 +67,10 @@ namespace ObroTia.ModulRapor
         {
             filterControl1.ApplyFilter();
             DataTable dt = (DataTable)gridControl1.DataSource;
+            if (dt == null)
+            {
+                return;
+            }
             DataView dv = new DataView(dt);
             dv.RowFilter = DevExpress.Data.Filtering.CriteriaToWhereClauseHelper.GetDataSetWhere(gridView1.ActiveFilterCriteria);
             DataTable dtFilter = dv.ToTable();
