@@ -39,9 +39,9 @@ namespace ObroTia.ModulRapor
                 // timeout is raised to 300 seconds.
                 erp.Database.CommandTimeout = 300;
                 var tarihbas = dateEditBaslangic.DateTime.Date;
-                // The end bound is moved to 23:59:59.099 of the chosen end day, so documents timed
-                // during that day still pass the <= test.
-                var tarihbit = dateEditBitis.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
+                // The end bound is the start of the day after the chosen end day, compared with <,
+                // so documents timed at any moment of that day are included.
+                var tarihbit = dateEditBitis.DateTime.Date.AddDays(1);
 
                 #region KDV İNDİRİM
 
@@ -51,7 +51,7 @@ namespace ObroTia.ModulRapor
                 var Kalemler = from be in erp.Belgeler
                                where be.SirketKodu == FormMenu.SirketNo
                                from cari in erp.Cariler.Where(ca => ca.CariId == be.CariId).DefaultIfEmpty()
-                               where be.Tarih >= tarihbas && be.Tarih <= tarihbit && be.Kdv > 0 && be.GizliBelge != true
+                               where be.Tarih >= tarihbas && be.Tarih < tarihbit && be.Kdv > 0 && be.GizliBelge != true
 
                                && (be.Turu == 1 || be.Turu == 4 || be.Turu == 3 || be.Turu == 2 || be.Turu == 5) // Alış Faturası,  Alış Fiyat Farkı, Alış İrsaliyesi, Alış İade Faturası, Alış İade İrsaliyesi
                                  && be.Durumu == 0
@@ -93,7 +93,7 @@ namespace ObroTia.ModulRapor
                 var Kalemler2 = from be in erp.DemirbasBelgeleri
                                 where be.SirketKodu == FormMenu.SirketNo
                                 from cari in erp.Cariler.Where(ca => ca.CariId == be.CariId).DefaultIfEmpty()
-                                where be.Tarih >= tarihbas && be.Tarih <= tarihbit && be.Kdv > 0
+                                where be.Tarih >= tarihbas && be.Tarih < tarihbit && be.Kdv > 0
 
                                 && be.Turu == 1 // Alış Faturası
                                   && be.Durumu == 0
@@ -137,7 +137,7 @@ namespace ObroTia.ModulRapor
                                     dek.GizliBelge != true &&
                                     dek.FaturaKaydi == true
                                     &&
-                                    dek.Tarih >= tarihbas && dek.Tarih <= tarihbit
+                                    dek.Tarih >= tarihbas && dek.Tarih < tarihbit
                                     && dek.Durumu == 0
                                 orderby dek.Tarih
                                 select new
