@@ -68,7 +68,7 @@ namespace ObroTia.ModulMalzeme
                     .GroupBy(malz => new
                     {
                         Kategorikodu = malz.Kategorikodu,
-                        KategoriAdi = erp.MalzemeKategorileri.Where(k => k.Kategorikodu == malz.Kategorikodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault().Adi
+                        KategoriAdi = erp.MalzemeKategorileri.Where(k => k.Kategorikodu == malz.Kategorikodu && k.SirketKodu == FormMenu.SirketNo).FirstOrDefault().Adi
                     })
                     .Select(g => g.Key);
                 checkedComboBoxEditKategori.Properties.Items.Clear();
