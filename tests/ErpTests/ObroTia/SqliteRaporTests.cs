@@ -179,6 +179,29 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Cari Hesap Analizi up to noon of the end date gives GunFark the half day, in a culture with a decimal comma.</summary>
+        [Fact]
+        public void CariAnaliziGunFarkiKesirliGunuVerir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Ali Veli", SirketKodu = "001", Aktif = true });
+                    erp.SaveChanges();
+                }
+                var rapor = new ObroTia.ModulRapor.FormRaporFiltreYeni { GelenRapoTuru = 14, GelenRaporAdi = "Cari Hesap Analizi" };
+                rapor.Show();
+                Alan<DevExpress.XtraEditors.DateEdit>(rapor, "dateEdit1").DateTime = new DateTime(2024, 3, 1);
+                Alan<DevExpress.XtraEditors.DateEdit>(rapor, "dateEdit2").DateTime = new DateTime(2024, 3, 31, 12, 0, 0);
+                Cagir(rapor, "simpleButton1_Click", rapor, EventArgs.Empty);
+                var tablo = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControl1").DataSource;
+                Assert.True(tablo.Rows.Count == 1, string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal(30.5m, Convert.ToDecimal(tablo.Rows[0]["GunFark"]));
+            }
+        }
+
         /// <summary>
         /// The retail transfer window's Getir lists the day's collected document; its Aktar reads the
         /// same day through DbFunctions.TruncateTime and goes on to the warehouse check.
