@@ -628,6 +628,27 @@ namespace ErpTests
 
         // ---- Fixed assets ----
 
+        /// <summary>Fatura Matrah Raporu lists a sales invoice that has no lines of its own type, with a quantity of 0.</summary>
+        [Fact]
+        public void FaturaMatrahRaporuSatirsizFaturayiListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Belgeler.Add(new Belgeler { SirketKodu = "001", BolumKodu = "0", Turu = 8, Durumu = 0, No = "S1", Tarih = DateTime.Today, Net = 100, Kdv = 20, GenelToplam = 120 });
+                    erp.SaveChanges();
+                }
+                var rapor = new FormRaporFiltreMuhasebeYeni { GelenRaporAdi = "Fatura Matrah Raporu" };
+                rapor.Show();
+                Cagir(rapor, "simpleButtonListele_Click", rapor, EventArgs.Empty);
+                var satirlar = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControl1").DataSource;
+                Assert.Equal("S1", satirlar.Rows.Cast<DataRow>().Single()["Fatura No"]);
+                Assert.StartsWith("0", satirlar.Rows[0]["Miktar"].ToString());
+            }
+        }
+
         /// <summary>
         /// A fixed-asset card opened new gets the type list, is saved as "Araçlar" (2), and the
         /// asset-list report (type 3) lists it with that type's name.
