@@ -649,6 +649,28 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Fatura Matrah Raporu lists an invoice timed half a second before the end date's midnight.</summary>
+        [Fact]
+        public void FaturaMatrahRaporuBitisGununSonSaniyesiniListeler()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Belgeler.Add(new Belgeler { SirketKodu = "001", BolumKodu = "0", Turu = 8, Durumu = 0, No = "S2", Tarih = new DateTime(2024, 3, 31, 23, 59, 59, 500), Net = 100, Kdv = 20, GenelToplam = 120 });
+                    erp.SaveChanges();
+                }
+                var rapor = new FormRaporFiltreMuhasebeYeni { GelenRaporAdi = "Fatura Matrah Raporu" };
+                rapor.Show();
+                Alan<DateEdit>(rapor, "dateEditBaslangic").DateTime = new DateTime(2024, 3, 1);
+                Alan<DateEdit>(rapor, "dateEditBitis").DateTime = new DateTime(2024, 3, 31);
+                Cagir(rapor, "simpleButtonListele_Click", rapor, EventArgs.Empty);
+                var satirlar = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControl1").DataSource;
+                Assert.Equal("S2", satirlar.Rows.Cast<DataRow>().Single()["Fatura No"]);
+            }
+        }
+
         /// <summary>
         /// A fixed-asset card opened new gets the type list, is saved as "Araçlar" (2), and the
         /// asset-list report (type 3) lists it with that type's name.
