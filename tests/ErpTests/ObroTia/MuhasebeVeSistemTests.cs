@@ -671,6 +671,21 @@ namespace ErpTests
             }
         }
 
+        /// <summary>The asset-list report's report button, pressed before the data is prepared, leaves the filter window open.</summary>
+        [Fact]
+        public void DemirbasRaporuHazirlanmadanRaporButonuBirSeyYapmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                var rapor = new FormRaporFiltreDemirbasYeni { GelenRapoTuru = 3, GelenRaporAdi = "Demirbaş Listesi" };
+                rapor.Show();
+                Cagir(rapor, "simpleButtonRaporla_Click", rapor, EventArgs.Empty);
+                Assert.False(rapor.IsDisposed);
+                Assert.Empty(Acik<FormRaporlamaRaporGoster>());
+            }
+        }
+
         /// <summary>
         /// A fixed-asset card opened new gets the type list, is saved as "Araçlar" (2), and the
         /// asset-list report (type 3) lists it with that type's name.
