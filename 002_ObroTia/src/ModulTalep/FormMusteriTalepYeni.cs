@@ -67,6 +67,11 @@ namespace ObroTia.ModulTalep
             int katsay;
             // katsay is always 1 here and ends up in BrmCarpan.
             katsay = 1;
+            if (Aktifcari == null)
+            {
+                FormMesaj.ShowBox("Müşteri Seçiniz!", "Uyarı", FormMesaj.MesajTuru.Hata);
+                return;
+            }
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Talepler fatura;
@@ -87,6 +92,7 @@ namespace ObroTia.ModulTalep
                     fatura.SirketKodu = FormMenu.SirketNo;
                     fatura.Kapandi = false;
                     fatura.Turu = gelentur;
+                    fatura.No = textEditFisno.Text;
                     db.Talepler.Add(fatura);
                     // This first save assigns fatura.Id, which the log entry on the next line
                     // records.
@@ -198,9 +204,11 @@ namespace ObroTia.ModulTalep
                         {
                             // On .NET Framework UseShellExecute defaults to true, so the document
                             // opens in the application associated with its extension.
-                            System.Diagnostics.Process P = new System.Diagnostics.Process();
-                            { P.StartInfo.FileName = gecici; }
-                            P.Start();
+                            using (System.Diagnostics.Process P = new System.Diagnostics.Process())
+                            {
+                                { P.StartInfo.FileName = gecici; }
+                                P.Start();
+                            }
                         }
                         catch
                         {
