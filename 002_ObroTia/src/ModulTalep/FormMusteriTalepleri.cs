@@ -337,8 +337,9 @@ namespace ObroTia.ModulTalep
                     f.gelenkopya = false;
                     f.Show();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -369,7 +370,7 @@ namespace ObroTia.ModulTalep
                 int cariid = 0;
                 // Every selected row must be approved and not yet invoiced. The first one that is
                 // not shows a message and returns before any invoice is saved. An exception inside
-                // a row is swallowed and that row is left out.
+                // a row is shown and returns the same way.
                 foreach (var selectionhandle in selectedRowHandles)
                 {
                     try
@@ -383,10 +384,15 @@ namespace ObroTia.ModulTalep
                             {
                                 try
                                 {
-                                    // cariid ends as the customer of the last row that has one,
-                                    // and all lines go on one invoice for it. If no row has one,
-                                    // it stays 0.
-                                    cariid = (int)talebim.IsteyenCariId;
+                                    // All rows that have a customer must share it, and all lines
+                                    // go on one invoice for it. If no row has one, it stays 0.
+                                    int satircari = (int)talebim.IsteyenCariId;
+                                    if (cariid != 0 && cariid != satircari)
+                                    {
+                                        FormMesaj.ShowBox("Talepler farklı carilere ait. No :  " + talebim.No, FormMesaj.MesajTuru.Hata);
+                                        return;
+                                    }
+                                    cariid = satircari;
                                 }
                                 catch
                                 {
@@ -403,6 +409,8 @@ namespace ObroTia.ModulTalep
                                 }
                                 catch
                                 {
+                                    FormMesaj.ShowBox("Talep miktarı yok. No :  " + talebim.No, FormMesaj.MesajTuru.Hata);
+                                    return;
                                 }
                                 kalem.SatirAciklama = "Talep No: " + talebim.No;
 
@@ -435,6 +443,8 @@ namespace ObroTia.ModulTalep
                                 }
                                 catch
                                 {
+                                    FormMesaj.ShowBox("Talep fiyatı yok. No :  " + talebim.No, FormMesaj.MesajTuru.Hata);
+                                    return;
                                 }
                                 kalem.isk2 = 0;
                                 kalem.isk3 = 0;
@@ -455,9 +465,16 @@ namespace ObroTia.ModulTalep
                             return;
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                        return;
                     }
+                }
+                if (faturadetaylib.Count == 0)
+                {
+                    FormMesaj.ShowBox("Faturalanacak talep yok.", FormMesaj.MesajTuru.Hata);
+                    return;
                 }
                 int faturaid = f.FaturaKaydet(DateTime.Now, 3, DateTime.Now,
                     "Talepten Kayıt", "",
@@ -625,8 +642,9 @@ namespace ObroTia.ModulTalep
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -650,8 +668,9 @@ namespace ObroTia.ModulTalep
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
