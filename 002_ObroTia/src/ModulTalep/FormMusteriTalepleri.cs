@@ -571,10 +571,10 @@ namespace ObroTia.ModulTalep
                         {
                             ErpEntityLibrary.Talepler talep = context.Talepler.Where(p => p.Id == id).FirstOrDefault();
                             talep.Onaylandi = false;
-                            // Builds "Kabul Edilmedi : " plus the rejecting user's name, then the
-                            // previous Onaylayan text, or " ," when there is none. An earlier
-                            // approver's name therefore stays in the same field.
-                            talep.Onaylayan = "Kabul Edilmedi : " + FormMenu.AktifKullanici.AdiSoyadi + (talep.Onaylayan == null ? " ," : talep.Onaylayan);
+                            // Builds "Kabul Edilmedi : " plus the rejecting user's name, then " ,"
+                            // and the previous Onaylayan text. An earlier approver's name
+                            // therefore stays in the same field.
+                            talep.Onaylayan = "Kabul Edilmedi : " + FormMenu.AktifKullanici.AdiSoyadi + " ," + talep.Onaylayan;
                             talep.OnayZamani = DateTime.Now;
                             context.SaveChanges();
                             listele();
