@@ -345,9 +345,13 @@ namespace ObroTia.ModulTalep
                             {
                                 try
                                 {
-                                    // Each row overwrites CariId, so the invoice customer is the
-                                    // one on the last selected row that has one. It stays 0 if
-                                    // none has one.
+                                    // All rows that have a customer must share it, and it is the
+                                    // invoice customer. It stays 0 if none has one.
+                                    if (CariId != 0 && CariId != talebim.IsteyenCariId.Value)
+                                    {
+                                        FormMesaj.ShowBox("Talepler farklı carilere ait. No :  " + talebim.No, FormMesaj.MesajTuru.Hata);
+                                        return;
+                                    }
                                     CariId = talebim.IsteyenCariId.Value;
                                 }
                                 catch
