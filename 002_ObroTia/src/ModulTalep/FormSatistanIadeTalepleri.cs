@@ -371,7 +371,11 @@ namespace ObroTia.ModulTalep
                                     else
                                         yenidetay.Miktar = talebim.OnaylananMiktar.Value;
                                 }
-                                catch { }
+                                catch
+                                {
+                                    FormMesaj.ShowBox("Talep miktarı yok. No :  " + talebim.No, FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
                                 yenidetay.SatirAciklama = "Talep No: " + talebim.No;
                                 yenidetay.DovizTuru = 1;
                                 yenidetay.DovizKuru = 1;
@@ -397,13 +401,17 @@ namespace ObroTia.ModulTalep
                                 try
                                 {
                                     // The approved price wins over the requested price. If both
-                                    // are null, Fiyat keeps its default value.
+                                    // are null, the request is reported and no invoice is created.
                                     if (talebim.OnayliFiyat == null)
                                         yenidetay.Fiyat = (decimal)talebim.TalepFiyat.Value;
                                     else
                                         yenidetay.Fiyat = (decimal)talebim.OnayliFiyat.Value;
                                 }
-                                catch { }
+                                catch
+                                {
+                                    FormMesaj.ShowBox("Talep fiyatı yok. No :  " + talebim.No, FormMesaj.MesajTuru.Hata);
+                                    return;
+                                }
                                 yenidetay.isk2 = 0;
                                 yenidetay.isk3 = 0;
                                 yenidetay.isk4 = 0;
