@@ -437,6 +437,11 @@ namespace ObroTia.ModulTalep
                         return;
                     }
                 }
+                if (kalemler.Count == 0)
+                {
+                    FormMesaj.ShowBox("Faturalanacak talep yok.", FormMesaj.MesajTuru.Hata);
+                    return;
+                }
                 int faturaid = fatura.FaturaKaydet(DateTime.Now, (short)3, DateTime.Now, "Talepten Kayıt",
                                     "", "Talep Onayından Kayıt", CariId, 0, 0, kalemler, 0, false, 0);
                 if (faturaid > 0)
