@@ -294,7 +294,7 @@ namespace ObroTia.ModulTalep
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
                     // Opens the request editor as an MDI child for the focused Id. Any failure
-                    // here, such as a row without an Id, is silently ignored.
+                    // here, such as a row without an Id, is shown.
                     FormTalepYeni kategorilist = new FormTalepYeni();
 
                     kategorilist.MdiParent = frmana;
@@ -302,8 +302,10 @@ namespace ObroTia.ModulTalep
                     kategorilist.gelenkopya = false;
                     kategorilist.Show();
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), FormMesaj.MesajTuru.Hata);
+                }
             }
         }
         private void yeniToolStripMenuItem_Click(object sender, EventArgs e)
