@@ -104,6 +104,17 @@ namespace ErpTests
             }
         }
 
+        /// <summary>With no payroll constants for the month, the payroll's minimum living allowance is 0.</summary>
+        [Fact]
+        public void BordroSabitiYokkenAgiSifirdir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                Assert.Equal(0m, Cagir(ProgramTuru("ModulPersonel.PuantajHesaplayici"), "AgiTutariHesapla", 0, 12, 2026));
+            }
+        }
+
         /// <summary>The feed slip's added animal shows its species and no date where it has none.</summary>
         [Fact]
         public void YemFisiHayvanTuruVeBosTarih()
