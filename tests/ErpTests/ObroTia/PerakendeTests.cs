@@ -57,5 +57,39 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>A slip with a line but no customer is refused and leaves the slip number counter where it was.</summary>
+        [Fact]
+        public void CarisizFisNumaraHarcamaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M1", Adi = "Su", Brm1 = "AD", Turu = 0, Aktif = true, Kdv = 18, SirketKodu = "001" });
+                    erp.NumaraSablonu.Add(new NumaraSablonu { SirketKodu = "001", ModulNo = 3, Islemtipi = 7, Aciklama = "Perakende Fiş", No = 0, Onek = "", Uzunluk = 8 });
+                    erp.SaveChanges();
+                }
+
+                var fis = new FormPerakendeFisYeni();
+                fis.Show();
+                Alan<LookUpEdit>(fis, "lookUpEditAmbarlar").EditValue = "01";
+                var malzeme = (IList)Alan<GridLookUpEdit>(fis, "gridLookUpEditMalzemeAdi").Properties.DataSource;
+                Alan<GridLookUpEdit>(fis, "gridLookUpEditMalzemeAdi").EditValue = malzeme[0].GetType().GetProperty("MalzemeId").GetValue(malzeme[0]);
+                Alan<CalcEdit>(fis, "calcEditFiyatDovizli").EditValue = 118m;
+                Cagir(fis, "simpleButton1_Click", fis, EventArgs.Empty);
+                Cagir(fis, "simpleButtonKaydetYeni_Click", fis, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Cari Hesap Seçilmemiş"), string.Join(" | ", ortam.Mesajlar));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Empty(erp.PerakendeGelenBelgeler);
+                    Assert.Equal(0, erp.NumaraSablonu.Single().No);
+                }
+            }
+        }
     }
 }
