@@ -103,6 +103,34 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// With receipt printing on, the collection window stays open after a cash collection;
+        /// pressing the button again posts nothing more, as the collected operation has left the list.
+        /// </summary>
+        [Fact]
+        public void ZiraatTahsilatIkinciBasistaTekrarIslenmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var id = IkiSicil();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.ZiraatIslemler.Add(new ZiraatIslemler { SicilId = id[0], SirketKodu = "001", Yil = DateTime.Today.Year, Tur = 1, No = "T-1", Tarih = DateTime.Today, VadeTarihi = DateTime.Today, Tutar = 150m, GecikmeFaizi = 0m, ToplamOdenecek = 150m, TahsilatTutar = 0m });
+                    erp.SaveChanges();
+                }
+                var tahsilat = new FormZiraatTahsilat { GelenSicilId = id[0] };
+                tahsilat.Show();
+                Alan<CheckEdit>(tahsilat, "checkEditMakbuzYazdırılmayacak").Checked = false;
+                Alan<GridView>(tahsilat, "gridViewIslemler").SetRowCellValue(0, "TahsilEdilecek", true);
+                Alan<SimpleButton>(tahsilat, "simpleButtonNakit").PerformClick();
+                Alan<SimpleButton>(tahsilat, "simpleButtonNakit").PerformClick();
+
+                int sicilId = id[0];
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new[] { 150m }, erp.SicilKartHareketleri.Where(h => h.SicilId == sicilId).Select(h => h.Alacak.Value).ToArray());
+            }
+        }
+
+        /// <summary>
         /// A cash slip reopened and saved as a bank transfer leaves the cash box: its cash row is
         /// removed and one bank row is written in its place.
         /// </summary>
