@@ -437,6 +437,24 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A customer request saved with no customer picked is refused and leaves no request row.</summary>
+        [Fact]
+        public void MusteriTalebiCarisizKaydedilmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                var liste = MenudenAc<ObroTia.ModulTalep.FormMusteriTalepleri>("Müşteri İş Talepleri");
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var talep = Acik<ObroTia.ModulTalep.FormMusteriTalepYeni>().Single();
+                Alan<TextEdit>(talep, "textEditFisno").Text = "T001";
+                Cagir(talep, "simpleButtonKaydet_Click", talep, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Müşteri Seçiniz"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Empty(erp.Talepler);
+            }
+        }
+
         /// <summary>
         /// Note entry slips (type 11) from "Çek Senet Bordroları": the account picked from its box,
         /// a note typed on the line; each slip stores its notes and credits the account.
