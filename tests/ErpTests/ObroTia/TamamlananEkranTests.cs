@@ -455,6 +455,37 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Approved customer requests of two customers, invoiced together, are refused: no invoice is saved for either.</summary>
+        [Fact]
+        public void MusteriTalepleriFarkliCarilerBirlikteFaturalanmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "320.02", Adi = "Diğer Cari", SirketKodu = "001", Aktif = true, DovizTuru = 1 });
+                    erp.SaveChanges();
+                    int malzeme = erp.Malzemeler.Single().MalzemeId;
+                    foreach (var cari in erp.Cariler.ToList())
+                        erp.Talepler.Add(new Talepler { No = "T-" + cari.Kodu, Turu = 5, Tarih = DateTime.Today, SirketKodu = "001", IsteyenCariId = cari.CariId, MalzemeId = malzeme, TalepMiktari = 1m, TalepFiyat = 10m, Onaylandi = true, Kapandi = false });
+                    erp.SaveChanges();
+                }
+                var liste = MenudenAc<ObroTia.ModulTalep.FormMusteriTalepleri>("Müşteri İş Talepleri");
+                var gorunum = Alan<GridView>(liste, "gridViewliste");
+                Assert.Equal(2, gorunum.DataRowCount);
+                gorunum.SelectRow(0);
+                gorunum.SelectRow(1);
+                Cagir(liste, "faturalaToolStripMenuItem_Click", liste, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("farklı carilere"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Empty(erp.Belgeler);
+                    Assert.All(erp.Talepler.ToList(), t => Assert.Null(t.FaturaId));
+                }
+            }
+        }
+
         /// <summary>
         /// Note entry slips (type 11) from "Çek Senet Bordroları": the account picked from its box,
         /// a note typed on the line; each slip stores its notes and credits the account.
