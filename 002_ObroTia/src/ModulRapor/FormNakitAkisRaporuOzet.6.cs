@@ -118,8 +118,6 @@ namespace ObroTia.ModulRapor
             {
                 Double tutar2 = 0;
 
-                if (Convert.ToInt32(e.CellValue) > 30) e.Appearance.BackColor = System.Drawing.Color.FromArgb(60, System.Drawing.Color.Green);
-
                 try
                 {
                     tutar2 = Convert.ToDouble(View.GetRowCellValue(e.RowHandle, View.Columns["GunlukFark"]));
@@ -134,7 +132,7 @@ namespace ObroTia.ModulRapor
                     e.DisplayText = "Negatif " + tutar2.ToString("N1");
                 }
 
-                e.Appearance.BackColor = System.Drawing.Color.FromArgb(60, tutar2 > 0 ? System.Drawing.Color.LightGreen : System.Drawing.Color.LightSalmon);
+                e.Appearance.BackColor = System.Drawing.Color.FromArgb(60, Convert.ToInt32(e.CellValue) > 30 ? System.Drawing.Color.Green : tutar2 > 0 ? System.Drawing.Color.LightGreen : System.Drawing.Color.LightSalmon);
                 e.DefaultDraw();
                 Image gunluk1 = ımageCollection1.Images[2];
                 Image gunluk2 = ımageCollection1.Images[1];

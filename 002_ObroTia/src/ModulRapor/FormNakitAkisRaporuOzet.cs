@@ -167,20 +167,17 @@ namespace ObroTia.ModulRapor
                 {
 
                     e.Cache.DrawImage(img, e.Bounds.Location);
-                    e.Appearance.BackColor = Color.FromArgb(60, Color.LightGreen);
                 }
                 else
                 {
 
                     e.Cache.DrawImage(img2, e.Bounds.Location);
-                    e.Appearance.BackColor = Color.FromArgb(60, Color.LightSalmon);
                 }
             }
 
             if (e.Column.FieldName == "GunlukFark")
             {
 
-                if (Convert.ToInt32(e.CellValue) > 30) e.Appearance.BackColor = Color.FromArgb(60, Color.Green);
                 double BakiyeSonu = 0;
                 try
                 {
@@ -197,7 +194,7 @@ namespace ObroTia.ModulRapor
                 }
 
 
-                e.Appearance.BackColor = BakiyeSonu > 0 ? Color.FromArgb(60, Color.LightGreen) : Color.FromArgb(60, Color.LightSalmon);
+                e.Appearance.BackColor = Convert.ToInt32(e.CellValue) > 30 ? Color.FromArgb(60, Color.Green) : BakiyeSonu > 0 ? Color.FromArgb(60, Color.LightGreen) : Color.FromArgb(60, Color.LightSalmon);
                 e.DefaultDraw();
 
                 Image img = ımageCollection1.Images[2];
@@ -207,13 +204,11 @@ namespace ObroTia.ModulRapor
                 {
 
                     e.Cache.DrawImage(img, e.Bounds.Location);
-                    e.Appearance.BackColor = Color.FromArgb(60, Color.LightGreen);
                 }
                 else
                 {
 
                     e.Cache.DrawImage(img2, e.Bounds.Location);
-                    e.Appearance.BackColor = Color.FromArgb(60, Color.LightSalmon);
                 }
             }
         }
