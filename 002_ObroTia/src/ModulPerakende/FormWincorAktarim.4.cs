@@ -183,7 +183,10 @@ namespace ObroTia.ModulPerakende
                             CariHareketFisleri carifisi = new CariHareketFisleri();
                             CariHareketleri hareket;
 
-                            if (!db.VisaPoslar.Any(vp => vp.Kodu == kasa.KrediKartiKodu))
+                            // Card takings need a VisaPoslar entry whose Kodu matches the till's
+                            // KrediKartiKodu. Without one, the row is skipped before its voucher is saved.
+                            VisaPoslar pos = db.VisaPoslar.Where(vp => vp.Kodu == kasa.KrediKartiKodu).FirstOrDefault();
+                            if (pos == null)
                             {
                                 FormMesaj.ShowBox((i + 1).ToString() + " Nolu Satıdaki Pos Kodu Hatalıydı Kayıt Yapılmadı.!", "Pos Seçimi Hatalı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                                 continue;
@@ -285,9 +288,6 @@ namespace ObroTia.ModulPerakende
                             {
                                 hareket.GirisCikisKodu = (short)Erp.GirisCikisKodlari.Nötr;
                             }
-                            // Card takings need a VisaPoslar entry whose Kodu matches the till's
-                            // KrediKartiKodu. Without one, the row is skipped before its voucher is saved.
-                            VisaPoslar pos = db.VisaPoslar.Where(vp => vp.Kodu == kasa.KrediKartiKodu).FirstOrDefault();
                             if (pos != null)
                             {
                                 hareket.PosId = pos.PosId;
@@ -334,13 +334,6 @@ namespace ObroTia.ModulPerakende
                                 bhrkt.Tutar = hareket.Tutar;
                                 bhrkt.VisaPosId = pos.PosId;
                                 db.BankaHareketleri.Add(bhrkt);
-                            }
-                            else
-                            {
-                                // Rows without a POS entry are skipped above, before their
-                                // voucher is saved, so this branch is not reached for them.
-                                string mes = FormMesaj.ShowBox((i + 1).ToString() + " Nolu Satıdaki Pos Kodu Hatalıydı Kayıt Yapılmadı.!", "Pos Seçimi Hatalı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
-                                return;
                             }
                             // The account movement and the bank movement are written by the same
                             // SaveChanges call.
