@@ -160,37 +160,18 @@ namespace ObroTia.ModulSatisVeAlim
                 // for a customer without e-invoice. This includes cariId 0, which is what an empty
                 // or unconvertible lookup value leaves.
                 ErpEntityLibrary.Cari cari = db.Cariler.Where(c => c.CariId == cariId).FirstOrDefault();
-                if (cari != null)
+                // Numbering works as follows. An e-invoice customer draws from the Efatura
+                // series 1. Otherwise an e-archive company draws from the Efatura series 2.
+                // Otherwise the paper FaturaIrsaliye series belgeTuru is used. In the first
+                // two cases a hidden document gets no number and faturaNo stays empty, while a
+                // paper invoice is numbered whether hidden or not. Each number is read first
+                // and then advanced.
+                if (cari != null && cari.Efatura == true)
                 {
-                    // Numbering works as follows. An e-invoice customer draws from the Efatura
-                    // series 1. Otherwise an e-archive company draws from the Efatura series 2.
-                    // Otherwise the paper FaturaIrsaliye series belgeTuru is used. In the first
-                    // two cases a hidden document gets no number and faturaNo stays empty, while a
-                    // paper invoice is numbered whether hidden or not. Each number is read first
-                    // and then advanced.
-                    if (cari.Efatura == true)
+                    if (gizliBelge == false)
                     {
-                        if (gizliBelge == false)
-                        {
-                            faturaNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 1);
-                            Erp.YeniKayitNumaraArtir(Erp.Modul.Efatura, 1);
-                        }
-                    }
-                    else
-                    {
-                        if (FormMenu.AktifSirket.EarsivKullanicisi == true)
-                        {
-                            if (gizliBelge == false)
-                            {
-                                faturaNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 2);
-                                Erp.YeniKayitNumaraArtir(Erp.Modul.Efatura, 2);
-                            }
-                        }
-                        else
-                        {
-                            faturaNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.FaturaIrsaliye, belgeTuru);
-                            Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, belgeTuru);
-                        }
+                        faturaNo = Erp.YeniKayitNumarasiGetir(Erp.Modul.Efatura, 1);
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.Efatura, 1);
                     }
                 }
                 else
