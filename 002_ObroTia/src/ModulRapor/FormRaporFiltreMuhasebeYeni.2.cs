@@ -91,17 +91,9 @@ namespace ObroTia.ModulRapor
             // while this result is still being read.
             foreach (var kalem in belgelerDt.ToList())
             {
-                string miktarim = "";
-                try
-                {
-                    // N0 rounds to whole units, so 1234.5 becomes "1,235" in an en-US culture,
-                    // followed by the unit.
-                    miktarim = (kalem.AnaKalemMiktari ?? 0).ToString("N0") + " " + kalem.AnaKalemMalzemeBirim;
-                }
-                catch
-                {
-                    miktarim = kalem.AnaKalemMiktari.Value.ToString("N0");
-                }
+                // N0 rounds to whole units, so 1234.5 becomes "1,235" in an en-US culture,
+                // followed by the unit.
+                string miktarim = (kalem.AnaKalemMiktari ?? 0).ToString("N0") + " " + kalem.AnaKalemMalzemeBirim;
 
                 decimal matrah1 = 0; decimal kdv1 = 0;
                 decimal matrah8 = 0; decimal kdv8 = 0;
