@@ -77,9 +77,9 @@ namespace ObroTia.ModulRapor
                     listelenecekturler = new int[3] { 0, 2, 3 };
                 }
 
-                // The query runs once and is kept as a list, so every ToList below copies it. Product
-                // rows are matched to it by position from row 5 onward, so each copy keeps the
-                // products in the same order and count.
+                // The query runs once and is kept as a list. Product rows are matched to it by
+                // position from row 5 onward, so every pass below sees the products in the same
+                // order and count.
                 var malzemler = (from malzeme in erp.Malzemeler
                                  from hareket in erp.BelgeDetaylari.Where(har => har.MalzemeId == malzeme.MalzemeId
                                                                           && har.SirketKodu == FormMenu.SirketNo
@@ -170,7 +170,7 @@ namespace ObroTia.ModulRapor
                 dt.Rows.Add("");
                 dt.Rows.Add("Malzeme Adı");
                 
-                foreach (var item in malzemler.ToList())
+                foreach (var item in malzemler)
                 {
                     string bakiye1 = "";
                     try
@@ -243,7 +243,7 @@ namespace ObroTia.ModulRapor
                     int satır = 5;
                     decimal Sumhurda = 0;
                     decimal sumhurdaeksik = 0;
-                    foreach (var malzeme in malzemler.ToList())
+                    foreach (var malzeme in malzemler)
                     {
                         // Lines whose shipment was cancelled are left out of the ordered quantity.
                         var sipdetlari = erp.SiparisDetaylari.Where(d => d.SiparisId == siparis.SiparisId && d.MalzemeId == malzeme.MalzemeId)
@@ -391,7 +391,7 @@ namespace ObroTia.ModulRapor
                 dt.Columns.Add("Sevk Sonu Stok");
 
                 int S = 5;
-                foreach (var item in malzemler.ToList())
+                foreach (var item in malzemler)
                 {
                     decimal önceyeyazılanlar = 0;
                     // Covers every odd column from 3 to the end. That includes this new column,
