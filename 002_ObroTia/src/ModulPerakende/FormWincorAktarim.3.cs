@@ -353,7 +353,7 @@ namespace ObroTia.ModulPerakende
             STR += Kutuphanem.stringislem.Sagdan("                    " + Math.Round(brmcarpan2, 3).ToString("F3").Replace(",", "."), 8) + ",\"";
             STR += Kutuphanem.stringislem.Soldan("                    ", 8) + "\",\"";
             STR += Kutuphanem.stringislem.Soldan("                    ", 4) + "\",";
-            STR += Kutuphanem.stringislem.Sagdan("                    " + Math.Round(brmcarpan3, 3).ToString("N3").Replace(",", "."), 8) + ",";
+            STR += Kutuphanem.stringislem.Sagdan("                    " + Math.Round(brmcarpan3, 3).ToString("F3").Replace(",", "."), 8) + ",";
             STR += Kutuphanem.stringislem.Sagdan("                0.00", 10) + ",";
             STR += Kutuphanem.stringislem.Sagdan("                0.00", 10) + ",";
             STR += Kutuphanem.stringislem.Sagdan("                0.00", 10) + ",";
