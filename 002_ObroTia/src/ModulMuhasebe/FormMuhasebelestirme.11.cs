@@ -19,7 +19,7 @@ namespace ObroTia.ModulMuhasebe
             var baslangic = dateEdit1.DateTime.Date;
             // Extends the end date to the last second of that day, so slips stamped during the
             // selected end day, such as at 18:30, fall inside the range.
-            var bitis = dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
+            var bitis = BitisTarihi();
             using (var erp = new Erp_EntitiyEntities())
             {
                 // The join keeps only slips whose department exists for the same company. Durumu 0

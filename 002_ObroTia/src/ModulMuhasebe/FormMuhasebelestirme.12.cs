@@ -16,7 +16,7 @@ namespace ObroTia.ModulMuhasebe
                 DateTime baslangic = dateEdit1.DateTime.Date;
                 // Inclusive upper bound pushed late into the end day, so vouchers stamped during
                 // that day stay in range.
-                DateTime bitis = dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
+                DateTime bitis = BitisTarihi();
                 // The where clause on department fields makes this an inner join, so vouchers with
                 // no matching department row are dropped. Null posted or hidden flags count as not
                 // set, and only status 0 (valid) is taken.

@@ -30,7 +30,7 @@ namespace ObroTia.ModulMuhasebe
                 DateTime baslangic = dateEdit1.DateTime.Date;
                 // Both bounds drop the pickers' time part; the end is moved into the last second
                 // of the chosen day.
-                DateTime bitis = dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
+                DateTime bitis = BitisTarihi();
 
                 // The department filter in Where turns this into an inner join: slips without a
                 // matching department are skipped. `!= true` also keeps slips whose flags are

@@ -18,8 +18,7 @@ namespace ObroTia.ModulMuhasebe
             {
                 var baslangic = dateEdit1.DateTime.Date;
                 // For a chosen day, the end bound is that day at 23:59:59.999.
-                var bitis = dateEdit2.DateTime.Date
-                            .AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
+                var bitis = BitisTarihi();
                 // Records with no matching asset are dropped, and Muhasebelesti null or false both
                 // count as unposted.
                 var query = context.DemirbasAmortisman

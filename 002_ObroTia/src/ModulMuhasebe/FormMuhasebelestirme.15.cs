@@ -24,7 +24,7 @@ namespace ObroTia.ModulMuhasebe
     {
         private void DekontMuhasebelestir()
         {
-            DateTime bitis = dateEdit2.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
+            DateTime bitis = BitisTarihi();
             using (Erp_EntitiyEntities ent = new Erp_EntitiyEntities())
             {
                 // Finds vouchers of the current company that are valid (Durumu 0), not yet posted
