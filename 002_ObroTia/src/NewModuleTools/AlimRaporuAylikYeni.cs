@@ -42,22 +42,16 @@ namespace ObroTia.NewModuleTools
             CheckForIllegalCrossThreadCalls = false;
             // Set a day back so the first DoWork passes the 30-minute check and reports at once.
             sonraporlama = DateTime.Now.AddDays(-1);
-            try
+            HandleCreated += (s, e) =>
             {
-                HandleCreated += (s, e) =>
+                try
                 {
-                    try
-                    {
-                        backgroundWorker1.RunWorkerAsync();
-                    }
-                    catch
-                    {
-                    }
-                };
-            }
-            catch
-            {
-            }
+                    backgroundWorker1.RunWorkerAsync();
+                }
+                catch
+                {
+                }
+            };
         }
 
         private XYDiagram SimilarHousesDiagram => (XYDiagram)ccAylikCirolar.Diagram;
