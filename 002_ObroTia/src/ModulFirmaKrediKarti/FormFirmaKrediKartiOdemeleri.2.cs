@@ -413,7 +413,7 @@ namespace ObroTia.ModulFirmaKrediKarti
                     }
 
                 }
-                catch { }
+                catch { messageboxlarım.hata_mesaj("Ödeme Kaydedilemedi.", "Hata Oluştu!"); }
 
             }
 
