@@ -471,10 +471,9 @@ namespace ObroTia.ModulUrunAgaci
         {
             using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
             {
-                // An Aktif tree is preferred; otherwise the tree with this id is used, so its
-                // operation rows still carry its name.
-                var agac = erp.UrunAgaclari.FirstOrDefault(m => m.Id == Id && m.Aktif == true)
-                    ?? erp.UrunAgaclari.FirstOrDefault(m => m.Id == Id);
+                // The tree with this id is used whether or not it is Aktif, so its operation
+                // rows still carry its name.
+                var agac = erp.UrunAgaclari.FirstOrDefault(m => m.Id == Id);
 
                 // Rows without a positive operation id are skipped.
                 var satirroplar = erp.UrunAgacOperasyonlari.Where(m => m.Agacıd == Id && m.OperasyonId > 0)
