@@ -195,6 +195,8 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                 // documents and material rows below copy that id.
                 if (gelenid <= 0)
                 {
+                    db.Uretimler.Add(uretim);
+                    db.SaveChanges();
                     // The sequence counter is advanced only when the entered number equals the
                     // proposed next number. A number typed by hand therefore does not consume a
                     // value from the sequence.
@@ -202,8 +204,6 @@ namespace ObroTia.ModulUretim.BilesenUretimi
                     {
                         Erp.YeniKayitNumaraArtir(Erp.Modul.Uretim, Convert.ToInt16(3));
                     }
-                    db.Uretimler.Add(uretim);
-                    db.SaveChanges();
                 }
                 // When editing, the earlier consumption (25), receipt (26) and scrap (27)
                 // documents, their detail rows and the material rows are deleted. The whole set is
