@@ -549,10 +549,10 @@ namespace ObroTia.ModulKooperatif
             {
                 try
                 {
-                    // The focused handle is used as a list index. That only holds because sorting
-                    // is disabled on this view. Negative handles, such as the new-item row, are
-                    // excluded by the check above.
-                    peryotlar.RemoveAt(gridViewBakimperyotlari.FocusedRowHandle);
+                    // The data source index of the focused row is used as the list index, since the
+                    // grid's data source is a copy of peryotlar in list order. Negative handles, such
+                    // as the new-item row, are excluded by the check above.
+                    peryotlar.RemoveAt(gridViewBakimperyotlari.GetDataSourceRowIndex(gridViewBakimperyotlari.FocusedRowHandle));
                     PeryotlariListele();
                 }
                 catch { }
