@@ -498,12 +498,6 @@ namespace ObroTia.ModulKooperatif
                         }
                         db.BankaHareketleri.Add(BankaHarkati);
                     }
-                    else
-                    {
-                        FormMesaj.ShowBox("Pos Kodu Hatalıydı Kayıt Yapılmadı.!",
-                            "Pos Seçimi Hatalı!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
-                        return;
-                    }
                 }
                 if (kasafis.OdemeSekliTuru == 3)
                 {
