@@ -422,7 +422,6 @@ namespace ObroTia.ModulKantar
                 belge.Net = belge.Brut;
                 belge.Masraf = 0;
 
-                belge.KdvOran = (IrsaliyeTuru == 13 || IrsaliyeTuru == 17 || IrsaliyeTuru == 18) ? (decimal)mal.Kdv : mal.AlisKdv;
                 try
                 {
                     // For example, a net of 1,000 at rate 18 gives VAT of 180 and a total of
