@@ -89,9 +89,10 @@ namespace ObroTia.ModulKantar
         }
 
         /// <summary>
-        /// Each tick resets the four indicator labels to a grey "0", builds a serial port for the
-        /// selected scale, and opens it on a background thread. Kapatiliyor stops this once a save
-        /// has begun. A missing scale selection throws, and the outer catch swallows it.
+        /// Each tick resets the four indicator labels to a grey "0" and, unless a port is already
+        /// open, builds a serial port for the selected scale and opens it on a background thread.
+        /// Kapatiliyor stops this once a save has begun. A missing scale selection throws, and the
+        /// outer catch swallows it.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -136,8 +137,13 @@ namespace ObroTia.ModulKantar
                             }
                             catch { }
                             
-                            try { if (port != null) { port.DataReceived -= Port_DataReceived; if (port.IsOpen) { port.Close(); } port.Dispose(); } } catch { }
-                             port = new SerialPort(kantar.ComPort, kantar.Baundrate, Parity.None, 8, StopBits.One);
+                            // An open port is kept and goes on reading. Only a missing or closed one is
+                            // released and replaced, so no open port is ever left behind.
+                            if (port == null || !port.IsOpen)
+                            {
+                                try { if (port != null) { port.DataReceived -= Port_DataReceived; port.Dispose(); } } catch { }
+                                port = new SerialPort(kantar.ComPort, kantar.Baundrate, Parity.None, 8, StopBits.One);
+                            }
                             if (InternetSorgu.InternetVarMi())
                             {
 
