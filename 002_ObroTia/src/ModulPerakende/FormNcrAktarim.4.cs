@@ -25,7 +25,8 @@ namespace ObroTia.ModulPerakende
         if (aktifkasa != null)
         {
             // This finds the grid row whose HAREKET text equals the listed transaction. Its cells
-            // provide the date, the key parts, the total and the status column.
+            // provide the date, the key parts, the total and the status column. A sale with no
+            // such row, for example one filtered out of the grid, is skipped.
             for(int i=0; i < faturaliHareketListesi.Count; i++)
             {
                 int gridSatirNo = -1;
@@ -36,6 +37,10 @@ namespace ObroTia.ModulPerakende
                         gridSatirNo = j;
                         break;
                     }
+                }
+                if (gridSatirNo == -1)
+                {
+                    continue;
                 }
 
                 // This holds the TARIH cell text, which Convert.ToDateTime parses with the current
