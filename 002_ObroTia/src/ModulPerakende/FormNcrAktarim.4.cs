@@ -190,6 +190,14 @@ namespace ObroTia.ModulPerakende
 
                         }
 
+                        decimal fisGenelToplam = 0;
+                        decimal kdvtoplam = 0;
+                        foreach (FisKalemi kalm in kalemler)
+
+                        {
+                            fisGenelToplam += kalm.GenelTutar;
+                            kdvtoplam += (kalm.GenelTutar / (1 + kalm.KdvOrani / 100) / 100 * kalm.KdvOrani);
+                        }
                         decimal benGenelToplam = 0;
                         try
                         {
@@ -199,15 +207,7 @@ namespace ObroTia.ModulPerakende
                         }
                         catch
                         {
-                            benGenelToplam = kalemler.Sum(k => k.GenelTutar);
-                        }
-                        decimal fisGenelToplam = 0;
-                        decimal kdvtoplam = 0;
-                        foreach (FisKalemi kalm in kalemler)
-
-                        {
-                            fisGenelToplam += kalm.GenelTutar;
-                            kdvtoplam += (kalm.GenelTutar / (1 + kalm.KdvOrani / 100) / 100 * kalm.KdvOrani);
+                            benGenelToplam = fisGenelToplam;
                         }
 
 
