@@ -83,13 +83,6 @@ namespace ObroTia.ModulMuhasebe
                         return;
                     }
 
-                    // The counter is advanced only when the number still equals the proposed next
-                    // number. A number typed by hand leaves the counter unchanged.
-                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Muhasebe, gelenbelgeturu ))
-                    {
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Muhasebe, gelenbelgeturu);
-                    }
-
 
                     fis.Kaydeden = FormMenu.AktifKullanici.AdiSoyadi;
                     fis.KayitTarihi = DateTime.Now;
@@ -323,6 +316,13 @@ namespace ObroTia.ModulMuhasebe
 
                 if (gelenid <= 0)
                 {
+                    // The counter is advanced only after every check above has passed, and only
+                    // when the number still equals the proposed next number. A number typed by
+                    // hand leaves the counter unchanged.
+                    if (textEditFisno.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Muhasebe, gelenbelgeturu ))
+                    {
+                        Erp.YeniKayitNumaraArtir(Erp.Modul.Muhasebe, gelenbelgeturu);
+                    }
                     db.MuhasebeFisleri.Add(fis);
                     db.SaveChanges();
                 }
