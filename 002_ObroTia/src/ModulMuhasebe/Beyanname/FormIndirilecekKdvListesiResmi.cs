@@ -140,31 +140,23 @@ namespace ObroTia.ModulMuhasebe.Beyanname
                 int sira = 1;
                 foreach (var belge in data.ToList())
                 {
-                    decimal KdvTutar = 0;
                     decimal NetTutar = 0;
                     decimal yazilacakKdv = 0;
 
-					try { KdvTutar = (decimal)belge.Kdv; } catch { }
-					// When TevfikatTutar is positive, belge.Kdv already includes it, so it is
-					// counted twice here. For example, Kdv 100 and withholding 20 give 120 from
-					// the query and 140 here. If TevfikatTutar is null the cast throws and
-					// KdvTutar keeps the query value.
-					try { KdvTutar = KdvTutar + (decimal)belge.TevfikatTutar; } catch { }
+					// belge.Kdv from the query already includes a positive withholding, and it is the
+					// VAT deducted here. For example, a document VAT of 100 with withholding 20 gives
+					// 120.
+					try { yazilacakKdv = (decimal)belge.Kdv; } catch { }
 
 					//kanunen kabul edilmeyenler indirilecekten çıkarılacak
 					var kanunenkabulEdilmeyenler = KanunenKabulEdilmeyenGetir(belge.BelgeId);
-					yazilacakKdv = KdvTutar - (decimal)(belge.TevfikatTutar ?? 0);
-					try
-                    {
-						if (kanunenkabulEdilmeyenler != null)
-						{
-							// The VAT not accepted by law is taken out as well. With the numbers
-							// above and 5 not accepted, this gives 140 - 20 - 5 = 115.
-							yazilacakKdv = yazilacakKdv - kanunenkabulEdilmeyenler.KdvTutar;
+					if (kanunenkabulEdilmeyenler != null)
+					{
+						// The VAT not accepted by law is taken out. With the numbers above and 5
+						// not accepted, this gives 120 - 5 = 115.
+						yazilacakKdv = yazilacakKdv - kanunenkabulEdilmeyenler.KdvTutar;
 
-						}
 					}
-                    catch { }
                     NetTutar = (decimal)belge.Net;
 
 					try
