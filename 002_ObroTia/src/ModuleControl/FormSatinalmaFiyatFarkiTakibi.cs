@@ -681,6 +681,12 @@ namespace ObroTia.ModuleControl
                     decimal aktiffiyat = 0;
                     try
                     {
+                        // If the invoice already has a header and the "check again" box is
+                        // unticked, its lines are skipped before any price is looked up.
+                        if (!checkEditKontrolEdilenlerYineKontrolEd.Checked && entity.FiyatFarklari.Any(fisim => fisim.FaturaId == faturaid && fisim.SirketKodu == FormMenu.SirketNo))
+                        {
+                            continue;
+                        }
                         // The invoice's own unit net price, e.g. net 1200 over quantity 10 gives
                         // 120. A zero quantity gives an infinite or NaN double, and the decimal
                         // cast then throws, so the catch at the end of this try skips the line
@@ -855,14 +861,9 @@ namespace ObroTia.ModuleControl
                             // All buckets are zero only before the first counted line of the
                             // current invoice. At that point the stored details of this FaturaId
                             // are marked for deletion, so a recalculation replaces them instead of
-                            // adding duplicates. If the invoice already has a header and the
-                            // "check again" box is unticked, the line is skipped instead.
+                            // adding duplicates.
                             if ((FarkTutariOran0 + FarkTutariOran1 + FarkTutariOran8 + FarkTutariOran18) == 0)
                             {
-                                if (!checkEditKontrolEdilenlerYineKontrolEd.Checked && entity.FiyatFarklari.Any(fisim => fisim.FaturaId == faturaid && fisim.SirketKodu == FormMenu.SirketNo))
-                                {
-                                    continue;
-                                }
                                 var silinecekdetfarkfarkyenidenhesap = entity.FiyatFarklariDetaylari.Where(det => det.FaturaId == faturaid);
                                 foreach (ErpEntityLibrary.FiyatFarklariDetaylari detsil in silinecekdetfarkfarkyenidenhesap.ToList())
                                 {
