@@ -18,16 +18,33 @@ namespace ErpTests
             return d.FullName;
         }
 
+        /// <summary>The empty database the schema makes, built once a run (in one transaction) and copied for each test.</summary>
+        static string sablon;
+
         public static string Yeni()
         {
             string klasor = Path.Combine(Path.GetTempPath(), "erptest-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(klasor);
-            string sema = File.ReadAllText(Path.Combine(Klasor("ErpSuite.sln"), "001_ErpEntityLibrary", "Schema", "ErpEntity.sql"));
-            using (var baglanti = new SQLiteConnection("Data Source=" + Path.Combine(klasor, "erp.db")))
+            if (sablon == null)
             {
-                baglanti.Open();
-                using (var komut = new SQLiteCommand(sema, baglanti)) komut.ExecuteNonQuery();
+                string dosya = Path.Combine(Path.GetTempPath(), "erptest-sema-" + Guid.NewGuid().ToString("N") + ".db");
+                string sema = File.ReadAllText(Path.Combine(Klasor("ErpSuite.sln"), "001_ErpEntityLibrary", "Schema", "ErpEntity.sql"));
+                using (var baglanti = new SQLiteConnection("Data Source=" + dosya))
+                {
+                    baglanti.Open();
+                    using (var islem = baglanti.BeginTransaction())
+                    using (var komut = new SQLiteCommand(sema, baglanti, islem))
+                    {
+                        komut.ExecuteNonQuery();
+                        islem.Commit();
+                    }
+                }
+                EventHandler sil = (s, e) => File.Delete(dosya);
+                AppDomain.CurrentDomain.ProcessExit += sil;
+                AppDomain.CurrentDomain.DomainUnload += sil;
+                sablon = dosya;
             }
+            File.Copy(sablon, Path.Combine(klasor, "erp.db"));
             AppDomain.CurrentDomain.SetData("DataDirectory", klasor + Path.DirectorySeparatorChar);
             return klasor;
         }
