@@ -515,6 +515,9 @@ namespace ObroTia.ModuleControl
             decimal FarkTutariOran18 = 0;
             using (Erp_EntitiyEntities entity = new Erp_EntitiyEntities())
             {
+                // The invoices that already have a header, read once. Lines arrive sorted by
+                // BelgeId, so a header written during this run belongs to an invoice already passed.
+                var baslikliFaturalar = new HashSet<int?>(entity.FiyatFarklari.Where(fisim => fisim.SirketKodu == FormMenu.SirketNo).Select(fisim => fisim.FaturaId));
                 for (int i = 0; i < tableservisfisleri.Rows.Count; i++)
                 {
                     // Lines arrive sorted by BelgeId, so all lines of one invoice are contiguous.
@@ -683,7 +686,7 @@ namespace ObroTia.ModuleControl
                     {
                         // If the invoice already has a header and the "check again" box is
                         // unticked, its lines are skipped before any price is looked up.
-                        if (!checkEditKontrolEdilenlerYineKontrolEd.Checked && entity.FiyatFarklari.Any(fisim => fisim.FaturaId == faturaid && fisim.SirketKodu == FormMenu.SirketNo))
+                        if (!checkEditKontrolEdilenlerYineKontrolEd.Checked && baslikliFaturalar.Contains(faturaid))
                         {
                             continue;
                         }
