@@ -22,7 +22,7 @@ namespace ObroTia.NewModuleTools
                     item.Text = ErpDil.Cevir(item.Text);
                     foreach (Control item1 in item.Controls)
                     {
-                        if (item1 is DevExpress.XtraEditors.LabelControl || item1 is Label || item1 is Button || item1 is DevExpress.XtraEditors.SimpleButton || item is DevExpress.XtraEditors.GroupControl)
+                        if (item1 is DevExpress.XtraEditors.LabelControl || item1 is Label || item1 is Button || item1 is DevExpress.XtraEditors.SimpleButton || item1 is DevExpress.XtraEditors.GroupControl)
                         { item1.Text = ErpDil.Cevir(item1.Text); }
 
 
@@ -44,7 +44,7 @@ namespace ObroTia.NewModuleTools
                     item.Text = ErpDil.Cevir(item.Text);
                     foreach (Control item1 in item.Controls)
                     {
-                        if (item1 is DevExpress.XtraEditors.LabelControl || item1 is Label || item1 is Button || item1 is DevExpress.XtraEditors.SimpleButton || item is DevExpress.XtraEditors.GroupControl)
+                        if (item1 is DevExpress.XtraEditors.LabelControl || item1 is Label || item1 is Button || item1 is DevExpress.XtraEditors.SimpleButton || item1 is DevExpress.XtraEditors.GroupControl)
                         { item1.Text = ErpDil.Cevir(item1.Text); }
 
 
@@ -100,23 +100,23 @@ namespace ObroTia.NewModuleTools
     {
         DateTime baslamatarihi=DateTime.Today.Date;
         // This one-day range is used for index 0 and for any index that matches no branch below.
-        DateTime bitistarihi = DateTime.Today.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+        DateTime bitistarihi = DateTime.Today.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
         // These indexes follow the item order added in the constructor: 0 today, 1 week, 2 month,
         // 3 quarter, 4 all time. Reordering the items changes which range each choice queries.
         if (comboBoxEditZaman.SelectedIndex == 1)
         {
             baslamatarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_haftabasi_ptesi_tarihi((DateTime.Today.Date));
-            bitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+            bitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
         }
         else if (comboBoxEditZaman.SelectedIndex == 2)
         {
             baslamatarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi((DateTime.Today.Date));
-            bitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+            bitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
         }
         else if (comboBoxEditZaman.SelectedIndex == 3)
         {
             baslamatarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bas_tarihi((DateTime.Today.Date));
-            bitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+            bitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
         }
         else
              if (comboBoxEditZaman.SelectedIndex == 4)
@@ -286,7 +286,8 @@ namespace ObroTia.NewModuleTools
         this.Invoke((EmptyDelegate)(() =>
         {
             labelComponentTahsilat.Text = TahsilatToplami.ToString("N0");
-            arcScaleComponentTahsilat.Value = (float)TahsilatToplami / Convert.ToInt32(comboBoxEditBuyukluk.Text);
+            try { arcScaleComponentTahsilat.Value = (float)TahsilatToplami / Convert.ToInt32(comboBoxEditBuyukluk.Text); }
+            catch { arcScaleComponentTahsilat.Value = (float)TahsilatToplami / 1000; }
         }));
         #endregion
 
@@ -344,7 +345,8 @@ namespace ObroTia.NewModuleTools
         this.Invoke((EmptyDelegate)(() =>
         {
             labelComponentOdeme.Text = Odeme.ToString("N0");
-            arcScaleComponentOdeme.Value = (float)Odeme / Convert.ToInt32(comboBoxEditBuyukluk.Text);
+            try { arcScaleComponentOdeme.Value = (float)Odeme / Convert.ToInt32(comboBoxEditBuyukluk.Text); }
+            catch { arcScaleComponentOdeme.Value = (float)Odeme / 1000; }
         }));
         #endregion
 

@@ -135,6 +135,30 @@ namespace ErpTests
             }
         }
 
+        [Fact]
+        public void GostergelerGununSonSaniyesindekiSatisiSayar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Belgeler.Add(new Belgeler { No = "SF1", Turu = 8, Durumu = 0, SirketKodu = "001", BolumKodu = "0", Tarih = DateTime.Today.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(500), Net = 500m });
+                    erp.SaveChanges();
+                }
+                using (var form = new Form())
+                {
+                    var gostergeler = new Gostergeler { Dock = DockStyle.Fill };
+                    form.Controls.Add(gostergeler);
+                    form.Show();
+                    var isci = Alan<System.ComponentModel.BackgroundWorker>(gostergeler, "backgroundWorker1");
+                    Assert.True(Bekle(() => !isci.IsBusy), string.Join(" | ", ortam.Mesajlar));
+                    Assert.Equal("Kdv Hariç: 500", Alan<LabelControl>(gostergeler, "labelControlToplamsatis").Text);
+                }
+            }
+        }
+
         /// <summary>A double-click on the row's item, where the view shows it.</summary>
         static void CiftTikla(WinExplorerView gorunum, int satir)
         {
