@@ -96,27 +96,27 @@ namespace ObroTia.NewModuleTools
         void KonsolRaporla()
         {
             var ilktarih = DateTime.Today.Date;
-            // Default range is today, from 00:00 to 23:59:59.098. Index 0, or -1 when nothing is
+            // Default range is today, from 00:00 to 23:59:59.999. Index 0, or -1 when nothing is
             // selected, keeps this range.
-            DateTime ilkSatisTarihi = ilktarih, SonSatisTarihi = DateTime.Today.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+            DateTime ilkSatisTarihi = ilktarih, SonSatisTarihi = DateTime.Today.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
 
             if (comboBoxEditZaman.SelectedIndex == 1)
             {
                 ilkSatisTarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_haftabasi_ptesi_tarihi(DateTime.Today.Date);
                 SonSatisTarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date);
-                SonSatisTarihi = SonSatisTarihi.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                SonSatisTarihi = SonSatisTarihi.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
             }
             if (comboBoxEditZaman.SelectedIndex == 2)
             {
                 ilkSatisTarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Today.Date);
                 SonSatisTarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date);
-                SonSatisTarihi = SonSatisTarihi.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                SonSatisTarihi = SonSatisTarihi.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
             }
             if (comboBoxEditZaman.SelectedIndex == 3)
             {
                 ilkSatisTarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bas_tarihi(DateTime.Today.Date);
                 SonSatisTarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date);
-                SonSatisTarihi = SonSatisTarihi.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                SonSatisTarihi = SonSatisTarihi.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
             }
             // All time is bounded by the helper's values for 2000 and 2050, with no end-of-day
             // extension.
@@ -184,8 +184,10 @@ namespace ObroTia.NewModuleTools
 
             // Sum of the four channels, e.g. bank 400 + cheque 300 + card 200 + cash 100 = 1000.
             decimal TahsilatToplami = Banka + Cek + Kart + Nakit;
-            // This gauge divides by the scale text directly, with no 1000 fallback.
-            EmptyDelegate dd = delegate () { labelComponentTahsilat.Text = TahsilatToplami.ToString("N0"); arcScaleComponentTahsilat.Value = (float)TahsilatToplami / Convert.ToInt32(comboBoxEditBuyukluk.Text); };
+            // Text that is not an integer falls back to 1000, as for the other gauges.
+            float tahsilatoran = 0;
+            try { tahsilatoran = (float)TahsilatToplami / Convert.ToInt32(comboBoxEditBuyukluk.Text); } catch { tahsilatoran = (float)TahsilatToplami / 1000; }
+            EmptyDelegate dd = delegate () { labelComponentTahsilat.Text = TahsilatToplami.ToString("N0"); arcScaleComponentTahsilat.Value = tahsilatoran; };
             this.Invoke(dd);
 
 
