@@ -30,7 +30,7 @@ namespace ObroTia.NewModuleTools
                         ctl.Text = ErpDil.Cevir(ctl.Text);
                         foreach (Control csl in ctl.Controls)
                         {
-                            if (csl is DevExpress.XtraEditors.LabelControl || csl is Label || csl is Button || csl is DevExpress.XtraEditors.SimpleButton || ctl is DevExpress.XtraEditors.GroupControl)
+                            if (csl is DevExpress.XtraEditors.LabelControl || csl is Label || csl is Button || csl is DevExpress.XtraEditors.SimpleButton || csl is DevExpress.XtraEditors.GroupControl)
                             {
                                 csl.Text = ErpDil.Cevir(csl.Text);
                             }
@@ -52,7 +52,7 @@ namespace ObroTia.NewModuleTools
                         ctl.Text = ErpDil.Cevir(ctl.Text);
                         foreach (Control csl in ctl.Controls)
                         {
-                            if (csl is DevExpress.XtraEditors.LabelControl || csl is Label || csl is Button || csl is DevExpress.XtraEditors.SimpleButton || ctl is DevExpress.XtraEditors.GroupControl)
+                            if (csl is DevExpress.XtraEditors.LabelControl || csl is Label || csl is Button || csl is DevExpress.XtraEditors.SimpleButton || csl is DevExpress.XtraEditors.GroupControl)
                             {
                                 csl.Text = ErpDil.Cevir(csl.Text);
                             }
@@ -89,7 +89,6 @@ namespace ObroTia.NewModuleTools
         /// </summary>
         private void UserControlGostergeler_Load(object sender, EventArgs e)
         {
-            Control.CheckForIllegalCrossThreadCalls = false;
             try
             {
                 // RunWorkerAsync throws InvalidOperationException while the worker is already
@@ -110,27 +109,34 @@ namespace ObroTia.NewModuleTools
         /// </summary>
         private void KonsolRaporla()
         {
+            int zamanIndex = -1;
+            string buyukluk = "";
+            this.Invoke(new EmptyDelegate(delegate ()
+            {
+                zamanIndex = comboBoxEditZaman.SelectedIndex;
+                buyukluk = comboBoxEditBuyukluk.Text;
+            }));
             // Index 0 keeps this range, and so does any index not handled below, including -1 when
             // nothing is selected.
             DateTime bugunbastarihi = DateTime.Today.Date;
-            DateTime bugunbitistarihi = DateTime.Today.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+            DateTime bugunbitistarihi = DateTime.Today.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
 
-            if (comboBoxEditZaman.SelectedIndex == 1)
+            if (zamanIndex == 1)
             {
                 bugunbastarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_haftabasi_ptesi_tarihi(DateTime.Today.Date);
-                bugunbitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                bugunbitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
             }
-            else if (comboBoxEditZaman.SelectedIndex == 2)
+            else if (zamanIndex == 2)
             {
                 bugunbastarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Today.Date);
-                bugunbitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                bugunbitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
             }
-            else if (comboBoxEditZaman.SelectedIndex == 3)
+            else if (zamanIndex == 3)
             {
                 bugunbastarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bas_tarihi(DateTime.Today.Date);
-                bugunbitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                bugunbitistarihi = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
             }
-            else if (comboBoxEditZaman.SelectedIndex == 4)
+            else if (zamanIndex == 4)
             {
                 // For "all time", the range runs between the values the helper returns for the
                 // years 2000 and 2050.
@@ -150,7 +156,7 @@ namespace ObroTia.NewModuleTools
             float degersatis = 0;
             try
             {
-                degersatis = (float)toplamsatis / Convert.ToInt32(comboBoxEditBuyukluk.Text);
+                degersatis = (float)toplamsatis / Convert.ToInt32(buyukluk);
             }
             catch (Exception)
             {
@@ -189,7 +195,7 @@ namespace ObroTia.NewModuleTools
             float degersiparis = 0;
             try
             {
-                degersiparis = (float)toplamsiparis / Convert.ToInt32(comboBoxEditBuyukluk.Text);
+                degersiparis = (float)toplamsiparis / Convert.ToInt32(buyukluk);
             }
             catch (Exception)
             {
@@ -221,7 +227,7 @@ namespace ObroTia.NewModuleTools
             float degeralis = 0;
             try
             {
-                degeralis = (float)toplamalis / Convert.ToInt32(comboBoxEditBuyukluk.Text);
+                degeralis = (float)toplamalis / Convert.ToInt32(buyukluk);
             }
             catch (Exception)
             {
