@@ -95,7 +95,7 @@ namespace ObroTia.NewModuleTools
                             // This test checks the parent, not the child. So every direct child of
                             // a GroupControl is translated whatever its type, while children of a
                             // GroupBox or Panel are translated only if they are labels or buttons.
-                            if (item1 is DevExpress.XtraEditors.LabelControl || item1 is Label || item1 is Button || item1 is DevExpress.XtraEditors.SimpleButton || item is DevExpress.XtraEditors.GroupControl)
+                            if (item1 is DevExpress.XtraEditors.LabelControl || item1 is Label || item1 is Button || item1 is DevExpress.XtraEditors.SimpleButton || item1 is DevExpress.XtraEditors.GroupControl)
                             {
                                 item1.Text = ErpDil.Cevir(item1.Text);
                             }
@@ -114,7 +114,7 @@ namespace ObroTia.NewModuleTools
                         item.Text = ErpDil.Cevir(item.Text);
                         foreach (Control item1 in item.Controls)
                         {
-                            if (item1 is DevExpress.XtraEditors.LabelControl || item1 is Label || item1 is Button || item1 is DevExpress.XtraEditors.SimpleButton || item is DevExpress.XtraEditors.GroupControl)
+                            if (item1 is DevExpress.XtraEditors.LabelControl || item1 is Label || item1 is Button || item1 is DevExpress.XtraEditors.SimpleButton || item1 is DevExpress.XtraEditors.GroupControl)
                             { item1.Text = ErpDil.Cevir(item1.Text); }
                         }
                     }
@@ -143,10 +143,6 @@ namespace ObroTia.NewModuleTools
 
         private void UserControlGostergeler_Load(object sender, EventArgs e)
         {
-            // With this check off, the reads of comboBoxEditZaman and comboBoxEditBuyukluk in
-            // KonsolRaporla, which happen outside Invoke, do not raise InvalidOperationException.
-            // Label and gauge writes still go through Invoke.
-            Control.CheckForIllegalCrossThreadCalls = false;
             try
             {
                 // RunWorkerAsync throws InvalidOperationException while the worker is still busy.
@@ -169,29 +165,36 @@ namespace ObroTia.NewModuleTools
         /// </summary>
         private void KonsolRaporla()
         {
+            int zamanIndex = -1;
+            string buyukluk = "";
+            Invoke(new EmptyDelegate(delegate ()
+            {
+                zamanIndex = comboBoxEditZaman.SelectedIndex;
+                buyukluk = comboBoxEditBuyukluk.Text;
+            }));
             DateTime ilktarih = DateTime.Today.Date;
-            // The default range is today only: 00:00:00.000 to 23:59:59.098 of the same day. Any
+            // The default range is today only: 00:00:00.000 to 23:59:59.999 of the same day. Any
             // index not matched below, including 0 and -1, keeps this range.
-            DateTime sontarih = DateTime.Today.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+            DateTime sontarih = DateTime.Today.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
 
             // Indexes 1 to 4 follow the order the constructor adds the items in: week, month,
             // quarter, all time. Reordering those items changes which range each choice gets.
-            if (comboBoxEditZaman.SelectedIndex == 1)
+            if (zamanIndex == 1)
             {
                 ilktarih = Kutuphanem.tarihsaatisle.belirli_tarihin_haftabasi_ptesi_tarihi(DateTime.Today.Date);
-                sontarih = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                sontarih = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
             }
-            else if (comboBoxEditZaman.SelectedIndex == 2)
+            else if (zamanIndex == 2)
             {
                 ilktarih = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Today.Date);
-                sontarih = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                sontarih = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
             }
-            else if (comboBoxEditZaman.SelectedIndex == 3)
+            else if (zamanIndex == 3)
             {
                 ilktarih = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bas_tarihi(DateTime.Today.Date);
-                sontarih = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                sontarih = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999);
             }
-            else if (comboBoxEditZaman.SelectedIndex == 4)
+            else if (zamanIndex == 4)
             {
                 // The all-time range is bounded by years 2000 and 2050, so records dated outside
                 // these bounds are not counted.
@@ -208,7 +211,7 @@ namespace ObroTia.NewModuleTools
             // with a size of 1000 gives 250. Empty or non-numeric text makes Convert.ToInt32
             // throw, and the catch falls back to 1000. A size of "0" parses, and the float
             // division then gives infinity rather than reaching the fallback.
-            try { oransatis = (float)netsatis / Convert.ToInt32(comboBoxEditBuyukluk.Text); }
+            try { oransatis = (float)netsatis / Convert.ToInt32(buyukluk); }
             catch { oransatis = (float)netsatis / 1000; }
 
             // Invoke runs the delegate on the UI thread and waits for it to finish, so the values
@@ -239,7 +242,7 @@ namespace ObroTia.NewModuleTools
             decimal toplamsiparis = Erp.AlinanSipariNetTutarGetir(0, ilktarih, sontarih, null, null, "", "", false);
             decimal toplamsiparisbekleyen = Erp.AlinanSipariNetTutarGetir(0, ilktarih, sontarih, null, null, "", "", true);
             float oransiparis = 0;
-            try { oransiparis = (float)toplamsiparis / Convert.ToInt32(comboBoxEditBuyukluk.Text); }
+            try { oransiparis = (float)toplamsiparis / Convert.ToInt32(buyukluk); }
             catch { oransiparis = (float)toplamsiparis / 1000; }
             Invoke(new EmptyDelegate(delegate ()
             {
@@ -264,7 +267,7 @@ namespace ObroTia.NewModuleTools
             // Same scaling as sales, with a fallback divisor of 1000 when the size text does not
             // parse.
             float oranalim = 0;
-            try { oranalim = (float)netalis / Convert.ToInt32(comboBoxEditBuyukluk.Text); }
+            try { oranalim = (float)netalis / Convert.ToInt32(buyukluk); }
             catch { oranalim = (float)netalis / 1000; }
             Invoke(new EmptyDelegate(delegate ()
             {
@@ -369,7 +372,7 @@ namespace ObroTia.NewModuleTools
             // give 14,000, which shows as 14 on the gauge at size 1000.
             decimal TahsilatToplami = Banka + Cek + Kart + Nakit;
             float orantahsilat = 0;
-            try { orantahsilat = (float)TahsilatToplami / Convert.ToInt32(comboBoxEditBuyukluk.Text); }
+            try { orantahsilat = (float)TahsilatToplami / Convert.ToInt32(buyukluk); }
             catch { orantahsilat = (float)TahsilatToplami / 1000; }
             Invoke(new EmptyDelegate(delegate ()
             {
@@ -463,7 +466,7 @@ namespace ObroTia.NewModuleTools
             // as 0.
             decimal Odeme = OdemeBanka + OdemeCek + OdemeKart + OdemeNakit;
             float oranodeme = 0;
-            try { oranodeme = (float)Odeme / Convert.ToInt32(comboBoxEditBuyukluk.Text); }
+            try { oranodeme = (float)Odeme / Convert.ToInt32(buyukluk); }
             catch { oranodeme = (float)Odeme / 1000; }
             Invoke(new EmptyDelegate(delegate ()
             {
