@@ -156,20 +156,22 @@ namespace ObroTia.NewModuleTools
 
         /// <summary>
         /// Deletes the favourite last pressed, not necessarily SelectedLink. If the Id does not
-        /// parse or no row matches, the exception is swallowed and the list is not rebuilt.
+        /// parse or no row matches, the exception is swallowed and the list is not rebuilt. A failed
+        /// save puts the favourite back and shows the error.
         /// </summary>
         private void silToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (navBarControlSikkullanilanlar.SelectedLink != null)
             {
                 int ıd = 0;
+                SikKullanilanlar sonuc = null;
                 try
                 {
                     ıd = Convert.ToInt32(sonsecilensikkullanilan);
                     using (var erp = new ErpEntityLibrary.Erp_EntitiyEntities())
                     {
 
-                        var sonuc = FormMenu.erpsistem.SikKullanilanlar.Where(s => s.Id == ıd).FirstOrDefault();
+                        sonuc = FormMenu.erpsistem.SikKullanilanlar.Where(s => s.Id == ıd).FirstOrDefault();
                         FormMenu.erpsistem.SikKullanilanlar.Remove(sonuc);
                         FormMenu.erpsistem.SaveChanges();
                         listele();
@@ -177,16 +179,23 @@ namespace ObroTia.NewModuleTools
                 }
                 catch (Exception ex)
                 {
+                    if (sonuc != null && FormMenu.erpsistem.Entry(sonuc).State == System.Data.Entity.EntityState.Deleted)
+                    {
+                        FormMenu.erpsistem.Entry(sonuc).State = System.Data.Entity.EntityState.Unchanged;
+                        XtraMessageBox.Show(ex.Message);
+                    }
                 }
             }
         }
 
         /// <summary>
         /// Removes every favourite of the active user and commits them in one SaveChanges. The bar
-        /// is then rebuilt, leaving only the empty group.
+        /// is then rebuilt, leaving only the empty group. A failed save puts them back and shows the
+        /// error.
         /// </summary>
         private void tümListeyiSilToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            var silinenler = new List<object>();
             try
             {
                 using (var erp = new ErpEntityLibrary.Erp_EntitiyEntities())
@@ -195,6 +204,7 @@ namespace ObroTia.NewModuleTools
                     foreach (var item in sonuc)
                     {
                         FormMenu.erpsistem.SikKullanilanlar.Remove(item);
+                        silinenler.Add(item);
                     }
                     FormMenu.erpsistem.SaveChanges();
                     listele();
@@ -202,7 +212,12 @@ namespace ObroTia.NewModuleTools
             }
             catch (Exception ex)
             {
-
+                foreach (var silinen in silinenler)
+                {
+                    if (FormMenu.erpsistem.Entry(silinen).State == System.Data.Entity.EntityState.Deleted)
+                        FormMenu.erpsistem.Entry(silinen).State = System.Data.Entity.EntityState.Unchanged;
+                }
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
