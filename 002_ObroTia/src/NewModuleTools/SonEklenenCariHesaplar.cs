@@ -35,9 +35,6 @@ namespace ObroTia.NewModuleTools
         public SonEklenenCariHesaplar()
         {
             InitializeComponent();
-            // DoWork sets the progress bar from the worker thread. Turning off the cross-thread
-            // check stops that from throwing.
-            CheckForIllegalCrossThreadCalls = false;
         }
 
         /// <summary>
@@ -84,7 +81,7 @@ namespace ObroTia.NewModuleTools
             // failing Raporla still resets the wait.
             if (sonraporlama < DateTime.Now.AddMinutes(-30))
             {
-                marqueeProgressBarControl1.Properties.Stopped = false;
+                this.Invoke(new EmptyDelegate(() => { marqueeProgressBarControl1.Properties.Stopped = false; }));
                 sonraporlama = DateTime.Now;
                 Raporla();
             }
