@@ -43,8 +43,8 @@ namespace ObroTia.NewModuleTools
         public SonYapilanOdemeTahsilatlar()
         {
             InitializeComponent();
-            // DoWork sets the progress bar from the worker thread. Turning off the cross-thread
-            // check stops that from throwing.
+            // DoWork sets the progress bar on the UI thread through Invoke. Turning off the
+            // cross-thread check keeps other worker-thread calls from throwing.
             CheckForIllegalCrossThreadCalls = false;
         }
 
@@ -61,7 +61,7 @@ namespace ObroTia.NewModuleTools
             // also waits the full interval.
             if (sonraporlama < DateTime.Now.AddMinutes(-30))
             {
-                marqueeProgressBarControl1.Properties.Stopped = false;
+                Invoke((MethodInvoker)delegate { marqueeProgressBarControl1.Properties.Stopped = false; });
                 sonraporlama = DateTime.Now;
                 Raporla();
             }
