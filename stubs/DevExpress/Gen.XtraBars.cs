@@ -298,6 +298,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
     }
     public partial class DocumentsObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Docking2010.Views.BaseDocument>
     {
+        public bool TryGetValue(global::System.Windows.Forms.Control a0, out global::DevExpress.XtraBars.Docking2010.Views.BaseDocument a1) { a1 = Find(d => d.Control == a0 || (d as Document)?.ControlName == a0.Name); return a1 != null; }
     }
     public partial class ItemsObject : global::System.Collections.Generic.List<global::DevExpress.XtraBars.Docking2010.Views.Tabbed.Document>
     {

@@ -293,12 +293,15 @@ namespace ObroTia.NewUserInterface
             {
 
                 dockPanelErisim.Close();
-                tabbedView2.ActivateDocument(dockPanelErisim);
-                // Controller.Close acts on whichever document is currently active, so
-                // ActivateDocument must run first to point it at this panel's document. Every
-                // panel the user has no access to goes through this same Close, Activate, Close
-                // sequence.
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelErisim, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelErisim);
+                    // Controller.Close acts on whichever document is currently active, so
+                    // ActivateDocument must run first to point it at this panel's document. Only
+                    // panels docked as tabs of tabbedView2 have one; for any other panel the user has
+                    // no access to, Close would shut the active tab, so each goes through this check.
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -329,8 +332,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelGostergeler.Close();
-                tabbedView2.ActivateDocument(dockPanelGostergeler);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelGostergeler, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelGostergeler);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -358,8 +364,11 @@ namespace ObroTia.NewUserInterface
             {
 
                 dockPanelSistemGostergesi.Close();
-                tabbedView2.ActivateDocument(dockPanelSistemGostergesi);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelSistemGostergesi, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelSistemGostergesi);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -376,8 +385,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelSikKullanilanlar.Close();
-                tabbedView2.ActivateDocument(dockPanelSikKullanilanlar);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelSikKullanilanlar, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelSikKullanilanlar);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
             }
 
             //Erp Takvimi
@@ -405,8 +417,11 @@ namespace ObroTia.NewUserInterface
                 // Erp Takvimi is docked as a tabbed document in documentGroup2, so besides the
                 // panel its tab in tabbedView2 is closed.
                 dockPanelErpTakvimi.Close();
-                tabbedView2.ActivateDocument(dockPanelErpTakvimi);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelErpTakvimi, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelErpTakvimi);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -434,8 +449,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelKullaniciLog.Close();
-                tabbedView2.ActivateDocument(dockPanelKullaniciLog);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelKullaniciLog, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelKullaniciLog);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -462,8 +480,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelSatisAylik.Close();
-                tabbedView2.ActivateDocument(dockPanelSatisAylik);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelSatisAylik, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelSatisAylik);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -491,8 +512,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelAylikAlimGrafigi.Close();
-                tabbedView2.ActivateDocument(dockPanelAylikAlimGrafigi);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelAylikAlimGrafigi, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelAylikAlimGrafigi);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -509,8 +533,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelVersiyonDegisim.Close();
-                tabbedView2.ActivateDocument(dockPanelVersiyonDegisim);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelVersiyonDegisim, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelVersiyonDegisim);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -535,8 +562,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelEbelgeDurumlari.Close();
-                tabbedView2.ActivateDocument(dockPanelEbelgeDurumlari);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelEbelgeDurumlari, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelEbelgeDurumlari);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -562,8 +592,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelZararinaYapilanSatislar.Close();
-                tabbedView2.ActivateDocument(dockPanelZararinaYapilanSatislar);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelZararinaYapilanSatislar, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelZararinaYapilanSatislar);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -589,8 +622,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelCanlibankaHareketleri.Close();
-                tabbedView2.ActivateDocument(dockPanelCanlibankaHareketleri);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelCanlibankaHareketleri, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelCanlibankaHareketleri);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -616,8 +652,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelYeniCariHesaplar.Close();
-                tabbedView2.ActivateDocument(dockPanelYeniCariHesaplar);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelYeniCariHesaplar, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelYeniCariHesaplar);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -642,8 +681,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelSonOdemeTahsilat.Close();
-                tabbedView2.ActivateDocument(dockPanelSonOdemeTahsilat);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelSonOdemeTahsilat, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelSonOdemeTahsilat);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -669,8 +711,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelAkisKonsolu.Close();
-                tabbedView2.ActivateDocument(dockPanelAkisKonsolu);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelAkisKonsolu, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelAkisKonsolu);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -686,8 +731,11 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelBildirim.Close();
-                tabbedView2.ActivateDocument(dockPanelBildirim);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelBildirim, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelBildirim);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
 
@@ -703,8 +751,11 @@ namespace ObroTia.NewUserInterface
                 // Masaüstü is the other tabbed document in documentGroup2. It is handled last,
                 // after every other panel has been shown or closed.
                 dockPanelOrtaMenu.Close();
-                tabbedView2.ActivateDocument(dockPanelOrtaMenu);
-                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                if (tabbedView2.Documents.TryGetValue(dockPanelOrtaMenu, out _))
+                {
+                    tabbedView2.ActivateDocument(dockPanelOrtaMenu);
+                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+                }
 
             }
             #endregion
