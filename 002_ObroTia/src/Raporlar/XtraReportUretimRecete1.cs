@@ -306,7 +306,7 @@ namespace ObroTia.Raporlar
             xrPivotGrid2.Appearance.Lines.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
             xrPivotGrid2.Appearance.TotalCell.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
             xrPivotGrid2.DataMember = "UretimReceteAmbalajlari";
-            xrPivotGrid2.DataSource = dataSetUretim2;
+            xrPivotGrid2.DataSource = dataSetUretim1;
             xrPivotGrid2.Fields.AddRange(new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField[] { xrPivotGridField2, xrPivotGridField3, xrPivotGridField4, xrPivotGridField5 });
             xrPivotGrid2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 41.66667F);
             xrPivotGrid2.Name = "xrPivotGrid2";
@@ -399,7 +399,7 @@ namespace ObroTia.Raporlar
             xrPivotGrid1.Appearance.Lines.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
             xrPivotGrid1.Appearance.TotalCell.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
             xrPivotGrid1.DataMember = "UretimReceteGiderleri";
-            xrPivotGrid1.DataSource = dataSetUretim2;
+            xrPivotGrid1.DataSource = dataSetUretim1;
             xrPivotGrid1.Fields.AddRange(new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField[] { pivotGridField3, pivotGridField1, pivotGridField2 });
             xrPivotGrid1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 213.875F);
             xrPivotGrid1.Name = "xrPivotGrid1";
@@ -701,8 +701,8 @@ namespace ObroTia.Raporlar
         public DatasetReports.DataSetUretim dataSetUretim1;
         private DevExpress.XtraReports.UI.XRPivotGrid xrPivotGrid1;
         /// <summary>
-        /// Both pivot grids read UretimReceteAmbalajlari and UretimReceteGiderleri from this
-        /// separate instance, so rows loaded into dataSetUretim1 do not show there.
+        /// A separate instance; both pivot grids read UretimReceteAmbalajlari and
+        /// UretimReceteGiderleri from dataSetUretim1 instead.
         /// </summary>
         private DatasetReports.DataSetUretim dataSetUretim2;
         private DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField pivotGridField3;
