@@ -97,6 +97,11 @@ namespace ObroTia
         /// </summary>
         private delegate void EmptyDelegate();
 
+        /// <summary>
+        /// Set when the run stopped because the company code is already in use.
+        /// </summary>
+        private bool kodKullanilmis = false;
+
 
         private void SirketTanimlamaSihirbazi_Load(object sender, EventArgs e)
         {
@@ -182,13 +187,15 @@ namespace ObroTia
                     string cevap = FormMesaj.ShowBox("Şirket Kodu Boş Olamaz", "Boş Alanlar Var.", 5, Color.PowderBlue, FormMesaj.MesajTuru.Hata);
                     ActiveControl = textEditKodu;
                     textEditKodu.Focus();
+                    e.Handled = true;
                 }
                 else
                 {
                     // The wizard then moves on to the completion page, whose list box and progress
-                    // bar this run fills. RunWorkerAsync throws InvalidOperationException if the
-                    // worker is still busy.
-                    backgroundWorker1.RunWorkerAsync();
+                    // bar this run fills. A run still busy (Back from the completion page and Next
+                    // again) is not started a second time.
+                    if (!backgroundWorker1.IsBusy)
+                        backgroundWorker1.RunWorkerAsync();
 
                 }
             }
@@ -223,6 +230,7 @@ namespace ObroTia
                             ActiveControl = textEditKodu;
                             textEditKodu.Focus();
                         }));
+                        kodKullanilmis = true;
                         return;
                     }
                     yenib.Adi = textEditAdi.Text;
@@ -908,7 +916,10 @@ namespace ObroTia
             {
                 // Catches everything, so RunWorkerCompleted always sees a finished run with no
                 // error. Rows saved before the failure remain.
-                FormMesaj.ShowBox("Hata Oluştu : ", ex.ToString(), 9999, FormMesaj.MesajTuru.Hata);
+                this.Invoke(new EmptyDelegate(delegate ()
+                {
+                    FormMesaj.ShowBox("Hata Oluştu : ", ex.ToString(), 9999, FormMesaj.MesajTuru.Hata);
+                }));
             }
         }
 
@@ -995,11 +1006,16 @@ namespace ObroTia
         }
 
         /// <summary>
-        /// Closes the form after every run, including the early return on a duplicate code and a
-        /// run that ended in the catch.
+        /// Closes the form after every run, including a run that ended in the catch, except the
+        /// early return on a duplicate code, which keeps the form open so the code can be changed.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (kodKullanilmis)
+            {
+                kodKullanilmis = false;
+                return;
+            }
             wizardControl1.FinishText = "Kapat";
             this.Close();
         }

@@ -27,6 +27,7 @@ namespace DevExpress.XtraWizard
     public partial class WizardCommandButtonClickEventArgs : global::System.EventArgs
     {
         public global::DevExpress.XtraWizard.BaseWizardPage Page { get; set; }
+        public bool Handled { get; set; }
     }
     public delegate void WizardCommandButtonClickEventHandler(object a0, global::DevExpress.XtraWizard.WizardCommandButtonClickEventArgs a1);
     public partial class WizardControl : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (not served by any registry): wizard showing one page of Pages at a time, with Back, Next/Finish and
-// Cancel buttons; Next raises NextClick with the page it leaves, Finish raises FinishClick and closes the form unless cancelled,
+// Cancel buttons; Next raises NextClick with the page it leaves and stays there when the handler sets Handled, Finish raises FinishClick and closes the form unless cancelled,
 // Cancel raises CancelClick. Inner pages get a header with their Text and DescriptionText; the welcome and completion pages sit
 // beside the wizard's Image with their own texts.
 using System;
@@ -47,8 +47,9 @@ namespace DevExpress.XtraWizard
                 if (!e.Cancel && form != null && !form.IsDisposed) form.Close();
                 return;
             }
-            NextClick?.Invoke(this, new WizardCommandButtonClickEventArgs { Page = SeciliSayfa });
-            if (!IsDisposed) SayfaGoster(secili + 1);
+            var tiklama = new WizardCommandButtonClickEventArgs { Page = SeciliSayfa };
+            NextClick?.Invoke(this, tiklama);
+            if (!IsDisposed && !tiklama.Handled) SayfaGoster(secili + 1);
         }
 
         void SayfaGoster(int index)

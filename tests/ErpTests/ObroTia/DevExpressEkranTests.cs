@@ -65,6 +65,39 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// An empty code keeps the wizard on the options page; a code another company holds keeps
+        /// it open, so Back to the code and a free one creates the company.
+        /// </summary>
+        [Fact]
+        public void SihirbazBosVeKullanilmisKoddaAcikKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                ortam.Acilinca<SirketTanimlamaSihirbazi>(sihirbaz =>
+                {
+                    var wizard = Alan<WizardControl>(sihirbaz, "wizardControl1");
+                    var kodu = Alan<TextEdit>(sihirbaz, "textEditKodu");
+                    Bas(wizard, "İleri >");
+                    kodu.Text = "";
+                    Alan<TextEdit>(sihirbaz, "textEditAdi").Text = "İkinci Şirket";
+                    for (int i = 0; i < 4; i++) Bas(wizard, "İleri >");
+                    kodu.Text = "001";
+                    Bas(wizard, "İleri >");
+                    Bekle(() => !Alan<System.ComponentModel.BackgroundWorker>(sihirbaz, "backgroundWorker1").IsBusy);
+                    for (int i = 0; i < 4; i++) Bas(wizard, "< Geri");
+                    kodu.Text = "002";
+                    for (int i = 0; i < 4; i++) Bas(wizard, "İleri >");
+                });
+                new SirketTanimlamaSihirbazi().ShowDialog();
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal("İkinci Şirket", erp.Sirketler.Single(s => s.SirketKodu == "002").Adi);
+                Assert.True(ortam.MesajVar("Şirket Kodu Boş Olamaz") && ortam.MesajVar("Kullanılmış"), string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
         [Fact]
         public void AnaMenuErisimAgaciniYukler()
         {
