@@ -17,8 +17,8 @@ namespace ObroTia.TeknikServis
         public int gelenmalzeme;
         static FormTeknikServisMalzemeYeni newMalzemeler;
         /// <summary>
-        /// ShowBox returns this value. It is set only after a successful save and never reset here,
-        /// so it keeps the last saved id across dialogs and stays 0 until the first save.
+        /// ShowBox returns this value. It is set only after a successful save and reset to 0 each
+        /// time ShowBox opens a dialog, so it stays 0 unless that dialog saves.
         /// </summary>
         static int RehberDonenMalzemeid = 0;
         public FormTeknikServisMalzemeYeni()
@@ -32,6 +32,7 @@ namespace ObroTia.TeknikServis
         /// </summary>
         public static int ShowBox(string text, int gelencari, int gelenmalzeme)
         {
+            RehberDonenMalzemeid = 0;
             newMalzemeler = new FormTeknikServisMalzemeYeni();
             newMalzemeler.gelencari = gelencari;
             newMalzemeler.gelenmalzeme = gelenmalzeme;
@@ -42,6 +43,7 @@ namespace ObroTia.TeknikServis
             }            
             newMalzemeler.StartPosition = FormStartPosition.CenterScreen;
             newMalzemeler.ShowDialog();
+            newMalzemeler.Dispose();
             return RehberDonenMalzemeid;
         }
       
@@ -70,6 +72,8 @@ namespace ObroTia.TeknikServis
                 try 
                 {
                     
+                    if (dateEdit1.EditValue == null || dateEdit1.EditValue is DBNull || dateEdit2.EditValue == null || dateEdit2.EditValue is DBNull)
+                        throw new InvalidOperationException();
                     malzemeKayit.GarantiBaslangicTarihi = dateEdit1.DateTime;
                     malzemeKayit.GarantiBitisTarihi = dateEdit2.DateTime;
                 } 

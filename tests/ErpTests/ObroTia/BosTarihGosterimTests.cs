@@ -84,5 +84,32 @@ namespace ErpTests
                 Assert.Equal("", ayrilma.Controls.OfType<System.Windows.Forms.DateTimePicker>().Single().Text.Trim());
             }
         }
+
+        /// <summary>The serial dialog refuses empty warranty dates and saves once they are given; a second dialog closed unsaved returns 0, not the first one's id.</summary>
+        [Fact]
+        public void GarantiTarihsizSeriKaydedilmezKapatilanDiyalogSifirDoner()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                TerminaliKaydet();
+                ortam.Acilinca<FormTeknikServisMalzemeYeni>(f =>
+                {
+                    Alan<TextEdit>(f, "textEditserino").Text = "A1";
+                    Alan<ComboBoxEdit>(f, "comboBoxEditservisTakipDurumu").SelectedIndex = 0;
+                    Alan<SimpleButton>(f, "simpleButton1").PerformClick();
+                    Alan<DateEdit>(f, "dateEdit1").DateTime = new DateTime(2024, 3, 1);
+                    Alan<SimpleButton>(f, "simpleButton1").PerformClick();
+                });
+                int id = FormTeknikServisMalzemeYeni.ShowBox("", 0, 0);
+                ortam.Acilinca<FormTeknikServisMalzemeYeni>(f => f.Close());
+
+                Assert.Equal(0, FormTeknikServisMalzemeYeni.ShowBox("", 0, 0));
+                Assert.True(ortam.MesajVar("Garanti Tarihleri Girilmemiş!"));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new DateTime(2026, 3, 1), erp.TeknikServisMalzemeler.Single(m => m.Id == id).GarantiBitisTarihi);
+            }
+        }
     }
 }
