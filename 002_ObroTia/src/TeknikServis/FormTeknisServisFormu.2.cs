@@ -88,9 +88,9 @@ namespace ObroTia.TeknikServis
                             buttonEditCariKodu.Focus();
 
 
-                            if (buttonEditCariKodu.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.TeknikServis, 210))
+                            if (buttonEditCariKodu.Text == Erp.YeniKayitNumarasiGetir(Erp.Modul.Cari, 210))
                             {
-                                Erp.YeniKayitNumaraArtir(Erp.Modul.TeknikServis, 210);
+                                Erp.YeniKayitNumaraArtir(Erp.Modul.Cari, 210);
                             }
                             return 0;
                         }
@@ -361,8 +361,9 @@ namespace ObroTia.TeknikServis
             }
             catch (Exception ex)
             {
-                // Every exception ends as 0 with no message shown, so the caller keeps the form
-                // open without saying why.
+                // Every exception shows its message and ends as 0, so the caller keeps the form
+                // open.
+                FormMesaj.ShowBox(ex.Message, "Kayıt Hatası!", 100, FormMesaj.MesajTuru.Hata);
                 return 0;
             }
 

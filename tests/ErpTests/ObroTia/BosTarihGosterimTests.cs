@@ -60,6 +60,32 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A new customer whose proposed code another card already has is refused, and the customer counter moves past that code.</summary>
+        [Fact]
+        public void KullanilmisYeniMusteriKoduCariSayaciniIlerletir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                TerminaliKaydet();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.NumaraSablonu.Add(new NumaraSablonu { SirketKodu = "001", ModulNo = 2, Islemtipi = 210, No = 0, Onek = "120.", Uzunluk = 7 });
+                    erp.Cariler.Add(new Cari { Kodu = "120.001", Adi = "Eski Müşteri", SirketKodu = "001", Aktif = true });
+                    erp.SaveChanges();
+                }
+                var form = new FormTeknisServisFormu();
+                form.Show();
+                Alan<System.Windows.Forms.RadioButton>(form, "radioButtonYeni").Checked = true;
+                Alan<SimpleButton>(form, "simpleButtonKaydet").PerformClick();
+
+                Assert.True(ortam.MesajVar("120.001 Cari Hesap Kodu Zaten"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(1, erp.NumaraSablonu.Single(n => n.ModulNo == 2 && n.Islemtipi == 210).No);
+            }
+        }
+
         /// <summary>A staff card with no leaving date, reopened from "Personeller", clears the editor with an empty text: it shows no date.</summary>
         [Fact]
         public void TarihsizPersonelKartiBosTarihGosterir()
