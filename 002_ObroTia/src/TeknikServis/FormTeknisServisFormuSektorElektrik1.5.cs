@@ -72,7 +72,7 @@ namespace ObroTia.TeknikServis
             }
             catch (Exception)
             {
-
+                FormMesaj.ShowBox("Liste bilgileri yüklenemedi.", "Dikkat!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
             }
 
 
@@ -182,11 +182,10 @@ namespace ObroTia.TeknikServis
 
 
                         }
-                        // These casts are outside any try, so a null in any of these columns stops
-                        // the load at this point.
-                        checkEditGaranti.Checked = (bool)fis.GarantiKapsami;
-                        checkEditucretli.Checked =(bool) fis.Ucretli;
-                        checkEditBakimAnlasmasi.Checked =(bool) fis.BakimAnlasmasi;
+                        // A null in any of these columns leaves the box unchecked.
+                        checkEditGaranti.Checked = fis.GarantiKapsami == true;
+                        checkEditucretli.Checked = fis.Ucretli == true;
+                        checkEditBakimAnlasmasi.Checked = fis.BakimAnlasmasi == true;
                         try
                         {
                             dateEditBaslangicTarihi.DateTime = (DateTime)fis.BaslangicTarihi;
@@ -236,21 +235,20 @@ namespace ObroTia.TeknikServis
 
                         comboBoxEditServisSonrasiDurumu.Text = fis.ServisSonrasiDurum;
 
-                        // Every control flag must hold a value; a null cast here throws out of
-                        // Load with no catch.
-                        checkEditKontrolMontoj.Checked = (bool)fis.KontrolMontaj;
-                        checkEditKontrolServis.Checked =(bool) fis.KontrolServis;
-                        checkEditKontrolBakim.Checked = (bool)fis.KontrolBakim ;
-                        checkEditKontrolBatarya.Checked =(bool) fis.KoıntrolBatarya;
-                        checkEditKontrolCikis.Checked =(bool) fis.KoıntrolCikis;
-                        checkEditKontrolGiris.Checked = (bool) fis.KoıntrolGiris;
-                        checkEditKontrolOrtamSicakligi.Checked = (bool)fis.KontrolOrtamSicakligi;
-                        checkEditKontrolElektrikkart.Checked =(bool) fis.KontrolElektrKart;
-                        checkEditKontrolFrekans.Checked = (bool)fis.KontrolFrekans;
-                        checkEditKontrolManualBypass.Checked =(bool) fis.KontrolManualByPass;
-                        checkEditKontrolStatikBypass.Checked = (bool) fis.KontrolStatikByPass;
-                        checkEditKontrolToprak.Checked = (bool) fis.KontrolToprak;
-                        checkEditKontrolYuk.Checked = (bool)fis.KontrolYuk;
+                        // A null control flag leaves its box unchecked.
+                        checkEditKontrolMontoj.Checked = fis.KontrolMontaj == true;
+                        checkEditKontrolServis.Checked = fis.KontrolServis == true;
+                        checkEditKontrolBakim.Checked = fis.KontrolBakim == true;
+                        checkEditKontrolBatarya.Checked = fis.KoıntrolBatarya == true;
+                        checkEditKontrolCikis.Checked = fis.KoıntrolCikis == true;
+                        checkEditKontrolGiris.Checked = fis.KoıntrolGiris == true;
+                        checkEditKontrolOrtamSicakligi.Checked = fis.KontrolOrtamSicakligi == true;
+                        checkEditKontrolElektrikkart.Checked = fis.KontrolElektrKart == true;
+                        checkEditKontrolFrekans.Checked = fis.KontrolFrekans == true;
+                        checkEditKontrolManualBypass.Checked = fis.KontrolManualByPass == true;
+                        checkEditKontrolStatikBypass.Checked = fis.KontrolStatikByPass == true;
+                        checkEditKontrolToprak.Checked = fis.KontrolToprak == true;
+                        checkEditKontrolYuk.Checked = fis.KontrolYuk == true;
 
                         textEditKontrolBataryaSarjDesarj.Text = fis.KontrolBataryaSarjDesarj;
                         textEditKontrolBataryaVdcDk.Text = fis.KontrolBataryaVdcDk;
@@ -458,11 +456,18 @@ namespace ObroTia.TeknikServis
 
 
 
-                // The inputs are cleared before the save, so they are already empty if SaveChanges
-                // throws.
+                // The inputs are cleared after the save, so they are kept if SaveChanges throws.
+                try
+                {
+                    db.SaveChanges();
+                }
+                catch
+                {
+                    FormMesaj.ShowBox("Kayıt yapılamadı.", "Dikkat!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                    return;
+                }
                 textEditIscilikHizmetTutar.Text = "";
                 textEditIscilikvehizmetAciklama.Text = "";
-                db.SaveChanges();
 
                 KullanilanMalzemeHizmetListele();
 
@@ -481,7 +486,8 @@ namespace ObroTia.TeknikServis
                 int id = Convert.ToInt32(gridViewKullanilanMalzeme.GetRowCellValue(gridViewKullanilanMalzeme.FocusedRowHandle, "Id").ToString());
                 try
                 {
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                    {
                     if (id > 0)
                     {
                         var detay = db.TeknikServisFisDetaylari.Where(p => p.Id == id).FirstOrDefault();
@@ -490,6 +496,7 @@ namespace ObroTia.TeknikServis
                         db.TeknikServisFisDetaylari.Remove(detay);
                         db.SaveChanges();
                         KullanilanMalzemeHizmetListele();
+                    }
                     }
                 }
                 catch

@@ -137,5 +137,28 @@ namespace ErpTests
                     Assert.Equal(new DateTime(2026, 3, 1), erp.TeknikServisMalzemeler.Single(m => m.Id == id).GarantiBitisTarihi);
             }
         }
+
+        /// <summary>An electrical service form stored with no warranty or control flags opens with the boxes unchecked and the rest filled.</summary>
+        [Fact]
+        public void BayraksizElektrikServisFormuAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                TerminaliKaydet();
+                var fis = new TeknikServisFisiElektrikSektoru { FisNo = "TSE-1", FormNo = "F-7", DurumKodu = 0, SirketKodu = "001" };
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.TeknikServisFisiElektrikSektoru.Add(fis);
+                    erp.SaveChanges();
+                }
+                var form = new FormTeknisServisFormuSektorElektrik1 { gelenid = fis.Id };
+                form.Show();
+
+                Assert.False(Alan<CheckEdit>(form, "checkEditKontrolYuk").Checked);
+                Assert.Equal("F-7", Alan<TextEdit>(form, "textEditFormNo").Text);
+            }
+        }
     }
 }
