@@ -74,7 +74,10 @@ namespace ObroTia.TeknikServis
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
         }
 
         private void checkEditYeniSeriMalzeme_CheckedChanged(object sender, EventArgs e)
@@ -140,7 +143,10 @@ namespace ObroTia.TeknikServis
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -153,14 +159,16 @@ namespace ObroTia.TeknikServis
                 int id = Convert.ToInt32(gridViewIscilik.GetRowCellValue(gridViewIscilik.FocusedRowHandle, "Id").ToString());
                 try
                 {
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
-                    // A non-positive Id is taken as a row not yet stored, so nothing is deleted.
-                    if (id > 0)
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     {
-                        var iscilik = db.TeknikServisFisDetaylari.Where(p => p.Id == id).FirstOrDefault();
-                        db.TeknikServisFisDetaylari.Remove(iscilik);
-                        db.SaveChanges();
-                        KullanilanMalzemeHizmetListele();
+                        // A non-positive Id is taken as a row not yet stored, so nothing is deleted.
+                        if (id > 0)
+                        {
+                            var iscilik = db.TeknikServisFisDetaylari.Where(p => p.Id == id).FirstOrDefault();
+                            db.TeknikServisFisDetaylari.Remove(iscilik);
+                            db.SaveChanges();
+                            KullanilanMalzemeHizmetListele();
+                        }
                     }
                 }
                 catch { }
@@ -296,7 +304,7 @@ namespace ObroTia.TeknikServis
                 int id = Convert.ToInt32(gridViewKullanilanMalzeme.GetRowCellValue(gridViewKullanilanMalzeme.FocusedRowHandle, "Id").ToString());
                 try
                 {
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         var iscilik = db.TeknikServisFisDetaylari.Where(p => p.Id == id).FirstOrDefault();
@@ -319,7 +327,7 @@ namespace ObroTia.TeknikServis
                 int id = Convert.ToInt32(gridViewIscilik.GetRowCellValue(gridViewIscilik.FocusedRowHandle, "Id").ToString());
                 try
                 {
-                    Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                    using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         var iscilik = db.TeknikServisFisDetaylari.Where(p => p.Id == id).FirstOrDefault();
