@@ -133,7 +133,7 @@ namespace ObroTia.TelreNex
                 this.RaisePropertyChanged("ReferenceKod");
             }
         }
-        [XmlElement(IsNullable = true, Order = 4)]
+        [XmlElement(Order = 4)]
         public System.DateTimeOffset SonIslemTarihi
         {
             get
@@ -172,7 +172,7 @@ namespace ObroTia.TelreNex
                 this.RaisePropertyChanged("Sonkullanicikod");
             }
         }
-        [XmlElement(IsNullable = true, Order = 7)]
+        [XmlElement(Order = 7)]
         public System.DateTimeOffset Ilkislemtarihi
         {
             get
@@ -260,7 +260,7 @@ namespace ObroTia.TelreNex
         private System.Nullable<int> ilkkullanicikodField;
         private System.Nullable<int> sonkullanicikodField;
 
-        [XmlElement(IsNullable = true, Order = 0)]
+        [XmlElement(Order = 0)]
         public System.DateTimeOffset SonIslemTarihi
         {
             get
@@ -286,7 +286,7 @@ namespace ObroTia.TelreNex
                 this.RaisePropertyChanged("SonIslemHost");
             }
         }
-        [XmlElement(IsNullable = true, Order = 2)]
+        [XmlElement(Order = 2)]
         public System.DateTimeOffset Ilkislemtarihi
         {
             get
@@ -901,7 +901,7 @@ namespace ObroTia.TelreNex
                 this.RaisePropertyChanged("UrunKodlar");
             }
         }
-        [XmlElement(IsNullable = true, Order = 3)]
+        [XmlElement(Order = 3)]
         public System.DateTimeOffset SonIslemTarihi
         {
             get
@@ -940,7 +940,7 @@ namespace ObroTia.TelreNex
                 this.RaisePropertyChanged("Sonkullanicikod");
             }
         }
-        [XmlElement(IsNullable = true, Order = 6)]
+        [XmlElement(Order = 6)]
         public System.DateTimeOffset Ilkislemtarihi
         {
             get
