@@ -110,7 +110,7 @@ namespace ObroTia.TelreNex
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public System.DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -146,7 +146,7 @@ namespace ObroTia.TelreNex
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public System.DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
