@@ -30,7 +30,7 @@ namespace ObroTia.TelreNex
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
