@@ -44,7 +44,7 @@ namespace ObroTia.TelreNex
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
