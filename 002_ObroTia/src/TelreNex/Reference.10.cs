@@ -428,7 +428,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
         public System.DateTimeOffset TrhSaatColumn1 {
             get {
                 return this.trhSaatColumn1Field;
@@ -440,7 +440,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
         public System.DateTimeOffset TrhSaatColumn2 {
             get {
                 return this.trhSaatColumn2Field;
@@ -452,7 +452,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=30)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=30)]
         public System.DateTimeOffset TrhSaatColumn3 {
             get {
                 return this.trhSaatColumn3Field;
@@ -464,7 +464,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=31)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=31)]
         public System.DateTimeOffset TrhSaatColumn4 {
             get {
                 return this.trhSaatColumn4Field;
@@ -476,7 +476,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=32)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=32)]
         public System.DateTimeOffset TrhSaatColumn5 {
             get {
                 return this.trhSaatColumn5Field;
