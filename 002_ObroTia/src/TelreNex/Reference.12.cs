@@ -1021,7 +1021,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
