@@ -319,7 +319,7 @@ namespace ObroTia.TelreNex {
             get { return satismiktar12Field; }
             set { satismiktar12Field = value; RaisePropertyChanged("Satismiktar12"); }
         }
-        [System.Xml.Serialization.XmlElement(IsNullable=true, Order = 37)]
+        [System.Xml.Serialization.XmlElement(Order = 37)]
         public DateTimeOffset Sonislemtarihi
         {
             get { return sonislemtarihiField; }
@@ -331,7 +331,7 @@ namespace ObroTia.TelreNex {
             get { return sonkullanicikodField; }
             set { sonkullanicikodField = value; RaisePropertyChanged("Sonkullanicikod"); }
         }
-        [System.Xml.Serialization.XmlElement(IsNullable=true, Order = 39)]
+        [System.Xml.Serialization.XmlElement(Order = 39)]
         public DateTimeOffset Ilkislemtarihi
         {
             get { return ilkislemtarihiField; }
