@@ -359,7 +359,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public System.DateTimeOffset TrhField6 {
             get {
                 return this.trhField6Field;
@@ -371,7 +371,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public System.DateTimeOffset TrhField7 {
             get {
                 return this.trhField7Field;
@@ -383,7 +383,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public System.DateTimeOffset TrhField8 {
             get {
                 return this.trhField8Field;
@@ -395,7 +395,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public System.DateTimeOffset TrhField9 {
             get {
                 return this.trhField9Field;
@@ -407,7 +407,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
         public System.DateTimeOffset TrhField10 {
             get {
                 return this.trhField10Field;
