@@ -52,7 +52,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public System.DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
@@ -686,7 +686,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
@@ -697,7 +697,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=30)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=30)]
         public System.DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
@@ -965,7 +965,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public System.DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -987,7 +987,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public System.DateTimeOffset IlkIslemTarihi {
             get {
                 return this.ilkIslemTarihiField;
