@@ -414,7 +414,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=25)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
         public System.DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
@@ -425,7 +425,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=26)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
