@@ -98,7 +98,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public System.DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -120,7 +120,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public System.DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
