@@ -16,7 +16,7 @@ namespace ObroTia.TelreNex {
         
         private string tcpDepokodField;
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public System.DateTimeOffset SevkSaati {
             get {
                 return this.sevkSaatiField;
