@@ -37,7 +37,7 @@ namespace ObroTia.TelreNex {
         
         private string sonIslemHostField;
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public System.DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
