@@ -768,7 +768,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=31)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=31)]
         public System.DateTimeOffset ExcelSevkSaati {
             get {
                 return this.excelSevkSaatiField;
