@@ -31,7 +31,7 @@ namespace ObroTia.TelreNex
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public System.DateTimeOffset Sonislemtarihi
         {
             get
