@@ -162,7 +162,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
