@@ -801,7 +801,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=55)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=55)]
         public System.DateTimeOffset ZiyaretSaatiBaslangic {
             get {
                 return this.ziyaretSaatiBaslangicField;
@@ -812,7 +812,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=56)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=56)]
         public System.DateTimeOffset ZiyaretSaatiBitis {
             get {
                 return this.ziyaretSaatiBitisField;
@@ -955,7 +955,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=69)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=69)]
         public System.DateTimeOffset SonIslemTarihiVerSiparisi {
             get {
                 return this.sonIslemTarihiVerSiparisiField;
