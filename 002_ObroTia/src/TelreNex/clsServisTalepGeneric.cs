@@ -560,7 +560,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=27)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=27)]
         public System.DateTimeOffset BitirmeSaati {
             get {
                 return this.bitirmeSaatiField;
