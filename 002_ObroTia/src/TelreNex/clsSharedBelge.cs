@@ -1441,7 +1441,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=106)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=106)]
         public System.DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
@@ -1573,7 +1573,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=118)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=118)]
         public System.DateTimeOffset IslemSaati {
             get {
                 return this.islemSaatiField;
