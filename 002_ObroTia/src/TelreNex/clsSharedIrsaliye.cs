@@ -234,7 +234,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public System.DateTimeOffset SevkSaati {
             get {
                 return this.sevkSaatiField;
@@ -377,7 +377,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
         public System.DateTimeOffset Teslimtarihi {
             get {
                 return this.teslimtarihiField;
