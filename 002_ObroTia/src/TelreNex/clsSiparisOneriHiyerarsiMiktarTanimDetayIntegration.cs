@@ -18,7 +18,7 @@ namespace ObroTia.TelreNex {
         
         private System.Nullable<int> sonkullanicikodField;
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
@@ -40,7 +40,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
