@@ -79,7 +79,7 @@ namespace ObroTia.TelreNex
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public System.DateTimeOffset SonIslemTarihi
         {
             get
@@ -121,7 +121,7 @@ namespace ObroTia.TelreNex
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 7)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
         public System.DateTimeOffset IlkIslemTarihi
         {
             get

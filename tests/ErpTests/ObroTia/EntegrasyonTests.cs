@@ -75,6 +75,21 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// Panaroma's session records, which hold date-offset elements, are written by the XML
+        /// serializer of both service versions' clients.
+        /// </summary>
+        [Fact]
+        public void PanaromaOturumKaydiXmlIleYazilir()
+        {
+            foreach (var tur in new[] { typeof(ObroTia.TelreNex.clsSuperSession), typeof(ObroTia.TelreNexV2.clsSuperSession) })
+                using (var yazici = new StringWriter())
+                {
+                    new System.Xml.Serialization.XmlSerializer(tur).Serialize(yazici, Activator.CreateInstance(tur));
+                    Assert.Contains("IlkIslemTarihi", yazici.ToString());
+                }
+        }
+
+        /// <summary>
         /// "Panaroma Entegrasyonu": an administrator picks a source firm's settings, presses "Sil" and
         /// confirms; the settings are gone.
         /// </summary>
