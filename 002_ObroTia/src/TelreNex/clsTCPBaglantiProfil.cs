@@ -386,7 +386,7 @@ namespace ObroTia.TelreNex
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 22)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 22)]
         public System.DateTimeOffset SonIslemTarihi
         {
             get
@@ -400,7 +400,7 @@ namespace ObroTia.TelreNex
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 23)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 23)]
         public System.DateTimeOffset Ilkislemtarihi
         {
             get
