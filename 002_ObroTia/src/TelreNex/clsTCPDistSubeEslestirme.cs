@@ -46,7 +46,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public System.DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -70,7 +70,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public System.DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
