@@ -389,7 +389,7 @@ namespace ObroTia.TelreNex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=21, IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
