@@ -55,7 +55,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
