@@ -801,7 +801,7 @@ namespace ObroTia.TelreNex
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 46)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 46)]
         public System.DateTimeOffset Sonislemtarihi
         {
             get
