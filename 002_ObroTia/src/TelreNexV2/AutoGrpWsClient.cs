@@ -631,7 +631,7 @@ namespace ObroTia.TelreNexV2
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public System.DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -642,7 +642,7 @@ namespace ObroTia.TelreNexV2
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public System.DateTimeOffset IlkIslemTarihi {
             get {
                 return this.ilkIslemTarihiField;
@@ -800,7 +800,7 @@ namespace ObroTia.TelreNexV2
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public System.DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -884,7 +884,7 @@ namespace ObroTia.TelreNexV2
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public System.DateTimeOffset IlkIslemTarihi {
             get {
                 return this.ilkIslemTarihiField;
@@ -906,7 +906,7 @@ namespace ObroTia.TelreNexV2
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
@@ -1147,7 +1147,7 @@ namespace ObroTia.TelreNexV2
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
