@@ -230,7 +230,7 @@ namespace ObroTia.TelreNexV2 {
         
         private string tcpDepokodField;
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public System.DateTimeOffset SevkSaati {
             get {
                 return this.sevkSaatiField;
