@@ -1009,7 +1009,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public System.DateTimeOffset SevkSaati {
             get {
                 return this.sevkSaatiField;
@@ -1152,7 +1152,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
         public System.DateTimeOffset Teslimtarihi {
             get {
                 return this.teslimtarihiField;
