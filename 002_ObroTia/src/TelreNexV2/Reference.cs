@@ -982,7 +982,7 @@ namespace ObroTia.TelreNexV2 {
         }
         
         /// <remarks/>
-        [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
