@@ -429,7 +429,7 @@ namespace ObroTia.TelreNexV2 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
         public System.DateTimeOffset TrhSaatColumn1 {
             get {
                 return this.trhSaatColumn1Field;
@@ -441,7 +441,7 @@ namespace ObroTia.TelreNexV2 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
         public System.DateTimeOffset TrhSaatColumn2 {
             get {
                 return this.trhSaatColumn2Field;
@@ -453,7 +453,7 @@ namespace ObroTia.TelreNexV2 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=30)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=30)]
         public System.DateTimeOffset TrhSaatColumn3 {
             get {
                 return this.trhSaatColumn3Field;
@@ -465,7 +465,7 @@ namespace ObroTia.TelreNexV2 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=31)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=31)]
         public System.DateTimeOffset TrhSaatColumn4 {
             get {
                 return this.trhSaatColumn4Field;
@@ -477,7 +477,7 @@ namespace ObroTia.TelreNexV2 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=32)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=32)]
         public System.DateTimeOffset TrhSaatColumn5 {
             get {
                 return this.trhSaatColumn5Field;
