@@ -63,7 +63,7 @@ namespace ObroTia.TelreNexV2 {
 
         private int[] payneosSahaKodlariField;
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
@@ -1224,7 +1224,7 @@ namespace ObroTia.TelreNexV2 {
                 this.RaisePropertyChanged("MerkezKod");
             }
         }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public System.DateTimeOffset Sonislemtarihi
         {
             get
