@@ -88,7 +88,7 @@ namespace ObroTia.TelreNexV2 {
                 }
             }
             private DateTimeOffset sonIslemTarihiField;
-            [System.Xml.Serialization.XmlElement(IsNullable = true, Order = 7)]
+            [System.Xml.Serialization.XmlElement(IsNullable = false, Order = 7)]
             public DateTimeOffset SonIslemTarihi {
                 get {
                     return this.sonIslemTarihiField;
@@ -110,7 +110,7 @@ namespace ObroTia.TelreNexV2 {
                 }
             }
             private DateTimeOffset ilkislemtarihiField;
-            [System.Xml.Serialization.XmlElement(IsNullable = true, Order = 9)]
+            [System.Xml.Serialization.XmlElement(IsNullable = false, Order = 9)]
             public DateTimeOffset Ilkislemtarihi {
                 get {
                     return this.ilkislemtarihiField;
