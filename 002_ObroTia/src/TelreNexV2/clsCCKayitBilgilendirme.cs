@@ -118,7 +118,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public System.DateTimeOffset KayitTarihSaati {
             get {
                 return this.kayitTarihSaatiField;
@@ -129,7 +129,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public System.DateTimeOffset KayitSaati {
             get {
                 return this.kayitSaatiField;
@@ -448,7 +448,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=32)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=32)]
         public System.DateTimeOffset IlkIslemTarihi {
             get {
                 return this.ilkIslemTarihiField;
@@ -459,7 +459,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=33)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=33)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
