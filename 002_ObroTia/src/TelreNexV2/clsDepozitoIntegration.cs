@@ -76,7 +76,7 @@ namespace ObroTia.TelreNexV2 {
         
         private string sonIslemHostField;
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
