@@ -48,7 +48,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -81,7 +81,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
