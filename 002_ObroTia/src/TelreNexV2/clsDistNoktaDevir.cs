@@ -68,7 +68,7 @@ namespace ObroTia.TelreNexV2 {
                 }
             }
             private DateTimeOffset sonislemtarihiField;
-            [System.Xml.Serialization.XmlElement(IsNullable = true, Order = 5)]
+            [System.Xml.Serialization.XmlElement(Order = 5)]
             public DateTimeOffset Sonislemtarihi {
                 get {
                     return this.sonislemtarihiField;
