@@ -2555,7 +2555,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=194)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=194)]
         public System.DateTimeOffset ExcelSevkSaati {
             get {
                 return this.excelSevkSaatiField;
