@@ -387,7 +387,7 @@ namespace ObroTia.TelreNexV2
                 this.RaisePropertyChanged("Referans");
             }
         }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 34)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 34)]
         public System.DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
@@ -397,7 +397,7 @@ namespace ObroTia.TelreNexV2
                 this.RaisePropertyChanged("Ilkislemtarihi");
             }
         }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 35)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 35)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
