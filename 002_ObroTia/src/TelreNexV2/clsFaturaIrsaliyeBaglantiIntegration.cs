@@ -156,7 +156,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
