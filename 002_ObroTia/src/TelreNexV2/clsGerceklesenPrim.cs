@@ -152,7 +152,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -185,7 +185,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
