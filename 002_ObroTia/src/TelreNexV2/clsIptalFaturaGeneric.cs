@@ -53,7 +53,7 @@ namespace ObroTia.TelreNexV2
                 this.RaisePropertyChanged("BasimKod");
             }
         }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
