@@ -22,7 +22,7 @@ namespace ObroTia.TelreNexV2 {
         private System.Nullable<int> sonkullanicikodField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -46,7 +46,7 @@ namespace ObroTia.TelreNexV2 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
