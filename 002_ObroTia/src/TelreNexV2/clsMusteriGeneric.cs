@@ -433,7 +433,7 @@ namespace ObroTia.TelreNexV2
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=24)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
         public System.DateTimeOffset Sonislemtarihi
         {
             get
@@ -867,7 +867,7 @@ namespace ObroTia.TelreNexV2
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=55)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=55)]
         public System.DateTimeOffset Acilis
         {
             get
@@ -881,7 +881,7 @@ namespace ObroTia.TelreNexV2
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=56)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=56)]
         public System.DateTimeOffset Kapanis
         {
             get
