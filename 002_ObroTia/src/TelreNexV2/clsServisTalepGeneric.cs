@@ -504,7 +504,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public System.DateTimeOffset BitirmeSaati {
             get {
                 return this.bitirmeSaatiField;
