@@ -63,7 +63,7 @@ namespace ObroTia.TelreNexV2 {
 
             private DateTimeOffset islemSaatiField;
 
-            [System.Xml.Serialization.XmlElement(IsNullable = true, Order = 4)]
+            [System.Xml.Serialization.XmlElement(IsNullable = false, Order = 4)]
             public DateTimeOffset IslemSaati {
                 get {
                     return this.islemSaatiField;
@@ -232,7 +232,7 @@ namespace ObroTia.TelreNexV2 {
 
             private DateTimeOffset sonIslemTarihiField;
 
-            [System.Xml.Serialization.XmlElement(IsNullable = true, Order = 17)]
+            [System.Xml.Serialization.XmlElement(IsNullable = false, Order = 17)]
             public DateTimeOffset SonIslemTarihi {
                 get {
                     return this.sonIslemTarihiField;
@@ -258,7 +258,7 @@ namespace ObroTia.TelreNexV2 {
 
             private DateTimeOffset ilkislemtarihiField;
 
-            [System.Xml.Serialization.XmlElement(IsNullable = true, Order = 19)]
+            [System.Xml.Serialization.XmlElement(IsNullable = false, Order = 19)]
             public DateTimeOffset Ilkislemtarihi {
                 get {
                     return this.ilkislemtarihiField;
