@@ -1408,7 +1408,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=103)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=103)]
         public System.DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
@@ -1540,7 +1540,7 @@ namespace ObroTia.TelreNexV2 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=115)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=115)]
         public System.DateTimeOffset IslemSaati {
             get {
                 return this.islemSaatiField;
