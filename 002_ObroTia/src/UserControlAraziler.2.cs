@@ -410,7 +410,8 @@ namespace ObroTia
                         {
                         }
                         // A row with an empty Id has never been saved and is inserted. Any other
-                        // Id is loaded and every field is overwritten from the grid.
+                        // Id is loaded and overwritten from the grid, keeping its EklemeTarihi,
+                        // Ekleyen and KiraYakinligi.
                         if (gridViewAraziler.GetRowCellValue(i, "Id").ToString() == "")
                         {
                             ZiraatAraziler ziraatArazi = new ZiraatAraziler();
@@ -437,6 +438,8 @@ namespace ObroTia
                             ziraatArazi.ArzTuru = ArzTuru;
                             ziraatArazi.Yil = GelenYil;
                             dc.ZiraatAraziler.Add(ziraatArazi);
+                            dc.SaveChanges();
+                            gridViewAraziler.SetRowCellValue(i, "Id", ziraatArazi.Id);
                         }
                         else
                         {
@@ -446,14 +449,14 @@ namespace ObroTia
                             ziraatArazi.SuluKuru = suluKuru;
                             ziraatArazi.Aciklama = Aciklama;
                             ziraatArazi.AdaNo = AdaNo;
-                            ziraatArazi.EklemeTarihi = DateTime.Now;
-                            ziraatArazi.Ekleyen = FormMenu.AktifKullanici.AdiSoyadi;
+                            ziraatArazi.DuzenlemeTarihi = DateTime.Now;
+                            ziraatArazi.Duzenleyen = FormMenu.AktifKullanici.AdiSoyadi;
                             ziraatArazi.HisseDurumu = HisseDurum;
                             ziraatArazi.HisseOranPay = HisseOranPay;
                             ziraatArazi.HisseOranPayda = HisseOranPayda;
-                            ziraatArazi.KiraYakinligi = "";
+                            ziraatArazi.KiraYakinligi = ziraatArazi.KiraYakinligi ?? "";
                             ziraatArazi.MahalleId = MahalleId;
-                            ziraatArazi.MernisNo = "";
+                            ziraatArazi.MernisNo = gridViewAraziler.GetRowCellValue(i, "MernisNo").ToString();
                             ziraatArazi.Mevki = Mevki;
                             ziraatArazi.Miktari = Miktarheccar;
                             ziraatArazi.ParselDk = ParselDk;
@@ -468,14 +471,13 @@ namespace ObroTia
 
                         // Each row is committed separately. If a later row throws, the earlier
                         // rows stay saved, the error box is shown and Listele is skipped, so the
-                        // grid keeps its unreloaded state.
+                        // grid keeps its unreloaded state, with inserted rows holding their Ids.
                         dc.SaveChanges();
 
                     }
 
                 }
-                // Reloading gives the inserted rows their database Ids. Without it, a second
-                // Kaydet would insert the same rows again.
+                // Reloading shows the rows as they are stored.
                 Listele();
             }
             catch (Exception hata)
@@ -595,8 +597,11 @@ namespace ObroTia
             using (Erp_EntitiyEntities dc = new Erp_EntitiyEntities())
             {
                 // Every parcel of the year before the selected one is copied into the selected
-                // year. Nothing checks whether the target year already has parcels, so each click
-                // adds another full copy.
+                // year. Nothing is copied when the selected year already has parcels.
+                if (dc.ZiraatAraziler.Any(arazi => arazi.SirketKodu == FormMenu.SirketNo && arazi.SicilId == GelenSicilId && arazi.Yil == GelenYil))
+                {
+                    return;
+                }
                 var sonucarazilistesi = dc.ZiraatAraziler.Where(arazi => arazi.SirketKodu == FormMenu.SirketNo && arazi.SicilId == GelenSicilId && arazi.Yil == GelenYil - 1);
 
                 foreach (var item in sonucarazilistesi)

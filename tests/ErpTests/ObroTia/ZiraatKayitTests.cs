@@ -196,6 +196,45 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// Last year's land copied twice into this year is added once, and saving it keeps its
+        /// Mernis No, kira yakınlığı and the copy as its adder.
+        /// </summary>
+        [Fact]
+        public void OncekiYildanAktarilanAraziBirKezEklenirKaydedinceKorunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sicil = new SicilKartlari { Kodu = "S-1", Adi = "Ali", Soyadi = "Çiftçi", Aktif = true, SirketKodu = "001" };
+                    erp.SicilKartlari.Add(sicil);
+                    erp.SaveChanges();
+                    erp.ZiraatAraziler.Add(new ZiraatAraziler { SicilId = sicil.Id, SirketKodu = "001", Yil = DateTime.Today.Year - 1, ArzTuru = "Tarla", Miktari = 5000m, MernisNo = "12345678901", KiraYakinligi = "Kardeş" });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Sicil Kartları", true, false);
+                var siciller = Acik<FormSiciller>().Single();
+                var kartlar = Alan<GridView>(siciller, "gridViewliste");
+                kartlar.FocusedRowHandle = kartlar.LocateByValue("Kodu", "S-1");
+                Alan<ToolStripMenuItem>(siciller, "işlemMerkeziToolStripMenuItem").PerformClick();
+                var merkezForm = Acik<FormCmkIslemMerkezi>().Single();
+                var aktar = Alan<SimpleButton>(Alan<UserControlAraziler>(merkezForm, "userControlAraziler1"), "simpleButtonOncekiYildanAktar");
+                aktar.PerformClick();
+                aktar.PerformClick();
+                Alan<SimpleButton>(merkezForm, "simpleButtonHayvanAraziKaydet").PerformClick();
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var arazi = erp.ZiraatAraziler.Single(a => a.Yil == DateTime.Today.Year);
+                    Assert.Equal(new[] { "12345678901", "Kardeş", "Bir Önceki Yıldan Aktarım" }, new[] { arazi.MernisNo, arazi.KiraYakinligi, arazi.Ekleyen });
+                }
+                Assert.Empty(ortam.Mesajlar);
+            }
+        }
+
+        /// <summary>
         /// Animals added with "Toplu Hayvan Ekle" are saved healthy (the status box starts at
         /// Sağlam), so a feed slip over them spreads its feed to each of them.
         /// </summary>
