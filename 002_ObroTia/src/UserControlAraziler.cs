@@ -151,7 +151,7 @@ namespace ObroTia
                             ziraatAraziKayit.HisseDurumu = HisseDurumu;
                             ziraatAraziKayit.HisseOranPay = HisseOranPay;
                             ziraatAraziKayit.HisseOranPayda = HisseOranPayda;
-                            // Every save writes KiraYakinligi and MernisNo as empty.
+                            // New rows get KiraYakinligi and MernisNo as empty.
                             // KiraBaslangici, KiraBitisi and TahakkukEdilenMiktar are never
                             // written here.
                             ziraatAraziKayit.KiraYakinligi = "";
@@ -185,9 +185,9 @@ namespace ObroTia
                             ziraatAraziKayit.HisseDurumu = HisseDurumu;
                             ziraatAraziKayit.HisseOranPay = HisseOranPay;
                             ziraatAraziKayit.HisseOranPayda = HisseOranPayda;
-                            ziraatAraziKayit.KiraYakinligi = "";
+                            ziraatAraziKayit.KiraYakinligi = ziraatAraziKayit.KiraYakinligi ?? "";
                             ziraatAraziKayit.MahalleId = MahalleId;
-                            ziraatAraziKayit.MernisNo = "";
+                            ziraatAraziKayit.MernisNo = ziraatAraziKayit.MernisNo ?? "";
                             ziraatAraziKayit.Mevki = Mevki;
                             ziraatAraziKayit.Miktari = Miktari;
                             ziraatAraziKayit.ParselDk = ParselDk;
@@ -298,8 +298,7 @@ namespace ObroTia
 
         /// <summary>
         /// Copies the person's parcels from the year before the selected one into the selected
-        /// year. It does not check for parcels already in the target year, so each press adds
-        /// another full set.
+        /// year. It copies nothing when the target year already holds parcels for the person.
         /// </summary>
         private void simpleButtonOncekiYildanAktar_Click(object sender, EventArgs e)
         {
@@ -312,6 +311,11 @@ namespace ObroTia
 
             using (Erp_EntitiyEntities erpsistem = new Erp_EntitiyEntities())
             {
+                if (erpsistem.ZiraatAraziler.Any(arazi => arazi.SirketKodu == FormMenu.SirketNo && arazi.SicilId == GelenSicilId && arazi.Yil == GelenYil))
+                {
+                    return;
+                }
+
                 var oncekiArazileri = erpsistem.ZiraatAraziler.Where(arazi => arazi.SirketKodu == FormMenu.SirketNo && arazi.SicilId == GelenSicilId && arazi.Yil == GelenYil - 1);
 
                 foreach (var oncekiArazi in oncekiArazileri)
