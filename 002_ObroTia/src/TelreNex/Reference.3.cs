@@ -226,7 +226,7 @@ namespace ObroTia.TelreNex {
         /// A non-nullable DateTimeOffset can never hold null. An unset value stays
         /// default(DateTimeOffset), and that value is what gets serialized.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public System.DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -252,7 +252,7 @@ namespace ObroTia.TelreNex {
         /// Same rule as SonIslemTarihi: never null, and default(DateTimeOffset) unless assigned.
         /// Nothing here enforces any ordering between the two timestamps.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public System.DateTimeOffset IlkIslemTarihi {
             get {
                 return this.ilkIslemTarihiField;
@@ -480,7 +480,7 @@ namespace ObroTia.TelreNex {
         /// KayitTarihSaati and KayitSaati are both full DateTimeOffset values, and neither is
         /// derived from the other here. Each defaults to default(DateTimeOffset) when unset.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public System.DateTimeOffset KayitTarihSaati {
             get {
                 return this.kayitTarihSaatiField;
@@ -491,7 +491,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public System.DateTimeOffset KayitSaati {
             get {
                 return this.kayitSaatiField;
@@ -825,7 +825,7 @@ namespace ObroTia.TelreNex {
         /// <summary>
         /// Never null, and default(DateTimeOffset) when unset, like Sonislemtarihi below.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=36)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=36)]
         public System.DateTimeOffset IlkIslemTarihi {
             get {
                 return this.ilkIslemTarihiField;
@@ -841,7 +841,7 @@ namespace ObroTia.TelreNex {
         /// SonIslemTarihi on the other types. Keep the spelling, because XML names are
         /// case-sensitive.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=37)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=37)]
         public System.DateTimeOffset Sonislemtarihi {
             get {
                 return this.sonislemtarihiField;
@@ -1430,7 +1430,7 @@ namespace ObroTia.TelreNex {
         /// "Ilkislemtarihi" is spelled with lower-case "islemtarihi", unlike SonIslemTarihi at
         /// Order 11. Both spellings are element names and must stay as written.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public System.DateTimeOffset Ilkislemtarihi {
             get {
                 return this.ilkislemtarihiField;
@@ -1455,7 +1455,7 @@ namespace ObroTia.TelreNex {
         /// <summary>
         /// Never null, and default(DateTimeOffset) when unset.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public System.DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;

@@ -129,7 +129,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public System.DateTimeOffset SonIslemTarihi {
             get {
                 return this.sonIslemTarihiField;
@@ -140,7 +140,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public System.DateTimeOffset IlkNakliyeTarihi {
             get {
                 return this.ilkNakliyeTarihiField;
@@ -877,7 +877,7 @@ namespace ObroTia.TelreNex {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=71)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=71)]
         public System.DateTimeOffset NakliyeTarihi {
             get {
                 return this.nakliyeTarihiField;
