@@ -31,9 +31,6 @@ namespace ObroTia.NewModuleTools
         {
            
             InitializeComponent();
-            // This is a static setting, so it applies to every control in the process, not only
-            // this one.
-            Control.CheckForIllegalCrossThreadCalls = false;
             // A stamp a day old makes the first background run pass the 30 minute check.
             sonraporlama = DateTime.Now.AddDays(-1);
             HandleCreated += (s, e) =>
@@ -77,12 +74,12 @@ namespace ObroTia.NewModuleTools
                 {
                     // All branches must build the same anonymous type, with the same property
                     // names, types and order, so that q1 can be reassigned. Index 0, or any
-                    // unlisted index such as -1, keeps today. The end is 23:59:59.098 of the last
-                    // day.
+                    // unlisted index such as -1, keeps today. The end is the start of the day after
+                    // the last day, and is excluded.
                     var q1 = new
                     {
                         tarihbas = DateTime.Today.Date,
-                        tarihbit = DateTime.Today.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(098),
+                        tarihbit = DateTime.Today.Date.AddDays(1),
                         BelgeTurleri = new int[] { 1, 2, 61, 65, 71, 72,75,38 }
 
                     };
@@ -93,7 +90,7 @@ namespace ObroTia.NewModuleTools
                         q1 = new
                         {
                             tarihbas = Kutuphanem.tarihsaatisle.belirli_tarihin_haftabasi_ptesi_tarihi(DateTime.Today.Date),
-                            tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(098),
+                            tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date).Date.AddDays(1),
                             BelgeTurleri = new int[] { 1, 2, 61, 65, 71, 72, 75, 38 }
                         };
 
@@ -103,7 +100,7 @@ namespace ObroTia.NewModuleTools
                         q1 = new
                         {
                             tarihbas = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Today.Date),
-                            tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(098),
+                            tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date).Date.AddDays(1),
                             BelgeTurleri = new int[] { 1, 2, 61, 65, 71, 72, 75, 38 }
                         };
 
@@ -113,7 +110,7 @@ namespace ObroTia.NewModuleTools
                         q1 = new
                         {
                             tarihbas = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bas_tarihi(DateTime.Today.Date),
-                            tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(098),
+                            tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date).Date.AddDays(1),
                             BelgeTurleri = new int[] { 1, 2, 61, 65, 71, 72, 75, 38 }
                         };
 
@@ -134,16 +131,16 @@ namespace ObroTia.NewModuleTools
                     DonutAylikSeries.Points.Clear();
 
                     // Only rows of the current company with a positive Alacak, inside the period
-                    // and with a listed Turu, are counted. Grouping is by Turu, so 71 and 72 can
-                    // give two separate "Banka" slices.
+                    // and with a listed Turu, are counted. Grouping is by Turu, with 72 counted
+                    // under 71, so both give one "Banka" slice.
                     var dagilimListe = (
                                        from m in td.CariHareketleri
                                        where m.SirketKodu == FormMenu.SirketNo
                                        && m.Alacak > 0
                                        && m.Tarih >= q1.tarihbas
-                                       && m.Tarih <= q1.tarihbit
+                                       && m.Tarih < q1.tarihbit
                                        && q1.BelgeTurleri.Contains((int)m.Turu)
-                                       group m by m.Turu into g
+                                       group m by (m.Turu == 72 ? 71 : m.Turu) into g
                                        select new { 
                                            name= g.Key ==1 ? "Nakit"
                                            :g.Key == 2 ? "Kredi Kartı"

@@ -181,5 +181,25 @@ namespace ErpTests
                 Assert.Empty(new Erp_EntitiyEntities().UretimReceteleri.ToList());
             }
         }
+
+        [Fact]
+        public void TahsilatPaylarindaIkiBankaTuruGunSonundaTekDilimdir()
+        {
+            using (new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.CariHareketleri.Add(new CariHareketleri { SirketKodu = "001", Turu = 71, Tarih = DateTime.Today, Alacak = 100m });
+                    erp.CariHareketleri.Add(new CariHareketleri { SirketKodu = "001", Turu = 72, Tarih = DateTime.Today.AddDays(1).AddMilliseconds(-500), Alacak = 50m });
+                    erp.SaveChanges();
+                }
+                var paylar = new ObroTia.NewModuleTools.TahsilatTuruneGorePaylar();
+                Cagir(paylar, "FillAylikDonutlar");
+                var dilim = Alan<DevExpress.XtraCharts.ChartControl>(paylar, "ccAylikDonutPasta").Series[0].Points.Cast<DevExpress.XtraCharts.SeriesPoint>().Single();
+                Assert.Equal(new object[] { "Banka", 150m }, new[] { dilim.Argument, dilim.Values[0] });
+            }
+        }
     }
 }
