@@ -94,8 +94,8 @@ namespace ObroTia.NewModuleTools
             using (var db = new Erp_EntitiyEntities())
             {
                 DateTime date1 = DateTime.Today.Date;
-                // Ends at 23:59:59.098 of the same day.
-                DateTime date2 = (DateTime.Today.Date).AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                // Ends at the last tick of the same day.
+                DateTime date2 = (DateTime.Today.Date).AddDays(1).AddTicks(-1);
 
 
 
@@ -104,17 +104,17 @@ namespace ObroTia.NewModuleTools
                 if (comboBoxEditZaman.SelectedIndex == 1)
                 {
                     date1 = (DateTime.Today.Date).belirli_tarihin_haftabasi_ptesi_tarihi();
-                    date2 = (DateTime.Today.Date).belirli_tarihin_haftasonu_pazar_tarihi().Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                    date2 = (DateTime.Today.Date).belirli_tarihin_haftasonu_pazar_tarihi().Date.AddDays(1).AddTicks(-1);
                 }
                 else if (comboBoxEditZaman.SelectedIndex == 2)
                 {
                     date1 = (DateTime.Today.Date).belirli_tarihin_aybas_tarihi();
-                    date2 = (DateTime.Today.Date).belirli_tarihin_aybitis_tarihi().Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                    date2 = (DateTime.Today.Date).belirli_tarihin_aybitis_tarihi().Date.AddDays(1).AddTicks(-1);
                 }
                 else if (comboBoxEditZaman.SelectedIndex == 3)
                 {
                     date1 = (DateTime.Today.Date).belirli_tarihin_quarter_bas_tarihi();
-                    date2 = (DateTime.Today.Date).belirli_tarihin_quarter_bitis_tarihi().Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                    date2 = (DateTime.Today.Date).belirli_tarihin_quarter_bitis_tarihi().Date.AddDays(1).AddTicks(-1);
                 }
                 else if (comboBoxEditZaman.SelectedIndex == 4)
                 {
