@@ -71,23 +71,23 @@ namespace ObroTia.NewModuleTools
                     erp.Database.CommandTimeout = 280;
 
                     var tarihbas = DateTime.Today.Date;
-                    // Index 0 (Bugün) keeps these bounds: today from midnight to the last second
-                    // of the day.
-                    var tarihbit = DateTime.Today.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                    // Index 0 (Bugün) keeps these bounds: today from midnight up to, but not
+                    // including, the next midnight.
+                    var tarihbit = DateTime.Today.Date.AddDays(1);
                     if (comboBoxEditZaman.SelectedIndex == 1)
                     {
                         tarihbas = Kutuphanem.tarihsaatisle.belirli_tarihin_haftabasi_ptesi_tarihi(DateTime.Today.Date);
-                        tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                        tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_haftasonu_pazar_tarihi(DateTime.Today.Date).Date.AddDays(1);
                     }
                     else if (comboBoxEditZaman.SelectedIndex == 2) //Bu Ay
                     {
                         tarihbas = Kutuphanem.tarihsaatisle.belirli_tarihin_aybas_tarihi(DateTime.Today.Date);
-                        tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                        tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_aybitis_tarihi(DateTime.Today.Date).Date.AddDays(1);
                     }
                     else if (comboBoxEditZaman.SelectedIndex == 3)
                     {
                         tarihbas = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bas_tarihi(DateTime.Today.Date);
-                        tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date).Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(98);
+                        tarihbit = Kutuphanem.tarihsaatisle.belirli_tarihin_quarter_bitis_tarihi(DateTime.Today.Date).Date.AddDays(1);
                     }
 
                     else if (comboBoxEditZaman.SelectedIndex == 4)
@@ -113,7 +113,7 @@ namespace ObroTia.NewModuleTools
                           BelgeTurleri.Contains((int)stokbakiye.Turu) &&
                            (stokbakiye.SirketKodu == FormMenu.SirketNo)
                            &&
-                          (stokbakiye.Tarih <= tarihbit)).GroupBy(stokbakiye => stokbakiye.CariHesapId);
+                          (stokbakiye.Tarih < tarihbit)).GroupBy(stokbakiye => stokbakiye.CariHesapId);
 
                         // Net is multiplied by the negated direction code. A row with Net 100 and
                         // code -1 adds 100, and one with code 1 subtracts 100.
@@ -143,14 +143,14 @@ namespace ObroTia.NewModuleTools
                                 string t_cariadi = "";
                                 // Names over 15 characters are cut to 14. A 20-character name
                                 // shows 14, and a 15-character name stays whole.
-                                if (cc.CariAdi.Length > 15)
+                                if (cc.CariAdi != null && cc.CariAdi.Length > 15)
                                 {
                                     t_cariadi = cc.CariAdi.Substring(0, 14);
 
                                 }
                                 else
                                 {
-                                    t_cariadi = cc.CariAdi;
+                                    t_cariadi = cc.CariAdi ?? "";
                                 }
 
                                 // Inserting at 0 reverses the descending order, so the largest
@@ -173,7 +173,7 @@ namespace ObroTia.NewModuleTools
                              ((stokbakiye.Tarih >= tarihbas) &&
                        BelgeTurleri.Contains((int)stokbakiye.Turu) &&
                           (stokbakiye.SirketKodu == FormMenu.SirketNo) &&
-                          (stokbakiye.Tarih <= tarihbit))).GroupBy(stokbakiye => stokbakiye.MalzemeId);
+                          (stokbakiye.Tarih < tarihbit))).GroupBy(stokbakiye => stokbakiye.MalzemeId);
                         var malzeme_kar = cari_Stokbakiye22.Select(g => new
                         {
                             MalzemeId = g.Key,
@@ -194,13 +194,13 @@ namespace ObroTia.NewModuleTools
                             if (t_toplam > 0)
                             {
                                 string t_cariadi = "";
-                                if (cc.MalzemeAdı.Length > 15)
+                                if (cc.MalzemeAdı != null && cc.MalzemeAdı.Length > 15)
                                 {
                                     t_cariadi = cc.MalzemeAdı.Substring(0, 14);
                                 }
                                 else
                                 {
-                                    t_cariadi = cc.MalzemeAdı;
+                                    t_cariadi = cc.MalzemeAdı ?? "";
                                 }
                                 AylikNetSeries.Points.Insert(0, new SeriesPoint(t_cariadi, (object)t_toplam));
 

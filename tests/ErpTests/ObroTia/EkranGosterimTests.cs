@@ -201,5 +201,27 @@ namespace ErpTests
                 Assert.Equal(new object[] { "Banka", 150m }, new[] { dilim.Argument, dilim.Values[0] });
             }
         }
+
+        [Fact]
+        public void Top10CarilerCarisizSatirdaDaDolar()
+        {
+            using (new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { SirketKodu = "001", Kodu = "C1", Adi = "Alıcı" };
+                    erp.Cariler.Add(cari);
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { SirketKodu = "001", Turu = 8, Tarih = DateTime.Today, Net = 500m, GirisCikisKodu = -1 });
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { SirketKodu = "001", Turu = 8, Tarih = DateTime.Today, Net = 100m, GirisCikisKodu = -1, CariHesapId = cari.CariId });
+                    erp.SaveChanges();
+                }
+                var top10 = new ObroTia.NewModuleTools.Top10Yeni { GelenCari = true };
+                Cagir(top10, "FillAylikCirolar");
+                Assert.Contains("Alıcı", Alan<DevExpress.XtraCharts.ChartControl>(top10, "ccAylikCirolar").Series["NetTutar"].Points.Cast<DevExpress.XtraCharts.SeriesPoint>().Select(p => p.Argument));
+            }
+        }
     }
 }
