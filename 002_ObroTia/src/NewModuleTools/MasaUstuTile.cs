@@ -65,6 +65,7 @@ namespace ObroTia.NewModuleTools
                 using (new Erp_EntitiyEntities())
                 {
                     Kisayollar Ks = FormMenu.erpsistem.Kisayollar.Where(l => l.Id == Kisayolid).FirstOrDefault();
+                    if (Ks == null) return;
 
                     // Dasboard is nullable, so null counts as a normal shortcut and goes through
                     // Erp.MenuAc.
@@ -223,7 +224,7 @@ namespace ObroTia.NewModuleTools
                         // delete those.
                         if (Ks.KullaniciId==-1)
                         {
-                            if (FormMenu.AktifKullanici.AdminYetki.Value)
+                            if (FormMenu.AktifKullanici.AdminYetki == true)
                             {
                                 // ShowBox returns "1" when the first button, "Sil", is chosen.
                                 if (FormMesaj.ShowBox(Ks.Name + " Kısayol  Tüm Kullanıcılar İçin Geçerli Silinsin mi ?", "Dikkat Silinecek", 9999, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru) == "1")
@@ -277,6 +278,7 @@ namespace ObroTia.NewModuleTools
                     else
                     {
                         Ks = FormMenu.erpsistem.Kisayollar.Where(k => k.Id == Kisayolid).FirstOrDefault();
+                        if (Ks == null) return;
                     }
 
 

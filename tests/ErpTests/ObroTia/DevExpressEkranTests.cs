@@ -192,6 +192,53 @@ namespace ErpTests
             }
         }
 
+        [Fact]
+        public void MasaUstuBaskaOturumdaSilinenKisayolaTiklamaHataVermez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var kisayol = new Kisayollar { Name = "Cariler", NameProgram = "Cari Hesaplar", GrupAdi = "Genel", KullaniciId = FormMenu.AktifKullanici.ID };
+                FormMenu.erpsistem.Kisayollar.Add(kisayol);
+                FormMenu.erpsistem.SaveChanges();
+                var form = new Form();
+                var masaUstu = new MasaUstuTile();
+                form.Controls.Add(masaUstu);
+                form.Show();
+                TileItem kutu = Alan<TileControl>(masaUstu, "tileControl1").Groups.Single().Items.Single();
+                // Another session removes the shortcut while its tile is still shown.
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Kisayollar.Remove(erp.Kisayollar.Find(kisayol.Id));
+                    erp.SaveChanges();
+                }
+                kutu.PerformItemClick();
+                Assert.DoesNotContain(ortam.Mesajlar, m => m.StartsWith("!"));
+            }
+        }
+
+        [Fact]
+        public void MasaUstuYetkisiBosKullaniciOrtakKisayolSilerkenUyariGorur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Kullanicilar.Add(new Kullanicilar { KullaniciAdi = "kasiyer", AdiSoyadi = "Kasiyer", AktifSirket = "001", AktifBolum = "0" });
+                    erp.Kisayollar.Add(new Kisayollar { Name = "Cariler", NameProgram = "Cari Hesaplar", KullaniciId = -1 });
+                    erp.SaveChanges();
+                }
+                OturumAc("kasiyer", "001");
+                var masaUstu = new MasaUstuTile();
+                Cagir(masaUstu, "tileControl1_RightItemClick", masaUstu, new TileItemEventArgs(new TileItem { Tag = FormMenu.erpsistem.Kisayollar.Single().Id }));
+                Cagir(masaUstu, "silToolStripMenuItem_Click", masaUstu, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Admin Yetkisi Gerekli"));
+                Assert.Equal(1, FormMenu.erpsistem.Kisayollar.Count());
+            }
+        }
+
         /// <summary>A double-click on the row's item, where the view shows it.</summary>
         static void CiftTikla(WinExplorerView gorunum, int satir)
         {
