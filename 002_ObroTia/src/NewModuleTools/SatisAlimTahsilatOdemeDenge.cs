@@ -61,7 +61,6 @@ namespace ObroTia.NewModuleTools
 
         void FillAylikCirolar()
         {
-            ccGunlukCirolar.BeginInit();
             using (Erp_EntitiyEntities entities = new Erp_EntitiyEntities())
             {
                 GunlukCirolarSeriesSatis.Points.Clear();
