@@ -194,7 +194,8 @@ namespace ObroTia.NewModuleTools
                 this.ccAylikCirolar.EndInit();
             }
 
-            SimilarHousesDiagram.AxisX.VisualRange.MinValue = yil - 5;
+            if (AylikGenelSeries.Points.Count > 0)
+                SimilarHousesDiagram.AxisX.VisualRange.MinValue = AylikGenelSeries.Points[0].Argument;
         }
 
 
