@@ -266,12 +266,12 @@ namespace ObroTia.TeknikServis
                     ekle.SektorKodu = 0;
 
                     context.TeknikServisFisDetaylari.Add(ekle);
-                    textEditIscilikHizmetTutar.Text = "";
-                    textEditIscilikvehizmetAciklama.Text = "";
 
 
                     context.SaveChanges();
                     KullanilanMalzemeHizmetListele();
+                    textEditIscilikHizmetTutar.Text = "";
+                    textEditIscilikvehizmetAciklama.Text = "";
 
 
 
@@ -299,7 +299,7 @@ namespace ObroTia.TeknikServis
                         if (id > 0)
                         {
                             // A row deleted elsewhere gives null here. Remove(null) then throws,
-                            // and the catch below ends the handler without a message.
+                            // and the catch below reports the failure.
                             TeknikServisFisDetaylari gelen = context.TeknikServisFisDetaylari.Where(p => p.Id == id).FirstOrDefault();
                             context.TeknikServisFisDetaylari.Remove(gelen);
                             context.SaveChanges();
@@ -312,6 +312,7 @@ namespace ObroTia.TeknikServis
                     }
                     catch
                     {
+                        FormMesaj.ShowBox("Kayıt Silinemedi.", "Dikkat Kayıt Silinemedi!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
                         return;
                     }
                 }
@@ -443,6 +444,7 @@ namespace ObroTia.TeknikServis
                 }
                 catch
                 {
+                    FormMesaj.ShowBox("Kayıt Silinemedi.", "Dikkat Kayıt Silinemedi!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
                     return;
                 }
             }
@@ -474,6 +476,7 @@ namespace ObroTia.TeknikServis
                 }
                 catch
                 {
+                    FormMesaj.ShowBox("Kayıt Güncellenemedi.", "Dikkat Kayıt Güncellenemedi!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
                     return;
                 }
             }
@@ -506,6 +509,7 @@ namespace ObroTia.TeknikServis
                 }
                 catch
                 {
+                    FormMesaj.ShowBox("Kayıt Güncellenemedi.", "Dikkat Kayıt Güncellenemedi!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
                     return;
                 }
             }
@@ -554,10 +558,19 @@ namespace ObroTia.TeknikServis
                         dosyayolu = System.IO.Path.Combine(fi1.DirectoryName, dosyaadi);
 
                         // FileMode.Create overwrites an earlier copy of a document with the same
-                        // name.
-                        using (System.IO.FileStream fs = new System.IO.FileStream(dosyayolu, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
+                        // name. A copy still held open by another application cannot be
+                        // overwritten; the user is told to close it.
+                        try
                         {
-                            fs.Write(belge.Belge, 0, belge.Belge.Length);
+                            using (System.IO.FileStream fs = new System.IO.FileStream(dosyayolu, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
+                            {
+                                fs.Write(belge.Belge, 0, belge.Belge.Length);
+                            }
+                        }
+                        catch (System.IO.IOException)
+                        {
+                            FormMesaj.ShowBox("Dosya Başka Bir Uygulamada Açık.", "Dikkat Dosyayı Kapatınız!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                            return;
                         }
 
 
@@ -737,10 +750,13 @@ namespace ObroTia.TeknikServis
 
 
                     }
-                    catch { }
+                    catch
+                    {
+                        FormMesaj.ShowBox("Belge Kaydedilemedi.", "Dikkat Belge Kaydedilemedi!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
+                    }
 
-                    // The list is refreshed even when the save failed, since the catch above
-                    // swallows the error.
+                    // The list is refreshed even when the save failed, after the error is
+                    // reported.
                     DokumanBelgeleriListele();
 
                 }
@@ -925,7 +941,7 @@ namespace ObroTia.TeknikServis
                     catch (Exception)
                     {
 
-
+                        FormMesaj.ShowBox("Resim Kaydedilemedi.", "Dikkat Resim Kaydedilemedi!", 999, Color.Red, FormMesaj.MesajTuru.Hata);
 
                     }
 
