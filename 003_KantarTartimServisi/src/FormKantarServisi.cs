@@ -5,6 +5,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using ErpEntityLibrary;
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
 using System.Linq.Expressions;
@@ -123,9 +124,9 @@ namespace Kantar_Tartim_Servisi
                         port.DataReceived += OkumaFonksiyonum;
 
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message);
                     }
 
                 }
@@ -139,17 +140,17 @@ namespace Kantar_Tartim_Servisi
         }
         /// <summary>
         /// Raised on the serial port's worker thread for each DataReceived event. The body is
-        /// passed to Invoke, so parsing, display and saving run on the UI thread.
+        /// passed to BeginInvoke, so parsing, display and saving run on the UI thread.
         /// </summary>
         private void OkumaFonksiyonum(object s, SerialDataReceivedEventArgs e)
         {
             var del = new EmptyDelegate(delegate ()
             {
-                // ReadExisting returns whatever has arrived so far, and the parsing below treats
-                // each read as one whole frame.
-                string gelenveri = port.ReadExisting();
                 try
                 {
+                    // ReadExisting returns whatever has arrived so far, and the parsing below treats
+                    // each read as one whole frame.
+                    string gelenveri = port.ReadExisting();
 
 
                     // Type 2 scales only take reads of exactly 20 characters. A read of any other
@@ -179,9 +180,9 @@ namespace Kantar_Tartim_Servisi
                             textEditreport.Text = gelenveri;
                             try
                             {
-                                // Text that does not parse as a decimal under the current culture
+                                // A dot is the decimal point. Text that does not parse as a decimal
                                 // is shown and saved as 0.
-                                AktifKg = Convert.ToDecimal(gelenveri);
+                                AktifKg = Convert.ToDecimal(gelenveri, CultureInfo.InvariantCulture);
                             }
                             catch
                             {
@@ -276,7 +277,7 @@ namespace Kantar_Tartim_Servisi
                             textEditreport.Text = gelenveri;
                             try
                             {
-                                AktifKg = Convert.ToDecimal(gelenveri);
+                                AktifKg = Convert.ToDecimal(gelenveri, CultureInfo.InvariantCulture);
                             }
                             catch
                             {
@@ -335,17 +336,21 @@ namespace Kantar_Tartim_Servisi
                     }
 
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    textEditreport.Text = ex.Message;
                 }
 
 
             });
 
 
-            // Invoke blocks the serial thread until the body has finished on the UI thread.
-            this.Invoke(del);
+            // BeginInvoke queues the body on the UI thread without blocking the serial thread, so
+            // closing the port on the UI thread does not wait on a blocked handler.
+            if (InvokeRequired)
+            { this.BeginInvoke(del); }
+            else
+            { del(); }
 
 
 
@@ -375,7 +380,7 @@ namespace Kantar_Tartim_Servisi
             }
         }
         /// <summary>
-        /// Parameterless delegate so the anonymous read body can be passed to Control.Invoke.
+        /// Parameterless delegate so the anonymous read body can be passed to Control.BeginInvoke.
         /// </summary>
         private delegate void EmptyDelegate();
     }

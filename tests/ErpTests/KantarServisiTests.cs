@@ -29,6 +29,7 @@ namespace ErpTests
         [InlineData(2, @"ST,GS,+000012340kg\r\n", 12340)]
         [InlineData(1, @"ST,GS,+0012340kg\r\n", 12340)]
         [InlineData(2, @"ST,GS,+00012340kg\r\n", null)]
+        [InlineData(2, @"ST,GS,+000123.40kg\r\n", 123)]
         public void KantarCercevesiGostergeyeVeTartimaYazilir(int kantarTipi, string cerceve, int? beklenen)
         {
             string klasor = TestVeritabani.Yeni();
