@@ -293,15 +293,7 @@ namespace ObroTia.NewUserInterface
             {
 
                 dockPanelErisim.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelErisim, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelErisim);
-                    // Controller.Close acts on whichever document is currently active, so
-                    // ActivateDocument must run first to point it at this panel's document. Only
-                    // panels docked as tabs of tabbedView2 have one; for any other panel the user has
-                    // no access to, Close would shut the active tab, so each goes through this check.
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelErisim);
 
             }
 
@@ -332,11 +324,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelGostergeler.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelGostergeler, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelGostergeler);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelGostergeler);
 
             }
 
@@ -364,11 +352,7 @@ namespace ObroTia.NewUserInterface
             {
 
                 dockPanelSistemGostergesi.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelSistemGostergesi, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelSistemGostergesi);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelSistemGostergesi);
 
             }
 
@@ -385,11 +369,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelSikKullanilanlar.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelSikKullanilanlar, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelSikKullanilanlar);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelSikKullanilanlar);
             }
 
             //Erp Takvimi
@@ -417,11 +397,7 @@ namespace ObroTia.NewUserInterface
                 // Erp Takvimi is docked as a tabbed document in documentGroup2, so besides the
                 // panel its tab in tabbedView2 is closed.
                 dockPanelErpTakvimi.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelErpTakvimi, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelErpTakvimi);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelErpTakvimi);
 
             }
 
@@ -449,11 +425,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelKullaniciLog.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelKullaniciLog, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelKullaniciLog);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelKullaniciLog);
 
             }
 
@@ -480,11 +452,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelSatisAylik.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelSatisAylik, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelSatisAylik);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelSatisAylik);
 
             }
 
@@ -512,11 +480,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelAylikAlimGrafigi.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelAylikAlimGrafigi, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelAylikAlimGrafigi);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelAylikAlimGrafigi);
 
             }
 
@@ -533,11 +497,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelVersiyonDegisim.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelVersiyonDegisim, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelVersiyonDegisim);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelVersiyonDegisim);
 
             }
 
@@ -562,11 +522,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelEbelgeDurumlari.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelEbelgeDurumlari, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelEbelgeDurumlari);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelEbelgeDurumlari);
 
             }
 
@@ -592,11 +548,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelZararinaYapilanSatislar.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelZararinaYapilanSatislar, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelZararinaYapilanSatislar);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelZararinaYapilanSatislar);
 
             }
 
@@ -622,11 +574,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelCanlibankaHareketleri.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelCanlibankaHareketleri, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelCanlibankaHareketleri);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelCanlibankaHareketleri);
 
             }
 
@@ -652,11 +600,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelYeniCariHesaplar.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelYeniCariHesaplar, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelYeniCariHesaplar);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelYeniCariHesaplar);
 
             }
 
@@ -681,11 +625,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelSonOdemeTahsilat.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelSonOdemeTahsilat, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelSonOdemeTahsilat);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelSonOdemeTahsilat);
 
             }
 
@@ -711,11 +651,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelAkisKonsolu.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelAkisKonsolu, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelAkisKonsolu);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelAkisKonsolu);
 
             }
 
@@ -731,11 +667,7 @@ namespace ObroTia.NewUserInterface
             else
             {
                 dockPanelBildirim.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelBildirim, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelBildirim);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelBildirim);
 
             }
 
@@ -751,11 +683,7 @@ namespace ObroTia.NewUserInterface
                 // Masaüstü is the other tabbed document in documentGroup2. It is handled last,
                 // after every other panel has been shown or closed.
                 dockPanelOrtaMenu.Close();
-                if (tabbedView2.Documents.TryGetValue(dockPanelOrtaMenu, out _))
-                {
-                    tabbedView2.ActivateDocument(dockPanelOrtaMenu);
-                    tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
-                }
+                SekmesiniKapat(dockPanelOrtaMenu);
 
             }
             #endregion
@@ -865,6 +793,20 @@ namespace ObroTia.NewUserInterface
             action.Commands.Add(FlyoutCommand.No);
 
             return action;
+        }
+        /// <summary>
+        /// Closes the tab of a panel docked as a document of tabbedView2 (Orta Menü, Erp Takvimi).
+        /// Controller.Close acts on whichever document is currently active, so ActivateDocument
+        /// must run first to point it at this panel's document. Any other panel has no document;
+        /// Close would then shut the active tab, so nothing is closed.
+        /// </summary>
+        private void SekmesiniKapat(DevExpress.XtraBars.Docking.DockPanel panel)
+        {
+            if (tabbedView2.Documents.TryGetValue(panel, out _))
+            {
+                tabbedView2.ActivateDocument(panel);
+                tabbedView2.Controller.Close(tabbedView2.ActiveDocument);
+            }
         }
         private void nativeMdiView1_QueryControl(object sender, DevExpress.XtraBars.Docking2010.Views.QueryControlEventArgs e)
         {
