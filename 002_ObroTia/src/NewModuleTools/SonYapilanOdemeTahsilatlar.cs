@@ -43,9 +43,6 @@ namespace ObroTia.NewModuleTools
         public SonYapilanOdemeTahsilatlar()
         {
             InitializeComponent();
-            // DoWork sets the progress bar on the UI thread through Invoke. Turning off the
-            // cross-thread check keeps other worker-thread calls from throwing.
-            CheckForIllegalCrossThreadCalls = false;
         }
 
         /// <summary>
