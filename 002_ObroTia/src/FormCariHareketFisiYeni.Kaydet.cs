@@ -448,7 +448,7 @@ namespace ObroTia
                             try
                             {
                                 // A missing or unreadable currency type falls back to 1.
-                                CariFisHareketi.DovizTuru = (short)Convert.ToInt16(gridViewKalemler.GetRowCellValue(i, "DovizTuru").ToString());
+                                CariFisHareketi.DovizTuru = Convert.ToInt16(gridViewKalemler.GetRowCellValue(i, "DovizTuru").ToString());
 
                             }
                             catch

@@ -409,11 +409,11 @@ namespace ObroTia
             // Each parse falls back to 0 on failure. The designer leaves the register lookup at
             // "", which does not convert, so no selection yields kasaId 0.
             decimal dovizlitutar = 0;
-            try { dovizlitutar = (decimal)Convert.ToDecimal(textDovizTutar.Text); } catch { }
+            try { dovizlitutar = Convert.ToDecimal(textDovizTutar.Text); } catch { }
             decimal tutar = 0;
-            try { tutar = (decimal)Convert.ToDecimal(textEditTutar.Text); } catch { }
+            try { tutar = Convert.ToDecimal(textEditTutar.Text); } catch { }
             int kasaId = 0;
-            try { kasaId = (int)Convert.ToInt32(gridLookUpEditKasaKodu.EditValue); } catch { }
+            try { kasaId = Convert.ToInt32(gridLookUpEditKasaKodu.EditValue); } catch { }
             if (kasaId == 0)
             {
                 FormMesaj.ShowBox("Kasa Seçilmemiş!!", FormMesaj.MesajTuru.Hata);
@@ -572,7 +572,7 @@ namespace ObroTia
         private void textDovizTutar_EditValueChanged(object sender, EventArgs e)
         {
             decimal dovizlitutar = 0;
-            try { dovizlitutar = (decimal)Convert.ToDecimal(textDovizTutar.Text); } catch { }
+            try { dovizlitutar = Convert.ToDecimal(textDovizTutar.Text); } catch { }
             // Formatted and later reparsed with Convert.ToDecimal under the same current culture,
             // so the N3 round trip keeps its value.
             textEditTutar.Text = (dovizlitutar * KasaKur).ToString("N3");

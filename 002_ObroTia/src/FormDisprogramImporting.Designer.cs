@@ -48,14 +48,14 @@ namespace ObroTia
 
                         string fisno = gridViewliste.GetRowCellValue(t, "No").ToString();
                         string Referans = gridViewliste.GetRowCellValue(t, "Referans").ToString();
-                        string CariKodu = gridViewliste.GetRowCellValue(t, "CariKodu").ToString().ToString();
+                        string CariKodu = gridViewliste.GetRowCellValue(t, "CariKodu").ToString();
 
-                        string SorumlulukMerkezi = gridViewliste.GetRowCellValue(t, "SorumlulukMerkezi").ToString().ToString();
+                        string SorumlulukMerkezi = gridViewliste.GetRowCellValue(t, "SorumlulukMerkezi").ToString();
 
                         decimal Brut = 0;
                         try
                         {
-                            Brut = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "Brut").ToString().ToString());
+                            Brut = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "Brut").ToString());
                         }
                         catch
                         {
@@ -63,7 +63,7 @@ namespace ObroTia
                         decimal Isk = 0;
                         try
                         {
-                            Isk = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "IskTutar").ToString().ToString());
+                            Isk = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "IskTutar").ToString());
                         }
                         catch
                         {
@@ -71,7 +71,7 @@ namespace ObroTia
                         decimal Net = 0;
                         try
                         {
-                            Net = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "Net").ToString().ToString());
+                            Net = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "Net").ToString());
                         }
                         catch
                         {
@@ -79,7 +79,7 @@ namespace ObroTia
                         decimal Kdv = 0;
                         try
                         {
-                            Kdv = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "Kdv").ToString().ToString());
+                            Kdv = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "Kdv").ToString());
                         }
                         catch
                         {
@@ -87,7 +87,7 @@ namespace ObroTia
                         decimal Genel = 0;
                         try
                         {
-                            Genel = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "Genel").ToString().ToString());
+                            Genel = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "Genel").ToString());
                         }
                         catch
                         {
@@ -95,7 +95,7 @@ namespace ObroTia
                         decimal DovizTutar = 0;
                         try
                         {
-                            DovizTutar = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "DovizTutar").ToString().ToString());
+                            DovizTutar = Convert.ToDecimal(gridViewliste.GetRowCellValue(t, "DovizTutar").ToString());
                         }
                         catch
                         {
@@ -103,7 +103,7 @@ namespace ObroTia
                         Int16 DovizTuru = 1;
                         try
                         {
-                            DovizTuru = Convert.ToInt16(gridViewliste.GetRowCellValue(t, "DovizTuru").ToString().ToString());
+                            DovizTuru = Convert.ToInt16(gridViewliste.GetRowCellValue(t, "DovizTuru").ToString());
                         }
                         catch
                         {
@@ -111,7 +111,7 @@ namespace ObroTia
                         bool KdvDahil = false;
                         try
                         {
-                            if (Convert.ToInt32(gridViewliste.GetRowCellValue(t, "KdvDahil").ToString().ToString()) == 1)
+                            if (Convert.ToInt32(gridViewliste.GetRowCellValue(t, "KdvDahil").ToString()) == 1)
                             {
                                 KdvDahil = true;
                             }
@@ -119,10 +119,10 @@ namespace ObroTia
                         catch
                         {
                         }
-                        string TeslimCariKodu = gridViewliste.GetRowCellValue(t, "TeslimCariKodu").ToString().ToString();
-                        string BelgeNo = gridViewliste.GetRowCellValue(t, "BelgeNo").ToString().ToString();
-                        string Satici = gridViewliste.GetRowCellValue(t, "Satici").ToString().ToString();
-                        string carirefno = gridViewliste.GetRowCellValue(t, "CariRef").ToString().ToString();
+                        string TeslimCariKodu = gridViewliste.GetRowCellValue(t, "TeslimCariKodu").ToString();
+                        string BelgeNo = gridViewliste.GetRowCellValue(t, "BelgeNo").ToString();
+                        string Satici = gridViewliste.GetRowCellValue(t, "Satici").ToString();
+                        string carirefno = gridViewliste.GetRowCellValue(t, "CariRef").ToString();
 
                         Cari Cari = ent.Cariler.Where(malz => malz.Kodu == CariKodu && malz.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
 
@@ -410,7 +410,7 @@ namespace ObroTia
                                 bool Hizmet = false;
                                 try
                                 {
-                                    if (Convert.ToInt32(row["Hizmet"].ToString().ToString()) == 1)
+                                    if (Convert.ToInt32(row["Hizmet"].ToString()) == 1)
                                     {
                                         Hizmet = true;
                                     }
@@ -419,12 +419,12 @@ namespace ObroTia
                                 {
                                 }
 
-                                string MalzemeKodu = row["MalzemeKodu"].ToString().ToString();
-                                string Aciklama = row["Aciklama"].ToString().ToString();
+                                string MalzemeKodu = row["MalzemeKodu"].ToString();
+                                string Aciklama = row["Aciklama"].ToString();
                                 decimal miktar = 1;
                                 try
                                 {
-                                    miktar = Convert.ToDecimal(row["Miktar"].ToString().ToString());
+                                    miktar = Convert.ToDecimal(row["Miktar"].ToString());
                                 }
                                 catch
                                 {
@@ -432,7 +432,7 @@ namespace ObroTia
                                 decimal fiyat = 0;
                                 try
                                 {
-                                    fiyat = Convert.ToDecimal(row["BirimFiyat"].ToString().ToString());
+                                    fiyat = Convert.ToDecimal(row["BirimFiyat"].ToString());
                                 }
                                 catch
                                 {
@@ -440,18 +440,18 @@ namespace ObroTia
                                 decimal doviz_fiyat = 0;
                                 try
                                 {
-                                    doviz_fiyat = Convert.ToDecimal(row["DovizBirimFiyat"].ToString().ToString());
+                                    doviz_fiyat = Convert.ToDecimal(row["DovizBirimFiyat"].ToString());
                                 }
                                 catch
                                 {
                                 }
 
                                 string DepoKodu = row["DepoKodu"].ToString();
-                                string Birim = row["Birim"].ToString().ToString();
+                                string Birim = row["Birim"].ToString();
                                 decimal Isk1 = 0;
                                 try
                                 {
-                                    Isk1 = Convert.ToDecimal(row["Isk1"].ToString().ToString());
+                                    Isk1 = Convert.ToDecimal(row["Isk1"].ToString());
                                 }
                                 catch
                                 {
@@ -459,7 +459,7 @@ namespace ObroTia
                                 decimal Isk2 = 0;
                                 try
                                 {
-                                    Isk2 = Convert.ToDecimal(row["Isk2"].ToString().ToString());
+                                    Isk2 = Convert.ToDecimal(row["Isk2"].ToString());
                                 }
                                 catch
                                 {
@@ -467,7 +467,7 @@ namespace ObroTia
                                 decimal Isk3 = 0;
                                 try
                                 {
-                                    Isk3 = Convert.ToDecimal(row["Isk3"].ToString().ToString());
+                                    Isk3 = Convert.ToDecimal(row["Isk3"].ToString());
                                 }
                                 catch
                                 {
@@ -475,7 +475,7 @@ namespace ObroTia
                                 decimal Isk4 = 0;
                                 try
                                 {
-                                    Isk4 = Convert.ToDecimal(row["Isk4"].ToString().ToString());
+                                    Isk4 = Convert.ToDecimal(row["Isk4"].ToString());
                                 }
                                 catch
                                 {
@@ -483,7 +483,7 @@ namespace ObroTia
                                 decimal Isk5 = 0;
                                 try
                                 {
-                                    Isk5 = Convert.ToDecimal(row["Isk5"].ToString().ToString());
+                                    Isk5 = Convert.ToDecimal(row["Isk5"].ToString());
                                 }
                                 catch
                                 {
@@ -491,7 +491,7 @@ namespace ObroTia
                                 decimal Isk6 = 0;
                                 try
                                 {
-                                    Isk6 = Convert.ToDecimal(row["Isk6"].ToString().ToString());
+                                    Isk6 = Convert.ToDecimal(row["Isk6"].ToString());
                                 }
                                 catch
                                 {
@@ -501,7 +501,7 @@ namespace ObroTia
                                 Int16 DovizTuru2 = 1;
                                 try
                                 {
-                                    DovizTuru2 = Convert.ToInt16(row["DovizTuru"].ToString().ToString());
+                                    DovizTuru2 = Convert.ToInt16(row["DovizTuru"].ToString());
                                 }
                                 catch
                                 {
@@ -509,7 +509,7 @@ namespace ObroTia
                                 decimal KdvOrani = 0;
                                 try
                                 {
-                                    KdvOrani = Convert.ToDecimal(row["KdvOrani"].ToString().ToString());
+                                    KdvOrani = Convert.ToDecimal(row["KdvOrani"].ToString());
                                 }
                                 catch
                                 {

@@ -54,7 +54,7 @@ namespace ObroTia
                         DateTime Tarih = DateTime.Today;
                         try
                         {
-                            Tarih = (DateTime)Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "Tarih").ToString());
+                            Tarih = Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "Tarih").ToString());
                         }
                         catch
                         {
@@ -64,7 +64,7 @@ namespace ObroTia
                         DateTime Vade = Tarih;
                         try
                         {
-                            Vade = (DateTime)Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "Vade").ToString());
+                            Vade = Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "Vade").ToString());
                         }
                         catch
                         {
@@ -73,7 +73,7 @@ namespace ObroTia
                         short Turu = 8;
                         try
                         {
-                            Turu = (short)Convert.ToInt16(gridViewliste.GetRowCellValue(i, "Turu").ToString());
+                            Turu = Convert.ToInt16(gridViewliste.GetRowCellValue(i, "Turu").ToString());
                         }
                         catch
                         {
@@ -87,7 +87,7 @@ namespace ObroTia
                         decimal Brut = 0;
                         try
                         {
-                            Brut = (decimal)Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "Brut").ToString());
+                            Brut = Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "Brut").ToString());
                         }
                         catch
                         {
@@ -96,7 +96,7 @@ namespace ObroTia
                         decimal IskTutar = 0;
                         try
                         {
-                            IskTutar = (decimal)Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "IskTutar").ToString());
+                            IskTutar = Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "IskTutar").ToString());
                         }
                         catch
                         {
@@ -105,7 +105,7 @@ namespace ObroTia
                         decimal Net = 0;
                         try
                         {
-                            Net = (decimal)Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "Net").ToString());
+                            Net = Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "Net").ToString());
                         }
                         catch
                         {
@@ -114,7 +114,7 @@ namespace ObroTia
                         decimal Kdv = 0;
                         try
                         {
-                            Kdv = (decimal)Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "Kdv").ToString());
+                            Kdv = Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "Kdv").ToString());
                         }
                         catch
                         {
@@ -123,7 +123,7 @@ namespace ObroTia
                         decimal Genel = 0;
                         try
                         {
-                            Genel = (decimal)Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "Genel").ToString());
+                            Genel = Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "Genel").ToString());
                         }
                         catch
                         {
@@ -132,7 +132,7 @@ namespace ObroTia
                         decimal DovizTutar = 0;
                         try
                         {
-                            DovizTutar = (decimal)Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "DovizTutar").ToString());
+                            DovizTutar = Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "DovizTutar").ToString());
                         }
                         catch
                         {
