@@ -13,11 +13,11 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Screens whose buttons did nothing: the bulk cash transfer, the sales contract's lines, the
+    /// Screens whose buttons do their job: the bulk cash transfer, the sales contract's lines, the
     /// feed slip's animals, the quick price update, the operational production list and the visit
     /// map, each used through its own buttons.
     /// </summary>
-    public class EkranTests1
+    public class VirmanSozlesmeYemVeFiyatTests
     {
         static void Baslat()
         {
