@@ -10,8 +10,8 @@ using static ErpTests.ObroTiaOrtami;
 
 namespace ErpTests
 {
-    /// <summary>Entry screens whose inputs had blank labels, and the kg recipe editor that had no constructor.</summary>
-    public class EkranTests2
+    /// <summary>Entry screens whose inputs each show a caption, and the kg recipe editor opened, filled and saved.</summary>
+    public class FisGirisBasligiVeKgReceteTests
     {
         /// <summary>
         /// On the material, staff movement and production slips every input shown in the header
@@ -42,7 +42,7 @@ namespace ErpTests
         }
 
         /// <summary>
-        /// A new kg recipe opens with its fields (the form now runs its designer), takes the
+        /// A new kg recipe opens with its designer's fields, takes the
         /// product, its quantity, output warehouse and one raw material line, and is saved; the line
         /// with no warehouse of its own takes the recipe's.
         /// </summary>
