@@ -11,10 +11,10 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Eklenen liste tasarımları (Personeller, Satış Siparişleri Stok Analizi, matbaa teklifinin satırları)
+    /// Liste tasarımları (Personeller, Satış Siparişleri Stok Analizi, matbaa teklifinin satırları)
     /// büyütülmüş pencerede kolonlarını sıkıştırmaz: başlıklar ve ad hücreleri tam okunur.
     /// </summary>
-    public class ListeBoyutu2Tests
+    public class KolonBaslikVeAdGenisligiTests
     {
         static void Oturum()
         {
