@@ -29,7 +29,7 @@ namespace ErpTests
                     erp.SaveChanges();
                 }
                 foreach (string menu in new[] { "Maaş Avans Hareket Fişleri", "Personel Hareketleri", "Puantaj Kayıtları" })
-                    ListeBoyutu3Tests.BuyutulunceYazilarTamOkunur(menu);
+                    BelgeVeHesapListeBoyutuTests.BuyutulunceYazilarTamOkunur(menu);
             }
         }
     }

@@ -11,9 +11,9 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Menüden açılıp büyütülen eklenmiş listeler bir kaydın yazılarını kolonlarında tam gösterir.
+    /// Menüden açılıp büyütülen belge ve hesap listeleri bir kaydın yazılarını kolonlarında tam gösterir.
     /// </summary>
-    public class ListeBoyutu3Tests
+    public class BelgeVeHesapListeBoyutuTests
     {
         static void Oturum()
         {
