@@ -11,10 +11,11 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Forms that were empty holders, each used as its module reaches it: a list opened, a record
-    /// made through its editor and seen in the list.
+    /// The pallet, farm, project, risk, CRM, payment code, material movement, credit card, overtime,
+    /// cost transfer, import, weighing and fixed asset forms, each used as its module reaches it: a
+    /// list opened, a record made through its editor and seen in the list.
     /// </summary>
-    public class TutucuFormTests
+    public class PaletProjeKrediKartiVeMasrafTests
     {
         static void Cari()
         {
