@@ -11,10 +11,11 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// The contract price on a sales line, and forms that were empty holders, each used as its
-    /// module reaches it: a list opened, a record made through its editor and seen in the list.
+    /// The contract price on a sales line, and the price contract, extra guide, support request,
+    /// sheet lot, Excel function, DBS, fuel pump and Ba/Bs forms, each used as its module reaches
+    /// it: a list opened, a record made through its editor and seen in the list.
     /// </summary>
-    public class TutucuFormTests2
+    public class SozlesmeFiyatiDestekVeSacLotuTests
     {
         static void HucreGir(GridView kalemler, int satir, string alan, object deger)
         {
