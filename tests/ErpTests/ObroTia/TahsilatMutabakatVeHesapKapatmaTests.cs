@@ -11,11 +11,10 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Forms that were empty holders, opened as their callers open them and used for their job:
-    /// a bulk cash slip saved, a reconciliation answered, a shift's credit sales and an account's
+    /// Forms opened as their callers open them and used for their job: a bulk cash slip saved, a reconciliation answered, a shift's credit sales and an account's
     /// monthly totals listed.
     /// </summary>
-    public class TutucuFormTests3
+    public class TahsilatMutabakatVeHesapKapatmaTests
     {
         /// <summary>"H1-Toplu Nakit Tahsilat" of a cash box: two account lines give two collection slips (Turu 1) and the accounts' credit movements.</summary>
         [Fact]
