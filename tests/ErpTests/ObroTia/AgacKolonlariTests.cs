@@ -30,7 +30,7 @@ namespace ErpTests
                 int agacId, m001;
                 using (var erp = new Erp_EntitiyEntities())
                 {
-                    Func<string, string, int> malzeme = (kodu, adi) => (int)Cagir(typeof(TutucuFormTests4), "Malzeme", erp, kodu, adi);
+                    Func<string, string, int> malzeme = (kodu, adi) => (int)Cagir(typeof(UrunAgaciMalzemeVeUretimSonucuTests), "Malzeme", erp, kodu, adi);
                     m001 = malzeme("M-001", "Masa");
                     int h1 = malzeme("H-001", "Tabla"), h2 = malzeme("H-002", "Ayak"), m2 = malzeme("M-002", "Vida");
                     var agac = new UrunAgaclari { No = "M-001", Adi = "Masa", AnaMalzemeId = m001, Aktif = true, SirketKodu = "001" };

@@ -14,10 +14,10 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Product tree, material and production result forms that were empty holders, each opened as
-    /// its caller opens it (the material list, the product tree, the production result screen).
+    /// Product tree, material and production result forms, each opened as its caller opens it
+    /// (the material list, the product tree, the production result screen).
     /// </summary>
-    public class TutucuFormTests4
+    public class UrunAgaciMalzemeVeUretimSonucuTests
     {
         static int Malzeme(Erp_EntitiyEntities erp, string kodu, string adi)
         {
