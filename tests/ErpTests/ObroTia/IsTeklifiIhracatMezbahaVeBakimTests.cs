@@ -12,11 +12,11 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Forms that were empty holders, each used as its caller opens it: the quick job card, the
+    /// Forms each used as its caller opens it: the quick job card, the
     /// export file with its packing details and intaç, the slaughterhouse animal card, the periodic
     /// maintenance record of a service contract and the fixed-asset property copy.
     /// </summary>
-    public class TutucuFormTests5
+    public class IsTeklifiIhracatMezbahaVeBakimTests
     {
         static void Giris()
         {
