@@ -10,10 +10,10 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Forms that were empty holders, used as their callers reach them: the retail slip list, the
+    /// Forms used as their callers reach them: the retail slip list, the
     /// purchase price difference lines, the mail and SMS service settings.
     /// </summary>
-    public class TutucuFormTests6
+    public class PerakendeFiyatFarkiVeMesajTests
     {
         /// <summary>The retail slip list shows the company's retail slips (type 7) with their account, and Düzenle opens the slip on the document card.</summary>
         [Fact]
