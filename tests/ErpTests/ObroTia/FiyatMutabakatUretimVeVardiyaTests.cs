@@ -12,10 +12,10 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Screens whose load or buttons nothing wired, used from their menu entry or opener: the
+    /// Screens used from their menu entry or opener through their own load and buttons: the
     /// records a user makes there are saved, or the list they show is filled.
     /// </summary>
-    public class EksikParcaTests
+    public class FiyatMutabakatUretimVeVardiyaTests
     {
         /// <summary>Administrator of company 001 at the main menu.</summary>
         static void MenuyuAc()
