@@ -16,10 +16,10 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Screens whose designer was completed to what their code reads: the records a user makes
-    /// there are saved and shown, the lists show names, not ids.
+    /// Screens laid out as their code reads them: the records a user makes there are saved and
+    /// shown, the lists show names, not ids.
     /// </summary>
-    public class EksikTasarimTests
+    public class IsTanimiGaleriFiyatVeSarfTests
     {
         static void MenuyuAc()
         {
