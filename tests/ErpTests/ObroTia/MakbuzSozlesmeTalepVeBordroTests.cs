@@ -11,10 +11,10 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Editors whose designer pieces were completed to what their code expects, each walked from
-    /// its menu caption or list as a user does: two records made and their saved rows read back.
+    /// Editors laid out as their code expects them, each walked from its menu caption or list as
+    /// a user does: two records made and their saved rows read back.
     /// </summary>
-    public class TamamlananEkranTests
+    public class MakbuzSozlesmeTalepVeBordroTests
     {
         /// <summary>Administrator of company 001 at the main menu, with an account, a warehouse and a material.</summary>
         static FormMenu MenuyuAc()
