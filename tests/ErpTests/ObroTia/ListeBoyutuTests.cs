@@ -17,8 +17,8 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Eklenen liste pencereleri kolonlarını metinleri okunacak genişlikte açar; kodu olmayan düğmeler
-    /// ekranda görünmez.
+    /// Liste pencereleri (Brasarel kayıtlı faturaları, ürün ağacı maliyet özeti, E-İrsaliye Gönder)
+    /// kolonlarını metinleri okunacak genişlikte açar; kodu olmayan düğmeler ekranda görünmez.
     /// </summary>
     public class ListeBoyutuTests : IClassFixture<DisServislerTests.Servisler>
     {
