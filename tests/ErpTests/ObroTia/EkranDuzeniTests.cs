@@ -12,7 +12,7 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Screens whose layout or wiring kept a job from being done: the order line shows the chosen
+    /// Screens whose layout and wiring let a job be done: the order line shows the chosen
     /// material, and Muhtelif Satış's Sil is reachable where it shows.
     /// </summary>
     public class EkranDuzeniTests

@@ -21,7 +21,7 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Finance screens completed to what their code expects: the account codes of cheque slips and
+    /// Finance screens as their code expects them: the account codes of cheque slips and
     /// bank slips, the accounting link codes, the VAT returns' period and tax office, the company
     /// credit card's payment days, the reconciliation mail settings, the account statement mail and
     /// the customer review's statement.

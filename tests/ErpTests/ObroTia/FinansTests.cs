@@ -15,7 +15,7 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Forms that were empty holders, used as their callers reach them: the e-declarations list,
+    /// Forms used as their callers reach them: the e-declarations list,
     /// the online Ba/Bs reconciliation list and the detailed account ageing window.
     /// </summary>
     public class FinansTests

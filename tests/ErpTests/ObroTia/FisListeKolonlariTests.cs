@@ -14,7 +14,7 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Lists whose designers now attach their columns: the material slip list and others show the
+    /// Lists whose designers attach their columns: the material slip list and others show the
     /// captioned columns of their queries, not columns made from the data.
     /// </summary>
     public class FisListeKolonlariTests
@@ -65,7 +65,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>Other lists fixed open from their menu captions showing only their captioned columns.</summary>
+        /// <summary>Other lists open from their menu captions showing only their captioned columns.</summary>
         [Fact]
         public void DigerListelerBasliklariKolonlarlaAcilir()
         {

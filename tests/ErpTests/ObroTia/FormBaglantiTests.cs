@@ -11,7 +11,7 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Forms whose handlers or loads the code holds but nothing wired, used from their menu
+    /// Forms whose handlers and loads the code wires, used from their menu
     /// entries or openers as a person would: production from a product and from a work order, the
     /// account review sheet, bulk collection, the visit map, sales targets, the activity profit
     /// report, the bank moves of cheque bordros and the print-shop quote list.

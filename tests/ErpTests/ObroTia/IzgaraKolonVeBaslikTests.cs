@@ -13,7 +13,7 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Grids whose columns the designers now attach (producer receipt lines, the shop-floor
+    /// Grids whose columns the designers attach (producer receipt lines, the shop-floor
     /// panel's work orders) and lists that carry their menu captions as window titles.
     /// </summary>
     public class IzgaraKolonVeBaslikTests

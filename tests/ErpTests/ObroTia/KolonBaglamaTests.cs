@@ -12,9 +12,9 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Lists whose designers made no columns or left them unattached: the shift's sales, the
-    /// production panel's quality-control, serial/lot and automatic-check tabs and the
-    /// salary/advance slip list show their fields under captions, the ids hidden.
+    /// Lists whose designers make and attach their columns: the shift's sales, the production
+    /// panel's quality-control, serial/lot and automatic-check tabs and the salary/advance slip
+    /// list show their fields under captions, the ids hidden.
     /// </summary>
     public class KolonBaglamaTests
     {

@@ -12,7 +12,7 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Entry forms whose handlers their designers now wire: each job is done through the controls'
+    /// Entry forms whose handlers their designers wire: each job is done through the controls'
     /// own events (a typed grid cell, a button press, leaving a box), as a user does it.
     /// </summary>
     public class OlayBaglantiTests
@@ -379,7 +379,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>The weighing slip opens with its fields (it had no constructor) and saves a weighing of a free-text carrier.</summary>
+        /// <summary>The weighing slip opens with its fields and saves a weighing of a free-text carrier.</summary>
         [Fact]
         public void KantarTartimFisiAcilirVeKaydedilir()
         {
@@ -432,7 +432,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>The animal list's context menu now holds Yeni, which opens a new register card.</summary>
+        /// <summary>The animal list's context menu holds Yeni, which opens a new register card.</summary>
         [Fact]
         public void HayvanlarListesindenYeniSicilKartiAcilir()
         {

@@ -10,8 +10,8 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// System menu forms that were empty holders: the error and information logs and the
-    /// authority codes with their picker.
+    /// System menu forms: the error and information logs and the authority codes with their
+    /// picker.
     /// </summary>
     public class SistemTests
     {

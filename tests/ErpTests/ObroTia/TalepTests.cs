@@ -11,7 +11,7 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// Forms that were empty holders, used as their callers reach them: the purchase request list
+    /// Forms used as their callers reach them: the purchase request list
     /// from its menu leaf and the account's waiting jobs from the account movements' link.
     /// </summary>
     public class TalepTests

@@ -10,7 +10,7 @@ using static ErpTests.ObroTiaOrtami;
 
 namespace ErpTests
 {
-    /// <summary>Screens laid out from their replacement designers, read as a user reads them.</summary>
+    /// <summary>Screens laid out from their designers, read as a user reads them.</summary>
     public class TasarimTests
     {
         [Fact]
