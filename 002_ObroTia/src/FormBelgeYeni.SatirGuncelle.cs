@@ -639,9 +639,9 @@ namespace ObroTia
 
                     DataTable tablo2 = new DataTable();
                     Datatable_islem.data_tablo_doldur_sql_d_source_met(tablo2, "SELECT BedenId,Kodu,Adi FROM  MalzemeBeden where BedenId IN(SELECT BedenId FROM MalzemeBedeniliski WHERE MalzemeId=" + sonucurun.MalzemeId.ToString() + ")");
-                    repositoryItemGridLookUpEditRenkler.DataSource = tablo2;
-                    repositoryItemGridLookUpEditRenkler.DisplayMember = "Adi";
-                    repositoryItemGridLookUpEditRenkler.ValueMember = "BedenId";
+                    repositoryItemGridLookUpEditBedenler.DataSource = tablo2;
+                    repositoryItemGridLookUpEditBedenler.DisplayMember = "Adi";
+                    repositoryItemGridLookUpEditBedenler.ValueMember = "BedenId";
 
 
                     if (FormMenu.AktifSirket.YeniKalemlerdeMiktar1Gelsin == true)

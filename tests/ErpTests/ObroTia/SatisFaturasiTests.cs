@@ -210,5 +210,38 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>A line for a material with a colour and a size offers the colour in the colour column and the size in the size column.</summary>
+        [Fact]
+        public void RenkliVeBedenliMalzemeSatiriRenkVeBedenSecenekleriniAyirir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true });
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                    var malzeme = new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 };
+                    erp.Malzemeler.Add(malzeme);
+                    erp.SaveChanges();
+                    erp.Database.ExecuteSqlCommand("INSERT INTO MalzemeRenk (RenkId, Kodu, Adi) VALUES (5, 'K', 'Kırmızı')");
+                    erp.Database.ExecuteSqlCommand("INSERT INTO MalzemeRenkiliski (RenkId, MalzemeId) VALUES (5, @p0)", malzeme.MalzemeId);
+                    erp.Database.ExecuteSqlCommand("INSERT INTO MalzemeBeden (BedenId, Kodu, Adi) VALUES (7, 'L', 'Large')");
+                    erp.Database.ExecuteSqlCommand("INSERT INTO MalzemeBedeniliski (BedenId, MalzemeId) VALUES (7, @p0)", malzeme.MalzemeId);
+                }
+
+                var fatura = YeniToptanSatisFaturasi(out _);
+                Alan<ButtonEdit>(fatura, "buttonEditCariKodu").Text = "120.01";
+                KalemEkle(Alan<GridView>(fatura, "gridViewKalemler"), "M001");
+                var renkler = Alan<DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit>(fatura, "repositoryItemGridLookUpEditRenkler");
+                var bedenler = Alan<DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit>(fatura, "repositoryItemGridLookUpEditBedenler");
+                Assert.Equal("RenkId", renkler.ValueMember);
+                Assert.Equal(new object[] { 5, "Kırmızı" }, ((System.Data.DataTable)renkler.DataSource).Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { (object)Convert.ToInt32(r["RenkId"]), r["Adi"] }).ToArray());
+                Assert.Equal("BedenId", bedenler.ValueMember);
+                Assert.Equal(new object[] { 7, "Large" }, ((System.Data.DataTable)bedenler.DataSource).Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { (object)Convert.ToInt32(r["BedenId"]), r["Adi"] }).ToArray());
+            }
+        }
     }
 }
