@@ -1243,7 +1243,7 @@ namespace ObroTia
                                 var hareket = entities.BankaHareketleri.Where(har => har.ID == belgeid).FirstOrDefault();
                                 if (hareket != null)
                                 {
-                                    if (ErpSil.FaturaSil((int)hareket.BankaFisId, true) == true)
+                                    if (ErpSil.BankaFisiSil((int)hareket.BankaFisId, true) == true)
                                     {
                                         listele();
                                         if (gelencariid > 0)

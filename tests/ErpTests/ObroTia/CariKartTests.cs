@@ -189,6 +189,55 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Deleting a bank movement from the movement list deletes its bank slip with its lines and leaves the invoice of the same id alone.</summary>
+        [Fact]
+        public void CariHareketleriBankaHareketiSilininceBankaFisiSilinir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int cariId = CariEkle("120.01", "Ödeyen Cari");
+                int digerId = CariEkle("120.02", "Diğer Cari");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var fatura = new Belgeler { No = "SF0001", Tarih = DateTime.Today, Turu = 8, CariId = digerId, SirketKodu = "001", BolumKodu = "0", Durumu = 0, DovizTuru = 1, DovizKuru = 1m, Net = 100m, Kdv = 20m, GenelToplam = 120m };
+                    erp.Belgeler.Add(fatura);
+                    var fis = new BankaFisleri { No = "BF0001", Tarih = DateTime.Today, Turu = 1, SirketKodu = "001", BolumKodu = "0", Durumu = 0, Tutar = 300m };
+                    erp.BankaFisleri.Add(fis);
+                    erp.SaveChanges();
+                    Assert.Equal(fatura.BelgeId, fis.ID);
+                    var bankaHareketi = new BankaHareketleri { BankaFisId = fis.ID, Tarih = DateTime.Today, HareketModul = 7, HareketBelgeId = fis.ID, CariId = cariId, SirketKodu = "001", BolumKodu = "0", Borc = 300m, Alacak = 0m };
+                    erp.BankaHareketleri.Add(bankaHareketi);
+                    erp.SaveChanges();
+                    erp.CariHareketleri.Add(new CariHareketleri { CariId = cariId, HareketBelgeId = bankaHareketi.ID, HareketModul = 7, Turu = 71, No = "BF0001", Tarih = DateTime.Today, SirketKodu = "001", BolumKodu = "0", Borc = 0m, Alacak = 300m, Tutar = 300m, DovizTuru = 1 });
+                    erp.SaveChanges();
+                }
+                MenuAc();
+                var hareketler = new FormCariHareketleri { gelencariid = cariId };
+                hareketler.Show();
+                var liste = Alan<GridView>(hareketler, "gridViewliste");
+                Assert.Equal(1, liste.DataRowCount);
+                liste.FocusedRowHandle = 0;
+
+                var izleyici = Alan<Timer>(ortam, "izleyici");
+                var cevaplayan = new Timer { Interval = 50 };
+                cevaplayan.Tick += (s, e) => { foreach (FormMesaj m in Acik<FormMesaj>().Where(m => m.Visible)) Alan<Button>(m, "buttonBir").PerformClick(); };
+                izleyici.Stop();
+                cevaplayan.Start();
+                try { Cagir(hareketler, "silToolStripMenuItem_Click", hareketler, EventArgs.Empty); }
+                finally { cevaplayan.Stop(); izleyici.Start(); }
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Empty(erp.BankaFisleri);
+                    Assert.Empty(erp.BankaHareketleri);
+                    Assert.Empty(erp.CariHareketleri);
+                    Assert.Equal("SF0001", erp.Belgeler.Single().No);
+                }
+            }
+        }
+
         /// <summary>A card stored with no company type keeps its B-form e-mail when opened and saved again.</summary>
         [Fact]
         public void SirketTuruBosKartKaydedilinceBformEpostasiKorunur()
