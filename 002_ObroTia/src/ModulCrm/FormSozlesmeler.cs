@@ -41,6 +41,12 @@ namespace ObroTia.ModulCrm
                             // The contract is reloaded by Id so the totals and number come from
                             // the database rather than from the grid.
                             ErpEntityLibrary.SatisSozlesmeleri sozlesme = db.SatisSozlesmeleri.Where(p => p.Id == id).SingleOrDefault();
+                            // A contract already signed has its entries posted; it is not posted again.
+                            if (sozlesme.Durumu == 1)
+                            {
+                                FormMesaj.ShowBox("Sözleşme Zaten Onaylandı İmzalandı.", "Dikkat ?", 99, FormMesaj.MesajTuru.Hata);
+                                return;
+                            }
 
                             ErpEntityLibrary.CariHareketleri hareketler = new ErpEntityLibrary.CariHareketleri();
 

@@ -254,6 +254,44 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A sales contract with one other receivable, saved as new and focused in "Satış Sözleşmeleri".</summary>
+        static int SozlesmeListedeSecili(out Form liste)
+        {
+            int id;
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                var sozlesme = new SatisSozlesmeleri { No = "S001", SirketKodu = "001", CariId = erp.Cariler.Single().CariId, Tarih = new DateTime(2025, 1, 1), ToplamSozlesmeTutari = 1500m, Durumu = 0, DurumYazi = "Yeni Bekliyor" };
+                erp.SatisSozlesmeleri.Add(sozlesme);
+                erp.SaveChanges();
+                erp.SozlesmeDigerOdemeAlacaklar.Add(new SozlesmeDigerOdemeAlacaklar { SozlesmeId = sozlesme.Id, SirketKodu = "001", Tutar = 200m, Aciklama = "Aidat", Tarih = new DateTime(2025, 1, 1) });
+                erp.SaveChanges();
+                id = sozlesme.Id;
+            }
+            liste = MenudenAc<ObroTia.ModulCrm.FormSozlesmeler>("Satış Sözleşmeleri");
+            var satirlar = Alan<GridView>(liste, "gridViewliste");
+            satirlar.FocusedRowHandle = satirlar.LocateByValue("Id", id);
+            return id;
+        }
+
+        /// <summary>Signing a contract that is already signed posts no second debit and credit to its account.</summary>
+        [Fact]
+        public void SatisSozlesmesiIkinciKezImzalanincaCariyeTekrarYazilmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int id = SozlesmeListedeSecili(out Form liste);
+                Cagir(liste, "sözleşmeİmzalandıToolStripMenuItem_Click", liste, EventArgs.Empty);
+                Cagir(liste, "sözleşmeİmzalandıToolStripMenuItem_Click", liste, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(1, erp.SatisSozlesmeleri.Single(s => s.Id == id).Durumu);
+                    Assert.Equal(2, erp.CariHareketleri.Count(h => h.SozlesmeId == id));
+                    Assert.Equal(1500m, erp.CariHareketleri.Where(h => h.SozlesmeId == id).Sum(h => h.Borc));
+                }
+            }
+        }
+
         /// <summary>
         /// Service contracts from "Sözleşmeler": the customer and the service card picked, the card
         /// added as the contract's material, the period and status chosen; reopened with Düzenle the
