@@ -588,7 +588,7 @@ namespace ObroTia.ModulCrm
                             var carihareketleris = context.CariHareketleri.Where(p => p.SozlesmeId == sozlesme.Id);
                             foreach (var hareket in carihareketleris)
                             {
-                                context.Entry(hareket);
+                                context.Entry(hareket).State = System.Data.Entity.EntityState.Deleted;
                             }
                             sozlesme.Durumu = 0;
                             sozlesme.DurumYazi = "Yeni Bekliyor";

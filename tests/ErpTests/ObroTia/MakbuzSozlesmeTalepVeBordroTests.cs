@@ -292,6 +292,26 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A signed contract set back to "Yeni Bekliyor" keeps none of the account entries its signing posted.</summary>
+        [Fact]
+        public void SatisSozlesmesiYeniBekliyoraDonunceCariHareketleriSilinir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int id = SozlesmeListedeSecili(out Form liste);
+                Cagir(liste, "sözleşmeİmzalandıToolStripMenuItem_Click", liste, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(2, erp.CariHareketleri.Count(h => h.SozlesmeId == id));
+                Cagir(liste, "yeniBekliyorToolStripMenuItem_Click", liste, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(0, erp.SatisSozlesmeleri.Single(s => s.Id == id).Durumu);
+                    Assert.False(erp.CariHareketleri.Any(h => h.SozlesmeId == id), string.Join(" | ", ortam.Mesajlar));
+                }
+            }
+        }
+
         /// <summary>
         /// Service contracts from "Sözleşmeler": the customer and the service card picked, the card
         /// added as the contract's material, the period and status chosen; reopened with Düzenle the
