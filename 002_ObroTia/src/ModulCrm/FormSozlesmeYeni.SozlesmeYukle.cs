@@ -64,6 +64,12 @@ namespace ObroTia.ModulCrm
                 {
 
                     var Sozlesme = db.SatisSozlesmeleri.Where(p => p.Id == GelenId).FirstOrDefault<SatisSozlesmeleri>();
+                    // A contract that already has its instalments gets no second set.
+                    if (db.SozlesmeOdemePlani.Any(p => p.SozlesmeId == Sozlesme.Id && p.TaksitTipi == "Taksit"))
+                    {
+                        FormMesaj.ShowBox("Ödeme Planı Zaten Oluşturulmuş. Önce Ödeme Planını Silin.", "Dikkat!", 999, FormMesaj.MesajTuru.Bilinmeyen);
+                        return;
+                    }
                     var KrediHesabi = new KrediHesabi();
                     // If the instalment amount box is empty or not a number, a message is shown
                     // and nothing is written.
@@ -75,8 +81,8 @@ namespace ObroTia.ModulCrm
                     }
                     var tabloyeni = KrediHesabi.Hesapla(dateEdittaksitbaslangici.DateTime, taksitTutari, 0, 0, 0, Convert.ToDecimal(numericUpDownTaksitSayisi.Value));
 
-                    // Each click adds a full new set of rows; rows already saved for this contract
-                    // are not removed here.
+                    // Rows already saved for this contract are not removed here; a contract that
+                    // has instalments was stopped above.
                     foreach (var item in tabloyeni)
                     {
                         var odemeplani = new SozlesmeOdemePlani();

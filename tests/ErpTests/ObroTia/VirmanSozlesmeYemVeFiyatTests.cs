@@ -148,6 +148,37 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Ödeme Planı Oluştur pressed twice on a saved contract leaves one set of instalments.</summary>
+        [Fact]
+        public void SozlesmeOdemePlaniIkinciKezOlusturulmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                int id;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true };
+                    erp.Cariler.Add(cari);
+                    erp.SaveChanges();
+                    var sozlesme = new SatisSozlesmeleri { No = "S001", SirketKodu = "001", CariId = cari.CariId, Tarih = new DateTime(2025, 1, 1), ToplamSozlesmeTutari = 1200m, VadeliTutarToplami = 1200m, TaksitSayisi = 3, TaksitBaslangici = new DateTime(2025, 1, 1), Durumu = 0, DurumYazi = "Yeni Bekliyor" };
+                    erp.SatisSozlesmeleri.Add(sozlesme);
+                    erp.SaveChanges();
+                    id = sozlesme.Id;
+                }
+                var form = new ObroTia.ModulCrm.FormSozlesmeYeni { GelenId = id };
+                form.Show();
+                Alan<SimpleButton>(form, "simpleButton1").PerformClick();
+                Alan<SimpleButton>(form, "simpleButton1").PerformClick();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(3, erp.SozlesmeOdemePlani.Count(p => p.SozlesmeId == id));
+                    Assert.Equal(1200m, erp.SozlesmeOdemePlani.Where(p => p.SozlesmeId == id).Sum(p => p.TaksitTutari));
+                }
+                Assert.Equal(3, Alan<GridView>(form, "gridViewKrediodeme").DataRowCount);
+            }
+        }
+
         /// <summary>An animal listed on the feed slip and added with Ekle gets its share of the feed when the slip is saved.</summary>
         [Fact]
         public void YemDusumuEklenenHayvanaYansitilir()
