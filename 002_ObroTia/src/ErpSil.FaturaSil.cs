@@ -97,8 +97,15 @@ namespace ObroTia
 
                         }
                         string msg;
-                        // This runs before the final "delete?" prompt further down. Choosing İptal
-                        // there still leaves the accounting voucher removed by this block.
+                        // Here the button order is reversed: "Sil" is first, so only "1"
+                        // continues.
+                        string sonuc = FormMesaj.ShowBox(belge.No + " Numaralı " + Erp.Fatura_Turu_SozelGetir((short)belge.Turu.Value) + " Belgesi Silinecek ? !", " Belge Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
+                        if (sonuc != "1")
+                        {
+                            return false;
+                        }
+                        // This runs after the "delete?" prompt above, so choosing İptal there
+                        // leaves the accounting voucher in place.
                         if (belge.Muhasebelesti == true)
                         {
                             if (FormMenu.AktifSirket.MuhasebeFisiSilmeUyarisiGelmesinDirekSilsin == true)
@@ -128,13 +135,6 @@ namespace ObroTia
                                     return false;
                                 }
                             }
-                        }
-                        // Here the button order is reversed: "Sil" is first, so only "1"
-                        // continues.
-                        string sonuc = FormMesaj.ShowBox(belge.No + " Numaralı " + Erp.Fatura_Turu_SozelGetir((short)belge.Turu.Value) + " Belgesi Silinecek ? !", " Belge Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
-                        if (sonuc != "1")
-                        {
-                            return false;
                         }
                         var bankadbs = b.BankaDbsKayitlari.Where(det => det.BelgeId == FisId);
                         // One closed DBS record stops the whole deletion. Records marked deleted

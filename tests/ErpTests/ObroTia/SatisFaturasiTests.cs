@@ -12,7 +12,8 @@ namespace ErpTests
     /// <summary>
     /// A wholesale sales invoice (type 8) entered and reopened from the sales invoice list, as a
     /// person does it: the account code and one material line typed in, the form's own line and
-    /// total calculation, the save and what the database and the reopened form then hold.
+    /// total calculation, the save and what the database and the reopened form then hold; and a
+    /// posted invoice's deletion from that list, stopped before it ends.
     /// </summary>
     public class SatisFaturasiTests
     {
@@ -241,6 +242,73 @@ namespace ErpTests
                 Assert.Equal(new object[] { 5, "Kırmızı" }, ((System.Data.DataTable)renkler.DataSource).Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { (object)Convert.ToInt32(r["RenkId"]), r["Adi"] }).ToArray());
                 Assert.Equal("BedenId", bedenler.ValueMember);
                 Assert.Equal(new object[] { 7, "Large" }, ((System.Data.DataTable)bedenler.DataSource).Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { (object)Convert.ToInt32(r["BedenId"]), r["Adi"] }).ToArray());
+            }
+        }
+
+        /// <summary>A wholesale sales invoice of 240 posted to accounting (voucher MF0001, source type 3); the invoice's id.</summary>
+        static int MuhasebelesmisFatura(out int muhasebeFisId)
+        {
+            YoneticiVeSirket("yonetici", "parola", "001");
+            OturumAc("yonetici", "001");
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true };
+                var muhasebeFisi = new MuhasebeFisleri { No = "MF0001", Tarih = DateTime.Today, Turu = 1, KaynakTuru = 3, SirketKodu = "001", BolumKodu = "0", Tutar = 240m };
+                erp.Cariler.Add(cari);
+                erp.MuhasebeFisleri.Add(muhasebeFisi);
+                erp.SaveChanges();
+                var belge = new Belgeler { No = "SF0001", Tarih = DateTime.Today, Turu = 8, SirketKodu = "001", BolumKodu = "0", CariId = cari.CariId, Durumu = 0, GenelToplam = 240m, Muhasebelesti = true, MuhasebeFisId = muhasebeFisi.Id };
+                erp.Belgeler.Add(belge);
+                erp.SaveChanges();
+                muhasebeFisId = muhasebeFisi.Id;
+                return belge.BelgeId;
+            }
+        }
+
+        /// <summary>"Sil" of the sales invoice list on the invoice; each question is answered with the button named for its text.</summary>
+        static void ListedenSil(ObroTiaOrtami ortam, int belgeId, Func<string, string> dugme)
+        {
+            var faturalar = new FormBelgelerSatisFaturalari();
+            faturalar.Show();
+            var tur = Alan<ComboBoxEdit>(faturalar, "comboBoxEditTur");
+            tur.SelectedIndex = tur.Properties.Items.IndexOf("8-Toptan Satış Faturası");
+            Cagir(faturalar, "listele");
+            var liste = Alan<GridView>(faturalar, "gridViewliste");
+            liste.FocusedRowHandle = liste.LocateByValue("BelgeId", belgeId);
+            var izleyici = Alan<System.Windows.Forms.Timer>(ortam, "izleyici");
+            var cevaplayan = new System.Windows.Forms.Timer { Interval = 50 };
+            cevaplayan.Tick += (s, e) =>
+            {
+                foreach (FormMesaj mesaj in Acik<FormMesaj>().Where(m => m.Visible))
+                {
+                    string metin = Alan<System.Windows.Forms.Label>(mesaj, "labelMesaj").Text;
+                    ortam.Mesajlar.Add(metin);
+                    Alan<System.Windows.Forms.Button>(mesaj, dugme(metin)).PerformClick();
+                }
+            };
+            izleyici.Stop();
+            cevaplayan.Start();
+            try { Cagir(faturalar, "silToolStripMenuItem_Click", faturalar, EventArgs.Empty); }
+            finally { cevaplayan.Stop(); izleyici.Start(); }
+        }
+
+        /// <summary>A posted invoice whose deletion is answered "İptal" at "Belgesi Silinecek ?" keeps its accounting voucher and stays posted to it.</summary>
+        [Fact]
+        public void MuhasebelesmisFaturaSilinmeyinceMuhasebeFisiKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                int belgeId = MuhasebelesmisFatura(out int muhasebeFisId);
+                // "Sil." to the accounting warning and "Sil" to the voucher's own question, "İptal" to the invoice's.
+                ListedenSil(ortam, belgeId, metin => metin.Contains("Belgesi Silinecek") || metin.Contains("Muhasebe Kaydı Silinecek") ? "buttonIki" : "buttonBir");
+
+                Assert.True(ortam.MesajVar("Belgesi Silinecek"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Single();
+                    Assert.Equal(new object[] { true, muhasebeFisId }, new object[] { belge.Muhasebelesti, belge.MuhasebeFisId });
+                    Assert.True(erp.MuhasebeFisleri.Any(f => f.Id == muhasebeFisId));
+                }
             }
         }
     }
