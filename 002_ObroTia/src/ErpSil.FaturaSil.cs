@@ -104,8 +104,21 @@ namespace ObroTia
                         {
                             return false;
                         }
-                        // This runs after the "delete?" prompt above, so choosing İptal there
-                        // leaves the accounting voucher in place.
+                        var bankadbs = b.BankaDbsKayitlari.Where(det => det.BelgeId == FisId);
+                        // One closed DBS record stops the whole deletion. Records marked deleted
+                        // earlier in this loop are dropped, since nothing has been saved yet.
+                        foreach (var item in bankadbs.ToList())
+                        {
+                            if (item.Kapandi == true)
+                            {
+                                FormMesaj.ShowBox("İlgili Belgenin Bağlantılı Dbs Kaydı Var Dbs Ödenmiş.", FormMesaj.MesajTuru.Hata);
+                                return false;
+                            }
+                            b.Entry(item).State = System.Data.Entity.EntityState.Deleted;
+                        }
+                        // This runs after the "delete?" prompt and the DBS check above, so
+                        // choosing İptal there or a paid DBS record leaves the accounting voucher
+                        // in place.
                         if (belge.Muhasebelesti == true)
                         {
                             if (FormMenu.AktifSirket.MuhasebeFisiSilmeUyarisiGelmesinDirekSilsin == true)
@@ -135,18 +148,6 @@ namespace ObroTia
                                     return false;
                                 }
                             }
-                        }
-                        var bankadbs = b.BankaDbsKayitlari.Where(det => det.BelgeId == FisId);
-                        // One closed DBS record stops the whole deletion. Records marked deleted
-                        // earlier in this loop are dropped, since nothing has been saved yet.
-                        foreach (var item in bankadbs.ToList())
-                        {
-                            if (item.Kapandi == true)
-                            {
-                                FormMesaj.ShowBox("İlgili Belgenin Bağlantılı Dbs Kaydı Var Dbs Ödenmiş.", FormMesaj.MesajTuru.Hata);
-                                return false;
-                            }
-                            b.Entry(item).State = System.Data.Entity.EntityState.Deleted;
                         }
                         // Commits at once, together with any DBS deletions marked above. Example:
                         // Borc 1000 and GenelToplam 250 give Borc and Tutar 1250.

@@ -245,8 +245,8 @@ namespace ErpTests
             }
         }
 
-        /// <summary>A wholesale sales invoice of 240 posted to accounting (voucher MF0001, source type 3); the invoice's id.</summary>
-        static int MuhasebelesmisFatura(out int muhasebeFisId)
+        /// <summary>A wholesale sales invoice of 240 posted to accounting (voucher MF0001, source type 3), with a paid DBS record when asked; the invoice's id.</summary>
+        static int MuhasebelesmisFatura(bool odenmisDbs, out int muhasebeFisId)
         {
             YoneticiVeSirket("yonetici", "parola", "001");
             OturumAc("yonetici", "001");
@@ -260,6 +260,11 @@ namespace ErpTests
                 var belge = new Belgeler { No = "SF0001", Tarih = DateTime.Today, Turu = 8, SirketKodu = "001", BolumKodu = "0", CariId = cari.CariId, Durumu = 0, GenelToplam = 240m, Muhasebelesti = true, MuhasebeFisId = muhasebeFisi.Id };
                 erp.Belgeler.Add(belge);
                 erp.SaveChanges();
+                if (odenmisDbs)
+                {
+                    erp.BankaDbsKayitlari.Add(new BankaDbsKayitlari { SirketKodu = "001", BelgeId = belge.BelgeId, CariId = cari.CariId, Kapandi = true });
+                    erp.SaveChanges();
+                }
                 muhasebeFisId = muhasebeFisi.Id;
                 return belge.BelgeId;
             }
@@ -298,11 +303,31 @@ namespace ErpTests
         {
             using (var ortam = new ObroTiaOrtami())
             {
-                int belgeId = MuhasebelesmisFatura(out int muhasebeFisId);
+                int belgeId = MuhasebelesmisFatura(false, out int muhasebeFisId);
                 // "Sil." to the accounting warning and "Sil" to the voucher's own question, "İptal" to the invoice's.
                 ListedenSil(ortam, belgeId, metin => metin.Contains("Belgesi Silinecek") || metin.Contains("Muhasebe Kaydı Silinecek") ? "buttonIki" : "buttonBir");
 
                 Assert.True(ortam.MesajVar("Belgesi Silinecek"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Single();
+                    Assert.Equal(new object[] { true, muhasebeFisId }, new object[] { belge.Muhasebelesti, belge.MuhasebeFisId });
+                    Assert.True(erp.MuhasebeFisleri.Any(f => f.Id == muhasebeFisId));
+                }
+            }
+        }
+
+        /// <summary>A posted invoice with a paid DBS record is refused on deletion, its accounting voucher and link to it kept.</summary>
+        [Fact]
+        public void OdenmisDbsliMuhasebelesmisFaturaSilinmezMuhasebeFisiKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                int belgeId = MuhasebelesmisFatura(true, out int muhasebeFisId);
+                // Every question answered with its delete button ("Sil." is the accounting warning's second).
+                ListedenSil(ortam, belgeId, metin => metin.Contains("Muhasebe Kaydı Silinecek") ? "buttonIki" : "buttonBir");
+
+                Assert.True(ortam.MesajVar("Dbs Ödenmiş"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())
                 {
                     var belge = erp.Belgeler.Single();
