@@ -74,10 +74,10 @@ namespace ObroTia
 
 
         /// <summary>
-        /// Deletes a customer/supplier voucher and its lines after checking rights, locked period
-        /// and confirmation. A posted ledger voucher is deleted next, then the linked records. All
-        /// removals in this context are committed by one SaveChanges at the end. Any refusal
-        /// returns false, and any exception is shown and returns false.
+        /// Deletes a customer/supplier voucher and its lines after checking rights, locked period,
+        /// confirmation and released POS blocks. A posted ledger voucher is deleted next, then the
+        /// linked records. All removals in this context are committed by one SaveChanges at the
+        /// end. Any refusal returns false, and any exception is shown and returns false.
         /// </summary>
         public static bool CariFisSil(int FisId, bool mesajgoster)
         {
@@ -111,6 +111,20 @@ namespace ObroTia
                         if (cevap != "1")
                         {
                             return false;
+                        }
+
+
+                        // Type 2 vouchers are refused while any linked type 22 bank movement has
+                        // its POS block released. The user must undo the release first.
+                        if (fis.Turu == 2)
+                        {
+                            var gjh = Context.BankaHareketleri.Where(c => c.Turu == 22 && c.HareketBelgeId == fis.ID && c.VisaPosCozuldu == true);
+
+                            if (gjh.Count() > 0)
+                            {
+                                string hgfds = FormMesaj.ShowBox("İlgili Fişde Pos Blokeleri Çözülmüş Kayıtlar var!\nLütfen Çözüm İşlemlerini Geri Alıp Yeniden Deneyiniz.\nİşlem Yapılamaz!", "Pos Blokeleri Çözülmüş!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                                return false;
+                            }
                         }
 
 
@@ -148,22 +162,6 @@ namespace ObroTia
                                 }
                             }
 
-                        }
-
-
-
-
-                        // Type 2 vouchers are refused while any linked type 22 bank movement has
-                        // its POS block released. The user must undo the release first.
-                        if (fis.Turu == 2)
-                        {
-                            var gjh = Context.BankaHareketleri.Where(c => c.Turu == 22 && c.HareketBelgeId == fis.ID && c.VisaPosCozuldu == true);
-
-                            if (gjh.Count() > 0)
-                            {
-                                string hgfds = FormMesaj.ShowBox("İlgili Fişde Pos Blokeleri Çözülmüş Kayıtlar var!\nLütfen Çözüm İşlemlerini Geri Alıp Yeniden Deneyiniz.\nİşlem Yapılamaz!", "Pos Blokeleri Çözülmüş!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
-                                return false;
-                            }
                         }
 
 

@@ -10,7 +10,7 @@ using static ErpTests.ObroTiaOrtami;
 
 namespace ErpTests
 {
-    /// <summary>Cari fişi ve toplu tahsilat: satırlar ızgaranın yeni satırına yazılır, hepsi kaydedilir.</summary>
+    /// <summary>Cari fişi ve toplu tahsilat: satırlar ızgaranın yeni satırına yazılır, hepsi kaydedilir; reddedilen fiş silme muhasebe fişini de bırakır.</summary>
     public class CariFisSatirTests
     {
         internal static void Oturum()
@@ -193,6 +193,63 @@ namespace ErpTests
                 Assert.True(ortam.MesajVar("2 Numaralı Satırda Tutar Var İken Kalem Kodu Boş Olamaz!"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())
                     Assert.Empty(erp.CariHareketleri.ToList());
+            }
+        }
+
+        /// <summary>POS blokesi çözülmüş banka hareketi olan muhasebeleşmiş kredi kartı tahsilatının silinmesi reddedilir; muhasebe fişi ve fişin ona bağı kalır.</summary>
+        [Fact]
+        public void PosBlokesiCozulmusMuhasebelesmisTahsilatSilinmezMuhasebeFisiKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int fisId, muhasebeFisId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int cariId = erp.Cariler.Single(c => c.Kodu == "120.01").CariId;
+                    var muhasebeFisi = new MuhasebeFisleri { No = "MF0001", Tarih = DateTime.Today, Turu = 1, KaynakTuru = 2, SirketKodu = "001", BolumKodu = "0", Tutar = 500m };
+                    erp.MuhasebeFisleri.Add(muhasebeFisi);
+                    erp.SaveChanges();
+                    var fis = new CariHareketFisleri { No = "KK0001", Tarih = DateTime.Today, Turu = 2, SirketKodu = "001", BolumKodu = "0", CariId = cariId, Tutar = 500m, Durumu = 0, Muhasebelesti = true, MuhasebeFisId = muhasebeFisi.Id };
+                    erp.CariHareketFisleri.Add(fis);
+                    erp.SaveChanges();
+                    erp.BankaHareketleri.Add(new BankaHareketleri { Turu = 22, HareketBelgeId = fis.ID, HareketModul = 2, CariId = cariId, SirketKodu = "001", BolumKodu = "0", Tarih = DateTime.Today, Tutar = 500m, VisaPosCozuldu = true });
+                    erp.SaveChanges();
+                    fisId = fis.ID;
+                    muhasebeFisId = muhasebeFisi.Id;
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Cari Hesap Fişleri", true, false);
+                var fisler = Acik<FormCariHareketFisleri>().Single();
+                // "2-Kredi Kartı Tahsilatı"
+                Alan<ComboBoxEdit>(fisler, "comboBoxEditTur").SelectedIndex = 0;
+                Cagir(fisler, "listele");
+                var liste = Alan<GridView>(fisler, "gridViewliste");
+                liste.FocusedRowHandle = liste.LocateByValue("ID", fisId);
+
+                // Her soruya silme düğmesiyle cevap verilir; muhasebe uyarısında o "Sil." olan ikincisidir.
+                var izleyici = Alan<Timer>(ortam, "izleyici");
+                var cevaplayan = new Timer { Interval = 50 };
+                cevaplayan.Tick += (s, e) =>
+                {
+                    foreach (FormMesaj mesaj in Acik<FormMesaj>().Where(m => m.Visible))
+                    {
+                        string metin = Alan<Label>(mesaj, "labelMesaj").Text;
+                        ortam.Mesajlar.Add(metin);
+                        Alan<Button>(mesaj, metin.Contains("Muhasebe Kaydı Silinecek") ? "buttonIki" : "buttonBir").PerformClick();
+                    }
+                };
+                izleyici.Stop();
+                cevaplayan.Start();
+                try { Cagir(fisler, "silToolStripMenuItem_Click", fisler, EventArgs.Empty); }
+                finally { cevaplayan.Stop(); izleyici.Start(); }
+
+                Assert.True(ortam.MesajVar("Pos Blokeleri Çözülmüş"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var fis = erp.CariHareketFisleri.Single();
+                    Assert.Equal(new object[] { true, muhasebeFisId }, new object[] { fis.Muhasebelesti, fis.MuhasebeFisId });
+                    Assert.True(erp.MuhasebeFisleri.Any(f => f.Id == muhasebeFisId));
+                }
             }
         }
     }
