@@ -51,6 +51,82 @@ namespace ObroTia
                             }
                             else
                             {
+                                // This check runs before the accounting vouchers below are
+                                // deleted, so a refusal leaves the slip and its vouchers as they
+                                // were.
+                                if (bordrofis.Turu == 1 || bordrofis.Turu == 2 || bordrofis.Turu == 11 || bordrofis.Turu == 12)
+                                {
+                                    bool HareketGormusBordro = false;
+                                    bool HareketGormusBordroSenet = false;
+                                    var GirisHarekeleri = dgcc.CekSenetHareketleri.Where(h => h.BordroId == bordrofis.ID);
+                                    foreach (var har in GirisHarekeleri)
+                                    {
+                                        if (har.Cek == true)
+                                        {
+                                            var cek = dgcc.Cekler.Where(c => c.Id == har.CekSenetId).FirstOrDefault();
+                                            // A card that can no longer be found is skipped and
+                                            // does not count as having moved on.
+                                            if (cek != null)
+                                            {
+                                                if (bordrofis.Turu == 1)
+                                                {
+                                                    // A cheque on an entry slip of type 1 is expected to
+                                                    // still have status 0, and one on a type 2 slip
+                                                    // status 1. Any other status means a later slip used
+                                                    // the cheque, and the whole deletion is refused.
+                                                    if (cek.Durumu != 0)
+                                                    {
+                                                        HareketGormusBordro = true;
+                                                    }
+                                                }
+                                                if (bordrofis.Turu == 2)
+                                                {
+                                                    if (cek.Durumu != 1)
+                                                    {
+                                                        HareketGormusBordro = true;
+                                                    }
+                                                }
+                                            }
+                                        }
+                                        if (har.Senet == true)
+                                        {
+                                            var cek = dgcc.Senetler.Where(c => c.Id == har.CekSenetId).FirstOrDefault();
+                                            if (cek != null)
+                                            {
+                                                if (bordrofis.Turu == 11)
+                                                {
+                                                    // Notes follow the same rule: status 0 for type 11
+                                                    // slips and status 1 for type 12 slips.
+                                                    if (cek.Durumu != 0)
+                                                    {
+                                                        HareketGormusBordroSenet = true;
+                                                    }
+                                                }
+                                                if (bordrofis.Turu == 12)
+                                                {
+                                                    if (cek.Durumu != 1)
+                                                    {
+                                                        HareketGormusBordroSenet = true;
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                    // When both cheques and notes have moved on, only the cheque
+                                    // message is shown.
+                                    if (HareketGormusBordro == true)
+                                    {
+                                        FormMesaj.ShowBox("Çek Bordrosundaki Çek Kartları İşlem Görmüş!!\nSonraki İşlemleri Geri Alıp Yeniden Silme Yapınız!", FormMesaj.MesajTuru.Hata);
+                                        result = false;
+                                        return result;
+                                    }
+                                    if (HareketGormusBordroSenet == true)
+                                    {
+                                        FormMesaj.ShowBox("Senet Bordrosundaki Senet Kartları İşlem Görmüş!!\nSonraki İşlemleri Geri Alıp Yeniden Silme Yapınız!", FormMesaj.MesajTuru.Hata);
+                                        result = false;
+                                        return result;
+                                    }
+                                }
                                 if (bordrofis.Muhasebelesti == true)
                                 {
                                     // When this company setting is on, the linked vouchers are
@@ -123,83 +199,6 @@ namespace ObroTia
                                             result = false;
                                             return result;
                                         }
-                                    }
-                                }
-                                // This check runs after the accounting vouchers above were
-                                // deleted. If the check refuses here, the method returns false
-                                // with those vouchers already gone, but nothing in this context is
-                                // saved.
-                                if (bordrofis.Turu == 1 || bordrofis.Turu == 2 || bordrofis.Turu == 11 || bordrofis.Turu == 12)
-                                {
-                                    bool HareketGormusBordro = false;
-                                    bool HareketGormusBordroSenet = false;
-                                    var GirisHarekeleri = dgcc.CekSenetHareketleri.Where(h => h.BordroId == bordrofis.ID);
-                                    foreach (var har in GirisHarekeleri)
-                                    {
-                                        if (har.Cek == true)
-                                        {
-                                            var cek = dgcc.Cekler.Where(c => c.Id == har.CekSenetId).FirstOrDefault();
-                                            // A card that can no longer be found is skipped and
-                                            // does not count as having moved on.
-                                            if (cek != null)
-                                            {
-                                                if (bordrofis.Turu == 1)
-                                                {
-                                                    // A cheque on an entry slip of type 1 is expected to
-                                                    // still have status 0, and one on a type 2 slip
-                                                    // status 1. Any other status means a later slip used
-                                                    // the cheque, and the whole deletion is refused.
-                                                    if (cek.Durumu != 0)
-                                                    {
-                                                        HareketGormusBordro = true;
-                                                    }
-                                                }
-                                                if (bordrofis.Turu == 2)
-                                                {
-                                                    if (cek.Durumu != 1)
-                                                    {
-                                                        HareketGormusBordro = true;
-                                                    }
-                                                }
-                                            }
-                                        }
-                                        if (har.Senet == true)
-                                        {
-                                            var cek = dgcc.Senetler.Where(c => c.Id == har.CekSenetId).FirstOrDefault();
-                                            if (cek != null)
-                                            {
-                                                if (bordrofis.Turu == 11)
-                                                {
-                                                    // Notes follow the same rule: status 0 for type 11
-                                                    // slips and status 1 for type 12 slips.
-                                                    if (cek.Durumu != 0)
-                                                    {
-                                                        HareketGormusBordroSenet = true;
-                                                    }
-                                                }
-                                                if (bordrofis.Turu == 12)
-                                                {
-                                                    if (cek.Durumu != 1)
-                                                    {
-                                                        HareketGormusBordroSenet = true;
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                    // When both cheques and notes have moved on, only the cheque
-                                    // message is shown.
-                                    if (HareketGormusBordro == true)
-                                    {
-                                        FormMesaj.ShowBox("Çek Bordrosundaki Çek Kartları İşlem Görmüş!!\nSonraki İşlemleri Geri Alıp Yeniden Silme Yapınız!", FormMesaj.MesajTuru.Hata);
-                                        result = false;
-                                        return result;
-                                    }
-                                    if (HareketGormusBordroSenet == true)
-                                    {
-                                        FormMesaj.ShowBox("Senet Bordrosundaki Senet Kartları İşlem Görmüş!!\nSonraki İşlemleri Geri Alıp Yeniden Silme Yapınız!", FormMesaj.MesajTuru.Hata);
-                                        result = false;
-                                        return result;
                                     }
                                 }
                                 // ToList loads every movement row first. The lookups and state

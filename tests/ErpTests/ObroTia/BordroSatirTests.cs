@@ -10,7 +10,7 @@ using static ErpTests.ObroTiaOrtami;
 
 namespace ErpTests
 {
-    /// <summary>Cheque and note bordros whose lines are typed in the grid's new-item row, one after the other.</summary>
+    /// <summary>Cheque and note bordros whose lines are typed in the grid's new-item row, one after the other; and a posted bordro's refused deletion.</summary>
     public class BordroSatirTests
     {
         static void Oturum()
@@ -132,6 +132,64 @@ namespace ErpTests
                     Assert.Equal(new[] { 400m, 250m }, senetler.Select(s => s.Tutar ?? 0));
                     Assert.Equal(new[] { new DateTime(2027, 6, 30), new DateTime(2027, 7, 31) }, senetler.Select(s => s.Vade.Value.Date));
                     Assert.Equal(2, erp.CekSenetHareketleri.Count(h => h.BordroId == kayit.ID));
+                }
+            }
+        }
+
+        /// <summary>Muhasebeleşmiş çek giriş bordrosunun çeki sonraki bir bordroda kullanılmışsa (durumu 1) silme reddedilir; muhasebe fişi ve bordronun ona bağı kalır.</summary>
+        [Fact]
+        public void CekiKullanilmisMuhasebelesmisBordroSilinmezMuhasebeFisiKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int bordroId, muhasebeFisId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int cariId = erp.Cariler.Single().CariId;
+                    var muhasebeFisi = new MuhasebeFisleri { No = "MF0001", Tarih = DateTime.Today, Turu = 1, KaynakTuru = 6, SirketKodu = "001", BolumKodu = "0", Tutar = 700m };
+                    var cek = new Cekler { SirketKodu = "001", Tur = 1, Durumu = 1, Tutar = 700m, DovizTuru = 1, Vade = new DateTime(2027, 6, 30) };
+                    erp.MuhasebeFisleri.Add(muhasebeFisi);
+                    erp.Cekler.Add(cek);
+                    erp.SaveChanges();
+                    var bordro = new CekSenetBordrolari { SirketKodu = "001", Turu = 1, No = "CB001", Tarih = DateTime.Today, BolumKodu = "0", CariId = cariId, Tutar = 700m, Muhasebelesti = true, MuhasebeFisId = muhasebeFisi.Id };
+                    erp.CekSenetBordrolari.Add(bordro);
+                    erp.SaveChanges();
+                    erp.CekSenetHareketleri.Add(new CekSenetHareketleri { BordroId = bordro.ID, Cek = true, CekSenetId = cek.Id, CariId = cariId, OncekiDurum = 0 });
+                    erp.SaveChanges();
+                    bordroId = bordro.ID;
+                    muhasebeFisId = muhasebeFisi.Id;
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Çek Senet Bordroları", true, false);
+                var liste = Acik<FormCekSenetBordrolari>().Single();
+                Alan<ComboBoxEdit>(liste, "comboBoxEditTur").SelectedIndex = 0;
+                Cagir(liste, "listele");
+                var satirlar = Alan<GridView>(liste, "gridViewliste");
+                satirlar.FocusedRowHandle = satirlar.LocateByValue("ID", bordroId);
+
+                // Her soruya silme düğmesiyle cevap verilir; muhasebe uyarısında o "Sil." olan ikincisidir.
+                var izleyici = Alan<Timer>(ortam, "izleyici");
+                var cevaplayan = new Timer { Interval = 50 };
+                cevaplayan.Tick += (s, e) =>
+                {
+                    foreach (FormMesaj mesaj in Acik<FormMesaj>().Where(m => m.Visible))
+                    {
+                        string metin = Alan<Label>(mesaj, "labelMesaj").Text;
+                        ortam.Mesajlar.Add(metin);
+                        Alan<Button>(mesaj, metin.Contains("Muhasebe Kaydı Silinecek") ? "buttonIki" : "buttonBir").PerformClick();
+                    }
+                };
+                izleyici.Stop();
+                cevaplayan.Start();
+                try { Cagir(liste, "silToolStripMenuItem_Click", liste, EventArgs.Empty); }
+                finally { cevaplayan.Stop(); izleyici.Start(); }
+
+                Assert.True(ortam.MesajVar("Çek Kartları İşlem Görmüş"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var bordro = erp.CekSenetBordrolari.Single();
+                    Assert.Equal(new object[] { true, muhasebeFisId }, new object[] { bordro.Muhasebelesti, bordro.MuhasebeFisId });
+                    Assert.True(erp.MuhasebeFisleri.Any(f => f.Id == muhasebeFisId));
                 }
             }
         }
