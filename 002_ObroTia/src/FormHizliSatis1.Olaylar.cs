@@ -118,7 +118,6 @@ namespace ObroTia
                             Erp.OzelHesapBaglantiSil(chr.ID, true);
                             t.CariHareketleri.Remove(chr);
                         }
-                        t.SaveChanges();
                     }
                     if (adreseteslim)
                     {
@@ -129,8 +128,7 @@ namespace ObroTia
                         belge.PerakendeDurumu = 1;
                     }
 
-                    if (gelenfisid <= 0) { t.Belgeler.Add(belge); }
-                    t.SaveChanges();
+                    if (gelenfisid <= 0) { t.Belgeler.Add(belge); t.SaveChanges(); }
                     #region Cari Hareketi
                     if (belge.CariId != null)
                     {

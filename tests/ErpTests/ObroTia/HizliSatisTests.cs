@@ -10,7 +10,7 @@ using static ErpTests.ObroTiaOrtami;
 
 namespace ErpTests
 {
-    /// <summary>The quick sale screens' pickers: the salesperson card, the sale currency and the slip's payment.</summary>
+    /// <summary>The quick sale screens' pickers: the salesperson card, the sale currency and the slip's payment; and a saved slip saved again.</summary>
     public class HizliSatisTests
     {
         static void PosParametresi(bool saticiKarti, bool dovizSecimi)
@@ -138,6 +138,66 @@ namespace ErpTests
                     Assert.Equal(118m, fis.Borc);
                     Assert.Equal(belge.No, fis.BelgeNo);
                     Assert.Equal(118m, erp.CariHareketleri.Single(c => c.HareketBelgeId == fis.ID && c.HareketModul == 4).Alacak);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A saved quick sale slip saved again with a second line, when the database refuses the
+        /// new lines, still holds its first line, its account debit of 118 and its total of 118;
+        /// saved once the database takes them, it holds both lines and one debit of 236.
+        /// </summary>
+        [Fact]
+        public void YenidenKaydedilemeyenFisEskiSatirlariniVeCariHareketiniTutar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int cariId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "C1", Adi = "Masa Müşterisi", SirketKodu = "001", Aktif = true };
+                    var malzeme = new Malzeme { Kodu = "M1", Adi = "Çay", Brm1 = "AD", Turu = 0, Aktif = true, Kdv = 18, SirketKodu = "001" };
+                    erp.Cariler.Add(cari);
+                    erp.Malzemeler.Add(malzeme);
+                    erp.SaveChanges();
+                    erp.RestaurantHizliSatisButonlari.Add(new RestaurantHizliSatisButonlari { ButonNo = 1, MalzemeId = malzeme.MalzemeId, YaziGoster = true, ResimGoster = false });
+                    erp.SaveChanges();
+                    cariId = cari.CariId;
+                }
+                var satis = new FormHizliSatis1 { gelencariid = cariId };
+                satis.Show();
+                Cagir(satis, "simpleButtonUrun1_Click", Alan<SimpleButton>(satis, "simpleButtonUrun1"), EventArgs.Empty);
+                Alan<CurrencyBox.CurrencyBox>(satis, "currencyBoxFiyat").Text = "118";
+                Cagir(satis, "simpleButtonEkle_Click", satis, EventArgs.Empty);
+                Assert.True((bool)Cagir(satis, "Kaydet", false), string.Join(" | ", ortam.Mesajlar));
+
+                // The database refuses further slip lines, as a failing write does.
+                using (var erp = new Erp_EntitiyEntities())
+                    erp.Database.ExecuteSqlCommand("CREATE TRIGGER SatirYazilamaz BEFORE INSERT ON BelgeDetaylari BEGIN SELECT RAISE(ABORT, 'yazılamadı'); END");
+                Cagir(satis, "simpleButtonUrun1_Click", Alan<SimpleButton>(satis, "simpleButtonUrun1"), EventArgs.Empty);
+                Alan<CurrencyBox.CurrencyBox>(satis, "currencyBoxFiyat").Text = "118";
+                Cagir(satis, "simpleButtonEkle_Click", satis, EventArgs.Empty);
+                Assert.False((bool)Cagir(satis, "Kaydet", false));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Single();
+                    Assert.Equal(118m, belge.GenelToplam);
+                    Assert.Equal(118m, erp.BelgeDetaylari.Single(d => d.BelgeId == belge.BelgeId).GenelTutar);
+                    Assert.Equal(118m, erp.CariHareketleri.Single(c => c.HareketBelgeId == belge.BelgeId && c.Turu == 27).Borc);
+                }
+
+                using (var erp = new Erp_EntitiyEntities())
+                    erp.Database.ExecuteSqlCommand("DROP TRIGGER SatirYazilamaz");
+                Assert.True((bool)Cagir(satis, "Kaydet", false), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var belge = erp.Belgeler.Single();
+                    Assert.Equal(236m, belge.GenelToplam);
+                    Assert.Equal(new[] { 118m, 118m }, erp.BelgeDetaylari.Where(d => d.BelgeId == belge.BelgeId).Select(d => d.GenelTutar ?? 0).ToArray());
+                    Assert.Equal(236m, erp.CariHareketleri.Single(c => c.HareketBelgeId == belge.BelgeId && c.Turu == 27).Borc);
                 }
             }
         }
