@@ -72,8 +72,8 @@ namespace ObroTia
         }
 
         /// <summary>
-        /// Sums Miktar of this material's work-order detail rows while looping over open work
-        /// orders of the current company. It returns 0 when no such order matches.
+        /// Sums Miktar of this material's detail rows of each open work order of the current
+        /// company. It returns 0 when no such order matches.
         /// </summary>
         public static decimal UretimRezervMiktariGetirAnaBrm(int malzemeid, DateTime BaslangicTarihi, string ambarkodu, string bolumkodu)
         {
@@ -92,7 +92,7 @@ namespace ObroTia
                 foreach (var alkanteraIsemri in isemirler)
                 {
 
-                    var isemirdetaylari = entities.UretimIsEmriDetaylari.Where(det => det.MalzemeId == malzemeid);
+                    var isemirdetaylari = entities.UretimIsEmriDetaylari.Where(det => det.MalzemeId == malzemeid && det.IsEmriId == alkanteraIsemri.IsEmriId);
                     foreach (var detay in isemirdetaylari)
                     {
                         try

@@ -225,5 +225,36 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// The production reserve of a material counts each open work order's own lines once:
+        /// lines of 5 and 3 on two open orders give 8.
+        /// </summary>
+        [Fact]
+        public void UretimRezerviHerIsEmrininKendiSatirlariniSayar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int malzemeId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var malzeme = new Malzeme { SirketKodu = "001", Kodu = "H001", Adi = "Un", Brm1 = "KG", Turu = 0, Aktif = true };
+                    var isEmri1 = new UretimIsEmirleri { No = "IE-1", SirketKodu = "001", Durumu = 0, Tarih = DateTime.Today, Miktar = 10 };
+                    var isEmri2 = new UretimIsEmirleri { No = "IE-2", SirketKodu = "001", Durumu = 0, Tarih = DateTime.Today, Miktar = 10 };
+                    erp.Malzemeler.Add(malzeme);
+                    erp.UretimIsEmirleri.Add(isEmri1);
+                    erp.UretimIsEmirleri.Add(isEmri2);
+                    erp.SaveChanges();
+                    malzemeId = malzeme.MalzemeId;
+                    erp.UretimIsEmriDetaylari.Add(new UretimIsEmriDetaylari { IsEmriId = isEmri1.IsEmriId, MalzemeId = malzemeId, Miktar = 5 });
+                    erp.UretimIsEmriDetaylari.Add(new UretimIsEmriDetaylari { IsEmriId = isEmri2.IsEmriId, MalzemeId = malzemeId, Miktar = 3 });
+                    erp.SaveChanges();
+                }
+
+                Assert.Equal(8m, Cagir(ProgramTuru("Erp"), "UretimRezervMiktariGetirAnaBrm", malzemeId, DateTime.Today.AddDays(-30), "", ""));
+            }
+        }
     }
 }
