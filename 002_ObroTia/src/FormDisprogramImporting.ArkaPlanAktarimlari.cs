@@ -220,7 +220,7 @@ namespace ObroTia
                                 // A movement is linked to a member through Ozelkod5, which holds
                                 // the source BLUYEKOD as text. If no member matches, SicilId keeps
                                 // its default value and the movement is still added.
-                                var blSic = (from sic in context.SicilKartlari where sic.Ozelkod5 == hareket.BLUYEKOD.ToString() select sic).FirstOrDefault();
+                                var blSic = (from sic in context.SicilKartlari where sic.Ozelkod5 == hareket.BLUYEKOD.ToString() && sic.SirketKodu == FormMenu.SirketNo select sic).FirstOrDefault();
                                 if (blSic != null)
                                 {
                                     isl.SicilId = blSic.Id;

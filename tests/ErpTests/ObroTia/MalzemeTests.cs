@@ -304,5 +304,42 @@ namespace ErpTests
                 Assert.Equal(2, liste.DataRowCount);
             }
         }
+
+        /// <summary>
+        /// A member movement taken over from the farm program is linked to the current company's
+        /// member, not to another company's member that holds the same source member key.
+        /// </summary>
+        [Fact]
+        public void UyeHareketiAktifSirketinSicilineBaglanir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.SicilKartlari.Add(new SicilKartlari { SirketKodu = "002", Kodu = "U7", Adi = "Ayşe", Soyadi = "Kaya", Ozelkod5 = "7" });
+                    erp.UYE.Add(new UYE { UYEKODU = "U7", BLUYEKOD = "7", ADI = "Ali", SOYADI = "Veli" });
+                    erp.CARI_HRK.Add(new CARI_HRK { BLCHRKKOD = "1", BLUYEKOD = "7", TUR = "B", HAREKETTURU = "AIDAT", TUTAR = 100m, TARIH = DateTime.Today, VADE = DateTime.Today });
+                    erp.SaveChanges();
+                }
+                TerminaliKaydet();
+                FormMenu.inifile_path = System.IO.Path.GetTempFileName();
+                try
+                {
+                    var menu = new FormMenu();
+                    menu.Show();
+                    Cagir(menu, "barButtonItemDisProgramVeriAl_ItemClick", null, null);
+                    Cagir(Acik<FormDisprogramImporting>().Single(), "AkinsoftAktar");
+                }
+                finally { System.IO.File.Delete(FormMenu.inifile_path); FormMenu.inifile_path = null; }
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int sicilId = erp.SicilKartlari.Single(s => s.SirketKodu == "001").Id;
+                    Assert.Equal(new int?[] { sicilId, sicilId }, new[] { erp.ZiraatIslemler.Single().SicilId, erp.SicilKartHareketleri.Single().SicilId });
+                }
+            }
+        }
     }
 }
