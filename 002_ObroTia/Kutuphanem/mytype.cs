@@ -64,8 +64,9 @@ namespace Kutuphanem
         /// <summary>
         /// The program's SQL is written for SQL Server; the database is SQLite. Three-part table
         /// names ([db].dbo.Tablo), "[Ad]=ifade" and "Ad=ifade" columns, "TOP n", ISNULL, the type
-        /// and part names of CONVERT and DATEPART, RIGHT (a keyword in SQLite), "+" joining text and
-        /// the variables of leading DECLAREs are written the SQLite way; a number compared with
+        /// and part names of CONVERT and DATEPART, RIGHT (a keyword in SQLite), "+" joining text,
+        /// SCOPE_IDENTITY() and the variables of leading DECLAREs are written the SQLite way; a
+        /// number compared with
         /// "=", "<" or ">" is numeric, so a text column compares as a number with it as on SQL
         /// Server (SirketKodu=001 finds '001'). Keywords are matched
         /// whatever the culture (in Turkish "isnull" is not "ISNULL" with case ignored);
@@ -77,6 +78,7 @@ namespace Kutuphanem
             sql = Regex.Replace(sql, @"(\[[^\]]*\]|\w+)?\.?\bdbo\.", "", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = Regex.Replace(sql, @"\bRIGHT\s*\(", "\"RIGHT\"(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+            sql = Regex.Replace(sql, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = Regex.Replace(sql, @"\s+WITH\s*\(\s*NOLOCK\s*\)", "", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = Regex.Replace(sql, @"\b(CONVERT|DATEPART|DATENAME)\s*\(\s*(\w+)(\s*\(\s*\w+\s*\))?\s*,", "$1('$2',", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
             sql = Regex.Replace(sql, @"'[^']*'|(?<=[=<>]\s*)\d+(\.\d+)?\b", m => m.Value[0] == '\'' ? m.Value : "CAST(" + m.Value + " AS NUMERIC)");

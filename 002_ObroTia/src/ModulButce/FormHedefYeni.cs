@@ -312,6 +312,7 @@ namespace ObroTia.ModulButce
                 System.Data.SqlClient.SqlCommand insert_regkomut = new System.Data.SqlClient.SqlCommand();
                 insert_regkomut.CommandText = "INSERT INTO REPORT_TBL_RAPORHEDEF (ADI,URUN_GRUP,HEDEF_TUR,HEDEF_TOP,TAKIPTE,LISTE_DISI,ANA_HEDEF,TARIH_BAS,TARIH_BIT,SIRKETNO) ";
                 insert_regkomut.CommandText += "VALUES (@P1,@P3,@P4,@P5,@P6,@P7,@P8,@P9,@P10,@P11) ";
+                insert_regkomut.CommandText += "; SELECT SCOPE_IDENTITY() ";
                 insert_regkomut.Parameters.Add("@P1", SqlDbType.VarChar).Value = TextBox_hedefad.Text;
                 insert_regkomut.Parameters.Add("@P3", SqlDbType.VarChar).Value = urungrup;
                 insert_regkomut.Parameters.Add("@P4", SqlDbType.VarChar).Value = Combo_hedeftur.Text;
@@ -354,11 +355,12 @@ namespace ObroTia.ModulButce
                 // The company number is written only on insert; an update keeps the stored one.
                 insert_regkomut.Parameters.Add("@P11", SqlDbType.VarChar).Value = FormMenu.SirketNo;
 
-                if (Kutuphanem.sqlsorgularım.sqlkomutcalistir_komut_nesne_islem_durumu(insert_regkomut, true))
+                string eklenenid = Kutuphanem.sqlsorgularım.sqloku_komut_nesne(insert_regkomut, true);
+                if (eklenenid != "")
                 {
-                    // Takes the new target's ID as the highest ID in the table. This assumes no
-                    // other row was inserted after this one.
-                    var gelenid = Convert.ToInt32 (Kutuphanem.sqlsorgularım.sqloku_hata_dondermeyen("MAX(ID)", FormMenu.SqlDatabaseName+".DBO.REPORT_TBL_RAPORHEDEF", ""));
+                    // The new target's ID is the one the insert itself returned, so a target
+                    // another user inserts meanwhile cannot take its place.
+                    var gelenid = Convert.ToInt32 (eklenenid);
 
 
                     for (int SATIR_INDEX = 0; SATIR_INDEX < (DataGridView1.Rows.Count); SATIR_INDEX++)

@@ -352,6 +352,34 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// A new target's rep rows point at that target even when another target is saved just
+        /// after its header, before its rows.
+        /// </summary>
+        [Fact]
+        public void YeniHedefSatirlariKendiHedefineBaglanir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Plasiyer.Add(new Plasiyer { SirketKodu = "001", Kodu = "P01", Adi = "Ali Veli", Aktif = true });
+                    erp.SaveChanges();
+                    // Another user's target, saved right after this one's header.
+                    erp.Database.ExecuteSqlCommand("CREATE TRIGGER DigerKullanici AFTER INSERT ON REPORT_TBL_RAPORHEDEF WHEN NEW.ADI = 'Ocak Hedefi' BEGIN INSERT INTO REPORT_TBL_RAPORHEDEF (ADI, SIRKETNO) VALUES ('Şubat Hedefi', '001'); END");
+                }
+                var hedef = new FormHedefYeni();
+                hedef.Show();
+                Alan<TextBox>(hedef, "TextBox_hedefad").Text = "Ocak Hedefi";
+                Alan<DataGridView>(hedef, "DataGridView1").Rows.Add("P01&Ali Veli", "1000", "2");
+                Cagir(hedef, "Btn_kaydet_Click", hedef, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("Kayıt Eklendi"), string.Join(" | ", ortam.Mesajlar));
+                Assert.Equal(Convert.ToInt32(SqlOku("SELECT ID FROM REPORT_TBL_RAPORHEDEF WHERE ADI='Ocak Hedefi'")), Convert.ToInt32(SqlOku("SELECT HEDEF_REF FROM REPORT_TBL_RAPORHEDEFDETAY WHERE ST_KOD='P01'")));
+            }
+        }
+
+        /// <summary>
         /// Editing a target whose detail row belongs to a rep that has since been made inactive:
         /// the row loads with its rep and is saved again, not deleted.
         /// </summary>
