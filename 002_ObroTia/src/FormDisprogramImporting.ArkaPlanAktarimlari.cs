@@ -107,14 +107,14 @@ namespace ObroTia
                                     // the same value stored in Bucak. If there is no match, the
                                     // "Belirsiz" row is used. If that row is missing too, the
                                     // exception is swallowed and MahalleId keeps its default.
-                                    var blMahalle = (from mah in context.ZiraatMahalle where mah.Adi == sicil.GRUBU select mah).FirstOrDefault();
+                                    var blMahalle = (from mah in context.ZiraatMahalle where mah.Adi == sicil.GRUBU && mah.SirketKodu == FormMenu.SirketNo select mah).FirstOrDefault();
                                     if (blMahalle != null)
                                     {
                                         zSicil.MahalleId = blMahalle.Id;
                                     }
                                     else
                                     {
-                                        blMahalle = (from mah in context.ZiraatMahalle where mah.Adi == "Belirsiz" select mah).FirstOrDefault();
+                                        blMahalle = (from mah in context.ZiraatMahalle where mah.Adi == "Belirsiz" && mah.SirketKodu == FormMenu.SirketNo select mah).FirstOrDefault();
                                         zSicil.MahalleId = blMahalle.Id;
                                     }
                                 }

@@ -341,5 +341,42 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// A member taken over from the farm program gets the current company's neighbourhood
+        /// of its group's name, not another company's neighbourhood of the same name.
+        /// </summary>
+        [Fact]
+        public void AktarilanUyeAktifSirketinMahallesineBaglanir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int mahalleId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.ZiraatMahalle.Add(new ZiraatMahalle { SirketKodu = "002", Adi = "Merkez" });
+                    var mahalle = new ZiraatMahalle { SirketKodu = "001", Adi = "Merkez" };
+                    erp.ZiraatMahalle.Add(mahalle);
+                    erp.UYE.Add(new UYE { UYEKODU = "U7", BLUYEKOD = "7", ADI = "Ali", SOYADI = "Veli", GRUBU = "Merkez" });
+                    erp.SaveChanges();
+                    mahalleId = mahalle.Id;
+                }
+                TerminaliKaydet();
+                FormMenu.inifile_path = System.IO.Path.GetTempFileName();
+                try
+                {
+                    var menu = new FormMenu();
+                    menu.Show();
+                    Cagir(menu, "barButtonItemDisProgramVeriAl_ItemClick", null, null);
+                    Cagir(Acik<FormDisprogramImporting>().Single(), "AkinsoftAktar");
+                }
+                finally { System.IO.File.Delete(FormMenu.inifile_path); FormMenu.inifile_path = null; }
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(mahalleId, erp.SicilKartlari.Single().MahalleId);
+            }
+        }
     }
 }
