@@ -348,7 +348,7 @@ namespace ObroTia
                                 // Example: 500 in stock with 120 reserved gives 380.
                                 dt.Rows[i]["KullanilabilirStok"] = Stok - isemriRezerv;
 
-                                var barkod1 = (from m in erp.MalzemeBarkodlari where m.MalzemeId == malzeme.MalzemeId && m.BirimSira == 1 select m).FirstOrDefault();
+                                var barkod1 = malzeme == null ? null : (from m in erp.MalzemeBarkodlari where m.MalzemeId == malzeme.MalzemeId && m.BirimSira == 1 select m).FirstOrDefault();
 
                                 // Stays empty when the material has no barcode for unit order 1.
                                 string barkodek = "";
@@ -434,7 +434,7 @@ namespace ObroTia
 
                                 // This call is not wrapped in try, so an exception here leaves the
                                 // method. The context is still disposed by the finally block.
-                                string FaturalarStr = Erp.StokFifoDegeriGetirFaturanolar(malzeme.MalzemeId, DateTime.Now, ambari.AmbarKodu, AktifRecete.BolumKodu);
+                                string FaturalarStr = malzeme == null ? "" : Erp.StokFifoDegeriGetirFaturanolar(malzeme.MalzemeId, DateTime.Now, ambari.AmbarKodu, AktifRecete.BolumKodu);
                                 // The FifoMaliyet column holds the cost from whichever method ran
                                 // above, not only the FIFO value.
                                 dt.Rows[i]["FifoMaliyet"] = maliyet;

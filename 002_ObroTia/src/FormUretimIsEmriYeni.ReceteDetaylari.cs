@@ -490,9 +490,9 @@ namespace ObroTia
                                 // reserved gives 75, but 40 with 45 reserved gives -5.
                                 recetedetayDT.Rows[i]["KullanilabilirStok"] = anabirimstok - rezerv;
 
-                                // malzeme is read when the query runs, so a row whose code has no
-                                // material for this company throws here before the barcode step.
-                                ErpEntityLibrary.MalzemeBarkodlari barkodlar = (from b in erp.MalzemeBarkodlari
+                                // A row whose code has no material for this company gets no
+                                // barcode.
+                                ErpEntityLibrary.MalzemeBarkodlari barkodlar = malzeme == null ? null : (from b in erp.MalzemeBarkodlari
                                                                                 where b.MalzemeId == malzeme.MalzemeId && b.BirimSira == 1
                                                                                 select b).FirstOrDefault();
 
@@ -601,9 +601,9 @@ namespace ObroTia
                                 }
 
                                 // Unlike the price lookups, this call has no catch. A material
-                                // code with no match for the current company, or a null
-                                // ambarbilgi, makes the whole method throw here.
-                                string fatrano = Erp.StokFifoDegeriGetirFaturanolar(malzeme.MalzemeId, DateTime.Now, ambarbilgi.AmbarKodu, AktifRecete.BolumKodu, false);
+                                // code with no match for the current company gets no invoice
+                                // numbers, and a null ambarbilgi makes the whole method throw here.
+                                string fatrano = malzeme == null ? "" : Erp.StokFifoDegeriGetirFaturanolar(malzeme.MalzemeId, DateTime.Now, ambarbilgi.AmbarKodu, AktifRecete.BolumKodu, false);
 
                                 recetedetayDT.Rows[i]["FifoMaliyet"] = fifodegeri;
                                 recetedetayDT.Rows[i]["Barkod"] = barkod;

@@ -267,6 +267,40 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// A saved work order on a shared recipe whose line holds a code that is no material of
+        /// company 001 opens from "İş Emirleri" with that line listed, its stock 0 and its barcode
+        /// and invoices empty.
+        /// </summary>
+        [Fact]
+        public void OrtakReceteliIsEmriBulunmayanMalzemeKoduylaAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int ambarId = Ekle(erp, new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" }, a => a.ID);
+                    int urunId = Ekle(erp, new Malzeme { SirketKodu = "001", Kodu = "U001", Adi = "Masa", Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Turu = 2, Aktif = true }, m => m.MalzemeId);
+                    int receteId = Ekle(erp, new UretimReceteleri { SirketKodu = "001", MalzemeId = urunId, No = "R1", Miktar = 1, Oran = 1, Aktif = true, AmbarId = ambarId, AmbarCiktiId = ambarId }, r => r.ReceteId);
+                    int ortakId = Ekle(erp, new UretimRecetesiTemelOrtakUretilecekMalzeme { TemelReceteId = receteId, UretilecekUrunId = urunId, UretilecekUrunKodu = "U001", UretilecekUrunAdi = "Masa", Miktar = 1, Oran = 1 }, o => o.Id);
+                    int emirId = Ekle(erp, new UretimIsEmirleri { SirketKodu = "001", No = "IE0001", Tarih = DateTime.Today, PlanlananBaslangicTarihi = DateTime.Today, Durumu = 0, MalzemeId = urunId, Miktar = 5, BrmSira = 1, AmbarId = ambarId, OrtakRecete = true, OrtakReceteKalemId = ortakId }, i => i.IsEmriId);
+                    erp.UretimIsEmriDetaylari.Add(new UretimIsEmriDetaylari { IsEmriId = emirId, MalzemeKodu = "M002", MalzemeAdi = "Vida", Miktar = 3, Oran = 3, Birimi = "ADET", SarfAmbar = ambarId });
+                    erp.SaveChanges();
+                }
+                var liste = MenudenAc<FormUretimIsEmirleri>("İş Emirleri");
+                Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(liste, "simpleButtonDuzenle_Click", liste, EventArgs.Empty);
+                var kalemler = Alan<GridView>(Acik<FormUretimIsEmriYeni>().Single(), "gridViewKalemler");
+
+                Assert.Equal(1, kalemler.DataRowCount);
+                Assert.Equal("M002", kalemler.GetRowCellValue(0, "Kodu"));
+                Assert.Equal(0m, Convert.ToDecimal(kalemler.GetRowCellValue(0, "Stok")));
+                Assert.Equal("", kalemler.GetRowCellValue(0, "Barkod"));
+                Assert.Equal("", kalemler.GetRowCellValue(0, "Faturalar"));
+            }
+        }
+
+        /// <summary>
         /// "Ürün Ağaçları Üretimleri": the product tree picked lists its lines scaled to the
         /// quantity, and Kaydet saves the production with both component lines.
         /// </summary>
