@@ -789,6 +789,7 @@ namespace ObroTia
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
                     ErpEntityLibrary.Malzeme oral = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                    if (oral == null) return;
                     decimal brmcarpan = 1.00m;
                     try
                     {

@@ -1321,6 +1321,7 @@ namespace ObroTia
                         using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                         {
                             Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (Malz == null) return;
                             decimal Cİk = 1;
                             try
                             {
@@ -1357,6 +1358,7 @@ namespace ObroTia
                     using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                     {
                         Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        if (Malz == null) return;
                         decimal Cİk = 1;
                         try
                         {
@@ -1389,6 +1391,7 @@ namespace ObroTia
                     using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                     {
                         Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        if (Malz == null) return;
                         decimal Cİk = 1;
                         try
                         {
@@ -1420,6 +1423,7 @@ namespace ObroTia
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
                     Malzeme malzeme = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != (byte)MalzemeTuru.Hizmet && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                    if (malzeme == null) return;
                     decimal malzemecarpani = 1;
                     try
                     {
@@ -1452,6 +1456,7 @@ namespace ObroTia
                     // Only non-service items of the current company are matched. FirstOrDefault
                     // gives null when no such item has this code.
                     Malzeme malzeme = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != (byte)MalzemeTuru.Hizmet && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                    if (malzeme == null) return;
                     // The multiplier falls back to 1 when BrmCarpani is missing or not a number,
                     // so the price stays per base unit. Example: a unit price of 10 with a
                     // multiplier of 12 writes 120 into BrmFiyati.
@@ -1491,6 +1496,7 @@ namespace ObroTia
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
                     Malzeme malzeme = db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != (byte)MalzemeTuru.Hizmet && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                    if (malzeme == null) return;
                     decimal malzemecarpani = 1;
                     try
                     {
@@ -1525,6 +1531,7 @@ namespace ObroTia
                     using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                     {
                         Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        if (Malz == null) return;
                         // The unit multiplier falls back to 1 when BrmCarpani is empty or cannot
                         // be parsed as a decimal.
                         decimal Cİk = 1;
@@ -1564,6 +1571,7 @@ namespace ObroTia
                     using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                     {
                         Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        if (Malz == null) return;
                         decimal Cİk = 1;
                         try
                         {
@@ -1607,6 +1615,7 @@ namespace ObroTia
                         using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                         {
                             Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (Malz == null) return;
                             decimal Cİk = 1;
                             try
                             {
@@ -1650,6 +1659,7 @@ namespace ObroTia
                         using (Erp_EntitiyEntities Db = new Erp_EntitiyEntities())
                         {
                             Malzeme Malz = Db.Malzemeler.Where(urun => urun.Kodu == urunkodu && urun.Turu != 5 && urun.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                            if (Malz == null) return;
                             decimal Cİk = 1;
                             try
                             {

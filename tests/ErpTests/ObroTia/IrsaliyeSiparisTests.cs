@@ -118,6 +118,33 @@ namespace ErpTests
             }
         }
 
+        /// <summary>"Bu Müşteri Son Satış Fiyatı" on an order line whose code is a type 5 material leaves the line's price as it was instead of failing.</summary>
+        [Fact]
+        public void SiparisteTur5SatirdaMusteriSonSatisFiyatiHataVermez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "H001", Adi = "Montaj İşçiliği", SirketKodu = "001", Turu = 5, Aktif = true, Brm1 = "SAAT", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                    erp.SaveChanges();
+                }
+                var siparis = new FormSiparisYeni { gelenbelgeturu = 2, gelenid = 0 };
+                siparis.Show();
+                Alan<ButtonEdit>(siparis, "buttonEditCariKodu").Text = "120.01";
+                var kalemler = Alan<GridView>(siparis, "gridViewKalemler");
+                kalemler.AddNewRow();
+                HucreGir(kalemler, kalemler.FocusedRowHandle, "Kodu", "H001");
+                kalemler.UpdateCurrentRow();
+                int satir = kalemler.DataRowCount - 1;
+                HucreGir(kalemler, satir, "BrmFiyati", 50m);
+                Cagir(siparis, "buMüşteriSonSatışFiyatıToolStripMenuItem_Click", siparis, EventArgs.Empty);
+                Assert.Equal(50m, Convert.ToDecimal(kalemler.GetRowCellValue(satir, "BrmFiyati")));
+                Assert.False(ortam.MesajVar("Cari Hesap Seçili Değil"), string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
         [Fact]
         public void IrsaliyeFaturalastirilirKalemleriyle()
         {
