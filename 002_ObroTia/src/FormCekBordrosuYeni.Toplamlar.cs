@@ -142,17 +142,17 @@ namespace ObroTia
                                             {
                                                 if (ToplamTutarGirilecekKalan > ToplamTutarGirilecekFazla)
                                                 {
-                                                    if ((decimal)v.Alacak > ToplamTutarGirilecekFazla)
-                                                        hartutari = (decimal)(v.Alacak) - ToplamTutarGirilecekFazla;
+                                                    if ((decimal)(v.Alacak) - ToplamTutarGirilecekFazla > ToplamTutarGirilecekKalan)
+                                                        hartutari = ToplamTutarGirilecekKalan;
                                                     else
-                                                        hartutari = (decimal)(v.Alacak);
+                                                        hartutari = (decimal)(v.Alacak) - ToplamTutarGirilecekFazla;
                                                 }
                                                 else
                                                 {
                                                     if ((decimal)(v.Alacak) - ToplamTutarGirilecekFazla > ToplamTutarGirilecekKalan)
-                                                        hartutari = (decimal)(v.Alacak) - ToplamTutarGirilecekFazla - ToplamTutarGirilecekKalan;
-                                                    else
                                                         hartutari = ToplamTutarGirilecekKalan;
+                                                    else
+                                                        hartutari = (decimal)(v.Alacak) - ToplamTutarGirilecekFazla;
                                                 }
 
                                                 // Once the movement that straddles the excess is
@@ -210,17 +210,17 @@ namespace ObroTia
                                         {
                                             if (ToplamTutarGirilecekKalan > ToplamTutarGirilecekFazla)
                                             {
-                                                if ((decimal)sh.Borc > ToplamTutarGirilecekFazla)
-                                                    hartutari = (decimal)(sh.Borc) - ToplamTutarGirilecekFazla;
+                                                if ((decimal)(sh.Borc) - ToplamTutarGirilecekFazla > ToplamTutarGirilecekKalan)
+                                                    hartutari = ToplamTutarGirilecekKalan;
                                                 else
-                                                    hartutari = (decimal)(sh.Borc);
+                                                    hartutari = (decimal)(sh.Borc) - ToplamTutarGirilecekFazla;
                                             }
                                             else
                                             {
-                                                if ((decimal)(sh.Borc) > ToplamTutarGirilecekKalan)
-                                                    hartutari = (decimal)(sh.Borc) - ToplamTutarGirilecekKalan;
-                                                else
+                                                if ((decimal)(sh.Borc) - ToplamTutarGirilecekFazla > ToplamTutarGirilecekKalan)
                                                     hartutari = ToplamTutarGirilecekKalan;
+                                                else
+                                                    hartutari = (decimal)(sh.Borc) - ToplamTutarGirilecekFazla;
                                             }
 
                                             ToplamTutarGirilecekFazla = 0;

@@ -62,6 +62,19 @@ namespace ErpTests
             return bordro;
         }
 
+        /// <summary>120.01's movements: a debit of 2000, then an older and a newest credit, each due the given days from today.</summary>
+        static void AlacakHareketleri(decimal eski, int eskiVade, decimal yeni, int yeniVade)
+        {
+            using (var erp = new Erp_EntitiyEntities())
+            {
+                int cariId = erp.Cariler.Single(c => c.Kodu == "120.01").CariId;
+                erp.CariHareketleri.Add(new CariHareketleri { CariId = cariId, SirketKodu = "001", BolumKodu = "0", DovizTuru = 1, Borc = 2000m, Alacak = 0m, Tarih = DateTime.Today.AddDays(-20) });
+                erp.CariHareketleri.Add(new CariHareketleri { CariId = cariId, SirketKodu = "001", BolumKodu = "0", DovizTuru = 1, Borc = 0m, Alacak = eski, Tarih = DateTime.Today.AddDays(-10), Vade = DateTime.Today.AddDays(eskiVade) });
+                erp.CariHareketleri.Add(new CariHareketleri { CariId = cariId, SirketKodu = "001", BolumKodu = "0", DovizTuru = 1, Borc = 0m, Alacak = yeni, Tarih = DateTime.Today.AddDays(-5), Vade = DateTime.Today.AddDays(yeniVade) });
+                erp.SaveChanges();
+            }
+        }
+
         /// <summary>120.01'in çek giriş bordrosuna yeni satıra yazılan iki çek, 700 ve 300: toplam 1000 olur, Kaydet iki çeki bordroyla kaydeder.</summary>
         [Fact]
         public void CekGirisBordrosunaYazilanIkiCekKaydedilir()
@@ -133,6 +146,26 @@ namespace ErpTests
                     Assert.Equal(new[] { new DateTime(2027, 6, 30), new DateTime(2027, 7, 31) }, senetler.Select(s => s.Vade.Value.Date));
                     Assert.Equal(2, erp.CekSenetHareketleri.Count(h => h.BordroId == kayit.ID));
                 }
+            }
+        }
+
+        /// <summary>
+        /// A cheque entry batch of 2000 against 120.01's credit balance of 5000: the newest credit
+        /// of 4000, due in 10 days, gives the 1000 past the excess of 3000 and the older credit,
+        /// due in 40 days, the other 1000, so the account's average maturity is 25 days from today.
+        /// </summary>
+        [Fact]
+        public void CekBordrosundaCariOrtalamaVadesiFazlayiAsanAlacaklardanBulunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                AlacakHareketleri(3000m, 40, 4000m, 10);
+                var bordro = BordroAc<FormCekBordrosuYeni>(0, "120.01");
+                SatirlariYaz(Alan<GridView>(bordro, "gridViewKalemler"),
+                    new[] { "Vade", "30.06.2027", "Tutar", "2000", "Seri No", "A-1" });
+                Cagir(bordro, "toplamlarihesapla");
+                Assert.Equal(DateTime.Today.AddDays(25).ToShortDateString(), Alan<TextEdit>(bordro, "textEditOrtalamaVadeCari").Text);
             }
         }
 
