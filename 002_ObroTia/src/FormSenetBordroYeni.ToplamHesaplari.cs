@@ -163,13 +163,13 @@ namespace ObroTia
                                                 if (yenitutar > kalantutar)
                                                 {
 
-                                                    if (mark.Alacak > kalantutar)
+                                                    if ((decimal)mark.Alacak - kalantutar > yenitutar)
                                                     {
-                                                        alacaktutari = (decimal)mark.Alacak - kalantutar;
+                                                        alacaktutari = yenitutar;
                                                     }
                                                     else
                                                     {
-                                                        alacaktutari = (decimal)mark.Alacak;
+                                                        alacaktutari = (decimal)mark.Alacak - kalantutar;
                                                     }
                                                 }
                                                 else
@@ -177,10 +177,10 @@ namespace ObroTia
 
                                                     if ((decimal)mark.Alacak - kalantutar > yenitutar)
                                                     {
-                                                        alacaktutari = (decimal)mark.Alacak - kalantutar - yenitutar;
+                                                        alacaktutari = yenitutar;
                                                     }
                                                     else
-                                                        alacaktutari = yenitutar;
+                                                        alacaktutari = (decimal)mark.Alacak - kalantutar;
                                                 }
 
                                                 // The skip is used up after this entry. Later
@@ -259,25 +259,25 @@ namespace ObroTia
                                             if (yenitutar > kalantutar)
                                             {
 
-                                                if (mark.Borc > kalantutar)
+                                                if ((decimal)mark.Borc - kalantutar > yenitutar)
                                                 {
 
-                                                    alacaktutari = (decimal)mark.Borc - kalantutar;
+                                                    alacaktutari = yenitutar;
 
                                                 }
                                                 else
                                                 {
-                                                    alacaktutari = (decimal)mark.Borc;
+                                                    alacaktutari = (decimal)mark.Borc - kalantutar;
                                                 }
                                             }
                                             else
                                             {
-                                                if (mark.Borc > yenitutar)
+                                                if ((decimal)mark.Borc - kalantutar > yenitutar)
                                                 {
-                                                    alacaktutari = (decimal)mark.Borc - yenitutar;
+                                                    alacaktutari = yenitutar;
                                                 }
                                                 else
-                                                    alacaktutari = yenitutar;
+                                                    alacaktutari = (decimal)mark.Borc - kalantutar;
                                             }
 
                                             kalantutar = 0;

@@ -169,6 +169,26 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// A note entry batch of 2000 against 120.01's credit balance of 5000: the newest credit of
+        /// 6000, due in 10 days, has more than 2000 past the excess of 3000, so it alone gives the
+        /// account's average maturity of 10 days from today.
+        /// </summary>
+        [Fact]
+        public void SenetBordrosundaCariOrtalamaVadesiKalanTutarKadarAlacaktanBulunur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                AlacakHareketleri(1000m, 40, 6000m, 10);
+                var bordro = BordroAc<FormSenetBordroYeni>(4, "120.01");
+                SatirlariYaz(Alan<GridView>(bordro, "gridViewKalemler"),
+                    new[] { "Vade", "30.06.2027", "Tutar", "2000", "Borçlu", "Alıcı Cari", "Döviz Türü", "TL" });
+                Cagir(bordro, "toplamlarihesapla");
+                Assert.Equal(DateTime.Today.AddDays(10).ToShortDateString(), Alan<TextEdit>(bordro, "textEditOrtalamaVadeCari").Text);
+            }
+        }
+
         /// <summary>Muhasebeleşmiş çek giriş bordrosunun çeki sonraki bir bordroda kullanılmışsa (durumu 1) silme reddedilir; muhasebe fişi ve bordronun ona bağı kalır.</summary>
         [Fact]
         public void CekiKullanilmisMuhasebelesmisBordroSilinmezMuhasebeFisiKalir()
