@@ -424,7 +424,7 @@ namespace ObroTia.ModulBanka.BorsaApi
             public double Buying { get; set; }
             public string Type { get; set; }
             public double Selling { get; set; }
-            public double Change { get; set; }
+            public string Change { get; set; }
         }
 
         public class KRW
