@@ -334,7 +334,7 @@ namespace ObroTia.ModulProje
 
         private void silToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Erp.MenuEklemeYetkileriniKontrolEt(this.Name, -1) == false)
+            if (Erp.MenuSilmeYetkileriniKontrolEt(this.Name, -1) == false)
             {
                 FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
                 return;

@@ -127,6 +127,42 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A user with the add but not the delete right on projects gets "Yetkiniz Yok!" from Sil, and the project stays.</summary>
+        [Fact]
+        public void SilmeYetkisiOlmayanProjeyiSilemez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var ayse = new Kullanicilar { KullaniciAdi = "ayse", AdiSoyadi = "Ayşe", AdminYetki = false, AktifSirket = "001", AktifBolum = "0" };
+                    erp.Kullanicilar.Add(ayse);
+                    erp.ProjeKodlari.Add(new ProjeKodlari { Kodu = "P01", Adi = "Depo İnşaatı", SirketKodu = "001", BolumKodu = "0" });
+                    erp.SaveChanges();
+                    erp.KullaniciBolumYetki.Add(new KullaniciBolumYetki { KullaniciId = ayse.ID, SirketNo = "001", BolumNo = "0", YetkiVar = true });
+                    erp.KullaniciYetkileri.Add(new KullaniciYetkileri { KullaniciId = ayse.ID, Program = "", Oku = true, Ekle = true, Duzenle = true, Cikar = false });
+                    erp.SaveChanges();
+                }
+                OturumAc("ayse", "001");
+
+                var projeler = new ObroTia.ModulProje.FormProjeler();
+                projeler.Show();
+                Alan<GridView>(projeler, "gridViewliste").FocusedRowHandle = 0;
+                var izleyici = Alan<System.Windows.Forms.Timer>(ortam, "izleyici");
+                var cevaplayan = new System.Windows.Forms.Timer { Interval = 50 };
+                cevaplayan.Tick += (s, e) => { foreach (FormMesaj m in Acik<FormMesaj>().Where(m => m.Visible)) Alan<System.Windows.Forms.Button>(m, "buttonBir").PerformClick(); };
+                izleyici.Stop();
+                cevaplayan.Start();
+                try { Cagir(projeler, "silToolStripMenuItem_Click", projeler, EventArgs.Empty); }
+                finally { cevaplayan.Stop(); izleyici.Start(); }
+
+                Assert.True(ortam.MesajVar("Yetkiniz Yok!"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal("P01", erp.ProjeKodlari.Single().Kodu);
+            }
+        }
+
         /// <summary>A risk analysis made from its list is saved with its author for the company and listed.</summary>
         [Fact]
         public void RiskAnaliziKaydedilirVeListelenir()
