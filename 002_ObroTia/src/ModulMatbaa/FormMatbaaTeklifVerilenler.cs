@@ -343,6 +343,11 @@ namespace ObroTia.ModulMatbaa
 
         private void sonuçlanmadıBekliyorToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name, -1))
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 try
@@ -414,6 +419,11 @@ namespace ObroTia.ModulMatbaa
 
         private void siparişVerildiToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name, -1))
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 try
@@ -451,6 +461,11 @@ namespace ObroTia.ModulMatbaa
 
         private void kabulEdilmediToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Erp.MenuDuzeltmeYetkileriniKontrolEt(this.Name, -1))
+            {
+                FormMesaj.ShowBox("Yetkiniz Yok!", "Yetki Sorunu.", FormMesaj.MesajTuru.Hata);
+                return;
+            }
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 try

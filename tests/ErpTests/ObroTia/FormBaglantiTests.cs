@@ -402,5 +402,36 @@ namespace ErpTests
                 Assert.Equal(teklif.TeklifId, Acik<FormYazdirDizayn>().Single().GelenYazdırilacakBelgeFisId);
             }
         }
+
+        /// <summary>On "Matbaa Teklif Ve Maliyet Fişleri" a user without the edit right gets "Yetkiniz Yok!" from Sipariş Verildi and Kabul Edilmedi, and the quote stays pending.</summary>
+        [Fact]
+        public void DuzeltmeYetkisiOlmayanMatbaaTeklifDurumunuDegistiremez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var ayse = new Kullanicilar { KullaniciAdi = "ayse", AdiSoyadi = "Ayşe", AdminYetki = false, AktifSirket = "001", AktifBolum = "0" };
+                    erp.Kullanicilar.Add(ayse);
+                    erp.Teklifler.Add(new Teklifler { SirketKodu = "001", Turu = 2, No = "MT0001", Tarih = DateTime.Today, Durumu = 0, GerceklesmeDurumu = 0, MatbaaIsAdi = "Broşür", GenelToplam = 1200 });
+                    erp.SaveChanges();
+                    erp.KullaniciYetkileri.Add(new KullaniciYetkileri { KullaniciId = ayse.ID, Program = "", Oku = true, Ekle = true, Duzenle = false, Cikar = false });
+                    erp.SaveChanges();
+                }
+                OturumAc("ayse", "001");
+
+                var liste = new ObroTia.ModulMatbaa.FormMatbaaTeklifVerilenler();
+                liste.Show();
+                Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(liste, "siparişVerildiToolStripMenuItem_Click", liste, EventArgs.Empty);
+                Cagir(liste, "kabulEdilmediToolStripMenuItem_Click", liste, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("Yetkiniz Yok!"), string.Join(" | ", ortam.Mesajlar));
+                Assert.Empty(Acik<FormSiparisYeni>());
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal((int?)0, erp.Teklifler.Single().GerceklesmeDurumu);
+            }
+        }
     }
 }
