@@ -376,8 +376,8 @@ namespace ObroTia
             {
                 try
                 {
-                    int cariid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "ID").ToString());
-                    FormCariHareketFisiYeni frm = new FormCariHareketFisiYeni();
+                    int cariid = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
+                    NewModuleTools.FormModulKitlemeYeni frm = new NewModuleTools.FormModulKitlemeYeni();
                     frm.gelenid = cariid;
                     frm.MdiParent = frmana;
                     frm.gelenkopya = true;

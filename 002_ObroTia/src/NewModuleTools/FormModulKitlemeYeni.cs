@@ -9,10 +9,13 @@ using ErpEntityLibrary;
 namespace ObroTia.NewModuleTools
 {
     /// <summary>
-    /// Card of one ModulKitleme row: gelenid 0 opens an empty card, otherwise the row with that key.
+    /// Card of one ModulKitleme row: gelenid 0 opens an empty card, otherwise the row with that key
+    /// (gelenkopya saves it as a new lock).
     /// </summary>
     public partial class FormModulKitlemeYeni : DevExpress.XtraEditors.XtraForm
     {
+        public int gelenid;
+        public bool gelenkopya;
         public FormModulKitlemeYeni()
         {
             InitializeComponent();
@@ -22,6 +25,13 @@ namespace ObroTia.NewModuleTools
 
         private void FormModulKitlemeYeni_Load(object sender, EventArgs e)
         {
+            if (gelenid > 0)
+            {
+                using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
+                {
+                    kayit = erp.ModulKitleme.AsNoTracking().Where(k => k.Id == gelenid).FirstOrDefault();
+                }
+            }
             if (kayit == null)
             {
                 kayit = new ModulKitleme();
@@ -36,7 +46,7 @@ namespace ObroTia.NewModuleTools
             {
                 using (Erp_EntitiyEntities erp = new Erp_EntitiyEntities())
                 {
-                    if (kayit.Id > 0)
+                    if (kayit.Id > 0 && !gelenkopya)
                     {
                         erp.ModulKitleme.Attach(kayit);
                         erp.Entry(kayit).State = System.Data.Entity.EntityState.Modified;

@@ -10,8 +10,8 @@ using static ErpTests.ObroTiaOrtami;
 namespace ErpTests
 {
     /// <summary>
-    /// System menu forms: the error and information logs and the authority codes with their
-    /// picker.
+    /// System menu forms: the error and information logs, the authority codes with their
+    /// picker, and the module locks.
     /// </summary>
     public class SistemTests
     {
@@ -81,6 +81,39 @@ namespace ErpTests
                     Cagir(rehber, "simpleButtonSec_Click", rehber, EventArgs.Empty);
                 });
                 Assert.Equal("BOLGE1", FormYetkiKodlari.ShowBox("", true));
+            }
+        }
+
+        /// <summary>
+        /// Copying a row of "Modül Kilitleme (Fiş Kilitleme)" opens the lock card holding that
+        /// lock's module and dates; saving it adds a second lock beside the first.
+        /// </summary>
+        [Fact]
+        public void ModulKilitlemeKopyalanir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.ModulKitleme.Add(new ModulKitleme { SirketKodu = "001", KitlenenModul = 3, Baslangic = new DateTime(2025, 1, 1), Bitis = new DateTime(2025, 1, 31) });
+                    erp.SaveChanges();
+                }
+                var liste = new FormModulKitlemeleri();
+                liste.Show();
+                Alan<GridView>(liste, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(liste, "kopyalaToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var kart = Acik<ObroTia.NewModuleTools.FormModulKitlemeYeni>().SingleOrDefault();
+                Assert.True(kart != null, string.Join(" | ", ortam.Mesajlar));
+                Cagir(kart, "simpleButtonKaydet_Click", kart, EventArgs.Empty);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kilitler = erp.ModulKitleme.OrderBy(k => k.Id).ToList();
+                    Assert.Equal(2, kilitler.Count);
+                    Assert.All(kilitler, k => Assert.Equal(new object[] { "001", 3, new DateTime(2025, 1, 1), new DateTime(2025, 1, 31) }, new object[] { k.SirketKodu, k.KitlenenModul, k.Baslangic, k.Bitis }));
+                }
             }
         }
     }
