@@ -121,6 +121,16 @@ private void buttonEditHizmetKoduGelirVergisi_ButtonClick(object sender, ButtonP
         buttonEditHizmetKoduGelirVergisi.Text = cariText;
     }
 }
+private void buttonEditHizmetKoduDamgaVergisi_ButtonClick(object sender, ButtonPressedEventArgs e)
+{
+    //Hizmet Kart Pencerem
+    int secilenID = FormMalzemeler.ShowBox("Hizmet Kart Seçimi", true, new int[] { 4, 6 });
+    string cariText = HizmetKoduGetir(secilenID);
+    if (cariText != "")
+    {
+        buttonEditHizmetKoduDamgaVergisi.Text = cariText;
+    }
+}
 private void buttonEditHizmetKoduAgi_ButtonClick(object sender, ButtonPressedEventArgs e)
 {
     //Hizmet Kart Pencerem

@@ -2260,7 +2260,7 @@ namespace ObroTia
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.buttonEditHizmetKoduDamgaVergisi.Size = new System.Drawing.Size(134, 20);
             this.buttonEditHizmetKoduDamgaVergisi.TabIndex = 4;
-            this.buttonEditHizmetKoduDamgaVergisi.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.buttonEditHizmetKoduGelirVergisi_ButtonClick);
+            this.buttonEditHizmetKoduDamgaVergisi.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.buttonEditHizmetKoduDamgaVergisi_ButtonClick);
             // 
             // buttonEditHizmetKoduGelirVergisi
             // 

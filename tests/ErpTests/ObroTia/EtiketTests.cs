@@ -135,5 +135,36 @@ namespace ErpTests
                 Assert.Equal("OFIS", Alan<ButtonEdit>(kart, "buttonEditOzelKod").Text);
             }
         }
+
+        /// <summary>The staff card's stamp tax service code button puts the service card chosen in the picker in the stamp tax field, not the income tax one.</summary>
+        [Fact]
+        public void PersonelKartiDamgaVergisiHizmetKoduSecilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "DV01", Adi = "Damga Vergisi", SirketKodu = "001", Turu = 4, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 0, AlisKdv = 0 });
+                    erp.SaveChanges();
+                }
+                ortam.Acilinca<FormMalzemeler>(rehber =>
+                {
+                    var liste = Alan<GridView>(rehber, "gridViewliste");
+                    Bekle(() => liste.DataRowCount > 0, 10);
+                    liste.FocusedRowHandle = liste.LocateByValue("Kodu", "DV01");
+                    Cagir(rehber, "buttonSecveKapat_Click", rehber, EventArgs.Empty);
+                });
+
+                var kart = new FormPersonelYeni { gelenid = 0 };
+                kart.Show();
+                var damga = Alan<ButtonEdit>(kart, "buttonEditHizmetKoduDamgaVergisi");
+                damga.PerformButtonClick(damga.Properties.Buttons[0]);
+
+                Assert.Equal("DV01", damga.Text);
+                Assert.Equal("", Alan<ButtonEdit>(kart, "buttonEditHizmetKoduGelirVergisi").Text);
+            }
+        }
     }
 }
