@@ -191,13 +191,7 @@ namespace ErpTests
                 Assert.Equal(2, liste.DataRowCount);
                 HucreGir(liste, 0, "YeniAlisFiyat", 85m);
 
-                var izleyici = Alan<Timer>(ortam, "izleyici");
-                var cevaplayan = new Timer { Interval = 50 };
-                cevaplayan.Tick += (s, e) => { foreach (FormMesaj m in Acik<FormMesaj>().Where(m => m.Visible)) Alan<Button>(m, "buttonBir").PerformClick(); };
-                izleyici.Stop();
-                cevaplayan.Start();
-                try { Cagir(form, "simpleButtonAlisFiyatAktar_Click", form, EventArgs.Empty); }
-                finally { cevaplayan.Stop(); izleyici.Start(); }
+                ortam.Cevaplayarak(metin => "buttonBir", () => Cagir(form, "simpleButtonAlisFiyatAktar_Click", form, EventArgs.Empty));
                 using (var erp = new Erp_EntitiyEntities())
                 {
                     var fiyat = erp.Fiyatlar.Single();

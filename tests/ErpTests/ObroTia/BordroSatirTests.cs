@@ -221,21 +221,7 @@ namespace ErpTests
                 satirlar.FocusedRowHandle = satirlar.LocateByValue("ID", bordroId);
 
                 // Her soruya silme düğmesiyle cevap verilir; muhasebe uyarısında o "Sil." olan ikincisidir.
-                var izleyici = Alan<Timer>(ortam, "izleyici");
-                var cevaplayan = new Timer { Interval = 50 };
-                cevaplayan.Tick += (s, e) =>
-                {
-                    foreach (FormMesaj mesaj in Acik<FormMesaj>().Where(m => m.Visible))
-                    {
-                        string metin = Alan<Label>(mesaj, "labelMesaj").Text;
-                        ortam.Mesajlar.Add(metin);
-                        Alan<Button>(mesaj, metin.Contains("Muhasebe Kaydı Silinecek") ? "buttonIki" : "buttonBir").PerformClick();
-                    }
-                };
-                izleyici.Stop();
-                cevaplayan.Start();
-                try { Cagir(liste, "silToolStripMenuItem_Click", liste, EventArgs.Empty); }
-                finally { cevaplayan.Stop(); izleyici.Start(); }
+                ortam.Cevaplayarak(metin => metin.Contains("Muhasebe Kaydı Silinecek") ? "buttonIki" : "buttonBir", () => Cagir(liste, "silToolStripMenuItem_Click", liste, EventArgs.Empty));
 
                 Assert.True(ortam.MesajVar("Çek Kartları İşlem Görmüş"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())

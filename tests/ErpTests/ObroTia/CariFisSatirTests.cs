@@ -227,21 +227,7 @@ namespace ErpTests
                 liste.FocusedRowHandle = liste.LocateByValue("ID", fisId);
 
                 // Her soruya silme düğmesiyle cevap verilir; muhasebe uyarısında o "Sil." olan ikincisidir.
-                var izleyici = Alan<Timer>(ortam, "izleyici");
-                var cevaplayan = new Timer { Interval = 50 };
-                cevaplayan.Tick += (s, e) =>
-                {
-                    foreach (FormMesaj mesaj in Acik<FormMesaj>().Where(m => m.Visible))
-                    {
-                        string metin = Alan<Label>(mesaj, "labelMesaj").Text;
-                        ortam.Mesajlar.Add(metin);
-                        Alan<Button>(mesaj, metin.Contains("Muhasebe Kaydı Silinecek") ? "buttonIki" : "buttonBir").PerformClick();
-                    }
-                };
-                izleyici.Stop();
-                cevaplayan.Start();
-                try { Cagir(fisler, "silToolStripMenuItem_Click", fisler, EventArgs.Empty); }
-                finally { cevaplayan.Stop(); izleyici.Start(); }
+                ortam.Cevaplayarak(metin => metin.Contains("Muhasebe Kaydı Silinecek") ? "buttonIki" : "buttonBir", () => Cagir(fisler, "silToolStripMenuItem_Click", fisler, EventArgs.Empty));
 
                 Assert.True(ortam.MesajVar("Pos Blokeleri Çözülmüş"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())

@@ -220,13 +220,7 @@ namespace ErpTests
                 Assert.Equal(1, liste.DataRowCount);
                 liste.FocusedRowHandle = 0;
 
-                var izleyici = Alan<Timer>(ortam, "izleyici");
-                var cevaplayan = new Timer { Interval = 50 };
-                cevaplayan.Tick += (s, e) => { foreach (FormMesaj m in Acik<FormMesaj>().Where(m => m.Visible)) Alan<Button>(m, "buttonBir").PerformClick(); };
-                izleyici.Stop();
-                cevaplayan.Start();
-                try { Cagir(hareketler, "silToolStripMenuItem_Click", hareketler, EventArgs.Empty); }
-                finally { cevaplayan.Stop(); izleyici.Start(); }
+                ortam.Cevaplayarak(metin => "buttonBir", () => Cagir(hareketler, "silToolStripMenuItem_Click", hareketler, EventArgs.Empty));
 
                 using (var erp = new Erp_EntitiyEntities())
                 {

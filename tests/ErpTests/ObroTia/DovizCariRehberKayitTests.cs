@@ -134,21 +134,8 @@ namespace ErpTests
                 liste.SelectRow(liste.LocateByValue("FaturaNo", "TED2026000000043"));
                 Assert.Equal(2, liste.GetSelectedRows().Length);
 
-                // "Arşivle" pressed on each question; the surroundings' watcher rests meanwhile.
-                var izleyici = Alan<Timer>(ortam, "izleyici");
-                var cevaplayan = new Timer { Interval = 50 };
-                cevaplayan.Tick += (s, e) =>
-                {
-                    foreach (FormMesaj mesaj in Acik<FormMesaj>().Where(m => m.Visible))
-                    {
-                        ortam.Mesajlar.Add(Alan<Label>(mesaj, "labelMesaj").Text);
-                        Alan<Button>(mesaj, "buttonBir").PerformClick();
-                    }
-                };
-                izleyici.Stop();
-                cevaplayan.Start();
-                try { Cagir(gelen, "malAlımFaturasıToolStripMenuItem_Click", gelen, EventArgs.Empty); }
-                finally { cevaplayan.Stop(); izleyici.Start(); }
+                // "Arşivle" pressed on each question.
+                ortam.Cevaplayarak(metin => "buttonBir", () => Cagir(gelen, "malAlımFaturasıToolStripMenuItem_Click", gelen, EventArgs.Empty));
 
                 using (var erp = new Erp_EntitiyEntities())
                 {

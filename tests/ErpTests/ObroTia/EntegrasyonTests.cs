@@ -110,14 +110,8 @@ namespace ErpTests
                 var form = Acik<ObroTia.ModulDigerEntegrasyonlar.FormPanaroma>().Single();
                 Alan<ComboBoxEdit>(form, "comboBoxEditKaynakFirmaSecimi").SelectedIndex = 0;
 
-                // "Sil" pressed on the question; the surroundings' watcher rests meanwhile.
-                var izleyici = Alan<System.Windows.Forms.Timer>(ortam, "izleyici");
-                var cevaplayan = new System.Windows.Forms.Timer { Interval = 50 };
-                cevaplayan.Tick += (s, e) => { foreach (FormMesaj m in Acik<FormMesaj>().Where(m => m.Visible)) Alan<System.Windows.Forms.Button>(m, "buttonBir").PerformClick(); };
-                izleyici.Stop();
-                cevaplayan.Start();
-                try { Cagir(form, "simpleButtonSil_Click", form, EventArgs.Empty); }
-                finally { cevaplayan.Stop(); izleyici.Start(); }
+                // "Sil" pressed on the question.
+                ortam.Cevaplayarak(metin => "buttonBir", () => Cagir(form, "simpleButtonSil_Click", form, EventArgs.Empty));
 
                 using (var erp = new Erp_EntitiyEntities())
                     Assert.Empty(erp.PanaromaParametre.ToList());

@@ -80,6 +80,19 @@ namespace ErpTests
             yonetici.WaitForExit(1000);
         }
 
+        Func<string, string> cevap;
+
+        /// <summary>
+        /// Runs the step with each question answered, not closed: the button pressed (buttonBir,
+        /// buttonIki) is the one dugme names for the message's text.
+        /// </summary>
+        public void Cevaplayarak(Func<string, string> dugme, Action adim)
+        {
+            cevap = dugme;
+            try { adim(); }
+            finally { cevap = null; }
+        }
+
         /// <summary>What a person does in a window of type T once it opens.</summary>
         public void Acilinca<T>(Action<T> islem) where T : Form
         {
@@ -130,7 +143,8 @@ namespace ErpTests
                 if (f is FormMesaj)
                 {
                     MesajiNotEt(f);
-                    if (f.Visible) f.Close();
+                    if (f.Visible && cevap != null) Alan<Button>(f, cevap(Alan<Label>(f, "labelMesaj").Text)).PerformClick();
+                    else if (f.Visible) f.Close();
                     continue;
                 }
                 if (!f.Visible) continue;

@@ -149,13 +149,7 @@ namespace ErpTests
                 var projeler = new ObroTia.ModulProje.FormProjeler();
                 projeler.Show();
                 Alan<GridView>(projeler, "gridViewliste").FocusedRowHandle = 0;
-                var izleyici = Alan<System.Windows.Forms.Timer>(ortam, "izleyici");
-                var cevaplayan = new System.Windows.Forms.Timer { Interval = 50 };
-                cevaplayan.Tick += (s, e) => { foreach (FormMesaj m in Acik<FormMesaj>().Where(m => m.Visible)) Alan<System.Windows.Forms.Button>(m, "buttonBir").PerformClick(); };
-                izleyici.Stop();
-                cevaplayan.Start();
-                try { Cagir(projeler, "silToolStripMenuItem_Click", projeler, EventArgs.Empty); }
-                finally { cevaplayan.Stop(); izleyici.Start(); }
+                ortam.Cevaplayarak(metin => "buttonBir", () => Cagir(projeler, "silToolStripMenuItem_Click", projeler, EventArgs.Empty));
 
                 Assert.True(ortam.MesajVar("Yetkiniz Yok!"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())

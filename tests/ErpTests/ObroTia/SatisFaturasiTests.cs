@@ -280,21 +280,7 @@ namespace ErpTests
             Cagir(faturalar, "listele");
             var liste = Alan<GridView>(faturalar, "gridViewliste");
             liste.FocusedRowHandle = liste.LocateByValue("BelgeId", belgeId);
-            var izleyici = Alan<System.Windows.Forms.Timer>(ortam, "izleyici");
-            var cevaplayan = new System.Windows.Forms.Timer { Interval = 50 };
-            cevaplayan.Tick += (s, e) =>
-            {
-                foreach (FormMesaj mesaj in Acik<FormMesaj>().Where(m => m.Visible))
-                {
-                    string metin = Alan<System.Windows.Forms.Label>(mesaj, "labelMesaj").Text;
-                    ortam.Mesajlar.Add(metin);
-                    Alan<System.Windows.Forms.Button>(mesaj, dugme(metin)).PerformClick();
-                }
-            };
-            izleyici.Stop();
-            cevaplayan.Start();
-            try { Cagir(faturalar, "silToolStripMenuItem_Click", faturalar, EventArgs.Empty); }
-            finally { cevaplayan.Stop(); izleyici.Start(); }
+            ortam.Cevaplayarak(dugme, () => Cagir(faturalar, "silToolStripMenuItem_Click", faturalar, EventArgs.Empty));
         }
 
         /// <summary>A posted invoice whose deletion is answered "İptal" at "Belgesi Silinecek ?" keeps its accounting voucher and stays posted to it.</summary>
