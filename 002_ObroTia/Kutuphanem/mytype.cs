@@ -66,8 +66,7 @@ namespace Kutuphanem
         /// names ([db].dbo.Tablo), "[Ad]=ifade" and "Ad=ifade" columns, "TOP n", ISNULL, the type
         /// and part names of CONVERT and DATEPART, RIGHT (a keyword in SQLite), "+" joining text,
         /// SCOPE_IDENTITY() and the variables of leading DECLAREs are written the SQLite way; a
-        /// number compared with
-        /// "=", "<" or ">" is numeric, so a text column compares as a number with it as on SQL
+        /// number compared with "=", "<" or ">" is numeric, so a text column compares as a number with it as on SQL
         /// Server (SirketKodu=001 finds '001'). Keywords are matched
         /// whatever the culture (in Turkish "isnull" is not "ISNULL" with case ignored);
         /// WITH(NOLOCK) table hints are dropped.
