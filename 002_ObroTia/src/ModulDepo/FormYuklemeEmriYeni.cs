@@ -301,14 +301,17 @@ namespace ObroTia.ModulDepo
 
 
                 int[] selectedRows = gridViewYuklenenler.GetSelectedRows();
-                foreach (int selectedRow in selectedRows)
+                // The cells are read before any removal, as the grids reload after each one and
+                // the saved handles then point at other rows.
+                var secilenBelgeler = selectedRows.Select(h => new { BelgeId = gridViewYuklenenler.GetRowCellValue(h, "BelgeId"), TurKodu = gridViewYuklenenler.GetRowCellValue(h, "TurKodu") }).ToList();
+                foreach (var secilen in secilenBelgeler)
                 {
                     int BelgeId = 0;
                     try
                     {
                         // A missing or non-numeric cell leaves BelgeId at 0, and that row is
                         // skipped below.
-                        BelgeId = Convert.ToInt32(gridViewYuklenenler.GetRowCellValue(selectedRow, "BelgeId").ToString());
+                        BelgeId = Convert.ToInt32(secilen.BelgeId.ToString());
                     }
                     catch (Exception)
                     {
@@ -318,7 +321,7 @@ namespace ObroTia.ModulDepo
                     {
                         // The type defaults to 0 when unreadable, so it only matches links stored
                         // with type 0.
-                        BelgeTuru = Convert.ToInt32(gridViewYuklenenler.GetRowCellValue(selectedRow, "TurKodu").ToString());
+                        BelgeTuru = Convert.ToInt32(secilen.TurKodu.ToString());
                     }
                     catch (Exception)
                     {

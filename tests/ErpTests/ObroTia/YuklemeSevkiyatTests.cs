@@ -115,5 +115,33 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// Removing the first two of three loaded documents of a loading order at once removes
+        /// those two and keeps the third.
+        /// </summary>
+        [Fact]
+        public void SecilenBelgelerBirlikteCikarilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                int emirId = Kurulum();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    foreach (int belgeId in new[] { 11, 12, 13 })
+                        erp.YuklemeemirBelgeleri.Add(new YuklemeemirBelgeleri { EmirId = emirId, BelgeTuru = 0, BelgeId = belgeId, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var form = new FormYuklemeEmriYeni { GelenId = emirId };
+                form.Show();
+                var yuklenenler = Alan<GridView>(form, "gridViewYuklenenler");
+                yuklenenler.SelectRow(yuklenenler.LocateByValue("BelgeId", 11));
+                yuklenenler.SelectRow(yuklenenler.LocateByValue("BelgeId", 12));
+                Alan<SimpleButton>(form, "simpleButtonCikar").PerformClick();
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new int?[] { 13 }, erp.YuklemeemirBelgeleri.Where(b => b.EmirId == emirId).Select(b => b.BelgeId).ToArray());
+            }
+        }
     }
 }
