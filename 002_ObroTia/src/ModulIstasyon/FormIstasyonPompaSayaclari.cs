@@ -284,8 +284,8 @@ namespace ObroTia.ModulIstasyon
         }
 
         /// <summary>
-        /// Order: permission check, then confirmation, then refusal if the record is closed or has
-        /// income or expense lines. Only after that are the log, delete and save done.
+        /// Deletes the focused pump. Order: permission check, then confirmation, then refusal if
+        /// the pump has free movements. Only after that are the log, delete and save done.
         /// </summary>
         private void silToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -306,43 +306,24 @@ namespace ObroTia.ModulIstasyon
                             {
                             if (id > 0)
                             {
-                                ErpEntityLibrary.IstasyonVardiya sonuc = erp.IstasyonVardiya.Where(p => p.Id == id).FirstOrDefault();
+                                ErpEntityLibrary.IstasyonPompaTanimlari sonuc = erp.IstasyonPompaTanimlari.Where(p => p.Id == id).FirstOrDefault();
                                 if (sonuc == null)
                                 {
                                     FormMesaj.ShowBox("Kayıt Bulunamadı!", "Hata", FormMesaj.MesajTuru.Hata);
                                     return;
                                 }
-                                string dialogsonuc = FormMesaj.ShowBox(sonuc.Id.ToString() + " Numaralı  Istasyon Vardiya  Silinecek ? !", " Istasyon Vardiya Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
+                                string dialogsonuc = FormMesaj.ShowBox(sonuc.Id.ToString() + " Numaralı  Istasyon Pompa  Silinecek ? !", " Istasyon Pompa Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
                                 // Any answer other than "1", the first button ("Sil"), cancels.
                                 if (dialogsonuc != "1") { return; }
-                                if (sonuc.Kapandi == true)
+                                var hareketleri = erp.IstasyonPompaSerbestHareketler.Where(v => v.PompaId == id);
+                                if (hareketleri.Count() > 0)
                                 {
-                                    FormMesaj.ShowBox(sonuc.Id.ToString() + " Numaralı  Istasyon Vardiya Silinemez Kapanmış Dönüşmüş !", "Istasyon Vardiya Silinemez!", 9999, Color.Red, FormMesaj.MesajTuru.Hata);
-                                    return;
-                                }
-                                var detaylar = erp.IstasyonVardiyaDetay.Where(v => v.VardiyaId == id);
-                                var gelirleri = erp.IstasyonVardiyaGelirleri.Where(v => v.VardiyaId == id);
-                                if (gelirleri.Count() > 0)
-                                {
-                                    FormMesaj.ShowBox(sonuc.Id.ToString() + " Numaralı  Istasyon Vardiya Silinemez Hareket Görmüş!", "Istasyon Vardiya Silinemez!", 9999, Color.Red, FormMesaj.MesajTuru.Hata);
-                                    return;
-                                }
-                                var giderleri = erp.IstasyonVardiyaGiderleri.Where(v => v.VardiyaId == id);
-                                if (giderleri.Count() > 0)
-                                {
-                                    FormMesaj.ShowBox(sonuc.Id.ToString() + " Numaralı  Istasyon Vardiya Silinemez Hareket Görmüş!", "Istasyon Vardiya Silinemez!", 9999, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    FormMesaj.ShowBox(sonuc.Id.ToString() + " Numaralı  Istasyon Pompa Silinemez Hareket Görmüş!", "Istasyon Pompa Silinemez!", 9999, Color.Red, FormMesaj.MesajTuru.Hata);
                                     return;
                                 }
 
-                                Erp.LogEkle("Istasyon Vardiya Sildi No : " + sonuc.Id.ToString() + "  Tarihi :" + sonuc.AcilisTarihi.Value.ToShortDateString(), "Istasyon Vardiya  Fişi Sildi No : " + sonuc.Id.ToString() + "  Tarihi :" + sonuc.AcilisTarihi.Value.ToShortDateString(), 41, 1, sonuc.Id);
-                                // Details are marked Deleted in the same context, so the single
-                                // SaveChanges removes them together with the header.
-                                foreach(var detay in detaylar)
-                                {
-                                    erp.Entry(detay).State = System.Data.Entity.EntityState.Deleted;
-                                }
-                                
-                                erp.IstasyonVardiya.Remove(sonuc);
+                                Erp.LogEkle("Istasyon Pompa Sildi No : " + sonuc.Id.ToString() + "  Tbc :" + sonuc.Tbc + "  Cpu :" + sonuc.Cpu, "Istasyon Pompa Sildi No : " + sonuc.Id.ToString() + "  Tbc :" + sonuc.Tbc + "  Cpu :" + sonuc.Cpu, 41, 1, sonuc.Id);
+                                erp.IstasyonPompaTanimlari.Remove(sonuc);
                                 erp.SaveChanges();
                                 listele();
 

@@ -60,6 +60,25 @@ namespace ErpTests
             }
         }
 
+        /// <summary>İstasyon Pompa Sayaçları → Sil on the focused pump deletes that pump; shift 1, with the same Id, stays.</summary>
+        [Fact]
+        public void SilinenPompaKendisiSilinirVardiyaKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum(erp =>
+                {
+                    erp.IstasyonPompaTanimlari.Add(new IstasyonPompaTanimlari { Tbc = "1", Cpu = "2", SirketKodu = "001" });
+                    erp.IstasyonVardiya.Add(new IstasyonVardiya { Aciklama = "Sabah", AcilisTarihi = DateTime.Today, Kapandi = false });
+                });
+                var sayaclar = MenudenAc<ObroTia.ModulIstasyon.FormIstasyonPompaSayaclari>("İstasyon Pompa Sayaçları");
+                Alan<GridView>(sayaclar, "gridViewliste").FocusedRowHandle = 0;
+                ortam.Cevaplayarak(metin => "buttonBir", () => Cagir(sayaclar, "silToolStripMenuItem_Click", sayaclar, EventArgs.Empty));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new object[] { 0, 1 }, new object[] { erp.IstasyonPompaTanimlari.Count(), erp.IstasyonVardiya.Count() });
+            }
+        }
+
 
         /// <summary>
         /// K1 (100 borç 250 / 600 alacak 250) with line 1 copied by "Satırı Kopyala" (twice: each copy shows) shows the
