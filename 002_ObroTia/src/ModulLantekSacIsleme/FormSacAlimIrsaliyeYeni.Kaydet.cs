@@ -121,16 +121,16 @@ namespace ObroTia.ModulLantekSacIsleme
                             Erp.YeniKayitNumaraArtir(Erp.Modul.FaturaIrsaliye, gelenbelgeturu);
                         }
                     }
-                    caribilgilerigetir(true);
-                    if (Aktifcari != null)
+                }
+                caribilgilerigetir(true);
+                if (Aktifcari != null)
+                {
+                    if (Aktifcari.Aktif == false)
                     {
-                        if (Aktifcari.Aktif == false)
-                        {
-                            FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!", 9999, Color.Red, FormMesaj.MesajTuru.Hata);
-                            return;
-                        }
-
+                        FormMesaj.ShowBox("Cari Hesap Aktif Değil İşlem Yapılamaz! ", "Cari Hesap Kapalı!", 9999, Color.Red, FormMesaj.MesajTuru.Hata);
+                        return;
                     }
+
                 }
             }
             irsaliye.Aciklama = memoEditAciklama.Text;

@@ -252,6 +252,32 @@ namespace ErpTests
                         .Select(h => h.LOTNO + " " + h.ANAMIKTAR.Value.ToString("0") + " " + h.EKACIKLAMA.Split(' ').Last()));
             }
         }
+        /// <summary>A new sheet purchase waybill with a free number for an inactive account is refused and not saved.</summary>
+        [Fact]
+        public void SacAlimIrsaliyesiPasifCariyeKaydedilmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Cariler.Add(new Cari { Kodu = "320.01", Adi = "Kapalı Satıcı", SirketKodu = "001", Aktif = false });
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "A1", Adi = "Merkez Ambar", SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var form = new ObroTia.ModulLantekSacIsleme.FormSacAlimIrsaliyeYeni { gelenbelgeturu = 11 };
+                form.Show();
+                Alan<ButtonEdit>(form, "buttonEditCariKodu").Text = "320.01";
+                Alan<TextEdit>(form, "textEditFisno").Text = "SAC0001";
+                // Nothing in the form binds the lines grid; one line is bound so the save gets past its empty-lines check.
+                Alan<DevExpress.XtraGrid.GridControl>(form, "gridControlKalemler").DataSource = new System.Collections.Generic.List<ObroTia.ModulLantekSacIsleme.MalzemeKalemiSacIrsaliye> { new ObroTia.ModulLantekSacIsleme.MalzemeKalemiSacIrsaliye { Kodu = "", Miktar = 1 } };
+                Cagir(form, "Kaydet");
+                Assert.True(ortam.MesajVar("Cari Hesap Aktif Değil"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Empty(erp.MalzemeFisleri.ToList());
+            }
+        }
         /// <summary>An Excel engine function made from the function list is saved with its SQL and the user who added it, and listed.</summary>
         [Fact]
         public void ExcelOzelFonksiyonuKaydedilirVeListelenir()
