@@ -220,6 +220,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                                     {
                                         kalem1.Isk1 = 100;
                                         Efaturatipi = "351";
+                                        kalem1.KdvMuafiyetKodu = Efaturatipi;
                                     }
                                     kalemler.Add(kalem1);
 

@@ -355,6 +355,37 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Medica "Aktar" of a treatment with no VAT: the invoice goes out as an exemption with code 351, and its line is saved with that code.</summary>
+        [Fact]
+        public void MedicaKdvsizTedaviIstisnaKoduylaSatiriylaKaydedilir()
+        {
+            using (var ortam = Oturum())
+            {
+                Hesap("medica", "tok-1");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.KdvIstisnaKodlari.Add(new KdvIstisnaKodlari { Kodu = "351", Adi = "Diğerleri", TamIstisna = true });
+                    erp.SaveChanges();
+                }
+                File.WriteAllText(Path.Combine(veri, "medica.tedaviler.json"),
+                    "[{\"Id\":4568,\"UpdatedAt\":\"" + DateTime.Today.ToString("yyyy-MM-dd") + "T10:00:00\",\"Assignee\":{\"Id\":12,\"FullName\":\"Dr. Ece Ak\"},"
+                    + "\"ClinicOperation\":{\"Id\":34,\"Name\":\"Muayene\",\"Price\":500,\"Kdv\":0,\"Currency\":{\"IsoCode\":\"TRY\",\"Factor\":1}},"
+                    + "\"TreatmentPlan\":{\"Patient\":{\"Id\":902,\"FirstName\":\"Ada\",\"LastName\":\"Su\",\"FullName\":\"Ada Su\",\"Email\":\"ada@su.com\"}}}]");
+                var form = MenudenAc<ObroTia.ModulDigerEntegrasyonlar.FormMedicaEntegrasyon>("Medica Simple Entegrasyonu");
+                Alan<TextEdit>(form, "textEditToken").Text = "tok-1";
+                Alan<DateEdit>(form, "dateEditTarih").DateTime = DateTime.Today.AddDays(-1);
+
+                Baglamsiz(() => Cagir(form, "btnAktar_Click_1", form, EventArgs.Empty));
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var fatura = erp.Belgeler.Single(b => b.Ozelkod == "MDS-000000004568");
+                    Assert.Equal(("351", 4), (fatura.KdvMuafiyetKodu, (int)fatura.EFaturaTipi));
+                    Assert.Equal(("351", 0m), erp.BelgeDetaylari.Where(d => d.BelgeId == fatura.BelgeId).ToList().Select(d => (d.KdvMuafiyetKodu, d.Kdv.Value)).Single());
+                }
+            }
+        }
+
         /// <summary>C2C order import: line amounts the marketplace writes with a decimal dot are saved as such, and the transfer to the marketplace account carries its currency amount.</summary>
         [Fact]
         public void C2CSiparisTutarlariNoktaliOndaliklaKaydedilir()
