@@ -113,6 +113,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                         var baslangic = dateEditBaslangic.DateTime.Date;
                         var bitis = dateEditBitis.DateTime.Date.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(99);
                         belgeler = belgeler.Where(b => b.Tarih >= baslangic && b.Tarih <= bitis);
+                        detaylar = detaylar.Where(d => erp.Belgeler.Any(b => b.BelgeId == d.BelgeId && b.Tarih >= baslangic && b.Tarih <= bitis));
                     }
 
                     if (checkEditKategoriKodu.Checked)

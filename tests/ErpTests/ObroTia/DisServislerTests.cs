@@ -247,6 +247,42 @@ namespace ErpTests
             }
         }
 
+        /// <summary>The SDR send with the date filter on: only the lines of invoices dated in the range reach the service.</summary>
+        [Fact]
+        public void SdrTarihFiltresiFaturaSatirlarinaUygulanir()
+        {
+            using (var ortam = Oturum())
+            {
+                Hesap("sdr", "sdrkul", "sdrsifre");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Ltd.", SirketKodu = "001", Aktif = true };
+                    var malzeme = new Malzeme { Kodu = "M1", Adi = "Un", SirketKodu = "001", Brm1 = "KG", Kdv = 1m, Brm2Carpan = 1m, Brm3Carpan = 1m };
+                    erp.Cariler.Add(cari); erp.Malzemeler.Add(malzeme); erp.SaveChanges();
+                    foreach (var (no, tarih) in new[] { ("SF-1", DateTime.Today), ("SF-0", DateTime.Today.AddDays(-30)) })
+                    {
+                        var belge = new Belgeler { No = no, CariId = cari.CariId, Tarih = tarih, Turu = 8, Durumu = 0, SirketKodu = "001", Net = 100m, GenelToplam = 101m };
+                        erp.Belgeler.Add(belge); erp.SaveChanges();
+                        erp.BelgeDetaylari.Add(new BelgeDetaylari { BelgeId = belge.BelgeId, Turu = 8, MalzemeId = malzeme.MalzemeId, Miktar = 4m, Brm = "KG", BrmCarpani = 1m, BrmFiyati = 25m, Net = 100m, KdvOran = 1m, AmbarKodu = "01", GirisCikisKodu = -1, SirketKodu = "001" });
+                        erp.SaveChanges();
+                    }
+                }
+                var form = MenudenAc<ObroTia.ModulDigerEntegrasyonlar.FormSynoliaSdrEntegrasyon>("Açılım Sdr Entegrasyonu");
+                Alan<TextBox>(form, "Text_kuladi").Text = "sdrkul";
+                Alan<TextBox>(form, "text_sifre").Text = "sdrsifre";
+                Alan<CheckEdit>(form, "checkEditTarihFiltreli").Checked = true;
+                Alan<DateEdit>(form, "dateEditBaslangic").DateTime = DateTime.Today;
+                Alan<DateEdit>(form, "dateEditBitis").DateTime = DateTime.Today;
+
+                Cagir(form, "simpleButton1_Click", form, EventArgs.Empty);
+
+                var rapor = Alan<DevExpress.XtraEditors.ListBoxControl>(form, "listBoxControlReport");
+                Baglamsiz(() => Assert.True(Bekle(() => rapor.Items.Cast<object>().Any(i => i.ToString().StartsWith("Sdr Aktarım Tamamlandı"))), string.Join(" | ", ortam.Mesajlar)));
+                var satirlar = XDocument.Load(Path.Combine(veri, "sdr.sdrkul.faturadetaylari.xml")).Root.Elements();
+                Assert.Equal(new[] { "SF-1" }, satirlar.Select(s => s.Element("BELGE_NO").Value));
+            }
+        }
+
         /// <summary>
         /// The tag list opened to refresh from the registry (ShowBox with GuncelleyipListele, which no
         /// caller of the program uses; the menu opens it without): the registry's notifications of
