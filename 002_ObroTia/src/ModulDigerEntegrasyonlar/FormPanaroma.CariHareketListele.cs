@@ -118,6 +118,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     // Invoke runs the re-enable on the form's UI thread.
                     this.Invoke((EmptyDelegate)delegate
                     {
+                        gridControl1.DataSource = kontrol;
+                        gridView1.PopulateColumns();
                         simpleButtonBaglan.Enabled = true;
                     });
                 }

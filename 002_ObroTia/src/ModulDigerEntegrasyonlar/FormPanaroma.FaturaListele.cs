@@ -120,6 +120,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                  });
                     Invoke(new EmptyDelegate(delegate ()
                     {
+                        this.gridControl1.DataSource = kontrolcek2.ToList();
+                        this.gridView1.PopulateColumns();
                         this.simpleButtonBaglan.Enabled = true;
                     }));
                 }

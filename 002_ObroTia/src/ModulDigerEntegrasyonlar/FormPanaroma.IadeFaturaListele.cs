@@ -127,21 +127,21 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
                     Invoke((MethodInvoker)delegate
                     {
-                        gridControl2.DataSource = null;
+                        gridControl1.DataSource = null;
                         // ToList runs the query here, so it must stay inside the using block while
                         // the context is open.
-                        gridControl2.DataSource = kontrolgruplu.ToList();
+                        gridControl1.DataSource = kontrolgruplu.ToList();
                         // Columns come from the projection's property names, so these name lookups
                         // must match them.
-                        gridView2.PopulateColumns();
-                        gridView2.OptionsBehavior.Editable = true;
-                        gridView2.Columns["CariAdi"].OptionsColumn.AllowEdit = false;
-                        gridView2.Columns["CariKodu"].OptionsColumn.AllowEdit = false;
-                        gridView2.Columns["Net"].OptionsColumn.AllowEdit = false;
-                        gridView2.Columns["Kdv"].OptionsColumn.AllowEdit = false;
-                        gridView2.Columns["GenelTutar"].OptionsColumn.AllowEdit = false;
-                        gridView2.Columns["CariHesapId"].Visible = false;
-                        gridView2.Columns["BelgeId"].Visible = false;
+                        gridView1.PopulateColumns();
+                        gridView1.OptionsBehavior.Editable = true;
+                        gridView1.Columns["CariAdi"].OptionsColumn.AllowEdit = false;
+                        gridView1.Columns["CariKodu"].OptionsColumn.AllowEdit = false;
+                        gridView1.Columns["Net"].OptionsColumn.AllowEdit = false;
+                        gridView1.Columns["Kdv"].OptionsColumn.AllowEdit = false;
+                        gridView1.Columns["GenelTutar"].OptionsColumn.AllowEdit = false;
+                        gridView1.Columns["CariHesapId"].Visible = false;
+                        gridView1.Columns["BelgeId"].Visible = false;
                         simpleButtonBaglan.Enabled = true;
                     });
                 }

@@ -60,6 +60,8 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     });
                     this.Invoke(new EmptyDelegate(() =>
                     {
+                        gridControl1.DataSource = kontrol.ToList();
+                        gridView1.PopulateColumns();
                         simpleButtonBaglan.Enabled = true;
                     }));
                 }

@@ -119,6 +119,72 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// "Panaroma Entegrasyonu", other account movements: "Bağlan" lists the day's movements in the
+        /// grid the transfer reads.
+        /// </summary>
+        [Fact]
+        public void PanaromaDigerCariHareketleriListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.CariHareketleri.Add(new CariHareketleri { No = "D-1", ProjeId = 0, Tarih = DateTime.Today, Turu = 38, Borc = 50m, Alacak = 0m });
+                    erp.SaveChanges();
+                }
+                new FormMenu().Show();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Panaroma Entegrasyonu", true, false);
+                var form = Acik<ObroTia.ModulDigerEntegrasyonlar.FormPanaroma>().Single();
+                Alan<ComboBoxEdit>(form, "comboBoxEditBelgeTuru").SelectedIndex = 17;
+
+                Cagir(form, "simpleButtonBaglan_Click", form, EventArgs.Empty);
+
+                var liste = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+Assert.Equal(new object[] { "D-1" }, Enumerable.Range(0, liste.DataRowCount).Select(i => liste.GetRowCellValue(i, "No")).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// "Panaroma Entegrasyonu", ERP bank collections, sales invoices and sales return invoices:
+        /// each "Bağlan" lists the day's records in the grid the transfer reads.
+        /// </summary>
+        [Fact]
+        public void PanaromaErpTahsilatVeFaturaListeleriGrideGelir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeKategorileri.Add(new MalzemeKategorileri { Kategorikodu = "K1", Adi = "Gıda", SirketKodu = "001" });
+                    var malzeme = new Malzeme { Kodu = "M1", Adi = "Un", SirketKodu = "001", Brm1 = "KG", Kategorikodu = "K1" };
+                    erp.Malzemeler.Add(malzeme);
+                    erp.BankaHareketleri.Add(new BankaHareketleri { No = "H-1", ProjeId = 0, Tarih = DateTime.Today, Turu = 1, Tutar = 75m });
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { No = "SF-1", BelgeId = 1, Tarih = DateTime.Today, Turu = 8, GirisCikisKodu = -1, MalzemeId = malzeme.MalzemeId, Net = 100m, Kdv = 20m, GenelTutar = 120m });
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { No = "SI-1", BelgeId = 2, Tarih = DateTime.Today, Turu = 3, GirisCikisKodu = 1, MalzemeId = malzeme.MalzemeId, Net = 10m, Kdv = 2m, GenelTutar = 12m });
+                    erp.SaveChanges();
+                }
+                new FormMenu().Show();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Panaroma Entegrasyonu", true, false);
+                var form = Acik<ObroTia.ModulDigerEntegrasyonlar.FormPanaroma>().Single();
+                Alan<LookUpEdit>(form, "lookUpEditKategori").EditValue = "K1";
+                var liste = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+
+                foreach (var (secim, no) in new[] { (11, "H-1"), (12, "SF-1"), (13, "SI-1") })
+                {
+                    Alan<ComboBoxEdit>(form, "comboBoxEditBelgeTuru").SelectedIndex = secim;
+                    Cagir(form, "simpleButtonBaglan_Click", form, EventArgs.Empty);
+                    Assert.Equal(new object[] { no }, Enumerable.Range(0, liste.DataRowCount).Select(i => liste.GetRowCellValue(i, "No")).ToArray());
+                }
+                Assert.Empty(ortam.Mesajlar);
+            }
+        }
+
+        /// <summary>
         /// "Rs Üretim" Onayla on a project with a currency total and no VAT stored: the order's unit
         /// price spreads the total over the quantity (1000 over 2 gives 500).
         /// </summary>
