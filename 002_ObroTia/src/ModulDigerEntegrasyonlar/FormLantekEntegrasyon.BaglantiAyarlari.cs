@@ -78,7 +78,7 @@ namespace ObroTia.ModulDigerEntegrasyonlar
 
         private void FormLantekEntegrasyon_Load(object sender, EventArgs e)
         {
-            // The default filter covers one day: from midnight today up to midnight tomorrow.
+            // The default filter runs from today through tomorrow, each day taken whole.
             dateEdit1.DateTime = DateTime.Today.Date;
             dateEdit2.DateTime = DateTime.Today.Date.AddDays(1);
             // Runs before the saved settings are read, so the current-account list is filled even

@@ -61,14 +61,14 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                 SQL += "[RecState],[CrtDate],[LastDate],[CrtUser],[LastUser],[Owner],[RecEnt],[RecOU],[RecSec],[CntID] ,[RecID] ";
                 SQL += "from DIS_NEST_NEST_00000500 where  ";
                 SQL = SQL + "  CrtDate>= @baslangic ";
-                SQL = SQL + " and CrtDate<= @bitis    ";
+                SQL = SQL + " and CrtDate< @bitis    ";
                 DataTable tablo = new DataTable();
                 SqlDataAdapter da = new SqlDataAdapter(SQL, baglanti);
                 // 0 removes the command timeout, so a wide date range runs as long as the server
                 // needs.
                 da.SelectCommand.CommandTimeout = 0;
                 da.SelectCommand.Parameters.AddWithValue("@baslangic", dateEdit1.DateTime.Date);
-                da.SelectCommand.Parameters.AddWithValue("@bitis", dateEdit2.DateTime.Date);
+                da.SelectCommand.Parameters.AddWithValue("@bitis", dateEdit2.DateTime.Date.AddDays(1));
                 // Fill leaves an already open connection open, so every later query in this import
                 // reuses the connection from LantekBaglan.
                 da.Fill(tablo);
