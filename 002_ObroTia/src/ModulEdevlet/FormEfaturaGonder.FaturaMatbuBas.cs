@@ -182,10 +182,11 @@ namespace ObroTia.ModulEdevlet
                         doc.VergiDaire = cari.VergiDaire;
                         try { doc.VergiNo = cari.VergiNo; } catch { }
                         // A null currency type falls back to 1. Only values above 1 are treated as
-                        // foreign currency below.
+                        // foreign currency below, and they take their central bank code from the
+                        // currency table (USD, EUR); the rest print as TRY.
                         try { doc.DovizTuru = (short)belge.DovizTuru; } catch { doc.DovizTuru = 1; }
                         try { doc.DovizKuru = (decimal)belge.DovizKuru; } catch { doc.DovizKuru = 0; }
-                        try { doc.DovizTuruYazi = "TRY"; } catch { }
+                        try { doc.DovizTuruYazi = "TRY"; if (doc.DovizTuru > 1) { doc.DovizTuruYazi = db2.Dovizturleri.Where(d => d.DovizTuru == belge.DovizTuru).FirstOrDefault().MerkezBankasıKodu; } } catch { }
                         string Tutarsozu = "";
                         try
                         {
