@@ -45,7 +45,8 @@ namespace ObroTia.ModulMuhasebe
                 gridLookUpEditAktifSirket.Properties.ValueMember = "Id";
             }
             // Negative handles mean no data row is focused, for example a group row. In that case
-            // AktifAktarilacakId keeps its previous value.
+            // AktifAktarilacakId stays 0, so nothing is copied.
+            AktifAktarilacakId = 0;
             if (gridViewliste.FocusedRowHandle > -1)
             {
                 int Id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());

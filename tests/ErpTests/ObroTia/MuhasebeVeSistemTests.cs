@@ -215,6 +215,46 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// A voucher copied to another company by the single-voucher "Diğer Şirkete Taşı" is not
+        /// copied again when the command is used once more with no voucher row focused.
+        /// </summary>
+        [Fact]
+        public void AktarilanFisOdaksizTekliAktarimdaIkinciKezAktarilmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                int hedefId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var hedef = new VeriAktarimSirketleri { SirketAdi = "Şube", SirketKodu = "002" };
+                    erp.VeriAktarimSirketleri.Add(hedef);
+                    erp.MuhasebeFisleri.Add(new MuhasebeFisleri { SirketKodu = "001", No = "MF300", Turu = 1, Durumu = 0, BolumKodu = "0", Tarih = DateTime.Today });
+                    erp.SaveChanges();
+                    hedefId = hedef.Id;
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Muhasebe Fişleri", true, false);
+                var liste = Acik<FormMuhasebeFisleri>().Single();
+                var gorunum = Alan<GridView>(liste, "gridViewliste");
+                Assert.True(Bekle(() => gorunum.DataRowCount == 1, 10), string.Join(" | ", ortam.Mesajlar));
+
+                gorunum.FocusedRowHandle = 0;
+                Cagir(liste, "diğerŞirketeTaşıToolStripMenuItem_Click", liste, EventArgs.Empty);
+                Alan<GridLookUpEdit>(liste, "gridLookUpEditAktifSirket").EditValue = hedefId;
+                Cagir(liste, "simpleButtonDigerSirketeAktar_Click", liste, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(1, erp.MuhasebeFisleri.Count(f => f.SirketKodu == "002"));
+
+                gorunum.FocusedRowHandle = GridView.InvalidRowHandle;
+                Cagir(liste, "diğerŞirketeTaşıToolStripMenuItem_Click", liste, EventArgs.Empty);
+                Alan<GridLookUpEdit>(liste, "gridLookUpEditAktifSirket").EditValue = hedefId;
+                Cagir(liste, "simpleButtonDigerSirketeAktar_Click", liste, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(1, erp.MuhasebeFisleri.Count(f => f.SirketKodu == "002"));
+            }
+        }
+
         // ---- Production, materials, targets ----
 
         /// <summary>
