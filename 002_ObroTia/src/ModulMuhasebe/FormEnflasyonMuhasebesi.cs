@@ -359,6 +359,10 @@ public partial class FormEnflasyonMuhasebesi : XtraForm {
          var kodenflasyon = buttonEditHesapEnflasyonDuzeltme.Text;
          var hesapenflasyonfarkid = db.MuhasebeHesapPlani.Where(f => f.Kod == kodfark && f.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
          var hesapenflasyonid = db.MuhasebeHesapPlani.Where(f => f.Kod == kodenflasyon && f.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+         if (hesapenflasyonfarkid == null || hesapenflasyonid == null) {
+            FormMesaj.ShowBox("Fark veya Düzeltme Hesabı Bulunamadı!", FormMesaj.MesajTuru.Hata);
+            return;
+         }
          var ackyon = "Enflasyon Düzeltmesi " + memoEditAciklama.Text;
          ackyon = dateEditBitis.DateTime.ToShortDateString() + " Tarihli " + ackyon;
          List < FormMuhasebelestirme.MuhasebeFisDetayi > detaylar= new List < FormMuhasebelestirme.MuhasebeFisDetayi > ();

@@ -255,6 +255,28 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// "Enflasyon Muhasebesi" saving an adjustment with no difference and correction account
+        /// codes says the accounts were not found and writes no voucher.
+        /// </summary>
+        [Fact]
+        public void EnflasyonDuzeltmesiHesapKodlariOlmadanKaydedilmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                var form = new FormEnflasyonMuhasebesi();
+                form.Show();
+                Alan<CurrencyBox.CurrencyBox>(form, "currencyBoxBilancoDegeri").Text = "1000";
+                Alan<CurrencyBox.CurrencyBox>(form, "currencyBoxDuzeltilmisBilancoDegeri").Text = "1200";
+                Cagir(form, "simpleButtonKaydet_Click", form, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("Fark veya Düzeltme Hesabı Bulunamadı!"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(0, erp.MuhasebeFisleri.Count());
+            }
+        }
+
         // ---- Production, materials, targets ----
 
         /// <summary>
