@@ -172,12 +172,13 @@ namespace ObroTia.ModulMatbaa
                                 .FirstOrDefault();
                             // In this mode every unit uses the Brm1 figures scaled by the row's
                             // multiplier. For example, a Brm1BrutKg of 0.5 with BrmCarpani 12
-                            // gives 6 kg per unit, so a quantity of 3 adds 18 kg.
+                            // gives 6 kg per unit, so a quantity of 3 adds 18 kg. A missing item
+                            // or a null field counts as 0 for this row.
                             if (FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen)
                             {
-                                birbrut = (decimal)malzeme.Brm1BrutKg;
-                                birnet = (decimal)malzeme.Brm1NetKg;
-                                birhacim = (decimal)malzeme.Brm1Hacim;
+                                birbrut = malzeme?.Brm1BrutKg ?? 0;
+                                birnet = malzeme?.Brm1NetKg ?? 0;
+                                birhacim = malzeme?.Brm1Hacim ?? 0;
                                 birbrut = birbrut * BirimModu;
                                 birnet = birnet * BirimModu;
                                 birhacim = birhacim * BirimModu;

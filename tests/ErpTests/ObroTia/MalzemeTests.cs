@@ -271,6 +271,52 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// A print-shop quote in simple weight mode with an M001 line whose weights are empty and
+        /// an M002 (3 kg) line after it: the quote shows a gross weight of 3 and both units.
+        /// </summary>
+        [Fact]
+        public void MatbaaTeklifindeAgirligiBosSatirSonrakiSatirlariDurdurmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int bos, dolu, ambar;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var merkez = erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { SirketKodu = "001", AmbarKodu = "01", Adi = "Merkez Ambar" });
+                    var vida = erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "M001", Adi = "Vida", Brm1 = "ADET", Kdv = 20, AlisKdv = 20, Turu = 0, Aktif = true });
+                    var kutu = erp.Malzemeler.Add(new Malzeme { SirketKodu = "001", Kodu = "M002", Adi = "Kutu", Brm1 = "KOLI", Brm1BrutKg = 3, Brm1NetKg = 3, Brm1Hacim = 0, Kdv = 20, AlisKdv = 20, Turu = 0, Aktif = true });
+                    erp.SaveChanges();
+                    bos = vida.MalzemeId;
+                    dolu = kutu.MalzemeId;
+                    ambar = merkez.ID;
+                }
+                TerminaliKaydet();
+                new FormMenu().Show();
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Matbaa Teklif Ve Maliyet Fişleri", true, false);
+                var liste = Acik<ObroTia.ModulMatbaa.FormMatbaaTeklifVerilenler>().Single();
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                var teklif = Acik<ObroTia.ModulMatbaa.FormMatbaaTeklifYeni>().Single();
+                Alan<GridLookUpEdit>(teklif, "gridLookUpEditAmbar").EditValue = ambar;
+                FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen = true;
+                try
+                {
+                    Cagir(teklif, "UrunBarkodAl", bos, 1, false);
+                    Cagir(teklif, "UrunBarkodAl", dolu, 1, false);
+                    Cagir(teklif, "toplamlarihesaplamiktarsal");
+                }
+                finally
+                {
+                    FormMenu.BirimHacimAgirlikBilgileriniAnaBrmGoreHesapla_BasitDuzen = false;
+                }
+
+                Assert.Equal(3m, Convert.ToDecimal(Alan<TextEdit>(teklif, "textEditBrutkg").Text));
+                Assert.Equal(2, Alan<ListView>(teklif, "listView1").Items.Count);
+            }
+        }
+
+        /// <summary>
         /// Closing the component list with a new row whose code is already stored, and choosing
         /// "Kaydet": the duplicate message comes and the list stays open with the unsaved row.
         /// </summary>
