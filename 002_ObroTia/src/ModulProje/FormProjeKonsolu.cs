@@ -124,7 +124,7 @@ namespace ObroTia.ModulProje
                             try
                             {
                                 tutar = Erp.SatisNetTutarGetir(0, date.Date, date.Date.AddHours(23).AddMinutes(59).AddSeconds(59),
-                               new int[] { 8, 3, 7 },
+                               new int[] { 8, 3, 7, 9 },
                                null, null, "", "", Id2);
                                 // Each earlier sales point goes in at index 0, so the sales series
                                 // reads oldest first and ends with today's point.

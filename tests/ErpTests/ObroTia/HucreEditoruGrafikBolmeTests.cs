@@ -107,6 +107,35 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// The project console's daily sales point for yesterday counts a type 9 sales document of
+        /// the project, as today's point and the monthly chart do.
+        /// </summary>
+        [Fact]
+        public void ProjeKonsoluGunlukSatisDunkuTur9BelgeyiSayar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                ProjeKodlari proje;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    proje = erp.ProjeKodlari.Add(new ProjeKodlari { Kodu = "P1", Adi = "Merkez Bina", SirketKodu = "001", BolumKodu = "0", Durumu = 0, BaslamaTarihi = DateTime.Today.AddDays(-3) });
+                    var belge = erp.Belgeler.Add(new Belgeler { No = "SF0001", Tarih = DateTime.Today.AddDays(-1), Turu = 9, SirketKodu = "001", BolumKodu = "0", Durumu = 0 });
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { BelgeId = belge.BelgeId, Turu = 9, ProjeId = proje.Id, Net = 100m, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var konsol = new ObroTia.ModulProje.FormProjeKonsolu { GelenProjeId = proje.Id };
+                konsol.Show();
+                Cagir(konsol, "Raporla");
+
+                var satislar = Alan<DevExpress.XtraCharts.ChartControl>(konsol, "ccGunlukCirolar").Series[2];
+                var dun = satislar.Points.Cast<DevExpress.XtraCharts.SeriesPoint>().Single(p => ((DateTime)p.Argument).Date == DateTime.Today.AddDays(-1));
+                Assert.Equal(100m, Convert.ToDecimal(dun.Values[0]));
+            }
+        }
+
+        /// <summary>
         /// The project console switched to a project with no documents shows no spending total,
         /// not the total of the project chosen before.
         /// </summary>
