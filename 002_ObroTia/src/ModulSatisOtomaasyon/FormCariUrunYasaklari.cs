@@ -90,9 +90,9 @@ namespace ObroTia.ModulSatisOtomaasyon
                     malzemeadgetir();
                     try
                     {
-                        if (Cuy.CARIYEOZEL.Value == 1)
+                        if (Cuy.CARIYEOZEL.Value == 0)
                         {
-                            checkEditTumCariler.Checked = false;
+                            checkEditTumCariler.Checked = true;
                         }
                     }
                     catch (Exception)
@@ -102,7 +102,7 @@ namespace ObroTia.ModulSatisOtomaasyon
                     {
                         if (Cuy.STKODU == "-1")
                         {
-                            checkEditTumTemsilci.Checked = false;
+                            checkEditTumTemsilci.Checked = true;
                         }
                     }
                     catch (Exception)

@@ -116,6 +116,36 @@ namespace ErpTests
                 }
             }
         }
+        /// <summary>
+        /// A customer product ban for every rep and every customer, opened and saved again: both
+        /// "Tüm" boxes are ticked and the rule keeps its every-rep and every-customer scope.
+        /// </summary>
+        [Fact]
+        public void TumTemsilciVeCarilereYasakAcilipKaydedilinceKapsaminiKorur()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                var yasak = new ST_TABLO_CARIURUNYASAK { KOD = "Y1", ACIKLAMA = "Yasak", STALANTURU = 0, STDEGER = "M001", CARIALANTURU = 0, CARIYEOZEL = 0, CARIDEGER = "-1", TUMCARILER = 1, STKODU = "-1", FIRMANR = "001", DONEMNR = "0" };
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.ST_TABLO_CARIURUNYASAK.Add(yasak);
+                    erp.SaveChanges();
+                }
+                var form = new ObroTia.ModulSatisOtomaasyon.FormCariUrunYasaklari { GelenId = yasak.ID };
+                form.Show();
+
+                Assert.True(Alan<CheckEdit>(form, "checkEditTumTemsilci").Checked);
+                Assert.True(Alan<CheckEdit>(form, "checkEditTumCariler").Checked);
+                Cagir(form, "simpleButtonKaydet_Click", form, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kayit = erp.ST_TABLO_CARIURUNYASAK.Single();
+                    Assert.Equal(new object[] { "-1", 1, 0 }, new object[] { kayit.STKODU, kayit.TUMCARILER, kayit.CARIYEOZEL });
+                }
+            }
+        }
+
             /// <summary>Müşteri İnceleme from the account list: the risk totals and the open orders, visits without an order and collections.</summary>
         [Fact]
         public void MusteriIncelemeRiskToplamlariniVeSiparisleriGosterir()
