@@ -108,7 +108,7 @@ namespace ObroTia.ModulSatisVeAlim
                     }
                     else
                     {
-                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 2, "HesapKodu", Tanimlisi2.Kod);
+                        gridViewKalemler.SetRowCellValue(gridViewKalemler.DataRowCount - 1, "HesapKodu", Tanimlisi2.Kod);
                     }
                 }
 

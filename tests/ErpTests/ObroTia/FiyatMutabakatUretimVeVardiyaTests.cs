@@ -100,6 +100,42 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// "Muhasebe Kodları" on its new-item row: the account picked from the chart of accounts
+        /// (F10) goes to the last row, the line's VAT row, and the line's own row stays empty.
+        /// </summary>
+        [Fact]
+        public void BelgeMuhasebeKodlariOdaksizRehberSecimiSonSatiraYazilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int belgeId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Ekle(erp, new MuhasebeHesapPlani { Kod = "191.01", Adi = "İndirilecek Kdv", SirketKodu = "001" }, h => h.Id);
+                    int malzeme = Ekle(erp, new Malzeme { Kodu = "M001", Adi = "Masa", SirketKodu = "001", Turu = 0, Aktif = true }, m => m.MalzemeId);
+                    belgeId = Ekle(erp, new Belgeler { No = "AF0001", Tarih = DateTime.Today, Turu = 1, SirketKodu = "001", BolumKodu = "0", Durumu = 0, DovizTuru = 1, Net = 100m, Kdv = 20m, GenelToplam = 120m }, b => b.BelgeId);
+                    Ekle(erp, new BelgeDetaylari { BelgeId = belgeId, MalzemeId = malzeme, Turu = 1, GirisCikisKodu = 1, Net = 100m, Kdv = 20m, SirketKodu = "001" }, d => d.ID);
+                }
+                var form = new ObroTia.ModulSatisVeAlim.FormBelgeMuhasebeKodlari { Gelenbelgeıd = belgeId };
+                form.Show();
+                var kalemler = Alan<GridView>(form, "gridViewKalemler");
+                kalemler.FocusedColumn = kalemler.Columns["Aciklama"];
+                kalemler.FocusedRowHandle = GridControl.NewItemRowHandle;
+                ortam.Acilinca<ObroTia.ModulMuhasebe.FormMuhasebeHesapPlani>(f =>
+                {
+                    Alan<GridView>(f, "gridViewliste").FocusedRowHandle = 0;
+                    Cagir(f, "simpleButtonSec_Click", f, EventArgs.Empty);
+                });
+                Cagir(form, "RehberGiris");
+
+                Assert.Equal(3, kalemler.DataRowCount);
+                Assert.Equal(new object[] { "", "191.01" }, new[] { kalemler.GetRowCellValue(1, "HesapKodu"), kalemler.GetRowCellValue(2, "HesapKodu") });
+            }
+        }
+
+        /// <summary>
         /// "Satış Fiyat Kayıtları": after Düzenle two prices typed into the new rows are saved by
         /// Kaydet as sales prices; a VAT-included price is stored without VAT, an empty currency is 1.
         /// </summary>
