@@ -672,6 +672,7 @@ namespace ObroTia.ModulZiraat
                         sicilh.Tarih = DateTime.Now.Date;
                         sicilh.Tur = 1;
                         erp.SicilKartHareketleri.Add(sicilh);
+                        erp.SaveChanges();
 
                         ZiraatIslemler hareket = new ZiraatIslemler();
                         hareket.Aciklama = borc.Yıl.ToString() + "  Yılı Faiz Tahakkuku";
@@ -686,9 +687,10 @@ namespace ObroTia.ModulZiraat
                         hareket.Yil = borc.Yıl;
                         hareket.BorcId = sicilh.Id;
                         erp.ZiraatIslemler.Add(hareket);
-                        // One SaveChanges per year commits the deletions and both new rows
-                        // together. A failure anywhere in that year's block is swallowed, and the
-                        // loop moves on to the next year.
+                        // The deletions and the debt row are saved before the transaction row is
+                        // built, so the generated sicilh.Id exists when it is copied into BorcId.
+                        // A failure anywhere in that year's block is swallowed, and the loop
+                        // moves on to the next year.
                         erp.SaveChanges();
                     }
                     catch { }
