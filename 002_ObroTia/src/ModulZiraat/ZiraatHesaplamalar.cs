@@ -647,10 +647,16 @@ namespace ObroTia.ModulZiraat
                             try
                             {
                                 // Interest rows that already have a collection are kept, so after
-                                // a rerun they sit alongside the new interest row for that year.
-                                if (item.TahsilatTutar == 0)
+                                // a rerun they sit alongside the new interest row for that year. A
+                                // row with no collection goes, and its card debit with it.
+                                if ((item.TahsilatTutar ?? 0) == 0)
                                 {
                                     erp.Entry(item).State = System.Data.Entity.EntityState.Deleted;
+                                    var eskiborc = erp.SicilKartHareketleri.Where(kart => kart.Id == item.BorcId).FirstOrDefault();
+                                    if (eskiborc != null)
+                                    {
+                                        erp.Entry(eskiborc).State = System.Data.Entity.EntityState.Deleted;
+                                    }
                                 }
                             }
                             catch

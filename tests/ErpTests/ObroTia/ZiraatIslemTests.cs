@@ -121,5 +121,41 @@ namespace ErpTests
                 }
             }
         }
+
+        /// <summary>
+        /// Interest on an earlier year worked out a second time, nothing collected in between:
+        /// the new interest row and its card debit take the place of the old ones.
+        /// </summary>
+        [Fact]
+        public void EskiYilFaiziYenidenHesaplanincaYerineGecer()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int yil = DateTime.Today.Year;
+                int sicilId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sicil = new SicilKartlari { Kodu = "S-1", Adi = "Ali", Soyadi = "Çiftçi", Aktif = true, SirketKodu = "001" };
+                    erp.SicilKartlari.Add(sicil);
+                    erp.ZiraatSabitleriGenel.Add(new ZiraatSabitleriGenel { Yil = yil, AylikFaizOran = 5m });
+                    erp.SaveChanges();
+                    sicilId = sicil.Id;
+                    erp.ZiraatIslemler.Add(new ZiraatIslemler { SicilId = sicil.Id, SirketKodu = "001", Yil = yil - 2, Tur = 1, No = "ESKI", Aciklama = "Eski borç", Tarih = new DateTime(yil - 2, 3, 1), Tutar = 1000m, TahsilatTutar = 0m });
+                    erp.SaveChanges();
+                }
+
+                Cagir(ProgramTuru("ModulZiraat.ZiraatHesaplamalar"), "FaizHesaplaAtaEski", sicilId, yil);
+                Cagir(ProgramTuru("ModulZiraat.ZiraatHesaplamalar"), "FaizHesaplaAtaEski", sicilId, yil);
+
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var faiz = erp.ZiraatIslemler.Single(i => i.SicilId == sicilId && i.Tur == 4);
+                    var kart = erp.SicilKartHareketleri.Single(k => k.SicilId == sicilId);
+                    Assert.Equal(kart.Id, faiz.BorcId);
+                }
+            }
+        }
     }
 }
