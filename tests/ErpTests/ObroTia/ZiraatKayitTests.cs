@@ -287,33 +287,14 @@ namespace ErpTests
 
         /// <summary>
         /// Runs the step with each message answered by its first button, as a person pressing
-        /// "Sil" on the delete question and closing the message that follows; the test
-        /// surroundings close messages unanswered, so their watcher rests meanwhile. Returns the
+        /// "Sil" on the delete question and closing the message that follows. Returns the
         /// messages' texts in order.
         /// </summary>
         internal static List<string> SilOnaylanarak(ObroTiaOrtami ortam, Action adim)
         {
-            var izleyici = Alan<Timer>(ortam, "izleyici");
-            var gorulen = new HashSet<FormMesaj>();
-            var metinler = new List<string>();
-            var cevaplayan = new Timer { Interval = 50 };
-            cevaplayan.Tick += (s, e) =>
-            {
-                foreach (FormMesaj mesaj in Acik<FormMesaj>().Where(m => m.Visible && gorulen.Add(m)))
-                {
-                    metinler.Add(Alan<Label>(mesaj, "labelMesaj").Text);
-                    Alan<Button>(mesaj, "buttonBir").PerformClick();
-                }
-            };
-            izleyici.Stop();
-            cevaplayan.Start();
-            try { adim(); }
-            finally
-            {
-                cevaplayan.Stop();
-                izleyici.Start();
-            }
-            return metinler;
+            int once = ortam.Mesajlar.Count;
+            ortam.Cevaplayarak(metin => "buttonBir", adim);
+            return ortam.Mesajlar.Skip(once).ToList();
         }
     }
 }
