@@ -140,20 +140,10 @@ namespace ObroTia
                                             }
                                             else
                                             {
-                                                if (ToplamTutarGirilecekKalan > ToplamTutarGirilecekFazla)
-                                                {
-                                                    if ((decimal)(v.Alacak) - ToplamTutarGirilecekFazla > ToplamTutarGirilecekKalan)
-                                                        hartutari = ToplamTutarGirilecekKalan;
-                                                    else
-                                                        hartutari = (decimal)(v.Alacak) - ToplamTutarGirilecekFazla;
-                                                }
+                                                if ((decimal)(v.Alacak) - ToplamTutarGirilecekFazla > ToplamTutarGirilecekKalan)
+                                                    hartutari = ToplamTutarGirilecekKalan;
                                                 else
-                                                {
-                                                    if ((decimal)(v.Alacak) - ToplamTutarGirilecekFazla > ToplamTutarGirilecekKalan)
-                                                        hartutari = ToplamTutarGirilecekKalan;
-                                                    else
-                                                        hartutari = (decimal)(v.Alacak) - ToplamTutarGirilecekFazla;
-                                                }
+                                                    hartutari = (decimal)(v.Alacak) - ToplamTutarGirilecekFazla;
 
                                                 // Once the movement that straddles the excess is
                                                 // handled, the excess is cleared, so later movements
@@ -208,20 +198,10 @@ namespace ObroTia
                                         }
                                         else
                                         {
-                                            if (ToplamTutarGirilecekKalan > ToplamTutarGirilecekFazla)
-                                            {
-                                                if ((decimal)(sh.Borc) - ToplamTutarGirilecekFazla > ToplamTutarGirilecekKalan)
-                                                    hartutari = ToplamTutarGirilecekKalan;
-                                                else
-                                                    hartutari = (decimal)(sh.Borc) - ToplamTutarGirilecekFazla;
-                                            }
+                                            if ((decimal)(sh.Borc) - ToplamTutarGirilecekFazla > ToplamTutarGirilecekKalan)
+                                                hartutari = ToplamTutarGirilecekKalan;
                                             else
-                                            {
-                                                if ((decimal)(sh.Borc) - ToplamTutarGirilecekFazla > ToplamTutarGirilecekKalan)
-                                                    hartutari = ToplamTutarGirilecekKalan;
-                                                else
-                                                    hartutari = (decimal)(sh.Borc) - ToplamTutarGirilecekFazla;
-                                            }
+                                                hartutari = (decimal)(sh.Borc) - ToplamTutarGirilecekFazla;
 
                                             ToplamTutarGirilecekFazla = 0;
                                         }

@@ -160,27 +160,13 @@ namespace ObroTia
 
                                                 // This entry crosses the skip boundary, so only the
                                                 // part past kalantutar can be weighted.
-                                                if (yenitutar > kalantutar)
+                                                if ((decimal)mark.Alacak - kalantutar > yenitutar)
                                                 {
-
-                                                    if ((decimal)mark.Alacak - kalantutar > yenitutar)
-                                                    {
-                                                        alacaktutari = yenitutar;
-                                                    }
-                                                    else
-                                                    {
-                                                        alacaktutari = (decimal)mark.Alacak - kalantutar;
-                                                    }
+                                                    alacaktutari = yenitutar;
                                                 }
                                                 else
                                                 {
-
-                                                    if ((decimal)mark.Alacak - kalantutar > yenitutar)
-                                                    {
-                                                        alacaktutari = yenitutar;
-                                                    }
-                                                    else
-                                                        alacaktutari = (decimal)mark.Alacak - kalantutar;
+                                                    alacaktutari = (decimal)mark.Alacak - kalantutar;
                                                 }
 
                                                 // The skip is used up after this entry. Later
@@ -256,28 +242,15 @@ namespace ObroTia
                                         else
                                         {
 
-                                            if (yenitutar > kalantutar)
+                                            if ((decimal)mark.Borc - kalantutar > yenitutar)
                                             {
 
-                                                if ((decimal)mark.Borc - kalantutar > yenitutar)
-                                                {
+                                                alacaktutari = yenitutar;
 
-                                                    alacaktutari = yenitutar;
-
-                                                }
-                                                else
-                                                {
-                                                    alacaktutari = (decimal)mark.Borc - kalantutar;
-                                                }
                                             }
                                             else
                                             {
-                                                if ((decimal)mark.Borc - kalantutar > yenitutar)
-                                                {
-                                                    alacaktutari = yenitutar;
-                                                }
-                                                else
-                                                    alacaktutari = (decimal)mark.Borc - kalantutar;
+                                                alacaktutari = (decimal)mark.Borc - kalantutar;
                                             }
 
                                             kalantutar = 0;
