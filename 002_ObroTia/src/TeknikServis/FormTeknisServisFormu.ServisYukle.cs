@@ -113,7 +113,7 @@ namespace ObroTia.TeknikServis
 
                         gridLookUpEditServiseAlan.EditValue = fis.ServiseAlanId;
                         gridLookUpEditTeknisyen.EditValue = fis.TeknisyenId;
-                        comboBoxEditServisDurumu.SelectedIndex = (int)fis.DurumKodu.Value;
+                        comboBoxEditServisDurumu.SelectedIndex = fis.DurumKodu ?? -1;
                          try
                         {
                          gridLookUpEditKullanici.EditValue = fis.MobilKullaniciId;

@@ -60,6 +60,34 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A service record stored with no status opens with the status empty and the rest filled: service type, dates and serial.</summary>
+        [Fact]
+        public void DurumsuzServisKaydiAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                var fis = new TeknikServisFisi { FisNo = "TS-3", Tarih = new DateTime(2024, 5, 2), TeslimTarihi = new DateTime(2024, 5, 9), ServisTipiKodu = 1, SirketKodu = "001" };
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var seri = new TeknikServisMalzemeler { Kodu = "SeriB2", SeriNo = "B2", SirketKodu = "001", Aktif = true };
+                    erp.TeknikServisMalzemeler.Add(seri);
+                    erp.SaveChanges();
+                    fis.BakimTsMalzemeId = seri.Id;
+                    erp.TeknikServisFisi.Add(fis);
+                    erp.SaveChanges();
+                }
+                var form = new FormTeknisServisFormu { gelenid = fis.Id };
+                form.Show();
+
+                Assert.Equal(-1, Alan<ComboBoxEdit>(form, "comboBoxEditServisDurumu").SelectedIndex);
+                Assert.Equal(1, Alan<ComboBoxEdit>(form, "comboBoxEditServisTuru").SelectedIndex);
+                Assert.Equal(new DateTime(2024, 5, 9), Alan<DateEdit>(form, "dateEditTeslimTarihi").DateTime);
+                Assert.Equal("B2", Alan<ButtonEdit>(form, "buttonEditUrunseri").Text);
+            }
+        }
+
         /// <summary>A new customer whose proposed code another card already has is refused, and the customer counter moves past that code.</summary>
         [Fact]
         public void KullanilmisYeniMusteriKoduCariSayaciniIlerletir()
