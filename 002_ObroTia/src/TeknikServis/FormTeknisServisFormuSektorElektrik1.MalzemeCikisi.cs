@@ -113,14 +113,15 @@ namespace ObroTia.TeknikServis
                     {
                         item.Faturalandi = true;
                     }
-                    // If anything throws before this save, no line is marked billed, and the empty
-                    // catch shows no error.
+                    // If anything throws before this save, no line is marked billed, and the catch
+                    // shows the error.
                     erp.SaveChanges();
                     KullanilanMalzemeHizmetListele();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
             }
         }
 
