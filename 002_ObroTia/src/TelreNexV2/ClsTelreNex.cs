@@ -751,7 +751,7 @@ namespace ObroTia.TelreNexV2
 
         public clsMailKriter()
         {
-            this.portField = 22;
+            this.portField = 25;
             this.sSLField = false;
         }
 

@@ -89,6 +89,17 @@ namespace ErpTests
                 }
         }
 
+        /// <summary>Panaroma's mail settings made without a port are sent with the mail port 25.</summary>
+        [Fact]
+        public void PanaromaMailKriteriMailPortuIleYazilir()
+        {
+            using (var yazici = new StringWriter())
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(ObroTia.TelreNexV2.clsMailKriter)).Serialize(yazici, new ObroTia.TelreNexV2.clsMailKriter { SmtpHost = "smtp.ornek.com" });
+                Assert.Equal("25", (string)XDocument.Parse(yazici.ToString()).Root.Element((XNamespace)"http://tempuri.org/" + "Port"));
+            }
+        }
+
         /// <summary>
         /// "Panaroma Entegrasyonu": an administrator picks a source firm's settings, presses "Sil" and
         /// confirms; the settings are gone.
