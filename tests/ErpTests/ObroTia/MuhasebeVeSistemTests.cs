@@ -664,6 +664,40 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// The user's panel settings with a non-numeric order are refused with a message and the
+        /// form stays open, saving nothing; once corrected, every order is saved and the form closes.
+        /// </summary>
+        [Fact]
+        public void PanelSiraAyariSayiDegilseKaydedilmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                int kullaniciId = FormMenu.AktifKullanici.ID;
+                var ayar = new ObroTia.NewUserInterface.Controls.FormKullaniciToolYetkisiAyar { GelenKullaniciId = kullaniciId };
+                ayar.Show();
+                Alan<TextEdit>(ayar, "textEditYeni2025AnaMenuSikKullanilanSira").Text = "5";
+                Alan<TextEdit>(ayar, "textEditYeni2025AnaMenuDurumGostergeSira").Text = "x";
+                Alan<SimpleButton>(ayar, "simpleButtonAyarUygula").PerformClick();
+
+                Assert.True(ortam.MesajVar("Sıra Değerleri Tam Sayı Olmalıdır."), string.Join(" | ", ortam.Mesajlar));
+                Assert.False(ayar.IsDisposed);
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Null(erp.Kullanicilar.Single(k => k.ID == kullaniciId).Yeni2025AnaMenuSikKullanilanSira);
+
+                Alan<TextEdit>(ayar, "textEditYeni2025AnaMenuDurumGostergeSira").Text = "3";
+                Alan<SimpleButton>(ayar, "simpleButtonAyarUygula").PerformClick();
+                Assert.True(ayar.IsDisposed);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var kullanici = erp.Kullanicilar.Single(k => k.ID == kullaniciId);
+                    Assert.Equal(5, kullanici.Yeni2025AnaMenuSikKullanilanSira);
+                    Assert.Equal(3, kullanici.Yeni2025AnaMenuDurumGostergeSira);
+                }
+            }
+        }
+
         // ---- Retail ----
 
         /// <summary>

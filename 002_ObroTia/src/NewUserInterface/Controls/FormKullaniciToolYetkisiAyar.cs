@@ -49,8 +49,9 @@ namespace ObroTia.NewUserInterface.Controls
             catch { }
 
             // Each text is parsed in the order listed. If a box holds text that is not a whole
-            // number (for example, the third box holds "x"), the first two orders are stored and
-            // the rest keep their earlier values. Empty text fails the same way.
+            // number (for example, the third box holds "x"), the user is told, the record goes
+            // back to its stored values and nothing is saved; the form stays open. Empty text
+            // fails the same way.
             try
             {
                 secilenKullanicilarim.Yeni2025AnaMenuSikKullanilanSira = Convert.ToInt32(textEditYeni2025AnaMenuSikKullanilanSira.Text);
@@ -67,7 +68,12 @@ namespace ObroTia.NewUserInterface.Controls
                 secilenKullanicilarim.Yeni2025AnaMenuTahsilatTuruSira = Convert.ToInt32(textEditYeni2025AnaMenuTahsilatTuruSira.Text);
                 secilenKullanicilarim.Yeni2025AnaMenuDashboardSira = Convert.ToInt32(textEditYeni2025AnaMenuDashboardSira.Text);
             }
-            catch { }
+            catch
+            {
+                FormMenu.erpsistem.Entry(secilenKullanicilarim).Reload();
+                FormMesaj.ShowBox("Sıra Değerleri Tam Sayı Olmalıdır.", "Dikkat!", 999, FormMesaj.MesajTuru.Hata);
+                return;
+            }
 
             // The shared context saves every pending change it tracks, not only this user's.
             FormMenu.erpsistem.SaveChanges();
@@ -77,7 +83,7 @@ namespace ObroTia.NewUserInterface.Controls
             if (FormMenu.AktifKullanici.ID == GelenKullaniciId)
                 FormMenu.AktifKullanici = secilenKullanicilarim;
 
-            // The form closes even when some values were not applied.
+            // The form closes once the orders are applied, even when a flag was not.
             Close();
         }
 
