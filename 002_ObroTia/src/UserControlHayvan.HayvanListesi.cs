@@ -285,6 +285,11 @@ namespace ObroTia
 			}
 			using (ErpEntityLibrary.Erp_EntitiyEntities entities = new ErpEntityLibrary.Erp_EntitiyEntities())
 			{
+				// Nothing is copied when the selected year already has livestock rows.
+				if (entities.ZiraatHayvanlar.Any(hayv => hayv.SirketKodu == FormMenu.SirketNo && hayv.SahipSicilId == GelenSicilId && hayv.Yil == GelenYil))
+				{
+					return;
+				}
 				var q1 = from hayv in entities.ZiraatHayvanlar
 						 where hayv.SirketKodu == FormMenu.SirketNo && hayv.SahipSicilId == GelenSicilId && hayv.Yil == GelenYil - 1
 						 select hayv;

@@ -234,6 +234,39 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Last year's animals copied twice into this year are added once.</summary>
+        [Fact]
+        public void OncekiYildanAktarilanHayvanBirKezEklenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var sicil = new SicilKartlari { Kodu = "S-1", Adi = "Ali", Soyadi = "Çiftçi", Aktif = true, SirketKodu = "001" };
+                    erp.SicilKartlari.Add(sicil);
+                    erp.SaveChanges();
+                    erp.ZiraatHayvanlar.Add(new ZiraatHayvanlar { SahipSicilId = sicil.Id, SirketKodu = "001", Yil = DateTime.Today.Year - 1, Miktar = 3, TurAdi = "Koyun" });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Sicil Kartları", true, false);
+                var siciller = Acik<FormSiciller>().Single();
+                var kartlar = Alan<GridView>(siciller, "gridViewliste");
+                kartlar.FocusedRowHandle = kartlar.LocateByValue("Kodu", "S-1");
+                Alan<ToolStripMenuItem>(siciller, "işlemMerkeziToolStripMenuItem").PerformClick();
+                var hayvanlar = Alan<UserControlHayvan>(Acik<FormCmkIslemMerkezi>().Single(), "userControlHayvan1");
+                var aktar = Alan<SimpleButton>(hayvanlar, "simpleButtonOncekiYildanAktar");
+                aktar.PerformClick();
+                aktar.PerformClick();
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new[] { "Koyun" }, erp.ZiraatHayvanlar.Where(h => h.Yil == DateTime.Today.Year).Select(h => h.TurAdi).ToArray());
+                Assert.Equal(1, Alan<GridView>(hayvanlar, "gridViewHayvanlar").DataRowCount);
+                Assert.Empty(ortam.Mesajlar);
+            }
+        }
+
         /// <summary>
         /// Animals added with "Toplu Hayvan Ekle" are saved healthy (the status box starts at
         /// Sağlam), so a feed slip over them spreads its feed to each of them.
