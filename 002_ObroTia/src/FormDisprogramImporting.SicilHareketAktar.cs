@@ -27,17 +27,13 @@ namespace ObroTia
                         string ULASID = gridViewliste.GetRowCellValue(i, "ULASID").ToString();
 
                         string ODEMETUR = "";
-                        // A missing or unreadable value in this column and the ones below falls
-                        // back to an empty type, today's date or zero. No error is raised.
+                        // A missing or unreadable value in this column and the amounts below
+                        // falls back to an empty type or zero. No error is raised.
                         try { ODEMETUR = gridViewliste.GetRowCellValue(i, "ODEMETUR").ToString(); }  catch { }
 
-                        // A missing date becomes today, so the duplicate check below compares
-                        // against today.
-                        DateTime ODETARIH = DateTime.Today;
-                        try
-                        {
-                            ODETARIH = Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "ODETARIH").ToString());
-                        }catch { }
+                        // A missing or unreadable date throws here, and the outer catch then ends
+                        // the import at this row.
+                        DateTime ODETARIH = Convert.ToDateTime(gridViewliste.GetRowCellValue(i, "ODETARIH").ToString());
                        
                         decimal ODEME = 0;
                         try { ODEME = Convert.ToDecimal(gridViewliste.GetRowCellValue(i, "ODEME").ToString()); }  catch { }
