@@ -117,10 +117,12 @@ namespace ObroTia
             this.ımageListBoxControlBelgeler.Items.Clear();
             using (var entity = new ErpEntityLibrary.Erp_EntitiyEntities())
             {
-                var cekilenbelgeler = entity.BelgeDokuman.Where(b => b.BelgeId == gelenid);
-                // New documents have no id yet, so their attachments carry BelgeId 0. Filtering on
-                // the session code limits the list to the files uploaded from this form.
-                if (gelenid<=0)
+                int belgeid = (gelenid > 0 && gelenirsaliyeFaturalama == false && gelenSiparisFaturalama == false && gelenTeklifFaturalama == false) ? gelenid : 0;
+                var cekilenbelgeler = entity.BelgeDokuman.Where(b => b.BelgeId == belgeid);
+                // New documents, and invoices being made from a waybill, order or quote, have no
+                // id of their own yet, so their attachments carry BelgeId 0. Filtering on the
+                // session code limits the list to the files uploaded from this form.
+                if (belgeid<=0)
                 {
                     cekilenbelgeler = cekilenbelgeler.Where(b=>b.SessionCode == aktifSession);
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -169,6 +170,48 @@ namespace ErpTests
                     Assert.Equal(new decimal?[] { 200m, 40m, 240m }, new[] { belge.Net, belge.Kdv, belge.GenelToplam });
                     Assert.Equal(240m, erp.BelgeDetaylari.Where(d => d.BelgeId == belge.BelgeId && d.Turu == 8).Sum(d => d.GenelTutar));
                     Assert.Equal(belge.BelgeId, erp.MalzemeFisleri.Single().FaturaId);
+                }
+            }
+        }
+
+        /// <summary>A file attached while the waybill is being invoiced shows in the invoice's document list.</summary>
+        [Fact]
+        public void FaturalastirilirkenEklenenBelgeListelenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                var irsaliyeler = SatisIrsaliyeleri();
+                SatisIrsaliyesiGir(irsaliyeler, "IR0001");
+                Cagir(irsaliyeler, "listele");
+                Alan<GridView>(irsaliyeler, "gridViewliste").FocusedRowHandle = 0;
+                Cagir(irsaliyeler, "faturalaştırToolStripMenuItem_Click", irsaliyeler, EventArgs.Empty);
+                var fatura = Acik<FormBelgeYeni>().Single();
+                string dosya = Path.Combine(Path.GetTempPath(), "teslim-" + Guid.NewGuid().ToString("N") + ".pdf");
+                File.WriteAllBytes(dosya, new byte[] { 37, 80, 68, 70, 45, 49, 46, 52 });
+                // Mono's file dialog opens in the folder it last showed, the desktop unless another was chosen; a bare machine has none.
+                Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+                try
+                {
+                    // A person types the file's path into the dialog and presses Open.
+                    Type pencere = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
+                    Action<Form> sec = f =>
+                    {
+                        object dialog = Alan<object>(f, "owner");
+                        Alan<ComboBox>(dialog, "fileNameComboBox").Text = dosya;
+                        Cagir(dialog, "OnClickOpenSaveButton", null, EventArgs.Empty);
+                    };
+                    typeof(ObroTiaOrtami).GetMethod("Acilinca").MakeGenericMethod(pencere).Invoke(ortam, new object[] { sec });
+                    Cagir(fatura, "simpleButtonBelgeEkle_Click", fatura, EventArgs.Empty);
+
+                    using (var erp = new Erp_EntitiyEntities())
+                        Assert.Equal(Path.GetFileName(dosya), erp.BelgeDokuman.Single().DosyaAdi);
+                    var belgeler = Alan<ImageListBoxControl>(fatura, "ımageListBoxControlBelgeler");
+                    Assert.Equal(new[] { " (" + Path.GetFileName(dosya) + " )" }, belgeler.Items.Cast<DevExpress.XtraEditors.Controls.ImageListBoxItem>().Select(i => i.Description));
+                }
+                finally
+                {
+                    File.Delete(dosya);
                 }
             }
         }
