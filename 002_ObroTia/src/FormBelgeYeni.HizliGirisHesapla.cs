@@ -471,9 +471,10 @@ namespace ObroTia
                         textEditHizliGirisSonucGenel.Text = genel.ToString("N2");
 
                         // These are prices per base unit, found by dividing by the factor and the
-                        // quantity. A net of 171 with factor 12 and quantity 2 gives 7.125.
-                        textEditHizliGirisSonucNetAnafiyat.Text = (net / seciliBirim1Brm / miktar).ToString("N3");
-                        textEditHizliGirisSonucKdvliAnafiyat.Text = (genel / seciliBirim1Brm / miktar).ToString("N3");
+                        // quantity. A net of 171 with factor 12 and quantity 2 gives 7.125. A zero
+                        // factor or quantity has no base quantity to divide by and shows 0.
+                        textEditHizliGirisSonucNetAnafiyat.Text = (seciliBirim1Brm * miktar != 0 ? net / seciliBirim1Brm / miktar : 0).ToString("N3");
+                        textEditHizliGirisSonucKdvliAnafiyat.Text = (seciliBirim1Brm * miktar != 0 ? genel / seciliBirim1Brm / miktar : 0).ToString("N3");
                         textEditHizliGirisSonucToplamMiktar.Text = (seciliBirim1Brm * miktar).ToString("N1");
 
                         decimal mevcutstok = 0;

@@ -149,6 +149,45 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Quick entry: a quantity of 0, or a second unit whose multiplier is 0, shows 0 as the price per base unit instead of failing.</summary>
+        [Fact]
+        public void HizliGiristeSifirMiktarVeCarpanAnaBirimFiyatiniSifirGosterir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MalzemeAmbarlari.Add(new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" });
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                    erp.Malzemeler.Add(new Malzeme { Kodu = "M002", Adi = "Koli Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET", Brm2 = "KOLI", Brm2Carpan = 0, Brm3 = "", Brm4 = "", Kdv = 20, AlisKdv = 20 });
+                    erp.SaveChanges();
+                }
+                var fatura = YeniToptanSatisFaturasi(out _);
+                var netAnaFiyat = Alan<TextEdit>(fatura, "textEditHizliGirisSonucNetAnafiyat");
+                // The code is typed and the focus leaves it and the material's name, as the quick entry row is filled.
+                Action<string> malzemeSec = kodu =>
+                {
+                    Alan<ButtonEdit>(fatura, "buttonEditHizliGirisMalzemeKodu").Text = kodu;
+                    Cagir(fatura, "buttonEditHizliGirisMalzemeKodu_Leave", fatura, EventArgs.Empty);
+                    Cagir(fatura, "lookUpEditHizliGirisMalzemeAdi_Leave", fatura, EventArgs.Empty);
+                };
+
+                malzemeSec("M001");
+                Alan<TextEdit>(fatura, "textEditHizliGirisFiyatBrm1").Text = "100";
+                Alan<TextEdit>(fatura, "textEditHizliGirisMiktarBrm1").Text = "2";
+                Assert.Equal("100,000", netAnaFiyat.Text);
+                Alan<TextEdit>(fatura, "textEditHizliGirisMiktarBrm1").Text = "0";
+                Assert.Equal("0,000", netAnaFiyat.Text);
+
+                malzemeSec("M002");
+                Alan<TextEdit>(fatura, "textEditHizliGirisMiktarBrm1").Text = "2";
+                Alan<ComboBoxEdit>(fatura, "comboBoxEditHizliGirisBirim").SelectedIndex = 1;
+                Assert.Equal(new[] { "0,000", "0,0" }, new[] { netAnaFiyat.Text, Alan<TextEdit>(fatura, "textEditHizliGirisSonucToplamMiktar").Text });
+            }
+        }
+
         /// <summary>For an e-invoice customer "new number" reads EF0001 from the e-invoice series; an invoice already has it, so the form shows EF0002.</summary>
         [Fact]
         public void YeniNumaraKullanilmisNumarayiAtlar()
