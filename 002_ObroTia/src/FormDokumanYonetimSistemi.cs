@@ -103,8 +103,9 @@ namespace ObroTia
                     }
                 }
 
+                // Only this module's folders (and those of no module), as in the folder tree.
                 var KlasorlerQuery = db.DokumanYonetimKlasorler
-                 .Where(k => k.UstKlasorId == KlasorId)
+                 .Where(k => k.UstKlasorId == KlasorId && (k.ModulNo == GelenModul || k.ModulNo == null))
                  .OrderBy(k => k.KlasorAdi);
 
                 var Klasorler = KlasorlerQuery.ToList();

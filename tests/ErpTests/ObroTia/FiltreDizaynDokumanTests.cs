@@ -14,7 +14,7 @@ namespace ErpTests
     /// <summary>
     /// The jobs that rest on the vertical grid's rows, a report's stored layout and the file dialog: a
     /// listing from its filter form, an invoice previewed from its list with a design stored through
-    /// the design list's editor, and a document added to the document system.
+    /// the design list's editor, and a document added to the document system and the folders it lists.
     /// </summary>
     public class FiltreDizaynDokumanTests
     {
@@ -198,6 +198,27 @@ namespace ErpTests
                 {
                     File.Delete(dosya);
                 }
+            }
+        }
+
+        /// <summary>The document system lists at its root only the folders of its own module and of none, as its folder tree does.</summary>
+        [Fact]
+        public void DokumanYonetimSistemiBaskaModulunKlasorleriniListelemez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.DokumanYonetimKlasorler.Add(new DokumanYonetimKlasorler { KlasorAdi = "Sözleşmeler", UstKlasorId = 0, ModulNo = 0 });
+                    erp.DokumanYonetimKlasorler.Add(new DokumanYonetimKlasorler { KlasorAdi = "Sipariş Ekleri", UstKlasorId = 0, ModulNo = 5 });
+                    erp.SaveChanges();
+                }
+                Cagir(ProgramTuru("Erp"), "MenuAc", "Döküman Yönetim Sistemi", true, false);
+                var dys = Acik<FormDokumanYonetimSistemi>().Single();
+                var dosyalar = (System.Collections.Generic.List<Dosyalar>)Alan<DevExpress.XtraGrid.GridControl>(dys, "gridControlDosyalar").DataSource;
+                Assert.Equal(new[] { "Sözleşmeler" }, dosyalar.Select(d => d.Adi));
             }
         }
     }
