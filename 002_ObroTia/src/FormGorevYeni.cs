@@ -144,6 +144,27 @@ namespace ObroTia
                         Gorevler gorevKaydi = context.Gorevler.Where(gorev => gorev.GorevId == gelenid).FirstOrDefault();
                         GorevDetaylar gorevDetayKaydi = context.GorevDetaylar.Where(gorevdetay => gorevdetay.GorevId == gelenid).FirstOrDefault();
                         IQueryable<GorevZamanlari> gorevzaman = context.GorevZamanlari.Where(zaman => zaman.GorevId == gelenid);
+                        // The saved job is shown in the same controls the save reads from.
+                        if (gorevKaydi != null && gorevDetayKaydi != null)
+                        {
+                            textBoxAciklama.Text = gorevKaydi.Aciklamasi;
+                            textBoxYedeklemeYeriDosya.Text = gorevDetayKaydi.DosyaYol;
+                            textBoxFtpAdres.Text = gorevDetayKaydi.FtpAdresi;
+                            radioButtonFtpModu1.Checked = gorevDetayKaydi.FtpHizmetTuru == 0;
+                            radioButtonFtpModu2.Checked = gorevDetayKaydi.FtpHizmetTuru != 0;
+                            textBoxFtpKullaniciAdi.Text = gorevDetayKaydi.FtpKullaniciAdi;
+                            textBoxFtpSifre.Text = gorevDetayKaydi.FtpParola;
+                            textBoxGoogleDriveUserId.Text = gorevDetayKaydi.GoogleDriveKullaniciAdi;
+                            textBoxGoogleDriveUserPass.Text = gorevDetayKaydi.GoogleDriveKullaniciSifre;
+                            textBoxCloudSkyKlasorAdi.Text = gorevDetayKaydi.SkyDriveKlasorAdi;
+                            textBoxCloudSkyKuladi.Text = gorevDetayKaydi.SkyDriveKullaniciAdi;
+                            textBoxCloudSkySifre.Text = gorevDetayKaydi.SkyDriveKullaniciSifre;
+                            textEditCloudSkyZamanAsimi.Text = gorevDetayKaydi.SkyDriveZamanAsimi.ToString();
+                            radioButtonSqlTumDb.Checked = gorevDetayKaydi.VeritabaniTumuYedekle == true;
+                            radioButtonSecilmisDb.Checked = gorevDetayKaydi.VeritabaniTumuYedekle != true;
+                            textBoxYedeklenecekDosyalarKlasoru.Text = gorevDetayKaydi.YedeklenecekDosyaYolu;
+                            comboBoxYedeklemeTuru.SelectedIndex = gorevDetayKaydi.YedeklemeTuru < comboBoxYedeklemeTuru.Items.Count ? gorevDetayKaydi.YedeklemeTuru ?? -1 : -1;
+                        }
                     }
 
                     // With gelenid 0 this lists the pending rows that still have GorevId 0.

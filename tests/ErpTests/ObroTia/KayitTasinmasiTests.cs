@@ -155,6 +155,36 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A task saved on "Görevlerim" and opened again shows what was saved, and saving it unchanged keeps it.</summary>
+        [Fact]
+        public void KayitliGorevAcilincaBilgileriGelirVeAynenKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                var gorev = MenudenAc<FormGorevYeni>("Görevlerim");
+                Alan<TextBox>(gorev, "textBoxAciklama").Text = "Gece yedeği";
+                Alan<ComboBox>(gorev, "comboBoxYedeklemeTuru").SelectedIndex = 1;
+                Alan<TextBox>(gorev, "textBoxFtpAdres").Text = "ftp.ornek.local";
+                Alan<RadioButton>(gorev, "radioButtonFtpModu1").Checked = true;
+                Cagir(gorev, "simpleButtonKaydet_Click", gorev, EventArgs.Empty);
+                gorev.Close();
+                int gorevId;
+                using (var erp = new Erp_EntitiyEntities()) gorevId = erp.Gorevler.Single().GorevId;
+
+                var duzenle = new FormGorevYeni { gelenid = gorevId };
+                duzenle.Show();
+                Assert.Equal(new object[] { "Gece yedeği", 1, "ftp.ornek.local", true },
+                    new object[] { Alan<TextBox>(duzenle, "textBoxAciklama").Text, Alan<ComboBox>(duzenle, "comboBoxYedeklemeTuru").SelectedIndex, Alan<TextBox>(duzenle, "textBoxFtpAdres").Text, Alan<RadioButton>(duzenle, "radioButtonFtpModu1").Checked });
+                Cagir(duzenle, "simpleButtonKaydet_Click", duzenle, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var detay = erp.GorevDetaylar.Single();
+                    Assert.Equal(new object[] { "Gece yedeği", 1, "ftp.ornek.local", 0 }, new object[] { erp.Gorevler.Single().Aciklamasi, detay.YedeklemeTuru, detay.FtpAdresi, detay.FtpHizmetTuru });
+                }
+            }
+        }
+
         /// <summary>A collection made today at 10:00 counts in the report's default range (yesterday to today).</summary>
         [Fact]
         public void BugunkuTahsilatPerformansRaporundaGorunur()
