@@ -123,6 +123,8 @@ namespace ObroTia
                     }
 
                     context.SaveChanges();
+                    // A later save on this form updates the job just saved.
+                    gelenid = gorev.GorevId;
                 }
             }
             catch

@@ -155,6 +155,26 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A task saved twice on "Görevlerim", its description changed in between, stays one task with the new description.</summary>
+        [Fact]
+        public void IkiKezKaydedilenGorevTekKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Kurulum();
+                var gorev = MenudenAc<FormGorevYeni>("Görevlerim");
+                Alan<TextBox>(gorev, "textBoxAciklama").Text = "Gece yedeği";
+                Cagir(gorev, "simpleButtonKaydet_Click", gorev, EventArgs.Empty);
+                Alan<TextBox>(gorev, "textBoxAciklama").Text = "Gece yedeği (sunucu)";
+                Cagir(gorev, "simpleButtonKaydet_Click", gorev, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Assert.Equal(new[] { "Gece yedeği (sunucu)" }, erp.Gorevler.Select(g => g.Aciklamasi).ToArray());
+                    Assert.Equal(1, erp.GorevDetaylar.Count());
+                }
+            }
+        }
+
         /// <summary>A task saved on "Görevlerim" and opened again shows what was saved, and saving it unchanged keeps it.</summary>
         [Fact]
         public void KayitliGorevAcilincaBilgileriGelirVeAynenKaydedilir()
