@@ -269,7 +269,7 @@ namespace ObroTia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "Id").ToString());
-                    FormMalzemeFisiYeni frm = new FormMalzemeFisiYeni();
+                    FormMalzemeSayimFisiYeni frm = new FormMalzemeSayimFisiYeni();
                     frm.gelenid = id;
                     frm.MdiParent = (Form)frmana;
                     frm.geleninceleme = true;
