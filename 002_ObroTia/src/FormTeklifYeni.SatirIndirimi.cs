@@ -386,10 +386,14 @@ namespace ObroTia
             {
                 // The discount is a percentage of the original net unit price, e.g. original 100
                 // and target 90 give 10 / (100 / 100) = 10%. It is written only when the target is
-                // below the original; otherwise the field keeps its last value.
+                // below the original; otherwise the field goes back to no discount.
                 decimal yuzdelikindirim = (Indirim / (KalemIndırımMevcutOrjinalNetFiyat / new decimal(100)));
 
                 this.textEditKalemIndUygIskonto.Text = yuzdelikindirim.ToString("N6");
+            }
+            else
+            {
+                this.textEditKalemIndUygIskonto.Text = "0,0000";
             }
         }
 

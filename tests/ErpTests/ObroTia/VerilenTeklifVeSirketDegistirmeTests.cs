@@ -170,6 +170,30 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// "Satır İskonto Ayarla" on a 2 × 100 line: a target price of 90 typed and then put back to
+        /// 100 leaves no discount to apply, so OK writes 0 into Isk1 and the line stays at 200.
+        /// </summary>
+        [Fact]
+        public void SatirIskontosundaGeriAlinanHedefFiyatIndirimBirakmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                var teklif = VerilenTeklifAc();
+                var kalemler = Alan<GridView>(teklif, "gridViewKalemler");
+                HucreGir(kalemler, 0, "Miktar", 2m);
+                HucreGir(kalemler, 0, "BrmFiyati", 100m);
+                Cagir(teklif, "satırİskontoAyarlaToolStripMenuItem_Click", teklif, EventArgs.Empty);
+                var hedef = Alan<TextEdit>(teklif, "textEditKalemIndIstenilenFiyat");
+                hedef.Text = "90";
+                Assert.Equal(10m, Convert.ToDecimal(Alan<TextEdit>(teklif, "textEditKalemIndUygIskonto").Text));
+                hedef.Text = "100";
+                Alan<ComboBoxEdit>(teklif, "comboBoxEditKalemIndirimUygulama").SelectedIndex = 0;
+                Cagir(teklif, "simpleButtonKalemIndOk_Click", teklif, EventArgs.Empty);
+                Assert.Equal(new decimal[] { 0m, 200m }, new[] { Convert.ToDecimal(kalemler.GetRowCellValue(0, "Isk1")), Convert.ToDecimal(kalemler.GetRowCellValue(0, "Net")) });
+            }
+        }
+
+        /// <summary>
         /// "Sirket Değiştir" in company 001's main window, then the login to company 002: the new
         /// main window shows 002 with its menu, and no exit question is asked.
         /// </summary>
