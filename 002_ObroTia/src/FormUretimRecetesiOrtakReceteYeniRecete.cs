@@ -817,9 +817,8 @@ namespace ObroTia
                         // materials total 400, Miktar 100, codes only in slots 01 and 06,
                         // AmbalajMiktar06 = 20. Then TopAmalajMiktarlari = 100 + 20 = 120, and
                         // Oran = 100 / 520 * 100 = 19.23. If the raw material total is 0 and no
-                        // packaging code is filled, the decimal division throws
-                        // DivideByZeroException.
-                        temelOrtakMalzeme.Oran = UretilecekMiktar / ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari) * 100;
+                        // packaging code is filled, there is no base and Oran stores 0.
+                        temelOrtakMalzeme.Oran = ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari) != 0 ? UretilecekMiktar / ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari) * 100 : 0;
                         // A packaging ratio uses the same base as Oran and is kept only for a
                         // positive quantity; zero or negative stores 0. With the example above,
                         // AmbalajMiktar06Oran = 20 / 520 * 100 = 3.85. Only slots 06 to 10 get a

@@ -337,6 +337,42 @@ namespace ErpTests
         }
 
         /// <summary>
+        /// "Üretim Reçeteleri" → new shared recipe with an output product of 10 and no raw
+        /// material or packaging: Kaydet saves it, the product's share stored as 0.
+        /// </summary>
+        [Fact]
+        public void HammaddesizOrtakReceteKaydedilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int urun;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    Ekle(erp, new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" }, a => a.ID);
+                    urun = Ekle(erp, new Malzeme { SirketKodu = "001", Kodu = "U001", Adi = "Masa", Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Turu = 2, Aktif = true }, m => m.MalzemeId);
+                }
+                var receteler = MenudenAc<FormUretimReceteleri>("Üretim Reçeteleri");
+                Cagir(receteler, "yeniOrtakReçeteToolStripMenuItem_Click", receteler, EventArgs.Empty);
+                var recete = Acik<FormUretimRecetesiOrtakReceteYeniRecete>().Single();
+                Alan<TextEdit>(recete, "textEditAciklama").Text = "Masa Reçetesi";
+                var urunler = Alan<GridView>(recete, "gridViewUretilecekUrunler");
+                urunler.AddNewRow();
+                urunler.SetRowCellValue(urunler.FocusedRowHandle, "MalzemeId", urun);
+                urunler.SetRowCellValue(urunler.FocusedRowHandle, "Miktar", 10m);
+                urunler.UpdateCurrentRow();
+                Cagir(recete, "simpleButtonKaydet_Click", recete, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("Masa Reçetesi  Üretim Reçetesi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cikti = erp.UretimRecetesiTemelOrtakUretilecekMalzeme.Single();
+                    Assert.Equal(new object[] { urun, 10m, 0m }, new object[] { cikti.UretilecekUrunId, cikti.Miktar, cikti.Oran });
+                }
+            }
+        }
+
+        /// <summary>
         /// "Ürün Ağaçları Üretimleri": the product tree picked lists its lines scaled to the
         /// quantity, and Kaydet saves the production with both component lines.
         /// </summary>
