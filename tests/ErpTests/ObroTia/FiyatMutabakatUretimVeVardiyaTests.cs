@@ -337,8 +337,9 @@ namespace ErpTests
         }
 
         /// <summary>
-        /// "Üretim Reçeteleri" → new shared recipe with an output product of 10 and no raw
-        /// material or packaging: Kaydet saves it, the product's share stored as 0.
+        /// "Üretim Reçeteleri" → new shared recipe with output products of 10 and of 4 (with a
+        /// packaging amount of 5 in slot 06 but no code) and no raw material or packaging codes:
+        /// Kaydet saves it, the products' shares and the packaging share stored as 0.
         /// </summary>
         [Fact]
         public void HammaddesizOrtakReceteKaydedilir()
@@ -346,11 +347,12 @@ namespace ErpTests
             using (var ortam = new ObroTiaOrtami())
             {
                 MenuyuAc();
-                int urun;
+                int urun, urun2;
                 using (var erp = new Erp_EntitiyEntities())
                 {
                     Ekle(erp, new MalzemeAmbarlari { AmbarKodu = "01", Adi = "Merkez Ambar", SirketKodu = "001" }, a => a.ID);
                     urun = Ekle(erp, new Malzeme { SirketKodu = "001", Kodu = "U001", Adi = "Masa", Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Turu = 2, Aktif = true }, m => m.MalzemeId);
+                    urun2 = Ekle(erp, new Malzeme { SirketKodu = "001", Kodu = "U002", Adi = "Sandalye", Brm1 = "ADET", Brm2 = "", Brm3 = "", Brm4 = "", Turu = 2, Aktif = true }, m => m.MalzemeId);
                 }
                 var receteler = MenudenAc<FormUretimReceteleri>("Üretim Reçeteleri");
                 Cagir(receteler, "yeniOrtakReçeteToolStripMenuItem_Click", receteler, EventArgs.Empty);
@@ -361,13 +363,20 @@ namespace ErpTests
                 urunler.SetRowCellValue(urunler.FocusedRowHandle, "MalzemeId", urun);
                 urunler.SetRowCellValue(urunler.FocusedRowHandle, "Miktar", 10m);
                 urunler.UpdateCurrentRow();
+                urunler.AddNewRow();
+                urunler.SetRowCellValue(urunler.FocusedRowHandle, "MalzemeId", urun2);
+                urunler.SetRowCellValue(urunler.FocusedRowHandle, "Miktar", 4m);
+                urunler.SetRowCellValue(urunler.FocusedRowHandle, "AmbalajMiktar06", 5m);
+                urunler.UpdateCurrentRow();
                 Cagir(recete, "simpleButtonKaydet_Click", recete, EventArgs.Empty);
 
                 Assert.True(ortam.MesajVar("Masa Reçetesi  Üretim Reçetesi Kayıt Edildi"), string.Join(" | ", ortam.Mesajlar));
                 using (var erp = new Erp_EntitiyEntities())
                 {
-                    var cikti = erp.UretimRecetesiTemelOrtakUretilecekMalzeme.Single();
-                    Assert.Equal(new object[] { urun, 10m, 0m }, new object[] { cikti.UretilecekUrunId, cikti.Miktar, cikti.Oran });
+                    var cikti = erp.UretimRecetesiTemelOrtakUretilecekMalzeme.Single(c => c.UretilecekUrunId == urun);
+                    Assert.Equal(new object[] { 10m, 0m }, new object[] { cikti.Miktar, cikti.Oran });
+                    var cikti2 = erp.UretimRecetesiTemelOrtakUretilecekMalzeme.Single(c => c.UretilecekUrunId == urun2);
+                    Assert.Equal(new object[] { 4m, 0m, 5m, 0m }, new object[] { cikti2.Miktar, cikti2.Oran, cikti2.AmbalajMiktar06, cikti2.AmbalajMiktar06Oran });
                 }
             }
         }
