@@ -18,8 +18,8 @@ namespace ObroTia.ModulCrm
 
         /// <summary>
         /// Signing posts one debt entry for the contract total and one credit entry for each other
-        /// receivable, then marks the contract as status 1. Each SaveChanges commits on its own. If
-        /// a later step fails, entries already saved stay posted and the status stays as it was.
+        /// receivable, then marks the contract as status 1. All the saves are in one transaction:
+        /// if a later step fails, no entry stays posted and the status stays as it was.
         /// </summary>
         private void sözleşmeİmzalandıToolStripMenuItem_Click (object sender, EventArgs e)
         {
@@ -35,6 +35,7 @@ namespace ObroTia.ModulCrm
                     {
 
                         using (var db = new Erp_EntitiyEntities())
+                        using (var islem = db.Database.BeginTransaction())
 
 
                         {
@@ -158,7 +159,7 @@ namespace ObroTia.ModulCrm
                             }
                      
 
-                            // The credit entries are committed before the status changes. The
+                            // The credit entries are saved before the status changes. The
                             // status is written only after both kinds of entry are saved.
                             db.SaveChanges();
 
@@ -168,6 +169,7 @@ namespace ObroTia.ModulCrm
                             sozlesme.DurumYazi = "Onaylandı İmzalandı.";
 
                             db.SaveChanges();
+                            islem.Commit();
 
 
                             listele();
