@@ -443,7 +443,12 @@ namespace ObroTia.ModulDigerEntegrasyonlar
                     // If saving the full record fails, a second, minimal record is tried with
                     // blank address, tax and group fields. In this record the code is also kept in
                     // Ozelkod1. An empty code gives up and returns null, so callers must handle a
-                    // null account.
+                    // null account. The record that failed is taken out of the context first, so
+                    // the second save does not try it again.
+                    foreach (var eklenen in entities.ChangeTracker.Entries<Cari>().Where(k => k.State == System.Data.Entity.EntityState.Added).ToList())
+                    {
+                        eklenen.State = System.Data.Entity.EntityState.Detached;
+                    }
                     if (CariKodu != "")
                     {
                         Cari Cari = new Cari();
