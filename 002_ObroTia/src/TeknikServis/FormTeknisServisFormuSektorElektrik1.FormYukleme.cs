@@ -110,8 +110,8 @@ namespace ObroTia.TeknikServis
                         textEditMusteriSikayeti.Text = fis.ServisKonusu;
                         memoEditYapilanisler.Text = fis.TeknisyenNot2;
                         // DurumKodu is used straight as the list index, so status codes must
-                        // follow the order of the combo items.
-                        comboBoxEditServisDurumu.SelectedIndex = (int)fis.DurumKodu;
+                        // follow the order of the combo items; a record with no status leaves it empty.
+                        comboBoxEditServisDurumu.SelectedIndex = fis.DurumKodu ?? -1;
                        
 
 

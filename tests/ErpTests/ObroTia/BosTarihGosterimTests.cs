@@ -166,7 +166,7 @@ namespace ErpTests
             }
         }
 
-        /// <summary>An electrical service form stored with no warranty or control flags opens with the boxes unchecked and the rest filled.</summary>
+        /// <summary>An electrical service form stored with no warranty or control flags opens with the boxes unchecked and the rest filled; one with no status opens with the status empty.</summary>
         [Fact]
         public void BayraksizElektrikServisFormuAcilir()
         {
@@ -186,6 +186,17 @@ namespace ErpTests
 
                 Assert.False(Alan<CheckEdit>(form, "checkEditKontrolYuk").Checked);
                 Assert.Equal("F-7", Alan<TextEdit>(form, "textEditFormNo").Text);
+
+                var durumsuz = new TeknikServisFisiElektrikSektoru { FisNo = "TSE-2", FormNo = "F-8", SirketKodu = "001" };
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.TeknikServisFisiElektrikSektoru.Add(durumsuz);
+                    erp.SaveChanges();
+                }
+                var form2 = new FormTeknisServisFormuSektorElektrik1 { gelenid = durumsuz.Id };
+                form2.Show();
+                Assert.Equal(-1, Alan<ComboBoxEdit>(form2, "comboBoxEditServisDurumu").SelectedIndex);
+                Assert.Equal("F-8", Alan<TextEdit>(form2, "textEditFormNo").Text);
             }
         }
     }
