@@ -148,11 +148,10 @@ namespace ObroTia.ModulDisTicaret
                         try
                         {
                             // Only documents with Durumu == 0 and Turu == 4 are summed into the
-                            // expense box. With no matching rows the sum is null and .Value
-                            // throws. The catch then leaves the box showing its previous text.
+                            // expense box. With no matching rows the sum is null and counts as 0.
                             decimal masraftoplam = (from f in db.Belgeler
                                                     where f.Durumu == 0 && f.IthalatId == AktifMasrafithfis.Id && f.Turu == 4
-                                                    select f.Net).Sum().Value;
+                                                    select f.Net).Sum() ?? 0;
                             textEditToplamMasraf.Text = masraftoplam.ToString("N2");
                         }
                         catch
@@ -163,7 +162,7 @@ namespace ObroTia.ModulDisTicaret
                             // This is the same rule with Turu == 9 for the service box.
                             decimal hizmettoplam = (from f in db.Belgeler
                                                     where f.Durumu == 0 && f.IthalatId == AktifMasrafithfis.Id && f.Turu == 9
-                                                    select f.Net).Sum().Value;
+                                                    select f.Net).Sum() ?? 0;
                             textEditHizmetleriToplam.Text = hizmettoplam.ToString("N2");
                         }
                         catch

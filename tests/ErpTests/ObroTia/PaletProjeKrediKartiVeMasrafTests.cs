@@ -550,6 +550,48 @@ namespace ErpTests
                 Assert.Equal("ITH001", Hucre(liste, 0, "No"));
             }
         }
+
+        /// <summary>The cost popup of an import without expense or service documents, opened after one with them, shows 0 for both, and applying it spreads nothing onto its purchase lines.</summary>
+        [Fact]
+        public void MasrafsizIthalatinMaliyetPenceresiSifirGosterirVeYansitmaz()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var masrafli = new DisTicaretIthalatFisleri { No = "ITH001", SirketKodu = "001", Kapandi = false, GenelTutar = 1000m };
+                    var masrafsiz = new DisTicaretIthalatFisleri { No = "ITH002", SirketKodu = "001", Kapandi = false, GenelTutar = 2000m };
+                    erp.DisTicaretIthalatFisleri.Add(masrafli);
+                    erp.DisTicaretIthalatFisleri.Add(masrafsiz);
+                    erp.SaveChanges();
+                    erp.Belgeler.Add(new Belgeler { No = "M1", Turu = 4, Durumu = 0, IthalatId = masrafli.Id, Net = 150m, SirketKodu = "001" });
+                    erp.Belgeler.Add(new Belgeler { No = "H1", Turu = 9, Durumu = 0, IthalatId = masrafli.Id, Net = 40m, SirketKodu = "001" });
+                    var alim = new Belgeler { No = "A1", Turu = 1, Durumu = 0, IthalatId = masrafsiz.Id, Net = 1000m, SirketKodu = "001" };
+                    erp.Belgeler.Add(alim);
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { BelgeId = alim.BelgeId, Turu = 1, AnaMiktari = 10m, Net = 1000m });
+                    erp.SaveChanges();
+                }
+
+                var liste = new ObroTia.ModulDisTicaret.FormIthalatFisleri();
+                liste.Show();
+                var satirlar = Alan<GridView>(liste, "gridViewliste");
+                Func<string, string[]> kutular = no =>
+                {
+                    satirlar.FocusedRowHandle = satirlar.LocateByValue("No", no);
+                    Cagir(liste, "masrafMaliyetleriniHesaplaVeYansıtToolStripMenuItem_Click", liste, EventArgs.Empty);
+                    return new[] { Alan<TextEdit>(liste, "textEditToplamMasraf").Text, Alan<TextEdit>(liste, "textEditHizmetleriToplam").Text };
+                };
+                Assert.Equal(new[] { "150,00", "40,00" }, kutular("ITH001"));
+                Assert.Equal(new[] { "0,00", "0,00" }, kutular("ITH002"));
+
+                Cagir(liste, "simpleButton1_Click", liste, EventArgs.Empty);
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(0m, erp.BelgeDetaylari.Single().YansiyanDisTicaretMasraflari ?? 0m);
+            }
+        }
         /// <summary>The weighing list shows the company's weighings and those the weighing form saved without a company, not another company's.</summary>
         [Fact]
         public void KantarTartimlariSirketinVeSirketsizTartimlariListeler()
