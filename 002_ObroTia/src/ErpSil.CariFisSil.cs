@@ -49,7 +49,7 @@ namespace ObroTia
                         var lothareketleri = GenelContext.TBL_DEPO_LOTHAREKET.Where(h => h.LOTURUNYERIID == belgedetay.LotId);
                         // The lot goes only when no movement points at it. A line without
                         // LotHareketId leaves its own movement in place, so the lot stays.
-                        if (lothareketleri.Count() == 0)
+                        if (lot != null && lothareketleri.Count() == 0)
                         {
                             GenelContext.TBL_DEPO_LOTURUNYERI.Remove(lot);
                             GenelContext.SaveChanges();

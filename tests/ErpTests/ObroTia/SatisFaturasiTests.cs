@@ -342,6 +342,37 @@ namespace ErpTests
             }
         }
 
+        /// <summary>An invoice whose line still names a lot that is already gone, with no lot movements left, is deleted with its line.</summary>
+        [Fact]
+        public void LotuKalmamisSatirliFaturaSilinir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                int belgeId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var cari = new Cari { Kodu = "120.01", Adi = "Alıcı Cari", SirketKodu = "001", Aktif = true };
+                    var malzeme = new Malzeme { Kodu = "M001", Adi = "Deneme Malzeme", SirketKodu = "001", Turu = 0, Aktif = true, Brm1 = "ADET" };
+                    erp.Cariler.Add(cari);
+                    erp.Malzemeler.Add(malzeme);
+                    erp.SaveChanges();
+                    var belge = new Belgeler { No = "SF0001", Tarih = DateTime.Today, Turu = 8, SirketKodu = "001", BolumKodu = "0", CariId = cari.CariId, Durumu = 0, GenelToplam = 100m };
+                    erp.Belgeler.Add(belge);
+                    erp.SaveChanges();
+                    erp.BelgeDetaylari.Add(new BelgeDetaylari { BelgeId = belge.BelgeId, Turu = 8, MalzemeId = malzeme.MalzemeId, LotId = 7, Miktar = 1m, Net = 100m });
+                    erp.SaveChanges();
+                    belgeId = belge.BelgeId;
+                }
+
+                ListedenSil(ortam, belgeId, metin => "buttonBir");
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(new[] { 0, 0 }, new[] { erp.Belgeler.Count(), erp.BelgeDetaylari.Count() });
+            }
+        }
+
         /// <summary>A posted invoice with a paid DBS record is refused on deletion, its accounting voucher and link to it kept.</summary>
         [Fact]
         public void OdenmisDbsliMuhasebelesmisFaturaSilinmezMuhasebeFisiKalir()
