@@ -818,46 +818,47 @@ namespace ObroTia
                         // AmbalajMiktar06 = 20. Then TopAmalajMiktarlari = 100 + 20 = 120, and
                         // Oran = 100 / 520 * 100 = 19.23. If the raw material total is 0 and no
                         // packaging code is filled, there is no base and Oran stores 0.
-                        temelOrtakMalzeme.Oran = ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari) != 0 ? UretilecekMiktar / ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari) * 100 : 0;
+                        decimal oranTabani = (decimal)Tummiktarlartoplami() + TopAmalajMiktarlari;
+                        temelOrtakMalzeme.Oran = oranTabani != 0 ? UretilecekMiktar / oranTabani * 100 : 0;
                         // A packaging ratio uses the same base as Oran and is kept only for a
                         // positive quantity; zero or negative stores 0, and so does an empty base.
                         // With the example above, AmbalajMiktar06Oran = 20 / 520 * 100 = 3.85.
                         // Only slots 06 to 10 get a ratio.
-                        if (temelOrtakMalzeme.AmbalajMiktar06 > 0 && ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari) != 0)
+                        if (temelOrtakMalzeme.AmbalajMiktar06 > 0 && oranTabani != 0)
                         {
-                            temelOrtakMalzeme.AmbalajMiktar06Oran = (temelOrtakMalzeme.AmbalajMiktar06 / ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari)) * katsayi;
+                            temelOrtakMalzeme.AmbalajMiktar06Oran = (temelOrtakMalzeme.AmbalajMiktar06 / oranTabani) * katsayi;
                         }
                         else
                         {
                             temelOrtakMalzeme.AmbalajMiktar06Oran = 0;
                         }
-                        if (temelOrtakMalzeme.AmbalajMiktar07 > 0 && ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari) != 0)
+                        if (temelOrtakMalzeme.AmbalajMiktar07 > 0 && oranTabani != 0)
                         {
-                            temelOrtakMalzeme.AmbalajMiktar07Oran = (temelOrtakMalzeme.AmbalajMiktar07 / ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari)) * katsayi;
+                            temelOrtakMalzeme.AmbalajMiktar07Oran = (temelOrtakMalzeme.AmbalajMiktar07 / oranTabani) * katsayi;
                         }
                         else
                         {
                             temelOrtakMalzeme.AmbalajMiktar07Oran = 0;
                         }
-                        if (temelOrtakMalzeme.AmbalajMiktar08 > 0 && ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari) != 0)
+                        if (temelOrtakMalzeme.AmbalajMiktar08 > 0 && oranTabani != 0)
                         {
-                            temelOrtakMalzeme.AmbalajMiktar08Oran = (temelOrtakMalzeme.AmbalajMiktar08 / ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari)) * katsayi;
+                            temelOrtakMalzeme.AmbalajMiktar08Oran = (temelOrtakMalzeme.AmbalajMiktar08 / oranTabani) * katsayi;
                         }
                         else
                         {
                             temelOrtakMalzeme.AmbalajMiktar08Oran = 0;
                         }
-                        if (temelOrtakMalzeme.AmbalajMiktar09 > 0 && ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari) != 0)
+                        if (temelOrtakMalzeme.AmbalajMiktar09 > 0 && oranTabani != 0)
                         {
-                            temelOrtakMalzeme.AmbalajMiktar09Oran = (temelOrtakMalzeme.AmbalajMiktar09 / ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari)) * katsayi;
+                            temelOrtakMalzeme.AmbalajMiktar09Oran = (temelOrtakMalzeme.AmbalajMiktar09 / oranTabani) * katsayi;
                         }
                         else
                         {
                             temelOrtakMalzeme.AmbalajMiktar09Oran = 0;
                         }
-                        if (temelOrtakMalzeme.AmbalajMiktar10 > 0 && ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari) != 0)
+                        if (temelOrtakMalzeme.AmbalajMiktar10 > 0 && oranTabani != 0)
                         {
-                            temelOrtakMalzeme.AmbalajMiktar10Oran = (temelOrtakMalzeme.AmbalajMiktar10 / ((decimal)Tummiktarlartoplami() + TopAmalajMiktarlari)) * katsayi;
+                            temelOrtakMalzeme.AmbalajMiktar10Oran = (temelOrtakMalzeme.AmbalajMiktar10 / oranTabani) * katsayi;
                         }
                         else
                         {
