@@ -597,8 +597,9 @@ namespace ObroTia.ModulIstasyon
                 {
                 if (id > 0)
                 {
-                    ErpEntityLibrary.IstasyonVardiya sonuc = erp.IstasyonVardiya.Where(p => p.Id == id).FirstOrDefault();
-                    FormKullaniciBilgisi.ShowBox(sonuc.EkleyenKullanici, sonuc.EklemeTarihi, sonuc.DuzenleyenKullanici, sonuc.DuzenlemeTarihi, 41, 1, sonuc.Id);
+                    // The list holds pumps, whose records keep no user or time of entry.
+                    ErpEntityLibrary.IstasyonPompaTanimlari sonuc = erp.IstasyonPompaTanimlari.Where(p => p.Id == id).FirstOrDefault();
+                    if (sonuc != null) FormKullaniciBilgisi.ShowBox(null, null, null, null, 41, 1, sonuc.Id);
                 }
                 }
             }

@@ -79,6 +79,22 @@ namespace ErpTests
             }
         }
 
+        /// <summary>İstasyon Pompa Sayaçları → Kullanıcı Kayıt Bilgisi on a pump, with no shift of the same Id, shows the pump's record.</summary>
+        [Fact]
+        public void PompaKayitBilgisiVardiyasizAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum(erp => erp.IstasyonPompaTanimlari.Add(new IstasyonPompaTanimlari { Tbc = "1", Cpu = "2", SirketKodu = "001" }));
+                var sayaclar = MenudenAc<ObroTia.ModulIstasyon.FormIstasyonPompaSayaclari>("İstasyon Pompa Sayaçları");
+                Alan<GridView>(sayaclar, "gridViewliste").FocusedRowHandle = 0;
+                string kayit = null;
+                ortam.Acilinca<FormKullaniciBilgisi>(f => { kayit = Alan<LabelControl>(f, "labelControlKayit").Text; f.Close(); });
+                Cagir(sayaclar, "kullanıcıKayıtBilgisiToolStripMenuItem_Click", sayaclar, EventArgs.Empty);
+                Assert.Equal("Kayıt No : 1", kayit);
+            }
+        }
+
 
         /// <summary>
         /// K1 (100 borç 250 / 600 alacak 250) with line 1 copied by "Satırı Kopyala" (twice: each copy shows) shows the
