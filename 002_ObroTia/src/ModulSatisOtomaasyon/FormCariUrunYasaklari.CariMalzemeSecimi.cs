@@ -38,9 +38,9 @@ namespace ObroTia.ModulSatisOtomaasyon
                 }
                 result.KOD = TextBoxkod.Text;
                 result.ACIKLAMA = textBoxadi.Text;
-                // Stores the item index as a byte. With nothing selected the index is -1, which an
-                // unchecked cast turns into 255.
-                result.STALANTURU =(Byte)Combo_tantur.SelectedIndex;
+                // Stores the item index. With nothing selected the index is -1, which Load shows
+                // again as no selection.
+                result.STALANTURU =Combo_tantur.SelectedIndex;
                 try
                 {
                     // EditValue is null when nothing is chosen, so ToString throws. The empty
@@ -65,7 +65,7 @@ namespace ObroTia.ModulSatisOtomaasyon
                 else
                 {
                     result.CARIYEOZEL =1;
-                    result.CARIALANTURU =(Byte)comboBoxCariGrubu.SelectedIndex;
+                    result.CARIALANTURU =comboBoxCariGrubu.SelectedIndex;
                     try
                     {
                         result.CARIDEGER = lookUpEditCariListe.EditValue.ToString();
@@ -136,14 +136,14 @@ namespace ObroTia.ModulSatisOtomaasyon
         /// <summary>
         /// Shows the name of the chosen product value in textEditStokAdi. Codes, groups, categories
         /// and sub-categories are looked up within the current company. When nothing matches, and
-        /// for special codes 4 to 6, the raw code is shown. EditValue must not be null, since
-        /// ToString is called on it directly.
+        /// for special codes 4 to 6, the raw code is shown. An empty EditValue is read as an empty
+        /// code.
         /// </summary>
         private void malzemeadgetir()
         {
             using (var db = new Erp_EntitiyEntities())
             {
-                string kod = lookUpEditliste.EditValue.ToString();
+                string kod = Convert.ToString(lookUpEditliste.EditValue);
 
                 switch (Combo_tantur.SelectedIndex)
                 {
@@ -215,13 +215,13 @@ namespace ObroTia.ModulSatisOtomaasyon
         /// <summary>
         /// Shows the name of the chosen customer value. Only customer codes (0) and groups (6) have
         /// a name table, and types 1 to 5 show the raw value. Any other type leaves textEditCariAdi
-        /// unchanged. EditValue must not be null here either.
+        /// unchanged. An empty EditValue is read as an empty code here too.
         /// </summary>
         private void cariadgetir()
         {
             using (var db = new Erp_EntitiyEntities())
             {
-                string kod = lookUpEditCariListe.EditValue.ToString();
+                string kod = Convert.ToString(lookUpEditCariListe.EditValue);
 
                 switch (comboBoxCariGrubu.SelectedIndex)
                 {

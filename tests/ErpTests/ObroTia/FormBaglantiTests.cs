@@ -146,6 +146,23 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A new customer product ban for every rep, saved with no product or customer type, opens again with no type chosen and every rep ticked.</summary>
+        [Fact]
+        public void UrunTuruSecilmedenKaydedilenYasakAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                var yeni = new ObroTia.ModulSatisOtomaasyon.FormCariUrunYasaklari();
+                yeni.Show();
+                Alan<CheckEdit>(yeni, "checkEditTumTemsilci").Checked = true;
+                Cagir(yeni, "simpleButtonKaydet_Click", yeni, EventArgs.Empty);
+                var form = new ObroTia.ModulSatisOtomaasyon.FormCariUrunYasaklari { GelenId = Id(erp => erp.ST_TABLO_CARIURUNYASAK.Single().ID) };
+                form.Show();
+                Assert.Equal(new object[] { -1, -1, true }, new object[] { Alan<System.Windows.Forms.ComboBox>(form, "Combo_tantur").SelectedIndex, Alan<System.Windows.Forms.ComboBox>(form, "comboBoxCariGrubu").SelectedIndex, Alan<CheckEdit>(form, "checkEditTumTemsilci").Checked });
+            }
+        }
+
             /// <summary>Müşteri İnceleme from the account list: the risk totals and the open orders, visits without an order and collections.</summary>
         [Fact]
         public void MusteriIncelemeRiskToplamlariniVeSiparisleriGosterir()
