@@ -410,6 +410,15 @@ namespace ObroTia
                             return false;
                         }
 
+                        // The line must belong to FisId and carry the voucher's Turu as well as
+                        // match HareketId.
+                        var hareketlerim = from det in Context.CariHareketleri where det.HareketBelgeId == FisId && det.Turu == fis.Turu && det.ID == HareketId select det;
+                        var hm = hareketlerim.FirstOrDefault();
+                        if (hm == null)
+                        {
+                            return false;
+                        }
+
                         if (fis.Muhasebelesti == true)
                         {
                             if (FormMenu.AktifSirket.MuhasebeFisiSilmeUyarisiGelmesinDirekSilsin == true)
@@ -442,10 +451,6 @@ namespace ObroTia
 
 
 
-                        // The line must belong to FisId and carry the voucher's Turu as well as
-                        // match HareketId.
-                        var hareketlerim = from det in Context.CariHareketleri where det.HareketBelgeId == FisId && det.Turu == fis.Turu && det.ID == HareketId select det;
-                        var hm = hareketlerim.FirstOrDefault();
 
 
                         string trun = Erp.CariFisi_Turu_SozelGetir(fis.Turu.Value);

@@ -196,6 +196,40 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Muhasebeleşmiş cari fişinden, başka kullanıcının önceden sildiği satır silinmek istenir: satır bulunmaz, muhasebe fişi silinmeden kalır.</summary>
+        [Fact]
+        public void MuhasebelesmisFistenBulunmayanSatirSilinmekIstenirseMuhasebeFisiKalir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Oturum();
+                int fisId, satirId, muhasebeFisId;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    int cariId = erp.Cariler.Single(c => c.Kodu == "120.01").CariId;
+                    var muhasebeFisi = new MuhasebeFisleri { No = "MF0001", Tarih = DateTime.Today, Turu = 1, KaynakTuru = 2, SirketKodu = "001", BolumKodu = "0", Tutar = 500m };
+                    erp.MuhasebeFisleri.Add(muhasebeFisi);
+                    erp.SaveChanges();
+                    var fis = new CariHareketFisleri { No = "CF0001", Tarih = DateTime.Today, Turu = 1, SirketKodu = "001", BolumKodu = "0", CariId = cariId, Tutar = 500m, Durumu = 0, Muhasebelesti = true, MuhasebeFisId = muhasebeFisi.Id };
+                    erp.CariHareketFisleri.Add(fis);
+                    erp.SaveChanges();
+                    var satir = new CariHareketleri { HareketBelgeId = fis.ID, HareketModul = 2, Turu = 1, CariId = cariId, SirketKodu = "001", BolumKodu = "0", Tarih = DateTime.Today, Tutar = 200m };
+                    erp.CariHareketleri.Add(satir);
+                    erp.SaveChanges();
+                    fisId = fis.ID;
+                    satirId = satir.ID;
+                    muhasebeFisId = muhasebeFisi.Id;
+                    erp.CariHareketleri.Remove(satir);
+                    erp.SaveChanges();
+                }
+
+                ortam.Cevaplayarak(metin => metin.Contains("Muhasebe Kaydı Silinecek") ? "buttonIki" : "buttonBir", () => Cagir(ProgramTuru("ErpSil"), "CariFisHareketiSil", fisId, satirId, true));
+
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.True(erp.MuhasebeFisleri.Any(f => f.Id == muhasebeFisId), string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
         /// <summary>POS blokesi çözülmüş banka hareketi olan muhasebeleşmiş kredi kartı tahsilatının silinmesi reddedilir; muhasebe fişi ve fişin ona bağı kalır.</summary>
         [Fact]
         public void PosBlokesiCozulmusMuhasebelesmisTahsilatSilinmezMuhasebeFisiKalir()
