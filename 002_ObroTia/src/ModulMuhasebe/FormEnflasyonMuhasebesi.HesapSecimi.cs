@@ -48,8 +48,8 @@ namespace ObroTia.ModulMuhasebe
                                 Enflasyonfark2.AnaHesap = AnaHesap;
                                 Enflasyonfark2.Kod = EnflasyonfarkHesabiAnaHesabi;
                                 // Requires the main account to exist for this company. If it does
-                                // not, this throws and the outer catch abandons every later step
-                                // of the fill-in.
+                                // not, this throws and the outer catch shows the error and abandons
+                                // every later step of the fill-in.
                                 Enflasyonfark2.Adi = anahesap.Adi + " ENFLASYON DÜZELTME FARKI AnaHesap";
                                 Enflasyonfark2.SirketKodu = FormMenu.SirketNo;
                                 Enflasyonfark2.OzelKodu = "";
@@ -202,8 +202,9 @@ namespace ObroTia.ModulMuhasebe
                         }
                     }
                 }
-                catch
+                catch (Exception hata)
                 {
+                    FormMesaj.ShowBox(hata.ToString(), "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
             }
 

@@ -277,6 +277,33 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// "Enflasyon Muhasebesi": double-clicking a listed account whose main account is missing
+        /// from the plan cannot fill in its linked accounts, and says so instead of staying silent.
+        /// </summary>
+        [Fact]
+        public void EnflasyonHesabiAnaHesapsizSecilinceHataGosterilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.MuhasebeHesapPlani.Add(new MuhasebeHesapPlani { Kod = "254.01.001", Adi = "Taşıtlar", SirketKodu = "001", ParasalOlmayanHesap = true, HesapTuru = 2, Aktif = true });
+                    erp.SaveChanges();
+                }
+                var form = new FormEnflasyonMuhasebesi();
+                form.Show();
+                Cagir(form, "listele");
+                var liste = Alan<GridView>(form, "gridViewliste");
+                Assert.Equal(1, liste.DataRowCount);
+                liste.FocusedRowHandle = 0;
+                Cagir(form, "gridViewliste_DoubleClick", liste, EventArgs.Empty);
+
+                Assert.True(ortam.MesajVar("NullReferenceException"), string.Join(" | ", ortam.Mesajlar));
+            }
+        }
+
         // ---- Production, materials, targets ----
 
         /// <summary>
