@@ -585,9 +585,9 @@ namespace ObroTia.NewModuleTools
             treeList1.AppendNode(new object[] { "Kdv Muafiyet Kodları", null, null, null, null, "16-5-1", null, "E-Dönüşüm", "E-Dönüşüm", null, "1", null }, 475, 10, 10, -1);
             treeList1.AppendNode(new object[] { "Malzeme Ulusal Birim Eşleştirmesi", null, null, null, null, "16-5-2", null, "E-Dönüşüm", "E-Dönüşüm", null, "1", null }, 475, 10, 10, -1);
             treeList1.AppendNode(new object[] { "E-Belge ÖzelKod Özel Açıklama Eşlemesi", null, null, null, null, "16-5-3", null, "E-Dönüşüm", "E-Dönüşüm", null, "1", null }, 475, 10, 10, -1);
-            treeList1.AppendNode(new object[] { "E-Adisyon", null, null, null, null, "16-6", null, "E-Dönüşüm", null, null, null, null }, 452);
-            treeList1.AppendNode(new object[] { "Giden E-Adisyonlar", null, null, null, null, "16-6-1", null, "E-Dönüşüm", "E-Dönüşüm", null, "2", "1" }, 479, 18, 18, -1);
-            treeList1.AppendNode(new object[] { "E-Adisyon Gönder", null, null, null, null, "16-6-2", null, "E-Dönüşüm", "E-Dönüşüm", null, "2", "1" }, 479, 10, 10, -1);
+            treeList1.AppendNode(new object[] { "E-Adisyon", null, null, null, null, "16-8", null, "E-Dönüşüm", null, null, null, null }, 452);
+            treeList1.AppendNode(new object[] { "Giden E-Adisyonlar", null, null, null, null, "16-8-1", null, "E-Dönüşüm", "E-Dönüşüm", null, "2", "1" }, 479, 18, 18, -1);
+            treeList1.AppendNode(new object[] { "E-Adisyon Gönder", null, null, null, null, "16-8-2", null, "E-Dönüşüm", "E-Dönüşüm", null, "2", "1" }, 479, 10, 10, -1);
             treeList1.AppendNode(new object[] { "Depo Yönetim Sistemi", null, null, null, null, "19", null, "Depo Yönetim Sistemi", null, null, null, null }, -1, 1, 1, -1);
             treeList1.AppendNode(new object[] { "Ana Kayıtlar", null, null, null, null, "19-1", null, "Depo Yönetim Sistemi", null, null, null, null }, 482);
             treeList1.AppendNode(new object[] { "Lotlar", null, null, null, null, "19-1-1", null, "Depo Yönetim Sistemi", "Depo Yönetimi", null, "1", null }, 483, 10, 10, -1);

@@ -97,6 +97,33 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// A read right stored for "Gelen E-İrsaliyeler" shows on that row of the access tree alone,
+        /// not on "Giden E-Adisyonlar" of the e-receipt group.
+        /// </summary>
+        [Fact]
+        public void EIrsaliyeYetkisiEAdisyonaGecmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.KullaniciYetkileri.Add(new KullaniciYetkileri { KullaniciId = FormMenu.AktifKullanici.ID, Program = "16-6-1", Oku = true, Ekle = false, Duzenle = false, Cikar = false });
+                    erp.SaveChanges();
+                }
+                var kap = new Form();
+                var erisim = new ObroTia.NewModuleTools.ErisimAgaci(true) { Dock = DockStyle.Fill };
+                kap.Controls.Add(erisim);
+                kap.Show();
+                Assert.True(Bekle(() => erisim.Yetkihazir));
+                Func<string, object> oku = adi => Alan<TreeList>(erisim, "treeList1").GetNodeList().Single(n => (string)n.GetValue("MenuAdi") == adi).GetValue(1);
+                Assert.Equal(true, oku("Gelen E-İrsaliyeler"));
+                Assert.NotEqual((object)true, oku("Giden E-Adisyonlar"));
+            }
+        }
+
         static IEnumerable<TreeNode> Satirlar(TreeNodeCollection dugumler)
         {
             return dugumler.Cast<TreeNode>().SelectMany(t => new[] { t }.Concat(Satirlar(t.Nodes)));
