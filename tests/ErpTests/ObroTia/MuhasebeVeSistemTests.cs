@@ -725,6 +725,29 @@ namespace ErpTests
             }
         }
 
+        /// <summary>
+        /// A user with no first panel flag stored but the dashboard panel on keeps the dashboard
+        /// panel on when the panel settings are opened and applied unchanged.
+        /// </summary>
+        [Fact]
+        public void BosPanelBayragiSonrakiBayraklariSilmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                int kullaniciId = FormMenu.AktifKullanici.ID;
+                var kayit = FormMenu.erpsistem.Kullanicilar.Single(k => k.ID == kullaniciId);
+                kayit.Yeni2025AnaMenuSikKullanilanAktif = null;
+                kayit.Yeni2025AnaMenuDashboardAktif = true;
+                FormMenu.erpsistem.SaveChanges();
+                var ayar = new ObroTia.NewUserInterface.Controls.FormKullaniciToolYetkisiAyar { GelenKullaniciId = kullaniciId };
+                ayar.Show();
+                Alan<SimpleButton>(ayar, "simpleButtonAyarUygula").PerformClick();
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.Equal(true, erp.Kullanicilar.Single(k => k.ID == kullaniciId).Yeni2025AnaMenuDashboardAktif);
+            }
+        }
+
         // ---- Retail ----
 
         /// <summary>

@@ -95,43 +95,43 @@ namespace ObroTia.NewUserInterface.Controls
             Kullanicilar secilenKullanicilarim = FormMenu.erpsistem.Kullanicilar.Where(k => k.ID == GelenKullaniciId).FirstOrDefault();
             labelControlKullanici.Text = secilenKullanicilarim.AdiSoyadi;
 
-            // A null flag on the record stops this block. That box and every box after it keep
-            // their designer state, which is unchecked.
+            // A null flag shows checked, as the main menu shows that panel, and the boxes after
+            // it are still filled.
             try
             {
-                checkEditSikKullanilanlar.Checked = secilenKullanicilarim.Yeni2025AnaMenuSikKullanilanAktif.Value;
-                checkEditKullaniciLoglari.Checked = secilenKullanicilarim.Yeni2025AnaMenuLogAkisAktif.Value;
-                checkEditDurumGosterge.Checked = secilenKullanicilarim.Yeni2025AnaMenuDurumGostergeAktif.Value;
-                checkEditSatisGosterge.Checked = secilenKullanicilarim.Yeni2025AnaMenuSatisGostergeAktif.Value;
-                checkEditAlimGosterge.Checked = secilenKullanicilarim.Yeni2025AnaMenuAlimGostergeAktif.Value;
-                checkEditFinansalHaberler.Checked = secilenKullanicilarim.Yeni2025AnaMenuFinansalHaberAktif.Value;
-                checkEditTemsilciRapor.Checked = secilenKullanicilarim.Yeni2025AnaMenuTemsilciRaporuAktif.Value;
-                checkEditTop10Malzeme.Checked = secilenKullanicilarim.Yeni2025AnaMenuTop10MalzemeAktif.Value;
-                checkEditTop10Cari.Checked = secilenKullanicilarim.Yeni2025AnaMenuTop10CariAktif.Value;
-                checkEditKategoriPayi.Checked = secilenKullanicilarim.Yeni2025AnaMenuKategoriPay.Value;
-                checkEditSatisAlimDenge.Checked = secilenKullanicilarim.Yeni2025AnaMenuSatisAlimDengeAktif.Value;
-                checkEditTahsilatTuruDagilim.Checked = secilenKullanicilarim.Yeni2025AnaMenuTahsilatTuruAktif.Value;
-                checkEditDashboardFavorileri.Checked = secilenKullanicilarim.Yeni2025AnaMenuDashboardAktif.Value;
+                checkEditSikKullanilanlar.Checked = secilenKullanicilarim.Yeni2025AnaMenuSikKullanilanAktif.GetValueOrDefault(true);
+                checkEditKullaniciLoglari.Checked = secilenKullanicilarim.Yeni2025AnaMenuLogAkisAktif.GetValueOrDefault(true);
+                checkEditDurumGosterge.Checked = secilenKullanicilarim.Yeni2025AnaMenuDurumGostergeAktif.GetValueOrDefault(true);
+                checkEditSatisGosterge.Checked = secilenKullanicilarim.Yeni2025AnaMenuSatisGostergeAktif.GetValueOrDefault(true);
+                checkEditAlimGosterge.Checked = secilenKullanicilarim.Yeni2025AnaMenuAlimGostergeAktif.GetValueOrDefault(true);
+                checkEditFinansalHaberler.Checked = secilenKullanicilarim.Yeni2025AnaMenuFinansalHaberAktif.GetValueOrDefault(true);
+                checkEditTemsilciRapor.Checked = secilenKullanicilarim.Yeni2025AnaMenuTemsilciRaporuAktif.GetValueOrDefault(true);
+                checkEditTop10Malzeme.Checked = secilenKullanicilarim.Yeni2025AnaMenuTop10MalzemeAktif.GetValueOrDefault(true);
+                checkEditTop10Cari.Checked = secilenKullanicilarim.Yeni2025AnaMenuTop10CariAktif.GetValueOrDefault(true);
+                checkEditKategoriPayi.Checked = secilenKullanicilarim.Yeni2025AnaMenuKategoriPay.GetValueOrDefault(true);
+                checkEditSatisAlimDenge.Checked = secilenKullanicilarim.Yeni2025AnaMenuSatisAlimDengeAktif.GetValueOrDefault(true);
+                checkEditTahsilatTuruDagilim.Checked = secilenKullanicilarim.Yeni2025AnaMenuTahsilatTuruAktif.GetValueOrDefault(true);
+                checkEditDashboardFavorileri.Checked = secilenKullanicilarim.Yeni2025AnaMenuDashboardAktif.GetValueOrDefault(true);
             }
             catch { }
 
-            // A null order stops this block. That box and the ones after it keep the designer
-            // default of "1".
+            // A null order shows "1", the designer default, and the boxes after it are still
+            // filled.
             try
             {
-                textEditYeni2025AnaMenuSikKullanilanSira.Text = secilenKullanicilarim.Yeni2025AnaMenuSikKullanilanSira.Value.ToString();
-                textEditYeni2025AnaMenuLogAkisSira.Text = secilenKullanicilarim.Yeni2025AnaMenuLogAkisSira.Value.ToString();
-                textEditYeni2025AnaMenuDurumGostergeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuDurumGostergeSira.Value.ToString();
-                textEditYeni2025AnaMenuSatisGostergeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuSatisGostergeSira.Value.ToString();
-                textEditYeni2025AnaMenuAlimGostergeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuAlimGostergeSira.Value.ToString();
-                textEditYeni2025AnaMenuFinansalHaberSira.Text = secilenKullanicilarim.Yeni2025AnaMenuFinansalHaberSira.Value.ToString();
-                textEditYeni2025AnaMenuTemsilciRaporSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTemsilciRaporSira.Value.ToString();
-                textEditYeni2025AnaMenuTop10MalzemeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTop10MalzemeSira.Value.ToString();
-                textEditYeni2025AnaMenuTop10CariSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTop10CariSira.Value.ToString();
-                textEditYeni2025AnaMenuKategoriSira.Text = secilenKullanicilarim.Yeni2025AnaMenuKategoriSira.Value.ToString();
-                textEditYeni2025AnaMenuSatisAlimSira.Text = secilenKullanicilarim.Yeni2025AnaMenuSatisAlimSira.Value.ToString();
-                textEditYeni2025AnaMenuTahsilatTuruSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTahsilatTuruSira.Value.ToString();
-                textEditYeni2025AnaMenuDashboardSira.Text = secilenKullanicilarim.Yeni2025AnaMenuDashboardSira.Value.ToString();
+                textEditYeni2025AnaMenuSikKullanilanSira.Text = secilenKullanicilarim.Yeni2025AnaMenuSikKullanilanSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuLogAkisSira.Text = secilenKullanicilarim.Yeni2025AnaMenuLogAkisSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuDurumGostergeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuDurumGostergeSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuSatisGostergeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuSatisGostergeSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuAlimGostergeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuAlimGostergeSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuFinansalHaberSira.Text = secilenKullanicilarim.Yeni2025AnaMenuFinansalHaberSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuTemsilciRaporSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTemsilciRaporSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuTop10MalzemeSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTop10MalzemeSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuTop10CariSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTop10CariSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuKategoriSira.Text = secilenKullanicilarim.Yeni2025AnaMenuKategoriSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuSatisAlimSira.Text = secilenKullanicilarim.Yeni2025AnaMenuSatisAlimSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuTahsilatTuruSira.Text = secilenKullanicilarim.Yeni2025AnaMenuTahsilatTuruSira.GetValueOrDefault(1).ToString();
+                textEditYeni2025AnaMenuDashboardSira.Text = secilenKullanicilarim.Yeni2025AnaMenuDashboardSira.GetValueOrDefault(1).ToString();
             }
             catch { }
         }
