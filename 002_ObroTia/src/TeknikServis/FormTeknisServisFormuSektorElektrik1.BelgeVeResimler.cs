@@ -133,12 +133,12 @@ namespace ObroTia.TeknikServis
                     }
                     catch
                     {
-
+                        FormMesaj.ShowBox("Belge Kaydedilemedi.", "Dikkat Belge Kaydedilemedi!", 999, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                     }
 
 
-                    // The list reloads whether or not the save succeeded, because any error is
-                    // caught above.
+                    // The list reloads whether or not the save succeeded, after a failure is
+                    // reported above.
                     DokumanBelgeleriListele();
                 }
             }
@@ -314,9 +314,11 @@ namespace ObroTia.TeknikServis
                     }
                     catch (Exception)
                     {
+                        FormMesaj.ShowBox("Resim Kaydedilemedi.", "Dikkat Resim Kaydedilemedi!", 999, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                     }
 
-                    // The gallery reloads even when reading or saving the picture failed.
+                    // The gallery reloads even when reading or saving the picture failed, after
+                    // the failure is reported above.
                     ResimleriListele();
                 }
             }

@@ -199,5 +199,33 @@ namespace ErpTests
                 Assert.Equal("F-8", Alan<TextEdit>(form2, "textEditFormNo").Text);
             }
         }
+
+        /// <summary>A document chosen for an electrical service form while another program holds it locked is not stored, and the user is told.</summary>
+        [Fact]
+        public void KilitliBelgeEklenemeyinceSoylenir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                YoneticiVeSirket("yonetici", "parola", "001");
+                OturumAc("yonetici", "001");
+                TerminaliKaydet();
+                var fis = new TeknikServisFisiElektrikSektoru { FisNo = "TSE-1", FormNo = "F-7", DurumKodu = 0, SirketKodu = "001" };
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.TeknikServisFisiElektrikSektoru.Add(fis);
+                    erp.SaveChanges();
+                }
+                var form = new FormTeknisServisFormuSektorElektrik1 { gelenid = fis.Id };
+                form.Show();
+                string dosya = System.IO.Path.GetTempFileName();
+                using (new System.IO.FileStream(dosya, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None))
+                {
+                    Alan<XtraOpenFileDialog>(form, "xtraOpenFileDialog1").FileName = dosya;
+                    Cagir(form, "xtraOpenFileDialog1_FileOk", form, new System.ComponentModel.CancelEventArgs());
+                }
+                Assert.True(ortam.MesajVar("Belge Kaydedilemedi."), string.Join(" | ", ortam.Mesajlar));
+                System.IO.File.Delete(dosya);
+            }
+        }
     }
 }
