@@ -49,6 +49,7 @@ namespace ObroTia
                         }
                         else
                         {
+                            gridLookUpEditDovizSecimi.Enabled = true;
                             // A DovizTuru above 1 takes the foreign-currency path, and amounts are
                             // labelled with the currency's MerkezBankasıKodu. A value of 1 or less
                             // shows unlabelled local totals.
@@ -57,9 +58,8 @@ namespace ObroTia
                                 decimal boyut = 0;
                                 Dovizturleri doviz = db.Dovizturleri.Where(dov => dov.DovizTuru == Aktifcari.DovizTuru).FirstOrDefault();
                                 gridLookUpEditDovizSecimi.EditValue = doviz.DovizTuru;
-                                // The currency editor is disabled only when the account's currency
-                                // is locked. It is never re-enabled here, so loading another
-                                // account afterwards leaves it disabled.
+                                // The currency editor, enabled above for each account, is disabled
+                                // when the account's currency is locked.
                                 if (Aktifcari.DovizTuruKilitli == true)
                                 {
                                     gridLookUpEditDovizSecimi.Enabled = false;

@@ -40,6 +40,7 @@ namespace ObroTia
                             labelControlKalanLimit.Text = "";
                             return;
                         }
+                        gridLookUpEditDovizSecimi.Enabled = true;
                         // Values above 1 take the foreign-currency path. Other values use the
                         // local Borc minus Alacak sum.
                         if (Aktifcari.DovizTuru > 1)
@@ -51,7 +52,6 @@ namespace ObroTia
                             gridLookUpEditDovizSecimi.EditValue = dovizturu.DovizTuru;
                             if (Aktifcari.DovizTuruKilitli == true)
                             {
-                                // The field is only ever disabled here, never re-enabled.
                                 gridLookUpEditDovizSecimi.Enabled = false;
                             }
                             // Only Fark is used for the balance. It is the DovizTutar sum of rows

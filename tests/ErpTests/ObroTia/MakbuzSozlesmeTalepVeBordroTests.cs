@@ -181,6 +181,37 @@ namespace ErpTests
             }
         }
 
+        /// <summary>In a producer and a freelance receipt, an account with a locked currency disables the currency picker only until an account without the lock is picked.</summary>
+        [Fact]
+        public void KilitliDovizliCaridenSonraDovizSecimiAcilir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                int kilitli, serbest;
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Dovizturleri.Add(new Dovizturleri { DovizTuru = 2, Aciklama = "Amerikan Doları", MerkezBankasıKodu = "USD" });
+                    var cari = new Cari { Kodu = "320.02", Adi = "Dövizli Cari", SirketKodu = "001", Aktif = true, DovizTuru = 2, DovizTuruKilitli = true };
+                    erp.Cariler.Add(cari);
+                    erp.SaveChanges();
+                    kilitli = cari.CariId;
+                    serbest = erp.Cariler.Single(c => c.Kodu == "320.01").CariId;
+                }
+                var liste = MenudenAc<FormBelgelerMustahsilMakbuzlari>("Müstahsil Makbuzları");
+                Cagir(liste, "yeniToolStripMenuItem_Click", liste, EventArgs.Empty);
+                foreach (Form fis in new Form[] { Acik<FormMustahsilFisiYeni>().Single(), MenudenAc<FormSerbestMeslekMakbuzu>("Serbest Meslek Makbuzları") })
+                {
+                    var cariler = Alan<LookUpEdit>(fis, "lookUpEditCariHesaplar");
+                    var doviz = Alan<GridLookUpEdit>(fis, "gridLookUpEditDovizSecimi");
+                    cariler.EditValue = kilitli;
+                    Assert.False(doviz.Enabled, string.Join(" | ", ortam.Mesajlar));
+                    cariler.EditValue = serbest;
+                    Assert.True(doviz.Enabled, fis.Name);
+                }
+            }
+        }
+
         /// <summary>
         /// Fixed-asset purchase slips from "Alım Belgeleri" save with the weight boxes as they
         /// start; in the status "Geçerli" each credits the seller picked from the account list.
