@@ -130,7 +130,7 @@ namespace ObroTia.ModulRapor
                                  demirbas.AmortismanTuru,
                                  demirbas.TeknikServisTakipli,
                                  demirbas.Turu,
-                                 Birikmisamortisman = erp.DemirbasAmortisman.Where(amortisman => amortisman.DemirBasId == demirbas.Id).Sum(s => s.Tutar),
+                                 Birikmisamortisman = erp.DemirbasAmortisman.Where(amortisman => amortisman.DemirBasId == demirbas.Id && amortisman.Tarih <= raporsontarihs).Sum(s => s.Tutar),
                                  TurAdi = demirbas.Turu == 0 ? "Binalar" :
                                  demirbas.Turu == 1 ? "Araziler" :
                                  demirbas.Turu == 2 ? "Araçlar" :

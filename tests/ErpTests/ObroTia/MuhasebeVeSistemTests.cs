@@ -889,5 +889,30 @@ namespace ErpTests
                 Assert.Equal("Araçlar", satirlar.Rows.Cast<DataRow>().Single()["TurAdi"]);
             }
         }
+
+        /// <summary>The asset list's accumulated depreciation counts only the records up to the chosen cut-off date.</summary>
+        [Fact]
+        public void DemirbasListesiBirikmisAmortismaniSonTariheKadarToplar()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                Baslat();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    var demirbas = new Demirbaslar { Kodu = "D001", Adi = "Kamyonet", SirketKodu = "001", Turu = 2 };
+                    erp.Demirbaslar.Add(demirbas);
+                    erp.SaveChanges();
+                    erp.DemirbasAmortisman.Add(new DemirbasAmortisman { DemirBasId = demirbas.Id, Tarih = new DateTime(2025, 1, 31), Tutar = 100, SirketKodu = "001" });
+                    erp.DemirbasAmortisman.Add(new DemirbasAmortisman { DemirBasId = demirbas.Id, Tarih = new DateTime(2025, 2, 28), Tutar = 50, SirketKodu = "001" });
+                    erp.SaveChanges();
+                }
+                var rapor = new FormRaporFiltreDemirbasYeni { GelenRapoTuru = 3, GelenRaporAdi = "Demirbaş Listesi" };
+                rapor.Show();
+                Alan<DateEdit>(rapor, "dateEdit2").DateTime = new DateTime(2025, 1, 31);
+                Cagir(rapor, "simpleButton1_Click", rapor, EventArgs.Empty);
+                var satirlar = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(rapor, "gridControl1").DataSource;
+                Assert.Equal(100m, satirlar.Rows.Cast<DataRow>().Single()["Birikmisamortisman"]);
+            }
+        }
     }
 }
