@@ -69,10 +69,10 @@ namespace ObroTia.ModulPersonel
                     decimal Yuzde = 100;
                     try
                     {
-                        // If any of the three worker rates is null, the exception is swallowed, no
-                        // insurance share is deducted and Yuzde stays 100.
-                        Yuzde = Yuzde - (bordrosabitleri.SigortaPrimOranGenelSaglikIsci.Value + bordrosabitleri.SigortaPrimOranIssizlikSigortaIsci.Value
-                        + bordrosabitleri.SigortaPrimOranMalYaslilikVeOlumIsci.Value);
+                        // A worker rate left empty counts as 0, so the other rates are still
+                        // deducted.
+                        Yuzde = Yuzde - ((bordrosabitleri.SigortaPrimOranGenelSaglikIsci ?? 0) + (bordrosabitleri.SigortaPrimOranIssizlikSigortaIsci ?? 0)
+                        + (bordrosabitleri.SigortaPrimOranMalYaslilikVeOlumIsci ?? 0));
                     }
                     catch
                     {

@@ -115,6 +115,22 @@ namespace ErpTests
             }
         }
 
+        /// <summary>With the unemployment rate left empty, net to gross still takes off the other worker insurance rates.</summary>
+        [Fact]
+        public void NettenBrutBosSigortaOraniylaDigerPrimleriDuser()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.PersonelBordroSabitleri.Add(new PersonelBordroSabitleri { Yil = 2026, Ay = 12, SirketKodu = "001", GelirVergi1DilimOran = 15, DamgaVerOran = 0, SigortaPrimOranGenelSaglikIsci = 5, SigortaPrimOranMalYaslilikVeOlumIsci = 9 });
+                    erp.SaveChanges();
+                }
+                Assert.Equal(1000m, Cagir(ProgramTuru("ModulPersonel.PuantajHesaplayici"), "NettenBrutTutarGetir", 731m, 12, 2026, 0, 0));
+            }
+        }
+
         /// <summary>The feed slip's added animal shows its species and no date where it has none.</summary>
         [Fact]
         public void YemFisiHayvanTuruVeBosTarih()
