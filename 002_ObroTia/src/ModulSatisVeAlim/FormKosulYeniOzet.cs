@@ -66,6 +66,11 @@ namespace ObroTia.ModulSatisVeAlim
                         return;
                     }
                     KAYIT.STALANTURU = (byte)(Combo_tantur.SelectedIndex);
+                    if (lookUpEditliste.EditValue == null)
+                    {
+                        MessageBox.Show("Stok değeri seçiniz.");
+                        return;
+                    }
                     KAYIT.STDEGER = lookUpEditliste.EditValue.ToString();
                     if (checkEditTumCariler.Checked == true)
                     {
@@ -88,6 +93,11 @@ namespace ObroTia.ModulSatisVeAlim
                             return;
                         }
                         KAYIT.CARIALANTURU = (byte)(comboBoxCariGrubu.SelectedIndex);
+                        if (lookUpEditCariListe.EditValue == null)
+                        {
+                            MessageBox.Show("Cari değeri seçiniz.");
+                            return;
+                        }
                         KAYIT.CARIDEGER = lookUpEditCariListe.EditValue.ToString();
                         KAYIT.TUMCARILER = 0;
                     }
@@ -219,6 +229,11 @@ namespace ObroTia.ModulSatisVeAlim
                         return;
                     }
                     KAYIT.STALANTURU = (byte)(Combo_tantur.SelectedIndex);
+                    if (lookUpEditliste.EditValue == null)
+                    {
+                        MessageBox.Show("Stok değeri seçiniz.");
+                        return;
+                    }
                     KAYIT.STDEGER = lookUpEditliste.EditValue.ToString();
                     if (checkEditTumCariler.Checked == true)
                     {
@@ -236,6 +251,11 @@ namespace ObroTia.ModulSatisVeAlim
                             return;
                         }
                         KAYIT.CARIALANTURU = (byte)(comboBoxCariGrubu.SelectedIndex);
+                        if (lookUpEditCariListe.EditValue == null)
+                        {
+                            MessageBox.Show("Cari değeri seçiniz.");
+                            return;
+                        }
                         KAYIT.CARIDEGER = lookUpEditCariListe.EditValue.ToString();
                         KAYIT.TUMCARILER = 0;
                     }

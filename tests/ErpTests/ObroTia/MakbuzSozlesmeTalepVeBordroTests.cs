@@ -798,6 +798,26 @@ namespace ErpTests
             }
         }
 
+        /// <summary>Saving a purchase condition with no stock value chosen asks for one and saves nothing.</summary>
+        [Fact]
+        public void AlisKosuluStokDegeriSecilmedenKaydedilmez()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                var kosul = MenudenAc<ObroTia.ModulSatisVeAlim.FormKosulYeniOzet>("Alış Koşulları");
+                Alan<TextBox>(kosul, "TextBoxkod").Text = "AK1";
+                Alan<ComboBox>(kosul, "comboBoxUygulamaSekli").SelectedIndex = 0;
+                Alan<ComboBox>(kosul, "Combo_tantur").SelectedIndex = 0;
+                Alan<CheckEdit>(kosul, "checkEditTumCariler").Checked = true;
+                Cagir(kosul, "simpleButtonKaydet_Click", kosul, EventArgs.Empty);
+                Assert.True(ortam.MesajVar("Stok değeri seçiniz."), string.Join(" | ", ortam.Mesajlar));
+                Assert.False(kosul.IsDisposed);
+                using (var erp = new Erp_EntitiyEntities())
+                    Assert.False(erp.ST_TABLO_ALIMKOSUL.Any());
+            }
+        }
+
         /// <summary>A cash collection (type 1) reopened from the cash box's transactions keeps its account tab with the account.</summary>
         [Fact]
         public void NakitCariTahsilatiCariSekmesiyleAcilir()
