@@ -202,6 +202,7 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.Controls.Add(this.simpleButtonRehberGiris);
             this.comboBoxEditBelgeDurumu.Size = new System.Drawing.Size(160, 20);
             this.comboBoxEditBelgeDurumu.Name = "comboBoxEditBelgeDurumu";
+            this.comboBoxEditBelgeDurumu.Properties.Items.AddRange(new object[] { "Geçerli", "İptal Edildi" });
             this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditBelgeDurumu);
             this.label1.Name = "label1";
             this.flowLayoutPanelDuzen.Controls.Add(this.label1);
@@ -212,6 +213,7 @@ namespace ObroTia
             this.flowLayoutPanelDuzen.Controls.Add(this.gridLookUpEditBolum);
             this.comboBoxEditAy.Size = new System.Drawing.Size(160, 20);
             this.comboBoxEditAy.Name = "comboBoxEditAy";
+            this.comboBoxEditAy.Properties.Items.AddRange(new object[] { "Ocak", "Şubat", "Mart", "Nisan", "Mayıs", "Haziran", "Temmuz", "Ağustos", "Eylül", "Ekim", "Kasım", "Aralık" });
             this.flowLayoutPanelDuzen.Controls.Add(this.comboBoxEditAy);
             this.label3.Name = "label3";
             this.flowLayoutPanelDuzen.Controls.Add(this.label3);
