@@ -141,7 +141,7 @@ namespace ObroTia
                                     // The tax base is the gross minus the employee sgk, so sgk
                                     // must be settled first. With 12000, 1800 and a rate of 15,
                                     // the tax is 10200 / 100 * 15 = 1530.
-                                    gelirvergisi = (nettenbrut - sgk)/100* ModulPersonel.PuantajHesaplayici.GelirVergisiOraniGetir(aktifAy,aktifYil,personel.PersonelId, 0);
+                                    gelirvergisi = (nettenbrut - sgk)/100* ModulPersonel.PuantajHesaplayici.GelirVergisiOraniGetir(aktifYil,aktifAy,personel.PersonelId, 0);
 
                                     if (gelirvergisi > 0)
                                     {

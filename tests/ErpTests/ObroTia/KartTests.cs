@@ -131,6 +131,29 @@ namespace ErpTests
             }
         }
 
+        /// <summary>A payroll slip line takes income tax at the month's configured rate (20), not the default 15.</summary>
+        [Fact]
+        public void PuantajliFisGelirVergisiAyinOraniylaHesaplanir()
+        {
+            using (var ortam = new ObroTiaOrtami())
+            {
+                MenuyuAc();
+                using (var erp = new Erp_EntitiyEntities())
+                {
+                    erp.Personel.Add(new Personel { SirketKodu = "001", Kodu = "P001", Adi = "Ali Veli", Aktif = true });
+                    erp.PersonelBordroSabitleri.Add(new PersonelBordroSabitleri { Yil = DateTime.Today.Year, Ay = DateTime.Today.Month, SirketKodu = "001", GelirVergi1DilimOran = 20, DamgaVerOran = 0, AsgariGecimIndDonemBasiUcret = 0, DonemBasi1DilimGelirVergisi = 0 });
+                    erp.SaveChanges();
+                }
+                var fis = new FormPersonelHareketFisiYeniPuantajli();
+                fis.Show();
+                var kalemler = Alan<GridView>(fis, "gridViewKalemler");
+                kalemler.SetFocusedRowCellValue("Kodu", "P001");
+                kalemler.UpdateCurrentRow();
+                kalemler.SetFocusedRowCellValue("Tutar", 800m);
+                Assert.Equal(200m, Convert.ToDecimal(kalemler.GetFocusedRowCellValue("GelirVergisiTutar")));
+            }
+        }
+
         /// <summary>The feed slip's added animal shows its species and no date where it has none.</summary>
         [Fact]
         public void YemFisiHayvanTuruVeBosTarih()
